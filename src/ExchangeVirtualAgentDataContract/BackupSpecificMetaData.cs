@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Schema;
-using XmlManagedMsgBase;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -14,7 +13,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// The class definition carries the type name, its namespace and a fixed numeric class id.
         /// Changing any of these changes how the message is identified.
         /// </summary>
-        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("BackupSpecificMetaData", "ExchangeVirtualAgentDataContract", 1832553635U); }
+        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("BackupSpecificMetaData", "ExchangeVirtualAgentDataContract", 1832553635); }
 		// This is for storing the meta data containing the version of Stub.
 		public bool stubVersionFieldSpecified=false;
 		/// <summary>
@@ -473,61 +472,61 @@ namespace ExchangeVirtualAgentDataContract {
 			switch(fieldId % 10){
 			case 0 : 
 				switch (fieldId){
-				case 12712130 : return(new XmlManagedMsg.Fdef("displayCc" , XmlManagedMsg.PrimitiveType.STRING , 12712130U , false , false));
-				case 11065980 : return(new XmlManagedMsg.Fdef("stubInfo" , XmlManagedMsg.PrimitiveType.STRING , 11065980U , false , false));
-				case 1528610 : return(new XmlManagedMsg.Fdef("msgSize" , XmlManagedMsg.PrimitiveType.LONG , 1528610U , false , false));
-				case 8199200 : return(new XmlManagedMsg.Fdef("displayBcc" , XmlManagedMsg.PrimitiveType.STRING , 8199200U , false , false));
+				case 12712130 : return(new XmlManagedMsg.Fdef("displayCc" , XmlManagedMsg.PrimitiveType.STRING , 12712130 , false , false));
+				case 11065980 : return(new XmlManagedMsg.Fdef("stubInfo" , XmlManagedMsg.PrimitiveType.STRING , 11065980 , false , false));
+				case 1528610 : return(new XmlManagedMsg.Fdef("msgSize" , XmlManagedMsg.PrimitiveType.LONG , 1528610 , false , false));
+				case 8199200 : return(new XmlManagedMsg.Fdef("displayBcc" , XmlManagedMsg.PrimitiveType.STRING , 8199200 , false , false));
 				default: return(null);
 				}
 			case 1 : 
 				switch (fieldId){
-				case 9836481 : return(new XmlManagedMsg.Fdef("cvStub" , XmlManagedMsg.PrimitiveType.STRING , 9836481U , false , false));
-				case 2260411 : return(new XmlManagedMsg.Fdef("internetMsgId" , XmlManagedMsg.PrimitiveType.STRING , 2260411U , false , false));
-				case 2904051 : return(new XmlManagedMsg.Fdef("contentMbxGuid" , XmlManagedMsg.PrimitiveType.STRING , 2904051U , false , false));
+				case 9836481 : return(new XmlManagedMsg.Fdef("cvStub" , XmlManagedMsg.PrimitiveType.STRING , 9836481 , false , false));
+				case 2260411 : return(new XmlManagedMsg.Fdef("internetMsgId" , XmlManagedMsg.PrimitiveType.STRING , 2260411 , false , false));
+				case 2904051 : return(new XmlManagedMsg.Fdef("contentMbxGuid" , XmlManagedMsg.PrimitiveType.STRING , 2904051 , false , false));
 				default: return(null);
 				}
 			case 3 : 
 				switch (fieldId){
-				case 16580503 : return(new XmlManagedMsg.Fdef("searchKey" , XmlManagedMsg.PrimitiveType.STRING , 16580503U , false , false));
-				case 4135203 : return(new XmlManagedMsg.Fdef("parentEntryId" , XmlManagedMsg.PrimitiveType.STRING , 4135203U , false , false));
+				case 16580503 : return(new XmlManagedMsg.Fdef("searchKey" , XmlManagedMsg.PrimitiveType.STRING , 16580503 , false , false));
+				case 4135203 : return(new XmlManagedMsg.Fdef("parentEntryId" , XmlManagedMsg.PrimitiveType.STRING , 4135203 , false , false));
 				default: return(null);
 				}
 			case 4 : 
 				switch (fieldId){
-				case 11217994 : return(new XmlManagedMsg.Fdef("stubVersion" , XmlManagedMsg.PrimitiveType.INT , 11217994U , false , false));
-				case 7080874 : return(new XmlManagedMsg.Fdef("cvDataHeader" , XmlManagedMsg.PrimitiveType.STRING , 7080874U , false , false));
-				case 12520334 : return(new XmlManagedMsg.Fdef("itemId" , XmlManagedMsg.PrimitiveType.STRING , 12520334U , false , false));
-				case 9702274 : return(new XmlManagedMsg.Fdef("itemMetaData" , XmlManagedMsg.PrimitiveType.CLASS , 9702274U , false , false));
+				case 11217994 : return(new XmlManagedMsg.Fdef("stubVersion" , XmlManagedMsg.PrimitiveType.LONG , 11217994 , false , false));
+				case 7080874 : return(new XmlManagedMsg.Fdef("cvDataHeader" , XmlManagedMsg.PrimitiveType.STRING , 7080874 , false , false));
+				case 12520334 : return(new XmlManagedMsg.Fdef("itemId" , XmlManagedMsg.PrimitiveType.STRING , 12520334 , false , false));
+				case 9702274 : return(new XmlManagedMsg.Fdef("itemMetaData" , XmlManagedMsg.PrimitiveType.CLASS , 9702274 , false , false));
 				default: return(null);
 				}
 			case 5 : 
 				switch (fieldId){
-				case 8897065 : return(new XmlManagedMsg.Fdef("folderId" , XmlManagedMsg.PrimitiveType.STRING , 8897065U , false , false));
+				case 8897065 : return(new XmlManagedMsg.Fdef("folderId" , XmlManagedMsg.PrimitiveType.STRING , 8897065 , false , false));
 				default: return(null);
 				}
 			case 6 : 
 				switch (fieldId){
-				case 8957516 : return(new XmlManagedMsg.Fdef("creationTime" , XmlManagedMsg.PrimitiveType.LONG , 8957516U , false , false));
+				case 8957516 : return(new XmlManagedMsg.Fdef("creationTime" , XmlManagedMsg.PrimitiveType.LONG , 8957516 , false , false));
 				// The fourth argument is true only for listSISections, the one list-valued field.
-				case 7018946 : return(new XmlManagedMsg.Fdef("listSISections" , XmlManagedMsg.PrimitiveType.CLASS , 7018946U , true , false));
-				case 9689706 : return(new XmlManagedMsg.Fdef("objectName" , XmlManagedMsg.PrimitiveType.STRING , 9689706U , false , false));
+				case 7018946 : return(new XmlManagedMsg.Fdef("listSISections" , XmlManagedMsg.PrimitiveType.CLASS , 7018946 , true , false));
+				case 9689706 : return(new XmlManagedMsg.Fdef("objectName" , XmlManagedMsg.PrimitiveType.STRING , 9689706 , false , false));
 				default: return(null);
 				}
 			case 7 : 
 				switch (fieldId){
-				case 5543457 : return(new XmlManagedMsg.Fdef("isNonIpmTree" , XmlManagedMsg.PrimitiveType.BOOL , 5543457U , false , false));
+				case 5543457 : return(new XmlManagedMsg.Fdef("isNonIpmTree" , XmlManagedMsg.PrimitiveType.BOOL , 5543457 , false , false));
 				default: return(null);
 				}
 			case 8 : 
 				switch (fieldId){
-				case 10553648 : return(new XmlManagedMsg.Fdef("clientSubmitTime" , XmlManagedMsg.PrimitiveType.LONG , 10553648U , false , false));
-				case 16369858 : return(new XmlManagedMsg.Fdef("cvMetadata" , XmlManagedMsg.PrimitiveType.STRING , 16369858U , false , false));
+				case 10553648 : return(new XmlManagedMsg.Fdef("clientSubmitTime" , XmlManagedMsg.PrimitiveType.LONG , 10553648 , false , false));
+				case 16369858 : return(new XmlManagedMsg.Fdef("cvMetadata" , XmlManagedMsg.PrimitiveType.STRING , 16369858 , false , false));
 				default: return(null);
 				}
 			case 9 : 
 				switch (fieldId){
-				case 9891609 : return(new XmlManagedMsg.Fdef("objectType" , XmlManagedMsg.PrimitiveType.INT , 9891609U , false , false));
-				case 12712669 : return(new XmlManagedMsg.Fdef("displayTo" , XmlManagedMsg.PrimitiveType.STRING , 12712669U , false , false));
+				case 9891609 : return(new XmlManagedMsg.Fdef("objectType" , XmlManagedMsg.PrimitiveType.LONG , 9891609 , false , false));
+				case 12712669 : return(new XmlManagedMsg.Fdef("displayTo" , XmlManagedMsg.PrimitiveType.STRING , 12712669 , false , false));
 				default: return(null);
 				}
 			default: return (null);
@@ -539,28 +538,28 @@ namespace ExchangeVirtualAgentDataContract {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> arr = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			arr.Add(new XmlManagedMsg.Fdef("stubVersion" , XmlManagedMsg.PrimitiveType.INT , 11217994U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("displayCc" , XmlManagedMsg.PrimitiveType.STRING , 12712130U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("creationTime" , XmlManagedMsg.PrimitiveType.LONG , 8957516U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("cvDataHeader" , XmlManagedMsg.PrimitiveType.STRING , 7080874U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("searchKey" , XmlManagedMsg.PrimitiveType.STRING , 16580503U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("folderId" , XmlManagedMsg.PrimitiveType.STRING , 8897065U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("objectType" , XmlManagedMsg.PrimitiveType.INT , 9891609U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("itemId" , XmlManagedMsg.PrimitiveType.STRING , 12520334U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("clientSubmitTime" , XmlManagedMsg.PrimitiveType.LONG , 10553648U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("stubInfo" , XmlManagedMsg.PrimitiveType.STRING , 11065980U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("msgSize" , XmlManagedMsg.PrimitiveType.LONG , 1528610U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("isNonIpmTree" , XmlManagedMsg.PrimitiveType.BOOL , 5543457U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("cvStub" , XmlManagedMsg.PrimitiveType.STRING , 9836481U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("internetMsgId" , XmlManagedMsg.PrimitiveType.STRING , 2260411U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("objectName" , XmlManagedMsg.PrimitiveType.STRING , 9689706U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("cvMetadata" , XmlManagedMsg.PrimitiveType.STRING , 16369858U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("parentEntryId" , XmlManagedMsg.PrimitiveType.STRING , 4135203U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("displayTo" , XmlManagedMsg.PrimitiveType.STRING , 12712669U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("displayBcc" , XmlManagedMsg.PrimitiveType.STRING , 8199200U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("contentMbxGuid" , XmlManagedMsg.PrimitiveType.STRING , 2904051U , false , false));
-			arr.Add(new XmlManagedMsg.Fdef("listSISections" , XmlManagedMsg.PrimitiveType.CLASS , 7018946U , true , false));
-			arr.Add(new XmlManagedMsg.Fdef("itemMetaData" , XmlManagedMsg.PrimitiveType.CLASS , 9702274U , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("stubVersion" , XmlManagedMsg.PrimitiveType.LONG , 11217994 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("displayCc" , XmlManagedMsg.PrimitiveType.STRING , 12712130 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("creationTime" , XmlManagedMsg.PrimitiveType.LONG , 8957516 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("cvDataHeader" , XmlManagedMsg.PrimitiveType.STRING , 7080874 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("searchKey" , XmlManagedMsg.PrimitiveType.STRING , 16580503 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("folderId" , XmlManagedMsg.PrimitiveType.STRING , 8897065 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("objectType" , XmlManagedMsg.PrimitiveType.LONG , 9891609 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("itemId" , XmlManagedMsg.PrimitiveType.STRING , 12520334 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("clientSubmitTime" , XmlManagedMsg.PrimitiveType.LONG , 10553648 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("stubInfo" , XmlManagedMsg.PrimitiveType.STRING , 11065980 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("msgSize" , XmlManagedMsg.PrimitiveType.LONG , 1528610 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("isNonIpmTree" , XmlManagedMsg.PrimitiveType.BOOL , 5543457 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("cvStub" , XmlManagedMsg.PrimitiveType.STRING , 9836481 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("internetMsgId" , XmlManagedMsg.PrimitiveType.STRING , 2260411 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("objectName" , XmlManagedMsg.PrimitiveType.STRING , 9689706 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("cvMetadata" , XmlManagedMsg.PrimitiveType.STRING , 16369858 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("parentEntryId" , XmlManagedMsg.PrimitiveType.STRING , 4135203 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("displayTo" , XmlManagedMsg.PrimitiveType.STRING , 12712669 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("displayBcc" , XmlManagedMsg.PrimitiveType.STRING , 8199200 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("contentMbxGuid" , XmlManagedMsg.PrimitiveType.STRING , 2904051 , false , false));
+			arr.Add(new XmlManagedMsg.Fdef("listSISections" , XmlManagedMsg.PrimitiveType.CLASS , 7018946 , true , false));
+			arr.Add(new XmlManagedMsg.Fdef("itemMetaData" , XmlManagedMsg.PrimitiveType.CLASS , 9702274 , false , false));
 			return(arr);
 		}
 		/// <summary>

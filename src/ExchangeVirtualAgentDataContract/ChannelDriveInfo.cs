@@ -10,7 +10,7 @@ namespace ExchangeVirtualAgentDataContract {
     [System.SerializableAttribute()]
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_ChannelDriveInfo", Namespace="", IsNullable=false)]
-    public class ChannelDriveInfo : XmlManagedMsg.CSMessageBase
+    public class ChannelDriveInfo : CSMessageBase
     {
 
         private string driveIdField;

@@ -201,7 +201,7 @@ namespace ExchangeVirtualAgentDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CloudConnectorJobStats", "ExchangeVirtualAgentDataContract", (uint)1830510778);
+            return new XmlManagedMsg.Cdef("CloudConnectorJobStats", "ExchangeVirtualAgentDataContract", 1830510778);
         }
 
         /// <summary>
@@ -486,7 +486,7 @@ namespace ExchangeVirtualAgentDataContract
 
         /// <summary>
         /// Returns null for an unknown id. The composite members (filesStats, foldersStats,
-        /// throttlingInfo, errorMsg, result) are all described with EnumType, and only errorMsg
+        /// throttlingInfo, errorMsg, result) are all described with Msg, and only errorMsg
         /// passes true as the fourth argument, the same field that getElementInstance treats as a
         /// list.
         /// </summary>
@@ -497,65 +497,65 @@ namespace ExchangeVirtualAgentDataContract
             case 0:
                 if (fieldId == 9339720)
                 {
-                    return new XmlManagedMsg.Fdef("CountSuccessfulNodes", XmlManagedMsg.PrimitiveType.LongType, (uint)9339720, false, false);
+                    return new XmlManagedMsg.Fdef("CountSuccessfulNodes", XmlManagedMsg.PrimitiveType.LongType, 9339720, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 8126901)
                 {
-                    return new XmlManagedMsg.Fdef("messagesperhour", XmlManagedMsg.PrimitiveType.LongType, (uint)8126901, false, false);
+                    return new XmlManagedMsg.Fdef("messagesperhour", XmlManagedMsg.PrimitiveType.LongType, 8126901, false, false);
                 }
                 if (fieldId == 5097501)
                 {
-                    return new XmlManagedMsg.Fdef("result",  XmlManagedMsg.PrimitiveType.EnumType, (uint)5097501, false, false);
+                    return new XmlManagedMsg.Fdef("result",  XmlManagedMsg.PrimitiveType.Msg, 5097501, false, false);
                 }
                 if (fieldId == 14637061)
                 {
-                    return new XmlManagedMsg.Fdef("CountFailedNodes", XmlManagedMsg.PrimitiveType.LongType, (uint)14637061, false, false);
+                    return new XmlManagedMsg.Fdef("CountFailedNodes", XmlManagedMsg.PrimitiveType.LongType, 14637061, false, false);
                 }
                 if (fieldId == 3880101)
                 {
-                    return new XmlManagedMsg.Fdef("ConsecutiveFailedNodesCount", XmlManagedMsg.PrimitiveType.LongType, (uint)3880101, false, false);
+                    return new XmlManagedMsg.Fdef("ConsecutiveFailedNodesCount", XmlManagedMsg.PrimitiveType.LongType, 3880101, false, false);
                 }
                 break;
             case 2:
                 if (fieldId == 3017832)
                 {
-                    return new XmlManagedMsg.Fdef("filesStats",  XmlManagedMsg.PrimitiveType.EnumType, (uint)3017832, false, false);
+                    return new XmlManagedMsg.Fdef("filesStats",  XmlManagedMsg.PrimitiveType.Msg, 3017832, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == 5700214)
                 {
-                    return new XmlManagedMsg.Fdef("PendingBackupCount", XmlManagedMsg.PrimitiveType.LongType, (uint)5700214, false, false);
+                    return new XmlManagedMsg.Fdef("PendingBackupCount", XmlManagedMsg.PrimitiveType.LongType, 5700214, false, false);
                 }
                 if (fieldId == 701914)
                 {
-                    return new XmlManagedMsg.Fdef("foldersStats",  XmlManagedMsg.PrimitiveType.EnumType, (uint)701914, false, false);
+                    return new XmlManagedMsg.Fdef("foldersStats",  XmlManagedMsg.PrimitiveType.Msg, 701914, false, false);
                 }
                 if (fieldId == 12869274)
                 {
-                    return new XmlManagedMsg.Fdef("timeTakenToProcess", XmlManagedMsg.PrimitiveType.DoubleType, (uint)12869274, false, false);
+                    return new XmlManagedMsg.Fdef("timeTakenToProcess", XmlManagedMsg.PrimitiveType.DoubleType, 12869274, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 4894795)
                 {
-                    return new XmlManagedMsg.Fdef("isForJobProgress", XmlManagedMsg.PrimitiveType.BoolType, (uint)4894795, false, false);
+                    return new XmlManagedMsg.Fdef("isForJobProgress", XmlManagedMsg.PrimitiveType.BoolType, 4894795, false, false);
                 }
                 if (fieldId == 3756725)
                 {
-                    return new XmlManagedMsg.Fdef("throttlingInfo",  XmlManagedMsg.PrimitiveType.EnumType, (uint)3756725, false, false);
+                    return new XmlManagedMsg.Fdef("throttlingInfo",  XmlManagedMsg.PrimitiveType.Msg, 3756725, false, false);
                 }
                 if (fieldId == 3588185)
                 {
-                    return new XmlManagedMsg.Fdef("errorMsg",  XmlManagedMsg.PrimitiveType.EnumType, (uint)3588185, true, false);
+                    return new XmlManagedMsg.Fdef("errorMsg",  XmlManagedMsg.PrimitiveType.Msg, 3588185, true, false);
                 }
                 break;
             case 8:
                 if (fieldId == 4444188)
                 {
-                    return new XmlManagedMsg.Fdef("CountTotalNodes", XmlManagedMsg.PrimitiveType.LongType, (uint)4444188, false, false);
+                    return new XmlManagedMsg.Fdef("CountTotalNodes", XmlManagedMsg.PrimitiveType.LongType, 4444188, false, false);
                 }
                 break;
             }
@@ -571,19 +571,19 @@ namespace ExchangeVirtualAgentDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef>    fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("PendingBackupCount", XmlManagedMsg.PrimitiveType.LongType, (uint)5700214, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isForJobProgress", XmlManagedMsg.PrimitiveType.BoolType, (uint)4894795, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("CountSuccessfulNodes", XmlManagedMsg.PrimitiveType.LongType, (uint)9339720, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messagesperhour", XmlManagedMsg.PrimitiveType.LongType, (uint)8126901, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("CountFailedNodes", XmlManagedMsg.PrimitiveType.LongType, (uint)14637061, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ConsecutiveFailedNodesCount", XmlManagedMsg.PrimitiveType.LongType, (uint)3880101, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("timeTakenToProcess", XmlManagedMsg.PrimitiveType.DoubleType, (uint)12869274, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("CountTotalNodes", XmlManagedMsg.PrimitiveType.LongType, (uint)4444188, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("filesStats",  XmlManagedMsg.PrimitiveType.EnumType, (uint)3017832, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("throttlingInfo",  XmlManagedMsg.PrimitiveType.EnumType, (uint)3756725, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMsg",  XmlManagedMsg.PrimitiveType.EnumType, (uint)3588185, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("result",  XmlManagedMsg.PrimitiveType.EnumType, (uint)5097501, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("foldersStats",  XmlManagedMsg.PrimitiveType.EnumType, (uint)701914, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("PendingBackupCount", XmlManagedMsg.PrimitiveType.LongType, 5700214, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isForJobProgress", XmlManagedMsg.PrimitiveType.BoolType, 4894795, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("CountSuccessfulNodes", XmlManagedMsg.PrimitiveType.LongType, 9339720, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messagesperhour", XmlManagedMsg.PrimitiveType.LongType, 8126901, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("CountFailedNodes", XmlManagedMsg.PrimitiveType.LongType, 14637061, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ConsecutiveFailedNodesCount", XmlManagedMsg.PrimitiveType.LongType, 3880101, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("timeTakenToProcess", XmlManagedMsg.PrimitiveType.DoubleType, 12869274, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("CountTotalNodes", XmlManagedMsg.PrimitiveType.LongType, 4444188, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filesStats",  XmlManagedMsg.PrimitiveType.Msg, 3017832, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("throttlingInfo",  XmlManagedMsg.PrimitiveType.Msg, 3756725, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMsg",  XmlManagedMsg.PrimitiveType.Msg, 3588185, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("result",  XmlManagedMsg.PrimitiveType.Msg, 5097501, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("foldersStats",  XmlManagedMsg.PrimitiveType.Msg, 701914, false, false));
 
             return fields;
         }

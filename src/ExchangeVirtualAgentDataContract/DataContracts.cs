@@ -407,20 +407,20 @@ namespace ExchangeVirtualAgentDataContract
             switch (fieldId)
             {
                 case 5517870:
-                    return new XmlManagedMsg.Fdef("channelName", XmlManagedMsg.PrimitiveType.String, 5517870U, false, false);
+                    return new XmlManagedMsg.Fdef("channelName", XmlManagedMsg.PrimitiveType.String, 5517870, false, false);
                 case 7059190:
                     // The fourth argument is true only for the list fields and false for every
                     // scalar string. PrimitiveType.Element marks each list as holding nested
                     // message objects.
-                    return new XmlManagedMsg.Fdef("listFailedDriveFolders", XmlManagedMsg.PrimitiveType.Element, 7059190U, true, false);
+                    return new XmlManagedMsg.Fdef("listFailedDriveFolders", XmlManagedMsg.PrimitiveType.Element, 7059190, true, false);
                 case 7759941:
-                    return new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.String, 7759941U, false, false);
+                    return new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.String, 7759941, false, false);
                 case 2118014:
-                    return new XmlManagedMsg.Fdef("channelId", XmlManagedMsg.PrimitiveType.String, 2118014U, false, false);
+                    return new XmlManagedMsg.Fdef("channelId", XmlManagedMsg.PrimitiveType.String, 2118014, false, false);
                 case 8897065:
-                    return new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.String, 8897065U, false, false);
+                    return new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.String, 8897065, false, false);
                 case 3512296:
-                    return new XmlManagedMsg.Fdef("listFailedDriveFiles", XmlManagedMsg.PrimitiveType.Element, 3512296U, true, false);
+                    return new XmlManagedMsg.Fdef("listFailedDriveFiles", XmlManagedMsg.PrimitiveType.Element, 3512296, true, false);
 
                 default:
                     return null;
@@ -435,12 +435,12 @@ namespace ExchangeVirtualAgentDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.String, 7759941U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("channelName", XmlManagedMsg.PrimitiveType.String, 5517870U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("channelId", XmlManagedMsg.PrimitiveType.String, 2118014U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.String, 8897065U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("listFailedDriveFiles", XmlManagedMsg.PrimitiveType.Element, 3512296U, true, false));
-            result.Add(new XmlManagedMsg.Fdef("listFailedDriveFolders", XmlManagedMsg.PrimitiveType.Element, 7059190U, true, false));
+            result.Add(new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.String, 7759941, false, false));
+            result.Add(new XmlManagedMsg.Fdef("channelName", XmlManagedMsg.PrimitiveType.String, 5517870, false, false));
+            result.Add(new XmlManagedMsg.Fdef("channelId", XmlManagedMsg.PrimitiveType.String, 2118014, false, false));
+            result.Add(new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.String, 8897065, false, false));
+            result.Add(new XmlManagedMsg.Fdef("listFailedDriveFiles", XmlManagedMsg.PrimitiveType.Element, 3512296, true, false));
+            result.Add(new XmlManagedMsg.Fdef("listFailedDriveFolders", XmlManagedMsg.PrimitiveType.Element, 7059190, true, false));
             return result;
         }
         
@@ -792,11 +792,11 @@ namespace ExchangeVirtualAgentDataContract
             switch (fieldId)
             {
                 case 8113473:
-                    return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.String, 8113473U, false, false);
+                    return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.String, 8113473, false, false);
                 case 11828504:
-                    return new XmlManagedMsg.Fdef("listChannelFailedDriveItems", XmlManagedMsg.PrimitiveType.Element, 11828504U, true, false);
+                    return new XmlManagedMsg.Fdef("listChannelFailedDriveItems", XmlManagedMsg.PrimitiveType.Element, 11828504, true, false);
                 case 11479128:
-                    return new XmlManagedMsg.Fdef("teamId", XmlManagedMsg.PrimitiveType.String, 11479128U, false, false);
+                    return new XmlManagedMsg.Fdef("teamId", XmlManagedMsg.PrimitiveType.String, 11479128, false, false);
 
                 default:
                     return null;
@@ -806,9 +806,9 @@ namespace ExchangeVirtualAgentDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("teamId", XmlManagedMsg.PrimitiveType.String, 11479128U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.String, 8113473U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("listChannelFailedDriveItems", XmlManagedMsg.PrimitiveType.Element, 11828504U, true, false));
+            result.Add(new XmlManagedMsg.Fdef("teamId", XmlManagedMsg.PrimitiveType.String, 11479128, false, false));
+            result.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.String, 8113473, false, false));
+            result.Add(new XmlManagedMsg.Fdef("listChannelFailedDriveItems", XmlManagedMsg.PrimitiveType.Element, 11828504, true, false));
             return result;
         }
         

@@ -9,7 +9,7 @@ namespace ExchangeVirtualAgentDataContract {
     [System.SerializableAttribute()]
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_DeltaLinkInfo", Namespace="", IsNullable=false)]
-    public class DeltaLinkInfo : XmlManagedMsg.CSMessageBase
+    public class DeltaLinkInfo : CSMessageBase
     {
 
         private string deltaLinkField;

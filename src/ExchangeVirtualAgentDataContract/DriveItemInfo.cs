@@ -332,9 +332,9 @@ namespace ExchangeVirtualAgentDataContract {
                 case 5:
                     if (fieldId == 10685875) return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.tstr, 10685875, false, false);                    if (fieldId == 757605) return new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.tstr, 757605, false, false);                    return null;
                 case 6:
-                    if (fieldId == 10827976) return new XmlManagedMsg.Fdef("folderType", XmlManagedMsg.PrimitiveType.tenum, 10827976, false, true);                    return null;
+                    if (fieldId == 10827976) return new XmlManagedMsg.Fdef("folderType", XmlManagedMsg.PrimitiveType.Enum, 10827976, false, true);                    return null;
                 case 7:
-                    if (fieldId == 3128557) return new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.tenum, 3128557, false, true);                    return null;
+                    if (fieldId == 3128557) return new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.Enum, 3128557, false, true);                    return null;
                 case 9:
                     if (fieldId == 5679069) return new XmlManagedMsg.Fdef("hiddenItem", XmlManagedMsg.PrimitiveType.tbool, 5679069, false, false);                    return null;                
             }
@@ -350,9 +350,9 @@ namespace ExchangeVirtualAgentDataContract {
             
             fl.Add(new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.tstr, 10685875, false, false));
             fl.Add(new XmlManagedMsg.Fdef("itemId", XmlManagedMsg.PrimitiveType.tstr, 12520334, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.tenum, 3128557, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("itemType", XmlManagedMsg.PrimitiveType.Enum, 3128557, false, true));
             fl.Add(new XmlManagedMsg.Fdef("hiddenItem", XmlManagedMsg.PrimitiveType.tbool, 5679069, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("folderType", XmlManagedMsg.PrimitiveType.tenum, 10827976, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("folderType", XmlManagedMsg.PrimitiveType.Enum, 10827976, false, true));
             fl.Add(new XmlManagedMsg.Fdef("itemOffset", XmlManagedMsg.PrimitiveType.ti2, 10219910, false, false));
             fl.Add(new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.tstr, 757605, false, false));
         

@@ -144,7 +144,7 @@ namespace ExchangeVirtualAgentDataContract {
             switch (fieldId % 10) {
             case 8: {
                 if (fieldId == 8878478) {
-                    return new XmlManagedMsg.Fdef("taskGUID", XmlManagedMsg.PrimitiveType.String, (uint)8878478, false, false);
+                    return new XmlManagedMsg.Fdef("taskGUID", XmlManagedMsg.PrimitiveType.String, 8878478, false, false);
                 }
 
                 break;
@@ -154,7 +154,7 @@ namespace ExchangeVirtualAgentDataContract {
                 if (fieldId == 13491669) {
                     // The type is Message because the elements are EVCNameValue instances, and
                     // true marks the field as a list.
-                    return new XmlManagedMsg.Fdef("property", XmlManagedMsg.PrimitiveType.Message, (uint)13491669, true, false);
+                    return new XmlManagedMsg.Fdef("property", XmlManagedMsg.PrimitiveType.Message, 13491669, true, false);
                 }
 
                 break;
@@ -166,8 +166,8 @@ namespace ExchangeVirtualAgentDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            fields.Add(new XmlManagedMsg.Fdef("taskGUID", XmlManagedMsg.PrimitiveType.String, (uint)8878478, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("property", XmlManagedMsg.PrimitiveType.Message, (uint)13491669, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("taskGUID", XmlManagedMsg.PrimitiveType.String, 8878478, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("property", XmlManagedMsg.PrimitiveType.Message, 13491669, true, false));
             return fields;
         }
 

@@ -315,11 +315,11 @@ namespace ExchangeVirtualAgentDataContract {
             switch (fieldId % 10) {
             case 0: {
                 if (fieldId == 8744610) {
-                    return new XmlManagedMsg.Fdef("remoteCommandArgs", XmlManagedMsg.PrimitiveType.String, (uint)8744610, true, false);
+                    return new XmlManagedMsg.Fdef("remoteCommandArgs", XmlManagedMsg.PrimitiveType.String, 8744610, true, false);
                 }
 
                 if (fieldId == 4162370) {
-                    return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, (uint)4162370, false, false);
+                    return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, 4162370, false, false);
                 }
 
                 break;
@@ -327,7 +327,7 @@ namespace ExchangeVirtualAgentDataContract {
 
             case 3: {
                 if (fieldId == 11377213) {
-                    return new XmlManagedMsg.Fdef("clientNames", XmlManagedMsg.PrimitiveType.String, (uint)11377213, true, false);
+                    return new XmlManagedMsg.Fdef("clientNames", XmlManagedMsg.PrimitiveType.String, 11377213, true, false);
                 }
 
                 break;
@@ -335,11 +335,11 @@ namespace ExchangeVirtualAgentDataContract {
 
             case 7: {
                 if (fieldId == 2551857) {
-                    return new XmlManagedMsg.Fdef("agentCommandName", XmlManagedMsg.PrimitiveType.String, (uint)2551857, false, false);
+                    return new XmlManagedMsg.Fdef("agentCommandName", XmlManagedMsg.PrimitiveType.String, 2551857, false, false);
                 }
 
                 if (fieldId == 9158467) {
-                    return new XmlManagedMsg.Fdef("agentNames", XmlManagedMsg.PrimitiveType.String, (uint)9158467, true, false);
+                    return new XmlManagedMsg.Fdef("agentNames", XmlManagedMsg.PrimitiveType.String, 9158467, true, false);
                 }
 
                 break;
@@ -347,7 +347,7 @@ namespace ExchangeVirtualAgentDataContract {
 
             case 9: {
                 if (fieldId == 2902029) {
-                    return new XmlManagedMsg.Fdef("agentResourceType", XmlManagedMsg.PrimitiveType.Int32, (uint)2902029, false, false);
+                    return new XmlManagedMsg.Fdef("agentResourceType", XmlManagedMsg.PrimitiveType.Int32, 2902029, false, false);
                 }
 
                 break;
@@ -363,12 +363,12 @@ namespace ExchangeVirtualAgentDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            fields.Add(new XmlManagedMsg.Fdef("agentResourceType", XmlManagedMsg.PrimitiveType.Int32, (uint)2902029, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("agentCommandName", XmlManagedMsg.PrimitiveType.String, (uint)2551857, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientNames", XmlManagedMsg.PrimitiveType.String, (uint)11377213, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("remoteCommandArgs", XmlManagedMsg.PrimitiveType.String, (uint)8744610, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("agentNames", XmlManagedMsg.PrimitiveType.String, (uint)9158467, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, (uint)4162370, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("agentResourceType", XmlManagedMsg.PrimitiveType.Int32, 2902029, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("agentCommandName", XmlManagedMsg.PrimitiveType.String, 2551857, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientNames", XmlManagedMsg.PrimitiveType.String, 11377213, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("remoteCommandArgs", XmlManagedMsg.PrimitiveType.String, 8744610, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("agentNames", XmlManagedMsg.PrimitiveType.String, 9158467, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, 4162370, false, false));
             return fields;
         }
 

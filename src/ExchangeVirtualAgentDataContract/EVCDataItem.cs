@@ -13,7 +13,7 @@ namespace ExchangeVirtualAgentDataContract
     [System.SerializableAttribute()]
     [XmlRootAttribute("ExchangeVirtualAgent_EVCDataItem", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class EVCDataItem : XmlManagedMsg.CSMessageBase
+    public class EVCDataItem : CSMessageBase
     {
             private System.Collections.Generic.List<ExchangeVirtualAgentDataContract.EVCNameValue> resourceDetailsField;
             
@@ -779,23 +779,23 @@ namespace ExchangeVirtualAgentDataContract
                 case 0:
                     if (fieldId == 13028410)
                     {
-                        return new Fdef("strGUID", PrimitiveType.PTString, (uint)13028410, false,false);
+                        return new Fdef("strGUID", PrimitiveType.PTString, 13028410, false,false);
                     }
                     if (fieldId == 6479300)
                     {
-                        // Enums are described as PTInt32 with the enum flag, so the framework
+                        // Enums are described as Enum with the enum flag, so the framework
                         // carries them as their integer value.
-                        return new Fdef("Priority", PrimitiveType.PTInt32, (uint)6479300,false, true /*field is enum*/ );
+                        return new Fdef("Priority", PrimitiveType.Enum, 6479300,false, true /*field is enum*/ );
                     }
                 break;
                 case 1:
                     if (fieldId == 16527561)
                     {
-                        return new Fdef("serverAffinityList", PrimitiveType.PTString, (uint)16527561, true /*field is vector*/ ,false);
+                        return new Fdef("serverAffinityList", PrimitiveType.PTString, 16527561, true /*field is vector*/ ,false);
                     }
                     if (fieldId == 4966071)
                     {
-                        return new Fdef("dataItemType", PrimitiveType.PTInt32, (uint)4966071,false, true /*field is enum*/ );
+                        return new Fdef("dataItemType", PrimitiveType.Enum, 4966071,false, true /*field is enum*/ );
                     }
                 break;
                 case 2:
@@ -803,55 +803,55 @@ namespace ExchangeVirtualAgentDataContract
                     {
                         // resourceDetails items are objects, described as PTByteArray with the
                         // vector flag. Their instances come from getElementInstance.
-                        return new Fdef("resourceDetails", PrimitiveType.PTByteArray, (uint)11647572, true /*field is vector*/ ,false);
+                        return new Fdef("resourceDetails", PrimitiveType.Msg, 11647572, true /*field is vector*/ ,false);
                     }
                     if (fieldId == 14676902)
                     {
-                        // Plain int fields use PTInt, while enum fields use PTInt32. Keep each
+                        // Plain int fields use PTInt, while enum fields use Enum. Keep each
                         // field's type consistent with getAllFields.
-                        return new Fdef("currReferenceTime", PrimitiveType.PTInt, (uint)14676902,false,false);
+                        return new Fdef("currReferenceTime", PrimitiveType.PTInt, 14676902,false,false);
                     }
                 break;
                 case 3:
                     if (fieldId == 11435813)
                     {
-                        return new Fdef("prevJobID", PrimitiveType.PTInt64, (uint)11435813,false,false);
+                        return new Fdef("prevJobID", PrimitiveType.PTInt64, 11435813,false,false);
                     }
                 break;
                 case 4:
                     if (fieldId == 13639034)
                     {
-                        return new Fdef("discoverByType", PrimitiveType.PTInt32, (uint)13639034,false, true /*field is enum*/ );
+                        return new Fdef("discoverByType", PrimitiveType.Enum, 13639034,false, true /*field is enum*/ );
                     }
                     if (fieldId == 8690974)
                     {
-                        return new Fdef("dataProcessingPhase", PrimitiveType.PTInt, (uint)8690974,false,false);
+                        return new Fdef("dataProcessingPhase", PrimitiveType.PTInt, 8690974,false,false);
                     }
                 break;
                 case 6:
                     if (fieldId == 7104696)
                     {
-                        return new Fdef("referenceTime", PrimitiveType.PTInt, (uint)7104696,false,false);
+                        return new Fdef("referenceTime", PrimitiveType.PTInt, 7104696,false,false);
                     }
                 break;
                 case 7:
                     if (fieldId == 16027967)
                     {
-                        return new Fdef("currAdditionalReferenceTime", PrimitiveType.PTInt, (uint)16027967,false,false);
+                        return new Fdef("currAdditionalReferenceTime", PrimitiveType.PTInt, 16027967,false,false);
                     }
                     if (fieldId == 4675537)
                     {
-                        return new Fdef("additionalReferenceTime", PrimitiveType.PTInt, (uint)4675537,false,false);
+                        return new Fdef("additionalReferenceTime", PrimitiveType.PTInt, 4675537,false,false);
                     }
                 break;
                 case 8:
                     if (fieldId == 13513658)
                     {
-                        return new Fdef("sortReferenceTime", PrimitiveType.PTInt, (uint)13513658,false,false);
+                        return new Fdef("sortReferenceTime", PrimitiveType.PTInt, 13513658,false,false);
                     }
                     if (fieldId == 13249628)
                     {
-                        return new Fdef("strName", PrimitiveType.PTString, (uint)13249628, false,false);
+                        return new Fdef("strName", PrimitiveType.PTString, 13249628, false,false);
                     }
                 break;
             }
@@ -866,20 +866,20 @@ namespace ExchangeVirtualAgentDataContract
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> f = new List<Fdef>();
-            f.Add(new Fdef("Priority", PrimitiveType.PTInt32, (uint)6479300, false, true /*field is enum*/ ));
-            f.Add(new Fdef("discoverByType", PrimitiveType.PTInt32, (uint)13639034,false, true /*field is enum*/ ));
-            f.Add(new Fdef("prevJobID", PrimitiveType.PTInt64, (uint)11435813,false,false));
-            f.Add(new Fdef("currAdditionalReferenceTime", PrimitiveType.PTInt, (uint)16027967,false,false));
-            f.Add(new Fdef("referenceTime", PrimitiveType.PTInt, (uint)7104696,false,false));
-            f.Add(new Fdef("sortReferenceTime", PrimitiveType.PTInt, (uint)13513658,false,false));
-            f.Add(new Fdef("strName", PrimitiveType.PTString, (uint)13249628, false,false));
-            f.Add(new Fdef("additionalReferenceTime", PrimitiveType.PTInt, (uint)4675537,false,false));
-            f.Add(new Fdef("currReferenceTime", PrimitiveType.PTInt, (uint)14676902,false,false));
-            f.Add(new Fdef("dataProcessingPhase", PrimitiveType.PTInt, (uint)8690974,false,false));
-            f.Add(new Fdef("strGUID", PrimitiveType.PTString, (uint)13028410, false,false));
-            f.Add(new Fdef("dataItemType", PrimitiveType.PTInt32, (uint)4966071,false, true /*field is enum*/ ));
-            f.Add(new Fdef("resourceDetails", PrimitiveType.PTByteArray, (uint)11647572, true /*field is vector*/ ,false));
-            f.Add(new Fdef("serverAffinityList", PrimitiveType.PTString, (uint)16527561, true /*field is vector*/ ,false));
+            f.Add(new Fdef("Priority", PrimitiveType.Enum, 6479300, false, true /*field is enum*/ ));
+            f.Add(new Fdef("discoverByType", PrimitiveType.Enum, 13639034,false, true /*field is enum*/ ));
+            f.Add(new Fdef("prevJobID", PrimitiveType.PTInt64, 11435813,false,false));
+            f.Add(new Fdef("currAdditionalReferenceTime", PrimitiveType.PTInt, 16027967,false,false));
+            f.Add(new Fdef("referenceTime", PrimitiveType.PTInt, 7104696,false,false));
+            f.Add(new Fdef("sortReferenceTime", PrimitiveType.PTInt, 13513658,false,false));
+            f.Add(new Fdef("strName", PrimitiveType.PTString, 13249628, false,false));
+            f.Add(new Fdef("additionalReferenceTime", PrimitiveType.PTInt, 4675537,false,false));
+            f.Add(new Fdef("currReferenceTime", PrimitiveType.PTInt, 14676902,false,false));
+            f.Add(new Fdef("dataProcessingPhase", PrimitiveType.PTInt, 8690974,false,false));
+            f.Add(new Fdef("strGUID", PrimitiveType.PTString, 13028410, false,false));
+            f.Add(new Fdef("dataItemType", PrimitiveType.Enum, 4966071,false, true /*field is enum*/ ));
+            f.Add(new Fdef("resourceDetails", PrimitiveType.Msg, 11647572, true /*field is vector*/ ,false));
+            f.Add(new Fdef("serverAffinityList", PrimitiveType.PTString, 16527561, true /*field is vector*/ ,false));
             return f;
         }
         

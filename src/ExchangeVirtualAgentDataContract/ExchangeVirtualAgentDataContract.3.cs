@@ -236,20 +236,20 @@ namespace ExchangeVirtualAgentDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 14333911) {
-                        return new XmlManagedMsg.Fdef("APICallTimeCounter", XmlManagedMsg.PrimitiveType.Complex, 14333911u, false, false);
+                        return new XmlManagedMsg.Fdef("APICallTimeCounter", XmlManagedMsg.PrimitiveType.Complex, 14333911, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 15775045) {
-                        return new XmlManagedMsg.Fdef("lastOccurance", XmlManagedMsg.PrimitiveType.Complex, 15775045u, false, false);
+                        return new XmlManagedMsg.Fdef("lastOccurance", XmlManagedMsg.PrimitiveType.Complex, 15775045, false, false);
                     }
                     if (fieldId == 4804855) {
-                        return new XmlManagedMsg.Fdef("AppIds", XmlManagedMsg.PrimitiveType.String, 4804855u, false, false);
+                        return new XmlManagedMsg.Fdef("AppIds", XmlManagedMsg.PrimitiveType.String, 4804855, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 13023076) {
-                        return new XmlManagedMsg.Fdef("APICallCounter", XmlManagedMsg.PrimitiveType.Complex, 13023076u, false, false);
+                        return new XmlManagedMsg.Fdef("APICallCounter", XmlManagedMsg.PrimitiveType.Complex, 13023076, false, false);
                     }
                     return null;
             }
@@ -261,10 +261,10 @@ namespace ExchangeVirtualAgentDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("AppIds", XmlManagedMsg.PrimitiveType.String, 4804855u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("APICallCounter", XmlManagedMsg.PrimitiveType.Complex, 13023076u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastOccurance", XmlManagedMsg.PrimitiveType.Complex, 15775045u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("APICallTimeCounter", XmlManagedMsg.PrimitiveType.Complex, 14333911u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("AppIds", XmlManagedMsg.PrimitiveType.String, 4804855, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("APICallCounter", XmlManagedMsg.PrimitiveType.Complex, 13023076, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastOccurance", XmlManagedMsg.PrimitiveType.Complex, 15775045, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("APICallTimeCounter", XmlManagedMsg.PrimitiveType.Complex, 14333911, false, false));
             return fields;
         }
         /// <summary>
@@ -539,22 +539,22 @@ namespace ExchangeVirtualAgentDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 13425181) {
-                        return new XmlManagedMsg.Fdef("messageDeletedCount", XmlManagedMsg.PrimitiveType.Long, 13425181u, false, false);
+                        return new XmlManagedMsg.Fdef("messageDeletedCount", XmlManagedMsg.PrimitiveType.Long, 13425181, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 9341283) {
-                        return new XmlManagedMsg.Fdef("messageStubbedCount", XmlManagedMsg.PrimitiveType.Long, 9341283u, false, false);
+                        return new XmlManagedMsg.Fdef("messageStubbedCount", XmlManagedMsg.PrimitiveType.Long, 9341283, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 2193766) {
-                        return new XmlManagedMsg.Fdef("messageSkippedCount", XmlManagedMsg.PrimitiveType.Long, 2193766u, false, false);
+                        return new XmlManagedMsg.Fdef("messageSkippedCount", XmlManagedMsg.PrimitiveType.Long, 2193766, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 14424139) {
-                        return new XmlManagedMsg.Fdef("messageFailedCount", XmlManagedMsg.PrimitiveType.Long, 14424139u, false, false);
+                        return new XmlManagedMsg.Fdef("messageFailedCount", XmlManagedMsg.PrimitiveType.Long, 14424139, false, false);
                     }
                     return null;
             }
@@ -566,10 +566,10 @@ namespace ExchangeVirtualAgentDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("messageDeletedCount", XmlManagedMsg.PrimitiveType.Long, 13425181u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messageSkippedCount", XmlManagedMsg.PrimitiveType.Long, 2193766u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messageFailedCount", XmlManagedMsg.PrimitiveType.Long, 14424139u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messageStubbedCount", XmlManagedMsg.PrimitiveType.Long, 9341283u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messageDeletedCount", XmlManagedMsg.PrimitiveType.Long, 13425181, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messageSkippedCount", XmlManagedMsg.PrimitiveType.Long, 2193766, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messageFailedCount", XmlManagedMsg.PrimitiveType.Long, 14424139, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messageStubbedCount", XmlManagedMsg.PrimitiveType.Long, 9341283, false, false));
             return fields;
         }
         /// <summary>

@@ -210,20 +210,20 @@ namespace ExchangeVirtualAgentDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 14034511)) {
-                        return new XmlManagedMsg.Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT32, ((uint)(14034511)), false, false);
+                        return new XmlManagedMsg.Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT32, 14034511, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 6211903)) {
-                        return new XmlManagedMsg.Fdef("numResources", XmlManagedMsg.PrimitiveType.INT32, ((uint)(6211903)), false, false);
+                        return new XmlManagedMsg.Fdef("numResources", XmlManagedMsg.PrimitiveType.INT32, 6211903, false, false);
                     }
                     if ((fieldId == 12645053)) {
-                        return new XmlManagedMsg.Fdef("numDataitemsWaiting", XmlManagedMsg.PrimitiveType.INT32, ((uint)(12645053)), false, false);
+                        return new XmlManagedMsg.Fdef("numDataitemsWaiting", XmlManagedMsg.PrimitiveType.INT32, 12645053, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 14161886)) {
-                        return new XmlManagedMsg.Fdef("numDataItemsProcessed", XmlManagedMsg.PrimitiveType.INT32, ((uint)(14161886)), false, false);
+                        return new XmlManagedMsg.Fdef("numDataItemsProcessed", XmlManagedMsg.PrimitiveType.INT32, 14161886, false, false);
                     }
                     break;
             }
@@ -236,10 +236,10 @@ namespace ExchangeVirtualAgentDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             XmlManagedMsg.Fdef[] fieldList = new XmlManagedMsg.Fdef[+ 4];
-            fieldList[+ 0] = new XmlManagedMsg.Fdef("numResources", XmlManagedMsg.PrimitiveType.INT32, ((uint)(6211903)), false, false);
-            fieldList[+ 1] = new XmlManagedMsg.Fdef("numDataItemsProcessed", XmlManagedMsg.PrimitiveType.INT32, ((uint)(14161886)), false, false);
-            fieldList[+ 2] = new XmlManagedMsg.Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT32, ((uint)(14034511)), false, false);
-            fieldList[+ 3] = new XmlManagedMsg.Fdef("numDataitemsWaiting", XmlManagedMsg.PrimitiveType.INT32, ((uint)(12645053)), false, false);
+            fieldList[+ 0] = new XmlManagedMsg.Fdef("numResources", XmlManagedMsg.PrimitiveType.INT32, 6211903, false, false);
+            fieldList[+ 1] = new XmlManagedMsg.Fdef("numDataItemsProcessed", XmlManagedMsg.PrimitiveType.INT32, 14161886, false, false);
+            fieldList[+ 2] = new XmlManagedMsg.Fdef("numWorkers", XmlManagedMsg.PrimitiveType.INT32, 14034511, false, false);
+            fieldList[+ 3] = new XmlManagedMsg.Fdef("numDataitemsWaiting", XmlManagedMsg.PrimitiveType.INT32, 12645053, false, false);
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(fieldList);
             return ret;
         }
@@ -469,12 +469,12 @@ namespace ExchangeVirtualAgentDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 4573161)) {
-                        return new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.STRING, ((uint)(4573161)), false, false);
+                        return new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.STRING, 4573161, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 6642893)) {
-                        return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.STRING, ((uint)(6642893)), false, false);
+                        return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.STRING, 6642893, false, false);
                     }
                     break;
             }
@@ -487,8 +487,8 @@ namespace ExchangeVirtualAgentDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             XmlManagedMsg.Fdef[] fieldList = new XmlManagedMsg.Fdef[+ 2];
-            fieldList[+ 0] = new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.STRING, ((uint)(6642893)), false, false);
-            fieldList[+ 1] = new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.STRING, ((uint)(4573161)), false, false);
+            fieldList[+ 0] = new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType.STRING, 6642893, false, false);
+            fieldList[+ 1] = new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.STRING, 4573161, false, false);
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(fieldList);
             return ret;
         }
@@ -1017,44 +1017,44 @@ namespace ExchangeVirtualAgentDataContract {
                         // Of all the field definitions in this file, this is the only one passed
                         // true as the fourth argument, which sets it apart from the scalar fields
                         // and from status.
-                        return new XmlManagedMsg.Fdef("addresses", XmlManagedMsg.PrimitiveType.ARRAY, ((uint)(2128802)), true, false);
+                        return new XmlManagedMsg.Fdef("addresses", XmlManagedMsg.PrimitiveType.ARRAY, 2128802, true, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 7662713)) {
-                        return new XmlManagedMsg.Fdef("strReserved", XmlManagedMsg.PrimitiveType.STRING, ((uint)(7662713)), false, false);
+                        return new XmlManagedMsg.Fdef("strReserved", XmlManagedMsg.PrimitiveType.STRING, 7662713, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 5792834)) {
-                        return new XmlManagedMsg.Fdef("numCPU", XmlManagedMsg.PrimitiveType.INT32, ((uint)(5792834)), false, false);
+                        return new XmlManagedMsg.Fdef("numCPU", XmlManagedMsg.PrimitiveType.INT32, 5792834, false, false);
                     }
                     if ((fieldId == 16063704)) {
-                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT32, ((uint)(16063704)), false, false);
+                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT32, 16063704, false, false);
                     }
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ARRAY, ((uint)(13488114)), false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ARRAY, 13488114, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 13084537)) {
-                        return new XmlManagedMsg.Fdef("strHost", XmlManagedMsg.PrimitiveType.STRING, ((uint)(13084537)), false, false);
+                        return new XmlManagedMsg.Fdef("strHost", XmlManagedMsg.PrimitiveType.STRING, 13084537, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 1936168)) {
-                        return new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.INT32, ((uint)(1936168)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.INT32, 1936168, false, false);
                     }
                     if ((fieldId == 4939068)) {
-                        return new XmlManagedMsg.Fdef("memorySizeInMB", XmlManagedMsg.PrimitiveType.INT32, ((uint)(4939068)), false, false);
+                        return new XmlManagedMsg.Fdef("memorySizeInMB", XmlManagedMsg.PrimitiveType.INT32, 4939068, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 8160989)) {
-                        return new XmlManagedMsg.Fdef("workerLimit", XmlManagedMsg.PrimitiveType.INT32, ((uint)(8160989)), false, false);
+                        return new XmlManagedMsg.Fdef("workerLimit", XmlManagedMsg.PrimitiveType.INT32, 8160989, false, false);
                     }
                     if ((fieldId == 5435469)) {
-                        return new XmlManagedMsg.Fdef("resourceLimit", XmlManagedMsg.PrimitiveType.INT32, ((uint)(5435469)), false, false);
+                        return new XmlManagedMsg.Fdef("resourceLimit", XmlManagedMsg.PrimitiveType.INT32, 5435469, false, false);
                     }
                     break;
             }
@@ -1069,16 +1069,16 @@ namespace ExchangeVirtualAgentDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             XmlManagedMsg.Fdef[] fieldList = new XmlManagedMsg.Fdef[+ 10];
-            fieldList[+ 0] = new XmlManagedMsg.Fdef("workerLimit", XmlManagedMsg.PrimitiveType.INT32, ((uint)(8160989)), false, false);
-            fieldList[+ 1] = new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.INT32, ((uint)(1936168)), false, false);
-            fieldList[+ 2] = new XmlManagedMsg.Fdef("memorySizeInMB", XmlManagedMsg.PrimitiveType.INT32, ((uint)(4939068)), false, false);
-            fieldList[+ 3] = new XmlManagedMsg.Fdef("numCPU", XmlManagedMsg.PrimitiveType.INT32, ((uint)(5792834)), false, false);
-            fieldList[+ 4] = new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT32, ((uint)(16063704)), false, false);
-            fieldList[+ 5] = new XmlManagedMsg.Fdef("strReserved", XmlManagedMsg.PrimitiveType.STRING, ((uint)(7662713)), false, false);
-            fieldList[+ 6] = new XmlManagedMsg.Fdef("strHost", XmlManagedMsg.PrimitiveType.STRING, ((uint)(13084537)), false, false);
-            fieldList[+ 7] = new XmlManagedMsg.Fdef("resourceLimit", XmlManagedMsg.PrimitiveType.INT32, ((uint)(5435469)), false, false);
-            fieldList[+ 8] = new XmlManagedMsg.Fdef("addresses", XmlManagedMsg.PrimitiveType.ARRAY, ((uint)(2128802)), true, false);
-            fieldList[+ 9] = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ARRAY, ((uint)(13488114)), false, false);
+            fieldList[+ 0] = new XmlManagedMsg.Fdef("workerLimit", XmlManagedMsg.PrimitiveType.INT32, 8160989, false, false);
+            fieldList[+ 1] = new XmlManagedMsg.Fdef("reserved", XmlManagedMsg.PrimitiveType.INT32, 1936168, false, false);
+            fieldList[+ 2] = new XmlManagedMsg.Fdef("memorySizeInMB", XmlManagedMsg.PrimitiveType.INT32, 4939068, false, false);
+            fieldList[+ 3] = new XmlManagedMsg.Fdef("numCPU", XmlManagedMsg.PrimitiveType.INT32, 5792834, false, false);
+            fieldList[+ 4] = new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT32, 16063704, false, false);
+            fieldList[+ 5] = new XmlManagedMsg.Fdef("strReserved", XmlManagedMsg.PrimitiveType.STRING, 7662713, false, false);
+            fieldList[+ 6] = new XmlManagedMsg.Fdef("strHost", XmlManagedMsg.PrimitiveType.STRING, 13084537, false, false);
+            fieldList[+ 7] = new XmlManagedMsg.Fdef("resourceLimit", XmlManagedMsg.PrimitiveType.INT32, 5435469, false, false);
+            fieldList[+ 8] = new XmlManagedMsg.Fdef("addresses", XmlManagedMsg.PrimitiveType.ARRAY, 2128802, true, false);
+            fieldList[+ 9] = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ARRAY, 13488114, false, false);
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(fieldList);
             return ret;
         }

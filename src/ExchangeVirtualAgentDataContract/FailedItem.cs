@@ -703,19 +703,19 @@ namespace ExchangeVirtualAgentDataContract
             {
                 if (fieldId == 13485681)
                 {
-                    return new XmlManagedMsg.Fdef("latestJobId", XmlManagedMsg.PrimitiveType.MtINT64, 13485681u, false, false);
+                    return new XmlManagedMsg.Fdef("latestJobId", XmlManagedMsg.PrimitiveType.MtINT64, 13485681, false, false);
                 }
                 if (fieldId != 1807781)
                 {
                     return null;
                 }
-                return new XmlManagedMsg.Fdef("failureCount", XmlManagedMsg.PrimitiveType.MtINT64, 1807781u, false, false);
+                return new XmlManagedMsg.Fdef("failureCount", XmlManagedMsg.PrimitiveType.MtINT64, 1807781, false, false);
             }
             if (node == 3)
             {
                 if (fieldId == 3530753)
                 {
-                    return new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.MtINT64, 3530753u, false, false);
+                    return new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.MtINT64, 3530753, false, false);
                 }
                 if (fieldId != 8113473)
                 {
@@ -723,7 +723,7 @@ namespace ExchangeVirtualAgentDataContract
                 }
                 // This is the only field here with IM_T_code and a true last flag, matching its
                 // enum type; the other fields are plain primitives.
-                return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.IM_T_code, 8113473u, false, true);
+                return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.IM_T_code, 8113473, false, true);
             }
             if (node == 4)
             {
@@ -731,27 +731,27 @@ namespace ExchangeVirtualAgentDataContract
                 {
                     return null;
                 }
-                return new XmlManagedMsg.Fdef("folderInfo", XmlManagedMsg.PrimitiveType.MtSTRING, 10489404u, false, false);
+                return new XmlManagedMsg.Fdef("folderInfo", XmlManagedMsg.PrimitiveType.MtSTRING, 10489404, false, false);
             }
             if (node == 5)
             {
                 if (fieldId == 15760725)
                 {
-                    return new XmlManagedMsg.Fdef("messageInfo", XmlManagedMsg.PrimitiveType.MtSTRING, 15760725u, false, false);
+                    return new XmlManagedMsg.Fdef("messageInfo", XmlManagedMsg.PrimitiveType.MtSTRING, 15760725, false, false);
                 }
                 if (fieldId == 12874095)
                 {
-                    return new XmlManagedMsg.Fdef("canSkip", XmlManagedMsg.PrimitiveType.MtBOOL, 12874095u, false, false);
+                    return new XmlManagedMsg.Fdef("canSkip", XmlManagedMsg.PrimitiveType.MtBOOL, 12874095, false, false);
                 }
                 if (fieldId == 10685875)
                 {
-                    return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.MtSTRING, 10685875u, false, false);
+                    return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.MtSTRING, 10685875, false, false);
                 }
                 if (fieldId != 14698065)
                 {
                     return null;
                 }
-                return new XmlManagedMsg.Fdef("skipStatus", XmlManagedMsg.PrimitiveType.MtBOOL, 14698065u, false, false);
+                return new XmlManagedMsg.Fdef("skipStatus", XmlManagedMsg.PrimitiveType.MtBOOL, 14698065, false, false);
             }
             if (node == 7)
             {
@@ -759,7 +759,7 @@ namespace ExchangeVirtualAgentDataContract
                 {
                     return null;
                 }
-                return new XmlManagedMsg.Fdef("isNonIpmTree", XmlManagedMsg.PrimitiveType.MtBOOL, 5543457u, false, false);
+                return new XmlManagedMsg.Fdef("isNonIpmTree", XmlManagedMsg.PrimitiveType.MtBOOL, 5543457, false, false);
             }
             if (node == 8)
             {
@@ -767,7 +767,7 @@ namespace ExchangeVirtualAgentDataContract
                 {
                     return null;
                 }
-                return new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.MtSTRING, 2827138u, false, false);
+                return new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.MtSTRING, 2827138, false, false);
             }
             if (node != 9)
             {
@@ -775,13 +775,13 @@ namespace ExchangeVirtualAgentDataContract
             }
             if (fieldId == 6916779)
             {
-                return new XmlManagedMsg.Fdef("firstFailedJobId", XmlManagedMsg.PrimitiveType.MtINT64, 6916779u, false, false);
+                return new XmlManagedMsg.Fdef("firstFailedJobId", XmlManagedMsg.PrimitiveType.MtINT64, 6916779, false, false);
             }
             if (fieldId != 5769379)
             {
                 return null;
             }
-            return new XmlManagedMsg.Fdef("skipReason", XmlManagedMsg.PrimitiveType.MtSTRING, 5769379u, false, false);
+            return new XmlManagedMsg.Fdef("skipReason", XmlManagedMsg.PrimitiveType.MtSTRING, 5769379, false, false);
         }
 
         /// <summary> 
@@ -792,19 +792,19 @@ namespace ExchangeVirtualAgentDataContract
             // This lists the same thirteen fields with the same types and numbers as getFieldDef,
             // and a field added to one must be added to the other.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("firstFailedJobId", XmlManagedMsg.PrimitiveType.MtINT64, 6916779u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("messageInfo", XmlManagedMsg.PrimitiveType.MtSTRING, 15760725u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.MtSTRING, 2827138u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("canSkip", XmlManagedMsg.PrimitiveType.MtBOOL, 12874095u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.MtSTRING, 10685875u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("skipStatus", XmlManagedMsg.PrimitiveType.MtBOOL, 14698065u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.MtINT64, 3530753u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("isNonIpmTree", XmlManagedMsg.PrimitiveType.MtBOOL, 5543457u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.IM_T_code, 8113473u, false, true));
-            result.Add(new XmlManagedMsg.Fdef("skipReason", XmlManagedMsg.PrimitiveType.MtSTRING, 5769379u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("folderInfo", XmlManagedMsg.PrimitiveType.MtSTRING, 10489404u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("latestJobId", XmlManagedMsg.PrimitiveType.MtINT64, 13485681u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("failureCount", XmlManagedMsg.PrimitiveType.MtINT64, 1807781u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("firstFailedJobId", XmlManagedMsg.PrimitiveType.MtINT64, 6916779, false, false));
+            result.Add(new XmlManagedMsg.Fdef("messageInfo", XmlManagedMsg.PrimitiveType.MtSTRING, 15760725, false, false));
+            result.Add(new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.MtSTRING, 2827138, false, false));
+            result.Add(new XmlManagedMsg.Fdef("canSkip", XmlManagedMsg.PrimitiveType.MtBOOL, 12874095, false, false));
+            result.Add(new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.MtSTRING, 10685875, false, false));
+            result.Add(new XmlManagedMsg.Fdef("skipStatus", XmlManagedMsg.PrimitiveType.MtBOOL, 14698065, false, false));
+            result.Add(new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.MtINT64, 3530753, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isNonIpmTree", XmlManagedMsg.PrimitiveType.MtBOOL, 5543457, false, false));
+            result.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.IM_T_code, 8113473, false, true));
+            result.Add(new XmlManagedMsg.Fdef("skipReason", XmlManagedMsg.PrimitiveType.MtSTRING, 5769379, false, false));
+            result.Add(new XmlManagedMsg.Fdef("folderInfo", XmlManagedMsg.PrimitiveType.MtSTRING, 10489404, false, false));
+            result.Add(new XmlManagedMsg.Fdef("latestJobId", XmlManagedMsg.PrimitiveType.MtINT64, 13485681, false, false));
+            result.Add(new XmlManagedMsg.Fdef("failureCount", XmlManagedMsg.PrimitiveType.MtINT64, 1807781, false, false));
             return result;
         }
 

@@ -1,7 +1,6 @@
 namespace ExchangeVirtualAgentDataContract
 {
     using System.Xml.Serialization;
-    using Microsoft.Filecountsummary.DataContract;
     using System.Runtime.Serialization;
     
     

@@ -6,7 +6,7 @@ namespace ExchangeVirtualAgentDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_GraphAPIStats", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class GraphAPIStats : XmlManagedMsg.CSMessageBase
+    public class GraphAPIStats : CSMessageBase
     {
         /// <summary>
         /// Every property below follows the same pattern: a long value and a matching

@@ -16,7 +16,7 @@ namespace ExchangeVirtualAgentDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_MAPIProfileInfo", Namespace="", IsNullable=false)]
     [DataContract]
-    public class MAPIProfileInfo : XmlManagedMsg.CSMessageBase {
+    public class MAPIProfileInfo : CSMessageBase {
         
         
         private string profileNameField;
@@ -461,10 +461,10 @@ namespace ExchangeVirtualAgentDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 633240)) {
-                        return new Fdef("jobID", PrimitiveType.Prim_Int64, ((uint)(633240)), false, false);
+                        return new Fdef("jobID", PrimitiveType.Prim_Int64, 633240, false, false);
                     }
                     if ((fieldId == 2606190)) {
-                        return new Fdef("serverName", PrimitiveType.Prim_String, ((uint)(2606190)), false, false);
+                        return new Fdef("serverName", PrimitiveType.Prim_String, 2606190, false, false);
                     }
                     break;
                 case 1:
@@ -472,33 +472,33 @@ namespace ExchangeVirtualAgentDataContract {
                         // serviceType is the only field built with true as the last argument. It
                         // is also the only enum field, so keep this entry in step with the one in
                         // getAllFields.
-                        return new Fdef("serviceType", PrimitiveType.Prim_Enum, ((uint)(1009551)), false, true);
+                        return new Fdef("serviceType", PrimitiveType.Prim_Enum, 1009551, false, true);
                     }
                     if ((fieldId == 16586231)) {
-                        return new Fdef("isMSG", PrimitiveType.Prim_Bool, ((uint)(16586231)), false, false);
+                        return new Fdef("isMSG", PrimitiveType.Prim_Bool, 16586231, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 7712013)) {
-                        return new Fdef("createProfile", PrimitiveType.Prim_Bool, ((uint)(7712013)), false, false);
+                        return new Fdef("createProfile", PrimitiveType.Prim_Bool, 7712013, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 5740734)) {
-                        return new Fdef("smtpAddress", PrimitiveType.Prim_String, ((uint)(5740734)), false, false);
+                        return new Fdef("smtpAddress", PrimitiveType.Prim_String, 5740734, false, false);
                     }
                     if ((fieldId == 1768694)) {
-                        return new Fdef("userName", PrimitiveType.Prim_String, ((uint)(1768694)), false, false);
+                        return new Fdef("userName", PrimitiveType.Prim_String, 1768694, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 16589127)) {
-                        return new Fdef("isPST", PrimitiveType.Prim_Bool, ((uint)(16589127)), false, false);
+                        return new Fdef("isPST", PrimitiveType.Prim_Bool, 16589127, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 9731028)) {
-                        return new Fdef("profileName", PrimitiveType.Prim_String, ((uint)(9731028)), false, false);
+                        return new Fdef("profileName", PrimitiveType.Prim_String, 9731028, false, false);
                     }
                     break;
                 default:
@@ -513,15 +513,15 @@ namespace ExchangeVirtualAgentDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("profileName", PrimitiveType.Prim_String, ((uint)(9731028)), false, false));
-            fieldList.Add(new Fdef("serviceType", PrimitiveType.Prim_Enum, ((uint)(1009551)), false, true));
-            fieldList.Add(new Fdef("jobID", PrimitiveType.Prim_Int64, ((uint)(633240)), false, false));
-            fieldList.Add(new Fdef("createProfile", PrimitiveType.Prim_Bool, ((uint)(7712013)), false, false));
-            fieldList.Add(new Fdef("serverName", PrimitiveType.Prim_String, ((uint)(2606190)), false, false));
-            fieldList.Add(new Fdef("smtpAddress", PrimitiveType.Prim_String, ((uint)(5740734)), false, false));
-            fieldList.Add(new Fdef("isPST", PrimitiveType.Prim_Bool, ((uint)(16589127)), false, false));
-            fieldList.Add(new Fdef("isMSG", PrimitiveType.Prim_Bool, ((uint)(16586231)), false, false));
-            fieldList.Add(new Fdef("userName", PrimitiveType.Prim_String, ((uint)(1768694)), false, false));
+            fieldList.Add(new Fdef("profileName", PrimitiveType.Prim_String, 9731028, false, false));
+            fieldList.Add(new Fdef("serviceType", PrimitiveType.Prim_Enum, 1009551, false, true));
+            fieldList.Add(new Fdef("jobID", PrimitiveType.Prim_Int64, 633240, false, false));
+            fieldList.Add(new Fdef("createProfile", PrimitiveType.Prim_Bool, 7712013, false, false));
+            fieldList.Add(new Fdef("serverName", PrimitiveType.Prim_String, 2606190, false, false));
+            fieldList.Add(new Fdef("smtpAddress", PrimitiveType.Prim_String, 5740734, false, false));
+            fieldList.Add(new Fdef("isPST", PrimitiveType.Prim_Bool, 16589127, false, false));
+            fieldList.Add(new Fdef("isMSG", PrimitiveType.Prim_Bool, 16586231, false, false));
+            fieldList.Add(new Fdef("userName", PrimitiveType.Prim_String, 1768694, false, false));
             return fieldList;
         }
         

@@ -293,7 +293,7 @@ namespace ExchangeVirtualAgentDataContract
                 {
                     return null;
                 }
-                return new XmlManagedMsg.Fdef("providerType", XmlManagedMsg.PrimitiveType.MtSTRING, 370891u, false, false);
+                return new XmlManagedMsg.Fdef("providerType", XmlManagedMsg.PrimitiveType.MtSTRING, 370891, false, false);
             }
             if (node == 3)
             {
@@ -301,13 +301,13 @@ namespace ExchangeVirtualAgentDataContract
                 {
                     // This is the only field flagged as a list, with builtinTypeOffset as its type
                     // instead of a primitive.
-                    return new XmlManagedMsg.Fdef("listFailedItems", XmlManagedMsg.PrimitiveType.builtinTypeOffset, 363013u, true, false);
+                    return new XmlManagedMsg.Fdef("listFailedItems", XmlManagedMsg.PrimitiveType.builtinTypeOffset, 363013, true, false);
                 }
                 if (fieldId != 8113473)
                 {
                     return null;
                 }
-                return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.MtSTRING, 8113473u, false, false);
+                return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.MtSTRING, 8113473, false, false);
             }
             if (node != 7)
             {
@@ -317,7 +317,7 @@ namespace ExchangeVirtualAgentDataContract
             {
                 return null;
             }
-            return new XmlManagedMsg.Fdef("mailboxName", XmlManagedMsg.PrimitiveType.MtSTRING, 9502047u, false, false);
+            return new XmlManagedMsg.Fdef("mailboxName", XmlManagedMsg.PrimitiveType.MtSTRING, 9502047, false, false);
         }
 
         /// <summary> 
@@ -328,10 +328,10 @@ namespace ExchangeVirtualAgentDataContract
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
             // The order here differs from the order of declaration, with the list last;
             // getFieldDef must still agree with this on each name, type and number.
-            result.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.MtSTRING, 8113473u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("providerType", XmlManagedMsg.PrimitiveType.MtSTRING, 370891u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("mailboxName", XmlManagedMsg.PrimitiveType.MtSTRING, 9502047u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("listFailedItems", XmlManagedMsg.PrimitiveType.builtinTypeOffset, 363013u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.MtSTRING, 8113473, false, false));
+            result.Add(new XmlManagedMsg.Fdef("providerType", XmlManagedMsg.PrimitiveType.MtSTRING, 370891, false, false));
+            result.Add(new XmlManagedMsg.Fdef("mailboxName", XmlManagedMsg.PrimitiveType.MtSTRING, 9502047, false, false));
+            result.Add(new XmlManagedMsg.Fdef("listFailedItems", XmlManagedMsg.PrimitiveType.builtinTypeOffset, 363013, true, false));
             return result;
         }
 

@@ -9,7 +9,7 @@ namespace ExchangeVirtualAgentDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("ExchangeVirtualAgent_O365APICallTimeCounters", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class O365APICallTimeCounters:XmlManagedMsg.CSMessageBase
+	public class O365APICallTimeCounters:CSMessageBase
 	{
 		private long AverageThrottlingTimeField;
 
@@ -399,47 +399,47 @@ namespace ExchangeVirtualAgentDataContract
 
 		/// <summary>
 		/// Returns null for any id not listed. The type tags follow the property types: long maps
-		/// to Int and double to Float.
+		/// to Long and double to Double.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch ((fieldId % 10)) {
 
 				case 0:
 					if ((fieldId == 9853250)) {
-						return new XmlManagedMsg.Fdef("TimeSpentOnApiCallInSeconds", XmlManagedMsg.PrimitiveType.Float, 9853250u, false, false);
+						return new XmlManagedMsg.Fdef("TimeSpentOnApiCallInSeconds", XmlManagedMsg.PrimitiveType.Double, 9853250, false, false);
 					}
 					return null;
 
 				case 3:
 					if ((fieldId == 12698673)) {
-						return new XmlManagedMsg.Fdef("AverageThrottlingTime", XmlManagedMsg.PrimitiveType.Int, 12698673u, false, false);
+						return new XmlManagedMsg.Fdef("AverageThrottlingTime", XmlManagedMsg.PrimitiveType.Long, 12698673, false, false);
 					}
 					if ((fieldId == 11296433)) {
-						return new XmlManagedMsg.Fdef("TotalTimeSpentInThrottlingInSeconds", XmlManagedMsg.PrimitiveType.Int, 11296433u, false, false);
+						return new XmlManagedMsg.Fdef("TotalTimeSpentInThrottlingInSeconds", XmlManagedMsg.PrimitiveType.Long, 11296433, false, false);
 					}
 					return null;
 
 				case 4:
 					if ((fieldId == 13842314)) {
-						return new XmlManagedMsg.Fdef("ThrottlingDurationPercent", XmlManagedMsg.PrimitiveType.Float, 13842314u, false, false);
+						return new XmlManagedMsg.Fdef("ThrottlingDurationPercent", XmlManagedMsg.PrimitiveType.Double, 13842314, false, false);
 					}
 					return null;
 
 				case 6:
 					if ((fieldId == 3554476)) {
-						return new XmlManagedMsg.Fdef("AverageTimeTakePerApiCall", XmlManagedMsg.PrimitiveType.Float, 3554476u, false, false);
+						return new XmlManagedMsg.Fdef("AverageTimeTakePerApiCall", XmlManagedMsg.PrimitiveType.Double, 3554476, false, false);
 					}
 					return null;
 
 				case 7:
 					if ((fieldId == 7770447)) {
-						return new XmlManagedMsg.Fdef("TimeSpentOnDownloadsInSeconds", XmlManagedMsg.PrimitiveType.Float, 7770447u, false, false);
+						return new XmlManagedMsg.Fdef("TimeSpentOnDownloadsInSeconds", XmlManagedMsg.PrimitiveType.Double, 7770447, false, false);
 					}
 					return null;
 
 				case 9:
 					if ((fieldId == 34179)) {
-						return new XmlManagedMsg.Fdef("MaxThrottledTime", XmlManagedMsg.PrimitiveType.Int, 34179u, false, false);
+						return new XmlManagedMsg.Fdef("MaxThrottledTime", XmlManagedMsg.PrimitiveType.Long, 34179, false, false);
 					}
 					return null;
 			}
@@ -453,13 +453,13 @@ namespace ExchangeVirtualAgentDataContract
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> b = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			b.Add(new XmlManagedMsg.Fdef("AverageThrottlingTime", XmlManagedMsg.PrimitiveType.Int, 12698673u, false, false));
-			b.Add(new XmlManagedMsg.Fdef("MaxThrottledTime", XmlManagedMsg.PrimitiveType.Int, 34179u, false, false));
-			b.Add(new XmlManagedMsg.Fdef("TimeSpentOnApiCallInSeconds", XmlManagedMsg.PrimitiveType.Float, 9853250u, false, false));
-			b.Add(new XmlManagedMsg.Fdef("TimeSpentOnDownloadsInSeconds", XmlManagedMsg.PrimitiveType.Float, 7770447u, false, false));
-			b.Add(new XmlManagedMsg.Fdef("ThrottlingDurationPercent", XmlManagedMsg.PrimitiveType.Float, 13842314u, false, false));
-			b.Add(new XmlManagedMsg.Fdef("AverageTimeTakePerApiCall", XmlManagedMsg.PrimitiveType.Float, 3554476u, false, false));
-			b.Add(new XmlManagedMsg.Fdef("TotalTimeSpentInThrottlingInSeconds", XmlManagedMsg.PrimitiveType.Int, 11296433u, false, false));
+			b.Add(new XmlManagedMsg.Fdef("AverageThrottlingTime", XmlManagedMsg.PrimitiveType.Long, 12698673, false, false));
+			b.Add(new XmlManagedMsg.Fdef("MaxThrottledTime", XmlManagedMsg.PrimitiveType.Long, 34179, false, false));
+			b.Add(new XmlManagedMsg.Fdef("TimeSpentOnApiCallInSeconds", XmlManagedMsg.PrimitiveType.Double, 9853250, false, false));
+			b.Add(new XmlManagedMsg.Fdef("TimeSpentOnDownloadsInSeconds", XmlManagedMsg.PrimitiveType.Double, 7770447, false, false));
+			b.Add(new XmlManagedMsg.Fdef("ThrottlingDurationPercent", XmlManagedMsg.PrimitiveType.Double, 13842314, false, false));
+			b.Add(new XmlManagedMsg.Fdef("AverageTimeTakePerApiCall", XmlManagedMsg.PrimitiveType.Double, 3554476, false, false));
+			b.Add(new XmlManagedMsg.Fdef("TotalTimeSpentInThrottlingInSeconds", XmlManagedMsg.PrimitiveType.Long, 11296433, false, false));
 			return b;
 		}
 
@@ -600,7 +600,7 @@ namespace ExchangeVirtualAgentDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("ExchangeVirtualAgent_TeamsClientSettings", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class TeamsClientSettings:XmlManagedMsg.CSMessageBase
+	public class TeamsClientSettings:CSMessageBase
 	{
 		/// <summary>
 		/// These are the default values until set. Look at the Specified flags rather than testing
@@ -854,13 +854,13 @@ namespace ExchangeVirtualAgentDataContract
 
 				case 1:
 					if ((fieldId == 10401161)) {
-						return new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.Enum, 10401161u, false, true);
+						return new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.Enum, 10401161, false, true);
 					}
 					return null;
 
 				case 4:
 					if ((fieldId == 4062994)) {
-						return new XmlManagedMsg.Fdef("advanceSettingsXml", XmlManagedMsg.PrimitiveType.Str, 4062994u, false, false);
+						return new XmlManagedMsg.Fdef("advanceSettingsXml", XmlManagedMsg.PrimitiveType.Str, 4062994, false, false);
 					}
 					return null;
 
@@ -869,13 +869,13 @@ namespace ExchangeVirtualAgentDataContract
 						// This is the only field here whose fourth argument is true, matching its
 						// being a List. Its type tag is Msg, which means each item is itself a
 						// message.
-						return new XmlManagedMsg.Fdef("azureAppsList", XmlManagedMsg.PrimitiveType.Msg, 388575u, true, false);
+						return new XmlManagedMsg.Fdef("azureAppsList", XmlManagedMsg.PrimitiveType.Msg, 388575, true, false);
 					}
 					return null;
 
 				case 7:
 					if ((fieldId == 733827)) {
-						return new XmlManagedMsg.Fdef("protectedAPIClientFlag", XmlManagedMsg.PrimitiveType.Bool, 733827u, false, false);
+						return new XmlManagedMsg.Fdef("protectedAPIClientFlag", XmlManagedMsg.PrimitiveType.Bool, 733827, false, false);
 					}
 					return null;
 			}
@@ -889,10 +889,10 @@ namespace ExchangeVirtualAgentDataContract
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> b = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			b.Add(new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.Enum, 10401161u, false, true));
-			b.Add(new XmlManagedMsg.Fdef("protectedAPIClientFlag", XmlManagedMsg.PrimitiveType.Bool, 733827u, false, false));
-			b.Add(new XmlManagedMsg.Fdef("advanceSettingsXml", XmlManagedMsg.PrimitiveType.Str, 4062994u, false, false));
-			b.Add(new XmlManagedMsg.Fdef("azureAppsList", XmlManagedMsg.PrimitiveType.Msg, 388575u, true, false));
+			b.Add(new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.Enum, 10401161, false, true));
+			b.Add(new XmlManagedMsg.Fdef("protectedAPIClientFlag", XmlManagedMsg.PrimitiveType.Bool, 733827, false, false));
+			b.Add(new XmlManagedMsg.Fdef("advanceSettingsXml", XmlManagedMsg.PrimitiveType.Str, 4062994, false, false));
+			b.Add(new XmlManagedMsg.Fdef("azureAppsList", XmlManagedMsg.PrimitiveType.Msg, 388575, true, false));
 			return b;
 		}
 

@@ -223,9 +223,7 @@ namespace ExchangeVirtualAgentDataContract {
             switch(quot) {
                 case (int)1: 
                     if ((fieldId == 4185961)) {
-                        // successfulItemsCount is declared long but described as int32, so the
-                        // framework sees a narrower type than the property holds.
-                        return new XmlManagedMsg.Fdef("successfulItemsCount", XmlManagedMsg.PrimitiveType.int32, 4185961, false, false);
+                        return new XmlManagedMsg.Fdef("successfulItemsCount", XmlManagedMsg.PrimitiveType.int64, 4185961, false, false);
                     }
                     else {
                         return null;
@@ -249,8 +247,7 @@ namespace ExchangeVirtualAgentDataContract {
                 break;
                 case (int)7: 
                     if ((fieldId == 3630227)) {
-                        // offset is also long but reported as int32.
-                        return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.int32, 3630227, false, false);
+                        return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.int64, 3630227, false, false);
                     }
                     else {
                         return null;
@@ -266,8 +263,8 @@ namespace ExchangeVirtualAgentDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsDef;
             allFieldsDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.int32, 3630227, false, false));
-            allFieldsDef.Add(new XmlManagedMsg.Fdef("successfulItemsCount", XmlManagedMsg.PrimitiveType.int32, 4185961, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.int64, 3630227, false, false));
+            allFieldsDef.Add(new XmlManagedMsg.Fdef("successfulItemsCount", XmlManagedMsg.PrimitiveType.int64, 4185961, false, false));
             allFieldsDef.Add(new XmlManagedMsg.Fdef("pageUrl", XmlManagedMsg.PrimitiveType.str, 1748064, false, false));
             allFieldsDef.Add(new XmlManagedMsg.Fdef("failedPostsInfo", XmlManagedMsg.PrimitiveType.composite, 15414116, false, false));
             return allFieldsDef;

@@ -217,19 +217,19 @@ namespace ExchangeVirtualAgentDataContract
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == 11371771) return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT, 11371771, false, false);
+                    if (fieldId == 11371771) return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.LONG, 11371771, false, false);
                     if (fieldId == 2535361) return new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.STRING, 2535361, false, false);
-                    if (fieldId == 16456721) return new XmlManagedMsg.Fdef("archId", XmlManagedMsg.PrimitiveType.UINT, 16456721, false, false);
+                    if (fieldId == 16456721) return new XmlManagedMsg.Fdef("archId", XmlManagedMsg.PrimitiveType.LONG, 16456721, false, false);
                     break;
                 case 3:
                     if (fieldId == 2403103) return new XmlManagedMsg.Fdef("isExtentBased", XmlManagedMsg.PrimitiveType.BOOL, 2403103, false, false);
                     break;
                 case 6:
-                    if (fieldId == 2438726) return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT, 2438726, false, false);
+                    if (fieldId == 2438726) return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.LONG, 2438726, false, false);
                     break;
                 case 7:
                     if (fieldId == 3630227) return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.LONG, 3630227, false, false);
-                    if (fieldId == 3523467) return new XmlManagedMsg.Fdef("scId", XmlManagedMsg.PrimitiveType.UINT, 3523467, false, false);
+                    if (fieldId == 3523467) return new XmlManagedMsg.Fdef("scId", XmlManagedMsg.PrimitiveType.LONG, 3523467, false, false);
                     break;
             }
             return null;
@@ -241,13 +241,13 @@ namespace ExchangeVirtualAgentDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	    {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                ret.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT, 2438726, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.LONG, 2438726, false, false));
                 ret.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.LONG, 3630227, false, false));
-                ret.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.UINT, 11371771, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.LONG, 11371771, false, false));
                 ret.Add(new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.STRING, 2535361, false, false));
-                ret.Add(new XmlManagedMsg.Fdef("archId", XmlManagedMsg.PrimitiveType.UINT, 16456721, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("archId", XmlManagedMsg.PrimitiveType.LONG, 16456721, false, false));
                 ret.Add(new XmlManagedMsg.Fdef("isExtentBased", XmlManagedMsg.PrimitiveType.BOOL, 2403103, false, false));
-                ret.Add(new XmlManagedMsg.Fdef("scId", XmlManagedMsg.PrimitiveType.UINT, 3523467, false, false));
+                ret.Add(new XmlManagedMsg.Fdef("scId", XmlManagedMsg.PrimitiveType.LONG, 3523467, false, false));
 		    return ret;
 	    }
 

@@ -1572,7 +1572,7 @@ namespace ExchangeVirtualAgentDataContract
          /// <summary>
          /// Describes one field for the framework. The Fdef arguments are the name, the primitive
          /// type, the id and two flags. The first flag is true only for the list field. The second
-         /// flag is true only for the enum fields, which are all described as BYTE. An unknown id
+         /// flag is true only for the enum fields, which are all described as Enum. An unknown id
          /// returns null, so callers must handle that.
          /// </summary>
          public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -1628,10 +1628,9 @@ namespace ExchangeVirtualAgentDataContract
                 case 4:
                     switch (fieldId)
                     {
-                        // The enum is described as BYTE with the enum flag set. Its numeric value
-                        // therefore has to fit the framework's BYTE encoding.
+                        // The enum is described as Enum with the enum flag set.
                         case 12262324// ExchangeVirtualAgentDataContract.RestoreOptions.externalRestoreTarget:ExchangeVirtualAgentDataContract.ExternalRestoreTarget
-                            : return new XmlManagedMsg.Fdef("externalRestoreTarget", XmlManagedMsg.PrimitiveType.BYTE, 12262324, false, true);
+                            : return new XmlManagedMsg.Fdef("externalRestoreTarget", XmlManagedMsg.PrimitiveType.Enum, 12262324, false, true);
                         case 13344084// ExchangeVirtualAgentDataContract.RestoreOptions.collectMsgsLargerThan:int
                             : return new XmlManagedMsg.Fdef("collectMsgsLargerThan", XmlManagedMsg.PrimitiveType.INTEGER, 13344084, false, false);
                         case 16130834// ExchangeVirtualAgentDataContract.RestoreOptions.leaveMessageBody:bool
@@ -1663,7 +1662,7 @@ namespace ExchangeVirtualAgentDataContract
                         case 15120386// ExchangeVirtualAgentDataContract.RestoreOptions.collectMsgWithAttach:bool
                             : return new XmlManagedMsg.Fdef("collectMsgWithAttach", XmlManagedMsg.PrimitiveType.BOOLEAN, 15120386, false, false);
                         case 10726406// ExchangeVirtualAgentDataContract.RestoreOptions.blobRestoreOption:ExchangeVirtualAgentDataContract.BlobRestoreOption
-                            : return new XmlManagedMsg.Fdef("blobRestoreOption", XmlManagedMsg.PrimitiveType.BYTE, 10726406, false, true);
+                            : return new XmlManagedMsg.Fdef("blobRestoreOption", XmlManagedMsg.PrimitiveType.Enum, 10726406, false, true);
                         case 5979636// ExchangeVirtualAgentDataContract.RestoreOptions.restoreAzureConnections:AppDataContract.Office365AzureConnections
                             : return new XmlManagedMsg.Fdef("restoreAzureConnections", XmlManagedMsg.PrimitiveType.OBJECT, 5979636, false, false);
                         case 13317246// ExchangeVirtualAgentDataContract.RestoreOptions.diskFilePath:string
@@ -1682,7 +1681,7 @@ namespace ExchangeVirtualAgentDataContract
                         case 7419887// ExchangeVirtualAgentDataContract.RestoreOptions.blobCredentialID:int
                             : return new XmlManagedMsg.Fdef("blobCredentialID", XmlManagedMsg.PrimitiveType.INTEGER, 7419887, false, false);
                         case 8157647// ExchangeVirtualAgentDataContract.RestoreOptions.restoreChoice:ExchangeVirtualAgentDataContract.ExchangeRestoreChoice
-                            : return new XmlManagedMsg.Fdef("restoreChoice", XmlManagedMsg.PrimitiveType.BYTE, 8157647, false, true);
+                            : return new XmlManagedMsg.Fdef("restoreChoice", XmlManagedMsg.PrimitiveType.Enum, 8157647, false, true);
                         default: return null;
                     }
                 case 8:
@@ -1695,7 +1694,7 @@ namespace ExchangeVirtualAgentDataContract
                         case 9972268// ExchangeVirtualAgentDataContract.RestoreOptions.addRecallLink:bool
                             : return new XmlManagedMsg.Fdef("addRecallLink", XmlManagedMsg.PrimitiveType.BOOLEAN, 9972268, false, false);
                         case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ExchangeVirtualAgentDataContract.PSTRestoreOption
-                            : return new XmlManagedMsg.Fdef("pstRestoreOption", XmlManagedMsg.PrimitiveType.BYTE, 15334738, false, true);
+                            : return new XmlManagedMsg.Fdef("pstRestoreOption", XmlManagedMsg.PrimitiveType.Enum, 15334738, false, true);
                         case 5193908// ExchangeVirtualAgentDataContract.RestoreOptions.blobDestLocation:string
                             : return new XmlManagedMsg.Fdef("blobDestLocation", XmlManagedMsg.PrimitiveType.STRING, 5193908, false, false);
                         default: return null;
@@ -1727,7 +1726,7 @@ namespace ExchangeVirtualAgentDataContract
             allFields.Add(new XmlManagedMsg.Fdef("rehydrateStubs", XmlManagedMsg.PrimitiveType.BOOLEAN, 11080229, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isJournalReport", XmlManagedMsg.PrimitiveType.BOOLEAN, 5030465, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("skipErrorsAndContinue", XmlManagedMsg.PrimitiveType.BOOLEAN, 3826548, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("externalRestoreTarget", XmlManagedMsg.PrimitiveType.BYTE, 12262324, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("externalRestoreTarget", XmlManagedMsg.PrimitiveType.Enum, 12262324, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("collectMsgsDaysAfter", XmlManagedMsg.PrimitiveType.INTEGER, 1847753, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("reportStubs", XmlManagedMsg.PrimitiveType.BOOLEAN, 10807473, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("targetMailBox", XmlManagedMsg.PrimitiveType.STRING, 14320067, false, false));
@@ -1740,17 +1739,17 @@ namespace ExchangeVirtualAgentDataContract
             allFields.Add(new XmlManagedMsg.Fdef("matchDestinationUserBasedOnSMTP", XmlManagedMsg.PrimitiveType.BOOLEAN, 5638452, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("leaveMessageBody", XmlManagedMsg.PrimitiveType.BOOLEAN, 16130834, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("collectMsgWithAttach", XmlManagedMsg.PrimitiveType.BOOLEAN, 15120386, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("blobRestoreOption", XmlManagedMsg.PrimitiveType.BYTE, 10726406, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("blobRestoreOption", XmlManagedMsg.PrimitiveType.Enum, 10726406, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("truncateBody", XmlManagedMsg.PrimitiveType.BOOLEAN, 4249640, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("restoreDataInsteadOfStub", XmlManagedMsg.PrimitiveType.BOOLEAN, 10652815, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("restoreChoice", XmlManagedMsg.PrimitiveType.BYTE, 8157647, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("restoreChoice", XmlManagedMsg.PrimitiveType.Enum, 8157647, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("truncateBodyToBytes", XmlManagedMsg.PrimitiveType.LONG, 10180968, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("pstSize", XmlManagedMsg.PrimitiveType.LONGLONG, 8468082, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("addRecallLink", XmlManagedMsg.PrimitiveType.BOOLEAN, 9972268, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("diskFilePath", XmlManagedMsg.PrimitiveType.STRING, 13317246, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.STRING, 9483751, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("externalRestoreEndpoint", XmlManagedMsg.PrimitiveType.STRING, 8506104, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("pstRestoreOption", XmlManagedMsg.PrimitiveType.BYTE, 15334738, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("pstRestoreOption", XmlManagedMsg.PrimitiveType.Enum, 15334738, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("blobDestLocation", XmlManagedMsg.PrimitiveType.STRING, 5193908, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("pstFilePath", XmlManagedMsg.PrimitiveType.STRING, 1009074, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("append", XmlManagedMsg.PrimitiveType.BOOLEAN, 14995226, false, false));

@@ -209,8 +209,6 @@ namespace ExchangeVirtualAgentDataContract
             case 5:
               if (fieldId == 281715)
               {
-                    // Declared as PT_INT while the property is a long, so a boxed long is expected
-                    // here, and a boxed int throws.
                     minimumSpaceGB = (long)fieldValue;
               }
 
@@ -276,7 +274,7 @@ namespace ExchangeVirtualAgentDataContract
               {
                 // The type here differs from totalSizeGB's PT_INT64, even though both properties
                 // are long. Keep the type in getAllFields the same.
-                return new Fdef ("minimumSpaceGB", PrimitiveType.PT_INT, 281715, false, false);
+                return new Fdef ("minimumSpaceGB", PrimitiveType.PT_INT64, 281715, false, false);
               }
 
               break;
@@ -301,7 +299,7 @@ namespace ExchangeVirtualAgentDataContract
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
             fields.Add(new Fdef("totalSizeGB", PrimitiveType.PT_INT64, 9515264, false, false));
             fields.Add(new Fdef("SmtpContentDirectory", PrimitiveType.PT_STRING, 2096266, false, false));
-            fields.Add(new Fdef("minimumSpaceGB", PrimitiveType.PT_INT, 281715, false, false));
+            fields.Add(new Fdef("minimumSpaceGB", PrimitiveType.PT_INT64, 281715, false, false));
             fields.Add(new Fdef("SpacePercentage", PrimitiveType.PT_UINT, 10381344, false, false));
             return fields;
         }

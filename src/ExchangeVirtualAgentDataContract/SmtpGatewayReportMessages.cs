@@ -316,9 +316,7 @@ namespace ExchangeVirtualAgentDataContract
             case 2:
               if (fieldId == 16507182)
               {
-                // PT_INT is the declared type while the property holds a long, so setFieldValue
-                // expects a boxed long for this id.
-                return new Fdef ("numberOfMessage1Hour", PrimitiveType.PT_INT, 16507182, false, false);
+                return new Fdef ("numberOfMessage1Hour", PrimitiveType.PT_INT64, 16507182, false, false);
               }
 
               break;
@@ -339,7 +337,7 @@ namespace ExchangeVirtualAgentDataContract
             case 9:
               if (fieldId == 620269)
               {
-                return new Fdef ("numberOfMessage24Hour", PrimitiveType.PT_INT, 620269, false, false);
+                return new Fdef ("numberOfMessage24Hour", PrimitiveType.PT_INT64, 620269, false, false);
               }
               else if (fieldId == 2446079)
               {
@@ -363,8 +361,8 @@ namespace ExchangeVirtualAgentDataContract
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
             fields.Add(new Fdef("mailboxGuid", PrimitiveType.PT_STRING, 9312605, false, false));
-            fields.Add(new Fdef("numberOfMessage24Hour", PrimitiveType.PT_INT, 620269, false, false));
-            fields.Add(new Fdef("numberOfMessage1Hour", PrimitiveType.PT_INT, 16507182, false, false));
+            fields.Add(new Fdef("numberOfMessage24Hour", PrimitiveType.PT_INT64, 620269, false, false));
+            fields.Add(new Fdef("numberOfMessage1Hour", PrimitiveType.PT_INT64, 16507182, false, false));
             fields.Add(new Fdef("lastMessageReceiveTime", PrimitiveType.PT_DATETIME, 2446079, false, false));
             fields.Add(new Fdef("mailboxName", PrimitiveType.PT_STRING, 9502047, false, false));
             return fields;

@@ -168,9 +168,7 @@ namespace ExchangeVirtualAgentDataContract
             case 1:
               if (fieldId == 12080361)
               {
-                // Declared as PT_INT although the property is a long, so callers of setFieldValue
-                // must pass a long.
-                return new Fdef ("numberOfRejection", PrimitiveType.PT_INT, 12080361, false, false);
+                return new Fdef ("numberOfRejection", PrimitiveType.PT_INT64, 12080361, false, false);
               }
 
               break;
@@ -190,7 +188,7 @@ namespace ExchangeVirtualAgentDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("numberOfRejection", PrimitiveType.PT_INT, 12080361, false, false));
+            fields.Add(new Fdef("numberOfRejection", PrimitiveType.PT_INT64, 12080361, false, false));
             fields.Add(new Fdef("rejectedSourceIP", PrimitiveType.PT_STRING, 454944, false, false));
             return fields;
         }

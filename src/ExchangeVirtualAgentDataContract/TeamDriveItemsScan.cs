@@ -9,7 +9,7 @@ namespace ExchangeVirtualAgentDataContract {
     [System.SerializableAttribute()]
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_TeamDriveItemsScan", Namespace="", IsNullable=false)]
-    public class TeamDriveItemsScan : XmlManagedMsg.CSMessageBase
+    public class TeamDriveItemsScan : CSMessageBase
     {
 
         private System.Collections.Generic.List<DriveItemInfo> deletedDriveItemInfoField;

@@ -370,10 +370,10 @@ namespace ExchangeVirtualAgentDataContract
                 }
                 case FieldIds.TeamFailedItem_teamsItemType:
                 {
-                    // pt_Enum with the second flag true. That flag is set only for this enum field
+                    // Enum with the second flag true. That flag is set only for this enum field
                     // in these files.
                     return new Fdef("teamsItemType",
-                                    PrimitiveType.pt_Enum,
+                                    PrimitiveType.Enum,
                                     FieldIds.TeamFailedItem_teamsItemType,
                                     false,
                                     true);
@@ -408,7 +408,7 @@ namespace ExchangeVirtualAgentDataContract
                          false);
             fl.Add(f);
             f = new Fdef("teamsItemType",
-                         PrimitiveType.pt_Enum,
+                         PrimitiveType.Enum,
                          FieldIds.TeamFailedItem_teamsItemType,
                          false,
                          true);

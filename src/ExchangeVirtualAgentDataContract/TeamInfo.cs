@@ -19,7 +19,7 @@ namespace ExchangeVirtualAgentDataContract
 	[Serializable()]
 	[XmlRoot("ExchangeVirtualAgent_TeamInfo", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class TeamInfo : XmlManagedMsg.CSMessageBase
+	public class TeamInfo : CSMessageBase
 	{
 		
 		/// <summary>

@@ -721,7 +721,7 @@ namespace ExchangeVirtualAgentDataContract
                     }
                     if(fieldId == 16486551) {
                         // Enum fields are boxed as their enum type, not as int, even though
-                        // getFieldDef describes them as METASCHEMA_INT.
+                        // getFieldDef describes them as Enum.
                         fieldValue = (Object)this.driveItemType;
                         return this.driveItemTypeFieldSpecified;
                     }
@@ -1055,20 +1055,20 @@ namespace ExchangeVirtualAgentDataContract
         /// <summary>
         /// Returns the name, wire type and id of one field, or null for an unknown id. This uses
         /// the same last-digit bucketing as getFieldValue. The final flag is true only for the
-        /// enum-typed fields, which are all described as METASCHEMA_INT, and false for strings,
+        /// enum-typed fields, which are all described as Enum, and false for strings,
         /// bools and the two TeamInfo elements.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 1:
                     if(fieldId == 2535361) return new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 2535361, false, false);
-                    if(fieldId == 16486551) return new XmlManagedMsg.Fdef("driveItemType", XmlManagedMsg.PrimitiveType.METASCHEMA_INT, 16486551, false, true);
+                    if(fieldId == 16486551) return new XmlManagedMsg.Fdef("driveItemType", XmlManagedMsg.PrimitiveType.Enum, 16486551, false, true);
                     if(fieldId == 819041) return new XmlManagedMsg.Fdef("versionGUID", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 819041, false, false);
                     if(fieldId == 7759941) return new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 7759941, false, false);
                     if(fieldId == 6566451) return new XmlManagedMsg.Fdef("parentGUID", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 6566451, false, false);
                     break;
                 case 2:
-                    if(fieldId == 3665932) return new XmlManagedMsg.Fdef("teamsPlanItemType", XmlManagedMsg.PrimitiveType.METASCHEMA_INT, 3665932, false, true);
+                    if(fieldId == 3665932) return new XmlManagedMsg.Fdef("teamsPlanItemType", XmlManagedMsg.PrimitiveType.Enum, 3665932, false, true);
                     break;
                 case 3:
                     if(fieldId == 5719773) return new XmlManagedMsg.Fdef("channelType", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 5719773, false, false);
@@ -1090,7 +1090,7 @@ namespace ExchangeVirtualAgentDataContract
                     if(fieldId == 13928906) return new XmlManagedMsg.Fdef("isLeafNode", XmlManagedMsg.PrimitiveType.METASCHEMA_BOOL, 13928906, false, false);
                     break;
                 case 7:
-                    if(fieldId == 2757827) return new XmlManagedMsg.Fdef("teamsItemType", XmlManagedMsg.PrimitiveType.METASCHEMA_INT, 2757827, false, true);
+                    if(fieldId == 2757827) return new XmlManagedMsg.Fdef("teamsItemType", XmlManagedMsg.PrimitiveType.Enum, 2757827, false, true);
                     if(fieldId == 6680687) return new XmlManagedMsg.Fdef("tabType", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 6680687, false, false);
                     break;
                 case 8:
@@ -1102,7 +1102,7 @@ namespace ExchangeVirtualAgentDataContract
                     if(fieldId == 4760239) return new XmlManagedMsg.Fdef("srcTeamInfo", XmlManagedMsg.PrimitiveType.METASCHEMA_ELEMENT, 4760239, false, false);
                     if(fieldId == 8368949) return new XmlManagedMsg.Fdef("driveName", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 8368949, false, false);
                     if(fieldId == 4309549) return new XmlManagedMsg.Fdef("isFirstConvItem", XmlManagedMsg.PrimitiveType.METASCHEMA_BOOL, 4309549, false, false);
-                    if(fieldId == 12343429) return new XmlManagedMsg.Fdef("oneNoteItemType", XmlManagedMsg.PrimitiveType.METASCHEMA_INT, 12343429, false, true);
+                    if(fieldId == 12343429) return new XmlManagedMsg.Fdef("oneNoteItemType", XmlManagedMsg.PrimitiveType.Enum, 12343429, false, true);
                     break;
             }
             return null;
@@ -1119,12 +1119,12 @@ namespace ExchangeVirtualAgentDataContract
             allFields.Add(new XmlManagedMsg.Fdef("wikiId", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 691435, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 2535361, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isDefaultChannel", XmlManagedMsg.PrimitiveType.METASCHEMA_BOOL, 2845516, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("teamsItemType", XmlManagedMsg.PrimitiveType.METASCHEMA_INT, 2757827, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("teamsItemType", XmlManagedMsg.PrimitiveType.Enum, 2757827, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("tabType", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 6680687, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("channelType", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 5719773, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("driveName", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 8368949, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isFirstConvItem", XmlManagedMsg.PrimitiveType.METASCHEMA_BOOL, 4309549, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("driveItemType", XmlManagedMsg.PrimitiveType.METASCHEMA_INT, 16486551, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("driveItemType", XmlManagedMsg.PrimitiveType.Enum, 16486551, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("versionGUID", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 819041, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isSharePointSiteExist", XmlManagedMsg.PrimitiveType.METASCHEMA_BOOL, 9981045, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isSharePointSiteListExist", XmlManagedMsg.PrimitiveType.METASCHEMA_BOOL, 356215, false, false));
@@ -1132,8 +1132,8 @@ namespace ExchangeVirtualAgentDataContract
             allFields.Add(new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 7759941, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("parentGUID", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 6566451, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("objectGUID", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 9468488, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("oneNoteItemType", XmlManagedMsg.PrimitiveType.METASCHEMA_INT, 12343429, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("teamsPlanItemType", XmlManagedMsg.PrimitiveType.METASCHEMA_INT, 3665932, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("oneNoteItemType", XmlManagedMsg.PrimitiveType.Enum, 12343429, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("teamsPlanItemType", XmlManagedMsg.PrimitiveType.Enum, 3665932, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("teamsItemId", XmlManagedMsg.PrimitiveType.METASCHEMA_STRING, 16343268, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isSelectedExplicitly", XmlManagedMsg.PrimitiveType.METASCHEMA_BOOL, 3920518, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("isLeafNode", XmlManagedMsg.PrimitiveType.METASCHEMA_BOOL, 13928906, false, false));

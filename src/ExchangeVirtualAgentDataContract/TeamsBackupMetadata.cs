@@ -1,7 +1,6 @@
 namespace ExchangeVirtualAgentDataContract
 {
     using System.Xml.Serialization;
-    using Microsoft.Filecountsummary.DataContract;
     using System.Runtime.Serialization;
     
     
@@ -225,7 +224,7 @@ namespace ExchangeVirtualAgentDataContract
               		if (fieldId == 12008758) { return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.Int64, 12008758, false, false); }
               		return null;
               	case 9: 
-              		if (fieldId == 9891609) { return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.Int32, 9891609, false, false); }
+              		if (fieldId == 9891609) { return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.Int64, 9891609, false, false); }
               		return null;
               	default:
                     return null;
@@ -243,7 +242,7 @@ namespace ExchangeVirtualAgentDataContract
             f.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.Int64, 13406677, false, false));
             f.Add(new XmlManagedMsg.Fdef("itemSize", XmlManagedMsg.PrimitiveType.Int64, 3083700, false, false));
             f.Add(new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.String, 757605, false, false));
-            f.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.Int32, 9891609, false, false));
+            f.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.Int64, 9891609, false, false));
             f.Add(new XmlManagedMsg.Fdef("idxmetadata", XmlManagedMsg.PrimitiveType.DataContract, 12518636, false, false));
             return f;
         }

@@ -679,7 +679,7 @@ namespace ExchangeVirtualAgentDataContract
                         {
                             // The final true is passed only for the two enum-typed fields,
                             // providerType and enumQueryType.
-                            return new XmlManagedMsg.Fdef("providerType",XmlManagedMsg.PrimitiveType.enumT,370891,false,true);
+                            return new XmlManagedMsg.Fdef("providerType",XmlManagedMsg.PrimitiveType.Enum,370891,false,true);
                         }
                     else
                         {
@@ -697,7 +697,7 @@ namespace ExchangeVirtualAgentDataContract
                 case 3:
                     if( ( fieldId == 9507873 ) )
                         {
-                            return new XmlManagedMsg.Fdef("enumQueryType",XmlManagedMsg.PrimitiveType.enumT,9507873,false,true);
+                            return new XmlManagedMsg.Fdef("enumQueryType",XmlManagedMsg.PrimitiveType.Enum,9507873,false,true);
                         }
                     else if( ( fieldId == 16635233 ) )
                         {
@@ -763,7 +763,7 @@ namespace ExchangeVirtualAgentDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fl = new List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("enumQueryType",XmlManagedMsg.PrimitiveType.enumT,9507873,false,true));
+            fl.Add(new XmlManagedMsg.Fdef("enumQueryType",XmlManagedMsg.PrimitiveType.Enum,9507873,false,true));
             fl.Add(new XmlManagedMsg.Fdef("jobToken",XmlManagedMsg.PrimitiveType.stringT,2030652,false,false));
             fl.Add(new XmlManagedMsg.Fdef("bIsArchMB",XmlManagedMsg.PrimitiveType.boolT,3469495,false,false));
             fl.Add(new XmlManagedMsg.Fdef("ullLocalRestartOffset",XmlManagedMsg.PrimitiveType.int64T,5798764,false,false));
@@ -774,7 +774,7 @@ namespace ExchangeVirtualAgentDataContract
             fl.Add(new XmlManagedMsg.Fdef("ullSize",XmlManagedMsg.PrimitiveType.int64T,10335830,false,false));
             fl.Add(new XmlManagedMsg.Fdef("collectFileID",XmlManagedMsg.PrimitiveType.int32T,16635233,false,false));
             fl.Add(new XmlManagedMsg.Fdef("ullLastRestartOffset",XmlManagedMsg.PrimitiveType.int64T,6014039,false,false));
-            fl.Add(new XmlManagedMsg.Fdef("providerType",XmlManagedMsg.PrimitiveType.enumT,370891,false,true));
+            fl.Add(new XmlManagedMsg.Fdef("providerType",XmlManagedMsg.PrimitiveType.Enum,370891,false,true));
             return fl;
         }
         

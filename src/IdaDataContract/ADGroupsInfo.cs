@@ -460,51 +460,51 @@ namespace IdaDataContract {
             switch(((int)(fieldId%10))) {
             case 0:
                 if ((fieldId == 15156290)) {
-                    return new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.eTypeBool, ((uint)(15156290)), false, false);
+                    return new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.eTypeBool, 15156290, false, false);
                 }
                 return null;
             case 1:
                 if ((fieldId == 6240421)) {
-                    return new XmlManagedMsg.Fdef("adGroupGUID", XmlManagedMsg.PrimitiveType.eTypeString, ((uint)(6240421)), false, false);
+                    return new XmlManagedMsg.Fdef("adGroupGUID", XmlManagedMsg.PrimitiveType.eTypeString, 6240421, false, false);
                 }
                 return null;
             case 2:
                 if ((fieldId == 7460102)) {
-                    return new XmlManagedMsg.Fdef("associated", XmlManagedMsg.PrimitiveType.eTypeBool, ((uint)(7460102)), false, false);
+                    return new XmlManagedMsg.Fdef("associated", XmlManagedMsg.PrimitiveType.eTypeBool, 7460102, false, false);
                 }
                 else {
                     if ((fieldId == 14640852)) {
-                        return new XmlManagedMsg.Fdef("categoryUpdateTime", XmlManagedMsg.PrimitiveType.eTypeClass, ((uint)(14640852)), false, false);
+                        return new XmlManagedMsg.Fdef("categoryUpdateTime", XmlManagedMsg.PrimitiveType.eTypeClass, 14640852, false, false);
                     }
                 }
                 return null;
             case 3:
                 if ((fieldId == 3296743)) {
-                    return new XmlManagedMsg.Fdef("categoryNumber", XmlManagedMsg.PrimitiveType.eTypeInt, ((uint)(3296743)), false, false);
+                    return new XmlManagedMsg.Fdef("categoryNumber", XmlManagedMsg.PrimitiveType.eTypeInt, 3296743, false, false);
                 }
                 return null;
             case 6:
                 if ((fieldId == 3777196)) {
-                    return new XmlManagedMsg.Fdef("associationName", XmlManagedMsg.PrimitiveType.eTypeString, ((uint)(3777196)), false, false);
+                    return new XmlManagedMsg.Fdef("associationName", XmlManagedMsg.PrimitiveType.eTypeString, 3777196, false, false);
                 }
                 return null;
             case 7:
                 if ((fieldId == 16394427)) {
-                    return new XmlManagedMsg.Fdef("mailboxCount", XmlManagedMsg.PrimitiveType.eTypeLong, ((uint)(16394427)), false, false);
+                    return new XmlManagedMsg.Fdef("mailboxCount", XmlManagedMsg.PrimitiveType.eTypeLong, 16394427, false, false);
                 }
                 return null;
             case 8:
                 if ((fieldId == 7199338)) {
-                    return new XmlManagedMsg.Fdef("categoryQuery", XmlManagedMsg.PrimitiveType.eTypeClass, ((uint)(7199338)), false, false);
+                    return new XmlManagedMsg.Fdef("categoryQuery", XmlManagedMsg.PrimitiveType.eTypeClass, 7199338, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 6461639)) {
-                    return new XmlManagedMsg.Fdef("adGroupName", XmlManagedMsg.PrimitiveType.eTypeString, ((uint)(6461639)), false, false);
+                    return new XmlManagedMsg.Fdef("adGroupName", XmlManagedMsg.PrimitiveType.eTypeString, 6461639, false, false);
                 }
                 else {
                     if ((fieldId == 3979099)) {
-                        return new XmlManagedMsg.Fdef("associationType", XmlManagedMsg.PrimitiveType.eTypeEnum, ((uint)(3979099)), false, true);
+                        return new XmlManagedMsg.Fdef("associationType", XmlManagedMsg.PrimitiveType.Enum, 3979099, false, true);
                     }
                 }
                 return null;
@@ -519,16 +519,16 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> thisList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            thisList.Add(new XmlManagedMsg.Fdef("mailboxCount", XmlManagedMsg.PrimitiveType.eTypeLong, ((uint)(16394427)), false, false));
-            thisList.Add(new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.eTypeBool, ((uint)(15156290)), false, false));
-            thisList.Add(new XmlManagedMsg.Fdef("categoryNumber", XmlManagedMsg.PrimitiveType.eTypeInt, ((uint)(3296743)), false, false));
-            thisList.Add(new XmlManagedMsg.Fdef("associationName", XmlManagedMsg.PrimitiveType.eTypeString, ((uint)(3777196)), false, false));
-            thisList.Add(new XmlManagedMsg.Fdef("adGroupName", XmlManagedMsg.PrimitiveType.eTypeString, ((uint)(6461639)), false, false));
-            thisList.Add(new XmlManagedMsg.Fdef("associated", XmlManagedMsg.PrimitiveType.eTypeBool, ((uint)(7460102)), false, false));
-            thisList.Add(new XmlManagedMsg.Fdef("associationType", XmlManagedMsg.PrimitiveType.eTypeEnum, ((uint)(3979099)), false, true));
-            thisList.Add(new XmlManagedMsg.Fdef("adGroupGUID", XmlManagedMsg.PrimitiveType.eTypeString, ((uint)(6240421)), false, false));
-            thisList.Add(new XmlManagedMsg.Fdef("categoryQuery", XmlManagedMsg.PrimitiveType.eTypeClass, ((uint)(7199338)), false, false));
-            thisList.Add(new XmlManagedMsg.Fdef("categoryUpdateTime", XmlManagedMsg.PrimitiveType.eTypeClass, ((uint)(14640852)), false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("mailboxCount", XmlManagedMsg.PrimitiveType.eTypeLong, 16394427, false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.eTypeBool, 15156290, false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("categoryNumber", XmlManagedMsg.PrimitiveType.eTypeInt, 3296743, false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("associationName", XmlManagedMsg.PrimitiveType.eTypeString, 3777196, false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("adGroupName", XmlManagedMsg.PrimitiveType.eTypeString, 6461639, false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("associated", XmlManagedMsg.PrimitiveType.eTypeBool, 7460102, false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("associationType", XmlManagedMsg.PrimitiveType.Enum, 3979099, false, true));
+            thisList.Add(new XmlManagedMsg.Fdef("adGroupGUID", XmlManagedMsg.PrimitiveType.eTypeString, 6240421, false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("categoryQuery", XmlManagedMsg.PrimitiveType.eTypeClass, 7199338, false, false));
+            thisList.Add(new XmlManagedMsg.Fdef("categoryUpdateTime", XmlManagedMsg.PrimitiveType.eTypeClass, 14640852, false, false));
             return thisList;
         }
 

@@ -363,13 +363,13 @@ namespace IdaDataContract
                 case 1:
                     if (fieldId == 16325571)
                     {
-                        return new Fdef("dgSourcePath", PrimitiveType.String, 16325571u, false, false);
+                        return new Fdef("dgSourcePath", PrimitiveType.String, 16325571, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 9492123)
                     {
-                        return new Fdef("dgMountPath", PrimitiveType.String, 9492123u, false, false);
+                        return new Fdef("dgMountPath", PrimitiveType.String, 9492123, false, false);
                     }
                     break;
                 case 5:
@@ -377,13 +377,13 @@ namespace IdaDataContract
                     {
                         // The fourth argument is true only for the list-valued field in this
                         // class.
-                        return new Fdef("dgFailGroups", PrimitiveType.Object, 9088885u, true, false);
+                        return new Fdef("dgFailGroups", PrimitiveType.Object, 9088885, true, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 3528828)
                     {
-                        return new Fdef("dgMirrorType", PrimitiveType.Int32, 3528828u, false, false);
+                        return new Fdef("dgMirrorType", PrimitiveType.Int32, 3528828, false, false);
                     }
                     break;
             }
@@ -402,10 +402,10 @@ namespace IdaDataContract
             List<Fdef> astr = new List<Fdef>();
 
             // Entries follow the property declaration order, not the numeric order of the ids.
-            astr.Add(new Fdef("dgMirrorType", PrimitiveType.Int32, 3528828u, false, false));
-            astr.Add(new Fdef("dgSourcePath", PrimitiveType.String, 16325571u, false, false));
-            astr.Add(new Fdef("dgMountPath", PrimitiveType.String, 9492123u, false, false));
-            astr.Add(new Fdef("dgFailGroups", PrimitiveType.Object, 9088885u, true, false));
+            astr.Add(new Fdef("dgMirrorType", PrimitiveType.Int32, 3528828, false, false));
+            astr.Add(new Fdef("dgSourcePath", PrimitiveType.String, 16325571, false, false));
+            astr.Add(new Fdef("dgMountPath", PrimitiveType.String, 9492123, false, false));
+            astr.Add(new Fdef("dgFailGroups", PrimitiveType.Object, 9088885, true, false));
 
             return astr;
         }
@@ -681,7 +681,7 @@ namespace IdaDataContract
                 case 7:
                     if (fieldId == 13003217)
                     {
-                        return new Fdef("diskGroups", PrimitiveType.Object, 13003217u, true, false);
+                        return new Fdef("diskGroups", PrimitiveType.Object, 13003217, true, false);
                     }
                     break;
                 default: break;
@@ -697,7 +697,7 @@ namespace IdaDataContract
         {
             List<Fdef> astr = new List<Fdef>();
 
-            astr.Add(new Fdef("diskGroups", PrimitiveType.Object, 13003217u, true, false));
+            astr.Add(new Fdef("diskGroups", PrimitiveType.Object, 13003217, true, false));
 
             return astr;
         }

@@ -348,37 +348,37 @@ public class AWSDestinationInfoDisk : CSMessageBase {
                 case 2:
                     if(fieldId ==  11312982) {
                     // diskTags
-                        return new XmlManagedMsg.Fdef("diskTags" , XmlManagedMsg.PrimitiveType.List, 11312982u, true , false );
+                        return new XmlManagedMsg.Fdef("diskTags" , XmlManagedMsg.PrimitiveType.List, 11312982, true , false );
                     } else if(fieldId ==  11630122) {
                     // throughput
-                        return new XmlManagedMsg.Fdef("throughput" , XmlManagedMsg.PrimitiveType.UInt32, 11630122u, false , false );
+                        return new XmlManagedMsg.Fdef("throughput" , XmlManagedMsg.PrimitiveType.UInt32, 11630122, false , false );
                     } else if(fieldId ==  14107612) {
                     // encryptionKey
-                        return new XmlManagedMsg.Fdef("encryptionKey" , XmlManagedMsg.PrimitiveType.List, 14107612u, false , false );
+                        return new XmlManagedMsg.Fdef("encryptionKey" , XmlManagedMsg.PrimitiveType.List, 14107612, false , false );
                     }
                     break;
                 case 3:
                     if(fieldId ==  3238313) {
                     // iops
-                        return new XmlManagedMsg.Fdef("iops" , XmlManagedMsg.PrimitiveType.UInt32, 3238313u, false , false );
+                        return new XmlManagedMsg.Fdef("iops" , XmlManagedMsg.PrimitiveType.UInt32, 3238313, false , false );
                     }
                     break;
                 case 5:
                     if(fieldId ==  7518405) {
                     // volumeName
-                        return new XmlManagedMsg.Fdef("volumeName" , XmlManagedMsg.PrimitiveType.String, 7518405u, false , false );
+                        return new XmlManagedMsg.Fdef("volumeName" , XmlManagedMsg.PrimitiveType.String, 7518405, false , false );
                     }
                     break;
                 case 7:
                     if(fieldId ==  9277877) {
                     // volumeID
-                        return new XmlManagedMsg.Fdef("volumeID" , XmlManagedMsg.PrimitiveType.String, 9277877u, false , false );
+                        return new XmlManagedMsg.Fdef("volumeID" , XmlManagedMsg.PrimitiveType.String, 9277877, false , false );
                     }
                     break;
                 case 8:
                     if(fieldId ==  7720308) {
                     // volumeType
-                        return new XmlManagedMsg.Fdef("volumeType" , XmlManagedMsg.PrimitiveType.String, 7720308u, false , false );
+                        return new XmlManagedMsg.Fdef("volumeType" , XmlManagedMsg.PrimitiveType.String, 7720308, false , false );
                     }
                     break;
             }
@@ -391,13 +391,13 @@ public class AWSDestinationInfoDisk : CSMessageBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("volumeType" , XmlManagedMsg.PrimitiveType.String, 7720308u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("volumeName" , XmlManagedMsg.PrimitiveType.String, 7518405u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("volumeID" , XmlManagedMsg.PrimitiveType.String, 9277877u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("iops" , XmlManagedMsg.PrimitiveType.UInt32, 3238313u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("throughput" , XmlManagedMsg.PrimitiveType.UInt32, 11630122u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("diskTags" , XmlManagedMsg.PrimitiveType.List, 11312982u, true , false ));
-        fields.Add(new XmlManagedMsg.Fdef("encryptionKey" , XmlManagedMsg.PrimitiveType.List, 14107612u, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("volumeType" , XmlManagedMsg.PrimitiveType.String, 7720308, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("volumeName" , XmlManagedMsg.PrimitiveType.String, 7518405, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("volumeID" , XmlManagedMsg.PrimitiveType.String, 9277877, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("iops" , XmlManagedMsg.PrimitiveType.UInt32, 3238313, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("throughput" , XmlManagedMsg.PrimitiveType.UInt32, 11630122, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("diskTags" , XmlManagedMsg.PrimitiveType.List, 11312982, true , false ));
+        fields.Add(new XmlManagedMsg.Fdef("encryptionKey" , XmlManagedMsg.PrimitiveType.List, 14107612, false , false ));
         return fields;
     }
 

@@ -624,77 +624,77 @@ namespace IdaDataContract {
 			switch((fieldId%10)) {
 			case 0:
 				if (fieldId == 12053100){
-					return new Fdef("frVersion", PrimitiveType.INT, 12053100u, false, false);
+					return new Fdef("frVersion", PrimitiveType.INT, 12053100, false, false);
 				}
 				if (fieldId == 1382730){
-					return new Fdef("resourcePool", PrimitiveType.STRING, 1382730u, false, false);
+					return new Fdef("resourcePool", PrimitiveType.STRING, 1382730, false, false);
 				}
 				break;
 			case 1:
 				if (fieldId == 3552281){
-					return new Fdef("tags", PrimitiveType.OBJECT, 3552281u, true, false);
+					return new Fdef("tags", PrimitiveType.OBJECT, 3552281, true, false);
 				}
 				break;
 			case 2:
 				if (fieldId == 11871682){
-					return new Fdef("hypervisorClient", PrimitiveType.STRING, 11871682u, false, false);
+					return new Fdef("hypervisorClient", PrimitiveType.STRING, 11871682, false, false);
 				}
 				else 
 				if (fieldId == 10607512){
-					return new Fdef("dockingInputs", PrimitiveType.OBJECT, 10607512u, false, false);
+					return new Fdef("dockingInputs", PrimitiveType.OBJECT, 10607512, false, false);
 				}
 				break;
 			case 3:
 				if (fieldId == 11629353){
-					return new Fdef("skipClientCreation", PrimitiveType.BOOL, 11629353u, false, false);
+					return new Fdef("skipClientCreation", PrimitiveType.BOOL, 11629353, false, false);
 				}
 				else 
 				if (fieldId == 5237843){
-					return new Fdef("solutionType", PrimitiveType.ENUM, 5237843u, false, true);
+					return new Fdef("solutionType", PrimitiveType.ENUM, 5237843, false, true);
 				}
 				else 
 				if (fieldId == 11180343){
-					return new Fdef("storagePool", PrimitiveType.STRING, 11180343u, false, false);
+					return new Fdef("storagePool", PrimitiveType.STRING, 11180343, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 15000124){
-					return new Fdef("objectStorage", PrimitiveType.STRING, 15000124u, false, false);
+					return new Fdef("objectStorage", PrimitiveType.STRING, 15000124, false, false);
 				}
 				else 
 				if (fieldId == 3036214){
-					return new Fdef("networkGateway", PrimitiveType.STRING, 3036214u, false, false);
+					return new Fdef("networkGateway", PrimitiveType.STRING, 3036214, false, false);
 				}
 				else 
 				if (fieldId == 382014){
-					return new Fdef("entryPoint", PrimitiveType.ENUM, 382014u, false, true);
+					return new Fdef("entryPoint", PrimitiveType.ENUM, 382014, false, true);
 				}
 				else 
 				if (fieldId == 15403184){
-					return new Fdef("policyDetails", PrimitiveType.OBJECT, 15403184u, false, false);
+					return new Fdef("policyDetails", PrimitiveType.OBJECT, 15403184, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 8597336){
-					return new Fdef("vmSize", PrimitiveType.STRING, 8597336u, false, false);
+					return new Fdef("vmSize", PrimitiveType.STRING, 8597336, false, false);
 				}
 				break;
 			case 8:
 				if (fieldId == 5421428){
-					return new Fdef("clientGroup", PrimitiveType.STRING, 5421428u, false, false);
+					return new Fdef("clientGroup", PrimitiveType.STRING, 5421428, false, false);
 				}
 				else 
 				if (fieldId == 2041858){
-					return new Fdef("publicIPPrefix", PrimitiveType.OBJECT, 2041858u, false, false);
+					return new Fdef("publicIPPrefix", PrimitiveType.OBJECT, 2041858, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 15821879){
-					return new Fdef("packageDetail", PrimitiveType.OBJECT, 15821879u, false, false);
+					return new Fdef("packageDetail", PrimitiveType.OBJECT, 15821879, false, false);
 				}
 				else 
 				if (fieldId == 15348909){
-					return new Fdef("cuPackVersion", PrimitiveType.INT, 15348909u, false, false);
+					return new Fdef("cuPackVersion", PrimitiveType.INT, 15348909, false, false);
 				}
 				break;
 			}
@@ -707,23 +707,23 @@ namespace IdaDataContract {
 			// fields. Callers that go through this list see that order.
 			List<Fdef> output =  new List<Fdef>();
 			
-			output.Add(new Fdef("clientGroup", PrimitiveType.STRING, 5421428u, false, false));
-			output.Add(new Fdef("cuPackVersion", PrimitiveType.INT, 15348909u, false, false));
-			output.Add(new Fdef("hypervisorClient", PrimitiveType.STRING, 11871682u, false, false));
-			output.Add(new Fdef("objectStorage", PrimitiveType.STRING, 15000124u, false, false));
-			output.Add(new Fdef("networkGateway", PrimitiveType.STRING, 3036214u, false, false));
-			output.Add(new Fdef("skipClientCreation", PrimitiveType.BOOL, 11629353u, false, false));
-			output.Add(new Fdef("entryPoint", PrimitiveType.ENUM, 382014u, false, true));
-			output.Add(new Fdef("vmSize", PrimitiveType.STRING, 8597336u, false, false));
-			output.Add(new Fdef("frVersion", PrimitiveType.INT, 12053100u, false, false));
-			output.Add(new Fdef("solutionType", PrimitiveType.ENUM, 5237843u, false, true));
-			output.Add(new Fdef("storagePool", PrimitiveType.STRING, 11180343u, false, false));
-			output.Add(new Fdef("resourcePool", PrimitiveType.STRING, 1382730u, false, false));
-			output.Add(new Fdef("packageDetail", PrimitiveType.OBJECT, 15821879u, false, false));
-			output.Add(new Fdef("tags", PrimitiveType.OBJECT, 3552281u, true, false));
-			output.Add(new Fdef("dockingInputs", PrimitiveType.OBJECT, 10607512u, false, false));
-			output.Add(new Fdef("policyDetails", PrimitiveType.OBJECT, 15403184u, false, false));
-			output.Add(new Fdef("publicIPPrefix", PrimitiveType.OBJECT, 2041858u, false, false));
+			output.Add(new Fdef("clientGroup", PrimitiveType.STRING, 5421428, false, false));
+			output.Add(new Fdef("cuPackVersion", PrimitiveType.INT, 15348909, false, false));
+			output.Add(new Fdef("hypervisorClient", PrimitiveType.STRING, 11871682, false, false));
+			output.Add(new Fdef("objectStorage", PrimitiveType.STRING, 15000124, false, false));
+			output.Add(new Fdef("networkGateway", PrimitiveType.STRING, 3036214, false, false));
+			output.Add(new Fdef("skipClientCreation", PrimitiveType.BOOL, 11629353, false, false));
+			output.Add(new Fdef("entryPoint", PrimitiveType.ENUM, 382014, false, true));
+			output.Add(new Fdef("vmSize", PrimitiveType.STRING, 8597336, false, false));
+			output.Add(new Fdef("frVersion", PrimitiveType.INT, 12053100, false, false));
+			output.Add(new Fdef("solutionType", PrimitiveType.ENUM, 5237843, false, true));
+			output.Add(new Fdef("storagePool", PrimitiveType.STRING, 11180343, false, false));
+			output.Add(new Fdef("resourcePool", PrimitiveType.STRING, 1382730, false, false));
+			output.Add(new Fdef("packageDetail", PrimitiveType.OBJECT, 15821879, false, false));
+			output.Add(new Fdef("tags", PrimitiveType.OBJECT, 3552281, true, false));
+			output.Add(new Fdef("dockingInputs", PrimitiveType.OBJECT, 10607512, false, false));
+			output.Add(new Fdef("policyDetails", PrimitiveType.OBJECT, 15403184, false, false));
+			output.Add(new Fdef("publicIPPrefix", PrimitiveType.OBJECT, 2041858, false, false));
 			
 			return output;
 		}

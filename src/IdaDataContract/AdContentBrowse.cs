@@ -220,7 +220,6 @@ namespace IdaDataContract {
                     if ((fieldId == 11208874)) { //for field id parent
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return null;
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -240,7 +239,6 @@ namespace IdaDataContract {
                     if ((fieldId == 15359487)) { //for field id children
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("children"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return null;
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -263,7 +261,6 @@ namespace IdaDataContract {
                     if ((fieldId == 1242059)) { //for field id client
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return null;
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -286,7 +283,6 @@ namespace IdaDataContract {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.XmlElement: return null;
-                case AttributeEnum.Xml: return null;
                 case AttributeEnum.XmlAttribute: return null;
                 case AttributeEnum.Obsolete: return null;
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Ida_AdContentBrowse"){Namespace = "", IsNullable = false};

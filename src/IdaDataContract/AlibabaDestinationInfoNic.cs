@@ -1,8 +1,6 @@
 namespace IdaDataContract
 {
     using System.Xml.Serialization;
-    using CSMSMessaging.Base;
-    using CSMSMessaging.Base.Xml;
     /// <summary>
     /// Message for one network card on an Alibaba destination. It has two string attributes with
     /// set flags.

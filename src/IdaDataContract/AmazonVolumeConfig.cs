@@ -177,7 +177,7 @@ namespace IdaDataContract
             {
               if(fieldId == 758674)
               {
-                return new Fdef("iopsLimit", XmlManagedMsg.PrimitiveType.INT_TYPE, 758674u, false, false);
+                return new Fdef("iopsLimit", XmlManagedMsg.PrimitiveType.INT_TYPE, 758674, false, false);
              }
              return null;
             }
@@ -188,7 +188,7 @@ namespace IdaDataContract
               {
                 // The last flag is true for the enum field, the same as for VMOpTask.state, and
                 // getAllFields uses the same arguments.
-                return new Fdef("volumeType", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 7720308u, false, true);
+                return new Fdef("volumeType", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 7720308, false, true);
              }
              return null;
             }
@@ -200,8 +200,8 @@ namespace IdaDataContract
      public override List<Fdef> getAllFields()
      {
         List<Fdef> fieldDefs =  new List<Fdef>();
-        fieldDefs.Add(new Fdef("volumeType", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 7720308u, false, true));
-        fieldDefs.Add(new Fdef("iopsLimit", XmlManagedMsg.PrimitiveType.INT_TYPE, 758674u, false, false));
+        fieldDefs.Add(new Fdef("volumeType", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 7720308, false, true));
+        fieldDefs.Add(new Fdef("iopsLimit", XmlManagedMsg.PrimitiveType.INT_TYPE, 758674, false, false));
         return fieldDefs;
    }
 

@@ -9,7 +9,7 @@ namespace IdaDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("Ida_AppMigrationConfig", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AppMigrationConfig : XmlManagedMsg.CSMessageBase {
+    public class AppMigrationConfig : CSMessageBase {
 
         private string liveSyncOptionsXMLField;
 
@@ -49,7 +49,7 @@ namespace IdaDataContract {
 
         private GenericEnterpriseRstTask genericAppRstTaskField;
 
-        private CloudDBService cloudDBServiceField;
+        private CalviTec.CloudDBService cloudDBServiceField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -406,7 +406,7 @@ namespace IdaDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CloudDBService cloudDBService {
+        public CalviTec.CloudDBService cloudDBService {
             get {
                 return this.cloudDBServiceField;
             }
@@ -553,7 +553,7 @@ namespace IdaDataContract {
                     }
                     if (fieldId == 16759234) {
                         if ((this.cloudDBService == null)) {
-                            fieldValue = new CloudDBService();
+                            fieldValue = new CalviTec.CloudDBService();
                             return false;
                         }
                         fieldValue = this.cloudDBService;
@@ -685,7 +685,7 @@ namespace IdaDataContract {
                         break;
                     }
                     if (fieldId == 16759234) {
-                        this.cloudDBService = ((CloudDBService)(fieldValue));
+                        this.cloudDBService = ((CalviTec.CloudDBService)(fieldValue));
                         break;
                     }
                     break;

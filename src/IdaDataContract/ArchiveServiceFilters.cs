@@ -181,7 +181,7 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 3552281:
-                            return new Fdef("tags", PrimitiveType.String,(uint)3552281,false,false);
+                            return new Fdef("tags", PrimitiveType.String,3552281,false,false);
                         default: 
                             return null;
                     }
@@ -190,7 +190,7 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 10007303:
-                            return new Fdef("globalFilterFlag", PrimitiveType.UnsignedInt,(uint)10007303,false,false);
+                            return new Fdef("globalFilterFlag", PrimitiveType.UnsignedInt,10007303,false,false);
                         default: 
                             return null;
                     }
@@ -204,8 +204,8 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefList = new List<Fdef>();
-            fieldDefList.Add(new Fdef("globalFilterFlag", PrimitiveType.UnsignedInt,(uint)10007303,false,false));
-            fieldDefList.Add(new Fdef("tags", PrimitiveType.String,(uint)3552281,false,false));
+            fieldDefList.Add(new Fdef("globalFilterFlag", PrimitiveType.UnsignedInt,10007303,false,false));
+            fieldDefList.Add(new Fdef("tags", PrimitiveType.String,3552281,false,false));
             return fieldDefList;
         }
 

@@ -318,32 +318,32 @@ namespace IdaDataContract
             switch(fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case 5279880: return new XmlManagedMsg.Fdef("fwGroupType", XmlManagedMsg.PrimitiveType.PRIM_INT, 5279880u, false, false);
+                        case 5279880: return new XmlManagedMsg.Fdef("fwGroupType", XmlManagedMsg.PrimitiveType.PRIM_INT, 5279880, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId) {
-                        case 8912101: return new XmlManagedMsg.Fdef("isGatewayGroup", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 8912101u, false, false);
-                        case 10347491: return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 10347491u, false, false);
-                        case 3552281: return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 3552281u, true, false);
+                        case 8912101: return new XmlManagedMsg.Fdef("isGatewayGroup", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 8912101, false, false);
+                        case 10347491: return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 10347491, false, false);
+                        case 3552281: return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 3552281, true, false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case 9418274: return new XmlManagedMsg.Fdef("associatedClients", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 9418274u, true, false);
+                        case 9418274: return new XmlManagedMsg.Fdef("associatedClients", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 9418274, true, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case 6476177: return new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 6476177u, false, false);
-                        case 4039097: return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 4039097u, false, false);
-                        case 9569927: return new XmlManagedMsg.Fdef("connectionTunnelPort", XmlManagedMsg.PrimitiveType.PRIM_INT, 9569927u, false, false);
-                        case 16024047: return new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 16024047u, true, false);
+                        case 6476177: return new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 6476177, false, false);
+                        case 4039097: return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 4039097, false, false);
+                        case 9569927: return new XmlManagedMsg.Fdef("connectionTunnelPort", XmlManagedMsg.PrimitiveType.PRIM_INT, 9569927, false, false);
+                        case 16024047: return new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 16024047, true, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
-                        case 4787798: return new XmlManagedMsg.Fdef("serverGroupType", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 4787798u, false, true);
+                        case 4787798: return new XmlManagedMsg.Fdef("serverGroupType", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 4787798, false, true);
                     }
                     break;
             }
@@ -355,16 +355,16 @@ namespace IdaDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> members = new List<XmlManagedMsg.Fdef>();
-            members.Add(new XmlManagedMsg.Fdef("isGatewayGroup", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 8912101u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 4039097u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("connectionTunnelPort", XmlManagedMsg.PrimitiveType.PRIM_INT, 9569927u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("fwGroupType", XmlManagedMsg.PrimitiveType.PRIM_INT, 5279880u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("serverGroupType", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 4787798u, false, true));
-            members.Add(new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 6476177u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 16024047u, true, false));
-            members.Add(new XmlManagedMsg.Fdef("associatedClients", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 9418274u, true, false));
-            members.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 10347491u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 3552281u, true, false));
+            members.Add(new XmlManagedMsg.Fdef("isGatewayGroup", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 8912101, false, false));
+            members.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 4039097, false, false));
+            members.Add(new XmlManagedMsg.Fdef("connectionTunnelPort", XmlManagedMsg.PrimitiveType.PRIM_INT, 9569927, false, false));
+            members.Add(new XmlManagedMsg.Fdef("fwGroupType", XmlManagedMsg.PrimitiveType.PRIM_INT, 5279880, false, false));
+            members.Add(new XmlManagedMsg.Fdef("serverGroupType", XmlManagedMsg.PrimitiveType.PRIM_ENUM, 4787798, false, true));
+            members.Add(new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 6476177, false, false));
+            members.Add(new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 16024047, true, false));
+            members.Add(new XmlManagedMsg.Fdef("associatedClients", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 9418274, true, false));
+            members.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 10347491, false, false));
+            members.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 3552281, true, false));
             return members;
         }
         /// <summary>

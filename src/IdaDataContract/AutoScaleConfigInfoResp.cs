@@ -149,7 +149,7 @@ public bool regionAgentInfoFieldSpecified = false;
 /// The list reference is stored as given, not copied. Callers that keep the list can change this
 /// message's contents afterward.
 /// </summary>
-private List<AutoScaleRegionInfo> regionAgentInfoField;
+private List<CalviTec.AutoScaleRegionInfo> regionAgentInfoField;
 
 /// <summary>
 /// regionAgentInfo field
@@ -157,7 +157,7 @@ private List<AutoScaleRegionInfo> regionAgentInfoField;
 [XmlElement("regionAgentInfo", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [ListAttribute("IdaDataContract.AutoScaleRegionInfo")]
 [DataMemberAttribute]
-public List<AutoScaleRegionInfo> regionAgentInfo
+public List<CalviTec.AutoScaleRegionInfo> regionAgentInfo
 {
    get
    {
@@ -506,7 +506,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
          // true.
          if (null == this.regionAgentInfo)
          {
-            fieldValue = new List<AutoScaleRegionInfo>();
+            fieldValue = new List<CalviTec.AutoScaleRegionInfo>();
             return false;
          }
          else
@@ -649,7 +649,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
       else if (fieldId == 9149631)
       {
          // A null here is accepted and marks the list as set.
-         this.regionAgentInfo = (List<AutoScaleRegionInfo>)fieldValue;
+         this.regionAgentInfo = (List<CalviTec.AutoScaleRegionInfo>)fieldValue;
       }
       else if (fieldId == 15654281)
       {
@@ -743,7 +743,7 @@ public override object getElementInstance(int fieldId)
       {
          // This is a new, empty element for the caller to fill in and add to the list. It is not
          // attached to regionAgentInfo here.
-         return new AutoScaleRegionInfo();
+         return new CalviTec.AutoScaleRegionInfo();
       }
       else
       {

@@ -40,7 +40,7 @@ namespace IdaDataContract {
         
         public bool attachAndSwapOSDiskFieldSpecified = false;
         
-        private VMExtensionRestorePolicy extensionRestorePolicyField;
+        private PrireVio.VMExtensionRestorePolicy extensionRestorePolicyField;
         
         public bool extensionRestorePolicyFieldSpecified = false;
         
@@ -291,7 +291,7 @@ namespace IdaDataContract {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public VMExtensionRestorePolicy extensionRestorePolicy {
+        public PrireVio.VMExtensionRestorePolicy extensionRestorePolicy {
             get {
                 return this.extensionRestorePolicyField;
             }
@@ -875,7 +875,7 @@ namespace IdaDataContract {
                 case 5:
                     if (fieldId == 15790945)
                     {/*extensionRestorePolicy*/
-                        extensionRestorePolicy = (VMExtensionRestorePolicy) fieldValue;
+                        extensionRestorePolicy = (PrireVio.VMExtensionRestorePolicy) fieldValue;
                     }
                     else if (fieldId == 8844435)
                     {/*guestPassword*/

@@ -273,28 +273,28 @@ public class AzureDestinationInfoDisk : CSMessageBase {
                 case 1:
                     if(fieldId ==  11336311) {
                     // diskType
-                        return new XmlManagedMsg.Fdef("diskType" , XmlManagedMsg.PrimitiveType.String, 11336311u, false , false );
+                        return new XmlManagedMsg.Fdef("diskType" , XmlManagedMsg.PrimitiveType.String, 11336311, false , false );
                     }
                     break;
                 case 2:
                     if(fieldId ==  1978162) {
                     // storageAccount
-                        return new XmlManagedMsg.Fdef("storageAccount" , XmlManagedMsg.PrimitiveType.String, 1978162u, false , false );
+                        return new XmlManagedMsg.Fdef("storageAccount" , XmlManagedMsg.PrimitiveType.String, 1978162, false , false );
                     }
                     break;
                 case 3:
                     if(fieldId ==  16304203) {
                     // newName
-                        return new XmlManagedMsg.Fdef("newName" , XmlManagedMsg.PrimitiveType.String, 16304203u, false , false );
+                        return new XmlManagedMsg.Fdef("newName" , XmlManagedMsg.PrimitiveType.String, 16304203, false , false );
                     }
                     break;
                 case 7:
                     if(fieldId ==  4783947) {
                     // isOSDisk
-                        return new XmlManagedMsg.Fdef("isOSDisk" , XmlManagedMsg.PrimitiveType.Bool, 4783947u, false , false );
+                        return new XmlManagedMsg.Fdef("isOSDisk" , XmlManagedMsg.PrimitiveType.Bool, 4783947, false , false );
                     } else if(fieldId ==  3373707) {
                     // name
-                        return new XmlManagedMsg.Fdef("name" , XmlManagedMsg.PrimitiveType.String, 3373707u, false , false );
+                        return new XmlManagedMsg.Fdef("name" , XmlManagedMsg.PrimitiveType.String, 3373707, false , false );
                     }
                     break;
             }
@@ -307,11 +307,11 @@ public class AzureDestinationInfoDisk : CSMessageBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("newName" , XmlManagedMsg.PrimitiveType.String, 16304203u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("isOSDisk" , XmlManagedMsg.PrimitiveType.Bool, 4783947u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("name" , XmlManagedMsg.PrimitiveType.String, 3373707u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("diskType" , XmlManagedMsg.PrimitiveType.String, 11336311u, false , false ));
-        fields.Add(new XmlManagedMsg.Fdef("storageAccount" , XmlManagedMsg.PrimitiveType.String, 1978162u, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("newName" , XmlManagedMsg.PrimitiveType.String, 16304203, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("isOSDisk" , XmlManagedMsg.PrimitiveType.Bool, 4783947, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("name" , XmlManagedMsg.PrimitiveType.String, 3373707, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("diskType" , XmlManagedMsg.PrimitiveType.String, 11336311, false , false ));
+        fields.Add(new XmlManagedMsg.Fdef("storageAccount" , XmlManagedMsg.PrimitiveType.String, 1978162, false , false ));
         return fields;
     }
 

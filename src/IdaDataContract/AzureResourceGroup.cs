@@ -187,15 +187,15 @@ namespace IdaDataContract
             switch(fieldId%10) {
                 case 1:
                     switch (fieldId) {
-                        case 10347491: return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 10347491u, false, false);
-                        case 3552281: return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 3552281u, true, false);
+                        case 10347491: return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 10347491, false, false);
+                        case 3552281: return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 3552281, true, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case 6476177: return new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 6476177u, false, false);
-                        case 4039097: return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 4039097u, false, false);
-                        case 16024047: return new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 16024047u, true, false);
+                        case 6476177: return new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 6476177, false, false);
+                        case 4039097: return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 4039097, false, false);
+                        case 16024047: return new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 16024047, true, false);
                     }
                     break;
             }
@@ -207,11 +207,11 @@ namespace IdaDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> members = new List<XmlManagedMsg.Fdef>();
-            members.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 4039097u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 6476177u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 16024047u, true, false));
-            members.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 10347491u, false, false));
-            members.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 3552281u, true, false));
+            members.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.PRIM_BOOLEAN, 4039097, false, false));
+            members.Add(new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 6476177, false, false));
+            members.Add(new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 16024047, true, false));
+            members.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 10347491, false, false));
+            members.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PRIM_CLASS, 3552281, true, false));
             return members;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -457,51 +457,51 @@ namespace IdaDataContract {
               case 0:
                 if (fieldId == 8440290) // vmName
                 {
-                  return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, (uint)8440290, false, false);
+                  return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, 8440290, false, false);
                 }
                 if (fieldId == 15464150) // destinationHost
                 {
-                   return new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, (uint)15464150, false, false);
+                   return new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150, false, false);
                 }
                 break;
               case 1:
                 if (fieldId == 759291) // registerwithFailover
                 {
-                    return new XmlManagedMsg.Fdef("registerwithFailover", XmlManagedMsg.PrimitiveType.Bool, (uint)759291, false, false);
+                    return new XmlManagedMsg.Fdef("registerwithFailover", XmlManagedMsg.PrimitiveType.Bool, 759291, false, false);
                 }
                 break;
               case 2:
                 if (fieldId == 11708022) // disks
                 {
-                    return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.List, (uint)11708022, true, false);
+                    return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.List, 11708022, true, false);
                 }
                 break;
               case 3:
                 if (fieldId == 15689043) // destinationPath
                 {
-                   return new XmlManagedMsg.Fdef("destinationPath", XmlManagedMsg.PrimitiveType.String, (uint)15689043, false, false);
+                   return new XmlManagedMsg.Fdef("destinationPath", XmlManagedMsg.PrimitiveType.String, 15689043, false, false);
                 }
                 break;
               case 4:
                 if (fieldId == 10266004) // vmNewName
                 {
-                  return new XmlManagedMsg.Fdef("vmNewName", XmlManagedMsg.PrimitiveType.String, (uint)10266004, false, false);
+                  return new XmlManagedMsg.Fdef("vmNewName", XmlManagedMsg.PrimitiveType.String, 10266004, false, false);
                 }
                 break;
               case 8:
                 if (fieldId == 8250848) // vmGuid
                 {
-                  return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, (uint)8250848, false, false);
+                  return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, 8250848, false, false);
                 }
                 break;
               case 9:
                 if (fieldId == 7422839) // datastore
                 {
-                  return new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.String, (uint)7422839, false, false);
+                  return new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.String, 7422839, false, false);
                 }
                 if (fieldId == 3381099) // nics
                 {
-                    return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, (uint)3381099, true, false);
+                    return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099, true, false);
                 }
                 break;
               default:
@@ -516,15 +516,15 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
               System.Collections.Generic.List<XmlManagedMsg.Fdef> retlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(9);
-              retlist.Add(new XmlManagedMsg.Fdef("registerwithFailover", XmlManagedMsg.PrimitiveType.Bool, (uint)759291, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, (uint)8440290, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.String, (uint)7422839, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("vmNewName", XmlManagedMsg.PrimitiveType.String, (uint)10266004, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("destinationPath", XmlManagedMsg.PrimitiveType.String, (uint)15689043, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, (uint)8250848, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, (uint)15464150, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.List, (uint)11708022, true, false));
-              retlist.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, (uint)3381099, true, false));
+              retlist.Add(new XmlManagedMsg.Fdef("registerwithFailover", XmlManagedMsg.PrimitiveType.Bool, 759291, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, 8440290, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.String, 7422839, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("vmNewName", XmlManagedMsg.PrimitiveType.String, 10266004, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("destinationPath", XmlManagedMsg.PrimitiveType.String, 15689043, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, 8250848, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.List, 11708022, true, false));
+              retlist.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099, true, false));
               return retlist;
         }
         

@@ -10,7 +10,6 @@ namespace IdaDataContract
     using System.Runtime.Serialization;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
-    using XmlManagedMsgReg = XmlManagedMsg.XmlManagedMswReg;
     
     
     /// <summary>
@@ -92,7 +91,7 @@ namespace IdaDataContract
         }
         public override Cdef getClassDef() 
         {
-          return new Cdef("BLRFSSourceJobs","IdaDataContract",(uint)380145926);
+          return new Cdef("BLRFSSourceJobs","IdaDataContract",380145926);
         }
         /// <summary>
         /// Ids are grouped by their last digit. For example, 4458610 → 0, 3147111 → 1 and 442547 →
@@ -205,7 +204,7 @@ namespace IdaDataContract
               case 0:
                         if(fieldId == 4458610)
                         {
-                          return new Fdef("ParentAppId",PrimitiveType.Int,(uint)4458610,false,false);
+                          return new Fdef("ParentAppId",PrimitiveType.Int,4458610,false,false);
                         }
                         else
                         {
@@ -215,7 +214,7 @@ namespace IdaDataContract
               case 1:
                         if(fieldId == 3147111)
                         {
-                          return new Fdef("ParentBackupId",PrimitiveType.Int,(uint)3147111,false,false);
+                          return new Fdef("ParentBackupId",PrimitiveType.Int,3147111,false,false);
                         }
                         else
                         {
@@ -225,7 +224,7 @@ namespace IdaDataContract
               case 7:
                         if(fieldId == 442547)
                         {
-                          return new Fdef("ParentCommCellId",PrimitiveType.Int,(uint)442547,false,false);
+                          return new Fdef("ParentCommCellId",PrimitiveType.Int,442547,false,false);
                         }
                         else
                         {
@@ -241,9 +240,9 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
              List<Fdef> vec = new List<Fdef>();
-                     vec.Add(new Fdef("ParentCommCellId",PrimitiveType.Int,(uint)442547,false,false));
-                     vec.Add(new Fdef("ParentAppId",PrimitiveType.Int,(uint)4458610,false,false));
-                     vec.Add(new Fdef("ParentBackupId",PrimitiveType.Int,(uint)3147111,false,false));
+                     vec.Add(new Fdef("ParentCommCellId",PrimitiveType.Int,442547,false,false));
+                     vec.Add(new Fdef("ParentAppId",PrimitiveType.Int,4458610,false,false));
+                     vec.Add(new Fdef("ParentBackupId",PrimitiveType.Int,3147111,false,false));
                      return vec;
         }
         

@@ -14,7 +14,7 @@ using XmlManagedMsg =  global::XmlManagedMsg;
 [XmlRootAttribute("Ida_BastionNic", Namespace="", IsNullable=false)]
 [System.Serializable()]
 [DataContract]
-public class BastionNic : IdaDataContract.CSMessageBase
+public class BastionNic : CSMessageBase
 {
     
     /// <summary>

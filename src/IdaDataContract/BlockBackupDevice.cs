@@ -621,76 +621,76 @@ namespace IdaDataContract {
         {
           case 0:
             if ( fieldId == 7945210) {
-                return new XmlManagedMsg.Fdef("MountOpt", XmlManagedMsg.PrimitiveType.STRING, (UInt32)7945210, false, false);
+                return new XmlManagedMsg.Fdef("MountOpt", XmlManagedMsg.PrimitiveType.STRING, 7945210, false, false);
             }
             if ( fieldId == 9689610) {
-                return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)9689610, false, false);
+                return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULONG, 9689610, false, false);
             }
             return null;
           case 1:
             if ( fieldId == 4353701) {
-                return new XmlManagedMsg.Fdef("totalExtents", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)4353701, false, false);
+                return new XmlManagedMsg.Fdef("totalExtents", XmlManagedMsg.PrimitiveType.ULONG, 4353701, false, false);
             }
             return null;
           case 2:
             if ( fieldId == 9352702) {
-                return new XmlManagedMsg.Fdef("SrcVolume", XmlManagedMsg.PrimitiveType.STRING, (UInt32)9352702, false, false);
+                return new XmlManagedMsg.Fdef("SrcVolume", XmlManagedMsg.PrimitiveType.STRING, 9352702, false, false);
             }
             if ( fieldId == 14456492) {
-                return new XmlManagedMsg.Fdef("nativeSnapName", XmlManagedMsg.PrimitiveType.STRING, (UInt32)14456492, false, false);
+                return new XmlManagedMsg.Fdef("nativeSnapName", XmlManagedMsg.PrimitiveType.STRING, 14456492, false, false);
             }
             if ( fieldId == 12268392) {
-                return new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.STRING, (UInt32)12268392, false, false);
+                return new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.STRING, 12268392, false, false);
             }
             if ( fieldId == 13489362) {
-                return new XmlManagedMsg.Fdef("IsValid", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13489362, false, false);
+                return new XmlManagedMsg.Fdef("IsValid", XmlManagedMsg.PrimitiveType.BOOLEAN, 13489362, false, false);
             }
             return null;
           case 3:
             if ( fieldId == 12268393) {
-                return new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.STRING, (UInt32)12268393, false, false);
+                return new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.STRING, 12268393, false, false);
             }
             return null;
           case 4:
             if ( fieldId == 11291454) {
-                return new XmlManagedMsg.Fdef("diskSize", XmlManagedMsg.PrimitiveType.LONG, (UInt32)11291454, false, false);
+                return new XmlManagedMsg.Fdef("diskSize", XmlManagedMsg.PrimitiveType.LONG, 11291454, false, false);
             }
             return null;
           case 5:
             if ( fieldId == 13285345) {
-                return new XmlManagedMsg.Fdef("FSBlockSize", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)13285345, false, false);
+                return new XmlManagedMsg.Fdef("FSBlockSize", XmlManagedMsg.PrimitiveType.ULONG, 13285345, false, false);
             }
             return null;
           case 6:
             if ( fieldId == 1447376) {
-                return new XmlManagedMsg.Fdef("bitmapSize", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)1447376, false, false);
+                return new XmlManagedMsg.Fdef("bitmapSize", XmlManagedMsg.PrimitiveType.ULONG, 1447376, false, false);
             }
             if ( fieldId == 11801066) {
-                return new XmlManagedMsg.Fdef("totalBlocks", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)11801066, false, false);
+                return new XmlManagedMsg.Fdef("totalBlocks", XmlManagedMsg.PrimitiveType.ULONG, 11801066, false, false);
             }
             return null;
           case 7:
             if ( fieldId == 2780747) {
-                return new XmlManagedMsg.Fdef("extentSize", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)2780747, false, false);
+                return new XmlManagedMsg.Fdef("extentSize", XmlManagedMsg.PrimitiveType.ULONG, 2780747, false, false);
             }
             if ( fieldId == 431107) {
-                return new XmlManagedMsg.Fdef("IsCxBf", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)431107, false, false);
+                return new XmlManagedMsg.Fdef("IsCxBf", XmlManagedMsg.PrimitiveType.BOOLEAN, 431107, false, false);
             }
             if ( fieldId == 2940327) {
-                return new XmlManagedMsg.Fdef("FSType", XmlManagedMsg.PrimitiveType.STRING, (UInt32)2940327, false, false);
+                return new XmlManagedMsg.Fdef("FSType", XmlManagedMsg.PrimitiveType.STRING, 2940327, false, false);
             }
             if ( fieldId == 16153537) {
-                return new XmlManagedMsg.Fdef("blocksPerExtent", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)16153537, false, false);
+                return new XmlManagedMsg.Fdef("blocksPerExtent", XmlManagedMsg.PrimitiveType.ULONG, 16153537, false, false);
             }
             return null;
           case 8:
             if ( fieldId == 5172538) {
-                return new XmlManagedMsg.Fdef("SrcDevice", XmlManagedMsg.PrimitiveType.STRING, (UInt32)5172538, false, false);
+                return new XmlManagedMsg.Fdef("SrcDevice", XmlManagedMsg.PrimitiveType.STRING, 5172538, false, false);
             }
             return null;
           case 9:
             if ( fieldId == 9689609) {
-                return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)9689609, false, false);
+                return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.ULONG, 9689609, false, false);
             }
             return null;
           default:
@@ -704,24 +704,24 @@ namespace IdaDataContract {
       /// </summary>
       public override List<XmlManagedMsg.Fdef> getAllFields() {
         var list = new List<XmlManagedMsg.Fdef>();
-        list.Add(new XmlManagedMsg.Fdef("extentSize", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)2780747, false, false));
-        list.Add(new XmlManagedMsg.Fdef("MountOpt", XmlManagedMsg.PrimitiveType.STRING, (UInt32)7945210, false, false));
-        list.Add(new XmlManagedMsg.Fdef("IsCxBf", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)431107, false, false));
-        list.Add(new XmlManagedMsg.Fdef("bitmapSize", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)1447376, false, false));
-        list.Add(new XmlManagedMsg.Fdef("totalExtents", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)4353701, false, false));
-        list.Add(new XmlManagedMsg.Fdef("FSType", XmlManagedMsg.PrimitiveType.STRING, (UInt32)2940327, false, false));
-        list.Add(new XmlManagedMsg.Fdef("FSBlockSize", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)13285345, false, false));
-        list.Add(new XmlManagedMsg.Fdef("SrcVolume", XmlManagedMsg.PrimitiveType.STRING, (UInt32)9352702, false, false));
-        list.Add(new XmlManagedMsg.Fdef("nativeSnapName", XmlManagedMsg.PrimitiveType.STRING, (UInt32)14456492, false, false));
-        list.Add(new XmlManagedMsg.Fdef("diskSize", XmlManagedMsg.PrimitiveType.LONG, (UInt32)11291454, false, false));
-        list.Add(new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.STRING, (UInt32)12268393, false, false));
-        list.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.STRING, (UInt32)12268392, false, false));
-        list.Add(new XmlManagedMsg.Fdef("SrcDevice", XmlManagedMsg.PrimitiveType.STRING, (UInt32)5172538, false, false));
-        list.Add(new XmlManagedMsg.Fdef("blocksPerExtent", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)16153537, false, false));
-        list.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)9689610, false, false));
-        list.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)9689609, false, false));
-        list.Add(new XmlManagedMsg.Fdef("totalBlocks", XmlManagedMsg.PrimitiveType.ULONG, (UInt32)11801066, false, false));
-        list.Add(new XmlManagedMsg.Fdef("IsValid", XmlManagedMsg.PrimitiveType.BOOLEAN, (UInt32)13489362, false, false));
+        list.Add(new XmlManagedMsg.Fdef("extentSize", XmlManagedMsg.PrimitiveType.ULONG, 2780747, false, false));
+        list.Add(new XmlManagedMsg.Fdef("MountOpt", XmlManagedMsg.PrimitiveType.STRING, 7945210, false, false));
+        list.Add(new XmlManagedMsg.Fdef("IsCxBf", XmlManagedMsg.PrimitiveType.BOOLEAN, 431107, false, false));
+        list.Add(new XmlManagedMsg.Fdef("bitmapSize", XmlManagedMsg.PrimitiveType.ULONG, 1447376, false, false));
+        list.Add(new XmlManagedMsg.Fdef("totalExtents", XmlManagedMsg.PrimitiveType.ULONG, 4353701, false, false));
+        list.Add(new XmlManagedMsg.Fdef("FSType", XmlManagedMsg.PrimitiveType.STRING, 2940327, false, false));
+        list.Add(new XmlManagedMsg.Fdef("FSBlockSize", XmlManagedMsg.PrimitiveType.ULONG, 13285345, false, false));
+        list.Add(new XmlManagedMsg.Fdef("SrcVolume", XmlManagedMsg.PrimitiveType.STRING, 9352702, false, false));
+        list.Add(new XmlManagedMsg.Fdef("nativeSnapName", XmlManagedMsg.PrimitiveType.STRING, 14456492, false, false));
+        list.Add(new XmlManagedMsg.Fdef("diskSize", XmlManagedMsg.PrimitiveType.LONG, 11291454, false, false));
+        list.Add(new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.STRING, 12268393, false, false));
+        list.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.STRING, 12268392, false, false));
+        list.Add(new XmlManagedMsg.Fdef("SrcDevice", XmlManagedMsg.PrimitiveType.STRING, 5172538, false, false));
+        list.Add(new XmlManagedMsg.Fdef("blocksPerExtent", XmlManagedMsg.PrimitiveType.ULONG, 16153537, false, false));
+        list.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULONG, 9689610, false, false));
+        list.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.ULONG, 9689609, false, false));
+        list.Add(new XmlManagedMsg.Fdef("totalBlocks", XmlManagedMsg.PrimitiveType.ULONG, 11801066, false, false));
+        list.Add(new XmlManagedMsg.Fdef("IsValid", XmlManagedMsg.PrimitiveType.BOOLEAN, 13489362, false, false));
         return list;
       }
       /// <summary>

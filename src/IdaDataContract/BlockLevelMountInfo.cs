@@ -6,7 +6,7 @@ namespace IdaDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("Ida_BlockLevelMountInfo", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class BlockLevelMountInfo : XmlManagedMsg.CSMessageBase
+	public class BlockLevelMountInfo : CSMessageBase
 	{
 		/// <summary>
 		/// Backing stores. A value here is only reported as present when its matching
@@ -1161,15 +1161,15 @@ namespace IdaDataContract
 					}
 					else if ((fieldId == 4947300))
 					{
-						return new XmlManagedMsg.Fdef("ulBackupSetId", XmlManagedMsg.PrimitiveType.UINT32, 4947300, false, false);
+						return new XmlManagedMsg.Fdef("ulBackupSetId", XmlManagedMsg.PrimitiveType.ULong, 4947300, false, false);
 					}
 					else if ((fieldId == 9689610))
 					{
-						return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.UINT32, 9689610, false, false);
+						return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULong, 9689610, false, false);
 					}
 					else if ((fieldId == 10424770))
 					{
-						return new XmlManagedMsg.Fdef("ulArchiveFileId", XmlManagedMsg.PrimitiveType.UINT32, 10424770, false, false);
+						return new XmlManagedMsg.Fdef("ulArchiveFileId", XmlManagedMsg.PrimitiveType.ULong, 10424770, false, false);
 					}
 					break;
 				case 1:
@@ -1179,7 +1179,7 @@ namespace IdaDataContract
 					}
 					else if ((fieldId == 10849631))
 					{
-						return new XmlManagedMsg.Fdef("ulToTime", XmlManagedMsg.PrimitiveType.UINT32, 10849631, false, false);
+						return new XmlManagedMsg.Fdef("ulToTime", XmlManagedMsg.PrimitiveType.ULong, 10849631, false, false);
 					}
 					break;
 				case 2:
@@ -1189,7 +1189,7 @@ namespace IdaDataContract
 					}
 					else if ((fieldId == 1697102))
 					{
-						return new XmlManagedMsg.Fdef("ulFromTime", XmlManagedMsg.PrimitiveType.UINT32, 1697102, false, false);
+						return new XmlManagedMsg.Fdef("ulFromTime", XmlManagedMsg.PrimitiveType.ULong, 1697102, false, false);
 					}
 					break;
 				case 3:
@@ -1201,7 +1201,7 @@ namespace IdaDataContract
 				case 5:
 					if ((fieldId == 5048005))
 					{
-						return new XmlManagedMsg.Fdef("ulAppId", XmlManagedMsg.PrimitiveType.UINT32, 5048005, false, false);
+						return new XmlManagedMsg.Fdef("ulAppId", XmlManagedMsg.PrimitiveType.ULong, 5048005, false, false);
 					}
 					else if ((fieldId == 9754685))
 					{
@@ -1209,19 +1209,19 @@ namespace IdaDataContract
 					}
 					else if ((fieldId == 5490335))
 					{
-						return new XmlManagedMsg.Fdef("ulAppTypeId", XmlManagedMsg.PrimitiveType.UINT32, 5490335, false, false);
+						return new XmlManagedMsg.Fdef("ulAppTypeId", XmlManagedMsg.PrimitiveType.ULong, 5490335, false, false);
 					}
 					else if ((fieldId == 9690045))
 					{
-						return new XmlManagedMsg.Fdef("reserver3", XmlManagedMsg.PrimitiveType.UINT32, 9690045, false, false);
+						return new XmlManagedMsg.Fdef("reserver3", XmlManagedMsg.PrimitiveType.ULong, 9690045, false, false);
 					}
 					else if ((fieldId == 10650455))
 					{
-						return new XmlManagedMsg.Fdef("ulsnapJobId", XmlManagedMsg.PrimitiveType.UINT32, 10650455, false, false);
+						return new XmlManagedMsg.Fdef("ulsnapJobId", XmlManagedMsg.PrimitiveType.ULong, 10650455, false, false);
 					}
 					else if ((fieldId == 11541735))
 					{
-						return new XmlManagedMsg.Fdef("ulCopyId", XmlManagedMsg.PrimitiveType.UINT32, 11541735, false, false);
+						return new XmlManagedMsg.Fdef("ulCopyId", XmlManagedMsg.PrimitiveType.ULong, 11541735, false, false);
 					}
 					else if ((fieldId == 7297875))
 					{
@@ -1231,17 +1231,17 @@ namespace IdaDataContract
 				case 6:
 					if ((fieldId == 13395636))
 					{
-						return new XmlManagedMsg.Fdef("ulEngineId", XmlManagedMsg.PrimitiveType.UINT32, 13395636, false, false);
+						return new XmlManagedMsg.Fdef("ulEngineId", XmlManagedMsg.PrimitiveType.ULong, 13395636, false, false);
 					}
 					break;
 				case 7:
 					if ((fieldId == 11111887))
 					{
-						return new XmlManagedMsg.Fdef("ulCurrJobId", XmlManagedMsg.PrimitiveType.UINT32, 11111887, false, false);
+						return new XmlManagedMsg.Fdef("ulCurrJobId", XmlManagedMsg.PrimitiveType.ULong, 11111887, false, false);
 					}
 					else if ((fieldId == 7283197))
 					{
-						return new XmlManagedMsg.Fdef("ulClientId", XmlManagedMsg.PrimitiveType.UINT32, 7283197, false, false);
+						return new XmlManagedMsg.Fdef("ulClientId", XmlManagedMsg.PrimitiveType.ULong, 7283197, false, false);
 					}
 					else if ((fieldId == 13707437))
 					{
@@ -1251,7 +1251,7 @@ namespace IdaDataContract
 				case 8:
 					if ((fieldId == 5764608))
 					{
-						return new XmlManagedMsg.Fdef("ulcommcellId", XmlManagedMsg.PrimitiveType.UINT32, 5764608, false, false);
+						return new XmlManagedMsg.Fdef("ulcommcellId", XmlManagedMsg.PrimitiveType.ULong, 5764608, false, false);
 					}
 					else if ((fieldId == 13873258))
 					{
@@ -1278,27 +1278,27 @@ namespace IdaDataContract
 			// id handled by the lookup methods.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			flist.Add(new XmlManagedMsg.Fdef("strJobResultDir", XmlManagedMsg.PrimitiveType.STRING, 470212, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulCurrJobId", XmlManagedMsg.PrimitiveType.UINT32, 11111887, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulAppId", XmlManagedMsg.PrimitiveType.UINT32, 5048005, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulCurrJobId", XmlManagedMsg.PrimitiveType.ULong, 11111887, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulAppId", XmlManagedMsg.PrimitiveType.ULong, 5048005, false, false));
 			flist.Add(new XmlManagedMsg.Fdef("strMediaAgentName", XmlManagedMsg.PrimitiveType.STRING, 9754685, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulAppTypeId", XmlManagedMsg.PrimitiveType.UINT32, 5490335, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("reserver3", XmlManagedMsg.PrimitiveType.UINT32, 9690045, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulAppTypeId", XmlManagedMsg.PrimitiveType.ULong, 5490335, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("reserver3", XmlManagedMsg.PrimitiveType.ULong, 9690045, false, false));
 			flist.Add(new XmlManagedMsg.Fdef("strreserved1", XmlManagedMsg.PrimitiveType.STRING, 11961080, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulBackupSetId", XmlManagedMsg.PrimitiveType.UINT32, 4947300, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulBackupSetId", XmlManagedMsg.PrimitiveType.ULong, 4947300, false, false));
 			flist.Add(new XmlManagedMsg.Fdef("strreserved2", XmlManagedMsg.PrimitiveType.STRING, 11961081, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulClientId", XmlManagedMsg.PrimitiveType.UINT32, 7283197, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulsnapJobId", XmlManagedMsg.PrimitiveType.UINT32, 10650455, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulcommcellId", XmlManagedMsg.PrimitiveType.UINT32, 5764608, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulFromTime", XmlManagedMsg.PrimitiveType.UINT32, 1697102, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulCopyId", XmlManagedMsg.PrimitiveType.UINT32, 11541735, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulEngineId", XmlManagedMsg.PrimitiveType.UINT32, 13395636, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.UINT32, 9689610, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulClientId", XmlManagedMsg.PrimitiveType.ULong, 7283197, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulsnapJobId", XmlManagedMsg.PrimitiveType.ULong, 10650455, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulcommcellId", XmlManagedMsg.PrimitiveType.ULong, 5764608, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulFromTime", XmlManagedMsg.PrimitiveType.ULong, 1697102, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulCopyId", XmlManagedMsg.PrimitiveType.ULong, 11541735, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulEngineId", XmlManagedMsg.PrimitiveType.ULong, 13395636, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULong, 9689610, false, false));
 			flist.Add(new XmlManagedMsg.Fdef("bIdxV2Enabled", XmlManagedMsg.PrimitiveType.BOOL, 13873258, false, false));
 			flist.Add(new XmlManagedMsg.Fdef("bArchiveFileId", XmlManagedMsg.PrimitiveType.BOOL, 11379159, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulToTime", XmlManagedMsg.PrimitiveType.UINT32, 10849631, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulToTime", XmlManagedMsg.PrimitiveType.ULong, 10849631, false, false));
 			flist.Add(new XmlManagedMsg.Fdef("strMountPath", XmlManagedMsg.PrimitiveType.STRING, 13707437, false, false));
 			flist.Add(new XmlManagedMsg.Fdef("strVMName", XmlManagedMsg.PrimitiveType.STRING, 7297875, false, false));
-			flist.Add(new XmlManagedMsg.Fdef("ulArchiveFileId", XmlManagedMsg.PrimitiveType.UINT32, 10424770, false, false));
+			flist.Add(new XmlManagedMsg.Fdef("ulArchiveFileId", XmlManagedMsg.PrimitiveType.ULong, 10424770, false, false));
 			flist.Add(new XmlManagedMsg.Fdef("strVMGuid", XmlManagedMsg.PrimitiveType.STRING, 7108433, false, false));
 			return flist;
 		}

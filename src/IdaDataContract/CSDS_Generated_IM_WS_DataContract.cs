@@ -17,7 +17,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_CMDefinitionEntity", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CMDefinitionEntity : XmlManagedMsg.CSMessageBase {
+    public class CMDefinitionEntity : CSMessageBase {
 
         private CMDefinitionXml defXmlField;
 
@@ -611,7 +611,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_CMDefinitionXml", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CMDefinitionXml : XmlManagedMsg.CSMessageBase {
+    public class CMDefinitionXml : CSMessageBase {
         
         /// <summary>
         /// Nested content of a case definition: four repeated element lists and one search request.

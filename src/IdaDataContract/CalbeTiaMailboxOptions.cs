@@ -203,7 +203,7 @@ namespace IdaDataContract {
 	 case 3:
 	  if (fieldId==1455493)
 	  {
-		return new XmlManagedMsg.Fdef("jobMessagesProtected", XmlManagedMsg.PrimitiveType.IDAINT, 1455493U, false, false);
+		return new XmlManagedMsg.Fdef("jobMessagesProtected", XmlManagedMsg.PrimitiveType.IDAINT, 1455493, false, false);
 	  }
 	  break;
 	 case 4:
@@ -211,19 +211,19 @@ namespace IdaDataContract {
 	  {
 		// envelopeType is the only field whose last flag is true. It is also the only enum field,
 		// typed IDAENUM.
-		return new XmlManagedMsg.Fdef("envelopeType", XmlManagedMsg.PrimitiveType.IDAENUM, 14527274U, false, true);
+		return new XmlManagedMsg.Fdef("envelopeType", XmlManagedMsg.PrimitiveType.IDAENUM, 14527274, false, true);
 	  }
 	  break;
 	 case 7:
 	  if (fieldId==516057)
 	  {
-		return new XmlManagedMsg.Fdef("jobHoursRun", XmlManagedMsg.PrimitiveType.IDAINT, 516057U, false, false);
+		return new XmlManagedMsg.Fdef("jobHoursRun", XmlManagedMsg.PrimitiveType.IDAINT, 516057, false, false);
 	  }
 	  break;
 	 case 9:
 	  if (fieldId==12603919)
 	  {
-		return new XmlManagedMsg.Fdef("saveConversationMetaData", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 12603919U, false, false);
+		return new XmlManagedMsg.Fdef("saveConversationMetaData", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 12603919, false, false);
 	  }
 	  break;
 	 }
@@ -236,10 +236,10 @@ namespace IdaDataContract {
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 	 System.Collections.Generic.List<XmlManagedMsg.Fdef> fdl=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-	 fdl.Add(new XmlManagedMsg.Fdef("jobMessagesProtected", XmlManagedMsg.PrimitiveType.IDAINT, 1455493U, false, false));
-	 fdl.Add(new XmlManagedMsg.Fdef("envelopeType", XmlManagedMsg.PrimitiveType.IDAENUM, 14527274U, false, true));
-	 fdl.Add(new XmlManagedMsg.Fdef("jobHoursRun", XmlManagedMsg.PrimitiveType.IDAINT, 516057U, false, false));
-	 fdl.Add(new XmlManagedMsg.Fdef("saveConversationMetaData", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 12603919U, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("jobMessagesProtected", XmlManagedMsg.PrimitiveType.IDAINT, 1455493, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("envelopeType", XmlManagedMsg.PrimitiveType.IDAENUM, 14527274, false, true));
+	 fdl.Add(new XmlManagedMsg.Fdef("jobHoursRun", XmlManagedMsg.PrimitiveType.IDAINT, 516057, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("saveConversationMetaData", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 12603919, false, false));
 	 return fdl;
 	}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -448,10 +448,6 @@ namespace IdaDataContract
             }
         }
 
-        /// <summary>
-        /// reservedInt1 and reservedInt2 are int but declared INT64, and the uint fields are
-        /// declared INT32. Keep these pairings unless every reader and writer changes with them.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
@@ -463,31 +459,31 @@ namespace IdaDataContract
                         return null;
                 case 5:
                     if (fieldId == 11270185)
-                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT32, 11270185, false, false); // modulo = 5
+                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt, 11270185, false, false); // modulo = 5
                     else
                         return null;
                 case 6:
                     if (fieldId == 2438726)
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, 2438726, false, false); // modulo = 6
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false); // modulo = 6
                     else
                         return null;
                 case 7:
                     if (fieldId == 12057227)
-                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT32, 12057227, false, false); // modulo = 7
+                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.UInt, 12057227, false, false); // modulo = 7
                     else if (fieldId == 8804987)
                         return new XmlManagedMsg.Fdef("appIdInstIdList", XmlManagedMsg.PrimitiveType.CHASH, 8804987, true, false); // modulo = 7
                     else
                         return null;
                 case 8:
                     if (fieldId == 11964778)
-                        return new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.INT64, 11964778, false, false); // modulo = 8
+                        return new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.Int, 11964778, false, false); // modulo = 8
                     else
                         return null;
                 case 9:
                     if (fieldId == 9689609)
                         return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.STRING, 9689609, false, false); // modulo = 9
                     else if (fieldId == 11964779)
-                        return new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.INT64, 11964779, false, false); // modulo = 9
+                        return new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.Int, 11964779, false, false); // modulo = 9
                     else
                         return null;
                 default:
@@ -502,13 +498,13 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT32, 11270185, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, 2438726, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt, 11270185, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false));
             lst.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.STRING, 9689610, false, false));
             lst.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.STRING, 9689609, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT32, 12057227, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.INT64, 11964778, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.INT64, 11964779, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.UInt, 12057227, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.Int, 11964778, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.Int, 11964779, false, false));
             lst.Add(new XmlManagedMsg.Fdef("appIdInstIdList", XmlManagedMsg.PrimitiveType.CHASH, 8804987, true, false));
             return lst;
         }

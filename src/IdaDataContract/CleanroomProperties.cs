@@ -14,7 +14,7 @@ using XmlManagedMsg =  global::XmlManagedMsg;
 [XmlRootAttribute("Ida_CleanroomProperties", Namespace="", IsNullable=false)]
 [System.Serializable()]
 [DataContract]
-public class CleanroomProperties : IdaDataContract.CSMessageBase
+public class CleanroomProperties : CSMessageBase
 {
     
     /// <summary>

@@ -522,7 +522,7 @@ namespace IdaDataContract {
                     switch (fieldId) {
                         case 4736110: { return new Fdef("db2Cache", PrimitiveType.Object, 4736110);} // db2Cache
                         case 10761390: { return new Fdef("postgreSQLCache", PrimitiveType.Object, 10761390);} // postgreSQLCache
-                        // Int64 here, while the ulong fields use Long. The wire type follows
+                        // Int64 here, while the ulong fields use ULong. The wire type follows
                         // whether the C# property is signed.
                         case 16675810: { return new Fdef("clientSkewTime", PrimitiveType.Int64, 16675810);} // clientSkewTime
                         case 4788020: { return new Fdef("subclientGuid", PrimitiveType.String, 4788020);} // subclientGuid
@@ -544,30 +544,30 @@ namespace IdaDataContract {
                     } break;
                 case 4: 
                     switch (fieldId) {
-                        // This is ulong in C#, so it uses the same Long wire type as the id
+                        // This is ulong in C#, so it uses the same ULong wire type as the id
                         // fields.
-                        case 5930204: { return new Fdef("modifiedAt", PrimitiveType.Long, 5930204);} // modifiedAt
+                        case 5930204: { return new Fdef("modifiedAt", PrimitiveType.ULong, 5930204);} // modifiedAt
                         case 13045264: { return new Fdef("mongoDbCache", PrimitiveType.Object, 13045264);} // mongoDbCache
                     } break;
                 case 5: 
                     switch (fieldId) {
-                        case 11270185: { return new Fdef("commcellId", PrimitiveType.Long, 11270185);} // commcellId
+                        case 11270185: { return new Fdef("commcellId", PrimitiveType.ULong, 11270185);} // commcellId
                     } break;
                 case 6: 
                     switch (fieldId) {
-                        case 2438726: { return new Fdef("clientId", PrimitiveType.Long, 2438726);} // clientId
+                        case 2438726: { return new Fdef("clientId", PrimitiveType.ULong, 2438726);} // clientId
                         case 6846496: { return new Fdef("mySqlCache", PrimitiveType.Object, 6846496);} // mySqlCache
                     } break;
                 case 7: 
                     switch (fieldId) {
-                        case 13699227: { return new Fdef("backupsetId", PrimitiveType.Long, 13699227);} // backupsetId
+                        case 13699227: { return new Fdef("backupsetId", PrimitiveType.ULong, 13699227);} // backupsetId
                         case 10912237: { return new Fdef("dumpMediaAgentDetails", PrimitiveType.Object, 10912237, true);} // dumpMediaAgentDetails
                     } break;
                 case 8: 
                     switch (fieldId) {
-                        case 10794118: { return new Fdef("subclientId", PrimitiveType.Long, 10794118);} // subclientId
-                        case 12831888: { return new Fdef("instanceId", PrimitiveType.Long, 12831888);} // instanceId
-                        case 6306678: { return new Fdef("appTypeId", PrimitiveType.Long, 6306678);} // appTypeId
+                        case 10794118: { return new Fdef("subclientId", PrimitiveType.ULong, 10794118);} // subclientId
+                        case 12831888: { return new Fdef("instanceId", PrimitiveType.ULong, 12831888);} // instanceId
+                        case 6306678: { return new Fdef("appTypeId", PrimitiveType.ULong, 6306678);} // appTypeId
                         case 150718: { return new Fdef("instanceGuid", PrimitiveType.String, 150718);} // instanceGuid
                     } break;
             }
@@ -583,13 +583,13 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = new List<Fdef>();
             ret.Add(new Fdef("mangledClientName", PrimitiveType.String, 5509172));
-            ret.Add(new Fdef("commcellId", PrimitiveType.Long, 11270185));
-            ret.Add(new Fdef("subclientId", PrimitiveType.Long, 10794118));
-            ret.Add(new Fdef("clientId", PrimitiveType.Long, 2438726));
-            ret.Add(new Fdef("modifiedAt", PrimitiveType.Long, 5930204));
-            ret.Add(new Fdef("backupsetId", PrimitiveType.Long, 13699227));
-            ret.Add(new Fdef("instanceId", PrimitiveType.Long, 12831888));
-            ret.Add(new Fdef("appTypeId", PrimitiveType.Long, 6306678));
+            ret.Add(new Fdef("commcellId", PrimitiveType.ULong, 11270185));
+            ret.Add(new Fdef("subclientId", PrimitiveType.ULong, 10794118));
+            ret.Add(new Fdef("clientId", PrimitiveType.ULong, 2438726));
+            ret.Add(new Fdef("modifiedAt", PrimitiveType.ULong, 5930204));
+            ret.Add(new Fdef("backupsetId", PrimitiveType.ULong, 13699227));
+            ret.Add(new Fdef("instanceId", PrimitiveType.ULong, 12831888));
+            ret.Add(new Fdef("appTypeId", PrimitiveType.ULong, 6306678));
             ret.Add(new Fdef("backupsetGuid", PrimitiveType.String, 11579913));
             ret.Add(new Fdef("instanceGuid", PrimitiveType.String, 150718));
             ret.Add(new Fdef("clientSkewTime", PrimitiveType.Int64, 16675810));

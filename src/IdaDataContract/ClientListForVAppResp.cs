@@ -225,7 +225,7 @@ namespace IdaDataContract {
 
             case 5 : // This is a Field
               if (fieldId == 9463835) { // This is source
-                return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.SOAP_ENUM, 9463835, false, true);
+                return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.Enum, 9463835, false, true);
               }
               return null;
 
@@ -238,7 +238,7 @@ namespace IdaDataContract {
             List<Fdef> fl = new List<Fdef>();
             // source is listed first, so the XML attribute comes ahead of the child elements resp
             // and client.
-            fl.Add(new Fdef("source", PrimitiveType.SOAP_ENUM, 9463835, false, true));
+            fl.Add(new Fdef("source", PrimitiveType.Enum, 9463835, false, true));
             fl.Add(new Fdef("resp", PrimitiveType.SOAP_STRUCT, 3496912, false, false));
             fl.Add(new Fdef("client", PrimitiveType.SOAP_STRUCT, 1242059, true, false));
 

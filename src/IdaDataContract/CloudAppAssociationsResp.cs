@@ -157,12 +157,12 @@ namespace IdaDataContract {
             {
             case 2:
                 if (fieldId == (int)3496912/*.resp*/) {
-                    return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)3496912/*.resp*/, false, false);
+                    return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 3496912/*.resp*/, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == (int)13163649/*.association*/) {
-                    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)13163649/*.association*/, false, false);
+                    return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 13163649/*.association*/, false, false);
                 }
                 break;
             }
@@ -172,8 +172,8 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)3496912/*.resp*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)13163649/*.association*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 3496912/*.resp*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 13163649/*.association*/, false, false));
             return fdefs;
         }
         

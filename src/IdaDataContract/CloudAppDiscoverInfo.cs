@@ -579,16 +579,14 @@ namespace IdaDataContract {
                     }
                     //liveData
                     if (fieldId == 7913142) {
-                        // Declared as BOOL even though liveData is a string property, as are
-                        // nextPageLink and fetchEntityResp; any change must stay in step with
-                        // getAllFields.
-                        return new Fdef("liveData", PrimitiveType.BOOL, 7913142, false, false);
+                        // Any change must stay in step with getAllFields.
+                        return new Fdef("liveData", PrimitiveType.String, 7913142, false, false);
                     }
                     return null;
                 case 4:
                     //discoverByType
                     if (fieldId == 13639034) {
-                        return new Fdef("discoverByType", PrimitiveType.INT32, 13639034, false, true);
+                        return new Fdef("discoverByType", PrimitiveType.Enum, 13639034, false, true);
                     }
                     //error
                     if (fieldId == 12898824) {
@@ -608,7 +606,7 @@ namespace IdaDataContract {
                     }
                     //fetchEntityResp
                     if (fieldId == 5459117) {
-                        return new Fdef("fetchEntityResp", PrimitiveType.BOOL, 5459117, false, false);
+                        return new Fdef("fetchEntityResp", PrimitiveType.String, 5459117, false, false);
                     }
                     return null;
                 case 8:
@@ -618,7 +616,7 @@ namespace IdaDataContract {
                     }
                     //nextPageLink
                     if (fieldId == 1045308) {
-                        return new Fdef("nextPageLink", PrimitiveType.BOOL, 1045308, false, false);
+                        return new Fdef("nextPageLink", PrimitiveType.String, 1045308, false, false);
                     }
                     return null;
                 default:
@@ -632,10 +630,10 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             List<Fdef> tList = new System.Collections.Generic.List<Fdef>();
-           tList.Add(new Fdef("nextPageLink", PrimitiveType.BOOL, 1045308, false, false));
-           tList.Add(new Fdef("discoverByType", PrimitiveType.INT32, 13639034, false, true));
-           tList.Add(new Fdef("liveData", PrimitiveType.BOOL, 7913142, false, false));
-           tList.Add(new Fdef("fetchEntityResp", PrimitiveType.BOOL, 5459117, false, false));
+           tList.Add(new Fdef("nextPageLink", PrimitiveType.String, 1045308, false, false));
+           tList.Add(new Fdef("discoverByType", PrimitiveType.Enum, 13639034, false, true));
+           tList.Add(new Fdef("liveData", PrimitiveType.String, 7913142, false, false));
+           tList.Add(new Fdef("fetchEntityResp", PrimitiveType.String, 5459117, false, false));
            tList.Add(new Fdef("pagingInfo", PrimitiveType.OBJECT, 10111578, false, false));
            tList.Add(new Fdef("folders", PrimitiveType.OBJECT, 4616645, true, false));
            tList.Add(new Fdef("adComparisonBrowseResp", PrimitiveType.OBJECT, 3343142, false, false));

@@ -489,7 +489,7 @@ namespace IdaDataContract
                     }
                     else if (fieldId == 15875293)
                     {
-                       return new Fdef("targetMailboxesFlag",PrimitiveType.UShort, 15875293,false,false);
+                       return new Fdef("targetMailboxesFlag",PrimitiveType.Int, 15875293,false,false);
                     }
                     break;
                 case 4:
@@ -544,7 +544,7 @@ namespace IdaDataContract
                 lst.Add(new Fdef("refresh",PrimitiveType.Bool, 11703003,false,false));
             }
             {
-                lst.Add(new Fdef("targetMailboxesFlag",PrimitiveType.UShort, 15875293,false,false));
+                lst.Add(new Fdef("targetMailboxesFlag",PrimitiveType.Int, 15875293,false,false));
             }
             {
                 lst.Add(new Fdef("filter",PrimitiveType.Complex, 576376,false,false));

@@ -242,21 +242,21 @@ namespace IdaDataContract
                 case 3:
                     if (fieldId == 5022633)
                     {
-                        return new Fdef ("warningCode", PrimitiveType.eInt, 5022633u, false, false);
+                        return new Fdef ("warningCode", PrimitiveType.eInt, 5022633, false, false);
                     }
                     if (fieldId == 10268693)
                     {
-                        return new Fdef ("errorCode", PrimitiveType.eInt, 10268693u, false, false);
+                        return new Fdef ("errorCode", PrimitiveType.eInt, 10268693, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 12053727)
                     {
-                        return new Fdef ("errorMessage", PrimitiveType.eUString, 12053727u, false, false);
+                        return new Fdef ("errorMessage", PrimitiveType.eUString, 12053727, false, false);
                     }
                     if (fieldId == 6447307)
                     {
-                        return new Fdef ("warningMessage", PrimitiveType.eString, 6447307u, false, false);
+                        return new Fdef ("warningMessage", PrimitiveType.eString, 6447307, false, false);
                     }
                     break;
            }
@@ -265,10 +265,10 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields ()
         {
             System.Collections.Generic.List <Fdef> fields = new System.Collections.Generic.List <Fdef>();
-            fields.Add (new Fdef ("warningCode", PrimitiveType.eInt, 5022633u, false, false));
-            fields.Add (new Fdef ("errorMessage", PrimitiveType.eUString, 12053727u, false, false));
-            fields.Add (new Fdef ("errorCode", PrimitiveType.eInt, 10268693u, false, false));
-            fields.Add (new Fdef ("warningMessage", PrimitiveType.eString, 6447307u, false, false));
+            fields.Add (new Fdef ("warningCode", PrimitiveType.eInt, 5022633, false, false));
+            fields.Add (new Fdef ("errorMessage", PrimitiveType.eUString, 12053727, false, false));
+            fields.Add (new Fdef ("errorCode", PrimitiveType.eInt, 10268693, false, false));
+            fields.Add (new Fdef ("warningMessage", PrimitiveType.eString, 6447307, false, false));
             return fields;
         }
         /// <summary>

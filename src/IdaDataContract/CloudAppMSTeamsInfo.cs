@@ -188,13 +188,13 @@ namespace IdaDataContract
                 case 4:
                     if ((fieldId == 11952914))
                     {
-                        return new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.Enum, 11952914U, false, true);
+                        return new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.Enum, 11952914, false, true);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 8397375))
                     {
-                        return new XmlManagedMsg.Fdef("teamsCreatedTime", XmlManagedMsg.PrimitiveType.UnsignedLong, 8397375U, false, false);
+                        return new XmlManagedMsg.Fdef("teamsCreatedTime", XmlManagedMsg.PrimitiveType.UnsignedLong, 8397375, false, false);
                     }
                     return null;
             }
@@ -204,8 +204,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.Enum, 11952914U, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("teamsCreatedTime", XmlManagedMsg.PrimitiveType.UnsignedLong, 8397375U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("visibility", XmlManagedMsg.PrimitiveType.Enum, 11952914, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("teamsCreatedTime", XmlManagedMsg.PrimitiveType.UnsignedLong, 8397375, false, false));
             return fieldList;
         }
 

@@ -19,7 +19,7 @@ namespace IdaDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_CloudAppUserInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudAppUserInfo : XmlManagedMsg.CSMessageBase
+    public class CloudAppUserInfo : CSMessageBase
     {
         private string xmlGenericField;
         /// <summary>

@@ -6,7 +6,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_CloudAppsBackupPolicy", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudAppsBackupPolicy : XmlManagedMsg.CSMessageBase {
+    public class CloudAppsBackupPolicy : CSMessageBase {
         
         private OneDriveBackupPolicy onedrivebackupPolicyField;
         
@@ -324,7 +324,7 @@ namespace IdaDataContract {
         {
             // The numeric class id together with the class and namespace names identifies this
             // message type to the messaging layer.
-            return new XmlManagedMsg.Cdef("CloudAppsBackupPolicy", "IdaDataContract", (uint)(369989979));
+            return new XmlManagedMsg.Cdef("CloudAppsBackupPolicy", "IdaDataContract", 369989979);
         }
 
         public override bool getFieldValue (int fieldId, ref object fieldValue)
@@ -579,43 +579,43 @@ namespace IdaDataContract {
             {
                 case 0:
                     if (fieldId == 6662700)
-                        return new XmlManagedMsg.Fdef ("powerplatformBackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(6662700), false, false);
+                        return new XmlManagedMsg.Fdef ("powerplatformBackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 6662700, false, false);
                     return null;
                 case 2:
                     if (fieldId == 14325902)
-                        return new XmlManagedMsg.Fdef ("minAttemptsToConsiderItemAsFailed", XmlManagedMsg.PrimitiveType.S32, (uint)(14325902), false, false);
+                        return new XmlManagedMsg.Fdef ("minAttemptsToConsiderItemAsFailed", XmlManagedMsg.PrimitiveType.S32, 14325902, false, false);
                     return null;
                 case 3:
                     if (fieldId == 689853)
-                        return new XmlManagedMsg.Fdef ("maxFailedItemsToUpdateRefTime", XmlManagedMsg.PrimitiveType.S32, (uint)(689853), false, false);
+                        return new XmlManagedMsg.Fdef ("maxFailedItemsToUpdateRefTime", XmlManagedMsg.PrimitiveType.S32, 689853, false, false);
                     return null;
                 case 4:
                     if (fieldId == 1267274)
-                        return new XmlManagedMsg.Fdef ("teamsbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(1267274), false, false);
+                        return new XmlManagedMsg.Fdef ("teamsbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 1267274, false, false);
                     return null;
                 case 5:
                     if (fieldId == 1349745)
-                        return new XmlManagedMsg.Fdef ("spbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(1349745), false, false);
+                        return new XmlManagedMsg.Fdef ("spbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 1349745, false, false);
                     return null;
                 case 6:
                     if (fieldId == 4911736)
-                        return new XmlManagedMsg.Fdef ("onedrivebackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(4911736), false, false);
+                        return new XmlManagedMsg.Fdef ("onedrivebackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 4911736, false, false);
                     if (fieldId == 16100146)
-                        return new XmlManagedMsg.Fdef ("gmailbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(16100146), false, false);
+                        return new XmlManagedMsg.Fdef ("gmailbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 16100146, false, false);
                     return null;
                 case 7:
                     if (fieldId == 836247)
-                        return new XmlManagedMsg.Fdef ("gdrivebackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(836247), false, false);
+                        return new XmlManagedMsg.Fdef ("gdrivebackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 836247, false, false);
                     return null;
                 case 8:
                     if (fieldId == 3104678)
-                        return new XmlManagedMsg.Fdef ("ruleDetails", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(3104678), true, false);
+                        return new XmlManagedMsg.Fdef ("ruleDetails", XmlManagedMsg.PrimitiveType.COMPLEX, 3104678, true, false);
                     if (fieldId == 2043188)
-                        return new XmlManagedMsg.Fdef ("enableRules", XmlManagedMsg.PrimitiveType.BOOL, (uint)(2043188), false, false);
+                        return new XmlManagedMsg.Fdef ("enableRules", XmlManagedMsg.PrimitiveType.BOOL, 2043188, false, false);
                     if (fieldId == 12182498)
-                        return new XmlManagedMsg.Fdef ("d365backupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(12182498), false, false);
+                        return new XmlManagedMsg.Fdef ("d365backupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 12182498, false, false);
                     if (fieldId == 13974538)
-                        return new XmlManagedMsg.Fdef ("skipMalwareItems", XmlManagedMsg.PrimitiveType.BOOL, (uint)(13974538), false, false);
+                        return new XmlManagedMsg.Fdef ("skipMalwareItems", XmlManagedMsg.PrimitiveType.BOOL, 13974538, false, false);
                     return null;
                 default:
                     return null;
@@ -629,18 +629,18 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add (new XmlManagedMsg.Fdef ("minAttemptsToConsiderItemAsFailed", XmlManagedMsg.PrimitiveType.S32, (uint)(14325902), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("maxFailedItemsToUpdateRefTime", XmlManagedMsg.PrimitiveType.S32, (uint)(689853), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("enableRules", XmlManagedMsg.PrimitiveType.BOOL, (uint)(2043188), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("skipMalwareItems", XmlManagedMsg.PrimitiveType.BOOL, (uint)(13974538), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("onedrivebackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(4911736), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("spbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(1349745), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("gmailbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(16100146), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("ruleDetails", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(3104678), true, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("teamsbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(1267274), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("powerplatformBackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(6662700), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("d365backupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(12182498), false, false));
-            fdefs.Add (new XmlManagedMsg.Fdef ("gdrivebackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)(836247), false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("minAttemptsToConsiderItemAsFailed", XmlManagedMsg.PrimitiveType.S32, 14325902, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("maxFailedItemsToUpdateRefTime", XmlManagedMsg.PrimitiveType.S32, 689853, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("enableRules", XmlManagedMsg.PrimitiveType.BOOL, 2043188, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("skipMalwareItems", XmlManagedMsg.PrimitiveType.BOOL, 13974538, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("onedrivebackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 4911736, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("spbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 1349745, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("gmailbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 16100146, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("ruleDetails", XmlManagedMsg.PrimitiveType.COMPLEX, 3104678, true, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("teamsbackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 1267274, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("powerplatformBackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 6662700, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("d365backupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 12182498, false, false));
+            fdefs.Add (new XmlManagedMsg.Fdef ("gdrivebackupPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 836247, false, false));
             return fdefs;
         }
 

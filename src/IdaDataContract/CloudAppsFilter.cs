@@ -181,14 +181,14 @@ namespace IdaDataContract
                     {
                         // Typed as List here, whereas the response's memberServers list is typed
                         // as Class; both set the list flag to true.
-                        return new Fdef("patternsSelected", PrimitiveType.List, 15551134, true, false);
+                        return new Fdef("patternsSelected", PrimitiveType.String, 15551134, true, false);
                     }
 
                     break;
                 case 8:
                     if (fieldId == 4535078)
                     {
-                        return new Fdef("patternsAvailable", PrimitiveType.List, 4535078, true, false);
+                        return new Fdef("patternsAvailable", PrimitiveType.String, 4535078, true, false);
                     }
 
                     break;
@@ -201,8 +201,8 @@ namespace IdaDataContract
             List<Fdef> fieldList = new List<Fdef>();
 
             // Every id here must match getNameToFieldId, getFieldDef and getFieldValue.
-            fieldList.Add(new Fdef("patternsAvailable", PrimitiveType.List, 4535078, true, false));
-            fieldList.Add(new Fdef("patternsSelected", PrimitiveType.List, 15551134, true, false));
+            fieldList.Add(new Fdef("patternsAvailable", PrimitiveType.String, 4535078, true, false));
+            fieldList.Add(new Fdef("patternsSelected", PrimitiveType.String, 15551134, true, false));
 
             return fieldList;
         }

@@ -8,7 +8,7 @@ namespace IdaDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Ida_CloudDBBackupConfiguration", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class CloudDBBackupConfiguration : XmlManagedMsg.CSMessageBase
+	public class CloudDBBackupConfiguration : CSMessageBase
 	{
 		  private OracleDBBackupDestination dbBackupDestinationField;
 		  private string cloudStorageContainerField;

@@ -791,57 +791,57 @@ namespace IdaDataContract {
             switch(fieldId % 10) {
                 case 2:
                     if (fieldId == 12259002)
-                        return new Fdef("dbSizeGB", PrimitiveType.prim_int64, 12259002u, false, false);
+                        return new Fdef("dbSizeGB", PrimitiveType.prim_int64, 12259002, false, false);
                     if (fieldId == 984522)
-                        return new Fdef("createdByUser", PrimitiveType.prim_string, 984522u, false, false);
+                        return new Fdef("createdByUser", PrimitiveType.prim_string, 984522, false, false);
                     break;
                 case 3:
                     if (fieldId == 12215963)
-                        return new Fdef("connectDesc", PrimitiveType.prim_string, 12215963u, false, false);
+                        return new Fdef("connectDesc", PrimitiveType.prim_string, 12215963, false, false);
                     if (fieldId == 15245943)
-                        return new Fdef("vmInstType", PrimitiveType.prim_class, 15245943u, false, false);
+                        return new Fdef("vmInstType", PrimitiveType.prim_class, 15245943, false, false);
                     break;
                 case 4:
                     if (fieldId == 846124)
-                        return new Fdef("charSet", PrimitiveType.prim_string, 846124u, false, false);
+                        return new Fdef("charSet", PrimitiveType.prim_string, 846124, false, false);
                     if (fieldId == 4058934)
-                        return new Fdef("publicKey", PrimitiveType.prim_string, 4058934u, false, false);
+                        return new Fdef("publicKey", PrimitiveType.prim_string, 4058934, false, false);
                     if (fieldId == 3967784)
-                        return new Fdef("totalDataStorageGB", PrimitiveType.prim_int64, 3967784u, false, false);
+                        return new Fdef("totalDataStorageGB", PrimitiveType.prim_int64, 3967784, false, false);
                     if (fieldId == 7185714)
-                        return new Fdef("policy", PrimitiveType.prim_class, 7185714u, false, false);
+                        return new Fdef("policy", PrimitiveType.prim_class, 7185714, false, false);
                     break;
                 case 5:
                     if (fieldId == 4806485)
-                        return new Fdef("listenerPort", PrimitiveType.prim_string, 4806485u, false, false);
+                        return new Fdef("listenerPort", PrimitiveType.prim_string, 4806485, false, false);
                     break;
                 case 6:
                     if (fieldId == 8957516)
-                        return new Fdef("creationTime", PrimitiveType.prim_uint64, 8957516u, false, false);
+                        return new Fdef("creationTime", PrimitiveType.prim_uint64, 8957516, false, false);
                     break;
                 case 7:
                     if (fieldId == 3050537)
-                        return new Fdef("dbName", PrimitiveType.prim_string, 3050537u, false, false);
+                        return new Fdef("dbName", PrimitiveType.prim_string, 3050537, false, false);
                     if (fieldId == 14442097)
-                        return new Fdef("connectDescWithPublicIP", PrimitiveType.prim_string, 14442097u, false, false);
+                        return new Fdef("connectDescWithPublicIP", PrimitiveType.prim_string, 14442097, false, false);
                     if (fieldId == 179737)
-                        return new Fdef("creationJobId", PrimitiveType.prim_string, 179737u, false, false);
+                        return new Fdef("creationJobId", PrimitiveType.prim_string, 179737, false, false);
                     if (fieldId == 4640057)
-                        return new Fdef("dbPassword", PrimitiveType.prim_byteArray, 4640057u, false, false);
+                        return new Fdef("dbPassword", PrimitiveType.prim_byteArray, 4640057, false, false);
                     break;
                 case 8:
                     if (fieldId == 5400408)
-                        return new Fdef("timeZoneStr", PrimitiveType.prim_string, 5400408u, false, false);
+                        return new Fdef("timeZoneStr", PrimitiveType.prim_string, 5400408, false, false);
                     if (fieldId == 4479518)
-                        return new Fdef("initialPrimary", PrimitiveType.prim_boolean, 4479518u, false, false);
+                        return new Fdef("initialPrimary", PrimitiveType.prim_boolean, 4479518, false, false);
                     break;
                 case 9:
                     if (fieldId == 1232979)
-                        return new Fdef("hostName", PrimitiveType.prim_string, 1232979u, false, false);
+                        return new Fdef("hostName", PrimitiveType.prim_string, 1232979, false, false);
                     // Marked as a list, with prim_class elements created through
                     // getElementInstance.
                     if (fieldId == 1651079)
-                        return new Fdef("VMInstances", PrimitiveType.prim_class, 1651079u, true, false);
+                        return new Fdef("VMInstances", PrimitiveType.prim_class, 1651079, true, false);
                     break;                
                 default:
                     return null;
@@ -857,24 +857,24 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-            retVal.Add(new Fdef("charSet", PrimitiveType.prim_string, 846124u, false, false));
-            retVal.Add(new Fdef("dbSizeGB", PrimitiveType.prim_int64, 12259002u, false, false));
-            retVal.Add(new Fdef("connectDesc", PrimitiveType.prim_string, 12215963u, false, false));
-            retVal.Add(new Fdef("hostName", PrimitiveType.prim_string, 1232979u, false, false));
-            retVal.Add(new Fdef("creationTime", PrimitiveType.prim_uint64, 8957516u, false, false));
-            retVal.Add(new Fdef("createdByUser", PrimitiveType.prim_string, 984522u, false, false));
-            retVal.Add(new Fdef("dbName", PrimitiveType.prim_string, 3050537u, false, false));
-            retVal.Add(new Fdef("timeZoneStr", PrimitiveType.prim_string, 5400408u, false, false));
-            retVal.Add(new Fdef("publicKey", PrimitiveType.prim_string, 4058934u, false, false));
-            retVal.Add(new Fdef("connectDescWithPublicIP", PrimitiveType.prim_string, 14442097u, false, false));
-            retVal.Add(new Fdef("totalDataStorageGB", PrimitiveType.prim_int64, 3967784u, false, false));
-            retVal.Add(new Fdef("initialPrimary", PrimitiveType.prim_boolean, 4479518u, false, false));
-            retVal.Add(new Fdef("creationJobId", PrimitiveType.prim_string, 179737u, false, false));
-            retVal.Add(new Fdef("listenerPort", PrimitiveType.prim_string, 4806485u, false, false));
-            retVal.Add(new Fdef("dbPassword", PrimitiveType.prim_byteArray, 4640057u, false, false));
-            retVal.Add(new Fdef("VMInstances", PrimitiveType.prim_class, 1651079u, true, false));
-            retVal.Add(new Fdef("policy", PrimitiveType.prim_class, 7185714u, false, false));
-            retVal.Add(new Fdef("vmInstType", PrimitiveType.prim_class, 15245943u, false, false));
+            retVal.Add(new Fdef("charSet", PrimitiveType.prim_string, 846124, false, false));
+            retVal.Add(new Fdef("dbSizeGB", PrimitiveType.prim_int64, 12259002, false, false));
+            retVal.Add(new Fdef("connectDesc", PrimitiveType.prim_string, 12215963, false, false));
+            retVal.Add(new Fdef("hostName", PrimitiveType.prim_string, 1232979, false, false));
+            retVal.Add(new Fdef("creationTime", PrimitiveType.prim_uint64, 8957516, false, false));
+            retVal.Add(new Fdef("createdByUser", PrimitiveType.prim_string, 984522, false, false));
+            retVal.Add(new Fdef("dbName", PrimitiveType.prim_string, 3050537, false, false));
+            retVal.Add(new Fdef("timeZoneStr", PrimitiveType.prim_string, 5400408, false, false));
+            retVal.Add(new Fdef("publicKey", PrimitiveType.prim_string, 4058934, false, false));
+            retVal.Add(new Fdef("connectDescWithPublicIP", PrimitiveType.prim_string, 14442097, false, false));
+            retVal.Add(new Fdef("totalDataStorageGB", PrimitiveType.prim_int64, 3967784, false, false));
+            retVal.Add(new Fdef("initialPrimary", PrimitiveType.prim_boolean, 4479518, false, false));
+            retVal.Add(new Fdef("creationJobId", PrimitiveType.prim_string, 179737, false, false));
+            retVal.Add(new Fdef("listenerPort", PrimitiveType.prim_string, 4806485, false, false));
+            retVal.Add(new Fdef("dbPassword", PrimitiveType.prim_byteArray, 4640057, false, false));
+            retVal.Add(new Fdef("VMInstances", PrimitiveType.prim_class, 1651079, true, false));
+            retVal.Add(new Fdef("policy", PrimitiveType.prim_class, 7185714, false, false));
+            retVal.Add(new Fdef("vmInstType", PrimitiveType.prim_class, 15245943, false, false));
             return retVal;
         }
 

@@ -8,7 +8,7 @@ namespace IdaDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Ida_CloudDBRecoveryConfiguration", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class CloudDBRecoveryConfiguration : XmlManagedMsg.CSMessageBase
+	public class CloudDBRecoveryConfiguration : CSMessageBase
 	{
 		  private string walletFilePathField;
 		  private string cloudStorageContainerField;

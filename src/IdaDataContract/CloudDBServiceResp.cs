@@ -20,7 +20,7 @@ namespace IdaDataContract
     {
         private GenericResp respField;
 
-        private List<CloudDBService> dbServicesField;
+        private List<CalviTec.CloudDBService> dbServicesField;
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
@@ -52,7 +52,7 @@ namespace IdaDataContract
         [XmlElement("dbServices", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("IdaDataContract.CloudDBService")]
         [DataMember]
-        public List<CloudDBService> dbServices
+        public List<CalviTec.CloudDBService> dbServices
         {
             get
             {
@@ -111,7 +111,7 @@ namespace IdaDataContract
                     {
                         if (this.dbServices == null)
                         {
-                            fieldValue = new List<CloudDBService>();
+                            fieldValue = new List<CalviTec.CloudDBService>();
                             return false;
                         }
 
@@ -141,7 +141,7 @@ namespace IdaDataContract
                 case 8:
                     if (fieldId == 15868668)
                     {
-                        this.dbServices = (List<CloudDBService>)fieldValue;
+                        this.dbServices = (List<CalviTec.CloudDBService>)fieldValue;
                     }
                     break;
             }
@@ -158,7 +158,7 @@ namespace IdaDataContract
                 case 8:
                     if (fieldId == 15868668)
                     {
-                        return (new CloudDBService());
+                        return (new CalviTec.CloudDBService());
                     }
                     return (null);
                 default:
@@ -197,7 +197,7 @@ namespace IdaDataContract
                     {
                         // isArray is true because dbServices is a repeated element holding one
                         // CloudDBService per entry.
-                        return new Fdef("dbServices", PrimitiveType.vt_C, 15868668, isArray: true, isBinarySet: false);
+                        return new Fdef("dbServices", PrimitiveType.vt_C, 15868668, true, false);
                     }
                     return null;
                 default:
@@ -216,7 +216,7 @@ namespace IdaDataContract
 
             metaField.Add(new Fdef("resp", PrimitiveType.vt_C, 3496912, false, false));
 
-            metaField.Add(new Fdef("dbServices", PrimitiveType.vt_C, 15868668, isArray: true, isBinarySet: false));
+            metaField.Add(new Fdef("dbServices", PrimitiveType.vt_C, 15868668, true, false));
 
             return metaField;
         }

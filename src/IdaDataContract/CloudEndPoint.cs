@@ -274,13 +274,13 @@ namespace IdaDataContract {
                 case 0:
                 {
                     if ((fieldId == 15623870)) {
-                        // Enums are described as UI4; the last flag is true only for the two enum
+                        // The last flag is true only for the two enum
                         // fields.
-                        return new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.UI4, ((uint)(15623870)), false, true);
+                        return new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.Enum, 15623870, false, true);
                     }
                     else {
                         if ((fieldId == 3575610)) {
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UI4, ((uint)(3575610)), false, true);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                         }
                     }
                     return null;
@@ -288,21 +288,21 @@ namespace IdaDataContract {
                 case 5:
                 {
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, ((uint)(3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false);
                     }
                     return null;
                 }
                 case 7:
                 {
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((uint)(3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     return null;
                 }
                 case 8:
                 {
                     if ((fieldId == 807648)) {
-                        return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(807648)), false, false);
+                        return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING, 807648, false, false);
                     }
                     return null;
                 }
@@ -316,11 +316,11 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.UI4, ((uint)(15623870)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((uint)(3373707)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, ((uint)(3355)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(807648)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UI4, ((uint)(3575610)), false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.Enum, 15623870, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING, 807648, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
             return fieldDefList;
         }
         

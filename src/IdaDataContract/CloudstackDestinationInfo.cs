@@ -774,77 +774,77 @@ namespace IdaDataContract
 		    case 1:
 		        switch(fieldId) {
 		        case 13997251: 
-		             return new Fdef("diskOffering", PrimitiveType.ValueList, 13997251U, false, false);
+		             return new Fdef("diskOffering", PrimitiveType.ValueList, 13997251, false, false);
 		        case 10563291: 
-		             return new Fdef("ownerTypeInfo", PrimitiveType.ValueList, 10563291U, false, false);
+		             return new Fdef("ownerTypeInfo", PrimitiveType.ValueList, 10563291, false, false);
 		        default :
 		            return null;
 		        }
 		    case 2:
 		        switch(fieldId) {
 		        case 11708022: 
-		             return new Fdef("disks", PrimitiveType.ValueList, 11708022U, true, false);
+		             return new Fdef("disks", PrimitiveType.ValueList, 11708022, true, false);
 		        default :
 		            return null;
 		        }
 		    case 3:
 		        switch(fieldId) {
 		        case 111173: 
-		             return new Fdef("pod", PrimitiveType.ValueList, 111173U, false, false);
+		             return new Fdef("pod", PrimitiveType.ValueList, 111173, false, false);
 		        default :
 		            return null;
 		        }
 		    case 4:
 		        switch(fieldId) {
 		        case 3853434: 
-		             return new Fdef("template", PrimitiveType.ValueList, 3853434U, false, false);
+		             return new Fdef("template", PrimitiveType.ValueList, 3853434, false, false);
 		        case 3744684: 
-		             return new Fdef("zone", PrimitiveType.ValueList, 3744684U, false, false);
+		             return new Fdef("zone", PrimitiveType.ValueList, 3744684, false, false);
 		        default :
 		            return null;
 		        }
 		    case 5:
 		        switch(fieldId) {
 		        case 4217335: 
-		             return new Fdef("keypairList", PrimitiveType.ValueList, 4217335U, true, false);
+		             return new Fdef("keypairList", PrimitiveType.ValueList, 4217335, true, false);
 		        default :
 		            return null;
 		        }
 		    case 6:
 		        switch(fieldId) {
 		        case 15979716: 
-		             return new Fdef("domain", PrimitiveType.ValueList, 15979716U, false, false);
+		             return new Fdef("domain", PrimitiveType.ValueList, 15979716, false, false);
 		        case 3208616: 
-		             return new Fdef("host", PrimitiveType.ValueList, 3208616U, false, false);
+		             return new Fdef("host", PrimitiveType.ValueList, 3208616, false, false);
 		        default :
 		            return null;
 		        }
 		    case 7:
 		        switch(fieldId) {
 		        case 3373707: 
-		             return new Fdef("name", PrimitiveType.String, 3373707U, false, false);
+		             return new Fdef("name", PrimitiveType.String, 3373707, false, false);
 		        default :
 		            return null;
 		        }
 		    case 8:
 		        switch(fieldId) {
 		        case 16454138: 
-		             return new Fdef("cluster", PrimitiveType.ValueList, 16454138U, false, false);
+		             return new Fdef("cluster", PrimitiveType.ValueList, 16454138, false, false);
 		        case 13552948: 
-		             return new Fdef("securityGroups", PrimitiveType.ValueList, 13552948U, true, false);
+		             return new Fdef("securityGroups", PrimitiveType.ValueList, 13552948, true, false);
 		        case 8250848: 
-		             return new Fdef("vmGuid", PrimitiveType.String, 8250848U, false, false);
+		             return new Fdef("vmGuid", PrimitiveType.String, 8250848, false, false);
 		        default :
 		            return null;
 		        }
 		    case 9:
 		        switch(fieldId) {
 		        case 877709: 
-		             return new Fdef("ownerType", PrimitiveType.String, 877709U, false, false);
+		             return new Fdef("ownerType", PrimitiveType.String, 877709, false, false);
 		        case 9156059: 
-		             return new Fdef("serviceOffering", PrimitiveType.ValueList, 9156059U, false, false);
+		             return new Fdef("serviceOffering", PrimitiveType.ValueList, 9156059, false, false);
 		        case 3381099: 
-		             return new Fdef("nics", PrimitiveType.ValueList, 3381099U, true, false);
+		             return new Fdef("nics", PrimitiveType.ValueList, 3381099, true, false);
 		        default :
 		            return null;
 		        }
@@ -856,22 +856,22 @@ namespace IdaDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> result = new List<Fdef>(); 
-			result.Add(new Fdef("ownerType", PrimitiveType.String, 877709U, false, false));
-			result.Add(new Fdef("name", PrimitiveType.String, 3373707U, false, false));
-			result.Add(new Fdef("vmGuid", PrimitiveType.String, 8250848U, false, false));
-			result.Add(new Fdef("template", PrimitiveType.ValueList, 3853434U, false, false));
-			result.Add(new Fdef("cluster", PrimitiveType.ValueList, 16454138U, false, false));
-			result.Add(new Fdef("pod", PrimitiveType.ValueList, 111173U, false, false));
-			result.Add(new Fdef("disks", PrimitiveType.ValueList, 11708022U, true, false));
-			result.Add(new Fdef("serviceOffering", PrimitiveType.ValueList, 9156059U, false, false));
-			result.Add(new Fdef("zone", PrimitiveType.ValueList, 3744684U, false, false));
-			result.Add(new Fdef("diskOffering", PrimitiveType.ValueList, 13997251U, false, false));
-			result.Add(new Fdef("domain", PrimitiveType.ValueList, 15979716U, false, false));
-			result.Add(new Fdef("keypairList", PrimitiveType.ValueList, 4217335U, true, false));
-			result.Add(new Fdef("host", PrimitiveType.ValueList, 3208616U, false, false));
-			result.Add(new Fdef("nics", PrimitiveType.ValueList, 3381099U, true, false));
-			result.Add(new Fdef("ownerTypeInfo", PrimitiveType.ValueList, 10563291U, false, false));
-			result.Add(new Fdef("securityGroups", PrimitiveType.ValueList, 13552948U, true, false));
+			result.Add(new Fdef("ownerType", PrimitiveType.String, 877709, false, false));
+			result.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+			result.Add(new Fdef("vmGuid", PrimitiveType.String, 8250848, false, false));
+			result.Add(new Fdef("template", PrimitiveType.ValueList, 3853434, false, false));
+			result.Add(new Fdef("cluster", PrimitiveType.ValueList, 16454138, false, false));
+			result.Add(new Fdef("pod", PrimitiveType.ValueList, 111173, false, false));
+			result.Add(new Fdef("disks", PrimitiveType.ValueList, 11708022, true, false));
+			result.Add(new Fdef("serviceOffering", PrimitiveType.ValueList, 9156059, false, false));
+			result.Add(new Fdef("zone", PrimitiveType.ValueList, 3744684, false, false));
+			result.Add(new Fdef("diskOffering", PrimitiveType.ValueList, 13997251, false, false));
+			result.Add(new Fdef("domain", PrimitiveType.ValueList, 15979716, false, false));
+			result.Add(new Fdef("keypairList", PrimitiveType.ValueList, 4217335, true, false));
+			result.Add(new Fdef("host", PrimitiveType.ValueList, 3208616, false, false));
+			result.Add(new Fdef("nics", PrimitiveType.ValueList, 3381099, true, false));
+			result.Add(new Fdef("ownerTypeInfo", PrimitiveType.ValueList, 10563291, false, false));
+			result.Add(new Fdef("securityGroups", PrimitiveType.ValueList, 13552948, true, false));
 			return result;
 		}
 		

@@ -460,41 +460,41 @@ namespace IdaDataContract
             {
                 case 1 :
                     if (fieldId == 9600561) 
-                        return new XmlManagedMsg.Fdef("planSubType", XmlManagedMsg.PrimitiveType.Int, 9600561u, false, false);
+                        return new XmlManagedMsg.Fdef("planSubType", XmlManagedMsg.PrimitiveType.Int, 9600561, false, false);
                     if (fieldId == 11309141) 
-                        return new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.Int, 11309141u, false, false);
+                        return new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.Int, 11309141, false, false);
                 break;
                 case 4 :
                     if (fieldId == 14816354) 
-                        return new XmlManagedMsg.Fdef("storagePoolName", XmlManagedMsg.PrimitiveType.String, 14816354u, false, false);
+                        return new XmlManagedMsg.Fdef("storagePoolName", XmlManagedMsg.PrimitiveType.String, 14816354, false, false);
                 break;
                 case 5 :
                     if (fieldId == 5798815) 
-                        return new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815u, false, false);
+                        return new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815, false, false);
                 break;
                 case 6 :
                     if (fieldId == 4239216) 
-                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Int, 4239216u, false, false);
+                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Int, 4239216, false, false);
                     if (fieldId == 13949856) 
-                        return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.String, 13949856u, false, false);
+                        return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.String, 13949856, false, false);
                     if (fieldId == 6893746) 
-                        return new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.Int, 6893746u, false, false);
+                        return new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.Int, 6893746, false, false);
                 break;
                 case 7 :
                     if (fieldId == 15018257) 
-                        return new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.Int, 15018257u, false, false);
+                        return new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.Int, 15018257, false, false);
                     if (fieldId == 14304047) 
-                        return new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Int, 14304047u, false, false);
+                        return new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Int, 14304047, false, false);
                 break;
                 case 8 :
                     if (fieldId == 4091428) 
-                        return new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.Int, 4091428u, false, false);
+                        return new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.Int, 4091428, false, false);
                 break;
                 case 9 :
                     if (fieldId == 15419039) 
-                        return new XmlManagedMsg.Fdef("storageSubType", XmlManagedMsg.PrimitiveType.Int, 15419039u, false, false);
+                        return new XmlManagedMsg.Fdef("storageSubType", XmlManagedMsg.PrimitiveType.Int, 15419039, false, false);
                     if (fieldId == 12431809) 
-                        return new XmlManagedMsg.Fdef("copyRetentionPeriodDays", XmlManagedMsg.PrimitiveType.Int, 12431809u, false, false);
+                        return new XmlManagedMsg.Fdef("copyRetentionPeriodDays", XmlManagedMsg.PrimitiveType.Int, 12431809, false, false);
                 break;
             }
             return null;
@@ -507,18 +507,18 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>(); 
-            allFields.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Int, 4239216u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("storagePoolName", XmlManagedMsg.PrimitiveType.String, 14816354u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("planSubType", XmlManagedMsg.PrimitiveType.Int, 9600561u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.String, 13949856u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.Int, 15018257u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("storageSubType", XmlManagedMsg.PrimitiveType.Int, 15419039u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Int, 14304047u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.Int, 11309141u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.Int, 4091428u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.Int, 6893746u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("copyRetentionPeriodDays", XmlManagedMsg.PrimitiveType.Int, 12431809u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Int, 4239216, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("storagePoolName", XmlManagedMsg.PrimitiveType.String, 14816354, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("planSubType", XmlManagedMsg.PrimitiveType.Int, 9600561, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.String, 13949856, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.Int, 15018257, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("storageSubType", XmlManagedMsg.PrimitiveType.Int, 15419039, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.Int, 14304047, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("regionName", XmlManagedMsg.PrimitiveType.String, 5798815, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.Int, 11309141, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.Int, 4091428, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.Int, 6893746, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("copyRetentionPeriodDays", XmlManagedMsg.PrimitiveType.Int, 12431809, false, false));
             return allFields;
         }
 

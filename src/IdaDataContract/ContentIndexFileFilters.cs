@@ -416,10 +416,10 @@ namespace IdaDataContract {
                 case 3:
                     switch(fieldId) {
                         case 15488853:
-                            return new Fdef("maxDocSize", PrimitiveType.kUInt32, 15488853, false, false);
+                            return new Fdef("maxDocSize", PrimitiveType.UInt, 15488853, false, false);
 
                         case 10007303:
-                            return new Fdef("globalFilterFlag", PrimitiveType.kUInt32, 10007303, false, false);
+                            return new Fdef("globalFilterFlag", PrimitiveType.UInt, 10007303, false, false);
 
                         default:
                             return null;
@@ -435,7 +435,7 @@ namespace IdaDataContract {
                 case 9:
                     switch(fieldId) {
                         case 4460199:
-                            return new Fdef("minDocSize", PrimitiveType.kUInt32, 4460199, false, false);
+                            return new Fdef("minDocSize", PrimitiveType.UInt, 4460199, false, false);
 
                         default:
                             return null;
@@ -454,10 +454,10 @@ namespace IdaDataContract {
             List<Fdef> flist = new List<Fdef>();
 
             flist.Add(new Fdef("includeDocTypes", PrimitiveType.kString, 9041641, false, false)); 
-            flist.Add(new Fdef("minDocSize", PrimitiveType.kUInt32, 4460199, false, false)); 
-            flist.Add(new Fdef("maxDocSize", PrimitiveType.kUInt32, 15488853, false, false)); 
+            flist.Add(new Fdef("minDocSize", PrimitiveType.UInt, 4460199, false, false)); 
+            flist.Add(new Fdef("maxDocSize", PrimitiveType.UInt, 15488853, false, false)); 
             flist.Add(new Fdef("excludeDocTypes", PrimitiveType.kString, 12987931, false, false)); 
-            flist.Add(new Fdef("globalFilterFlag", PrimitiveType.kUInt32, 10007303, false, false)); 
+            flist.Add(new Fdef("globalFilterFlag", PrimitiveType.UInt, 10007303, false, false)); 
             flist.Add(new Fdef("excludePaths", PrimitiveType.kListString, 5696308, true, false)); 
             flist.Add(new Fdef("includePaths", PrimitiveType.kListString, 3048742, true, false)); 
 

@@ -18,13 +18,13 @@ namespace IdaDataContract
     [DataContractAttribute]
     public class JuornalRecipientsResp : CSMessageBase
     {
-        private XmlManagedMsg.GenericResp respField;
+        private AppDataContract.GenericResp respField;
 
         private System.Collections.Generic.List<JournalRecipientsInfo> journalsField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public XmlManagedMsg.GenericResp resp
+        public AppDataContract.GenericResp resp
         {
             get
             {
@@ -104,7 +104,7 @@ namespace IdaDataContract
                                     // carries no value.
                                     if (resp == null)
                                     {
-                                        fieldValue = new XmlManagedMsg.GenericResp();
+                                        fieldValue = new AppDataContract.GenericResp();
                                         return false;
                                     }
                                     else { fieldValue = resp; return respFieldSpecified; }
@@ -158,7 +158,7 @@ namespace IdaDataContract
                                     // Assigning through the property rather than respField is what
                                     // sets respFieldSpecified. Writing to the field directly would
                                     // leave it reported as unset.
-                                    resp = (XmlManagedMsg.GenericResp)fieldValue;
+                                    resp = (AppDataContract.GenericResp)fieldValue;
                                     break;
                                 }
 

@@ -182,13 +182,13 @@ namespace IdaDataContract {
                 case 7:
                     switch (fieldId) {
                         case 15663397:
-                            return new XmlManagedMsg.Fdef("adGroupsInfo", XmlManagedMsg.PrimitiveType.eComplex, ((uint)(15663397)), true, false);
+                            return new XmlManagedMsg.Fdef("adGroupsInfo", XmlManagedMsg.PrimitiveType.eComplex, 15663397, true, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 10794118:
-                            return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.eInt, ((uint)(10794118)), false, false);
+                            return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.eInt, 10794118, false, false);
                     }
                     break;
             }
@@ -201,8 +201,8 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.eInt, ((uint)(10794118)), false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("adGroupsInfo", XmlManagedMsg.PrimitiveType.eComplex, ((uint)(15663397)), true, false));
+            retVal.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.eInt, 10794118, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("adGroupsInfo", XmlManagedMsg.PrimitiveType.eComplex, 15663397, true, false));
             return retVal;
         }
         
@@ -451,19 +451,19 @@ namespace IdaDataContract {
                 case 3:
                     switch (fieldId) {
                         case 2276653:
-                            return new XmlManagedMsg.Fdef("entryId", XmlManagedMsg.PrimitiveType.eString, ((uint)(2276653)), false, false);
+                            return new XmlManagedMsg.Fdef("entryId", XmlManagedMsg.PrimitiveType.eString, 2276653, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 2986456:
-                            return new XmlManagedMsg.Fdef("itemPath", XmlManagedMsg.PrimitiveType.eString, ((uint)(2986456)), false, false);
+                            return new XmlManagedMsg.Fdef("itemPath", XmlManagedMsg.PrimitiveType.eString, 2986456, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 9891609:
-                            return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.eEnum, ((uint)(9891609)), false, true);
+                            return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.eEnum, 9891609, false, true);
                     }
                     break;
             }
@@ -476,9 +476,9 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("itemPath", XmlManagedMsg.PrimitiveType.eString, ((uint)(2986456)), false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.eEnum, ((uint)(9891609)), false, true));
-            retVal.Add(new XmlManagedMsg.Fdef("entryId", XmlManagedMsg.PrimitiveType.eString, ((uint)(2276653)), false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("itemPath", XmlManagedMsg.PrimitiveType.eString, 2986456, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.eEnum, 9891609, false, true));
+            retVal.Add(new XmlManagedMsg.Fdef("entryId", XmlManagedMsg.PrimitiveType.eString, 2276653, false, false));
             return retVal;
         }
         
@@ -660,7 +660,7 @@ namespace IdaDataContract {
                 case 8:
                     switch (fieldId) {
                         case 13329768:
-                            return new XmlManagedMsg.Fdef("listOfItemsToDeleteFromMbx", XmlManagedMsg.PrimitiveType.eComplex, ((uint)(13329768)), true, false);
+                            return new XmlManagedMsg.Fdef("listOfItemsToDeleteFromMbx", XmlManagedMsg.PrimitiveType.eComplex, 13329768, true, false);
                     }
                     break;
             }
@@ -669,7 +669,7 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("listOfItemsToDeleteFromMbx", XmlManagedMsg.PrimitiveType.eComplex, ((uint)(13329768)), true, false));
+            retVal.Add(new XmlManagedMsg.Fdef("listOfItemsToDeleteFromMbx", XmlManagedMsg.PrimitiveType.eComplex, 13329768, true, false));
             return retVal;
         }
         
@@ -913,19 +913,19 @@ namespace IdaDataContract {
                 case 2:
                     switch (fieldId) {
                         case 6058192:
-                            return new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.eBool, ((uint)(6058192)), false, false);
+                            return new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.eBool, 6058192, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 7082327:
-                            return new XmlManagedMsg.Fdef("cacheLocation", XmlManagedMsg.PrimitiveType.eString, ((uint)(7082327)), false, false);
+                            return new XmlManagedMsg.Fdef("cacheLocation", XmlManagedMsg.PrimitiveType.eString, 7082327, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 1242059:
-                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.eComplex, ((uint)(1242059)), false, false);
+                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.eComplex, 1242059, false, false);
                     }
                     break;
             }
@@ -938,9 +938,9 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("cacheLocation", XmlManagedMsg.PrimitiveType.eString, ((uint)(7082327)), false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.eBool, ((uint)(6058192)), false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.eComplex, ((uint)(1242059)), false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("cacheLocation", XmlManagedMsg.PrimitiveType.eString, 7082327, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("isActive", XmlManagedMsg.PrimitiveType.eBool, 6058192, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.eComplex, 1242059, false, false));
             return retVal;
         }
         
@@ -1115,7 +1115,7 @@ namespace IdaDataContract {
                 case 0:
                     switch (fieldId) {
                         case 16680440:
-                            return new XmlManagedMsg.Fdef("includeDeConfigPackages", XmlManagedMsg.PrimitiveType.eBool, ((uint)(16680440)), false, false);
+                            return new XmlManagedMsg.Fdef("includeDeConfigPackages", XmlManagedMsg.PrimitiveType.eBool, 16680440, false, false);
                     }
                     break;
             }
@@ -1124,7 +1124,7 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("includeDeConfigPackages", XmlManagedMsg.PrimitiveType.eBool, ((uint)(16680440)), false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("includeDeConfigPackages", XmlManagedMsg.PrimitiveType.eBool, 16680440, false, false));
             return retVal;
         }
         

@@ -155,9 +155,7 @@ namespace IdaDataContract {
            switch (fieldId % 10) {
            case (0):
               if ((fieldId == 13979520)) {
-                 // Declared UINT32 on the wire but held as a signed int, so values above
-                 // int.MaxValue cannot be stored here.
-                 return new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.UINT32, 13979520, false, false);
+                 return new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.Int, 13979520, false, false);
               }
 
               break;
@@ -185,7 +183,7 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
            System.Collections.Generic.List<XmlManagedMsg.Fdef> rtlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
            rtlist.Add(new XmlManagedMsg.Fdef("client"+"Id", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
-           rtlist.Add(new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.UINT32, 13979520, false, false));
+           rtlist.Add(new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.Int, 13979520, false, false));
            return rtlist;
         }
 

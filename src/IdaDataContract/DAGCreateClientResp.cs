@@ -2,7 +2,6 @@ namespace IdaDataContract
 {
     using System;
     using System.Xml.Serialization;
-    using MsgBase;
     using System.Collections.Generic;
     using System.Xml;
     using XmlManagedMsg;

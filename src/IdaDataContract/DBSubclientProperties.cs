@@ -76,7 +76,7 @@ namespace IdaDataContract
 
         public bool backupArchiveLogFieldSpecified = false;
 
-        private UserImpersonationType impersonationTypeField;
+        private AppDataContract.UserImpersonationType impersonationTypeField;
 
         public bool impersonationTypeFieldSpecified=false;
 
@@ -430,7 +430,7 @@ namespace IdaDataContract
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Xml.Serialization.XmlAttribute()]
-        public UserImpersonationType impersonationType
+        public AppDataContract.UserImpersonationType impersonationType
         {
             get
             {
@@ -587,7 +587,7 @@ namespace IdaDataContract
                 case 4:
                     switch (fieldId)
                     {
-                        case 2725494: impersonationType = (UserImpersonationType)fieldValue; break;
+                        case 2725494: impersonationType = (AppDataContract.UserImpersonationType)fieldValue; break;
                     }
 
                     break;
@@ -679,7 +679,7 @@ namespace IdaDataContract
                     {
                         case 8000960: return new XmlManagedMsg.Fdef ( "backupDB", //name
                             XmlManagedMsg.PrimitiveType.pBoolean, //type
-                            8000960u, //fieldId
+                            8000960, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         default: return null;
@@ -690,12 +690,12 @@ namespace IdaDataContract
                     {
                         case 13746282: return new XmlManagedMsg.Fdef ( "preBackupProcess", //name
                             XmlManagedMsg.PrimitiveType.pString, //type
-                            13746282u, //fieldId
+                            13746282, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         case 5767812: return new XmlManagedMsg.Fdef ( "backupArchiveLog", //name
                             XmlManagedMsg.PrimitiveType.pBoolean, //type
-                            5767812u, //fieldId
+                            5767812, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         default: return null;
@@ -706,12 +706,12 @@ namespace IdaDataContract
                     {
                         case 1966893: return new XmlManagedMsg.Fdef ( "deleteArchiveLog", //name
                             XmlManagedMsg.PrimitiveType.pBoolean, //type
-                            1966893u, //fieldId
+                            1966893, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         case 2984473: return new XmlManagedMsg.Fdef ( "vditimeoutSeconds", //name
                             XmlManagedMsg.PrimitiveType.pInt32, //type
-                            2984473u, //fieldId
+                            2984473, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         default: return null;
@@ -724,7 +724,7 @@ namespace IdaDataContract
                         // unlike the primitive and reference fields, which pass false.
                         case 2725494: return new XmlManagedMsg.Fdef ( "impersonationType", //name
                             XmlManagedMsg.PrimitiveType.penumDataContractClass, //type
-                            2725494u, //fieldId
+                            2725494, //fieldId
                             false, //isArray
                             true);//isBaseRef
                         default: return null;
@@ -735,14 +735,14 @@ namespace IdaDataContract
                     {
                         case 16491675: return new XmlManagedMsg.Fdef ( "spFileBackup", //name
                             XmlManagedMsg.PrimitiveType.pBoolean, //type
-                            16491675u, //fieldId
+                            16491675, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         // sqlclient and impersonateUser are pReference because they hold nested
                         // message objects rather than primitives.
                         case 5676825: return new XmlManagedMsg.Fdef ( "sqlclient", //name
                             XmlManagedMsg.PrimitiveType.pReference, //type
-                            5676825u, //fieldId
+                            5676825, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         default: return null;
@@ -753,7 +753,7 @@ namespace IdaDataContract
                     {
                         case 16751076: return new XmlManagedMsg.Fdef ( "impersonateUser", //name
                             XmlManagedMsg.PrimitiveType.pReference, //type
-                            16751076u, //fieldId
+                            16751076, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         default: return null;
@@ -764,17 +764,17 @@ namespace IdaDataContract
                     {
                         case 13631987: return new XmlManagedMsg.Fdef ( "numberofStreams", //name
                             XmlManagedMsg.PrimitiveType.pInt32, //type
-                            13631987u, //fieldId
+                            13631987, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         case 11680667: return new XmlManagedMsg.Fdef ( "controlFileBackup", //name
                             XmlManagedMsg.PrimitiveType.pBoolean, //type
-                            11680667u, //fieldId
+                            11680667, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         case 5272197: return new XmlManagedMsg.Fdef ( "backupMode", //name
                             XmlManagedMsg.PrimitiveType.penumDataContractClass, //type
-                            5272197u, //fieldId
+                            5272197, //fieldId
                             false, //isArray
                             true);//isBaseRef
                         default: return null;
@@ -785,7 +785,7 @@ namespace IdaDataContract
                     {
                         case 7028109: return new XmlManagedMsg.Fdef ( "postBackupProcess", //name
                             XmlManagedMsg.PrimitiveType.pString, //type
-                            7028109u, //fieldId
+                            7028109, //fieldId
                             false, //isArray
                             false);//isBaseRef
                         default: return null;
@@ -805,79 +805,79 @@ namespace IdaDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             result.Add( new XmlManagedMsg.Fdef ( "spFileBackup", //name
                 XmlManagedMsg.PrimitiveType.pBoolean, //type
-                16491675u, //fieldId
+                16491675, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "numberofStreams", //name
                 XmlManagedMsg.PrimitiveType.pInt32, //type
-                13631987u, //fieldId
+                13631987, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "postBackupProcess", //name
                 XmlManagedMsg.PrimitiveType.pString, //type
-                7028109u, //fieldId
+                7028109, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "controlFileBackup", //name
                 XmlManagedMsg.PrimitiveType.pBoolean, //type
-                11680667u, //fieldId
+                11680667, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "deleteArchiveLog", //name
                 XmlManagedMsg.PrimitiveType.pBoolean, //type
-                1966893u, //fieldId
+                1966893, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "vditimeoutSeconds", //name
                 XmlManagedMsg.PrimitiveType.pInt32, //type
-                2984473u, //fieldId
+                2984473, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "backupMode", //name
                 XmlManagedMsg.PrimitiveType.penumDataContractClass, //type
-                5272197u, //fieldId
+                5272197, //fieldId
                 false, //isArray
                 true) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "backupDB", //name
                 XmlManagedMsg.PrimitiveType.pBoolean, //type
-                8000960u, //fieldId
+                8000960, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "preBackupProcess", //name
                 XmlManagedMsg.PrimitiveType.pString, //type
-                13746282u, //fieldId
+                13746282, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "backupArchiveLog", //name
                 XmlManagedMsg.PrimitiveType.pBoolean, //type
-                5767812u, //fieldId
+                5767812, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "impersonationType", //name
                 XmlManagedMsg.PrimitiveType.penumDataContractClass, //type
-                2725494u, //fieldId
+                2725494, //fieldId
                 false, //isArray
                 true) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "sqlclient", //name
                 XmlManagedMsg.PrimitiveType.pReference, //type
-                5676825u, //fieldId
+                5676825, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );
             result.Add( new XmlManagedMsg.Fdef ( "impersonateUser", //name
                 XmlManagedMsg.PrimitiveType.pReference, //type
-                16751076u, //fieldId
+                16751076, //fieldId
                 false, //isArray
                 false) //isBaseRef
                 );

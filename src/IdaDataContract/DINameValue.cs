@@ -170,14 +170,14 @@ namespace IdaDataContract
             // Ida_DINameValue.value
             if (fieldId == 11309425)
             {
-              return new Fdef("value",(PrimitiveType) (8), (uint) 11309425, false, false);
+              return new Fdef("value",(PrimitiveType) (8), 11309425, false, false);
             }
             return null;
           case 7:
             // Ida_DINameValue.name
             if (fieldId == 3373707)
             {
-              return new Fdef("name",(PrimitiveType) (8), (uint) 3373707, false, false);
+              return new Fdef("name",(PrimitiveType) (8), 3373707, false, false);
             }
             return null;
           default:
@@ -191,8 +191,8 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
           List<Fdef> fields = new List<Fdef>(2);
-          fields.Add(new Fdef("name",(PrimitiveType) (8), (uint) 3373707, false, false));
-          fields.Add(new Fdef("value",(PrimitiveType) (8), (uint) 11309425, false, false));
+          fields.Add(new Fdef("name",(PrimitiveType) (8), 3373707, false, false));
+          fields.Add(new Fdef("value",(PrimitiveType) (8), 11309425, false, false));
           return fields;
         }
 

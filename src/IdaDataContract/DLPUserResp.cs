@@ -14,7 +14,7 @@ namespace IdaDataContract {
     [Serializable()]
     [XmlRoot("Ida_DLPUserResp", Namespace = "", IsNullable = false)]
     [DataContract]
-        public class DLPUserResp : XmlManagedMsg.CSMessageBase {
+        public class DLPUserResp : CSMessageBase {
         [XmlAttribute]
         [DataMember]
         public DLPUserRespType respType {

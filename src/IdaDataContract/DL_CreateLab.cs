@@ -694,13 +694,13 @@ namespace IdaDataContract
                   {
                       // The uint id passed here equals the int id tested above. All ids are
                       // positive, so the cast preserves the value.
-                      return new XmlManagedMsg.Fdef("switchName", XmlManagedMsg.PrimitiveType.PrimitiveSTRING, ((uint)(4844511)), false, false);
+                      return new XmlManagedMsg.Fdef("switchName", XmlManagedMsg.PrimitiveType.PrimitiveSTRING, 4844511, false, false);
                   } 
                   else 
                   {
                       if ((fieldId == 6734621)) 
                       {
-                          return new XmlManagedMsg.Fdef("customLabPropList", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(6734621)), false, false);
+                          return new XmlManagedMsg.Fdef("customLabPropList", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 6734621, false, false);
                       } 
                       else 
                       {
@@ -714,7 +714,7 @@ namespace IdaDataContract
                   {
                       if ((fieldId == 2235182)) 
                       {
-                          return new XmlManagedMsg.Fdef("ownerId", XmlManagedMsg.PrimitiveType.PrimitiveINT, ((uint)(2235182)), false, false);
+                          return new XmlManagedMsg.Fdef("ownerId", XmlManagedMsg.PrimitiveType.PrimitiveINT, 2235182, false, false);
                       } 
                       else 
                       {
@@ -727,7 +727,7 @@ namespace IdaDataContract
                       {
                           if ((fieldId == 106893)) 
                           {
-                              return new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(106893)), false, false);
+                              return new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 106893, false, false);
                           } 
                           else 
                           {
@@ -740,13 +740,13 @@ namespace IdaDataContract
                           {
                               if ((fieldId == 2761244)) 
                               {
-                                  return new XmlManagedMsg.Fdef("expirationTime", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(2761244)), false, false);
+                                  return new XmlManagedMsg.Fdef("expirationTime", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 2761244, false, false);
                               } 
                               else 
                               {
                                   if ((fieldId == 9546394)) 
                                   {
-                                      return new XmlManagedMsg.Fdef("newNetworkCreated", XmlManagedMsg.PrimitiveType.PrimitiveINT, ((uint)(9546394)), false, false);
+                                      return new XmlManagedMsg.Fdef("newNetworkCreated", XmlManagedMsg.PrimitiveType.PrimitiveINT, 9546394, false, false);
                                   } 
                                   else 
                                   {
@@ -760,7 +760,7 @@ namespace IdaDataContract
                               {
                                   if ((fieldId == 2495775)) 
                                   {
-                                      return new XmlManagedMsg.Fdef("labPolicy", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(2495775)), false, false);
+                                      return new XmlManagedMsg.Fdef("labPolicy", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 2495775, false, false);
                                   } 
                                   else 
                                   {
@@ -773,7 +773,7 @@ namespace IdaDataContract
                                   {
                                       if ((fieldId == 3507196)) 
                                       {
-                                          return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.PrimitiveSTRING, ((uint)(3507196)), false, false);
+                                          return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.PrimitiveSTRING, 3507196, false, false);
                                       } 
                                       else 
                                       {
@@ -786,7 +786,7 @@ namespace IdaDataContract
                                       {
                                           if ((fieldId == 8388597)) 
                                           {
-                                              return new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(8388597)), false, false);
+                                              return new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 8388597, false, false);
                                           } 
                                           else 
                                           {
@@ -799,7 +799,7 @@ namespace IdaDataContract
                                           {
                                               if ((fieldId == 5802798)) 
                                               {
-                                                  return new XmlManagedMsg.Fdef("parentJobId", XmlManagedMsg.PrimitiveType.PrimitiveINT, ((uint)(5802798)), false, false);
+                                                  return new XmlManagedMsg.Fdef("parentJobId", XmlManagedMsg.PrimitiveType.PrimitiveINT, 5802798, false, false);
                                               } 
                                               else 
                                               {
@@ -829,16 +829,16 @@ namespace IdaDataContract
              // A new list is built on every call, so a caller may change it without affecting this
              // message.
              System.Collections.Generic.List<XmlManagedMsg.Fdef> values = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             values.Add(new XmlManagedMsg.Fdef("parentJobId", XmlManagedMsg.PrimitiveType.PrimitiveINT, ((uint)(5802798)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("switchName", XmlManagedMsg.PrimitiveType.PrimitiveSTRING, ((uint)(4844511)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.PrimitiveSTRING, ((uint)(3507196)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("newNetworkCreated", XmlManagedMsg.PrimitiveType.PrimitiveINT, ((uint)(9546394)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("ownerId", XmlManagedMsg.PrimitiveType.PrimitiveINT, ((uint)(2235182)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("expirationTime", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(2761244)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("labPolicy", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(2495775)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(8388597)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("customLabPropList", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(6734621)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(106893)), false, false));
+             values.Add(new XmlManagedMsg.Fdef("parentJobId", XmlManagedMsg.PrimitiveType.PrimitiveINT, 5802798, false, false));
+             values.Add(new XmlManagedMsg.Fdef("switchName", XmlManagedMsg.PrimitiveType.PrimitiveSTRING, 4844511, false, false));
+             values.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.PrimitiveSTRING, 3507196, false, false));
+             values.Add(new XmlManagedMsg.Fdef("newNetworkCreated", XmlManagedMsg.PrimitiveType.PrimitiveINT, 9546394, false, false));
+             values.Add(new XmlManagedMsg.Fdef("ownerId", XmlManagedMsg.PrimitiveType.PrimitiveINT, 2235182, false, false));
+             values.Add(new XmlManagedMsg.Fdef("expirationTime", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 2761244, false, false));
+             values.Add(new XmlManagedMsg.Fdef("labPolicy", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 2495775, false, false));
+             values.Add(new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 8388597, false, false));
+             values.Add(new XmlManagedMsg.Fdef("customLabPropList", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 6734621, false, false));
+             values.Add(new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 106893, false, false));
              return values;
         }
 
@@ -1369,7 +1369,7 @@ namespace IdaDataContract
              {
                   if ((fieldId == 3496912)) 
                   {
-                      return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(3496912)), false, false);
+                      return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 3496912, false, false);
                   } 
                   else 
                   {
@@ -1382,7 +1382,7 @@ namespace IdaDataContract
                   {
                       if ((fieldId == 106893)) 
                       {
-                          return new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(106893)), false, false);
+                          return new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 106893, false, false);
                       } 
                       else 
                       {
@@ -1402,8 +1402,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
              System.Collections.Generic.List<XmlManagedMsg.Fdef> values = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             values.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(3496912)), false, false));
-             values.Add(new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(106893)), false, false));
+             values.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 3496912, false, false));
+             values.Add(new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 106893, false, false));
              return values;
         }
 
@@ -1638,7 +1638,7 @@ namespace IdaDataContract
              {
                   if ((fieldId == 106893)) 
                   {
-                      return new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(106893)), false, false);
+                      return new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 106893, false, false);
                   } 
                   else 
                   {
@@ -1657,7 +1657,7 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
              System.Collections.Generic.List<XmlManagedMsg.Fdef> values = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-             values.Add(new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, ((uint)(106893)), false, false));
+             values.Add(new XmlManagedMsg.Fdef("lab", XmlManagedMsg.PrimitiveType.PrimitiveOBJECT, 106893, false, false));
              return values;
         }
 

@@ -208,7 +208,7 @@ namespace IdaDataContract {
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLSerializable:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("Ida_DataAccessNodes") {
                             Namespace = "",
                             IsNullable = false,

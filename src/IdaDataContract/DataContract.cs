@@ -12,7 +12,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_PerformSiteDeleteReq", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class PerformSiteDeleteReq : XmlManagedMsg.CSMessageBase {
+    public class PerformSiteDeleteReq : CSMessageBase {
         
         private int siteIdField;
         
@@ -117,7 +117,7 @@ namespace IdaDataContract {
             switch ((fieldId % 10)) {
                 case 8:
                     if ((fieldId == 3879618)) {
-                        return new Fdef("siteId", PrimitiveType.INTEGER, ((uint)(3879618)), false, false);
+                        return new Fdef("siteId", PrimitiveType.INTEGER, 3879618, false, false);
                     }
                     return null;
                 default:
@@ -127,7 +127,7 @@ namespace IdaDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("siteId", PrimitiveType.INTEGER, ((uint)(3879618)), false, false));
+            flist.Add(new Fdef("siteId", PrimitiveType.INTEGER, 3879618, false, false));
             return flist;
         }
         
@@ -189,7 +189,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetSiteDetailsReq", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class GetSiteDetailsReq : XmlManagedMsg.CSMessageBase {
+    public class GetSiteDetailsReq : CSMessageBase {
         
         private int siteIdField;
         
@@ -283,7 +283,7 @@ namespace IdaDataContract {
             switch ((fieldId % 10)) {
                 case 8:
                     if ((fieldId == 3879618)) {
-                        return new Fdef("siteId", PrimitiveType.INTEGER, ((uint)(3879618)), false, false);
+                        return new Fdef("siteId", PrimitiveType.INTEGER, 3879618, false, false);
                     }
                     return null;
                 default:
@@ -293,7 +293,7 @@ namespace IdaDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("siteId", PrimitiveType.INTEGER, ((uint)(3879618)), false, false));
+            flist.Add(new Fdef("siteId", PrimitiveType.INTEGER, 3879618, false, false));
             return flist;
         }
         
@@ -353,7 +353,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_CalbeTiaPathList", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class CalbeTiaPathList : XmlManagedMsg.CSMessageBase {
+    public class CalbeTiaPathList : CSMessageBase {
         
         private int numberOfObjectsField;
         
@@ -693,38 +693,38 @@ namespace IdaDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new Fdef("type", PrimitiveType.INTEGER, ((uint)(3575610)), false, false);
+                        return new Fdef("type", PrimitiveType.INTEGER, 3575610, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 11526721)) {
-                        return new Fdef("versionNumber", PrimitiveType.INTEGER, ((uint)(11526721)), false, false);
+                        return new Fdef("versionNumber", PrimitiveType.INTEGER, 11526721, false, false);
                     }
                     if ((fieldId == 15608401)) {
-                        return new Fdef("accessTime", PrimitiveType.STRING, ((uint)(15608401)), false, false);
+                        return new Fdef("accessTime", PrimitiveType.STRING, 15608401, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 8472052)) {
-                        return new Fdef("numberOfObjects", PrimitiveType.INTEGER, ((uint)(8472052)), false, false);
+                        return new Fdef("numberOfObjects", PrimitiveType.INTEGER, 8472052, false, false);
                     }
                     if ((fieldId == 9846752)) {
-                        return new Fdef("objectSize", PrimitiveType.INTEGER, ((uint)(9846752)), false, false);
+                        return new Fdef("objectSize", PrimitiveType.INTEGER, 9846752, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 7952034)) {
-                        return new Fdef("objectVersionGUID", PrimitiveType.STRING, ((uint)(7952034)), false, false);
+                        return new Fdef("objectVersionGUID", PrimitiveType.STRING, 7952034, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", PrimitiveType.STRING, ((uint)(3373707)), false, false);
+                        return new Fdef("name", PrimitiveType.STRING, 3373707, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 9468488)) {
-                        return new Fdef("objectGUID", PrimitiveType.STRING, ((uint)(9468488)), false, false);
+                        return new Fdef("objectGUID", PrimitiveType.STRING, 9468488, false, false);
                     }
                     return null;
                 default:
@@ -738,14 +738,14 @@ namespace IdaDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("numberOfObjects", PrimitiveType.INTEGER, ((uint)(8472052)), false, false));
-            flist.Add(new Fdef("objectSize", PrimitiveType.INTEGER, ((uint)(9846752)), false, false));
-            flist.Add(new Fdef("name", PrimitiveType.STRING, ((uint)(3373707)), false, false));
-            flist.Add(new Fdef("objectGUID", PrimitiveType.STRING, ((uint)(9468488)), false, false));
-            flist.Add(new Fdef("objectVersionGUID", PrimitiveType.STRING, ((uint)(7952034)), false, false));
-            flist.Add(new Fdef("type", PrimitiveType.INTEGER, ((uint)(3575610)), false, false));
-            flist.Add(new Fdef("versionNumber", PrimitiveType.INTEGER, ((uint)(11526721)), false, false));
-            flist.Add(new Fdef("accessTime", PrimitiveType.STRING, ((uint)(15608401)), false, false));
+            flist.Add(new Fdef("numberOfObjects", PrimitiveType.INTEGER, 8472052, false, false));
+            flist.Add(new Fdef("objectSize", PrimitiveType.INTEGER, 9846752, false, false));
+            flist.Add(new Fdef("name", PrimitiveType.STRING, 3373707, false, false));
+            flist.Add(new Fdef("objectGUID", PrimitiveType.STRING, 9468488, false, false));
+            flist.Add(new Fdef("objectVersionGUID", PrimitiveType.STRING, 7952034, false, false));
+            flist.Add(new Fdef("type", PrimitiveType.INTEGER, 3575610, false, false));
+            flist.Add(new Fdef("versionNumber", PrimitiveType.INTEGER, 11526721, false, false));
+            flist.Add(new Fdef("accessTime", PrimitiveType.STRING, 15608401, false, false));
             return flist;
         }
         
@@ -900,7 +900,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_CalbeTiaPathListRsp", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class CalbeTiaPathListRsp : XmlManagedMsg.CSMessageBase {
+    public class CalbeTiaPathListRsp : CSMessageBase {
         
         private List<CalbeTiaPathList> csPathListingField;
         
@@ -1003,7 +1003,7 @@ namespace IdaDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 5398543)) {
-                        return new Fdef("csPathListing", PrimitiveType.CLASS, ((uint)(5398543)), true, false);
+                        return new Fdef("csPathListing", PrimitiveType.CLASS, 5398543, true, false);
                     }
                     return null;
                 default:
@@ -1013,7 +1013,7 @@ namespace IdaDataContract {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("csPathListing", PrimitiveType.CLASS, ((uint)(5398543)), true, false));
+            flist.Add(new Fdef("csPathListing", PrimitiveType.CLASS, 5398543, true, false));
             return flist;
         }
         

@@ -858,7 +858,7 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.defaultSubclientOnlineFull:
 # line 142 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "defaultSubclientOnlineFull", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.defaultSubclientOnlineFull, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "defaultSubclientOnlineFull", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.defaultSubclientOnlineFull, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -869,13 +869,13 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.opType:
 # line 115 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.opType, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.opType, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 						case (int)IF.FieldId.infoCode:
 # line 67 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "infoCode", XmlManagedMsg.PrimitiveType.PT_LongLong, (uint) IF.FieldId.infoCode, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "infoCode", XmlManagedMsg.PrimitiveType.PT_LongLong, (int) IF.FieldId.infoCode, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 						case (int)IF.FieldId.tablespaceAttributes:
 # line 168 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "tablespaceAttributes", XmlManagedMsg.PrimitiveType.PT_CSMessageBase, (uint) IF.FieldId.tablespaceAttributes, true, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "tablespaceAttributes", XmlManagedMsg.PrimitiveType.PT_CSMessageBase, (int) IF.FieldId.tablespaceAttributes, true, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -886,7 +886,7 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.dbStatus:
 # line 74 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "dbStatus", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.dbStatus, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "dbStatus", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.dbStatus, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -897,7 +897,7 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.errorCode:
 # line 30 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.PT_LongLong, (uint) IF.FieldId.errorCode, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.PT_LongLong, (int) IF.FieldId.errorCode, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -908,7 +908,7 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.syncTime:
 # line 18 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "syncTime", XmlManagedMsg.PrimitiveType.PT_LongLong, (uint) IF.FieldId.syncTime, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "syncTime", XmlManagedMsg.PrimitiveType.PT_LongLong, (int) IF.FieldId.syncTime, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -919,7 +919,7 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.instanceStatus:
 # line 128 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "instanceStatus", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.instanceStatus, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "instanceStatus", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.instanceStatus, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -930,7 +930,7 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.timeDiff:
 # line 83 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "timeDiff", XmlManagedMsg.PrimitiveType.PT_LongLong, (uint) IF.FieldId.timeDiff, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "timeDiff", XmlManagedMsg.PrimitiveType.PT_LongLong, (int) IF.FieldId.timeDiff, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -941,16 +941,16 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.backupsetId:
 # line 79 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "backupsetId", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.backupsetId, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "backupsetId", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.backupsetId, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 						case (int)IF.FieldId.upHighWaterMark:
 # line 89 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "upHighWaterMark", XmlManagedMsg.PrimitiveType.PT_Bool, (uint) IF.FieldId.upHighWaterMark, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "upHighWaterMark", XmlManagedMsg.PrimitiveType.PT_Bool, (int) IF.FieldId.upHighWaterMark, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 						case (int)IF.FieldId.infoDescr:
 # line 55 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "infoDescr", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.infoDescr, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "infoDescr", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.infoDescr, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 						case (int)IF.FieldId.errorDescr:
 # line 20 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "errorDescr", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.errorDescr, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "errorDescr", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.errorDescr, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -961,13 +961,13 @@ namespace IdaDataContract {
 					switch( fieldId) {
 						case (int)IF.FieldId.subclientId:
 # line 106 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "subclientId", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.subclientId, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "subclientId", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.subclientId, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 						case (int)IF.FieldId.instanceId:
 # line 162 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.instanceId, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.instanceId, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 						case (int)IF.FieldId.backupNode:
 # line 119 "Db2BrowseDbContents.cs.spp"
-							return new XmlManagedMsg.Fdef( "backupNode", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.backupNode, false, false );  // public-no-rtti max-elem: 0 checklen: 0
+							return new XmlManagedMsg.Fdef( "backupNode", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.backupNode, false, false );  // public-no-rtti max-elem: 0 checklen: 0
 # line default
 					} 
 # line default
@@ -984,37 +984,37 @@ namespace IdaDataContract {
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
 		#endif
-			ret.Add( new XmlManagedMsg.Fdef( "syncTime", XmlManagedMsg.PrimitiveType.PT_LongLong, (uint) IF.FieldId.syncTime, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "syncTime", XmlManagedMsg.PrimitiveType.PT_LongLong, (int) IF.FieldId.syncTime, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 18 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "subclientId", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.subclientId, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "subclientId", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.subclientId, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 106 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.opType, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.opType, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 115 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "infoCode", XmlManagedMsg.PrimitiveType.PT_LongLong, (uint) IF.FieldId.infoCode, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "infoCode", XmlManagedMsg.PrimitiveType.PT_LongLong, (int) IF.FieldId.infoCode, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 67 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.PT_LongLong, (uint) IF.FieldId.errorCode, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.PT_LongLong, (int) IF.FieldId.errorCode, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 30 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "backupsetId", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.backupsetId, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "backupsetId", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.backupsetId, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 79 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "defaultSubclientOnlineFull", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.defaultSubclientOnlineFull, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "defaultSubclientOnlineFull", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.defaultSubclientOnlineFull, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 142 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "upHighWaterMark", XmlManagedMsg.PrimitiveType.PT_Bool, (uint) IF.FieldId.upHighWaterMark, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "upHighWaterMark", XmlManagedMsg.PrimitiveType.PT_Bool, (int) IF.FieldId.upHighWaterMark, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 89 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "instanceStatus", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.instanceStatus, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "instanceStatus", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.instanceStatus, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 128 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.PT_SLong, (uint) IF.FieldId.instanceId, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.PT_SLong, (int) IF.FieldId.instanceId, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 168 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "backupNode", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.backupNode, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "backupNode", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.backupNode, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 162 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "timeDiff", XmlManagedMsg.PrimitiveType.PT_LongLong, (uint) IF.FieldId.timeDiff, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "timeDiff", XmlManagedMsg.PrimitiveType.PT_LongLong, (int) IF.FieldId.timeDiff, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 119 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "infoDescr", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.infoDescr, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "infoDescr", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.infoDescr, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 83 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "dbStatus", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.dbStatus, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "dbStatus", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.dbStatus, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 55 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "errorDescr", XmlManagedMsg.PrimitiveType.PT_String, (uint) IF.FieldId.errorDescr, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "errorDescr", XmlManagedMsg.PrimitiveType.PT_String, (int) IF.FieldId.errorDescr, false, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 # line 74 "Db2BrowseDbContents.cs.spp"
-			ret.Add( new XmlManagedMsg.Fdef( "tablespaceAttributes", XmlManagedMsg.PrimitiveType.PT_CSMessageBase, (uint) IF.FieldId.tablespaceAttributes, true, false ) );  // public-no-rtti max-elem: 0 checklen: 0
+			ret.Add( new XmlManagedMsg.Fdef( "tablespaceAttributes", XmlManagedMsg.PrimitiveType.PT_CSMessageBase, (int) IF.FieldId.tablespaceAttributes, true, false ) );  // public-no-rtti max-elem: 0 checklen: 0
 			return ret;
 		}
 

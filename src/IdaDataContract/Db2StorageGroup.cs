@@ -160,7 +160,6 @@ namespace IdaDataContract {
                     if ((fieldId == 9997738)) { //for field id groupName
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return null;
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -176,7 +175,6 @@ namespace IdaDataContract {
                     if ((fieldId == 7937888)) { //for field id stoPaths
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("stoPaths"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return null;
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -200,7 +198,6 @@ namespace IdaDataContract {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.XmlElement: return null;
-                case AttributeEnum.Xml: return null;
                 case AttributeEnum.XmlAttribute: return null;
                 case AttributeEnum.Obsolete: return null;
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Ida_Db2StorageGroup"){Namespace = "", IsNullable = false};

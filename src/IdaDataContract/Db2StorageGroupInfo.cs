@@ -119,7 +119,6 @@ namespace IdaDataContract {
                     if ((fieldId == 2824388)) { //for field id storageGroup
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("storageGroup"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return null;
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -146,7 +145,6 @@ namespace IdaDataContract {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.XmlElement: return null;
-                case AttributeEnum.Xml: return null;
                 case AttributeEnum.XmlAttribute: return null;
                 case AttributeEnum.Obsolete: return null;
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Ida_Db2StorageGroupInfo"){Namespace = "", IsNullable = false};

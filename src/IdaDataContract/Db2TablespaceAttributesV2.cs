@@ -419,45 +419,45 @@ namespace IdaDataContract {
             switch (fieldId%10) {
                 case 0:
                     if (fieldId == 11198690) {
-                            return new XmlManagedMsg.Fdef("highWatermark", (XmlManagedMsg.PrimitiveType)5, 11198690u, false, false);
+                            return new XmlManagedMsg.Fdef("highWatermark", (XmlManagedMsg.PrimitiveType)5, 11198690, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 7054762) {
-                            return new XmlManagedMsg.Fdef("tsName", (XmlManagedMsg.PrimitiveType)8, 7054762u, false, false);
+                            return new XmlManagedMsg.Fdef("tsName", (XmlManagedMsg.PrimitiveType)8, 7054762, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 10022954) {
                             // The fourth argument is true only for the list field, the same as in
                             // getAllFields.
-                            return new XmlManagedMsg.Fdef("tablespaceContainers", (XmlManagedMsg.PrimitiveType)13, 10022954u, true, false);
+                            return new XmlManagedMsg.Fdef("tablespaceContainers", (XmlManagedMsg.PrimitiveType)13, 10022954, true, false);
                     }
                     else if (fieldId == 3568634) {
-                            return new XmlManagedMsg.Fdef("tsId", (XmlManagedMsg.PrimitiveType)1, 3568634u, false, false);
+                            return new XmlManagedMsg.Fdef("tsId", (XmlManagedMsg.PrimitiveType)1, 3568634, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 3155916) {
-                            return new XmlManagedMsg.Fdef("tbsState", (XmlManagedMsg.PrimitiveType)1, 3155916u, false, false);
+                            return new XmlManagedMsg.Fdef("tbsState", (XmlManagedMsg.PrimitiveType)1, 3155916, false, false);
                     }
                     else if (fieldId == 12759726) {
-                            return new XmlManagedMsg.Fdef("usedBytes", (XmlManagedMsg.PrimitiveType)5, 12759726u, false, false);
+                            return new XmlManagedMsg.Fdef("usedBytes", (XmlManagedMsg.PrimitiveType)5, 12759726, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13947927) {
-                            return new XmlManagedMsg.Fdef("tbsStatus", (XmlManagedMsg.PrimitiveType)1, 13947927u, false, false);
+                            return new XmlManagedMsg.Fdef("tbsStatus", (XmlManagedMsg.PrimitiveType)1, 13947927, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 15775858) {
-                            return new XmlManagedMsg.Fdef("dbAlias", (XmlManagedMsg.PrimitiveType)8, 15775858u, false, false);
+                            return new XmlManagedMsg.Fdef("dbAlias", (XmlManagedMsg.PrimitiveType)8, 15775858, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 6184839) {
-                            return new XmlManagedMsg.Fdef("totalBytes", (XmlManagedMsg.PrimitiveType)5, 6184839u, false, false);
+                            return new XmlManagedMsg.Fdef("totalBytes", (XmlManagedMsg.PrimitiveType)5, 6184839, false, false);
                     }
                     break;
             }

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 
 namespace IdaDataContract
 {
-    using CSMessageBase = XmlManagedMsg.MsgBase;
     using IMWSMember = XmlManagedMsg.IMWSDataMember;
     using IMWSContract = XmlManagedMsg.IMWSDataContract;
 
@@ -479,7 +478,7 @@ namespace IdaDataContract
             // The class name, namespace and numeric id identify this type to the message layer;
             // the number is kept as given and must not be altered independently of whatever reads
             // it.
-            return new XmlManagedMsg.Cdef("Db2TablespaceContainerV2", "IdaDataContract", (uint)384529105);
+            return new XmlManagedMsg.Cdef("Db2TablespaceContainerV2", "IdaDataContract", 384529105);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The switch on fieldId % 10 only narrows the search by last digit; each case still
@@ -664,9 +663,9 @@ namespace IdaDataContract
                     if (fieldId==1609440) {
                         // The uint id passed to Fdef is the same number as the int fieldId; all
                         // ids here are below int.MaxValue, so the cast keeps the value unchanged.
-                        return new XmlManagedMsg.Fdef("totalPages", XmlManagedMsg.PrimitiveType.Sint, (uint)1609440, false, false);
+                        return new XmlManagedMsg.Fdef("totalPages", XmlManagedMsg.PrimitiveType.Sint, 1609440, false, false);
                     } else if (fieldId==2607500) {
-                        return new XmlManagedMsg.Fdef("contType", XmlManagedMsg.PrimitiveType.Str, (uint)2607500, false, false);
+                        return new XmlManagedMsg.Fdef("contType", XmlManagedMsg.PrimitiveType.Str, 2607500, false, false);
                     }
                     break;
                 case 1:
@@ -674,43 +673,43 @@ namespace IdaDataContract
                         // The int and long fields map to different primitive types, Sint and Ns64,
                         // which must stay in step with the property types and the casts in
                         // setFieldValue.
-                        return new XmlManagedMsg.Fdef("maxDataSize", XmlManagedMsg.PrimitiveType.Ns64, (uint)12895311, false, false);
+                        return new XmlManagedMsg.Fdef("maxDataSize", XmlManagedMsg.PrimitiveType.Ns64, 12895311, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId==7054762) {
-                        return new XmlManagedMsg.Fdef("tsName", XmlManagedMsg.PrimitiveType.Str, (uint)7054762, false, false);
+                        return new XmlManagedMsg.Fdef("tsName", XmlManagedMsg.PrimitiveType.Str, 7054762, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId==2690903) {
-                        return new XmlManagedMsg.Fdef("underDBDir", XmlManagedMsg.PrimitiveType.Sint, (uint)2690903, false, false);
+                        return new XmlManagedMsg.Fdef("underDBDir", XmlManagedMsg.PrimitiveType.Sint, 2690903, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId==3568634) {
-                        return new XmlManagedMsg.Fdef("tsId", XmlManagedMsg.PrimitiveType.Sint, (uint)3568634, false, false);
+                        return new XmlManagedMsg.Fdef("tsId", XmlManagedMsg.PrimitiveType.Sint, 3568634, false, false);
                     } else if (fieldId==13488114) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Sint, (uint)13488114, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Sint, 13488114, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId==3061226) {
-                        return new XmlManagedMsg.Fdef("crId", XmlManagedMsg.PrimitiveType.Sint, (uint)3061226, false, false);
+                        return new XmlManagedMsg.Fdef("crId", XmlManagedMsg.PrimitiveType.Sint, 3061226, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId==5974938) {
-                        return new XmlManagedMsg.Fdef("crName", XmlManagedMsg.PrimitiveType.Str, (uint)5974938, false, false);
+                        return new XmlManagedMsg.Fdef("crName", XmlManagedMsg.PrimitiveType.Str, 5974938, false, false);
                     } else if (fieldId==6461568) {
-                        return new XmlManagedMsg.Fdef("isAccessible", XmlManagedMsg.PrimitiveType.Sint, (uint)6461568, false, false);
+                        return new XmlManagedMsg.Fdef("isAccessible", XmlManagedMsg.PrimitiveType.Sint, 6461568, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId==10641099) {
-                        return new XmlManagedMsg.Fdef("dataSize", XmlManagedMsg.PrimitiveType.Ns64, (uint)10641099, false, false);
+                        return new XmlManagedMsg.Fdef("dataSize", XmlManagedMsg.PrimitiveType.Ns64, 10641099, false, false);
                     } else if (fieldId==1596099) {
-                        return new XmlManagedMsg.Fdef("contTypeInt", XmlManagedMsg.PrimitiveType.Sint, (uint)1596099, false, false);
+                        return new XmlManagedMsg.Fdef("contTypeInt", XmlManagedMsg.PrimitiveType.Sint, 1596099, false, false);
                     }
                     break;
             }
@@ -722,18 +721,18 @@ namespace IdaDataContract
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>(18);
             // The order here follows the property declaration order, not the id order used in the
             // switches; callers that walk this list see fields in this order.
-            retList.Add(new XmlManagedMsg.Fdef("tsName", XmlManagedMsg.PrimitiveType.Str, (uint)7054762, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("crName", XmlManagedMsg.PrimitiveType.Str, (uint)5974938, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("isAccessible", XmlManagedMsg.PrimitiveType.Sint, (uint)6461568, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("crId", XmlManagedMsg.PrimitiveType.Sint, (uint)3061226, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("totalPages", XmlManagedMsg.PrimitiveType.Sint, (uint)1609440, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("dataSize", XmlManagedMsg.PrimitiveType.Ns64, (uint)10641099, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("contType", XmlManagedMsg.PrimitiveType.Str, (uint)2607500, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("contTypeInt", XmlManagedMsg.PrimitiveType.Sint, (uint)1596099, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("maxDataSize", XmlManagedMsg.PrimitiveType.Ns64, (uint)12895311, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("tsId", XmlManagedMsg.PrimitiveType.Sint, (uint)3568634, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("underDBDir", XmlManagedMsg.PrimitiveType.Sint, (uint)2690903, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Sint, (uint)13488114, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("tsName", XmlManagedMsg.PrimitiveType.Str, 7054762, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("crName", XmlManagedMsg.PrimitiveType.Str, 5974938, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("isAccessible", XmlManagedMsg.PrimitiveType.Sint, 6461568, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("crId", XmlManagedMsg.PrimitiveType.Sint, 3061226, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("totalPages", XmlManagedMsg.PrimitiveType.Sint, 1609440, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("dataSize", XmlManagedMsg.PrimitiveType.Ns64, 10641099, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("contType", XmlManagedMsg.PrimitiveType.Str, 2607500, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("contTypeInt", XmlManagedMsg.PrimitiveType.Sint, 1596099, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("maxDataSize", XmlManagedMsg.PrimitiveType.Ns64, 12895311, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("tsId", XmlManagedMsg.PrimitiveType.Sint, 3568634, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("underDBDir", XmlManagedMsg.PrimitiveType.Sint, 2690903, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Sint, 13488114, false, false));
             return retList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -127,7 +127,7 @@ namespace IdaDataContract {
                         case 3:
                         if (fieldId == 11998273) {
 
-                                return new Fdef("response", PrimitiveType.BOOL_PRIMITIVE, 11998273,       false  /*IsList*/, false /*IsMap*/ );
+                                return new Fdef("response", PrimitiveType.Msg, 11998273,       false  /*IsList*/, false /*IsMap*/ );
 
                         }        
                         break;
@@ -143,7 +143,7 @@ namespace IdaDataContract {
             
             // Must list the same name and id as getFieldDef so that enumerating fields and looking
             // them up by id agree.
-            fields.Add(new Fdef("response", PrimitiveType.BOOL_PRIMITIVE, 11998273,  false  /*IsList*/, false /*IsMap*/ ));			
+            fields.Add(new Fdef("response", PrimitiveType.Msg, 11998273,  false  /*IsList*/, false /*IsMap*/ ));			
 
 		return fields;
 

@@ -8,7 +8,7 @@ namespace IdaDataContract
     [System.Xml.Serialization.XmlRootAttribute("Ida_DepTable", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute]    
-    public class DepTable : XmlManagedMsg.CSMessageBase {
+    public class DepTable : CSMessageBase {
         private string userNameField;
         private string tableNameField;
         private string columnNameField;

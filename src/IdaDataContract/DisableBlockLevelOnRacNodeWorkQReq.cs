@@ -199,12 +199,12 @@ namespace IdaDataContract {
 				case 9:
 					if (fieldId == 14483979) {
 						
-						return new Fdef("subclient", PrimitiveType.BOOL_PRIMITIVE, 14483979,  false  /*IsList*/, false /*IsMap*/ );
+						return new Fdef("subclient", PrimitiveType.Msg, 14483979,  false  /*IsList*/, false /*IsMap*/ );
 						
 					}
 					if (fieldId == 1242059) {
 						
-						return new Fdef("client", PrimitiveType.BOOL_PRIMITIVE, 1242059,  false  /*IsList*/, false /*IsMap*/ );
+						return new Fdef("client", PrimitiveType.Msg, 1242059,  false  /*IsList*/, false /*IsMap*/ );
 						
 					}
 					
@@ -214,7 +214,7 @@ namespace IdaDataContract {
 					
 					if (fieldId == 11228817) {
 						
-						return new Fdef("genericerror", PrimitiveType.BOOL_PRIMITIVE, 11228817,  false  /*IsList*/, false /*IsMap*/ );
+						return new Fdef("genericerror", PrimitiveType.Msg, 11228817,  false  /*IsList*/, false /*IsMap*/ );
 						
 					}
 					break;
@@ -230,12 +230,12 @@ namespace IdaDataContract {
 			
 			
 			
-			fields.Add(new Fdef("subclient", PrimitiveType.BOOL_PRIMITIVE, 14483979,  false  /*IsList*/, false /*IsMap*/ ));
+			fields.Add(new Fdef("subclient", PrimitiveType.Msg, 14483979,  false  /*IsList*/, false /*IsMap*/ ));
 			
 			
-			fields.Add(new Fdef("client", PrimitiveType.BOOL_PRIMITIVE, 1242059,  false  /*IsList*/, false /*IsMap*/ ));
+			fields.Add(new Fdef("client", PrimitiveType.Msg, 1242059,  false  /*IsList*/, false /*IsMap*/ ));
 			
-			fields.Add(new Fdef("genericerror", PrimitiveType.BOOL_PRIMITIVE, 11228817,  false  /*IsList*/, false /*IsMap*/ ));
+			fields.Add(new Fdef("genericerror", PrimitiveType.Msg, 11228817,  false  /*IsList*/, false /*IsMap*/ ));
 			
 			return fields;
 		}

@@ -477,11 +477,11 @@ default:
                     {
                         if (fieldId == 10668710)
                         {
-                             return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING, (uint)10668710, false, false);
+                             return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING, 10668710, false, false);
                         }
                         else if ((fieldId == 3252440))
                         {
-                             return new XmlManagedMsg.Fdef("dbType", XmlManagedMsg.PrimitiveType.STRING, (uint)3252440, false, false);
+                             return new XmlManagedMsg.Fdef("dbType", XmlManagedMsg.PrimitiveType.STRING, 3252440, false, false);
                         }
                         return null;
                     }
@@ -489,7 +489,7 @@ default:
                     {
                         if (fieldId == 1183002)
                         {
-                             return new XmlManagedMsg.Fdef("dbUniqueName", XmlManagedMsg.PrimitiveType.STRING, (uint)1183002, false, false);
+                             return new XmlManagedMsg.Fdef("dbUniqueName", XmlManagedMsg.PrimitiveType.STRING, 1183002, false, false);
                         }
                         return null;
                     }
@@ -497,7 +497,7 @@ default:
                     {
                         if (fieldId == 14417444)
                         {
-                             return new XmlManagedMsg.Fdef("pseudoClientId", XmlManagedMsg.PrimitiveType.UINT64, (uint)14417444, false, false);
+                             return new XmlManagedMsg.Fdef("pseudoClientId", XmlManagedMsg.PrimitiveType.UINT64, 14417444, false, false);
                         }
                         return null;
                     }
@@ -505,11 +505,11 @@ default:
                     {
                         if (fieldId == 5250516)
                         {
-                             return new XmlManagedMsg.Fdef("markedNew", XmlManagedMsg.PrimitiveType.BOOL, (uint)5250516, false, false);
+                             return new XmlManagedMsg.Fdef("markedNew", XmlManagedMsg.PrimitiveType.BOOL, 5250516, false, false);
                         }
                         else if ((fieldId == 11184086))
                         {
-                             return new XmlManagedMsg.Fdef("databaseID", XmlManagedMsg.PrimitiveType.STRING, (uint)11184086, false, false);
+                             return new XmlManagedMsg.Fdef("databaseID", XmlManagedMsg.PrimitiveType.STRING, 11184086, false, false);
                         }
                         return null;
                     }
@@ -517,7 +517,7 @@ default:
                     {
                         if (fieldId == 288467)
                         {
-                             return new XmlManagedMsg.Fdef("instanceList", XmlManagedMsg.PrimitiveType.LIST, (uint)288467, true, false);
+                             return new XmlManagedMsg.Fdef("instanceList", XmlManagedMsg.PrimitiveType.LIST, 288467, true, false);
                         }
                         return null;
                     }
@@ -525,7 +525,7 @@ default:
                     {
                         if (fieldId == 11491268)
                         {
-                             return new XmlManagedMsg.Fdef("racInstanceId", XmlManagedMsg.PrimitiveType.UINT64, (uint)11491268, false, false);
+                             return new XmlManagedMsg.Fdef("racInstanceId", XmlManagedMsg.PrimitiveType.UINT64, 11491268, false, false);
                         }
                         return null;
                     }
@@ -540,14 +540,14 @@ default:
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()    {
   System.Collections.Generic.List<XmlManagedMsg.Fdef> temp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        temp.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING, (uint)10668710, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("markedNew", XmlManagedMsg.PrimitiveType.BOOL, (uint)5250516, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("dbUniqueName", XmlManagedMsg.PrimitiveType.STRING, (uint)1183002, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("dbType", XmlManagedMsg.PrimitiveType.STRING, (uint)3252440, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("racInstanceId", XmlManagedMsg.PrimitiveType.UINT64, (uint)11491268, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("databaseID", XmlManagedMsg.PrimitiveType.STRING, (uint)11184086, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("pseudoClientId", XmlManagedMsg.PrimitiveType.UINT64, (uint)14417444, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("instanceList", XmlManagedMsg.PrimitiveType.LIST, (uint)288467, true, false));
+        temp.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING, 10668710, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("markedNew", XmlManagedMsg.PrimitiveType.BOOL, 5250516, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("dbUniqueName", XmlManagedMsg.PrimitiveType.STRING, 1183002, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("dbType", XmlManagedMsg.PrimitiveType.STRING, 3252440, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("racInstanceId", XmlManagedMsg.PrimitiveType.UINT64, 11491268, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("databaseID", XmlManagedMsg.PrimitiveType.STRING, 11184086, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("pseudoClientId", XmlManagedMsg.PrimitiveType.UINT64, 14417444, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("instanceList", XmlManagedMsg.PrimitiveType.LIST, 288467, true, false));
                 return temp;
         }
 

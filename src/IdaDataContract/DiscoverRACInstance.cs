@@ -384,7 +384,7 @@ default:
                     {
                         if (fieldId == 340160)
                         {
-                             return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, (uint)340160, false, false);
+                             return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, 340160, false, false);
                         }
                         return null;
                     }
@@ -392,7 +392,7 @@ default:
                     {
                         if (fieldId == 15129551)
                         {
-                             return new XmlManagedMsg.Fdef("osUser", XmlManagedMsg.PrimitiveType.STRING, (uint)15129551, false, false);
+                             return new XmlManagedMsg.Fdef("osUser", XmlManagedMsg.PrimitiveType.STRING, 15129551, false, false);
                         }
                         return null;
                     }
@@ -400,7 +400,7 @@ default:
                     {
                         if (fieldId == 16513222)
                         {
-                             return new XmlManagedMsg.Fdef("runState", XmlManagedMsg.PrimitiveType.BOOL, (uint)16513222, false, false);
+                             return new XmlManagedMsg.Fdef("runState", XmlManagedMsg.PrimitiveType.BOOL, 16513222, false, false);
                         }
                         return null;
                     }
@@ -408,11 +408,11 @@ default:
                     {
                         if (fieldId == 15584173)
                         {
-                             return new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.STRING, (uint)15584173, false, false);
+                             return new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.STRING, 15584173, false, false);
                         }
                         else if ((fieldId == 11106173))
                         {
-                             return new XmlManagedMsg.Fdef("oracleHome", XmlManagedMsg.PrimitiveType.STRING, (uint)11106173, false, false);
+                             return new XmlManagedMsg.Fdef("oracleHome", XmlManagedMsg.PrimitiveType.STRING, 11106173, false, false);
                         }
                         return null;
                     }
@@ -420,7 +420,7 @@ default:
                     {
                         if (fieldId == 11732214)
                         {
-                             return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, (uint)11732214, false, false);
+                             return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);
                         }
                         return null;
                     }
@@ -435,12 +435,12 @@ default:
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()    {
   System.Collections.Generic.List<XmlManagedMsg.Fdef> temp = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        temp.Add(new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.STRING, (uint)15584173, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("oracleHome", XmlManagedMsg.PrimitiveType.STRING, (uint)11106173, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, (uint)340160, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, (uint)11732214, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("osUser", XmlManagedMsg.PrimitiveType.STRING, (uint)15129551, false, false));
-        temp.Add(new XmlManagedMsg.Fdef("runState", XmlManagedMsg.PrimitiveType.BOOL, (uint)16513222, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("nodeName", XmlManagedMsg.PrimitiveType.STRING, 15584173, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("oracleHome", XmlManagedMsg.PrimitiveType.STRING, 11106173, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.STRING, 340160, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("osUser", XmlManagedMsg.PrimitiveType.STRING, 15129551, false, false));
+        temp.Add(new XmlManagedMsg.Fdef("runState", XmlManagedMsg.PrimitiveType.BOOL, 16513222, false, false));
                 return temp;
         }
 

@@ -2,7 +2,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="Ida_DiskLimits")]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DiskLimits : XmlManagedMsg.CSMessageBase {
+    public class DiskLimits : CSMessageBase {
         private int maxDataDiskCountField;
         /// <summary>
         /// The flag is false until the property setter runs. It is a public field, so outside code

@@ -123,10 +123,10 @@ namespace IdaDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 9922530) { return new Fdef("enableTableTracking", (PrimitiveType)11, 9922530u, false, false); }
+                    if (fieldId == 9922530) { return new Fdef("enableTableTracking", (PrimitiveType)11, 9922530, false, false); }
                     break;
                 case 6:
-                    if (fieldId == 3749116) { return new Fdef("enableContentIndex", (PrimitiveType)11, 3749116u, false, false); }
+                    if (fieldId == 3749116) { return new Fdef("enableContentIndex", (PrimitiveType)11, 3749116, false, false); }
                     break;
             }
             return null;
@@ -138,8 +138,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> lstFields = new System.Collections.Generic.List<Fdef>();
-            lstFields.Add(new Fdef("enableContentIndex", (PrimitiveType)11, 3749116u, false, false));
-            lstFields.Add(new Fdef("enableTableTracking", (PrimitiveType)11, 9922530u, false, false));
+            lstFields.Add(new Fdef("enableContentIndex", (PrimitiveType)11, 3749116, false, false));
+            lstFields.Add(new Fdef("enableTableTracking", (PrimitiveType)11, 9922530, false, false));
             return lstFields;
         }
 

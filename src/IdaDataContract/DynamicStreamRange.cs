@@ -121,13 +121,13 @@ namespace IdaDataContract {
 	 case 2:
 	  if (fieldId==15893342)
 	  {
-		return new XmlManagedMsg.Fdef("maxMailboxes", XmlManagedMsg.PrimitiveType.IDAINT, 15893342U, false, false);
+		return new XmlManagedMsg.Fdef("maxMailboxes", XmlManagedMsg.PrimitiveType.IDAINT, 15893342, false, false);
 	  }
 	  break;
 	 case 5:
 	  if (fieldId==12757645)
 	  {
-		return new XmlManagedMsg.Fdef("numStreams", XmlManagedMsg.PrimitiveType.IDAINT, 12757645U, false, false);
+		return new XmlManagedMsg.Fdef("numStreams", XmlManagedMsg.PrimitiveType.IDAINT, 12757645, false, false);
 	  }
 	  break;
 	 }
@@ -136,8 +136,8 @@ namespace IdaDataContract {
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 	 System.Collections.Generic.List<XmlManagedMsg.Fdef> fdl=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-	 fdl.Add(new XmlManagedMsg.Fdef("maxMailboxes", XmlManagedMsg.PrimitiveType.IDAINT, 15893342U, false, false));
-	 fdl.Add(new XmlManagedMsg.Fdef("numStreams", XmlManagedMsg.PrimitiveType.IDAINT, 12757645U, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("maxMailboxes", XmlManagedMsg.PrimitiveType.IDAINT, 15893342, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("numStreams", XmlManagedMsg.PrimitiveType.IDAINT, 12757645, false, false));
 	 return fdl;
 	}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -34,7 +34,7 @@ namespace IdaDataContract {
 
 		private EmailFolderFilter excludeMessageClassFilterField;
 
-		private EmailCleanupAdditionalSettings additionalSettingsField;
+		private CalviTec.EmailCleanupAdditionalSettings additionalSettingsField;
 
 		private bool processOldestEmailsFirstField;
 
@@ -307,7 +307,7 @@ namespace IdaDataContract {
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[DataMemberAttribute()]
-		public EmailCleanupAdditionalSettings additionalSettings {
+		public CalviTec.EmailCleanupAdditionalSettings additionalSettings {
 			get {
 				return this.additionalSettingsField;
 			}
@@ -979,7 +979,7 @@ namespace IdaDataContract {
 						// is not stored, and the return is false.
 						if(additionalSettings == null)
 						{
-							fieldValue = new IdaDataContract.EmailCleanupAdditionalSettings();
+							fieldValue = new CalviTec.EmailCleanupAdditionalSettings();
 				
 							return false;
 						}		
@@ -1200,7 +1200,7 @@ namespace IdaDataContract {
 					}
 					
 					if(fieldId == 3342698) {
-						this.additionalSettings=(IdaDataContract.EmailCleanupAdditionalSettings)fieldValue;
+						this.additionalSettings=(CalviTec.EmailCleanupAdditionalSettings)fieldValue;
 					}
 					
 					if(fieldId == 10892878) {

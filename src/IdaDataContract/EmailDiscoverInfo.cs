@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using Ipc.Msg;
 using System.Runtime.Serialization;
 
 namespace IdaDataContract

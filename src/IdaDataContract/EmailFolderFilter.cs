@@ -1,6 +1,5 @@
 using System.Xml;
 using System.Collections.Generic;
-using XmlManagedMsg = FrameworkCS.XmlManagedMsg;
 
 namespace IdaDataContract {
     #pragma warning disable 1591

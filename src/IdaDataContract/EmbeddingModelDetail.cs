@@ -394,9 +394,9 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 13120441:
-                            return new Fdef("credentialAssocId", PrimitiveType.Int,(uint)13120441,false,false);
+                            return new Fdef("credentialAssocId", PrimitiveType.Int,13120441,false,false);
                         case 15994521:
-                            return new Fdef("chunkOverlaps", PrimitiveType.Int,(uint)15994521,false,false);
+                            return new Fdef("chunkOverlaps", PrimitiveType.Int,15994521,false,false);
 
                         default: 
                             return null;
@@ -406,9 +406,9 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 2436436:
-                            return new Fdef("modelName", PrimitiveType.WString,(uint)2436436,false,false);
+                            return new Fdef("modelName", PrimitiveType.WString,2436436,false,false);
                         case 16177946:
-                            return new Fdef("credentialEntity", PrimitiveType.Object,(uint)16177946,false,false);
+                            return new Fdef("credentialEntity", PrimitiveType.Object,16177946,false,false);
                         default: 
                             return null;
                     }
@@ -417,7 +417,7 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 15366158:
-                            return new Fdef("chunkSize", PrimitiveType.Int,(uint)15366158,false,false);
+                            return new Fdef("chunkSize", PrimitiveType.Int,15366158,false,false);
 
                         default: 
                             return null;
@@ -427,9 +427,9 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 462909:
-                            return new Fdef("modelDimension", PrimitiveType.Int,(uint)462909,false,false);
+                            return new Fdef("modelDimension", PrimitiveType.Int,462909,false,false);
                         case 2638339:
-                            return new Fdef("modelType", PrimitiveType.Enum,(uint)2638339,false,true);
+                            return new Fdef("modelType", PrimitiveType.Enum,2638339,false,true);
                         default: 
                             return null;
                     }
@@ -444,13 +444,13 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefList = new List<Fdef>();
-            fieldDefList.Add(new Fdef("modelName", PrimitiveType.WString,(uint)2436436,false,false));
-            fieldDefList.Add(new Fdef("credentialAssocId", PrimitiveType.Int,(uint)13120441,false,false));
-            fieldDefList.Add(new Fdef("chunkSize", PrimitiveType.Int,(uint)15366158,false,false));
-            fieldDefList.Add(new Fdef("modelDimension", PrimitiveType.Int,(uint)462909,false,false));
-            fieldDefList.Add(new Fdef("modelType", PrimitiveType.Enum,(uint)2638339,false,true));
-            fieldDefList.Add(new Fdef("chunkOverlaps", PrimitiveType.Int,(uint)15994521,false,false));
-            fieldDefList.Add(new Fdef("credentialEntity", PrimitiveType.Object,(uint)16177946,false,false));
+            fieldDefList.Add(new Fdef("modelName", PrimitiveType.WString,2436436,false,false));
+            fieldDefList.Add(new Fdef("credentialAssocId", PrimitiveType.Int,13120441,false,false));
+            fieldDefList.Add(new Fdef("chunkSize", PrimitiveType.Int,15366158,false,false));
+            fieldDefList.Add(new Fdef("modelDimension", PrimitiveType.Int,462909,false,false));
+            fieldDefList.Add(new Fdef("modelType", PrimitiveType.Enum,2638339,false,true));
+            fieldDefList.Add(new Fdef("chunkOverlaps", PrimitiveType.Int,15994521,false,false));
+            fieldDefList.Add(new Fdef("credentialEntity", PrimitiveType.Object,16177946,false,false));
             return fieldDefList;
         }
 

@@ -220,21 +220,21 @@ namespace IdaDataContract
             // Ida_EncryptionOption.encryptionKey
             if (fieldId == 14107612)
             {
-              return new Fdef("encryptionKey",(PrimitiveType) (8), (uint) 14107612, false, false);
+              return new Fdef("encryptionKey",(PrimitiveType) (8), 14107612, false, false);
             }
             return null;
           case 3:
             // Ida_EncryptionOption.encryptionKeyName
             if (fieldId == 12510343)
             {
-              return new Fdef("encryptionKeyName",(PrimitiveType) (8), (uint) 12510343, false, false);
+              return new Fdef("encryptionKeyName",(PrimitiveType) (8), 12510343, false, false);
             }
             return null;
           case 8:
             // Ida_EncryptionOption.isEncrypted
             if (fieldId == 7175098)
             {
-              return new Fdef("isEncrypted",(PrimitiveType) (11), (uint) 7175098, false, false);
+              return new Fdef("isEncrypted",(PrimitiveType) (11), 7175098, false, false);
             }
             return null;
           default:
@@ -245,9 +245,9 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
           List<Fdef> fields = new List<Fdef>(3);
-          fields.Add(new Fdef("isEncrypted",(PrimitiveType) (11), (uint) 7175098, false, false));
-          fields.Add(new Fdef("encryptionKeyName",(PrimitiveType) (8), (uint) 12510343, false, false));
-          fields.Add(new Fdef("encryptionKey",(PrimitiveType) (8), (uint) 14107612, false, false));
+          fields.Add(new Fdef("isEncrypted",(PrimitiveType) (11), 7175098, false, false));
+          fields.Add(new Fdef("encryptionKeyName",(PrimitiveType) (8), 12510343, false, false));
+          fields.Add(new Fdef("encryptionKey",(PrimitiveType) (8), 14107612, false, false));
           return fields;
         }
 

@@ -184,13 +184,13 @@ namespace IdaDataContract
                 case 1:
                     if ((fieldId == 12006521))
                     {
-                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Class, 12006521u, true, false);
+                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Class, 12006521, true, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 14483979))
                     {
-                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Class, 14483979u, false, false);
+                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Class, 14483979, false, false);
                     }
                     break;
             }
@@ -204,8 +204,8 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Class, 14483979u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Class, 12006521u, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Class, 14483979, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.Class, 12006521, true, false));
             return fList;
         }
 

@@ -305,9 +305,9 @@ namespace IdaDataContract
                     break;
                 case 3: 
                     if (fieldId == 15468243) { 
-                        // The enum is described as a String with an extra true flag. The other
+                        // The enum is described with an extra true flag. The other
                         // fields pass no such flag.
-                        return new Fdef("extractionPolicyType", PrimitiveType.String, 15468243, false, true);
+                        return new Fdef("extractionPolicyType", PrimitiveType.Enum, 15468243, false, true);
                     } 
                     break;
                 case 4: 
@@ -338,7 +338,7 @@ namespace IdaDataContract
             List<Fdef> allFields = new List<Fdef>();
             allFields.Add( new Fdef("copyPrecedence", PrimitiveType.Int32, 12336991, false));
             allFields.Add( new Fdef("pushCategoriesOnly", PrimitiveType.Boolean, 4878754, false));
-            allFields.Add( new Fdef("extractionPolicyType", PrimitiveType.String, 15468243, false, true));
+            allFields.Add( new Fdef("extractionPolicyType", PrimitiveType.Enum, 15468243, false, true));
             allFields.Add( new Fdef("extractionPolicy", PrimitiveType.CSMsg, 12232697, false));
             allFields.Add( new Fdef("filters", PrimitiveType.CSMsg, 1090555, false));
             return allFields;

@@ -12,7 +12,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("Ida_ExchangeDatabaseInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ExchangeDatabaseInfo : XmlManagedMsg.CSMessageBase
+    public class ExchangeDatabaseInfo : CSMessageBase
     {
         private long mailboxCountField;
         
@@ -330,7 +330,7 @@ namespace IdaDataContract {
         
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("ExchangeDatabaseInfo", "IdaDataContract", ((uint)(382709420)));
+            return new XmlManagedMsg.Cdef("ExchangeDatabaseInfo", "IdaDataContract", 382709420);
         }
         
         /// <summary>
@@ -488,27 +488,27 @@ namespace IdaDataContract {
         {
             switch (fieldId) {
                 case 16394427:
-                    return new XmlManagedMsg.Fdef("mailboxCount", XmlManagedMsg.PrimitiveType.pt_int64, ((uint)(16394427)), false, false);
+                    return new XmlManagedMsg.Fdef("mailboxCount", XmlManagedMsg.PrimitiveType.pt_int64, 16394427, false, false);
                 case 10668710:
-                    return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.pt_string, ((uint)(10668710)), false, false);
+                    return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.pt_string, 10668710, false, false);
                 case 2197813:
-                    return new XmlManagedMsg.Fdef("exchangeVersion", XmlManagedMsg.PrimitiveType.pt_enum, ((uint)(2197813)), false, true);
+                    return new XmlManagedMsg.Fdef("exchangeVersion", XmlManagedMsg.PrimitiveType.pt_enum, 2197813, false, true);
                 case 15156290:
-                    return new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.pt_bool, ((uint)(15156290)), false, false);
+                    return new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.pt_bool, 15156290, false, false);
                 case 3296743:
-                    return new XmlManagedMsg.Fdef("categoryNumber", XmlManagedMsg.PrimitiveType.pt_int32, ((uint)(3296743)), false, false);
+                    return new XmlManagedMsg.Fdef("categoryNumber", XmlManagedMsg.PrimitiveType.pt_int32, 3296743, false, false);
                 case 3777196:
-                    return new XmlManagedMsg.Fdef("associationName", XmlManagedMsg.PrimitiveType.pt_string, ((uint)(3777196)), false, false);
+                    return new XmlManagedMsg.Fdef("associationName", XmlManagedMsg.PrimitiveType.pt_string, 3777196, false, false);
                 case 7460102:
-                    return new XmlManagedMsg.Fdef("associated", XmlManagedMsg.PrimitiveType.pt_bool, ((uint)(7460102)), false, false);
+                    return new XmlManagedMsg.Fdef("associated", XmlManagedMsg.PrimitiveType.pt_bool, 7460102, false, false);
                 case 7199338:
-                    return new XmlManagedMsg.Fdef("categoryQuery", XmlManagedMsg.PrimitiveType.pt_class, ((uint)(7199338)), false, false);
+                    return new XmlManagedMsg.Fdef("categoryQuery", XmlManagedMsg.PrimitiveType.pt_class, 7199338, false, false);
                 case 3979099:
-                    return new XmlManagedMsg.Fdef("associationType", XmlManagedMsg.PrimitiveType.pt_enum, ((uint)(3979099)), false, true);
+                    return new XmlManagedMsg.Fdef("associationType", XmlManagedMsg.PrimitiveType.pt_enum, 3979099, false, true);
                 case 14640852:
-                    return new XmlManagedMsg.Fdef("categoryUpdateTime", XmlManagedMsg.PrimitiveType.pt_class, ((uint)(14640852)), false, false);
+                    return new XmlManagedMsg.Fdef("categoryUpdateTime", XmlManagedMsg.PrimitiveType.pt_class, 14640852, false, false);
                 case 9978694:
-                    return new XmlManagedMsg.Fdef("exchangeServer", XmlManagedMsg.PrimitiveType.pt_string, ((uint)(9978694)), false, false);
+                    return new XmlManagedMsg.Fdef("exchangeServer", XmlManagedMsg.PrimitiveType.pt_string, 9978694, false, false);
             }
             return null;
         }
@@ -521,17 +521,17 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefinitinos = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("mailboxCount", XmlManagedMsg.PrimitiveType.pt_int64, ((uint)(16394427)), false, false));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.pt_string, ((uint)(10668710)), false, false));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("exchangeVersion", XmlManagedMsg.PrimitiveType.pt_enum, ((uint)(2197813)), false, true));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.pt_bool, ((uint)(15156290)), false, false));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("categoryNumber", XmlManagedMsg.PrimitiveType.pt_int32, ((uint)(3296743)), false, false));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("associationName", XmlManagedMsg.PrimitiveType.pt_string, ((uint)(3777196)), false, false));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("associated", XmlManagedMsg.PrimitiveType.pt_bool, ((uint)(7460102)), false, false));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("associationType", XmlManagedMsg.PrimitiveType.pt_enum, ((uint)(3979099)), false, true));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("exchangeServer", XmlManagedMsg.PrimitiveType.pt_string, ((uint)(9978694)), false, false));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("categoryQuery", XmlManagedMsg.PrimitiveType.pt_class, ((uint)(7199338)), false, false));
-            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("categoryUpdateTime", XmlManagedMsg.PrimitiveType.pt_class, ((uint)(14640852)), false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("mailboxCount", XmlManagedMsg.PrimitiveType.pt_int64, 16394427, false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.pt_string, 10668710, false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("exchangeVersion", XmlManagedMsg.PrimitiveType.pt_enum, 2197813, false, true));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("discoveryInProgress", XmlManagedMsg.PrimitiveType.pt_bool, 15156290, false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("categoryNumber", XmlManagedMsg.PrimitiveType.pt_int32, 3296743, false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("associationName", XmlManagedMsg.PrimitiveType.pt_string, 3777196, false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("associated", XmlManagedMsg.PrimitiveType.pt_bool, 7460102, false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("associationType", XmlManagedMsg.PrimitiveType.pt_enum, 3979099, false, true));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("exchangeServer", XmlManagedMsg.PrimitiveType.pt_string, 9978694, false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("categoryQuery", XmlManagedMsg.PrimitiveType.pt_class, 7199338, false, false));
+            fieldDefinitinos.Add(new XmlManagedMsg.Fdef("categoryUpdateTime", XmlManagedMsg.PrimitiveType.pt_class, 14640852, false, false));
             return fieldDefinitinos;
         }
         

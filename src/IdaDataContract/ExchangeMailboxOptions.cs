@@ -199,25 +199,25 @@ namespace IdaDataContract {
 	 case 2:
 	  if (fieldId==8195562)
 	  {
-		return new XmlManagedMsg.Fdef("completeJobOnSourceError", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 8195562U, false, false);
+		return new XmlManagedMsg.Fdef("completeJobOnSourceError", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 8195562, false, false);
 	  }
 	  break;
 	 case 3:
 	  if (fieldId==1455493)
 	  {
-		return new XmlManagedMsg.Fdef("jobMessagesProtected", XmlManagedMsg.PrimitiveType.IDAINT, 1455493U, false, false);
+		return new XmlManagedMsg.Fdef("jobMessagesProtected", XmlManagedMsg.PrimitiveType.IDAINT, 1455493, false, false);
 	  }
 	  break;
 	 case 7:
 	  if (fieldId==516057)
 	  {
-		return new XmlManagedMsg.Fdef("jobHoursRun", XmlManagedMsg.PrimitiveType.IDAINT, 516057U, false, false);
+		return new XmlManagedMsg.Fdef("jobHoursRun", XmlManagedMsg.PrimitiveType.IDAINT, 516057, false, false);
 	  }
 	  break;
 	 case 9:
 	  if (fieldId==12603919)
 	  {
-		return new XmlManagedMsg.Fdef("saveConversationMetaData", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 12603919U, false, false);
+		return new XmlManagedMsg.Fdef("saveConversationMetaData", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 12603919, false, false);
 	  }
 	  break;
 	 }
@@ -229,10 +229,10 @@ namespace IdaDataContract {
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 	 System.Collections.Generic.List<XmlManagedMsg.Fdef> fdl=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-	 fdl.Add(new XmlManagedMsg.Fdef("jobMessagesProtected", XmlManagedMsg.PrimitiveType.IDAINT, 1455493U, false, false));
-	 fdl.Add(new XmlManagedMsg.Fdef("completeJobOnSourceError", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 8195562U, false, false));
-	 fdl.Add(new XmlManagedMsg.Fdef("jobHoursRun", XmlManagedMsg.PrimitiveType.IDAINT, 516057U, false, false));
-	 fdl.Add(new XmlManagedMsg.Fdef("saveConversationMetaData", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 12603919U, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("jobMessagesProtected", XmlManagedMsg.PrimitiveType.IDAINT, 1455493, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("completeJobOnSourceError", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 8195562, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("jobHoursRun", XmlManagedMsg.PrimitiveType.IDAINT, 516057, false, false));
+	 fdl.Add(new XmlManagedMsg.Fdef("saveConversationMetaData", XmlManagedMsg.PrimitiveType.IDABOOLEAN, 12603919, false, false));
 	 return fdl;
 	}
 	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -8,7 +8,7 @@ namespace IdaDataContract
     [System.Xml.Serialization.XmlRootAttribute("Ida_FKTableConstraint", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute]    
-    public class FKTableConstraint : XmlManagedMsg.CSMessageBase {
+    public class FKTableConstraint : CSMessageBase {
         
         private string consraintNameField;
         

@@ -33,7 +33,7 @@ namespace IdaDataContract {
         
         public bool impersonateUserFieldSpecified = false;
         
-        private UserImpersonationType impersonationTypeField;
+        private AppDataContract.UserImpersonationType impersonationTypeField;
         
         public bool impersonationTypeFieldSpecified = false;
         
@@ -154,7 +154,7 @@ namespace IdaDataContract {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public UserImpersonationType impersonationType {
+        public AppDataContract.UserImpersonationType impersonationType {
             get {
                 return this.impersonationTypeField;
             }
@@ -292,7 +292,7 @@ namespace IdaDataContract {
                     break;
                 case ((int)(2725494 % 10)):
                     if ((fieldId == 2725494)) {
-                        this.impersonationType = ((UserImpersonationType)(fieldValue));
+                        this.impersonationType = ((AppDataContract.UserImpersonationType)(fieldValue));
                     }
                     break;
             }

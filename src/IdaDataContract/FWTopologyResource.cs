@@ -376,39 +376,39 @@ namespace IdaDataContract
                         // The single nested object is described with PrimitiveType.ReferenceList,
                         // like the lists are, but its fourth argument is false. In this class that
                         // argument is true only for the List-typed fields.
-                        return new XmlManagedMsg.Fdef("entity", PrimitiveType.ReferenceList, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("entity", PrimitiveType.ReferenceList, fieldId, false, false);
                     }
                     else if (fieldId == 3552281)
                     {
-                        return new XmlManagedMsg.Fdef("tags", PrimitiveType.ReferenceList, (uint)fieldId, true, false);
+                        return new XmlManagedMsg.Fdef("tags", PrimitiveType.ReferenceList, fieldId, true, false);
                     }
                     break;
 
                 case 7:
                     if (fieldId == 4667127)
                     {
-                        return new XmlManagedMsg.Fdef("serverGroups", PrimitiveType.ReferenceList, (uint)fieldId, true, false);
+                        return new XmlManagedMsg.Fdef("serverGroups", PrimitiveType.ReferenceList, fieldId, true, false);
                     }
                     else if (fieldId == 6476177)
                     {
-                        return new XmlManagedMsg.Fdef("resourceEntity", PrimitiveType.ReferenceList, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("resourceEntity", PrimitiveType.ReferenceList, fieldId, false, false);
                     }
                     else if (fieldId == 4039097)
                     {
                         // systemCreated is the only Bool field in this class, and it is reported
                         // with its own primitive type.
-                        return new XmlManagedMsg.Fdef("systemCreated", PrimitiveType.Bool, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("systemCreated", PrimitiveType.Bool, fieldId, false, false);
                     }
                     else if (fieldId == 16024047)
                     {
-                        return new XmlManagedMsg.Fdef("resourceEntities", PrimitiveType.ReferenceList, (uint)fieldId, true, false);
+                        return new XmlManagedMsg.Fdef("resourceEntities", PrimitiveType.ReferenceList, fieldId, true, false);
                     }
                     break;
 
                 case 9:
                     if (fieldId == 14480969)
                     {
-                        return new XmlManagedMsg.Fdef("topologyType", PrimitiveType.Int32, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("topologyType", PrimitiveType.Int32, fieldId, false, false);
                     }
                     break;
             }
@@ -422,13 +422,13 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("systemCreated", PrimitiveType.Bool, 4039097u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("topologyType", PrimitiveType.Int32, 14480969u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serverGroups", PrimitiveType.ReferenceList, 4667127u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("resourceEntity", PrimitiveType.ReferenceList, 6476177u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("resourceEntities", PrimitiveType.ReferenceList, 16024047u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("entity", PrimitiveType.ReferenceList, 10347491u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tags", PrimitiveType.ReferenceList, 3552281u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("systemCreated", PrimitiveType.Bool, 4039097, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("topologyType", PrimitiveType.Int32, 14480969, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serverGroups", PrimitiveType.ReferenceList, 4667127, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("resourceEntity", PrimitiveType.ReferenceList, 6476177, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resourceEntities", PrimitiveType.ReferenceList, 16024047, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("entity", PrimitiveType.ReferenceList, 10347491, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tags", PrimitiveType.ReferenceList, 3552281, true, false));
             return fields;
         }
 

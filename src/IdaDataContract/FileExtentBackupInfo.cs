@@ -266,22 +266,22 @@ namespace IdaDataContract
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 1388971) {
-                        return new XmlManagedMsg.Fdef("mapExtentTables", XmlManagedMsg.PrimitiveType.OBJECT, 1388971u, true, false);
+                        return new XmlManagedMsg.Fdef("mapExtentTables", XmlManagedMsg.PrimitiveType.OBJECT, 1388971, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 5601934) {
-                        return new XmlManagedMsg.Fdef("containerCollectFiles", XmlManagedMsg.PrimitiveType.INT, 5601934u, true, false);
+                        return new XmlManagedMsg.Fdef("containerCollectFiles", XmlManagedMsg.PrimitiveType.INT, 5601934, true, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 14890935) {
-                        return new XmlManagedMsg.Fdef("extentCollectFiles", XmlManagedMsg.PrimitiveType.INT, 14890935u, true, false);
+                        return new XmlManagedMsg.Fdef("extentCollectFiles", XmlManagedMsg.PrimitiveType.INT, 14890935, true, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 872868) {
-                        return new XmlManagedMsg.Fdef("rackAwareAppData", XmlManagedMsg.PrimitiveType.OBJECT, 872868u, false, false);
+                        return new XmlManagedMsg.Fdef("rackAwareAppData", XmlManagedMsg.PrimitiveType.OBJECT, 872868, false, false);
                     }
                     break;
             }
@@ -294,10 +294,10 @@ namespace IdaDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("extentCollectFiles", XmlManagedMsg.PrimitiveType.INT, 14890935u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("rackAwareAppData", XmlManagedMsg.PrimitiveType.OBJECT, 872868u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("containerCollectFiles", XmlManagedMsg.PrimitiveType.INT, 5601934u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("mapExtentTables", XmlManagedMsg.PrimitiveType.OBJECT, 1388971u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("extentCollectFiles", XmlManagedMsg.PrimitiveType.INT, 14890935, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("rackAwareAppData", XmlManagedMsg.PrimitiveType.OBJECT, 872868, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("containerCollectFiles", XmlManagedMsg.PrimitiveType.INT, 5601934, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("mapExtentTables", XmlManagedMsg.PrimitiveType.OBJECT, 1388971, true, false));
             return fields;
         }
 

@@ -218,13 +218,13 @@ namespace IdaDataContract
                 case 8:
                     if (fieldId == 15666948)
                     {
-                        return new Fdef("fileAsExtentsBackupEnabled", PrimitiveType.Boolean, 15666948u, false, false);
+                        return new Fdef("fileAsExtentsBackupEnabled", PrimitiveType.Boolean, 15666948, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 5179219)
                     {
-                        return new Fdef("fileExtentSlabs", PrimitiveType.String, 5179219u, false, false);
+                        return new Fdef("fileExtentSlabs", PrimitiveType.String, 5179219, false, false);
                     }
                     break;
             }
@@ -240,8 +240,8 @@ namespace IdaDataContract
             List<Fdef> astr = new List<Fdef>();
 
             // Entries follow the declaration order of the properties.
-            astr.Add(new Fdef("fileAsExtentsBackupEnabled", PrimitiveType.Boolean, 15666948u, false, false));
-            astr.Add(new Fdef("fileExtentSlabs", PrimitiveType.String, 5179219u, false, false));
+            astr.Add(new Fdef("fileAsExtentsBackupEnabled", PrimitiveType.Boolean, 15666948, false, false));
+            astr.Add(new Fdef("fileExtentSlabs", PrimitiveType.String, 5179219, false, false));
 
             return astr;
         }

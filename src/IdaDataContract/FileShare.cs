@@ -11,7 +11,7 @@ namespace IdaDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_FileShare", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FileShare : XmlManagedMsg.CSMessageBase
+    public class FileShare : CSMessageBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]

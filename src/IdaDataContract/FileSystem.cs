@@ -1006,92 +1006,92 @@ namespace IdaDataContract {
                 case 0:
                     if ((fieldId == 8326650U)) {
                         // The fourth argument is true only for the list fields in this class.
-                        return new Fdef("freeSpace", PrimitiveType.PrimFloat64, 8326650U, false, false);
+                        return new Fdef("freeSpace", PrimitiveType.PrimFloat64, 8326650, false, false);
                     }
                     if ((fieldId == 13123740U)) {
-                        return new Fdef("vStgPoolNames", PrimitiveType.PrimString, 13123740U, true, false);
+                        return new Fdef("vStgPoolNames", PrimitiveType.PrimString, 13123740, true, false);
                     }
                     if ((fieldId == 478800U)) {
-                        return new Fdef("reservefld2", PrimitiveType.PrimInt32, 478800U, false, false);
+                        return new Fdef("reservefld2", PrimitiveType.PrimInt32, 478800, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 10258921U)) {
-                        return new Fdef("createTime", PrimitiveType.PrimString, 10258921U, false, false);
+                        return new Fdef("createTime", PrimitiveType.PrimString, 10258921, false, false);
                     }
                     if ((fieldId == 478801U)) {
-                        return new Fdef("reservefld3", PrimitiveType.PrimInt32, 478801U, false, false);
+                        return new Fdef("reservefld3", PrimitiveType.PrimInt32, 478801, false, false);
                     }
                     if ((fieldId == 3810061U)) {
                         // The declared type is PrimInt64, while the property is ulong.
-                        return new Fdef("filesTotal", PrimitiveType.PrimInt64, 3810061U, false, false);
+                        return new Fdef("filesTotal", PrimitiveType.PrimInt64, 3810061, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 478802U)) {
-                        return new Fdef("reservefld4", PrimitiveType.PrimInt32, 478802U, false, false);
+                        return new Fdef("reservefld4", PrimitiveType.PrimInt32, 478802, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 7208143U)) {
-                        return new Fdef("reservefldstr", PrimitiveType.PrimString, 7208143U, false, false);
+                        return new Fdef("reservefldstr", PrimitiveType.PrimString, 7208143, false, false);
                     }
                     if ((fieldId == 11395913U)) {
-                        return new Fdef("usedSpace", PrimitiveType.PrimFloat64, 11395913U, false, false);
+                        return new Fdef("usedSpace", PrimitiveType.PrimFloat64, 11395913, false, false);
                     }
                     if ((fieldId == 9891173U)) {
-                        return new Fdef("totalSize", PrimitiveType.PrimFloat64, 9891173U, false, false);
+                        return new Fdef("totalSize", PrimitiveType.PrimFloat64, 9891173, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 9897684U)) {
-                        return new Fdef("filesUsed", PrimitiveType.PrimInt64, 9897684U, false, false);
+                        return new Fdef("filesUsed", PrimitiveType.PrimInt64, 9897684, false, false);
                     }
                     if ((fieldId == 7962014U)) {
-                        return new Fdef("sName", PrimitiveType.PrimString, 7962014U, false, false);
+                        return new Fdef("sName", PrimitiveType.PrimString, 7962014, false, false);
                     }
                     if ((fieldId == 7529644U)) {
-                        return new Fdef("uniqueID", PrimitiveType.PrimString, 7529644U, false, false);
+                        return new Fdef("uniqueID", PrimitiveType.PrimString, 7529644, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 7633145U)) {
                         // List element types are PrimitiveType.Message for the NFSInfo, CIFSInfo
                         // and Lun lists, and PrimString for the pool names.
-                        return new Fdef("nfsList", PrimitiveType.Message, 7633145U, true, false);
+                        return new Fdef("nfsList", PrimitiveType.Message, 7633145, true, false);
                     }
                     if ((fieldId == 633585U)) {
-                        return new Fdef("cifsList", PrimitiveType.Message, 633585U, true, false);
+                        return new Fdef("cifsList", PrimitiveType.Message, 633585, true, false);
                     }
                     if ((fieldId == 3355U)) {
-                        return new Fdef("id", PrimitiveType.PrimInt32, 3355U, false, false);
+                        return new Fdef("id", PrimitiveType.PrimInt32, 3355, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 13076996U)) {
-                        return new Fdef("sDataMover", PrimitiveType.PrimString, 13076996U, false, false);
+                        return new Fdef("sDataMover", PrimitiveType.PrimString, 13076996, false, false);
                     }
                     if ((fieldId == 6058806U)) {
-                        return new Fdef("updateTime", PrimitiveType.PrimString, 6058806U, false, false);
+                        return new Fdef("updateTime", PrimitiveType.PrimString, 6058806, false, false);
                     }
                     if ((fieldId == 4821026U)) {
-                        return new Fdef("totalSpace", PrimitiveType.PrimFloat64, 4821026U, false, false);
+                        return new Fdef("totalSpace", PrimitiveType.PrimFloat64, 4821026, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 8163917U)) {
-                        return new Fdef("sType", PrimitiveType.PrimString, 8163917U, false, false);
+                        return new Fdef("sType", PrimitiveType.PrimString, 8163917, false, false);
                     }
                     if ((fieldId == 13471027U)) {
-                        return new Fdef("properties", PrimitiveType.PrimString, 13471027U, false, false);
+                        return new Fdef("properties", PrimitiveType.PrimString, 13471027, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 478799U)) {
-                        return new Fdef("reservefld1", PrimitiveType.PrimInt32, 478799U, false, false);
+                        return new Fdef("reservefld1", PrimitiveType.PrimInt32, 478799, false, false);
                     }
                     if ((fieldId == 16399939U)) {
-                        return new Fdef("lunList", PrimitiveType.Message, 16399939U, true, false);
+                        return new Fdef("lunList", PrimitiveType.Message, 16399939, true, false);
                     }
                     break;
             }
@@ -1106,31 +1106,31 @@ namespace IdaDataContract {
             // list sees them in that order, not in declaration order.
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
             
-            fields.Add(new Fdef("reservefldstr", PrimitiveType.PrimString, 7208143U, false, false));
-            fields.Add(new Fdef("sDataMover", PrimitiveType.PrimString, 13076996U, false, false));
-            fields.Add(new Fdef("filesUsed", PrimitiveType.PrimInt64, 9897684U, false, false));
-            fields.Add(new Fdef("usedSpace", PrimitiveType.PrimFloat64, 11395913U, false, false));
-            fields.Add(new Fdef("freeSpace", PrimitiveType.PrimFloat64, 8326650U, false, false));
-            fields.Add(new Fdef("sName", PrimitiveType.PrimString, 7962014U, false, false));
-            fields.Add(new Fdef("reservefld1", PrimitiveType.PrimInt32, 478799U, false, false));
-            fields.Add(new Fdef("updateTime", PrimitiveType.PrimString, 6058806U, false, false));
-            fields.Add(new Fdef("totalSpace", PrimitiveType.PrimFloat64, 4821026U, false, false));
-            fields.Add(new Fdef("sType", PrimitiveType.PrimString, 8163917U, false, false));
-            fields.Add(new Fdef("totalSize", PrimitiveType.PrimFloat64, 9891173U, false, false));
-            fields.Add(new Fdef("createTime", PrimitiveType.PrimString, 10258921U, false, false));
-            fields.Add(new Fdef("reservefld4", PrimitiveType.PrimInt32, 478802U, false, false));
-            fields.Add(new Fdef("reservefld3", PrimitiveType.PrimInt32, 478801U, false, false));
-            fields.Add(new Fdef("filesTotal", PrimitiveType.PrimInt64, 3810061U, false, false));
-            fields.Add(new Fdef("reservefld2", PrimitiveType.PrimInt32, 478800U, false, false));
-            fields.Add(new Fdef("id", PrimitiveType.PrimInt32, 3355U, false, false));
-            fields.Add(new Fdef("uniqueID", PrimitiveType.PrimString, 7529644U, false, false));
-            fields.Add(new Fdef("properties", PrimitiveType.PrimString, 13471027U, false, false));
+            fields.Add(new Fdef("reservefldstr", PrimitiveType.PrimString, 7208143, false, false));
+            fields.Add(new Fdef("sDataMover", PrimitiveType.PrimString, 13076996, false, false));
+            fields.Add(new Fdef("filesUsed", PrimitiveType.PrimInt64, 9897684, false, false));
+            fields.Add(new Fdef("usedSpace", PrimitiveType.PrimFloat64, 11395913, false, false));
+            fields.Add(new Fdef("freeSpace", PrimitiveType.PrimFloat64, 8326650, false, false));
+            fields.Add(new Fdef("sName", PrimitiveType.PrimString, 7962014, false, false));
+            fields.Add(new Fdef("reservefld1", PrimitiveType.PrimInt32, 478799, false, false));
+            fields.Add(new Fdef("updateTime", PrimitiveType.PrimString, 6058806, false, false));
+            fields.Add(new Fdef("totalSpace", PrimitiveType.PrimFloat64, 4821026, false, false));
+            fields.Add(new Fdef("sType", PrimitiveType.PrimString, 8163917, false, false));
+            fields.Add(new Fdef("totalSize", PrimitiveType.PrimFloat64, 9891173, false, false));
+            fields.Add(new Fdef("createTime", PrimitiveType.PrimString, 10258921, false, false));
+            fields.Add(new Fdef("reservefld4", PrimitiveType.PrimInt32, 478802, false, false));
+            fields.Add(new Fdef("reservefld3", PrimitiveType.PrimInt32, 478801, false, false));
+            fields.Add(new Fdef("filesTotal", PrimitiveType.PrimInt64, 3810061, false, false));
+            fields.Add(new Fdef("reservefld2", PrimitiveType.PrimInt32, 478800, false, false));
+            fields.Add(new Fdef("id", PrimitiveType.PrimInt32, 3355, false, false));
+            fields.Add(new Fdef("uniqueID", PrimitiveType.PrimString, 7529644, false, false));
+            fields.Add(new Fdef("properties", PrimitiveType.PrimString, 13471027, false, false));
             
             // List fields, each flagged true as repeated.
-            fields.Add(new Fdef("nfsList", PrimitiveType.Message, 7633145U, true, false));
-            fields.Add(new Fdef("vStgPoolNames", PrimitiveType.PrimString, 13123740U, true, false));
-            fields.Add(new Fdef("cifsList", PrimitiveType.Message, 633585U, true, false));
-            fields.Add(new Fdef("lunList", PrimitiveType.Message, 16399939U, true, false));
+            fields.Add(new Fdef("nfsList", PrimitiveType.Message, 7633145, true, false));
+            fields.Add(new Fdef("vStgPoolNames", PrimitiveType.PrimString, 13123740, true, false));
+            fields.Add(new Fdef("cifsList", PrimitiveType.Message, 633585, true, false));
+            fields.Add(new Fdef("lunList", PrimitiveType.Message, 16399939, true, false));
             
             return fields;
         }

@@ -578,12 +578,12 @@ namespace IdaDataContract {
 				break;
 			case 3:
 				if (fieldId == 11270153) {  // commcellID
-					return new XmlManagedMsg.Fdef("commcellID", XmlManagedMsg.PrimitiveType.INTEGER, 11270153, false, false);
+					return new XmlManagedMsg.Fdef("commcellID", XmlManagedMsg.PrimitiveType.Long, 11270153, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 3542725) {  // SyncRefTime
-					return new XmlManagedMsg.Fdef("SyncRefTime", XmlManagedMsg.PrimitiveType.INTEGER, 3542725, false, false);
+					return new XmlManagedMsg.Fdef("SyncRefTime", XmlManagedMsg.PrimitiveType.Long, 3542725, false, false);
 				}
 				if (fieldId == 6990675) {  // shadows
 					// shadows is the only field typed as ELEMENT and the only one whose fourth
@@ -591,7 +591,7 @@ namespace IdaDataContract {
 					return new XmlManagedMsg.Fdef("shadows", XmlManagedMsg.PrimitiveType.ELEMENT, 6990675, true, false);
 				}
 				if (fieldId == 12057195) {  // applicationID
-					return new XmlManagedMsg.Fdef("applicationID", XmlManagedMsg.PrimitiveType.INTEGER, 12057195, false, false);
+					return new XmlManagedMsg.Fdef("applicationID", XmlManagedMsg.PrimitiveType.Long, 12057195, false, false);
 				}
 				break;
 			case 6:
@@ -599,28 +599,28 @@ namespace IdaDataContract {
 					return new XmlManagedMsg.Fdef("reservedString1", XmlManagedMsg.PrimitiveType.STRING, 14569976, false, false);
 				}
 				if (fieldId == 1823366) {  // previousSyncJobID
-					return new XmlManagedMsg.Fdef("previousSyncJobID", XmlManagedMsg.PrimitiveType.INTEGER, 1823366, false, false);
+					return new XmlManagedMsg.Fdef("previousSyncJobID", XmlManagedMsg.PrimitiveType.Long, 1823366, false, false);
 				}
 				if (fieldId == 13673326) {  // previousSyncRefTime
-					return new XmlManagedMsg.Fdef("previousSyncRefTime", XmlManagedMsg.PrimitiveType.INTEGER, 13673326, false, false);
+					return new XmlManagedMsg.Fdef("previousSyncRefTime", XmlManagedMsg.PrimitiveType.Long, 13673326, false, false);
 				}
 				break;
 			case 8:
 				if (fieldId == 9669878) {  // backupJobID
-					return new XmlManagedMsg.Fdef("backupJobID", XmlManagedMsg.PrimitiveType.INTEGER, 9669878, false, false);
+					return new XmlManagedMsg.Fdef("backupJobID", XmlManagedMsg.PrimitiveType.Long, 9669878, false, false);
 				}
 				if (fieldId == 10384878) {  // fullSyncJobID
-					return new XmlManagedMsg.Fdef("fullSyncJobID", XmlManagedMsg.PrimitiveType.INTEGER, 10384878, false, false);
+					return new XmlManagedMsg.Fdef("fullSyncJobID", XmlManagedMsg.PrimitiveType.Long, 10384878, false, false);
 				}
 				if (fieldId == 11964778) {  // reservedInt1
 					// reservedInt1 is described as SMALL_INTEGER because it is backed by an int.
-					// The other numeric fields are long and use INTEGER.
+					// The other numeric fields are long and use Long.
 					return new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.SMALL_INTEGER, 11964778, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 13192679) {  // replicationID
-					return new XmlManagedMsg.Fdef("replicationID", XmlManagedMsg.PrimitiveType.INTEGER, 13192679, false, false);
+					return new XmlManagedMsg.Fdef("replicationID", XmlManagedMsg.PrimitiveType.Long, 13192679, false, false);
 				}
 				break;
 		}
@@ -634,18 +634,18 @@ namespace IdaDataContract {
 	/// </summary>
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		l.Add(new XmlManagedMsg.Fdef("commcellID", XmlManagedMsg.PrimitiveType.INTEGER, 11270153, false, false));
-		l.Add(new XmlManagedMsg.Fdef("backupJobID", XmlManagedMsg.PrimitiveType.INTEGER, 9669878, false, false));
+		l.Add(new XmlManagedMsg.Fdef("commcellID", XmlManagedMsg.PrimitiveType.Long, 11270153, false, false));
+		l.Add(new XmlManagedMsg.Fdef("backupJobID", XmlManagedMsg.PrimitiveType.Long, 9669878, false, false));
 		l.Add(new XmlManagedMsg.Fdef("reservedString1", XmlManagedMsg.PrimitiveType.STRING, 14569976, false, false));
-		l.Add(new XmlManagedMsg.Fdef("replicationID", XmlManagedMsg.PrimitiveType.INTEGER, 13192679, false, false));
-		l.Add(new XmlManagedMsg.Fdef("fullSyncJobID", XmlManagedMsg.PrimitiveType.INTEGER, 10384878, false, false));
-		l.Add(new XmlManagedMsg.Fdef("SyncRefTime", XmlManagedMsg.PrimitiveType.INTEGER, 3542725, false, false));
+		l.Add(new XmlManagedMsg.Fdef("replicationID", XmlManagedMsg.PrimitiveType.Long, 13192679, false, false));
+		l.Add(new XmlManagedMsg.Fdef("fullSyncJobID", XmlManagedMsg.PrimitiveType.Long, 10384878, false, false));
+		l.Add(new XmlManagedMsg.Fdef("SyncRefTime", XmlManagedMsg.PrimitiveType.Long, 3542725, false, false));
 		l.Add(new XmlManagedMsg.Fdef("mediaagentName", XmlManagedMsg.PrimitiveType.STRING, 12539852, false, false));
 		l.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.STRING, 9483751, false, false));
-		l.Add(new XmlManagedMsg.Fdef("applicationID", XmlManagedMsg.PrimitiveType.INTEGER, 12057195, false, false));
+		l.Add(new XmlManagedMsg.Fdef("applicationID", XmlManagedMsg.PrimitiveType.Long, 12057195, false, false));
 		l.Add(new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.SMALL_INTEGER, 11964778, false, false));
-		l.Add(new XmlManagedMsg.Fdef("previousSyncJobID", XmlManagedMsg.PrimitiveType.INTEGER, 1823366, false, false));
-		l.Add(new XmlManagedMsg.Fdef("previousSyncRefTime", XmlManagedMsg.PrimitiveType.INTEGER, 13673326, false, false));
+		l.Add(new XmlManagedMsg.Fdef("previousSyncJobID", XmlManagedMsg.PrimitiveType.Long, 1823366, false, false));
+		l.Add(new XmlManagedMsg.Fdef("previousSyncRefTime", XmlManagedMsg.PrimitiveType.Long, 13673326, false, false));
 		l.Add(new XmlManagedMsg.Fdef("sourcePath", XmlManagedMsg.PrimitiveType.STRING, 12499680, false, false));
 		l.Add(new XmlManagedMsg.Fdef("shadows", XmlManagedMsg.PrimitiveType.ELEMENT, 6990675, true, false));
 		return l;

@@ -11,7 +11,7 @@ namespace IdaDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_FilesOpReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FilesOpReq : XmlManagedMsg.CSMessageBase
+    public class FilesOpReq : CSMessageBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]

@@ -363,39 +363,39 @@ namespace IdaDataContract {
             {
                 // The fourth argument is false because this is a single string value, while list
                 // fields elsewhere pass true.
-                return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.string_m, 633272u, false, false);
+                return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.string_m, 633272, false, false);
             }
             else if (fieldId == 8675040)
             {
-                return new XmlManagedMsg.Fdef("pubsubSubscription", XmlManagedMsg.PrimitiveType.string_m, 8675040u, false, false);
+                return new XmlManagedMsg.Fdef("pubsubSubscription", XmlManagedMsg.PrimitiveType.string_m, 8675040, false, false);
             }
             else if (fieldId == 8957516)
             {
-                return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.string_m, 8957516u, false, false);
+                return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.string_m, 8957516, false, false);
             }
             else if (fieldId == 6270182)
             {
-                return new XmlManagedMsg.Fdef("bigqueryTable", XmlManagedMsg.PrimitiveType.string_m, 6270182u, false, false);
+                return new XmlManagedMsg.Fdef("bigqueryTable", XmlManagedMsg.PrimitiveType.string_m, 6270182, false, false);
             }
             else if (fieldId == 4222156)
             {
-                return new XmlManagedMsg.Fdef("pubsubTopic", XmlManagedMsg.PrimitiveType.string_m, 4222156u, false, false);
+                return new XmlManagedMsg.Fdef("pubsubTopic", XmlManagedMsg.PrimitiveType.string_m, 4222156, false, false);
             }
             else if (fieldId == 15637507)
             {
-                return new XmlManagedMsg.Fdef("pubsubDlqSubscription", XmlManagedMsg.PrimitiveType.string_m, 15637507u, false, false);
+                return new XmlManagedMsg.Fdef("pubsubDlqSubscription", XmlManagedMsg.PrimitiveType.string_m, 15637507, false, false);
             }
             else if (fieldId == 12402576)
             {
-                return new XmlManagedMsg.Fdef("bigqueryDataset", XmlManagedMsg.PrimitiveType.string_m, 12402576u, false, false);
+                return new XmlManagedMsg.Fdef("bigqueryDataset", XmlManagedMsg.PrimitiveType.string_m, 12402576, false, false);
             }
             else if (fieldId == 14182342)
             {
-                return new XmlManagedMsg.Fdef("pubsubDlq", XmlManagedMsg.PrimitiveType.string_m, 14182342u, false, false);
+                return new XmlManagedMsg.Fdef("pubsubDlq", XmlManagedMsg.PrimitiveType.string_m, 14182342, false, false);
             }
             else if (fieldId == 8346368)
             {
-                return new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.string_m, 8346368u, false, false);
+                return new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.string_m, 8346368, false, false);
             }
             return null;
         }
@@ -406,15 +406,15 @@ namespace IdaDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.string_m, 633272u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("pubsubSubscription", XmlManagedMsg.PrimitiveType.string_m, 8675040u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.string_m, 8957516u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("bigqueryTable", XmlManagedMsg.PrimitiveType.string_m, 6270182u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("pubsubTopic", XmlManagedMsg.PrimitiveType.string_m, 4222156u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("pubsubDlqSubscription", XmlManagedMsg.PrimitiveType.string_m, 15637507u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("bigqueryDataset", XmlManagedMsg.PrimitiveType.string_m, 12402576u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("pubsubDlq", XmlManagedMsg.PrimitiveType.string_m, 14182342u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.string_m, 8346368u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.string_m, 633272, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("pubsubSubscription", XmlManagedMsg.PrimitiveType.string_m, 8675040, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.string_m, 8957516, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("bigqueryTable", XmlManagedMsg.PrimitiveType.string_m, 6270182, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("pubsubTopic", XmlManagedMsg.PrimitiveType.string_m, 4222156, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("pubsubDlqSubscription", XmlManagedMsg.PrimitiveType.string_m, 15637507, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("bigqueryDataset", XmlManagedMsg.PrimitiveType.string_m, 12402576, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("pubsubDlq", XmlManagedMsg.PrimitiveType.string_m, 14182342, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.string_m, 8346368, false, false));
             return ret;
         }
 

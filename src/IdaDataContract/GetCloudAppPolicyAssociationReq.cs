@@ -1,5 +1,4 @@
 using System;
-using XmlManagedMsg = DalraDex.CmdB.IdaMsg.XmlManagedMsg;
 
 namespace IdaDataContract
 {

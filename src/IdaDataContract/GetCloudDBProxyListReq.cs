@@ -1,7 +1,6 @@
 namespace IdaDataContract {
     using System.Runtime.Serialization;
     using System;
-    using IMWSBase;
     using IdaDataContract;
 
     /// <summary>

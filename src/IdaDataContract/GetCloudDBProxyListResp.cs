@@ -10,7 +10,6 @@ namespace IdaDataContract
     using System.Runtime.Serialization;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
-    using XmlManagedMsgReg = XmlManagedMsg.XmlManagedMswReg;
     
     
     /// <summary>
@@ -78,7 +77,7 @@ namespace IdaDataContract
         /// </summary>
         public override Cdef getClassDef() 
         {
-          return new Cdef("GetCloudDBProxyListResp","IdaDataContract",(uint)376384447);
+          return new Cdef("GetCloudDBProxyListResp","IdaDataContract",376384447);
         }
         /// <summary>
         /// Dispatches on the last decimal digit of the id, then checks the full id, so ids that
@@ -184,7 +183,7 @@ namespace IdaDataContract
                         {
                           // The fourth argument is true only for list fields. errorResp is a
                           // single object, so it passes false.
-                          return new Fdef("clientList",PrimitiveType.Int,(uint)11680521,true,false);
+                          return new Fdef("clientList",PrimitiveType.Int,11680521,true,false);
                         }
                         else
                         {
@@ -194,7 +193,7 @@ namespace IdaDataContract
               case 4:
                         if(fieldId == 10706424)
                         {
-                          return new Fdef("errorResp",PrimitiveType.Object,(uint)10706424,false,false);
+                          return new Fdef("errorResp",PrimitiveType.Object,10706424,false,false);
                         }
                         else
                         {
@@ -207,8 +206,8 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
              List<Fdef> vec = new List<Fdef>();
-                     vec.Add(new Fdef("clientList",PrimitiveType.Int,(uint)11680521,true,false));
-                     vec.Add(new Fdef("errorResp",PrimitiveType.Object,(uint)10706424,false,false));
+                     vec.Add(new Fdef("clientList",PrimitiveType.Int,11680521,true,false));
+                     vec.Add(new Fdef("errorResp",PrimitiveType.Object,10706424,false,false));
                      return vec;
         }
         

@@ -605,31 +605,31 @@ namespace IdaDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 10111578:
-                    return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10111578, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10111578, false, false);
                 case 14950213:
-                    return new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.PT_STRUCT, 14950213, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.PT_STRUCT, 14950213, false, false);
                 case 577388:
-                    return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 577388, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 577388, false, false);
                 case 2202500:
-                    return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.PT_STRING_XID, 2202500, isList: false, isOptional: true);
+                    return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.PT_STRING_XID, 2202500, false, true);
                 case 6272633:
-                    return new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.PT_BOOL, 6272633, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.PT_BOOL, 6272633, false, false);
                 case 6747840:
-                    return new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.PT_STRUCT, 6747840, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.PT_STRUCT, 6747840, false, false);
                 case 10885004:
-                    return new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10885004, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10885004, false, false);
                 case 8249171:
-                    return new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.PT_BOOL, 8249171, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.PT_BOOL, 8249171, false, false);
                 case 576376:
-                    return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.PT_STRUCT, 576376, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.PT_STRUCT, 576376, false, false);
                 case 3169987:
-                    return new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.PT_STRING_XID, 3169987, isList: false, isOptional: true);
+                    return new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.PT_STRING_XID, 3169987, false, true);
                 case 10627702:
-                    return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10627702, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10627702, false, false);
                 case 9681412:
-                    return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.PT_STRUCT, 9681412, isList: true, isOptional: false);
+                    return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.PT_STRUCT, 9681412, true, false);
                 case 3037910:
-                    return new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.PT_BOOL, 3037910, isList: false, isOptional: false);
+                    return new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.PT_BOOL, 3037910, false, false);
                 default:
                     return null;
             }
@@ -644,20 +644,20 @@ namespace IdaDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(14);
             // These five entries must match getFieldDef exactly, with the same names, types, ids
             // and flags.
-            fields.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.PT_STRING_XID, 2202500, isList: false, isOptional: true));
-            fields.Add(new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.PT_BOOL, 6272633, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.PT_BOOL, 8249171, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.PT_STRING_XID, 3169987, isList: false, isOptional: true));
-            fields.Add(new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.PT_BOOL, 3037910, isList: false, isOptional: false));
+            fields.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.PT_STRING_XID, 2202500, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.PT_BOOL, 6272633, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.PT_BOOL, 8249171, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.PT_STRING_XID, 3169987, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.PT_BOOL, 3037910, false, false));
             // The struct element fields follow, ending with the single list field.
-            fields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10111578, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.PT_STRUCT, 14950213, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 577388, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.PT_STRUCT, 6747840, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10885004, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.PT_STRUCT, 576376, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10627702, isList: false, isOptional: false));
-            fields.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.PT_STRUCT, 9681412, isList: true, isOptional: false));
+            fields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10111578, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.PT_STRUCT, 14950213, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 577388, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.PT_STRUCT, 6747840, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10885004, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.PT_STRUCT, 576376, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.PT_STRUCT, 10627702, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.PT_STRUCT, 9681412, true, false));
             return fields;
         }
 

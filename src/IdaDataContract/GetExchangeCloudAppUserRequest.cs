@@ -10,17 +10,17 @@ namespace IdaDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     public class GetExchangeCloudAppUserRequest :  CSMessageBase {
         
-        private ZalviMex.SubClientEntity subclientEntityField;
+        private CvEntitiesDataContract.SubClientEntity subclientEntityField;
         
         private int appTypeField;
         
         private bool includeJobDetailsField;
         
-        private ZalviMex.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZalviMex.SubClientEntity subclientEntity {
+        public CvEntitiesDataContract.SubClientEntity subclientEntity {
             get {
                 return this.subclientEntityField;
             }
@@ -72,7 +72,7 @@ namespace IdaDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZalviMex.UserEntity user {
+        public CvEntitiesDataContract.UserEntity user {
             get {
                 return this.userField;
             }
@@ -111,7 +111,7 @@ namespace IdaDataContract {
                         // For a null entity, the caller still gets an empty SubClientEntity, but
                         // the method returns false, so the field is treated as absent.
                         if(this.subclientEntity == null) {
-                            fieldValue = new ZalviMex.SubClientEntity();
+                            fieldValue = new CvEntitiesDataContract.SubClientEntity();
                             return false;
                         }
                         fieldValue = this.subclientEntity;
@@ -133,7 +133,7 @@ namespace IdaDataContract {
                         // The same null rule applies to user: an empty placeholder value and a
                         // false return.
                         if(this.user == null) {
-                            fieldValue = new ZalviMex.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = this.user;
@@ -158,7 +158,7 @@ namespace IdaDataContract {
                     break;
                 case 4:
                     if(fieldId == 8052174) {
-                        this.subclientEntity = (ZalviMex.SubClientEntity)fieldValue;
+                        this.subclientEntity = (CvEntitiesDataContract.SubClientEntity)fieldValue;
                     }
                     break;
                 case 5:
@@ -168,7 +168,7 @@ namespace IdaDataContract {
                     break;
                 case 7:
                     if(fieldId == 3599307) {
-                        this.user = (ZalviMex.UserEntity)fieldValue;
+                        this.user = (CvEntitiesDataContract.UserEntity)fieldValue;
                     }
                     break;
                 default:

@@ -578,57 +578,57 @@ namespace IdaDataContract {
             {
             case 0:
                 if (fieldId == (int)2202500/*.level*/) {
-                    return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, (uint)2202500/*.level*/, false, true);
+                    return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, 2202500/*.level*/, false, true);
                 }
                 else if (fieldId == (int)6747840/*.slaFilter*/) {
-                    return new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)6747840/*.slaFilter*/, false, false);
+                    return new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 6747840/*.slaFilter*/, false, false);
                 }
                 else if (fieldId == (int)3037910/*.bIncludePublicFolders*/) {
-                    return new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, (uint)3037910/*.bIncludePublicFolders*/, false, false);
+                    return new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 3037910/*.bIncludePublicFolders*/, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == (int)8249171/*.bIncludeDeleted*/) {
-                    return new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, (uint)8249171/*.bIncludeDeleted*/, false, false);
+                    return new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 8249171/*.bIncludeDeleted*/, false, false);
                 }
                 break;
             case 2:
                 if (fieldId == (int)10627702/*.searchInfo*/) {
-                    return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)10627702/*.searchInfo*/, false, false);
+                    return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10627702/*.searchInfo*/, false, false);
                 }
                 else if (fieldId == (int)9681412/*.filterInfoList*/) {
-                    return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)9681412/*.filterInfoList*/, true, false);
+                    return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 9681412/*.filterInfoList*/, true, false);
                 }
                 break;
             case 3:
                 if (fieldId == (int)14950213/*.emailAssociation*/) {
-                    return new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)14950213/*.emailAssociation*/, false, false);
+                    return new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 14950213/*.emailAssociation*/, false, false);
                 }
                 else if (fieldId == (int)6272633/*.discoverMailboxes*/) {
-                    return new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, (uint)6272633/*.discoverMailboxes*/, false, false);
+                    return new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 6272633/*.discoverMailboxes*/, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == (int)10885004/*.paging*/) {
-                    return new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)10885004/*.paging*/, false, false);
+                    return new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10885004/*.paging*/, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == (int)576376/*.filter*/) {
-                    return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)576376/*.filter*/, false, false);
+                    return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 576376/*.filter*/, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == (int)3169987/*.discoverType*/) {
-                    return new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, (uint)3169987/*.discoverType*/, false, true);
+                    return new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, 3169987/*.discoverType*/, false, true);
                 }
                 break;
             case 8:
                 if (fieldId == (int)10111578/*.pagingInfo*/) {
-                    return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)10111578/*.pagingInfo*/, false, false);
+                    return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10111578/*.pagingInfo*/, false, false);
                 }
                 else if (fieldId == (int)577388/*.sortInfo*/) {
-                    return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)577388/*.sortInfo*/, false, false);
+                    return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 577388/*.sortInfo*/, false, false);
                 }
                 break;
             }
@@ -643,19 +643,19 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, (uint)2202500/*.level*/, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, (uint)6272633/*.discoverMailboxes*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, (uint)8249171/*.bIncludeDeleted*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, (uint)3169987/*.discoverType*/, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, (uint)3037910/*.bIncludePublicFolders*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)10111578/*.pagingInfo*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)14950213/*.emailAssociation*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)577388/*.sortInfo*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)6747840/*.slaFilter*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)10885004/*.paging*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)576376/*.filter*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)10627702/*.searchInfo*/, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, (uint)9681412/*.filterInfoList*/, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, 2202500/*.level*/, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 6272633/*.discoverMailboxes*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 8249171/*.bIncludeDeleted*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, 3169987/*.discoverType*/, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 3037910/*.bIncludePublicFolders*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10111578/*.pagingInfo*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 14950213/*.emailAssociation*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 577388/*.sortInfo*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 6747840/*.slaFilter*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10885004/*.paging*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 576376/*.filter*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10627702/*.searchInfo*/, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 9681412/*.filterInfoList*/, true, false));
             return fdefs;
         }
         

@@ -444,25 +444,25 @@ namespace IdaDataContract
                             // The fourth argument marks a repeated field and is true only for
                             // filterInfoList. The fifth argument is false for every field in this
                             // class.
-                            return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10627702u, false, false);
+                            return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10627702, false, false);
                         case 9681412:
-                            return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.ProtoObject, 9681412u, true, false);
+                            return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.ProtoObject, 9681412, true, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ProtoInt, 10268693u, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ProtoInt, 10268693, false, false);
                         case 16580503:
-                            return new XmlManagedMsg.Fdef("searchKey", XmlManagedMsg.PrimitiveType.ProtoString, 16580503u, false, false);
+                            return new XmlManagedMsg.Fdef("searchKey", XmlManagedMsg.PrimitiveType.ProtoString, 16580503, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
                         case 8052174:
-                            return new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.ProtoObject, 8052174u, false, false);
+                            return new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.ProtoObject, 8052174, false, false);
                     }
                     break;
                 case 7:
@@ -472,16 +472,16 @@ namespace IdaDataContract
                             // errorMessage is described as a byte string while searchKey is a
                             // plain string. The two text fields are therefore encoded differently
                             // on the wire despite both being C# strings.
-                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ProtoByteString, 12053727u, false, false);
+                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ProtoByteString, 12053727, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 10111578:
-                            return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10111578u, false, false);
+                            return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10111578, false, false);
                         case 577388:
-                            return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 577388u, false, false);
+                            return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 577388, false, false);
                     }
                     break;
             }
@@ -496,14 +496,14 @@ namespace IdaDataContract
             // order. The attribute fields come first, then the elements. Any change to one
             // definition has to be made in both places.
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ProtoByteString, 12053727u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ProtoInt, 10268693u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("searchKey", XmlManagedMsg.PrimitiveType.ProtoString, 16580503u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10111578u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.ProtoObject, 8052174u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10627702u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 577388u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.ProtoObject, 9681412u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ProtoByteString, 12053727, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ProtoInt, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("searchKey", XmlManagedMsg.PrimitiveType.ProtoString, 16580503, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10111578, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.ProtoObject, 8052174, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10627702, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 577388, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.ProtoObject, 9681412, true, false));
             return allFields;
         }
 

@@ -183,12 +183,12 @@ namespace IdaDataContract
                     switch (fieldId)
                     {
                         case 3496912:
-                            return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.ProtoObject, 3496912u, false, false);
+                            return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.ProtoObject, 3496912, false, false);
                         case 9811722:
                             // Only userAssoc is flagged as repeated. getAllFields and
                             // getFieldAttribute carry the same definition, and all of them must
                             // change together.
-                            return new XmlManagedMsg.Fdef("userAssoc", XmlManagedMsg.PrimitiveType.ProtoObject, 9811722u, true, false);
+                            return new XmlManagedMsg.Fdef("userAssoc", XmlManagedMsg.PrimitiveType.ProtoObject, 9811722, true, false);
                     }
                     break;
             }
@@ -200,8 +200,8 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.ProtoObject, 3496912u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("userAssoc", XmlManagedMsg.PrimitiveType.ProtoObject, 9811722u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.ProtoObject, 3496912, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userAssoc", XmlManagedMsg.PrimitiveType.ProtoObject, 9811722, true, false));
             return allFields;
         }
 

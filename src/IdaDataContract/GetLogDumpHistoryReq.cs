@@ -130,21 +130,21 @@ namespace IdaDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if (fieldId == 3076183)
             {
-                return new XmlManagedMsg.Fdef("days", XmlManagedMsg.PrimitiveType.int_m, 3076183u, false, false);
+                return new XmlManagedMsg.Fdef("days", XmlManagedMsg.PrimitiveType.int_m, 3076183, false, false);
             }
             else if (fieldId == 11814849)
             {
                 // Complex type with the list flag true, which pairs with getElementInstance
                 // returning a SubClientEntity for this id.
-                return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Complex, 11814849u, true, false);
+                return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Complex, 11814849, true, false);
             }
             return null;
         }
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("days", XmlManagedMsg.PrimitiveType.int_m, 3076183u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Complex, 11814849u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("days", XmlManagedMsg.PrimitiveType.int_m, 3076183, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Complex, 11814849, true, false));
             return ret;
         }
 

@@ -92,14 +92,14 @@ namespace IdaDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if (fieldId == 2923032)
             {
-                return new XmlManagedMsg.Fdef("logDumpEntries", XmlManagedMsg.PrimitiveType.Complex, 2923032u, true, false);
+                return new XmlManagedMsg.Fdef("logDumpEntries", XmlManagedMsg.PrimitiveType.Complex, 2923032, true, false);
             }
             return null;
         }
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("logDumpEntries", XmlManagedMsg.PrimitiveType.Complex, 2923032u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("logDumpEntries", XmlManagedMsg.PrimitiveType.Complex, 2923032, true, false));
             return ret;
         }
 

@@ -257,7 +257,7 @@ namespace IdaDataContract {
                     }
                     if (fieldId == 1816061) 
                     { 
-                        return (new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.UIntType, 1816061, false, true)); 
+                        return (new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.Enum, 1816061, false, true)); 
                     }
                     // Not a valid entry
                     return null; 
@@ -266,7 +266,7 @@ namespace IdaDataContract {
                 { 
                     if (fieldId == 16498572) 
                     { 
-                        return (new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.UIntType, 16498572, false, true)); 
+                        return (new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.Enum, 16498572, false, true)); 
                     }
                     // Not a valid entry
                     return null; 
@@ -288,8 +288,8 @@ namespace IdaDataContract {
         { 
             System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
             result.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741, false, false));
-            result.Add(new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.UIntType, 1816061, false, true));
-            result.Add(new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.UIntType, 16498572, false, true));
+            result.Add(new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.Enum, 1816061, false, true));
+            result.Add(new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.Enum, 16498572, false, true));
             return result; 
         }
         #endregion 

@@ -200,7 +200,7 @@ namespace IdaDataContract {
                 { 
                     if (fieldId == 1816061) 
                     { 
-                        return (new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.UIntType, 1816061, false, true)); 
+                        return (new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.Enum, 1816061, false, true)); 
                     }
                     // Not a valid entry
                     return null; 
@@ -209,7 +209,7 @@ namespace IdaDataContract {
                 { 
                     if (fieldId == 16498572) 
                     { 
-                        return (new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.UIntType, 16498572, false, true)); 
+                        return (new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.Enum, 16498572, false, true)); 
                     }
                     // Not a valid entry
                     return null; 
@@ -229,8 +229,8 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields() 
         { 
             System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.UIntType, 1816061, false, true));
-            result.Add(new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.UIntType, 16498572, false, true));
+            result.Add(new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.Enum, 1816061, false, true));
+            result.Add(new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.Enum, 16498572, false, true));
             return result; 
         }
         #endregion 

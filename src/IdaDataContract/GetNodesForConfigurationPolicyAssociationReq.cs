@@ -279,27 +279,27 @@ namespace IdaDataContract
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 1102210) {
-                        return new XmlManagedMsg.Fdef("expansionEntity", XmlManagedMsg.PrimitiveType.OBJECT, 1102210u, false, false);
+                        return new XmlManagedMsg.Fdef("expansionEntity", XmlManagedMsg.PrimitiveType.OBJECT, 1102210, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 1816061) {
-                        return new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.ENUM, 1816061u, false, true);
+                        return new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.ENUM, 1816061, false, true);
                     }
                     return null;
                 case 2:
                     if (fieldId == 16498572) {
-                        return new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.ENUM, 16498572u, false, true);
+                        return new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.ENUM, 16498572, false, true);
                     }
                     return null;
                 case 3:
                     if (fieldId == 14174133) {
-                        return new XmlManagedMsg.Fdef("policyEntity", XmlManagedMsg.PrimitiveType.OBJECT, 14174133u, false, false);
+                        return new XmlManagedMsg.Fdef("policyEntity", XmlManagedMsg.PrimitiveType.OBJECT, 14174133, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 8972897) {
-                        return new XmlManagedMsg.Fdef("appGroupEntity", XmlManagedMsg.PrimitiveType.OBJECT, 8972897u, false, false);
+                        return new XmlManagedMsg.Fdef("appGroupEntity", XmlManagedMsg.PrimitiveType.OBJECT, 8972897, false, false);
                     }
                     return null;
                 default:
@@ -313,11 +313,11 @@ namespace IdaDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.ENUM, 1816061u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.ENUM, 16498572u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("expansionEntity", XmlManagedMsg.PrimitiveType.OBJECT, 1102210u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("appGroupEntity", XmlManagedMsg.PrimitiveType.OBJECT, 8972897u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("policyEntity", XmlManagedMsg.PrimitiveType.OBJECT, 14174133u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("policyDetailType", XmlManagedMsg.PrimitiveType.ENUM, 1816061, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.ENUM, 16498572, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("expansionEntity", XmlManagedMsg.PrimitiveType.OBJECT, 1102210, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("appGroupEntity", XmlManagedMsg.PrimitiveType.OBJECT, 8972897, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("policyEntity", XmlManagedMsg.PrimitiveType.OBJECT, 14174133, false, false));
             return fields;
         }
 

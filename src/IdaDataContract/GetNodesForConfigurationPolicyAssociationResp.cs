@@ -161,10 +161,10 @@ namespace IdaDataContract
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 61104) {
-                        return new XmlManagedMsg.Fdef("associationNodes", XmlManagedMsg.PrimitiveType.OBJECT, 61104u, true, false);
+                        return new XmlManagedMsg.Fdef("associationNodes", XmlManagedMsg.PrimitiveType.OBJECT, 61104, true, false);
                     }
                     if (fieldId == 12898824) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, 12898824u, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, 12898824, false, false);
                     }
                     break;
             }
@@ -173,8 +173,8 @@ namespace IdaDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("associationNodes", XmlManagedMsg.PrimitiveType.OBJECT, 61104u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, 12898824u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("associationNodes", XmlManagedMsg.PrimitiveType.OBJECT, 61104, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.OBJECT, 12898824, false, false));
             return fields;
         }
 

@@ -192,15 +192,15 @@ namespace IdaDataContract
             {
                 case 3 :
                     if (fieldId == 10268693) 
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                 break;
                 case 4 :
                     if (fieldId == 2065814) 
-                        return new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.ClassVector, 2065814u, true, false);
+                        return new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.ClassVector, 2065814, true, false);
                 break;
                 case 7 :
                     if (fieldId == 12053727) 
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727u, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727, false, false);
                 break;
             }
             return null;
@@ -212,9 +212,9 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>(); 
-            allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.ClassVector, 2065814u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.ClassVector, 2065814, true, false));
             return allFields;
         }
 

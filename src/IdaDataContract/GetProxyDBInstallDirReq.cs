@@ -280,7 +280,6 @@ namespace IdaDataContract {
                     if ((fieldId == 6100660)) { //for field id proxyClientID
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return null;
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -298,7 +297,6 @@ namespace IdaDataContract {
                     if ((fieldId == 15152170)) { //for field id srcClientID
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return null;
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -318,7 +316,6 @@ namespace IdaDataContract {
                     if ((fieldId == 11371771)) { //for field id appType
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return null;
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -338,7 +335,6 @@ namespace IdaDataContract {
                     if ((fieldId == 16063704)) { //for field id version
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return null;
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -365,7 +361,6 @@ namespace IdaDataContract {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.XmlElement: return null;
-                case AttributeEnum.Xml: return null;
                 case AttributeEnum.XmlAttribute: return null;
                 case AttributeEnum.Obsolete: return null;
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Ida_GetProxyDBInstallDirReq"){Namespace = "", IsNullable = false};

@@ -166,7 +166,6 @@ namespace IdaDataContract {
                     if ((fieldId == 10706424)) { //for field id errorResp
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return null;
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -186,7 +185,6 @@ namespace IdaDataContract {
                     if ((fieldId == 11222258)) { //for field id installDir
                         switch (attributeName) {
                             case AttributeEnum.XmlElement: return null;
-                            case AttributeEnum.Xml: return null;
                             case AttributeEnum.XmlAttribute:return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.Obsolete: return null;
                             case AttributeEnum.Serializable: return null;
@@ -209,7 +207,6 @@ namespace IdaDataContract {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.XmlElement: return null;
-                case AttributeEnum.Xml: return null;
                 case AttributeEnum.XmlAttribute: return null;
                 case AttributeEnum.Obsolete: return null;
                 case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Ida_GetProxyDBInstallDirResp"){Namespace = "", IsNullable = false};

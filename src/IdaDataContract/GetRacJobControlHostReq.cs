@@ -259,7 +259,7 @@ namespace IdaDataContract {
 				case 8:
 					if (fieldId == 16596078) {
 						
-						return new Fdef("controlHosts", PrimitiveType.BOOL_PRIMITIVE, 16596078,  true  /*IsList*/, false /*IsMap*/ );
+						return new Fdef("controlHosts", PrimitiveType.Msg, 16596078,  true  /*IsList*/, false /*IsMap*/ );
 						
 					}
 					
@@ -268,12 +268,12 @@ namespace IdaDataContract {
 				case 7:
 					if (fieldId == 1107017) {
 						
-						return new Fdef("commCellId", PrimitiveType.INT32_PRIMITIVE, 1107017,  false  /*IsList*/, false /*IsMap*/ );
+						return new Fdef("commCellId", PrimitiveType.Long, 1107017,  false  /*IsList*/, false /*IsMap*/ );
 						
 					}
 					if (fieldId == 11228817) {
 						
-						return new Fdef("genericerror", PrimitiveType.BOOL_PRIMITIVE, 11228817,  false  /*IsList*/, false /*IsMap*/ );
+						return new Fdef("genericerror", PrimitiveType.Msg, 11228817,  false  /*IsList*/, false /*IsMap*/ );
 						
 					}
 					break;
@@ -290,10 +290,10 @@ namespace IdaDataContract {
 			
 			// Fields are listed in this order, which is not the declaration order.
 			fields.Add(new Fdef("jobId", PrimitiveType.INT64_PRIMITIVE, 633272,  false  /*IsList*/, false /*IsMap*/ ));
-			fields.Add(new Fdef("commCellId", PrimitiveType.INT32_PRIMITIVE, 1107017,  false  /*IsList*/, false /*IsMap*/ ));
-			fields.Add(new Fdef("controlHosts", PrimitiveType.BOOL_PRIMITIVE, 16596078,  true  /*IsList*/, false /*IsMap*/ ));
+			fields.Add(new Fdef("commCellId", PrimitiveType.Long, 1107017,  false  /*IsList*/, false /*IsMap*/ ));
+			fields.Add(new Fdef("controlHosts", PrimitiveType.Msg, 16596078,  true  /*IsList*/, false /*IsMap*/ ));
 			
-			fields.Add(new Fdef("genericerror", PrimitiveType.BOOL_PRIMITIVE, 11228817,  false  /*IsList*/, false /*IsMap*/ ));
+			fields.Add(new Fdef("genericerror", PrimitiveType.Msg, 11228817,  false  /*IsList*/, false /*IsMap*/ ));
 			
 			return fields;
 		}

@@ -185,7 +185,7 @@ namespace IdaDataContract {
 				switch(fieldId) {
 
 					case 15402495:
-						return new XmlManagedMsg.Fdef("userGuids", XmlManagedMsg.PrimitiveType.STRING, 15402495u, true, false);
+						return new XmlManagedMsg.Fdef("userGuids", XmlManagedMsg.PrimitiveType.STRING, 15402495, true, false);
 
 					default:
 						return null;
@@ -195,7 +195,7 @@ namespace IdaDataContract {
 				switch(fieldId) {
 
 					case 10794118:
-						return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.INT, 10794118u, false, false);
+						return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.INT, 10794118, false, false);
 
 					default:
 						return null;
@@ -212,8 +212,8 @@ namespace IdaDataContract {
 	/// </summary>
 	public override List<XmlManagedMsg.Fdef> getAllFields(){
 		List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-		result.Add( new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.INT, 10794118u, false, false) );
-		result.Add( new XmlManagedMsg.Fdef("userGuids", XmlManagedMsg.PrimitiveType.STRING, 15402495u, true, false) );
+		result.Add( new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.INT, 10794118, false, false) );
+		result.Add( new XmlManagedMsg.Fdef("userGuids", XmlManagedMsg.PrimitiveType.STRING, 15402495, true, false) );
 		return result;
 
 	} // getAllFields()

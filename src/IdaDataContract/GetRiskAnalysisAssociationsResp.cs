@@ -254,7 +254,7 @@ namespace IdaDataContract {
 				switch(fieldId) {
 
 					case 3496912:
-						return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CLS, 3496912u, false, false);
+						return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CLS, 3496912, false, false);
 
 					default:
 						return null;
@@ -264,7 +264,7 @@ namespace IdaDataContract {
 				switch(fieldId) {
 
 					case 474855:
-						return new XmlManagedMsg.Fdef("cloudAssociations", XmlManagedMsg.PrimitiveType.CLS, 474855u, true, false);
+						return new XmlManagedMsg.Fdef("cloudAssociations", XmlManagedMsg.PrimitiveType.CLS, 474855, true, false);
 
 					default:
 						return null;
@@ -274,7 +274,7 @@ namespace IdaDataContract {
 				switch(fieldId) {
 
 					case 10471886:
-						return new XmlManagedMsg.Fdef("emailAssociations", XmlManagedMsg.PrimitiveType.CLS, 10471886u, true, false);
+						return new XmlManagedMsg.Fdef("emailAssociations", XmlManagedMsg.PrimitiveType.CLS, 10471886, true, false);
 
 					default:
 						return null;
@@ -291,9 +291,9 @@ namespace IdaDataContract {
 	/// </summary>
 	public override List<XmlManagedMsg.Fdef> getAllFields(){
 		List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-		result.Add( new XmlManagedMsg.Fdef("cloudAssociations", XmlManagedMsg.PrimitiveType.CLS, 474855u, true, false) );
-		result.Add( new XmlManagedMsg.Fdef("emailAssociations", XmlManagedMsg.PrimitiveType.CLS, 10471886u, true, false) );
-		result.Add( new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CLS, 3496912u, false, false) );
+		result.Add( new XmlManagedMsg.Fdef("cloudAssociations", XmlManagedMsg.PrimitiveType.CLS, 474855, true, false) );
+		result.Add( new XmlManagedMsg.Fdef("emailAssociations", XmlManagedMsg.PrimitiveType.CLS, 10471886, true, false) );
+		result.Add( new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CLS, 3496912, false, false) );
 		return result;
 
 	} // getAllFields()

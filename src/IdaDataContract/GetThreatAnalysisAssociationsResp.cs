@@ -242,7 +242,7 @@ namespace IdaDataContract {
 				switch(fieldId) {
 
 					case 474855:
-						return new XmlManagedMsg.Fdef("cloudAssociations", XmlManagedMsg.PrimitiveType.CLS, 474855u, true, false);
+						return new XmlManagedMsg.Fdef("cloudAssociations", XmlManagedMsg.PrimitiveType.CLS, 474855, true, false);
 
 					default:
 						return null;
@@ -252,10 +252,10 @@ namespace IdaDataContract {
 				switch(fieldId) {
 
 					case 10471886:
-						return new XmlManagedMsg.Fdef("emailAssociations", XmlManagedMsg.PrimitiveType.CLS, 10471886u, true, false);
+						return new XmlManagedMsg.Fdef("emailAssociations", XmlManagedMsg.PrimitiveType.CLS, 10471886, true, false);
 
 					case 4307906:
-						return new XmlManagedMsg.Fdef("threatAnalysisPlansInfo", XmlManagedMsg.PrimitiveType.CLS, 4307906u, false, false);
+						return new XmlManagedMsg.Fdef("threatAnalysisPlansInfo", XmlManagedMsg.PrimitiveType.CLS, 4307906, false, false);
 
 					default:
 						return null;
@@ -272,9 +272,9 @@ namespace IdaDataContract {
 	/// </summary>
 	public override List<XmlManagedMsg.Fdef> getAllFields(){
 		List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-		result.Add( new XmlManagedMsg.Fdef("cloudAssociations", XmlManagedMsg.PrimitiveType.CLS, 474855u, true, false) );
-		result.Add( new XmlManagedMsg.Fdef("emailAssociations", XmlManagedMsg.PrimitiveType.CLS, 10471886u, true, false) );
-		result.Add( new XmlManagedMsg.Fdef("threatAnalysisPlansInfo", XmlManagedMsg.PrimitiveType.CLS, 4307906u, false, false) );
+		result.Add( new XmlManagedMsg.Fdef("cloudAssociations", XmlManagedMsg.PrimitiveType.CLS, 474855, true, false) );
+		result.Add( new XmlManagedMsg.Fdef("emailAssociations", XmlManagedMsg.PrimitiveType.CLS, 10471886, true, false) );
+		result.Add( new XmlManagedMsg.Fdef("threatAnalysisPlansInfo", XmlManagedMsg.PrimitiveType.CLS, 4307906, false, false) );
 		return result;
 
 	} // getAllFields()

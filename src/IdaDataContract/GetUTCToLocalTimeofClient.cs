@@ -476,18 +476,13 @@ namespace IdaDataContract
             }
         }
 
-        /// <summary>
-        /// The declared primitive types do not always match the C# types. errCode and reserved1 are
-        /// int but are declared INT64, and clientId is uint but declared INT32. Keep these pairings
-        /// unless every reader and writer changes with them.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 12873970)
-                        return new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.INT64, 12873970, false, false); // modulo = 0
+                        return new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.Int, 12873970, false, false); // modulo = 0
                     else if (fieldId == 9689610)
                         return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.SLONG, 9689610, false, false); // modulo = 0
                     else
@@ -504,7 +499,7 @@ namespace IdaDataContract
                         return null;
                 case 6:
                     if (fieldId == 2438726)
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, 2438726, false, false); // modulo = 6
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false); // modulo = 6
                     else
                         return null;
                 case 7:
@@ -518,7 +513,7 @@ namespace IdaDataContract
                         return null;
                 case 9:
                     if (fieldId == 9689609)
-                        return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.INT64, 9689609, false, false); // modulo = 9
+                        return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int, 9689609, false, false); // modulo = 9
                     else
                         return null;
                 default:
@@ -535,13 +530,13 @@ namespace IdaDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             lst.Add(new XmlManagedMsg.Fdef("UTCTime", XmlManagedMsg.PrimitiveType.UINT64, 10530417, false, false));
             lst.Add(new XmlManagedMsg.Fdef("reservedStr2", XmlManagedMsg.PrimitiveType.STRING, 12268393, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT32, 2438726, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt, 2438726, false, false));
             lst.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.STRING, 12268392, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.INT64, 12873970, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.Int, 12873970, false, false));
             lst.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
             lst.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.SLONG, 9689610, false, false));
             lst.Add(new XmlManagedMsg.Fdef("clientLocalTime", XmlManagedMsg.PrimitiveType.UINT64, 6764877, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.INT64, 9689609, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int, 9689609, false, false));
             return lst;
         }
 

@@ -211,14 +211,14 @@ namespace IdaDataContract
                     {
                         // The last two flags are false for this scalar attribute. Keep them
                         // identical to the entry in getAllFields.
-                        return new Fdef("includeRunningLabs", PrimitiveType.BoolType, 6061341u, false, false);
+                        return new Fdef("includeRunningLabs", PrimitiveType.BoolType, 6061341, false, false);
                     }
                     break;
 
                 case 5:
                     if (fieldId == 2495775)
                     {
-                        return new Fdef("labPolicy", PrimitiveType.MsgType, 2495775u, false, false);
+                        return new Fdef("labPolicy", PrimitiveType.MsgType, 2495775, false, false);
                     }
                     break;
 
@@ -233,8 +233,8 @@ namespace IdaDataContract
 
             // The order here sets the order in which fields are enumerated. Every id must also
             // appear in getFieldDef and getNameToFieldId.
-            outList.Add(new Fdef("includeRunningLabs", PrimitiveType.BoolType, 6061341u , false  , false));
-            outList.Add(new Fdef("labPolicy", PrimitiveType.MsgType, 2495775u , false  , false));
+            outList.Add(new Fdef("includeRunningLabs", PrimitiveType.BoolType, 6061341 , false  , false));
+            outList.Add(new Fdef("labPolicy", PrimitiveType.MsgType, 2495775 , false  , false));
             return outList;
         }
 

@@ -203,7 +203,7 @@ namespace IdaDataContract
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.MsgType, 12898824u, false, false);
+                        return new Fdef("error", PrimitiveType.MsgType, 12898824, false, false);
                     }
                     break;
 
@@ -212,7 +212,7 @@ namespace IdaDataContract
                     {
                         // The fourth flag is true only for this field, the one list-valued member
                         // of these messages.
-                        return new Fdef("labMachine", PrimitiveType.MsgType, 8835578u, true, false);
+                        return new Fdef("labMachine", PrimitiveType.MsgType, 8835578, true, false);
                     }
                     break;
 
@@ -226,8 +226,8 @@ namespace IdaDataContract
             List<Fdef> outList = new List<Fdef>();
 
             // Must carry the same list flag as getFieldDef for labMachine.
-            outList.Add(new Fdef("labMachine", PrimitiveType.MsgType, 8835578u , true  , false));
-            outList.Add(new Fdef("error", PrimitiveType.MsgType, 12898824u , false  , false));
+            outList.Add(new Fdef("labMachine", PrimitiveType.MsgType, 8835578 , true  , false));
+            outList.Add(new Fdef("error", PrimitiveType.MsgType, 12898824 , false  , false));
             return outList;
         }
 

@@ -7,14 +7,14 @@ namespace IdaDataContract
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetVMTokensDefValResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute]    
-    public class GetVMTokensDefValResp : XmlManagedMsg.CSMessageBase {
+    public class GetVMTokensDefValResp : CSMessageBase {
         
-        private System.Collections.Generic.List<Token> tokenListField;
+        private System.Collections.Generic.List<CalviTec.Token> tokenListField;
 
         [System.Xml.Serialization.XmlElementAttribute("tokenList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("IdaDataContract.Token")]
         [System.Runtime.Serialization.DataMemberAttribute]
-        public System.Collections.Generic.List<Token> tokenList {
+        public System.Collections.Generic.List<CalviTec.Token> tokenList {
             get {
                 return this.tokenListField;
             }
@@ -55,7 +55,7 @@ namespace IdaDataContract
                 if (fieldId == 7027255) {
                     // A null list yields an empty placeholder list and false, so callers always
                     // receive a non-null value but learn that nothing was set.
-                    if (this.tokenList == null) { fieldValue = new System.Collections.Generic.List<Token>(); return false; }
+                    if (this.tokenList == null) { fieldValue = new System.Collections.Generic.List<CalviTec.Token>(); return false; }
                     fieldValue = this.tokenList;
                     return this.tokenListFieldSpecified;
                 }
@@ -69,7 +69,7 @@ namespace IdaDataContract
                 if (fieldId == 7027255) {
                     // The cast throws InvalidCastException for any value that is not a List of
                     // Token; null passes the cast and still marks the field as specified.
-                    this.tokenList=(System.Collections.Generic.List<Token>)fieldValue;
+                    this.tokenList=(System.Collections.Generic.List<CalviTec.Token>)fieldValue;
                 }
                 break;
             }
@@ -80,7 +80,7 @@ namespace IdaDataContract
                 if (fieldId == 7027255) {
                     // Supplies a fresh element so the deserializer can fill list items one at a
                     // time.
-                    return new Token();
+                    return new CalviTec.Token();
                 }
                 break;
             }

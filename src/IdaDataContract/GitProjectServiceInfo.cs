@@ -147,13 +147,13 @@ namespace IdaDataContract
             case 5:
                 if (fieldId == 755955)
                 {
-                    return new XmlManagedMsg.Fdef("serviceList", (XmlManagedMsg.PrimitiveType)8, 755955u, true, false);
+                    return new XmlManagedMsg.Fdef("serviceList", (XmlManagedMsg.PrimitiveType)8, 755955, true, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 16254276)
                 {
-                    return new XmlManagedMsg.Fdef("projectName", (XmlManagedMsg.PrimitiveType)8, 16254276u, false, false);
+                    return new XmlManagedMsg.Fdef("projectName", (XmlManagedMsg.PrimitiveType)8, 16254276, false, false);
                 }
                 return null;
         default: return null;
@@ -162,8 +162,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("projectName", (XmlManagedMsg.PrimitiveType)8, 16254276u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("serviceList", (XmlManagedMsg.PrimitiveType)8, 755955u, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("projectName", (XmlManagedMsg.PrimitiveType)8, 16254276, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("serviceList", (XmlManagedMsg.PrimitiveType)8, 755955, true, false));
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -8,7 +8,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GoogleCloudDestinationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GoogleCloudDestinationInfo : XmlManagedMsg.CSMessageBase
+    public class GoogleCloudDestinationInfo : CSMessageBase
     {
         
         private System.Collections.Generic.List<GoogleCloudDiskInfo> disksField;

@@ -270,27 +270,27 @@ namespace IdaDataContract {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 4053460) {
-                    return new XmlManagedMsg.Fdef ("groups", XmlManagedMsg.PrimitiveType.kHandle, 4053460u, false, false);
+                    return new XmlManagedMsg.Fdef ("groups", XmlManagedMsg.PrimitiveType.kHandle, 4053460, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 6414071) {
-                    return new XmlManagedMsg.Fdef ("nextPageToken", XmlManagedMsg.PrimitiveType.kString, 6414071u, false, false);
+                    return new XmlManagedMsg.Fdef ("nextPageToken", XmlManagedMsg.PrimitiveType.kString, 6414071, false, false);
                 }
                 break;
             case 3:
                 if (fieldId == 10268693) {
-                    return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.kInt32, 10268693u, false, false);
+                    return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.kInt32, 10268693, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 3496925) {
-                    return new XmlManagedMsg.Fdef ("pageInfo", XmlManagedMsg.PrimitiveType.kHandle, 3496925u, false, false);
+                    return new XmlManagedMsg.Fdef ("pageInfo", XmlManagedMsg.PrimitiveType.kHandle, 3496925, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 12053727) {
-                    return new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.kStringPtr, 12053727u, false, false);
+                    return new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.kStringPtr, 12053727, false, false);
                 }
                 break;
             }
@@ -303,11 +303,11 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            flist.Add (new XmlManagedMsg.Fdef ("nextPageToken", XmlManagedMsg.PrimitiveType.kString, 6414071u, false, false));
-            flist.Add (new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.kStringPtr, 12053727u, false, false));
-            flist.Add (new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.kInt32, 10268693u, false, false));
-            flist.Add (new XmlManagedMsg.Fdef ("pageInfo", XmlManagedMsg.PrimitiveType.kHandle, 3496925u, false, false));
-            flist.Add (new XmlManagedMsg.Fdef ("groups", XmlManagedMsg.PrimitiveType.kHandle, 4053460u, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("nextPageToken", XmlManagedMsg.PrimitiveType.kString, 6414071, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.kStringPtr, 12053727, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.kInt32, 10268693, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("pageInfo", XmlManagedMsg.PrimitiveType.kHandle, 3496925, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("groups", XmlManagedMsg.PrimitiveType.kHandle, 4053460, false, false));
             return flist;
         }
         

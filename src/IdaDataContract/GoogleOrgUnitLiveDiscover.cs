@@ -121,10 +121,10 @@ namespace IdaDataContract {
             case 8:
                 if (fieldId == 10794118) {
                     // Both ids are kUint64, which matches the ulong casts in setFieldValue.
-                    return new XmlManagedMsg.Fdef ("subclientId", XmlManagedMsg.PrimitiveType.kUint64, 10794118u, false, false);
+                    return new XmlManagedMsg.Fdef ("subclientId", XmlManagedMsg.PrimitiveType.ULong, 10794118, false, false);
                 }
                 if (fieldId == 12831888) {
-                    return new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.kUint64, 12831888u, false, false);
+                    return new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false);
                 }
                 break;
             }
@@ -133,8 +133,8 @@ namespace IdaDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            flist.Add (new XmlManagedMsg.Fdef ("subclientId", XmlManagedMsg.PrimitiveType.kUint64, 10794118u, false, false));
-            flist.Add (new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.kUint64, 12831888u, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("subclientId", XmlManagedMsg.PrimitiveType.ULong, 10794118, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
             return flist;
         }
         
@@ -385,18 +385,18 @@ namespace IdaDataContract {
             switch (fieldId % 10) {
             case 3:
                 if (fieldId == 10965263) {
-                    return new XmlManagedMsg.Fdef ("count", XmlManagedMsg.PrimitiveType.kInt64, 10965263u, false, false);
+                    return new XmlManagedMsg.Fdef ("count", XmlManagedMsg.PrimitiveType.kInt64, 10965263, false, false);
                 }
                 if (fieldId == 10268693) {
-                    return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.kInt32, 10268693u, false, false);
+                    return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.kInt32, 10268693, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 13461227) {
-                    return new XmlManagedMsg.Fdef ("orgUnits", XmlManagedMsg.PrimitiveType.kHandle, 13461227u, false, false);
+                    return new XmlManagedMsg.Fdef ("orgUnits", XmlManagedMsg.PrimitiveType.kHandle, 13461227, false, false);
                 }
                 if (fieldId == 12053727) {
-                    return new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.kStringPtr, 12053727u, false, false);
+                    return new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.kStringPtr, 12053727, false, false);
                 }
                 break;
             }
@@ -408,10 +408,10 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-            flist.Add (new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.kStringPtr, 12053727u, false, false));
-            flist.Add (new XmlManagedMsg.Fdef ("count", XmlManagedMsg.PrimitiveType.kInt64, 10965263u, false, false));
-            flist.Add (new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.kInt32, 10268693u, false, false));
-            flist.Add (new XmlManagedMsg.Fdef ("orgUnits", XmlManagedMsg.PrimitiveType.kHandle, 13461227u, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.kStringPtr, 12053727, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("count", XmlManagedMsg.PrimitiveType.kInt64, 10965263, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.kInt32, 10268693, false, false));
+            flist.Add (new XmlManagedMsg.Fdef ("orgUnits", XmlManagedMsg.PrimitiveType.kHandle, 13461227, false, false));
             return flist;
         }
         

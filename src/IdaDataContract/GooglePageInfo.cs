@@ -191,7 +191,7 @@ namespace IdaDataContract
                 case 3:
                     if ((fieldId == 10965263))
                     {
-                        return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Long, 10965263U, false, false);
+                        return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Long, 10965263, false, false);
                     }
                     return null;
                 case 2:
@@ -199,7 +199,7 @@ namespace IdaDataContract
                     {
                         // The fourth argument is true only for this list field, which sets it
                         // apart from the scalar fields.
-                        return new XmlManagedMsg.Fdef("allPageTokens", XmlManagedMsg.PrimitiveType.String, 519562U, true, false);
+                        return new XmlManagedMsg.Fdef("allPageTokens", XmlManagedMsg.PrimitiveType.String, 519562, true, false);
                     }
                     return null;
             }
@@ -209,8 +209,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Long, 10965263U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("allPageTokens", XmlManagedMsg.PrimitiveType.String, 519562U, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.Long, 10965263, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("allPageTokens", XmlManagedMsg.PrimitiveType.String, 519562, true, false));
             return fieldList;
         }
 

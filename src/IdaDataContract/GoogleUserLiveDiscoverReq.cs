@@ -432,39 +432,39 @@ namespace IdaDataContract
                 case 8:
                     if ((fieldId == 12831888))
                     {
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UnsignedLong, 12831888U, false, false);
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UnsignedLong, 12831888, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4132396))
                     {
-                        return new XmlManagedMsg.Fdef("shouldGetCount", XmlManagedMsg.PrimitiveType.Boolean, 4132396U, false, false);
+                        return new XmlManagedMsg.Fdef("shouldGetCount", XmlManagedMsg.PrimitiveType.Boolean, 4132396, false, false);
                     }
                     return null;
                 case 0:
                     if ((fieldId == 1510400))
                     {
-                        return new XmlManagedMsg.Fdef("searchQuery", XmlManagedMsg.PrimitiveType.String, 1510400U, false, false);
+                        return new XmlManagedMsg.Fdef("searchQuery", XmlManagedMsg.PrimitiveType.String, 1510400, false, false);
                     }
                     else if ((fieldId == 3790640))
                     {
-                        return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Integer, 3790640U, false, false);
+                        return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Integer, 3790640, false, false);
                     }
                     else if ((fieldId == 1157290))
                     {
-                        return new XmlManagedMsg.Fdef("pageToken", XmlManagedMsg.PrimitiveType.String, 1157290U, false, false);
+                        return new XmlManagedMsg.Fdef("pageToken", XmlManagedMsg.PrimitiveType.String, 1157290, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 6779984))
                     {
-                        return new XmlManagedMsg.Fdef("sortOrder", XmlManagedMsg.PrimitiveType.Enum, 6779984U, false, true);
+                        return new XmlManagedMsg.Fdef("sortOrder", XmlManagedMsg.PrimitiveType.Enum, 6779984, false, true);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 848965))
                     {
-                        return new XmlManagedMsg.Fdef("orderBy", XmlManagedMsg.PrimitiveType.Enum, 848965U, false, true);
+                        return new XmlManagedMsg.Fdef("orderBy", XmlManagedMsg.PrimitiveType.Enum, 848965, false, true);
                     }
                     return null;
             }
@@ -477,13 +477,13 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UnsignedLong, 12831888U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("shouldGetCount", XmlManagedMsg.PrimitiveType.Boolean, 4132396U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("searchQuery", XmlManagedMsg.PrimitiveType.String, 1510400U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("sortOrder", XmlManagedMsg.PrimitiveType.Enum, 6779984U, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Integer, 3790640U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("orderBy", XmlManagedMsg.PrimitiveType.Enum, 848965U, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("pageToken", XmlManagedMsg.PrimitiveType.String, 1157290U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UnsignedLong, 12831888, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("shouldGetCount", XmlManagedMsg.PrimitiveType.Boolean, 4132396, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("searchQuery", XmlManagedMsg.PrimitiveType.String, 1510400, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("sortOrder", XmlManagedMsg.PrimitiveType.Enum, 6779984, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Integer, 3790640, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("orderBy", XmlManagedMsg.PrimitiveType.Enum, 848965, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("pageToken", XmlManagedMsg.PrimitiveType.String, 1157290, false, false));
             return fieldList;
         }
 

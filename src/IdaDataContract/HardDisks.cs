@@ -134,7 +134,7 @@ namespace IdaDataContract
 			{
 				case 2:{
 					if(fieldId == 14734632)
-						return new Fdef("hardDisk",PrimitiveType.CompositeList,14734632u,true,false);
+						return new Fdef("hardDisk",PrimitiveType.CompositeList,14734632,true,false);
 					return null;
 				}
 			}
@@ -144,7 +144,7 @@ namespace IdaDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("hardDisk",PrimitiveType.CompositeList,14734632u,true,false));
+			allFields.Add(new Fdef("hardDisk",PrimitiveType.CompositeList,14734632,true,false));
 			return allFields;
 		}
 

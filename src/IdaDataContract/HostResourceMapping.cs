@@ -9,7 +9,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_HostResourceMapping", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class HostResourceMapping : XmlManagedMsg.CSMessageBase {
+    public class HostResourceMapping : CSMessageBase {
         
         private string hostNameField;
         

@@ -147,12 +147,12 @@ namespace IdaDataContract
              if (fieldId == 13941114) {
                 // The fourth argument is false because this field is a single entity, not a list;
                 // the list fields below pass true.
-                return new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.CFieldId, 13941114U, false, false);
+                return new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.CFieldId, 13941114, false, false);
              }
              return null;
            case 7:
              if (fieldId == 3599307) {
-                return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CFieldId, 3599307U, false, false);
+                return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CFieldId, 3599307, false, false);
              }
              return null;
            }
@@ -166,8 +166,8 @@ namespace IdaDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
            var lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-           lst.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CFieldId, 3599307U, false, false));
-           lst.Add(new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.CFieldId, 13941114U, false, false));
+           lst.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CFieldId, 3599307, false, false));
+           lst.Add(new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.CFieldId, 13941114, false, false));
            return lst;
         }
 
@@ -350,12 +350,12 @@ namespace IdaDataContract
            switch (fieldId % 10) {
            case 5:
              if (fieldId == 13252325) {
-                return new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.LongType, 13252325U, false, false);
+                return new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.LongType, 13252325, false, false);
              }
              return null;
            case 8:
              if (fieldId == 13116238) {
-                return new XmlManagedMsg.Fdef("archiveFlag", XmlManagedMsg.PrimitiveType.BooleanType, 13116238U, false, false);
+                return new XmlManagedMsg.Fdef("archiveFlag", XmlManagedMsg.PrimitiveType.BooleanType, 13116238, false, false);
              }
              return null;
            }
@@ -365,8 +365,8 @@ namespace IdaDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
            var lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-           lst.Add(new XmlManagedMsg.Fdef("archiveFlag", XmlManagedMsg.PrimitiveType.BooleanType, 13116238U, false, false));
-           lst.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.LongType, 13252325U, false, false));
+           lst.Add(new XmlManagedMsg.Fdef("archiveFlag", XmlManagedMsg.PrimitiveType.BooleanType, 13116238, false, false));
+           lst.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.LongType, 13252325, false, false));
            return lst;
         }
 
@@ -500,7 +500,7 @@ namespace IdaDataContract
            switch (fieldId % 10) {
            case 3:
              if (fieldId == 10038733) {
-                return new XmlManagedMsg.Fdef("policyid", XmlManagedMsg.PrimitiveType.IntType, 10038733U, false, false);
+                return new XmlManagedMsg.Fdef("policyid", XmlManagedMsg.PrimitiveType.IntType, 10038733, false, false);
              }
              return null;
            }
@@ -510,7 +510,7 @@ namespace IdaDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
            var lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-           lst.Add(new XmlManagedMsg.Fdef("policyid", XmlManagedMsg.PrimitiveType.IntType, 10038733U, false, false));
+           lst.Add(new XmlManagedMsg.Fdef("policyid", XmlManagedMsg.PrimitiveType.IntType, 10038733, false, false));
            return lst;
         }
 
@@ -630,7 +630,7 @@ namespace IdaDataContract
            switch (fieldId % 10) {
            case 9:
              if (fieldId == 5965989) {
-                return new XmlManagedMsg.Fdef("maxdiskspace", XmlManagedMsg.PrimitiveType.LongType, 5965989U, false, false);
+                return new XmlManagedMsg.Fdef("maxdiskspace", XmlManagedMsg.PrimitiveType.LongType, 5965989, false, false);
              }
              return null;
            }
@@ -640,7 +640,7 @@ namespace IdaDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
            var lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-           lst.Add(new XmlManagedMsg.Fdef("maxdiskspace", XmlManagedMsg.PrimitiveType.LongType, 5965989U, false, false));
+           lst.Add(new XmlManagedMsg.Fdef("maxdiskspace", XmlManagedMsg.PrimitiveType.LongType, 5965989, false, false));
            return lst;
         }
 
@@ -764,12 +764,12 @@ namespace IdaDataContract
     public class GetVMPolicyTokenResp : CSMessageBase 
     {
         
-        private System.Collections.Generic.List<Token> tokenListField;
+        private System.Collections.Generic.List<CalviTec.Token> tokenListField;
         
         [System.Xml.Serialization.XmlElementAttribute("tokenList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("IdaDataContract.Token")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<Token> tokenList {
+        public System.Collections.Generic.List<CalviTec.Token> tokenList {
             get {
                 return this.tokenListField;
             }
@@ -798,7 +798,7 @@ namespace IdaDataContract
                  // A null list gives a new empty list and false, so callers can enumerate the
                  // result without a null check.
                  if (this.tokenList == null) { 
-                     fieldValue = new System.Collections.Generic.List<Token>();
+                     fieldValue = new System.Collections.Generic.List<CalviTec.Token>();
                      return false;
                  }
                  // The list itself is handed out, not a copy, so changes the caller makes show up
@@ -816,7 +816,7 @@ namespace IdaDataContract
            switch (fieldId % 10) {
            case 5:
              if (fieldId == 7027255) {
-                 this.tokenList = (System.Collections.Generic.List<Token>)fieldValue;
+                 this.tokenList = (System.Collections.Generic.List<CalviTec.Token>)fieldValue;
                  break;
               }
               break;
@@ -830,7 +830,7 @@ namespace IdaDataContract
               if (fieldId == 7027255) {
                  // Each call makes a new Token, which the caller uses as a template for one list
                  // element.
-                 return new Token();
+                 return new CalviTec.Token();
               }
               return null;
            }
@@ -853,7 +853,7 @@ namespace IdaDataContract
            case 5:
              if (fieldId == 7027255) {
                 // The fourth argument is true, which marks the field as a list.
-                return new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.CFieldId, 7027255U, true, false);
+                return new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.CFieldId, 7027255, true, false);
              }
              return null;
            }
@@ -863,7 +863,7 @@ namespace IdaDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
            var lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-           lst.Add(new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.CFieldId, 7027255U, true, false));
+           lst.Add(new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.CFieldId, 7027255, true, false));
            return lst;
         }
 
@@ -917,12 +917,12 @@ namespace IdaDataContract
     public class GetVMTokensDefValReq : CSMessageBase 
     {
         
-        private System.Collections.Generic.List<Token> tokenListField;
+        private System.Collections.Generic.List<CalviTec.Token> tokenListField;
         
         [System.Xml.Serialization.XmlElementAttribute("tokenList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("IdaDataContract.Token")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<Token> tokenList {
+        public System.Collections.Generic.List<CalviTec.Token> tokenList {
             get {
                 return this.tokenListField;
             }
@@ -949,7 +949,7 @@ namespace IdaDataContract
            case 5:
              if (fieldId == 7027255) {
                  if (this.tokenList == null) { 
-                     fieldValue = new System.Collections.Generic.List<Token>();
+                     fieldValue = new System.Collections.Generic.List<CalviTec.Token>();
                      return false;
                  }
                  fieldValue = this.tokenList;
@@ -967,7 +967,7 @@ namespace IdaDataContract
              if (fieldId == 7027255) {
                  // The list is stored as given and not copied, and a null value still marks the
                  // field as set.
-                 this.tokenList = (System.Collections.Generic.List<Token>)fieldValue;
+                 this.tokenList = (System.Collections.Generic.List<CalviTec.Token>)fieldValue;
                  break;
               }
               break;
@@ -979,7 +979,7 @@ namespace IdaDataContract
            switch (fieldId % 10) {
            case 5:
               if (fieldId == 7027255) {
-                 return new Token();
+                 return new CalviTec.Token();
               }
               return null;
            }
@@ -1001,7 +1001,7 @@ namespace IdaDataContract
            switch (fieldId % 10) {
            case 5:
              if (fieldId == 7027255) {
-                return new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.CFieldId, 7027255U, true, false);
+                return new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.CFieldId, 7027255, true, false);
              }
              return null;
            }
@@ -1011,7 +1011,7 @@ namespace IdaDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
            var lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-           lst.Add(new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.CFieldId, 7027255U, true, false));
+           lst.Add(new XmlManagedMsg.Fdef("tokenList", XmlManagedMsg.PrimitiveType.CFieldId, 7027255, true, false));
            return lst;
         }
 

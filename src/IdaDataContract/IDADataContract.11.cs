@@ -58,7 +58,7 @@ namespace IdaDataContract
         // Generated code for XmlManagedMsgBase base class
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("EmailConfigurationPolicies", "IdaDataContract", (int)370454090U);
+            return new XmlManagedMsg.Cdef("EmailConfigurationPolicies", "IdaDataContract", (int)370454090);
         }
         
         // Generated code for XmlManagedMsgBase base class
@@ -153,7 +153,7 @@ namespace IdaDataContract
                     {
                         // The fourth argument is true only for this list field, which matches the
                         // ListAttribute on the property.
-                        return new Fdef("emailPolicies", PrimitiveType.line, 7226636U, true, false);
+                        return new Fdef("emailPolicies", PrimitiveType.line, 7226636, true, false);
                     }
                     break;
             }
@@ -164,7 +164,7 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new Fdef("emailPolicies", PrimitiveType.line, 7226636U, true, false));
+            fields.Add(new Fdef("emailPolicies", PrimitiveType.line, 7226636, true, false));
             return fields;
         }
         
@@ -328,7 +328,7 @@ namespace IdaDataContract
         // Generated code for XmlManagedMsgBase base class
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("EmailAdditionalOptions", "IdaDataContract", (int)374655067U);
+            return new XmlManagedMsg.Cdef("EmailAdditionalOptions", "IdaDataContract", (int)374655067);
         }
         
         // Generated code for XmlManagedMsgBase base class
@@ -430,19 +430,19 @@ namespace IdaDataContract
                     {
                         // Boolean fields are described as PrimitiveType.integer, so they are
                         // treated as integers by code that reads these definitions.
-                        return new Fdef("enableAutoDiscovery", PrimitiveType.integer, 5510142U, false, false);
+                        return new Fdef("enableAutoDiscovery", PrimitiveType.Bool, 5510142, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 10484994)
                     {
-                        return new Fdef("isSelectDoNotArchiveMailboxes", PrimitiveType.integer, 10484994U, false, false);
+                        return new Fdef("isSelectDoNotArchiveMailboxes", PrimitiveType.Bool, 10484994, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 10060305)
                     {
-                        return new Fdef("isSelectInactiveMailboxes", PrimitiveType.integer, 10060305U, false, false);
+                        return new Fdef("isSelectInactiveMailboxes", PrimitiveType.Bool, 10060305, false, false);
                     }
                     break;
             }
@@ -455,9 +455,9 @@ namespace IdaDataContract
             // The order here follows declaration order; code that lists the fields will see them
             // in this order.
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new Fdef("isSelectInactiveMailboxes", PrimitiveType.integer, 10060305U, false, false));
-            fields.Add(new Fdef("enableAutoDiscovery", PrimitiveType.integer, 5510142U, false, false));
-            fields.Add(new Fdef("isSelectDoNotArchiveMailboxes", PrimitiveType.integer, 10484994U, false, false));
+            fields.Add(new Fdef("isSelectInactiveMailboxes", PrimitiveType.Bool, 10060305, false, false));
+            fields.Add(new Fdef("enableAutoDiscovery", PrimitiveType.Bool, 5510142, false, false));
+            fields.Add(new Fdef("isSelectDoNotArchiveMailboxes", PrimitiveType.Bool, 10484994, false, false));
             return fields;
         }
         
@@ -725,7 +725,7 @@ namespace IdaDataContract
         // Generated code for XmlManagedMsgBase base class
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("EmailPolicyAssociation", "IdaDataContract", (int)379443155U);
+            return new XmlManagedMsg.Cdef("EmailPolicyAssociation", "IdaDataContract", (int)379443155);
         }
         
         // Generated code for XmlManagedMsgBase base class
@@ -899,23 +899,23 @@ namespace IdaDataContract
                 case 3:
                     if (fieldId == 8836563)
                     {
-                        return new Fdef("emailDiscoverinfo", PrimitiveType.line, 8836563U, false, false);
+                        return new Fdef("emailDiscoverinfo", PrimitiveType.line, 8836563, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 6111164)
                     {
-                        return new Fdef("advanceOptions", PrimitiveType.line, 6111164U, false, false);
+                        return new Fdef("advanceOptions", PrimitiveType.line, 6111164, false, false);
                     }
                     if (fieldId == 8052174)
                     {
-                        return new Fdef("subclientEntity", PrimitiveType.line, 8052174U, false, false);
+                        return new Fdef("subclientEntity", PrimitiveType.line, 8052174, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3443497)
                     {
-                        return new Fdef("plan", PrimitiveType.line, 3443497U, false, false);
+                        return new Fdef("plan", PrimitiveType.line, 3443497, false, false);
                     }
                     break;
                 case 8:
@@ -923,11 +923,11 @@ namespace IdaDataContract
                     {
                         // emailStatus is the only field flagged with the last argument true,
                         // together with PrimitiveType.enumeration.
-                        return new Fdef("emailStatus", PrimitiveType.enumeration, 1893038U, false, true);
+                        return new Fdef("emailStatus", PrimitiveType.enumeration, 1893038, false, true);
                     }
                     if (fieldId == 10023248)
                     {
-                        return new Fdef("policies", PrimitiveType.line, 10023248U, false, false);
+                        return new Fdef("policies", PrimitiveType.line, 10023248, false, false);
                     }
                     break;
             }
@@ -940,12 +940,12 @@ namespace IdaDataContract
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             // emailStatus, which is an XML attribute, is listed first, ahead of the element
             // fields.
-            fields.Add(new Fdef("emailStatus", PrimitiveType.enumeration, 1893038U, false, true));
-            fields.Add(new Fdef("advanceOptions", PrimitiveType.line, 6111164U, false, false));
-            fields.Add(new Fdef("subclientEntity", PrimitiveType.line, 8052174U, false, false));
-            fields.Add(new Fdef("emailDiscoverinfo", PrimitiveType.line, 8836563U, false, false));
-            fields.Add(new Fdef("policies", PrimitiveType.line, 10023248U, false, false));
-            fields.Add(new Fdef("plan", PrimitiveType.line, 3443497U, false, false));
+            fields.Add(new Fdef("emailStatus", PrimitiveType.enumeration, 1893038, false, true));
+            fields.Add(new Fdef("advanceOptions", PrimitiveType.line, 6111164, false, false));
+            fields.Add(new Fdef("subclientEntity", PrimitiveType.line, 8052174, false, false));
+            fields.Add(new Fdef("emailDiscoverinfo", PrimitiveType.line, 8836563, false, false));
+            fields.Add(new Fdef("policies", PrimitiveType.line, 10023248, false, false));
+            fields.Add(new Fdef("plan", PrimitiveType.line, 3443497, false, false));
             return fields;
         }
         
@@ -1152,7 +1152,7 @@ namespace IdaDataContract
         // Generated code for XmlManagedMsgBase base class
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SetEmailPolicyAssociationReq", "IdaDataContract", (int)379231689U);
+            return new XmlManagedMsg.Cdef("SetEmailPolicyAssociationReq", "IdaDataContract", (int)379231689);
         }
         
         // Generated code for XmlManagedMsgBase base class
@@ -1254,19 +1254,19 @@ namespace IdaDataContract
                 case 3:
                     if (fieldId == 14950213)
                     {
-                        return new Fdef("emailAssociation", PrimitiveType.line, 14950213U, false, false);
+                        return new Fdef("emailAssociation", PrimitiveType.line, 14950213, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 4815454)
                     {
-                        return new Fdef("runInbackGround", PrimitiveType.integer, 4815454U, false, false);
+                        return new Fdef("runInbackGround", PrimitiveType.Bool, 4815454, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 667208)
                     {
-                        return new Fdef("discovered", PrimitiveType.integer, 667208U, false, false);
+                        return new Fdef("discovered", PrimitiveType.Bool, 667208, false, false);
                     }
                     break;
             }
@@ -1279,9 +1279,9 @@ namespace IdaDataContract
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             // Attribute fields are listed before the element field, which is not declaration
             // order.
-            fields.Add(new Fdef("discovered", PrimitiveType.integer, 667208U, false, false));
-            fields.Add(new Fdef("runInbackGround", PrimitiveType.integer, 4815454U, false, false));
-            fields.Add(new Fdef("emailAssociation", PrimitiveType.line, 14950213U, false, false));
+            fields.Add(new Fdef("discovered", PrimitiveType.Bool, 667208, false, false));
+            fields.Add(new Fdef("runInbackGround", PrimitiveType.Bool, 4815454, false, false));
+            fields.Add(new Fdef("emailAssociation", PrimitiveType.line, 14950213, false, false));
             return fields;
         }
         

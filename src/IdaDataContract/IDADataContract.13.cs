@@ -352,31 +352,31 @@ namespace IdaDataContract {
             switch (fieldId % 10) {
                 case 0: {
                     if ((fieldId == 4162370)) {
-                        return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.LIST, ((uint)(4162370)), true, false);
+                        return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.LIST, 4162370, true, false);
                     }
                     break;
                 }
                 case 1: {
                     if ((fieldId == 11371771)) {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ENUM, ((uint)(11371771)), false, true);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ENUM, 11371771, false, true);
                     }
                     if ((fieldId == 2331)) {
-                        return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.INT, ((uint)(2331)), false, false);
+                        return new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.INT, 2331, false, false);
                     }
                     if ((fieldId == 3552281)) {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.LIST, ((uint)(3552281)), true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.LIST, 3552281, true, false);
                     }
                     break;
                 }
                 case 6: {
                     if ((fieldId == 6677456)) {
-                        return new XmlManagedMsg.Fdef("enterpriseNodes", XmlManagedMsg.PrimitiveType.LIST, ((uint)(6677456)), true, false);
+                        return new XmlManagedMsg.Fdef("enterpriseNodes", XmlManagedMsg.PrimitiveType.LIST, 6677456, true, false);
                     }
                     break;
                 }
                 case 7: {
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((uint)(3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     break;
                 }
@@ -390,12 +390,12 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> table = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            table.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ENUM, ((uint)(11371771)), false, true));
-            table.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((uint)(3373707)), false, false));
-            table.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.INT, ((uint)(2331)), false, false));
-            table.Add(new XmlManagedMsg.Fdef("enterpriseNodes", XmlManagedMsg.PrimitiveType.LIST, ((uint)(6677456)), true, false));
-            table.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.LIST, ((uint)(4162370)), true, false));
-            table.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.LIST, ((uint)(3552281)), true, false));
+            table.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ENUM, 11371771, false, true));
+            table.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            table.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.INT, 2331, false, false));
+            table.Add(new XmlManagedMsg.Fdef("enterpriseNodes", XmlManagedMsg.PrimitiveType.LIST, 6677456, true, false));
+            table.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.LIST, 4162370, true, false));
+            table.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.LIST, 3552281, true, false));
             return table;
         }
 
@@ -663,13 +663,13 @@ namespace IdaDataContract {
             switch (fieldId % 10) {
                 case 3: {
                     if ((fieldId == 16522103)) {
-                        return new XmlManagedMsg.Fdef("targetInst", XmlManagedMsg.PrimitiveType.LIST, ((uint)(16522103)), false, false);
+                        return new XmlManagedMsg.Fdef("targetInst", XmlManagedMsg.PrimitiveType.LIST, 16522103, false, false);
                     }
                     break;
                 }
                 case 4: {
                     if ((fieldId == 1496694)) {
-                        return new XmlManagedMsg.Fdef("sourceID", XmlManagedMsg.PrimitiveType.INT, ((uint)(1496694)), false, false);
+                        return new XmlManagedMsg.Fdef("sourceID", XmlManagedMsg.PrimitiveType.INT, 1496694, false, false);
                     }
                     break;
                 }
@@ -682,8 +682,8 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> table = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            table.Add(new XmlManagedMsg.Fdef("sourceID", XmlManagedMsg.PrimitiveType.INT, ((uint)(1496694)), false, false));
-            table.Add(new XmlManagedMsg.Fdef("targetInst", XmlManagedMsg.PrimitiveType.LIST, ((uint)(16522103)), false, false));
+            table.Add(new XmlManagedMsg.Fdef("sourceID", XmlManagedMsg.PrimitiveType.INT, 1496694, false, false));
+            table.Add(new XmlManagedMsg.Fdef("targetInst", XmlManagedMsg.PrimitiveType.LIST, 16522103, false, false));
             return table;
         }
 
@@ -877,13 +877,13 @@ namespace IdaDataContract {
             switch (fieldId % 10) {
                 case 6: {
                     if ((fieldId == 8080666)) {
-                        return new XmlManagedMsg.Fdef("oraEBSConfig", XmlManagedMsg.PrimitiveType.LIST, ((uint)(8080666)), false, false);
+                        return new XmlManagedMsg.Fdef("oraEBSConfig", XmlManagedMsg.PrimitiveType.LIST, 8080666, false, false);
                     }
                     break;
                 }
                 case 7: {
                     if ((fieldId == 1573467)) {
-                        return new XmlManagedMsg.Fdef("msgType", XmlManagedMsg.PrimitiveType.ENUM, ((uint)(1573467)), false, true);
+                        return new XmlManagedMsg.Fdef("msgType", XmlManagedMsg.PrimitiveType.ENUM, 1573467, false, true);
                     }
                     break;
                 }
@@ -893,8 +893,8 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> table = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            table.Add(new XmlManagedMsg.Fdef("msgType", XmlManagedMsg.PrimitiveType.ENUM, ((uint)(1573467)), false, true));
-            table.Add(new XmlManagedMsg.Fdef("oraEBSConfig", XmlManagedMsg.PrimitiveType.LIST, ((uint)(8080666)), false, false));
+            table.Add(new XmlManagedMsg.Fdef("msgType", XmlManagedMsg.PrimitiveType.ENUM, 1573467, false, true));
+            table.Add(new XmlManagedMsg.Fdef("oraEBSConfig", XmlManagedMsg.PrimitiveType.LIST, 8080666, false, false));
             return table;
         }
 

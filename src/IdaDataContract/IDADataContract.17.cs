@@ -787,17 +787,11 @@ this.readinessReportFieldSpecified = true;
                 {
                     if (fieldId==304900) {
                         switch(attributeName) {
-                            // For the list field and for entity, the element mapping is returned
-                            // under xmlArray rather than xmlElementName. This matches their
-                            // serialization as child elements, not attributes.
-                            case XmlManagedMsg.AttributeEnum.xmlArray: {
+                            case XmlManagedMsg.AttributeEnum.XmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute("testResults") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
                             case XmlManagedMsg.AttributeEnum.list: {
-                                // This list type name differs from the
-                                // IdaDataContract.JobReadinessTest named in the property's own
-                                // List attribute.
-                                return new XmlManagedMsg.ListAttribute("IdaMsg.JobReadinessTest");
+                                return new XmlManagedMsg.ListAttribute("IdaDataContract.JobReadinessTest");
                             }
                             case XmlManagedMsg.AttributeEnum.iMWSDataMember: {
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -822,7 +816,7 @@ this.readinessReportFieldSpecified = true;
                 {
                     if (fieldId==10347491) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: {
+                            case XmlManagedMsg.AttributeEnum.XmlElement: {
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             }
                             case XmlManagedMsg.AttributeEnum.iMWSDataMember: {

@@ -269,9 +269,9 @@ namespace IdaDataContract
                             // The fourth argument is false for every non-list field in these
                             // classes and true for the list fields, and the fifth is true only for
                             // the enum field.
-                            return new XmlManagedMsg.Fdef("excludeFilter", XmlManagedMsg.PrimitiveType.DotNetClass, 14895602u, false, false);
+                            return new XmlManagedMsg.Fdef("excludeFilter", XmlManagedMsg.PrimitiveType.DotNetClass, 14895602, false, false);
                         case 7230162: // index is 7230162
-                            return new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162u, false, true);
+                            return new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162, false, true);
                         default:
                             return null;
                     }// switch(fieldId)
@@ -279,7 +279,7 @@ namespace IdaDataContract
                     switch(fieldId)
                     {
                         case 16707136:  // index is 16707136
-                            return new XmlManagedMsg.Fdef("includeFilter", XmlManagedMsg.PrimitiveType.DotNetClass, 16707136u, false, false);
+                            return new XmlManagedMsg.Fdef("includeFilter", XmlManagedMsg.PrimitiveType.DotNetClass, 16707136, false, false);
                         default:
                             return null;
                     }// switch(fieldId)
@@ -297,9 +297,9 @@ namespace IdaDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The fields are listed in a different order from the switch cases in getFieldDef. Any
             // caller that relies on position gets this order.
-            l.Add(new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162u, false, true));
-            l.Add(new XmlManagedMsg.Fdef("excludeFilter", XmlManagedMsg.PrimitiveType.DotNetClass, 14895602u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("includeFilter", XmlManagedMsg.PrimitiveType.DotNetClass, 16707136u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162, false, true));
+            l.Add(new XmlManagedMsg.Fdef("excludeFilter", XmlManagedMsg.PrimitiveType.DotNetClass, 14895602, false, false));
+            l.Add(new XmlManagedMsg.Fdef("includeFilter", XmlManagedMsg.PrimitiveType.DotNetClass, 16707136, false, false));
 		return l;
 	  }// public List<Fdef> getAllFields()
 
@@ -584,7 +584,7 @@ namespace IdaDataContract
                     {
                         case 15551134:  // index is 15551134
                             // The fourth argument is true because this field is a list of String.
-                            return new XmlManagedMsg.Fdef("patternsSelected", XmlManagedMsg.PrimitiveType.String, 15551134u, true, false);
+                            return new XmlManagedMsg.Fdef("patternsSelected", XmlManagedMsg.PrimitiveType.String, 15551134, true, false);
                         default:
                             return null;
                     }// switch(fieldId)
@@ -592,7 +592,7 @@ namespace IdaDataContract
                     switch(fieldId)
                     {
                         case 4535078:  // index is 4535078
-                            return new XmlManagedMsg.Fdef("patternsAvailable", XmlManagedMsg.PrimitiveType.String, 4535078u, true, false);
+                            return new XmlManagedMsg.Fdef("patternsAvailable", XmlManagedMsg.PrimitiveType.String, 4535078, true, false);
                         default:
                             return null;
                     }// switch(fieldId)
@@ -608,8 +608,8 @@ namespace IdaDataContract
 	  public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	  {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("patternsAvailable", XmlManagedMsg.PrimitiveType.String, 4535078u, true, false));
-            l.Add(new XmlManagedMsg.Fdef("patternsSelected", XmlManagedMsg.PrimitiveType.String, 15551134u, true, false));
+            l.Add(new XmlManagedMsg.Fdef("patternsAvailable", XmlManagedMsg.PrimitiveType.String, 4535078, true, false));
+            l.Add(new XmlManagedMsg.Fdef("patternsSelected", XmlManagedMsg.PrimitiveType.String, 15551134, true, false));
 		return l;
 	  }// public List<Fdef> getAllFields()
 
@@ -829,7 +829,7 @@ namespace IdaDataContract
                         case 91420:  // index is 91420
                             // DotNetClass with the list flag set tells the serializer that the
                             // items are message objects created through getElementInstance.
-                            return new XmlManagedMsg.Fdef("cloudAppPolicies", XmlManagedMsg.PrimitiveType.DotNetClass, 91420u, true, false);
+                            return new XmlManagedMsg.Fdef("cloudAppPolicies", XmlManagedMsg.PrimitiveType.DotNetClass, 91420, true, false);
                         default:
                             return null;
                     }// switch(fieldId)
@@ -845,7 +845,7 @@ namespace IdaDataContract
 	  public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	  {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("cloudAppPolicies", XmlManagedMsg.PrimitiveType.DotNetClass, 91420u, true, false));
+            l.Add(new XmlManagedMsg.Fdef("cloudAppPolicies", XmlManagedMsg.PrimitiveType.DotNetClass, 91420, true, false));
 		return l;
 	  }// public List<Fdef> getAllFields()
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using XmlManagedMessages;
-using Cs_Config;
 using XmlManagedMsg;
 namespace IdaDataContract
 {

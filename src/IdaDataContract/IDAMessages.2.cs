@@ -329,26 +329,26 @@ namespace IdaDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 16304203)) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(16304203)), false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                     }
                     if ((fieldId == 542063)) {
-                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.STRING, ((uint)(542063)), false, false);
+                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.STRING, 542063, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 13552948)) {
-                        return new XmlManagedMsg.Fdef("securityGroups", XmlManagedMsg.PrimitiveType.LIST, ((uint)(13552948)), true, false);
+                        return new XmlManagedMsg.Fdef("securityGroups", XmlManagedMsg.PrimitiveType.LIST, 13552948, true, false);
                     }
                     if ((fieldId == 8250848)) {
-                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, ((uint)(8250848)), false, false);
+                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 3381099)) {
-                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.LIST, ((uint)(3381099)), true, false);
+                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.LIST, 3381099, true, false);
                     }
                     if ((fieldId == 2787239)) {
-                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.STRING, ((uint)(2787239)), false, false);
+                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.STRING, 2787239, false, false);
                     }
                     break;
             }
@@ -361,12 +361,12 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(16304203)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.STRING, ((uint)(542063)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, ((uint)(8250848)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.STRING, ((uint)(2787239)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.LIST, ((uint)(3381099)), true, false));
-            result.Add(new XmlManagedMsg.Fdef("securityGroups", XmlManagedMsg.PrimitiveType.LIST, ((uint)(13552948)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            result.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.STRING, 542063, false, false));
+            result.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848, false, false));
+            result.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.STRING, 2787239, false, false));
+            result.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.LIST, 3381099, true, false));
+            result.Add(new XmlManagedMsg.Fdef("securityGroups", XmlManagedMsg.PrimitiveType.LIST, 13552948, true, false));
             return result;
         }
         
@@ -730,23 +730,23 @@ namespace IdaDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 16304203)) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(16304203)), false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 16454138)) {
-                        return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.STRING, ((uint)(16454138)), false, false);
+                        return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.STRING, 16454138, false, false);
                     }
                     if ((fieldId == 8250848)) {
-                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, ((uint)(8250848)), false, false);
+                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 15596319)) {
-                        return new XmlManagedMsg.Fdef("storageDomain", XmlManagedMsg.PrimitiveType.STRING, ((uint)(15596319)), false, false);
+                        return new XmlManagedMsg.Fdef("storageDomain", XmlManagedMsg.PrimitiveType.STRING, 15596319, false, false);
                     }
                     if ((fieldId == 3381099)) {
-                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.LIST, ((uint)(3381099)), true, false);
+                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.LIST, 3381099, true, false);
                     }
                     break;
             }
@@ -758,11 +758,11 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.STRING, ((uint)(16454138)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("storageDomain", XmlManagedMsg.PrimitiveType.STRING, ((uint)(15596319)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((uint)(16304203)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, ((uint)(8250848)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.LIST, ((uint)(3381099)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.STRING, 16454138, false, false));
+            result.Add(new XmlManagedMsg.Fdef("storageDomain", XmlManagedMsg.PrimitiveType.STRING, 15596319, false, false));
+            result.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            result.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.STRING, 8250848, false, false));
+            result.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.LIST, 3381099, true, false));
             return result;
         }
         

@@ -19,7 +19,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SybaseSystemUsages", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class SybaseSystemUsages : XmlManagedMsg.CSMessageBase {
+    public class SybaseSystemUsages : CSMessageBase {
 
         private int sybSysVsizeField;
 
@@ -342,29 +342,29 @@ namespace IdaDataContract {
                 case 0:
                     if (fieldId == 11003270)
                     {
-                        return new Fdef("sybSysVsize", PrimitiveType.INT, 11003270u, false, false);
+                        return new Fdef("sybSysVsize", PrimitiveType.INT, 11003270, false, false);
                     }
                     if (fieldId == 7300760)
                     {
-                        return new Fdef("sybSysSegMap", PrimitiveType.INT, 7300760u, false, false);
+                        return new Fdef("sybSysSegMap", PrimitiveType.INT, 7300760, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 5861245)
                     {
-                        return new Fdef("sybSysVstart", PrimitiveType.INT, 5861245u, false, false);
+                        return new Fdef("sybSysVstart", PrimitiveType.INT, 5861245, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 4782407)
                     {
-                        return new Fdef("sybSysLstart", PrimitiveType.INT, 4782407u, false, false);
+                        return new Fdef("sybSysLstart", PrimitiveType.INT, 4782407, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 14965858)
                     {
-                        return new Fdef("sybDevNumber", PrimitiveType.INT, 14965858u, false, false);
+                        return new Fdef("sybDevNumber", PrimitiveType.INT, 14965858, false, false);
                     }
                     return null;
                 default:
@@ -381,11 +381,11 @@ namespace IdaDataContract {
 #pragma warning disable 219
             List<Fdef> list = new List<Fdef>();
 #pragma warning restore 219
-            list.Add(new Fdef("sybSysVsize", PrimitiveType.INT, 11003270u, false, false));
-            list.Add(new Fdef("sybSysVstart", PrimitiveType.INT, 5861245u, false, false));
-            list.Add(new Fdef("sybDevNumber", PrimitiveType.INT, 14965858u, false, false));
-            list.Add(new Fdef("sybSysSegMap", PrimitiveType.INT, 7300760u, false, false));
-            list.Add(new Fdef("sybSysLstart", PrimitiveType.INT, 4782407u, false, false));
+            list.Add(new Fdef("sybSysVsize", PrimitiveType.INT, 11003270, false, false));
+            list.Add(new Fdef("sybSysVstart", PrimitiveType.INT, 5861245, false, false));
+            list.Add(new Fdef("sybDevNumber", PrimitiveType.INT, 14965858, false, false));
+            list.Add(new Fdef("sybSysSegMap", PrimitiveType.INT, 7300760, false, false));
+            list.Add(new Fdef("sybSysLstart", PrimitiveType.INT, 4782407, false, false));
             return list;
         }
 
@@ -485,7 +485,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SybaseSystemDevices", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class SybaseSystemDevices : XmlManagedMsg.CSMessageBase {
+    public class SybaseSystemDevices : CSMessageBase {
 
         private int sybDeviceNumberField;
 
@@ -996,49 +996,49 @@ namespace IdaDataContract {
                 case 0:
                     if (fieldId == 14878370)
                     {
-                        return new Fdef("sybDeviceLogicalName", PrimitiveType.STRING, 14878370u, false, false);
+                        return new Fdef("sybDeviceLogicalName", PrimitiveType.STRING, 14878370, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 13923991)
                     {
-                        return new Fdef("sybDeviceCtrlType", PrimitiveType.INT, 13923991u, false, false);
+                        return new Fdef("sybDeviceCtrlType", PrimitiveType.INT, 13923991, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 6852)
                     {
-                        return new Fdef("sybDeviceStatus", PrimitiveType.INT, 6852u, false, false);
+                        return new Fdef("sybDeviceStatus", PrimitiveType.INT, 6852, false, false);
                     }
                     if (fieldId == 16095682)
                     {
-                        return new Fdef("sybDeviceLow", PrimitiveType.INT, 16095682u, false, false);
+                        return new Fdef("sybDeviceLow", PrimitiveType.INT, 16095682, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 12629843)
                     {
-                        return new Fdef("sybDeviceSize", PrimitiveType.INT, 12629843u, false, false);
+                        return new Fdef("sybDeviceSize", PrimitiveType.INT, 12629843, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 1509146)
                     {
-                        return new Fdef("sybDevicePhyName", PrimitiveType.STRING, 1509146u, false, false);
+                        return new Fdef("sybDevicePhyName", PrimitiveType.STRING, 1509146, false, false);
                     }
                     if (fieldId == 12301556)
                     {
-                        return new Fdef("sybDeviceHigh", PrimitiveType.INT, 12301556u, false, false);
+                        return new Fdef("sybDeviceHigh", PrimitiveType.INT, 12301556, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 9119259)
                     {
-                        return new Fdef("sybDeviceNumber", PrimitiveType.INT, 9119259u, false, false);
+                        return new Fdef("sybDeviceNumber", PrimitiveType.INT, 9119259, false, false);
                     }
                     if (fieldId == 7721309)
                     {
-                        return new Fdef("sysUsagesList", PrimitiveType.LIST, 7721309u, true, false);
+                        return new Fdef("sysUsagesList", PrimitiveType.LIST, 7721309, true, false);
                     }
                     return null;
                 default:
@@ -1055,15 +1055,15 @@ namespace IdaDataContract {
 #pragma warning disable 219
             List<Fdef> list = new List<Fdef>();
 #pragma warning restore 219
-            list.Add(new Fdef("sybDeviceNumber", PrimitiveType.INT, 9119259u, false, false));
-            list.Add(new Fdef("sybDeviceLogicalName", PrimitiveType.STRING, 14878370u, false, false));
-            list.Add(new Fdef("sybDeviceSize", PrimitiveType.INT, 12629843u, false, false));
-            list.Add(new Fdef("sybDeviceCtrlType", PrimitiveType.INT, 13923991u, false, false));
-            list.Add(new Fdef("sybDeviceStatus", PrimitiveType.INT, 6852u, false, false));
-            list.Add(new Fdef("sybDeviceLow", PrimitiveType.INT, 16095682u, false, false));
-            list.Add(new Fdef("sybDevicePhyName", PrimitiveType.STRING, 1509146u, false, false));
-            list.Add(new Fdef("sybDeviceHigh", PrimitiveType.INT, 12301556u, false, false));
-            list.Add(new Fdef("sysUsagesList", PrimitiveType.LIST, 7721309u, true, false));
+            list.Add(new Fdef("sybDeviceNumber", PrimitiveType.INT, 9119259, false, false));
+            list.Add(new Fdef("sybDeviceLogicalName", PrimitiveType.STRING, 14878370, false, false));
+            list.Add(new Fdef("sybDeviceSize", PrimitiveType.INT, 12629843, false, false));
+            list.Add(new Fdef("sybDeviceCtrlType", PrimitiveType.INT, 13923991, false, false));
+            list.Add(new Fdef("sybDeviceStatus", PrimitiveType.INT, 6852, false, false));
+            list.Add(new Fdef("sybDeviceLow", PrimitiveType.INT, 16095682, false, false));
+            list.Add(new Fdef("sybDevicePhyName", PrimitiveType.STRING, 1509146, false, false));
+            list.Add(new Fdef("sybDeviceHigh", PrimitiveType.INT, 12301556, false, false));
+            list.Add(new Fdef("sysUsagesList", PrimitiveType.LIST, 7721309, true, false));
             return list;
         }
 

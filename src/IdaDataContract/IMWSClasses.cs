@@ -189,7 +189,7 @@ namespace IdaDataContract {
                 case 0:  
                     if (fieldId == 13864770)  
                     {
-                        return new Fdef("pointInTime", PrimitiveType.COMPLEX, (uint)13864770, false, false);
+                        return new Fdef("pointInTime", PrimitiveType.COMPLEX, 13864770, false, false);
 
                     }
                     break;
@@ -197,7 +197,7 @@ namespace IdaDataContract {
                 case 7:  
                     if (fieldId == 13699227)  
                     {
-                        return new Fdef("backupsetId", PrimitiveType.UINT, (uint)13699227, false, false);
+                        return new Fdef("backupsetId", PrimitiveType.ULong, 13699227, false, false);
 
                     }
                     break;
@@ -212,8 +212,8 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listFields = new List<Fdef>();
-            listFields.Add(new Fdef("backupsetId", PrimitiveType.UINT, (uint)13699227, false, false));
-            listFields.Add(new Fdef("pointInTime", PrimitiveType.COMPLEX, (uint)13864770, false, false));
+            listFields.Add(new Fdef("backupsetId", PrimitiveType.ULong, 13699227, false, false));
+            listFields.Add(new Fdef("pointInTime", PrimitiveType.COMPLEX, 13864770, false, false));
             return listFields;
         
         }
@@ -432,7 +432,7 @@ namespace IdaDataContract {
                 case 4:  
                     if (fieldId == 12898824)  
                     {
-                        return new Fdef("error", PrimitiveType.COMPLEX, (uint)12898824, false, false);
+                        return new Fdef("error", PrimitiveType.COMPLEX, 12898824, false, false);
 
                     }
                     break;
@@ -440,7 +440,7 @@ namespace IdaDataContract {
                 case 9:  
                     if (fieldId == 9861069)  
                     {
-                        return new Fdef("groupInfo", PrimitiveType.COMPLEX, (uint)9861069, false, false);
+                        return new Fdef("groupInfo", PrimitiveType.COMPLEX, 9861069, false, false);
 
                     }
                     break;
@@ -454,8 +454,8 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listFields = new List<Fdef>();
-            listFields.Add(new Fdef("groupInfo", PrimitiveType.COMPLEX, (uint)9861069, false, false));
-            listFields.Add(new Fdef("error", PrimitiveType.COMPLEX, (uint)12898824, false, false));
+            listFields.Add(new Fdef("groupInfo", PrimitiveType.COMPLEX, 9861069, false, false));
+            listFields.Add(new Fdef("error", PrimitiveType.COMPLEX, 12898824, false, false));
             return listFields;
         
         }
@@ -819,7 +819,7 @@ namespace IdaDataContract {
                 case 4:  
                     if (fieldId == 4156394)  
                     {
-                        return new Fdef("holdName", PrimitiveType.STRING, (uint)4156394, false, false);
+                        return new Fdef("holdName", PrimitiveType.STRING, 4156394, false, false);
 
                     }
                     break;
@@ -827,7 +827,7 @@ namespace IdaDataContract {
                 case 6:  
                     if (fieldId == 7731376)  
                     {
-                        return new Fdef("holdAppInfo", PrimitiveType.COMPLEX, (uint)7731376, false, false);
+                        return new Fdef("holdAppInfo", PrimitiveType.COMPLEX, 7731376, false, false);
 
                     }
                     break;
@@ -837,7 +837,7 @@ namespace IdaDataContract {
                     {
                         // holdType is the only field in this message whose final Fdef argument is
                         // true. Keep it identical in getAllFields.
-                        return new Fdef("holdType", PrimitiveType.ENUM, (uint)4358297, false, true);
+                        return new Fdef("holdType", PrimitiveType.ENUM, 4358297, false, true);
 
                     }
                     break;
@@ -845,17 +845,17 @@ namespace IdaDataContract {
                 case 8:  
                     if (fieldId == 10794118)  
                     {
-                        return new Fdef("subclientId", PrimitiveType.INT, (uint)10794118, false, false);
+                        return new Fdef("subclientId", PrimitiveType.INT, 10794118, false, false);
 
                     }
                     else if (fieldId == 6306678)  
                     {
-                        return new Fdef("appTypeId", PrimitiveType.INT, (uint)6306678, false, false);
+                        return new Fdef("appTypeId", PrimitiveType.INT, 6306678, false, false);
 
                     }
                     else if (fieldId == 11169868)  
                     {
-                        return new Fdef("appName", PrimitiveType.STRING, (uint)11169868, false, false);
+                        return new Fdef("appName", PrimitiveType.STRING, 11169868, false, false);
 
                     }
                     break;
@@ -869,12 +869,12 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listFields = new List<Fdef>();
-            listFields.Add(new Fdef("subclientId", PrimitiveType.INT, (uint)10794118, false, false));
-            listFields.Add(new Fdef("holdName", PrimitiveType.STRING, (uint)4156394, false, false));
-            listFields.Add(new Fdef("appTypeId", PrimitiveType.INT, (uint)6306678, false, false));
-            listFields.Add(new Fdef("appName", PrimitiveType.STRING, (uint)11169868, false, false));
-            listFields.Add(new Fdef("holdType", PrimitiveType.ENUM, (uint)4358297, false, true));
-            listFields.Add(new Fdef("holdAppInfo", PrimitiveType.COMPLEX, (uint)7731376, false, false));
+            listFields.Add(new Fdef("subclientId", PrimitiveType.INT, 10794118, false, false));
+            listFields.Add(new Fdef("holdName", PrimitiveType.STRING, 4156394, false, false));
+            listFields.Add(new Fdef("appTypeId", PrimitiveType.INT, 6306678, false, false));
+            listFields.Add(new Fdef("appName", PrimitiveType.STRING, 11169868, false, false));
+            listFields.Add(new Fdef("holdType", PrimitiveType.ENUM, 4358297, false, true));
+            listFields.Add(new Fdef("holdAppInfo", PrimitiveType.COMPLEX, 7731376, false, false));
             return listFields;
         
         }
@@ -1124,12 +1124,12 @@ namespace IdaDataContract {
                 case 1:  
                     if (fieldId == 2405781)  
                     {
-                        return new Fdef("isExchOnline", PrimitiveType.BOOL, (uint)2405781, false, false);
+                        return new Fdef("isExchOnline", PrimitiveType.BOOL, 2405781, false, false);
 
                     }
                     else if (fieldId == 10712701)  
                     {
-                        return new Fdef("isExchArchiving", PrimitiveType.BOOL, (uint)10712701, false, false);
+                        return new Fdef("isExchArchiving", PrimitiveType.BOOL, 10712701, false, false);
 
                     }
                     break;
@@ -1140,8 +1140,8 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listFields = new List<Fdef>();
-            listFields.Add(new Fdef("isExchOnline", PrimitiveType.BOOL, (uint)2405781, false, false));
-            listFields.Add(new Fdef("isExchArchiving", PrimitiveType.BOOL, (uint)10712701, false, false));
+            listFields.Add(new Fdef("isExchOnline", PrimitiveType.BOOL, 2405781, false, false));
+            listFields.Add(new Fdef("isExchArchiving", PrimitiveType.BOOL, 10712701, false, false));
             return listFields;
         
         }
@@ -1301,7 +1301,7 @@ namespace IdaDataContract {
                 case 1:  
                     if (fieldId == 8157291)  
                     {
-                        return new Fdef("caseId", PrimitiveType.INT, (uint)8157291, false, false);
+                        return new Fdef("caseId", PrimitiveType.INT, 8157291, false, false);
 
                     }
                     break;
@@ -1312,7 +1312,7 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listFields = new List<Fdef>();
-            listFields.Add(new Fdef("caseId", PrimitiveType.INT, (uint)8157291, false, false));
+            listFields.Add(new Fdef("caseId", PrimitiveType.INT, 8157291, false, false));
             return listFields;
         
         }

@@ -327,28 +327,28 @@ namespace IdaDataContract
                         case 12209680: 
                             // The fourth argument is true only for the list-valued fields in these
                             // classes and false for the scalar ones.
-                            return new XmlManagedMsg.Fdef("dbtable", XmlManagedMsg.PrimitiveType.Serializable, 12209680U, true, false);
+                            return new XmlManagedMsg.Fdef("dbtable", XmlManagedMsg.PrimitiveType.Serializable, 12209680, true, false);
                         default: 
                             return null;
                     }
                 case 4:
                     switch( fieldId ) {
                         case 1768694: 
-                            return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694U, false, false);
+                            return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false);
                         default: 
                             return null;
                     }
                 case 5:
                     switch( fieldId ) {
                         case 4249635: 
-                            return new XmlManagedMsg.Fdef("dbview", XmlManagedMsg.PrimitiveType.Serializable, 4249635U, true, false);
+                            return new XmlManagedMsg.Fdef("dbview", XmlManagedMsg.PrimitiveType.Serializable, 4249635, true, false);
                         default: 
                             return null;
                     }
                 case 9:
                     switch( fieldId ) {
                         case 1557949: 
-                            return new XmlManagedMsg.Fdef("dbsynonym", XmlManagedMsg.PrimitiveType.Serializable, 1557949U, true, false);
+                            return new XmlManagedMsg.Fdef("dbsynonym", XmlManagedMsg.PrimitiveType.Serializable, 1557949, true, false);
                         default: 
                             return null;
                     }
@@ -363,10 +363,10 @@ namespace IdaDataContract
             // backing-field order above. Anything that depends on this order must follow these #n
             // markers.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694U, false, false)); // #1
-            fields.Add(new XmlManagedMsg.Fdef("dbview", XmlManagedMsg.PrimitiveType.Serializable, 4249635U, true, false)); // #2
-            fields.Add(new XmlManagedMsg.Fdef("dbtable", XmlManagedMsg.PrimitiveType.Serializable, 12209680U, true, false)); // #3
-            fields.Add(new XmlManagedMsg.Fdef("dbsynonym", XmlManagedMsg.PrimitiveType.Serializable, 1557949U, true, false)); // #4
+            fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false)); // #1
+            fields.Add(new XmlManagedMsg.Fdef("dbview", XmlManagedMsg.PrimitiveType.Serializable, 4249635, true, false)); // #2
+            fields.Add(new XmlManagedMsg.Fdef("dbtable", XmlManagedMsg.PrimitiveType.Serializable, 12209680, true, false)); // #3
+            fields.Add(new XmlManagedMsg.Fdef("dbsynonym", XmlManagedMsg.PrimitiveType.Serializable, 1557949, true, false)); // #4
             return fields;
         }
 
@@ -620,14 +620,14 @@ namespace IdaDataContract
                 case 7:
                     switch( fieldId ) {
                         case 3373707: 
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                         default: 
                             return null;
                     }
                 case 9:
                     switch( fieldId ) {
                         case 4229449: 
-                            return new XmlManagedMsg.Fdef("dbuser", XmlManagedMsg.PrimitiveType.Serializable, 4229449U, true, false);
+                            return new XmlManagedMsg.Fdef("dbuser", XmlManagedMsg.PrimitiveType.Serializable, 4229449, true, false);
                         default: 
                             return null;
                     }
@@ -639,8 +639,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false)); // #1
-            fields.Add(new XmlManagedMsg.Fdef("dbuser", XmlManagedMsg.PrimitiveType.Serializable, 4229449U, true, false)); // #2
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false)); // #1
+            fields.Add(new XmlManagedMsg.Fdef("dbuser", XmlManagedMsg.PrimitiveType.Serializable, 4229449, true, false)); // #2
             return fields;
         }
 
@@ -882,14 +882,14 @@ namespace IdaDataContract
                 case 2:
                     switch( fieldId ) {
                         case 13960242: 
-                            return new XmlManagedMsg.Fdef("clientGroupList", XmlManagedMsg.PrimitiveType.Serializable, 13960242U, true, false);
+                            return new XmlManagedMsg.Fdef("clientGroupList", XmlManagedMsg.PrimitiveType.Serializable, 13960242, true, false);
                         default: 
                             return null;
                     }
                 case 6:
                     switch( fieldId ) {
                         case 15131156: 
-                            return new XmlManagedMsg.Fdef("isCSBehindFirewall", XmlManagedMsg.PrimitiveType.Boolean, 15131156U, false, false);
+                            return new XmlManagedMsg.Fdef("isCSBehindFirewall", XmlManagedMsg.PrimitiveType.Boolean, 15131156, false, false);
                         default: 
                             return null;
                     }
@@ -901,8 +901,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("isCSBehindFirewall", XmlManagedMsg.PrimitiveType.Boolean, 15131156U, false, false)); // #1
-            fields.Add(new XmlManagedMsg.Fdef("clientGroupList", XmlManagedMsg.PrimitiveType.Serializable, 13960242U, true, false)); // #2
+            fields.Add(new XmlManagedMsg.Fdef("isCSBehindFirewall", XmlManagedMsg.PrimitiveType.Boolean, 15131156, false, false)); // #1
+            fields.Add(new XmlManagedMsg.Fdef("clientGroupList", XmlManagedMsg.PrimitiveType.Serializable, 13960242, true, false)); // #2
             return fields;
         }
 

@@ -132,7 +132,7 @@ namespace IdaDataContract {
                 case 1:
                     switch (fieldId){
                         case 10347491:
-                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.GenericMessageType, ((uint)(fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.GenericMessageType, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -147,7 +147,7 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.GenericMessageType, ((uint)(10347491)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.GenericMessageType, 10347491, false, false));
             return fdefList;
         }
 
@@ -287,7 +287,7 @@ namespace IdaDataContract {
                             // The fourth argument is true here and for every other List-typed
                             // field in this file. It is false for all scalar and single-message
                             // fields.
-                            return new XmlManagedMsg.Fdef("pdb", XmlManagedMsg.PrimitiveType.String, ((uint)(fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("pdb", XmlManagedMsg.PrimitiveType.String, fieldId, true, false);
                         default:
                             return null;
                     }
@@ -298,7 +298,7 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("pdb", XmlManagedMsg.PrimitiveType.String, ((uint)(110830)), true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("pdb", XmlManagedMsg.PrimitiveType.String, 110830, true, false));
             return fdefList;
         }
 
@@ -610,30 +610,30 @@ namespace IdaDataContract {
                 case 0:
                     switch (fieldId){
                         case 13617380:
-                            return new XmlManagedMsg.Fdef("rspXMLFile", XmlManagedMsg.PrimitiveType.String, ((uint)(fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("rspXMLFile", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 1:
                     switch (fieldId){
                         case 14096581:
-                            return new XmlManagedMsg.Fdef("sqlCredential", XmlManagedMsg.PrimitiveType.GenericMessageType, ((uint)(fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("sqlCredential", XmlManagedMsg.PrimitiveType.GenericMessageType, fieldId, false, false);
                         case 10347491:
-                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.GenericMessageType, ((uint)(fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.GenericMessageType, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId){
                         case 4264173:
-                            return new XmlManagedMsg.Fdef("schemaOnly", XmlManagedMsg.PrimitiveType.Boolean, ((uint)(fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("schemaOnly", XmlManagedMsg.PrimitiveType.Boolean, fieldId, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId){
                         case 3198:
-                            return new XmlManagedMsg.Fdef("db", XmlManagedMsg.PrimitiveType.String, ((uint)(fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("db", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -648,11 +648,11 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("rspXMLFile", XmlManagedMsg.PrimitiveType.String, ((uint)(13617380)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("schemaOnly", XmlManagedMsg.PrimitiveType.Boolean, ((uint)(4264173)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("db", XmlManagedMsg.PrimitiveType.String, ((uint)(3198)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("sqlCredential", XmlManagedMsg.PrimitiveType.GenericMessageType, ((uint)(14096581)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.GenericMessageType, ((uint)(10347491)), false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("rspXMLFile", XmlManagedMsg.PrimitiveType.String, 13617380, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("schemaOnly", XmlManagedMsg.PrimitiveType.Boolean, 4264173, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("db", XmlManagedMsg.PrimitiveType.String, 3198, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("sqlCredential", XmlManagedMsg.PrimitiveType.GenericMessageType, 14096581, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.GenericMessageType, 10347491, false, false));
             return fdefList;
         }
 
@@ -870,14 +870,14 @@ namespace IdaDataContract {
                 case 4:
                     switch (fieldId){
                         case 9452494:
-                            return new XmlManagedMsg.Fdef("table", XmlManagedMsg.PrimitiveType.String, ((uint)(fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("table", XmlManagedMsg.PrimitiveType.String, fieldId, true, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId){
                         case 14759329:
-                            return new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.String, ((uint)(fieldId)), false, false);
+                            return new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.String, fieldId, false, false);
                         default:
                             return null;
                     }
@@ -888,8 +888,8 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.String, ((uint)(14759329)), false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("table", XmlManagedMsg.PrimitiveType.String, ((uint)(9452494)), true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("schema", XmlManagedMsg.PrimitiveType.String, 14759329, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("table", XmlManagedMsg.PrimitiveType.String, 9452494, true, false));
             return fdefList;
         }
 
@@ -1042,7 +1042,7 @@ namespace IdaDataContract {
                             // GenericMessageType with the list flag set to true marks this as a
                             // list of messages. The pdb and table lists are instead described as
                             // String.
-                            return new XmlManagedMsg.Fdef("schemaTableMapping", XmlManagedMsg.PrimitiveType.GenericMessageType, ((uint)(fieldId)), true, false);
+                            return new XmlManagedMsg.Fdef("schemaTableMapping", XmlManagedMsg.PrimitiveType.GenericMessageType, fieldId, true, false);
                         default:
                             return null;
                     }
@@ -1053,7 +1053,7 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("schemaTableMapping", XmlManagedMsg.PrimitiveType.GenericMessageType, ((uint)(676193)), true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("schemaTableMapping", XmlManagedMsg.PrimitiveType.GenericMessageType, 676193, true, false));
             return fdefList;
         }
 

@@ -14,7 +14,7 @@ namespace IdaDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Ida_OraDataSize", Namespace="", IsNullable=false)]
 [DataContractAttribute()]
-public class OraDataSize : XmlManagedMsg.CSMessageBase {
+public class OraDataSize : CSMessageBase {
     
     private ulong jobIdField;
     
@@ -578,9 +578,9 @@ public class OraDataSize : XmlManagedMsg.CSMessageBase {
 			case 0x9:
 				switch(fieldId) {
 				case 0xA25ECB:
-					return new XmlManagedMsg.Fdef("dataSize", XmlManagedMsg.PrimitiveType.INT32, 0xA25ECB, false, false);
+					return new XmlManagedMsg.Fdef("dataSize", XmlManagedMsg.PrimitiveType.Long, 0xA25ECB, false, false);
 				case 0x4FA785:
-					return new XmlManagedMsg.Fdef("maxSize", XmlManagedMsg.PrimitiveType.INT32, 0x4FA785, false, false);
+					return new XmlManagedMsg.Fdef("maxSize", XmlManagedMsg.PrimitiveType.Long, 0x4FA785, false, false);
 				}
 				return null;
 			}
@@ -601,8 +601,8 @@ public class OraDataSize : XmlManagedMsg.CSMessageBase {
 			fieldList.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.STRING, 0xBB3368, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 0xBC38BB, false, true));
 			fieldList.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.UINT64, 0x7F18A6, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("dataSize", XmlManagedMsg.PrimitiveType.INT32, 0xA25ECB, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("maxSize", XmlManagedMsg.PrimitiveType.INT32, 0x4FA785, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("dataSize", XmlManagedMsg.PrimitiveType.Long, 0xA25ECB, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("maxSize", XmlManagedMsg.PrimitiveType.Long, 0x4FA785, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("reservedNum1", XmlManagedMsg.PrimitiveType.INT64, 0xB8F0B3, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("reservedNum2", XmlManagedMsg.PrimitiveType.INT64, 0xB8F0B4, false, false));
 			return fieldList;
@@ -756,7 +756,7 @@ public class OraDataSize : XmlManagedMsg.CSMessageBase {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Ida_MountConfig", Namespace="", IsNullable=false)]
 [DataContractAttribute()]
-public class MountConfig : XmlManagedMsg.CSMessageBase {
+public class MountConfig : CSMessageBase {
     
     /// <summary>
     /// mountPath is an XML attribute, while the two file lists are child elements, so element order
@@ -1048,7 +1048,7 @@ public class MountConfig : XmlManagedMsg.CSMessageBase {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Ida_MountConfigList", Namespace="", IsNullable=false)]
 [DataContractAttribute()]
-public class MountConfigList : XmlManagedMsg.CSMessageBase {
+public class MountConfigList : CSMessageBase {
     
     /// <summary>
     /// This field is null until it is assigned. Code that iterates the property must handle null.

@@ -1,5 +1,4 @@
 namespace IdaDataContract {
-	using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsg;
 	
 	
 	/// <remarks/>
@@ -375,7 +374,6 @@ namespace IdaDataContract {
 	}
 }
 namespace IdaDataContract {
-	using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsg;
 	
 	
 	/// <remarks/>

@@ -123,7 +123,7 @@ namespace IdaDataContract
                     {
                         // This is a single nested data object rather than a list, which is why
                         // getElementInstance returns null for this class.
-                        return new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.m_isIDAData, 14950213u, false, false);
+                        return new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.m_isIDAData, 14950213, false, false);
                     }
                     return null;
                 default:
@@ -133,7 +133,7 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.m_isIDAData, 14950213u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.m_isIDAData, 14950213, false, false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -145,7 +145,7 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.m_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -563,33 +563,33 @@ namespace IdaDataContract
                     {
                         // The fourth argument is true only for this list field, and the fifth only
                         // for the attribute field emailStatus in the declarations below.
-                        return new XmlManagedMsg.Fdef("emailDiscoverinfo", XmlManagedMsg.PrimitiveType.m_isIDAData, 8836563u, true, false);
+                        return new XmlManagedMsg.Fdef("emailDiscoverinfo", XmlManagedMsg.PrimitiveType.m_isIDAData, 8836563, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 6111164)
                     {
-                        return new XmlManagedMsg.Fdef("advanceOptions", XmlManagedMsg.PrimitiveType.m_isIDAData, 6111164u, false, false);
+                        return new XmlManagedMsg.Fdef("advanceOptions", XmlManagedMsg.PrimitiveType.m_isIDAData, 6111164, false, false);
                     }
                     if (fieldId == 8052174)
                     {
-                        return new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.m_isIDAData, 8052174u, false, false);
+                        return new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.m_isIDAData, 8052174, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3443497)
                     {
-                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.m_isIDAData, 3443497u, false, false);
+                        return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.m_isIDAData, 3443497, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 1893038)
                     {
-                        return new XmlManagedMsg.Fdef("emailStatus", XmlManagedMsg.PrimitiveType.m_isUInt, 1893038u, false, true);
+                        return new XmlManagedMsg.Fdef("emailStatus", XmlManagedMsg.PrimitiveType.m_isUInt, 1893038, false, true);
                     }
                     if (fieldId == 10023248)
                     {
-                        return new XmlManagedMsg.Fdef("policies", XmlManagedMsg.PrimitiveType.m_isIDAData, 10023248u, false, false);
+                        return new XmlManagedMsg.Fdef("policies", XmlManagedMsg.PrimitiveType.m_isIDAData, 10023248, false, false);
                     }
                     return null;
                 default:
@@ -603,12 +603,12 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("emailStatus", XmlManagedMsg.PrimitiveType.m_isUInt, 1893038u, false, true));
-            list.Add(new XmlManagedMsg.Fdef("advanceOptions", XmlManagedMsg.PrimitiveType.m_isIDAData, 6111164u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.m_isIDAData, 8052174u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("emailDiscoverinfo", XmlManagedMsg.PrimitiveType.m_isIDAData, 8836563u, true, false));
-            list.Add(new XmlManagedMsg.Fdef("policies", XmlManagedMsg.PrimitiveType.m_isIDAData, 10023248u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.m_isIDAData, 3443497u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("emailStatus", XmlManagedMsg.PrimitiveType.m_isUInt, 1893038, false, true));
+            list.Add(new XmlManagedMsg.Fdef("advanceOptions", XmlManagedMsg.PrimitiveType.m_isIDAData, 6111164, false, false));
+            list.Add(new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.m_isIDAData, 8052174, false, false));
+            list.Add(new XmlManagedMsg.Fdef("emailDiscoverinfo", XmlManagedMsg.PrimitiveType.m_isIDAData, 8836563, true, false));
+            list.Add(new XmlManagedMsg.Fdef("policies", XmlManagedMsg.PrimitiveType.m_isIDAData, 10023248, false, false));
+            list.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.m_isIDAData, 3443497, false, false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -627,7 +627,7 @@ namespace IdaDataContract
                                     // message layer receives them.
                                     return new XmlManagedMsg.ListAttribute("IdaMsg.EmailDiscoverInfo");
                                 }
-                            case XmlManagedMsg.AttributeEnum.m_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 {
                                     // The explicit element name matches the property's XmlElement
                                     // name, so each list item is written as its own repeated
@@ -651,7 +651,7 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.m_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -666,7 +666,7 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.m_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -683,7 +683,7 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.m_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -714,7 +714,7 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.m_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -927,13 +927,13 @@ namespace IdaDataContract
                 case 2:
                     if (fieldId == 3496912)
                     {
-                        return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.m_isIDAData, 3496912u, false, false);
+                        return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.m_isIDAData, 3496912, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 13163649)
                     {
-                        return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.m_isIDAData, 13163649u, false, false);
+                        return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.m_isIDAData, 13163649, false, false);
                     }
                     return null;
             }
@@ -943,8 +943,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.m_isIDAData, 3496912u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.m_isIDAData, 13163649u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.m_isIDAData, 3496912, false, false));
+            list.Add(new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.m_isIDAData, 13163649, false, false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -956,7 +956,7 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.m_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -973,7 +973,7 @@ namespace IdaDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.m_XmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified

@@ -60,7 +60,7 @@ namespace IdaDataContract {
         public bool isdiscoverInfoSet { get { return this.discoverInfoFieldSpecified; } set {} }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-          return new XmlManagedMsg.Cdef ("CloudAppDiscoverResp", "IdaDataContract", (uint)371592517);
+          return new XmlManagedMsg.Cdef ("CloudAppDiscoverResp", "IdaDataContract", 371592517);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -161,17 +161,17 @@ namespace IdaDataContract {
           switch (fieldId % 10) {
             case 8:
               if (fieldId == 6270268) {
-                return new XmlManagedMsg.Fdef ("percentageDone", XmlManagedMsg.PrimitiveType.IntType, (uint)6270268, false, false);
+                return new XmlManagedMsg.Fdef ("percentageDone", XmlManagedMsg.PrimitiveType.IntType, 6270268, false, false);
               }
               break;
             case 2:
               if (fieldId == 3496912) {
-                return new XmlManagedMsg.Fdef ("resp", XmlManagedMsg.PrimitiveType.DataContractType, (uint)3496912, false, false);
+                return new XmlManagedMsg.Fdef ("resp", XmlManagedMsg.PrimitiveType.DataContractType, 3496912, false, false);
               }
               break;
             case 5:
               if (fieldId == 2831415) {
-                return new XmlManagedMsg.Fdef ("discoverInfo", XmlManagedMsg.PrimitiveType.DataContractType, (uint)2831415, false, false);
+                return new XmlManagedMsg.Fdef ("discoverInfo", XmlManagedMsg.PrimitiveType.DataContractType, 2831415, false, false);
               }
               break;
           }
@@ -184,9 +184,9 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          l.Add ( new XmlManagedMsg.Fdef ("percentageDone", XmlManagedMsg.PrimitiveType.IntType, (uint)6270268, false, false));
-          l.Add ( new XmlManagedMsg.Fdef ("resp", XmlManagedMsg.PrimitiveType.DataContractType, (uint)3496912, false, false));
-          l.Add ( new XmlManagedMsg.Fdef ("discoverInfo", XmlManagedMsg.PrimitiveType.DataContractType, (uint)2831415, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("percentageDone", XmlManagedMsg.PrimitiveType.IntType, 6270268, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("resp", XmlManagedMsg.PrimitiveType.DataContractType, 3496912, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("discoverInfo", XmlManagedMsg.PrimitiveType.DataContractType, 2831415, false, false));
           return l;
         }
 
@@ -286,7 +286,7 @@ namespace IdaDataContract {
         public bool isuserAssociationSet { get { return this.userAssociationFieldSpecified; } set {} }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-          return new XmlManagedMsg.Cdef ("SetCloudAppUserBackupStats", "IdaDataContract", (uint)376078148);
+          return new XmlManagedMsg.Cdef ("SetCloudAppUserBackupStats", "IdaDataContract", 376078148);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -335,7 +335,7 @@ namespace IdaDataContract {
           switch (fieldId % 10) {
             case 8:
               if (fieldId == 15260598) {
-                return new XmlManagedMsg.Fdef ("userAssociation", XmlManagedMsg.PrimitiveType.DataContractType, (uint)15260598, false, false);
+                return new XmlManagedMsg.Fdef ("userAssociation", XmlManagedMsg.PrimitiveType.DataContractType, 15260598, false, false);
               }
               break;
           }
@@ -344,7 +344,7 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          l.Add ( new XmlManagedMsg.Fdef ("userAssociation", XmlManagedMsg.PrimitiveType.DataContractType, (uint)15260598, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("userAssociation", XmlManagedMsg.PrimitiveType.DataContractType, 15260598, false, false));
           return l;
         }
 
@@ -410,7 +410,7 @@ namespace IdaDataContract {
         public bool isforLicensingSet { get { return this.forLicensingFieldSpecified; } set {} }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-          return new XmlManagedMsg.Cdef ("GetOffice365SPV2PseudoClientsReq", "IdaDataContract", (uint)376839437);
+          return new XmlManagedMsg.Cdef ("GetOffice365SPV2PseudoClientsReq", "IdaDataContract", 376839437);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -455,7 +455,7 @@ namespace IdaDataContract {
           switch (fieldId % 10) {
             case 9:
               if (fieldId == 16284149) {
-                return new XmlManagedMsg.Fdef ("forLicensing", XmlManagedMsg.PrimitiveType.IntType, (uint)16284149, false, false);
+                return new XmlManagedMsg.Fdef ("forLicensing", XmlManagedMsg.PrimitiveType.IntType, 16284149, false, false);
               }
               break;
           }
@@ -464,7 +464,7 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          l.Add ( new XmlManagedMsg.Fdef ("forLicensing", XmlManagedMsg.PrimitiveType.IntType, (uint)16284149, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("forLicensing", XmlManagedMsg.PrimitiveType.IntType, 16284149, false, false));
           return l;
         }
 
@@ -560,7 +560,7 @@ namespace IdaDataContract {
         public bool iserrorCodeSet { get { return this.errorCodeFieldSpecified; } set {} }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-          return new XmlManagedMsg.Cdef ("GetOffice365SPV2PseudoClientsResp", "IdaDataContract", (uint)374179137);
+          return new XmlManagedMsg.Cdef ("GetOffice365SPV2PseudoClientsResp", "IdaDataContract", 374179137);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -647,17 +647,17 @@ namespace IdaDataContract {
               if (fieldId == 13453930) {
                 // The true argument marks pseudoClients as a list, unlike the scalar fields here,
                 // which pass false.
-                return new XmlManagedMsg.Fdef ("pseudoClients", XmlManagedMsg.PrimitiveType.DataContractType, (uint)13453930, true, false);
+                return new XmlManagedMsg.Fdef ("pseudoClients", XmlManagedMsg.PrimitiveType.DataContractType, 13453930, true, false);
               }
               break;
             case 3:
               if (fieldId == 10268693) {
-                return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.IntType, (uint)10268693, false, false);
+                return new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.IntType, 10268693, false, false);
               }
               break;
             case 7:
               if (fieldId == 12053727) {
-                return new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.StringType, (uint)12053727, false, false);
+                return new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.StringType, 12053727, false, false);
               }
               break;
           }
@@ -668,9 +668,9 @@ namespace IdaDataContract {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
           // These fields are listed in a different order from the switch cases and from
           // getNameToFieldId.
-          l.Add ( new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.StringType, (uint)12053727, false, false));
-          l.Add ( new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.IntType, (uint)10268693, false, false));
-          l.Add ( new XmlManagedMsg.Fdef ("pseudoClients", XmlManagedMsg.PrimitiveType.DataContractType, (uint)13453930, true, false));
+          l.Add ( new XmlManagedMsg.Fdef ("errorMessage", XmlManagedMsg.PrimitiveType.StringType, 12053727, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("errorCode", XmlManagedMsg.PrimitiveType.IntType, 10268693, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("pseudoClients", XmlManagedMsg.PrimitiveType.DataContractType, 13453930, true, false));
           return l;
         }
 
@@ -783,7 +783,7 @@ namespace IdaDataContract {
         public bool isisCiMemberServersSet { get { return this.isCiMemberServersFieldSpecified; } set {} }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-          return new XmlManagedMsg.Cdef ("GetOffice365SPV2MemberServerReq", "IdaDataContract", (uint)385189512);
+          return new XmlManagedMsg.Cdef ("GetOffice365SPV2MemberServerReq", "IdaDataContract", 385189512);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -843,12 +843,12 @@ namespace IdaDataContract {
           switch (fieldId % 10) {
             case 0:
               if (fieldId == 5632070) {
-                return new XmlManagedMsg.Fdef ("isCiMemberServers", XmlManagedMsg.PrimitiveType.BoolType, (uint)5632070, false, false);
+                return new XmlManagedMsg.Fdef ("isCiMemberServers", XmlManagedMsg.PrimitiveType.BoolType, 5632070, false, false);
               }
               break;
             case 6:
               if (fieldId == 2438726) {
-                return new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.IntType, (uint)2438726, false, false);
+                return new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false);
               }
               break;
           }
@@ -857,8 +857,8 @@ namespace IdaDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          l.Add ( new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.IntType, (uint)2438726, false, false));
-          l.Add ( new XmlManagedMsg.Fdef ("isCiMemberServers", XmlManagedMsg.PrimitiveType.BoolType, (uint)5632070, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false));
+          l.Add ( new XmlManagedMsg.Fdef ("isCiMemberServers", XmlManagedMsg.PrimitiveType.BoolType, 5632070, false, false));
           return l;
         }
 

@@ -440,17 +440,17 @@ this.operationTypeFieldSpecified = true;
 			// A new list is built on every call, so callers may modify it freely. The order of the
 			// entries follows the declaration order of the properties, not the order of the ids.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldNames = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			FieldNames.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType._uint64,10794118u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("deviceTypeId",XmlManagedMsg.PrimitiveType._int32,11084779u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("fetchDetails",XmlManagedMsg.PrimitiveType._bool,5004840u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("subclientFolderPath",XmlManagedMsg.PrimitiveType._string,4921886u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType._int,11371771u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("recurse",XmlManagedMsg.PrimitiveType._bool,9034303u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("backupsetGUID",XmlManagedMsg.PrimitiveType._string,11548137u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("appendFullPath",XmlManagedMsg.PrimitiveType._bool,13079694u,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType._uint64,10794118,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("deviceTypeId",XmlManagedMsg.PrimitiveType._int32,11084779,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("fetchDetails",XmlManagedMsg.PrimitiveType._bool,5004840,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("subclientFolderPath",XmlManagedMsg.PrimitiveType._string,4921886,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType._int,11371771,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("recurse",XmlManagedMsg.PrimitiveType._bool,9034303,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("backupsetGUID",XmlManagedMsg.PrimitiveType._string,11548137,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("appendFullPath",XmlManagedMsg.PrimitiveType._bool,13079694,false,false));
 			// This is the only field whose last Fdef flag is true, and it is also the only
 			// enum-typed field.
-			FieldNames.Add(new XmlManagedMsg.Fdef("operationType",XmlManagedMsg.PrimitiveType._enum,8113473u,false,true));
+			FieldNames.Add(new XmlManagedMsg.Fdef("operationType",XmlManagedMsg.PrimitiveType._enum,8113473,false,true));
             return FieldNames;
         }
         //Get FieldDef
@@ -464,58 +464,58 @@ this.operationTypeFieldSpecified = true;
 					switch( fieldId)
 					{
 						case 5004840:
-							return new XmlManagedMsg.Fdef("fetchDetails",XmlManagedMsg.PrimitiveType._bool,5004840u,false,false);
+							return new XmlManagedMsg.Fdef("fetchDetails",XmlManagedMsg.PrimitiveType._bool,5004840,false,false);
 					}
 					break;
 				case 1:
 					switch( fieldId)
 					{
 						case 11371771:
-							return new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType._int,11371771u,false,false);
+							return new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType._int,11371771,false,false);
 					}
 					break;
 				case 3:
 					switch( fieldId)
 					{
 						case 9034303:
-							return new XmlManagedMsg.Fdef("recurse",XmlManagedMsg.PrimitiveType._bool,9034303u,false,false);
+							return new XmlManagedMsg.Fdef("recurse",XmlManagedMsg.PrimitiveType._bool,9034303,false,false);
 						case 8113473:
-							return new XmlManagedMsg.Fdef("operationType",XmlManagedMsg.PrimitiveType._enum,8113473u,false,true);
+							return new XmlManagedMsg.Fdef("operationType",XmlManagedMsg.PrimitiveType._enum,8113473,false,true);
 					}
 					break;
 				case 4:
 					switch( fieldId)
 					{
 						case 13079694:
-							return new XmlManagedMsg.Fdef("appendFullPath",XmlManagedMsg.PrimitiveType._bool,13079694u,false,false);
+							return new XmlManagedMsg.Fdef("appendFullPath",XmlManagedMsg.PrimitiveType._bool,13079694,false,false);
 					}
 					break;
 				case 6:
 					switch( fieldId)
 					{
 						case 4921886:
-							return new XmlManagedMsg.Fdef("subclientFolderPath",XmlManagedMsg.PrimitiveType._string,4921886u,false,false);
+							return new XmlManagedMsg.Fdef("subclientFolderPath",XmlManagedMsg.PrimitiveType._string,4921886,false,false);
 					}
 					break;
 				case 7:
 					switch( fieldId)
 					{
 						case 11548137:
-							return new XmlManagedMsg.Fdef("backupsetGUID",XmlManagedMsg.PrimitiveType._string,11548137u,false,false);
+							return new XmlManagedMsg.Fdef("backupsetGUID",XmlManagedMsg.PrimitiveType._string,11548137,false,false);
 					}
 					break;
 				case 8:
 					switch( fieldId)
 					{
 						case 10794118:
-							return new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType._uint64,10794118u,false,false);
+							return new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType._uint64,10794118,false,false);
 					}
 					break;
 				case 9:
 					switch( fieldId)
 					{
 						case 11084779:
-							return new XmlManagedMsg.Fdef("deviceTypeId",XmlManagedMsg.PrimitiveType._int32,11084779u,false,false);
+							return new XmlManagedMsg.Fdef("deviceTypeId",XmlManagedMsg.PrimitiveType._int32,11084779,false,false);
 					}
 					break;
 			}
@@ -1071,14 +1071,14 @@ this.isDirFieldSpecified = true;
 			
 			// A new list is built on every call, in the order the properties are declared.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldNames = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			FieldNames.Add(new XmlManagedMsg.Fdef("uid",XmlManagedMsg.PrimitiveType._int,115792u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("gid",XmlManagedMsg.PrimitiveType._int,102338u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType._int64,3530753u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("filePath",XmlManagedMsg.PrimitiveType._string,2535361u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("ctime",XmlManagedMsg.PrimitiveType._int64,11102640u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("mountPathId",XmlManagedMsg.PrimitiveType._int32,10742169u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("mtime",XmlManagedMsg.PrimitiveType._int64,3560634u,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("isDir",XmlManagedMsg.PrimitiveType._bool,16578307u,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("uid",XmlManagedMsg.PrimitiveType._int,115792,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("gid",XmlManagedMsg.PrimitiveType._int,102338,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType._int64,3530753,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("filePath",XmlManagedMsg.PrimitiveType._string,2535361,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("ctime",XmlManagedMsg.PrimitiveType._int64,11102640,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("mountPathId",XmlManagedMsg.PrimitiveType._int32,10742169,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("mtime",XmlManagedMsg.PrimitiveType._int64,3560634,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("isDir",XmlManagedMsg.PrimitiveType._bool,16578307,false,false));
             return FieldNames;
         }
         //Get FieldDef
@@ -1092,56 +1092,56 @@ this.isDirFieldSpecified = true;
 					switch( fieldId)
 					{
 						case 11102640:
-							return new XmlManagedMsg.Fdef("ctime",XmlManagedMsg.PrimitiveType._int64,11102640u,false,false);
+							return new XmlManagedMsg.Fdef("ctime",XmlManagedMsg.PrimitiveType._int64,11102640,false,false);
 					}
 					break;
 				case 1:
 					switch( fieldId)
 					{
 						case 2535361:
-							return new XmlManagedMsg.Fdef("filePath",XmlManagedMsg.PrimitiveType._string,2535361u,false,false);
+							return new XmlManagedMsg.Fdef("filePath",XmlManagedMsg.PrimitiveType._string,2535361,false,false);
 					}
 					break;
 				case 2:
 					switch( fieldId)
 					{
 						case 115792:
-							return new XmlManagedMsg.Fdef("uid",XmlManagedMsg.PrimitiveType._int,115792u,false,false);
+							return new XmlManagedMsg.Fdef("uid",XmlManagedMsg.PrimitiveType._int,115792,false,false);
 					}
 					break;
 				case 3:
 					switch( fieldId)
 					{
 						case 3530753:
-							return new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType._int64,3530753u,false,false);
+							return new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType._int64,3530753,false,false);
 					}
 					break;
 				case 4:
 					switch( fieldId)
 					{
 						case 3560634:
-							return new XmlManagedMsg.Fdef("mtime",XmlManagedMsg.PrimitiveType._int64,3560634u,false,false);
+							return new XmlManagedMsg.Fdef("mtime",XmlManagedMsg.PrimitiveType._int64,3560634,false,false);
 					}
 					break;
 				case 7:
 					switch( fieldId)
 					{
 						case 16578307:
-							return new XmlManagedMsg.Fdef("isDir",XmlManagedMsg.PrimitiveType._bool,16578307u,false,false);
+							return new XmlManagedMsg.Fdef("isDir",XmlManagedMsg.PrimitiveType._bool,16578307,false,false);
 					}
 					break;
 				case 8:
 					switch( fieldId)
 					{
 						case 102338:
-							return new XmlManagedMsg.Fdef("gid",XmlManagedMsg.PrimitiveType._int,102338u,false,false);
+							return new XmlManagedMsg.Fdef("gid",XmlManagedMsg.PrimitiveType._int,102338,false,false);
 					}
 					break;
 				case 9:
 					switch( fieldId)
 					{
 						case 10742169:
-							return new XmlManagedMsg.Fdef("mountPathId",XmlManagedMsg.PrimitiveType._int32,10742169u,false,false);
+							return new XmlManagedMsg.Fdef("mountPathId",XmlManagedMsg.PrimitiveType._int32,10742169,false,false);
 					}
 					break;
 			}

@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 
-using CSTypes;
 using IdaDataContract;
-using SystemsManagementDataContract;
 
 
 namespace IdaDataContract {

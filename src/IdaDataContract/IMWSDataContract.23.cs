@@ -14,13 +14,13 @@ namespace IdaDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class ComputeConfigAttributes : CSMessageBase
     {
-        private ScaleSetConfigAttributes scaleSetConfigAttributesField;
+        private CalviTec.ScaleSetConfigAttributes scaleSetConfigAttributesField;
 
-        private WorkerConfigAttributes workerConfigAttributesField;
+        private CalviTec.WorkerConfigAttributes workerConfigAttributesField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ScaleSetConfigAttributes scaleSetConfigAttributes
+        public CalviTec.ScaleSetConfigAttributes scaleSetConfigAttributes
         {
             get
             {
@@ -51,7 +51,7 @@ namespace IdaDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WorkerConfigAttributes workerConfigAttributes
+        public CalviTec.WorkerConfigAttributes workerConfigAttributes
         {
             get
             {
@@ -109,7 +109,7 @@ namespace IdaDataContract
                         // not stored, so filling it does not change this message.
                         if (this.workerConfigAttributes == null)
                         {
-                            fieldValue = new WorkerConfigAttributes();
+                            fieldValue = new CalviTec.WorkerConfigAttributes();
                             return false; // is not specified
                         }
                         fieldValue = workerConfigAttributes;
@@ -126,7 +126,7 @@ namespace IdaDataContract
                     {
                         if (this.scaleSetConfigAttributes == null)
                         {
-                            fieldValue = new ScaleSetConfigAttributes();
+                            fieldValue = new CalviTec.ScaleSetConfigAttributes();
                             return false; // is not specified
                         }
                         fieldValue = scaleSetConfigAttributes;
@@ -151,13 +151,13 @@ namespace IdaDataContract
                 case 1:
                     if (fieldId == 11090391)
                     {
-                        this.workerConfigAttributes = (WorkerConfigAttributes)fieldValue;
+                        this.workerConfigAttributes = (CalviTec.WorkerConfigAttributes)fieldValue;
                     }
                     break;
                 case 5:
                     if (fieldId == 6582545)
                     {
-                        this.scaleSetConfigAttributes = (ScaleSetConfigAttributes)fieldValue;
+                        this.scaleSetConfigAttributes = (CalviTec.ScaleSetConfigAttributes)fieldValue;
                     }
                     break;
             }

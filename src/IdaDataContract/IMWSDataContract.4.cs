@@ -175,13 +175,13 @@ namespace IdaDataContract {
                     {
                         // The fourth argument is true only for the two list fields in this file.
                         // Every field of ObjServerSiteInfo passes false.
-                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.vector, ((uint)(fieldId)), true, false);
+                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.vector, fieldId, true, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 5139839))
                     {
-                        return new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.vector, ((uint)(fieldId)), true, false);
+                        return new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.vector, fieldId, true, false);
                     }
                     break;
             }
@@ -195,8 +195,8 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.vector, 5139839u, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.vector, 10915336u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.vector, 5139839, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.vector, 10915336, true, false));
             return ret;
         }
 
@@ -792,61 +792,61 @@ namespace IdaDataContract {
                 case 1:
                     if ((fieldId == 6591671))
                     {
-                        return new XmlManagedMsg.Fdef("securityXML", XmlManagedMsg.PrimitiveType.str, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("securityXML", XmlManagedMsg.PrimitiveType.str, fieldId, false, false);
                     }
                     if ((fieldId == 4320811))
                     {
-                        return new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.vector, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.vector, fieldId, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 5243593))
                     {
-                        return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.int64, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.int64, fieldId, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 11511334))
                     {
-                        return new XmlManagedMsg.Fdef("externalID", XmlManagedMsg.PrimitiveType.str, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("externalID", XmlManagedMsg.PrimitiveType.str, fieldId, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 15217226))
                     {
-                        return new XmlManagedMsg.Fdef("CvAttributes", XmlManagedMsg.PrimitiveType.vector, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("CvAttributes", XmlManagedMsg.PrimitiveType.vector, fieldId, false, false);
                     }
                     if ((fieldId == 675806))
                     {
-                        return new XmlManagedMsg.Fdef("ownerName", XmlManagedMsg.PrimitiveType.str, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("ownerName", XmlManagedMsg.PrimitiveType.str, fieldId, false, false);
                     }
                     if ((fieldId == 5144296))
                     {
-                        return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.int64, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.int64, fieldId, false, false);
                     }
                     if ((fieldId == 14994316))
                     {
-                        return new XmlManagedMsg.Fdef("ownerGroup", XmlManagedMsg.PrimitiveType.str, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("ownerGroup", XmlManagedMsg.PrimitiveType.str, fieldId, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 3920498))
                     {
-                        return new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.str, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.str, fieldId, false, false);
                     }
                     if ((fieldId == 3879618))
                     {
-                        return new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.int32, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.int32, fieldId, false, false);
                     }
                     if ((fieldId == 454588))
                     {
-                        return new XmlManagedMsg.Fdef("ownerGUID", XmlManagedMsg.PrimitiveType.str, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("ownerGUID", XmlManagedMsg.PrimitiveType.str, fieldId, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 8422549))
                     {
-                        return new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.int32, ((uint)(fieldId)), false, false);
+                        return new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.int32, fieldId, false, false);
                     }
                     break;
             }
@@ -860,18 +860,18 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("securityXML", XmlManagedMsg.PrimitiveType.str, 6591671u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("ownerName", XmlManagedMsg.PrimitiveType.str, 675806u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.int32, 8422549u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.int64, 5144296u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("ownerGroup", XmlManagedMsg.PrimitiveType.str, 14994316u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.str, 3920498u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("externalID", XmlManagedMsg.PrimitiveType.str, 11511334u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.int32, 3879618u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.int64, 5243593u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("ownerGUID", XmlManagedMsg.PrimitiveType.str, 454588u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("CvAttributes", XmlManagedMsg.PrimitiveType.vector, 15217226u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.vector, 4320811u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("securityXML", XmlManagedMsg.PrimitiveType.str, 6591671, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("ownerName", XmlManagedMsg.PrimitiveType.str, 675806, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.int32, 8422549, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.int64, 5144296, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("ownerGroup", XmlManagedMsg.PrimitiveType.str, 14994316, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("siteName", XmlManagedMsg.PrimitiveType.str, 3920498, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("externalID", XmlManagedMsg.PrimitiveType.str, 11511334, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.int32, 3879618, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.int64, 5243593, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("ownerGUID", XmlManagedMsg.PrimitiveType.str, 454588, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("CvAttributes", XmlManagedMsg.PrimitiveType.vector, 15217226, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.vector, 4320811, false, false));
             return ret;
         }
 

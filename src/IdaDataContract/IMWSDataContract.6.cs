@@ -110,8 +110,8 @@ namespace IdaDataContract
         {
             switch (fieldId)
             {
-                case 9567075: return new Fdef("minVMType", PrimitiveType.String, 9567075u, false, false);
-                case 8840437: return new Fdef("maxVMType", PrimitiveType.String, 8840437u, false, false);
+                case 9567075: return new Fdef("minVMType", PrimitiveType.String, 9567075, false, false);
+                case 8840437: return new Fdef("maxVMType", PrimitiveType.String, 8840437, false, false);
                 default: return null;
             }
         }
@@ -120,8 +120,8 @@ namespace IdaDataContract
             // A new list is built on every call, so callers may change it without affecting later
             // results. The entries follow the order of the property declarations.
             List<Fdef> fdefList = new  List<Fdef>();
-            fdefList.Add(new Fdef("minVMType", PrimitiveType.String, 9567075u, false, false));
-            fdefList.Add(new Fdef("maxVMType", PrimitiveType.String, 8840437u, false, false));
+            fdefList.Add(new Fdef("minVMType", PrimitiveType.String, 9567075, false, false));
+            fdefList.Add(new Fdef("maxVMType", PrimitiveType.String, 8840437, false, false));
             return fdefList;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -268,18 +268,18 @@ namespace IdaDataContract
         {
             switch (fieldId)
             {
-                case 2374442: return new Fdef("portNumber", PrimitiveType.Int, 2374442u, false, false);
-                case 11732214: return new Fdef("clientName", PrimitiveType.String, 11732214u, false, false);
-                case 1232979: return new Fdef("hostName", PrimitiveType.String, 1232979u, false, false);
+                case 2374442: return new Fdef("portNumber", PrimitiveType.Int, 2374442, false, false);
+                case 11732214: return new Fdef("clientName", PrimitiveType.String, 11732214, false, false);
+                case 1232979: return new Fdef("hostName", PrimitiveType.String, 1232979, false, false);
                 default: return null;
             }
         }
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fdefList = new  List<Fdef>();
-            fdefList.Add(new Fdef("hostName", PrimitiveType.String, 1232979u, false, false));
-            fdefList.Add(new Fdef("clientName", PrimitiveType.String, 11732214u, false, false));
-            fdefList.Add(new Fdef("portNumber", PrimitiveType.Int, 2374442u, false, false));
+            fdefList.Add(new Fdef("hostName", PrimitiveType.String, 1232979, false, false));
+            fdefList.Add(new Fdef("clientName", PrimitiveType.String, 11732214, false, false));
+            fdefList.Add(new Fdef("portNumber", PrimitiveType.Int, 2374442, false, false));
             return fdefList;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -12,7 +12,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_TargetMigrationOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TargetMigrationOptions : IdaDataContract.CSMessageBase
+    public class TargetMigrationOptions : CSMessageBase
     {
         
         private System.Boolean performAutoMigrationField;
@@ -260,7 +260,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_TargetFeatureOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TargetFeatureOptions : IdaDataContract.CSMessageBase
+    public class TargetFeatureOptions : CSMessageBase
     {
         
         private TargetAffixOptions affixOptionsField;
@@ -911,7 +911,7 @@ namespace IdaDataContract
                 case 0:
                     if(fieldId == 8917840) {
                         return new XmlManagedMsg.Fdef("featureType", 
-                                                XmlManagedMsg.PrimitiveType.REF_ENUM,
+                                                XmlManagedMsg.PrimitiveType.Enum,
                                                 8917840, false, true);
                     }
                     break;
@@ -989,7 +989,7 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef> ();
                 fieldList.Add(new XmlManagedMsg.Fdef("featureType", 
-                        XmlManagedMsg.PrimitiveType.REF_ENUM, 8917840, false, true));
+                        XmlManagedMsg.PrimitiveType.Enum, 8917840, false, true));
                 fieldList.Add(new XmlManagedMsg.Fdef("affixOptions", 
                         XmlManagedMsg.PrimitiveType.REF_CLASS, 1024686, false, false));
                 fieldList.Add(new XmlManagedMsg.Fdef("templateOptions", 

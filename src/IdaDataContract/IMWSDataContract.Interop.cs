@@ -15,7 +15,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_FSMonitoringEnableDisableReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FSMonitoringEnableDisableReq : XmlManagedMsg.CSMessageBase
+    public class FSMonitoringEnableDisableReq : CSMessageBase
     {
         /// <summary>
         /// Defaults to true, so an unassigned bStart reads as true while isbStartSet stays false.
@@ -248,7 +248,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_FSMonitoringEnableDisableResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FSMonitoringEnableDisableResp : XmlManagedMsg.CSMessageBase
+    public class FSMonitoringEnableDisableResp : CSMessageBase
     {
         /// <summary>
         /// Defaults to true, so a reply that never set bStatus still reads as true; check
@@ -391,7 +391,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ValidateLiveMountReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ValidateLiveMountReq : XmlManagedMsg.CSMessageBase
+    public class ValidateLiveMountReq : CSMessageBase
     {
         private CvEntitiesDataContract.DataCenterEntity dataCenterField;
         private CvEntitiesDataContract.VirtualMachineEntity vmClientField;
@@ -587,7 +587,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ValidateLiveMountResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ValidateLiveMountResp : XmlManagedMsg.CSMessageBase
+    public class ValidateLiveMountResp : CSMessageBase
     {
         private CvEntitiesDataContract.VirtualMachineEntity vmClientField;
         /// <summary>
@@ -787,7 +787,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ValidateVMName", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ValidateVMName : XmlManagedMsg.CSMessageBase
+    public class ValidateVMName : CSMessageBase
     {
         private CvEntitiesDataContract.VMAllocationPolicyEntity vmAllocationPolicyField;
         /// <summary>

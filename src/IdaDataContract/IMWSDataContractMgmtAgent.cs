@@ -138,7 +138,7 @@ namespace IdaDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("LogBackupToDiskStreamMetadata", "IdaDataContract", (uint) 384486093);
+            return new Cdef("LogBackupToDiskStreamMetadata", "IdaDataContract", 384486093);
         }
 
         // =========================================================================
@@ -670,7 +670,7 @@ namespace IdaDataContract
 
         public override Cdef getClassDef()
         {
-            return new Cdef("LogBackupToDiskFileMetadata", "IdaDataContract", (uint) 371235913);
+            return new Cdef("LogBackupToDiskFileMetadata", "IdaDataContract", 371235913);
         }
 
         // =========================================================================
@@ -1038,7 +1038,7 @@ namespace IdaDataContract
 
         public override Cdef getClassDef()
         {
-            return new Cdef("MADataPaths", "IdaDataContract", (uint) 375199792);
+            return new Cdef("MADataPaths", "IdaDataContract", 375199792);
         }
 
         // =========================================================================
@@ -1480,7 +1480,7 @@ namespace IdaDataContract
 
         public override Cdef getClassDef()
         {
-            return new Cdef("MADataPathsListCache", "IdaDataContract", (uint) 378273588);
+            return new Cdef("MADataPathsListCache", "IdaDataContract", 378273588);
         }
 
         // =========================================================================

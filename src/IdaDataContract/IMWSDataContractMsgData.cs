@@ -321,19 +321,19 @@ namespace IdaDataContract
             switch (fieldId)
             {
                 case 4751910:
-                    return new XmlManagedMsg.Fdef("logBackup", XmlManagedMsg.PrimitiveType.Boolean, 4751910u, false, false);
+                    return new XmlManagedMsg.Fdef("logBackup", XmlManagedMsg.PrimitiveType.Boolean, 4751910, false, false);
                 case 3075641:
-                    return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.Int32, 3075641u, false, false);
+                    return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.Int32, 3075641, false, false);
                 case 890562:
-                    return new XmlManagedMsg.Fdef("totalNumberOfStripes", XmlManagedMsg.PrimitiveType.UInt32, 890562u, false, false);
+                    return new XmlManagedMsg.Fdef("totalNumberOfStripes", XmlManagedMsg.PrimitiveType.UInt32, 890562, false, false);
                 case 6162844:
-                    return new XmlManagedMsg.Fdef("sybInstanceName", XmlManagedMsg.PrimitiveType.String, 6162844u, false, false);
+                    return new XmlManagedMsg.Fdef("sybInstanceName", XmlManagedMsg.PrimitiveType.String, 6162844, false, false);
                 case 2057806:
-                    return new XmlManagedMsg.Fdef("dumpFileList", XmlManagedMsg.PrimitiveType.Object, 2057806u, true, false);
+                    return new XmlManagedMsg.Fdef("dumpFileList", XmlManagedMsg.PrimitiveType.Object, 2057806, true, false);
                 case 9139327:
-                    return new XmlManagedMsg.Fdef("sybaseTimeStamp", XmlManagedMsg.PrimitiveType.UInt64, 9139327u, false, false);
+                    return new XmlManagedMsg.Fdef("sybaseTimeStamp", XmlManagedMsg.PrimitiveType.UInt64, 9139327, false, false);
                 case 3050537:
-                    return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537u, false, false);
+                    return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false);
                 default:
                     return null;
             }
@@ -346,13 +346,13 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sybInstanceName", XmlManagedMsg.PrimitiveType.String, 6162844u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sybaseTimeStamp", XmlManagedMsg.PrimitiveType.UInt64, 9139327u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.Int32, 3075641u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("logBackup", XmlManagedMsg.PrimitiveType.Boolean, 4751910u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("totalNumberOfStripes", XmlManagedMsg.PrimitiveType.UInt32, 890562u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dumpFileList", XmlManagedMsg.PrimitiveType.Object, 2057806u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("sybInstanceName", XmlManagedMsg.PrimitiveType.String, 6162844, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sybaseTimeStamp", XmlManagedMsg.PrimitiveType.UInt64, 9139327, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.Int32, 3075641, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("logBackup", XmlManagedMsg.PrimitiveType.Boolean, 4751910, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("totalNumberOfStripes", XmlManagedMsg.PrimitiveType.UInt32, 890562, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dumpFileList", XmlManagedMsg.PrimitiveType.Object, 2057806, true, false));
             return fields;
         }
 
@@ -527,7 +527,7 @@ namespace IdaDataContract
         {
             if (fieldId == 13204046)
             {
-                return new XmlManagedMsg.Fdef("backupInfoList", XmlManagedMsg.PrimitiveType.Object, 13204046u, true, false);
+                return new XmlManagedMsg.Fdef("backupInfoList", XmlManagedMsg.PrimitiveType.Object, 13204046, true, false);
             }
             return null;
         }
@@ -535,7 +535,7 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("backupInfoList", XmlManagedMsg.PrimitiveType.Object, 13204046u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupInfoList", XmlManagedMsg.PrimitiveType.Object, 13204046, true, false));
             return fields;
         }
 

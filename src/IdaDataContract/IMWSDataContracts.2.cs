@@ -94,7 +94,7 @@ namespace IdaDataContract
             // sSrcPath (15582262) and sShadowPath (11987512) share bucket 2, so each id in a
             // bucket needs its own check. Any id whose remainder has no case returns false and
             // leaves fieldValue untouched.
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 2: 
                     // The id here must match the one in getNameToFieldId, getFieldDef,
@@ -128,7 +128,7 @@ namespace IdaDataContract
         /// not a string. An unknown id is ignored silently.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 2: 
                     if (fieldId == 15582262) { // IdaDataContract.ResourceInfo.sSrcPath
@@ -150,7 +150,7 @@ namespace IdaDataContract
         /// No field of this class holds nested message objects, so every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -173,7 +173,7 @@ namespace IdaDataContract
         /// other classes pass true for the first flag, which sets them apart.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 2: 
                     if (fieldId == 15582262) { // IdaDataContract.ResourceInfo.sSrcPath
@@ -239,7 +239,7 @@ namespace IdaDataContract
         /// carry, for example XML_ELEMENT on these XML-attribute fields.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 2: 
                     if (fieldId == 15582262) { // IdaDataContract.ResourceInfo.sSrcPath
@@ -351,7 +351,7 @@ namespace IdaDataContract
         }
     
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 1: 
                     if (fieldId == 4775191) { // IdaDataContract.ResourceList.infoResources
@@ -378,7 +378,7 @@ namespace IdaDataContract
         /// empty or null. The cast throws if the value is not a List&lt;ResourceInfo&gt;.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 1: 
                     if (fieldId == 4775191) { // IdaDataContract.ResourceList.infoResources
@@ -393,7 +393,7 @@ namespace IdaDataContract
         /// call returns a new, empty ResourceInfo whose flags are all false.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 1: 
                     if (fieldId == 4775191) { // IdaDataContract.ResourceList.infoResources
@@ -411,7 +411,7 @@ namespace IdaDataContract
         }
     
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 1: 
                     if (fieldId == 4775191) { // IdaDataContract.ResourceList.infoResources
@@ -439,7 +439,7 @@ namespace IdaDataContract
         }
     
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 1: 
                     if (fieldId == 4775191) { // IdaDataContract.ResourceList.infoResources
@@ -520,7 +520,7 @@ namespace IdaDataContract
         }
     
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 6: 
                     if (fieldId == 10722056) { // IdaDataContract.MiningJobIDList.MiningJobID
@@ -543,7 +543,7 @@ namespace IdaDataContract
         /// long, throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 6: 
                     if (fieldId == 10722056) { // IdaDataContract.MiningJobIDList.MiningJobID
@@ -558,7 +558,7 @@ namespace IdaDataContract
         /// every id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -575,7 +575,7 @@ namespace IdaDataContract
         /// are valid ids, so callers must not narrow them to long.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 6: 
                     if (fieldId == 10722056) { // IdaDataContract.MiningJobIDList.MiningJobID
@@ -603,7 +603,7 @@ namespace IdaDataContract
         }
     
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (fieldId % XmlManagedMsg.Cdef.BITS_TO_REPRESENT_FIELDS)
+            switch (fieldId % 10)
             {
                 case 6: 
                     if (fieldId == 10722056) { // IdaDataContract.MiningJobIDList.MiningJobID

@@ -189,17 +189,17 @@ namespace IdaDataContract {
             switch(fieldId % 10) {
             case 3:
                 if ((fieldId == 10268693)) {
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693u, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false);
                 }
                 return null;
             case 5:
                 if ((fieldId == 13334585)) {
-                    return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.STRING, 13334585u, false, false);
+                    return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.STRING, 13334585, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 116079)) {
-                    return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.STRING, 116079u, false, false);
+                    return new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.STRING, 116079, false, false);
                 }
                 return null;
             default:
@@ -209,9 +209,9 @@ namespace IdaDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.STRING, 13334585u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.STRING, 116079u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.STRING, 13334585, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.STRING, 116079, false, false));
             return fl;
         }
         
@@ -363,7 +363,7 @@ namespace IdaDataContract {
             switch(fieldId % 10) {
             case 5:
                 if ((fieldId == 8723895)) {
-                    return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895u, false, false);
+                    return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895, false, false);
                 }
                 return null;
             default:
@@ -373,7 +373,7 @@ namespace IdaDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895, false, false));
             return fl;
         }
         
@@ -894,40 +894,40 @@ namespace IdaDataContract {
             switch(fieldId % 10) {
             case 1:
                 if ((fieldId == 3552281)) {
-                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281u, true, false);
+                    return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false);
                 }
                 return null;
             case 5:
                 if ((fieldId == 8723895)) {
-                    return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895u, false, false);
+                    return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895, false, false);
                 }
                 if ((fieldId == 3355)) {
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355u, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false);
                 }
                 if ((fieldId == 12866315)) {
-                    return new XmlManagedMsg.Fdef("ipAddressList", XmlManagedMsg.PrimitiveType.CLASS, 12866315u, true, false);
+                    return new XmlManagedMsg.Fdef("ipAddressList", XmlManagedMsg.PrimitiveType.CLASS, 12866315, true, false);
                 }
                 return null;
             case 7:
                 if ((fieldId == 6476177)) {
-                    return new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.CLASS, 6476177u, false, false);
+                    return new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.CLASS, 6476177, false, false);
                 }
                 if ((fieldId == 4039097)) {
-                    return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.BOOLEAN, 4039097u, false, false);
+                    return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.BOOLEAN, 4039097, false, false);
                 }
                 if ((fieldId == 10530567)) {
-                    return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.ENUM, 10530567u, false, true);
+                    return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.ENUM, 10530567, false, true);
                 }
                 if ((fieldId == 3373707)) {
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                 }
                 if ((fieldId == 16024047)) {
-                    return new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.CLASS, 16024047u, true, false);
+                    return new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.CLASS, 16024047, true, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 113949)) {
-                    return new XmlManagedMsg.Fdef("sku", XmlManagedMsg.PrimitiveType.ENUM, 113949u, false, true);
+                    return new XmlManagedMsg.Fdef("sku", XmlManagedMsg.PrimitiveType.ENUM, 113949, false, true);
                 }
                 return null;
             case 6:
@@ -946,16 +946,16 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.BOOLEAN, 4039097u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.ENUM, 10530567u, false, true));
-            fl.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sku", XmlManagedMsg.PrimitiveType.ENUM, 113949u, false, true));
-            fl.Add(new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.CLASS, 6476177u, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.CLASS, 16024047u, true, false));
-            fl.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281u, true, false));
-            fl.Add(new XmlManagedMsg.Fdef("ipAddressList", XmlManagedMsg.PrimitiveType.CLASS, 12866315u, true, false));
+            fl.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.BOOLEAN, 4039097, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.ENUM, 10530567, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sku", XmlManagedMsg.PrimitiveType.ENUM, 113949, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.CLASS, 6476177, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.CLASS, 16024047, true, false));
+            fl.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false));
+            fl.Add(new XmlManagedMsg.Fdef("ipAddressList", XmlManagedMsg.PrimitiveType.CLASS, 12866315, true, false));
             return fl;
         }
         

@@ -343,24 +343,24 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == 3330001) { return new Fdef("isSuspended", Cdef.BOOL, 3330001, false, false); }
+                    if (fieldId == 3330001) { return new Fdef("isSuspended", PrimitiveType.BOOL, 3330001, false, false); }
                     break;
                 case 3:
-                    if (fieldId == 11604923) { return new Fdef("deletionTime", Cdef.OBJECT, 11604923, false, false); }
+                    if (fieldId == 11604923) { return new Fdef("deletionTime", PrimitiveType.OBJECT, 11604923, false, false); }
                     break;
                 case 5:
-                    if (fieldId == 12650905) { return new Fdef("customerId", Cdef.STRING, 12650905, false, false); }
+                    if (fieldId == 12650905) { return new Fdef("customerId", PrimitiveType.STRING, 12650905, false, false); }
                     // skuType is the only field here whose last Fdef flag is true, and it is also
                     // the only enum field.
-                    if (fieldId == 10217975) { return new Fdef("skuType", Cdef.ENUM, 10217975, false, true); }
+                    if (fieldId == 10217975) { return new Fdef("skuType", PrimitiveType.ENUM, 10217975, false, true); }
                     break;
                 case 7:
-                    if (fieldId == 13450957) { return new Fdef("orgUnitPath", Cdef.STRING, 13450957, false, false); }
-                    if (fieldId == 7734387) { return new Fdef("isMailboxSetup", Cdef.BOOL, 7734387, false, false); }
+                    if (fieldId == 13450957) { return new Fdef("orgUnitPath", PrimitiveType.STRING, 13450957, false, false); }
+                    if (fieldId == 7734387) { return new Fdef("isMailboxSetup", PrimitiveType.BOOL, 7734387, false, false); }
                     break;
                 case 8:
-                    if (fieldId == 9564128) { return new Fdef("lastLoginTime", Cdef.OBJECT, 9564128, false, false); }
-                    if (fieldId == 7003948) { return new Fdef("isArchived", Cdef.BOOL, 7003948, false, false); }
+                    if (fieldId == 9564128) { return new Fdef("lastLoginTime", PrimitiveType.OBJECT, 9564128, false, false); }
+                    if (fieldId == 7003948) { return new Fdef("isArchived", PrimitiveType.BOOL, 7003948, false, false); }
                     break;
             }
             return null;
@@ -373,14 +373,14 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new Fdef("orgUnitPath", Cdef.STRING, 13450957, false, false));
-            retList.Add(new Fdef("isSuspended", Cdef.BOOL, 3330001, false, false));
-            retList.Add(new Fdef("isMailboxSetup", Cdef.BOOL, 7734387, false, false));
-            retList.Add(new Fdef("isArchived", Cdef.BOOL, 7003948, false, false));
-            retList.Add(new Fdef("customerId", Cdef.STRING, 12650905, false, false));
-            retList.Add(new Fdef("skuType", Cdef.ENUM, 10217975, false, true));
-            retList.Add(new Fdef("lastLoginTime", Cdef.OBJECT, 9564128, false, false));
-            retList.Add(new Fdef("deletionTime", Cdef.OBJECT, 11604923, false, false));
+            retList.Add(new Fdef("orgUnitPath", PrimitiveType.STRING, 13450957, false, false));
+            retList.Add(new Fdef("isSuspended", PrimitiveType.BOOL, 3330001, false, false));
+            retList.Add(new Fdef("isMailboxSetup", PrimitiveType.BOOL, 7734387, false, false));
+            retList.Add(new Fdef("isArchived", PrimitiveType.BOOL, 7003948, false, false));
+            retList.Add(new Fdef("customerId", PrimitiveType.STRING, 12650905, false, false));
+            retList.Add(new Fdef("skuType", PrimitiveType.ENUM, 10217975, false, true));
+            retList.Add(new Fdef("lastLoginTime", PrimitiveType.OBJECT, 9564128, false, false));
+            retList.Add(new Fdef("deletionTime", PrimitiveType.OBJECT, 11604923, false, false));
             return retList;
         }
 
@@ -778,17 +778,17 @@ namespace IdaDataContract {
                 case 1:
                     // The true flag marks subfolders as a list, which is why getElementInstance
                     // has a case for this same id.
-                    if (fieldId == 12462981) { return new Fdef("subfolders", Cdef.OBJECT, 12462981, true, false); }
+                    if (fieldId == 12462981) { return new Fdef("subfolders", PrimitiveType.OBJECT, 12462981, true, false); }
                     break;
                 case 5:
-                    if (fieldId == 10685875) { return new Fdef("folderPath", Cdef.STRING, 10685875, false, false); }
-                    if (fieldId == 8897065) { return new Fdef("folderId", Cdef.STRING, 8897065, false, false); }
-                    if (fieldId == 757605) { return new Fdef("parentId", Cdef.STRING, 757605, false, false); }
+                    if (fieldId == 10685875) { return new Fdef("folderPath", PrimitiveType.STRING, 10685875, false, false); }
+                    if (fieldId == 8897065) { return new Fdef("folderId", PrimitiveType.STRING, 8897065, false, false); }
+                    if (fieldId == 757605) { return new Fdef("parentId", PrimitiveType.STRING, 757605, false, false); }
                     break;
                 case 8:
-                    if (fieldId == 16427658) { return new Fdef("folderTitle", Cdef.STRING, 16427658, false, false); }
-                    if (fieldId == 5780218) { return new Fdef("googleSharedDriveInfo", Cdef.OBJECT, 5780218, false, false); }
-                    if (fieldId == 4091428) { return new Fdef("planId", Cdef.I32, 4091428, false, false); }
+                    if (fieldId == 16427658) { return new Fdef("folderTitle", PrimitiveType.STRING, 16427658, false, false); }
+                    if (fieldId == 5780218) { return new Fdef("googleSharedDriveInfo", PrimitiveType.OBJECT, 5780218, false, false); }
+                    if (fieldId == 4091428) { return new Fdef("planId", PrimitiveType.I32, 4091428, false, false); }
                     break;
             }
             return null;
@@ -799,13 +799,13 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new Fdef("folderTitle", Cdef.STRING, 16427658, false, false));
-            retList.Add(new Fdef("folderPath", Cdef.STRING, 10685875, false, false));
-            retList.Add(new Fdef("planId", Cdef.I32, 4091428, false, false));
-            retList.Add(new Fdef("folderId", Cdef.STRING, 8897065, false, false));
-            retList.Add(new Fdef("parentId", Cdef.STRING, 757605, false, false));
-            retList.Add(new Fdef("googleSharedDriveInfo", Cdef.OBJECT, 5780218, false, false));
-            retList.Add(new Fdef("subfolders", Cdef.OBJECT, 12462981, true, false));
+            retList.Add(new Fdef("folderTitle", PrimitiveType.STRING, 16427658, false, false));
+            retList.Add(new Fdef("folderPath", PrimitiveType.STRING, 10685875, false, false));
+            retList.Add(new Fdef("planId", PrimitiveType.I32, 4091428, false, false));
+            retList.Add(new Fdef("folderId", PrimitiveType.STRING, 8897065, false, false));
+            retList.Add(new Fdef("parentId", PrimitiveType.STRING, 757605, false, false));
+            retList.Add(new Fdef("googleSharedDriveInfo", PrimitiveType.OBJECT, 5780218, false, false));
+            retList.Add(new Fdef("subfolders", PrimitiveType.OBJECT, 12462981, true, false));
             return retList;
         }
 

@@ -12,7 +12,7 @@ namespace IdaDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SubclientLevelStats", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SubclientLevelStats : XmlManagedMsg.CSMessageBase
+    public class SubclientLevelStats : CSMessageBase
     {
         
         private ulong indexCreationTimeField;
@@ -626,7 +626,7 @@ namespace IdaDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetCloudAppAssociationsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetCloudAppAssociationsResp : XmlManagedMsg.CSMessageBase
+    public class GetCloudAppAssociationsResp : CSMessageBase
     {
         
         private System.Collections.Generic.List<CloudAppAssociation> associationsField;

@@ -391,33 +391,33 @@ namespace IdaDataContract {
                     return null;
                 case 0:
                     if ((fieldId == 7424000)) {
-                        return new global::XmlManagedMsg.Fdef("yaraRules", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(7424000)), true, false);
+                        return new global::XmlManagedMsg.Fdef("yaraRules", global::XmlManagedMsg.PrimitiveType.CLASS, 7424000, true, false);
                     }
                     if ((fieldId == 3615810)) {
-                        return new global::XmlManagedMsg.Fdef("fileDataAnalysis", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(3615810)), false, false);
+                        return new global::XmlManagedMsg.Fdef("fileDataAnalysis", global::XmlManagedMsg.PrimitiveType.BOOL, 3615810, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 11604691)) {
-                        return new global::XmlManagedMsg.Fdef("yaraRule", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(11604691)), false, false);
+                        return new global::XmlManagedMsg.Fdef("yaraRule", global::XmlManagedMsg.PrimitiveType.BOOL, 11604691, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 8398283)) {
-                        return new global::XmlManagedMsg.Fdef("usePelvevelHashFeed", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(8398283)), false, false);
+                        return new global::XmlManagedMsg.Fdef("usePelvevelHashFeed", global::XmlManagedMsg.PrimitiveType.BOOL, 8398283, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 14235386)) {
-                        return new global::XmlManagedMsg.Fdef("iocRules", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(14235386)), true, false);
+                        return new global::XmlManagedMsg.Fdef("iocRules", global::XmlManagedMsg.PrimitiveType.CLASS, 14235386, true, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 11594518)) {
-                        return new global::XmlManagedMsg.Fdef("threatAnalysis", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(11594518)), false, false);
+                        return new global::XmlManagedMsg.Fdef("threatAnalysis", global::XmlManagedMsg.PrimitiveType.BOOL, 11594518, false, false);
                     }
                     if ((fieldId == 12233668)) {
-                        return new global::XmlManagedMsg.Fdef("useCustomHashFeed", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(12233668)), false, false);
+                        return new global::XmlManagedMsg.Fdef("useCustomHashFeed", global::XmlManagedMsg.PrimitiveType.BOOL, 12233668, false, false);
                     }
                     return null;
             }
@@ -430,13 +430,13 @@ namespace IdaDataContract {
         /// </summary>
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("yaraRule", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(11604691)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("fileDataAnalysis", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(3615810)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("threatAnalysis", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(11594518)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("usePelvevelHashFeed", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(8398283)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("useCustomHashFeed", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(12233668)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("yaraRules", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(7424000)), true, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("iocRules", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(14235386)), true, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("yaraRule", global::XmlManagedMsg.PrimitiveType.BOOL, 11604691, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("fileDataAnalysis", global::XmlManagedMsg.PrimitiveType.BOOL, 3615810, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("threatAnalysis", global::XmlManagedMsg.PrimitiveType.BOOL, 11594518, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("usePelvevelHashFeed", global::XmlManagedMsg.PrimitiveType.BOOL, 8398283, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("useCustomHashFeed", global::XmlManagedMsg.PrimitiveType.BOOL, 12233668, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("yaraRules", global::XmlManagedMsg.PrimitiveType.CLASS, 7424000, true, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("iocRules", global::XmlManagedMsg.PrimitiveType.CLASS, 14235386, true, false));
             return fieldDefs;
         }
         
@@ -616,22 +616,22 @@ namespace IdaDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     public class ThreatNexusPolicyDetail : CSMessageBase {
         
-        private NetworkAndDataSecurity networkAndDataSecurityField;
+        private CalviTec.NetworkAndDataSecurity networkAndDataSecurityField;
         
-        private SOAR soarField;
+        private CalviTec.SOAR soarField;
         
         private CSPM_DSPM cspm_dspmField;
         
         private bool partnerSignalEnabledField;
         
-        private System.Collections.Generic.List<PartnerIntegrationConfig> integrationsField;
+        private System.Collections.Generic.List<CalviTec.PartnerIntegrationConfig> integrationsField;
         
         /// <summary>
         /// With no name given, the element takes the property name, "networkAndDataSecurity".
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NetworkAndDataSecurity networkAndDataSecurity {
+        public CalviTec.NetworkAndDataSecurity networkAndDataSecurity {
             get {
                 return this.networkAndDataSecurityField;
             }
@@ -655,7 +655,7 @@ namespace IdaDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SOAR soar {
+        public CalviTec.SOAR soar {
             get {
                 return this.soarField;
             }
@@ -725,7 +725,7 @@ namespace IdaDataContract {
         [System.Xml.Serialization.XmlElementAttribute("integrations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("IdaDataContract.PartnerIntegrationConfig")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<PartnerIntegrationConfig> integrations {
+        public System.Collections.Generic.List<CalviTec.PartnerIntegrationConfig> integrations {
             get {
                 return this.integrationsField;
             }
@@ -763,7 +763,7 @@ namespace IdaDataContract {
                         if ((this.networkAndDataSecurity == null)) {
                             // The blank instance is not stored. Calling repeatedly gives a new
                             // object each time, and the field stays null.
-                            fieldValue = new NetworkAndDataSecurity();
+                            fieldValue = new CalviTec.NetworkAndDataSecurity();
                             return false;
                         }
                         fieldValue = this.networkAndDataSecurity;
@@ -789,7 +789,7 @@ namespace IdaDataContract {
                 case 7:
                     if ((fieldId == 3535757)) {
                         if ((this.soar == null)) {
-                            fieldValue = new SOAR();
+                            fieldValue = new CalviTec.SOAR();
                             return false;
                         }
                         fieldValue = this.soar;
@@ -798,7 +798,7 @@ namespace IdaDataContract {
                     // Shares case 7 with soar, so the exact id match decides which field is read.
                     if ((fieldId == 10634527)) {
                         if ((this.integrations == null)) {
-                            fieldValue = new System.Collections.Generic.List<PartnerIntegrationConfig>();
+                            fieldValue = new System.Collections.Generic.List<CalviTec.PartnerIntegrationConfig>();
                             return false;
                         }
                         fieldValue = this.integrations;
@@ -816,7 +816,7 @@ namespace IdaDataContract {
             switch (fieldId % 10) {
                 case 3:
                     if ((fieldId == 14696563)) {
-                        this.networkAndDataSecurity = ((NetworkAndDataSecurity)(fieldValue));
+                        this.networkAndDataSecurity = ((CalviTec.NetworkAndDataSecurity)(fieldValue));
                     }
                     break;
                 case 4:
@@ -831,11 +831,11 @@ namespace IdaDataContract {
                     break;
                 case 7:
                     if ((fieldId == 3535757)) {
-                        this.soar = ((SOAR)(fieldValue));
+                        this.soar = ((CalviTec.SOAR)(fieldValue));
                     }
                     else {
                         if ((fieldId == 10634527)) {
-                            this.integrations = ((System.Collections.Generic.List<PartnerIntegrationConfig>)(fieldValue));
+                            this.integrations = ((System.Collections.Generic.List<CalviTec.PartnerIntegrationConfig>)(fieldValue));
                         }
                     }
                     break;
@@ -852,7 +852,7 @@ namespace IdaDataContract {
                     return null;
                 case 7:
                     if ((fieldId == 10634527)) {
-                        return new PartnerIntegrationConfig();
+                        return new CalviTec.PartnerIntegrationConfig();
                     }
                     return null;
             }
@@ -888,25 +888,25 @@ namespace IdaDataContract {
                     return null;
                 case 3:
                     if ((fieldId == 14696563)) {
-                        return new global::XmlManagedMsg.Fdef("networkAndDataSecurity", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(14696563)), false, false);
+                        return new global::XmlManagedMsg.Fdef("networkAndDataSecurity", global::XmlManagedMsg.PrimitiveType.CLASS, 14696563, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12724574)) {
-                        return new global::XmlManagedMsg.Fdef("cspm_dspm", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(12724574)), false, false);
+                        return new global::XmlManagedMsg.Fdef("cspm_dspm", global::XmlManagedMsg.PrimitiveType.CLASS, 12724574, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 7192465)) {
-                        return new global::XmlManagedMsg.Fdef("partnerSignalEnabled", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(7192465)), false, false);
+                        return new global::XmlManagedMsg.Fdef("partnerSignalEnabled", global::XmlManagedMsg.PrimitiveType.BOOL, 7192465, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3535757)) {
-                        return new global::XmlManagedMsg.Fdef("soar", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(3535757)), false, false);
+                        return new global::XmlManagedMsg.Fdef("soar", global::XmlManagedMsg.PrimitiveType.CLASS, 3535757, false, false);
                     }
                     if ((fieldId == 10634527)) {
-                        return new global::XmlManagedMsg.Fdef("integrations", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(10634527)), true, false);
+                        return new global::XmlManagedMsg.Fdef("integrations", global::XmlManagedMsg.PrimitiveType.CLASS, 10634527, true, false);
                     }
                     return null;
             }
@@ -918,11 +918,11 @@ namespace IdaDataContract {
         /// </summary>
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("partnerSignalEnabled", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(7192465)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("networkAndDataSecurity", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(14696563)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("soar", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(3535757)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("cspm_dspm", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(12724574)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("integrations", global::XmlManagedMsg.PrimitiveType.CLASS, ((uint)(10634527)), true, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("partnerSignalEnabled", global::XmlManagedMsg.PrimitiveType.BOOL, 7192465, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("networkAndDataSecurity", global::XmlManagedMsg.PrimitiveType.CLASS, 14696563, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("soar", global::XmlManagedMsg.PrimitiveType.CLASS, 3535757, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("cspm_dspm", global::XmlManagedMsg.PrimitiveType.CLASS, 12724574, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("integrations", global::XmlManagedMsg.PrimitiveType.CLASS, 10634527, true, false));
             return fieldDefs;
         }
         
@@ -1193,12 +1193,12 @@ namespace IdaDataContract {
                     return null;
                 case 4:
                     if ((fieldId == 2551424)) {
-                        return new global::XmlManagedMsg.Fdef("acante", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(2551424)), false, false);
+                        return new global::XmlManagedMsg.Fdef("acante", global::XmlManagedMsg.PrimitiveType.BOOL, 2551424, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3233278)) {
-                        return new global::XmlManagedMsg.Fdef("dasera", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(3233278)), false, false);
+                        return new global::XmlManagedMsg.Fdef("dasera", global::XmlManagedMsg.PrimitiveType.BOOL, 3233278, false, false);
                     }
                     return null;
             }
@@ -1209,8 +1209,8 @@ namespace IdaDataContract {
         /// </summary>
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("acante", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(2551424)), false, false));
-            fieldDefs.Add(new global::XmlManagedMsg.Fdef("dasera", global::XmlManagedMsg.PrimitiveType.BOOL, ((uint)(3233278)), false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("acante", global::XmlManagedMsg.PrimitiveType.BOOL, 2551424, false, false));
+            fieldDefs.Add(new global::XmlManagedMsg.Fdef("dasera", global::XmlManagedMsg.PrimitiveType.BOOL, 3233278, false, false));
             return fieldDefs;
         }
         

@@ -302,37 +302,37 @@ namespace IdaDataContract {
               switch (fieldId)
               {
                 case 3575610:  // type
-                    return new XmlManagedMsg.Fdef( "type",XmlManagedMsg.PrimitiveType.stringType,3575610u,false,false);
+                    return new XmlManagedMsg.Fdef( "type",XmlManagedMsg.PrimitiveType.stringType,3575610,false,false);
               }
               return null;
             case 3:
               switch (fieldId)
               {
                 case 3530753:  // size
-                    return new XmlManagedMsg.Fdef( "size",XmlManagedMsg.PrimitiveType.intType,3530753u,false,false);
+                    return new XmlManagedMsg.Fdef( "size",XmlManagedMsg.PrimitiveType.intType,3530753,false,false);
               }
               return null;
             case 7:
               switch (fieldId)
               {
                 case 3373707:  // name
-                    return new XmlManagedMsg.Fdef( "name",XmlManagedMsg.PrimitiveType.stringType,3373707u,false,false);
+                    return new XmlManagedMsg.Fdef( "name",XmlManagedMsg.PrimitiveType.stringType,3373707,false,false);
                 case 9513887:  // required
-                    return new XmlManagedMsg.Fdef( "required",XmlManagedMsg.PrimitiveType.booleanType,9513887u,false,false);
+                    return new XmlManagedMsg.Fdef( "required",XmlManagedMsg.PrimitiveType.booleanType,9513887,false,false);
               }
               return null;
             case 8:
               switch (fieldId)
               {
                 case 15188608:  // autoIncrement
-                    return new XmlManagedMsg.Fdef( "autoIncrement",XmlManagedMsg.PrimitiveType.booleanType,15188608u,false,false);
+                    return new XmlManagedMsg.Fdef( "autoIncrement",XmlManagedMsg.PrimitiveType.booleanType,15188608,false,false);
               }
               return null;
             case 9:
               switch (fieldId)
               {
                 case 147709:  // primaryKey
-                    return new XmlManagedMsg.Fdef( "primaryKey",XmlManagedMsg.PrimitiveType.booleanType,147709u,false,false);
+                    return new XmlManagedMsg.Fdef( "primaryKey",XmlManagedMsg.PrimitiveType.booleanType,147709,false,false);
               }
               return null;
             }
@@ -345,12 +345,12 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef>getAllFields()
         {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-              fs.Add(new XmlManagedMsg.Fdef( "size",XmlManagedMsg.PrimitiveType.intType,3530753u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "autoIncrement",XmlManagedMsg.PrimitiveType.booleanType,15188608u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "name",XmlManagedMsg.PrimitiveType.stringType,3373707u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "type",XmlManagedMsg.PrimitiveType.stringType,3575610u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "required",XmlManagedMsg.PrimitiveType.booleanType,9513887u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "primaryKey",XmlManagedMsg.PrimitiveType.booleanType,147709u,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "size",XmlManagedMsg.PrimitiveType.intType,3530753,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "autoIncrement",XmlManagedMsg.PrimitiveType.booleanType,15188608,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "name",XmlManagedMsg.PrimitiveType.stringType,3373707,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "type",XmlManagedMsg.PrimitiveType.stringType,3575610,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "required",XmlManagedMsg.PrimitiveType.booleanType,9513887,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "primaryKey",XmlManagedMsg.PrimitiveType.booleanType,147709,false,false));
           return fs;
         }
         /// <summary>
@@ -611,7 +611,7 @@ namespace IdaDataContract {
               switch (fieldId)
               {
                 case 7771001:  // tableName
-                    return new XmlManagedMsg.Fdef( "tableName",XmlManagedMsg.PrimitiveType.stringType,7771001u,false,false);
+                    return new XmlManagedMsg.Fdef( "tableName",XmlManagedMsg.PrimitiveType.stringType,7771001,false,false);
               }
               return null;
             case 4:
@@ -619,7 +619,7 @@ namespace IdaDataContract {
               {
                 case 4117334:  // column
                     // The fourth argument is true only for list-valued fields in these types.
-                    return new XmlManagedMsg.Fdef( "column",XmlManagedMsg.PrimitiveType.msgObjectType,4117334u,true,false);
+                    return new XmlManagedMsg.Fdef( "column",XmlManagedMsg.PrimitiveType.msgObjectType,4117334,true,false);
               }
               return null;
             }
@@ -628,8 +628,8 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef>getAllFields()
         {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-              fs.Add(new XmlManagedMsg.Fdef( "tableName",XmlManagedMsg.PrimitiveType.stringType,7771001u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "column",XmlManagedMsg.PrimitiveType.msgObjectType,4117334u,true,false));
+              fs.Add(new XmlManagedMsg.Fdef( "tableName",XmlManagedMsg.PrimitiveType.stringType,7771001,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "column",XmlManagedMsg.PrimitiveType.msgObjectType,4117334,true,false));
           return fs;
         }
         /// <summary>
@@ -1043,44 +1043,44 @@ namespace IdaDataContract {
               switch (fieldId)
               {
                 case 14622020:  // parentTable
-                    return new XmlManagedMsg.Fdef( "parentTable",XmlManagedMsg.PrimitiveType.stringType,14622020u,false,false);
+                    return new XmlManagedMsg.Fdef( "parentTable",XmlManagedMsg.PrimitiveType.stringType,14622020,false,false);
                 case 9216530:  // isChild
-                    return new XmlManagedMsg.Fdef( "isChild",XmlManagedMsg.PrimitiveType.booleanType,9216530u,false,false);
+                    return new XmlManagedMsg.Fdef( "isChild",XmlManagedMsg.PrimitiveType.booleanType,9216530,false,false);
               }
               return null;
             case 1:
               switch (fieldId)
               {
                 case 7771001:  // tableName
-                    return new XmlManagedMsg.Fdef( "tableName",XmlManagedMsg.PrimitiveType.stringType,7771001u,false,false);
+                    return new XmlManagedMsg.Fdef( "tableName",XmlManagedMsg.PrimitiveType.stringType,7771001,false,false);
               }
               return null;
             case 2:
               switch (fieldId)
               {
                 case 5457952:  // primaryKeyColumns
-                    return new XmlManagedMsg.Fdef( "primaryKeyColumns",XmlManagedMsg.PrimitiveType.msgObjectType,5457952u,true,false);
+                    return new XmlManagedMsg.Fdef( "primaryKeyColumns",XmlManagedMsg.PrimitiveType.msgObjectType,5457952,true,false);
               }
               return null;
             case 5:
               switch (fieldId)
               {
                 case 7764935:  // driving
-                    return new XmlManagedMsg.Fdef( "driving",XmlManagedMsg.PrimitiveType.booleanType,7764935u,false,false);
+                    return new XmlManagedMsg.Fdef( "driving",XmlManagedMsg.PrimitiveType.booleanType,7764935,false,false);
               }
               return null;
             case 6:
               switch (fieldId)
               {
                 case 14154356:  // isParent
-                    return new XmlManagedMsg.Fdef( "isParent",XmlManagedMsg.PrimitiveType.booleanType,14154356u,false,false);
+                    return new XmlManagedMsg.Fdef( "isParent",XmlManagedMsg.PrimitiveType.booleanType,14154356,false,false);
               }
               return null;
             case 9:
               switch (fieldId)
               {
                 case 1705009:  // fkConstraints
-                    return new XmlManagedMsg.Fdef( "fkConstraints",XmlManagedMsg.PrimitiveType.msgObjectType,1705009u,true,false);
+                    return new XmlManagedMsg.Fdef( "fkConstraints",XmlManagedMsg.PrimitiveType.msgObjectType,1705009,true,false);
               }
               return null;
             }
@@ -1093,13 +1093,13 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef>getAllFields()
         {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-              fs.Add(new XmlManagedMsg.Fdef( "driving",XmlManagedMsg.PrimitiveType.booleanType,7764935u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "isParent",XmlManagedMsg.PrimitiveType.booleanType,14154356u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "parentTable",XmlManagedMsg.PrimitiveType.stringType,14622020u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "isChild",XmlManagedMsg.PrimitiveType.booleanType,9216530u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "tableName",XmlManagedMsg.PrimitiveType.stringType,7771001u,false,false));
-              fs.Add(new XmlManagedMsg.Fdef( "primaryKeyColumns",XmlManagedMsg.PrimitiveType.msgObjectType,5457952u,true,false));
-              fs.Add(new XmlManagedMsg.Fdef( "fkConstraints",XmlManagedMsg.PrimitiveType.msgObjectType,1705009u,true,false));
+              fs.Add(new XmlManagedMsg.Fdef( "driving",XmlManagedMsg.PrimitiveType.booleanType,7764935,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "isParent",XmlManagedMsg.PrimitiveType.booleanType,14154356,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "parentTable",XmlManagedMsg.PrimitiveType.stringType,14622020,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "isChild",XmlManagedMsg.PrimitiveType.booleanType,9216530,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "tableName",XmlManagedMsg.PrimitiveType.stringType,7771001,false,false));
+              fs.Add(new XmlManagedMsg.Fdef( "primaryKeyColumns",XmlManagedMsg.PrimitiveType.msgObjectType,5457952,true,false));
+              fs.Add(new XmlManagedMsg.Fdef( "fkConstraints",XmlManagedMsg.PrimitiveType.msgObjectType,1705009,true,false));
           return fs;
         }
         /// <summary>

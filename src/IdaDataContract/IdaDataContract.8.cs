@@ -309,38 +309,38 @@ namespace IdaDataContract {
 			case 0:
 				if (fieldId == 4221900)
 				{
-					XmlManagedMsg.Fdef fdef14 = new XmlManagedMsg.Fdef("schemaName", XmlManagedMsg.PrimitiveType.xsString, 4221900u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef14 = new XmlManagedMsg.Fdef("schemaName", XmlManagedMsg.PrimitiveType.xsString, 4221900, false, false);
 					return fdef14;
 				}
 				break;
 			case 1:
 				if (fieldId == 11805471)
 				{
-					XmlManagedMsg.Fdef fdef13 = new XmlManagedMsg.Fdef("addChildTablesMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 11805471u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef13 = new XmlManagedMsg.Fdef("addChildTablesMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 11805471, false, false);
 					return fdef13;
 				}
 				if (fieldId == 10347491)
 				{
-					XmlManagedMsg.Fdef fdef12 = new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.complex, 10347491u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef12 = new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.complex, 10347491, false, false);
 					return fdef12;
 				}
 				break;
 			case 2:
 				if (fieldId == 10717042)
 				{
-					XmlManagedMsg.Fdef fdef11 = new XmlManagedMsg.Fdef("drivingTableName", XmlManagedMsg.PrimitiveType.xsString, 10717042u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef11 = new XmlManagedMsg.Fdef("drivingTableName", XmlManagedMsg.PrimitiveType.xsString, 10717042, false, false);
 					return fdef11;
 				}
 				if (fieldId == 3761692)
 				{
-					XmlManagedMsg.Fdef fdef10 = new XmlManagedMsg.Fdef("addParentsOfChildMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 3761692u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef10 = new XmlManagedMsg.Fdef("addParentsOfChildMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 3761692, false, false);
 					return fdef10;
 				}
 				break;
 			case 9:
 				if (fieldId == 14289969)
 				{
-					XmlManagedMsg.Fdef fdef9 = new XmlManagedMsg.Fdef("addDrivingTableParentMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 14289969u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef9 = new XmlManagedMsg.Fdef("addDrivingTableParentMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 14289969, false, false);
 					return fdef9;
 				}
 				break;
@@ -356,12 +356,12 @@ namespace IdaDataContract {
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("drivingTableName", XmlManagedMsg.PrimitiveType.xsString, 10717042u, false, isPrimitive: false));
-			list.Add(new XmlManagedMsg.Fdef("addParentsOfChildMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 3761692u, false, isPrimitive: false));
-			list.Add(new XmlManagedMsg.Fdef("addChildTablesMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 11805471u, false, isPrimitive: false));
-			list.Add(new XmlManagedMsg.Fdef("addDrivingTableParentMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 14289969u, false, isPrimitive: false));
-			list.Add(new XmlManagedMsg.Fdef("schemaName", XmlManagedMsg.PrimitiveType.xsString, 4221900u, false, isPrimitive: false));
-			list.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.complex, 10347491u, false, isPrimitive: false));
+			list.Add(new XmlManagedMsg.Fdef("drivingTableName", XmlManagedMsg.PrimitiveType.xsString, 10717042, false, false));
+			list.Add(new XmlManagedMsg.Fdef("addParentsOfChildMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 3761692, false, false));
+			list.Add(new XmlManagedMsg.Fdef("addChildTablesMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 11805471, false, false));
+			list.Add(new XmlManagedMsg.Fdef("addDrivingTableParentMaxDepth", XmlManagedMsg.PrimitiveType.xsInt32, 14289969, false, false));
+			list.Add(new XmlManagedMsg.Fdef("schemaName", XmlManagedMsg.PrimitiveType.xsString, 4221900, false, false));
+			list.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.complex, 10347491, false, false));
 			return list;
 		}
 
@@ -664,14 +664,14 @@ namespace IdaDataContract {
 				{
 					// The true argument marks this field as a list; getAllFields passes the same
 					// value.
-					XmlManagedMsg.Fdef fdef3 = new XmlManagedMsg.Fdef("tableConfiguration", XmlManagedMsg.PrimitiveType.complex, 3311560u, true, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef3 = new XmlManagedMsg.Fdef("tableConfiguration", XmlManagedMsg.PrimitiveType.complex, 3311560, true, false);
 					return fdef3;
 				}
 				break;
 			case 7:
 				if (fieldId == 7814757)
 				{
-					XmlManagedMsg.Fdef fdef2 = new XmlManagedMsg.Fdef("tables", XmlManagedMsg.PrimitiveType.complex, 7814757u, true, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef2 = new XmlManagedMsg.Fdef("tables", XmlManagedMsg.PrimitiveType.complex, 7814757, true, false);
 					return fdef2;
 				}
 				break;
@@ -682,8 +682,8 @@ namespace IdaDataContract {
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("tables", XmlManagedMsg.PrimitiveType.complex, 7814757u, true, isPrimitive: false));
-			list.Add(new XmlManagedMsg.Fdef("tableConfiguration", XmlManagedMsg.PrimitiveType.complex, 3311560u, true, isPrimitive: false));
+			list.Add(new XmlManagedMsg.Fdef("tables", XmlManagedMsg.PrimitiveType.complex, 7814757, true, false));
+			list.Add(new XmlManagedMsg.Fdef("tableConfiguration", XmlManagedMsg.PrimitiveType.complex, 3311560, true, false));
 			return list;
 		}
 
@@ -966,26 +966,26 @@ namespace IdaDataContract {
 				{
 					// reqType is the only field marked isPrimitive: true, and it is typed as
 					// PrimitiveType.type, while inputParam uses simpleType.
-					XmlManagedMsg.Fdef fdef4 = new XmlManagedMsg.Fdef("reqType", XmlManagedMsg.PrimitiveType.type, 4209912u, false, isPrimitive: true);
+					XmlManagedMsg.Fdef fdef4 = new XmlManagedMsg.Fdef("reqType", XmlManagedMsg.PrimitiveType.Enum, 4209912, false, true);
 					return fdef4;
 				}
 				break;
 			case 5:
 				if (fieldId == 13311715)
 				{
-					XmlManagedMsg.Fdef fdef3 = new XmlManagedMsg.Fdef("inputParam", XmlManagedMsg.PrimitiveType.simpleType, 13311715u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef3 = new XmlManagedMsg.Fdef("inputParam", XmlManagedMsg.PrimitiveType.ULong, 13311715, false, false);
 					return fdef3;
 				}
 				break;
 			case 9:
 				if (fieldId == 2475559)
 				{
-					XmlManagedMsg.Fdef fdef2 = new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.xsString, 2475559u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef2 = new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.xsString, 2475559, false, false);
 					return fdef2;
 				}
 				if (fieldId == 942599)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("inputStr", XmlManagedMsg.PrimitiveType.xsString, 942599u, false, isPrimitive: false);
+					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("inputStr", XmlManagedMsg.PrimitiveType.xsString, 942599, false, false);
 					return fdef;
 				}
 				break;
@@ -996,10 +996,10 @@ namespace IdaDataContract {
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.xsString, 2475559u, false, isPrimitive: false));
-			list.Add(new XmlManagedMsg.Fdef("reqType", XmlManagedMsg.PrimitiveType.type, 4209912u, false, isPrimitive: true));
-			list.Add(new XmlManagedMsg.Fdef("inputParam", XmlManagedMsg.PrimitiveType.simpleType, 13311715u, false, isPrimitive: false));
-			list.Add(new XmlManagedMsg.Fdef("inputStr", XmlManagedMsg.PrimitiveType.xsString, 942599u, false, isPrimitive: false));
+			list.Add(new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.xsString, 2475559, false, false));
+			list.Add(new XmlManagedMsg.Fdef("reqType", XmlManagedMsg.PrimitiveType.Enum, 4209912, false, true));
+			list.Add(new XmlManagedMsg.Fdef("inputParam", XmlManagedMsg.PrimitiveType.ULong, 13311715, false, false));
+			list.Add(new XmlManagedMsg.Fdef("inputStr", XmlManagedMsg.PrimitiveType.xsString, 942599, false, false));
 			return list;
 		}
 

@@ -707,37 +707,37 @@ namespace IdaDataContract
 				case 0:
 					if (fieldId == 8985370)
 					{
-						return new XmlManagedMsg.Fdef("split", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 8985370u, false , false);
+						return new XmlManagedMsg.Fdef("split", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 8985370, false , false);
 					}
 					return null; 
 				case 1:
 					if (fieldId == 11371771)
 					{
-						return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.TYPE_INT, 11371771u, false , false);
+						return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.TYPE_INT, 11371771, false , false);
 					}
 					return null; 
 				case 2:
 					if (fieldId == 4727552)
 					{
-						return new XmlManagedMsg.Fdef("jobMode", XmlManagedMsg.PrimitiveType.TYPE_INT64, 4727552u, false , false);
+						return new XmlManagedMsg.Fdef("jobMode", XmlManagedMsg.PrimitiveType.TYPE_INT64, 4727552, false , false);
 					}
 					else
 					{
 						if (fieldId == 633272)
 						{
-							return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TYPE_INT64, 633272u, false , false);
+							return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TYPE_INT64, 633272, false , false);
 						}
 						else
 						{
 							if (fieldId == 12268392)
 							{
-								return new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12268392u, false , false);
+								return new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12268392, false , false);
 							}
 							else
 							{
 								if (fieldId == 8329382)
 								{
-									return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 8329382u, false , false);
+									return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.Long, 8329382, false , false);
 								}
 								return null; 
 							}
@@ -746,25 +746,25 @@ namespace IdaDataContract
 				case 4:
 					if (fieldId == 2805684)
 					{
-						return new XmlManagedMsg.Fdef("lastExecTime", XmlManagedMsg.PrimitiveType.TYPE_INT64, 2805684u, false , false);
+						return new XmlManagedMsg.Fdef("lastExecTime", XmlManagedMsg.PrimitiveType.TYPE_INT64, 2805684, false , false);
 					}
 					return null; 
 				case 5:
 					if (fieldId == 13934835)
 					{
-						return new XmlManagedMsg.Fdef("streams", XmlManagedMsg.PrimitiveType.TYPE_INT, 13934835u, false , false);
+						return new XmlManagedMsg.Fdef("streams", XmlManagedMsg.PrimitiveType.TYPE_INT, 13934835, false , false);
 					}
 					else
 					{
 						if (fieldId == 1248155)
 						{
-							return new XmlManagedMsg.Fdef("afileList", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 1248155u, false , false);
+							return new XmlManagedMsg.Fdef("afileList", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 1248155, false , false);
 						}
 						else
 						{
 							if (fieldId == 15061195)
 							{
-								return new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15061195u, false , false);
+								return new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15061195, false , false);
 							}
 							return null; 
 						}
@@ -772,25 +772,25 @@ namespace IdaDataContract
 				case 6:
 					if (fieldId == 2438726)
 					{
-						return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.TYPE_UINT, 2438726u, false , false);
+						return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false , false);
 					}
 					return null; 
 				case 7:
 					if (fieldId == 1107017)
 					{
-						return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 1107017u, false , false);
+						return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.Long, 1107017, false , false);
 					}
 					return null; 
 				case 8:
 					if (fieldId == 12831888)
 					{
-						return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.TYPE_UINT, 12831888u, false , false);
+						return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false , false);
 					}
 					return null; 
 				case 9:
 					if (fieldId == 10594119)
 					{
-						return new XmlManagedMsg.Fdef("retryCount", XmlManagedMsg.PrimitiveType.TYPE_INT, 10594119u, false , false);
+						return new XmlManagedMsg.Fdef("retryCount", XmlManagedMsg.PrimitiveType.TYPE_INT, 10594119, false , false);
 					}
 					return null;
 			}
@@ -803,20 +803,20 @@ namespace IdaDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> listField = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			listField.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.TYPE_UINT, 2438726u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("retryCount", XmlManagedMsg.PrimitiveType.TYPE_INT, 10594119u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("streams", XmlManagedMsg.PrimitiveType.TYPE_INT, 13934835u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("jobMode", XmlManagedMsg.PrimitiveType.TYPE_INT64, 4727552u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15061195u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TYPE_INT64, 633272u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.TYPE_UINT, 12831888u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("split", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 8985370u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12268392u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.TYPE_INT, 11371771u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 8329382u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.TYPE_UINT64, 1107017u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("lastExecTime", XmlManagedMsg.PrimitiveType.TYPE_INT64, 2805684u, false, false));
-			listField.Add(new XmlManagedMsg.Fdef("afileList", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 1248155u, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("retryCount", XmlManagedMsg.PrimitiveType.TYPE_INT, 10594119, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("streams", XmlManagedMsg.PrimitiveType.TYPE_INT, 13934835, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("jobMode", XmlManagedMsg.PrimitiveType.TYPE_INT64, 4727552, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15061195, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TYPE_INT64, 633272, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ULong, 12831888, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("split", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 8985370, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("reservedStr1", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12268392, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.TYPE_INT, 11371771, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.Long, 8329382, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.Long, 1107017, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("lastExecTime", XmlManagedMsg.PrimitiveType.TYPE_INT64, 2805684, false, false));
+			listField.Add(new XmlManagedMsg.Fdef("afileList", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 1248155, false, false));
 			return listField; 
 		}
 		/// <summary>
@@ -1155,7 +1155,7 @@ namespace IdaDataContract
 					{
 						// The fourth argument is true only for this field, marking it as a list.
 						// The matching Fdef in getAllFields uses the same value.
-						return new XmlManagedMsg.Fdef("archFileIds", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 9388646u, true , false);
+						return new XmlManagedMsg.Fdef("archFileIds", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 9388646, true , false);
 					}
 					return null;
 			}
@@ -1164,7 +1164,7 @@ namespace IdaDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> listField = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			listField.Add(new XmlManagedMsg.Fdef("archFileIds", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 9388646u, true, false));
+			listField.Add(new XmlManagedMsg.Fdef("archFileIds", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 9388646, true, false));
 			return listField; 
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -28,7 +28,7 @@ namespace IdaDataContract
         /// The getter returns the stored list itself, so items added through it change this message
         /// without touching customVMParamsFieldSpecified.
         /// </summary>
-        private System.Collections.Generic.List<CustomVMParam> customVMParamsField;
+        private System.Collections.Generic.List<CalviTec.CustomVMParam> customVMParamsField;
 
         private string userNameField;
 
@@ -186,7 +186,7 @@ namespace IdaDataContract
         [System.Xml.Serialization.XmlElement("customVMParams", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("IdaDataContract.CustomVMParam")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<CustomVMParam> customVMParams
+        public System.Collections.Generic.List<CalviTec.CustomVMParam> customVMParams
         {
             get
             {
@@ -499,7 +499,7 @@ namespace IdaDataContract
                         // whatever customVMParamsFieldSpecified says.
                         if (this.customVMParams == null)
                         {
-                            fieldValue = new System.Collections.Generic.List<CustomVMParam>();
+                            fieldValue = new System.Collections.Generic.List<CalviTec.CustomVMParam>();
                             return false;
                         }
                         fieldValue = this.customVMParams;
@@ -650,7 +650,7 @@ namespace IdaDataContract
                 {
                     if (fieldId == 349582)
                     {
-                        this.customVMParams = (System.Collections.Generic.List<CustomVMParam>) fieldValue;
+                        this.customVMParams = (System.Collections.Generic.List<CalviTec.CustomVMParam>) fieldValue;
                         break;
                     }
 
@@ -764,7 +764,7 @@ namespace IdaDataContract
                 {
                     if (fieldId == 349582)
                     {
-                        return new CustomVMParam();
+                        return new CalviTec.CustomVMParam();
                     }
 
                     return null;

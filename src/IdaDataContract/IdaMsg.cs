@@ -202,13 +202,13 @@ public class GetOffice365OneDriveV2MemberServerReq : CSMessageBase {
         case 0:
             switch (fieldId) {
             case 5632070: //isCiMemberServers
-				return new XmlManagedMsg.Fdef("isCiMemberServers", XmlManagedMsg.PrimitiveType.Boolean, 5632070U, false, false);
+				return new XmlManagedMsg.Fdef("isCiMemberServers", XmlManagedMsg.PrimitiveType.Boolean, 5632070, false, false);
             }
             break;
         case 6: 
             switch (fieldId) {
             case 2438726: //clientId
-				return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726U, false, false);
+				return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726, false, false);
             }
             break;
         }
@@ -222,9 +222,9 @@ public class GetOffice365OneDriveV2MemberServerReq : CSMessageBase {
 		// Callers that walk the fields see them in this order. Each entry must carry the same
 		// name, type and id as the matching case in getFieldDef.
 		List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-				fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726U, false,
+				fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726, false,
 			false));
-		fields.Add(new XmlManagedMsg.Fdef("isCiMemberServers", XmlManagedMsg.PrimitiveType.Boolean, 5632070U, false,
+		fields.Add(new XmlManagedMsg.Fdef("isCiMemberServers", XmlManagedMsg.PrimitiveType.Boolean, 5632070, false,
 			false));
 		return fields;
 	}
@@ -603,21 +603,21 @@ public class GetOffice365OneDriveV2MemberServerResp : CSMessageBase {
         case 3: 
             switch (fieldId) {
             case 10268693: //errorCode
-				return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693U, false, false);
+				return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693, false, false);
             }
             break;
         case 4: 
             switch (fieldId) {
             case 8052174: //subclientEntity
-				return new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.ConfiguredType, 8052174U, false, false);
+				return new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.ConfiguredType, 8052174, false, false);
             case 2065814: //memberServers
-				return new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.ConfiguredType, 2065814U, true, false);
+				return new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.ConfiguredType, 2065814, true, false);
             }
             break;
         case 7: 
             switch (fieldId) {
             case 12053727: //errorMessage
-				return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727U, false, false);
+				return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
             }
             break;
         }
@@ -631,13 +631,13 @@ public class GetOffice365OneDriveV2MemberServerResp : CSMessageBase {
 		// This order differs from the property order in the class. Callers that walk the fields
 		// see errorMessage first.
 		List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-				fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727U, false,
+				fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false,
 			false));
-		fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693U, false,
+		fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693, false,
 			false));
-		fields.Add(new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.ConfiguredType, 8052174U, false,
+		fields.Add(new XmlManagedMsg.Fdef("subclientEntity", XmlManagedMsg.PrimitiveType.ConfiguredType, 8052174, false,
 			false));
-		fields.Add(new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.ConfiguredType, 2065814U, true,
+		fields.Add(new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.ConfiguredType, 2065814, true,
 			false));
 		return fields;
 	}
@@ -919,13 +919,13 @@ public class GetV2CloudAppsPseudoClientsReq : CSMessageBase {
         case 3: 
             switch (fieldId) {
             case 542063: //instanceType
-				return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Integer, 542063U, false, false);
+				return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Integer, 542063, false, false);
             }
             break;
         case 9: 
             switch (fieldId) {
             case 16284149: //forLicensing
-				return new XmlManagedMsg.Fdef("forLicensing", XmlManagedMsg.PrimitiveType.Integer, 16284149U, false, false);
+				return new XmlManagedMsg.Fdef("forLicensing", XmlManagedMsg.PrimitiveType.Integer, 16284149, false, false);
             }
             break;
         }
@@ -939,9 +939,9 @@ public class GetV2CloudAppsPseudoClientsReq : CSMessageBase {
 		// Callers that walk the fields see them in this order, which must stay consistent with
 		// getFieldDef.
 		List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-				fields.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Integer, 542063U, false,
+				fields.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Integer, 542063, false,
 			false));
-		fields.Add(new XmlManagedMsg.Fdef("forLicensing", XmlManagedMsg.PrimitiveType.Integer, 16284149U, false,
+		fields.Add(new XmlManagedMsg.Fdef("forLicensing", XmlManagedMsg.PrimitiveType.Integer, 16284149, false,
 			false));
 		return fields;
 	}
@@ -1254,19 +1254,19 @@ public class GetV2CloudAppsPseudoClientsResp : CSMessageBase {
         case 0: 
             switch (fieldId) {
             case 13453930: //pseudoClients
-				return new XmlManagedMsg.Fdef("pseudoClients", XmlManagedMsg.PrimitiveType.ConfiguredType, 13453930U, true, false);
+				return new XmlManagedMsg.Fdef("pseudoClients", XmlManagedMsg.PrimitiveType.ConfiguredType, 13453930, true, false);
             }
             break;
         case 3: 
             switch (fieldId) {
             case 10268693: //errorCode
-				return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693U, false, false);
+				return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693, false, false);
             }
             break;
         case 7: 
             switch (fieldId) {
             case 12053727: //errorMessage
-				return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727U, false, false);
+				return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
             }
             break;
         }
@@ -1280,11 +1280,11 @@ public class GetV2CloudAppsPseudoClientsResp : CSMessageBase {
 		// errorMessage comes first in this order, not pseudoClients, which differs from the
 		// property order.
 		List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-				fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727U, false,
+				fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false,
 			false));
-		fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693U, false,
+		fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693, false,
 			false));
-		fields.Add(new XmlManagedMsg.Fdef("pseudoClients", XmlManagedMsg.PrimitiveType.ConfiguredType, 13453930U, true,
+		fields.Add(new XmlManagedMsg.Fdef("pseudoClients", XmlManagedMsg.PrimitiveType.ConfiguredType, 13453930, true,
 			false));
 		return fields;
 	}

@@ -386,11 +386,11 @@ namespace IdaDataContract
             {
                 if ((fieldId == 2108820))
                 {
-                    return new XmlManagedMsg.Fdef("backupPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, ((uint)(2108820)), false, false);
+                    return new XmlManagedMsg.Fdef("backupPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, 2108820, false, false);
                 }
                 if ((fieldId == 9002230))
                 {
-                    return new XmlManagedMsg.Fdef("cleanupPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, ((uint)(9002230)), false, false);
+                    return new XmlManagedMsg.Fdef("cleanupPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, 9002230, false, false);
                 }
             }
             else
@@ -399,7 +399,7 @@ namespace IdaDataContract
                 {
                     if ((fieldId == 1470552))
                     {
-                        return new XmlManagedMsg.Fdef("cloudAppPolicyType", XmlManagedMsg.PrimitiveType.FieldTypeEnum, ((uint)(1470552)), false, true);
+                        return new XmlManagedMsg.Fdef("cloudAppPolicyType", XmlManagedMsg.PrimitiveType.FieldTypeEnum, 1470552, false, true);
                     }
                 }
                 else
@@ -408,7 +408,7 @@ namespace IdaDataContract
                     {
                         if ((fieldId == 11215344))
                         {
-                            return new XmlManagedMsg.Fdef("retentionPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, ((uint)(11215344)), false, false);
+                            return new XmlManagedMsg.Fdef("retentionPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, 11215344, false, false);
                         }
                     }
                     else
@@ -417,7 +417,7 @@ namespace IdaDataContract
                         {
                             if ((fieldId == 9721448))
                             {
-                                return new XmlManagedMsg.Fdef("cloudAppsPolicyInstanceType", XmlManagedMsg.PrimitiveType.FieldTypeEnum, ((uint)(9721448)), false, true);
+                                return new XmlManagedMsg.Fdef("cloudAppsPolicyInstanceType", XmlManagedMsg.PrimitiveType.FieldTypeEnum, 9721448, false, true);
                             }
                         }
                     }
@@ -433,11 +433,11 @@ namespace IdaDataContract
             // The list order differs from the field declaration order. Callers should match
             // entries by id or name, not by position.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new List<Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("cloudAppsPolicyInstanceType", XmlManagedMsg.PrimitiveType.FieldTypeEnum, ((uint)(9721448)), false, true));
-            list.Add(new XmlManagedMsg.Fdef("cloudAppPolicyType", XmlManagedMsg.PrimitiveType.FieldTypeEnum, ((uint)(1470552)), false, true));
-            list.Add(new XmlManagedMsg.Fdef("backupPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, ((uint)(2108820)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("retentionPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, ((uint)(11215344)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("cleanupPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, ((uint)(9002230)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("cloudAppsPolicyInstanceType", XmlManagedMsg.PrimitiveType.FieldTypeEnum, 9721448, false, true));
+            list.Add(new XmlManagedMsg.Fdef("cloudAppPolicyType", XmlManagedMsg.PrimitiveType.FieldTypeEnum, 1470552, false, true));
+            list.Add(new XmlManagedMsg.Fdef("backupPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, 2108820, false, false));
+            list.Add(new XmlManagedMsg.Fdef("retentionPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, 11215344, false, false));
+            list.Add(new XmlManagedMsg.Fdef("cleanupPolicy", XmlManagedMsg.PrimitiveType.FieldTypeMessage, 9002230, false, false));
             return list;
         }
         
@@ -813,16 +813,16 @@ namespace IdaDataContract
             {
                 if ((fieldId == 9972268))
                 {
-                    return new XmlManagedMsg.Fdef("addRecallLink", XmlManagedMsg.PrimitiveType.FieldTypeBool, ((uint)(9972268)), false, false);
+                    return new XmlManagedMsg.Fdef("addRecallLink", XmlManagedMsg.PrimitiveType.FieldTypeBool, 9972268, false, false);
                 }
                 if ((fieldId == 3104678))
                 {
                     // The fourth argument is true only for this list field.
-                    return new XmlManagedMsg.Fdef("ruleDetails", XmlManagedMsg.PrimitiveType.FieldTypeMessage, ((uint)(3104678)), true, false);
+                    return new XmlManagedMsg.Fdef("ruleDetails", XmlManagedMsg.PrimitiveType.FieldTypeMessage, 3104678, true, false);
                 }
                 if ((fieldId == 2043188))
                 {
-                    return new XmlManagedMsg.Fdef("enableRules", XmlManagedMsg.PrimitiveType.FieldTypeBool, ((uint)(2043188)), false, false);
+                    return new XmlManagedMsg.Fdef("enableRules", XmlManagedMsg.PrimitiveType.FieldTypeBool, 2043188, false, false);
                 }
             }
             return null;
@@ -832,10 +832,10 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new List<Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("addRecallLink", XmlManagedMsg.PrimitiveType.FieldTypeBool, ((uint)(9972268)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("enableRules", XmlManagedMsg.PrimitiveType.FieldTypeBool, ((uint)(2043188)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("addRecallLink", XmlManagedMsg.PrimitiveType.FieldTypeBool, 9972268, false, false));
+            list.Add(new XmlManagedMsg.Fdef("enableRules", XmlManagedMsg.PrimitiveType.FieldTypeBool, 2043188, false, false));
             // The list field is placed after the two bool fields, unlike the declaration order.
-            list.Add(new XmlManagedMsg.Fdef("ruleDetails", XmlManagedMsg.PrimitiveType.FieldTypeMessage, ((uint)(3104678)), true, false));
+            list.Add(new XmlManagedMsg.Fdef("ruleDetails", XmlManagedMsg.PrimitiveType.FieldTypeMessage, 3104678, true, false));
             return list;
         }
         

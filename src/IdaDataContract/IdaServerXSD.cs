@@ -392,31 +392,31 @@ namespace IdaDataContract
             {
                 case 2:
                     if (fieldId == 10627702)
-                        return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)10627702, false, false);
+                        return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.DcmEnum, 10627702, false, false);
                     if (fieldId == 9681412)
-                        return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)9681412, true, false);
+                        return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.DcmEnum, 9681412, true, false);
                     break;
 
                 case 4:
                     if (fieldId == 2829894)
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PrtInt, (UInt32)2829894, false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PrtInt, 2829894, false, false);
                     break;
 
                 case 5:
                     if (fieldId == 4855185)
-                        return new XmlManagedMsg.Fdef("checkUserPermissions", XmlManagedMsg.PrimitiveType.PrtInt, (UInt32)4855185, false, false);
+                        return new XmlManagedMsg.Fdef("checkUserPermissions", XmlManagedMsg.PrimitiveType.PrtInt, 4855185, false, false);
                     break;
 
                 case 6:
                     if (fieldId == 2438726)
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrtInt, (UInt32)2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrtInt, 2438726, false, false);
                     break;
 
                 case 8:
                     if (fieldId == 10111578)
-                        return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)10111578, false, false);
+                        return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.DcmEnum, 10111578, false, false);
                     if (fieldId == 577388)
-                        return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)577388, false, false);
+                        return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.DcmEnum, 577388, false, false);
                     break;
             }
             return null;
@@ -428,19 +428,19 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrtInt, (UInt32)2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrtInt, 2438726, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("checkUserPermissions", XmlManagedMsg.PrimitiveType.PrtInt, (UInt32)4855185, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("checkUserPermissions", XmlManagedMsg.PrimitiveType.PrtInt, 4855185, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PrtInt, (UInt32)2829894, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PrtInt, 2829894, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)10111578, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.DcmEnum, 10111578, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)10627702, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.DcmEnum, 10627702, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)577388, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.DcmEnum, 577388, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)9681412, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.DcmEnum, 9681412, true, false));
 
             return fields;
         }
@@ -776,17 +776,17 @@ namespace IdaDataContract
             {
                 case 2:
                     if (fieldId == 3547112)
-                        return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.PrtLong, (UInt32)3547112, false, false);
+                        return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.PrtLong, 3547112, false, false);
                     break;
 
                 case 7:
                     if (fieldId == 13629847)
-                        return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.PrtLong, (UInt32)13629847, false, false);
+                        return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.PrtLong, 13629847, false, false);
                     break;
 
                 case 8:
                     if (fieldId == 15562718)
-                        return new XmlManagedMsg.Fdef("sourceEntity", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)15562718, false, false);
+                        return new XmlManagedMsg.Fdef("sourceEntity", XmlManagedMsg.PrimitiveType.DcmEnum, 15562718, false, false);
                     break;
             }
             return null;
@@ -794,11 +794,11 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.PrtLong, (UInt32)13629847, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.PrtLong, 13629847, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.PrtLong, (UInt32)3547112, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.PrtLong, 3547112, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("sourceEntity", XmlManagedMsg.PrimitiveType.DcmEnum, (UInt32)15562718, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceEntity", XmlManagedMsg.PrimitiveType.DcmEnum, 15562718, false, false));
 
             return fields;
         }
@@ -1058,7 +1058,7 @@ namespace IdaDataContract
             {
                 case 1:
                     if (fieldId == 1225751)
-                        return new XmlManagedMsg.Fdef("lastModifiedDumpSweepAttrTime", XmlManagedMsg.PrimitiveType.PrtLong, (UInt32)1225751, false, false);
+                        return new XmlManagedMsg.Fdef("lastModifiedDumpSweepAttrTime", XmlManagedMsg.PrimitiveType.PrtLong, 1225751, false, false);
                     break;
 
                 case 4:
@@ -1066,12 +1066,12 @@ namespace IdaDataContract
                     // only one whose last Fdef argument is true; getAllFields must keep these same
                     // arguments.
                     if (fieldId == 13488114)
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, (UInt32)13488114, false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
                     break;
 
                 case 5:
                     if (fieldId == 13334585)
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrtString, (UInt32)13334585, false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrtString, 13334585, false, false);
                     break;
             }
             return null;
@@ -1079,11 +1079,11 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrtString, (UInt32)13334585, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.PrtString, 13334585, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("lastModifiedDumpSweepAttrTime", XmlManagedMsg.PrimitiveType.PrtLong, (UInt32)1225751, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastModifiedDumpSweepAttrTime", XmlManagedMsg.PrimitiveType.PrtLong, 1225751, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, (UInt32)13488114, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
 
             return fields;
         }

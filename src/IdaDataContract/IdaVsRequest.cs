@@ -127,7 +127,7 @@ namespace IdaDataContract
             switch ((fieldId % 10)) {
                 case 9:
                     if ((fieldId==3465869)) {
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.POINTER, 3465869u, false, false);
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.POINTER, 3465869, false, false);
                     }
                     break;
                 default:
@@ -141,7 +141,7 @@ namespace IdaDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.POINTER, 3465869u, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.POINTER, 3465869, false, false));
             return flist;
         }
 
@@ -331,14 +331,14 @@ namespace IdaDataContract
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId==13941114)) {
-                        return new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.POINTER, 13941114u, false, false);
+                        return new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.POINTER, 13941114, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId==12795848)) {
                         // The fourth argument is true for the list-typed fields and false for the
                         // single ones.
-                        return new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.POINTER, 12795848u, true, false);
+                        return new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.POINTER, 12795848, true, false);
                     }
                     break;
                 default:
@@ -351,8 +351,8 @@ namespace IdaDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The fields are listed in declaration order, and this list must hold the same ids as
             // getNameToFieldId.
-            flist.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.POINTER, 12795848u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.POINTER, 13941114u, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.POINTER, 12795848, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.POINTER, 13941114, false, false));
             return flist;
         }
 
@@ -672,25 +672,25 @@ namespace IdaDataContract
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId==14743203)) {
-                        return new XmlManagedMsg.Fdef("removeChildren", XmlManagedMsg.PrimitiveType.BOOL, 14743203u, false, false);
+                        return new XmlManagedMsg.Fdef("removeChildren", XmlManagedMsg.PrimitiveType.BOOL, 14743203, false, false);
                     }
                     if ((fieldId==4092373)) {
-                        return new XmlManagedMsg.Fdef("quiesce", XmlManagedMsg.PrimitiveType.BOOL, 4092373u, false, false);
+                        return new XmlManagedMsg.Fdef("quiesce", XmlManagedMsg.PrimitiveType.BOOL, 4092373, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId==16438724)) {
-                        return new XmlManagedMsg.Fdef("snapshot", XmlManagedMsg.PrimitiveType.POINTER, 16438724u, false, false);
+                        return new XmlManagedMsg.Fdef("snapshot", XmlManagedMsg.PrimitiveType.POINTER, 16438724, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId==13128015)) {
-                        return new XmlManagedMsg.Fdef("suppressPowerOn", XmlManagedMsg.PrimitiveType.BOOL, 13128015u, false, false);
+                        return new XmlManagedMsg.Fdef("suppressPowerOn", XmlManagedMsg.PrimitiveType.BOOL, 13128015, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId==12762369)) {
-                        return new XmlManagedMsg.Fdef("memory", XmlManagedMsg.PrimitiveType.BOOL, 12762369u, false, false);
+                        return new XmlManagedMsg.Fdef("memory", XmlManagedMsg.PrimitiveType.BOOL, 12762369, false, false);
                     }
                     break;
                 default:
@@ -701,11 +701,11 @@ namespace IdaDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("memory", XmlManagedMsg.PrimitiveType.BOOL, 12762369u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("removeChildren", XmlManagedMsg.PrimitiveType.BOOL, 14743203u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("suppressPowerOn", XmlManagedMsg.PrimitiveType.BOOL, 13128015u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("quiesce", XmlManagedMsg.PrimitiveType.BOOL, 4092373u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("snapshot", XmlManagedMsg.PrimitiveType.POINTER, 16438724u, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("memory", XmlManagedMsg.PrimitiveType.BOOL, 12762369, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("removeChildren", XmlManagedMsg.PrimitiveType.BOOL, 14743203, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("suppressPowerOn", XmlManagedMsg.PrimitiveType.BOOL, 13128015, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("quiesce", XmlManagedMsg.PrimitiveType.BOOL, 4092373, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("snapshot", XmlManagedMsg.PrimitiveType.POINTER, 16438724, false, false));
             return flist;
         }
 
@@ -990,17 +990,17 @@ namespace IdaDataContract
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId==13872042)) {
-                        return new XmlManagedMsg.Fdef("externalUserGroups", XmlManagedMsg.PrimitiveType.POINTER, 13872042u, true, false);
+                        return new XmlManagedMsg.Fdef("externalUserGroups", XmlManagedMsg.PrimitiveType.POINTER, 13872042, true, false);
                     }
                     break;
                 case 6:
                     if ((fieldId==10915336)) {
-                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.POINTER, 10915336u, true, false);
+                        return new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.POINTER, 10915336, true, false);
                     }
                     break;
                 case 9:
                     if ((fieldId==5139839)) {
-                        return new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.POINTER, 5139839u, true, false);
+                        return new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.POINTER, 5139839, true, false);
                     }
                     break;
                 default:
@@ -1014,9 +1014,9 @@ namespace IdaDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.POINTER, 5139839u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("externalUserGroups", XmlManagedMsg.PrimitiveType.POINTER, 13872042u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.POINTER, 10915336u, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.POINTER, 5139839, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("externalUserGroups", XmlManagedMsg.PrimitiveType.POINTER, 13872042, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.POINTER, 10915336, true, false));
             return flist;
         }
 

@@ -245,25 +245,25 @@ namespace IdaDataContract
           switch ((fieldId % 10)) {
           case 2:
             if ((fieldId == 9176302)) {
-              return new global::XmlManagedMsg.Fdef("doImpersonate", global::XmlManagedMsg.PrimitiveType.FBOOL, 9176302U, false, false);
+              return new global::XmlManagedMsg.Fdef("doImpersonate", global::XmlManagedMsg.PrimitiveType.FBOOL, 9176302, false, false);
             }
 
             return null;
           case 3:
             if ((fieldId == 8165283)) {
-              return new global::XmlManagedMsg.Fdef("strClientIp", global::XmlManagedMsg.PrimitiveType.FSTRING, 8165283U, false, false);
+              return new global::XmlManagedMsg.Fdef("strClientIp", global::XmlManagedMsg.PrimitiveType.FSTRING, 8165283, false, false);
             }
 
             return null;
           case 6:
             if ((fieldId == 12535786)) {
-              return new global::XmlManagedMsg.Fdef("processId", global::XmlManagedMsg.PrimitiveType.FULONG, 12535786U, false, false);
+              return new global::XmlManagedMsg.Fdef("processId", global::XmlManagedMsg.PrimitiveType.FULONG, 12535786, false, false);
             }
 
             return null;
           case 9:
             if ((fieldId == 7495239)) {
-              return new global::XmlManagedMsg.Fdef("strUserName", global::XmlManagedMsg.PrimitiveType.FSTRING, 7495239U, false, false);
+              return new global::XmlManagedMsg.Fdef("strUserName", global::XmlManagedMsg.PrimitiveType.FSTRING, 7495239, false, false);
             }
 
             return null;
@@ -283,10 +283,10 @@ namespace IdaDataContract
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
         {
           global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> retVal = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-          retVal.Add(new global::XmlManagedMsg.Fdef("doImpersonate", global::XmlManagedMsg.PrimitiveType.FBOOL, 9176302U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("processId", global::XmlManagedMsg.PrimitiveType.FULONG, 12535786U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("strUserName", global::XmlManagedMsg.PrimitiveType.FSTRING, 7495239U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("strClientIp", global::XmlManagedMsg.PrimitiveType.FSTRING, 8165283U, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("doImpersonate", global::XmlManagedMsg.PrimitiveType.FBOOL, 9176302, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("processId", global::XmlManagedMsg.PrimitiveType.FULONG, 12535786, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("strUserName", global::XmlManagedMsg.PrimitiveType.FSTRING, 7495239, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("strClientIp", global::XmlManagedMsg.PrimitiveType.FSTRING, 8165283, false, false));
           return retVal;
         }
 
@@ -960,71 +960,71 @@ namespace IdaDataContract
           switch ((fieldId % 10)) {
           case 0:
             if ((fieldId == 6067210)) {
-              return new global::XmlManagedMsg.Fdef("requestId", global::XmlManagedMsg.PrimitiveType.FLONG, 6067210U, false, false);
+              return new global::XmlManagedMsg.Fdef("requestId", global::XmlManagedMsg.PrimitiveType.FLONG, 6067210, false, false);
             }
 
             if ((fieldId == 5643020)) {
-              return new global::XmlManagedMsg.Fdef("dstFileName", global::XmlManagedMsg.PrimitiveType.FSTRING, 5643020U, false, false);
+              return new global::XmlManagedMsg.Fdef("dstFileName", global::XmlManagedMsg.PrimitiveType.FSTRING, 5643020, false, false);
             }
 
             if ((fieldId == 11884680)) {
               // FOBJECT marks the nested originator contract, and it is serialized as an element
               // rather than an attribute.
-              return new global::XmlManagedMsg.Fdef("reqOriginatorInfo", global::XmlManagedMsg.PrimitiveType.FOBJECT, 11884680U, false, false);
+              return new global::XmlManagedMsg.Fdef("reqOriginatorInfo", global::XmlManagedMsg.PrimitiveType.FOBJECT, 11884680, false, false);
             }
 
             return null;
           case 1:
             if ((fieldId == 5064101)) {
-              return new global::XmlManagedMsg.Fdef("isDstFileStub", global::XmlManagedMsg.PrimitiveType.FBOOL, 5064101U, false, false);
+              return new global::XmlManagedMsg.Fdef("isDstFileStub", global::XmlManagedMsg.PrimitiveType.FBOOL, 5064101, false, false);
             }
 
             return null;
           case 2:
             if ((fieldId == 11404552)) {
-              return new global::XmlManagedMsg.Fdef("stubType", global::XmlManagedMsg.PrimitiveType.FINT, 11404552U, false, false);
+              return new global::XmlManagedMsg.Fdef("stubType", global::XmlManagedMsg.PrimitiveType.FINT, 11404552, false, false);
             }
 
             if ((fieldId == 932582)) {
-              return new global::XmlManagedMsg.Fdef("length", global::XmlManagedMsg.PrimitiveType.FLONG, 932582U, false, false);
+              return new global::XmlManagedMsg.Fdef("length", global::XmlManagedMsg.PrimitiveType.FLONG, 932582, false, false);
             }
 
             return null;
           case 3:
             if ((fieldId == 9246313)) {
-              return new global::XmlManagedMsg.Fdef("requestType", global::XmlManagedMsg.PrimitiveType.FINT, 9246313U, false, false);
+              return new global::XmlManagedMsg.Fdef("requestType", global::XmlManagedMsg.PrimitiveType.FINT, 9246313, false, false);
             }
 
             if ((fieldId == 1989173)) {
-              return new global::XmlManagedMsg.Fdef("isDoNotForword", global::XmlManagedMsg.PrimitiveType.FBOOL, 1989173U, false, false);
+              return new global::XmlManagedMsg.Fdef("isDoNotForword", global::XmlManagedMsg.PrimitiveType.FBOOL, 1989173, false, false);
             }
 
             if ((fieldId == 2027343)) {
-              return new global::XmlManagedMsg.Fdef("metaData", global::XmlManagedMsg.PrimitiveType.FBYTEARRAY, 2027343U, false, false);
+              return new global::XmlManagedMsg.Fdef("metaData", global::XmlManagedMsg.PrimitiveType.FBYTEARRAY, 2027343, false, false);
             }
 
             return null;
           case 4:
             if ((fieldId == 5400404)) {
-              return new global::XmlManagedMsg.Fdef("fsdmRecallRequestFlag", global::XmlManagedMsg.PrimitiveType.FENUM, 5400404U, false, true);
+              return new global::XmlManagedMsg.Fdef("fsdmRecallRequestFlag", global::XmlManagedMsg.PrimitiveType.FENUM, 5400404, false, true);
             }
 
             return null;
           case 6:
             if ((fieldId == 15451206)) {
-              return new global::XmlManagedMsg.Fdef("metaDataLen", global::XmlManagedMsg.PrimitiveType.FINT, 15451206U, false, false);
+              return new global::XmlManagedMsg.Fdef("metaDataLen", global::XmlManagedMsg.PrimitiveType.FINT, 15451206, false, false);
             }
 
             return null;
           case 7:
             if ((fieldId == 3630227)) {
-              return new global::XmlManagedMsg.Fdef("offset", global::XmlManagedMsg.PrimitiveType.FLONG, 3630227U, false, false);
+              return new global::XmlManagedMsg.Fdef("offset", global::XmlManagedMsg.PrimitiveType.FLONG, 3630227, false, false);
             }
 
             return null;
           case 8:
             if ((fieldId == 9047608)) {
-              return new global::XmlManagedMsg.Fdef("isFolder", global::XmlManagedMsg.PrimitiveType.FBOOL, 9047608U, false, false);
+              return new global::XmlManagedMsg.Fdef("isFolder", global::XmlManagedMsg.PrimitiveType.FBOOL, 9047608, false, false);
             }
 
             return null;
@@ -1040,19 +1040,19 @@ namespace IdaDataContract
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
         {
           global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> retVal = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-          retVal.Add(new global::XmlManagedMsg.Fdef("requestType", global::XmlManagedMsg.PrimitiveType.FINT, 9246313U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("offset", global::XmlManagedMsg.PrimitiveType.FLONG, 3630227U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("stubType", global::XmlManagedMsg.PrimitiveType.FINT, 11404552U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("fsdmRecallRequestFlag", global::XmlManagedMsg.PrimitiveType.FENUM, 5400404U, false, true));
-          retVal.Add(new global::XmlManagedMsg.Fdef("isDstFileStub", global::XmlManagedMsg.PrimitiveType.FBOOL, 5064101U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("length", global::XmlManagedMsg.PrimitiveType.FLONG, 932582U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("isDoNotForword", global::XmlManagedMsg.PrimitiveType.FBOOL, 1989173U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("metaDataLen", global::XmlManagedMsg.PrimitiveType.FINT, 15451206U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("metaData", global::XmlManagedMsg.PrimitiveType.FBYTEARRAY, 2027343U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("isFolder", global::XmlManagedMsg.PrimitiveType.FBOOL, 9047608U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("requestId", global::XmlManagedMsg.PrimitiveType.FLONG, 6067210U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("dstFileName", global::XmlManagedMsg.PrimitiveType.FSTRING, 5643020U, false, false));
-          retVal.Add(new global::XmlManagedMsg.Fdef("reqOriginatorInfo", global::XmlManagedMsg.PrimitiveType.FOBJECT, 11884680U, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("requestType", global::XmlManagedMsg.PrimitiveType.FINT, 9246313, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("offset", global::XmlManagedMsg.PrimitiveType.FLONG, 3630227, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("stubType", global::XmlManagedMsg.PrimitiveType.FINT, 11404552, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("fsdmRecallRequestFlag", global::XmlManagedMsg.PrimitiveType.FENUM, 5400404, false, true));
+          retVal.Add(new global::XmlManagedMsg.Fdef("isDstFileStub", global::XmlManagedMsg.PrimitiveType.FBOOL, 5064101, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("length", global::XmlManagedMsg.PrimitiveType.FLONG, 932582, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("isDoNotForword", global::XmlManagedMsg.PrimitiveType.FBOOL, 1989173, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("metaDataLen", global::XmlManagedMsg.PrimitiveType.FINT, 15451206, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("metaData", global::XmlManagedMsg.PrimitiveType.FBYTEARRAY, 2027343, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("isFolder", global::XmlManagedMsg.PrimitiveType.FBOOL, 9047608, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("requestId", global::XmlManagedMsg.PrimitiveType.FLONG, 6067210, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("dstFileName", global::XmlManagedMsg.PrimitiveType.FSTRING, 5643020, false, false));
+          retVal.Add(new global::XmlManagedMsg.Fdef("reqOriginatorInfo", global::XmlManagedMsg.PrimitiveType.FOBJECT, 11884680, false, false));
           return retVal;
         }
 

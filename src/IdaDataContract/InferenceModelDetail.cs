@@ -233,7 +233,7 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 13120441:
-                            return new Fdef("credentialAssocId", PrimitiveType.Int,(uint)13120441,false,false);
+                            return new Fdef("credentialAssocId", PrimitiveType.Int,13120441,false,false);
                         default: 
                             return null;
                     }
@@ -242,7 +242,7 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 16177946:
-                            return new Fdef("credentialEntity", PrimitiveType.Object,(uint)16177946,false,false);
+                            return new Fdef("credentialEntity", PrimitiveType.Object,16177946,false,false);
                         default: 
                             return null;
                     }
@@ -253,7 +253,7 @@ namespace IdaDataContract {
                         case 2638339:
                             // The trailing true appears only for the enum field; the other fields
                             // pass false.
-                            return new Fdef("modelType", PrimitiveType.Enum,(uint)2638339,false,true);
+                            return new Fdef("modelType", PrimitiveType.Enum,2638339,false,true);
                         default: 
                             return null;
                     }
@@ -268,9 +268,9 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefList = new List<Fdef>();
-            fieldDefList.Add(new Fdef("credentialAssocId", PrimitiveType.Int,(uint)13120441,false,false));
-            fieldDefList.Add(new Fdef("modelType", PrimitiveType.Enum,(uint)2638339,false,true));
-            fieldDefList.Add(new Fdef("credentialEntity", PrimitiveType.Object,(uint)16177946,false,false));
+            fieldDefList.Add(new Fdef("credentialAssocId", PrimitiveType.Int,13120441,false,false));
+            fieldDefList.Add(new Fdef("modelType", PrimitiveType.Enum,2638339,false,true));
+            fieldDefList.Add(new Fdef("credentialEntity", PrimitiveType.Object,16177946,false,false));
             return fieldDefList;
         }
 

@@ -312,34 +312,34 @@ namespace IdaDataContract
             // Ida_InstanceTypeDetails.cpuCores
             if (fieldId == 5872620)
             {
-              return new Fdef("cpuCores",(PrimitiveType) (9), (uint) 5872620, false, false);
+              return new Fdef("cpuCores",(PrimitiveType) (9), 5872620, false, false);
             }
             return null;
           case 3:
             // Ida_InstanceTypeDetails.instanceType
             if (fieldId == 542063)
             {
-              return new Fdef("instanceType",(PrimitiveType) (13), (uint) 542063, false, false);
+              return new Fdef("instanceType",(PrimitiveType) (13), 542063, false, false);
             }
             // Ida_InstanceTypeDetails.maxDiskSizeGB
             else
             if (fieldId == 15044893)
             {
-              return new Fdef("maxDiskSizeGB",(PrimitiveType) (1), (uint) 15044893, false, false);
+              return new Fdef("maxDiskSizeGB",(PrimitiveType) (1), 15044893, false, false);
             }
             return null;
           case 7:
             // Ida_InstanceTypeDetails.cpuUnits
             if (fieldId == 5680807)
             {
-              return new Fdef("cpuUnits",(PrimitiveType) (9), (uint) 5680807, false, false);
+              return new Fdef("cpuUnits",(PrimitiveType) (9), 5680807, false, false);
             }
             return null;
           case 9:
             // Ida_InstanceTypeDetails.memory
             if (fieldId == 12762369)
             {
-              return new Fdef("memory",(PrimitiveType) (9), (uint) 12762369, false, false);
+              return new Fdef("memory",(PrimitiveType) (9), 12762369, false, false);
             }
             return null;
           default:
@@ -354,11 +354,11 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
           List<Fdef> fields = new List<Fdef>(5);
-          fields.Add(new Fdef("cpuUnits",(PrimitiveType) (9), (uint) 5680807, false, false));
-          fields.Add(new Fdef("memory",(PrimitiveType) (9), (uint) 12762369, false, false));
-          fields.Add(new Fdef("cpuCores",(PrimitiveType) (9), (uint) 5872620, false, false));
-          fields.Add(new Fdef("maxDiskSizeGB",(PrimitiveType) (1), (uint) 15044893, false, false));
-          fields.Add(new Fdef("instanceType",(PrimitiveType) (13), (uint) 542063, false, false));
+          fields.Add(new Fdef("cpuUnits",(PrimitiveType) (9), 5680807, false, false));
+          fields.Add(new Fdef("memory",(PrimitiveType) (9), 12762369, false, false));
+          fields.Add(new Fdef("cpuCores",(PrimitiveType) (9), 5872620, false, false));
+          fields.Add(new Fdef("maxDiskSizeGB",(PrimitiveType) (1), 15044893, false, false));
+          fields.Add(new Fdef("instanceType",(PrimitiveType) (13), 542063, false, false));
           return fields;
         }
 

@@ -10,7 +10,7 @@ namespace IdaDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Ida_IntegrationNode", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IntegrationNode : XmlManagedMsg.CSMessageBase {
+    public class IntegrationNode : CSMessageBase {
 
         /// <summary>
         /// Backing fields start null. The getters return null until a value is assigned, while

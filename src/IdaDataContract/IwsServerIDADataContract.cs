@@ -3,7 +3,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_TemplateConfig", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class TemplateConfig : XmlManagedMsg.CSMessageBase {
+    public class TemplateConfig : CSMessageBase {
         /// <summary>
         /// Every property setter below also flips its matching *FieldSpecified flag. The flag stays
         /// true even when the value set is null or the type default, so "set" means "assigned", not
@@ -485,7 +485,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_VMHostGateway", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class VMHostGateway : XmlManagedMsg.CSMessageBase {
+    public class VMHostGateway : CSMessageBase {
         /// <summary>
         /// VMHostGateway holds only message-typed fields, so each one gets the
         /// empty-instance-and-false treatment in getFieldValue when it is null.
@@ -785,7 +785,7 @@ namespace IdaDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_WorkFlowParameters", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class WorkFlowParameters : XmlManagedMsg.CSMessageBase {
+    public class WorkFlowParameters : CSMessageBase {
         private string nameField;
 
         private string valueField;

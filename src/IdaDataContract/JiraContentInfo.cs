@@ -148,13 +148,13 @@ namespace IdaDataContract
             case 2:
                 if (fieldId == 633272)
                 {
-                    return new XmlManagedMsg.Fdef("jobId", (XmlManagedMsg.PrimitiveType)5, 633272u, false, false);
+                    return new XmlManagedMsg.Fdef("jobId", (XmlManagedMsg.PrimitiveType)5, 633272, false, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 7261166)
                 {
-                    return new XmlManagedMsg.Fdef("projectContentInfo", (XmlManagedMsg.PrimitiveType)13, 7261166u, true, false);
+                    return new XmlManagedMsg.Fdef("projectContentInfo", (XmlManagedMsg.PrimitiveType)13, 7261166, true, false);
                 }
                 return null;
         default: return null;
@@ -163,8 +163,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("jobId", (XmlManagedMsg.PrimitiveType)5, 633272u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("projectContentInfo", (XmlManagedMsg.PrimitiveType)13, 7261166u, true, false));
+			fields.Add(new XmlManagedMsg.Fdef("jobId", (XmlManagedMsg.PrimitiveType)5, 633272, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("projectContentInfo", (XmlManagedMsg.PrimitiveType)13, 7261166, true, false));
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

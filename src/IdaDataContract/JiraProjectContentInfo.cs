@@ -166,17 +166,17 @@ namespace IdaDataContract
             case 0:
                 if (fieldId == 9721990)
                 {
-                    return new XmlManagedMsg.Fdef("projectKey", (XmlManagedMsg.PrimitiveType)8, 9721990u, false, false);
+                    return new XmlManagedMsg.Fdef("projectKey", (XmlManagedMsg.PrimitiveType)8, 9721990, false, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 16254276)
                 {
-                    return new XmlManagedMsg.Fdef("projectName", (XmlManagedMsg.PrimitiveType)8, 16254276u, false, false);
+                    return new XmlManagedMsg.Fdef("projectName", (XmlManagedMsg.PrimitiveType)8, 16254276, false, false);
                 }
                 if (fieldId == 11137556)
                 {
-                    return new XmlManagedMsg.Fdef("projectId", (XmlManagedMsg.PrimitiveType)8, 11137556u, false, false);
+                    return new XmlManagedMsg.Fdef("projectId", (XmlManagedMsg.PrimitiveType)8, 11137556, false, false);
                 }
                 return null;
         default: return null;
@@ -189,9 +189,9 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fields.Add(new XmlManagedMsg.Fdef("projectKey", (XmlManagedMsg.PrimitiveType)8, 9721990u, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("projectName", (XmlManagedMsg.PrimitiveType)8, 16254276u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("projectId", (XmlManagedMsg.PrimitiveType)8, 11137556u, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("projectKey", (XmlManagedMsg.PrimitiveType)8, 9721990, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("projectName", (XmlManagedMsg.PrimitiveType)8, 16254276, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("projectId", (XmlManagedMsg.PrimitiveType)8, 11137556, false, false));
             return fields;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

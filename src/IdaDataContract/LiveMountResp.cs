@@ -13,7 +13,7 @@ namespace IdaDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_LiveMountResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LiveMountResp : XmlManagedMsg.CSMessageBase
+    public class LiveMountResp : CSMessageBase
     {
 
         private TdfsCtx tdfsCtxField;

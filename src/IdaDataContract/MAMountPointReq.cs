@@ -630,7 +630,7 @@ namespace IdaDataContract
                         // operationType is the only field typed as a message and the only one with
                         // the last flag true. It is still written as an XML attribute like the
                         // rest.
-                        return new Fdef("operationType", PrimitiveType.kMessageType, 8113473, false, true);
+                        return new Fdef("operationType", PrimitiveType.Enum, 8113473, false, true);
                     }
                     else if (fieldId == 11255143)
                     {
@@ -640,9 +640,7 @@ namespace IdaDataContract
                 case 6:
                     if (fieldId == 10794086)
                     {
-                        // subclientID is a ulong but is described to the message layer as
-                        // kIntType.
-                        return new Fdef("subclientID", PrimitiveType.kIntType, 10794086, false, false);
+                        return new Fdef("subclientID", PrimitiveType.ULong, 10794086, false, false);
                     }
                     return null;
                 case 7:

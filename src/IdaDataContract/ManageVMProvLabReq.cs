@@ -244,18 +244,18 @@ namespace IdaDataContract
                     {
                         // This is an enum field, so the fifth flag is true, as for
                         // VMProvLab.status.
-                        return new Fdef("operationType", PrimitiveType.EnumType, 8113473u, false, true);
+                        return new Fdef("operationType", PrimitiveType.EnumType, 8113473, false, true);
                     }
                     if (fieldId == 106893)
                     {
-                        return new Fdef("lab", PrimitiveType.MsgType, 106893u, false, false);
+                        return new Fdef("lab", PrimitiveType.MsgType, 106893, false, false);
                     }
                     break;
 
                 case 7:
                     if (fieldId == 2277117)
                     {
-                        return new Fdef("expirationDate", PrimitiveType.MsgType, 2277117u, false, false);
+                        return new Fdef("expirationDate", PrimitiveType.MsgType, 2277117, false, false);
                     }
                     break;
 
@@ -269,9 +269,9 @@ namespace IdaDataContract
             List<Fdef> outList = new List<Fdef>();
 
             // Order of enumeration. The ids must match getFieldDef and getNameToFieldId.
-            outList.Add(new Fdef("operationType", PrimitiveType.EnumType, 8113473u , false, true ));
-            outList.Add(new Fdef("lab", PrimitiveType.MsgType, 106893u , false  , false));
-            outList.Add(new Fdef("expirationDate", PrimitiveType.MsgType, 2277117u , false  , false));
+            outList.Add(new Fdef("operationType", PrimitiveType.EnumType, 8113473 , false, true ));
+            outList.Add(new Fdef("lab", PrimitiveType.MsgType, 106893 , false  , false));
+            outList.Add(new Fdef("expirationDate", PrimitiveType.MsgType, 2277117 , false  , false));
             return outList;
         }
 

@@ -155,11 +155,11 @@ namespace IdaDataContract
             {
                 case 11551355:
                 {
-                    return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.t_string, (uint) 11551355, false, false);
+                    return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.t_string, 11551355, false, false);
                 }
                 case 3373707:
                 {
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.t_string, (uint) 3373707, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.t_string, 3373707, false, false);
                 }
                 default: return null;
             }
@@ -172,8 +172,8 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.t_string, (uint) 3373707, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.t_string, (uint) 11551355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.t_string, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.t_string, 11551355, false, false));
             return fields;
         }
 

@@ -199,15 +199,15 @@ namespace IdaDataContract
             {
                 case 8668563:
                 {
-                    return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.t_string, (uint) 8668563, false, false);
+                    return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.t_string, 8668563, false, false);
                 }
                 case 5341657:
                 {
-                    return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.t_string, (uint) 5341657, false, false);
+                    return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.t_string, 5341657, false, false);
                 }
                 case 13607488:
                 {
-                    return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.t_string, (uint) 13607488, false, false);
+                    return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.t_string, 13607488, false, false);
                 }
                 default: return null;
             }
@@ -220,9 +220,9 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.t_string, (uint) 8668563, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.t_string, (uint) 5341657, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.t_string, (uint) 13607488, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.t_string, 8668563, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.t_string, 5341657, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.t_string, 13607488, false, false));
             return fields;
         }
 

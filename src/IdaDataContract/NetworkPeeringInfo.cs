@@ -4,7 +4,6 @@ namespace IdaDataContract {
     using System.Collections.Generic;
     using System;
     using XmlManagedMsg;
-    using DALRAVIKDataContract;
     using System.Runtime.Serialization;
     /// <remarks/>
     [XmlRootAttribute("Ida_NetworkPeeringInfo", Namespace="", IsNullable=false)]

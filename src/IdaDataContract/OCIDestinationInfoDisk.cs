@@ -1,8 +1,6 @@
 namespace IdaDataContract
 {
     using System.Xml.Serialization;
-    using CSMSMessaging.Base;
-    using CSMSMessaging.Base.Xml;
     /// <summary>
     /// Message for one disk on an Oracle Cloud Infrastructure destination. It holds a single string
     /// field, volumeName, which keeps its own set flag.

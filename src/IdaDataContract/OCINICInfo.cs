@@ -1,8 +1,6 @@
 namespace IdaDataContract
 {
     using System.Xml.Serialization;
-    using CSMSMessaging.Base;
-    using CSMSMessaging.Base.Xml;
     /// <summary>
     /// Message describing one network card on an Oracle Cloud Infrastructure destination. It has
     /// four string attributes, each with its own set flag.

@@ -1,6 +1,5 @@
 namespace IdaDataContract
 {
-    using Helper_XmlMessageBase;
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;

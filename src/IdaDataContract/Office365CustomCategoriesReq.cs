@@ -485,45 +485,45 @@ namespace IdaDataContract
                 case 1:
                     if (fieldId == 6618281)
                     {
-                        return new Fdef ("categoryName", PrimitiveType.eString, 6618281u, false, false);
+                        return new Fdef ("categoryName", PrimitiveType.eString, 6618281, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 3296743)
                     {
-                        return new Fdef ("categoryNumber", PrimitiveType.eInt, 3296743u, false, false);
+                        return new Fdef ("categoryNumber", PrimitiveType.eInt, 3296743, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 8052174)
                     {
-                        return new Fdef ("subclientEntity", PrimitiveType.eClass, 8052174u, false, false);
+                        return new Fdef ("subclientEntity", PrimitiveType.eClass, 8052174, false, false);
                     }
                     if (fieldId == 13488114)
                     {
-                        return new Fdef ("status", PrimitiveType.eEnum, 13488114u, false, true);
+                        return new Fdef ("status", PrimitiveType.eEnum, 13488114, false, true);
                     }
                     break;
                 case 5:
                     if (fieldId == 12198755)
                     {
-                        return new Fdef ("updateCategoryNumbers", PrimitiveType.eInt, 12198755u, true, false);
+                        return new Fdef ("updateCategoryNumbers", PrimitiveType.eInt, 12198755, true, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 6784746)
                     {
-                        return new Fdef ("office365V2AutoDiscover", PrimitiveType.eClass, 6784746u, false, false);
+                        return new Fdef ("office365V2AutoDiscover", PrimitiveType.eClass, 6784746, false, false);
                     }
                     if (fieldId == 4364396)
                     {
-                        return new Fdef ("planEntity", PrimitiveType.eClass, 4364396u, false, false);
+                        return new Fdef ("planEntity", PrimitiveType.eClass, 4364396, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 7199338)
                     {
-                        return new Fdef ("categoryQuery", PrimitiveType.eClass, 7199338u, false, false);
+                        return new Fdef ("categoryQuery", PrimitiveType.eClass, 7199338, false, false);
                     }
                     break;
            }
@@ -536,14 +536,14 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields ()
         {
             System.Collections.Generic.List <Fdef> fields = new System.Collections.Generic.List <Fdef>();
-            fields.Add (new Fdef ("categoryNumber", PrimitiveType.eInt, 3296743u, false, false));
-            fields.Add (new Fdef ("categoryName", PrimitiveType.eString, 6618281u, false, false));
-            fields.Add (new Fdef ("status", PrimitiveType.eEnum, 13488114u, false, true));
-            fields.Add (new Fdef ("subclientEntity", PrimitiveType.eClass, 8052174u, false, false));
-            fields.Add (new Fdef ("categoryQuery", PrimitiveType.eClass, 7199338u, false, false));
-            fields.Add (new Fdef ("updateCategoryNumbers", PrimitiveType.eInt, 12198755u, true, false));
-            fields.Add (new Fdef ("office365V2AutoDiscover", PrimitiveType.eClass, 6784746u, false, false));
-            fields.Add (new Fdef ("planEntity", PrimitiveType.eClass, 4364396u, false, false));
+            fields.Add (new Fdef ("categoryNumber", PrimitiveType.eInt, 3296743, false, false));
+            fields.Add (new Fdef ("categoryName", PrimitiveType.eString, 6618281, false, false));
+            fields.Add (new Fdef ("status", PrimitiveType.eEnum, 13488114, false, true));
+            fields.Add (new Fdef ("subclientEntity", PrimitiveType.eClass, 8052174, false, false));
+            fields.Add (new Fdef ("categoryQuery", PrimitiveType.eClass, 7199338, false, false));
+            fields.Add (new Fdef ("updateCategoryNumbers", PrimitiveType.eInt, 12198755, true, false));
+            fields.Add (new Fdef ("office365V2AutoDiscover", PrimitiveType.eClass, 6784746, false, false));
+            fields.Add (new Fdef ("planEntity", PrimitiveType.eClass, 4364396, false, false));
             return fields;
         }
         /// <summary>

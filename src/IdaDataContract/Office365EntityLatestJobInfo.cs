@@ -326,7 +326,7 @@ namespace IdaDataContract
                     {
                         if (n == 8606881)
                         {
-                            return new Fdef("lastAttemptJobId", PrimitiveType.t_u_Long, 8606881u, false, false);
+                            return new Fdef("lastAttemptJobId", PrimitiveType.t_u_Long, 8606881, false, false);
                         }
                     }
                     break;
@@ -334,11 +334,11 @@ namespace IdaDataContract
                     {
                         if (n == 9011753)
                         {
-                            return new Fdef("lastAttemptStatus", PrimitiveType.t_Int, 9011753u, false, false);
+                            return new Fdef("lastAttemptStatus", PrimitiveType.t_Int, 9011753, false, false);
                         }
                         if (n == 13800023)
                         {
-                            return new Fdef("lastAttemptFailureReason", PrimitiveType.t_String, 13800023u, false, false);
+                            return new Fdef("lastAttemptFailureReason", PrimitiveType.t_String, 13800023, false, false);
                         }
                     }
                     break;
@@ -346,7 +346,7 @@ namespace IdaDataContract
                     {
                         if (n == 14100164)
                         {
-                            return new Fdef("lastAttemptTime", PrimitiveType.t_u_Long, 14100164u, false, false);
+                            return new Fdef("lastAttemptTime", PrimitiveType.t_u_Long, 14100164, false, false);
                         }
                     }
                     break;
@@ -354,7 +354,7 @@ namespace IdaDataContract
                     {
                         if (n == 12091779)
                         {
-                            return new Fdef("failedItems", PrimitiveType.t_Int, 12091779u, false, false);
+                            return new Fdef("failedItems", PrimitiveType.t_Int, 12091779, false, false);
                         }
                     }
                     break;
@@ -377,11 +377,11 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ar = new List<Fdef>();
-            ar.Add(new Fdef("lastAttemptStatus", PrimitiveType.t_Int, 9011753u, false, false));
-            ar.Add(new Fdef("lastAttemptJobId", PrimitiveType.t_u_Long, 8606881u, false, false));
-            ar.Add(new Fdef("lastAttemptTime", PrimitiveType.t_u_Long, 14100164u, false, false));
-            ar.Add(new Fdef("lastAttemptFailureReason", PrimitiveType.t_String, 13800023u, false, false));
-            ar.Add(new Fdef("failedItems", PrimitiveType.t_Int, 12091779u, false, false));
+            ar.Add(new Fdef("lastAttemptStatus", PrimitiveType.t_Int, 9011753, false, false));
+            ar.Add(new Fdef("lastAttemptJobId", PrimitiveType.t_u_Long, 8606881, false, false));
+            ar.Add(new Fdef("lastAttemptTime", PrimitiveType.t_u_Long, 14100164, false, false));
+            ar.Add(new Fdef("lastAttemptFailureReason", PrimitiveType.t_String, 13800023, false, false));
+            ar.Add(new Fdef("failedItems", PrimitiveType.t_Int, 12091779, false, false));
             return ar;
         }
 

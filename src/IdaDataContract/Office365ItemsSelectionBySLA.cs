@@ -111,7 +111,7 @@ namespace IdaDataContract
         {
             // The numeric class id is part of the wire identity. Changing it would stop peers from
             // recognising this contract.
-            return new Cdef("Office365ItemsSelectionBySLA", "IdaDataContract", (uint) 370710863);
+            return new Cdef("Office365ItemsSelectionBySLA", "IdaDataContract", 370710863);
         }
         
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
@@ -228,17 +228,17 @@ namespace IdaDataContract
                 case 3:
                 if (fieldId==13545663)
                 {
-                    return new Fdef("slaNumberOfDays", PrimitiveType.intT, (uint) 13545663, false, false);
+                    return new Fdef("slaNumberOfDays", PrimitiveType.intT, 13545663, false, false);
                 }
                 if (fieldId==8074103)
                 {
-                    return new Fdef("includeEntityLatestJobDetails", PrimitiveType.intT, (uint) 8074103, false, false);
+                    return new Fdef("includeEntityLatestJobDetails", PrimitiveType.intT, 8074103, false, false);
                 }
                 return null;
                 case 8:
                 if (fieldId==9878118)
                 {
-                    return new Fdef("recentlyBackedupHours", PrimitiveType.intT, (uint) 9878118, false, false);
+                    return new Fdef("recentlyBackedupHours", PrimitiveType.intT, 9878118, false, false);
                 }
                 return null;
                 case 9:
@@ -246,7 +246,7 @@ namespace IdaDataContract
                 {
                     // The enum field is the only one whose last flag is true. The int fields all
                     // pass false there.
-                    return new Fdef("itemsSelectionOption", PrimitiveType.enumT, (uint) 8906049, false, true);
+                    return new Fdef("itemsSelectionOption", PrimitiveType.Enum, 8906049, false, true);
                 }
                 return null;
             }
@@ -259,10 +259,10 @@ namespace IdaDataContract
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> flds = new System.Collections.Generic.List<Fdef>();
-            flds.Add(new Fdef("recentlyBackedupHours", PrimitiveType.intT, (uint) 9878118, false, false));
-            flds.Add(new Fdef("slaNumberOfDays", PrimitiveType.intT, (uint) 13545663, false, false));
-            flds.Add(new Fdef("itemsSelectionOption", PrimitiveType.enumT, (uint) 8906049, false, true));
-            flds.Add(new Fdef("includeEntityLatestJobDetails", PrimitiveType.intT, (uint) 8074103, false, false));
+            flds.Add(new Fdef("recentlyBackedupHours", PrimitiveType.intT, 9878118, false, false));
+            flds.Add(new Fdef("slaNumberOfDays", PrimitiveType.intT, 13545663, false, false));
+            flds.Add(new Fdef("itemsSelectionOption", PrimitiveType.Enum, 8906049, false, true));
+            flds.Add(new Fdef("includeEntityLatestJobDetails", PrimitiveType.intT, 8074103, false, false));
             return flds;
         }
         

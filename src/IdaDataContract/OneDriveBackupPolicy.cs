@@ -252,25 +252,25 @@ namespace IdaDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 5893360) { return new Fdef("skipBackUpPermission", (PrimitiveType)11, 5893360u, false, false); }
+                    if (fieldId == 5893360) { return new Fdef("skipBackUpPermission", (PrimitiveType)11, 5893360, false, false); }
                     break;
                 case 1:
-                    if (fieldId == 8647101) { return new Fdef("skipOneNoteSectionGreaterThan_2GB", (PrimitiveType)11, 8647101u, false, false); }
+                    if (fieldId == 8647101) { return new Fdef("skipOneNoteSectionGreaterThan_2GB", (PrimitiveType)11, 8647101, false, false); }
                     break;
                 case 3:
-                    if (fieldId == 12119633) { return new Fdef("enableAdditionalLibrariesBackup", (PrimitiveType)11, 12119633u, false, false); }
+                    if (fieldId == 12119633) { return new Fdef("enableAdditionalLibrariesBackup", (PrimitiveType)11, 12119633, false, false); }
                     break;
                 case 4:
-                    if (fieldId == 14398294) { return new Fdef("backupOneNote", (PrimitiveType)11, 14398294u, false, false); }
+                    if (fieldId == 14398294) { return new Fdef("backupOneNote", (PrimitiveType)11, 14398294, false, false); }
                     break;
                 case 5:
-                    if (fieldId == 5094175) { return new Fdef("enablePreservationHoldLibraryBackup", (PrimitiveType)11, 5094175u, false, false); }
+                    if (fieldId == 5094175) { return new Fdef("enablePreservationHoldLibraryBackup", (PrimitiveType)11, 5094175, false, false); }
                     break;
                 case 6:
-                    if (fieldId == 3749116) { return new Fdef("enableContentIndex", (PrimitiveType)11, 3749116u, false, false); }
+                    if (fieldId == 3749116) { return new Fdef("enableContentIndex", (PrimitiveType)11, 3749116, false, false); }
                     break;
                 case 7:
-                    if (fieldId == 14710397) { return new Fdef("backupVersions", (PrimitiveType)11, 14710397u, false, false); }
+                    if (fieldId == 14710397) { return new Fdef("backupVersions", (PrimitiveType)11, 14710397, false, false); }
                     break;
             }
             return null;
@@ -283,13 +283,13 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> lstFields = new System.Collections.Generic.List<Fdef>();
-            lstFields.Add(new Fdef("enablePreservationHoldLibraryBackup", (PrimitiveType)11, 5094175u, false, false));
-            lstFields.Add(new Fdef("enableContentIndex", (PrimitiveType)11, 3749116u, false, false));
-            lstFields.Add(new Fdef("skipBackUpPermission", (PrimitiveType)11, 5893360u, false, false));
-            lstFields.Add(new Fdef("enableAdditionalLibrariesBackup", (PrimitiveType)11, 12119633u, false, false));
-            lstFields.Add(new Fdef("backupVersions", (PrimitiveType)11, 14710397u, false, false));
-            lstFields.Add(new Fdef("backupOneNote", (PrimitiveType)11, 14398294u, false, false));
-            lstFields.Add(new Fdef("skipOneNoteSectionGreaterThan_2GB", (PrimitiveType)11, 8647101u, false, false));
+            lstFields.Add(new Fdef("enablePreservationHoldLibraryBackup", (PrimitiveType)11, 5094175, false, false));
+            lstFields.Add(new Fdef("enableContentIndex", (PrimitiveType)11, 3749116, false, false));
+            lstFields.Add(new Fdef("skipBackUpPermission", (PrimitiveType)11, 5893360, false, false));
+            lstFields.Add(new Fdef("enableAdditionalLibrariesBackup", (PrimitiveType)11, 12119633, false, false));
+            lstFields.Add(new Fdef("backupVersions", (PrimitiveType)11, 14710397, false, false));
+            lstFields.Add(new Fdef("backupOneNote", (PrimitiveType)11, 14398294, false, false));
+            lstFields.Add(new Fdef("skipOneNoteSectionGreaterThan_2GB", (PrimitiveType)11, 8647101, false, false));
             return lstFields;
         }
 

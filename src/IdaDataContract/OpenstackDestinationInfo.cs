@@ -12,7 +12,7 @@ namespace IdaDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_OpenstackDestinationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OpenstackDestinationInfo : XmlManagedMsg.CSMessageBase
+    public class OpenstackDestinationInfo : CSMessageBase
     {
         private string newInstanceNameField;
 
@@ -961,19 +961,19 @@ namespace IdaDataContract
                     if (13639250 == fieldId) // "esxHost"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "esxHost", XmlManagedMsg.PrimitiveType.ep_string, 13639250u, false, false);
+                                        "esxHost", XmlManagedMsg.PrimitiveType.ep_string, 13639250, false, false);
                     }
 
                     if (340160 == fieldId) // "instanceName"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "instanceName", XmlManagedMsg.PrimitiveType.ep_string, 340160u, false, false);
+                                        "instanceName", XmlManagedMsg.PrimitiveType.ep_string, 340160, false, false);
                     }
 
                     if (3021470 == fieldId) // "flavor"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "flavor", XmlManagedMsg.PrimitiveType.ep_string, 3021470u, false, false);
+                                        "flavor", XmlManagedMsg.PrimitiveType.ep_string, 3021470, false, false);
                     }
 
                     return null;
@@ -989,7 +989,7 @@ namespace IdaDataContract
                     if (11708022 == fieldId) // "disks"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "disks", XmlManagedMsg.PrimitiveType.ep_object, 11708022u, true, false);
+                                        "disks", XmlManagedMsg.PrimitiveType.ep_object, 11708022, true, false);
                     }
 
                     return null;
@@ -1000,7 +1000,7 @@ namespace IdaDataContract
                     if (9819263 == fieldId) // "datacenter"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "datacenter", XmlManagedMsg.PrimitiveType.ep_string, 9819263u, false, false);
+                                        "datacenter", XmlManagedMsg.PrimitiveType.ep_string, 9819263, false, false);
                     }
 
                     return null;
@@ -1016,13 +1016,13 @@ namespace IdaDataContract
                     if (16427355 == fieldId) // "image"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "image", XmlManagedMsg.PrimitiveType.ep_string, 16427355u, false, false);
+                                        "image", XmlManagedMsg.PrimitiveType.ep_string, 16427355, false, false);
                     }
 
                     if (4217335 == fieldId) // "keypairList"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "keypairList", XmlManagedMsg.PrimitiveType.ep_object, 4217335u, true, false);
+                                        "keypairList", XmlManagedMsg.PrimitiveType.ep_object, 4217335, true, false);
                     }
 
                     return null;
@@ -1033,7 +1033,7 @@ namespace IdaDataContract
                     if (8437376 == fieldId) // "newInstanceName"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "newInstanceName", XmlManagedMsg.PrimitiveType.ep_string, 8437376u, false, false);
+                                        "newInstanceName", XmlManagedMsg.PrimitiveType.ep_string, 8437376, false, false);
                     }
 
                     return null;
@@ -1049,25 +1049,25 @@ namespace IdaDataContract
                     if (16454138 == fieldId) // "cluster"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "cluster", XmlManagedMsg.PrimitiveType.ep_string, 16454138u, false, false);
+                                        "cluster", XmlManagedMsg.PrimitiveType.ep_string, 16454138, false, false);
                     }
 
                     if (7720308 == fieldId) // "volumeType"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "volumeType", XmlManagedMsg.PrimitiveType.ep_string, 7720308u, false, false);
+                                        "volumeType", XmlManagedMsg.PrimitiveType.ep_string, 7720308, false, false);
                     }
 
                     if (13552948 == fieldId) // "securityGroups"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "securityGroups", XmlManagedMsg.PrimitiveType.ep_object, 13552948u, true, false);
+                                        "securityGroups", XmlManagedMsg.PrimitiveType.ep_object, 13552948, true, false);
                     }
 
                     if (150718 == fieldId) // "instanceGuid"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "instanceGuid", XmlManagedMsg.PrimitiveType.ep_string, 150718u, false, false);
+                                        "instanceGuid", XmlManagedMsg.PrimitiveType.ep_string, 150718, false, false);
                     }
 
                     return null;
@@ -1078,7 +1078,7 @@ namespace IdaDataContract
                     if (3381099 == fieldId) // "nics"
                     {
                         return new XmlManagedMsg.Fdef(
-                                        "nics", XmlManagedMsg.PrimitiveType.ep_object, 3381099u, true, false);
+                                        "nics", XmlManagedMsg.PrimitiveType.ep_object, 3381099, true, false);
                     }
 
                     return null;
@@ -1099,31 +1099,31 @@ namespace IdaDataContract
                 = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "newInstanceName", XmlManagedMsg.PrimitiveType.ep_string, 8437376u, false, false));
+                            "newInstanceName", XmlManagedMsg.PrimitiveType.ep_string, 8437376, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "image", XmlManagedMsg.PrimitiveType.ep_string, 16427355u, false, false));
+                            "image", XmlManagedMsg.PrimitiveType.ep_string, 16427355, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "cluster", XmlManagedMsg.PrimitiveType.ep_string, 16454138u, false, false));
+                            "cluster", XmlManagedMsg.PrimitiveType.ep_string, 16454138, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "volumeType", XmlManagedMsg.PrimitiveType.ep_string, 7720308u, false, false));
+                            "volumeType", XmlManagedMsg.PrimitiveType.ep_string, 7720308, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "esxHost", XmlManagedMsg.PrimitiveType.ep_string, 13639250u, false, false));
+                            "esxHost", XmlManagedMsg.PrimitiveType.ep_string, 13639250, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "instanceName", XmlManagedMsg.PrimitiveType.ep_string, 340160u, false, false));
+                            "instanceName", XmlManagedMsg.PrimitiveType.ep_string, 340160, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "datacenter", XmlManagedMsg.PrimitiveType.ep_string, 9819263u, false, false));
+                            "datacenter", XmlManagedMsg.PrimitiveType.ep_string, 9819263, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "flavor", XmlManagedMsg.PrimitiveType.ep_string, 3021470u, false, false));
+                            "flavor", XmlManagedMsg.PrimitiveType.ep_string, 3021470, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "instanceGuid", XmlManagedMsg.PrimitiveType.ep_string, 150718u, false, false));
+                            "instanceGuid", XmlManagedMsg.PrimitiveType.ep_string, 150718, false, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "disks", XmlManagedMsg.PrimitiveType.ep_object, 11708022u, true, false));
+                            "disks", XmlManagedMsg.PrimitiveType.ep_object, 11708022, true, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "keypairList", XmlManagedMsg.PrimitiveType.ep_object, 4217335u, true, false));
+                            "keypairList", XmlManagedMsg.PrimitiveType.ep_object, 4217335, true, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "nics", XmlManagedMsg.PrimitiveType.ep_object, 3381099u, true, false));
+                            "nics", XmlManagedMsg.PrimitiveType.ep_object, 3381099, true, false));
             itemsList.Add(new XmlManagedMsg.Fdef(
-                            "securityGroups", XmlManagedMsg.PrimitiveType.ep_object, 13552948u, true, false));
+                            "securityGroups", XmlManagedMsg.PrimitiveType.ep_object, 13552948, true, false));
 
             return itemsList;
         }

@@ -44,7 +44,7 @@ message OraBkpPhaseCheck
     [SerializableAttribute()]
     [XmlRootAttribute("Ida_OraBkpPhaseCheck", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class OraBkpPhaseCheck : XmlManagedMsg.CSMessageBase
+    public class OraBkpPhaseCheck : CSMessageBase
     {
         /* Field: phase (size_t) */
         private int phaseField;
@@ -190,14 +190,14 @@ message OraBkpPhaseCheck
         }
         public bool isreservedStr1Set { get { return this.reservedStr1FieldSpecified; } set { } }
         /* Field: opType (DBOpType) */
-        private XmlManagedMsg.DBOpType opTypeField;
+        private DBOpType opTypeField;
         /// <summary>
         /// False until opType is assigned. Before that, opType reads as the enum's default value.
         /// </summary>
         public bool opTypeFieldSpecified =false;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMemberAttribute()]
-        public XmlManagedMsg.DBOpType opType
+        public DBOpType opType
         {
             get
             {
@@ -422,7 +422,7 @@ message OraBkpPhaseCheck
                     {
                         case 12335291:
                             //opType [DBOpType]
-                            this.opType = (XmlManagedMsg.DBOpType)fieldValue;
+                            this.opType = (DBOpType)fieldValue;
                             return;
                     }
                     break;

@@ -386,13 +386,12 @@ return null;
                     return null;
                 case 3:
                     if (fieldId == 12268393) { return new Fdef("reservedStr2", PrimitiveType.STRING, 12268393, false, false); }
-                    else if (fieldId == 12120243) { return new Fdef("reservedNum1", PrimitiveType.INT, 12120243, false, false); }
+                    else if (fieldId == 12120243) { return new Fdef("reservedNum1", PrimitiveType.Long, 12120243, false, false); }
                     return null;
                 case 4:
-                    // reservedNum1 and reservedNum2 are declared long, yet they are described as
-                    // INT while totalBytes and usedBytes are INT64. Any change must keep this
+                    // Any change must keep this
                     // table, getAllFields and the casts in step.
-                    if (fieldId == 12120244) { return new Fdef("reservedNum2", PrimitiveType.INT, 12120244, false, false); }
+                    if (fieldId == 12120244) { return new Fdef("reservedNum2", PrimitiveType.Long, 12120244, false, false); }
                     else if (fieldId == 13488114) { return new Fdef("status", PrimitiveType.UINT, 13488114, false, false); }
                     return null;
                 case 5:
@@ -428,9 +427,9 @@ return null;
                 new Fdef("totalBytes", PrimitiveType.INT64, 6184839, false, false),
                 new Fdef("redirectPath", PrimitiveType.STRING, 11239969, false, false),
                 new Fdef("id", PrimitiveType.UINT64, 3355, false, false),
-                new Fdef("reservedNum1", PrimitiveType.INT, 12120243, false, false),
+                new Fdef("reservedNum1", PrimitiveType.Long, 12120243, false, false),
                 new Fdef("usedBytes", PrimitiveType.INT64, 12759726, false, false),
-                new Fdef("reservedNum2", PrimitiveType.INT, 12120244, false, false),
+                new Fdef("reservedNum2", PrimitiveType.Long, 12120244, false, false),
                 new Fdef("status", PrimitiveType.UINT, 13488114, false, false)
                 };
             return fields;

@@ -16,7 +16,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_OraEBSAppTier", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OraEBSAppTier : CommonDataContract.CSMessageBase {
+    public class OraEBSAppTier : CSMessageBase {
         
         /// <summary>
         /// Each backing field is paired with a public *FieldSpecified flag further down. The flag

@@ -14,7 +14,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_OraEBSIntegrationTier", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OraEBSIntegrationTier : CommonDataContract.CSMessageBase {
+    public class OraEBSIntegrationTier : CSMessageBase {
         
         private System.Collections.Generic.List<IdaDataContract.IntegrationNode> integrationNodesField;
 

@@ -15,7 +15,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_OraEBSSchema", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OraEBSSchema : CommonDataContract.CSMessageBase {
+    public class OraEBSSchema : CSMessageBase {
         
         private byte[] passwordField;
 

@@ -394,7 +394,7 @@ namespace IdaDataContract
 				
 		/// <summary>
 		/// Type codes here must match getAllFields and getFieldValue; dstCommCellId is unsigned
-		/// (m_uint) and jobId signed (m_int).
+		/// (m_uint) and jobId signed (Long).
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
@@ -413,7 +413,7 @@ namespace IdaDataContract
 						case 8360942:
 							return new XmlManagedMsg.Fdef("dstCommCellId", XmlManagedMsg.PrimitiveType.m_uint, 8360942, false, false); // OraGetLatestBkpTimeSCNReq.dstCommCellId
 						case 633272:
-							return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.m_int, 633272, false, false); // OraGetLatestBkpTimeSCNReq.jobId
+							return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false); // OraGetLatestBkpTimeSCNReq.jobId
 					}
 					break;
 				case 5:
@@ -449,7 +449,7 @@ namespace IdaDataContract
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			fl.Add(new XmlManagedMsg.Fdef("dstCommCellId", XmlManagedMsg.PrimitiveType.m_uint, 8360942, false, false)); // OraGetLatestBkpTimeSCNReq.dstCommCellId
-			fl.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.m_int, 633272, false, false)); // OraGetLatestBkpTimeSCNReq.jobId
+			fl.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false)); // OraGetLatestBkpTimeSCNReq.jobId
 			fl.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.m_xint, 12336991, false, false)); // OraGetLatestBkpTimeSCNReq.copyPrecedence
 			fl.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.m_class, 13702608, false, false)); // OraGetLatestBkpTimeSCNReq.sourceInstance
 			fl.Add(new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.m_class, 6457286, false, false)); // OraGetLatestBkpTimeSCNReq.sourceClient

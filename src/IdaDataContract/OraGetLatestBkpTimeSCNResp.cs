@@ -381,7 +381,7 @@ namespace IdaDataContract
 					switch (fieldId)
 					{
 						case 633272:
-							return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.m_int, 633272, false, false); // OraGetLatestBkpTimeSCNResp.jobId
+							return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false); // OraGetLatestBkpTimeSCNResp.jobId
 					}
 					break;
 				case 4:
@@ -414,7 +414,7 @@ namespace IdaDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fl.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.m_int, 633272, false, false)); // OraGetLatestBkpTimeSCNResp.jobId
+			fl.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false)); // OraGetLatestBkpTimeSCNResp.jobId
 			fl.Add(new XmlManagedMsg.Fdef("SCNStr", XmlManagedMsg.PrimitiveType.m_string, 7806291, false, false)); // OraGetLatestBkpTimeSCNResp.SCNStr
 			fl.Add(new XmlManagedMsg.Fdef("rmanCompletionTime", XmlManagedMsg.PrimitiveType.m_uint, 7740049, false, false)); // OraGetLatestBkpTimeSCNResp.rmanCompletionTime
 			fl.Add(new XmlManagedMsg.Fdef("controlFilePiece", XmlManagedMsg.PrimitiveType.m_string, 10298869, false, false)); // OraGetLatestBkpTimeSCNResp.controlFilePiece

@@ -804,7 +804,7 @@ namespace IdaDataContract
                                                                 // name and unqualified form.
                                                                 return new XmlElementAttribute("dfId") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                                         case XmlManagedMsg.AttributeEnum.ListAttribute : 
-                                                                return new XmlManagedMsg.List("int");
+                                                                return new XmlManagedMsg.ListAttribute("int");
                                                         case XmlManagedMsg.AttributeEnum.DataMemberAttribute : 
                                                                 return new XmlManagedMsg.IMWSDataMember();
                                                                    default: return null;

@@ -582,61 +582,61 @@ namespace IdaDataContract
                 case 1:
                     if ((fieldId == 2943421))
                     {
-                        return new XmlManagedMsg.Fdef("pcpNodeList", XmlManagedMsg.PrimitiveType.Class, 2943421u, true, false);
+                        return new XmlManagedMsg.Fdef("pcpNodeList", XmlManagedMsg.PrimitiveType.Class, 2943421, true, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 9592203))
                     {
-                        return new XmlManagedMsg.Fdef("postScript", XmlManagedMsg.PrimitiveType.Class, 9592203u, false, false);
+                        return new XmlManagedMsg.Fdef("postScript", XmlManagedMsg.PrimitiveType.Class, 9592203, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 1496694))
                     {
-                        return new XmlManagedMsg.Fdef("sourceID", XmlManagedMsg.PrimitiveType.String, 1496694u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceID", XmlManagedMsg.PrimitiveType.String, 1496694, false, false);
                     }
                     else if ((fieldId == 16063704))
                     {
-                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, false, false);
+                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 3236736))
                     {
-                        return new XmlManagedMsg.Fdef("dbTier", XmlManagedMsg.PrimitiveType.Class, 3236736u, false, false);
+                        return new XmlManagedMsg.Fdef("dbTier", XmlManagedMsg.PrimitiveType.Class, 3236736, false, false);
                     }
                     else if ((fieldId == 16173006))
                     {
-                        return new XmlManagedMsg.Fdef("wfClone", XmlManagedMsg.PrimitiveType.Class, 16173006u, false, false);
+                        return new XmlManagedMsg.Fdef("wfClone", XmlManagedMsg.PrimitiveType.Class, 16173006, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 4170207))
                     {
-                        return new XmlManagedMsg.Fdef("schemaList", XmlManagedMsg.PrimitiveType.Class, 4170207u, true, false);
+                        return new XmlManagedMsg.Fdef("schemaList", XmlManagedMsg.PrimitiveType.Class, 4170207, true, false);
                     }
                     else if ((fieldId == 3581387))
                     {
-                        return new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.Class, 3581387u, false, false);
+                        return new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.Class, 3581387, false, false);
                     }
                     else if ((fieldId == 11356067))
                     {
-                        return new XmlManagedMsg.Fdef("appTier", XmlManagedMsg.PrimitiveType.Class, 11356067u, false, false);
+                        return new XmlManagedMsg.Fdef("appTier", XmlManagedMsg.PrimitiveType.Class, 11356067, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 5679438))
                     {
-                        return new XmlManagedMsg.Fdef("preScript", XmlManagedMsg.PrimitiveType.Class, 5679438u, false, false);
+                        return new XmlManagedMsg.Fdef("preScript", XmlManagedMsg.PrimitiveType.Class, 5679438, false, false);
                     }
                     else if ((fieldId == 4990038))
                     {
-                        return new XmlManagedMsg.Fdef("cloneTabProxy", XmlManagedMsg.PrimitiveType.Class, 4990038u, false, false);
+                        return new XmlManagedMsg.Fdef("cloneTabProxy", XmlManagedMsg.PrimitiveType.Class, 4990038, false, false);
                     }
                     else if ((fieldId == 8204758))
                     {
-                        return new XmlManagedMsg.Fdef("integrationTier", XmlManagedMsg.PrimitiveType.Class, 8204758u, false, false);
+                        return new XmlManagedMsg.Fdef("integrationTier", XmlManagedMsg.PrimitiveType.Class, 8204758, false, false);
                     }
                     break;
             }
@@ -650,18 +650,18 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("sourceID", XmlManagedMsg.PrimitiveType.String, 1496694u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("schemaList", XmlManagedMsg.PrimitiveType.Class, 4170207u, true, false));
-            fList.Add(new XmlManagedMsg.Fdef("dbTier", XmlManagedMsg.PrimitiveType.Class, 3236736u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("pcpNodeList", XmlManagedMsg.PrimitiveType.Class, 2943421u, true, false));
-            fList.Add(new XmlManagedMsg.Fdef("wfClone", XmlManagedMsg.PrimitiveType.Class, 16173006u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("preScript", XmlManagedMsg.PrimitiveType.Class, 5679438u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("postScript", XmlManagedMsg.PrimitiveType.Class, 9592203u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("cloneTabProxy", XmlManagedMsg.PrimitiveType.Class, 4990038u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("integrationTier", XmlManagedMsg.PrimitiveType.Class, 8204758u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.Class, 3581387u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("appTier", XmlManagedMsg.PrimitiveType.Class, 11356067u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("sourceID", XmlManagedMsg.PrimitiveType.String, 1496694, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("schemaList", XmlManagedMsg.PrimitiveType.Class, 4170207, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("dbTier", XmlManagedMsg.PrimitiveType.Class, 3236736, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("pcpNodeList", XmlManagedMsg.PrimitiveType.Class, 2943421, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("wfClone", XmlManagedMsg.PrimitiveType.Class, 16173006, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("preScript", XmlManagedMsg.PrimitiveType.Class, 5679438, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("postScript", XmlManagedMsg.PrimitiveType.Class, 9592203, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("cloneTabProxy", XmlManagedMsg.PrimitiveType.Class, 4990038, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("integrationTier", XmlManagedMsg.PrimitiveType.Class, 8204758, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.Class, 3581387, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("appTier", XmlManagedMsg.PrimitiveType.Class, 11356067, false, false));
             return fList;
         }
 

@@ -795,71 +795,71 @@ namespace IdaDataContract {
              switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 3977211) {
-                        return new XmlManagedMsg.Fdef("cloneClientHostName", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 3977211, false, false);
+                        return new XmlManagedMsg.Fdef("cloneClientHostName", XmlManagedMsg.PrimitiveType.SimpleString, 3977211, false, false);
                     }
                     else if (fieldId == 15048381) {
-                        return new XmlManagedMsg.Fdef("pdbCloneDestSID", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 15048381, false, false);
+                        return new XmlManagedMsg.Fdef("pdbCloneDestSID", XmlManagedMsg.PrimitiveType.SimpleString, 15048381, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 691562) {
-                        return new XmlManagedMsg.Fdef("cloneForEver", XmlManagedMsg.PrimitiveType.SimpleBool, (uint) 691562, false, false);
+                        return new XmlManagedMsg.Fdef("cloneForEver", XmlManagedMsg.PrimitiveType.SimpleBool, 691562, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 12812093) {
-                        return new XmlManagedMsg.Fdef("cloneGalaxyInstanceId", XmlManagedMsg.PrimitiveType.SimpleInt32, (uint) 12812093, false, false);
+                        return new XmlManagedMsg.Fdef("cloneGalaxyInstanceId", XmlManagedMsg.PrimitiveType.SimpleInt32, 12812093, false, false);
                     }
                     else if (fieldId == 10748603) {
                         // Complex fields are typed Complex. The framework then treats the value as
                         // a nested message rather than a primitive.
-                        return new XmlManagedMsg.Fdef("cloneDb", XmlManagedMsg.PrimitiveType.Complex, (uint) 10748603, false, false);
+                        return new XmlManagedMsg.Fdef("cloneDb", XmlManagedMsg.PrimitiveType.Complex, 10748603, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13665105) {
-                        return new XmlManagedMsg.Fdef("cloneOracleUserName", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 13665105, false, false);
+                        return new XmlManagedMsg.Fdef("cloneOracleUserName", XmlManagedMsg.PrimitiveType.SimpleString, 13665105, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2168846) {
-                        return new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.SimpleInt64, (uint) 2168846, false, false);
+                        return new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.SimpleInt64, 2168846, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13789567) {
-                        return new XmlManagedMsg.Fdef("cloneVMName", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 13789567, false, false);
+                        return new XmlManagedMsg.Fdef("cloneVMName", XmlManagedMsg.PrimitiveType.SimpleString, 13789567, false, false);
                     }
                     else if (fieldId == 7712347) {
-                        return new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.SimpleInt64, (uint) 7712347, false, false);
+                        return new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.SimpleInt64, 7712347, false, false);
                     }
                     else if (fieldId == 1107017) {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.SimpleInt32, (uint) 1107017, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.SimpleInt32, 1107017, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 7506578) {
-                        return new XmlManagedMsg.Fdef("dataOnASM", XmlManagedMsg.PrimitiveType.SimpleBool, (uint) 7506578, false, false);
+                        return new XmlManagedMsg.Fdef("dataOnASM", XmlManagedMsg.PrimitiveType.SimpleBool, 7506578, false, false);
                     }
                     else if (fieldId == 9035138) {
-                        return new XmlManagedMsg.Fdef("srcDb", XmlManagedMsg.PrimitiveType.Complex, (uint) 9035138, false, false);
+                        return new XmlManagedMsg.Fdef("srcDb", XmlManagedMsg.PrimitiveType.Complex, 9035138, false, false);
                     }
                     else if (fieldId == 3700298) {
-                        return new XmlManagedMsg.Fdef("dbCleaned", XmlManagedMsg.PrimitiveType.SimpleBool, (uint) 3700298, false, false);
+                        return new XmlManagedMsg.Fdef("dbCleaned", XmlManagedMsg.PrimitiveType.SimpleBool, 3700298, false, false);
                     }
                     else if (fieldId == 8346368) {
-                        return new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 8346368, false, false);
+                        return new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.SimpleString, 8346368, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 4780129) {
-                        return new XmlManagedMsg.Fdef("cloneOracleUserPassword", XmlManagedMsg.PrimitiveType.Complex, (uint) 4780129, false, false);
+                        return new XmlManagedMsg.Fdef("cloneOracleUserPassword", XmlManagedMsg.PrimitiveType.Complex, 4780129, false, false);
                     }
                     else if (fieldId == 7130619) {
-                        return new XmlManagedMsg.Fdef("sourceGalaxyInstanceId", XmlManagedMsg.PrimitiveType.SimpleInt32, (uint) 7130619, false, false);
+                        return new XmlManagedMsg.Fdef("sourceGalaxyInstanceId", XmlManagedMsg.PrimitiveType.SimpleInt32, 7130619, false, false);
                     }
                     else if (fieldId == 12008079) {
-                        return new XmlManagedMsg.Fdef("clonePFILE", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 12008079, false, false);
+                        return new XmlManagedMsg.Fdef("clonePFILE", XmlManagedMsg.PrimitiveType.SimpleString, 12008079, false, false);
                     }
                     break;
             }
@@ -873,23 +873,23 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("cloneForEver", XmlManagedMsg.PrimitiveType.SimpleBool, (uint) 691562, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("dataOnASM", XmlManagedMsg.PrimitiveType.SimpleBool, (uint) 7506578, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("cloneOracleUserName", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 13665105, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("cloneClientHostName", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 3977211, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("cloneVMName", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 13789567, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.SimpleInt64, (uint) 7712347, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.SimpleInt64, (uint) 2168846, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("dbCleaned", XmlManagedMsg.PrimitiveType.SimpleBool, (uint) 3700298, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("sourceGalaxyInstanceId", XmlManagedMsg.PrimitiveType.SimpleInt32, (uint) 7130619, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("clonePFILE", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 12008079, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("pdbCloneDestSID", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 15048381, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.SimpleInt32, (uint) 1107017, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("cloneGalaxyInstanceId", XmlManagedMsg.PrimitiveType.SimpleInt32, (uint) 12812093, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.SimpleString, (uint) 8346368, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("cloneOracleUserPassword", XmlManagedMsg.PrimitiveType.Complex, (uint) 4780129, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("srcDb", XmlManagedMsg.PrimitiveType.Complex, (uint) 9035138, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("cloneDb", XmlManagedMsg.PrimitiveType.Complex, (uint) 10748603, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cloneForEver", XmlManagedMsg.PrimitiveType.SimpleBool, 691562, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("dataOnASM", XmlManagedMsg.PrimitiveType.SimpleBool, 7506578, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cloneOracleUserName", XmlManagedMsg.PrimitiveType.SimpleString, 13665105, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cloneClientHostName", XmlManagedMsg.PrimitiveType.SimpleString, 3977211, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cloneVMName", XmlManagedMsg.PrimitiveType.SimpleString, 13789567, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.SimpleInt64, 7712347, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.SimpleInt64, 2168846, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("dbCleaned", XmlManagedMsg.PrimitiveType.SimpleBool, 3700298, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("sourceGalaxyInstanceId", XmlManagedMsg.PrimitiveType.SimpleInt32, 7130619, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("clonePFILE", XmlManagedMsg.PrimitiveType.SimpleString, 12008079, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("pdbCloneDestSID", XmlManagedMsg.PrimitiveType.SimpleString, 15048381, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.SimpleInt32, 1107017, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cloneGalaxyInstanceId", XmlManagedMsg.PrimitiveType.SimpleInt32, 12812093, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.SimpleString, 8346368, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cloneOracleUserPassword", XmlManagedMsg.PrimitiveType.Complex, 4780129, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("srcDb", XmlManagedMsg.PrimitiveType.Complex, 9035138, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cloneDb", XmlManagedMsg.PrimitiveType.Complex, 10748603, false, false));
             return lst;
         }
 

@@ -488,12 +488,10 @@ namespace IdaDataContract
                       false);
               }
               if(fieldId == 12335291) { //Ida_OraDatabase.opType
-                  // opType is the only field whose last Fdef argument is true, and its primitive
-                  // type is PTnsa because DBOpType is an enum-backed message type rather than a
-                  // plain number.
+                  // opType is the only field whose last Fdef argument is true: DBOpType is an enum.
                   return new Fdef(
                       "opType", // name
-                      PrimitiveType.PTnsa, //NSA.DBOpType
+                      PrimitiveType.Enum, //NSA.DBOpType
                       12335291, // fieldId
                       false, // is a list
                       true);

@@ -7,7 +7,7 @@ namespace IdaDataContract
     [System.Xml.Serialization.XmlRootAttribute("Ida_PKTableConstraint", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute]    
-    public class PKTableConstraint : XmlManagedMsg.CSMessageBase {
+    public class PKTableConstraint : CSMessageBase {
         private string consraintNameField;
         /// <summary>
         /// Declaration order differs from getAllFields, which lists depTable last.

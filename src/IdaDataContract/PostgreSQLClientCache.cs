@@ -1060,7 +1060,7 @@ namespace IdaDataContract {
         /// value, but none of the constants is negative.
         /// </summary>
         private static XmlManagedMsg.Fdef makeFieldDef(string fieldName, XmlManagedMsg.PrimitiveType fieldType, int fieldId) {
-            return new XmlManagedMsg.Fdef(fieldName, fieldType, (uint)fieldId, false, false);
+            return new XmlManagedMsg.Fdef(fieldName, fieldType, fieldId, false, false);
         }
         
         /// <summary>

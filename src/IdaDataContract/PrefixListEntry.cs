@@ -111,7 +111,7 @@ namespace IdaDataContract
 			{
 				case 8:{
 					if(fieldId == 3053428)
-						return new Fdef("cidr",PrimitiveType.String,3053428u,false,false);
+						return new Fdef("cidr",PrimitiveType.String,3053428,false,false);
 					return null;
 				}
 			}
@@ -121,7 +121,7 @@ namespace IdaDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("cidr",PrimitiveType.String,3053428u,false,false));
+			allFields.Add(new Fdef("cidr",PrimitiveType.String,3053428,false,false));
 			return allFields;
 		}
 

@@ -305,23 +305,23 @@ namespace IdaDataContract
 			{
 				case 0:{
 					if(fieldId == 2262160)
-						return new Fdef("entries",PrimitiveType.CompositeList,2262160u,true,false);
+						return new Fdef("entries",PrimitiveType.CompositeList,2262160,true,false);
 					return null;
 				}
 				case 1:{
 					if(fieldId == 3552281)
-						return new Fdef("tags",PrimitiveType.CompositeList,3552281u,true,false);
+						return new Fdef("tags",PrimitiveType.CompositeList,3552281,true,false);
 					return null;
 				}
 				case 7:{
 					// resourceEntity is a single object but is described as CompositeList with the
 					// list flag false, which sets it apart from the three real lists.
 					if(fieldId == 6476177)
-						return new Fdef("resourceEntity",PrimitiveType.CompositeList,6476177u,false,false);
+						return new Fdef("resourceEntity",PrimitiveType.CompositeList,6476177,false,false);
 					if(fieldId == 4039097)
-						return new Fdef("systemCreated",PrimitiveType.Bool,4039097u,false,false);
+						return new Fdef("systemCreated",PrimitiveType.Bool,4039097,false,false);
 					if(fieldId == 16024047)
-						return new Fdef("resourceEntities",PrimitiveType.CompositeList,16024047u,true,false);
+						return new Fdef("resourceEntities",PrimitiveType.CompositeList,16024047,true,false);
 					return null;
 				}
 			}
@@ -333,11 +333,11 @@ namespace IdaDataContract
 			List<Fdef> allFields = new List<Fdef>();
 			// systemCreated is listed first; this order differs from both the property order and
 			// the ID switch.
-			allFields.Add(new Fdef("systemCreated",PrimitiveType.Bool,4039097u,false,false));
-			allFields.Add(new Fdef("entries",PrimitiveType.CompositeList,2262160u,true,false));
-			allFields.Add(new Fdef("resourceEntity",PrimitiveType.CompositeList,6476177u,false,false));
-			allFields.Add(new Fdef("resourceEntities",PrimitiveType.CompositeList,16024047u,true,false));
-			allFields.Add(new Fdef("tags",PrimitiveType.CompositeList,3552281u,true,false));
+			allFields.Add(new Fdef("systemCreated",PrimitiveType.Bool,4039097,false,false));
+			allFields.Add(new Fdef("entries",PrimitiveType.CompositeList,2262160,true,false));
+			allFields.Add(new Fdef("resourceEntity",PrimitiveType.CompositeList,6476177,false,false));
+			allFields.Add(new Fdef("resourceEntities",PrimitiveType.CompositeList,16024047,true,false));
+			allFields.Add(new Fdef("tags",PrimitiveType.CompositeList,3552281,true,false));
 			return allFields;
 		}
 

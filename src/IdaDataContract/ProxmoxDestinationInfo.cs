@@ -350,35 +350,35 @@ namespace IdaDataContract {
               case 8:
                 if (fieldId == 8250848) // vmGuid
                 {
-                  return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, (uint)8250848, false, false);
+                  return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, 8250848, false, false);
                 }
                 break;
               case 9:
                 if (fieldId == 3381099) // nics
                 {
-                    return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, (uint)3381099, true, false);
+                    return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099, true, false);
                 }
                 break;
               case 2:
                 if (fieldId == 3386882) // node
                 {
-                  return new XmlManagedMsg.Fdef("node", XmlManagedMsg.PrimitiveType.String, (uint)3386882, false, false);
+                  return new XmlManagedMsg.Fdef("node", XmlManagedMsg.PrimitiveType.String, 3386882, false, false);
                 }
                 if (fieldId == 11708022) // disks
                 {
-                   return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.List, (uint)11708022, true, false);
+                   return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.List, 11708022, true, false);
                 }
                 break;
               case 5:
                   if (fieldId == 11551355) // storage
                   {
-                    return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.String, (uint)11551355, false, false);
+                    return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.String, 11551355, false, false);
                   }
                 break;
               case 3:
                   if (fieldId == 16304203) // newName
                   {
-                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (uint)16304203, false, false);
+                    return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
                   }
                 break;
               default:
@@ -393,12 +393,12 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
               System.Collections.Generic.List<XmlManagedMsg.Fdef> retlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(9);
-              retlist.Add(new XmlManagedMsg.Fdef("node", XmlManagedMsg.PrimitiveType.String, (uint)3386882, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (uint)16304203, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.String, (uint)11551355, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, (uint)8250848, false, false));
-              retlist.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.List, (uint)11708022, true, false));
-              retlist.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, (uint)3381099, true, false));
+              retlist.Add(new XmlManagedMsg.Fdef("node", XmlManagedMsg.PrimitiveType.String, 3386882, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.String, 11551355, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.String, 8250848, false, false));
+              retlist.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.List, 11708022, true, false));
+              retlist.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099, true, false));
               return retlist;
         }
         

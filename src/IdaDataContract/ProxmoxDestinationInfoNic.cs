@@ -161,11 +161,11 @@ namespace IdaDataContract
             {
                 case 8668563:
                 {
-                    return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.t_string, (uint) 8668563, false, false);
+                    return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.t_string, 8668563, false, false);
                 }
                 case 13607488:
                 {
-                    return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.t_string, (uint) 13607488, false, false);
+                    return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.t_string, 13607488, false, false);
                 }
                 default: return null;
             }
@@ -178,8 +178,8 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.t_string, (uint) 8668563, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.t_string, (uint) 13607488, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.t_string, 8668563, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.t_string, 13607488, false, false));
             return fields;
         }
 

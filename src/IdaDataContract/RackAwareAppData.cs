@@ -10,7 +10,6 @@ namespace IdaDataContract
     using System.Runtime.Serialization;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
-    using XmlManagedMsgReg = XmlManagedMsg.XmlManagedMswReg;
     
     
     /// <summary>
@@ -72,7 +71,7 @@ namespace IdaDataContract
         }
         public override Cdef getClassDef() 
         {
-          return new Cdef("RackAwareAppData","IdaDataContract",(uint)382834116);
+          return new Cdef("RackAwareAppData","IdaDataContract",382834116);
         }
         /// <summary>
         /// 166531 % 10 = 1 and 7369337 % 10 = 7, so the two lists fall into separate switch cases.
@@ -192,7 +191,7 @@ namespace IdaDataContract
               case 1:
                         if(fieldId == 166531)
                         {
-                          return new Fdef("NodeRackMap",PrimitiveType.Object,(uint)166531,true,false);
+                          return new Fdef("NodeRackMap",PrimitiveType.Object,166531,true,false);
                         }
                         else
                         {
@@ -202,7 +201,7 @@ namespace IdaDataContract
               case 7:
                         if(fieldId == 7369337)
                         {
-                          return new Fdef("NodeCollectIdMap",PrimitiveType.Object,(uint)7369337,true,false);
+                          return new Fdef("NodeCollectIdMap",PrimitiveType.Object,7369337,true,false);
                         }
                         else
                         {
@@ -218,8 +217,8 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
              List<Fdef> vec = new List<Fdef>();
-                     vec.Add(new Fdef("NodeRackMap",PrimitiveType.Object,(uint)166531,true,false));
-                     vec.Add(new Fdef("NodeCollectIdMap",PrimitiveType.Object,(uint)7369337,true,false));
+                     vec.Add(new Fdef("NodeRackMap",PrimitiveType.Object,166531,true,false));
+                     vec.Add(new Fdef("NodeCollectIdMap",PrimitiveType.Object,7369337,true,false));
                      return vec;
         }
         

@@ -117,7 +117,7 @@ namespace IdaDataContract {
                 case 5:
                 {
                     if ((fieldId == 10793395)) {
-                        return new XmlManagedMsg.Fdef("networkMappings", XmlManagedMsg.PrimitiveType.COMPLEX, ((uint)(10793395)), true, false);
+                        return new XmlManagedMsg.Fdef("networkMappings", XmlManagedMsg.PrimitiveType.COMPLEX, 10793395, true, false);
                     }
                     return null;
                 }
@@ -127,7 +127,7 @@ namespace IdaDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("networkMappings", XmlManagedMsg.PrimitiveType.COMPLEX, ((uint)(10793395)), true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("networkMappings", XmlManagedMsg.PrimitiveType.COMPLEX, 10793395, true, false));
             return fieldDefList;
         }
         

@@ -323,51 +323,51 @@ namespace IdaDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if (1558850 == fieldId) { return new Fdef("sourceDatabaseVersion", PrimitiveType.StringType, 1558850U, false, false); }
+                    if (1558850 == fieldId) { return new Fdef("sourceDatabaseVersion", PrimitiveType.StringType, 1558850, false, false); }
                     break;
                 case 1:
-                    if (10872171 == fieldId) { return new Fdef("appData", PrimitiveType.StringType, 10872171U, false, false); }
-                    else if (11371771 == fieldId) { return new Fdef("appType", PrimitiveType.Int32Type, 11371771U, false, false); }
-                    else if (16601951 == fieldId) { return new Fdef("initRequest", PrimitiveType.StringType, 16601951U, false, false); }
-                    else if (10258921 == fieldId) { return new Fdef("createTime", PrimitiveType.Int32Type, 10258921U, false, false); }
+                    if (10872171 == fieldId) { return new Fdef("appData", PrimitiveType.StringType, 10872171, false, false); }
+                    else if (11371771 == fieldId) { return new Fdef("appType", PrimitiveType.Int32Type, 11371771, false, false); }
+                    else if (16601951 == fieldId) { return new Fdef("initRequest", PrimitiveType.StringType, 16601951, false, false); }
+                    else if (10258921 == fieldId) { return new Fdef("createTime", PrimitiveType.Int32Type, 10258921, false, false); }
                     break;
                 case 2:
-                    if (3956702 == fieldId) { return new Fdef("mountPath", PrimitiveType.StringType, 3956702U, false, false); }
-                    else if (15152202 == fieldId) { return new Fdef("srcClientId", PrimitiveType.Int32Type, 15152202U, false, false); }
-                    else if (15458842 == fieldId) { return new Fdef("rpJobId", PrimitiveType.UInt64Type, 15458842U, false, false); }
+                    if (3956702 == fieldId) { return new Fdef("mountPath", PrimitiveType.StringType, 3956702, false, false); }
+                    else if (15152202 == fieldId) { return new Fdef("srcClientId", PrimitiveType.Int32Type, 15152202, false, false); }
+                    else if (15458842 == fieldId) { return new Fdef("rpJobId", PrimitiveType.UInt64Type, 15458842, false, false); }
                     break;
                 case 3:
                     // The last argument is true only for the two enum fields, phase and bkpType.
                     // Every other Fdef here passes false.
-                    if (5966203 == fieldId) { return new Fdef("phase", PrimitiveType.EnumType, 5966203U, false, true); }
-                    else if (7773143 == fieldId) { return new Fdef("sourceDatabaseSize", PrimitiveType.UInt64Type, 7773143U, false, false); }
-                    else if (16580503 == fieldId) { return new Fdef("searchKey", PrimitiveType.StringType, 16580503U, false, false); }
+                    if (5966203 == fieldId) { return new Fdef("phase", PrimitiveType.EnumType, 5966203, false, true); }
+                    else if (7773143 == fieldId) { return new Fdef("sourceDatabaseSize", PrimitiveType.UInt64Type, 7773143, false, false); }
+                    else if (16580503 == fieldId) { return new Fdef("searchKey", PrimitiveType.StringType, 16580503, false, false); }
                     break;
                 case 4:
-                    if (12723804 == fieldId) { return new Fdef("mountHostId", PrimitiveType.Int32Type, 12723804U, false, false); }
-                    else if (1768694 == fieldId) { return new Fdef("userName", PrimitiveType.StringType, 1768694U, false, false); }
-                    else if (12306434 == fieldId) { return new Fdef("srcSubclientId", PrimitiveType.Int32Type, 12306434U, false, false); }
+                    if (12723804 == fieldId) { return new Fdef("mountHostId", PrimitiveType.Int32Type, 12723804, false, false); }
+                    else if (1768694 == fieldId) { return new Fdef("userName", PrimitiveType.StringType, 1768694, false, false); }
+                    else if (12306434 == fieldId) { return new Fdef("srcSubclientId", PrimitiveType.Int32Type, 12306434, false, false); }
                     break;
                 case 5:
-                    if (285065 == fieldId) { return new Fdef("mountInstanceId", PrimitiveType.UInt64Type, 285065U, false, false); }
-                    else if (3355 == fieldId) { return new Fdef("id", PrimitiveType.UInt64Type, 3355U, false, false); }
-                    else if (13856945 == fieldId) { return new Fdef("bkpJobId", PrimitiveType.UInt64Type, 13856945U, false, false); }
-                    else if (5852465 == fieldId) { return new Fdef("mtVersion", PrimitiveType.StringType, 5852465U, false, false); }
+                    if (285065 == fieldId) { return new Fdef("mountInstanceId", PrimitiveType.UInt64Type, 285065, false, false); }
+                    else if (3355 == fieldId) { return new Fdef("id", PrimitiveType.UInt64Type, 3355, false, false); }
+                    else if (13856945 == fieldId) { return new Fdef("bkpJobId", PrimitiveType.UInt64Type, 13856945, false, false); }
+                    else if (5852465 == fieldId) { return new Fdef("mtVersion", PrimitiveType.StringType, 5852465, false, false); }
                     break;
                 case 6:
-                    if (1047066 == fieldId) { return new Fdef("srcBkpSetId", PrimitiveType.Int32Type, 1047066U, false, false); }
-                    else if (6452226 == fieldId) { return new Fdef("recoveryTime", PrimitiveType.Int32Type, 6452226U, false, false); }
-                    else if (16669076 == fieldId) { return new Fdef("srcInstanceId", PrimitiveType.Int32Type, 16669076U, false, false); }
-                    else if (4136076 == fieldId) { return new Fdef("expireTime", PrimitiveType.Int32Type, 4136076U, false, false); }
+                    if (1047066 == fieldId) { return new Fdef("srcBkpSetId", PrimitiveType.Int32Type, 1047066, false, false); }
+                    else if (6452226 == fieldId) { return new Fdef("recoveryTime", PrimitiveType.Int32Type, 6452226, false, false); }
+                    else if (16669076 == fieldId) { return new Fdef("srcInstanceId", PrimitiveType.Int32Type, 16669076, false, false); }
+                    else if (4136076 == fieldId) { return new Fdef("expireTime", PrimitiveType.Int32Type, 4136076, false, false); }
                     break;
                 case 7:
-                    if (11359397 == fieldId) { return new Fdef("browseRequest", PrimitiveType.CSClassType, 11359397U, false, false); }
-                    else if (9307177 == fieldId) { return new Fdef("srcPath", PrimitiveType.StringType, 9307177U, false, false); }
-                    else if (754977 == fieldId) { return new Fdef("bkpType", PrimitiveType.EnumType, 754977U, false, true); }
-                    else if (13223537 == fieldId) { return new Fdef("sourceDatabaseId", PrimitiveType.UInt64Type, 13223537U, false, false); }
+                    if (11359397 == fieldId) { return new Fdef("browseRequest", PrimitiveType.CSClassType, 11359397, false, false); }
+                    else if (9307177 == fieldId) { return new Fdef("srcPath", PrimitiveType.StringType, 9307177, false, false); }
+                    else if (754977 == fieldId) { return new Fdef("bkpType", PrimitiveType.EnumType, 754977, false, true); }
+                    else if (13223537 == fieldId) { return new Fdef("sourceDatabaseId", PrimitiveType.UInt64Type, 13223537, false, false); }
                     break;
                 case 8:
-                    if (13911948 == fieldId) { return new Fdef("mountHostName", PrimitiveType.StringType, 13911948U, false, false); }
+                    if (13911948 == fieldId) { return new Fdef("mountHostName", PrimitiveType.StringType, 13911948, false, false); }
                     break;
                 default:
                     break;
@@ -382,33 +382,33 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("mountInstanceId", PrimitiveType.UInt64Type, 285065U, false, false));
-            list.Add(new Fdef("appData", PrimitiveType.StringType, 10872171U, false, false));
-            list.Add(new Fdef("srcBkpSetId", PrimitiveType.Int32Type, 1047066U, false, false));
-            list.Add(new Fdef("sourceDatabaseVersion", PrimitiveType.StringType, 1558850U, false, false));
-            list.Add(new Fdef("appType", PrimitiveType.Int32Type, 11371771U, false, false));
-            list.Add(new Fdef("mountHostName", PrimitiveType.StringType, 13911948U, false, false));
-            list.Add(new Fdef("id", PrimitiveType.UInt64Type, 3355U, false, false));
-            list.Add(new Fdef("mountHostId", PrimitiveType.Int32Type, 12723804U, false, false));
-            list.Add(new Fdef("phase", PrimitiveType.EnumType, 5966203U, false, true));
-            list.Add(new Fdef("recoveryTime", PrimitiveType.Int32Type, 6452226U, false, false));
-            list.Add(new Fdef("sourceDatabaseSize", PrimitiveType.UInt64Type, 7773143U, false, false));
-            list.Add(new Fdef("bkpJobId", PrimitiveType.UInt64Type, 13856945U, false, false));
-            list.Add(new Fdef("mountPath", PrimitiveType.StringType, 3956702U, false, false));
-            list.Add(new Fdef("initRequest", PrimitiveType.StringType, 16601951U, false, false));
-            list.Add(new Fdef("srcPath", PrimitiveType.StringType, 9307177U, false, false));
-            list.Add(new Fdef("mtVersion", PrimitiveType.StringType, 5852465U, false, false));
-            list.Add(new Fdef("srcInstanceId", PrimitiveType.Int32Type, 16669076U, false, false));
-            list.Add(new Fdef("bkpType", PrimitiveType.EnumType, 754977U, false, true));
-            list.Add(new Fdef("searchKey", PrimitiveType.StringType, 16580503U, false, false));
-            list.Add(new Fdef("userName", PrimitiveType.StringType, 1768694U, false, false));
-            list.Add(new Fdef("srcClientId", PrimitiveType.Int32Type, 15152202U, false, false));
-            list.Add(new Fdef("rpJobId", PrimitiveType.UInt64Type, 15458842U, false, false));
-            list.Add(new Fdef("expireTime", PrimitiveType.Int32Type, 4136076U, false, false));
-            list.Add(new Fdef("createTime", PrimitiveType.Int32Type, 10258921U, false, false));
-            list.Add(new Fdef("sourceDatabaseId", PrimitiveType.UInt64Type, 13223537U, false, false));
-            list.Add(new Fdef("srcSubclientId", PrimitiveType.Int32Type, 12306434U, false, false));
-            list.Add(new Fdef("browseRequest", PrimitiveType.CSClassType, 11359397U, false, false));
+            list.Add(new Fdef("mountInstanceId", PrimitiveType.UInt64Type, 285065, false, false));
+            list.Add(new Fdef("appData", PrimitiveType.StringType, 10872171, false, false));
+            list.Add(new Fdef("srcBkpSetId", PrimitiveType.Int32Type, 1047066, false, false));
+            list.Add(new Fdef("sourceDatabaseVersion", PrimitiveType.StringType, 1558850, false, false));
+            list.Add(new Fdef("appType", PrimitiveType.Int32Type, 11371771, false, false));
+            list.Add(new Fdef("mountHostName", PrimitiveType.StringType, 13911948, false, false));
+            list.Add(new Fdef("id", PrimitiveType.UInt64Type, 3355, false, false));
+            list.Add(new Fdef("mountHostId", PrimitiveType.Int32Type, 12723804, false, false));
+            list.Add(new Fdef("phase", PrimitiveType.EnumType, 5966203, false, true));
+            list.Add(new Fdef("recoveryTime", PrimitiveType.Int32Type, 6452226, false, false));
+            list.Add(new Fdef("sourceDatabaseSize", PrimitiveType.UInt64Type, 7773143, false, false));
+            list.Add(new Fdef("bkpJobId", PrimitiveType.UInt64Type, 13856945, false, false));
+            list.Add(new Fdef("mountPath", PrimitiveType.StringType, 3956702, false, false));
+            list.Add(new Fdef("initRequest", PrimitiveType.StringType, 16601951, false, false));
+            list.Add(new Fdef("srcPath", PrimitiveType.StringType, 9307177, false, false));
+            list.Add(new Fdef("mtVersion", PrimitiveType.StringType, 5852465, false, false));
+            list.Add(new Fdef("srcInstanceId", PrimitiveType.Int32Type, 16669076, false, false));
+            list.Add(new Fdef("bkpType", PrimitiveType.EnumType, 754977, false, true));
+            list.Add(new Fdef("searchKey", PrimitiveType.StringType, 16580503, false, false));
+            list.Add(new Fdef("userName", PrimitiveType.StringType, 1768694, false, false));
+            list.Add(new Fdef("srcClientId", PrimitiveType.Int32Type, 15152202, false, false));
+            list.Add(new Fdef("rpJobId", PrimitiveType.UInt64Type, 15458842, false, false));
+            list.Add(new Fdef("expireTime", PrimitiveType.Int32Type, 4136076, false, false));
+            list.Add(new Fdef("createTime", PrimitiveType.Int32Type, 10258921, false, false));
+            list.Add(new Fdef("sourceDatabaseId", PrimitiveType.UInt64Type, 13223537, false, false));
+            list.Add(new Fdef("srcSubclientId", PrimitiveType.Int32Type, 12306434, false, false));
+            list.Add(new Fdef("browseRequest", PrimitiveType.CSClassType, 11359397, false, false));
             return list;
         }
         /// <summary>

@@ -7,7 +7,7 @@ namespace IdaDataContract
     [System.Xml.Serialization.XmlRootAttribute("Ida_RefTable", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute]    
-    public class RefTable : XmlManagedMsg.CSMessageBase {
+    public class RefTable : CSMessageBase {
         
         private string userNameField;
         

@@ -148,9 +148,9 @@ namespace IdaDataContract
 			{
 				case 5:{
 					if(fieldId == 13304265)
-						return new Fdef("resourceId",PrimitiveType.String,13304265u,false,false);
+						return new Fdef("resourceId",PrimitiveType.String,13304265,false,false);
 					if(fieldId == 1309625)
-						return new Fdef("resourceName",PrimitiveType.String,1309625u,false,false);
+						return new Fdef("resourceName",PrimitiveType.String,1309625,false,false);
 					return null;
 				}
 			}
@@ -160,8 +160,8 @@ namespace IdaDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("resourceId",PrimitiveType.String,13304265u,false,false));
-			allFields.Add(new Fdef("resourceName",PrimitiveType.String,1309625u,false,false));
+			allFields.Add(new Fdef("resourceId",PrimitiveType.String,13304265,false,false));
+			allFields.Add(new Fdef("resourceName",PrimitiveType.String,1309625,false,false));
 			return allFields;
 		}
 

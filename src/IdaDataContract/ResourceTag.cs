@@ -189,17 +189,17 @@ namespace IdaDataContract
 			{
 				case 2:{
 					if(fieldId == 8601172)
-						return new Fdef("scope",PrimitiveType.ResourceOrchestrationScope,8601172u,false,true);
+						return new Fdef("scope",PrimitiveType.ResourceOrchestrationScope,8601172,false,true);
 					return null;
 				}
 				case 5:{
 					if(fieldId == 11309425)
-						return new Fdef("value",PrimitiveType.String,11309425u,false,false);
+						return new Fdef("value",PrimitiveType.String,11309425,false,false);
 					return null;
 				}
 				case 7:{
 					if(fieldId == 3373707)
-						return new Fdef("name",PrimitiveType.String,3373707u,false,false);
+						return new Fdef("name",PrimitiveType.String,3373707,false,false);
 					return null;
 				}
 			}
@@ -211,9 +211,9 @@ namespace IdaDataContract
 			List<Fdef> allFields = new List<Fdef>();
 			// The listing order (scope, name, value) follows the property order, not the order of
 			// the ID switch.
-			allFields.Add(new Fdef("scope",PrimitiveType.ResourceOrchestrationScope,8601172u,false,true));
-			allFields.Add(new Fdef("name",PrimitiveType.String,3373707u,false,false));
-			allFields.Add(new Fdef("value",PrimitiveType.String,11309425u,false,false));
+			allFields.Add(new Fdef("scope",PrimitiveType.ResourceOrchestrationScope,8601172,false,true));
+			allFields.Add(new Fdef("name",PrimitiveType.String,3373707,false,false));
+			allFields.Add(new Fdef("value",PrimitiveType.String,11309425,false,false));
 			return allFields;
 		}
 

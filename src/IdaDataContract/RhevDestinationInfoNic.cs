@@ -1,8 +1,6 @@
 namespace IdaDataContract
 {
     using System.Xml.Serialization;
-    using CSMSMessaging.Base;
-    using CSMSMessaging.Base.Xml;
     /// <summary>
     /// Message for one network card on a Rhev destination, pairing a source network with a
     /// destination network. It has three string attributes, each with a set flag.

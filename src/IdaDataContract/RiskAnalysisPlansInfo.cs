@@ -361,7 +361,7 @@ namespace IdaDataContract
                     {
                         if (n == 4337720)
                         {
-                            return new Fdef("oPlan", PrimitiveType.t_Reference, 4337720u, false, false);
+                            return new Fdef("oPlan", PrimitiveType.t_Reference, 4337720, false, false);
                         }
                     }
                     break;
@@ -369,7 +369,7 @@ namespace IdaDataContract
                     {
                         if (n == 1762692)
                         {
-                            return new Fdef("reprocessRefTime", PrimitiveType.t_Int, 1762692u, false, false);
+                            return new Fdef("reprocessRefTime", PrimitiveType.t_Int, 1762692, false, false);
                         }
                     }
                     break;
@@ -379,7 +379,7 @@ namespace IdaDataContract
                         {
                             // The true flag marks a list field; only dataSourceIdsList and
                             // dataSourceIds set it.
-                            return new Fdef("dataSourceIdsList", PrimitiveType.t_Reference, 14880593u, true, false);
+                            return new Fdef("dataSourceIdsList", PrimitiveType.t_Reference, 14880593, true, false);
                         }
                     }
                     break;
@@ -387,7 +387,7 @@ namespace IdaDataContract
                     {
                         if (n == 1090555)
                         {
-                            return new Fdef("filters", PrimitiveType.t_Reference, 1090555u, false, false);
+                            return new Fdef("filters", PrimitiveType.t_Reference, 1090555, false, false);
                         }
                     }
                     break;
@@ -395,7 +395,7 @@ namespace IdaDataContract
                     {
                         if (n == 2698259)
                         {
-                            return new Fdef("dataSourceIds", PrimitiveType.t_Reference, 2698259u, true, false);
+                            return new Fdef("dataSourceIds", PrimitiveType.t_Reference, 2698259, true, false);
                         }
                     }
                     break;
@@ -417,11 +417,11 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ar = new List<Fdef>();
-            ar.Add(new Fdef("reprocessRefTime", PrimitiveType.t_Int, 1762692u, false, false));
-            ar.Add(new Fdef("dataSourceIdsList", PrimitiveType.t_Reference, 14880593u, true, false));
-            ar.Add(new Fdef("dataSourceIds", PrimitiveType.t_Reference, 2698259u, true, false));
-            ar.Add(new Fdef("oPlan", PrimitiveType.t_Reference, 4337720u, false, false));
-            ar.Add(new Fdef("filters", PrimitiveType.t_Reference, 1090555u, false, false));
+            ar.Add(new Fdef("reprocessRefTime", PrimitiveType.t_Int, 1762692, false, false));
+            ar.Add(new Fdef("dataSourceIdsList", PrimitiveType.t_Reference, 14880593, true, false));
+            ar.Add(new Fdef("dataSourceIds", PrimitiveType.t_Reference, 2698259, true, false));
+            ar.Add(new Fdef("oPlan", PrimitiveType.t_Reference, 4337720, false, false));
+            ar.Add(new Fdef("filters", PrimitiveType.t_Reference, 1090555, false, false));
             return ar;
         }
 

@@ -156,7 +156,7 @@ namespace IdaDataContract
 
         case 0: 
           if (fieldId == 3575610)
-            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ptString, 3575610, false, true);
+            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
           break;
       }
       return null;
@@ -168,7 +168,7 @@ namespace IdaDataContract
       List<XmlManagedMsg.Fdef> flds = new List<XmlManagedMsg.Fdef>();
       // Same three definitions as getFieldDef, in a fixed order: type first, then igw and natGW;
       // keep ids in step with the other methods.
-      flds.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ptString, 3575610, false, true));
+      flds.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
       flds.Add(new XmlManagedMsg.Fdef("igw", XmlManagedMsg.PrimitiveType.ptCDATA, 104217, false, false));
       flds.Add(new XmlManagedMsg.Fdef("natGW", XmlManagedMsg.PrimitiveType.ptCDATA, 3927505, false, false));
       return flds;

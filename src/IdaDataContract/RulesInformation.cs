@@ -1130,7 +1130,7 @@ namespace IdaDataContract
                   break;
                 case 2:
                     if(fieldId == 11974932) {
-                        return new Fdef("propertiesFlags", PrimitiveType.UI32,  11974932, false, false);
+                        return new Fdef("propertiesFlags", PrimitiveType.Long,  11974932, false, false);
                     }
                     if(fieldId == 1271892) {
                         return new Fdef("isOnDemand", PrimitiveType.BOOL,  1271892, false, false);
@@ -1192,7 +1192,7 @@ namespace IdaDataContract
                         return new Fdef("isNasClient", PrimitiveType.BOOL,  14381825, false, false);
                     }
                     if(fieldId == 14994075) {
-                        return new Fdef("extendedPropertiesFlags", PrimitiveType.UI32,  14994075, false, false);
+                        return new Fdef("extendedPropertiesFlags", PrimitiveType.Long,  14994075, false, false);
                     }
                   break;
                 case 6:
@@ -1227,7 +1227,7 @@ namespace IdaDataContract
             )
         {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new Fdef("propertiesFlags", PrimitiveType.UI32,  11974932, false, false));
+            fdefs.Add(new Fdef("propertiesFlags", PrimitiveType.Long,  11974932, false, false));
             fdefs.Add(new Fdef("stubPruningOptions", PrimitiveType.EN,  2543365, false, true));
             fdefs.Add(new Fdef("highDiskSpace", PrimitiveType.SI32,  4416999, false, false));
             fdefs.Add(new Fdef("lowDiskSpace", PrimitiveType.SI32,  9496693, false, false));
@@ -1250,7 +1250,7 @@ namespace IdaDataContract
             fdefs.Add(new Fdef("afterNumberofDaysofDeletion", PrimitiveType.SI32,  10576472, false, false));
             fdefs.Add(new Fdef("isNasClient", PrimitiveType.BOOL,  14381825, false, false));
             fdefs.Add(new Fdef("compressFile", PrimitiveType.BOOL,  14734334, false, false));
-            fdefs.Add(new Fdef("extendedPropertiesFlags", PrimitiveType.UI32,  14994075, false, false));
+            fdefs.Add(new Fdef("extendedPropertiesFlags", PrimitiveType.Long,  14994075, false, false));
             return fdefs;
         }
 

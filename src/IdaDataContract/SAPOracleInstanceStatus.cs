@@ -4,7 +4,6 @@ namespace IdaDataContract {
    using System;
    using System.Xml.Serialization;
    using System.Runtime.Serialization;
-   using IMWS.Utilities.Xml.Serialization;
    using System.Collections.Generic;
    
    
@@ -622,7 +621,7 @@ namespace IdaDataContract {
                case 3:
                   if (fieldId == 10268693) {
                      // Unboxing to uint throws InvalidCastException unless the boxed value is a
-                     // uint, even though getFieldDef describes this field as Int32. A boxed int
+                     // uint. A boxed int
                      // must be converted before it is passed in. The same applies to statusCode.
                      this.errorCode = (uint)fieldValue;
                      break;
@@ -816,10 +815,9 @@ namespace IdaDataContract {
                break;
 
             case 3:
-               // errorCode is described as Int32 here, although the property type is uint.
                if (fieldId == 10268693) {
                   return new XmlManagedMsg.Fdef("errorCode",
-                                                XmlManagedMsg.PrimitiveType.Int32,
+                                                XmlManagedMsg.PrimitiveType.UInt,
                                                 10268693,
                                                 false,
                                                 false);
@@ -855,7 +853,7 @@ namespace IdaDataContract {
                
                if (fieldId == 12626175) {
                   return new XmlManagedMsg.Fdef("statusCode",
-                                                XmlManagedMsg.PrimitiveType.Int32,
+                                                XmlManagedMsg.PrimitiveType.UInt,
                                                 12626175,
                                                 false,
                                                 false);
@@ -931,13 +929,13 @@ namespace IdaDataContract {
          System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
          fields.Add(new XmlManagedMsg.Fdef("archiveLogEnabled", XmlManagedMsg.PrimitiveType.Boolean, 8076735, false, false));
          fields.Add(new XmlManagedMsg.Fdef("serviceOwner", XmlManagedMsg.PrimitiveType.String, 9839870, false, false));
-         fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false));
+         fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt, 10268693, false, false));
          fields.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false));
          fields.Add(new XmlManagedMsg.Fdef("sid", XmlManagedMsg.PrimitiveType.String, 113870, false, false));
          fields.Add(new XmlManagedMsg.Fdef("dbHome", XmlManagedMsg.PrimitiveType.String, 2885245, false, false));
          fields.Add(new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.String, 15979716, false, false));
          fields.Add(new XmlManagedMsg.Fdef("dbUser", XmlManagedMsg.PrimitiveType.String, 3276137, false, false));
-         fields.Add(new XmlManagedMsg.Fdef("statusCode", XmlManagedMsg.PrimitiveType.Int32, 12626175, false, false));
+         fields.Add(new XmlManagedMsg.Fdef("statusCode", XmlManagedMsg.PrimitiveType.UInt, 12626175, false, false));
          fields.Add(new XmlManagedMsg.Fdef("catalogStatusCheck", XmlManagedMsg.PrimitiveType.Object, 10009181, false, false));
          fields.Add(new XmlManagedMsg.Fdef("groupCheck", XmlManagedMsg.PrimitiveType.Object, 14759369, false, false));
          fields.Add(new XmlManagedMsg.Fdef("permsCheck", XmlManagedMsg.PrimitiveType.Object, 9225029, false, false));

@@ -27,7 +27,7 @@ namespace IdaDataContract
         
         private System.Collections.Generic.List<DocumentumSA> saComponentsField;
         
-        private UserImpersonationType impersonationTypeField;
+        private AppDataContract.UserImpersonationType impersonationTypeField;
 
         /// <summary>
         /// Starts false, so a fresh instance reports this field as unset. Writing the field
@@ -157,7 +157,7 @@ namespace IdaDataContract
 
         [XmlAttribute()]
         [DataMemberAttribute()]
-        public UserImpersonationType impersonationType {
+        public AppDataContract.UserImpersonationType impersonationType {
             get {
                 return this.impersonationTypeField;
             }
@@ -260,7 +260,7 @@ namespace IdaDataContract
             else if (fieldId == 10183684)
                 saComponents = (System.Collections.Generic.List<DocumentumSA>)fieldValue;
             else if (fieldId == 2725494)
-                impersonationType = (UserImpersonationType)fieldValue;
+                impersonationType = (AppDataContract.UserImpersonationType)fieldValue;
         }
 
         /// <summary>

@@ -134,12 +134,12 @@ namespace IdaDataContract
                 case 10347491/* entity() */: return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 10347491, false, false);
                 } return null;
             case 2: switch (fieldId) {
-                case 633272/* jobId() */: return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UNSIGNED_INT, 633272, false, false);
+                case 633272/* jobId() */: return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.ULong, 633272, false, false);
                 } return null;
             }   return null;    }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> li = new List<XmlManagedMsg.Fdef>();
-            li.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UNSIGNED_INT, 633272, false, false));
+            li.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.ULong, 633272, false, false));
             li.Add(new XmlManagedMsg.Fdef("objectStats", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 3563680, true, false));
             li.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.COMPLEX_TYPE, 10347491, false, false));
             return li;  }   

@@ -10,7 +10,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SalesforceCollectFileAssignment", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SalesforceCollectFileAssignment : XmlManagedMsg.CSMessageBase
+    public class SalesforceCollectFileAssignment : CSMessageBase
     {
 
         private string pathField;
@@ -226,13 +226,13 @@ namespace IdaDataContract
                 case 5:
                     if (fieldId == 5120275)
                     {
-                        return new XmlManagedMsg.Fdef("collectNumber", XmlManagedMsg.PrimitiveType.UINT32, 5120275, false, false);
+                        return new XmlManagedMsg.Fdef("collectNumber", XmlManagedMsg.PrimitiveType.Long, 5120275, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 2927197)
                     {
-                        return new XmlManagedMsg.Fdef("collectOffset", XmlManagedMsg.PrimitiveType.UINT64, 2927197, false, false);
+                        return new XmlManagedMsg.Fdef("collectOffset", XmlManagedMsg.PrimitiveType.Long, 2927197, false, false);
                     }
                     return null;
                 case 9:
@@ -252,8 +252,8 @@ namespace IdaDataContract
             // Order is path, collectOffset, collectNumber, matching getFieldDef. A new list is
             // built on each call, so callers may change it without affecting later calls.
             flds.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("collectOffset", XmlManagedMsg.PrimitiveType.UINT64, 2927197, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("collectNumber", XmlManagedMsg.PrimitiveType.UINT32, 5120275, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("collectOffset", XmlManagedMsg.PrimitiveType.Long, 2927197, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("collectNumber", XmlManagedMsg.PrimitiveType.Long, 5120275, false, false));
 
             return flds;
         }

@@ -9,7 +9,7 @@ namespace IdaDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SalesforceTaskStatus", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SalesforceTaskStatus : XmlManagedMsg.CSMessageBase
+    public class SalesforceTaskStatus : CSMessageBase
     {
 
         private System.Collections.Generic.List<SalesforceCollectFileAssignment> assignmentListField;

@@ -21,7 +21,7 @@ namespace IdaDataContract {
         
         private string nameField;
         
-        private System.Collections.Generic.List<NetworkSecurityGroupRule> networkRulesField;
+        private System.Collections.Generic.List<CalviTec.NetworkSecurityGroupRule> networkRulesField;
         
         private System.Collections.Generic.List<ResourceEntity> resourceEntitiesField;
         
@@ -144,7 +144,7 @@ namespace IdaDataContract {
         [System.Xml.Serialization.XmlElementAttribute("networkRules", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("IdaDataContract.NetworkSecurityGroupRule")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<NetworkSecurityGroupRule> networkRules {
+        public System.Collections.Generic.List<CalviTec.NetworkSecurityGroupRule> networkRules {
             get {
                 return this.networkRulesField;
             }
@@ -238,7 +238,7 @@ namespace IdaDataContract {
                 case 5:
                     if (fieldId == 2108265) {
                         if (networkRules == null) {
-                            fieldValue = new System.Collections.Generic.List<NetworkSecurityGroupRule>();
+                            fieldValue = new System.Collections.Generic.List<CalviTec.NetworkSecurityGroupRule>();
                             return false;
                         }
                         fieldValue = networkRules;
@@ -304,7 +304,7 @@ namespace IdaDataContract {
                     break;
                 case 5:
                     if (fieldId == 2108265) {
-                        networkRules = (System.Collections.Generic.List<NetworkSecurityGroupRule>)fieldValue;
+                        networkRules = (System.Collections.Generic.List<CalviTec.NetworkSecurityGroupRule>)fieldValue;
                     }
                     break;
                 case 6:
@@ -347,7 +347,7 @@ namespace IdaDataContract {
                     break;
                 case 5:
                     if (fieldId == 2108265) {
-                        return new NetworkSecurityGroupRule();
+                        return new CalviTec.NetworkSecurityGroupRule();
                     }
                     break;
                 case 7:

@@ -188,7 +188,7 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 13922563:
-                            return new Fdef("embeddingModelDetail", PrimitiveType.Object,(uint)13922563,false,false);
+                            return new Fdef("embeddingModelDetail", PrimitiveType.Object,13922563,false,false);
                         default: 
                             return null;
                     }
@@ -197,7 +197,7 @@ namespace IdaDataContract {
                     switch(fieldId)
                     {
                         case 7577345:
-                            return new Fdef("inferenceModelDetail", PrimitiveType.Object,(uint)7577345,false,false);
+                            return new Fdef("inferenceModelDetail", PrimitiveType.Object,7577345,false,false);
                         default: 
                             return null;
                     }
@@ -208,8 +208,8 @@ namespace IdaDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefList = new List<Fdef>();
-            fieldDefList.Add(new Fdef("inferenceModelDetail", PrimitiveType.Object,(uint)7577345,false,false));
-            fieldDefList.Add(new Fdef("embeddingModelDetail", PrimitiveType.Object,(uint)13922563,false,false));
+            fieldDefList.Add(new Fdef("inferenceModelDetail", PrimitiveType.Object,7577345,false,false));
+            fieldDefList.Add(new Fdef("embeddingModelDetail", PrimitiveType.Object,13922563,false,false));
             return fieldDefList;
         }
 

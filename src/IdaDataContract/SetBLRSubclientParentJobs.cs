@@ -10,7 +10,6 @@ namespace IdaDataContract
     using System.Runtime.Serialization;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
-    using XmlManagedMsgReg = XmlManagedMsg.XmlManagedMswReg;
     
     
     /// <summary>
@@ -70,7 +69,7 @@ namespace IdaDataContract
         }
         public override Cdef getClassDef() 
         {
-          return new Cdef("SetBLRSubclientParentJobs","IdaDataContract",(uint)372979941);
+          return new Cdef("SetBLRSubclientParentJobs","IdaDataContract",372979941);
         }
         /// <summary>
         /// Last-digit dispatch: 12838420 % 10 = 0 and 605726 % 10 = 6.
@@ -174,7 +173,7 @@ namespace IdaDataContract
                         {
                           // The true argument marks this field as a list. BLRSubclientId is a
                           // scalar and passes false.
-                          return new Fdef("jobsList",PrimitiveType.Object,(uint)12838420,true,false);
+                          return new Fdef("jobsList",PrimitiveType.Object,12838420,true,false);
                         }
                         else
                         {
@@ -184,7 +183,7 @@ namespace IdaDataContract
               case 6:
                         if(fieldId == 605726)
                         {
-                          return new Fdef("BLRSubclientId",PrimitiveType.Int,(uint)605726,false,false);
+                          return new Fdef("BLRSubclientId",PrimitiveType.Int,605726,false,false);
                         }
                         else
                         {
@@ -197,8 +196,8 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
              List<Fdef> vec = new List<Fdef>();
-                     vec.Add(new Fdef("BLRSubclientId",PrimitiveType.Int,(uint)605726,false,false));
-                     vec.Add(new Fdef("jobsList",PrimitiveType.Object,(uint)12838420,true,false));
+                     vec.Add(new Fdef("BLRSubclientId",PrimitiveType.Int,605726,false,false));
+                     vec.Add(new Fdef("jobsList",PrimitiveType.Object,12838420,true,false));
                      return vec;
         }
         

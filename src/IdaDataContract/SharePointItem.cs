@@ -450,7 +450,7 @@ namespace IdaDataContract {
     	/// these in step with the class and namespace names if either is renamed.
     	/// </summary>
     	public override XmlManagedMsg.Cdef getClassDef() {
-    		return new XmlManagedMsg.Cdef("SharePointItem", "IdaDataContract", 384959428U);
+    		return new XmlManagedMsg.Cdef("SharePointItem", "IdaDataContract", 384959428);
     	}
     
         /// <summary>
@@ -725,69 +725,69 @@ namespace IdaDataContract {
             switch(fieldId%10) {
             case 0: // fullPath (5512020), localClient (11879190)
                 if (fieldId == 5512020) {
-                    return new XmlManagedMsg.Fdef("fullPath", XmlManagedMsg.PrimitiveType.STRING, 5512020U, false, false);
+                    return new XmlManagedMsg.Fdef("fullPath", XmlManagedMsg.PrimitiveType.STRING, 5512020, false, false);
                 }
                 if (fieldId == 11879190) {
-                    return new XmlManagedMsg.Fdef("localClient", XmlManagedMsg.PrimitiveType.OBJECT, 11879190U, false, false);
+                    return new XmlManagedMsg.Fdef("localClient", XmlManagedMsg.PrimitiveType.OBJECT, 11879190, false, false);
                 }
                 break;
             case 2: // Reserved_1 (12142842), webAppPath (3833842), objectId (6609082)
                 if (fieldId == 12142842) {
-                    return new XmlManagedMsg.Fdef("Reserved_1", XmlManagedMsg.PrimitiveType.STRING, 12142842U, false, false);
+                    return new XmlManagedMsg.Fdef("Reserved_1", XmlManagedMsg.PrimitiveType.STRING, 12142842, false, false);
                 }
                 if (fieldId == 3833842) {
-                    return new XmlManagedMsg.Fdef("webAppPath", XmlManagedMsg.PrimitiveType.STRING, 3833842U, false, false);
+                    return new XmlManagedMsg.Fdef("webAppPath", XmlManagedMsg.PrimitiveType.STRING, 3833842, false, false);
                 }
                 if (fieldId == 6609082) {
-                    return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.STRING, 6609082U, false, false);
+                    return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.STRING, 6609082, false, false);
                 }
                 break;
             case 3: // Reserved_2 (12142843), sqlClient (12290873), stagedLocation (3349243), webPath (15325593)
                 if (fieldId == 12142843) {
-                    return new XmlManagedMsg.Fdef("Reserved_2", XmlManagedMsg.PrimitiveType.STRING, 12142843U, false, false);
+                    return new XmlManagedMsg.Fdef("Reserved_2", XmlManagedMsg.PrimitiveType.STRING, 12142843, false, false);
                 }
                 if (fieldId == 12290873) {
-                    return new XmlManagedMsg.Fdef("sqlClient", XmlManagedMsg.PrimitiveType.OBJECT, 12290873U, false, false);
+                    return new XmlManagedMsg.Fdef("sqlClient", XmlManagedMsg.PrimitiveType.OBJECT, 12290873, false, false);
                 }
                 if (fieldId == 3349243) {
-                    return new XmlManagedMsg.Fdef("stagedLocation", XmlManagedMsg.PrimitiveType.STRING, 3349243U, false, false);
+                    return new XmlManagedMsg.Fdef("stagedLocation", XmlManagedMsg.PrimitiveType.STRING, 3349243, false, false);
                 }
                 if (fieldId == 15325593) {
-                    return new XmlManagedMsg.Fdef("webPath", XmlManagedMsg.PrimitiveType.STRING, 15325593U, false, false);
+                    return new XmlManagedMsg.Fdef("webPath", XmlManagedMsg.PrimitiveType.STRING, 15325593, false, false);
                 }
                 break;
             case 4: // contentDatabase (2040084)
                 if (fieldId == 2040084) {
-                    return new XmlManagedMsg.Fdef("contentDatabase", XmlManagedMsg.PrimitiveType.STRING, 2040084U, false, false);
+                    return new XmlManagedMsg.Fdef("contentDatabase", XmlManagedMsg.PrimitiveType.STRING, 2040084, false, false);
                 }
                 break;
             case 6: // siteCollectionPath (11266826), databaseInstance (14311216), contentPath (13379646)
                 if (fieldId == 11266826) {
-                    return new XmlManagedMsg.Fdef("siteCollectionPath", XmlManagedMsg.PrimitiveType.STRING, 11266826U, false, false);
+                    return new XmlManagedMsg.Fdef("siteCollectionPath", XmlManagedMsg.PrimitiveType.STRING, 11266826, false, false);
                 }
                 if (fieldId == 14311216) {
-                    return new XmlManagedMsg.Fdef("databaseInstance", XmlManagedMsg.PrimitiveType.STRING, 14311216U, false, false);
+                    return new XmlManagedMsg.Fdef("databaseInstance", XmlManagedMsg.PrimitiveType.STRING, 14311216, false, false);
                 }
                 if (fieldId == 13379646) {
-                    return new XmlManagedMsg.Fdef("contentPath", XmlManagedMsg.PrimitiveType.STRING, 13379646U, false, false);
+                    return new XmlManagedMsg.Fdef("contentPath", XmlManagedMsg.PrimitiveType.STRING, 13379646, false, false);
                 }
                 break;
             case 7: // relativePath (13077777)
                 if (fieldId == 13077777) {
-                    return new XmlManagedMsg.Fdef("relativePath", XmlManagedMsg.PrimitiveType.STRING, 13077777U, false, false);
+                    return new XmlManagedMsg.Fdef("relativePath", XmlManagedMsg.PrimitiveType.STRING, 13077777, false, false);
                 }
                 break;
             case 8: // siteId (3879618)
                 if (fieldId == 3879618) {
-                    return new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.STRING, 3879618U, false, false);
+                    return new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.STRING, 3879618, false, false);
                 }
                 break;
             case 9: // objectType (9891609), objectDescription (10640189)
                 if (fieldId == 9891609) {
-                    return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609U, false, false);
+                    return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609, false, false);
                 }
                 if (fieldId == 10640189) {
-                    return new XmlManagedMsg.Fdef("objectDescription", XmlManagedMsg.PrimitiveType.STRING, 10640189U, false, false);
+                    return new XmlManagedMsg.Fdef("objectDescription", XmlManagedMsg.PrimitiveType.STRING, 10640189, false, false);
                 }
                 break;
             default:
@@ -802,23 +802,23 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> c = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                c.Add(new XmlManagedMsg.Fdef("fullPath", XmlManagedMsg.PrimitiveType.STRING, 5512020U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("siteCollectionPath", XmlManagedMsg.PrimitiveType.STRING, 11266826U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("Reserved_2", XmlManagedMsg.PrimitiveType.STRING, 12142843U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("Reserved_1", XmlManagedMsg.PrimitiveType.STRING, 12142842U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("webAppPath", XmlManagedMsg.PrimitiveType.STRING, 3833842U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("stagedLocation", XmlManagedMsg.PrimitiveType.STRING, 3349243U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("databaseInstance", XmlManagedMsg.PrimitiveType.STRING, 14311216U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("contentDatabase", XmlManagedMsg.PrimitiveType.STRING, 2040084U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("webPath", XmlManagedMsg.PrimitiveType.STRING, 15325593U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("contentPath", XmlManagedMsg.PrimitiveType.STRING, 13379646U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("relativePath", XmlManagedMsg.PrimitiveType.STRING, 13077777U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.STRING, 3879618U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.STRING, 6609082U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("objectDescription", XmlManagedMsg.PrimitiveType.STRING, 10640189U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("sqlClient", XmlManagedMsg.PrimitiveType.OBJECT, 12290873U, false, false));
-                c.Add(new XmlManagedMsg.Fdef("localClient", XmlManagedMsg.PrimitiveType.OBJECT, 11879190U, false, false));
+                c.Add(new XmlManagedMsg.Fdef("fullPath", XmlManagedMsg.PrimitiveType.STRING, 5512020, false, false));
+                c.Add(new XmlManagedMsg.Fdef("siteCollectionPath", XmlManagedMsg.PrimitiveType.STRING, 11266826, false, false));
+                c.Add(new XmlManagedMsg.Fdef("Reserved_2", XmlManagedMsg.PrimitiveType.STRING, 12142843, false, false));
+                c.Add(new XmlManagedMsg.Fdef("Reserved_1", XmlManagedMsg.PrimitiveType.STRING, 12142842, false, false));
+                c.Add(new XmlManagedMsg.Fdef("webAppPath", XmlManagedMsg.PrimitiveType.STRING, 3833842, false, false));
+                c.Add(new XmlManagedMsg.Fdef("stagedLocation", XmlManagedMsg.PrimitiveType.STRING, 3349243, false, false));
+                c.Add(new XmlManagedMsg.Fdef("databaseInstance", XmlManagedMsg.PrimitiveType.STRING, 14311216, false, false));
+                c.Add(new XmlManagedMsg.Fdef("contentDatabase", XmlManagedMsg.PrimitiveType.STRING, 2040084, false, false));
+                c.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609, false, false));
+                c.Add(new XmlManagedMsg.Fdef("webPath", XmlManagedMsg.PrimitiveType.STRING, 15325593, false, false));
+                c.Add(new XmlManagedMsg.Fdef("contentPath", XmlManagedMsg.PrimitiveType.STRING, 13379646, false, false));
+                c.Add(new XmlManagedMsg.Fdef("relativePath", XmlManagedMsg.PrimitiveType.STRING, 13077777, false, false));
+                c.Add(new XmlManagedMsg.Fdef("siteId", XmlManagedMsg.PrimitiveType.STRING, 3879618, false, false));
+                c.Add(new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.STRING, 6609082, false, false));
+                c.Add(new XmlManagedMsg.Fdef("objectDescription", XmlManagedMsg.PrimitiveType.STRING, 10640189, false, false));
+                c.Add(new XmlManagedMsg.Fdef("sqlClient", XmlManagedMsg.PrimitiveType.OBJECT, 12290873, false, false));
+                c.Add(new XmlManagedMsg.Fdef("localClient", XmlManagedMsg.PrimitiveType.OBJECT, 11879190, false, false));
             return c;
         }
     	/// <summary>

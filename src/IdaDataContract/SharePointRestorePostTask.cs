@@ -251,19 +251,19 @@ namespace IdaDataContract
                 case 4:
                     if ((fieldId == 6387344))
                     {
-                        return new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Enum, 6387344U, false, true);
+                        return new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Enum, 6387344, false, true);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11998273))
                     {
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Message, 11998273U, false, false);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Message, 11998273, false, false);
                     }
                     return null;
                 case 0:
                     if ((fieldId == 8319360))
                     {
-                        return new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Integer, 8319360U, false, false);
+                        return new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Integer, 8319360, false, false);
                     }
                     return null;
             }
@@ -277,9 +277,9 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Enum, 6387344U, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Integer, 8319360U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Message, 11998273U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Enum, 6387344, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Integer, 8319360, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.Message, 11998273, false, false));
             return fieldList;
         }
 

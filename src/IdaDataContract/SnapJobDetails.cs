@@ -13,7 +13,7 @@ namespace IdaDataContract {
     [Serializable()]
     [XmlRoot("Ida_SnapJobDetails", Namespace = "", IsNullable = false)]
     [DataContract]
-        public class SnapJobDetails : XmlManagedMsg.CSMessageBase {
+        public class SnapJobDetails : CSMessageBase {
         [XmlAttribute]
         [DataMember]
         public long jobId {

@@ -436,7 +436,7 @@ namespace IdaDataContract
             {
               if(fieldId == 10258921)
               {
-                return new Fdef("createTime", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 10258921u, false, false);
+                return new Fdef("createTime", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 10258921, false, false);
              }
              return null;
             }
@@ -445,11 +445,11 @@ namespace IdaDataContract
             {
               if(fieldId == 8558855)
               {
-                return new Fdef("parentMoRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 8558855u, false, false);
+                return new Fdef("parentMoRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 8558855, false, false);
              }
              else if(fieldId == 5351055)
              {
-                return new Fdef("snapShotName", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 5351055u, false, false);
+                return new Fdef("snapShotName", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 5351055, false, false);
              }
              return null;
             }
@@ -458,7 +458,7 @@ namespace IdaDataContract
             {
               if(fieldId == 10275516)
               {
-                return new Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 10275516u, false, false);
+                return new Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 10275516, false, false);
              }
              return null;
             }
@@ -467,7 +467,7 @@ namespace IdaDataContract
             {
               if(fieldId == 5057173)
               {
-                return new Fdef("snapShotDesc", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 5057173u, false, false);
+                return new Fdef("snapShotDesc", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 5057173, false, false);
              }
              return null;
             }
@@ -476,11 +476,11 @@ namespace IdaDataContract
             {
               if(fieldId == 3389329)
               {
-                return new Fdef("moRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 3389329u, false, false);
+                return new Fdef("moRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 3389329, false, false);
              }
              else if(fieldId == 16415509)
              {
-                return new Fdef("sourceVolume", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 16415509u, false, false);
+                return new Fdef("sourceVolume", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 16415509, false, false);
              }
              return null;
             }
@@ -496,13 +496,13 @@ namespace IdaDataContract
      public override List<Fdef> getAllFields()
      {
         List<Fdef> fieldDefs =  new List<Fdef>();
-        fieldDefs.Add(new Fdef("snapShotDesc", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 5057173u, false, false));
-        fieldDefs.Add(new Fdef("snapShotName", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 5351055u, false, false));
-        fieldDefs.Add(new Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 10275516u, false, false));
-        fieldDefs.Add(new Fdef("moRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 3389329u, false, false));
-        fieldDefs.Add(new Fdef("createTime", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 10258921u, false, false));
-        fieldDefs.Add(new Fdef("parentMoRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 8558855u, false, false));
-        fieldDefs.Add(new Fdef("sourceVolume", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 16415509u, false, false));
+        fieldDefs.Add(new Fdef("snapShotDesc", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 5057173, false, false));
+        fieldDefs.Add(new Fdef("snapShotName", XmlManagedMsg.PrimitiveType.WSTRING_TYPE, 5351055, false, false));
+        fieldDefs.Add(new Fdef("virtualMachine", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 10275516, false, false));
+        fieldDefs.Add(new Fdef("moRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 3389329, false, false));
+        fieldDefs.Add(new Fdef("createTime", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 10258921, false, false));
+        fieldDefs.Add(new Fdef("parentMoRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 8558855, false, false));
+        fieldDefs.Add(new Fdef("sourceVolume", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 16415509, false, false));
         return fieldDefs;
    }
 

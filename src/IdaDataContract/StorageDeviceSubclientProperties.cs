@@ -335,13 +335,13 @@ namespace IdaDataContract {
               if ((fieldId == 11603251)) {
                  // The wire type is UINT32 but the property is a signed int. setFieldValue casts
                  // with (int), so the boxed value passed in must be an int.
-                 return new XmlManagedMsg.Fdef("noDataThreshold"+"Streams", XmlManagedMsg.PrimitiveType.UINT32, 11603251, false, false);
+                 return new XmlManagedMsg.Fdef("noDataThreshold"+"Streams", XmlManagedMsg.PrimitiveType.Int, 11603251, false, false);
               }
 
               break;
            case (3):
               if ((fieldId == 10344273)) {
-                 return new XmlManagedMsg.Fdef("noOfData"+"Streams", XmlManagedMsg.PrimitiveType.UINT32, 10344273, false, false);
+                 return new XmlManagedMsg.Fdef("noOfData"+"Streams", XmlManagedMsg.PrimitiveType.Int, 10344273, false, false);
               }
 
               break;
@@ -351,13 +351,13 @@ namespace IdaDataContract {
               }
 
               if ((fieldId == 2994855)) {
-                 return new XmlManagedMsg.Fdef("noOfLog"+"Streams", XmlManagedMsg.PrimitiveType.UINT32, 2994855, false, false);
+                 return new XmlManagedMsg.Fdef("noOfLog"+"Streams", XmlManagedMsg.PrimitiveType.Int, 2994855, false, false);
               }
 
               break;
            case (6):
               if ((fieldId == 10691976)) {
-                 return new XmlManagedMsg.Fdef("storagePolicy"+"Id", XmlManagedMsg.PrimitiveType.UINT32, 10691976, false, false);
+                 return new XmlManagedMsg.Fdef("storagePolicy"+"Id", XmlManagedMsg.PrimitiveType.Int, 10691976, false, false);
               }
 
               break;
@@ -380,11 +380,11 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
            System.Collections.Generic.List<XmlManagedMsg.Fdef> rtlist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-           rtlist.Add(new XmlManagedMsg.Fdef("noDataThreshold"+"Streams", XmlManagedMsg.PrimitiveType.UINT32, 11603251, false, false));
+           rtlist.Add(new XmlManagedMsg.Fdef("noDataThreshold"+"Streams", XmlManagedMsg.PrimitiveType.Int, 11603251, false, false));
            rtlist.Add(new XmlManagedMsg.Fdef("data"+"Threshold", XmlManagedMsg.PrimitiveType.BOOL, 4658145, false, false));
-           rtlist.Add(new XmlManagedMsg.Fdef("noOfLog"+"Streams", XmlManagedMsg.PrimitiveType.UINT32, 2994855, false, false));
-           rtlist.Add(new XmlManagedMsg.Fdef("storagePolicy"+"Id", XmlManagedMsg.PrimitiveType.UINT32, 10691976, false, false));
-           rtlist.Add(new XmlManagedMsg.Fdef("noOfData"+"Streams", XmlManagedMsg.PrimitiveType.UINT32, 10344273, false, false));
+           rtlist.Add(new XmlManagedMsg.Fdef("noOfLog"+"Streams", XmlManagedMsg.PrimitiveType.Int, 2994855, false, false));
+           rtlist.Add(new XmlManagedMsg.Fdef("storagePolicy"+"Id", XmlManagedMsg.PrimitiveType.Int, 10691976, false, false));
+           rtlist.Add(new XmlManagedMsg.Fdef("noOfData"+"Streams", XmlManagedMsg.PrimitiveType.Int, 10344273, false, false));
            rtlist.Add(new XmlManagedMsg.Fdef("saClient"+"Streams", XmlManagedMsg.PrimitiveType.STRUCT, 1755898, true, false));
            return rtlist;
         }

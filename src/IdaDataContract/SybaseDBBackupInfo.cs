@@ -798,79 +798,79 @@ namespace IdaDataContract
                     {
                         // The id is cast to uint for Fdef; every id here is positive and fits, so
                         // the cast keeps its value.
-                        return new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.enumm_int, (uint)9669910, false, false);
+                        return new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.enumm_int, 9669910, false, false);
                     }
                     if (fieldId == 13979520)
                     {
-                        return new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.enumm_int, (uint)13979520, false, false);
+                        return new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.enumm_int, 13979520, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 3075641)
                     {
-                        return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.enumm_uint, (uint)3075641, false, false);
+                        return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.enumm_uint, 3075641, false, false);
                     }
                     if (fieldId == 5714861)
                     {
-                        return new XmlManagedMsg.Fdef("archFileId", XmlManagedMsg.PrimitiveType.enumm_int, (uint)5714861, false, false);
+                        return new XmlManagedMsg.Fdef("archFileId", XmlManagedMsg.PrimitiveType.enumm_int, 5714861, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 633272)
                     {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.enumm_long, (uint)633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.enumm_long, 633272, false, false);
                     }
                     if (fieldId == 7099902)
                     {
-                        return new XmlManagedMsg.Fdef("archFileCTime", XmlManagedMsg.PrimitiveType.enumm_int, (uint)7099902, false, false);
+                        return new XmlManagedMsg.Fdef("archFileCTime", XmlManagedMsg.PrimitiveType.enumm_int, 7099902, false, false);
                     }
                     if (fieldId == 4209912)
                     {
-                        return new XmlManagedMsg.Fdef("reqType", XmlManagedMsg.PrimitiveType.enumm_class, (uint)4209912, false, true);
+                        return new XmlManagedMsg.Fdef("reqType", XmlManagedMsg.PrimitiveType.enumm_class, 4209912, false, true);
                     }
                     break;
                 case 3:
                     if (fieldId == 15426173)
                     {
-                        return new XmlManagedMsg.Fdef("bkpLevel", XmlManagedMsg.PrimitiveType.enumm_uint, (uint)15426173, false, false);
+                        return new XmlManagedMsg.Fdef("bkpLevel", XmlManagedMsg.PrimitiveType.enumm_uint, 15426173, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 9142044)
                     {
-                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.enumm_uint, (uint)9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.enumm_uint, 9142044, false, false);
                     }
                     if (fieldId == 10176004)
                     {
-                        return new XmlManagedMsg.Fdef("maxStream", XmlManagedMsg.PrimitiveType.enumm_int, (uint)10176004, false, false);
+                        return new XmlManagedMsg.Fdef("maxStream", XmlManagedMsg.PrimitiveType.enumm_int, 10176004, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3630227)
                     {
-                        return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.enumm_long, (uint)3630227, false, false);
+                        return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.enumm_long, 3630227, false, false);
                     }
                     if (fieldId == 3050537)
                     {
-                        return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.enumm_string, (uint)3050537, false, false);
+                        return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.enumm_string, 3050537, false, false);
                     }
                     if (fieldId == 1107017)
                     {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.enumm_uint, (uint)1107017, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.enumm_uint, 1107017, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 210628)
                     {
-                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.enumm_int, (uint)210628, false, false);
+                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.enumm_int, 210628, false, false);
                     }
                     if (fieldId == 5004388)
                     {
-                        return new XmlManagedMsg.Fdef("backupDone", XmlManagedMsg.PrimitiveType.enumm_bool, (uint)5004388, false, false);
+                        return new XmlManagedMsg.Fdef("backupDone", XmlManagedMsg.PrimitiveType.enumm_bool, 5004388, false, false);
                     }
                     if (fieldId == 12831888)
                     {
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.enumm_uint64, (uint)12831888, false, false);
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.enumm_uint64, 12831888, false, false);
                     }
                     break;
 
@@ -892,39 +892,39 @@ namespace IdaDataContract
 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            listFields.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.enumm_long, (uint)3630227, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.enumm_long, 3630227, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.enumm_int, (uint)9669910, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.enumm_int, 9669910, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.enumm_string, (uint)3050537, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.enumm_string, 3050537, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.enumm_int, (uint)210628, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.enumm_int, 210628, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("backupDone", XmlManagedMsg.PrimitiveType.enumm_bool, (uint)5004388, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("backupDone", XmlManagedMsg.PrimitiveType.enumm_bool, 5004388, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.enumm_long, (uint)633272, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.enumm_long, 633272, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("archFileCTime", XmlManagedMsg.PrimitiveType.enumm_int, (uint)7099902, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("archFileCTime", XmlManagedMsg.PrimitiveType.enumm_int, 7099902, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.enumm_uint64, (uint)12831888, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.enumm_uint64, 12831888, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.enumm_int, (uint)13979520, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.enumm_int, 13979520, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("bkpLevel", XmlManagedMsg.PrimitiveType.enumm_uint, (uint)15426173, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("bkpLevel", XmlManagedMsg.PrimitiveType.enumm_uint, 15426173, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.enumm_uint, (uint)9142044, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.enumm_uint, 9142044, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.enumm_uint, (uint)3075641, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.enumm_uint, 3075641, false, false));
 
             // The only entry typed enumm_class with the last flag true, matching getFieldDef for
             // the same id.
-            listFields.Add(new XmlManagedMsg.Fdef("reqType", XmlManagedMsg.PrimitiveType.enumm_class, (uint)4209912, false, true));
+            listFields.Add(new XmlManagedMsg.Fdef("reqType", XmlManagedMsg.PrimitiveType.enumm_class, 4209912, false, true));
 
-            listFields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.enumm_uint, (uint)1107017, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.enumm_uint, 1107017, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("archFileId", XmlManagedMsg.PrimitiveType.enumm_int, (uint)5714861, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("archFileId", XmlManagedMsg.PrimitiveType.enumm_int, 5714861, false, false));
 
-            listFields.Add(new XmlManagedMsg.Fdef("maxStream", XmlManagedMsg.PrimitiveType.enumm_int, (uint)10176004, false, false));
+            listFields.Add(new XmlManagedMsg.Fdef("maxStream", XmlManagedMsg.PrimitiveType.enumm_int, 10176004, false, false));
 
 
             return listFields;

@@ -20,7 +20,7 @@ namespace IdaDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Ida_SybaseStream", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class SybaseStream : XmlManagedMsg.CSMessageBase {
+    public class SybaseStream : CSMessageBase {
         /// <summary>
         /// Backing fields stay at their default of zero until assigned. The matching Specified
         /// flag, not the value, tells whether a zero was actually set.
@@ -361,7 +361,7 @@ namespace IdaDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Ida_SybaseBackupInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class SybaseBackupInfo : XmlManagedMsg.CSMessageBase {
+    public class SybaseBackupInfo : CSMessageBase {
         private ulong jobIdField;
         private int instanceIdField;
         private uint clientIdField;

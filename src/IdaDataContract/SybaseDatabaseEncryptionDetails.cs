@@ -198,14 +198,14 @@ namespace IdaDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case 0: if (fieldId == 6440330) { return new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false); }; break;
-                case 1: if (fieldId == 3075641) { return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.U64, (uint)fieldId, false, false); }; break;
+                case 0: if (fieldId == 6440330) { return new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false); }; break;
+                case 1: if (fieldId == 3075641) { return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.U64, fieldId, false, false); }; break;
                 case 6:
-                    if (fieldId == 8957516) { return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.U64, (uint)fieldId, false, false); };
-                    if (fieldId == 1280986) { return new XmlManagedMsg.Fdef("keyId", XmlManagedMsg.PrimitiveType.U64, (uint)fieldId, false, false); };
-                    if (fieldId == 6197186) { return new XmlManagedMsg.Fdef("keyChecksum", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false); };
+                    if (fieldId == 8957516) { return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.U64, fieldId, false, false); };
+                    if (fieldId == 1280986) { return new XmlManagedMsg.Fdef("keyId", XmlManagedMsg.PrimitiveType.U64, fieldId, false, false); };
+                    if (fieldId == 6197186) { return new XmlManagedMsg.Fdef("keyChecksum", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false); };
                     break;
-                case 7: if (fieldId == 3050537) { return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false); }; break;
+                case 7: if (fieldId == 3050537) { return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false); }; break;
                 default:
                     return null;
             }
@@ -217,7 +217,7 @@ namespace IdaDataContract
         /// getFieldDef and getNameToFieldId.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); l.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.U64, 8957516u, false, false)); l.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.U64, 3075641u, false, false)); l.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 3050537u, false, false)); l.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.STRING, 6440330u, false, false)); l.Add(new XmlManagedMsg.Fdef("keyId", XmlManagedMsg.PrimitiveType.U64, 1280986u, false, false)); l.Add(new XmlManagedMsg.Fdef("keyChecksum", XmlManagedMsg.PrimitiveType.STRING, 6197186u, false, false)); 
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); l.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.U64, 8957516, false, false)); l.Add(new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.U64, 3075641, false, false)); l.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 3050537, false, false)); l.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.STRING, 6440330, false, false)); l.Add(new XmlManagedMsg.Fdef("keyId", XmlManagedMsg.PrimitiveType.U64, 1280986, false, false)); l.Add(new XmlManagedMsg.Fdef("keyChecksum", XmlManagedMsg.PrimitiveType.STRING, 6197186, false, false)); 
 
             return l; 
         }

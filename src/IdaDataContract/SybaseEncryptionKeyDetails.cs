@@ -109,9 +109,9 @@ namespace IdaDataContract
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case 8: if (fieldId == 875768) { return new XmlManagedMsg.Fdef("hmacKey", XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false); }; break;
+                case 8: if (fieldId == 875768) { return new XmlManagedMsg.Fdef("hmacKey", XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false); }; break;
                 // The true argument marks this field as repeated, unlike hmacKey.
-                case 9: if (fieldId == 11080059) { return new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.MESSAGE, (uint)fieldId, true, false); }; break;
+                case 9: if (fieldId == 11080059) { return new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.MESSAGE, fieldId, true, false); }; break;
                 default:
                     return null;
             }
@@ -119,7 +119,7 @@ namespace IdaDataContract
         } 
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); l.Add(new XmlManagedMsg.Fdef("hmacKey", XmlManagedMsg.PrimitiveType.STRING, 875768u, false, false)); l.Add(new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.MESSAGE, 11080059u, true, false)); 
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); l.Add(new XmlManagedMsg.Fdef("hmacKey", XmlManagedMsg.PrimitiveType.STRING, 875768, false, false)); l.Add(new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.MESSAGE, 11080059, true, false)); 
 
             return l; 
         }

@@ -1028,114 +1028,114 @@ namespace IdaDataContract
                        // String fields use eStringComma and numeric fields use eInt. Each id
                        // passed here must be the same value that getNameToFieldId returns for that
                        // name.
-                       return new XmlManagedMsg.Fdef("serverName",XmlManagedMsg.PrimitiveType.eStringComma , (uint)2606190, false, false);
+                       return new XmlManagedMsg.Fdef("serverName",XmlManagedMsg.PrimitiveType.eStringComma , 2606190, false, false);
                     }
                     else if (fieldId == 3790640)
                     {
-                       return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.eInt , (uint)3790640, false, false);
+                       return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.eInt , 3790640, false, false);
                     }
                     break;
                 case 1:
                      if (fieldId == 12359481)
                     {
-                       return new XmlManagedMsg.Fdef("saUser",XmlManagedMsg.PrimitiveType.eStringComma , (uint)12359481, false, false);
+                       return new XmlManagedMsg.Fdef("saUser",XmlManagedMsg.PrimitiveType.eStringComma , 12359481, false, false);
                     }
                     else if (fieldId == 11679011)
                     {
-                       return new XmlManagedMsg.Fdef("configFilePath",XmlManagedMsg.PrimitiveType.eStringComma , (uint)11679011, false, false);
+                       return new XmlManagedMsg.Fdef("configFilePath",XmlManagedMsg.PrimitiveType.eStringComma , 11679011, false, false);
                     }
                     else if (fieldId == 15780101)
                     {
-                       return new XmlManagedMsg.Fdef("serverNetName",XmlManagedMsg.PrimitiveType.eStringComma , (uint)15780101, false, false);
+                       return new XmlManagedMsg.Fdef("serverNetName",XmlManagedMsg.PrimitiveType.eStringComma , 15780101, false, false);
                     }
                     break;
                 case 2:
                      if (fieldId == 2408452)
                     {
-                       return new XmlManagedMsg.Fdef("ntPasswd",XmlManagedMsg.PrimitiveType.eStringComma , (uint)2408452, false, false);
+                       return new XmlManagedMsg.Fdef("ntPasswd",XmlManagedMsg.PrimitiveType.eStringComma , 2408452, false, false);
                     }
                     else if (fieldId == 6044852)
                     {
-                       return new XmlManagedMsg.Fdef("maxPageSize",XmlManagedMsg.PrimitiveType.eInt , (uint)6044852, false, false);
+                       return new XmlManagedMsg.Fdef("maxPageSize",XmlManagedMsg.PrimitiveType.eInt , 6044852, false, false);
                     }
                     break;
                 case 3:
                      if (fieldId == 1308183)
                     {
-                       return new XmlManagedMsg.Fdef("sybASE",XmlManagedMsg.PrimitiveType.eStringComma , (uint)1308183, false, false);
+                       return new XmlManagedMsg.Fdef("sybASE",XmlManagedMsg.PrimitiveType.eStringComma , 1308183, false, false);
                     }
                     break;
                 case 4:
                      if (fieldId == 846124)
                     {
-                       return new XmlManagedMsg.Fdef("charSet",XmlManagedMsg.PrimitiveType.eStringComma , (uint)846124, false, false);
+                       return new XmlManagedMsg.Fdef("charSet",XmlManagedMsg.PrimitiveType.eStringComma , 846124, false, false);
                     }
                     else if (fieldId == 7937624)
                     {
                        // This is the only field described as eClass with the first flag true,
                        // which marks it as the list of SybDatabase elements. Every other field is
                        // a scalar with that flag false.
-                       return new XmlManagedMsg.Fdef("databases",XmlManagedMsg.PrimitiveType.eClass , (uint)7937624, true, false);
+                       return new XmlManagedMsg.Fdef("databases",XmlManagedMsg.PrimitiveType.eClass , 7937624, true, false);
                     }
                     else if (fieldId == 12003964)
                     {
-                       return new XmlManagedMsg.Fdef("sybVersion",XmlManagedMsg.PrimitiveType.eInt , (uint)12003964, false, false);
+                       return new XmlManagedMsg.Fdef("sybVersion",XmlManagedMsg.PrimitiveType.eInt , 12003964, false, false);
                     }
                     else if (fieldId == 2914904)
                     {
-                       return new XmlManagedMsg.Fdef("masterKeyPassword",XmlManagedMsg.PrimitiveType.eStringComma , (uint)2914904, false, false);
+                       return new XmlManagedMsg.Fdef("masterKeyPassword",XmlManagedMsg.PrimitiveType.eStringComma , 2914904, false, false);
                     }
                     else if (fieldId == 6779984)
                     {
-                       return new XmlManagedMsg.Fdef("sortOrder",XmlManagedMsg.PrimitiveType.eStringComma , (uint)6779984, false, false);
+                       return new XmlManagedMsg.Fdef("sortOrder",XmlManagedMsg.PrimitiveType.eStringComma , 6779984, false, false);
                     }
                     else if (fieldId == 7617164)
                     {
-                       return new XmlManagedMsg.Fdef("saPasswd",XmlManagedMsg.PrimitiveType.eStringComma , (uint)7617164, false, false);
+                       return new XmlManagedMsg.Fdef("saPasswd",XmlManagedMsg.PrimitiveType.eStringComma , 7617164, false, false);
                     }
                     else if (fieldId == 4756244)
                     {
-                       return new XmlManagedMsg.Fdef("subclientGUID",XmlManagedMsg.PrimitiveType.eStringComma , (uint)4756244, false, false);
+                       return new XmlManagedMsg.Fdef("subclientGUID",XmlManagedMsg.PrimitiveType.eStringComma , 4756244, false, false);
                     }
                     break;
                 case 5:
                      if (fieldId == 15733565)
                     {
-                       return new XmlManagedMsg.Fdef("sharedMemDir",XmlManagedMsg.PrimitiveType.eStringComma , (uint)15733565, false, false);
+                       return new XmlManagedMsg.Fdef("sharedMemDir",XmlManagedMsg.PrimitiveType.eStringComma , 15733565, false, false);
                     }
                     else if (fieldId == 1321155)
                     {
-                       return new XmlManagedMsg.Fdef("sybOCS",XmlManagedMsg.PrimitiveType.eStringComma , (uint)1321155, false, false);
+                       return new XmlManagedMsg.Fdef("sybOCS",XmlManagedMsg.PrimitiveType.eStringComma , 1321155, false, false);
                     }
                     break;
                 case 6:
                      if (fieldId == 7135786)
                     {
-                       return new XmlManagedMsg.Fdef("ntDomain",XmlManagedMsg.PrimitiveType.eStringComma , (uint)7135786, false, false);
+                       return new XmlManagedMsg.Fdef("ntDomain",XmlManagedMsg.PrimitiveType.eStringComma , 7135786, false, false);
                     }
                     break;
                 case 7:
                      if (fieldId == 9706367)
                     {
-                       return new XmlManagedMsg.Fdef("conEncryptionType",XmlManagedMsg.PrimitiveType.eInt , (uint)9706367, false, false);
+                       return new XmlManagedMsg.Fdef("conEncryptionType",XmlManagedMsg.PrimitiveType.eInt , 9706367, false, false);
                     }
                     else if (fieldId == 552547)
                     {
-                       return new XmlManagedMsg.Fdef("backupServerNetName",XmlManagedMsg.PrimitiveType.eStringComma , (uint)552547, false, false);
+                       return new XmlManagedMsg.Fdef("backupServerNetName",XmlManagedMsg.PrimitiveType.eStringComma , 552547, false, false);
                     }
                     else if (fieldId == 13055347)
                     {
-                       return new XmlManagedMsg.Fdef("unixUser",XmlManagedMsg.PrimitiveType.eStringComma , (uint)13055347, false, false);
+                       return new XmlManagedMsg.Fdef("unixUser",XmlManagedMsg.PrimitiveType.eStringComma , 13055347, false, false);
                     }
                     else if (fieldId == 7236027)
                     {
-                       return new XmlManagedMsg.Fdef("sybHome",XmlManagedMsg.PrimitiveType.eStringComma , (uint)7236027, false, false);
+                       return new XmlManagedMsg.Fdef("sybHome",XmlManagedMsg.PrimitiveType.eStringComma , 7236027, false, false);
                     }
                     break;
                 case 9:
                      if (fieldId == 16457709)
                     {
-                       return new XmlManagedMsg.Fdef("logBackupStreams",XmlManagedMsg.PrimitiveType.eInt , (uint)16457709, false, false);
+                       return new XmlManagedMsg.Fdef("logBackupStreams",XmlManagedMsg.PrimitiveType.eInt , 16457709, false, false);
                     }
                     break;
                 default:
@@ -1150,29 +1150,29 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add( new XmlManagedMsg.Fdef("charSet",XmlManagedMsg.PrimitiveType.eStringComma , (uint)846124, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("ntPasswd",XmlManagedMsg.PrimitiveType.eStringComma , (uint)2408452, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("sybASE",XmlManagedMsg.PrimitiveType.eStringComma , (uint)1308183, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("saUser",XmlManagedMsg.PrimitiveType.eStringComma , (uint)12359481, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("ntDomain",XmlManagedMsg.PrimitiveType.eStringComma , (uint)7135786, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("maxPageSize",XmlManagedMsg.PrimitiveType.eInt , (uint)6044852, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("serverName",XmlManagedMsg.PrimitiveType.eStringComma , (uint)2606190, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.eInt , (uint)3790640, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("sybVersion",XmlManagedMsg.PrimitiveType.eInt , (uint)12003964, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("conEncryptionType",XmlManagedMsg.PrimitiveType.eInt , (uint)9706367, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("backupServerNetName",XmlManagedMsg.PrimitiveType.eStringComma , (uint)552547, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("sharedMemDir",XmlManagedMsg.PrimitiveType.eStringComma , (uint)15733565, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("configFilePath",XmlManagedMsg.PrimitiveType.eStringComma , (uint)11679011, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("unixUser",XmlManagedMsg.PrimitiveType.eStringComma , (uint)13055347, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("masterKeyPassword",XmlManagedMsg.PrimitiveType.eStringComma , (uint)2914904, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("serverNetName",XmlManagedMsg.PrimitiveType.eStringComma , (uint)15780101, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("sybHome",XmlManagedMsg.PrimitiveType.eStringComma , (uint)7236027, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("logBackupStreams",XmlManagedMsg.PrimitiveType.eInt , (uint)16457709, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("sybOCS",XmlManagedMsg.PrimitiveType.eStringComma , (uint)1321155, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("sortOrder",XmlManagedMsg.PrimitiveType.eStringComma , (uint)6779984, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("saPasswd",XmlManagedMsg.PrimitiveType.eStringComma , (uint)7617164, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("subclientGUID",XmlManagedMsg.PrimitiveType.eStringComma , (uint)4756244, false, false));
-            fieldDefList.Add( new XmlManagedMsg.Fdef("databases",XmlManagedMsg.PrimitiveType.eClass , (uint)7937624, true, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("charSet",XmlManagedMsg.PrimitiveType.eStringComma , 846124, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("ntPasswd",XmlManagedMsg.PrimitiveType.eStringComma , 2408452, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("sybASE",XmlManagedMsg.PrimitiveType.eStringComma , 1308183, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("saUser",XmlManagedMsg.PrimitiveType.eStringComma , 12359481, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("ntDomain",XmlManagedMsg.PrimitiveType.eStringComma , 7135786, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("maxPageSize",XmlManagedMsg.PrimitiveType.eInt , 6044852, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("serverName",XmlManagedMsg.PrimitiveType.eStringComma , 2606190, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.eInt , 3790640, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("sybVersion",XmlManagedMsg.PrimitiveType.eInt , 12003964, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("conEncryptionType",XmlManagedMsg.PrimitiveType.eInt , 9706367, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("backupServerNetName",XmlManagedMsg.PrimitiveType.eStringComma , 552547, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("sharedMemDir",XmlManagedMsg.PrimitiveType.eStringComma , 15733565, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("configFilePath",XmlManagedMsg.PrimitiveType.eStringComma , 11679011, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("unixUser",XmlManagedMsg.PrimitiveType.eStringComma , 13055347, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("masterKeyPassword",XmlManagedMsg.PrimitiveType.eStringComma , 2914904, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("serverNetName",XmlManagedMsg.PrimitiveType.eStringComma , 15780101, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("sybHome",XmlManagedMsg.PrimitiveType.eStringComma , 7236027, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("logBackupStreams",XmlManagedMsg.PrimitiveType.eInt , 16457709, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("sybOCS",XmlManagedMsg.PrimitiveType.eStringComma , 1321155, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("sortOrder",XmlManagedMsg.PrimitiveType.eStringComma , 6779984, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("saPasswd",XmlManagedMsg.PrimitiveType.eStringComma , 7617164, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("subclientGUID",XmlManagedMsg.PrimitiveType.eStringComma , 4756244, false, false));
+            fieldDefList.Add( new XmlManagedMsg.Fdef("databases",XmlManagedMsg.PrimitiveType.eClass , 7937624, true, false));
             return fieldDefList;
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
-using CommonFunctions;
 using Microsoft.CSharp;
 using XmlManagedMsg;
 

@@ -134,9 +134,9 @@ namespace IdaDataContract
             switch (fieldId)
             {
                 case 15937921:
-                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, 15937921u, false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, 15937921, false, false);
                 case 15435142:
-                    return new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.Object, 15435142u, false, false);
+                    return new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.Object, 15435142, false, false);
                 default:
                     return null;
             }
@@ -145,8 +145,8 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, 15937921u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.Object, 15435142u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, 15937921, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.Object, 15435142, false, false));
             return fields;
         }
 

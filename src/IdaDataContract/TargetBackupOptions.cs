@@ -127,9 +127,9 @@ namespace IdaDataContract
             switch (fieldId)
             {
                 case 4600302:
-                    return new XmlManagedMsg.Fdef("subClientEntity", XmlManagedMsg.PrimitiveType.Object, 4600302u, false, false);
+                    return new XmlManagedMsg.Fdef("subClientEntity", XmlManagedMsg.PrimitiveType.Object, 4600302, false, false);
                 case 5970213:
-                    return new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.Boolean, 5970213u, false, false);
+                    return new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.Boolean, 5970213, false, false);
                 default:
                     return null;
             }
@@ -141,8 +141,8 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.Boolean, 5970213u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subClientEntity", XmlManagedMsg.PrimitiveType.Object, 4600302u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableBackup", XmlManagedMsg.PrimitiveType.Boolean, 5970213, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subClientEntity", XmlManagedMsg.PrimitiveType.Object, 4600302, false, false));
             return fields;
         }
 

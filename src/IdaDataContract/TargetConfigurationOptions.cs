@@ -285,18 +285,18 @@ namespace IdaDataContract
                     {
                         // Of the fields in this class, the fourth argument is true only for the
                         // List-typed field, and the fifth is true only for the enum field vendor.
-                        return new XmlManagedMsg.Fdef("featureFlag", PrimitiveType.Int32, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("featureFlag", PrimitiveType.Int32, fieldId, false, false);
                     }
                     else if (fieldId == 10519240)
                     {
-                        return new XmlManagedMsg.Fdef("featureOptions", PrimitiveType.ReferenceList, (uint)fieldId, true, false);
+                        return new XmlManagedMsg.Fdef("featureOptions", PrimitiveType.ReferenceList, fieldId, true, false);
                     }
                     break;
 
                 case 2:
                     if (fieldId == 2008392)
                     {
-                        return new XmlManagedMsg.Fdef("vendor", PrimitiveType.Enum, (uint)fieldId, false, true);
+                        return new XmlManagedMsg.Fdef("vendor", PrimitiveType.Enum, fieldId, false, true);
                     }
                     break;
 
@@ -305,11 +305,11 @@ namespace IdaDataContract
                     {
                         // A single nested object is described with PrimitiveType.ReferenceList,
                         // the same way the list fields are.
-                        return new XmlManagedMsg.Fdef("destinationOptions", PrimitiveType.ReferenceList, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("destinationOptions", PrimitiveType.ReferenceList, fieldId, false, false);
                     }
                     else if (fieldId == 14532758)
                     {
-                        return new XmlManagedMsg.Fdef("generalOptions", PrimitiveType.ReferenceList, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("generalOptions", PrimitiveType.ReferenceList, fieldId, false, false);
                     }
                     break;
             }
@@ -323,11 +323,11 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("featureFlag", PrimitiveType.Int32, 8487810u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("vendor", PrimitiveType.Enum, 2008392u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("destinationOptions", PrimitiveType.ReferenceList, 7655088u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("featureOptions", PrimitiveType.ReferenceList, 10519240u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("generalOptions", PrimitiveType.ReferenceList, 14532758u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("featureFlag", PrimitiveType.Int32, 8487810, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vendor", PrimitiveType.Enum, 2008392, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("destinationOptions", PrimitiveType.ReferenceList, 7655088, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("featureOptions", PrimitiveType.ReferenceList, 10519240, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("generalOptions", PrimitiveType.ReferenceList, 14532758, false, false));
             return fields;
         }
 

@@ -156,9 +156,9 @@ namespace IdaDataContract
                 case 14105491:
                     // The fourth argument is true only for the list field, matching the
                     // ListAttribute on the property.
-                    return new XmlManagedMsg.Fdef("resourceMappings", XmlManagedMsg.PrimitiveType.Object, 14105491u, true, false);
+                    return new XmlManagedMsg.Fdef("resourceMappings", XmlManagedMsg.PrimitiveType.Object, 14105491, true, false);
                 case 16433311:
-                    return new XmlManagedMsg.Fdef("dataCenter", XmlManagedMsg.PrimitiveType.Object, 16433311u, false, false);
+                    return new XmlManagedMsg.Fdef("dataCenter", XmlManagedMsg.PrimitiveType.Object, 16433311, false, false);
                 default:
                     return null;
             }
@@ -167,8 +167,8 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("resourceMappings", XmlManagedMsg.PrimitiveType.Object, 14105491u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataCenter", XmlManagedMsg.PrimitiveType.Object, 16433311u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resourceMappings", XmlManagedMsg.PrimitiveType.Object, 14105491, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataCenter", XmlManagedMsg.PrimitiveType.Object, 16433311, false, false));
             return fields;
         }
 

@@ -160,11 +160,11 @@ namespace IdaDataContract
             switch (fieldId)
             {
                 case 15421760:
-                    return new XmlManagedMsg.Fdef("notifyToEmailIds", XmlManagedMsg.PrimitiveType.String, 15421760u, false, false);
+                    return new XmlManagedMsg.Fdef("notifyToEmailIds", XmlManagedMsg.PrimitiveType.String, 15421760, false, false);
                 case 12805602:
-                    return new XmlManagedMsg.Fdef("senderEmailId", XmlManagedMsg.PrimitiveType.String, 12805602u, false, false);
+                    return new XmlManagedMsg.Fdef("senderEmailId", XmlManagedMsg.PrimitiveType.String, 12805602, false, false);
                 case 11862113:
-                    return new XmlManagedMsg.Fdef("disableSuccessEmail", XmlManagedMsg.PrimitiveType.Boolean, 11862113u, false, false);
+                    return new XmlManagedMsg.Fdef("disableSuccessEmail", XmlManagedMsg.PrimitiveType.Boolean, 11862113, false, false);
                 default:
                     return null;
             }
@@ -177,9 +177,9 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("senderEmailId", XmlManagedMsg.PrimitiveType.String, 12805602u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("disableSuccessEmail", XmlManagedMsg.PrimitiveType.Boolean, 11862113u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("notifyToEmailIds", XmlManagedMsg.PrimitiveType.String, 15421760u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("senderEmailId", XmlManagedMsg.PrimitiveType.String, 12805602, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("disableSuccessEmail", XmlManagedMsg.PrimitiveType.Boolean, 11862113, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("notifyToEmailIds", XmlManagedMsg.PrimitiveType.String, 15421760, false, false));
             return fields;
         }
 

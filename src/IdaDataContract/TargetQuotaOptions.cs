@@ -48,7 +48,7 @@ namespace IdaDataContract {
         
         private int minNICsField;
         
-        private VHardDiskType diskTypeField;
+        private ResponseFileDataContract.VHardDiskType diskTypeField;
         
         private int minDiscsField;
         
@@ -381,7 +381,7 @@ namespace IdaDataContract {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public VHardDiskType diskType {
+        public ResponseFileDataContract.VHardDiskType diskType {
             get {
                 return this.diskTypeField;
             }
@@ -597,7 +597,7 @@ namespace IdaDataContract {
 					else if (fieldId == 6733021)
 						minNICs = (int)fieldValue;
 					else if (fieldId == 11336311)
-						diskType = (VHardDiskType)fieldValue;
+						diskType = (ResponseFileDataContract.VHardDiskType)fieldValue;
 					break;
 				case 2:
 					if (fieldId == 13749882)
@@ -690,24 +690,24 @@ namespace IdaDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 	 		switch(fieldId) {
-				case 15192450: return new XmlManagedMsg.Fdef("minCores", XmlManagedMsg.PrimitiveType.Int, 15192450u, false, false);
-				case 9685491: return new XmlManagedMsg.Fdef("minMemory", XmlManagedMsg.PrimitiveType.Int, 9685491u, false, false);
-				case 5038831: return new XmlManagedMsg.Fdef("maxNICs", XmlManagedMsg.PrimitiveType.Int, 5038831u, false, false);
-				case 4721031: return new XmlManagedMsg.Fdef("priceList", XmlManagedMsg.PrimitiveType.Class, 4721031u, true, false);
-				case 6733021: return new XmlManagedMsg.Fdef("minNICs", XmlManagedMsg.PrimitiveType.Int, 6733021u, false, false);
-				case 11336311: return new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.Enum, 11336311u, false, true);
-				case 13749882: return new XmlManagedMsg.Fdef("maxDiscs", XmlManagedMsg.PrimitiveType.Int, 13749882u, false, false);
-				case 8958853: return new XmlManagedMsg.Fdef("maxMemory", XmlManagedMsg.PrimitiveType.Int, 8958853u, false, false);
-				case 10903054: return new XmlManagedMsg.Fdef("maxMemoryQuotaGB", XmlManagedMsg.PrimitiveType.Int, 10903054u, false, false);
-				case 14778164: return new XmlManagedMsg.Fdef("maxCPUQuota", XmlManagedMsg.PrimitiveType.Int, 14778164u, false, false);
-				case 15938124: return new XmlManagedMsg.Fdef("minDiscs", XmlManagedMsg.PrimitiveType.Int, 15938124u, false, false);
-				case 5333815: return new XmlManagedMsg.Fdef("minDiskSpace", XmlManagedMsg.PrimitiveType.Int, 5333815u, false, false);
-				case 2727965: return new XmlManagedMsg.Fdef("maxVMQuota", XmlManagedMsg.PrimitiveType.Int, 2727965u, false, false);
-				case 10442825: return new XmlManagedMsg.Fdef("serverFreePercentage", XmlManagedMsg.PrimitiveType.Class, 10442825u, false, false);
-				case 9055787: return new XmlManagedMsg.Fdef("maxSnapshots", XmlManagedMsg.PrimitiveType.Int, 9055787u, false, false);
-				case 669797: return new XmlManagedMsg.Fdef("maxDiskSpace", XmlManagedMsg.PrimitiveType.Int, 669797u, false, false);
-				case 6505938: return new XmlManagedMsg.Fdef("quotaType", XmlManagedMsg.PrimitiveType.Enum, 6505938u, false, true);
-				case 13004208: return new XmlManagedMsg.Fdef("maxCores", XmlManagedMsg.PrimitiveType.Int, 13004208u, false, false);
+				case 15192450: return new XmlManagedMsg.Fdef("minCores", XmlManagedMsg.PrimitiveType.Int, 15192450, false, false);
+				case 9685491: return new XmlManagedMsg.Fdef("minMemory", XmlManagedMsg.PrimitiveType.Int, 9685491, false, false);
+				case 5038831: return new XmlManagedMsg.Fdef("maxNICs", XmlManagedMsg.PrimitiveType.Int, 5038831, false, false);
+				case 4721031: return new XmlManagedMsg.Fdef("priceList", XmlManagedMsg.PrimitiveType.Class, 4721031, true, false);
+				case 6733021: return new XmlManagedMsg.Fdef("minNICs", XmlManagedMsg.PrimitiveType.Int, 6733021, false, false);
+				case 11336311: return new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.Enum, 11336311, false, true);
+				case 13749882: return new XmlManagedMsg.Fdef("maxDiscs", XmlManagedMsg.PrimitiveType.Int, 13749882, false, false);
+				case 8958853: return new XmlManagedMsg.Fdef("maxMemory", XmlManagedMsg.PrimitiveType.Int, 8958853, false, false);
+				case 10903054: return new XmlManagedMsg.Fdef("maxMemoryQuotaGB", XmlManagedMsg.PrimitiveType.Int, 10903054, false, false);
+				case 14778164: return new XmlManagedMsg.Fdef("maxCPUQuota", XmlManagedMsg.PrimitiveType.Int, 14778164, false, false);
+				case 15938124: return new XmlManagedMsg.Fdef("minDiscs", XmlManagedMsg.PrimitiveType.Int, 15938124, false, false);
+				case 5333815: return new XmlManagedMsg.Fdef("minDiskSpace", XmlManagedMsg.PrimitiveType.Int, 5333815, false, false);
+				case 2727965: return new XmlManagedMsg.Fdef("maxVMQuota", XmlManagedMsg.PrimitiveType.Int, 2727965, false, false);
+				case 10442825: return new XmlManagedMsg.Fdef("serverFreePercentage", XmlManagedMsg.PrimitiveType.Class, 10442825, false, false);
+				case 9055787: return new XmlManagedMsg.Fdef("maxSnapshots", XmlManagedMsg.PrimitiveType.Int, 9055787, false, false);
+				case 669797: return new XmlManagedMsg.Fdef("maxDiskSpace", XmlManagedMsg.PrimitiveType.Int, 669797, false, false);
+				case 6505938: return new XmlManagedMsg.Fdef("quotaType", XmlManagedMsg.PrimitiveType.Enum, 6505938, false, true);
+				case 13004208: return new XmlManagedMsg.Fdef("maxCores", XmlManagedMsg.PrimitiveType.Int, 13004208, false, false);
 				default:
 					return null;
 			}
@@ -722,24 +722,24 @@ namespace IdaDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fdefs.Add(new XmlManagedMsg.Fdef("minMemory", XmlManagedMsg.PrimitiveType.Int, 9685491u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxSnapshots", XmlManagedMsg.PrimitiveType.Int, 9055787u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxNICs", XmlManagedMsg.PrimitiveType.Int, 5038831u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("minCores", XmlManagedMsg.PrimitiveType.Int, 15192450u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("minDiskSpace", XmlManagedMsg.PrimitiveType.Int, 5333815u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxMemoryQuotaGB", XmlManagedMsg.PrimitiveType.Int, 10903054u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxDiscs", XmlManagedMsg.PrimitiveType.Int, 13749882u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxMemory", XmlManagedMsg.PrimitiveType.Int, 8958853u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxDiskSpace", XmlManagedMsg.PrimitiveType.Int, 669797u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("quotaType", XmlManagedMsg.PrimitiveType.Enum, 6505938u, false, true));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxVMQuota", XmlManagedMsg.PrimitiveType.Int, 2727965u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxCPUQuota", XmlManagedMsg.PrimitiveType.Int, 14778164u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("maxCores", XmlManagedMsg.PrimitiveType.Int, 13004208u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("minNICs", XmlManagedMsg.PrimitiveType.Int, 6733021u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.Enum, 11336311u, false, true));
-			fdefs.Add(new XmlManagedMsg.Fdef("minDiscs", XmlManagedMsg.PrimitiveType.Int, 15938124u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("priceList", XmlManagedMsg.PrimitiveType.Class, 4721031u, true, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("serverFreePercentage", XmlManagedMsg.PrimitiveType.Class, 10442825u, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("minMemory", XmlManagedMsg.PrimitiveType.Int, 9685491, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxSnapshots", XmlManagedMsg.PrimitiveType.Int, 9055787, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxNICs", XmlManagedMsg.PrimitiveType.Int, 5038831, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("minCores", XmlManagedMsg.PrimitiveType.Int, 15192450, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("minDiskSpace", XmlManagedMsg.PrimitiveType.Int, 5333815, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxMemoryQuotaGB", XmlManagedMsg.PrimitiveType.Int, 10903054, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxDiscs", XmlManagedMsg.PrimitiveType.Int, 13749882, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxMemory", XmlManagedMsg.PrimitiveType.Int, 8958853, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxDiskSpace", XmlManagedMsg.PrimitiveType.Int, 669797, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("quotaType", XmlManagedMsg.PrimitiveType.Enum, 6505938, false, true));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxVMQuota", XmlManagedMsg.PrimitiveType.Int, 2727965, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxCPUQuota", XmlManagedMsg.PrimitiveType.Int, 14778164, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("maxCores", XmlManagedMsg.PrimitiveType.Int, 13004208, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("minNICs", XmlManagedMsg.PrimitiveType.Int, 6733021, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("diskType", XmlManagedMsg.PrimitiveType.Enum, 11336311, false, true));
+			fdefs.Add(new XmlManagedMsg.Fdef("minDiscs", XmlManagedMsg.PrimitiveType.Int, 15938124, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("priceList", XmlManagedMsg.PrimitiveType.Class, 4721031, true, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("serverFreePercentage", XmlManagedMsg.PrimitiveType.Class, 10442825, false, false));
 			return fdefs;
 		}
 		

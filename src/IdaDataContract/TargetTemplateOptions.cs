@@ -98,7 +98,7 @@ namespace IdaDataContract
             if (fieldId == 4223554)
             {
                 // The true argument marks this field as a list.
-                return new XmlManagedMsg.Fdef("vmTemplates", XmlManagedMsg.PrimitiveType.Object, 4223554u, true, false);
+                return new XmlManagedMsg.Fdef("vmTemplates", XmlManagedMsg.PrimitiveType.Object, 4223554, true, false);
             }
             return null;
         }
@@ -106,7 +106,7 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("vmTemplates", XmlManagedMsg.PrimitiveType.Object, 4223554u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("vmTemplates", XmlManagedMsg.PrimitiveType.Object, 4223554, true, false));
             return fields;
         }
 

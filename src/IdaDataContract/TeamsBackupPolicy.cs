@@ -161,12 +161,12 @@ namespace IdaDataContract
             switch (fieldId % 10)
             {
                 case 5:
-                    if (fieldId == 4827855) { return new Fdef("enablePlanner", (PrimitiveType)11, 4827855u, false, false); }
+                    if (fieldId == 4827855) { return new Fdef("enablePlanner", (PrimitiveType)11, 4827855, false, false); }
                     break;
                 case 6:
-                    if (fieldId == 3749116) { return new Fdef("enableContentIndex", (PrimitiveType)11, 3749116u, false, false); }
-                    if (fieldId == 103386) { return new Fdef("disablePreservationHoldLibraryBackup", (PrimitiveType)11, 103386u, false, false); }
-                    if (fieldId == 14083706) { return new Fdef("skipMicrosoftErrors", (PrimitiveType)11, 14083706u, false, false); }
+                    if (fieldId == 3749116) { return new Fdef("enableContentIndex", (PrimitiveType)11, 3749116, false, false); }
+                    if (fieldId == 103386) { return new Fdef("disablePreservationHoldLibraryBackup", (PrimitiveType)11, 103386, false, false); }
+                    if (fieldId == 14083706) { return new Fdef("skipMicrosoftErrors", (PrimitiveType)11, 14083706, false, false); }
                     break;
             }
             return null;
@@ -178,10 +178,10 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> lstFields = new System.Collections.Generic.List<Fdef>();
-            lstFields.Add(new Fdef("enableContentIndex", (PrimitiveType)11, 3749116u, false, false));
-            lstFields.Add(new Fdef("enablePlanner", (PrimitiveType)11, 4827855u, false, false));
-            lstFields.Add(new Fdef("disablePreservationHoldLibraryBackup", (PrimitiveType)11, 103386u, false, false));
-            lstFields.Add(new Fdef("skipMicrosoftErrors", (PrimitiveType)11, 14083706u, false, false));
+            lstFields.Add(new Fdef("enableContentIndex", (PrimitiveType)11, 3749116, false, false));
+            lstFields.Add(new Fdef("enablePlanner", (PrimitiveType)11, 4827855, false, false));
+            lstFields.Add(new Fdef("disablePreservationHoldLibraryBackup", (PrimitiveType)11, 103386, false, false));
+            lstFields.Add(new Fdef("skipMicrosoftErrors", (PrimitiveType)11, 14083706, false, false));
             return lstFields;
         }
 

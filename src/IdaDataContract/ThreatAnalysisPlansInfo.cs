@@ -159,7 +159,7 @@ namespace IdaDataContract
                     {
                         if (n == 4337720)
                         {
-                            return new Fdef("oPlan", PrimitiveType.t_Reference, 4337720u, false, false);
+                            return new Fdef("oPlan", PrimitiveType.t_Reference, 4337720, false, false);
                         }
                     }
                     break;
@@ -181,7 +181,7 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> ar = new List<Fdef>();
-            ar.Add(new Fdef("oPlan", PrimitiveType.t_Reference, 4337720u, false, false));
+            ar.Add(new Fdef("oPlan", PrimitiveType.t_Reference, 4337720, false, false));
             return ar;
         }
 

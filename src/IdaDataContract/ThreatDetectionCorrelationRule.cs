@@ -153,8 +153,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields ()
         {
             var  fm_local_getallfields_list = new System.Collections.Generic.List <XmlManagedMsg.Fdef >  ();
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("useLastJobStatus", XmlManagedMsg.PrimitiveType.PMSBOOL, (uint) 11848146, false, false));
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("minDays", XmlManagedMsg.PrimitiveType.PMSINT32, (uint) 6459849, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("useLastJobStatus", XmlManagedMsg.PrimitiveType.PMSBOOL, 11848146, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("minDays", XmlManagedMsg.PrimitiveType.PMSINT32, 6459849, false, false));
             return fm_local_getallfields_list ;
         }
         

@@ -243,11 +243,11 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields ()
         {
             var  fm_local_getallfields_list = new System.Collections.Generic.List <XmlManagedMsg.Fdef >  ();
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("backupSize", XmlManagedMsg.PrimitiveType.PMSBOOL, (uint) 5445859, false, false));
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("canaryFiles", XmlManagedMsg.PrimitiveType.PMSBOOL, (uint) 737471, false, false));
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("fileExtension", XmlManagedMsg.PrimitiveType.PMSBOOL, (uint) 7713315, false, false));
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("fileActivity", XmlManagedMsg.PrimitiveType.PMSBOOL, (uint) 11997355, false, false));
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("fileType", XmlManagedMsg.PrimitiveType.PMSBOOL, (uint) 2677462, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("backupSize", XmlManagedMsg.PrimitiveType.PMSBOOL, 5445859, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("canaryFiles", XmlManagedMsg.PrimitiveType.PMSBOOL, 737471, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("fileExtension", XmlManagedMsg.PrimitiveType.PMSBOOL, 7713315, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("fileActivity", XmlManagedMsg.PrimitiveType.PMSBOOL, 11997355, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("fileType", XmlManagedMsg.PrimitiveType.PMSBOOL, 2677462, false, false));
             return fm_local_getallfields_list ;
         }
         

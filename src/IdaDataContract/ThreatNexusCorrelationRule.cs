@@ -144,8 +144,8 @@ namespace IdaDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields ()
         {
             var  fm_local_getallfields_list = new System.Collections.Generic.List <XmlManagedMsg.Fdef >  ();
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("enableThreatNexus", XmlManagedMsg.PrimitiveType.PMSBOOL, (uint) 15964290, false, false));
-            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("minDays", XmlManagedMsg.PrimitiveType.PMSINT32, (uint) 6459849, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("enableThreatNexus", XmlManagedMsg.PrimitiveType.PMSBOOL, 15964290, false, false));
+            fm_local_getallfields_list.Add(new  XmlManagedMsg.Fdef ("minDays", XmlManagedMsg.PrimitiveType.PMSINT32, 6459849, false, false));
             return fm_local_getallfields_list ;
         }
         

@@ -722,53 +722,53 @@ namespace IdaDataContract {
 			switch (fieldId % 10)
 			{
 				case 0:
-					if ((fieldId == 8992270))  { return new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.TE_String, (uint) 8992270, false, false); }
-					if ((fieldId == 764390))  { return new XmlManagedMsg.Fdef("networkAddress", XmlManagedMsg.PrimitiveType.TE_String, (uint) 764390, false, false); }
+					if ((fieldId == 8992270))  { return new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.TE_String, 8992270, false, false); }
+					if ((fieldId == 764390))  { return new XmlManagedMsg.Fdef("networkAddress", XmlManagedMsg.PrimitiveType.TE_String, 764390, false, false); }
 					return     null;
 
 				case 1:
-					if ((fieldId == 4573161))  { return new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.TE_String, (uint) 4573161, false, false); }
+					if ((fieldId == 4573161))  { return new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.TE_String, 4573161, false, false); }
 					// The fourth argument is true only for the two List fields: tags here and
 					// resourceEntities below.
-					if ((fieldId == 3552281))  { return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.TE_Array, (uint) 3552281, true, false); }
+					if ((fieldId == 3552281))  { return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.TE_Array, 3552281, true, false); }
 					return     null;
 
 				case 2:
-					if ((fieldId == 14215512))  { return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.TE_String, (uint) 14215512, false, false); }
+					if ((fieldId == 14215512))  { return new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.TE_String, 14215512, false, false); }
 					return     null;
 
 				case 3:
-					if ((fieldId == 8668563))  { return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.TE_String, (uint) 8668563, false, false); }
+					if ((fieldId == 8668563))  { return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.TE_String, 8668563, false, false); }
 					return     null;
 
 				case 4:
-					if ((fieldId == 8045884))  { return new XmlManagedMsg.Fdef("testNetwork", XmlManagedMsg.PrimitiveType.TE_String, (uint) 8045884, false, false); }
-					if ((fieldId == 2309284))  { return new XmlManagedMsg.Fdef("publicIPaddress", XmlManagedMsg.PrimitiveType.TE_String, (uint) 2309284, false, false); }
+					if ((fieldId == 8045884))  { return new XmlManagedMsg.Fdef("testNetwork", XmlManagedMsg.PrimitiveType.TE_String, 8045884, false, false); }
+					if ((fieldId == 2309284))  { return new XmlManagedMsg.Fdef("publicIPaddress", XmlManagedMsg.PrimitiveType.TE_String, 2309284, false, false); }
 					return     null;
 
 				case 5:
-					if ((fieldId == 8723895))  { return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.TE_Bool, (uint) 8723895, false, false); }
-                    if ((fieldId == 2333535)) { return new XmlManagedMsg.Fdef("networkDisplayName", XmlManagedMsg.PrimitiveType.TE_String, (uint) 2333535, false, false); }
+					if ((fieldId == 8723895))  { return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.TE_Bool, 8723895, false, false); }
+                    if ((fieldId == 2333535)) { return new XmlManagedMsg.Fdef("networkDisplayName", XmlManagedMsg.PrimitiveType.TE_String, 2333535, false, false); }
 					return     null;
 
 				case 7:
-					if ((fieldId == 4039097))  { return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.TE_Bool, (uint) 4039097, false, false); }
-					if ((fieldId == 5341657))  { return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.TE_String, (uint) 5341657, false, false); }
-					if ((fieldId == 7347067))  { return new XmlManagedMsg.Fdef("destinationNetworkId", XmlManagedMsg.PrimitiveType.TE_String, (uint) 7347067, false, false); }
+					if ((fieldId == 4039097))  { return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.TE_Bool, 4039097, false, false); }
+					if ((fieldId == 5341657))  { return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.TE_String, 5341657, false, false); }
+					if ((fieldId == 7347067))  { return new XmlManagedMsg.Fdef("destinationNetworkId", XmlManagedMsg.PrimitiveType.TE_String, 7347067, false, false); }
 					// resourceEntity is a single object, yet it is described as TE_Array with the
 					// list flag false. Its entry in getAllFields matches this one.
-					if ((fieldId == 6476177))  { return new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.TE_Array, (uint) 6476177, false, false); }
-					if ((fieldId == 3373707))  { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TE_String, (uint) 3373707, false, false); }
-					if ((fieldId == 16024047))  { return new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.TE_Array, (uint) 16024047, true, false); }
+					if ((fieldId == 6476177))  { return new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.TE_Array, 6476177, false, false); }
+					if ((fieldId == 3373707))  { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TE_String, 3373707, false, false); }
+					if ((fieldId == 16024047))  { return new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.TE_Array, 16024047, true, false); }
 					return     null;
 
 				case 8:
-					if ((fieldId == 4630218))  { return new XmlManagedMsg.Fdef("privateIPaddress", XmlManagedMsg.PrimitiveType.TE_String, (uint) 4630218, false, false); }
-					if ((fieldId == 13607488))  { return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.TE_String, (uint) 13607488, false, false); }
+					if ((fieldId == 4630218))  { return new XmlManagedMsg.Fdef("privateIPaddress", XmlManagedMsg.PrimitiveType.TE_String, 4630218, false, false); }
+					if ((fieldId == 13607488))  { return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.TE_String, 13607488, false, false); }
 					return     null;
 
 				case 9:
-					if ((fieldId == 12111039))  { return new XmlManagedMsg.Fdef("publicIPAddressId", XmlManagedMsg.PrimitiveType.TE_String, (uint) 12111039, false, false); }
+					if ((fieldId == 12111039))  { return new XmlManagedMsg.Fdef("publicIPAddressId", XmlManagedMsg.PrimitiveType.TE_String, 12111039, false, false); }
 					return     null;
 
 				default: return    null;
@@ -783,25 +783,25 @@ namespace IdaDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.TE_String, (uint) 14215512, false, false));
-			l.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.TE_Bool, (uint) 4039097, false, false));
-			l.Add(new XmlManagedMsg.Fdef("testNetwork", XmlManagedMsg.PrimitiveType.TE_String, (uint) 8045884, false, false));
-			l.Add(new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.TE_String, (uint) 8992270, false, false));
-			l.Add(new XmlManagedMsg.Fdef("publicIPaddress", XmlManagedMsg.PrimitiveType.TE_String, (uint) 2309284, false, false));
-			l.Add(new XmlManagedMsg.Fdef("publicIPAddressId", XmlManagedMsg.PrimitiveType.TE_String, (uint) 12111039, false, false));
-			l.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.TE_String, (uint) 5341657, false, false));
-			l.Add(new XmlManagedMsg.Fdef("destinationNetworkId", XmlManagedMsg.PrimitiveType.TE_String, (uint) 7347067, false, false));
-			l.Add(new XmlManagedMsg.Fdef("privateIPaddress", XmlManagedMsg.PrimitiveType.TE_String, (uint) 4630218, false, false));
-			l.Add(new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.TE_String, (uint) 4573161, false, false));
-			l.Add(new XmlManagedMsg.Fdef("networkAddress", XmlManagedMsg.PrimitiveType.TE_String, (uint) 764390, false, false));
-			l.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.TE_String, (uint) 13607488, false, false));
-			l.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.TE_Bool, (uint) 8723895, false, false));
-			l.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.TE_String, (uint) 8668563, false, false));
-			l.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TE_String, (uint) 3373707, false, false));
-			l.Add(new XmlManagedMsg.Fdef("networkDisplayName", XmlManagedMsg.PrimitiveType.TE_String, (uint) 2333535, false, false));
-			l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.TE_Array, (uint) 3552281, true, false));
-			l.Add(new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.TE_Array, (uint) 6476177, false, false));
-			l.Add(new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.TE_Array, (uint) 16024047, true, false));
+			l.Add(new XmlManagedMsg.Fdef("subnetId", XmlManagedMsg.PrimitiveType.TE_String, 14215512, false, false));
+			l.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.TE_Bool, 4039097, false, false));
+			l.Add(new XmlManagedMsg.Fdef("testNetwork", XmlManagedMsg.PrimitiveType.TE_String, 8045884, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.TE_String, 8992270, false, false));
+			l.Add(new XmlManagedMsg.Fdef("publicIPaddress", XmlManagedMsg.PrimitiveType.TE_String, 2309284, false, false));
+			l.Add(new XmlManagedMsg.Fdef("publicIPAddressId", XmlManagedMsg.PrimitiveType.TE_String, 12111039, false, false));
+			l.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.TE_String, 5341657, false, false));
+			l.Add(new XmlManagedMsg.Fdef("destinationNetworkId", XmlManagedMsg.PrimitiveType.TE_String, 7347067, false, false));
+			l.Add(new XmlManagedMsg.Fdef("privateIPaddress", XmlManagedMsg.PrimitiveType.TE_String, 4630218, false, false));
+			l.Add(new XmlManagedMsg.Fdef("subnetMask", XmlManagedMsg.PrimitiveType.TE_String, 4573161, false, false));
+			l.Add(new XmlManagedMsg.Fdef("networkAddress", XmlManagedMsg.PrimitiveType.TE_String, 764390, false, false));
+			l.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.TE_String, 13607488, false, false));
+			l.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.TE_Bool, 8723895, false, false));
+			l.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.TE_String, 8668563, false, false));
+			l.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TE_String, 3373707, false, false));
+			l.Add(new XmlManagedMsg.Fdef("networkDisplayName", XmlManagedMsg.PrimitiveType.TE_String, 2333535, false, false));
+			l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.TE_Array, 3552281, true, false));
+			l.Add(new XmlManagedMsg.Fdef("resourceEntity", XmlManagedMsg.PrimitiveType.TE_Array, 6476177, false, false));
+			l.Add(new XmlManagedMsg.Fdef("resourceEntities", XmlManagedMsg.PrimitiveType.TE_Array, 16024047, true, false));
 			return l;
 		}
 

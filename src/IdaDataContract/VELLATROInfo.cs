@@ -451,43 +451,43 @@ break;
                             // The ID is passed again as an unsigned value and must equal the case
                             // label. The two trailing false flags are the same for every field in
                             // these classes.
-                            return new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120U, false, false);
+                            return new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120, false, false);
                     }
                     break;
                 case 1:
                     switch(fieldId)
                     {
                         case 6107561:
-                            return new XmlManagedMsg.Fdef("sourceGateway", XmlManagedMsg.PrimitiveType.STRING, 6107561U, false, false);
+                            return new XmlManagedMsg.Fdef("sourceGateway", XmlManagedMsg.PrimitiveType.STRING, 6107561, false, false);
                         case 140231:
-                            return new XmlManagedMsg.Fdef("primaryDNS", XmlManagedMsg.PrimitiveType.STRING, 140231U, false, false);
+                            return new XmlManagedMsg.Fdef("primaryDNS", XmlManagedMsg.PrimitiveType.STRING, 140231, false, false);
                     }
                     break;
                 case 6:
                     switch(fieldId)
                     {
                         case 2873176:
-                            return new XmlManagedMsg.Fdef("sourceSubnet", XmlManagedMsg.PrimitiveType.STRING, 2873176U, false, false);
+                            return new XmlManagedMsg.Fdef("sourceSubnet", XmlManagedMsg.PrimitiveType.STRING, 2873176, false, false);
                         case 1496706:
-                            return new XmlManagedMsg.Fdef("sourceIP", XmlManagedMsg.PrimitiveType.STRING, 1496706U, false, false);
+                            return new XmlManagedMsg.Fdef("sourceIP", XmlManagedMsg.PrimitiveType.STRING, 1496706, false, false);
                         case 11046486:
-                            return new XmlManagedMsg.Fdef("destinationGateway", XmlManagedMsg.PrimitiveType.STRING, 11046486U, false, false);
+                            return new XmlManagedMsg.Fdef("destinationGateway", XmlManagedMsg.PrimitiveType.STRING, 11046486, false, false);
                     }
                     break;
                 case 7:
                     switch(fieldId)
                     {
                         case 14397707:
-                            return new XmlManagedMsg.Fdef("destinationSubnet", XmlManagedMsg.PrimitiveType.STRING, 14397707U, false, false);
+                            return new XmlManagedMsg.Fdef("destinationSubnet", XmlManagedMsg.PrimitiveType.STRING, 14397707, false, false);
                     }
                     break;
                 case 9:
                     switch(fieldId)
                     {
                         case 4555189:
-                            return new XmlManagedMsg.Fdef("destinationIP", XmlManagedMsg.PrimitiveType.STRING, 4555189U, false, false);
+                            return new XmlManagedMsg.Fdef("destinationIP", XmlManagedMsg.PrimitiveType.STRING, 4555189, false, false);
                         case 6110799:
-                            return new XmlManagedMsg.Fdef("alternateDNS", XmlManagedMsg.PrimitiveType.STRING, 6110799U, false, false);
+                            return new XmlManagedMsg.Fdef("alternateDNS", XmlManagedMsg.PrimitiveType.STRING, 6110799, false, false);
                     }
                     break;
                 default:
@@ -505,15 +505,15 @@ break;
             // The list order follows declaration order, not the order of the ID buckets. Callers
             // that walk the fields all see this order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("destinationIP", XmlManagedMsg.PrimitiveType.STRING, 4555189U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("destinationSubnet", XmlManagedMsg.PrimitiveType.STRING, 14397707U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("alternateDNS", XmlManagedMsg.PrimitiveType.STRING, 6110799U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("sourceSubnet", XmlManagedMsg.PrimitiveType.STRING, 2873176U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("sourceIP", XmlManagedMsg.PrimitiveType.STRING, 1496706U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("sourceGateway", XmlManagedMsg.PrimitiveType.STRING, 6107561U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("primaryDNS", XmlManagedMsg.PrimitiveType.STRING, 140231U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("destinationGateway", XmlManagedMsg.PrimitiveType.STRING, 11046486U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120U, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("destinationIP", XmlManagedMsg.PrimitiveType.STRING, 4555189, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("destinationSubnet", XmlManagedMsg.PrimitiveType.STRING, 14397707, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("alternateDNS", XmlManagedMsg.PrimitiveType.STRING, 6110799, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("sourceSubnet", XmlManagedMsg.PrimitiveType.STRING, 2873176, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("sourceIP", XmlManagedMsg.PrimitiveType.STRING, 1496706, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("sourceGateway", XmlManagedMsg.PrimitiveType.STRING, 6107561, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("primaryDNS", XmlManagedMsg.PrimitiveType.STRING, 140231, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("destinationGateway", XmlManagedMsg.PrimitiveType.STRING, 11046486, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("useDhcp", XmlManagedMsg.PrimitiveType.BOOLEAN, 2500120, false, false));
             return fList;
         }
 
@@ -921,28 +921,28 @@ break;
                     switch(fieldId)
                     {
                         case 8992270:
-                            return new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.STRING, 8992270U, false, false);
+                            return new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.STRING, 8992270, false, false);
                     }
                     break;
                 case 3:
                     switch(fieldId)
                     {
                         case 8668563:
-                            return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.STRING, 8668563U, false, false);
+                            return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.STRING, 8668563, false, false);
                     }
                     break;
                 case 7:
                     switch(fieldId)
                     {
                         case 5341657:
-                            return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657U, false, false);
+                            return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657, false, false);
                     }
                     break;
                 case 8:
                     switch(fieldId)
                     {
                         case 13607488:
-                            return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.STRING, 13607488U, false, false);
+                            return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.STRING, 13607488, false, false);
                     }
                     break;
                 default:
@@ -959,10 +959,10 @@ break;
         {
             // The list order is declaration order and differs from the switch bucket order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.STRING, 8668563U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.STRING, 8992270U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.STRING, 13607488U, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.STRING, 8668563, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.STRING, 8992270, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.STRING, 5341657, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.STRING, 13607488, false, false));
             return fList;
         }
 
@@ -1261,21 +1261,21 @@ break;
                     switch(fieldId)
                     {
                         case 576376:
-                            return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.BOOLEAN, 576376U, false, false);
+                            return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.BOOLEAN, 576376, false, false);
                     }
                     break;
                 case 7:
                     switch(fieldId)
                     {
                         case 3373707:
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707U, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     break;
                 case 9:
                     switch(fieldId)
                     {
                         case 7422839:
-                            return new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.STRING, 7422839U, false, false);
+                            return new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.STRING, 7422839, false, false);
                     }
                     break;
                 default:
@@ -1291,9 +1291,9 @@ break;
         getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.BOOLEAN, 576376U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.STRING, 7422839U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707U, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.BOOLEAN, 576376, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.STRING, 7422839, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
             return fList;
         }
 

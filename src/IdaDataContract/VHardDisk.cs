@@ -50,7 +50,7 @@ public class VHardDisk: CSMessageBase {
     
     private string snapshotNameField;
     
-    private VHardDiskType diskTypeField = VHardDiskType.ThinProvisioned;
+    private ResponseFileDataContract.VHardDiskType diskTypeField = ResponseFileDataContract.VHardDiskType.ThinProvisioned;
     
     private string pathInContainerField;
     
@@ -381,7 +381,7 @@ public class VHardDisk: CSMessageBase {
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
-    public VHardDiskType diskType {
+    public ResponseFileDataContract.VHardDiskType diskType {
         get {
             return this.diskTypeField;
         }
@@ -577,7 +577,7 @@ public class VHardDisk: CSMessageBase {
                 break;
               case 1 :
                 if (fieldId == 11336311) {
-                  this.diskType = (VHardDiskType)fieldValue;
+                  this.diskType = (ResponseFileDataContract.VHardDiskType)fieldValue;
                 }
                 if (fieldId == 7815791) {
                   this.snapshotName = (string)fieldValue;

@@ -16,7 +16,7 @@ namespace IdaDataContract {
         [System.Xml.Serialization.XmlElementAttribute("tokenList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("IdaDataContract.Token")]
         [System.Runtime.Serialization.DataMember()]
-        public System.Collections.Generic.List<Token> tokenList {
+        public System.Collections.Generic.List<CalviTec.Token> tokenList {
             get {
                 return this.tokenListField;
             }
@@ -446,7 +446,7 @@ namespace IdaDataContract {
         [System.Xml.Serialization.XmlElementAttribute("customVMParams", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("IdaDataContract.CustomVMParam")]
         [System.Runtime.Serialization.DataMember()]
-        public System.Collections.Generic.List<CustomVMParam> customVMParams {
+        public System.Collections.Generic.List<CalviTec.CustomVMParam> customVMParams {
             get {
                 return this.customVMParamsField;
             }
@@ -530,7 +530,7 @@ namespace IdaDataContract {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMember()]
-        public VMExtensionRestorePolicy extensionRestorePolicy {
+        public PrireVio.VMExtensionRestorePolicy extensionRestorePolicy {
             get {
                 return this.extensionRestorePolicyField;
             }

@@ -285,7 +285,7 @@ namespace IdaDataContract {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public VHardDiskType vharddisktype {
+        public ResponseFileDataContract.VHardDiskType vharddisktype {
             get {
                 return this.vharddisktypeField;
             }

@@ -234,7 +234,7 @@ namespace IdaDataContract
                     
                     if (fieldId == 349582)
                     {
-                        customVMParams = (List< CustomVMParam>)fieldValue;
+                        customVMParams = (List< CalviTec.CustomVMParam>)fieldValue;
                         break;
                     }
                     
@@ -545,7 +545,7 @@ namespace IdaDataContract
                     }
                     if (fieldId == 7027255)
                     {
-                        tokenList = (List< Token>)fieldValue;
+                        tokenList = (List< CalviTec.Token>)fieldValue;
                         break;
                     }
                     if (fieldId == 5333815)
@@ -566,7 +566,7 @@ namespace IdaDataContract
                     }
                     if (fieldId == 15790945)
                     {
-                        extensionRestorePolicy = (VMExtensionRestorePolicy)fieldValue;
+                        extensionRestorePolicy = (PrireVio.VMExtensionRestorePolicy)fieldValue;
                         break;
                     }
                     if (fieldId == 4562905)
@@ -662,7 +662,7 @@ namespace IdaDataContract
                     }
                     if (fieldId == 6499256)
                     {
-                        vharddisktype = (VHardDiskType)fieldValue;
+                        vharddisktype = (ResponseFileDataContract.VHardDiskType)fieldValue;
                         break;
                     }
                     if (fieldId == 1306056)
@@ -948,7 +948,7 @@ namespace IdaDataContract
                     }
                     if (fieldId == 349582)
                     {
-                        return new CustomVMParam();
+                        return new CalviTec.CustomVMParam();
                     }
                     if (fieldId == 12995632)
                     {
@@ -993,7 +993,7 @@ namespace IdaDataContract
                 case 5:
                     if (fieldId == 7027255)
                     {
-                        return new Token();
+                        return new CalviTec.Token();
                     }
                     return null;
                 case 6:

@@ -4,7 +4,6 @@ namespace IdaDataContract
     using XmlManagedMsg;  
     using System.Xml.Serialization;  
     using System.Xml.Schema;  
-    using CvEntitiesMsg;
    
      public partial class VMAllocationPolicy : CSMessageBase   
      {      
@@ -13,10 +12,10 @@ namespace IdaDataContract
          /// message, or null when there is none. The field is given by its numeric id. Each call
          /// builds a new attribute object, so a caller may change the result without affecting
          /// later calls. Every listed field answers IMWSDataMember. Beyond that, each field has
-         /// exactly one of three shapes. It is an XML attribute (answers XmlElement), an
+         /// exactly one of three shapes. It is an XML attribute (answers XmlAttribute), an
          /// unqualified child element named after its member (answers SimpleElement), or a named
          /// element with an item type (answers SimpleElement and List). No field here answers both
-         /// XmlElement and SimpleElement. Null comes back for an unlisted id, for a negative id,
+         /// XmlAttribute and SimpleElement. Null comes back for an unlisted id, for a negative id,
          /// and for any kind the field does not carry. A null result alone therefore does not tell
          /// an unknown field from a known field that lacks that kind.
          /// </summary>
@@ -40,7 +39,7 @@ namespace IdaDataContract
                  switch ( fieldId )               
                  { 
                       // Attribute-shaped field, the most common shape in this table. A request for
-                      // AttributeEnum.XmlElement returns an XmlAttributeAttribute, so
+                      // AttributeEnum.XmlAttribute returns an XmlAttributeAttribute, so
                       // XmlSerializer writes the value as an XML attribute of the policy element
                       // rather than as a child element. XmlSerializer allows attribute mapping
                       // only for members of simple type, such as strings, numbers, booleans and
@@ -50,7 +49,7 @@ namespace IdaDataContract
                       case 13002210:                    
                         switch ( attributeName )                    
                         {                                   
-                         case AttributeEnum.XmlElement:                        
+                         case AttributeEnum.XmlAttribute:                        
                          // No name is given, so the attribute takes the member's name. Renaming
                          // the member changes the attribute name in the XML, and documents already
                          // written with the old name no longer fill it. A null reference value is
@@ -71,7 +70,7 @@ namespace IdaDataContract
                    case 12855550:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -82,7 +81,7 @@ namespace IdaDataContract
                    // an XmlElementAttribute without an element name, so the child element is named
                    // after the member. Renaming the member changes the XML name, and documents
                    // already written no longer fill it. No item type is given, so a List request
-                   // returns null. An XmlElement request also returns null, so this field is never
+                   // returns null. An XmlAttribute request also returns null, so this field is never
                    // written as an attribute.
                    case 9509830:                    
                     switch ( attributeName )                    
@@ -111,7 +110,7 @@ namespace IdaDataContract
                    case 15192450:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -133,7 +132,7 @@ namespace IdaDataContract
                    case 11204400:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -143,7 +142,7 @@ namespace IdaDataContract
                    case 15421760:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -199,7 +198,7 @@ namespace IdaDataContract
                    case 3029480:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -238,7 +237,7 @@ namespace IdaDataContract
                    case 15930920:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -258,7 +257,7 @@ namespace IdaDataContract
                       case 14467521:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -268,7 +267,7 @@ namespace IdaDataContract
                    case 13100521:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -277,7 +276,7 @@ namespace IdaDataContract
                      }                    
                    // 3552281 % 10 = 1. Named list field written as tags elements. Like every named
                    // list here, it answers SimpleElement, List and IMWSDataMember, and returns
-                   // null for XmlElement.
+                   // null for XmlAttribute.
                    case 3552281:                    
                      switch ( attributeName )                   
                      {                                   
@@ -312,7 +311,7 @@ namespace IdaDataContract
                    case 9685491:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -360,7 +359,7 @@ namespace IdaDataContract
                    case 3548861:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -370,7 +369,7 @@ namespace IdaDataContract
                    case 5038831:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -380,7 +379,7 @@ namespace IdaDataContract
                    case 6733021:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -390,7 +389,7 @@ namespace IdaDataContract
                    case 12500741:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -400,7 +399,7 @@ namespace IdaDataContract
                    case 12334971:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -433,7 +432,7 @@ namespace IdaDataContract
                   case 2:               
                  switch ( fieldId )               
                  { 
-                      // Unnamed element field. An XmlElement request returns null here, so this
+                      // Unnamed element field. An XmlAttribute request returns null here, so this
                       // value is written only as a child element.
                       case 7839602:                    
                     switch ( attributeName )                    
@@ -462,7 +461,7 @@ namespace IdaDataContract
                    case 12805602:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -526,7 +525,7 @@ namespace IdaDataContract
                    case 2545582:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -552,7 +551,7 @@ namespace IdaDataContract
                    case 1148592:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -592,7 +591,7 @@ namespace IdaDataContract
                    case 13749882:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -602,7 +601,7 @@ namespace IdaDataContract
                    case 13413142:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -611,7 +610,7 @@ namespace IdaDataContract
                      }                    
                    // Unnamed element field. Its behaviour matches the other unnamed elements
                    // despite the different layout: the XML name follows the member name, and
-                   // XmlElement and List both return null.
+                   // XmlAttribute and List both return null.
                    case 7163022:                    
                      switch ( attributeName )                   
                      {                                   
@@ -639,7 +638,7 @@ namespace IdaDataContract
                    case 1187042:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -688,7 +687,7 @@ namespace IdaDataContract
                    case 8958853:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -698,7 +697,7 @@ namespace IdaDataContract
                    case 11669163:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -708,7 +707,7 @@ namespace IdaDataContract
                    case 4379243:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -736,7 +735,7 @@ namespace IdaDataContract
                    case 5970213:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -746,7 +745,7 @@ namespace IdaDataContract
                    case 360073:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -756,7 +755,7 @@ namespace IdaDataContract
                    case 1653903:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -766,7 +765,7 @@ namespace IdaDataContract
                    case 9310993:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -793,7 +792,7 @@ namespace IdaDataContract
                    case 11862113:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -803,14 +802,14 @@ namespace IdaDataContract
                    case 12186973:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
                      default:                        
                          return null;                    
                      }                    
-                   // Unnamed element field; XmlElement and List return null for it.
+                   // Unnamed element field; XmlAttribute and List return null for it.
                    case 5931433:                    
                      switch ( attributeName )                   
                      {                                   
@@ -832,12 +831,12 @@ namespace IdaDataContract
                  switch ( fieldId )               
                  { 
                       // Attribute-shaped field. Changing it to an element would require swapping
-                      // its XmlElement branch for a SimpleElement branch. Documents already
+                      // its XmlAttribute branch for a SimpleElement branch. Documents already
                       // written would then no longer fill the member.
                       case 901644:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -847,7 +846,7 @@ namespace IdaDataContract
                    case 15769074:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -875,7 +874,7 @@ namespace IdaDataContract
                    case 2960494:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -885,7 +884,7 @@ namespace IdaDataContract
                    case 2881124:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -895,7 +894,7 @@ namespace IdaDataContract
                    case 11263984:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -905,7 +904,7 @@ namespace IdaDataContract
                    case 10844414:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -931,7 +930,7 @@ namespace IdaDataContract
                    case 6269404:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -941,7 +940,7 @@ namespace IdaDataContract
                    case 943234:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -964,7 +963,7 @@ namespace IdaDataContract
                    case 2953904:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -974,7 +973,7 @@ namespace IdaDataContract
                    case 10903054:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1000,7 +999,7 @@ namespace IdaDataContract
                    case 4728564:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1027,7 +1026,7 @@ namespace IdaDataContract
                    case 5545194:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1037,7 +1036,7 @@ namespace IdaDataContract
                    case 15938124:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1062,7 +1061,7 @@ namespace IdaDataContract
                    case 14778164:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1087,7 +1086,7 @@ namespace IdaDataContract
                    case 15105854:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1097,7 +1096,7 @@ namespace IdaDataContract
                    case 14164784:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1107,7 +1106,7 @@ namespace IdaDataContract
                    case 2192074:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1127,7 +1126,7 @@ namespace IdaDataContract
                       case 2477605:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1137,7 +1136,7 @@ namespace IdaDataContract
                    case 10685875:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1147,7 +1146,7 @@ namespace IdaDataContract
                    case 3112505:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1157,7 +1156,7 @@ namespace IdaDataContract
                    case 4975955:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1167,7 +1166,7 @@ namespace IdaDataContract
                    case 3187225:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1177,7 +1176,7 @@ namespace IdaDataContract
                    case 12838385:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1200,7 +1199,7 @@ namespace IdaDataContract
                    case 2727965:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1210,7 +1209,7 @@ namespace IdaDataContract
                    case 10332625:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1235,7 +1234,7 @@ namespace IdaDataContract
                    case 5333815:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1245,7 +1244,7 @@ namespace IdaDataContract
                    case 14133665:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1255,7 +1254,7 @@ namespace IdaDataContract
                    case 4591165:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1265,7 +1264,7 @@ namespace IdaDataContract
                    case 15790945:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1275,7 +1274,7 @@ namespace IdaDataContract
                    case 4562905:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1285,7 +1284,7 @@ namespace IdaDataContract
                    case 1172385:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1320,7 +1319,7 @@ namespace IdaDataContract
                    case 14911035:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1330,7 +1329,7 @@ namespace IdaDataContract
                    case 2708685:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1349,7 +1348,7 @@ namespace IdaDataContract
                       case 4098366:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1359,7 +1358,7 @@ namespace IdaDataContract
                    case 12180656:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1369,7 +1368,7 @@ namespace IdaDataContract
                    case 3351096:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1379,7 +1378,7 @@ namespace IdaDataContract
                    case 12578456:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1403,7 +1402,7 @@ namespace IdaDataContract
                    case 7462166:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1413,7 +1412,7 @@ namespace IdaDataContract
                    case 4169136:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1423,7 +1422,7 @@ namespace IdaDataContract
                    case 5280506:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1433,7 +1432,7 @@ namespace IdaDataContract
                    case 331946:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1443,7 +1442,7 @@ namespace IdaDataContract
                    case 3507196:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1465,7 +1464,7 @@ namespace IdaDataContract
                    case 6499256:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1501,7 +1500,7 @@ namespace IdaDataContract
                       case 3063357:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1511,7 +1510,7 @@ namespace IdaDataContract
                    case 8708767:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1550,7 +1549,7 @@ namespace IdaDataContract
                    case 669797:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1560,7 +1559,7 @@ namespace IdaDataContract
                    case 16142457:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1582,7 +1581,7 @@ namespace IdaDataContract
                    case 9055787:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1607,7 +1606,7 @@ namespace IdaDataContract
                    case 10223187:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1682,7 +1681,7 @@ namespace IdaDataContract
                       case 9633428:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1692,14 +1691,14 @@ namespace IdaDataContract
                    case 6916198:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
                      default:                        
                          return null;                    
                      }                    
-                   // Unnamed element field; XmlElement returns null.
+                   // Unnamed element field; XmlAttribute returns null.
                    case 14829768:                    
                      switch ( attributeName )                   
                      {                                   
@@ -1715,7 +1714,7 @@ namespace IdaDataContract
                    case 5222428:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1754,7 +1753,7 @@ namespace IdaDataContract
                    case 13004208:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1764,7 +1763,7 @@ namespace IdaDataContract
                    case 8324588:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1774,7 +1773,7 @@ namespace IdaDataContract
                    case 6505938:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1841,7 +1840,7 @@ namespace IdaDataContract
                       case 13281239:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1851,7 +1850,7 @@ namespace IdaDataContract
                    case 12105629:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1861,7 +1860,7 @@ namespace IdaDataContract
                    case 16554689:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1871,7 +1870,7 @@ namespace IdaDataContract
                    case 1018689:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1910,7 +1909,7 @@ namespace IdaDataContract
                    case 12305419:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1920,7 +1919,7 @@ namespace IdaDataContract
                    case 7561929:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1930,7 +1929,7 @@ namespace IdaDataContract
                    case 4381839:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    
@@ -1940,7 +1939,7 @@ namespace IdaDataContract
                    case 2036929:                    
                     switch ( attributeName )                    
                      {                                   
-                     case AttributeEnum.XmlElement:                        
+                     case AttributeEnum.XmlAttribute:                        
                          return new XmlAttributeAttribute();                    
                      case AttributeEnum.IMWSDataMember:                        
                          return new IMWSDataMember() ;                    

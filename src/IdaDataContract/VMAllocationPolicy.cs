@@ -13,559 +13,409 @@ namespace IdaDataContract
         /// setting was explicitly assigned. A default value such as false, 0 or null is still
         /// different from "not set" when the flag is true.
         /// </summary>
-        private bool isLiveMountEnabledField;
 
-        private bool isLiveMountEnabledFieldSpecified;
 
-        private bool disableExpirationEmailField;
 
-        private bool disableExpirationEmailFieldSpecified;
 
         private bool addToFailoverClusterField;
 
-        private bool addToFailoverClusterFieldSpecified;
 
         private AzureResourceGroup resourceGroupField;
 
-        private bool resourceGroupFieldSpecified;
 
-        private VMPolicyApplicationType vmPolicyAppTypeField;
 
-        private bool vmPolicyAppTypeFieldSpecified;
 
-        private ZalviMex.CommCellEntity commcellField;
+        private CvEntitiesDataContract.CommCellEntity commcellField;
 
-        private ZalviMex.VMAllocationPolicyEntity entityField;
+        private CvEntitiesDataContract.VMAllocationPolicyEntity entityField;
 
         private SecurityAssociations securityAssociationsField;
 
-        private bool securityAssociationsFieldSpecified;
 
         private string vCloudOwnerField;
 
-        private bool vCloudOwnerFieldSpecified;
 
         private int createdVMCountField;
 
-        private bool createdVMCountFieldSpecified;
 
-        private bool allDataStoresSelectedField;
 
-        private bool allDataStoresSelectedFieldSpecified;
 
         private long maxMemoryField;
 
-        private bool maxMemoryFieldSpecified;
 
         private VMNameEditType vmNameEditTypeField;
 
-        private bool vmNameEditTypeFieldSpecified;
 
         private string folderPathField;
 
-        private bool folderPathFieldSpecified;
 
         private string vmNameEditStringField;
 
-        private bool vmNameEditStringFieldSpecified;
 
-        private bool createIsolatedNetworkField;
 
-        private bool createIsolatedNetworkFieldSpecified;
 
-        private bool allTemplatesSelectedField;
 
-        private bool allTemplatesSelectedFieldSpecified;
 
-        private bool isHostedSubscriptionUsedField;
 
-        private bool isHostedSubscriptionUsedFieldSpecified;
 
         private IdaDataContract.SecurityAssociations accessNodeCreationApprovalUserEntityField;
 
-        private bool accessNodeCreationApprovalUserEntityFieldSpecified;
 
         private bool isStandAloneRestoreField;
 
-        private bool isStandAloneRestoreFieldSpecified;
 
-        private bool doLinkedCloneFromLocalTemplateCopyField;
 
-        private bool doLinkedCloneFromLocalTemplateCopyFieldSpecified;
 
         private string vmStoragePolicyNameField;
 
-        private bool vmStoragePolicyNameFieldSpecified;
 
         private string senderEmailIdField;
 
-        private bool senderEmailIdFieldSpecified;
 
-        private int deletionGracePeriodDaysField;
 
-        private bool deletionGracePeriodDaysFieldSpecified;
 
-        private bool autoProvisionHypervisorField;
 
-        private bool autoProvisionHypervisorFieldSpecified;
 
-        private System.Collections.Generic.List<ZalviMex.VirtualMachineEntity> templatesField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.VirtualMachineEntity> templatesField;
 
-        private bool templatesFieldSpecified;
 
-        private bool enableAutoScaleField;
 
-        private bool enableAutoScaleFieldSpecified;
 
         private string restoreNetworkNameField;
 
-        private bool restoreNetworkNameFieldSpecified;
 
         private bool isResourceGroupPolicyField;
 
-        private bool isResourceGroupPolicyFieldSpecified;
 
         private TargetConfigurationOptions configurationOptionsField;
 
-        private bool configurationOptionsFieldSpecified;
 
         private string failureNotifyEmailField;
 
-        private bool failureNotifyEmailFieldSpecified;
 
         private System.Collections.Generic.List<VMTags> tagsField;
 
-        private bool tagsFieldSpecified;
 
         private bool enableCustomVMParamsField;
 
-        private bool enableCustomVMParamsFieldSpecified;
 
-        private ZalviMex.ClientEntity softwareCacheField;
+        private CvEntitiesDataContract.ClientEntity softwareCacheField;
 
-        private bool softwareCacheFieldSpecified;
 
         private int maxVMQuotaField;
 
-        private bool maxVMQuotaFieldSpecified;
 
-        private System.Collections.Generic.List<ZalviMex.ClientEntity> associatedHypervisorsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> associatedHypervisorsField;
 
-        private bool associatedHypervisorsFieldSpecified;
 
         private System.Collections.Generic.List<IsoInfo> isoInfoField;
 
-        private bool isoInfoFieldSpecified;
 
         private int usedMemoryInGBField;
 
-        private bool usedMemoryInGBFieldSpecified;
 
         private string blrRecoveryOptionsField;
 
-        private bool blrRecoveryOptionsFieldSpecified;
 
         private System.Collections.Generic.List<SecurityGroups> testSecurityGroupsField;
 
-        private bool testSecurityGroupsFieldSpecified;
 
-        private bool isDestinationHostedInfrastructureField;
 
-        private bool isDestinationHostedInfrastructureFieldSpecified;
 
         private AutoScaleManagement scaleOptionField;
 
-        private bool scaleOptionFieldSpecified;
 
-        private ZalviMex.ClientEntity destinationHyperVField;
+        private CvEntitiesDataContract.ClientEntity destinationHyperVField;
 
-        private bool destinationHyperVFieldSpecified;
 
         private string vmStoragePolicyIdField;
 
-        private bool vmStoragePolicyIdFieldSpecified;
 
         private bool enabledField;
 
-        private bool enabledFieldSpecified;
 
         private bool allowRenewalsField;
 
-        private bool allowRenewalsFieldSpecified;
 
         private System.Collections.Generic.List<DINameValue> vmCustomMetadataField;
 
-        private bool vmCustomMetadataFieldSpecified;
 
         private System.Collections.Generic.List<DINameValue> vmNodeAffinityField;
 
-        private bool vmNodeAffinityFieldSpecified;
 
         private bool isDefaultAssociationPolicyField;
 
-        private bool isDefaultAssociationPolicyFieldSpecified;
 
         private VMRoleInfo roleInfoField;
 
-        private bool roleInfoFieldSpecified;
 
-        private ZalviMex.VMAllocationPolicyEntity secondaryPolicyField;
+        private CvEntitiesDataContract.VMAllocationPolicyEntity secondaryPolicyField;
 
-        private bool secondaryPolicyFieldSpecified;
 
-        private int hostMemoryFreeSpacePctField;
 
-        private bool hostMemoryFreeSpacePctFieldSpecified;
 
-        private bool performAutoMigrationField;
 
-        private bool performAutoMigrationFieldSpecified;
 
-        private System.Collections.Generic.List<Token> tokenListField;
+        private System.Collections.Generic.List<CalviTec.Token> tokenListField;
 
         private long minMemoryField;
 
-        private bool minMemoryFieldSpecified;
 
-        private ZalviMex.ClientGroupEntity clientGroupField;
+        private CvEntitiesDataContract.ClientGroupEntity clientGroupField;
 
         private bool clientGroupFieldSpecified;
 
-        private ZalviMex.ClientEntity proxyClientEntityField;
+        private CvEntitiesDataContract.ClientEntity proxyClientEntityField;
 
-        private bool proxyClientEntityFieldSpecified;
 
         private System.Collections.Generic.List<string> networkNamesField;
 
-        private bool networkNamesFieldSpecified;
 
-        private ZalviMex.DataCenterEntity dataCenterField;
+        private CvEntitiesDataContract.DataCenterEntity dataCenterField;
 
-        private bool dataCenterFieldSpecified;
 
         private int minCoresField;
 
-        private bool minCoresFieldSpecified;
 
-        private System.Collections.Generic.List<ZalviMex.ESXServerEntity> esxServersField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.ESXServerEntity> esxServersField;
 
-        private bool esxServersFieldSpecified;
 
         private long minDiskSpaceField;
 
-        private bool minDiskSpaceFieldSpecified;
 
         private RecoveryNetworkMapping networkOptionsField;
 
-        private bool networkOptionsFieldSpecified;
 
         private CommonDataContract.UserPassword vmCredentialsField;
 
-        private bool vmCredentialsFieldSpecified;
 
         private long maxDiskSpaceField;
 
-        private bool maxDiskSpaceFieldSpecified;
 
-        private ZalviMex.ClientEntity mediaAgentField;
+        private CvEntitiesDataContract.ClientEntity mediaAgentField;
 
-        private bool mediaAgentFieldSpecified;
 
         private int maxCoresField;
 
-        private bool maxCoresFieldSpecified;
 
         private bool enableVMLevelCustomParamsField;
 
-        private bool enableVMLevelCustomParamsFieldSpecified;
 
         private int totalVMQuotaField;
 
-        private bool totalVMQuotaFieldSpecified;
 
         private int maxLinkedCloneVMsField;
 
-        private bool maxLinkedCloneVMsFieldSpecified;
 
-        private ZalviMex.VirtualMachineEntity gatewayTemplateField;
+        private CvEntitiesDataContract.VirtualMachineEntity gatewayTemplateField;
 
-        private bool gatewayTemplateFieldSpecified;
 
         private string datastoreClusterNameField;
 
-        private bool datastoreClusterNameFieldSpecified;
 
-        private System.Collections.Generic.List<CustomVMParam> customVMParamsField;
+        private System.Collections.Generic.List<CalviTec.CustomVMParam> customVMParamsField;
 
-        private bool customVMParamsFieldSpecified;
 
         private int daysRetainUntilField;
 
-        private bool daysRetainUntilFieldSpecified;
 
         private string networkGatewayHostnameField;
 
-        private bool networkGatewayHostnameFieldSpecified;
 
         private bool systemCreatedHypervisorField;
 
-        private bool systemCreatedHypervisorFieldSpecified;
 
-        private VMExtensionRestorePolicy extensionRestorePolicyField;
+        private PrireVio.VMExtensionRestorePolicy extensionRestorePolicyField;
 
-        private bool extensionRestorePolicyFieldSpecified;
 
         private string primaryGatewayNetworkField;
 
-        private bool primaryGatewayNetworkFieldSpecified;
 
         private Zone zoneField;
 
-        private bool zoneFieldSpecified;
 
         private string resourcePoolPathField;
 
-        private bool resourcePoolPathFieldSpecified;
 
         private string proxyClientField;
 
-        private bool proxyClientFieldSpecified;
 
         private WorkloadDestinationInfo workloadDestinationInfoField;
 
-        private bool workloadDestinationInfoFieldSpecified;
 
         private int maxSnapshotsField;
 
-        private bool maxSnapshotsFieldSpecified;
 
         private int waitBeforeMigrationInHoursField;
 
-        private bool waitBeforeMigrationInHoursFieldSpecified;
 
         private int maxNICsField;
 
-        private bool maxNICsFieldSpecified;
 
         private System.Collections.Generic.List<string> isoPathField;
 
-        private bool isoPathFieldSpecified;
 
-        private ZalviMex.SubClientEntity subClientEntityField;
+        private CvEntitiesDataContract.SubClientEntity subClientEntityField;
 
-        private bool subClientEntityFieldSpecified;
 
         private int maxMemoryQuotaGBField;
 
-        private bool maxMemoryQuotaGBFieldSpecified;
 
         private int minutesRetainUntilField;
 
-        private bool minutesRetainUntilFieldSpecified;
 
         private int maxDiscsField;
 
-        private bool maxDiscsFieldSpecified;
 
         private string notifyToEmailIdsField;
 
-        private bool notifyToEmailIdsFieldSpecified;
 
         private System.Collections.Generic.List<BrideRenDatastoreInfo> BriderenDatastoreField;
 
-        private bool BriderenDatastoreFieldSpecified;
 
         private bool systemCreatedTargetField;
 
-        private bool systemCreatedTargetFieldSpecified;
 
         private string inventoryPathField;
 
-        private bool inventoryPathFieldSpecified;
 
         private VMQuotaType quotaTypeField;
 
-        private bool quotaTypeFieldSpecified;
 
         private System.Collections.Generic.List<NetworkCard> networkInfoField;
 
-        private bool networkInfoFieldSpecified;
 
         private System.Collections.Generic.List<ManagedIdentity> managedIdentitiesField;
 
-        private bool managedIdentitiesFieldSpecified;
 
         private System.Collections.Generic.List<KeyPair> keyPairsField;
 
-        private bool keyPairsFieldSpecified;
 
         private int usedCPUCoresField;
 
-        private bool usedCPUCoresFieldSpecified;
 
         private int minNICsField;
 
-        private bool minNICsFieldSpecified;
 
         private ProcessorArchitecture processorArchitectureField;
 
-        private bool processorArchitectureFieldSpecified;
 
         private string regionField;
 
-        private bool regionFieldSpecified;
 
         private System.Collections.Generic.List<VMIPRangeSettings> vmIPRangeSettingsField;
 
-        private bool vmIPRangeSettingsFieldSpecified;
 
         private System.Collections.Generic.List<VELLATROAdvancedRestoreOptionsNic> networkListField;
 
-        private bool networkListFieldSpecified;
 
         private int autoShutdownHoursField;
 
-        private bool autoShutdownHoursFieldSpecified;
 
         private int minDiscsField;
 
-        private bool minDiscsFieldSpecified;
 
         private string namingPatternField;
 
-        private bool namingPatternFieldSpecified;
 
         private bool useWindowsServerBYOLField;
 
-        private bool useWindowsServerBYOLFieldSpecified;
 
         private string descriptionField;
 
-        private bool descriptionFieldSpecified;
 
         private System.Collections.Generic.List<VMWorkflowActions> workflowsField;
 
-        private bool workflowsFieldSpecified;
 
         private Datastore storageField;
 
-        private bool storageFieldSpecified;
 
         private System.Collections.Generic.List<TemplateConfig> vmTemplateConfigField;
 
-        private bool vmTemplateConfigFieldSpecified;
 
         private System.Collections.Generic.List<VMResourcePrice> priceListField;
 
-        private bool priceListFieldSpecified;
 
         private System.Collections.Generic.List<string> dockerVolumesField;
 
-        private bool dockerVolumesFieldSpecified;
 
         private System.Collections.Generic.List<HostResourceMapping> hostResourceListField;
 
-        private bool hostResourceListFieldSpecified;
 
         private AmazonAllocationPolicy amazonPolicyField;
 
-        private bool amazonPolicyFieldSpecified;
 
         private int maxCPUQuotaField;
 
-        private bool maxCPUQuotaFieldSpecified;
 
         private System.Collections.Generic.List<VMHostGateway> hostGatewayMappingField;
 
-        private bool hostGatewayMappingFieldSpecified;
 
         private ServerFreePercentage serverFreePercentageField;
 
-        private bool serverFreePercentageFieldSpecified;
 
         private DREncryptionOption encryptionOptionField;
 
-        private bool encryptionOptionFieldSpecified;
 
         private OSTYPE osTypeField;
 
-        private bool osTypeFieldSpecified;
 
         private bool restoreVappConfigField;
 
-        private bool restoreVappConfigFieldSpecified;
 
         private IdName companyField;
 
-        private bool companyFieldSpecified;
 
-        private VHardDiskType vharddisktypeField;
+        private ResponseFileDataContract.VHardDiskType vharddisktypeField;
 
-        private bool vharddisktypeFieldSpecified;
 
         private System.Collections.Generic.List<VMIPAddressOptions> vmIPAddressOptionsField;
 
-        private bool vmIPAddressOptionsFieldSpecified;
 
         private bool isDefaultTargetField;
 
-        private bool isDefaultTargetFieldSpecified;
 
         private IdName machineTypeField;
 
-        private bool machineTypeFieldSpecified;
 
-        private System.Collections.Generic.List<ZalviMex.DataStoreEntity> dataStoresField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.DataStoreEntity> dataStoresField;
 
-        private bool dataStoresFieldSpecified;
 
-        private ZalviMex.ClientGroupEntity associatedClientGroupField;
+        private CvEntitiesDataContract.ClientGroupEntity associatedClientGroupField;
 
-        private bool associatedClientGroupFieldSpecified;
 
         private DeployCleanroomResources deployCleanroomResourcesField;
 
-        private bool deployCleanroomResourcesFieldSpecified;
 
         private bool enableDynamicMemoryField;
 
-        private bool enableDynamicMemoryFieldSpecified;
 
         private LiveMountInfo liveMountInfoField;
 
-        private bool liveMountInfoFieldSpecified;
 
         private string vCloudOrgNameField;
 
-        private bool vCloudOrgNameFieldSpecified;
 
         private bool onDemandVMSizeSelectionField;
 
-        private bool onDemandVMSizeSelectionFieldSpecified;
 
         private DomainDetails domainDetailField;
 
-        private bool domainDetailFieldSpecified;
 
         private CloudSnapshotManagement snapshotManagementField;
 
-        private bool snapshotManagementFieldSpecified;
 
-        private ZalviMex.ClientGroupEntity proxyClientGroupEntityField;
+        private CvEntitiesDataContract.ClientGroupEntity proxyClientGroupEntityField;
 
-        private bool proxyClientGroupEntityFieldSpecified;
 
         private System.Collections.Generic.List<DINameValue> vmNetworkTagsField;
 
-        private bool vmNetworkTagsFieldSpecified;
 
         private System.Collections.Generic.List<SecurityGroups> securityGroupsField;
 
-        private bool securityGroupsFieldSpecified;
 
-        private System.Collections.Generic.List<ZalviMex.WorkflowEntity> workflowListField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.WorkflowEntity> workflowListField;
 
-        private bool workflowListFieldSpecified;
 
         /// <summary>
         /// This serializes as an XML attribute, so its XML form is a single scalar value. Changing
@@ -1201,9 +1051,9 @@ namespace IdaDataContract
         /// XML.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("templates", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("ZalviMex.VirtualMachineEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.VirtualMachineEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<ZalviMex.VirtualMachineEntity> templates
+        public System.Collections.Generic.List<CvEntitiesDataContract.VirtualMachineEntity> templates
         {
             get
             {
@@ -1425,7 +1275,7 @@ namespace IdaDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZalviMex.ClientEntity softwareCache
+        public CvEntitiesDataContract.ClientEntity softwareCache
         {
             get
             {
@@ -1480,9 +1330,9 @@ namespace IdaDataContract
         /// the list is kept exactly as it appears in the list.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("associatedHypervisors", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("ZalviMex.ClientEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.ClientEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<ZalviMex.ClientEntity> associatedHypervisors
+        public System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> associatedHypervisors
         {
             get
             {
@@ -1674,7 +1524,7 @@ namespace IdaDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZalviMex.ClientEntity destinationHyperV
+        public CvEntitiesDataContract.ClientEntity destinationHyperV
         {
             get
             {
@@ -1900,7 +1750,7 @@ namespace IdaDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZalviMex.VMAllocationPolicyEntity secondaryPolicy
+        public CvEntitiesDataContract.VMAllocationPolicyEntity secondaryPolicy
         {
             get
             {

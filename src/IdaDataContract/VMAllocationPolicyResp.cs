@@ -68,14 +68,14 @@ public bool entityFieldSpecified = false;
 /// The entity type comes from another namespace. getFieldValue, setFieldValue and the default
 /// created on null all name that same type.
 /// </summary>
-private NorroFenDataContract.VMAllocationPolicyEntity entityField;
+private CvEntitiesDataContract.VMAllocationPolicyEntity entityField;
 
 /// <summary>
 /// entity field
 /// </summary>
 [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [DataMemberAttribute]
-public NorroFenDataContract.VMAllocationPolicyEntity entity
+public CvEntitiesDataContract.VMAllocationPolicyEntity entity
 {
    get
    {
@@ -130,7 +130,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
          // explicitly assigned. The new object is not stored on this response.
          if (null == this.entity)
          {
-            fieldValue = new NorroFenDataContract.VMAllocationPolicyEntity();
+            fieldValue = new CvEntitiesDataContract.VMAllocationPolicyEntity();
             return false;
          }
          else
@@ -187,7 +187,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
       {
          // A value of another type throws InvalidCastException. Null is accepted and marks entity
          // as set.
-         this.entity = (NorroFenDataContract.VMAllocationPolicyEntity)fieldValue;
+         this.entity = (CvEntitiesDataContract.VMAllocationPolicyEntity)fieldValue;
       }
       break;
 

@@ -10,7 +10,7 @@ namespace IdaDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_VMIPAddressOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMIPAddressOptions : XmlManagedMsg.CSMessageBase {
+    public class VMIPAddressOptions : CSMessageBase {
         
         /// <summary>
         /// Backing fields are read and written only through the properties below, so the matching

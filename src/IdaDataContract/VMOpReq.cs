@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using CommonDataContract;
-using AuthenticationManagementDataContract;
 
 namespace IdaDataContract{using System.Xml.Schema;
 
@@ -249,12 +248,12 @@ public class VMOpReq : CSMessageBase {
     /// Enum carried as an XML attribute. Its field-id definition marks it as ENUM with the extra
     /// (false, true) arguments, which all enum fields here share.
     /// </summary>
-    private VMExtensionRestorePolicy extensionRestorePolicyField;
+    private PrireVio.VMExtensionRestorePolicy extensionRestorePolicyField;
     
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]    
-    public VMExtensionRestorePolicy extensionRestorePolicy {
+    public PrireVio.VMExtensionRestorePolicy extensionRestorePolicy {
         get {
             return this.extensionRestorePolicyField;
         }
@@ -1260,7 +1259,7 @@ public class VMOpReq : CSMessageBase {
                     }
                     else if (fieldId == (int)15790945)
                     {							// field Id                    
-                        extensionRestorePolicy = (VMExtensionRestorePolicy)fieldValue;
+                        extensionRestorePolicy = (PrireVio.VMExtensionRestorePolicy)fieldValue;
                     }
                     else if (fieldId == (int)3044085)
                     {							// field Id                    

@@ -369,7 +369,7 @@ namespace IdaDataContract
               {
                 // Marked as a narrow string type, unlike Snapshot's attribute strings, which are
                 // declared as WSTRING_TYPE.
-                return new Fdef("result", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5097501u, false, false);
+                return new Fdef("result", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5097501, false, false);
              }
              return null;
             }
@@ -378,7 +378,7 @@ namespace IdaDataContract
             {
               if(fieldId == 5554733)
               {
-                return new Fdef("progress", XmlManagedMsg.PrimitiveType.INT_TYPE, 5554733u, false, false);
+                return new Fdef("progress", XmlManagedMsg.PrimitiveType.INT_TYPE, 5554733, false, false);
              }
              return null;
             }
@@ -387,7 +387,7 @@ namespace IdaDataContract
             {
               if(fieldId == 3507196)
               {
-                return new Fdef("description", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3507196u, false, false);
+                return new Fdef("description", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3507196, false, false);
              }
              return null;
             }
@@ -396,11 +396,11 @@ namespace IdaDataContract
             {
               if(fieldId == 13129547)
               {
-                return new Fdef("vwTaskMoRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 13129547u, false, false);
+                return new Fdef("vwTaskMoRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 13129547, false, false);
              }
              else if(fieldId == 3373707)
              {
-                return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3373707u, false, false);
+                return new Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3373707, false, false);
              }
              return null;
             }
@@ -409,7 +409,7 @@ namespace IdaDataContract
             {
               if(fieldId == 9094289)
               {
-                return new Fdef("state", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 9094289u, false, true);
+                return new Fdef("state", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 9094289, false, true);
              }
              return null;
             }
@@ -424,12 +424,12 @@ namespace IdaDataContract
      public override List<Fdef> getAllFields()
      {
         List<Fdef> fieldDefs =  new List<Fdef>();
-        fieldDefs.Add(new Fdef("result", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5097501u, false, false));
-        fieldDefs.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3373707u, false, false));
-        fieldDefs.Add(new Fdef("progress", XmlManagedMsg.PrimitiveType.INT_TYPE, 5554733u, false, false));
-        fieldDefs.Add(new Fdef("description", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3507196u, false, false));
-        fieldDefs.Add(new Fdef("state", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 9094289u, false, true));
-        fieldDefs.Add(new Fdef("vwTaskMoRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 13129547u, false, false));
+        fieldDefs.Add(new Fdef("result", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5097501, false, false));
+        fieldDefs.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3373707, false, false));
+        fieldDefs.Add(new Fdef("progress", XmlManagedMsg.PrimitiveType.INT_TYPE, 5554733, false, false));
+        fieldDefs.Add(new Fdef("description", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3507196, false, false));
+        fieldDefs.Add(new Fdef("state", XmlManagedMsg.PrimitiveType.ENUM_TYPE, 9094289, false, true));
+        fieldDefs.Add(new Fdef("vwTaskMoRef", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 13129547, false, false));
         return fieldDefs;
    }
 

@@ -196,14 +196,14 @@ namespace IdaDataContract
 		}
 		public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
 			switch (attributeName) { 
-                case XmlManagedMsg.AttributeEnum.XML:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // Same root name, namespace and nullability as the XmlRoot attribute on the
                     // class.
                     return new System.Xml.Serialization.XmlRootAttribute("Ida_VMOptionValue") {
 						Namespace = "", 
 						IsNullable = false
 					}; 
-                case XmlManagedMsg.AttributeEnum.SERIALIZATION:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute(); 
                 case AttributeEnum.IMWS:
                     return new IMWSDataContract(); 

@@ -39,7 +39,7 @@ namespace IdaDataContract
         /// An enum that stays at its default value until assigned. Use isstatusSet rather than the
         /// value to tell whether it was sent.
         /// </summary>
-        private VMState statusField;
+        private PrireVio.VMState statusField;
 
         public bool statusFieldSpecified = false;
 
@@ -148,7 +148,7 @@ namespace IdaDataContract
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public VMState status
+        public PrireVio.VMState status
         {
             get
             {
@@ -280,7 +280,7 @@ namespace IdaDataContract
                     {
                         // The cast needs a boxed VMState. Any other boxed type, including a raw
                         // int, throws InvalidCastException.
-                        this.status = (VMState)fieldValue ;
+                        this.status = (PrireVio.VMState)fieldValue ;
                     }
                     // attribute type = VMState
 
@@ -344,27 +344,27 @@ namespace IdaDataContract
                 case 3:
                     if (fieldId == 106893)
                     {
-                        return new Fdef("lab", PrimitiveType.MsgType, 106893u, false, false);
+                        return new Fdef("lab", PrimitiveType.MsgType, 106893, false, false);
                     }
                     break;
 
                 case 4:
                     if (fieldId == 2761244)
                     {
-                        return new Fdef("expirationTime", PrimitiveType.MsgType, 2761244u, false, false);
+                        return new Fdef("expirationTime", PrimitiveType.MsgType, 2761244, false, false);
                     }
                     if (fieldId == 13488114)
                     {
                         // Enum fields are described with the fifth flag true, unlike the scalar
                         // and message fields.
-                        return new Fdef("status", PrimitiveType.EnumType, 13488114u, false , true);
+                        return new Fdef("status", PrimitiveType.EnumType, 13488114, false , true);
                     }
                     break;
 
                 case 5:
                     if (fieldId == 2495775)
                     {
-                        return new Fdef("labPolicy", PrimitiveType.MsgType, 2495775u, false, false);
+                        return new Fdef("labPolicy", PrimitiveType.MsgType, 2495775, false, false);
                     }
                     break;
 
@@ -373,7 +373,7 @@ namespace IdaDataContract
                     {
                         // The .NET type is Int32, so a value outside the Int32 range cannot be
                         // stored.
-                        return new Fdef("vmCount", PrimitiveType.IntType, 257176u, false, false);
+                        return new Fdef("vmCount", PrimitiveType.IntType, 257176, false, false);
                     }
                     break;
 
@@ -388,11 +388,11 @@ namespace IdaDataContract
             // getNameToFieldId, and only the ids must agree across methods.
             List<Fdef> outList = new List<Fdef>();
 
-            outList.Add(new Fdef("vmCount", PrimitiveType.IntType, 257176u , false  , false));
-            outList.Add(new Fdef("status", PrimitiveType.EnumType, 13488114u , false, true ));
-            outList.Add(new Fdef("expirationTime", PrimitiveType.MsgType, 2761244u , false  , false));
-            outList.Add(new Fdef("labPolicy", PrimitiveType.MsgType, 2495775u , false  , false));
-            outList.Add(new Fdef("lab", PrimitiveType.MsgType, 106893u , false  , false));
+            outList.Add(new Fdef("vmCount", PrimitiveType.IntType, 257176 , false  , false));
+            outList.Add(new Fdef("status", PrimitiveType.EnumType, 13488114 , false, true ));
+            outList.Add(new Fdef("expirationTime", PrimitiveType.MsgType, 2761244 , false  , false));
+            outList.Add(new Fdef("labPolicy", PrimitiveType.MsgType, 2495775 , false  , false));
+            outList.Add(new Fdef("lab", PrimitiveType.MsgType, 106893 , false  , false));
             return outList;
         }
 

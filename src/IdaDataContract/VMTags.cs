@@ -10,7 +10,7 @@ namespace IdaDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Ida_VMTags", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMTags : XmlManagedMsg.CSMessageBase {
+    public class VMTags : CSMessageBase {
         
         /// <summary>
         /// Fields without an initializer start as 0 and null. Their "Specified" flags tell an
@@ -100,7 +100,7 @@ namespace IdaDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id is part of the wire identity, so changing it breaks matching
             // with peers.
-            return new XmlManagedMsg.Cdef("VMTags", "IdaDataContract", (uint)371556208);
+            return new XmlManagedMsg.Cdef("VMTags", "IdaDataContract", 371556208);
         }
 
         /// <summary>
@@ -196,16 +196,16 @@ namespace IdaDataContract {
                     if ((fieldId == 3355)) {
                         // Primitive type 1 is used for the int field and 8 for the string fields.
                         // These codes must agree with getAllFields.
-                        return new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(1)), 3355, false, false);
                     }
                     else if ((fieldId == 11309425)) {
-                        return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(11309425)), false, false);
+                        return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false);
                     }
                     break;
                 }
                 case 9: {
                     if ((fieldId == 106079)) {
-                        return new XmlManagedMsg.Fdef("key", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(106079)), false, false);
+                        return new XmlManagedMsg.Fdef("key", ((XmlManagedMsg.PrimitiveType)(8)), 106079, false, false);
                     }
                     break;
                 }
@@ -219,9 +219,9 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(1)), ((uint)(3355)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(11309425)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("key", ((XmlManagedMsg.PrimitiveType)(8)), ((uint)(106079)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(1)), 3355, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("key", ((XmlManagedMsg.PrimitiveType)(8)), 106079, false, false));
             return allFields;
         }
 

@@ -20,7 +20,7 @@ namespace IdaDataContract
 
         private string appNameField;
 
-        private ValidationAppType appTypeField;
+        private AppDataContract.ValidationAppType appTypeField;
 
         /// <summary>
         /// The time is kept as text. This class does no parsing or format checking on it.
@@ -118,7 +118,7 @@ namespace IdaDataContract
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMember]
-        public ValidationAppType appType
+        public AppDataContract.ValidationAppType appType
         {
             get
             {
@@ -342,7 +342,7 @@ namespace IdaDataContract
                     if (fieldId == 3511300) { this.UNCCredentialEntity = (CvEntitiesDataContract.CredentialEntity)fieldValue; }
                     break;
                 case 1:
-                    if (fieldId == 11371771) { this.appType = (ValidationAppType)fieldValue; }
+                    if (fieldId == 11371771) { this.appType = (AppDataContract.ValidationAppType)fieldValue; }
                     break;
                 case 4:
                     if (fieldId == 16063704) { this.version = (string)fieldValue; }

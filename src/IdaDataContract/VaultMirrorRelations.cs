@@ -360,7 +360,7 @@ namespace IdaDataContract
         
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            // The XMLELEMENT request returns an XmlAttributeAttribute because every field is
+            // The XmlAttribute request returns an XmlAttributeAttribute because every field is
             // written as an XML attribute, matching the property declarations. Any other attribute
             // kind returns null.
             switch (fieldId % 10 )
@@ -368,7 +368,7 @@ namespace IdaDataContract
                 case 0:
                     if (fieldId == 12993550)
                     {
-                        if ( attributeName == XmlManagedMsg.AttributeEnum.XMLELEMENT )
+                        if ( attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute )
                         return new XmlAttributeAttribute();
                         if ( attributeName == XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER )
                         return new XmlManagedMsg.IMWSDataMember();
@@ -376,7 +376,7 @@ namespace IdaDataContract
                     }
                     if (fieldId == 3575610)
                     {
-                        if ( attributeName == XmlManagedMsg.AttributeEnum.XMLELEMENT )
+                        if ( attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute )
                         return new XmlAttributeAttribute();
                         if ( attributeName == XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER )
                         return new XmlManagedMsg.IMWSDataMember();
@@ -386,7 +386,7 @@ namespace IdaDataContract
                 case 3:
                     if (fieldId == 8015743)
                     {
-                        if ( attributeName == XmlManagedMsg.AttributeEnum.XMLELEMENT )
+                        if ( attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute )
                         return new XmlAttributeAttribute();
                         if ( attributeName == XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER )
                         return new XmlManagedMsg.IMWSDataMember();
@@ -396,7 +396,7 @@ namespace IdaDataContract
                 case 5:
                     if (fieldId == 3355)
                     {
-                        if ( attributeName == XmlManagedMsg.AttributeEnum.XMLELEMENT )
+                        if ( attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute )
                         return new XmlAttributeAttribute();
                         if ( attributeName == XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER )
                         return new XmlManagedMsg.IMWSDataMember();
@@ -404,7 +404,7 @@ namespace IdaDataContract
                     }
                     if (fieldId == 9463835)
                     {
-                        if ( attributeName == XmlManagedMsg.AttributeEnum.XMLELEMENT )
+                        if ( attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute )
                         return new XmlAttributeAttribute();
                         if ( attributeName == XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER )
                         return new XmlManagedMsg.IMWSDataMember();
@@ -414,7 +414,7 @@ namespace IdaDataContract
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        if ( attributeName == XmlManagedMsg.AttributeEnum.XMLELEMENT )
+                        if ( attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute )
                         return new XmlAttributeAttribute();
                         if ( attributeName == XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER )
                         return new XmlManagedMsg.IMWSDataMember();

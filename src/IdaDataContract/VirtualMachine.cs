@@ -152,7 +152,7 @@ public class VirtualMachine : CSMessageBase {
     
     private System.Collections.Generic.List<SecurityGroups> securityGroupsField;
     
-    private VMState vmStateField;
+    private PrireVio.VMState vmStateField;
     
     private CvEntitiesDataContract.VMAllocationPolicyEntity allocationPolicyField;
     
@@ -1539,7 +1539,7 @@ public bool isbackupVMSet {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
-    public VMState vmState {
+    public PrireVio.VMState vmState {
         get {
             return this.vmStateField;
         }
@@ -2341,7 +2341,7 @@ public bool isbackupVMSet {
                 }
                 else 
                 if (fieldId == 15163418) {
-                    this.vmState = (VMState)fieldValue;
+                    this.vmState = (PrireVio.VMState)fieldValue;
                 }
                 break;
             case 9:

@@ -24,7 +24,7 @@ public class VmGuestScript : CSMessageBase
 
     private int timeOutSecondsField;
 
-    private VmGuestScriptType typeField;
+    private AppDataContract.VmGuestScriptType typeField;
 
     private bool isLocalField;
 
@@ -192,7 +192,7 @@ public class VmGuestScript : CSMessageBase
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
-    public VmGuestScriptType type
+    public AppDataContract.VmGuestScriptType type
     {
         get
         {
@@ -735,7 +735,7 @@ public class VmGuestScript : CSMessageBase
                     {
                         // The enum is unboxed directly, so fieldValue must already be a boxed
                         // VmGuestScriptType. A boxed int is not converted here.
-                        type = (VmGuestScriptType)fieldValue ;
+                        type = (AppDataContract.VmGuestScriptType)fieldValue ;
                         break ;
                     }        
                     else if (fieldId == 13591030)

@@ -13,7 +13,7 @@ namespace IdaDataContract {
     [Serializable()]
     [XmlRoot("Ida_VolumeSizeInfo", Namespace = "", IsNullable = false)]
     [DataContract]
-        public class VolumeSizeInfo : XmlManagedMsg.CSMessageBase {
+        public class VolumeSizeInfo : CSMessageBase {
         [XmlAttribute]
         [DataMember]
         public string volume {

@@ -1,8 +1,6 @@
 namespace IdaDataContract
 {
     using System.Xml.Serialization;
-    using CSMSMessaging.Base;
-    using CSMSMessaging.Base.Xml;
     /// <summary>
     /// Message for one network card placed on a Welrotra Prism Central destination. Every field is a
     /// string attribute, and each one keeps its own flag recording whether it was ever assigned, so

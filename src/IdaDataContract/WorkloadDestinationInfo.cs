@@ -6,7 +6,7 @@ namespace IdaDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Ida_WorkloadDestinationInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WorkloadDestinationInfo : XmlManagedMsg.CSMessageBase {
+    public class WorkloadDestinationInfo : CSMessageBase {
         
         /// <summary>
         /// Every backing field starts null. Its matching Specified flag near the end of the class

@@ -304,7 +304,7 @@ namespace IdaDataContract
 	        break;
             case 1:
 	            if (fieldId == 935551) 
-	                return new XmlManagedMsg.Fdef ("filterRangeMax", XmlManagedMsg.PrimitiveType.IntegerType,  935551 ,false,  false ) ; 
+	                return new XmlManagedMsg.Fdef ("filterRangeMax", XmlManagedMsg.PrimitiveType.Long,  935551 ,false,  false ) ; 
 	        break;
             case 2:
 	            if (fieldId == 9703662) 
@@ -316,7 +316,7 @@ namespace IdaDataContract
 	        break;
             case 9:
 	            if (fieldId == 935789) 
-	                return new XmlManagedMsg.Fdef ("filterRangeMin", XmlManagedMsg.PrimitiveType.IntegerType,  935789 ,false,  false ) ; 
+	                return new XmlManagedMsg.Fdef ("filterRangeMin", XmlManagedMsg.PrimitiveType.Long,  935789 ,false,  false ) ; 
 	        break;
             }
             return null;
@@ -328,9 +328,9 @@ namespace IdaDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> tempList = new List<XmlManagedMsg.Fdef>();
-  		    tempList.Add (new XmlManagedMsg.Fdef ("filterRangeMax", XmlManagedMsg.PrimitiveType.IntegerType,  935551 ,false,  false )  );
+  		    tempList.Add (new XmlManagedMsg.Fdef ("filterRangeMax", XmlManagedMsg.PrimitiveType.Long,  935551 ,false,  false )  );
             tempList.Add (new XmlManagedMsg.Fdef ("filterString", XmlManagedMsg.PrimitiveType.StringType,  2792873 ,false,  false )  );
-            tempList.Add (new XmlManagedMsg.Fdef ("filterRangeMin", XmlManagedMsg.PrimitiveType.IntegerType,  935789 ,false,  false )  );
+            tempList.Add (new XmlManagedMsg.Fdef ("filterRangeMin", XmlManagedMsg.PrimitiveType.Long,  935789 ,false,  false )  );
             tempList.Add (new XmlManagedMsg.Fdef ("filterColumn", XmlManagedMsg.PrimitiveType.EnumType,  9703662 ,false,  true )  );
             tempList.Add (new XmlManagedMsg.Fdef ("filterCaseColumn", XmlManagedMsg.PrimitiveType.EnumType,  12699710 ,false,  true )  );
             return tempList;

@@ -131,7 +131,7 @@ namespace IdaDataContract {
 				case 7:
 					if (fieldId == 3767) {
 						
-						return new Fdef("vm", PrimitiveType.BOOL_PRIMITIVE, 3767,  true  /*IsList*/, false /*IsMap*/ );
+						return new Fdef("vm", PrimitiveType.Msg, 3767,  true  /*IsList*/, false /*IsMap*/ );
 						
 					}
 					
@@ -147,7 +147,7 @@ namespace IdaDataContract {
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 			
 			
-			fields.Add(new Fdef("vm", PrimitiveType.BOOL_PRIMITIVE, 3767,  true  /*IsList*/, false /*IsMap*/ ));
+			fields.Add(new Fdef("vm", PrimitiveType.Msg, 3767,  true  /*IsList*/, false /*IsMap*/ ));
 			
 			return fields;
 		}
@@ -211,12 +211,12 @@ namespace IdaDataContract {
 	[System.Xml.Serialization.XmlRootAttribute("Ida_VirtualLabCustomProp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public class VirtualLabCustomProp : CSMessageBase {
-		private System.Collections.Generic.List<CustomVMParam> customLabPropField;
+		private System.Collections.Generic.List<CalviTec.CustomVMParam> customLabPropField;
 		
 		[System.Xml.Serialization.XmlElementAttribute("customLabProp", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("IdaDataContract.CustomVMParam")]
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		public System.Collections.Generic.List<CustomVMParam> customLabProp {
+		public System.Collections.Generic.List<CalviTec.CustomVMParam> customLabProp {
 			get {
 				return customLabPropField;
 			}
@@ -253,7 +253,7 @@ namespace IdaDataContract {
 					if (fieldId == 14067167) {
 						// A null list comes back as an empty list with false.
 						if(customLabProp == null) {
-							fieldValue = new System.Collections.Generic.List<CustomVMParam>();
+							fieldValue = new System.Collections.Generic.List<CalviTec.CustomVMParam>();
 							return false;							
 						}
 						fieldValue = customLabProp;
@@ -275,7 +275,7 @@ namespace IdaDataContract {
 					if (fieldId == 14067167) {
 						// Requires a List of CustomVMParam. Any other type throws
 						// InvalidCastException.
-						customLabProp = (System.Collections.Generic.List<CustomVMParam>) fieldValue;
+						customLabProp = (System.Collections.Generic.List<CalviTec.CustomVMParam>) fieldValue;
 						
 						break;
 					}
@@ -295,7 +295,7 @@ namespace IdaDataContract {
 				case 7:
 					// Element factory used when the list is filled one entry at a time.
 					if (fieldId == 14067167) {
-						return new CustomVMParam();
+						return new CalviTec.CustomVMParam();
 					}
 					
 					break;
@@ -325,7 +325,7 @@ namespace IdaDataContract {
 				case 7:
 					if (fieldId == 14067167) {
 						
-						return new Fdef("customLabProp", PrimitiveType.BOOL_PRIMITIVE, 14067167,  true  /*IsList*/, false /*IsMap*/ );
+						return new Fdef("customLabProp", PrimitiveType.Msg, 14067167,  true  /*IsList*/, false /*IsMap*/ );
 						
 					}
 					
@@ -341,7 +341,7 @@ namespace IdaDataContract {
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 			
 			
-			fields.Add(new Fdef("customLabProp", PrimitiveType.BOOL_PRIMITIVE, 14067167,  true  /*IsList*/, false /*IsMap*/ ));
+			fields.Add(new Fdef("customLabProp", PrimitiveType.Msg, 14067167,  true  /*IsList*/, false /*IsMap*/ ));
 			
 			return fields;
 		}

@@ -156,9 +156,9 @@ namespace IdaDataContract {
                     break;
                 case 6:
                     if(fieldId == 11256846) {
-                        // The xenum type marks resource as an enum field, unlike the xlong price.
+                        // The Enum type marks resource as an enum field, unlike the xlong price.
                         // The last argument is true only for this field.
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("resource", XmlManagedMsg.PrimitiveType.xenum, 11256846, false, true);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("resource", XmlManagedMsg.PrimitiveType.Enum, 11256846, false, true);
                         return fdef;
                     }
                     break;
@@ -172,7 +172,7 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("resource", XmlManagedMsg.PrimitiveType.xenum, 11256846, false, true));
+            list.Add(new XmlManagedMsg.Fdef("resource", XmlManagedMsg.PrimitiveType.Enum, 11256846, false, true));
             list.Add(new XmlManagedMsg.Fdef("price", XmlManagedMsg.PrimitiveType.xlong, 6271305, false, false));
             return list;
         }

@@ -218,7 +218,7 @@ namespace IdaDataContract
                 case 1:
                     if (fieldId == 7408991)
                     {
-                        return new Fdef("allowMultipleReadersWithinDisk", PrimitiveType.Boolean, 7408991u, false, false);
+                        return new Fdef("allowMultipleReadersWithinDisk", PrimitiveType.Boolean, 7408991, false, false);
                     }
                     break;
                 case 3:
@@ -227,7 +227,7 @@ namespace IdaDataContract
                         // The declared primitive type is UInt64, which matches the property type.
                         // The serializer depends on that match when it boxes and unboxes the
                         // value.
-                        return new Fdef("numOfDataReaders", PrimitiveType.UInt64, 2138313u, false, false);
+                        return new Fdef("numOfDataReaders", PrimitiveType.UInt64, 2138313, false, false);
                     }
                     break;
             }
@@ -242,8 +242,8 @@ namespace IdaDataContract
         {
             List<Fdef> astr = new List<Fdef>();
 
-            astr.Add(new Fdef("numOfDataReaders", PrimitiveType.UInt64, 2138313u, false, false));
-            astr.Add(new Fdef("allowMultipleReadersWithinDisk", PrimitiveType.Boolean, 7408991u, false, false));
+            astr.Add(new Fdef("numOfDataReaders", PrimitiveType.UInt64, 2138313, false, false));
+            astr.Add(new Fdef("allowMultipleReadersWithinDisk", PrimitiveType.Boolean, 7408991, false, false));
 
             return astr;
         }
@@ -540,13 +540,13 @@ namespace IdaDataContract
                     {
                         // The fourth argument is false here because the field is a single object
                         // rather than a list. This is unlike the list fields in ASMMirrorInfo.cs.
-                        return new Fdef("fileExtentProps", PrimitiveType.Object, 2601290u, false, false);
+                        return new Fdef("fileExtentProps", PrimitiveType.Object, 2601290, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2759056)
                     {
-                        return new Fdef("scPerformanceProps", PrimitiveType.Object, 2759056u, false, false);
+                        return new Fdef("scPerformanceProps", PrimitiveType.Object, 2759056, false, false);
                     }
                     break;
             }
@@ -563,8 +563,8 @@ namespace IdaDataContract
 
             // Entries follow the property declaration order: performance settings first, then
             // extent settings.
-            astr.Add(new Fdef("scPerformanceProps", PrimitiveType.Object, 2759056u, false, false));
-            astr.Add(new Fdef("fileExtentProps", PrimitiveType.Object, 2601290u, false, false));
+            astr.Add(new Fdef("scPerformanceProps", PrimitiveType.Object, 2759056, false, false));
+            astr.Add(new Fdef("fileExtentProps", PrimitiveType.Object, 2601290, false, false));
 
             return astr;
         }

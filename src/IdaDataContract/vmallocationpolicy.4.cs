@@ -2,10 +2,6 @@ namespace IdaDataContract
 {
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using Pelvevel.CVUtilities;
-    using Pelvevel.CVUtilities.Serialization;
-    using PelvevelObjects;
-    using IMSEntityExtraInfoDataContract;
     using CommonDataContract;
     using CvEntitiesDataContract;
 
@@ -354,7 +350,7 @@ namespace IdaDataContract
                     {
                         if (this.customVMParams == null)
                         {
-                            fieldValue = new List<CustomVMParam>();
+                            fieldValue = new List<CalviTec.CustomVMParam>();
                             return false;
                         }
                         fieldValue = this.customVMParams;
@@ -759,7 +755,7 @@ namespace IdaDataContract
                         if (this.tokenList == null)
                         {
                             // A null tokenList gives an empty list of Token and false.
-                            fieldValue = new List<Token>();
+                            fieldValue = new List<CalviTec.Token>();
                             return false;
                         }
                         fieldValue = this.tokenList;

@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace ExchangeVirtualAgentDataContract
+{
+    [XmlType]
+    [DataContract]
+    public enum VirtualOffsetQueryType
+    {
+    }
+}

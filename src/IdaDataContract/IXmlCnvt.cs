@@ -1,0 +1,6 @@
+namespace IdaDataContract
+{
+    public interface IXmlCnvt
+    {
+    }
+}
