@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using System.Xml;
 
 using XmlManagedMsg;
-using CSMessageBaseDataContract;
 
 
 namespace ActiveDirectoryDataContract {
@@ -115,7 +114,7 @@ public class AuditAssociateResourcePool : CSMessageBase {
     /// <summary>
     /// An unmatched id returns "Unknown", not null.
     /// </summary>
-    public override string getFieldName(int fieldId) {
+    public string getFieldName(int fieldId) {
         switch (fieldId%10) {
             case 2:
                 if (fieldId==9925192)
@@ -306,7 +305,7 @@ public class InstalledPackageClient : CSMessageBase {
         }
         return null;
     }
-    public override string getFieldName(int fieldId) {
+    public string getFieldName(int fieldId) {
         switch (fieldId%10) {
             case 2:
                 if (fieldId==7289422)
@@ -456,7 +455,7 @@ public class InstalledPackageClientsResp : CSMessageBase {
         }
         return null;
     }
-    public override string getFieldName(int fieldId) {
+    public string getFieldName(int fieldId) {
         switch (fieldId%10) {
             case 2:
                 if (fieldId==4949512)

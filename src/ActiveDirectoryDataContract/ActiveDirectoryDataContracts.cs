@@ -228,19 +228,19 @@ namespace ActiveDirectoryDataContract
                 case 2:
                     if ((fieldId == 1018242))
                     {
-                        return new Fdef("expectedSecureState", PrimitiveType.String, ((uint)(1018242)), false, false);
+                        return new Fdef("expectedSecureState", PrimitiveType.String, 1018242, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 13870108))
                     {
-                        return new Fdef("currentInsecureState", PrimitiveType.String, ((uint)(13870108)), false, false);
+                        return new Fdef("currentInsecureState", PrimitiveType.String, 13870108, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 2464649))
                     {
-                        return new Fdef("finding", PrimitiveType.String, ((uint)(2464649)), false, false);
+                        return new Fdef("finding", PrimitiveType.String, 2464649, false, false);
                     }
                     return null;
             }
@@ -253,9 +253,9 @@ namespace ActiveDirectoryDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("finding", PrimitiveType.String, ((uint)(2464649)), false, false));
-            fdefs.Add(new Fdef("expectedSecureState", PrimitiveType.String, ((uint)(1018242)), false, false));
-            fdefs.Add(new Fdef("currentInsecureState", PrimitiveType.String, ((uint)(13870108)), false, false));
+            fdefs.Add(new Fdef("finding", PrimitiveType.String, 2464649, false, false));
+            fdefs.Add(new Fdef("expectedSecureState", PrimitiveType.String, 1018242, false, false));
+            fdefs.Add(new Fdef("currentInsecureState", PrimitiveType.String, 13870108, false, false));
             return fdefs;
         }
         /// <summary>
@@ -508,7 +508,7 @@ namespace ActiveDirectoryDataContract
                 case 0:
                     if ((fieldId == 3686090))
                     {
-                        return new Fdef("recommendedRemediation", PrimitiveType.String, ((uint)(3686090)), false, false);
+                        return new Fdef("recommendedRemediation", PrimitiveType.String, 3686090, false, false);
                     }
                     return null;
                 case 6:
@@ -516,7 +516,7 @@ namespace ActiveDirectoryDataContract
                     {
                         // The list field is described as classType and differs from the scalar
                         // fields in its fourth argument. getAllFields must carry the same values.
-                        return new Fdef("references", PrimitiveType.classType, ((uint)(9218696)), true, false);
+                        return new Fdef("references", PrimitiveType.classType, 9218696, true, false);
                     }
                     return null;
             }
@@ -525,8 +525,8 @@ namespace ActiveDirectoryDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("recommendedRemediation", PrimitiveType.String, ((uint)(3686090)), false, false));
-            fdefs.Add(new Fdef("references", PrimitiveType.classType, ((uint)(9218696)), true, false));
+            fdefs.Add(new Fdef("recommendedRemediation", PrimitiveType.String, 3686090, false, false));
+            fdefs.Add(new Fdef("references", PrimitiveType.classType, 9218696, true, false));
             return fdefs;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -739,13 +739,13 @@ namespace ActiveDirectoryDataContract
                 case 0:
                     if ((fieldId == 9708120))
                     {
-                        return new Fdef("title", PrimitiveType.String, ((uint)(9708120)), false, false);
+                        return new Fdef("title", PrimitiveType.String, 9708120, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 116079))
                     {
-                        return new Fdef("url", PrimitiveType.String, ((uint)(116079)), false, false);
+                        return new Fdef("url", PrimitiveType.String, 116079, false, false);
                     }
                     return null;
             }
@@ -754,8 +754,8 @@ namespace ActiveDirectoryDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("title", PrimitiveType.String, ((uint)(9708120)), false, false));
-            fdefs.Add(new Fdef("url", PrimitiveType.String, ((uint)(116079)), false, false));
+            fdefs.Add(new Fdef("title", PrimitiveType.String, 9708120, false, false));
+            fdefs.Add(new Fdef("url", PrimitiveType.String, 116079, false, false));
             return fdefs;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -981,13 +981,13 @@ namespace ActiveDirectoryDataContract
                     {
                         // 10249822 % 10 = 2 and 13008896 % 10 = 6, the two cases used by every
                         // lookup in this class.
-                        return new Fdef("totalRecords", PrimitiveType.int32Type, ((uint)(10249822)), false, false);
+                        return new Fdef("totalRecords", PrimitiveType.int32Type, 10249822, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 13008896))
                     {
-                        return new Fdef("affectedObjects", PrimitiveType.classType, ((uint)(13008896)), true, false);
+                        return new Fdef("affectedObjects", PrimitiveType.classType, 13008896, true, false);
                     }
                     return null;
             }
@@ -996,8 +996,8 @@ namespace ActiveDirectoryDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("totalRecords", PrimitiveType.int32Type, ((uint)(10249822)), false, false));
-            fdefs.Add(new Fdef("affectedObjects", PrimitiveType.classType, ((uint)(13008896)), true, false));
+            fdefs.Add(new Fdef("totalRecords", PrimitiveType.int32Type, 10249822, false, false));
+            fdefs.Add(new Fdef("affectedObjects", PrimitiveType.classType, 13008896, true, false));
             return fdefs;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -1252,19 +1252,19 @@ namespace ActiveDirectoryDataContract
                 case 0:
                     if ((fieldId == 3575610))
                     {
-                        return new Fdef("type", PrimitiveType.String, ((uint)(3575610)), false, false);
+                        return new Fdef("type", PrimitiveType.String, 3575610, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 15979716))
                     {
-                        return new Fdef("domain", PrimitiveType.String, ((uint)(15979716)), false, false);
+                        return new Fdef("domain", PrimitiveType.String, 15979716, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3373707))
                     {
-                        return new Fdef("name", PrimitiveType.String, ((uint)(3373707)), false, false);
+                        return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
             }
@@ -1277,9 +1277,9 @@ namespace ActiveDirectoryDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("domain", PrimitiveType.String, ((uint)(15979716)), false, false));
-            fdefs.Add(new Fdef("name", PrimitiveType.String, ((uint)(3373707)), false, false));
-            fdefs.Add(new Fdef("type", PrimitiveType.String, ((uint)(3575610)), false, false));
+            fdefs.Add(new Fdef("domain", PrimitiveType.String, 15979716, false, false));
+            fdefs.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+            fdefs.Add(new Fdef("type", PrimitiveType.String, 3575610, false, false));
             return fdefs;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

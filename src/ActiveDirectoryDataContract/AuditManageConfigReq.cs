@@ -8,7 +8,6 @@ using System.Xml;
 using System.IO;
 
 using XmlManagedMsg;
-using CSMessageBaseDataContract;
 
 
 namespace ActiveDirectoryDataContract {
@@ -235,7 +234,7 @@ public class AuditManageConfigReq : CSMessageBase {
     /// An unrecognised id returns the literal "Unknown" rather than null. Callers cannot tell it
     /// apart from a field actually named that.
     /// </summary>
-    public override string getFieldName(int fieldId) {
+    public string getFieldName(int fieldId) {
         switch (fieldId%10) {
             case 3:
                 if (fieldId==4548063)

@@ -20,7 +20,7 @@ namespace ActiveDirectoryDataContract
 	[XmlRootAttribute(ElementName = @"ActiveDirectory_ForestDCCheckReadinessReq", Namespace = @"", IsNullable = false)]
 
 	[DataContractAttribute()]
-	public class ForestDCCheckReadinessReq : global::XmlManagedMsg.CSMessageBase
+	public class ForestDCCheckReadinessReq : CSMessageBase
 	{
 		/// <summary>
 		/// The initializer sets the backing field directly, so the Specified flag stays false until

@@ -20,7 +20,7 @@ namespace ActiveDirectoryDataContract
 	[XmlRootAttribute(ElementName = @"ActiveDirectory_ForestDCCheckReadinessResp", Namespace = @"", IsNullable = false)]
 
 	[DataContractAttribute()]
-	public class ForestDCCheckReadinessResp : global::XmlManagedMsg.CSMessageBase
+	public class ForestDCCheckReadinessResp : CSMessageBase
 	{
 		private List<ForestDCReadinessCheckList> domainControllerCheckListField;
 

@@ -19,7 +19,7 @@ namespace ActiveDirectoryDataContract
 	[XmlRootAttribute(ElementName = @"ActiveDirectory_ForestExtraParameters", Namespace = @"", IsNullable = false)]
 
 	[DataContractAttribute()]
-	public class ForestExtraParameters : global::XmlManagedMsg.CSMessageBase
+	public class ForestExtraParameters : CSMessageBase
 	{
 		private List<KeyValue> paramterListField;
 

@@ -156,7 +156,7 @@ using System.Collections.Generic;
                 case 3:
                     if(fieldId == 10268693)
                     {
-                        return new Fdef("errorCode", PrimitiveType.INT, (uint)10268693, false, false);
+                        return new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false);
                     }
                     else
                     {
@@ -165,7 +165,7 @@ using System.Collections.Generic;
                 case 7:
                     if(fieldId == 12053727)
                     {
-                        return new Fdef("errorMessage", PrimitiveType.STRING, (uint)12053727, false, false);
+                        return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
                     }
                     else
                     {
@@ -183,8 +183,8 @@ using System.Collections.Generic;
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retVal= new List<Fdef>();
-             retVal.Add(new Fdef("errorMessage", PrimitiveType.STRING, (uint)12053727, false, false));
-             retVal.Add(new Fdef("errorCode", PrimitiveType.INT, (uint)10268693, false, false));
+             retVal.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+             retVal.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
             return retVal;
         }
 

@@ -19,7 +19,7 @@ namespace ActiveDirectoryDataContract
 	[XmlRootAttribute(ElementName = @"ActiveDirectory_KeyValue", Namespace = @"", IsNullable = false)]
 
 	[DataContractAttribute()]
-	public class KeyValue : global::XmlManagedMsg.CSMessageBase
+	public class KeyValue : CSMessageBase
 	{
 		private string valueField;
 

@@ -18,7 +18,7 @@ namespace ActiveDirectoryDataContract
     public class RunbookActionLinkCommonParams : CSMessageBase
     {
         
-        private NorroFenDataContract.CredentialEntity localUserCredentialField;
+        private CvEntitiesDataContract.CredentialEntity localUserCredentialField;
 
         private Int32 localUserCredentialAssocIdField;
 
@@ -26,7 +26,7 @@ namespace ActiveDirectoryDataContract
 
         private UInt64 pointInTimeField;
 
-        private NorroFenDataContract.CredentialEntity dsrmCredentialField;
+        private CvEntitiesDataContract.CredentialEntity dsrmCredentialField;
 
         private Int32 credentialAssocIdField;
 
@@ -77,7 +77,7 @@ namespace ActiveDirectoryDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.CredentialEntity localUserCredential
+        public CvEntitiesDataContract.CredentialEntity localUserCredential
         {
             get
             {
@@ -187,7 +187,7 @@ namespace ActiveDirectoryDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.CredentialEntity dsrmCredential
+        public CvEntitiesDataContract.CredentialEntity dsrmCredential
         {
             get
             {
@@ -534,7 +534,7 @@ namespace ActiveDirectoryDataContract
                         // assigned null and its flag is true.
                         if (this.dsrmCredential == null)
                         {
-                            fieldValue = new NorroFenDataContract.CredentialEntity();
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
                             return false;
                         }
                         else
@@ -580,7 +580,7 @@ namespace ActiveDirectoryDataContract
                         // holds.
                         if (this.localUserCredential == null)
                         {
-                            fieldValue = new NorroFenDataContract.CredentialEntity();
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
                             return false;
                         }
                         else
@@ -659,7 +659,7 @@ namespace ActiveDirectoryDataContract
                     }
                     else if (fieldId == 1061633)
                     {
-                        this.dsrmCredential = (NorroFenDataContract.CredentialEntity)fieldValue;
+                        this.dsrmCredential = (CvEntitiesDataContract.CredentialEntity)fieldValue;
                     }
                     else if (fieldId == 7680353)
                     {
@@ -690,7 +690,7 @@ namespace ActiveDirectoryDataContract
                 {
                     if (fieldId == 2917069)
                     {
-                        this.localUserCredential = (NorroFenDataContract.CredentialEntity)fieldValue;
+                        this.localUserCredential = (CvEntitiesDataContract.CredentialEntity)fieldValue;
                     }
                     break;
                 }

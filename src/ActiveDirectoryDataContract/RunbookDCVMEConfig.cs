@@ -332,7 +332,7 @@ namespace ActiveDirectoryDataContract
           if (fieldId == 6916198)
           {
             // The last argument is true only for this enum-backed field in this class.
-            return new Fdef("vmNameEditType", PrimitiveType.Int32, 6916198, false, true);
+            return new Fdef("vmNameEditType", PrimitiveType.Enum, 6916198, false, true);
           }
           break;
         case 9:
@@ -356,7 +356,7 @@ namespace ActiveDirectoryDataContract
       fields.Add(new Fdef("cleanOSRestoreTaskRequest", PrimitiveType.String, 565929, false, false));
       fields.Add(new Fdef("vmNameAddtionalName", PrimitiveType.String, 2001417, false, false));
       fields.Add(new Fdef("domainControllerId", PrimitiveType.SignedShort, 15079611, false, false));
-      fields.Add(new Fdef("vmNameEditType", PrimitiveType.Int32, 6916198, false, true));
+      fields.Add(new Fdef("vmNameEditType", PrimitiveType.Enum, 6916198, false, true));
       fields.Add(new Fdef("virtualMachineOption", PrimitiveType.MessageObject, 10502737, false, false));
       return fields;
     }

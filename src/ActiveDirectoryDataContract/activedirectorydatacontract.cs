@@ -144,7 +144,7 @@ namespace ActiveDirectoryDataContract
                             // The field is typed AnsiString, unlike errorMessage in
                             // RunbookStepOutput, which is String; keep this type in step with
                             // getAllFields.
-                            return new XmlManagedMsg.Fdef("inPlaceRestoreTaskRequest", XmlManagedMsg.PrimitiveType.AnsiString, 11937886u, false, false);
+                            return new XmlManagedMsg.Fdef("inPlaceRestoreTaskRequest", XmlManagedMsg.PrimitiveType.AnsiString, 11937886, false, false);
                             
                     }
                     break; 
@@ -160,7 +160,7 @@ namespace ActiveDirectoryDataContract
             // Builds a new list on every call, so callers may modify the result without affecting
             // later calls.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("inPlaceRestoreTaskRequest", XmlManagedMsg.PrimitiveType.AnsiString, 11937886u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("inPlaceRestoreTaskRequest", XmlManagedMsg.PrimitiveType.AnsiString, 11937886, false, false));
             return fields;
         }
 
@@ -427,16 +427,16 @@ namespace ActiveDirectoryDataContract
                         case 1120513: 
                             // The fourth argument is true only for this list field and false for
                             // the scalar fields.
-                            return new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.List, 1120513u, true, false);
+                            return new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.List, 1120513, true, false);
                         case 10268693: 
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                             
                     }
                     break; 
                 case 7: 
                     switch(fieldId) { 
                         case 12053727: 
-                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false);
+                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                             
                     }
                     break; 
@@ -452,9 +452,9 @@ namespace ActiveDirectoryDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order here is errorMessage, errorCode, output, which differs from the property
             // order; any code that depends on this order should use it, not the declaration order.
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.List, 1120513u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.List, 1120513, true, false));
             return fields;
         }
 
@@ -811,35 +811,35 @@ namespace ActiveDirectoryDataContract
                 case 1: 
                     switch(fieldId) { 
                         case 15079611: 
-                            return new XmlManagedMsg.Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.Int, 15079611u, false, false);
+                            return new XmlManagedMsg.Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.Int, 15079611, false, false);
                             
                     }
                     break; 
                 case 5: 
                     switch(fieldId) { 
                         case 5622355: 
-                            return new XmlManagedMsg.Fdef("targetPhaseNumber", XmlManagedMsg.PrimitiveType.Int, 5622355u, false, false);
+                            return new XmlManagedMsg.Fdef("targetPhaseNumber", XmlManagedMsg.PrimitiveType.Int, 5622355, false, false);
                             
                     }
                     break; 
                 case 7: 
                     switch(fieldId) { 
                         case 8653187: 
-                            return new XmlManagedMsg.Fdef("forestClientId", XmlManagedMsg.PrimitiveType.Int, 8653187u, false, false);
+                            return new XmlManagedMsg.Fdef("forestClientId", XmlManagedMsg.PrimitiveType.Int, 8653187, false, false);
                             
                     }
                     break; 
                 case 8: 
                     switch(fieldId) { 
                         case 13498748: 
-                            return new XmlManagedMsg.Fdef("recoveryMethodNameId", XmlManagedMsg.PrimitiveType.Int, 13498748u, false, false);
+                            return new XmlManagedMsg.Fdef("recoveryMethodNameId", XmlManagedMsg.PrimitiveType.Int, 13498748, false, false);
                             
                     }
                     break; 
                 case 9: 
                     switch(fieldId) { 
                         case 14390319: 
-                            return new XmlManagedMsg.Fdef("runbookId", XmlManagedMsg.PrimitiveType.Int, 14390319u, false, false);
+                            return new XmlManagedMsg.Fdef("runbookId", XmlManagedMsg.PrimitiveType.Int, 14390319, false, false);
                             
                     }
                     break; 
@@ -853,11 +853,11 @@ namespace ActiveDirectoryDataContract
         /// <returns>the field definitions</returns>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("recoveryMethodNameId", XmlManagedMsg.PrimitiveType.Int, 13498748u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("runbookId", XmlManagedMsg.PrimitiveType.Int, 14390319u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetPhaseNumber", XmlManagedMsg.PrimitiveType.Int, 5622355u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("forestClientId", XmlManagedMsg.PrimitiveType.Int, 8653187u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.Int, 15079611u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryMethodNameId", XmlManagedMsg.PrimitiveType.Int, 13498748, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("runbookId", XmlManagedMsg.PrimitiveType.Int, 14390319, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetPhaseNumber", XmlManagedMsg.PrimitiveType.Int, 5622355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("forestClientId", XmlManagedMsg.PrimitiveType.Int, 8653187, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.Int, 15079611, false, false));
             return fields;
         }
 
@@ -1075,7 +1075,7 @@ namespace ActiveDirectoryDataContract
                 case 7: 
                     switch(fieldId) { 
                         case 13567347: 
-                            return new XmlManagedMsg.Fdef("isDomainControllerOnInstance001", XmlManagedMsg.PrimitiveType.Bool, 13567347u, false, false);
+                            return new XmlManagedMsg.Fdef("isDomainControllerOnInstance001", XmlManagedMsg.PrimitiveType.Bool, 13567347, false, false);
                             
                     }
                     break; 
@@ -1089,7 +1089,7 @@ namespace ActiveDirectoryDataContract
         /// <returns>the field definitions</returns>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("isDomainControllerOnInstance001", XmlManagedMsg.PrimitiveType.Bool, 13567347u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isDomainControllerOnInstance001", XmlManagedMsg.PrimitiveType.Bool, 13567347, false, false));
             return fields;
         }
 

@@ -12,7 +12,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_AccountInfo", Namespace="", IsNullable=false)]
     [DataContract]  
-    public class AccountInfo : XmlManagedMsg.CSMessageBase {
+    public class AccountInfo : CSMessageBase {
         
         /// <summary>
         /// Backing fields hold null until set. The getters below never substitute a default.

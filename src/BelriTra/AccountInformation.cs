@@ -253,20 +253,20 @@ namespace BelriTra
 				case 0:
 				
 					if (fieldId == 12849030)
-						return new Fdef("userPassword", PrimitiveType.TypeObject, 12849030U, false, false);
+						return new Fdef("userPassword", PrimitiveType.TypeObject, 12849030, false, false);
 					return null;
 				
 				case 6:
 				
 					if (fieldId == 764956)
-						return new Fdef("siteLocation", PrimitiveType.TypeString, 764956U, false, false);
+						return new Fdef("siteLocation", PrimitiveType.TypeString, 764956, false, false);
 					return null;
 				
 				case 8:
 				
 					// The last argument is true only for this enum field.
 					if (fieldId == 10061298)
-						return new Fdef("protocolType", PrimitiveType.TypeEnum, 10061298U, false, true);
+						return new Fdef("protocolType", PrimitiveType.TypeEnum, 10061298, false, true);
 					return null;
 				
 				default:
@@ -285,11 +285,11 @@ namespace BelriTra
 		{
 			List<Fdef> lstFields = new List<Fdef>();
 		
-			lstFields.Add(new Fdef("siteLocation", PrimitiveType.TypeString, 764956U, false, false));
+			lstFields.Add(new Fdef("siteLocation", PrimitiveType.TypeString, 764956, false, false));
 		
-			lstFields.Add(new Fdef("protocolType", PrimitiveType.TypeEnum, 10061298U, false, true));
+			lstFields.Add(new Fdef("protocolType", PrimitiveType.TypeEnum, 10061298, false, true));
 		
-			lstFields.Add(new Fdef("userPassword", PrimitiveType.TypeObject, 12849030U, false, false));
+			lstFields.Add(new Fdef("userPassword", PrimitiveType.TypeObject, 12849030, false, false));
 		
 			return lstFields;
 		}

@@ -162,7 +162,7 @@ namespace BelriTra {
                 case 0:{
                        if (fieldId == 14721400) {
                            // allowActivity
-                           return new XmlManagedMsg.Fdef("allowActivity", XmlManagedMsg.PrimitiveType.Msg, 14721400, true, true);
+                           return new XmlManagedMsg.Fdef("allowActivity", XmlManagedMsg.PrimitiveType.Enum, 14721400, true, true);
                        }
                        break;
                    }
@@ -185,7 +185,7 @@ namespace BelriTra {
             // This list must contain the same Fdefs as getFieldDef, and the order here is the
             // reverse of declaration order.
             fieldDefsCollection.Add(new XmlManagedMsg.Fdef("allowAllActivity", XmlManagedMsg.PrimitiveType.Boolean, 14478535, false, false));
-            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("allowActivity", XmlManagedMsg.PrimitiveType.Msg, 14721400, true, true));
+            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("allowActivity", XmlManagedMsg.PrimitiveType.Enum, 14721400, true, true));
             return fieldDefsCollection;
         }
         

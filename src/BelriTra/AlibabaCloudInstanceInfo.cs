@@ -161,12 +161,12 @@ namespace BelriTra
                 case 5:
                     // secretkey [15438255]
                     if (fieldId == 15438255) // secretkey
-                    { return new XmlManagedMsg.Fdef("secretkey", XmlManagedMsg.PrimitiveType.BYTEARRAY, 15438255U, false, false); }
+                    { return new XmlManagedMsg.Fdef("secretkey", XmlManagedMsg.PrimitiveType.BYTEARRAY, 15438255, false, false); }
                     return null;
                 case 7:
                     // accessKey [15648347]
                     if (fieldId == 15648347) // accessKey
-                    { return new XmlManagedMsg.Fdef("accessKey", XmlManagedMsg.PrimitiveType.STRING, 15648347U, false, false); }
+                    { return new XmlManagedMsg.Fdef("accessKey", XmlManagedMsg.PrimitiveType.STRING, 15648347, false, false); }
                     return null;
             }
             return null;
@@ -176,9 +176,9 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // secretkey [15438255]
-            fields.Add(new XmlManagedMsg.Fdef("secretkey", XmlManagedMsg.PrimitiveType.BYTEARRAY, 15438255U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("secretkey", XmlManagedMsg.PrimitiveType.BYTEARRAY, 15438255, false, false));
             // accessKey [15648347]
-            fields.Add(new XmlManagedMsg.Fdef("accessKey", XmlManagedMsg.PrimitiveType.STRING, 15648347U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accessKey", XmlManagedMsg.PrimitiveType.STRING, 15648347, false, false));
             return fields;
         }
         /// <summary>

@@ -394,7 +394,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("appTypeList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.List:
                                 return new ListAttribute("EVGuiMsg.AppTypes");
@@ -407,7 +407,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("clientList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.List:
                                 // As with the application type list, this element type name

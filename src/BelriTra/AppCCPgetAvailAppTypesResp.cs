@@ -225,7 +225,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("appTypeList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.List:
                                 // This list type name uses a different namespace prefix from the

@@ -10,7 +10,7 @@ namespace BelriTra {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_AppTypes", Namespace="", IsNullable=false)]
     [DataContract]
-    public class AppTypes : XmlManagedMsg.CSMessageBase {
+    public class AppTypes : CSMessageBase {
         /// <summary>
         /// Backing value for appTypeId; stays 0 until assigned, and 0 alone does not mean the field
         /// was sent.

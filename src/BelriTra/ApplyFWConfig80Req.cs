@@ -375,27 +375,27 @@ namespace BelriTra
 				case 0:
 				
 					if (fieldId == 12376380)
-						return new Fdef("portRange", PrimitiveType.TypeObject, 12376380U, true, false);
+						return new Fdef("portRange", PrimitiveType.TypeObject, 12376380, true, false);
 					return null;
 				
 				case 7:
 				
 					if (fieldId == 4499557)
-						return new Fdef("passiveList", PrimitiveType.TypeInt, 4499557U, true, false);
+						return new Fdef("passiveList", PrimitiveType.TypeInt, 4499557, true, false);
 					if (fieldId == 8949717)
-						return new Fdef("persistentList", PrimitiveType.TypeInt, 8949717U, true, false);
+						return new Fdef("persistentList", PrimitiveType.TypeInt, 8949717, true, false);
 					return null;
 				
 				case 8:
 				
 					if (fieldId == 4477128)
-						return new Fdef("onDemandList", PrimitiveType.TypeInt, 4477128U, true, false);
+						return new Fdef("onDemandList", PrimitiveType.TypeInt, 4477128, true, false);
 					return null;
 				
 				case 9:
 				
 					if (fieldId == 1242059)
-						return new Fdef("client", PrimitiveType.TypeObject, 1242059U, false, false);
+						return new Fdef("client", PrimitiveType.TypeObject, 1242059, false, false);
 					return null;
 				
 				default:
@@ -414,15 +414,15 @@ namespace BelriTra
 		{
 			List<Fdef> lstFields = new List<Fdef>();
 		
-			lstFields.Add(new Fdef("portRange", PrimitiveType.TypeObject, 12376380U, true, false));
+			lstFields.Add(new Fdef("portRange", PrimitiveType.TypeObject, 12376380, true, false));
 		
-			lstFields.Add(new Fdef("passiveList", PrimitiveType.TypeInt, 4499557U, true, false));
+			lstFields.Add(new Fdef("passiveList", PrimitiveType.TypeInt, 4499557, true, false));
 		
-			lstFields.Add(new Fdef("client", PrimitiveType.TypeObject, 1242059U, false, false));
+			lstFields.Add(new Fdef("client", PrimitiveType.TypeObject, 1242059, false, false));
 		
-			lstFields.Add(new Fdef("onDemandList", PrimitiveType.TypeInt, 4477128U, true, false));
+			lstFields.Add(new Fdef("onDemandList", PrimitiveType.TypeInt, 4477128, true, false));
 		
-			lstFields.Add(new Fdef("persistentList", PrimitiveType.TypeInt, 8949717U, true, false));
+			lstFields.Add(new Fdef("persistentList", PrimitiveType.TypeInt, 8949717, true, false));
 		
 			return lstFields;
 		}

@@ -586,8 +586,7 @@ namespace BelriTra {
         }
 
         /// <summary>
-        /// Returns the type descriptor for one field, or null for an unknown id. The types here are
-        /// STRING, UINT, TVBOOLEAN and CLASS.
+        /// Returns the type descriptor for one field, or null for an unknown id.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int index = fieldId%10;
@@ -614,13 +613,13 @@ namespace BelriTra {
                         return new XmlManagedMsg.Fdef("centralMAs", XmlManagedMsg.PrimitiveType.CLASS, 9194442,true, false);// IdName
                     }
                     if (fieldId == 2374442) {
-                        return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.UINT, 2374442,false, false);
+                        return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.ULong, 2374442,false, false);
                     }
                     if (fieldId == 2008392) {
                         return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.CLASS, 2008392,false, false);// IdName
                     }
                     if (fieldId == 6609082) {
-                        return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.UINT, 6609082,false, false);
+                        return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.ULong, 6609082,false, false);
                     }
                     return null;
                 case 3 :
@@ -630,12 +629,12 @@ namespace BelriTra {
                     return null;
                 case 4 :
                     if (fieldId == 13488114) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114,false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ULong, 13488114,false, false);
                     }
                     return null;
                 case 5 :
                     if (fieldId == 13627015) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT, 13627015,false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015,false, false);
                     }
                     return null;
                 case 6 :
@@ -643,7 +642,7 @@ namespace BelriTra {
                         return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196,false, false);
                     }
                     if (fieldId == 8816286) {
-                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.UINT, 8816286,false, false);
+                        return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.ULong, 8816286,false, false);
                     }
                     return null;
                 case 7 :
@@ -663,14 +662,14 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> aList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             aList.Add(new XmlManagedMsg.Fdef("passwordEdit",XmlManagedMsg.PrimitiveType.TVBOOLEAN, 12965701,false, false));
             aList.Add(new XmlManagedMsg.Fdef("hostIP",XmlManagedMsg.PrimitiveType.STRING, 13251791,false, false));
-            aList.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.UINT, 13627015,false, false));
+            aList.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.ULong, 13627015,false, false));
             aList.Add(new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.STRING, 3507196,false, false));
-            aList.Add(new XmlManagedMsg.Fdef("portNumber",XmlManagedMsg.PrimitiveType.UINT, 2374442,false, false));
+            aList.Add(new XmlManagedMsg.Fdef("portNumber",XmlManagedMsg.PrimitiveType.ULong, 2374442,false, false));
             aList.Add(new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.STRING, 3373707,false, false));
-            aList.Add(new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.UINT, 8816286,false, false));
+            aList.Add(new XmlManagedMsg.Fdef("options",XmlManagedMsg.PrimitiveType.ULong, 8816286,false, false));
             aList.Add(new XmlManagedMsg.Fdef("deviceGroupName",XmlManagedMsg.PrimitiveType.STRING, 15552500,false, false));
-            aList.Add(new XmlManagedMsg.Fdef("objectId",XmlManagedMsg.PrimitiveType.UINT, 6609082,false, false));
-            aList.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.UINT, 13488114,false, false));
+            aList.Add(new XmlManagedMsg.Fdef("objectId",XmlManagedMsg.PrimitiveType.ULong, 6609082,false, false));
+            aList.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.ULong, 13488114,false, false));
             aList.Add(new XmlManagedMsg.Fdef("centralMAs",XmlManagedMsg.PrimitiveType.CLASS, 9194442,true, false));
             aList.Add(new XmlManagedMsg.Fdef("userPswd",XmlManagedMsg.PrimitiveType.CLASS, 1845883,false, false));
             aList.Add(new XmlManagedMsg.Fdef("ctrlHostName",XmlManagedMsg.PrimitiveType.CLASS, 13917150,false, false));

@@ -20,7 +20,7 @@ namespace BelriTra
     private string pathField;
     private long totalSpaceMBField;
     private List<BelriTra.ArraySnapInfo> snapDetailsField;
-    private NorroFenDataContract.ArrayVolumeEntity volumeEntityField;
+    private CvEntitiesDataContract.ArrayVolumeEntity volumeEntityField;
     private long storagePoolIdField;
     private long lunCountField;
     private long usedSpaceMBField;
@@ -133,7 +133,7 @@ namespace BelriTra
 
     [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
     [DataMemberAttribute()]
-    public NorroFenDataContract.ArrayVolumeEntity volumeEntity
+    public CvEntitiesDataContract.ArrayVolumeEntity volumeEntity
     {
       get { return volumeEntityField; }
       set { volumeEntityField = value; volumeEntityFieldSpecified = true; }
@@ -322,7 +322,7 @@ namespace BelriTra
           {
             // Same rule as the lists: a null entity is replaced by a fresh default instance and
             // reported as unset.
-            if (volumeEntity == null) { fieldValue = new NorroFenDataContract.ArrayVolumeEntity(); return false; }
+            if (volumeEntity == null) { fieldValue = new CvEntitiesDataContract.ArrayVolumeEntity(); return false; }
             fieldValue = volumeEntity;
             return volumeEntityFieldSpecified;
           }
@@ -458,7 +458,7 @@ namespace BelriTra
           }
           else if (fieldId == 424861) /*volumeEntity*/
           {
-            volumeEntity = (NorroFenDataContract.ArrayVolumeEntity)fieldValue;
+            volumeEntity = (CvEntitiesDataContract.ArrayVolumeEntity)fieldValue;
           }
           break;
         }
@@ -722,7 +722,7 @@ namespace BelriTra
           }
           if (fieldId == 12704781) /*totalSnapSpaceMB*/
           {
-            return new Fdef("totalSnapSpaceMB", PrimitiveType.Int, 12704781, false, false);
+            return new Fdef("totalSnapSpaceMB", PrimitiveType.Long, 12704781, false, false);
           }
           if (fieldId == 424861) /*volumeEntity*/
           {
@@ -742,7 +742,7 @@ namespace BelriTra
         {
           if (fieldId == 2496823) /*totalSpaceMB*/
           {
-            return new Fdef("totalSpaceMB", PrimitiveType.Int, 2496823, false, false);
+            return new Fdef("totalSpaceMB", PrimitiveType.Long, 2496823, false, false);
           }
           break;
         }
@@ -750,11 +750,11 @@ namespace BelriTra
         {
           if (fieldId == 13727754) /*lunCount*/
           {
-            return new Fdef("lunCount", PrimitiveType.Int, 13727754, false, false);
+            return new Fdef("lunCount", PrimitiveType.Long, 13727754, false, false);
           }
           if (fieldId == 12730014) /*usedSpaceMB*/
           {
-            return new Fdef("usedSpaceMB", PrimitiveType.Int, 12730014, false, false);
+            return new Fdef("usedSpaceMB", PrimitiveType.Long, 12730014, false, false);
           }
           if (fieldId == 13488114) /*status*/
           {
@@ -770,11 +770,11 @@ namespace BelriTra
         {
           if (fieldId == 11010566) /*snapProtectSnapshotCount*/
           {
-            return new Fdef("snapProtectSnapshotCount", PrimitiveType.Int, 11010566, false, false);
+            return new Fdef("snapProtectSnapshotCount", PrimitiveType.Long, 11010566, false, false);
           }
           if (fieldId == 6893746) /*storagePoolId*/
           {
-            return new Fdef("storagePoolId", PrimitiveType.Int, 6893746, false, false);
+            return new Fdef("storagePoolId", PrimitiveType.Long, 6893746, false, false);
           }
           if (fieldId == 7529676) /*uniqueId*/
           {
@@ -786,7 +786,7 @@ namespace BelriTra
         {
           if (fieldId == 15958287) /*freeSpaceMB*/
           {
-            return new Fdef("freeSpaceMB", PrimitiveType.Int, 15958287, false, false);
+            return new Fdef("freeSpaceMB", PrimitiveType.Long, 15958287, false, false);
           }
           if (fieldId == 13471027) /*properties*/
           {
@@ -814,14 +814,14 @@ namespace BelriTra
     public override List<Fdef> getAllFields()
     {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("totalSnapSpaceMB", PrimitiveType.Int, 12704781, false, false));
-      fields.Add(new Fdef("snapProtectSnapshotCount", PrimitiveType.Int, 11010566, false, false));
+      fields.Add(new Fdef("totalSnapSpaceMB", PrimitiveType.Long, 12704781, false, false));
+      fields.Add(new Fdef("snapProtectSnapshotCount", PrimitiveType.Long, 11010566, false, false));
       fields.Add(new Fdef("path", PrimitiveType.String, 3433509, false, false));
-      fields.Add(new Fdef("totalSpaceMB", PrimitiveType.Int, 2496823, false, false));
-      fields.Add(new Fdef("storagePoolId", PrimitiveType.Int, 6893746, false, false));
-      fields.Add(new Fdef("lunCount", PrimitiveType.Int, 13727754, false, false));
-      fields.Add(new Fdef("usedSpaceMB", PrimitiveType.Int, 12730014, false, false));
-      fields.Add(new Fdef("freeSpaceMB", PrimitiveType.Int, 15958287, false, false));
+      fields.Add(new Fdef("totalSpaceMB", PrimitiveType.Long, 2496823, false, false));
+      fields.Add(new Fdef("storagePoolId", PrimitiveType.Long, 6893746, false, false));
+      fields.Add(new Fdef("lunCount", PrimitiveType.Long, 13727754, false, false));
+      fields.Add(new Fdef("usedSpaceMB", PrimitiveType.Long, 12730014, false, false));
+      fields.Add(new Fdef("freeSpaceMB", PrimitiveType.Long, 15958287, false, false));
       fields.Add(new Fdef("snapshotUsedSpaceBytes", PrimitiveType.Long, 1756550, false, false));
       fields.Add(new Fdef("uniqueId", PrimitiveType.String, 7529676, false, false));
       fields.Add(new Fdef("status", PrimitiveType.String, 13488114, false, false));

@@ -5,7 +5,6 @@ namespace BelriTra
     using System.Runtime.Serialization;
     using System;
 
-    using IMWSMessageBase;
     using System.Collections.Generic;
     using XmlManagedMsg;
 

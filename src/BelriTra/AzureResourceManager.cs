@@ -405,11 +405,11 @@ namespace BelriTra
         {
           if ((fieldId == 2395928))
           {
-            return new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.T_STRING, 2395928U, false, false);
+            return new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.T_STRING, 2395928, false, false);
           }
           if ((fieldId == 3744508))
           {
-            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.T_ELEMENT, 3744508U, false, false);
+            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.T_ELEMENT, 3744508, false, false);
           }
           return  null;
         }
@@ -417,7 +417,7 @@ namespace BelriTra
         {
           if ((fieldId == 2606190))
           {
-            return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.T_STRING, 2606190U, false, false);
+            return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.T_STRING, 2606190, false, false);
           }
           return  null;
         }
@@ -425,7 +425,7 @@ namespace BelriTra
         {
           if ((fieldId == 1929061))
           {
-            return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.T_STRING, 1929061U, false, false);
+            return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.T_STRING, 1929061, false, false);
           }
           return  null;
         }
@@ -433,7 +433,7 @@ namespace BelriTra
         {
           if ((fieldId == 11020534))
           {
-            return new XmlManagedMsg.Fdef("useManagedIdentity", XmlManagedMsg.PrimitiveType.T_BOOL, 11020534U, false, false);
+            return new XmlManagedMsg.Fdef("useManagedIdentity", XmlManagedMsg.PrimitiveType.T_BOOL, 11020534, false, false);
           }
           return  null;
         }
@@ -441,7 +441,7 @@ namespace BelriTra
         {
           if ((fieldId == 8466939))
           {
-            return new XmlManagedMsg.Fdef("isAuthorizedUsingMTA", XmlManagedMsg.PrimitiveType.T_BOOL, 8466939U, false, false);
+            return new XmlManagedMsg.Fdef("isAuthorizedUsingMTA", XmlManagedMsg.PrimitiveType.T_BOOL, 8466939, false, false);
           }
           return  null;
         }
@@ -449,7 +449,7 @@ namespace BelriTra
         {
           if ((fieldId == 14316017))
           {
-            return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.T_BOOL, 14316017U, false, false);
+            return new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.T_BOOL, 14316017, false, false);
           }
           return  null;
         }
@@ -464,13 +464,13 @@ namespace BelriTra
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
       List<XmlManagedMsg.Fdef> all = new List<XmlManagedMsg.Fdef>();
-      all.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.T_STRING, 1929061U, false, false));
-      all.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.T_STRING, 2606190U, false, false));
-      all.Add(new XmlManagedMsg.Fdef("isAuthorizedUsingMTA", XmlManagedMsg.PrimitiveType.T_BOOL, 8466939U, false, false));
-      all.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.T_BOOL, 14316017U, false, false));
-      all.Add(new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.T_STRING, 2395928U, false, false));
-      all.Add(new XmlManagedMsg.Fdef("useManagedIdentity", XmlManagedMsg.PrimitiveType.T_BOOL, 11020534U, false, false));
-      all.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.T_ELEMENT, 3744508U, false, false));
+      all.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.T_STRING, 1929061, false, false));
+      all.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.T_STRING, 2606190, false, false));
+      all.Add(new XmlManagedMsg.Fdef("isAuthorizedUsingMTA", XmlManagedMsg.PrimitiveType.T_BOOL, 8466939, false, false));
+      all.Add(new XmlManagedMsg.Fdef("useHostedInfrastructure", XmlManagedMsg.PrimitiveType.T_BOOL, 14316017, false, false));
+      all.Add(new XmlManagedMsg.Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.T_STRING, 2395928, false, false));
+      all.Add(new XmlManagedMsg.Fdef("useManagedIdentity", XmlManagedMsg.PrimitiveType.T_BOOL, 11020534, false, false));
+      all.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.T_ELEMENT, 3744508, false, false));
       return all;
     }
     

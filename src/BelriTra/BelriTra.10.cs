@@ -7,7 +7,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetApplicationListReq", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class GetApplicationListReq : XmlManagedMsg.CSMessageBase
+    public class GetApplicationListReq : CSMessageBase
     {
         
         /// <summary>
@@ -327,7 +327,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetApplicationListResp", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class GetApplicationListResp : XmlManagedMsg.CSMessageBase
+    public class GetApplicationListResp : CSMessageBase
     {
         
         /// <summary>
@@ -504,7 +504,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_Applications", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class Applications : XmlManagedMsg.CSMessageBase
+    public class Applications : CSMessageBase
     {
         
         private int subclientidField;
@@ -716,7 +716,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ROMSPropInfo", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class ROMSPropInfo : XmlManagedMsg.CSMessageBase
+    public class ROMSPropInfo : CSMessageBase
     {
         
         private uint ROMSMcAfeeEnabledField;

@@ -167,7 +167,7 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 12898824) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                     }
                     return null;
                 case 6:
@@ -175,7 +175,7 @@ namespace BelriTra {
                         // The fourth argument is true only for list-valued fields, here and for
                         // entries in PublicFolder. It must agree with getAllFields and
                         // getElementInstance.
-                        return new XmlManagedMsg.Fdef("discoveredInstances", XmlManagedMsg.PrimitiveType.Object, 6258966u, true, false);
+                        return new XmlManagedMsg.Fdef("discoveredInstances", XmlManagedMsg.PrimitiveType.Object, 6258966, true, false);
                     }
                     return null;
             }
@@ -186,8 +186,8 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This list must carry the same names, types, ids and flags as getFieldDef. The two
             // are kept in step by hand.
-            fields.Add(new XmlManagedMsg.Fdef("discoveredInstances", XmlManagedMsg.PrimitiveType.Object, 6258966u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("discoveredInstances", XmlManagedMsg.PrimitiveType.Object, 6258966, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
             return fields;
         }
         
@@ -370,12 +370,12 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 11829342) {
-                        return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UInt, 11829342u, false, false);
+                        return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UInt, 11829342, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 14402868) {
-                        return new XmlManagedMsg.Fdef("entityXml", XmlManagedMsg.PrimitiveType.String, 14402868u, false, false);
+                        return new XmlManagedMsg.Fdef("entityXml", XmlManagedMsg.PrimitiveType.String, 14402868, false, false);
                     }
                     return null;
             }
@@ -384,8 +384,8 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UInt, 11829342u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entityXml", XmlManagedMsg.PrimitiveType.String, 14402868u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.UInt, 11829342, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityXml", XmlManagedMsg.PrimitiveType.String, 14402868, false, false));
             return fields;
         }
         
@@ -571,12 +571,12 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 2262160) {
-                        return new XmlManagedMsg.Fdef("entries", XmlManagedMsg.PrimitiveType.Object, 2262160u, true, false);
+                        return new XmlManagedMsg.Fdef("entries", XmlManagedMsg.PrimitiveType.Object, 2262160, true, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 6102126) {
-                        return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126u, false, false);
+                        return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126, false, false);
                     }
                     return null;
             }
@@ -585,8 +585,8 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("entries", XmlManagedMsg.PrimitiveType.Object, 2262160u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entries", XmlManagedMsg.PrimitiveType.Object, 2262160, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126, false, false));
             return fields;
         }
         
@@ -721,7 +721,7 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 6102126) {
-                        return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126u, false, false);
+                        return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126, false, false);
                     }
                     return null;
             }
@@ -730,7 +730,7 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126, false, false));
             return fields;
         }
         
@@ -851,7 +851,7 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 6:
                     if (fieldId == 6102126) {
-                        return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126u, false, false);
+                        return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126, false, false);
                     }
                     return null;
             }
@@ -860,7 +860,7 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.Object, 6102126, false, false));
             return fields;
         }
         

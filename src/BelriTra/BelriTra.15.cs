@@ -306,7 +306,7 @@ namespace BelriTra {
                         return new XmlManagedMsg.Fdef("snapshotUsedSpaceBytes", XmlManagedMsg.PrimitiveType.INT64, 1756550, false, false);
                     }
                     if(fieldId == 10053780) {
-                        return new XmlManagedMsg.Fdef("dataUsedSpaceMB", XmlManagedMsg.PrimitiveType.INT32, 10053780, false, false);
+                        return new XmlManagedMsg.Fdef("dataUsedSpaceMB", XmlManagedMsg.PrimitiveType.Long, 10053780, false, false);
                     }
                     break;
                 case 4:
@@ -314,15 +314,15 @@ namespace BelriTra {
                         return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);
                     }
                     if(fieldId == 1330684) {
-                        return new XmlManagedMsg.Fdef("arrayVolumeCount", XmlManagedMsg.PrimitiveType.INT32, 1330684, false, false);
+                        return new XmlManagedMsg.Fdef("arrayVolumeCount", XmlManagedMsg.PrimitiveType.Long, 1330684, false, false);
                     }
                     if(fieldId == 13727754) {
-                        return new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.INT32, 13727754, false, false);
+                        return new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.Long, 13727754, false, false);
                     }
                     break;
                 case 9:
                     if(fieldId == 14452139) {
-                        return new XmlManagedMsg.Fdef("snapshotCount", XmlManagedMsg.PrimitiveType.INT32, 14452139, false, false);
+                        return new XmlManagedMsg.Fdef("snapshotCount", XmlManagedMsg.PrimitiveType.Long, 14452139, false, false);
                     }
                     break;
             }
@@ -336,11 +336,11 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("snapshotCount", XmlManagedMsg.PrimitiveType.INT32, 14452139, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("arrayVolumeCount", XmlManagedMsg.PrimitiveType.INT32, 1330684, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.INT32, 13727754, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("snapshotCount", XmlManagedMsg.PrimitiveType.Long, 14452139, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("arrayVolumeCount", XmlManagedMsg.PrimitiveType.Long, 1330684, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.Long, 13727754, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("snapshotUsedSpaceBytes", XmlManagedMsg.PrimitiveType.INT64, 1756550, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("dataUsedSpaceMB", XmlManagedMsg.PrimitiveType.INT32, 10053780, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("dataUsedSpaceMB", XmlManagedMsg.PrimitiveType.Long, 10053780, false, false));
             return allFields;
         }
         
@@ -755,23 +755,23 @@ namespace BelriTra {
                         return new XmlManagedMsg.Fdef("snapshotUsedSpaceBytes", XmlManagedMsg.PrimitiveType.INT64, 1756550, false, false);
                     }
                     if(fieldId == 10053780) {
-                        return new XmlManagedMsg.Fdef("dataUsedSpaceMB", XmlManagedMsg.PrimitiveType.INT32, 10053780, false, false);
+                        return new XmlManagedMsg.Fdef("dataUsedSpaceMB", XmlManagedMsg.PrimitiveType.Long, 10053780, false, false);
                     }
                     break;
                 case 4:
                     if(fieldId == 1330684) {
-                        return new XmlManagedMsg.Fdef("arrayVolumeCount", XmlManagedMsg.PrimitiveType.INT32, 1330684, false, false);
+                        return new XmlManagedMsg.Fdef("arrayVolumeCount", XmlManagedMsg.PrimitiveType.Long, 1330684, false, false);
                     }
                     if(fieldId == 13727754) {
-                        return new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.INT32, 13727754, false, false);
+                        return new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.Long, 13727754, false, false);
                     }
                     if(fieldId == 1643524) {
-                        return new XmlManagedMsg.Fdef("clientCount", XmlManagedMsg.PrimitiveType.INT32, 1643524, false, false);
+                        return new XmlManagedMsg.Fdef("clientCount", XmlManagedMsg.PrimitiveType.Long, 1643524, false, false);
                     }
                     break;
                 case 9:
                     if(fieldId == 14452139) {
-                        return new XmlManagedMsg.Fdef("snapshotCount", XmlManagedMsg.PrimitiveType.INT32, 14452139, false, false);
+                        return new XmlManagedMsg.Fdef("snapshotCount", XmlManagedMsg.PrimitiveType.Long, 14452139, false, false);
                     }
                     if(fieldId == 10865659) {
                         return new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.STRING, 10865659, false, false);
@@ -786,12 +786,12 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("snapshotCount", XmlManagedMsg.PrimitiveType.INT32, 14452139, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("arrayVolumeCount", XmlManagedMsg.PrimitiveType.INT32, 1330684, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.INT32, 13727754, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("snapshotCount", XmlManagedMsg.PrimitiveType.Long, 14452139, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("arrayVolumeCount", XmlManagedMsg.PrimitiveType.Long, 1330684, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("lunCount", XmlManagedMsg.PrimitiveType.Long, 13727754, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("snapshotUsedSpaceBytes", XmlManagedMsg.PrimitiveType.INT64, 1756550, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("clientCount", XmlManagedMsg.PrimitiveType.INT32, 1643524, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("dataUsedSpaceMB", XmlManagedMsg.PrimitiveType.INT32, 10053780, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientCount", XmlManagedMsg.PrimitiveType.Long, 1643524, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("dataUsedSpaceMB", XmlManagedMsg.PrimitiveType.Long, 10053780, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.STRING, 10865659, false, false));
             return allFields;
         }

@@ -7,7 +7,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_DeDuplicationProperty", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DeDuplicationProperty : XmlManagedMsg.CSMessageBase
+    public class DeDuplicationProperty : CSMessageBase
     {
         public DeDuplicationProperty()
         {
@@ -429,7 +429,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ContentIndexingProperties", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ContentIndexingProperties : XmlManagedMsg.CSMessageBase
+    public class ContentIndexingProperties : CSMessageBase
     {
         public ContentIndexingProperties()
         {
@@ -576,7 +576,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ThrottleJobOption", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ThrottleJobOption : XmlManagedMsg.CSMessageBase
+    public class ThrottleJobOption : CSMessageBase
     {
         public ThrottleJobOption()
         {

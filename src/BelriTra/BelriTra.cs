@@ -311,25 +311,25 @@ int fieldId
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, fieldId, false, false);
                     }
                     return (XmlManagedMsg.Fdef)null;
                 case 5:
                     if ((fieldId == 13334585)) {
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.XSTRING, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.XSTRING, fieldId, false, false);
                     }
                     return (XmlManagedMsg.Fdef)null;
                 case 6:
                     if ((fieldId == 6028876)) {
-                        return new XmlManagedMsg.Fdef("oldVolumeName", XmlManagedMsg.PrimitiveType.XSTRING, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("oldVolumeName", XmlManagedMsg.PrimitiveType.XSTRING, fieldId, false, false);
                     }
                     return (XmlManagedMsg.Fdef)null;
                 case 9:
                     if ((fieldId == 13313689)) {
-                        return new XmlManagedMsg.Fdef("changedVolumeName", XmlManagedMsg.PrimitiveType.XSTRING, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("changedVolumeName", XmlManagedMsg.PrimitiveType.XSTRING, fieldId, false, false);
                     }
                     if ((fieldId == 9277909)) {
-                        return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.XINT, (uint)fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.XINT, fieldId, false, false);
                     }
                     return (XmlManagedMsg.Fdef)null;
                 default:
@@ -344,11 +344,11 @@ int fieldId
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("changedVolumeName", XmlManagedMsg.PrimitiveType.XSTRING, (uint)13313689, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.XSTRING, (uint)13334585, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("oldVolumeName", XmlManagedMsg.PrimitiveType.XSTRING, (uint)6028876, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.XINT, (uint)9277909, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, (uint)10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("changedVolumeName", XmlManagedMsg.PrimitiveType.XSTRING, 13313689, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.XSTRING, 13334585, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("oldVolumeName", XmlManagedMsg.PrimitiveType.XSTRING, 6028876, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.XINT, 9277909, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, 10268693, false, false));
             return allFields;
         }
         
@@ -621,14 +621,14 @@ int fieldId
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, fieldId, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 15149146)) {
                         // The fourth argument is true only for list members; scalar members pass
                         // false.
-                        return new XmlManagedMsg.Fdef("failedVolumesList", XmlManagedMsg.PrimitiveType.CLASS, (uint) fieldId, true, false);
+                        return new XmlManagedMsg.Fdef("failedVolumesList", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true, false);
                     }
                     return null;
                 default:
@@ -639,9 +639,9 @@ int fieldId
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, (uint)10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XINT, 10268693, false, false));
             // The list entry uses CLASS with the list flag true, matching getFieldDef.
-            allFields.Add(new XmlManagedMsg.Fdef("failedVolumesList", XmlManagedMsg.PrimitiveType.CLASS, (uint)15149146, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("failedVolumesList", XmlManagedMsg.PrimitiveType.CLASS, 15149146, true, false));
             return allFields;
         }
         
@@ -1011,27 +1011,27 @@ int fieldId
                         // All relation fields are XCSTRING, unlike the XSTRING fields of the
                         // configure-device entry. Keep the type consistent across getFieldDef and
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("sSrcHostName", XmlManagedMsg.PrimitiveType.XCSTRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("sSrcHostName", XmlManagedMsg.PrimitiveType.XCSTRING, fieldId, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 16637801)) {
-                        return new XmlManagedMsg.Fdef("sRelationType", XmlManagedMsg.PrimitiveType.XCSTRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("sRelationType", XmlManagedMsg.PrimitiveType.XCSTRING, fieldId, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 15582262)) {
-                        return new XmlManagedMsg.Fdef("sSrcPath", XmlManagedMsg.PrimitiveType.XCSTRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("sSrcPath", XmlManagedMsg.PrimitiveType.XCSTRING, fieldId, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 5502305)) {
-                        return new XmlManagedMsg.Fdef("sTgtHostName", XmlManagedMsg.PrimitiveType.XCSTRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("sTgtHostName", XmlManagedMsg.PrimitiveType.XCSTRING, fieldId, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 16662579)) {
-                        return new XmlManagedMsg.Fdef("sTgtPath", XmlManagedMsg.PrimitiveType.XCSTRING, (uint) fieldId, false, false);
+                        return new XmlManagedMsg.Fdef("sTgtPath", XmlManagedMsg.PrimitiveType.XCSTRING, fieldId, false, false);
                     }
                     return null;
                 case 3:
@@ -1050,11 +1050,11 @@ int fieldId
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("sTgtHostName", XmlManagedMsg.PrimitiveType.XCSTRING, (uint)5502305, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sRelationType", XmlManagedMsg.PrimitiveType.XCSTRING, (uint)16637801, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sSrcPath", XmlManagedMsg.PrimitiveType.XCSTRING, (uint)15582262, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sTgtPath", XmlManagedMsg.PrimitiveType.XCSTRING, (uint)16662579, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sSrcHostName", XmlManagedMsg.PrimitiveType.XCSTRING, (uint)770020, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sTgtHostName", XmlManagedMsg.PrimitiveType.XCSTRING, 5502305, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sRelationType", XmlManagedMsg.PrimitiveType.XCSTRING, 16637801, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sSrcPath", XmlManagedMsg.PrimitiveType.XCSTRING, 15582262, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sTgtPath", XmlManagedMsg.PrimitiveType.XCSTRING, 16662579, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sSrcHostName", XmlManagedMsg.PrimitiveType.XCSTRING, 770020, false, false));
             return allFields;
         }
         
@@ -1276,7 +1276,7 @@ int fieldId
                     if ((fieldId == 1683907)) {
                         // The list flag is true because this member holds repeated relation
                         // elements.
-                        return new XmlManagedMsg.Fdef("lSVSMRelationList", XmlManagedMsg.PrimitiveType.CLASS, (uint) fieldId, true, false);
+                        return new XmlManagedMsg.Fdef("lSVSMRelationList", XmlManagedMsg.PrimitiveType.CLASS, fieldId, true, false);
                     }
                     return null;
                 default:
@@ -1287,7 +1287,7 @@ int fieldId
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("lSVSMRelationList", XmlManagedMsg.PrimitiveType.CLASS, (uint)1683907, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("lSVSMRelationList", XmlManagedMsg.PrimitiveType.CLASS, 1683907, true, false));
             return allFields;
         }
         

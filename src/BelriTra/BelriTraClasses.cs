@@ -173,14 +173,14 @@ namespace BelriTra {
                             // The id here must equal the one in getNameToFieldId, getFieldValue
                             // and getAllFields. The fourth argument is false because the field
                             // holds one nested message and not a list.
-                            return new XmlManagedMsg.Fdef(@"eeClient", XmlManagedMsg.PrimitiveType.Dmessage, 2356363u, false, false);
+                            return new XmlManagedMsg.Fdef(@"eeClient", XmlManagedMsg.PrimitiveType.Dmessage, 2356363, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch(fieldId) {
                         case 1018689:
-                            return new XmlManagedMsg.Fdef(@"enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689u, false, false);
+                            return new XmlManagedMsg.Fdef(@"enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689, false, false);
                         default:
                             return null;
                     }
@@ -195,8 +195,8 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef(@"enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef(@"eeClient", XmlManagedMsg.PrimitiveType.Dmessage, 2356363u, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"eeClient", XmlManagedMsg.PrimitiveType.Dmessage, 2356363, false, false));
             return retVal;
         }
         
@@ -394,9 +394,9 @@ namespace BelriTra {
                 case 8:
                     switch(fieldId) {
                         case 210628:
-                            return new XmlManagedMsg.Fdef(@"archGroupId", XmlManagedMsg.PrimitiveType.Int, 210628u, false, false);
+                            return new XmlManagedMsg.Fdef(@"archGroupId", XmlManagedMsg.PrimitiveType.Int, 210628, false, false);
                         case 4612138:
-                            return new XmlManagedMsg.Fdef(@"entityExtraction", XmlManagedMsg.PrimitiveType.Dmessage, 4612138u, false, false);
+                            return new XmlManagedMsg.Fdef(@"entityExtraction", XmlManagedMsg.PrimitiveType.Dmessage, 4612138, false, false);
                         default:
                             return null;
                     }
@@ -409,8 +409,8 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // archGroupId is listed before entityExtraction, which matches the order of the
             // properties.
-            retVal.Add(new XmlManagedMsg.Fdef(@"archGroupId", XmlManagedMsg.PrimitiveType.Int, 210628u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef(@"entityExtraction", XmlManagedMsg.PrimitiveType.Dmessage, 4612138u, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"archGroupId", XmlManagedMsg.PrimitiveType.Int, 210628, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"entityExtraction", XmlManagedMsg.PrimitiveType.Dmessage, 4612138, false, false));
             return retVal;
         }
         
@@ -691,14 +691,14 @@ namespace BelriTra {
                             // The fourth argument is true only for this field, marking it as a
                             // list. It goes together with the ListAttribute("String") that
                             // getFieldAttribute returns.
-                            return new XmlManagedMsg.Fdef(@"currency", XmlManagedMsg.PrimitiveType.String, 4976657u, true, false);
+                            return new XmlManagedMsg.Fdef(@"currency", XmlManagedMsg.PrimitiveType.String, 4976657, true, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch(fieldId) {
                         case 4887348:
-                            return new XmlManagedMsg.Fdef(@"currentPreference", XmlManagedMsg.PrimitiveType.String, 4887348u, false, false);
+                            return new XmlManagedMsg.Fdef(@"currentPreference", XmlManagedMsg.PrimitiveType.String, 4887348, false, false);
                         default:
                             return null;
                     }
@@ -711,8 +711,8 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // currentPreference is listed before currency, which is the reverse of the order of
             // the properties.
-            retVal.Add(new XmlManagedMsg.Fdef(@"currentPreference", XmlManagedMsg.PrimitiveType.String, 4887348u, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef(@"currency", XmlManagedMsg.PrimitiveType.String, 4976657u, true, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"currentPreference", XmlManagedMsg.PrimitiveType.String, 4887348, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"currency", XmlManagedMsg.PrimitiveType.String, 4976657, true, false));
             return retVal;
         }
         
@@ -866,7 +866,7 @@ namespace BelriTra {
                 case 3:
                     switch(fieldId) {
                         case 15095903:
-                            return new XmlManagedMsg.Fdef(@"currencyInfo", XmlManagedMsg.PrimitiveType.Dmessage, 15095903u, false, false);
+                            return new XmlManagedMsg.Fdef(@"currencyInfo", XmlManagedMsg.PrimitiveType.Dmessage, 15095903, false, false);
                         default:
                             return null;
                     }
@@ -877,7 +877,7 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef(@"currencyInfo", XmlManagedMsg.PrimitiveType.Dmessage, 15095903u, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"currencyInfo", XmlManagedMsg.PrimitiveType.Dmessage, 15095903, false, false));
             return retVal;
         }
         
@@ -1007,7 +1007,7 @@ namespace BelriTra {
                 case 3:
                     switch(fieldId) {
                         case 15095903:
-                            return new XmlManagedMsg.Fdef(@"currencyInfo", XmlManagedMsg.PrimitiveType.Dmessage, 15095903u, false, false);
+                            return new XmlManagedMsg.Fdef(@"currencyInfo", XmlManagedMsg.PrimitiveType.Dmessage, 15095903, false, false);
                         default:
                             return null;
                     }
@@ -1018,7 +1018,7 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef(@"currencyInfo", XmlManagedMsg.PrimitiveType.Dmessage, 15095903u, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"currencyInfo", XmlManagedMsg.PrimitiveType.Dmessage, 15095903, false, false));
             return retVal;
         }
         
@@ -1148,7 +1148,7 @@ namespace BelriTra {
                 case 5:
                     switch(fieldId) {
                         case 13627015:
-                            return new XmlManagedMsg.Fdef(@"flags", XmlManagedMsg.PrimitiveType.Int, 13627015u, false, false);
+                            return new XmlManagedMsg.Fdef(@"flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false);
                         default:
                             return null;
                     }
@@ -1159,7 +1159,7 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef(@"flags", XmlManagedMsg.PrimitiveType.Int, 13627015u, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef(@"flags", XmlManagedMsg.PrimitiveType.Int, 13627015, false, false));
             return retVal;
         }
         

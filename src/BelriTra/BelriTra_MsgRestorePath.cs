@@ -151,13 +151,13 @@ namespace BelriTra
                 case 2:
                     switch (fieldId)
                     {
-                        case 633272: return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.BooleanType, (uint)633272, false, false);
+                        case 633272: return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt, 633272, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
-                        case 1107017: return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.BooleanType, (uint)1107017, false, false);
+                        case 1107017: return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false);
                     }
                     break;
             }
@@ -166,8 +166,8 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List <XmlManagedMsg.Fdef> listF = new List<XmlManagedMsg.Fdef>();
-            listF.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.BooleanType, (uint)633272, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.BooleanType, (uint)1107017, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt, 633272, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt, 1107017, false, false));
             return listF;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -369,13 +369,13 @@ namespace BelriTra
                 case 1:
                     switch (fieldId)
                     {
-                        case 9483751: return new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.StringType, (uint)9483751, false, false);
+                        case 9483751: return new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.StringType, 9483751, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
-                        case 9307177: return new XmlManagedMsg.Fdef("srcPath", XmlManagedMsg.PrimitiveType.StringType, (uint)9307177, true, false);
+                        case 9307177: return new XmlManagedMsg.Fdef("srcPath", XmlManagedMsg.PrimitiveType.StringType, 9307177, true, false);
                     }
                     break;
             }
@@ -384,8 +384,8 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List <XmlManagedMsg.Fdef> listF = new List<XmlManagedMsg.Fdef>();
-            listF.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.StringType, (uint)9483751, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("srcPath", XmlManagedMsg.PrimitiveType.StringType, (uint)9307177, true, false));
+            listF.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.StringType, 9483751, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("srcPath", XmlManagedMsg.PrimitiveType.StringType, 9307177, true, false));
             return listF;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -321,25 +321,25 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 15937921:
-                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, 15937921u, false, false);
+                    return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, 15937921, false, false);
                 case 2008392:
-                    return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, 2008392u, false, false);
+                    return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, 2008392, false, false);
                 case 14822821:
-                    return new XmlManagedMsg.Fdef("driveCount", XmlManagedMsg.PrimitiveType.Int64, 14822821u, false, false);
+                    return new XmlManagedMsg.Fdef("driveCount", XmlManagedMsg.PrimitiveType.Int64, 14822821, false, false);
                 case 3208616:
-                    return new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.String, 3208616u, false, false);
+                    return new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.String, 3208616, false, false);
                 case 3507196:
                     // description alone is typed WString while the other text fields are String,
                     // even though all of them are C# strings.
-                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.WString, 3507196u, false, false);
+                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.WString, 3507196, false, false);
                 case 3406633:
-                    return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.String, 3406633u, false, false);
+                    return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.String, 3406633, false, false);
                 case 11096725:
-                    return new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.String, 11096725u, false, false);
+                    return new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.String, 11096725, false, false);
                 case 12295286:
-                    return new XmlManagedMsg.Fdef("workPoolNumber", XmlManagedMsg.PrimitiveType.Int64, 12295286u, false, false);
+                    return new XmlManagedMsg.Fdef("workPoolNumber", XmlManagedMsg.PrimitiveType.Int64, 12295286, false, false);
                 case 1884739:
-                    return new XmlManagedMsg.Fdef("volumeRange", XmlManagedMsg.PrimitiveType.String, 1884739u, false, false);
+                    return new XmlManagedMsg.Fdef("volumeRange", XmlManagedMsg.PrimitiveType.String, 1884739, false, false);
                 default:
                     return null;
             }
@@ -351,15 +351,15 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, 2008392u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("driveCount", XmlManagedMsg.PrimitiveType.Int64, 14822821u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.String, 3208616u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.WString, 3507196u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.String, 3406633u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.String, 11096725u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("workPoolNumber", XmlManagedMsg.PrimitiveType.Int64, 12295286u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("volumeRange", XmlManagedMsg.PrimitiveType.String, 1884739u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, 15937921u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, 2008392, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("driveCount", XmlManagedMsg.PrimitiveType.Int64, 14822821, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.String, 3208616, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.WString, 3507196, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.String, 3406633, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.String, 11096725, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workPoolNumber", XmlManagedMsg.PrimitiveType.Int64, 12295286, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("volumeRange", XmlManagedMsg.PrimitiveType.String, 1884739, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Object, 15937921, false, false));
             return fields;
         }
         
@@ -700,21 +700,21 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 12789187:
-                    return new XmlManagedMsg.Fdef("DetectedMediaAgent", XmlManagedMsg.PrimitiveType.String, 12789187u, false, false);
+                    return new XmlManagedMsg.Fdef("DetectedMediaAgent", XmlManagedMsg.PrimitiveType.String, 12789187, false, false);
                 case 15504655:
-                    return new XmlManagedMsg.Fdef("ScsiAccessPath", XmlManagedMsg.PrimitiveType.String, 15504655u, false, false);
+                    return new XmlManagedMsg.Fdef("ScsiAccessPath", XmlManagedMsg.PrimitiveType.String, 15504655, false, false);
                 case 13226621:
-                    return new XmlManagedMsg.Fdef("SerialNumber", XmlManagedMsg.PrimitiveType.String, 13226621u, false, false);
+                    return new XmlManagedMsg.Fdef("SerialNumber", XmlManagedMsg.PrimitiveType.String, 13226621, false, false);
                 case 7408393:
-                    return new XmlManagedMsg.Fdef("Model", XmlManagedMsg.PrimitiveType.String, 7408393u, false, false);
+                    return new XmlManagedMsg.Fdef("Model", XmlManagedMsg.PrimitiveType.String, 7408393, false, false);
                 case 7744590:
-                    return new XmlManagedMsg.Fdef("ScsiAddress", XmlManagedMsg.PrimitiveType.String, 7744590u, false, false);
+                    return new XmlManagedMsg.Fdef("ScsiAddress", XmlManagedMsg.PrimitiveType.String, 7744590, false, false);
                 case 11670011:
-                    return new XmlManagedMsg.Fdef("FirmWare", XmlManagedMsg.PrimitiveType.String, 11670011u, false, false);
+                    return new XmlManagedMsg.Fdef("FirmWare", XmlManagedMsg.PrimitiveType.String, 11670011, false, false);
                 case 11468837:
-                    return new XmlManagedMsg.Fdef("DriveId", XmlManagedMsg.PrimitiveType.String, 11468837u, false, false);
+                    return new XmlManagedMsg.Fdef("DriveId", XmlManagedMsg.PrimitiveType.String, 11468837, false, false);
                 case 8622440:
-                    return new XmlManagedMsg.Fdef("Vendor", XmlManagedMsg.PrimitiveType.String, 8622440u, false, false);
+                    return new XmlManagedMsg.Fdef("Vendor", XmlManagedMsg.PrimitiveType.String, 8622440, false, false);
                 default:
                     return null;
             }
@@ -725,14 +725,14 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("DetectedMediaAgent", XmlManagedMsg.PrimitiveType.String, 12789187u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ScsiAccessPath", XmlManagedMsg.PrimitiveType.String, 15504655u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("SerialNumber", XmlManagedMsg.PrimitiveType.String, 13226621u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("Model", XmlManagedMsg.PrimitiveType.String, 7408393u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ScsiAddress", XmlManagedMsg.PrimitiveType.String, 7744590u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("FirmWare", XmlManagedMsg.PrimitiveType.String, 11670011u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("DriveId", XmlManagedMsg.PrimitiveType.String, 11468837u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("Vendor", XmlManagedMsg.PrimitiveType.String, 8622440u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DetectedMediaAgent", XmlManagedMsg.PrimitiveType.String, 12789187, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ScsiAccessPath", XmlManagedMsg.PrimitiveType.String, 15504655, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("SerialNumber", XmlManagedMsg.PrimitiveType.String, 13226621, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("Model", XmlManagedMsg.PrimitiveType.String, 7408393, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ScsiAddress", XmlManagedMsg.PrimitiveType.String, 7744590, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("FirmWare", XmlManagedMsg.PrimitiveType.String, 11670011, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("DriveId", XmlManagedMsg.PrimitiveType.String, 11468837, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("Vendor", XmlManagedMsg.PrimitiveType.String, 8622440, false, false));
             return fields;
         }
         

@@ -160,7 +160,7 @@ namespace BelriTra {
                 case 4:
                     if ((fieldId == 975914))
                     {
-                        return new XmlManagedMsg.Fdef("inventoryInfo", XmlManagedMsg.PrimitiveType.CSType, 975914u, true, false);
+                        return new XmlManagedMsg.Fdef("inventoryInfo", XmlManagedMsg.PrimitiveType.CSType, 975914, true, false);
                     }
                     else
                     {
@@ -178,7 +178,7 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("inventoryInfo", XmlManagedMsg.PrimitiveType.CSType, 975914u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("inventoryInfo", XmlManagedMsg.PrimitiveType.CSType, 975914, true, false));
             return result;
         }
 

@@ -173,7 +173,7 @@ namespace BelriTra
         }
 
         /// <summary>
-        /// This is the only unsigned 64-bit field; its field definition marks it BIGINT.
+        /// This is the only unsigned 64-bit field; its field definition marks it ULong.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMemberAttribute]
@@ -232,7 +232,7 @@ namespace BelriTra
         {     
               // The class id must stay unique to this message type and unchanged for existing
               // peers.
-              return new Cdef("BrowseReq","BelriTra",(uint)223524244);    
+              return new Cdef("BrowseReq","BelriTra",223524244);    
         }
 
         /// <param name="fieldId">field ID</param>
@@ -498,9 +498,9 @@ namespace BelriTra
                     switch(fieldId)
                      {
                           case 3817041 :
-                                            // BIGINT marks the 64-bit unsigned sessionId, unlike
+                                            // ULong marks the 64-bit unsigned sessionId, unlike
                                             // the NUMBER ids.
-                                            return new Fdef("sessionId",PrimitiveType.BIGINT,3817041,false,false);
+                                            return new Fdef("sessionId",PrimitiveType.ULong,3817041,false,false);
                         
                         
                         default : break;
@@ -582,7 +582,7 @@ namespace BelriTra
         
                     fields.Add(new Fdef("pageSize",PrimitiveType.NUMBER,3790640,false,false)); 
         
-                    fields.Add(new Fdef("sessionId",PrimitiveType.BIGINT,3817041,false,false)); 
+                    fields.Add(new Fdef("sessionId",PrimitiveType.ULong,3817041,false,false)); 
         
                     fields.Add(new Fdef("dataPath",PrimitiveType.STRING,10543855,false,false)); 
         

@@ -100,7 +100,7 @@ namespace BelriTra {
 			switch (fieldId % 10) {
 			case 5:
 				if( fieldId==14926525 ) {
-					return new XmlManagedMsg.Fdef("clientGroupsList",XmlManagedMsg.PrimitiveType.ptMessage, 14926525u,true,false);
+					return new XmlManagedMsg.Fdef("clientGroupsList",XmlManagedMsg.PrimitiveType.ptMessage, 14926525,true,false);
 				}
 				break;
 			}
@@ -110,7 +110,7 @@ namespace BelriTra {
 
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			allFields.Add(new XmlManagedMsg.Fdef("clientGroupsList",XmlManagedMsg.PrimitiveType.ptMessage, 14926525u,true,false));
+			allFields.Add(new XmlManagedMsg.Fdef("clientGroupsList",XmlManagedMsg.PrimitiveType.ptMessage, 14926525,true,false));
 			return allFields;
 		} // getAllFields
 

@@ -412,7 +412,7 @@ namespace BelriTra
 				case 0xE8CC04:
 					return new XmlManagedMsg.Fdef("isAnswerExists", XmlManagedMsg.PrimitiveType.BooleanType, 0xE8CC04, false, false);
 				case 0x554438:
-					return new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.IntType, 0x554438, false, false);
+					return new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.UInt, 0x554438, false, false);
 				case 0x6B1E56:
 					return new XmlManagedMsg.Fdef("device", XmlManagedMsg.PrimitiveType.StructType, 0x6B1E56, false, false);
 				case 0xC863E7:
@@ -429,7 +429,7 @@ namespace BelriTra
 			var fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			fieldList.Add(new XmlManagedMsg.Fdef("answerFlags", XmlManagedMsg.PrimitiveType.E8Type, 0xAE569, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("isAnswerExists", XmlManagedMsg.PrimitiveType.BooleanType, 0xE8CC04, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.IntType, 0x554438, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.UInt, 0x554438, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("targetLibrary", XmlManagedMsg.PrimitiveType.StructType, 0x3B95EA, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("targetMediaAgent", XmlManagedMsg.PrimitiveType.StructType, 0x337DF2, true, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.StructType, 0x3C5FDE, false, false));

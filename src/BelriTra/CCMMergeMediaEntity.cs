@@ -1,12 +1,10 @@
 namespace BelriTra
 {
-    using EVGuiMsg;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using IMWSDataContract;
 
     /// <summary>
     /// One merge-media entry; each field pairs a value with a Specified flag that records whether
@@ -177,7 +175,7 @@ namespace BelriTra
         public bool libraryIdFieldSpecified = false;
 
         /// <summary>
-        /// Held as ulong but described to the messaging layer as INT_64 in getFieldDef and
+        /// Held as ulong and described to the messaging layer as ULong in getFieldDef and
         /// getAllFields.
         /// </summary>
         private ulong libraryIdField;
@@ -205,7 +203,7 @@ namespace BelriTra
         public bool mediaTypeIdFieldSpecified = false;
 
         /// <summary>
-        /// Held as uint but described as INT_32 to the messaging layer.
+        /// Held as uint and described as UInt to the messaging layer.
         /// </summary>
         private uint mediaTypeIdField;
 		
@@ -483,58 +481,58 @@ namespace BelriTra
 			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 9756990) {
-						XmlManagedMsg.Fdef mediaType = new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.INT_8, 9756990u, false, false);
+						XmlManagedMsg.Fdef mediaType = new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.INT_8, 9756990, false, false);
 						return mediaType;
 					}
 					return null;
 		
 				case 1:
 					if (fieldId == 15937921) {
-						XmlManagedMsg.Fdef mediaAgent = new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INT_8, 15937921u, false, false);
+						XmlManagedMsg.Fdef mediaAgent = new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INT_8, 15937921, false, false);
 						return mediaAgent;
 					}
 					if (fieldId == 12425701) {
-						XmlManagedMsg.Fdef isSelected = new XmlManagedMsg.Fdef("isSelected", XmlManagedMsg.PrimitiveType.BOOLEAN, 12425701u, false, false);
+						XmlManagedMsg.Fdef isSelected = new XmlManagedMsg.Fdef("isSelected", XmlManagedMsg.PrimitiveType.BOOLEAN, 12425701, false, false);
 						return isSelected;
 					}
 					return null;
 		
 				case 2:
 					if (fieldId == 7465782) {
-						XmlManagedMsg.Fdef libraryId = new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.INT_64, 7465782u, false, false);
+						XmlManagedMsg.Fdef libraryId = new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.ULong, 7465782, false, false);
 						return libraryId;
 					}
 					return null;
 		
 				case 4:
 					if (fieldId == 8442054) {
-						XmlManagedMsg.Fdef drivePool = new XmlManagedMsg.Fdef("drivePool", XmlManagedMsg.PrimitiveType.INT_8, 8442054u, false, false);
+						XmlManagedMsg.Fdef drivePool = new XmlManagedMsg.Fdef("drivePool", XmlManagedMsg.PrimitiveType.INT_8, 8442054, false, false);
 						return drivePool;
 					}
 					if (fieldId == 4080104) {
-						XmlManagedMsg.Fdef spareGroup = new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.INT_8, 4080104u, false, false);
+						XmlManagedMsg.Fdef spareGroup = new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.INT_8, 4080104, false, false);
 						return spareGroup;
 					}
 					return null;
 		
 				case 5:
 					if (fieldId == 8723895) {
-						XmlManagedMsg.Fdef isDefault = new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895u, false, false);
+						XmlManagedMsg.Fdef isDefault = new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895, false, false);
 						return isDefault;
 					}
 					if (fieldId == 15213755) {
-						XmlManagedMsg.Fdef library = new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.INT_8, 15213755u, false, false);
+						XmlManagedMsg.Fdef library = new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.INT_8, 15213755, false, false);
 						return library;
 					}
 					if (fieldId == 14783225) {
-						XmlManagedMsg.Fdef mediaTypeId = new XmlManagedMsg.Fdef("mediaTypeId", XmlManagedMsg.PrimitiveType.INT_32, 14783225u, false, false);
+						XmlManagedMsg.Fdef mediaTypeId = new XmlManagedMsg.Fdef("mediaTypeId", XmlManagedMsg.PrimitiveType.UInt, 14783225, false, false);
 						return mediaTypeId;
 					}
 					return null;
 		
 				case 8:
 					if (fieldId == 11593408) {
-						XmlManagedMsg.Fdef confirm = new XmlManagedMsg.Fdef("confirm", XmlManagedMsg.PrimitiveType.BOOLEAN, 11593408u, false, false);
+						XmlManagedMsg.Fdef confirm = new XmlManagedMsg.Fdef("confirm", XmlManagedMsg.PrimitiveType.BOOLEAN, 11593408, false, false);
 						return confirm;
 					}
 					return null;
@@ -550,25 +548,25 @@ namespace BelriTra
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-			XmlManagedMsg.Fdef confirm = new XmlManagedMsg.Fdef("confirm", XmlManagedMsg.PrimitiveType.BOOLEAN, 11593408u, false, false);
+			XmlManagedMsg.Fdef confirm = new XmlManagedMsg.Fdef("confirm", XmlManagedMsg.PrimitiveType.BOOLEAN, 11593408, false, false);
 			allFields.Add(confirm);
-			XmlManagedMsg.Fdef mediaAgent = new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INT_8, 15937921u, false, false);
+			XmlManagedMsg.Fdef mediaAgent = new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.INT_8, 15937921, false, false);
 			allFields.Add(mediaAgent);
-			XmlManagedMsg.Fdef isDefault = new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895u, false, false);
+			XmlManagedMsg.Fdef isDefault = new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOLEAN, 8723895, false, false);
 			allFields.Add(isDefault);
-			XmlManagedMsg.Fdef library = new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.INT_8, 15213755u, false, false);
+			XmlManagedMsg.Fdef library = new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.INT_8, 15213755, false, false);
 			allFields.Add(library);
-			XmlManagedMsg.Fdef drivePool = new XmlManagedMsg.Fdef("drivePool", XmlManagedMsg.PrimitiveType.INT_8, 8442054u, false, false);
+			XmlManagedMsg.Fdef drivePool = new XmlManagedMsg.Fdef("drivePool", XmlManagedMsg.PrimitiveType.INT_8, 8442054, false, false);
 			allFields.Add(drivePool);
-			XmlManagedMsg.Fdef spareGroup = new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.INT_8, 4080104u, false, false);
+			XmlManagedMsg.Fdef spareGroup = new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.INT_8, 4080104, false, false);
 			allFields.Add(spareGroup);
-			XmlManagedMsg.Fdef libraryId = new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.INT_64, 7465782u, false, false);
+			XmlManagedMsg.Fdef libraryId = new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.ULong, 7465782, false, false);
 			allFields.Add(libraryId);
-			XmlManagedMsg.Fdef mediaTypeId = new XmlManagedMsg.Fdef("mediaTypeId", XmlManagedMsg.PrimitiveType.INT_32, 14783225u, false, false);
+			XmlManagedMsg.Fdef mediaTypeId = new XmlManagedMsg.Fdef("mediaTypeId", XmlManagedMsg.PrimitiveType.UInt, 14783225, false, false);
 			allFields.Add(mediaTypeId);
-			XmlManagedMsg.Fdef isSelected = new XmlManagedMsg.Fdef("isSelected", XmlManagedMsg.PrimitiveType.BOOLEAN, 12425701u, false, false);
+			XmlManagedMsg.Fdef isSelected = new XmlManagedMsg.Fdef("isSelected", XmlManagedMsg.PrimitiveType.BOOLEAN, 12425701, false, false);
 			allFields.Add(isSelected);
-			XmlManagedMsg.Fdef mediaType = new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.INT_8, 9756990u, false, false);
+			XmlManagedMsg.Fdef mediaType = new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.INT_8, 9756990, false, false);
 			allFields.Add(mediaType);
 			return allFields;
 		}

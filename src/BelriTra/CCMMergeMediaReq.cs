@@ -1,12 +1,10 @@
 namespace BelriTra
 {
-    using EVGuiMsg;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using IMWSDataContract;
 
     /// <summary>
     /// Request with a single uint field; its class id is one less than the response's.
@@ -106,7 +104,7 @@ namespace BelriTra
 			switch (fieldId % 10) {
 				case 6:
 					if (fieldId == 12059816) {
-						XmlManagedMsg.Fdef dummy = new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.INT_32, 12059816u, false, false);
+						XmlManagedMsg.Fdef dummy = new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.UInt, 12059816, false, false);
 						return dummy;
 					}
 					return null;
@@ -118,7 +116,7 @@ namespace BelriTra
 		
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-			XmlManagedMsg.Fdef dummy = new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.INT_32, 12059816u, false, false);
+			XmlManagedMsg.Fdef dummy = new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.UInt, 12059816, false, false);
 			allFields.Add(dummy);
 			return allFields;
 		}

@@ -1,12 +1,10 @@
 namespace BelriTra
 {
-    using EVGuiMsg;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using IMWSDataContract;
 
     /// <summary>
     /// Response carrying a list of merge-media entries under repeated ccmMergeMedia elements.
@@ -121,7 +119,7 @@ namespace BelriTra
 			switch (fieldId % 10) {
 				case 3:
 					if (fieldId == 8597113) {
-						XmlManagedMsg.Fdef ccmMergeMedia = new XmlManagedMsg.Fdef("ccmMergeMedia", XmlManagedMsg.PrimitiveType.COMPLEX, 8597113u, true, false);
+						XmlManagedMsg.Fdef ccmMergeMedia = new XmlManagedMsg.Fdef("ccmMergeMedia", XmlManagedMsg.PrimitiveType.COMPLEX, 8597113, true, false);
 						return ccmMergeMedia;
 					}
 					return null;
@@ -133,7 +131,7 @@ namespace BelriTra
 		
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-			XmlManagedMsg.Fdef ccmMergeMedia = new XmlManagedMsg.Fdef("ccmMergeMedia", XmlManagedMsg.PrimitiveType.COMPLEX, 8597113u, true, false);
+			XmlManagedMsg.Fdef ccmMergeMedia = new XmlManagedMsg.Fdef("ccmMergeMedia", XmlManagedMsg.PrimitiveType.COMPLEX, 8597113, true, false);
 			allFields.Add(ccmMergeMedia);
 			return allFields;
 		}

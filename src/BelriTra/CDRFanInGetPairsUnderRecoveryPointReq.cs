@@ -104,7 +104,7 @@ public class CDRFanInGetPairsUnderRecoveryPointReq : CSMessageBase
 	}
 public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 	switch (attributeName) {
-		case AttributeEnum.Includeinmws: return new XmlManagedMsg.IMWSDataContract();
+		case AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
 		case AttributeEnum.Serializable: return new System.SerializableAttribute();
 		case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("EVGui_CDRFanInGetPairsUnderRecoveryPointReq") { Namespace = "", IsNullable = false };
 		default: return null;

@@ -109,7 +109,7 @@ public class CDRFanInGetPairsUnderRecoveryPointResp : CSMessageBase
 	}
 public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 	switch (attributeName) {
-		case AttributeEnum.Includeinmws: return new XmlManagedMsg.IMWSDataContract();
+		case AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
 		case AttributeEnum.Serializable: return new System.SerializableAttribute();
 		case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("EVGui_CDRFanInGetPairsUnderRecoveryPointResp") { Namespace = "", IsNullable = false };
 		default: return null;

@@ -168,7 +168,7 @@ namespace BelriTra {
                 case 6: 
                     if ((2438726 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -179,7 +179,7 @@ namespace BelriTra {
                 case 9: 
                     if ((13842129 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();

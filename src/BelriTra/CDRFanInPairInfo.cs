@@ -248,7 +248,7 @@ namespace BelriTra {
                 case 0: 
                     if ((12499680 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -259,7 +259,7 @@ namespace BelriTra {
                 case 3: 
                     if ((15689043 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -271,7 +271,7 @@ namespace BelriTra {
                     if ((6457286 == fieldId)) {
                         switch (attributeName) {
                             // The nested IdName fields answer XMLELEMENTSE with an
-                            // XmlElementAttribute, while the string paths answer XMLELEMENT with
+                            // XmlElementAttribute, while the string paths answer XmlAttribute with
                             // an XmlAttributeAttribute; the key asked for must match the field's
                             // kind or null comes back.
                             case XmlManagedMsg.AttributeEnum.XMLELEMENTSE:

@@ -350,7 +350,7 @@ namespace BelriTra {
         }
         
         /// <summary>
-        /// XMLELEMENT answers with an XmlAttributeAttribute because every field of this class is
+        /// XmlAttribute answers with an XmlAttributeAttribute because every field of this class is
         /// written as an XML attribute, matching the property attributes above.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -358,7 +358,7 @@ namespace BelriTra {
                 case 1: 
                     if ((3507161 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -369,7 +369,7 @@ namespace BelriTra {
                 case 2: 
                     if ((633272 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -380,7 +380,7 @@ namespace BelriTra {
                 case 4: 
                     if ((8842734 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -391,7 +391,7 @@ namespace BelriTra {
                 case 5: 
                     if ((5624055 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -402,7 +402,7 @@ namespace BelriTra {
                 case 6: 
                     if ((8957516 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -413,7 +413,7 @@ namespace BelriTra {
                 case 7: 
                     if ((3373707 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -145,7 +145,7 @@ namespace BelriTra
         {     
               // The class id must stay unique and stable for this message type in the messaging
               // layer.
-              return new Cdef("CDROutOfBandSyncReq","BelriTra",(uint)218105887);    
+              return new Cdef("CDROutOfBandSyncReq","BelriTra",218105887);    
         }
 
         /// <param name="fieldId">field ID</param>

@@ -16,7 +16,7 @@ namespace BelriTra
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_CIDefaultFileFiltersReq", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class CIDefaultFileFiltersReq : global::XmlManagedMsg.CSMessageBase
+	public class CIDefaultFileFiltersReq : global::CSMessageBase
 	{ 
 		
 		/// <summary>

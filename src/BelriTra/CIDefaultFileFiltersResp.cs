@@ -16,7 +16,7 @@ namespace BelriTra
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_CIDefaultFileFiltersResp", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class CIDefaultFileFiltersResp : global::XmlManagedMsg.CSMessageBase
+	public class CIDefaultFileFiltersResp : global::CSMessageBase
 	{ 
 		
 		private string includeFileTypesField;

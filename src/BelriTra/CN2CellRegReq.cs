@@ -13,7 +13,7 @@ namespace BelriTra {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_CN2CellRegReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class CN2CellRegReq : XmlManagedMsg.CSMessageBase {
+public class CN2CellRegReq : CSMessageBase {
  
     private CN2CommcellInfo commcellField;
 

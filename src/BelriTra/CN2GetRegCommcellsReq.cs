@@ -10,7 +10,7 @@ namespace BelriTra
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_CN2GetRegCommcellsReq", Namespace="", IsNullable=false)]
 	[DataContract] 	
-	public class CN2GetRegCommcellsReq : XmlManagedMsg.CSMessageBase {
+	public class CN2GetRegCommcellsReq : CSMessageBase {
 		
 		
 		private bool getOnlyServiceCommcellsField;
@@ -115,7 +115,7 @@ namespace BelriTra
                 case 8:
                     if ((fieldId == 8706258))
                     {
-                        return new XmlManagedMsg.Fdef("getOnlyServiceCommcells", XmlManagedMsg.PrimitiveType.Boolean, 8706258u, false, false);
+                        return new XmlManagedMsg.Fdef("getOnlyServiceCommcells", XmlManagedMsg.PrimitiveType.Boolean, 8706258, false, false);
                     }
                     return null;
             }
@@ -125,7 +125,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("getOnlyServiceCommcells", XmlManagedMsg.PrimitiveType.Boolean, 8706258u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("getOnlyServiceCommcells", XmlManagedMsg.PrimitiveType.Boolean, 8706258, false, false));
             return l;
         }
 

@@ -10,7 +10,7 @@ namespace BelriTra
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_CN2GetRegCommcellsResp", Namespace="", IsNullable=false)]
 	[DataContract] 	
-	public class CN2GetRegCommcellsResp : XmlManagedMsg.CSMessageBase {
+	public class CN2GetRegCommcellsResp : CSMessageBase {
 		
 		
 		private System.Collections.Generic.List<CN2CommcellInfo> commcellsListField;
@@ -129,7 +129,7 @@ namespace BelriTra
                 case 5:
                     if ((fieldId == 9057795))
                     {
-                        return new XmlManagedMsg.Fdef("commcellsList", XmlManagedMsg.PrimitiveType.CSMessage, 9057795u, true, false);
+                        return new XmlManagedMsg.Fdef("commcellsList", XmlManagedMsg.PrimitiveType.CSMessage, 9057795, true, false);
                     }
                     return null;
             }
@@ -139,7 +139,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("commcellsList", XmlManagedMsg.PrimitiveType.CSMessage, 9057795u, true, false));
+            l.Add(new XmlManagedMsg.Fdef("commcellsList", XmlManagedMsg.PrimitiveType.CSMessage, 9057795, true, false));
             return l;
         }
 

@@ -251,7 +251,7 @@ namespace BelriTra
         {
             // The class id and names identify this message to the messaging layer. Changing them
             // breaks matching with peers that use the same id.
-            return new Cdef("CheckReadinessReq", "BelriTra", 218105874U);
+            return new Cdef("CheckReadinessReq", "BelriTra", 218105874);
         }
 
         // Get the value of a given property field.  Return true if the value is not default (i.e. being set).
@@ -421,45 +421,45 @@ namespace BelriTra
             {
                 case 0:
                     if (fieldId == 8256540)
-                        return new Fdef("showFailedComponentsOnly", PrimitiveType.Bool, 8256540U, false, false);
+                        return new Fdef("showFailedComponentsOnly", PrimitiveType.Bool, 8256540, false, false);
                     else if (fieldId == 12130410)
-                        return new Fdef("CSCCNetworkCheck", PrimitiveType.Bool, 12130410U, false, false);
+                        return new Fdef("CSCCNetworkCheck", PrimitiveType.Bool, 12130410, false, false);
                     else
                         return null;
                 case 1:
                     if (fieldId == 9298991)
-                        return new Fdef("ApplicationReadinessOption", PrimitiveType.I, 9298991U, false, false);
+                        return new Fdef("ApplicationReadinessOption", PrimitiveType.I, 9298991, false, false);
                     else if (fieldId == 10347491)
-                        return new Fdef("entity", PrimitiveType.Class, 10347491U, false, false);
+                        return new Fdef("entity", PrimitiveType.Class, 10347491, false, false);
                     else
                         return null;
                 case 4:
                     if (fieldId == 5474884)
-                        return new Fdef("IncludeDisabledClients", PrimitiveType.Bool, 5474884U, false, false);
+                        return new Fdef("IncludeDisabledClients", PrimitiveType.Bool, 5474884, false, false);
                     else
                         return null;
                 case 5:
                     if (fieldId == 5907045)
-                        return new Fdef("indexCacheOption", PrimitiveType.Bool, 5907045U, false, false);
+                        return new Fdef("indexCacheOption", PrimitiveType.Bool, 5907045, false, false);
                     else
                         return null;
                 case 6:
-                    // PrimitiveType.C is used for the uint field. The other integer field uses
+                    // PrimitiveType.UInt is used for the uint field. The other integer field uses
                     // PrimitiveType.I.
                     if (fieldId == 2438726)
-                        return new Fdef("clientId", PrimitiveType.C, 2438726U, false, false);
+                        return new Fdef("clientId", PrimitiveType.UInt, 2438726, false, false);
                     else
                         return null;
                 case 7:
                     if (fieldId == 8647747)
-                        return new Fdef("networkOption", PrimitiveType.Bool, 8647747U, false, false);
+                        return new Fdef("networkOption", PrimitiveType.Bool, 8647747, false, false);
                     else if (fieldId == 5764477)
-                        return new Fdef("resourceCapacityOption", PrimitiveType.Bool, 5764477U, false, false);
+                        return new Fdef("resourceCapacityOption", PrimitiveType.Bool, 5764477, false, false);
                     else
                         return null;
                 case 9:
                     if (fieldId == 14335729)
-                        return new Fdef("NeedXmlResp", PrimitiveType.Bool, 14335729U, false, false);
+                        return new Fdef("NeedXmlResp", PrimitiveType.Bool, 14335729, false, false);
                     else
                         return null;
 
@@ -472,16 +472,16 @@ namespace BelriTra
             // These entries have to stay in step with getNameToFieldId and getFieldDef. None of
             // them is marked as a list.
             List<Fdef> fieldsList = new List<Fdef>();
-            fieldsList.Add(new Fdef("networkOption", PrimitiveType.Bool, 8647747U, false, false));
-            fieldsList.Add(new Fdef("showFailedComponentsOnly", PrimitiveType.Bool, 8256540U, false, false));
-            fieldsList.Add(new Fdef("ApplicationReadinessOption", PrimitiveType.I, 9298991U, false, false));
-            fieldsList.Add(new Fdef("clientId", PrimitiveType.C, 2438726U, false, false));
-            fieldsList.Add(new Fdef("CSCCNetworkCheck", PrimitiveType.Bool, 12130410U, false, false));
-            fieldsList.Add(new Fdef("IncludeDisabledClients", PrimitiveType.Bool, 5474884U, false, false));
-            fieldsList.Add(new Fdef("resourceCapacityOption", PrimitiveType.Bool, 5764477U, false, false));
-            fieldsList.Add(new Fdef("NeedXmlResp", PrimitiveType.Bool, 14335729U, false, false));
-            fieldsList.Add(new Fdef("indexCacheOption", PrimitiveType.Bool, 5907045U, false, false));
-            fieldsList.Add(new Fdef("entity", PrimitiveType.Class, 10347491U, false, false));
+            fieldsList.Add(new Fdef("networkOption", PrimitiveType.Bool, 8647747, false, false));
+            fieldsList.Add(new Fdef("showFailedComponentsOnly", PrimitiveType.Bool, 8256540, false, false));
+            fieldsList.Add(new Fdef("ApplicationReadinessOption", PrimitiveType.I, 9298991, false, false));
+            fieldsList.Add(new Fdef("clientId", PrimitiveType.UInt, 2438726, false, false));
+            fieldsList.Add(new Fdef("CSCCNetworkCheck", PrimitiveType.Bool, 12130410, false, false));
+            fieldsList.Add(new Fdef("IncludeDisabledClients", PrimitiveType.Bool, 5474884, false, false));
+            fieldsList.Add(new Fdef("resourceCapacityOption", PrimitiveType.Bool, 5764477, false, false));
+            fieldsList.Add(new Fdef("NeedXmlResp", PrimitiveType.Bool, 14335729, false, false));
+            fieldsList.Add(new Fdef("indexCacheOption", PrimitiveType.Bool, 5907045, false, false));
+            fieldsList.Add(new Fdef("entity", PrimitiveType.Class, 10347491, false, false));
             return fieldsList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

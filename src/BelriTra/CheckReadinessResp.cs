@@ -120,7 +120,7 @@ namespace BelriTra
         {
             // The class id and names identify this message to the messaging layer. Changing them
             // breaks matching with peers that use the same id.
-            return new Cdef("CheckReadinessResp", "BelriTra", 218105875U);
+            return new Cdef("CheckReadinessResp", "BelriTra", 218105875);
         }
 
         // Get the value of a given property field.  Return true if the value is not default (i.e. being set).
@@ -223,19 +223,19 @@ namespace BelriTra
              
                 case 5:
                     if (fieldId == 1469445)
-                        return new Fdef("isMAReady", PrimitiveType.I, 1469445U, false, false);
+                        return new Fdef("isMAReady", PrimitiveType.I, 1469445, false, false);
                     else
                         return null;
 			case 6:
                 if (fieldId == 14432526)
-                    return new Fdef("isClientReady", PrimitiveType.I, 14432526U, false, false);
+                    return new Fdef("isClientReady", PrimitiveType.I, 14432526, false, false);
                 else if (fieldId == 5666786)
-                    return new Fdef("DetailString", PrimitiveType.S, 5666786U, false, false);
+                    return new Fdef("DetailString", PrimitiveType.S, 5666786, false, false);
                 else
                     return null;
 			case 9:
                 if (fieldId == 9522999)
-                    return new Fdef("SummaryString", PrimitiveType.S, 9522999U, false, false);
+                    return new Fdef("SummaryString", PrimitiveType.S, 9522999, false, false);
                 else
                     return null;
 
@@ -247,10 +247,10 @@ namespace BelriTra
         {
             // These entries have to stay in step with getNameToFieldId and getFieldDef.
             List<Fdef> fieldsList = new List<Fdef>();
-            fieldsList.Add(new Fdef("isClientReady", PrimitiveType.I, 14432526U, false, false));
-            fieldsList.Add(new Fdef("isMAReady", PrimitiveType.I, 1469445U, false, false));
-            fieldsList.Add(new Fdef("DetailString", PrimitiveType.S, 5666786U, false, false));
-            fieldsList.Add(new Fdef("SummaryString", PrimitiveType.S, 9522999U, false, false));
+            fieldsList.Add(new Fdef("isClientReady", PrimitiveType.I, 14432526, false, false));
+            fieldsList.Add(new Fdef("isMAReady", PrimitiveType.I, 1469445, false, false));
+            fieldsList.Add(new Fdef("DetailString", PrimitiveType.S, 5666786, false, false));
+            fieldsList.Add(new Fdef("SummaryString", PrimitiveType.S, 9522999, false, false));
             return fieldsList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

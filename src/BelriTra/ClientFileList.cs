@@ -12,7 +12,7 @@ namespace BelriTra
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_ClientFileList", Namespace="", IsNullable=false)]
 	[DataContract] 	
-	public class ClientFileList : XmlManagedMsg.CSMessageBase {
+	public class ClientFileList : CSMessageBase {
 		
 		
 		private int commcellIdField;
@@ -382,35 +382,35 @@ namespace BelriTra
                 case 2:
                     if ((fieldId == 11487442))
                     {
-                        return new XmlManagedMsg.Fdef("filePaths", XmlManagedMsg.PrimitiveType.CString, 11487442u, true, false);
+                        return new XmlManagedMsg.Fdef("filePaths", XmlManagedMsg.PrimitiveType.CString, 11487442, true, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 11732214))
                     {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CString, 11732214u, false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CString, 11732214, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 11270185))
                     {
-                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int32, 11270185u, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int32, 11270185, false, false);
                     }
                     if ((fieldId == 13627015))
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015u, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2438726))
                     {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726u, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 12357737))
                     {
-                        return new XmlManagedMsg.Fdef("subSystemType", XmlManagedMsg.PrimitiveType.Int32, 12357737u, false, false);
+                        return new XmlManagedMsg.Fdef("subSystemType", XmlManagedMsg.PrimitiveType.Int32, 12357737, false, false);
                     }
                     return null;
             }
@@ -424,12 +424,12 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int32, 11270185u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CString, 11732214u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("subSystemType", XmlManagedMsg.PrimitiveType.Int32, 12357737u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("filePaths", XmlManagedMsg.PrimitiveType.CString, 11487442u, true, false));
+            l.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int32, 11270185, false, false));
+            l.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726, false, false));
+            l.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.CString, 11732214, false, false));
+            l.Add(new XmlManagedMsg.Fdef("subSystemType", XmlManagedMsg.PrimitiveType.Int32, 12357737, false, false));
+            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false));
+            l.Add(new XmlManagedMsg.Fdef("filePaths", XmlManagedMsg.PrimitiveType.CString, 11487442, true, false));
             return l;
         }
 

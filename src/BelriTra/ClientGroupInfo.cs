@@ -581,59 +581,59 @@ namespace BelriTra {
 			switch (fieldId % 10) {
 			case 0:
 				if( fieldId==3145580 ) {
-					return new XmlManagedMsg.Fdef("flag",XmlManagedMsg.PrimitiveType.ptInt, 3145580u,false,false);
+					return new XmlManagedMsg.Fdef("flag",XmlManagedMsg.PrimitiveType.ptInt, 3145580,false,false);
 				}
 				else if( fieldId==4022550 ) {
-					return new XmlManagedMsg.Fdef("holidayList",XmlManagedMsg.PrimitiveType.ptMessage, 4022550u,true,false);
+					return new XmlManagedMsg.Fdef("holidayList",XmlManagedMsg.PrimitiveType.ptMessage, 4022550,true,false);
 				}
 				else if( fieldId==920090 ) {
-					return new XmlManagedMsg.Fdef("activityCtrl",XmlManagedMsg.PrimitiveType.ptMessage, 920090u,false,false);
+					return new XmlManagedMsg.Fdef("activityCtrl",XmlManagedMsg.PrimitiveType.ptMessage, 920090,false,false);
 				}
 				break;
 			case 1:
 				if( fieldId==371211 ) {
-					return new XmlManagedMsg.Fdef("opWindowRuleList",XmlManagedMsg.PrimitiveType.ptMessage, 371211u,true,false);
+					return new XmlManagedMsg.Fdef("opWindowRuleList",XmlManagedMsg.PrimitiveType.ptMessage, 371211,true,false);
 				}
 				break;
 			case 2:
 				if( fieldId==2235182 ) {
-					return new XmlManagedMsg.Fdef("ownerId",XmlManagedMsg.PrimitiveType.ptInt, 2235182u,false,false);
+					return new XmlManagedMsg.Fdef("ownerId",XmlManagedMsg.PrimitiveType.ptInt, 2235182,false,false);
 				}
 				break;
 			case 3:
 				if( fieldId==12812363 ) {
-					return new XmlManagedMsg.Fdef("DlpProp",XmlManagedMsg.PrimitiveType.ptMessage, 12812363u,true,false);
+					return new XmlManagedMsg.Fdef("DlpProp",XmlManagedMsg.PrimitiveType.ptMessage, 12812363,true,false);
 				}
 				break;
 			case 4:
 				if( fieldId==9418274 ) {
-					return new XmlManagedMsg.Fdef("associatedClients",XmlManagedMsg.PrimitiveType.ptMessage, 9418274u,true,false);
+					return new XmlManagedMsg.Fdef("associatedClients",XmlManagedMsg.PrimitiveType.ptMessage, 9418274,true,false);
 				}
 				else if( fieldId==13488114 ) {
-					return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.ptInt, 13488114u,false,false);
+					return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.ptInt, 13488114,false,false);
 				}
 				break;
 			case 5:
 				if( fieldId==11765885 ) {
-					return new XmlManagedMsg.Fdef("scgScope",XmlManagedMsg.PrimitiveType.ptMessage, 11765885u,false,false);
+					return new XmlManagedMsg.Fdef("scgScope",XmlManagedMsg.PrimitiveType.ptMessage, 11765885,false,false);
 				}
 				break;
 			case 6:
 				if( fieldId==3507196 ) {
-					return new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.ptString, 3507196u,false,false);
+					return new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.ptString, 3507196,false,false);
 				}
 				break;
 			case 7:
 				if( fieldId==8273387 ) {
-					return new XmlManagedMsg.Fdef("scgRuleGroupXML",XmlManagedMsg.PrimitiveType.ptString, 8273387u,false,false);
+					return new XmlManagedMsg.Fdef("scgRuleGroupXML",XmlManagedMsg.PrimitiveType.ptString, 8273387,false,false);
 				}
 				break;
 			case 8:
 				if( fieldId==5421428 ) {
-					return new XmlManagedMsg.Fdef("clientGroup",XmlManagedMsg.PrimitiveType.ptMessage, 5421428u,false,false);
+					return new XmlManagedMsg.Fdef("clientGroup",XmlManagedMsg.PrimitiveType.ptMessage, 5421428,false,false);
 				}
 				else if( fieldId==2137948 ) {
-					return new XmlManagedMsg.Fdef("origCCId",XmlManagedMsg.PrimitiveType.ptInt, 2137948u,false,false);
+					return new XmlManagedMsg.Fdef("origCCId",XmlManagedMsg.PrimitiveType.ptInt, 2137948,false,false);
 				}
 				break;
 			}
@@ -648,19 +648,19 @@ namespace BelriTra {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			allFields.Add(new XmlManagedMsg.Fdef("flag",XmlManagedMsg.PrimitiveType.ptInt, 3145580u,false,false));
-			allFields.Add(new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.ptString, 3507196u,false,false));
-			allFields.Add(new XmlManagedMsg.Fdef("ownerId",XmlManagedMsg.PrimitiveType.ptInt, 2235182u,false,false));
-			allFields.Add(new XmlManagedMsg.Fdef("scgRuleGroupXML",XmlManagedMsg.PrimitiveType.ptString, 8273387u,false,false));
-			allFields.Add(new XmlManagedMsg.Fdef("origCCId",XmlManagedMsg.PrimitiveType.ptInt, 2137948u,false,false));
-			allFields.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.ptInt, 13488114u,false,false));
-			allFields.Add(new XmlManagedMsg.Fdef("clientGroup",XmlManagedMsg.PrimitiveType.ptMessage, 5421428u,false,false));
-			allFields.Add(new XmlManagedMsg.Fdef("DlpProp",XmlManagedMsg.PrimitiveType.ptMessage, 12812363u,true,false));
-			allFields.Add(new XmlManagedMsg.Fdef("holidayList",XmlManagedMsg.PrimitiveType.ptMessage, 4022550u,true,false));
-			allFields.Add(new XmlManagedMsg.Fdef("associatedClients",XmlManagedMsg.PrimitiveType.ptMessage, 9418274u,true,false));
-			allFields.Add(new XmlManagedMsg.Fdef("opWindowRuleList",XmlManagedMsg.PrimitiveType.ptMessage, 371211u,true,false));
-			allFields.Add(new XmlManagedMsg.Fdef("scgScope",XmlManagedMsg.PrimitiveType.ptMessage, 11765885u,false,false));
-			allFields.Add(new XmlManagedMsg.Fdef("activityCtrl",XmlManagedMsg.PrimitiveType.ptMessage, 920090u,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("flag",XmlManagedMsg.PrimitiveType.ptInt, 3145580,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("description",XmlManagedMsg.PrimitiveType.ptString, 3507196,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("ownerId",XmlManagedMsg.PrimitiveType.ptInt, 2235182,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("scgRuleGroupXML",XmlManagedMsg.PrimitiveType.ptString, 8273387,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("origCCId",XmlManagedMsg.PrimitiveType.ptInt, 2137948,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.ptInt, 13488114,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("clientGroup",XmlManagedMsg.PrimitiveType.ptMessage, 5421428,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("DlpProp",XmlManagedMsg.PrimitiveType.ptMessage, 12812363,true,false));
+			allFields.Add(new XmlManagedMsg.Fdef("holidayList",XmlManagedMsg.PrimitiveType.ptMessage, 4022550,true,false));
+			allFields.Add(new XmlManagedMsg.Fdef("associatedClients",XmlManagedMsg.PrimitiveType.ptMessage, 9418274,true,false));
+			allFields.Add(new XmlManagedMsg.Fdef("opWindowRuleList",XmlManagedMsg.PrimitiveType.ptMessage, 371211,true,false));
+			allFields.Add(new XmlManagedMsg.Fdef("scgScope",XmlManagedMsg.PrimitiveType.ptMessage, 11765885,false,false));
+			allFields.Add(new XmlManagedMsg.Fdef("activityCtrl",XmlManagedMsg.PrimitiveType.ptMessage, 920090,false,false));
 			return allFields;
 		} // getAllFields
 

@@ -16,7 +16,7 @@ namespace BelriTra
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_ClientMountPoint", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ClientMountPoint : global::XmlManagedMsg.CSMessageBase
+	public class ClientMountPoint : global::CSMessageBase
 	{ 
 		
 		/// <summary>
@@ -205,13 +205,13 @@ namespace BelriTra
     			case 0:
 		    		if (fieldId == 8326650)
 		    		{
-		    			return new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.Unsigned, 8326650, false, false);
+		    			return new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.ULong, 8326650, false, false);
 		    		}
 		    		else return null;
 		    	case 3:
 		    		if (fieldId == 11395913)
 		    		{
-		    			return new XmlManagedMsg.Fdef("usedSpace", PrimitiveType.Unsigned, 11395913, false, false);
+		    			return new XmlManagedMsg.Fdef("usedSpace", PrimitiveType.ULong, 11395913, false, false);
 		    		}
 		    		else return null;
 		    	case 5:
@@ -233,8 +233,8 @@ namespace BelriTra
     	{
     		System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
     		list.Add(new XmlManagedMsg.Fdef("mountPoint", PrimitiveType.String, 5624055, false, false));	
-    		list.Add(new XmlManagedMsg.Fdef("usedSpace", PrimitiveType.Unsigned, 11395913, false, false));	
-    		list.Add(new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.Unsigned, 8326650, false, false));	
+    		list.Add(new XmlManagedMsg.Fdef("usedSpace", PrimitiveType.ULong, 11395913, false, false));	
+    		list.Add(new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.ULong, 8326650, false, false));	
     		return list;
     	}
     	

@@ -17,7 +17,7 @@ namespace BelriTra
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_ClientMountPointsReq", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ClientMountPointsReq : global::XmlManagedMsg.CSMessageBase
+	public class ClientMountPointsReq : global::CSMessageBase
 	{ 
 		
 		private CvEntitiesDataContract.ClientEntity clEntityField;

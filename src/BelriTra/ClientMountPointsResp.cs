@@ -15,7 +15,7 @@ namespace BelriTra
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_ClientMountPointsResp", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ClientMountPointsResp : global::XmlManagedMsg.CSMessageBase
+	public class ClientMountPointsResp : global::CSMessageBase
 	{ 
 		
 		private System.Collections.Generic.List<ClientMountPoint> mountPointsField;

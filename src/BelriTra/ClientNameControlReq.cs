@@ -3,7 +3,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ClientNameControlReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
     [System.Serializable()]
-    public class ClientNameControlReq : XmlManagedMsg.CSMessageBase
+    public class ClientNameControlReq : CSMessageBase
     {
         /// <summary>
         /// Each backing field is paired with a public ...FieldSpecified flag that starts false.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using XmlManagedMsg;
 using System.Xml;
-using CSMessage;
 
 // This class is automatically generated. Do NOT make any changes
 // Otherwise your change will probably not be usable.

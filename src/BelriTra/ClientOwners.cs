@@ -65,7 +65,7 @@ namespace BelriTra {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            System.UInt32 msgId = 230446059;
+            System.Int32 msgId = 230446059;
             return new XmlManagedMsg.Cdef("ClientOwners", "BelriTra", msgId);
         }
 

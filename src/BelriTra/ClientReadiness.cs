@@ -8,7 +8,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ClientReadiness", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientReadiness : XmlManagedMsg.CSMessageBase {
+    public class ClientReadiness : CSMessageBase {
         /// <summary>
         /// Each Specified flag starts false and becomes true only through the property setter, so a
         /// field counts as present once it has been assigned, even if it was assigned null. Nothing

@@ -740,11 +740,11 @@ namespace BelriTra {
                     {
                         // _uadt marks a nested message object, in contrast to the _int and _string
                         // primitives used for the scalar fields.
-                        return new Fdef("cloneStatus", PrimitiveType._uadt, (uint)14835631U, false, false);
+                        return new Fdef("cloneStatus", PrimitiveType._uadt, 14835631, false, false);
                     }
                     else if (fieldId==11371771)
                     {
-                        return new Fdef("appType", PrimitiveType._uadt, (uint)11371771U, false, false);
+                        return new Fdef("appType", PrimitiveType._uadt, 11371771, false, false);
                     }
                     else
                     {
@@ -753,15 +753,15 @@ namespace BelriTra {
                 case 2: // fields ending with number 2
                     if (fieldId==3956702)
                     {
-                        return new Fdef("mountPath", PrimitiveType._string, (uint)3956702U, false, false);
+                        return new Fdef("mountPath", PrimitiveType._string, 3956702, false, false);
                     }
                     else if (fieldId==5141792)
                     {
-                        return new Fdef("reserveParam1", PrimitiveType._int, (uint)5141792U, false, false);
+                        return new Fdef("reserveParam1", PrimitiveType._int, 5141792, false, false);
                     }
                     else if (fieldId==6525622)
                     {
-                        return new Fdef("sourceDatabase", PrimitiveType._uadt, (uint)6525622U, false, false);
+                        return new Fdef("sourceDatabase", PrimitiveType._uadt, 6525622, false, false);
                     }
                     else
                     {
@@ -770,15 +770,15 @@ namespace BelriTra {
                 case 3: // fields ending with number 3
                     if (fieldId==5141793)
                     {
-                        return new Fdef("reserveParam2", PrimitiveType._int, (uint)5141793U, false, false);
+                        return new Fdef("reserveParam2", PrimitiveType._int, 5141793, false, false);
                     }
                     else if (fieldId==5345153)
                     {
-                        return new Fdef("expiryDate", PrimitiveType._int, (uint)5345153U, false, false);
+                        return new Fdef("expiryDate", PrimitiveType._int, 5345153, false, false);
                     }
                     else if (fieldId==9204313)
                     {
-                        return new Fdef("array", PrimitiveType._uadt, (uint)9204313U, false, false);
+                        return new Fdef("array", PrimitiveType._uadt, 9204313, false, false);
                     }
                     else
                     {
@@ -787,15 +787,15 @@ namespace BelriTra {
                 case 4: // fields ending with number 4
                     if (fieldId==11748604)
                     {
-                        return new Fdef("tgtDatabase", PrimitiveType._uadt, (uint)11748604U, false, false);
+                        return new Fdef("tgtDatabase", PrimitiveType._uadt, 11748604, false, false);
                     }
                     else if (fieldId==2148374)
                     {
-                        return new Fdef("tgtInstance", PrimitiveType._uadt, (uint)2148374U, false, false);
+                        return new Fdef("tgtInstance", PrimitiveType._uadt, 2148374, false, false);
                     }
                     else if (fieldId==14418434)
                     {
-                        return new Fdef("strReserveParam", PrimitiveType._string, (uint)14418434U, false, false);
+                        return new Fdef("strReserveParam", PrimitiveType._string, 14418434, false, false);
                     }
                     else
                     {
@@ -804,15 +804,15 @@ namespace BelriTra {
                 case 6: // fields ending with number 6
                     if (fieldId==6457286)
                     {
-                        return new Fdef("sourceClient", PrimitiveType._uadt, (uint)6457286U, false, false);
+                        return new Fdef("sourceClient", PrimitiveType._uadt, 6457286, false, false);
                     }
                     else if (fieldId==6689676)
                     {
-                        return new Fdef("tgtClient", PrimitiveType._uadt, (uint)6689676U, false, false);
+                        return new Fdef("tgtClient", PrimitiveType._uadt, 6689676, false, false);
                     }
                     else if (fieldId==2168846)
                     {
-                        return new Fdef("snapJobId", PrimitiveType._int, (uint)2168846U, false, false);
+                        return new Fdef("snapJobId", PrimitiveType._int, 2168846, false, false);
                     }
                     else
                     {
@@ -821,15 +821,15 @@ namespace BelriTra {
                 case 7: // fields ending with number 7
                     if (fieldId==7712347)
                     {
-                        return new Fdef("cloneJobId", PrimitiveType._int, (uint)7712347U, false, false);
+                        return new Fdef("cloneJobId", PrimitiveType._int, 7712347, false, false);
                     }
                     else if (fieldId==3599307)
                     {
-                        return new Fdef("user", PrimitiveType._uadt, (uint)3599307U, false, false);
+                        return new Fdef("user", PrimitiveType._uadt, 3599307, false, false);
                     }
                     else if (fieldId==15130937)
                     {
-                        return new Fdef("workflowJobId", PrimitiveType._int, (uint)15130937U, false, false);
+                        return new Fdef("workflowJobId", PrimitiveType._int, 15130937, false, false);
                     }
                     else
                     {
@@ -838,7 +838,7 @@ namespace BelriTra {
                 case 8: // fields ending with number 8
                     if (fieldId==13702608)
                     {
-                        return new Fdef("sourceInstance", PrimitiveType._uadt, (uint)13702608U, false, false);
+                        return new Fdef("sourceInstance", PrimitiveType._uadt, 13702608, false, false);
                     }
                     else
                     {
@@ -847,7 +847,7 @@ namespace BelriTra {
                 case 9: // fields ending with number 9
                     if (fieldId==8473389)
                     {
-                        return new Fdef("creationDate", PrimitiveType._int, (uint)8473389U, false, false);
+                        return new Fdef("creationDate", PrimitiveType._int, 8473389, false, false);
                     }
                     else
                     {
@@ -864,25 +864,25 @@ namespace BelriTra {
             // to this list as well as to every switch, or code that enumerates fields will miss
             // it.
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("mountPath", PrimitiveType._string, (uint)3956702U, false, false));
-            fields.Add(new Fdef("creationDate", PrimitiveType._int, (uint)8473389U, false, false));
-            fields.Add(new Fdef("cloneJobId", PrimitiveType._int, (uint)7712347U, false, false));
-            fields.Add(new Fdef("reserveParam1", PrimitiveType._int, (uint)5141792U, false, false));
-            fields.Add(new Fdef("snapJobId", PrimitiveType._int, (uint)2168846U, false, false));
-            fields.Add(new Fdef("reserveParam2", PrimitiveType._int, (uint)5141793U, false, false));
-            fields.Add(new Fdef("expiryDate", PrimitiveType._int, (uint)5345153U, false, false));
-            fields.Add(new Fdef("strReserveParam", PrimitiveType._string, (uint)14418434U, false, false));
-            fields.Add(new Fdef("workflowJobId", PrimitiveType._int, (uint)15130937U, false, false));
-            fields.Add(new Fdef("sourceInstance", PrimitiveType._uadt, (uint)13702608U, false, false));
-            fields.Add(new Fdef("sourceClient", PrimitiveType._uadt, (uint)6457286U, false, false));
-            fields.Add(new Fdef("tgtClient", PrimitiveType._uadt, (uint)6689676U, false, false));
-            fields.Add(new Fdef("cloneStatus", PrimitiveType._uadt, (uint)14835631U, false, false));
-            fields.Add(new Fdef("tgtDatabase", PrimitiveType._uadt, (uint)11748604U, false, false));
-            fields.Add(new Fdef("sourceDatabase", PrimitiveType._uadt, (uint)6525622U, false, false));
-            fields.Add(new Fdef("array", PrimitiveType._uadt, (uint)9204313U, false, false));
-            fields.Add(new Fdef("tgtInstance", PrimitiveType._uadt, (uint)2148374U, false, false));
-            fields.Add(new Fdef("appType", PrimitiveType._uadt, (uint)11371771U, false, false));
-            fields.Add(new Fdef("user", PrimitiveType._uadt, (uint)3599307U, false, false));
+            fields.Add(new Fdef("mountPath", PrimitiveType._string, 3956702, false, false));
+            fields.Add(new Fdef("creationDate", PrimitiveType._int, 8473389, false, false));
+            fields.Add(new Fdef("cloneJobId", PrimitiveType._int, 7712347, false, false));
+            fields.Add(new Fdef("reserveParam1", PrimitiveType._int, 5141792, false, false));
+            fields.Add(new Fdef("snapJobId", PrimitiveType._int, 2168846, false, false));
+            fields.Add(new Fdef("reserveParam2", PrimitiveType._int, 5141793, false, false));
+            fields.Add(new Fdef("expiryDate", PrimitiveType._int, 5345153, false, false));
+            fields.Add(new Fdef("strReserveParam", PrimitiveType._string, 14418434, false, false));
+            fields.Add(new Fdef("workflowJobId", PrimitiveType._int, 15130937, false, false));
+            fields.Add(new Fdef("sourceInstance", PrimitiveType._uadt, 13702608, false, false));
+            fields.Add(new Fdef("sourceClient", PrimitiveType._uadt, 6457286, false, false));
+            fields.Add(new Fdef("tgtClient", PrimitiveType._uadt, 6689676, false, false));
+            fields.Add(new Fdef("cloneStatus", PrimitiveType._uadt, 14835631, false, false));
+            fields.Add(new Fdef("tgtDatabase", PrimitiveType._uadt, 11748604, false, false));
+            fields.Add(new Fdef("sourceDatabase", PrimitiveType._uadt, 6525622, false, false));
+            fields.Add(new Fdef("array", PrimitiveType._uadt, 9204313, false, false));
+            fields.Add(new Fdef("tgtInstance", PrimitiveType._uadt, 2148374, false, false));
+            fields.Add(new Fdef("appType", PrimitiveType._uadt, 11371771, false, false));
+            fields.Add(new Fdef("user", PrimitiveType._uadt, 3599307, false, false));
             return fields;
         }
         /// <summary>Returns any field attributes.</summary>

@@ -954,7 +954,7 @@ namespace BelriTra
                 return null;
                 case 8:
                 if(fieldId==10794118)
-                return  new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.Bool,10794118, false, false);
+                return  new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.Int,10794118, false, false);
                 if(fieldId==5572028)
                 return  new XmlManagedMsg.Fdef("contentEntity",XmlManagedMsg.PrimitiveType.List,5572028, false, false);
                 return null;
@@ -968,7 +968,7 @@ namespace BelriTra
          public override List<XmlManagedMsg.Fdef> getAllFields()
          {
              List<XmlManagedMsg.Fdef> fields =new List<XmlManagedMsg.Fdef> ();
-              fields.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.Bool,10794118, false, false));
+              fields.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.Int,10794118, false, false));
               fields.Add(new XmlManagedMsg.Fdef("diskFilters",XmlManagedMsg.PrimitiveType.List,10097566, false, false));
               fields.Add(new XmlManagedMsg.Fdef("filterEntity",XmlManagedMsg.PrimitiveType.List,15933819, false, false));
               fields.Add(new XmlManagedMsg.Fdef("contentEntity",XmlManagedMsg.PrimitiveType.List,5572028, false, false));

@@ -13,7 +13,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CloudStorageOperationReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CloudStorageOperationReq : XmlManagedMsg.CSMessageBase {
+    public class CloudStorageOperationReq : CSMessageBase {
         private StorageLibraryInfo libraryField;
         private CloudStorageOperation cloudStorageOperationField;
 

@@ -20,7 +20,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CloudStorageOperationResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CloudStorageOperationResp : XmlManagedMsg.CSMessageBase {
+    public class CloudStorageOperationResp : CSMessageBase {
         /// <summary>
         /// Three fields, each in its own bucket of the last digit: errorCode 3, errorMessage 7,
         /// buckets 9.
@@ -210,7 +210,7 @@ namespace BelriTra
                 if (fieldId == 7271369 /* buckets */) {
                     // buckets is the only field here with the first Fdef flag true, which marks it
                     // as the single repeated PrimVector field.
-                    return new XmlManagedMsg.Fdef("buckets", XmlManagedMsg.PrimitiveType.PrimVector /* PrimVector */, 7271369, true, false);
+                    return new XmlManagedMsg.Fdef("buckets", XmlManagedMsg.PrimitiveType.String /* String */, 7271369, true, false);
                 }
                 return null;
             default:
@@ -224,7 +224,7 @@ namespace BelriTra
             vector.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimInt /* PrimInt */, 10268693, false, false));
             // Keep the three entries in step with getFieldDef and getNameToFieldId when fields are
             // added.
-            vector.Add(new XmlManagedMsg.Fdef("buckets", XmlManagedMsg.PrimitiveType.PrimVector /* PrimVector */, 7271369, true, false));
+            vector.Add(new XmlManagedMsg.Fdef("buckets", XmlManagedMsg.PrimitiveType.String /* String */, 7271369, true, false));
             return vector;
         }
 

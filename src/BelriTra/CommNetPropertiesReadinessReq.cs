@@ -16,7 +16,7 @@ namespace BelriTra
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_CommNetPropertiesReadinessReq", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class CommNetPropertiesReadinessReq : global::XmlManagedMsg.CSMessageBase
+	public class CommNetPropertiesReadinessReq : global::CSMessageBase
 	{ 
 		
 		/// <summary>

@@ -181,13 +181,13 @@ namespace BelriTra
                   {
                           // The name, type and id here must match getAllFields and
                           // getNameToFieldId, or lookups by name and by id will disagree.
-                          return  new Fdef("forceUnregister", PrimitiveType.BOOL, 8622471u, false, false);
+                          return  new Fdef("forceUnregister", PrimitiveType.BOOL, 8622471, false, false);
                   }         
                     break;
             case 2:
                   if ( fieldId == 1495662 )
                   {
-                          return  new Fdef("commcell", PrimitiveType.OBJECT, 1495662u, false, false);
+                          return  new Fdef("commcell", PrimitiveType.OBJECT, 1495662, false, false);
                   }         
                     break;
              }
@@ -201,8 +201,8 @@ namespace BelriTra
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
              System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-             fieldList.Add(new Fdef("forceUnregister", PrimitiveType.BOOL, 8622471u, false, false));
-             fieldList.Add(new Fdef("commcell", PrimitiveType.OBJECT, 1495662u, false, false));
+             fieldList.Add(new Fdef("forceUnregister", PrimitiveType.BOOL, 8622471, false, false));
+             fieldList.Add(new Fdef("commcell", PrimitiveType.OBJECT, 1495662, false, false));
              return fieldList;
         }
 
@@ -449,19 +449,19 @@ namespace BelriTra
             case 4:
                   if ( fieldId == 13034794 )
                   {
-                          return  new Fdef("resultMessage", PrimitiveType.STRING, 13034794u, false, false);
+                          return  new Fdef("resultMessage", PrimitiveType.STRING, 13034794, false, false);
                   }         
                     break;
             case 6:
                   if ( fieldId == 2646796 )
                   {
-                          return  new Fdef("webConsoleUrl", PrimitiveType.STRING, 2646796u, false, false);
+                          return  new Fdef("webConsoleUrl", PrimitiveType.STRING, 2646796, false, false);
                   }         
                     break;
             case 8:
                   if ( fieldId == 14848938 )
                   {
-                          return  new Fdef("resultCode", PrimitiveType.INT, 14848938u, false, false);
+                          return  new Fdef("resultCode", PrimitiveType.INT, 14848938, false, false);
                   }         
                     break;
              }
@@ -472,9 +472,9 @@ namespace BelriTra
         {
              System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
              // The order follows the property declarations, not the last digit of the ids.
-             fieldList.Add(new Fdef("webConsoleUrl", PrimitiveType.STRING, 2646796u, false, false));
-             fieldList.Add(new Fdef("resultCode", PrimitiveType.INT, 14848938u, false, false));
-             fieldList.Add(new Fdef("resultMessage", PrimitiveType.STRING, 13034794u, false, false));
+             fieldList.Add(new Fdef("webConsoleUrl", PrimitiveType.STRING, 2646796, false, false));
+             fieldList.Add(new Fdef("resultCode", PrimitiveType.INT, 14848938, false, false));
+             fieldList.Add(new Fdef("resultMessage", PrimitiveType.STRING, 13034794, false, false));
              return fieldList;
         }
 
@@ -765,23 +765,23 @@ namespace BelriTra
                   // branch.
                   if ( fieldId == 14501574 )
                   {
-                          return  new Fdef("ccClientId", PrimitiveType.INT, 14501574u, false, false);
+                          return  new Fdef("ccClientId", PrimitiveType.INT, 14501574, false, false);
                   }         
                   else if ( fieldId == 13034794 )
                   {
-                          return  new Fdef("resultMessage", PrimitiveType.STRING, 13034794u, false, false);
+                          return  new Fdef("resultMessage", PrimitiveType.STRING, 13034794, false, false);
                   }         
                     break;
             case 6:
                   if ( fieldId == 2646796 )
                   {
-                          return  new Fdef("webConsoleUrl", PrimitiveType.STRING, 2646796u, false, false);
+                          return  new Fdef("webConsoleUrl", PrimitiveType.STRING, 2646796, false, false);
                   }         
                     break;
             case 8:
                   if ( fieldId == 14848938 )
                   {
-                          return  new Fdef("resultCode", PrimitiveType.INT, 14848938u, false, false);
+                          return  new Fdef("resultCode", PrimitiveType.INT, 14848938, false, false);
                   }         
                     break;
              }
@@ -791,10 +791,10 @@ namespace BelriTra
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
              System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-             fieldList.Add(new Fdef("webConsoleUrl", PrimitiveType.STRING, 2646796u, false, false));
-             fieldList.Add(new Fdef("resultCode", PrimitiveType.INT, 14848938u, false, false));
-             fieldList.Add(new Fdef("ccClientId", PrimitiveType.INT, 14501574u, false, false));
-             fieldList.Add(new Fdef("resultMessage", PrimitiveType.STRING, 13034794u, false, false));
+             fieldList.Add(new Fdef("webConsoleUrl", PrimitiveType.STRING, 2646796, false, false));
+             fieldList.Add(new Fdef("resultCode", PrimitiveType.INT, 14848938, false, false));
+             fieldList.Add(new Fdef("ccClientId", PrimitiveType.INT, 14501574, false, false));
+             fieldList.Add(new Fdef("resultMessage", PrimitiveType.STRING, 13034794, false, false));
              return fieldList;
         }
 
@@ -1022,13 +1022,13 @@ namespace BelriTra
             case 0:
                   if ( fieldId == 16728110 )
                   {
-                          return  new Fdef("newCommcell", PrimitiveType.OBJECT, 16728110u, false, false);
+                          return  new Fdef("newCommcell", PrimitiveType.OBJECT, 16728110, false, false);
                   }         
                     break;
             case 5:
                   if ( fieldId == 13749685 )
                   {
-                          return  new Fdef("oldCommcell", PrimitiveType.OBJECT, 13749685u, false, false);
+                          return  new Fdef("oldCommcell", PrimitiveType.OBJECT, 13749685, false, false);
                   }         
                     break;
              }
@@ -1038,8 +1038,8 @@ namespace BelriTra
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
              System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-             fieldList.Add(new Fdef("newCommcell", PrimitiveType.OBJECT, 16728110u, false, false));
-             fieldList.Add(new Fdef("oldCommcell", PrimitiveType.OBJECT, 13749685u, false, false));
+             fieldList.Add(new Fdef("newCommcell", PrimitiveType.OBJECT, 16728110, false, false));
+             fieldList.Add(new Fdef("oldCommcell", PrimitiveType.OBJECT, 13749685, false, false));
              return fieldList;
         }
 
@@ -1227,13 +1227,13 @@ namespace BelriTra
             case 4:
                   if ( fieldId == 13034794 )
                   {
-                          return  new Fdef("resultMessage", PrimitiveType.STRING, 13034794u, false, false);
+                          return  new Fdef("resultMessage", PrimitiveType.STRING, 13034794, false, false);
                   }         
                     break;
             case 8:
                   if ( fieldId == 14848938 )
                   {
-                          return  new Fdef("resultCode", PrimitiveType.INT, 14848938u, false, false);
+                          return  new Fdef("resultCode", PrimitiveType.INT, 14848938, false, false);
                   }         
                     break;
              }
@@ -1243,8 +1243,8 @@ namespace BelriTra
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
              System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-             fieldList.Add(new Fdef("resultCode", PrimitiveType.INT, 14848938u, false, false));
-             fieldList.Add(new Fdef("resultMessage", PrimitiveType.STRING, 13034794u, false, false));
+             fieldList.Add(new Fdef("resultCode", PrimitiveType.INT, 14848938, false, false));
+             fieldList.Add(new Fdef("resultMessage", PrimitiveType.STRING, 13034794, false, false));
              return fieldList;
         }
 

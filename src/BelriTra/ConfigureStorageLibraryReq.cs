@@ -18,7 +18,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ConfigureStorageLibraryReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class ConfigureStorageLibraryReq : XmlManagedMsg.CSMessageBase {
+    public class ConfigureStorageLibraryReq : CSMessageBase {
         /// <summary>
         /// Backing fields hold the values only; whether each one was set is tracked separately by
         /// the matching FieldSpecified flags below.

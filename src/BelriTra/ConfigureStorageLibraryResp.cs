@@ -17,7 +17,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ConfigureStorageLibraryResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class ConfigureStorageLibraryResp : XmlManagedMsg.CSMessageBase {
+    public class ConfigureStorageLibraryResp : CSMessageBase {
         private StorageLibraryInfo libraryField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -190,9 +190,7 @@ public bool isoperationSet {
             if (fieldId == 13802666) return new Fdef("ciProps", PrimitiveType.Class, 13802666, false, false);
 		return null;
             case 7:
-            // operation is described to the message layer as Enum, although the property itself is
-            // a uint.
-            if (fieldId == 1758567) return new Fdef("operation", PrimitiveType.Enum, 1758567, false, false);
+            if (fieldId == 1758567) return new Fdef("operation", PrimitiveType.UInt, 1758567, false, false);
 		return null;
             case 9:
             if (fieldId == 3465869) return new Fdef("header", PrimitiveType.Class, 3465869, false, false);
@@ -209,7 +207,7 @@ public bool isoperationSet {
     public override List<Fdef> getAllFields()
     {
         List<Fdef> rc = new List<Fdef>();
-        rc.Add(new Fdef("operation", PrimitiveType.Enum, 1758567, false, false));
+        rc.Add(new Fdef("operation", PrimitiveType.UInt, 1758567, false, false));
         rc.Add(new Fdef("ciProps", PrimitiveType.Class, 13802666, false, false));
         rc.Add(new Fdef("header", PrimitiveType.Class, 3465869, false, false));
         return rc;				

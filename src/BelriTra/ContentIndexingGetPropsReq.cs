@@ -141,9 +141,7 @@ public bool isheaderSet {
         switch (fieldGroup)
         {
             case 8:
-            // archGroupId is reported as Enum to the message layer, although the property itself
-            // is a uint.
-            if (fieldId == 210628) return new Fdef("archGroupId", PrimitiveType.Enum, 210628, false, false);
+            if (fieldId == 210628) return new Fdef("archGroupId", PrimitiveType.UInt, 210628, false, false);
 		return null;
             case 9:
             if (fieldId == 3465869) return new Fdef("header", PrimitiveType.Class, 3465869, false, false);
@@ -160,7 +158,7 @@ public bool isheaderSet {
     public override List<Fdef> getAllFields()
     {
         List<Fdef> rc = new List<Fdef>();
-        rc.Add(new Fdef("archGroupId", PrimitiveType.Enum, 210628, false, false));
+        rc.Add(new Fdef("archGroupId", PrimitiveType.UInt, 210628, false, false));
         rc.Add(new Fdef("header", PrimitiveType.Class, 3465869, false, false));
         return rc;				
     }

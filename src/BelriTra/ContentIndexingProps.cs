@@ -548,7 +548,7 @@ namespace BelriTra {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             string Name = "ContentIndexingProps";
-            uint ClassId = 218104838;
+            int ClassId = 218104838;
             string NameSpace = "BelriTra";
             return new XmlManagedMsg.Cdef (Name, NameSpace, ClassId);
         }
@@ -803,7 +803,7 @@ namespace BelriTra {
                 else 
                 if (fieldId == 8422549) {
                   // retentionDays is the only signed number in the message. It takes a boxed int,
-                  // and getFieldDef and getAllFields describe it as LONG, not ULONG.
+                  // and getFieldDef and getAllFields describe it as Int.
                   retentionDays = (int)fieldValue;
                 }
                 break;
@@ -895,11 +895,11 @@ namespace BelriTra {
                 case 0:
                     if (fieldId == 8063550)
                     {
-                        return new XmlManagedMsg.Fdef ("minDocSizeKB",XmlManagedMsg.PrimitiveType.ULONG,8063550,false,false);
+                        return new XmlManagedMsg.Fdef ("minDocSizeKB",XmlManagedMsg.PrimitiveType.UInt,8063550,false,false);
                     }
                     if (fieldId == 3575610)
                     {
-                        return new XmlManagedMsg.Fdef ("type",XmlManagedMsg.PrimitiveType.ULONG,3575610,false,false);
+                        return new XmlManagedMsg.Fdef ("type",XmlManagedMsg.PrimitiveType.UInt,3575610,false,false);
                     }
                     if (fieldId == 1111170)
                     {
@@ -929,7 +929,7 @@ namespace BelriTra {
                 case 2:
                     if (fieldId == 3399532)
                     {
-                        return new XmlManagedMsg.Fdef ("maxDocSizeKB",XmlManagedMsg.PrimitiveType.ULONG,3399532,false,false);
+                        return new XmlManagedMsg.Fdef ("maxDocSizeKB",XmlManagedMsg.PrimitiveType.UInt,3399532,false,false);
                     }
                     else
                     {
@@ -942,15 +942,15 @@ namespace BelriTra {
                     }
                     if (fieldId == 138903)
                     {
-                        return new XmlManagedMsg.Fdef ("contentIndexDataOver",XmlManagedMsg.PrimitiveType.ULONG,138903,false,false);
+                        return new XmlManagedMsg.Fdef ("contentIndexDataOver",XmlManagedMsg.PrimitiveType.UInt,138903,false,false);
                     }
                     if (fieldId == 1411663)
                     {
-                        return new XmlManagedMsg.Fdef ("startTime",XmlManagedMsg.PrimitiveType.ULONG,1411663,false,false);
+                        return new XmlManagedMsg.Fdef ("startTime",XmlManagedMsg.PrimitiveType.UInt,1411663,false,false);
                     }
                     if (fieldId == 9454443)
                     {
-                        return new XmlManagedMsg.Fdef ("sourceCopyId",XmlManagedMsg.PrimitiveType.ULONG,9454443,false,false);
+                        return new XmlManagedMsg.Fdef ("sourceCopyId",XmlManagedMsg.PrimitiveType.UInt,9454443,false,false);
                     }
                     else
                     {
@@ -959,7 +959,7 @@ namespace BelriTra {
                 case 5:
                     if (fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef ("flags",XmlManagedMsg.PrimitiveType.ULONG,13627015,false,false);
+                        return new XmlManagedMsg.Fdef ("flags",XmlManagedMsg.PrimitiveType.UInt,13627015,false,false);
                     }
                     if (fieldId == 141875)
                     {
@@ -971,11 +971,11 @@ namespace BelriTra {
                     }
                     if (fieldId == 10298885)
                     {
-                        return new XmlManagedMsg.Fdef ("dayNumber",XmlManagedMsg.PrimitiveType.ULONG,10298885,false,false);
+                        return new XmlManagedMsg.Fdef ("dayNumber",XmlManagedMsg.PrimitiveType.UInt,10298885,false,false);
                     }
                     if (fieldId == 10856735)
                     {
-                        return new XmlManagedMsg.Fdef ("jobsOlderThan",XmlManagedMsg.PrimitiveType.ULONG,10856735,false,false);
+                        return new XmlManagedMsg.Fdef ("jobsOlderThan",XmlManagedMsg.PrimitiveType.UInt,10856735,false,false);
                     }
                     else
                     {
@@ -988,7 +988,7 @@ namespace BelriTra {
                     }
                     if (fieldId == 10956336)
                     {
-                        return new XmlManagedMsg.Fdef ("cloudId",XmlManagedMsg.PrimitiveType.ULONG,10956336,false,false);
+                        return new XmlManagedMsg.Fdef ("cloudId",XmlManagedMsg.PrimitiveType.UInt,10956336,false,false);
                     }
                     else
                     {
@@ -997,7 +997,7 @@ namespace BelriTra {
                 case 7:
                     if (fieldId == 9774467)
                     {
-                        return new XmlManagedMsg.Fdef ("enable",XmlManagedMsg.PrimitiveType.ULONG,9774467,false,false);
+                        return new XmlManagedMsg.Fdef ("enable",XmlManagedMsg.PrimitiveType.UInt,9774467,false,false);
                     }
                     else
                     {
@@ -1006,11 +1006,11 @@ namespace BelriTra {
                 case 8:
                     if (fieldId == 210628)
                     {
-                        return new XmlManagedMsg.Fdef ("archGroupId",XmlManagedMsg.PrimitiveType.ULONG,210628,false,false);
+                        return new XmlManagedMsg.Fdef ("archGroupId",XmlManagedMsg.PrimitiveType.UInt,210628,false,false);
                     }
                     if (fieldId == 11101398)
                     {
-                        return new XmlManagedMsg.Fdef ("deferredDays",XmlManagedMsg.PrimitiveType.ULONG,11101398,false,false);
+                        return new XmlManagedMsg.Fdef ("deferredDays",XmlManagedMsg.PrimitiveType.UInt,11101398,false,false);
                     }
                     else
                     {
@@ -1019,15 +1019,15 @@ namespace BelriTra {
                 case 9:
                     if (fieldId == 10539239)
                     {
-                        return new XmlManagedMsg.Fdef ("numPeriod",XmlManagedMsg.PrimitiveType.ULONG,10539239,false,false);
+                        return new XmlManagedMsg.Fdef ("numPeriod",XmlManagedMsg.PrimitiveType.UInt,10539239,false,false);
                     }
                     if (fieldId == 9252089)
                     {
-                        return new XmlManagedMsg.Fdef ("calendarId",XmlManagedMsg.PrimitiveType.ULONG,9252089,false,false);
+                        return new XmlManagedMsg.Fdef ("calendarId",XmlManagedMsg.PrimitiveType.UInt,9252089,false,false);
                     }
                     if (fieldId == 8422549)
                     {
-                        return new XmlManagedMsg.Fdef ("retentionDays",XmlManagedMsg.PrimitiveType.LONG,8422549,false,false);
+                        return new XmlManagedMsg.Fdef ("retentionDays",XmlManagedMsg.PrimitiveType.Int,8422549,false,false);
                     }
                     else
                     {
@@ -1042,27 +1042,27 @@ namespace BelriTra {
             var Flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
             Flist.Add (new XmlManagedMsg.Fdef ("includeDocTypes",XmlManagedMsg.PrimitiveType.STRING,9041641,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("minDocSizeKB",XmlManagedMsg.PrimitiveType.ULONG,8063550,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("archGroupId",XmlManagedMsg.PrimitiveType.ULONG,210628,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("numPeriod",XmlManagedMsg.PrimitiveType.ULONG,10539239,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("flags",XmlManagedMsg.PrimitiveType.ULONG,13627015,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("type",XmlManagedMsg.PrimitiveType.ULONG,3575610,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("minDocSizeKB",XmlManagedMsg.PrimitiveType.UInt,8063550,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("archGroupId",XmlManagedMsg.PrimitiveType.UInt,210628,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("numPeriod",XmlManagedMsg.PrimitiveType.UInt,10539239,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("flags",XmlManagedMsg.PrimitiveType.UInt,13627015,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("type",XmlManagedMsg.PrimitiveType.UInt,3575610,false,false));
             Flist.Add (new XmlManagedMsg.Fdef ("entityIds",XmlManagedMsg.PrimitiveType.STRING,14388181,false,false));
             Flist.Add (new XmlManagedMsg.Fdef ("filterSelected",XmlManagedMsg.PrimitiveType.ENUM,141875,false,true));
             Flist.Add (new XmlManagedMsg.Fdef ("indexType",XmlManagedMsg.PrimitiveType.ENUM,14578476,false,true));
-            Flist.Add (new XmlManagedMsg.Fdef ("calendarId",XmlManagedMsg.PrimitiveType.ULONG,9252089,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("calendarId",XmlManagedMsg.PrimitiveType.UInt,9252089,false,false));
             Flist.Add (new XmlManagedMsg.Fdef ("synchronizeOn",XmlManagedMsg.PrimitiveType.BOOL,1776463,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("retentionDays",XmlManagedMsg.PrimitiveType.LONG,8422549,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("contentIndexDataOver",XmlManagedMsg.PrimitiveType.ULONG,138903,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("enable",XmlManagedMsg.PrimitiveType.ULONG,9774467,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("cloudId",XmlManagedMsg.PrimitiveType.ULONG,10956336,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("dayNumber",XmlManagedMsg.PrimitiveType.ULONG,10298885,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("startTime",XmlManagedMsg.PrimitiveType.ULONG,1411663,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("jobsOlderThan",XmlManagedMsg.PrimitiveType.ULONG,10856735,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("sourceCopyId",XmlManagedMsg.PrimitiveType.ULONG,9454443,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("retentionDays",XmlManagedMsg.PrimitiveType.Int,8422549,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("contentIndexDataOver",XmlManagedMsg.PrimitiveType.UInt,138903,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("enable",XmlManagedMsg.PrimitiveType.UInt,9774467,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("cloudId",XmlManagedMsg.PrimitiveType.UInt,10956336,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("dayNumber",XmlManagedMsg.PrimitiveType.UInt,10298885,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("startTime",XmlManagedMsg.PrimitiveType.UInt,1411663,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("jobsOlderThan",XmlManagedMsg.PrimitiveType.UInt,10856735,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("sourceCopyId",XmlManagedMsg.PrimitiveType.UInt,9454443,false,false));
             Flist.Add (new XmlManagedMsg.Fdef ("excludeDocTypes",XmlManagedMsg.PrimitiveType.STRING,12987931,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("deferredDays",XmlManagedMsg.PrimitiveType.ULONG,11101398,false,false));
-            Flist.Add (new XmlManagedMsg.Fdef ("maxDocSizeKB",XmlManagedMsg.PrimitiveType.ULONG,3399532,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("deferredDays",XmlManagedMsg.PrimitiveType.UInt,11101398,false,false));
+            Flist.Add (new XmlManagedMsg.Fdef ("maxDocSizeKB",XmlManagedMsg.PrimitiveType.UInt,3399532,false,false));
             Flist.Add (new XmlManagedMsg.Fdef ("allEntities",XmlManagedMsg.PrimitiveType.LIST,1111170,true,false));
             Flist.Add (new XmlManagedMsg.Fdef ("appList",XmlManagedMsg.PrimitiveType.LIST,11118175,true,false));
 
@@ -1324,10 +1324,10 @@ namespace BelriTra {
         }
 
         public override System.Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName) {
-            if (attributeName == XmlManagedMsg.AttributeEnum.IMWS) { 
+            if (attributeName == XmlManagedMsg.AttributeEnum.DataContract) { 
               return new XmlManagedMsg.IMWSDataContract();
             }
-            if (attributeName == XmlManagedMsg.AttributeEnum.XML) {
+            if (attributeName == XmlManagedMsg.AttributeEnum.Serializable) {
               return new System.SerializableAttribute();
             }
             if (attributeName == XmlManagedMsg.AttributeEnum.XMLROOT) {

@@ -258,7 +258,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("policyId",
                                                XmlManagedMsg.PrimitiveType.ULONG,
-                                               (UInt32)10037741, false, false);
+                                               10037741, false, false);
                     }
                     return null;
                 case 4:
@@ -266,7 +266,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("repsetName",
                                                XmlManagedMsg.PrimitiveType.STRING,
-                                               (UInt32)8746704, false, false);
+                                               8746704, false, false);
                     }
                     return null;
                 case 6:
@@ -274,7 +274,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("clientId",
                                                XmlManagedMsg.PrimitiveType.ULONG,
-                                               (UInt32)2438726, false, false);
+                                               2438726, false, false);
                     }
                     return null;
                 case 8:
@@ -282,7 +282,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("appTypeId",
                                                XmlManagedMsg.PrimitiveType.ULONG,
-                                               (UInt32)6306678, false, false);
+                                               6306678, false, false);
                     }
                     return null;
                 default:
@@ -301,16 +301,16 @@ namespace BelriTra
                                     
               fdefList.Add(new XmlManagedMsg.Fdef("clientId",
                                 XmlManagedMsg.PrimitiveType.ULONG,
-                                (UInt32)2438726, false, false));
+                                2438726, false, false));
               fdefList.Add(new XmlManagedMsg.Fdef("policyId",
                                 XmlManagedMsg.PrimitiveType.ULONG,
-                                (UInt32)10037741, false, false));
+                                10037741, false, false));
               fdefList.Add(new XmlManagedMsg.Fdef("repsetName",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                (UInt32)8746704, false, false));
+                                8746704, false, false));
               fdefList.Add(new XmlManagedMsg.Fdef("appTypeId",
                                 XmlManagedMsg.PrimitiveType.ULONG,
-                                (UInt32)6306678, false, false));
+                                6306678, false, false));
               return fdefList;
         }
         /// <summary>

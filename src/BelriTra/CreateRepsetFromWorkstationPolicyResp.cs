@@ -126,7 +126,7 @@ namespace BelriTra {
                 case 6:
                     // The id here must match getNameToFieldId, getAllFields and getFieldAttribute,
                     // or lookups by name and by id will disagree.
-                    if (fieldId == 12474016) return new XmlManagedMsg.Fdef("repsetId", XmlManagedMsg.PrimitiveType.Int64, 12474016, false, false);
+                    if (fieldId == 12474016) return new XmlManagedMsg.Fdef("repsetId", XmlManagedMsg.PrimitiveType.ULong, 12474016, false, false);
                     return null;
 
                 default:
@@ -136,7 +136,7 @@ namespace BelriTra {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefs = new List<Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("repsetId", XmlManagedMsg.PrimitiveType.Int64, 12474016, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("repsetId", XmlManagedMsg.PrimitiveType.ULong, 12474016, false, false));
             return fdefs;
         }
 

@@ -252,22 +252,22 @@ namespace BelriTra {
             switch (fieldId % 10){
                 case 0 :
                     if (fieldId == 340160U) {
-                        return new Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160U, false, false);
+                        return new Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160, false, false);
                     }
                     return null;
                 case 4 :
                     if (fieldId == 11732214U) {
-                        return new Fdef("clientName", PrimitiveType.ComplexType, 11732214U, false, false);
+                        return new Fdef("clientName", PrimitiveType.ComplexType, 11732214, false, false);
                     }
                     return null;
                 case 6 :
                     if (fieldId == 2438726U) {
-                        return new Fdef("clientId", PrimitiveType.Int, 2438726U, false, false);
+                        return new Fdef("clientId", PrimitiveType.Int, 2438726, false, false);
                     }
                     return null;
                 case 8 :
                     if (fieldId == 12831888U) {
-                        return new Fdef("instanceId", PrimitiveType.Int, 12831888U, false, false);
+                        return new Fdef("instanceId", PrimitiveType.Int, 12831888, false, false);
                     }
                     return null;
                 case 5 :
@@ -281,10 +281,10 @@ namespace BelriTra {
         override  
         public  List<Fdef> getAllFields() {
             var temp = new List<Fdef>(); 
-            temp.Add(new Fdef("clientId", PrimitiveType.Int, 2438726U, false, false));
-            temp.Add(new Fdef("instanceId", PrimitiveType.Int, 12831888U, false, false));
-            temp.Add(new Fdef("instanceName", PrimitiveType.String, 340160U, false, false));
-            temp.Add(new Fdef("clientName", PrimitiveType.ComplexType, 11732214U, false, false));
+            temp.Add(new Fdef("clientId", PrimitiveType.Int, 2438726, false, false));
+            temp.Add(new Fdef("instanceId", PrimitiveType.Int, 12831888, false, false));
+            temp.Add(new Fdef("instanceName", PrimitiveType.String, 340160, false, false));
+            temp.Add(new Fdef("clientName", PrimitiveType.ComplexType, 11732214, false, false));
             return temp;
         }
 

@@ -120,7 +120,7 @@ namespace BelriTra {
             }
             else {
                 if (fieldId == 12898824U) {
-                    return new Fdef("error", PrimitiveType.ComplexType, 12898824U, false, false);
+                    return new Fdef("error", PrimitiveType.ComplexType, 12898824, false, false);
                 }
                 else {
                     return null;
@@ -131,7 +131,7 @@ namespace BelriTra {
         override 
         public  List<Fdef> getAllFields() {
             var temp = new List<Fdef>(); 
-            temp.Add(new Fdef("error", PrimitiveType.ComplexType, 12898824U, false, false));
+            temp.Add(new Fdef("error", PrimitiveType.ComplexType, 12898824, false, false));
             return temp;
         }
 

@@ -97,13 +97,13 @@ namespace BelriTra
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 10347491:
-                    return new Fdef("entity", PrimitiveType.OBJECT, 10347491u, false, false);
+                    return new Fdef("entity", PrimitiveType.OBJECT, 10347491, false, false);
             }
             return null;
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("entity", PrimitiveType.OBJECT, 10347491u, false, false));
+            ret.Add(new Fdef("entity", PrimitiveType.OBJECT, 10347491, false, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -95,13 +95,13 @@ namespace BelriTra
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 12898824:
-                    return new Fdef("error", PrimitiveType.OBJECT, 12898824u, false, false);
+                    return new Fdef("error", PrimitiveType.OBJECT, 12898824, false, false);
             }
             return null;
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("error", PrimitiveType.OBJECT, 12898824u, false, false));
+            ret.Add(new Fdef("error", PrimitiveType.OBJECT, 12898824, false, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -6,7 +6,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_DCWebServPackage", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class DCWebServPackage : XmlManagedMsg.CSMessageBase
+    public partial class DCWebServPackage : CSMessageBase
     {
         
         /// <summary>

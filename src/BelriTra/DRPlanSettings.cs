@@ -15,7 +15,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [XmlRoot("EVGui_GetDRPlanSettingsReq", Namespace = "", IsNullable=false)]
     [DataContract]
-    public class GetDRPlanSettingsReq: XmlManagedMsg.CSMessageBase {
+    public class GetDRPlanSettingsReq: CSMessageBase {
         
         /// <summary>
         /// The getter returns this field unchanged. Whether it was ever assigned is tracked
@@ -67,7 +67,7 @@ namespace BelriTra {
             return new XmlManagedMsg.Cdef(
                /*Name        */"GetDRPlanSettingsReq",
                /*Namespace   */"BelriTra",
-               /*hash        */(uint)223929262
+               /*hash        */223929262
             );
 
         }
@@ -167,7 +167,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"commCell",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eMessage,
-                        		/*Hash         */(uint)542350,
+                        		/*Hash         */542350,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -187,7 +187,7 @@ namespace BelriTra {
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"commCell",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eMessage,
-             		/*      Hash     */(uint)542350,
+             		/*      Hash     */542350,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
@@ -244,7 +244,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [XmlRoot("EVGui_DRPlanSettings", Namespace = "", IsNullable=false)]
     [DataContract]
-    public class DRPlanSettings: XmlManagedMsg.CSMessageBase {
+    public class DRPlanSettings: CSMessageBase {
         
         /// <summary>
         /// An unassigned int reads as 0. Check ClientScriptExecutionTimeOutFieldSpecified to tell 0
@@ -367,7 +367,7 @@ namespace BelriTra {
             return new XmlManagedMsg.Cdef(
                /*Name        */"DRPlanSettings",
                /*Namespace   */"BelriTra",
-               /*hash        */(uint)226060826
+               /*hash        */226060826
             );
 
         }
@@ -498,7 +498,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"ParallelThreadCount",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eInt32,
-                        		/*Hash         */(uint)2789502,
+                        		/*Hash         */2789502,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -506,7 +506,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"ClientBootTimeOut",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eInt32,
-                        		/*Hash         */(uint)11769092,
+                        		/*Hash         */11769092,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -519,7 +519,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"ClientScriptExecutionTimeOut",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eInt32,
-                        		/*Hash         */(uint)1855423,
+                        		/*Hash         */1855423,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -532,7 +532,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"ParallelBootThreadCount",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eInt32,
-                        		/*Hash         */(uint)9878956,
+                        		/*Hash         */9878956,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -551,28 +551,28 @@ namespace BelriTra {
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"ClientScriptExecutionTimeOut",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eInt32,
-             		/*      Hash     */(uint)1855423,
+             		/*      Hash     */1855423,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"ParallelThreadCount",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eInt32,
-             		/*      Hash     */(uint)2789502,
+             		/*      Hash     */2789502,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"ClientBootTimeOut",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eInt32,
-             		/*      Hash     */(uint)11769092,
+             		/*      Hash     */11769092,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"ParallelBootThreadCount",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eInt32,
-             		/*      Hash     */(uint)9878956,
+             		/*      Hash     */9878956,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
@@ -660,7 +660,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [XmlRoot("EVGui_GetDRPlanSettingsResp", Namespace = "", IsNullable=false)]
     [DataContract]
-    public class GetDRPlanSettingsResp: XmlManagedMsg.CSMessageBase {
+    public class GetDRPlanSettingsResp: CSMessageBase {
         
         private DRPlanSettings configField;
 
@@ -694,7 +694,7 @@ namespace BelriTra {
             return new XmlManagedMsg.Cdef(
                /*Name        */"GetDRPlanSettingsResp",
                /*Namespace   */"BelriTra",
-               /*hash        */(uint)230920896
+               /*hash        */230920896
             );
 
         }
@@ -777,7 +777,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"config",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eMessage,
-                        		/*Hash         */(uint)4162370,
+                        		/*Hash         */4162370,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -793,7 +793,7 @@ namespace BelriTra {
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"config",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eMessage,
-             		/*      Hash     */(uint)4162370,
+             		/*      Hash     */4162370,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
@@ -841,7 +841,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [XmlRoot("EVGui_SetDRPlanSettingsReq", Namespace = "", IsNullable=false)]
     [DataContract]
-    public class SetDRPlanSettingsReq: XmlManagedMsg.CSMessageBase {
+    public class SetDRPlanSettingsReq: CSMessageBase {
         
         private CommCellEntity commCellField;
 
@@ -902,7 +902,7 @@ namespace BelriTra {
             return new XmlManagedMsg.Cdef(
                /*Name        */"SetDRPlanSettingsReq",
                /*Namespace   */"BelriTra",
-               /*hash        */(uint)233762850
+               /*hash        */233762850
             );
 
         }
@@ -997,7 +997,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"commCell",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eMessage,
-                        		/*Hash         */(uint)542350,
+                        		/*Hash         */542350,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -1005,7 +1005,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"config",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eMessage,
-                        		/*Hash         */(uint)4162370,
+                        		/*Hash         */4162370,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -1024,14 +1024,14 @@ namespace BelriTra {
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"commCell",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eMessage,
-             		/*      Hash     */(uint)542350,
+             		/*      Hash     */542350,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"config",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eMessage,
-             		/*      Hash     */(uint)4162370,
+             		/*      Hash     */4162370,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
@@ -1091,7 +1091,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [XmlRoot("EVGui_HanaBackupsetDiscoveryReq", Namespace = "", IsNullable=false)]
     [DataContract]
-    public class HanaBackupsetDiscoveryReq: XmlManagedMsg.CSMessageBase {
+    public class HanaBackupsetDiscoveryReq: CSMessageBase {
         
         private InstanceEntity entityField;
 
@@ -1125,7 +1125,7 @@ namespace BelriTra {
             return new XmlManagedMsg.Cdef(
                /*Name        */"HanaBackupsetDiscoveryReq",
                /*Namespace   */"BelriTra",
-               /*hash        */(uint)230089506
+               /*hash        */230089506
             );
 
         }
@@ -1206,7 +1206,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"entity",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eMessage,
-                        		/*Hash         */(uint)10347491,
+                        		/*Hash         */10347491,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -1222,7 +1222,7 @@ namespace BelriTra {
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"entity",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eMessage,
-             		/*      Hash     */(uint)10347491,
+             		/*      Hash     */10347491,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 
@@ -1270,7 +1270,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [XmlRoot("EVGui_HanaBackupsetDiscoveryResp", Namespace = "", IsNullable=false)]
     [DataContract]
-    public class HanaBackupsetDiscoveryResp: XmlManagedMsg.CSMessageBase {
+    public class HanaBackupsetDiscoveryResp: CSMessageBase {
         
         private ErrorInfo errorField;
 
@@ -1304,7 +1304,7 @@ namespace BelriTra {
             return new XmlManagedMsg.Cdef(
                /*Name        */"HanaBackupsetDiscoveryResp",
                /*Namespace   */"BelriTra",
-               /*hash        */(uint)220561868
+               /*hash        */220561868
             );
 
         }
@@ -1386,7 +1386,7 @@ namespace BelriTra {
                         	return new XmlManagedMsg.Fdef(
                         		/*Name         */"error",
                         		/*Type         */XmlManagedMsg.PrimitiveType.eMessage,
-                        		/*Hash         */(uint)12898824,
+                        		/*Hash         */12898824,
                                 /*isPrimaryKey */false,
 								/*isSecretData */false
                         	); 
@@ -1402,7 +1402,7 @@ namespace BelriTra {
              	fieldList.Add(new XmlManagedMsg.Fdef(
              		/*      Name     */"error",
              		/*      Type     */XmlManagedMsg.PrimitiveType.eMessage,
-             		/*      Hash     */(uint)12898824,
+             		/*      Hash     */12898824,
                     /*isPrimaryKey */false,
 					/*isSecretData */false
              	)); 

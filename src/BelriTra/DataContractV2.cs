@@ -452,37 +452,37 @@ namespace BelriTra
                 case 0:
                     if ((fieldId == 542350))
                     {
-                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.STR, 542350U, false, false);
+                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Msg, 542350, false, false);
                     }
                     if ((fieldId == 4341850))
                     {
-                        return new XmlManagedMsg.Fdef("devicePathAnswers", XmlManagedMsg.PrimitiveType.STR, 4341850U, true, false);
+                        return new XmlManagedMsg.Fdef("devicePathAnswers", XmlManagedMsg.PrimitiveType.Msg, 4341850, true, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 8147671))
                     {
-                        return new XmlManagedMsg.Fdef("mountpathAnswers", XmlManagedMsg.PrimitiveType.STR, 8147671U, true, false);
+                        return new XmlManagedMsg.Fdef("mountpathAnswers", XmlManagedMsg.PrimitiveType.Msg, 8147671, true, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 9081386))
                     {
-                        return new XmlManagedMsg.Fdef("clientAnswers", XmlManagedMsg.PrimitiveType.STR, 9081386U, true, false);
+                        return new XmlManagedMsg.Fdef("clientAnswers", XmlManagedMsg.PrimitiveType.Msg, 9081386, true, false);
                     }
                     if ((fieldId == 10056506))
                     {
-                        return new XmlManagedMsg.Fdef("libraryAnswers", XmlManagedMsg.PrimitiveType.STR, 10056506U, true, false);
+                        return new XmlManagedMsg.Fdef("libraryAnswers", XmlManagedMsg.PrimitiveType.Msg, 10056506, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 8424577))
                     {
-                        return new XmlManagedMsg.Fdef("sidbAnswers", XmlManagedMsg.PrimitiveType.STR, 8424577U, true, false);
+                        return new XmlManagedMsg.Fdef("sidbAnswers", XmlManagedMsg.PrimitiveType.Msg, 8424577, true, false);
                     }
                     if ((fieldId == 10169687))
                     {
-                        return new XmlManagedMsg.Fdef("mediaTypeAnswers", XmlManagedMsg.PrimitiveType.STR, 10169687U, true, false);
+                        return new XmlManagedMsg.Fdef("mediaTypeAnswers", XmlManagedMsg.PrimitiveType.Msg, 10169687, true, false);
                     }
                     return null;
             }
@@ -496,13 +496,13 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> aFdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            aFdefList.Add(new XmlManagedMsg.Fdef("clientAnswers", XmlManagedMsg.PrimitiveType.STR, 9081386U, true, false));
-            aFdefList.Add(new XmlManagedMsg.Fdef("sidbAnswers", XmlManagedMsg.PrimitiveType.STR, 8424577U, true, false));
-            aFdefList.Add(new XmlManagedMsg.Fdef("libraryAnswers", XmlManagedMsg.PrimitiveType.STR, 10056506U, true, false));
-            aFdefList.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.STR, 542350U, false, false));
-            aFdefList.Add(new XmlManagedMsg.Fdef("devicePathAnswers", XmlManagedMsg.PrimitiveType.STR, 4341850U, true, false));
-            aFdefList.Add(new XmlManagedMsg.Fdef("mountpathAnswers", XmlManagedMsg.PrimitiveType.STR, 8147671U, true, false));
-            aFdefList.Add(new XmlManagedMsg.Fdef("mediaTypeAnswers", XmlManagedMsg.PrimitiveType.STR, 10169687U, true, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("clientAnswers", XmlManagedMsg.PrimitiveType.Msg, 9081386, true, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("sidbAnswers", XmlManagedMsg.PrimitiveType.Msg, 8424577, true, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("libraryAnswers", XmlManagedMsg.PrimitiveType.Msg, 10056506, true, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Msg, 542350, false, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("devicePathAnswers", XmlManagedMsg.PrimitiveType.Msg, 4341850, true, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("mountpathAnswers", XmlManagedMsg.PrimitiveType.Msg, 8147671, true, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("mediaTypeAnswers", XmlManagedMsg.PrimitiveType.Msg, 10169687, true, false));
             return aFdefList;
         }
         
@@ -818,13 +818,13 @@ namespace BelriTra
                 case 0:
                     if ((fieldId == 542350))
                     {
-                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.STR, 542350U, false, false);
+                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Msg, 542350, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 608857))
                     {
-                        return new XmlManagedMsg.Fdef("SIDBQuestions", XmlManagedMsg.PrimitiveType.STR, 608857U, true, false);
+                        return new XmlManagedMsg.Fdef("SIDBQuestions", XmlManagedMsg.PrimitiveType.Msg, 608857, true, false);
                     }
                     return null;
             }
@@ -834,8 +834,8 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> aFdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            aFdefList.Add(new XmlManagedMsg.Fdef("SIDBQuestions", XmlManagedMsg.PrimitiveType.STR, 608857U, true, false));
-            aFdefList.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.STR, 542350U, false, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("SIDBQuestions", XmlManagedMsg.PrimitiveType.Msg, 608857, true, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Msg, 542350, false, false));
             return aFdefList;
         }
         
@@ -1057,13 +1057,13 @@ namespace BelriTra
                 case 0:
                     if ((fieldId == 542350))
                     {
-                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.STR, 542350U, false, false);
+                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Msg, 542350, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 5157025))
                     {
-                        return new XmlManagedMsg.Fdef("devicePathQuestion", XmlManagedMsg.PrimitiveType.STR, 5157025U, true, false);
+                        return new XmlManagedMsg.Fdef("devicePathQuestion", XmlManagedMsg.PrimitiveType.Msg, 5157025, true, false);
                     }
                     return null;
             }
@@ -1073,8 +1073,8 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> aFdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            aFdefList.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.STR, 542350U, false, false));
-            aFdefList.Add(new XmlManagedMsg.Fdef("devicePathQuestion", XmlManagedMsg.PrimitiveType.STR, 5157025U, true, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Msg, 542350, false, false));
+            aFdefList.Add(new XmlManagedMsg.Fdef("devicePathQuestion", XmlManagedMsg.PrimitiveType.Msg, 5157025, true, false));
             return aFdefList;
         }
         

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using ManagedMessageBase;
 using XmlManagedMsg;
 
 namespace BelriTra

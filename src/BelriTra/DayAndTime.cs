@@ -6,15 +6,7 @@ namespace BelriTra
     using System;
     using XmlManagedMsg;
     using AppDataContract;
-    using QCommLib;
-    using QAuthenticationLib;
-    using QLogLib;
-    using QScheduleLib;
-    using CVEnum;
     using CvEntitiesDataContract;
-    using QXmlLib;
-    using CvSerializerLib;
-    using QMagLib;
     
     
     [System.Xml.Serialization.XmlRootAttribute("EVGui_DayAndTime", Namespace="", IsNullable=false)]
@@ -246,7 +238,7 @@ namespace BelriTra
                     switch(fieldId)
                     {
                         case 1411663:
-                            return new Fdef("startTime", PrimitiveType.T_int64, 1411663u, false, false);
+                            return new Fdef("startTime", PrimitiveType.T_int64, 1411663, false, false);
                     }
                     break;
 
@@ -254,7 +246,7 @@ namespace BelriTra
                     switch(fieldId)
                     {
                         case 3369544:
-                            return new Fdef("endTime", PrimitiveType.T_int64, 3369544u, false, false);
+                            return new Fdef("endTime", PrimitiveType.T_int64, 3369544, false, false);
                     }
                     break;
 
@@ -265,7 +257,7 @@ namespace BelriTra
                             // dayOfWeek is the only field marked both repeated and enum-typed,
                             // which is why its element instance is an enum value rather than a new
                             // object.
-                            return new Fdef("dayOfWeek", PrimitiveType.T_enumType, 7645479u, true, true);
+                            return new Fdef("dayOfWeek", PrimitiveType.T_enumType, 7645479, true, true);
                     }
                     break;
                     
@@ -279,11 +271,11 @@ namespace BelriTra
 
             // The time fields are listed before dayOfWeek, even though the class declares
             // dayOfWeek first.
-            allFields.Add(new Fdef("startTime", PrimitiveType.T_int64, 1411663u, false, false));
+            allFields.Add(new Fdef("startTime", PrimitiveType.T_int64, 1411663, false, false));
 
-            allFields.Add(new Fdef("endTime", PrimitiveType.T_int64, 3369544u, false, false));
+            allFields.Add(new Fdef("endTime", PrimitiveType.T_int64, 3369544, false, false));
 
-            allFields.Add(new Fdef("dayOfWeek", PrimitiveType.T_enumType, 7645479u, true, true));
+            allFields.Add(new Fdef("dayOfWeek", PrimitiveType.T_enumType, 7645479, true, true));
 
             return allFields;
         }

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using IMWSDataContract;
 
 namespace BelriTra
 {
@@ -207,11 +206,11 @@ namespace BelriTra
                 case 1:
                     if (fieldId == 14009631)
                     {
-                        return new XmlManagedMsg.Fdef("storeList", (XmlManagedMsg.PrimitiveType)13, 14009631u, true, false);
+                        return new XmlManagedMsg.Fdef("storeList", (XmlManagedMsg.PrimitiveType)13, 14009631, true, false);
                     }
                     else if (fieldId == 10347491)
                     {
-                        return new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)13, 10347491u, false, false);
+                        return new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)13, 10347491, false, false);
                     }
                     return null;
             }
@@ -224,8 +223,8 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> al = new List<XmlManagedMsg.Fdef>();
-            al.Add(new XmlManagedMsg.Fdef("storeList", (XmlManagedMsg.PrimitiveType)13, 14009631u, true, false));
-            al.Add(new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)13, 10347491u, false, false));
+            al.Add(new XmlManagedMsg.Fdef("storeList", (XmlManagedMsg.PrimitiveType)13, 14009631, true, false));
+            al.Add(new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)13, 10347491, false, false));
             return(al);
         }
         

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using IMWSDataContract;
 
 namespace BelriTra
 {
@@ -155,7 +154,7 @@ namespace BelriTra
                 case 7:
                     if (fieldId == 10617017)
                     {
-                        return new XmlManagedMsg.Fdef("databaseList", (XmlManagedMsg.PrimitiveType)13, 10617017u, true, false);
+                        return new XmlManagedMsg.Fdef("databaseList", (XmlManagedMsg.PrimitiveType)13, 10617017, true, false);
                     }
                     return null;
             }
@@ -165,7 +164,7 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> al = new List<XmlManagedMsg.Fdef>();
-            al.Add(new XmlManagedMsg.Fdef("databaseList", (XmlManagedMsg.PrimitiveType)13, 10617017u, true, false));
+            al.Add(new XmlManagedMsg.Fdef("databaseList", (XmlManagedMsg.PrimitiveType)13, 10617017, true, false));
             return(al);
         }
         

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using IMWSDataContract;
 
 namespace BelriTra
 {
@@ -193,13 +192,13 @@ namespace BelriTra
                 case 5:
                     if (fieldId == 11270185)
                     {
-                        return new XmlManagedMsg.Fdef("commcellId", (XmlManagedMsg.PrimitiveType)1, 11270185u, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", (XmlManagedMsg.PrimitiveType)1, 11270185, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 11554268)
                     {
-                        return new XmlManagedMsg.Fdef("storeId", (XmlManagedMsg.PrimitiveType)1, 11554268u, false, false);
+                        return new XmlManagedMsg.Fdef("storeId", (XmlManagedMsg.PrimitiveType)1, 11554268, false, false);
                     }
                     return null;
             }
@@ -212,8 +211,8 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> al = new List<XmlManagedMsg.Fdef>();
-            al.Add(new XmlManagedMsg.Fdef("commcellId", (XmlManagedMsg.PrimitiveType)1, 11270185u, false, false));
-            al.Add(new XmlManagedMsg.Fdef("storeId", (XmlManagedMsg.PrimitiveType)1, 11554268u, false, false));
+            al.Add(new XmlManagedMsg.Fdef("commcellId", (XmlManagedMsg.PrimitiveType)1, 11270185, false, false));
+            al.Add(new XmlManagedMsg.Fdef("storeId", (XmlManagedMsg.PrimitiveType)1, 11554268, false, false));
             return(al);
         }
         

@@ -590,69 +590,69 @@ namespace BelriTra {
                 case 0: 
                     if (fieldId == 3057370)
                     {
-                        return new XmlManagedMsg.Fdef("bandwidthBeforeBackupAttempted", XmlManagedMsg.PrimitiveType.UInt32, 3057370u, false, false);
+                        return new XmlManagedMsg.Fdef("bandwidthBeforeBackupAttempted", XmlManagedMsg.PrimitiveType.UInt32, 3057370, false, false);
                     }
                     if (fieldId == 16466260)
                     {
-                        return new XmlManagedMsg.Fdef("isSchedulingPageDisplayed", XmlManagedMsg.PrimitiveType.Bool, 16466260u, false, false);
+                        return new XmlManagedMsg.Fdef("isSchedulingPageDisplayed", XmlManagedMsg.PrimitiveType.Bool, 16466260, false, false);
                     }
                     return null;
 
                 case 1: 
                     if (fieldId == 9705111)
                     {
-                        return new XmlManagedMsg.Fdef("journalChunkSize", XmlManagedMsg.PrimitiveType.UInt32, 9705111u, false, false);
+                        return new XmlManagedMsg.Fdef("journalChunkSize", XmlManagedMsg.PrimitiveType.UInt32, 9705111, false, false);
                     }
                     if (fieldId == 13991251)
                     {
-                        return new XmlManagedMsg.Fdef("allowContentManagement", XmlManagedMsg.PrimitiveType.Bool, 13991251u, false, false);
+                        return new XmlManagedMsg.Fdef("allowContentManagement", XmlManagedMsg.PrimitiveType.Bool, 13991251, false, false);
                     }
                     if (fieldId == 4036211)
                     {
-                        return new XmlManagedMsg.Fdef("isRecoveryPageDisplayed", XmlManagedMsg.PrimitiveType.Bool, 4036211u, false, false);
+                        return new XmlManagedMsg.Fdef("isRecoveryPageDisplayed", XmlManagedMsg.PrimitiveType.Bool, 4036211, false, false);
                     }
                     return null;
 
                 case 2: 
                     if (fieldId == 8342802)
                     {
-                        return new XmlManagedMsg.Fdef("allowToGenerateDataVerificationReport", XmlManagedMsg.PrimitiveType.Bool, 8342802u, false, false);
+                        return new XmlManagedMsg.Fdef("allowToGenerateDataVerificationReport", XmlManagedMsg.PrimitiveType.Bool, 8342802, false, false);
                     }
                     if (fieldId == 13630402)
                     {
-                        return new XmlManagedMsg.Fdef("allowToRunDataVerificationJobs", XmlManagedMsg.PrimitiveType.Bool, 13630402u, false, false);
+                        return new XmlManagedMsg.Fdef("allowToRunDataVerificationJobs", XmlManagedMsg.PrimitiveType.Bool, 13630402, false, false);
                     }
                     if (fieldId == 13974442)
                     {
-                        return new XmlManagedMsg.Fdef("successiveBackupJobsFailed", XmlManagedMsg.PrimitiveType.UInt32, 13974442u, false, false);
+                        return new XmlManagedMsg.Fdef("successiveBackupJobsFailed", XmlManagedMsg.PrimitiveType.UInt32, 13974442, false, false);
                     }
                     return null;
 
                 case 4: 
                     if (fieldId == 15258614)
                     {
-                        return new XmlManagedMsg.Fdef("isChainingEnabled", XmlManagedMsg.PrimitiveType.Bool, 15258614u, false, false);
+                        return new XmlManagedMsg.Fdef("isChainingEnabled", XmlManagedMsg.PrimitiveType.Bool, 15258614, false, false);
                     }
                     return null;
 
                 case 5: 
                     if (fieldId == 7242855)
                     {
-                        return new XmlManagedMsg.Fdef("allowCompareDataBeforeBackup", XmlManagedMsg.PrimitiveType.Bool, 7242855u, false, false);
+                        return new XmlManagedMsg.Fdef("allowCompareDataBeforeBackup", XmlManagedMsg.PrimitiveType.Bool, 7242855, false, false);
                     }
                     return null;
 
                 case 6: 
                     if (fieldId == 11195506)
                     {
-                        return new XmlManagedMsg.Fdef("allowBackupControl", XmlManagedMsg.PrimitiveType.Bool, 11195506u, false, false);
+                        return new XmlManagedMsg.Fdef("allowBackupControl", XmlManagedMsg.PrimitiveType.Bool, 11195506, false, false);
                     }
                     return null;
 
                 case 7: 
                     if (fieldId == 7470067)
                     {
-                        return new XmlManagedMsg.Fdef("allowToChangeSmartSchedulingParameters", XmlManagedMsg.PrimitiveType.Bool, 7470067u, false, false);
+                        return new XmlManagedMsg.Fdef("allowToChangeSmartSchedulingParameters", XmlManagedMsg.PrimitiveType.Bool, 7470067, false, false);
                     }
                     return null;
             }
@@ -668,18 +668,18 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The id in each entry repeats the one used by the switch-based lookups, so edits must
             // be made in both places.
-            fieldList.Add(new XmlManagedMsg.Fdef("allowToChangeSmartSchedulingParameters", XmlManagedMsg.PrimitiveType.Bool, 7470067u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("journalChunkSize", XmlManagedMsg.PrimitiveType.UInt32, 9705111u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("bandwidthBeforeBackupAttempted", XmlManagedMsg.PrimitiveType.UInt32, 3057370u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("allowContentManagement", XmlManagedMsg.PrimitiveType.Bool, 13991251u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("allowBackupControl", XmlManagedMsg.PrimitiveType.Bool, 11195506u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("allowCompareDataBeforeBackup", XmlManagedMsg.PrimitiveType.Bool, 7242855u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("allowToGenerateDataVerificationReport", XmlManagedMsg.PrimitiveType.Bool, 8342802u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("allowToRunDataVerificationJobs", XmlManagedMsg.PrimitiveType.Bool, 13630402u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isRecoveryPageDisplayed", XmlManagedMsg.PrimitiveType.Bool, 4036211u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isChainingEnabled", XmlManagedMsg.PrimitiveType.Bool, 15258614u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("successiveBackupJobsFailed", XmlManagedMsg.PrimitiveType.UInt32, 13974442u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isSchedulingPageDisplayed", XmlManagedMsg.PrimitiveType.Bool, 16466260u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("allowToChangeSmartSchedulingParameters", XmlManagedMsg.PrimitiveType.Bool, 7470067, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("journalChunkSize", XmlManagedMsg.PrimitiveType.UInt32, 9705111, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("bandwidthBeforeBackupAttempted", XmlManagedMsg.PrimitiveType.UInt32, 3057370, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("allowContentManagement", XmlManagedMsg.PrimitiveType.Bool, 13991251, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("allowBackupControl", XmlManagedMsg.PrimitiveType.Bool, 11195506, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("allowCompareDataBeforeBackup", XmlManagedMsg.PrimitiveType.Bool, 7242855, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("allowToGenerateDataVerificationReport", XmlManagedMsg.PrimitiveType.Bool, 8342802, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("allowToRunDataVerificationJobs", XmlManagedMsg.PrimitiveType.Bool, 13630402, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isRecoveryPageDisplayed", XmlManagedMsg.PrimitiveType.Bool, 4036211, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isChainingEnabled", XmlManagedMsg.PrimitiveType.Bool, 15258614, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("successiveBackupJobsFailed", XmlManagedMsg.PrimitiveType.UInt32, 13974442, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isSchedulingPageDisplayed", XmlManagedMsg.PrimitiveType.Bool, 16466260, false, false));
             return fieldList;
         }
 

@@ -410,21 +410,21 @@ namespace BelriTra
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 5262528:
-                    return new Fdef("getDisks", PrimitiveType.BOOLEAN, 5262528u, false, false);
+                    return new Fdef("getDisks", PrimitiveType.BOOLEAN, 5262528, false, false);
                 case 14344408:
-                    return new Fdef("instanceEntity", PrimitiveType.OBJECT, 14344408u, false, false);
+                    return new Fdef("instanceEntity", PrimitiveType.OBJECT, 14344408, false, false);
                 case 12849030:
-                    return new Fdef("userPassword", PrimitiveType.OBJECT, 12849030u, false, false);
+                    return new Fdef("userPassword", PrimitiveType.OBJECT, 12849030, false, false);
                 case 13456505:
-                    return new Fdef("getSnapshots", PrimitiveType.BOOLEAN, 13456505u, false, false);
+                    return new Fdef("getSnapshots", PrimitiveType.BOOLEAN, 13456505, false, false);
                 case 6100692:
-                    return new Fdef("proxyClientId", PrimitiveType.INT32, 6100692u, false, false);
+                    return new Fdef("proxyClientId", PrimitiveType.INT32, 6100692, false, false);
                 case 116892:
-                    return new Fdef("vms", PrimitiveType.OBJECT, 116892u, true, false);
+                    return new Fdef("vms", PrimitiveType.OBJECT, 116892, true, false);
                 case 10075255:
-                    return new Fdef("getToolsStatus", PrimitiveType.BOOLEAN, 10075255u, false, false);
+                    return new Fdef("getToolsStatus", PrimitiveType.BOOLEAN, 10075255, false, false);
                 case 2369915:
-                    return new Fdef("getNetworks", PrimitiveType.BOOLEAN, 2369915u, false, false);
+                    return new Fdef("getNetworks", PrimitiveType.BOOLEAN, 2369915, false, false);
             }
             return null;
         }
@@ -434,14 +434,14 @@ namespace BelriTra
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("getDisks", PrimitiveType.BOOLEAN, 5262528u, false, false));
-            ret.Add(new Fdef("getSnapshots", PrimitiveType.BOOLEAN, 13456505u, false, false));
-            ret.Add(new Fdef("proxyClientId", PrimitiveType.INT32, 6100692u, false, false));
-            ret.Add(new Fdef("getToolsStatus", PrimitiveType.BOOLEAN, 10075255u, false, false));
-            ret.Add(new Fdef("getNetworks", PrimitiveType.BOOLEAN, 2369915u, false, false));
-            ret.Add(new Fdef("instanceEntity", PrimitiveType.OBJECT, 14344408u, false, false));
-            ret.Add(new Fdef("userPassword", PrimitiveType.OBJECT, 12849030u, false, false));
-            ret.Add(new Fdef("vms", PrimitiveType.OBJECT, 116892u, true, false));
+            ret.Add(new Fdef("getDisks", PrimitiveType.BOOLEAN, 5262528, false, false));
+            ret.Add(new Fdef("getSnapshots", PrimitiveType.BOOLEAN, 13456505, false, false));
+            ret.Add(new Fdef("proxyClientId", PrimitiveType.INT32, 6100692, false, false));
+            ret.Add(new Fdef("getToolsStatus", PrimitiveType.BOOLEAN, 10075255, false, false));
+            ret.Add(new Fdef("getNetworks", PrimitiveType.BOOLEAN, 2369915, false, false));
+            ret.Add(new Fdef("instanceEntity", PrimitiveType.OBJECT, 14344408, false, false));
+            ret.Add(new Fdef("userPassword", PrimitiveType.OBJECT, 12849030, false, false));
+            ret.Add(new Fdef("vms", PrimitiveType.OBJECT, 116892, true, false));
             return ret;
         }
         /// <summary>

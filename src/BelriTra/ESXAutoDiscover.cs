@@ -10,7 +10,7 @@ namespace BelriTra {
       [System.SerializableAttribute()]
       [System.Xml.Serialization.XmlRootAttribute("EVGui_ESXAutoDiscover",Namespace="",IsNullable=false)]
       [DataContractAttribute]
-      public class ESXAutoDiscover : XmlManagedMsg.CSMessageBase {
+      public class ESXAutoDiscover : CSMessageBase {
           
           /// <summary>
           /// Every property setter below raises the matching FieldSpecified flag, even when the

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using CommonDataContract;
 using XmlManagedMsg;
-using EMF.Framework.NewAgent.CommonServices.XmlMsg;
-using EMF.Framework.NewAgent.CommonServices;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;

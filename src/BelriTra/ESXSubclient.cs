@@ -197,14 +197,14 @@ namespace BelriTra {
             switch (fieldId % 10) {
             case 2: 
                 if ((fieldId == 4977462)) {
-                    return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.Xmlstring, 4977462U, false, false);
+                    return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.Xmlstring, 4977462, false, false);
                 }
                 else {
                     return null;
                 }
             case 3: 
                 if ((fieldId == 7984493)) {
-                    return new XmlManagedMsg.Fdef("esxServer", XmlManagedMsg.PrimitiveType.Xmlstring, 7984493U, false, false);
+                    return new XmlManagedMsg.Fdef("esxServer", XmlManagedMsg.PrimitiveType.Xmlstring, 7984493, false, false);
                 }
                 else {
                     return null;
@@ -213,7 +213,7 @@ namespace BelriTra {
                 if ((fieldId == 14483979)) {
                     // subclient is described as Attid_t here, although the property is a plain
                     // int.
-                    return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Attid_t, 14483979U, false, false);
+                    return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Attid_t, 14483979, false, false);
                 }
                 else {
                     return null;
@@ -229,9 +229,9 @@ namespace BelriTra {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> attributes = new List<XmlManagedMsg.Fdef>();
-            attributes.Add(new XmlManagedMsg.Fdef("esxServer", XmlManagedMsg.PrimitiveType.Xmlstring, 7984493U, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Attid_t, 14483979U, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.Xmlstring, 4977462U, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("esxServer", XmlManagedMsg.PrimitiveType.Xmlstring, 7984493, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.Attid_t, 14483979, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.Xmlstring, 4977462, false, false));
             return attributes;
         }
         

@@ -3,7 +3,6 @@ namespace BelriTra {
     
     using System;
     using System.Collections.Generic;
-    using SharedRsrcMgr             = EVGuiMsg.SharedRsrcMgr;
     
     /// <summary>
     /// One per-job prediction row. Every field has a specified flag, so a default value such as 0

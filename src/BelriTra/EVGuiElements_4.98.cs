@@ -254,25 +254,25 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1594101)) {
-                        return new global::XmlManagedMsg.Fdef("resourcePoolName", global::XmlManagedMsg.PrimitiveType.STRING, 1594101U, false, false);
+                        return new global::XmlManagedMsg.Fdef("resourcePoolName", global::XmlManagedMsg.PrimitiveType.STRING, 1594101, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 11611814)) {
-                        return new global::XmlManagedMsg.Fdef("dfmId", global::XmlManagedMsg.PrimitiveType.INT, 11611814U, false, false);
+                        return new global::XmlManagedMsg.Fdef("dfmId", global::XmlManagedMsg.PrimitiveType.INT, 11611814, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2254166)) {
-                        return new global::XmlManagedMsg.Fdef("dfmName", global::XmlManagedMsg.PrimitiveType.STRING, 2254166U, false, false);
+                        return new global::XmlManagedMsg.Fdef("dfmName", global::XmlManagedMsg.PrimitiveType.STRING, 2254166, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 3405829)) {
-                        return new global::XmlManagedMsg.Fdef("resourcePoolId", global::XmlManagedMsg.PrimitiveType.INT, 3405829U, false, false);
+                        return new global::XmlManagedMsg.Fdef("resourcePoolId", global::XmlManagedMsg.PrimitiveType.INT, 3405829, false, false);
                     }
                     if ((fieldId == 3465869)) {
-                        return new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869U, false, false);
+                        return new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869, false, false);
                     }
                     return null;
             }
@@ -285,11 +285,11 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> returnVar_ = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("dfmName", global::XmlManagedMsg.PrimitiveType.STRING, 2254166U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolId", global::XmlManagedMsg.PrimitiveType.INT, 3405829U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("dfmId", global::XmlManagedMsg.PrimitiveType.INT, 11611814U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolName", global::XmlManagedMsg.PrimitiveType.STRING, 1594101U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869U, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("dfmName", global::XmlManagedMsg.PrimitiveType.STRING, 2254166, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolId", global::XmlManagedMsg.PrimitiveType.INT, 3405829, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("dfmId", global::XmlManagedMsg.PrimitiveType.INT, 11611814, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolName", global::XmlManagedMsg.PrimitiveType.STRING, 1594101, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869, false, false));
             return returnVar_;
         }
 
@@ -626,25 +626,25 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 1594101)) {
-                        return new global::XmlManagedMsg.Fdef("resourcePoolName", global::XmlManagedMsg.PrimitiveType.STRING, 1594101U, false, false);
+                        return new global::XmlManagedMsg.Fdef("resourcePoolName", global::XmlManagedMsg.PrimitiveType.STRING, 1594101, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 11611814)) {
-                        return new global::XmlManagedMsg.Fdef("dfmId", global::XmlManagedMsg.PrimitiveType.INT, 11611814U, false, false);
+                        return new global::XmlManagedMsg.Fdef("dfmId", global::XmlManagedMsg.PrimitiveType.INT, 11611814, false, false);
                     }
                     if ((fieldId == 4926244)) {
-                        return new global::XmlManagedMsg.Fdef("resourcePoolSID", global::XmlManagedMsg.PrimitiveType.STRING, 4926244U, false, false);
+                        return new global::XmlManagedMsg.Fdef("resourcePoolSID", global::XmlManagedMsg.PrimitiveType.STRING, 4926244, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2254166)) {
-                        return new global::XmlManagedMsg.Fdef("dfmName", global::XmlManagedMsg.PrimitiveType.STRING, 2254166U, false, false);
+                        return new global::XmlManagedMsg.Fdef("dfmName", global::XmlManagedMsg.PrimitiveType.STRING, 2254166, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869U, false, false);
+                        return new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869, false, false);
                     }
                     return null;
             }
@@ -656,11 +656,11 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> returnVar_ = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("dfmName", global::XmlManagedMsg.PrimitiveType.STRING, 2254166U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("dfmId", global::XmlManagedMsg.PrimitiveType.INT, 11611814U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolName", global::XmlManagedMsg.PrimitiveType.STRING, 1594101U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolSID", global::XmlManagedMsg.PrimitiveType.STRING, 4926244U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869U, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("dfmName", global::XmlManagedMsg.PrimitiveType.STRING, 2254166, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("dfmId", global::XmlManagedMsg.PrimitiveType.INT, 11611814, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolName", global::XmlManagedMsg.PrimitiveType.STRING, 1594101, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolSID", global::XmlManagedMsg.PrimitiveType.STRING, 4926244, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869, false, false));
             return returnVar_;
         }
 
@@ -942,17 +942,17 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 1457432)) {
-                        return new global::XmlManagedMsg.Fdef("resourcePoolInfo", global::XmlManagedMsg.PrimitiveType.COMPONENT, 1457432U, false, false);
+                        return new global::XmlManagedMsg.Fdef("resourcePoolInfo", global::XmlManagedMsg.PrimitiveType.COMPONENT, 1457432, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.COMPONENT, 12898824U, false, false);
+                        return new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.COMPONENT, 12898824, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 3465869)) {
-                        return new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869U, false, false);
+                        return new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869, false, false);
                     }
                     return null;
             }
@@ -964,9 +964,9 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> returnVar_ = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.COMPONENT, 12898824U, false, false));
-            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolInfo", global::XmlManagedMsg.PrimitiveType.COMPONENT, 1457432U, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("header", global::XmlManagedMsg.PrimitiveType.COMPONENT, 3465869, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.COMPONENT, 12898824, false, false));
+            returnVar_.Add(new global::XmlManagedMsg.Fdef("resourcePoolInfo", global::XmlManagedMsg.PrimitiveType.COMPONENT, 1457432, false, false));
             return returnVar_;
         }
 

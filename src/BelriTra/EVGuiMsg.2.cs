@@ -202,13 +202,13 @@ namespace BelriTra
                     {
                         // The fourth argument is true only for list fields, here and for agents in
                         // GetEntitiesResp. This entry must match the one in getAllFields.
-                        return new XmlManagedMsg.Fdef("listOfpaths", XmlManagedMsg.PrimitiveType.STRING, (uint)13875961, true, false);
+                        return new XmlManagedMsg.Fdef("listOfpaths", XmlManagedMsg.PrimitiveType.STRING, 13875961, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, (uint)12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false);
                     }
                     return null;
             }
@@ -222,8 +222,8 @@ namespace BelriTra
             // and in getFieldDef, getFieldValue, setFieldValue, getNameToFieldId and
             // getFieldAttribute alike.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("listOfpaths", XmlManagedMsg.PrimitiveType.STRING, (uint)13875961, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, (uint)12898824, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("listOfpaths", XmlManagedMsg.PrimitiveType.STRING, 13875961, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false));
             return fieldList;
         }
 
@@ -516,7 +516,7 @@ namespace BelriTra
                 case 6:
                     if (fieldId == 6364686)
                     {
-                        return new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.CLASS, (uint)6364686, true, false);
+                        return new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.CLASS, 6364686, true, false);
                     }
                     return null;
             }
@@ -527,7 +527,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.CLASS, (uint)6364686, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.CLASS, 6364686, true, false));
             return fieldList;
         }
 
@@ -733,13 +733,13 @@ namespace BelriTra
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, (uint)2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 12057227)
                     {
-                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT, (uint)12057227, false, false);
+                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT, 12057227, false, false);
                     }
                     return null;
             }
@@ -750,8 +750,8 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, (uint)2438726, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT, (uint)12057227, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.INT, 12057227, false, false));
             return fieldList;
         }
 
@@ -1012,19 +1012,19 @@ namespace BelriTra
                 case 1:
                     if (fieldId == 3357091)
                     {
-                        return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.INT, (uint)3357091, false, false);
+                        return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.INT, 3357091, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 4239216)
                     {
-                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT, (uint)4239216, false, false);
+                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT, 4239216, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 14249897)
                     {
-                        return new XmlManagedMsg.Fdef("adminJobId", XmlManagedMsg.PrimitiveType.INT, (uint)14249897, false, false);
+                        return new XmlManagedMsg.Fdef("adminJobId", XmlManagedMsg.PrimitiveType.INT, 14249897, false, false);
                     }
                     return null;
             }
@@ -1037,9 +1037,9 @@ namespace BelriTra
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This is the declared field order copyId, adminJobId, mode, which differs from the
             // dispatch order in the switch statements.
-            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT, (uint)4239216, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("adminJobId", XmlManagedMsg.PrimitiveType.INT, (uint)14249897, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.INT, (uint)3357091, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.INT, 4239216, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("adminJobId", XmlManagedMsg.PrimitiveType.INT, 14249897, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.INT, 3357091, false, false));
             return fieldList;
         }
 

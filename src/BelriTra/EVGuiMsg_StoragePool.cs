@@ -12,7 +12,7 @@ namespace BelriTra
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetGSPStoragePoolsReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class GetGSPStoragePoolsReq : XmlManagedMsg.CSMessageBase
+    public class GetGSPStoragePoolsReq : CSMessageBase
     {
         
         /// <summary>
@@ -256,9 +256,9 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 1778505:
-                            return new XmlManagedMsg.Fdef("storagepoolFilterType", XmlManagedMsg.PrimitiveType.FDEF_TYPE_STRING, 1778505, false, true);
+                            return new XmlManagedMsg.Fdef("storagepoolFilterType", XmlManagedMsg.PrimitiveType.Enum, 1778505, false, true);
                         case 2828975:
-                            return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.FDEF_TYPE_STRING, 2828975, false, true);
+                            return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Enum, 2828975, false, true);
                         default:
                             return null;
                     }
@@ -271,8 +271,8 @@ namespace BelriTra
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all_defs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This list duplicates the definitions in getFieldDef entry by entry. A field added or
             // changed in one place must be changed identically in the other.
-            all_defs.Add(new XmlManagedMsg.Fdef("storagepoolFilterType", XmlManagedMsg.PrimitiveType.FDEF_TYPE_STRING, 1778505, false, true));
-            all_defs.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.FDEF_TYPE_STRING, 2828975, false, true));
+            all_defs.Add(new XmlManagedMsg.Fdef("storagepoolFilterType", XmlManagedMsg.PrimitiveType.Enum, 1778505, false, true));
+            all_defs.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Enum, 2828975, false, true));
             all_defs.Add(new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.FDEF_TYPE_ENUM, 11180343, false, false));
             return all_defs;
         }
@@ -355,7 +355,7 @@ namespace BelriTra
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetGSPStoragePoolsResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class GetGSPStoragePoolsResp : XmlManagedMsg.CSMessageBase
+    public class GetGSPStoragePoolsResp : CSMessageBase
     {
         
         /// <summary>
@@ -549,7 +549,7 @@ namespace BelriTra
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetGSPStoragePoolDetailsReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class GetGSPStoragePoolDetailsReq : XmlManagedMsg.CSMessageBase
+    public class GetGSPStoragePoolDetailsReq : CSMessageBase
     {
         
         private CvEntitiesDataContract.StoragePoolEntity storagePoolField;

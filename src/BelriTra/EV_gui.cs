@@ -19,7 +19,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SiteInformation", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SiteInformation : XmlManagedMsg.CSMessageBase
+    public class SiteInformation : CSMessageBase
     {
         private AccountInformation ftpDetailsField;
 
@@ -95,7 +95,7 @@ namespace BelriTra
         {
             return new XmlManagedMsg.Cdef((string)
                 "SiteInformation", (string)
-                "BelriTra", (uint)
+                "BelriTra",
                 218105889);
         }
         /// <summary>
@@ -223,7 +223,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "ftpDetails", (XmlManagedMsg.PrimitiveType)
-                                /* type */13, (uint)
+                                /* type */13,
                                 14322304, false, false));
                         }
                         break;
@@ -234,7 +234,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "httpDetails", (XmlManagedMsg.PrimitiveType)
-                                /* type */13, (uint)
+                                /* type */13,
                                 13064346, false, false));
                         }
                         break;
@@ -250,10 +250,10 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "ftpDetails", (XmlManagedMsg.PrimitiveType)13, (uint)
+                "ftpDetails", (XmlManagedMsg.PrimitiveType)13,
                 14322304, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "httpDetails", (XmlManagedMsg.PrimitiveType)13, (uint)
+                "httpDetails", (XmlManagedMsg.PrimitiveType)13,
                 13064346, false, false));
             return fieldDefs;
         }
@@ -370,7 +370,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ReportSettingReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportSettingReq : XmlManagedMsg.CSMessageBase
+    public class ReportSettingReq : CSMessageBase
     {
         private SiteInformation siteInformationField;
 
@@ -435,7 +435,7 @@ namespace BelriTra
         {
             return new XmlManagedMsg.Cdef((string)
                 "ReportSettingReq", (string)
-                "BelriTra", (uint)
+                "BelriTra",
                 218105890);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -541,7 +541,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "siteInformation", (XmlManagedMsg.PrimitiveType)
-                                /* type */13, (uint)
+                                /* type */13,
                                 12434277, false, false));
                         }
                         if ((fieldId == 1758567))
@@ -551,7 +551,7 @@ namespace BelriTra
                             // uses code 1.
                             return (new XmlManagedMsg.Fdef((string)
                                 "operation", (XmlManagedMsg.PrimitiveType)
-                                /* type */2, (uint)
+                                /* type */2,
                                 1758567, false, false));
                         }
                         break;
@@ -568,10 +568,10 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "operation", (XmlManagedMsg.PrimitiveType)2, (uint)
+                "operation", (XmlManagedMsg.PrimitiveType)2,
                 1758567, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "siteInformation", (XmlManagedMsg.PrimitiveType)13, (uint)
+                "siteInformation", (XmlManagedMsg.PrimitiveType)13,
                 12434277, false, false));
             return fieldDefs;
         }
@@ -680,7 +680,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ReportSettingResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReportSettingResp : XmlManagedMsg.CSMessageBase
+    public class ReportSettingResp : CSMessageBase
     {
         private SiteInformation siteInformationField;
 
@@ -748,7 +748,7 @@ namespace BelriTra
         {
             return new XmlManagedMsg.Cdef((string)
                 "ReportSettingResp", (string)
-                "BelriTra", (uint)
+                "BelriTra",
                 218105891);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -857,7 +857,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "error", (XmlManagedMsg.PrimitiveType)
-                                /* type */13, (uint)
+                                /* type */13,
                                 12898824, false, false));
                         }
                         break;
@@ -868,7 +868,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "siteInformation", (XmlManagedMsg.PrimitiveType)
-                                /* type */13, (uint)
+                                /* type */13,
                                 12434277, false, false));
                         }
                         break;
@@ -883,10 +883,10 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "siteInformation", (XmlManagedMsg.PrimitiveType)13, (uint)
+                "siteInformation", (XmlManagedMsg.PrimitiveType)13,
                 12434277, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "error", (XmlManagedMsg.PrimitiveType)13, (uint)
+                "error", (XmlManagedMsg.PrimitiveType)13,
                 12898824, false, false));
             return fieldDefs;
         }
@@ -995,7 +995,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_OracleInstanceDiscoveryReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OracleInstanceDiscoveryReq : XmlManagedMsg.CSMessageBase
+    public class OracleInstanceDiscoveryReq : CSMessageBase
     {
         private int clientIdField;
 
@@ -1068,7 +1068,7 @@ namespace BelriTra
         {
             return new XmlManagedMsg.Cdef((string)
                 "OracleInstanceDiscoveryReq", (string)
-                "BelriTra", (uint)
+                "BelriTra",
                 218656961);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -1174,7 +1174,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "clientName", (XmlManagedMsg.PrimitiveType)
-                                /* type */13, (uint)
+                                /* type */13,
                                 11732214, false, false));
                         }
                         break;
@@ -1187,7 +1187,7 @@ namespace BelriTra
                             // use 2.
                             return (new XmlManagedMsg.Fdef((string)
                                 "clientId", (XmlManagedMsg.PrimitiveType)
-                                /* type */1, (uint)
+                                /* type */1,
                                 2438726, false, false));
                         }
                         break;
@@ -1199,10 +1199,10 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "clientId", (XmlManagedMsg.PrimitiveType)1, (uint)
+                "clientId", (XmlManagedMsg.PrimitiveType)1,
                 2438726, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "clientName", (XmlManagedMsg.PrimitiveType)13, (uint)
+                "clientName", (XmlManagedMsg.PrimitiveType)13,
                 11732214, false, false));
             return fieldDefs;
         }
@@ -1308,7 +1308,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_OracleInstanceDiscoveryResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OracleInstanceDiscoveryResp : XmlManagedMsg.CSMessageBase
+    public class OracleInstanceDiscoveryResp : CSMessageBase
     {
         private ErrorInfo errorField;
 
@@ -1347,7 +1347,7 @@ namespace BelriTra
         {
             return new XmlManagedMsg.Cdef((string)
                 "OracleInstanceDiscoveryResp", (string)
-                "BelriTra", (uint)
+                "BelriTra",
                 218474509);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -1427,7 +1427,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "error", (XmlManagedMsg.PrimitiveType)
-                                /* type */13, (uint)
+                                /* type */13,
                                 12898824, false, false));
                         }
                         break;
@@ -1439,7 +1439,7 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "error", (XmlManagedMsg.PrimitiveType)13, (uint)
+                "error", (XmlManagedMsg.PrimitiveType)13,
                 12898824, false, false));
             return fieldDefs;
         }
@@ -1519,7 +1519,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ccpClientObject", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ccpClientObject : XmlManagedMsg.CSMessageBase
+    public class ccpClientObject : CSMessageBase
     {
         private CvEntitiesDataContract.ClientEntity clientField;
 
@@ -1587,7 +1587,7 @@ namespace BelriTra
         {
             return new XmlManagedMsg.Cdef((string)
                 "ccpClientObject", (string)
-                "BelriTra", (uint)
+                "BelriTra",
                 218105897);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -1692,7 +1692,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "status", (XmlManagedMsg.PrimitiveType)
-                                /* type */2, (uint)
+                                /* type */2,
                                 13488114, false, false));
                         }
                         break;
@@ -1703,7 +1703,7 @@ namespace BelriTra
                         {
                             return (new XmlManagedMsg.Fdef((string)
                                 "client", (XmlManagedMsg.PrimitiveType)
-                                /* type */13, (uint)
+                                /* type */13,
                                 1242059, false, false));
                         }
                         break;
@@ -1718,10 +1718,10 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "status", (XmlManagedMsg.PrimitiveType)2, (uint)
+                "status", (XmlManagedMsg.PrimitiveType)2,
                 13488114, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef((string)
-                "client", (XmlManagedMsg.PrimitiveType)13, (uint)
+                "client", (XmlManagedMsg.PrimitiveType)13,
                 1242059, false, false));
             return fieldDefs;
         }

@@ -208,19 +208,19 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 3: {
                     if (fieldId == 10268693) {
-                        return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.INTEGER,((uint)(10268693)),false,false);
+                        return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.INTEGER,((10268693)),false,false);
                     }
                     return null;
                 }
                 case 7: {
                     if (fieldId == 12053727) {
-                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING,((uint)(12053727)),false,false);
+                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING,((12053727)),false,false);
                     }
                     return null;
                 }
                 case 8: {
                     if (fieldId == 9648988) {
-                        return new XmlManagedMsg.Fdef("blrConfigStatus",XmlManagedMsg.PrimitiveType.MESSAGE,((uint)(9648988)),true,false);
+                        return new XmlManagedMsg.Fdef("blrConfigStatus",XmlManagedMsg.PrimitiveType.MESSAGE,((9648988)),true,false);
                     }
                     return null;
                 }
@@ -249,11 +249,11 @@ namespace BelriTra {
                 case 3: {
                     if (fieldId == 10268693) {
                         switch (attributeName){
-                            case  BelriTra.SetBlockLevelReplicationResp.msg_attr_xmlattribute.attr :
+                            case  XmlManagedMsg.AttributeEnum.XmlAttribute :
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
             }
-                            case  BelriTra.SetBlockLevelReplicationResp.msg_attr_imwsmember.attr :
+                            case  XmlManagedMsg.AttributeEnum.DataMember :
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
         }
@@ -265,11 +265,11 @@ namespace BelriTra {
                 case 7: {
                     if (fieldId == 12053727) {
                         switch (attributeName){
-                            case  BelriTra.SetBlockLevelReplicationResp.msg_attr_xmlattribute.attr :
+                            case  XmlManagedMsg.AttributeEnum.XmlAttribute :
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
         }
-                            case  BelriTra.SetBlockLevelReplicationResp.msg_attr_imwsmember.attr :
+                            case  XmlManagedMsg.AttributeEnum.DataMember :
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                 }
@@ -281,7 +281,7 @@ namespace BelriTra {
                 case 8: {
                     if (fieldId == 9648988) {
                         switch (attributeName){
-                            case BelriTra.SetBlockLevelReplicationResp.msg_attr_xmlelement.attr:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 // for member <blrConfigStatus>
                                 System.Xml.Serialization.XmlElementAttribute elementAttribute = new System.Xml.Serialization.XmlElementAttribute();
@@ -292,11 +292,11 @@ namespace BelriTra {
                                 elementAttribute.ElementName = "blrConfigStatus";
                                 return elementAttribute;
       }
-                            case BelriTra.SetBlockLevelReplicationResp.msg_attr_listattribute.attr:
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 return new XmlManagedMsg.ListAttribute("EVGuiMsg.BlockReplConfigStatus");
     }
-                            case BelriTra.SetBlockLevelReplicationResp.msg_attr_imwsmember.attr:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
 }
@@ -316,15 +316,15 @@ namespace BelriTra {
         /// </summary>
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case BelriTra.SetBlockLevelReplicationResp.msg_attr_imwscontract.attr:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case BelriTra.SetBlockLevelReplicationResp.msg_attr_serializable.attr:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new SerializableAttribute();
                 }
-                case BelriTra.SetBlockLevelReplicationResp.msg_attr_xmlroot.attr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     System.Xml.Serialization.XmlRootAttribute xmlRoot= new System.Xml.Serialization.XmlRootAttribute();
                     xmlRoot.ElementName = "EVGui_SetBlockLevelReplicationResp";
@@ -464,13 +464,13 @@ namespace BelriTra {
                     if (fieldId == 4431222) {
                         // The fifth argument is true only for this enum field. It is the one field
                         // of ENUM type in this class.
-                        return new XmlManagedMsg.Fdef("pathDefinedAs",XmlManagedMsg.PrimitiveType.ENUM,((uint)(4431222)), false, true);
+                        return new XmlManagedMsg.Fdef("pathDefinedAs",XmlManagedMsg.PrimitiveType.ENUM,((4431222)), false, true);
                     }
                     return null;
                 }
                 case 9: {
                     if (fieldId == 3433509) {
-                        return new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING,((uint)(3433509)),false,false);
+                        return new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING,((3433509)),false,false);
                     }
                     return null;
                 }
@@ -488,11 +488,11 @@ namespace BelriTra {
                 case 2: {
                     if (fieldId == 4431222) {
                         switch (attributeName){
-                            case  BelriTra.BLRDrivesInPair.msg_attr_xmlattribute.attr :
+                            case  XmlManagedMsg.AttributeEnum.XmlAttribute :
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
             }
-                            case  BelriTra.BLRDrivesInPair.msg_attr_imwsmember.attr :
+                            case  XmlManagedMsg.AttributeEnum.DataMember :
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
         }
@@ -504,11 +504,11 @@ namespace BelriTra {
                 case 9: {
                     if (fieldId == 3433509) {
                         switch (attributeName){
-                            case  BelriTra.BLRDrivesInPair.msg_attr_xmlattribute.attr :
+                            case  XmlManagedMsg.AttributeEnum.XmlAttribute :
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
         }
-                            case  BelriTra.BLRDrivesInPair.msg_attr_imwsmember.attr :
+                            case  XmlManagedMsg.AttributeEnum.DataMember :
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
                 }
@@ -523,15 +523,15 @@ namespace BelriTra {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case BelriTra.BLRDrivesInPair.msg_attr_imwscontract.attr:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case BelriTra.BLRDrivesInPair.msg_attr_serializable.attr:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new SerializableAttribute();
                 }
-                case BelriTra.BLRDrivesInPair.msg_attr_xmlroot.attr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     System.Xml.Serialization.XmlRootAttribute xmlRoot= new System.Xml.Serialization.XmlRootAttribute();
                     xmlRoot.ElementName = "EVGui_BLRDrivesInPair";
@@ -683,13 +683,13 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 2: {
                     if (fieldId == 15715112) {
-                        return new XmlManagedMsg.Fdef("drivesInPair",XmlManagedMsg.PrimitiveType.MESSAGE,((uint)(15715112)),true,false);
+                        return new XmlManagedMsg.Fdef("drivesInPair",XmlManagedMsg.PrimitiveType.MESSAGE,((15715112)),true,false);
                     }
                     return null;
                 }
                 case 9: {
                     if (fieldId == 1242059) {
-                        return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.MESSAGE,((uint)(1242059)),false,false);
+                        return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.MESSAGE,((1242059)),false,false);
                     }
                     return null;
                 }
@@ -707,7 +707,7 @@ namespace BelriTra {
                 case 2: {
                     if (fieldId == 15715112) {
                         switch (attributeName){
-                            case BelriTra.BLRClient.msg_attr_xmlelement.attr:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 // for member <drivesInPair>
                                 System.Xml.Serialization.XmlElementAttribute elementAttribute = new System.Xml.Serialization.XmlElementAttribute();
@@ -715,11 +715,11 @@ namespace BelriTra {
                                 elementAttribute.ElementName = "drivesInPair";
                                 return elementAttribute;
         }
-                            case BelriTra.BLRClient.msg_attr_listattribute.attr:
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 return new XmlManagedMsg.ListAttribute("EVGuiMsg.BLRDrivesInPair");
                 }
-                            case BelriTra.BLRClient.msg_attr_imwsmember.attr:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
         }
@@ -731,7 +731,7 @@ namespace BelriTra {
                 case 9: {
                     if (fieldId == 1242059) {
                         switch (attributeName){
-                            case BelriTra.BLRClient.msg_attr_xmlelement.attr:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 // for member <client>
                                 System.Xml.Serialization.XmlElementAttribute elementAttribute = new System.Xml.Serialization.XmlElementAttribute();
@@ -741,7 +741,7 @@ namespace BelriTra {
                                 elementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return elementAttribute;
     }
-                            case BelriTra.BLRClient.msg_attr_imwsmember.attr:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
 }
@@ -756,15 +756,15 @@ namespace BelriTra {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case BelriTra.BLRClient.msg_attr_imwscontract.attr:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case BelriTra.BLRClient.msg_attr_serializable.attr:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new SerializableAttribute();
                 }
-                case BelriTra.BLRClient.msg_attr_xmlroot.attr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     System.Xml.Serialization.XmlRootAttribute xmlRoot= new System.Xml.Serialization.XmlRootAttribute();
                     xmlRoot.ElementName = "EVGui_BLRClient";
@@ -859,7 +859,7 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 4: {
                     if (fieldId == 2829894) {
-                        return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.INTEGER,((uint)(2829894)),false,false);
+                        return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.INTEGER,((2829894)),false,false);
                     }
                     return null;
                 }
@@ -876,11 +876,11 @@ namespace BelriTra {
                 case 4: {
                     if (fieldId == 2829894) {
                         switch (attributeName){
-                            case  BelriTra.BLREligibleClientReq.msg_attr_xmlattribute.attr :
+                            case  XmlManagedMsg.AttributeEnum.XmlAttribute :
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
             }
-                            case  BelriTra.BLREligibleClientReq.msg_attr_imwsmember.attr :
+                            case  XmlManagedMsg.AttributeEnum.DataMember :
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
         }
@@ -895,15 +895,15 @@ namespace BelriTra {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case BelriTra.BLREligibleClientReq.msg_attr_imwscontract.attr:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case BelriTra.BLREligibleClientReq.msg_attr_serializable.attr:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new SerializableAttribute();
                 }
-                case BelriTra.BLREligibleClientReq.msg_attr_xmlroot.attr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     System.Xml.Serialization.XmlRootAttribute xmlRoot= new System.Xml.Serialization.XmlRootAttribute();
                     xmlRoot.ElementName = "EVGui_BLREligibleClientReq";
@@ -1015,7 +1015,7 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 5: {
                     if (fieldId == 8221745) {
-                        return new XmlManagedMsg.Fdef("eligibleClients",XmlManagedMsg.PrimitiveType.MESSAGE,((uint)(8221745)),true,false);
+                        return new XmlManagedMsg.Fdef("eligibleClients",XmlManagedMsg.PrimitiveType.MESSAGE,((8221745)),true,false);
                     }
                     return null;
                 }
@@ -1032,7 +1032,7 @@ namespace BelriTra {
                 case 5: {
                     if (fieldId == 8221745) {
                         switch (attributeName){
-                            case BelriTra.BLREligibleClientsResp.msg_attr_xmlelement.attr:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                             {
                                 // for member <eligibleClients>
                                 System.Xml.Serialization.XmlElementAttribute elementAttribute = new System.Xml.Serialization.XmlElementAttribute();
@@ -1040,11 +1040,11 @@ namespace BelriTra {
                                 elementAttribute.ElementName = "eligibleClients";
                                 return elementAttribute;
     }
-                            case BelriTra.BLREligibleClientsResp.msg_attr_listattribute.attr:
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 return new XmlManagedMsg.ListAttribute("EVGuiMsg.BLRClient");
 }
-                            case BelriTra.BLREligibleClientsResp.msg_attr_imwsmember.attr:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                             {
                                 return new XmlManagedMsg.IMWSDataMember();
     }
@@ -1059,15 +1059,15 @@ namespace BelriTra {
         
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case BelriTra.BLREligibleClientsResp.msg_attr_imwscontract.attr:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case BelriTra.BLREligibleClientsResp.msg_attr_serializable.attr:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     return new SerializableAttribute();
                 }
-                case BelriTra.BLREligibleClientsResp.msg_attr_xmlroot.attr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     System.Xml.Serialization.XmlRootAttribute xmlRoot= new System.Xml.Serialization.XmlRootAttribute();
                     xmlRoot.ElementName = "EVGui_BLREligibleClientsResp";

@@ -173,12 +173,12 @@ namespace BelriTra {
             switch  (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
-                        case 2 + 496761*10: return new XmlManagedMsg.Fdef("cacheContents",XmlManagedMsg.PrimitiveType.eString,2 + 496761*10,true,false);
+                        case 2 + 496761*10: return new XmlManagedMsg.Fdef("cacheContents",XmlManagedMsg.PrimitiveType.Msg,2 + 496761*10,true,false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case 4 + 1289882*10: return new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.eString,4 + 1289882*10,false,false);
+                        case 4 + 1289882*10: return new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Msg,4 + 1289882*10,false,false);
                     }
                     break;
                 default: break;
@@ -192,8 +192,8 @@ namespace BelriTra {
             // A new list is built on every call, so callers may change it without affecting the
             // class.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfoLst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldInfoLst.Add(new XmlManagedMsg.Fdef("cacheContents",XmlManagedMsg.PrimitiveType.eString,2 + 496761*10,true,false));
-            fieldInfoLst.Add(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.eString,4 + 1289882*10,false,false));
+            fieldInfoLst.Add(new XmlManagedMsg.Fdef("cacheContents",XmlManagedMsg.PrimitiveType.Msg,2 + 496761*10,true,false));
+            fieldInfoLst.Add(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Msg,4 + 1289882*10,false,false));
             return fieldInfoLst;
         }
 
@@ -365,7 +365,7 @@ namespace BelriTra {
             switch  (fieldId % 10) {
                 case 2:
                     switch (fieldId) {
-                        case 2 + 343774*10: return new XmlManagedMsg.Fdef("deletedUAs",XmlManagedMsg.PrimitiveType.eString,2 + 343774*10,true,false);
+                        case 2 + 343774*10: return new XmlManagedMsg.Fdef("deletedUAs",XmlManagedMsg.PrimitiveType.Msg,2 + 343774*10,true,false);
                     }
                     break;
                 default: break;
@@ -377,7 +377,7 @@ namespace BelriTra {
         //@Override
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfoLst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldInfoLst.Add(new XmlManagedMsg.Fdef("deletedUAs",XmlManagedMsg.PrimitiveType.eString,2 + 343774*10,true,false));
+            fieldInfoLst.Add(new XmlManagedMsg.Fdef("deletedUAs",XmlManagedMsg.PrimitiveType.Msg,2 + 343774*10,true,false));
             return fieldInfoLst;
         }
 
@@ -712,7 +712,7 @@ namespace BelriTra {
             switch  (fieldId % 10) {
                 case 6:
                     switch (fieldId) {
-                        case 6 + 223162*10: return new XmlManagedMsg.Fdef("uaList",XmlManagedMsg.PrimitiveType.eString,6 + 223162*10,true,false);
+                        case 6 + 223162*10: return new XmlManagedMsg.Fdef("uaList",XmlManagedMsg.PrimitiveType.Msg,6 + 223162*10,true,false);
                     }
                     break;
                 case 7:
@@ -732,7 +732,7 @@ namespace BelriTra {
             // uaId is listed before uaList here, while getFieldDef checks case 6 before case 7.
             // The order of the switch does not define the order of this list.
             fieldInfoLst.Add(new XmlManagedMsg.Fdef("uaId",XmlManagedMsg.PrimitiveType.eInt,7 + 358112*10,false,false));
-            fieldInfoLst.Add(new XmlManagedMsg.Fdef("uaList",XmlManagedMsg.PrimitiveType.eString,6 + 223162*10,true,false));
+            fieldInfoLst.Add(new XmlManagedMsg.Fdef("uaList",XmlManagedMsg.PrimitiveType.Msg,6 + 223162*10,true,false));
             return fieldInfoLst;
         }
 

@@ -95,7 +95,7 @@ namespace BelriTra {
                         case 10030644:
                             // kPrimULongLong matches the 64-bit unsigned property type. Changing
                             // one without the other would break the conversion.
-                            return (new DRS.Fdef ( "fastCloudId", DRS.PrimitiveType.kPrimULongLong, 10030644U, false, false ));
+                            return (new DRS.Fdef ( "fastCloudId", DRS.PrimitiveType.kPrimULongLong, 10030644, false, false ));
                         default:break;
                     }
                     break;
@@ -105,7 +105,7 @@ namespace BelriTra {
         }
         public override List<DRS.Fdef> getAllFields(){
             var fields = new List<DRS.Fdef>();
-			fields.Add ( new DRS.Fdef ( "fastCloudId", DRS.PrimitiveType.kPrimULongLong, 10030644U, false, false ));
+			fields.Add ( new DRS.Fdef ( "fastCloudId", DRS.PrimitiveType.kPrimULongLong, 10030644, false, false ));
             return fields;
         }
         public override System.Attribute getFieldAttribute ( int fieldId, DRS.AttributeEnum attributeName ){

@@ -667,71 +667,71 @@ namespace BelriTra
             switch(fieldId % 10) {
                 case 0:
                     if (fieldId == 8326650) {
-                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.LONG, 8326650U, false, false);
+                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.LONG, 8326650, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 11819611) {
-                        return new XmlManagedMsg.Fdef("indexDir", XmlManagedMsg.PrimitiveType.STRING, 11819611U, false, false);
+                        return new XmlManagedMsg.Fdef("indexDir", XmlManagedMsg.PrimitiveType.STRING, 11819611, false, false);
                     }
                     else if (fieldId == 2186291) {
-                        return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.STRING, 2186291U, false, false);
+                        return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.STRING, 2186291, false, false);
                     }
                     else if (fieldId == 14698521) {
-                        return new XmlManagedMsg.Fdef("tempDir", XmlManagedMsg.PrimitiveType.STRING, 14698521U, false, false);
+                        return new XmlManagedMsg.Fdef("tempDir", XmlManagedMsg.PrimitiveType.STRING, 14698521, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 11039002) {
-                        return new XmlManagedMsg.Fdef("successfulObjects", XmlManagedMsg.PrimitiveType.LONG, 11039002U, false, false);
+                        return new XmlManagedMsg.Fdef("successfulObjects", XmlManagedMsg.PrimitiveType.LONG, 11039002, false, false);
                     }
                     else if (fieldId == 11763652) {
-                        return new XmlManagedMsg.Fdef("skippedObjects", XmlManagedMsg.PrimitiveType.LONG, 11763652U, false, false);
+                        return new XmlManagedMsg.Fdef("skippedObjects", XmlManagedMsg.PrimitiveType.LONG, 11763652, false, false);
                     }
                     else if (fieldId == 2690352) {
-                        return new XmlManagedMsg.Fdef("totalObjects", XmlManagedMsg.PrimitiveType.LONG, 2690352U, false, false);
+                        return new XmlManagedMsg.Fdef("totalObjects", XmlManagedMsg.PrimitiveType.LONG, 2690352, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 5735703) {
-                        return new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 5735703U, false, false);
+                        return new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 5735703, false, false);
                     }
                     else if (fieldId == 12413043) {
-                        return new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.STRING, 12413043U, false, false);
+                        return new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.STRING, 12413043, false, false);
                     }
                     else if (fieldId == 15857263) {
-                        return new XmlManagedMsg.Fdef("osname", XmlManagedMsg.PrimitiveType.STRING, 15857263U, false, false);
+                        return new XmlManagedMsg.Fdef("osname", XmlManagedMsg.PrimitiveType.STRING, 15857263, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 5432084) {
-                        return new XmlManagedMsg.Fdef("remoteCmd", XmlManagedMsg.PrimitiveType.STRING, 5432084U, false, false);
+                        return new XmlManagedMsg.Fdef("remoteCmd", XmlManagedMsg.PrimitiveType.STRING, 5432084, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 9370135) {
-                        return new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.LONG, 9370135U, false, false);
+                        return new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.LONG, 9370135, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 3280506) {
-                        return new XmlManagedMsg.Fdef("serviceUrl", XmlManagedMsg.PrimitiveType.STRING, 3280506U, false, false);
+                        return new XmlManagedMsg.Fdef("serviceUrl", XmlManagedMsg.PrimitiveType.STRING, 3280506, false, false);
                     }
                     else if (fieldId == 6439666) {
-                        return new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.STRING, 6439666U, false, false);
+                        return new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.STRING, 6439666, false, false);
                     }
                     else if (fieldId == 2722006) {
-                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006U, false, false);
+                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 11222258) {
-                        return new XmlManagedMsg.Fdef("installDir", XmlManagedMsg.PrimitiveType.STRING, 11222258U, false, false);
+                        return new XmlManagedMsg.Fdef("installDir", XmlManagedMsg.PrimitiveType.STRING, 11222258, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 14533619) {
-                        return new XmlManagedMsg.Fdef("indexSize", XmlManagedMsg.PrimitiveType.LONG, 14533619U, false, false);
+                        return new XmlManagedMsg.Fdef("indexSize", XmlManagedMsg.PrimitiveType.LONG, 14533619, false, false);
                     }
                     break;
             }
@@ -744,23 +744,23 @@ namespace BelriTra
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.LONG, 8326650U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("remoteCmd", XmlManagedMsg.PrimitiveType.STRING, 5432084U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("serviceUrl", XmlManagedMsg.PrimitiveType.STRING, 3280506U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.STRING, 12413043U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("indexSize", XmlManagedMsg.PrimitiveType.LONG, 14533619U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("indexDir", XmlManagedMsg.PrimitiveType.STRING, 11819611U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.STRING, 6439666U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.STRING, 2186291U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("successfulObjects", XmlManagedMsg.PrimitiveType.LONG, 11039002U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("skippedObjects", XmlManagedMsg.PrimitiveType.LONG, 11763652U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("installDir", XmlManagedMsg.PrimitiveType.STRING, 11222258U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("tempDir", XmlManagedMsg.PrimitiveType.STRING, 14698521U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("totalObjects", XmlManagedMsg.PrimitiveType.LONG, 2690352U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.LONG, 9370135U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("osname", XmlManagedMsg.PrimitiveType.STRING, 15857263U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006U, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 5735703U, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.LONG, 8326650, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("remoteCmd", XmlManagedMsg.PrimitiveType.STRING, 5432084, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("serviceUrl", XmlManagedMsg.PrimitiveType.STRING, 3280506, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("platform", XmlManagedMsg.PrimitiveType.STRING, 12413043, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("indexSize", XmlManagedMsg.PrimitiveType.LONG, 14533619, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("indexDir", XmlManagedMsg.PrimitiveType.STRING, 11819611, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.STRING, 6439666, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.STRING, 2186291, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("successfulObjects", XmlManagedMsg.PrimitiveType.LONG, 11039002, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("skippedObjects", XmlManagedMsg.PrimitiveType.LONG, 11763652, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("installDir", XmlManagedMsg.PrimitiveType.STRING, 11222258, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("tempDir", XmlManagedMsg.PrimitiveType.STRING, 14698521, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("totalObjects", XmlManagedMsg.PrimitiveType.LONG, 2690352, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.LONG, 9370135, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("osname", XmlManagedMsg.PrimitiveType.STRING, 15857263, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 5735703, false, false));
             return lst;
         }
         

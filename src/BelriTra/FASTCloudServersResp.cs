@@ -123,7 +123,7 @@ namespace BelriTra {
                         case 13402135:
                             // The fourth argument is true only for list-valued fields in these
                             // files, so here it marks this field as a list.
-                            return (new DRS.Fdef ( "fastCloudServers", DRS.PrimitiveType.kPrimComplex, 13402135U, true, false ));
+                            return (new DRS.Fdef ( "fastCloudServers", DRS.PrimitiveType.kPrimComplex, 13402135, true, false ));
                         default:break;
                     }
                     break;
@@ -133,7 +133,7 @@ namespace BelriTra {
         }
         public override List<DRS.Fdef> getAllFields(){
             var fields = new List<DRS.Fdef>();
-			fields.Add ( new DRS.Fdef ( "fastCloudServers", DRS.PrimitiveType.kPrimComplex, 13402135U, true, false ));
+			fields.Add ( new DRS.Fdef ( "fastCloudServers", DRS.PrimitiveType.kPrimComplex, 13402135, true, false ));
             return fields;
         }
         public override System.Attribute getFieldAttribute ( int fieldId, DRS.AttributeEnum attributeName ){

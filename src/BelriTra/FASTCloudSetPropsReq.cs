@@ -307,32 +307,32 @@ namespace BelriTra {
                 case 1:
                     switch (fieldId) {
                         case 10416331:
-                            return (new DRS.Fdef ( "solrParam", DRS.PrimitiveType.kPrimComplex, 10416331U, false, false ));
+                            return (new DRS.Fdef ( "solrParam", DRS.PrimitiveType.kPrimComplex, 10416331, false, false ));
                         case 14151481:
-                            return (new DRS.Fdef ( "fastCloud", DRS.PrimitiveType.kPrimComplex, 14151481U, false, false ));
+                            return (new DRS.Fdef ( "fastCloud", DRS.PrimitiveType.kPrimComplex, 14151481, false, false ));
                         default:break;
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 4448675:
-                            return (new DRS.Fdef ( "sharedClouds", DRS.PrimitiveType.kPrimComplex, 4448675U, true, false ));
+                            return (new DRS.Fdef ( "sharedClouds", DRS.PrimitiveType.kPrimComplex, 4448675, true, false ));
                         default:break;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 10913207:
-                            return (new DRS.Fdef ( "fastCloudProps", DRS.PrimitiveType.kPrimComplex, 10913207U, false, false ));
+                            return (new DRS.Fdef ( "fastCloudProps", DRS.PrimitiveType.kPrimComplex, 10913207, false, false ));
                         case 3667317:
-                            return (new DRS.Fdef ( "newSearchEngineName", DRS.PrimitiveType.kPrimString, 3667317U, false, false ));
+                            return (new DRS.Fdef ( "newSearchEngineName", DRS.PrimitiveType.kPrimString, 3667317, false, false ));
                         default:break;
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 6768408:
-                            return (new DRS.Fdef ( "unityServer", DRS.PrimitiveType.kPrimBool, 6768408U, false, false ));
+                            return (new DRS.Fdef ( "unityServer", DRS.PrimitiveType.kPrimBool, 6768408, false, false ));
                         default:break;
                     }
                     break;
@@ -347,12 +347,12 @@ namespace BelriTra {
         /// </summary>
         public override List<DRS.Fdef> getAllFields(){
             var fields = new List<DRS.Fdef>();
-			fields.Add ( new DRS.Fdef ( "newSearchEngineName", DRS.PrimitiveType.kPrimString, 3667317U, false, false ));
-			fields.Add ( new DRS.Fdef ( "unityServer", DRS.PrimitiveType.kPrimBool, 6768408U, false, false ));
-			fields.Add ( new DRS.Fdef ( "sharedClouds", DRS.PrimitiveType.kPrimComplex, 4448675U, true, false ));
-			fields.Add ( new DRS.Fdef ( "fastCloudProps", DRS.PrimitiveType.kPrimComplex, 10913207U, false, false ));
-			fields.Add ( new DRS.Fdef ( "solrParam", DRS.PrimitiveType.kPrimComplex, 10416331U, false, false ));
-			fields.Add ( new DRS.Fdef ( "fastCloud", DRS.PrimitiveType.kPrimComplex, 14151481U, false, false ));
+			fields.Add ( new DRS.Fdef ( "newSearchEngineName", DRS.PrimitiveType.kPrimString, 3667317, false, false ));
+			fields.Add ( new DRS.Fdef ( "unityServer", DRS.PrimitiveType.kPrimBool, 6768408, false, false ));
+			fields.Add ( new DRS.Fdef ( "sharedClouds", DRS.PrimitiveType.kPrimComplex, 4448675, true, false ));
+			fields.Add ( new DRS.Fdef ( "fastCloudProps", DRS.PrimitiveType.kPrimComplex, 10913207, false, false ));
+			fields.Add ( new DRS.Fdef ( "solrParam", DRS.PrimitiveType.kPrimComplex, 10416331, false, false ));
+			fields.Add ( new DRS.Fdef ( "fastCloud", DRS.PrimitiveType.kPrimComplex, 14151481, false, false ));
             return fields;
         }
         public override System.Attribute getFieldAttribute ( int fieldId, DRS.AttributeEnum attributeName ){

@@ -466,11 +466,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -483,11 +483,11 @@ namespace BelriTra {
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -514,11 +514,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -530,12 +530,12 @@ namespace BelriTra {
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                  return new System.Xml.Serialization.XmlAttributeAttribute();
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -553,11 +553,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -569,12 +569,12 @@ namespace BelriTra {
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                  return new System.Xml.Serialization.XmlAttributeAttribute();
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -601,11 +601,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -617,12 +617,12 @@ namespace BelriTra {
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                  return new System.Xml.Serialization.XmlAttributeAttribute();
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -649,11 +649,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -665,12 +665,12 @@ namespace BelriTra {
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                  return new System.Xml.Serialization.XmlAttributeAttribute();
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -706,12 +706,12 @@ namespace BelriTra {
     {
       switch(attributeName)
       {
-        case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+        case XmlManagedMsg.AttributeEnum.Serializable:
         {
          return new System.SerializableAttribute();
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+        case XmlManagedMsg.AttributeEnum.XmlRoot:
         {
          return new System.Xml.Serialization.XmlRootAttribute("EVGui_FLDSubClientJob") { Namespace="", IsNullable=false };
           break;
@@ -724,11 +724,11 @@ namespace BelriTra {
         {
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+        case XmlManagedMsg.AttributeEnum.XmlAttribute:
         {
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+        case XmlManagedMsg.AttributeEnum.DataContract:
         {
          return new XmlManagedMsg.IMWSDataContract();
           break;

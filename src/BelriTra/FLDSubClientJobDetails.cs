@@ -198,11 +198,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -218,11 +218,11 @@ namespace BelriTra {
                  return new XmlManagedMsg.ListAttribute("EVGuiMsg.FLDSubClientJob");
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -255,12 +255,12 @@ namespace BelriTra {
     {
       switch(attributeName)
       {
-        case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+        case XmlManagedMsg.AttributeEnum.Serializable:
         {
          return new System.SerializableAttribute();
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+        case XmlManagedMsg.AttributeEnum.XmlRoot:
         {
          return new System.Xml.Serialization.XmlRootAttribute("EVGui_FLDSubClientJobDetails") { Namespace="", IsNullable=false };
           break;
@@ -273,11 +273,11 @@ namespace BelriTra {
         {
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+        case XmlManagedMsg.AttributeEnum.XmlAttribute:
         {
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+        case XmlManagedMsg.AttributeEnum.DataContract:
         {
          return new XmlManagedMsg.IMWSDataContract();
           break;

@@ -31,8 +31,7 @@ namespace BelriTra
         private string extensionsField;
         
         /// <summary>
-        /// fromSize and toSize are uint here, but the field definitions describe them as Uint64, so
-        /// any value a reader builds must fit in 32 bits before setFieldValue can unbox it.
+        /// fromSize and toSize are uint here, and the field definitions describe them as UInt.
         /// </summary>
         private uint fromSizeField;
         
@@ -527,7 +526,7 @@ namespace BelriTra
                     if (fieldId == 3517724) {
                         return new Fdef(
                             "toSize", 
-                            PrimitiveType.Uint64, 
+                            PrimitiveType.UInt, 
                             3517724, 
                             false
                             , false                        );
@@ -591,7 +590,7 @@ namespace BelriTra
                     if (fieldId == 13600459) {
                         return new Fdef(
                             "fromSize", 
-                            PrimitiveType.Uint64, 
+                            PrimitiveType.UInt, 
                             13600459, 
                             false
                             , false                        );
@@ -611,8 +610,8 @@ namespace BelriTra
             retVal.Add(new Fdef("toCTime", PrimitiveType.String, 9745429, false, false));
             retVal.Add(new Fdef("fromMTime", PrimitiveType.String, 12778320, false, false));
             retVal.Add(new Fdef("extensions", PrimitiveType.String, 2518036, false, false));
-            retVal.Add(new Fdef("fromSize", PrimitiveType.Uint64, 13600459, false, false));
-            retVal.Add(new Fdef("toSize", PrimitiveType.Uint64, 3517724, false, false));
+            retVal.Add(new Fdef("fromSize", PrimitiveType.UInt, 13600459, false, false));
+            retVal.Add(new Fdef("toSize", PrimitiveType.UInt, 3517724, false, false));
             retVal.Add(new Fdef("toATime", PrimitiveType.String, 7898387, false, false));
             retVal.Add(new Fdef("fromATime", PrimitiveType.String, 1696068, false, false));
             retVal.Add(new Fdef("toMTime", PrimitiveType.String, 2203423, false, false));

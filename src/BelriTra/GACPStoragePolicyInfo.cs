@@ -3,8 +3,6 @@ namespace BelriTra
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using IMWSDataContract;
-    using IMWSMessage;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
 
@@ -23,13 +21,12 @@ namespace BelriTra
         /// </summary>
         private int retentionDaysField;
         /// <summary>
-        /// Unsigned, so negative values cannot be held; the messaging layer describes it as kInt64
-        /// so the full uint range fits.
+        /// Unsigned, so negative values cannot be held.
         /// </summary>
         private uint archGroupIdField;
         private string nameField;
         /// <summary>
-        /// Unsigned like archGroupId and also described as kInt64.
+        /// Unsigned like archGroupId.
         /// </summary>
         private uint gacpStreamCountField;
         private int retentionCyclesField;
@@ -145,8 +142,7 @@ namespace BelriTra
                 case 0:
                     if (fieldId == 9661480)
                     {
-                        // Boxed as uint; a reader unboxing it must use uint even though the field
-                        // definition says kInt64.
+                        // Boxed as uint.
                         fieldValue = this.gacpStreamCount;
                         return gacpStreamCountFieldSpecified;
                     }
@@ -167,7 +163,7 @@ namespace BelriTra
                 case 8:
                     if (fieldId == 210628)
                     {
-                        // Also boxed as uint regardless of the kInt64 in its definition.
+                        // Also boxed as uint.
                         fieldValue = this.archGroupId;
                         return archGroupIdFieldSpecified;
                     }
@@ -229,14 +225,14 @@ namespace BelriTra
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 9661480) { return new XmlManagedMsg.Fdef("gacpStreamCount", XmlManagedMsg.PrimitiveType.kInt64, 9661480, false, false); }
+                    if (fieldId == 9661480) { return new XmlManagedMsg.Fdef("gacpStreamCount", XmlManagedMsg.PrimitiveType.UInt, 9661480, false, false); }
                     break;
                 case 7:
                     if (fieldId == 3373707) { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kDateTime, 3373707, false, false); }
                     if (fieldId == 327947) { return new XmlManagedMsg.Fdef("retentionCycles", XmlManagedMsg.PrimitiveType.kInt32, 327947, false, false); }
                     break;
                 case 8:
-                    if (fieldId == 210628) { return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.kInt64, 210628, false, false); }
+                    if (fieldId == 210628) { return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false); }
                     break;
                 case 9:
                     if (fieldId == 8422549) { return new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.kInt32, 8422549, false, false); }
@@ -253,9 +249,9 @@ namespace BelriTra
         {
             List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.kInt32, 8422549, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.kInt64, 210628, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kDateTime, 3373707, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("gacpStreamCount", XmlManagedMsg.PrimitiveType.kInt64, 9661480, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("gacpStreamCount", XmlManagedMsg.PrimitiveType.UInt, 9661480, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("retentionCycles", XmlManagedMsg.PrimitiveType.kInt32, 327947, false, false));
             return fieldDefs;
         }

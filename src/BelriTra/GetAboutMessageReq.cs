@@ -12,7 +12,7 @@ namespace BelriTra
     [System.Serializable]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetAboutMessageReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAboutMessageReq : XmlManagedMsg.CSMessageBase
+    public class GetAboutMessageReq : CSMessageBase
     {
         #region Declaration for Message Fields
         /// <summary>

@@ -137,16 +137,16 @@ namespace BelriTra
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 12831888:
-                    return new Fdef("instanceId", PrimitiveType.UINT64, 12831888u, false, false);
+                    return new Fdef("instanceId", PrimitiveType.UINT64, 12831888, false, false);
                 case 2438726:
-                    return new Fdef("clientId", PrimitiveType.UINT64, 2438726u, false, false);
+                    return new Fdef("clientId", PrimitiveType.UINT64, 2438726, false, false);
             }
             return null;
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("instanceId", PrimitiveType.UINT64, 12831888u, false, false));
-            ret.Add(new Fdef("clientId", PrimitiveType.UINT64, 2438726u, false, false));
+            ret.Add(new Fdef("instanceId", PrimitiveType.UINT64, 12831888, false, false));
+            ret.Add(new Fdef("clientId", PrimitiveType.UINT64, 2438726, false, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -92,13 +92,13 @@ namespace BelriTra
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 1686568:
-                    return new Fdef("accountId", PrimitiveType.STRING, 1686568u, false, false);
+                    return new Fdef("accountId", PrimitiveType.STRING, 1686568, false, false);
             }
             return null;
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new Fdef("accountId", PrimitiveType.STRING, 1686568u, false, false));
+            ret.Add(new Fdef("accountId", PrimitiveType.STRING, 1686568, false, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -140,7 +140,7 @@ namespace BelriTra {
         {
             // This class identifier is fixed by the message contract and must match what peers
             // expect.
-            return new XmlManagedMsg.Cdef("GetArchGroupToAppExcludedEntitiesReq", "BelriTra", 231228864U);
+            return new XmlManagedMsg.Cdef("GetArchGroupToAppExcludedEntitiesReq", "BelriTra", 231228864);
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace BelriTra {
                 case 1:
                     if ((fieldId == 5103231))
                     {
-                        return new XmlManagedMsg.Fdef("listEntities", XmlManagedMsg.PrimitiveType.Msg, 5103231U, true, false);
+                        return new XmlManagedMsg.Fdef("listEntities", XmlManagedMsg.PrimitiveType.Msg, 5103231, true, false);
                     }
                     return null;
                 case 3:
@@ -300,19 +300,19 @@ namespace BelriTra {
                     {
                         // operationType is the only field typed Int here; the others are Uint,
                         // Bool or Msg.
-                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Int, 8113473U, false, false);
+                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Int, 8113473, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 210628))
                     {
-                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Uint, 210628U, false, false);
+                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Uint, 210628, false, false);
                     }
                     else
                     {
                         if ((fieldId == 7776908))
                         {
-                            return new XmlManagedMsg.Fdef("bUseSavedData", XmlManagedMsg.PrimitiveType.Bool, 7776908U, false, false);
+                            return new XmlManagedMsg.Fdef("bUseSavedData", XmlManagedMsg.PrimitiveType.Bool, 7776908, false, false);
                         }
                     }
                     return null;
@@ -330,10 +330,10 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Attributes come first and the list comes last, whatever order the fields are
             // declared in.
-            fields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Uint, 210628U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Int, 8113473U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("bUseSavedData", XmlManagedMsg.PrimitiveType.Bool, 7776908U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("listEntities", XmlManagedMsg.PrimitiveType.Msg, 5103231U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Uint, 210628, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Int, 8113473, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("bUseSavedData", XmlManagedMsg.PrimitiveType.Bool, 7776908, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("listEntities", XmlManagedMsg.PrimitiveType.Msg, 5103231, true, false));
             return fields;
         }
 

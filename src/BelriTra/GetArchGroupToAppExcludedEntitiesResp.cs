@@ -81,7 +81,7 @@ namespace BelriTra {
         {
             // This class identifier is fixed by the message contract and must be unique among the
             // messages.
-            return new XmlManagedMsg.Cdef("GetArchGroupToAppExcludedEntitiesResp", "BelriTra", 222327534U);
+            return new XmlManagedMsg.Cdef("GetArchGroupToAppExcludedEntitiesResp", "BelriTra", 222327534);
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace BelriTra {
                 case 4:
                     if ((fieldId == 10706424))
                     {
-                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424U, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424, false, false);
                     }
                     return null;
                 case 8:
@@ -217,7 +217,7 @@ namespace BelriTra {
                     {
                         // The fourth argument marks this as the list field; errorResp passes
                         // false.
-                        return new XmlManagedMsg.Fdef("archGroupToAppExcludes", XmlManagedMsg.PrimitiveType.Msg, 1948758U, true, false);
+                        return new XmlManagedMsg.Fdef("archGroupToAppExcludes", XmlManagedMsg.PrimitiveType.Msg, 1948758, true, false);
                     }
                     return null;
             }
@@ -232,8 +232,8 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("archGroupToAppExcludes", XmlManagedMsg.PrimitiveType.Msg, 1948758U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archGroupToAppExcludes", XmlManagedMsg.PrimitiveType.Msg, 1948758, true, false));
             return fields;
         }
 

@@ -95,7 +95,7 @@ namespace BelriTra {
             switch(fieldId%10) {
             case 6:
                 if(fieldId == 2438726) {
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, 2438726, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
                 }
                 return null;
             }
@@ -107,7 +107,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> rList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            rList.Add( new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, 2438726, false, false));
+            rList.Add( new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
             return rList;
         }
 

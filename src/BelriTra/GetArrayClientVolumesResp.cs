@@ -689,11 +689,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -709,11 +709,11 @@ namespace BelriTra {
                  return new XmlManagedMsg.ListAttribute("EVGuiMsg.Lun");
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -740,11 +740,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -757,11 +757,11 @@ namespace BelriTra {
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -788,11 +788,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -806,11 +806,11 @@ namespace BelriTra {
                  return new XmlManagedMsg.ListAttribute("EVGuiMsg.ArraySnapInfo");
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -837,11 +837,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -855,11 +855,11 @@ namespace BelriTra {
                  return new XmlManagedMsg.ListAttribute("EVGuiMsg.ClientVolume");
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -877,11 +877,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -893,14 +893,14 @@ namespace BelriTra {
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                  // arrayControlId yields an XmlAttributeAttribute and no element attribute, which
                  // matches how it is declared.
                  return new System.Xml.Serialization.XmlAttributeAttribute();
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -927,11 +927,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -945,11 +945,11 @@ namespace BelriTra {
                  return new XmlManagedMsg.ListAttribute("EVGuiMsg.ArraySubclientInfo");
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -967,11 +967,11 @@ namespace BelriTra {
             {
               switch (attributeName) 
               {
-                case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                   break;
                 }
@@ -984,11 +984,11 @@ namespace BelriTra {
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                 {
                   break;
                 }
-                case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                 {
                   break;
                 }
@@ -1025,12 +1025,12 @@ namespace BelriTra {
     {
       switch(attributeName)
       {
-        case XmlManagedMsg.AttributeEnum.KSerializableAttritube:
+        case XmlManagedMsg.AttributeEnum.Serializable:
         {
          return new System.SerializableAttribute();
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KXmlRootAttribute:
+        case XmlManagedMsg.AttributeEnum.XmlRoot:
         {
          return new System.Xml.Serialization.XmlRootAttribute("EVGui_GetArrayClientVolumesResp") { Namespace="", IsNullable=false };
           break;
@@ -1043,11 +1043,11 @@ namespace BelriTra {
         {
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KXmlAttributeAttribute:
+        case XmlManagedMsg.AttributeEnum.XmlAttribute:
         {
           break;
         }
-        case XmlManagedMsg.AttributeEnum.KDataContractAttribute:
+        case XmlManagedMsg.AttributeEnum.DataContract:
         {
          return new XmlManagedMsg.IMWSDataContract();
           break;

@@ -975,7 +975,7 @@ namespace BelriTra {
                 case 11325933:
                     return new Fdef("biosVersion",PrimitiveType.tStr,11325933,false,false);
                 case 2496823:
-                    return new Fdef("totalSpaceMB",PrimitiveType.tInt,2496823,false,false);
+                    return new Fdef("totalSpaceMB",PrimitiveType.Long,2496823,false,false);
                 case 3406633:
                     return new Fdef("model",PrimitiveType.tStr,3406633,false,false);
                 }
@@ -984,9 +984,9 @@ namespace BelriTra {
             case 4:
                 switch (fieldId) {
                 case 3754324:
-                    return new Fdef("arrayId",PrimitiveType.tInt,3754324,false,false);
+                    return new Fdef("arrayId",PrimitiveType.Long,3754324,false,false);
                 case 12730014:
-                    return new Fdef("usedSpaceMB",PrimitiveType.tInt,12730014,false,false);
+                    return new Fdef("usedSpaceMB",PrimitiveType.Long,12730014,false,false);
                 case 13488114:
                     return new Fdef("status",PrimitiveType.tString,13488114,false,false);
                 case 13835884:
@@ -999,7 +999,7 @@ namespace BelriTra {
                 case 8018645:
                     return new Fdef("serialNo",PrimitiveType.tStr,8018645,false,false);
                 case 12886975:
-                    return new Fdef("arrayClientId",PrimitiveType.tInt,12886975,false,false);
+                    return new Fdef("arrayClientId",PrimitiveType.Long,12886975,false,false);
                 }
                 break;
 
@@ -1010,7 +1010,7 @@ namespace BelriTra {
                 case 953476:
                     return new Fdef("arrayName",PrimitiveType.tStr,953476,false,false);
                 case 11010566:
-                    return new Fdef("snapProtectSnapshotCount",PrimitiveType.tInt,11010566,false,false);
+                    return new Fdef("snapProtectSnapshotCount",PrimitiveType.Long,11010566,false,false);
                 case 8487326:
                     return new Fdef("endPoints",PrimitiveType.tStructArray,8487326,true,false);
                 }
@@ -1019,9 +1019,9 @@ namespace BelriTra {
             case 7:
                 switch (fieldId) {
                 case 15958287:
-                    return new Fdef("freeSpaceMB",PrimitiveType.tInt,15958287,false,false);
+                    return new Fdef("freeSpaceMB",PrimitiveType.Long,15958287,false,false);
                 case 12700927:
-                    return new Fdef("arrayControlId",PrimitiveType.tInt,12700927,false,false);
+                    return new Fdef("arrayControlId",PrimitiveType.Long,12700927,false,false);
                 case 13471027:
                     return new Fdef("properties",PrimitiveType.tStructArray,13471027,true,false);
                 }
@@ -1050,17 +1050,17 @@ namespace BelriTra {
             l.Add(new Fdef("systemId",PrimitiveType.tStr,13151146,false,false));
             l.Add(new Fdef("adminConsole",PrimitiveType.tStr,11334408,false,false));
             l.Add(new Fdef("arrayName",PrimitiveType.tStr,953476,false,false));
-            l.Add(new Fdef("arrayId",PrimitiveType.tInt,3754324,false,false));
-            l.Add(new Fdef("snapProtectSnapshotCount",PrimitiveType.tInt,11010566,false,false));
+            l.Add(new Fdef("arrayId",PrimitiveType.Long,3754324,false,false));
+            l.Add(new Fdef("snapProtectSnapshotCount",PrimitiveType.Long,11010566,false,false));
             l.Add(new Fdef("serialNo",PrimitiveType.tStr,8018645,false,false));
-            l.Add(new Fdef("totalSpaceMB",PrimitiveType.tInt,2496823,false,false));
+            l.Add(new Fdef("totalSpaceMB",PrimitiveType.Long,2496823,false,false));
             l.Add(new Fdef("osVersion",PrimitiveType.tStr,65108,false,false));
             l.Add(new Fdef("model",PrimitiveType.tStr,3406633,false,false));
-            l.Add(new Fdef("arrayClientId",PrimitiveType.tInt,12886975,false,false));
-            l.Add(new Fdef("usedSpaceMB",PrimitiveType.tInt,12730014,false,false));
-            l.Add(new Fdef("freeSpaceMB",PrimitiveType.tInt,15958287,false,false));
+            l.Add(new Fdef("arrayClientId",PrimitiveType.Long,12886975,false,false));
+            l.Add(new Fdef("usedSpaceMB",PrimitiveType.Long,12730014,false,false));
+            l.Add(new Fdef("freeSpaceMB",PrimitiveType.Long,15958287,false,false));
             l.Add(new Fdef("snapshotUsedSpaceBytes",PrimitiveType.tLong,1756550,false,false));
-            l.Add(new Fdef("arrayControlId",PrimitiveType.tInt,12700927,false,false));
+            l.Add(new Fdef("arrayControlId",PrimitiveType.Long,12700927,false,false));
             l.Add(new Fdef("status",PrimitiveType.tString,13488114,false,false));
             l.Add(new Fdef("lastUpdateTime",PrimitiveType.tUint,13835884,false,false));
             l.Add(new Fdef("hostDetails",PrimitiveType.tStructArray,9987962,true,false));

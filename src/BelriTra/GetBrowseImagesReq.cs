@@ -366,37 +366,37 @@ namespace BelriTra {
                         // layer. The codes seen here are 13 for the object fields, 8 for the
                         // strings and 1 for proxyClientId. Name, type and id here must stay in
                         // step with getAllFields and getNameToFieldId.
-                        return new XmlManagedMsg.Fdef((System.String) "userPassword", (XmlManagedMsg.PrimitiveType) 13, (System.UInt32) 12849030, (System.Boolean) false, (System.Boolean) false);
+                        return new XmlManagedMsg.Fdef((System.String) "userPassword", (XmlManagedMsg.PrimitiveType) 13, 12849030, (System.Boolean) false, (System.Boolean) false);
                     }
                     if (fieldId ==  2606190 /* BelriTra.serverName */) {
-                        return new XmlManagedMsg.Fdef((System.String) "serverName", (XmlManagedMsg.PrimitiveType) 8, (System.UInt32) 2606190, (System.Boolean) false, (System.Boolean) false);
+                        return new XmlManagedMsg.Fdef((System.String) "serverName", (XmlManagedMsg.PrimitiveType) 8, 2606190, (System.Boolean) false, (System.Boolean) false);
                     }
                 }
                 break;
                 case  2: {
                     if (fieldId ==  6100692 /* BelriTra.proxyClientId */) {
-                        return new XmlManagedMsg.Fdef((System.String) "proxyClientId", (XmlManagedMsg.PrimitiveType) 1, (System.UInt32) 6100692, (System.Boolean) false, (System.Boolean) false);
+                        return new XmlManagedMsg.Fdef((System.String) "proxyClientId", (XmlManagedMsg.PrimitiveType) 1, 6100692, (System.Boolean) false, (System.Boolean) false);
                     }
                 }
                 break;
                 case  4: {
                     if (fieldId ==  11408394 /* BelriTra.InventoryInfo */) {
-                        return new XmlManagedMsg.Fdef((System.String) "InventoryInfo", (XmlManagedMsg.PrimitiveType) 13, (System.UInt32) 11408394, (System.Boolean) false, (System.Boolean) false);
+                        return new XmlManagedMsg.Fdef((System.String) "InventoryInfo", (XmlManagedMsg.PrimitiveType) 13, 11408394, (System.Boolean) false, (System.Boolean) false);
                     }
                     if (fieldId ==  9142044 /* BelriTra.appId */) {
-                        return new XmlManagedMsg.Fdef((System.String) "appId", (XmlManagedMsg.PrimitiveType) 13, (System.UInt32) 9142044, (System.Boolean) false, (System.Boolean) false);
+                        return new XmlManagedMsg.Fdef((System.String) "appId", (XmlManagedMsg.PrimitiveType) 13, 9142044, (System.Boolean) false, (System.Boolean) false);
                     }
                 }
                 break;
                 case  7: {
                     if (fieldId ==  3221967 /* BelriTra.browsePath */) {
-                        return new XmlManagedMsg.Fdef((System.String) "browsePath", (XmlManagedMsg.PrimitiveType) 8, (System.UInt32) 3221967, (System.Boolean) false, (System.Boolean) false);
+                        return new XmlManagedMsg.Fdef((System.String) "browsePath", (XmlManagedMsg.PrimitiveType) 8, 3221967, (System.Boolean) false, (System.Boolean) false);
                     }
                 }
                 break;
                 case  8: {
                     if (fieldId ==  14344408 /* BelriTra.instanceEntity */) {
-                        return new XmlManagedMsg.Fdef((System.String) "instanceEntity", (XmlManagedMsg.PrimitiveType) 13, (System.UInt32) 14344408, (System.Boolean) false, (System.Boolean) false);
+                        return new XmlManagedMsg.Fdef((System.String) "instanceEntity", (XmlManagedMsg.PrimitiveType) 13, 14344408, (System.Boolean) false, (System.Boolean) false);
                     }
                 }
                 break;
@@ -408,13 +408,13 @@ namespace BelriTra {
             // Lists the attributes first (serverName, proxyClientId, browsePath), then the
             // elements, each with the same Fdef values as getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef((System.String) "serverName", (XmlManagedMsg.PrimitiveType) 8, (System.UInt32) 2606190, (System.Boolean) false, (System.Boolean) false));
-            allFields.Add(new XmlManagedMsg.Fdef((System.String) "proxyClientId", (XmlManagedMsg.PrimitiveType) 1, (System.UInt32) 6100692, (System.Boolean) false, (System.Boolean) false));
-            allFields.Add(new XmlManagedMsg.Fdef((System.String) "browsePath", (XmlManagedMsg.PrimitiveType) 8, (System.UInt32) 3221967, (System.Boolean) false, (System.Boolean) false));
-            allFields.Add(new XmlManagedMsg.Fdef((System.String) "userPassword", (XmlManagedMsg.PrimitiveType) 13, (System.UInt32) 12849030, (System.Boolean) false, (System.Boolean) false));
-            allFields.Add(new XmlManagedMsg.Fdef((System.String) "instanceEntity", (XmlManagedMsg.PrimitiveType) 13, (System.UInt32) 14344408, (System.Boolean) false, (System.Boolean) false));
-            allFields.Add(new XmlManagedMsg.Fdef((System.String) "InventoryInfo", (XmlManagedMsg.PrimitiveType) 13, (System.UInt32) 11408394, (System.Boolean) false, (System.Boolean) false));
-            allFields.Add(new XmlManagedMsg.Fdef((System.String) "appId", (XmlManagedMsg.PrimitiveType) 13, (System.UInt32) 9142044, (System.Boolean) false, (System.Boolean) false));
+            allFields.Add(new XmlManagedMsg.Fdef((System.String) "serverName", (XmlManagedMsg.PrimitiveType) 8, 2606190, (System.Boolean) false, (System.Boolean) false));
+            allFields.Add(new XmlManagedMsg.Fdef((System.String) "proxyClientId", (XmlManagedMsg.PrimitiveType) 1, 6100692, (System.Boolean) false, (System.Boolean) false));
+            allFields.Add(new XmlManagedMsg.Fdef((System.String) "browsePath", (XmlManagedMsg.PrimitiveType) 8, 3221967, (System.Boolean) false, (System.Boolean) false));
+            allFields.Add(new XmlManagedMsg.Fdef((System.String) "userPassword", (XmlManagedMsg.PrimitiveType) 13, 12849030, (System.Boolean) false, (System.Boolean) false));
+            allFields.Add(new XmlManagedMsg.Fdef((System.String) "instanceEntity", (XmlManagedMsg.PrimitiveType) 13, 14344408, (System.Boolean) false, (System.Boolean) false));
+            allFields.Add(new XmlManagedMsg.Fdef((System.String) "InventoryInfo", (XmlManagedMsg.PrimitiveType) 13, 11408394, (System.Boolean) false, (System.Boolean) false));
+            allFields.Add(new XmlManagedMsg.Fdef((System.String) "appId", (XmlManagedMsg.PrimitiveType) 13, 9142044, (System.Boolean) false, (System.Boolean) false));
             return allFields;
         }
 

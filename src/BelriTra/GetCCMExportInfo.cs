@@ -347,7 +347,7 @@ namespace BelriTra {
         }
 
         /// <summary>
-        /// Type code e marks nested objects and lists, s a string, and o the enum. entities is the
+        /// Type code e marks nested objects and lists, s a string, and Enum the enum. entities is the
         /// only field with the first flag set and exportMsgType the only one with the second; both
         /// must agree with getAllFields.
         /// </summary>
@@ -380,7 +380,7 @@ namespace BelriTra {
                 case 7:
                     switch (fieldId) {
                         case 11514887:
-                            return new XmlManagedMsg.Fdef("exportMsgType", XmlManagedMsg.PrimitiveType.o, 11514887, false, true);
+                            return new XmlManagedMsg.Fdef("exportMsgType", XmlManagedMsg.PrimitiveType.Enum, 11514887, false, true);
                     }
                     return null;
                 case 9:
@@ -399,7 +399,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("exportMsgType", XmlManagedMsg.PrimitiveType.o, 11514887, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("exportMsgType", XmlManagedMsg.PrimitiveType.Enum, 11514887, false, true));
             fdefList.Add(new XmlManagedMsg.Fdef("strCSName", XmlManagedMsg.PrimitiveType.s, 5756044, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("userInfo", XmlManagedMsg.PrimitiveType.e, 1632025, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.e, 15937921, false, false));

@@ -198,22 +198,19 @@ namespace BelriTra {
 			switch (fieldId % 10) {
 				case 2: {
 					if ((fieldId == 633272)) {
-						// The primitive types declared here do not match the property types: jobId
-						// is declared as TypeInt although it is a ulong, and clientId and
-						// indexServerId are declared as TypeBoolean although they are int. Any
-						// change must keep this method and getAllFields identical to each other.
-						return new global::XmlManagedMsg.Fdef("jobId", global::XmlManagedMsg.PrimitiveType.TypeInt, 633272U, false, false);
+						// Any change must keep this method and getAllFields identical to each other.
+						return new global::XmlManagedMsg.Fdef("jobId", global::XmlManagedMsg.PrimitiveType.ULong, 633272, false, false);
 					}
 					if ((fieldId == 8654512)) {
-						return new global::XmlManagedMsg.Fdef("indexServerId", global::XmlManagedMsg.PrimitiveType.TypeBoolean, 8654512U, false, false);
+						return new global::XmlManagedMsg.Fdef("indexServerId", global::XmlManagedMsg.PrimitiveType.Int, 8654512, false, false);
 					}
 				} break;
 				case 6: {
 					if ((fieldId == 2438726)) {
-						return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.TypeBoolean, 2438726U, false, false);
+						return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
 					}
 					if ((fieldId == 1438126)) {
-						return new global::XmlManagedMsg.Fdef("subcliententity", global::XmlManagedMsg.PrimitiveType.TypeSequence, 1438126U, false, false);
+						return new global::XmlManagedMsg.Fdef("subcliententity", global::XmlManagedMsg.PrimitiveType.TypeSequence, 1438126, false, false);
 					}
 				} break;
 			}
@@ -224,10 +221,10 @@ namespace BelriTra {
 			global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
 			// These entries must mirror getFieldDef exactly, including the declared types, and
 			// they are listed in declaration order.
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("jobId", global::XmlManagedMsg.PrimitiveType.TypeInt, 633272U, false, false));
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.TypeBoolean, 2438726U, false, false));
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("indexServerId", global::XmlManagedMsg.PrimitiveType.TypeBoolean, 8654512U, false, false));
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("subcliententity", global::XmlManagedMsg.PrimitiveType.TypeSequence, 1438126U, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("jobId", global::XmlManagedMsg.PrimitiveType.ULong, 633272, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.Int, 2438726, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("indexServerId", global::XmlManagedMsg.PrimitiveType.Int, 8654512, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("subcliententity", global::XmlManagedMsg.PrimitiveType.TypeSequence, 1438126, false, false));
 			return fieldDefs;
 		}
 		

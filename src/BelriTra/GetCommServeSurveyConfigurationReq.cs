@@ -92,9 +92,9 @@ namespace BelriTra
 		{
 			string @className = "GetCommServeSurveyConfigurationReq";
 			string imwsNameSpace = "BelriTra";
-			uint hashId = 234773615;
+			int hashId = 234773615;
 
-			return new XmlManagedMsg.Cdef(className, imwsNameSpace, (uint)hashId);
+			return new XmlManagedMsg.Cdef(className, imwsNameSpace, hashId);
 		}
 
 		/// <summary>

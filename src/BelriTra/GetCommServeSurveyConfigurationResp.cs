@@ -42,9 +42,9 @@ namespace BelriTra
 		{
 			string @className = "GetCommServeSurveyConfigurationResp";
 			string imwsNameSpace = "BelriTra";
-			uint hashId = 231551519;
+			int hashId = 231551519;
 
-			return new XmlManagedMsg.Cdef(className, imwsNameSpace, (uint)hashId);
+			return new XmlManagedMsg.Cdef(className, imwsNameSpace, hashId);
 		}
 
 		/// <summary>

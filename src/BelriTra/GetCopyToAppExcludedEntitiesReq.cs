@@ -143,7 +143,7 @@ namespace BelriTra {
         {
             // The numeric value is the class identifier the serializer uses for this message and
             // has to stay in step with every other party that reads it.
-            return new XmlManagedMsg.Cdef("GetCopyToAppExcludedEntitiesReq", "BelriTra", 230091864U);
+            return new XmlManagedMsg.Cdef("GetCopyToAppExcludedEntitiesReq", "BelriTra", 230091864);
         }
 
         /// <summary>
@@ -306,25 +306,25 @@ namespace BelriTra {
                     {
                         // The fourth argument is true only for the list fields and false for the
                         // scalar ones.
-                        return new XmlManagedMsg.Fdef("listEntities", XmlManagedMsg.PrimitiveType.Msg, 5103231U, true, false);
+                        return new XmlManagedMsg.Fdef("listEntities", XmlManagedMsg.PrimitiveType.Msg, 5103231, true, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4239216))
                     {
-                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint, 4239216U, false, false);
+                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint, 4239216, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 210628))
                     {
-                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Uint, 210628U, false, false);
+                        return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Uint, 210628, false, false);
                     }
                     else
                     {
                         if ((fieldId == 7776908))
                         {
-                            return new XmlManagedMsg.Fdef("bUseSavedData", XmlManagedMsg.PrimitiveType.Bool, 7776908U, false, false);
+                            return new XmlManagedMsg.Fdef("bUseSavedData", XmlManagedMsg.PrimitiveType.Bool, 7776908, false, false);
                         }
                     }
                     return null;
@@ -342,10 +342,10 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The scalar attributes are listed before the list element, which differs from the
             // order in which the fields are declared.
-            fields.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint, 4239216U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Uint, 210628U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("bUseSavedData", XmlManagedMsg.PrimitiveType.Bool, 7776908U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("listEntities", XmlManagedMsg.PrimitiveType.Msg, 5103231U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint, 4239216, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Uint, 210628, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("bUseSavedData", XmlManagedMsg.PrimitiveType.Bool, 7776908, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("listEntities", XmlManagedMsg.PrimitiveType.Msg, 5103231, true, false));
             return fields;
         }
 

@@ -81,7 +81,7 @@ namespace BelriTra {
         {
             // This class identifier is fixed by the message contract, and changing it breaks
             // matching with peers.
-            return new XmlManagedMsg.Cdef("GetCopyToAppExcludedEntitiesResp", "BelriTra", 220634966U);
+            return new XmlManagedMsg.Cdef("GetCopyToAppExcludedEntitiesResp", "BelriTra", 220634966);
         }
 
         /// <summary>
@@ -211,13 +211,13 @@ namespace BelriTra {
                     if ((fieldId == 9619060))
                     {
                         // The list flag is true only for the list field and false for errorResp.
-                        return new XmlManagedMsg.Fdef("archCopyToAppExcludes", XmlManagedMsg.PrimitiveType.Msg, 9619060U, true, false);
+                        return new XmlManagedMsg.Fdef("archCopyToAppExcludes", XmlManagedMsg.PrimitiveType.Msg, 9619060, true, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 10706424))
                     {
-                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424U, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424, false, false);
                     }
                     return null;
             }
@@ -232,8 +232,8 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("archCopyToAppExcludes", XmlManagedMsg.PrimitiveType.Msg, 9619060U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archCopyToAppExcludes", XmlManagedMsg.PrimitiveType.Msg, 9619060, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.Msg, 10706424, false, false));
             return fields;
         }
 

@@ -6,7 +6,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetDatabaseDetailsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class GetDatabaseDetailsResp : XmlManagedMsg.CSMessageBase
+    public partial class GetDatabaseDetailsResp : CSMessageBase
     {
         
         /// <summary>

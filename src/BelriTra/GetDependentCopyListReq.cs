@@ -6,15 +6,7 @@ namespace BelriTra
     using System;
     using XmlManagedMsg;
     using AppDataContract;
-    using QCommLib;
-    using QAuthenticationLib;
-    using QLogLib;
-    using QScheduleLib;
-    using CVEnum;
     using CvEntitiesDataContract;
-    using QXmlLib;
-    using CvSerializerLib;
-    using QMagLib;
     
     
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetDependentCopyListReq", Namespace="", IsNullable=false)]
@@ -137,7 +129,7 @@ namespace BelriTra
                     switch(fieldId)
                     {
                         case 10347491:
-                            return new Fdef("entity", PrimitiveType.T_object, 10347491u, false, false);
+                            return new Fdef("entity", PrimitiveType.T_object, 10347491, false, false);
                     }
                     break;
             }
@@ -151,7 +143,7 @@ namespace BelriTra
         {
             List<Fdef> allFields = new List<Fdef>();
 
-            allFields.Add(new Fdef("entity", PrimitiveType.T_object, 10347491u, false, false));
+            allFields.Add(new Fdef("entity", PrimitiveType.T_object, 10347491, false, false));
 
             return allFields;
         }

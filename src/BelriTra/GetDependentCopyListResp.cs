@@ -6,15 +6,7 @@ namespace BelriTra
     using System;
     using XmlManagedMsg;
     using AppDataContract;
-    using QCommLib;
-    using QAuthenticationLib;
-    using QLogLib;
-    using QScheduleLib;
-    using CVEnum;
     using CvEntitiesDataContract;
-    using QXmlLib;
-    using CvSerializerLib;
-    using QMagLib;
     
     
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetDependentCopyListResp", Namespace="", IsNullable=false)]
@@ -200,7 +192,7 @@ namespace BelriTra
                     switch(fieldId)
                     {
                         case 12898824:
-                            return new Fdef("error", PrimitiveType.T_object, 12898824u, false, false);
+                            return new Fdef("error", PrimitiveType.T_object, 12898824, false, false);
                     }
                     break;
 
@@ -210,7 +202,7 @@ namespace BelriTra
                         case 11433427:
                             // The fourth Fdef argument is true only for the list field, marking
                             // CopyList as repeated; error passes false.
-                            return new Fdef("CopyList", PrimitiveType.T_object, 11433427u, true, false);
+                            return new Fdef("CopyList", PrimitiveType.T_object, 11433427, true, false);
                     }
                     break;
             }
@@ -221,9 +213,9 @@ namespace BelriTra
         {
             List<Fdef> allFields = new List<Fdef>();
 
-            allFields.Add(new Fdef("error", PrimitiveType.T_object, 12898824u, false, false));
+            allFields.Add(new Fdef("error", PrimitiveType.T_object, 12898824, false, false));
 
-            allFields.Add(new Fdef("CopyList", PrimitiveType.T_object, 11433427u, true, false));
+            allFields.Add(new Fdef("CopyList", PrimitiveType.T_object, 11433427, true, false));
 
             return allFields;
         }

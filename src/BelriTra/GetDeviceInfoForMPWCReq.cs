@@ -9,7 +9,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetDeviceInfoForMPWCReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.SerializableAttribute()]
-    public class GetDeviceInfoForMPWCReq : XmlManagedMsg.CSMessageBase
+    public class GetDeviceInfoForMPWCReq : CSMessageBase
     {
         
         private Header hdrField;

@@ -8,7 +8,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetDeviceInfoForMPWCResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.SerializableAttribute()]
-    public class GetDeviceInfoForMPWCResp : XmlManagedMsg.CSMessageBase
+    public class GetDeviceInfoForMPWCResp : CSMessageBase
     {
         
         private MountPathInfoWC mountPathInfoField;

@@ -6,7 +6,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetDownloadCenterConfReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class GetDownloadCenterConfReq : XmlManagedMsg.CSMessageBase
+    public partial class GetDownloadCenterConfReq : CSMessageBase
     {
         /// <summary>
         /// The default is true, but the presence flag starts false. An untouched request therefore

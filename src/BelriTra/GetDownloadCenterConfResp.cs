@@ -6,7 +6,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetDownloadCenterConfResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class GetDownloadCenterConfResp : XmlManagedMsg.CSMessageBase
+    public partial class GetDownloadCenterConfResp : CSMessageBase
     {
         
         /// <summary>

@@ -9,7 +9,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetDriveInfoWCResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.SerializableAttribute()]
-    public class GetDriveInfoWCResp : XmlManagedMsg.CSMessageBase
+    public class GetDriveInfoWCResp : CSMessageBase
     {
         
         private DriveInfoWC driveInfoField;

@@ -591,8 +591,7 @@ namespace BelriTra {
                         this.CSFRMediaInCache = (string)fieldValue;
                     }
                     else if (fieldId == 16511363) {
-                        // Unboxing needs a boxed uint. A boxed int, such as 5 read from the Int
-                        // type in getFieldDef, throws InvalidCastException. A null value throws
+                        // Unboxing needs a boxed uint. A null value throws
                         // NullReferenceException.
                         this.LatestCUNumWithMajorSP = (uint)fieldValue;
                     }
@@ -657,88 +656,85 @@ namespace BelriTra {
         }
         /// <summary>
         /// The fourth Fdef argument is true for the list fields and false for the single values.
-        /// The uint fields are described with the Int primitive type even though they are stored as
-        /// uint. Unknown IDs return null.
+        /// Unknown IDs return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 0: // Tag = MainstreamSP (6097590)
                     if (fieldId == 6097590) {
-                        return new XmlManagedMsg.Fdef("MainstreamSP", XmlManagedMsg.PrimitiveType.String, (uint)6097590, false, false);
+                        return new XmlManagedMsg.Fdef("MainstreamSP", XmlManagedMsg.PrimitiveType.String, 6097590, false, false);
                     }
                     return null;
 
                 case 1: // Tag = QFsInstalledOnCS (9141451) or SPCUList (1750221)
                     if (fieldId == 9141451) {
-                        return new XmlManagedMsg.Fdef("QFsInstalledOnCS", XmlManagedMsg.PrimitiveType.String, (uint)9141451, true, false);
+                        return new XmlManagedMsg.Fdef("QFsInstalledOnCS", XmlManagedMsg.PrimitiveType.String, 9141451, true, false);
                     }
                     else if (fieldId == 1750221) {
-                        return new XmlManagedMsg.Fdef("SPCUList", XmlManagedMsg.PrimitiveType.Element, (uint)1750221, true, false);
+                        return new XmlManagedMsg.Fdef("SPCUList", XmlManagedMsg.PrimitiveType.Element, 1750221, true, false);
                     }
                     return null;
 
                 case 2: // Tag = InstalledReleaseName (7917432) or QFsInCSCacheForCSVersion (1448462)
                     if (fieldId == 7917432) {
-                        return new XmlManagedMsg.Fdef("InstalledReleaseName", XmlManagedMsg.PrimitiveType.String, (uint)7917432, false, false);
+                        return new XmlManagedMsg.Fdef("InstalledReleaseName", XmlManagedMsg.PrimitiveType.String, 7917432, false, false);
                     }
                     else if (fieldId == 1448462) {
-                        return new XmlManagedMsg.Fdef("QFsInCSCacheForCSVersion", XmlManagedMsg.PrimitiveType.String, (uint)1448462, true, false);
+                        return new XmlManagedMsg.Fdef("QFsInCSCacheForCSVersion", XmlManagedMsg.PrimitiveType.String, 1448462, true, false);
                     }
                     return null;
 
                 case 3: // Tag = QFsInCSCacheForMainstreamVersion (12626373) or CSFRMediaInCache (14970933) or LatestCUNumWithMajorSP (16511363)
                     if (fieldId == 12626373) {
-                        return new XmlManagedMsg.Fdef("QFsInCSCacheForMainstreamVersion", XmlManagedMsg.PrimitiveType.String, (uint)12626373, true, false);
+                        return new XmlManagedMsg.Fdef("QFsInCSCacheForMainstreamVersion", XmlManagedMsg.PrimitiveType.String, 12626373, true, false);
                     }
                     else if (fieldId == 14970933) {
-                        return new XmlManagedMsg.Fdef("CSFRMediaInCache", XmlManagedMsg.PrimitiveType.String, (uint)14970933, false, false);
+                        return new XmlManagedMsg.Fdef("CSFRMediaInCache", XmlManagedMsg.PrimitiveType.String, 14970933, false, false);
                     }
                     else if (fieldId == 16511363) {
-                        // The field is reported as Int, but setFieldValue still expects a boxed
-                        // uint for this ID.
-                        return new XmlManagedMsg.Fdef("LatestCUNumWithMajorSP", XmlManagedMsg.PrimitiveType.Int, (uint)16511363, false, false);
+                        return new XmlManagedMsg.Fdef("LatestCUNumWithMajorSP", XmlManagedMsg.PrimitiveType.UInt, 16511363, false, false);
                     }
                     return null;
 
                 case 4: // Tag = QFsToDownloadForCSVersion (4836864) or MajorSP (13618614)
                     if (fieldId == 4836864) {
-                        return new XmlManagedMsg.Fdef("QFsToDownloadForCSVersion", XmlManagedMsg.PrimitiveType.String, (uint)4836864, true, false);
+                        return new XmlManagedMsg.Fdef("QFsToDownloadForCSVersion", XmlManagedMsg.PrimitiveType.String, 4836864, true, false);
                     }
                     else if (fieldId == 13618614) {
-                        return new XmlManagedMsg.Fdef("MajorSP", XmlManagedMsg.PrimitiveType.String, (uint)13618614, false, false);
+                        return new XmlManagedMsg.Fdef("MajorSP", XmlManagedMsg.PrimitiveType.String, 13618614, false, false);
                     }
                     return null;
 
                 case 5: // Tag = InstalledSP (3470135)
                     if (fieldId == 3470135) {
-                        return new XmlManagedMsg.Fdef("InstalledSP", XmlManagedMsg.PrimitiveType.String, (uint)3470135, false, false);
+                        return new XmlManagedMsg.Fdef("InstalledSP", XmlManagedMsg.PrimitiveType.String, 3470135, false, false);
                     }
                     return null;
 
                 case 6: // Tag = QFsAwaitingInstallOnCS (7326336)
                     if (fieldId == 7326336) {
-                        return new XmlManagedMsg.Fdef("QFsAwaitingInstallOnCS", XmlManagedMsg.PrimitiveType.String, (uint)7326336, true, false);
+                        return new XmlManagedMsg.Fdef("QFsAwaitingInstallOnCS", XmlManagedMsg.PrimitiveType.String, 7326336, true, false);
                     }
                     return null;
 
                 case 7: // Tag = MainstreamReleaseName (15316697) or HighestMediaInCache (14931837)
                     if (fieldId == 15316697) {
-                        return new XmlManagedMsg.Fdef("MainstreamReleaseName", XmlManagedMsg.PrimitiveType.String, (uint)15316697, false, false);
+                        return new XmlManagedMsg.Fdef("MainstreamReleaseName", XmlManagedMsg.PrimitiveType.String, 15316697, false, false);
                     }
                     else if (fieldId == 14931837) {
-                        return new XmlManagedMsg.Fdef("HighestMediaInCache", XmlManagedMsg.PrimitiveType.String, (uint)14931837, false, false);
+                        return new XmlManagedMsg.Fdef("HighestMediaInCache", XmlManagedMsg.PrimitiveType.String, 14931837, false, false);
                     }
                     return null;
 
                 case 8: // Tag = InstalledCUNum (16592538)
                     if (fieldId == 16592538) {
-                        return new XmlManagedMsg.Fdef("InstalledCUNum", XmlManagedMsg.PrimitiveType.Int, (uint)16592538, false, false);
+                        return new XmlManagedMsg.Fdef("InstalledCUNum", XmlManagedMsg.PrimitiveType.UInt, 16592538, false, false);
                     }
                     return null;
 
                 case 9: // Tag = QFsToDownloadForMainstreamVersion (4344759)
                     if (fieldId == 4344759) {
-                        return new XmlManagedMsg.Fdef("QFsToDownloadForMainstreamVersion", XmlManagedMsg.PrimitiveType.String, (uint)4344759, true, false);
+                        return new XmlManagedMsg.Fdef("QFsToDownloadForMainstreamVersion", XmlManagedMsg.PrimitiveType.String, 4344759, true, false);
                     }
                     return null;
 
@@ -753,22 +749,22 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("InstalledReleaseName", XmlManagedMsg.PrimitiveType.String, (uint)7917432, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("InstalledSP", XmlManagedMsg.PrimitiveType.String, (uint)3470135, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("InstalledCUNum", XmlManagedMsg.PrimitiveType.Int, (uint)16592538, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("MainstreamSP", XmlManagedMsg.PrimitiveType.String, (uint)6097590, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("MainstreamReleaseName", XmlManagedMsg.PrimitiveType.String, (uint)15316697, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("CSFRMediaInCache", XmlManagedMsg.PrimitiveType.String, (uint)14970933, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("LatestCUNumWithMajorSP", XmlManagedMsg.PrimitiveType.Int, (uint)16511363, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("MajorSP", XmlManagedMsg.PrimitiveType.String, (uint)13618614, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("HighestMediaInCache", XmlManagedMsg.PrimitiveType.String, (uint)14931837, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("QFsInstalledOnCS", XmlManagedMsg.PrimitiveType.String, (uint)9141451, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("QFsInCSCacheForMainstreamVersion", XmlManagedMsg.PrimitiveType.String, (uint)12626373, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("QFsToDownloadForCSVersion", XmlManagedMsg.PrimitiveType.String, (uint)4836864, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("QFsAwaitingInstallOnCS", XmlManagedMsg.PrimitiveType.String, (uint)7326336, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("QFsToDownloadForMainstreamVersion", XmlManagedMsg.PrimitiveType.String, (uint)4344759, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("SPCUList", XmlManagedMsg.PrimitiveType.Element, (uint)1750221, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("QFsInCSCacheForCSVersion", XmlManagedMsg.PrimitiveType.String, (uint)1448462, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("InstalledReleaseName", XmlManagedMsg.PrimitiveType.String, 7917432, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("InstalledSP", XmlManagedMsg.PrimitiveType.String, 3470135, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("InstalledCUNum", XmlManagedMsg.PrimitiveType.UInt, 16592538, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("MainstreamSP", XmlManagedMsg.PrimitiveType.String, 6097590, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("MainstreamReleaseName", XmlManagedMsg.PrimitiveType.String, 15316697, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("CSFRMediaInCache", XmlManagedMsg.PrimitiveType.String, 14970933, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("LatestCUNumWithMajorSP", XmlManagedMsg.PrimitiveType.UInt, 16511363, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("MajorSP", XmlManagedMsg.PrimitiveType.String, 13618614, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("HighestMediaInCache", XmlManagedMsg.PrimitiveType.String, 14931837, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("QFsInstalledOnCS", XmlManagedMsg.PrimitiveType.String, 9141451, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("QFsInCSCacheForMainstreamVersion", XmlManagedMsg.PrimitiveType.String, 12626373, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("QFsToDownloadForCSVersion", XmlManagedMsg.PrimitiveType.String, 4836864, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("QFsAwaitingInstallOnCS", XmlManagedMsg.PrimitiveType.String, 7326336, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("QFsToDownloadForMainstreamVersion", XmlManagedMsg.PrimitiveType.String, 4344759, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("SPCUList", XmlManagedMsg.PrimitiveType.Element, 1750221, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("QFsInCSCacheForCSVersion", XmlManagedMsg.PrimitiveType.String, 1448462, true, false));
             return fieldList;
         }
         #endregion

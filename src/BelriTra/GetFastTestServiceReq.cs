@@ -90,7 +90,7 @@ namespace BelriTra {
 					if ((fieldId == 10690732)) {
 						// TypeString here must agree with the string property type, or the message
 						// layer would read the value with the wrong primitive type.
-						return new global::XmlManagedMsg.Fdef("testServiceUrl", global::XmlManagedMsg.PrimitiveType.TypeString, 10690732U, false, false);
+						return new global::XmlManagedMsg.Fdef("testServiceUrl", global::XmlManagedMsg.PrimitiveType.TypeString, 10690732, false, false);
 					}
 				} break;
 			}
@@ -99,7 +99,7 @@ namespace BelriTra {
 		
 		public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
 			global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("testServiceUrl", global::XmlManagedMsg.PrimitiveType.TypeString, 10690732U, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("testServiceUrl", global::XmlManagedMsg.PrimitiveType.TypeString, 10690732, false, false));
 			return fieldDefs;
 		}
 		

@@ -87,7 +87,7 @@ namespace BelriTra {
 					if ((fieldId == 12544051)) {
 						// Keep the name, type and id here identical to the entry in getAllFields,
 						// since both describe the same field.
-						return new global::XmlManagedMsg.Fdef("testServiceResp", global::XmlManagedMsg.PrimitiveType.TypeString, 12544051U, false, false);
+						return new global::XmlManagedMsg.Fdef("testServiceResp", global::XmlManagedMsg.PrimitiveType.TypeString, 12544051, false, false);
 					}
 				} break;
 			}
@@ -96,7 +96,7 @@ namespace BelriTra {
 		
 		public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
 			global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("testServiceResp", global::XmlManagedMsg.PrimitiveType.TypeString, 12544051U, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("testServiceResp", global::XmlManagedMsg.PrimitiveType.TypeString, 12544051, false, false));
 			return fieldDefs;
 		}
 		

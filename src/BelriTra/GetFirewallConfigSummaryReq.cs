@@ -12,7 +12,7 @@ namespace BelriTra
     [System.Serializable]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetFirewallConfigSummaryReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetFirewallConfigSummaryReq : XmlManagedMsg.CSMessageBase
+    public class GetFirewallConfigSummaryReq : CSMessageBase
     {
         #region Declaration for Message Fields
         /// <summary>

@@ -12,7 +12,7 @@ namespace BelriTra
     [System.Serializable]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetFirewallConfigSummaryResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetFirewallConfigSummaryResp : XmlManagedMsg.CSMessageBase
+    public class GetFirewallConfigSummaryResp : CSMessageBase
     {
         #region Declaration for Message Fields
         /// <summary>

@@ -8,7 +8,7 @@ namespace BelriTra {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetIndexFileListResp", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class GetIndexFileListResp:XmlManagedMsg.CSMessageBase {
+	public class GetIndexFileListResp:CSMessageBase {
 		/// <summary>
 		/// Each Specified flag records whether the matching property was assigned; the setter
 		/// raises it and nothing in this class ever clears it. Assigning null still counts as set.

@@ -100,7 +100,7 @@ namespace BelriTra {
 			switch (fieldId % 10) {
 				case 4: {
 					if ((fieldId == 9142044)) {
-						return new global::XmlManagedMsg.Fdef("appId", global::XmlManagedMsg.PrimitiveType.TypeSequence, 9142044U, false, false);
+						return new global::XmlManagedMsg.Fdef("appId", global::XmlManagedMsg.PrimitiveType.TypeSequence, 9142044, false, false);
 					}
 				} break;
 			}
@@ -109,7 +109,7 @@ namespace BelriTra {
 		
 		public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
 			global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("appId", global::XmlManagedMsg.PrimitiveType.TypeSequence, 9142044U, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("appId", global::XmlManagedMsg.PrimitiveType.TypeSequence, 9142044, false, false));
 			return fieldDefs;
 		}
 		

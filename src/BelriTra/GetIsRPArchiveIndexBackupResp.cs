@@ -69,7 +69,7 @@ namespace BelriTra {
         /// routing of this response.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            System.UInt32 msgId = 219133152;
+            System.Int32 msgId = 219133152;
             return new XmlManagedMsg.Cdef("GetIsRPArchiveIndexBackupResp", "BelriTra", msgId);
         }
 

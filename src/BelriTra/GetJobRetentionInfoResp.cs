@@ -56,7 +56,7 @@ namespace BelriTra
         {
             // The class id and names identify this message to the messaging layer. Changing them
             // breaks matching with peers that use the same id.
-            return new Cdef("GetJobRetentionInfoResp", "BelriTra", 218105861U);
+            return new Cdef("GetJobRetentionInfoResp", "BelriTra", 218105861);
         }
 
         // Get the value of a given property field.  Return true if the value is not default (i.e. being set).
@@ -151,7 +151,7 @@ namespace BelriTra
             {
                 case 9:
                     if (fieldId == 5121949)
-                        return new Fdef("storagePolicyRetentionInfoList", PrimitiveType.Class, 5121949U, true, false);
+                        return new Fdef("storagePolicyRetentionInfoList", PrimitiveType.Class, 5121949, true, false);
                     else
                         return null;
                 default:
@@ -162,7 +162,7 @@ namespace BelriTra
         {
             List<Fdef> fieldsList = new List<Fdef>();
             // This list has to stay in step with getNameToFieldId and getFieldDef.
-            fieldsList.Add(new Fdef("storagePolicyRetentionInfoList", PrimitiveType.Class, 5121949U, true, false));
+            fieldsList.Add(new Fdef("storagePolicyRetentionInfoList", PrimitiveType.Class, 5121949, true, false));
             return fieldsList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

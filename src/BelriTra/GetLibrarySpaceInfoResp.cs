@@ -3,8 +3,6 @@ namespace BelriTra
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using IMWSDataContract;
-    using IMWSMessage;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
 

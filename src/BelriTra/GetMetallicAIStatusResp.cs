@@ -116,7 +116,7 @@ namespace BelriTra {
                     if(fieldId == 8442551u) {
                         // XBOOL with both trailing flags false marks a single non-list, non-enum
                         // boolean field.
-                        return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.XBOOL, 8442551u, false, false);
+                        return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.XBOOL, 8442551, false, false);
                     }
                     return null;
                 } // case 1
@@ -130,7 +130,7 @@ namespace BelriTra {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             var res = new List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.XBOOL, 8442551u, false, false));
+            res.Add(new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.XBOOL, 8442551, false, false));
                        
             return res;
         }

@@ -15,7 +15,7 @@ namespace BelriTra {
     public class GetPrintConfigurationReq:CSMessageBase {
 
         public override Cdef getClassDef() {
-            return new Cdef("GetPrintConfigurationReq", "BelriTra", (uint)232657663);
+            return new Cdef("GetPrintConfigurationReq", "BelriTra", 232657663);
         }
 
         /// <summary>

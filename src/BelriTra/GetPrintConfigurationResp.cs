@@ -66,7 +66,7 @@ namespace BelriTra {
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("GetPrintConfigurationResp", "BelriTra", (uint)233065871);
+            return new Cdef("GetPrintConfigurationResp", "BelriTra", 233065871);
         }
 
         public override Boolean getFieldValue(Int32 fieldId,ref Object fieldValue) {
@@ -160,12 +160,12 @@ namespace BelriTra {
             switch(fieldId%10) {
             case 4: 
                 if(fieldId==(12898824)) {
-                    return new Fdef("error", PrimitiveType.MSG,(uint)12898824,  false, /* isEnum */ false);
+                    return new Fdef("error", PrimitiveType.MSG,12898824,  false, /* isEnum */ false);
                 }
                 
                 else {
                 if(fieldId==(13819804)) {
-                    return new Fdef("webServers", PrimitiveType.MSG,(uint)13819804,  true, /* isEnum */ false);
+                    return new Fdef("webServers", PrimitiveType.MSG,13819804,  true, /* isEnum */ false);
                 }
                 
                 }                break;
@@ -175,8 +175,8 @@ namespace BelriTra {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("error", PrimitiveType.MSG,(uint)12898824,  false, /* isEnum */ false));
-            fieldDefs.Add(new Fdef("webServers", PrimitiveType.MSG,(uint)13819804,  true, /* isEnum */ false));
+            fieldDefs.Add(new Fdef("error", PrimitiveType.MSG,12898824,  false, /* isEnum */ false));
+            fieldDefs.Add(new Fdef("webServers", PrimitiveType.MSG,13819804,  true, /* isEnum */ false));
             return fieldDefs;
         }
 

@@ -11,7 +11,7 @@ namespace BelriTra {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetScaleOutStoragePoolNodeInfoReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
 
-    public class GetScaleOutStoragePoolNodeInfoReq : XmlManagedMsg.CSMessageBase {
+    public class GetScaleOutStoragePoolNodeInfoReq : CSMessageBase {
 
         private int mediaAgentIdField;
 

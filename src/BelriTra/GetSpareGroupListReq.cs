@@ -203,7 +203,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();

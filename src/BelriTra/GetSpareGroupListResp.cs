@@ -270,7 +270,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("spareMediaGroupList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.List:
                                 // The list type name here uses a different prefix from the one on
@@ -285,7 +285,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();

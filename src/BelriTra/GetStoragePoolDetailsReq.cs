@@ -13,7 +13,7 @@ namespace BelriTra {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetStoragePoolDetailsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class GetStoragePoolDetailsReq : BelriTra.CSMessageBase {
+    public class GetStoragePoolDetailsReq : CSMessageBase {
 
         private string storagePoolNameField;
 

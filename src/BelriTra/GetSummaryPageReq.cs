@@ -7,7 +7,7 @@ namespace BelriTra {
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetSummaryPageReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class GetSummaryPageReq : XmlManagedMsg.CSMessageBase {
+    public class GetSummaryPageReq : CSMessageBase {
         
         /// <summary>
         /// Each value has a public companion flag that only its property setter turns on. Assigning

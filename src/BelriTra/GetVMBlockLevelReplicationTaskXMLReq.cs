@@ -5,7 +5,6 @@ namespace BelriTra
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CMessaging;
     using System;
     
     
@@ -112,7 +111,7 @@ namespace BelriTra
                 if (fieldId == 10794118) {
                     // IntegerType with both flags false: a single value, not a list and not an
                     // enum.
-                    return new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118u,false,false);
+                    return new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118,false,false);
                 }     
             break;
             default: break;
@@ -123,7 +122,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118u,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118,false,false));
             return allFields;
         }
 

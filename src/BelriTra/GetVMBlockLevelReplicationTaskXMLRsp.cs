@@ -5,7 +5,6 @@ namespace BelriTra
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CMessaging;
     using System;
     
     
@@ -155,13 +154,13 @@ namespace BelriTra
 
                 if (fieldId == 5843517) {
                     // StringType, neither a list nor an enum.
-                    return new XmlManagedMsg.Fdef("blockLevelReplicationTaskXML",XmlManagedMsg.PrimitiveType.StringType,5843517u,false,false);
+                    return new XmlManagedMsg.Fdef("blockLevelReplicationTaskXML",XmlManagedMsg.PrimitiveType.StringType,5843517,false,false);
                 }     
             break;
             case 8:
 
                 if (fieldId == 10794118) {
-                    return new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118u,false,false);
+                    return new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118,false,false);
                 }     
             break;
             default: break;
@@ -174,8 +173,8 @@ namespace BelriTra
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Listed in declaration order, subclientId first, which differs from the digit order
             // used in the switch statements.
-            allFields.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118u,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("blockLevelReplicationTaskXML",XmlManagedMsg.PrimitiveType.StringType,5843517u,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("blockLevelReplicationTaskXML",XmlManagedMsg.PrimitiveType.StringType,5843517,false,false));
             return allFields;
         }
 

@@ -45,9 +45,9 @@ namespace BelriTra {
         /// </summary>
         public bool discoveryOptionFieldSpecified = false;
 
-        public override XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("GetVMDiscoveryOptionsResp", "BelriTra", 231502795);
+            return new XmlManagedMsg.Cdef("GetVMDiscoveryOptionsResp", "BelriTra", 231502795);
         }
         /// <summary>
         /// Returns whether the field was marked specified, and writes the value through fieldValue.
@@ -155,7 +155,7 @@ namespace BelriTra {
         /// The id, name and flags in this method must match the entry in getAllFields. Ids that are
         /// not known return null.
         /// </summary>
-        public override XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             int typeIndex = fieldId % 10;
             switch (typeIndex)
@@ -165,7 +165,7 @@ namespace BelriTra {
                     {
                         case 8844869:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("discoveryOption", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.objectFt, 8844869, false, false);
+                                return new XmlManagedMsg.Fdef("discoveryOption", XmlManagedMsg.PrimitiveType.objectFt, 8844869, false, false);
                             }
                         default:
                             {
@@ -178,10 +178,10 @@ namespace BelriTra {
                     }
             }
         }
-        public override System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("discoveryOption", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.objectFt, 8844869, false, false));
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            allFields.Add(new XmlManagedMsg.Fdef("discoveryOption", XmlManagedMsg.PrimitiveType.objectFt, 8844869, false, false));
             return allFields;
         }
         /// <summary>
@@ -189,7 +189,7 @@ namespace BelriTra {
         /// Any mismatch between the two means reflection and this lookup describe the field
         /// differently.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             int typeIndex = fieldId % 10;
             switch (typeIndex)
@@ -202,15 +202,15 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlElementAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlElementAttributeAtt:
                                 {
                                     System.Xml.Serialization.XmlElementAttribute XmlElementAttributeAttribute = new System.Xml.Serialization.XmlElementAttribute();
                                     XmlElementAttributeAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return XmlElementAttributeAttribute;
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -238,19 +238,19 @@ namespace BelriTra {
         /// IsNullable=false as the attribute on the class. The DataContract and Serializable
         /// attributes on the class are reported as IMWSDataContract and SerializableAttribute.
         /// </summary>
-        public override System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.iMWSDataContract:
+                case XmlManagedMsg.AttributeEnum.iMWSDataContract:
                 {
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 }
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.serializable:
+                case XmlManagedMsg.AttributeEnum.serializable:
                 {
                     return new System.SerializableAttribute();
                 }
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlRootAttributeAtt:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttributeAtt:
                 {
                     System.Xml.Serialization.XmlRootAttribute XmlRootAttributeAttribute = new System.Xml.Serialization.XmlRootAttribute("EVGui_GetVMDiscoveryOptionsResp");
                     XmlRootAttributeAttribute.Namespace = "";

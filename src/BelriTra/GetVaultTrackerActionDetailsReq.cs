@@ -121,7 +121,7 @@ namespace BelriTra {
                     if(fieldId == 4772337u) {
                         // The two trailing false arguments mark a non-list field. The Resp list
                         // field passes true in the first of them.
-                        return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.XI32, 4772337u, false, false);
+                        return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.XI32, 4772337, false, false);
                     }
                     return null;
                 } // case 7
@@ -135,7 +135,7 @@ namespace BelriTra {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             var res = new List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.XI32, 4772337u, false, false));
+            res.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.XI32, 4772337, false, false));
                        
             return res;
         }

@@ -125,7 +125,7 @@ namespace BelriTra {
                     if(fieldId == 3674596u) {
                         // Marked as a list (the first true). Its elements are complex objects, not
                         // primitives.
-                        return new XmlManagedMsg.Fdef("vaultTrackerActionDetailsList", XmlManagedMsg.PrimitiveType.XSTRING, 3674596u, true, false);
+                        return new XmlManagedMsg.Fdef("vaultTrackerActionDetailsList", XmlManagedMsg.PrimitiveType.Msg, 3674596, true, false);
                     }
                     return null;
                 } // case 6
@@ -139,7 +139,7 @@ namespace BelriTra {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             var res = new List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("vaultTrackerActionDetailsList", XmlManagedMsg.PrimitiveType.XSTRING, 3674596u, true, false));
+            res.Add(new XmlManagedMsg.Fdef("vaultTrackerActionDetailsList", XmlManagedMsg.PrimitiveType.Msg, 3674596, true, false));
 
             return res;
         }

@@ -4,8 +4,6 @@ using System.Xml;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CvBaseDataContract;
-using CvDbDataContract;
 using System.Xml.Schema;
 using CvEntitiesDataContract;
 namespace BelriTra
@@ -165,7 +163,7 @@ namespace BelriTra
           switch(fieldId){
             case 10037741:
               {
-                return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741u, false, false);
+                return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741, false, false);
               }
             default:
               return null;
@@ -174,11 +172,11 @@ namespace BelriTra
           switch(fieldId){
             case 7465782:
               {
-                return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782u, false, false);
+                return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false);
               }
             case 7319152:
               {
-                return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.Class, 7319152u, false, false);
+                return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.Class, 7319152, false, false);
               }
             default:
               return null;
@@ -192,9 +190,9 @@ namespace BelriTra
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields(){
       List<XmlManagedMsg.Fdef> fl = new List<XmlManagedMsg.Fdef>();
-      fl.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.Class, 7319152u, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.Class, 7319152, false, false));
       return fl;
     }
     /// <summary>

@@ -141,7 +141,7 @@ namespace BelriTra
                         // The fourth argument is true here, the only list field in these files.
                         // The id must equal the one in getNameToFieldId, getAllFields and the
                         // switches.
-                        return new XmlManagedMsg.Fdef("vaultTrackerActionList", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 433466u, true, false);
+                        return new XmlManagedMsg.Fdef("vaultTrackerActionList", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 433466, true, false);
                     }
                     return null;
                 default:
@@ -154,7 +154,7 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("vaultTrackerActionList", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 433466u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("vaultTrackerActionList", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 433466, true, false));
             return fields;
         }
 

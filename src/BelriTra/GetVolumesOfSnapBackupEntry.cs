@@ -1419,7 +1419,7 @@ namespace BelriTra {
         /// recognises the message.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef ("GetVolumesOfSnapBackupEntry", "BelriTra", (uint)221152396);
+            return new XmlManagedMsg.Cdef ("GetVolumesOfSnapBackupEntry", "BelriTra", 221152396);
         }
 
         /// <summary>
@@ -2163,210 +2163,210 @@ namespace BelriTra {
             {
                 case 0: 
                     if (fieldId == 9209480) {
-                        return new XmlManagedMsg.Fdef ("spName", XmlManagedMsg.PrimitiveType.String, (uint)9209480, false, false);
+                        return new XmlManagedMsg.Fdef ("spName", XmlManagedMsg.PrimitiveType.String, 9209480, false, false);
                     }
                     if (fieldId == 12218660) {
-                        return new XmlManagedMsg.Fdef ("sourceGUID", XmlManagedMsg.PrimitiveType.String, (uint)12218660, false, false);
+                        return new XmlManagedMsg.Fdef ("sourceGUID", XmlManagedMsg.PrimitiveType.String, 12218660, false, false);
                     }
                     if (fieldId == 9616560) {
-                        return new XmlManagedMsg.Fdef ("shadowCopyId", XmlManagedMsg.PrimitiveType.String, (uint)9616560, false, false);
+                        return new XmlManagedMsg.Fdef ("shadowCopyId", XmlManagedMsg.PrimitiveType.String, 9616560, false, false);
                     }
                     if (fieldId == 15474520) {
                         // The PrimitiveType given here has to agree with the cast in
                         // setFieldValue. Int32 pairs with (int) and Int64 with (long).
-                        return new XmlManagedMsg.Fdef ("devMode", XmlManagedMsg.PrimitiveType.Int32, (uint)15474520, false, false);
+                        return new XmlManagedMsg.Fdef ("devMode", XmlManagedMsg.PrimitiveType.Int32, 15474520, false, false);
                     }
                     if (fieldId == 16382020) {
-                        return new XmlManagedMsg.Fdef ("logicalUnmountTime", XmlManagedMsg.PrimitiveType.Int32, (uint)16382020, false, false);
+                        return new XmlManagedMsg.Fdef ("logicalUnmountTime", XmlManagedMsg.PrimitiveType.Int32, 16382020, false, false);
                     }
                     if (fieldId == 10300880) {
-                        return new XmlManagedMsg.Fdef ("mountProxyId", XmlManagedMsg.PrimitiveType.Int32, (uint)10300880, false, false);
+                        return new XmlManagedMsg.Fdef ("mountProxyId", XmlManagedMsg.PrimitiveType.Int32, 10300880, false, false);
                     }
                     if (fieldId == 12499680) {
-                        return new XmlManagedMsg.Fdef ("sourcePath", XmlManagedMsg.PrimitiveType.String, (uint)12499680, false, false);
+                        return new XmlManagedMsg.Fdef ("sourcePath", XmlManagedMsg.PrimitiveType.String, 12499680, false, false);
                     }
                     break;
                 case 1: 
                     if (fieldId == 6492111) {
-                        return new XmlManagedMsg.Fdef ("mountDevice", XmlManagedMsg.PrimitiveType.String, (uint)6492111, false, false);
+                        return new XmlManagedMsg.Fdef ("mountDevice", XmlManagedMsg.PrimitiveType.String, 6492111, false, false);
                     }
                     if (fieldId == 936141) {
-                        return new XmlManagedMsg.Fdef ("smHostName", XmlManagedMsg.PrimitiveType.String, (uint)936141, false, false);
+                        return new XmlManagedMsg.Fdef ("smHostName", XmlManagedMsg.PrimitiveType.String, 936141, false, false);
                     }
                     if (fieldId == 8981071) {
-                        return new XmlManagedMsg.Fdef ("smVolumeId", XmlManagedMsg.PrimitiveType.Int32, (uint)8981071, false, false);
+                        return new XmlManagedMsg.Fdef ("smVolumeId", XmlManagedMsg.PrimitiveType.Int32, 8981071, false, false);
                     }
                     if (fieldId == 606161) {
-                        return new XmlManagedMsg.Fdef ("originalClientDisplayName", XmlManagedMsg.PrimitiveType.String, (uint)606161, false, false);
+                        return new XmlManagedMsg.Fdef ("originalClientDisplayName", XmlManagedMsg.PrimitiveType.String, 606161, false, false);
                     }
                     if (fieldId == 6734981) {
-                        return new XmlManagedMsg.Fdef ("snapSource", XmlManagedMsg.PrimitiveType.Int32, (uint)6734981, false, false);
+                        return new XmlManagedMsg.Fdef ("snapSource", XmlManagedMsg.PrimitiveType.Int32, 6734981, false, false);
                     }
                     if (fieldId == 5521331) {
-                        return new XmlManagedMsg.Fdef ("reserveFieldStr", XmlManagedMsg.PrimitiveType.String, (uint)5521331, false, false);
+                        return new XmlManagedMsg.Fdef ("reserveFieldStr", XmlManagedMsg.PrimitiveType.String, 5521331, false, false);
                     }
                     if (fieldId == 5714861) {
-                        return new XmlManagedMsg.Fdef ("archFileId", XmlManagedMsg.PrimitiveType.Int32, (uint)5714861, false, false);
+                        return new XmlManagedMsg.Fdef ("archFileId", XmlManagedMsg.PrimitiveType.Int32, 5714861, false, false);
                     }
                     if (fieldId == 11074131) {
-                        return new XmlManagedMsg.Fdef ("reserveField1", XmlManagedMsg.PrimitiveType.Int32, (uint)11074131, false, false);
+                        return new XmlManagedMsg.Fdef ("reserveField1", XmlManagedMsg.PrimitiveType.Int32, 11074131, false, false);
                     }
                     break;
                 case 2: 
                     if (fieldId == 6002252) {
-                        return new XmlManagedMsg.Fdef ("mountHostDisplayName", XmlManagedMsg.PrimitiveType.String, (uint)6002252, false, false);
+                        return new XmlManagedMsg.Fdef ("mountHostDisplayName", XmlManagedMsg.PrimitiveType.String, 6002252, false, false);
                     }
                     if (fieldId == 3675682) {
-                        return new XmlManagedMsg.Fdef ("mountGUID", XmlManagedMsg.PrimitiveType.String, (uint)3675682, false, false);
+                        return new XmlManagedMsg.Fdef ("mountGUID", XmlManagedMsg.PrimitiveType.String, 3675682, false, false);
                     }
                     if (fieldId == 633272) {
-                        return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.Int32, (uint)633272, false, false);
+                        return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272, false, false);
                     }
                     if (fieldId == 3956702) {
-                        return new XmlManagedMsg.Fdef ("mountPath", XmlManagedMsg.PrimitiveType.String, (uint)3956702, false, false);
+                        return new XmlManagedMsg.Fdef ("mountPath", XmlManagedMsg.PrimitiveType.String, 3956702, false, false);
                     }
                     if (fieldId == 5574582) {
-                        return new XmlManagedMsg.Fdef ("capabilities", XmlManagedMsg.PrimitiveType.Int32, (uint)5574582, false, false);
+                        return new XmlManagedMsg.Fdef ("capabilities", XmlManagedMsg.PrimitiveType.Int32, 5574582, false, false);
                     }
                     if (fieldId == 11074132) {
-                        return new XmlManagedMsg.Fdef ("reserveField2", XmlManagedMsg.PrimitiveType.Int32, (uint)11074132, false, false);
+                        return new XmlManagedMsg.Fdef ("reserveField2", XmlManagedMsg.PrimitiveType.Int32, 11074132, false, false);
                     }
                     if (fieldId == 9146742) {
-                        return new XmlManagedMsg.Fdef ("recoveryPointId", XmlManagedMsg.PrimitiveType.Int32, (uint)9146742, false, false);
+                        return new XmlManagedMsg.Fdef ("recoveryPointId", XmlManagedMsg.PrimitiveType.Int32, 9146742, false, false);
                     }
                     break;
                 case 3: 
                     if (fieldId == 15537353) {
-                        return new XmlManagedMsg.Fdef ("recoveryPointIdEx", XmlManagedMsg.PrimitiveType.Int64, (uint)15537353, false, false);
+                        return new XmlManagedMsg.Fdef ("recoveryPointIdEx", XmlManagedMsg.PrimitiveType.Int64, 15537353, false, false);
                     }
                     break;
                 case 4: 
                     if (fieldId == 4367174) {
-                        return new XmlManagedMsg.Fdef ("backsetName", XmlManagedMsg.PrimitiveType.String, (uint)4367174, false, false);
+                        return new XmlManagedMsg.Fdef ("backsetName", XmlManagedMsg.PrimitiveType.String, 4367174, false, false);
                     }
                     if (fieldId == 9142044) {
-                        return new XmlManagedMsg.Fdef ("appId", XmlManagedMsg.PrimitiveType.Int32, (uint)9142044, false, false);
+                        return new XmlManagedMsg.Fdef ("appId", XmlManagedMsg.PrimitiveType.Int32, 9142044, false, false);
                     }
                     if (fieldId == 12723804) {
-                        return new XmlManagedMsg.Fdef ("mountHostId", XmlManagedMsg.PrimitiveType.Int32, (uint)12723804, false, false);
+                        return new XmlManagedMsg.Fdef ("mountHostId", XmlManagedMsg.PrimitiveType.Int32, 12723804, false, false);
                     }
                     if (fieldId == 4292134) {
-                        return new XmlManagedMsg.Fdef ("appTypeName", XmlManagedMsg.PrimitiveType.String, (uint)4292134, false, false);
+                        return new XmlManagedMsg.Fdef ("appTypeName", XmlManagedMsg.PrimitiveType.String, 4292134, false, false);
                     }
                     if (fieldId == 10402934) {
-                        return new XmlManagedMsg.Fdef ("masterJobId", XmlManagedMsg.PrimitiveType.Int32, (uint)10402934, false, false);
+                        return new XmlManagedMsg.Fdef ("masterJobId", XmlManagedMsg.PrimitiveType.Int32, 10402934, false, false);
                     }
                     if (fieldId == 2829894) {
-                        return new XmlManagedMsg.Fdef ("userId", XmlManagedMsg.PrimitiveType.Int32, (uint)2829894, false, false);
+                        return new XmlManagedMsg.Fdef ("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894, false, false);
                     }
                     break;
                 case 5: 
                     if (fieldId == 1014545) {
-                        return new XmlManagedMsg.Fdef ("souceClientName", XmlManagedMsg.PrimitiveType.String, (uint)1014545, false, false);
+                        return new XmlManagedMsg.Fdef ("souceClientName", XmlManagedMsg.PrimitiveType.String, 1014545, false, false);
                     }
                     if (fieldId == 1802205) {
-                        return new XmlManagedMsg.Fdef ("shadowSetId", XmlManagedMsg.PrimitiveType.String, (uint)1802205, false, false);
+                        return new XmlManagedMsg.Fdef ("shadowSetId", XmlManagedMsg.PrimitiveType.String, 1802205, false, false);
                     }
                     if (fieldId == 9225285) {
-                        return new XmlManagedMsg.Fdef ("mountOptions", XmlManagedMsg.PrimitiveType.String, (uint)9225285, false, false);
+                        return new XmlManagedMsg.Fdef ("mountOptions", XmlManagedMsg.PrimitiveType.String, 9225285, false, false);
                     }
                     if (fieldId == 14661505) {
-                        return new XmlManagedMsg.Fdef ("sourceClientId", XmlManagedMsg.PrimitiveType.Int32, (uint)14661505, false, false);
+                        return new XmlManagedMsg.Fdef ("sourceClientId", XmlManagedMsg.PrimitiveType.Int32, 14661505, false, false);
                     }
                     if (fieldId == 12235345) {
-                        return new XmlManagedMsg.Fdef ("sourceDevice", XmlManagedMsg.PrimitiveType.String, (uint)12235345, false, false);
+                        return new XmlManagedMsg.Fdef ("sourceDevice", XmlManagedMsg.PrimitiveType.String, 12235345, false, false);
                     }
                     if (fieldId == 9860345) {
-                        return new XmlManagedMsg.Fdef ("volumeFlagEx", XmlManagedMsg.PrimitiveType.Int64, (uint)9860345, false, false);
+                        return new XmlManagedMsg.Fdef ("volumeFlagEx", XmlManagedMsg.PrimitiveType.Int64, 9860345, false, false);
                     }
                     if (fieldId == 7894925) {
-                        return new XmlManagedMsg.Fdef ("volumeFlags", XmlManagedMsg.PrimitiveType.Int32, (uint)7894925, false, false);
+                        return new XmlManagedMsg.Fdef ("volumeFlags", XmlManagedMsg.PrimitiveType.Int32, 7894925, false, false);
                     }
                     break;
                 case 6: 
                     if (fieldId == 8215546) {
-                        return new XmlManagedMsg.Fdef ("groupId", XmlManagedMsg.PrimitiveType.Int32, (uint)8215546, false, false);
+                        return new XmlManagedMsg.Fdef ("groupId", XmlManagedMsg.PrimitiveType.Int32, 8215546, false, false);
                     }
                     if (fieldId == 11160736) {
-                        return new XmlManagedMsg.Fdef ("controlHostId", XmlManagedMsg.PrimitiveType.Int32, (uint)11160736, false, false);
+                        return new XmlManagedMsg.Fdef ("controlHostId", XmlManagedMsg.PrimitiveType.Int32, 11160736, false, false);
                     }
                     if (fieldId == 1038746) {
-                        return new XmlManagedMsg.Fdef ("smArrayId", XmlManagedMsg.PrimitiveType.String, (uint)1038746, false, false);
+                        return new XmlManagedMsg.Fdef ("smArrayId", XmlManagedMsg.PrimitiveType.String, 1038746, false, false);
                     }
                     if (fieldId == 4239216) {
-                        return new XmlManagedMsg.Fdef ("copyId", XmlManagedMsg.PrimitiveType.Int32, (uint)4239216, false, false);
+                        return new XmlManagedMsg.Fdef ("copyId", XmlManagedMsg.PrimitiveType.Int32, 4239216, false, false);
                     }
                     if (fieldId == 8957516) {
-                        return new XmlManagedMsg.Fdef ("creationTime", XmlManagedMsg.PrimitiveType.Int32, (uint)8957516, false, false);
+                        return new XmlManagedMsg.Fdef ("creationTime", XmlManagedMsg.PrimitiveType.Int32, 8957516, false, false);
                     }
                     if (fieldId == 13949856) {
-                        return new XmlManagedMsg.Fdef ("copyName", XmlManagedMsg.PrimitiveType.String, (uint)13949856, false, false);
+                        return new XmlManagedMsg.Fdef ("copyName", XmlManagedMsg.PrimitiveType.String, 13949856, false, false);
                     }
                     break;
                 case 7: 
                     if (fieldId == 14178557) {
-                        return new XmlManagedMsg.Fdef ("pruneFlags", XmlManagedMsg.PrimitiveType.Int32, (uint)14178557, false, false);
+                        return new XmlManagedMsg.Fdef ("pruneFlags", XmlManagedMsg.PrimitiveType.Int32, 14178557, false, false);
                     }
                     if (fieldId == 15732567) {
-                        return new XmlManagedMsg.Fdef ("snapEngineName", XmlManagedMsg.PrimitiveType.String, (uint)15732567, false, false);
+                        return new XmlManagedMsg.Fdef ("snapEngineName", XmlManagedMsg.PrimitiveType.String, 15732567, false, false);
                     }
                     if (fieldId == 16079837) {
-                        return new XmlManagedMsg.Fdef ("cloneExpiryTime", XmlManagedMsg.PrimitiveType.Int32, (uint)16079837, false, false);
+                        return new XmlManagedMsg.Fdef ("cloneExpiryTime", XmlManagedMsg.PrimitiveType.Int32, 16079837, false, false);
                     }
                     if (fieldId == 7211207) {
-                        return new XmlManagedMsg.Fdef ("remoteOp", XmlManagedMsg.PrimitiveType.Int32, (uint)7211207, false, false);
+                        return new XmlManagedMsg.Fdef ("remoteOp", XmlManagedMsg.PrimitiveType.Int32, 7211207, false, false);
                     }
                     if (fieldId == 12960107) {
-                        return new XmlManagedMsg.Fdef ("mountStatus", XmlManagedMsg.PrimitiveType.Int32, (uint)12960107, false, false);
+                        return new XmlManagedMsg.Fdef ("mountStatus", XmlManagedMsg.PrimitiveType.Int32, 12960107, false, false);
                     }
                     if (fieldId == 9836967) {
-                        return new XmlManagedMsg.Fdef ("originalClientName", XmlManagedMsg.PrimitiveType.String, (uint)9836967, false, false);
+                        return new XmlManagedMsg.Fdef ("originalClientName", XmlManagedMsg.PrimitiveType.String, 9836967, false, false);
                     }
                     if (fieldId == 9338567) {
-                        return new XmlManagedMsg.Fdef ("sourceClientDisplayName", XmlManagedMsg.PrimitiveType.String, (uint)9338567, false, false);
+                        return new XmlManagedMsg.Fdef ("sourceClientDisplayName", XmlManagedMsg.PrimitiveType.String, 9338567, false, false);
                     }
                     if (fieldId == 3368167) {
-                        return new XmlManagedMsg.Fdef ("snapEngineId", XmlManagedMsg.PrimitiveType.Int32, (uint)3368167, false, false);
+                        return new XmlManagedMsg.Fdef ("snapEngineId", XmlManagedMsg.PrimitiveType.Int32, 3368167, false, false);
                     }
                     if (fieldId == 1107017) {
-                        return new XmlManagedMsg.Fdef ("commCellId", XmlManagedMsg.PrimitiveType.Int32, (uint)1107017, false, false);
+                        return new XmlManagedMsg.Fdef ("commCellId", XmlManagedMsg.PrimitiveType.Int32, 1107017, false, false);
                     }
                     if (fieldId == 5243657) {
-                        return new XmlManagedMsg.Fdef ("capabilitiesEx", XmlManagedMsg.PrimitiveType.Int64, (uint)5243657, false, false);
+                        return new XmlManagedMsg.Fdef ("capabilitiesEx", XmlManagedMsg.PrimitiveType.Int64, 5243657, false, false);
                     }
                     if (fieldId == 901617) {
-                        return new XmlManagedMsg.Fdef ("instName", XmlManagedMsg.PrimitiveType.String, (uint)901617, false, false);
+                        return new XmlManagedMsg.Fdef ("instName", XmlManagedMsg.PrimitiveType.String, 901617, false, false);
                     }
                     break;
                 case 8: 
                     if (fieldId == 14684648) {
-                        return new XmlManagedMsg.Fdef ("snapStatusFlag", XmlManagedMsg.PrimitiveType.Int32, (uint)14684648, false, false);
+                        return new XmlManagedMsg.Fdef ("snapStatusFlag", XmlManagedMsg.PrimitiveType.Int32, 14684648, false, false);
                     }
                     if (fieldId == 393878) {
-                        return new XmlManagedMsg.Fdef ("mountStatusName", XmlManagedMsg.PrimitiveType.String, (uint)393878, false, false);
+                        return new XmlManagedMsg.Fdef ("mountStatusName", XmlManagedMsg.PrimitiveType.String, 393878, false, false);
                     }
                     if (fieldId == 6306678) {
-                        return new XmlManagedMsg.Fdef ("appTypeId", XmlManagedMsg.PrimitiveType.Int32, (uint)6306678, false, false);
+                        return new XmlManagedMsg.Fdef ("appTypeId", XmlManagedMsg.PrimitiveType.Int32, 6306678, false, false);
                     }
                     if (fieldId == 13911948) {
-                        return new XmlManagedMsg.Fdef ("mountHostName", XmlManagedMsg.PrimitiveType.String, (uint)13911948, false, false);
+                        return new XmlManagedMsg.Fdef ("mountHostName", XmlManagedMsg.PrimitiveType.String, 13911948, false, false);
                     }
                     if (fieldId == 11169868) {
-                        return new XmlManagedMsg.Fdef ("appName", XmlManagedMsg.PrimitiveType.String, (uint)11169868, false, false);
+                        return new XmlManagedMsg.Fdef ("appName", XmlManagedMsg.PrimitiveType.String, 11169868, false, false);
                     }
                     break;
                 case 9: 
                     if (fieldId == 886529) {
-                        return new XmlManagedMsg.Fdef ("mountStatusUpdateTime", XmlManagedMsg.PrimitiveType.Int32, (uint)886529, false, false);
+                        return new XmlManagedMsg.Fdef ("mountStatusUpdateTime", XmlManagedMsg.PrimitiveType.Int32, 886529, false, false);
                     }
                     if (fieldId == 7848759) {
-                        return new XmlManagedMsg.Fdef ("originalClientId", XmlManagedMsg.PrimitiveType.Int32, (uint)7848759, false, false);
+                        return new XmlManagedMsg.Fdef ("originalClientId", XmlManagedMsg.PrimitiveType.Int32, 7848759, false, false);
                     }
                     if (fieldId == 10594119) {
-                        return new XmlManagedMsg.Fdef ("retryCount", XmlManagedMsg.PrimitiveType.Int32, (uint)10594119, false, false);
+                        return new XmlManagedMsg.Fdef ("retryCount", XmlManagedMsg.PrimitiveType.Int32, 10594119, false, false);
                     }
                     if (fieldId == 7403009) {
-                        return new XmlManagedMsg.Fdef ("instId", XmlManagedMsg.PrimitiveType.Int32, (uint)7403009, false, false);
+                        return new XmlManagedMsg.Fdef ("instId", XmlManagedMsg.PrimitiveType.Int32, 7403009, false, false);
                     }
                     break;
             }
@@ -2382,68 +2382,68 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
         // The entries repeat getFieldDef field for field. Both must list the same name, type and
         // id.
-        l.Add(new XmlManagedMsg.Fdef ("spName", XmlManagedMsg.PrimitiveType.String, (uint)9209480, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("backsetName", XmlManagedMsg.PrimitiveType.String, (uint)4367174, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("groupId", XmlManagedMsg.PrimitiveType.Int32, (uint)8215546, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("snapStatusFlag", XmlManagedMsg.PrimitiveType.Int32, (uint)14684648, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("controlHostId", XmlManagedMsg.PrimitiveType.Int32, (uint)11160736, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountStatusUpdateTime", XmlManagedMsg.PrimitiveType.Int32, (uint)886529, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountStatusName", XmlManagedMsg.PrimitiveType.String, (uint)393878, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("smArrayId", XmlManagedMsg.PrimitiveType.String, (uint)1038746, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("appTypeId", XmlManagedMsg.PrimitiveType.Int32, (uint)6306678, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("appId", XmlManagedMsg.PrimitiveType.Int32, (uint)9142044, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountHostDisplayName", XmlManagedMsg.PrimitiveType.String, (uint)6002252, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountGUID", XmlManagedMsg.PrimitiveType.String, (uint)3675682, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("souceClientName", XmlManagedMsg.PrimitiveType.String, (uint)1014545, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountHostId", XmlManagedMsg.PrimitiveType.Int32, (uint)12723804, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("sourceGUID", XmlManagedMsg.PrimitiveType.String, (uint)12218660, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("shadowCopyId", XmlManagedMsg.PrimitiveType.String, (uint)9616560, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("recoveryPointIdEx", XmlManagedMsg.PrimitiveType.Int64, (uint)15537353, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("pruneFlags", XmlManagedMsg.PrimitiveType.Int32, (uint)14178557, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("snapEngineName", XmlManagedMsg.PrimitiveType.String, (uint)15732567, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("cloneExpiryTime", XmlManagedMsg.PrimitiveType.Int32, (uint)16079837, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("remoteOp", XmlManagedMsg.PrimitiveType.Int32, (uint)7211207, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountDevice", XmlManagedMsg.PrimitiveType.String, (uint)6492111, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountStatus", XmlManagedMsg.PrimitiveType.Int32, (uint)12960107, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("copyId", XmlManagedMsg.PrimitiveType.Int32, (uint)4239216, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.Int32, (uint)633272, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("originalClientName", XmlManagedMsg.PrimitiveType.String, (uint)9836967, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("devMode", XmlManagedMsg.PrimitiveType.Int32, (uint)15474520, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("logicalUnmountTime", XmlManagedMsg.PrimitiveType.Int32, (uint)16382020, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("originalClientId", XmlManagedMsg.PrimitiveType.Int32, (uint)7848759, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("smHostName", XmlManagedMsg.PrimitiveType.String, (uint)936141, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("creationTime", XmlManagedMsg.PrimitiveType.Int32, (uint)8957516, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("smVolumeId", XmlManagedMsg.PrimitiveType.Int32, (uint)8981071, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("shadowSetId", XmlManagedMsg.PrimitiveType.String, (uint)1802205, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountOptions", XmlManagedMsg.PrimitiveType.String, (uint)9225285, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("sourceClientDisplayName", XmlManagedMsg.PrimitiveType.String, (uint)9338567, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountProxyId", XmlManagedMsg.PrimitiveType.Int32, (uint)10300880, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("snapEngineId", XmlManagedMsg.PrimitiveType.Int32, (uint)3368167, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountHostName", XmlManagedMsg.PrimitiveType.String, (uint)13911948, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("originalClientDisplayName", XmlManagedMsg.PrimitiveType.String, (uint)606161, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("commCellId", XmlManagedMsg.PrimitiveType.Int32, (uint)1107017, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("capabilitiesEx", XmlManagedMsg.PrimitiveType.Int64, (uint)5243657, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("sourceClientId", XmlManagedMsg.PrimitiveType.Int32, (uint)14661505, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("sourcePath", XmlManagedMsg.PrimitiveType.String, (uint)12499680, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("mountPath", XmlManagedMsg.PrimitiveType.String, (uint)3956702, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("snapSource", XmlManagedMsg.PrimitiveType.Int32, (uint)6734981, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("capabilities", XmlManagedMsg.PrimitiveType.Int32, (uint)5574582, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("retryCount", XmlManagedMsg.PrimitiveType.Int32, (uint)10594119, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("appName", XmlManagedMsg.PrimitiveType.String, (uint)11169868, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("appTypeName", XmlManagedMsg.PrimitiveType.String, (uint)4292134, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("reserveFieldStr", XmlManagedMsg.PrimitiveType.String, (uint)5521331, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("masterJobId", XmlManagedMsg.PrimitiveType.Int32, (uint)10402934, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("sourceDevice", XmlManagedMsg.PrimitiveType.String, (uint)12235345, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("userId", XmlManagedMsg.PrimitiveType.Int32, (uint)2829894, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("volumeFlagEx", XmlManagedMsg.PrimitiveType.Int64, (uint)9860345, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("instId", XmlManagedMsg.PrimitiveType.Int32, (uint)7403009, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("copyName", XmlManagedMsg.PrimitiveType.String, (uint)13949856, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("volumeFlags", XmlManagedMsg.PrimitiveType.Int32, (uint)7894925, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("archFileId", XmlManagedMsg.PrimitiveType.Int32, (uint)5714861, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("reserveField1", XmlManagedMsg.PrimitiveType.Int32, (uint)11074131, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("reserveField2", XmlManagedMsg.PrimitiveType.Int32, (uint)11074132, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("instName", XmlManagedMsg.PrimitiveType.String, (uint)901617, false, false));
-        l.Add(new XmlManagedMsg.Fdef ("recoveryPointId", XmlManagedMsg.PrimitiveType.Int32, (uint)9146742, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("spName", XmlManagedMsg.PrimitiveType.String, 9209480, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("backsetName", XmlManagedMsg.PrimitiveType.String, 4367174, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("groupId", XmlManagedMsg.PrimitiveType.Int32, 8215546, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("snapStatusFlag", XmlManagedMsg.PrimitiveType.Int32, 14684648, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("controlHostId", XmlManagedMsg.PrimitiveType.Int32, 11160736, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountStatusUpdateTime", XmlManagedMsg.PrimitiveType.Int32, 886529, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountStatusName", XmlManagedMsg.PrimitiveType.String, 393878, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("smArrayId", XmlManagedMsg.PrimitiveType.String, 1038746, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("appTypeId", XmlManagedMsg.PrimitiveType.Int32, 6306678, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("appId", XmlManagedMsg.PrimitiveType.Int32, 9142044, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountHostDisplayName", XmlManagedMsg.PrimitiveType.String, 6002252, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountGUID", XmlManagedMsg.PrimitiveType.String, 3675682, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("souceClientName", XmlManagedMsg.PrimitiveType.String, 1014545, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountHostId", XmlManagedMsg.PrimitiveType.Int32, 12723804, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("sourceGUID", XmlManagedMsg.PrimitiveType.String, 12218660, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("shadowCopyId", XmlManagedMsg.PrimitiveType.String, 9616560, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("recoveryPointIdEx", XmlManagedMsg.PrimitiveType.Int64, 15537353, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("pruneFlags", XmlManagedMsg.PrimitiveType.Int32, 14178557, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("snapEngineName", XmlManagedMsg.PrimitiveType.String, 15732567, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("cloneExpiryTime", XmlManagedMsg.PrimitiveType.Int32, 16079837, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("remoteOp", XmlManagedMsg.PrimitiveType.Int32, 7211207, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountDevice", XmlManagedMsg.PrimitiveType.String, 6492111, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountStatus", XmlManagedMsg.PrimitiveType.Int32, 12960107, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("copyId", XmlManagedMsg.PrimitiveType.Int32, 4239216, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("originalClientName", XmlManagedMsg.PrimitiveType.String, 9836967, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("devMode", XmlManagedMsg.PrimitiveType.Int32, 15474520, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("logicalUnmountTime", XmlManagedMsg.PrimitiveType.Int32, 16382020, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("originalClientId", XmlManagedMsg.PrimitiveType.Int32, 7848759, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("smHostName", XmlManagedMsg.PrimitiveType.String, 936141, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("creationTime", XmlManagedMsg.PrimitiveType.Int32, 8957516, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("smVolumeId", XmlManagedMsg.PrimitiveType.Int32, 8981071, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("shadowSetId", XmlManagedMsg.PrimitiveType.String, 1802205, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountOptions", XmlManagedMsg.PrimitiveType.String, 9225285, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("sourceClientDisplayName", XmlManagedMsg.PrimitiveType.String, 9338567, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountProxyId", XmlManagedMsg.PrimitiveType.Int32, 10300880, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("snapEngineId", XmlManagedMsg.PrimitiveType.Int32, 3368167, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountHostName", XmlManagedMsg.PrimitiveType.String, 13911948, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("originalClientDisplayName", XmlManagedMsg.PrimitiveType.String, 606161, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("commCellId", XmlManagedMsg.PrimitiveType.Int32, 1107017, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("capabilitiesEx", XmlManagedMsg.PrimitiveType.Int64, 5243657, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("sourceClientId", XmlManagedMsg.PrimitiveType.Int32, 14661505, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("sourcePath", XmlManagedMsg.PrimitiveType.String, 12499680, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("mountPath", XmlManagedMsg.PrimitiveType.String, 3956702, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("snapSource", XmlManagedMsg.PrimitiveType.Int32, 6734981, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("capabilities", XmlManagedMsg.PrimitiveType.Int32, 5574582, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("retryCount", XmlManagedMsg.PrimitiveType.Int32, 10594119, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("appName", XmlManagedMsg.PrimitiveType.String, 11169868, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("appTypeName", XmlManagedMsg.PrimitiveType.String, 4292134, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("reserveFieldStr", XmlManagedMsg.PrimitiveType.String, 5521331, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("masterJobId", XmlManagedMsg.PrimitiveType.Int32, 10402934, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("sourceDevice", XmlManagedMsg.PrimitiveType.String, 12235345, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("volumeFlagEx", XmlManagedMsg.PrimitiveType.Int64, 9860345, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("instId", XmlManagedMsg.PrimitiveType.Int32, 7403009, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("copyName", XmlManagedMsg.PrimitiveType.String, 13949856, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("volumeFlags", XmlManagedMsg.PrimitiveType.Int32, 7894925, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("archFileId", XmlManagedMsg.PrimitiveType.Int32, 5714861, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("reserveField1", XmlManagedMsg.PrimitiveType.Int32, 11074131, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("reserveField2", XmlManagedMsg.PrimitiveType.Int32, 11074132, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("instName", XmlManagedMsg.PrimitiveType.String, 901617, false, false));
+        l.Add(new XmlManagedMsg.Fdef ("recoveryPointId", XmlManagedMsg.PrimitiveType.Int32, 9146742, false, false));
             return l;
         }
 

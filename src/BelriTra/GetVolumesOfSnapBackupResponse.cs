@@ -194,14 +194,13 @@ namespace BelriTra {
                 case 6:
                  switch (fieldId) {
                   case 14202696:
-                    // Composite objects are described as STRING. Only the list field sets the
-                    // fourth flag.
-                    return new XmlManagedMsg.Fdef("volumeLevelTree", XmlManagedMsg.PrimitiveType.STRING, 14202696, false, false);
+                    // Only the list field sets the fourth flag.
+                    return new XmlManagedMsg.Fdef("volumeLevelTree", XmlManagedMsg.PrimitiveType.Msg, 14202696, false, false);
                 } break;
                 case 2:
                  switch (fieldId) {
                   case 15194052:
-                    return new XmlManagedMsg.Fdef("listOfVolumes", XmlManagedMsg.PrimitiveType.STRING, 15194052, true, false);
+                    return new XmlManagedMsg.Fdef("listOfVolumes", XmlManagedMsg.PrimitiveType.Msg, 15194052, true, false);
                 } break;
             }
             return null;
@@ -212,8 +211,8 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("volumeLevelTree", XmlManagedMsg.PrimitiveType.STRING, 14202696, false, false));
-            res.Add(new XmlManagedMsg.Fdef("listOfVolumes", XmlManagedMsg.PrimitiveType.STRING, 15194052, true, false));
+            res.Add(new XmlManagedMsg.Fdef("volumeLevelTree", XmlManagedMsg.PrimitiveType.Msg, 14202696, false, false));
+            res.Add(new XmlManagedMsg.Fdef("listOfVolumes", XmlManagedMsg.PrimitiveType.Msg, 15194052, true, false));
             return res;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -13,7 +13,7 @@ namespace BelriTra {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GlobalStoragePolicyInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class GlobalStoragePolicyInfo : BelriTra.CSMessageBase {
+    public class GlobalStoragePolicyInfo : CSMessageBase {
 
         private CvEntitiesDataContract.StoragePolicyEntity storagePolicyField;
 

@@ -265,27 +265,27 @@ namespace BelriTra
                 case 0:
                     // serverName [2606190]
                     if (fieldId == 2606190) // serverName
-                    { return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190U, false, false); }
+                    { return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190, false, false); }
                     return null;
                 case 2:
                     // useInstanceAttachedServiceAccount [298712]
                     if (fieldId == 298712) // useInstanceAttachedServiceAccount
-                    { return new XmlManagedMsg.Fdef("useInstanceAttachedServiceAccount", XmlManagedMsg.PrimitiveType.BOOLEAN, 298712U, false, false); }
+                    { return new XmlManagedMsg.Fdef("useInstanceAttachedServiceAccount", XmlManagedMsg.PrimitiveType.BOOLEAN, 298712, false, false); }
                     return null;
                 case 5:
                     // serviceAccountId [1298675]
                     if (fieldId == 1298675) // serviceAccountId
-                    { return new XmlManagedMsg.Fdef("serviceAccountId", XmlManagedMsg.PrimitiveType.STRING, 1298675U, false, false); }
+                    { return new XmlManagedMsg.Fdef("serviceAccountId", XmlManagedMsg.PrimitiveType.STRING, 1298675, false, false); }
                     return null;
                 case 6:
                     // projectId [11137556]
                     if (fieldId == 11137556) // projectId
-                    { return new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.STRING, 11137556U, false, false); }
+                    { return new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.STRING, 11137556, false, false); }
                     return null;
                 case 8:
                     // credentials [3744508]
                     if (fieldId == 3744508) // credentials
-                    { return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508U, false, false); }
+                    { return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508, false, false); }
                     return null;
                 default:
                     return null;
@@ -300,15 +300,15 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // serviceAccountId [1298675]
-            fields.Add(new XmlManagedMsg.Fdef("serviceAccountId", XmlManagedMsg.PrimitiveType.STRING, 1298675U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serviceAccountId", XmlManagedMsg.PrimitiveType.STRING, 1298675, false, false));
             // serverName [2606190]
-            fields.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190, false, false));
             // useInstanceAttachedServiceAccount [298712]
-            fields.Add(new XmlManagedMsg.Fdef("useInstanceAttachedServiceAccount", XmlManagedMsg.PrimitiveType.BOOLEAN, 298712U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("useInstanceAttachedServiceAccount", XmlManagedMsg.PrimitiveType.BOOLEAN, 298712, false, false));
             // projectId [11137556]
-            fields.Add(new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.STRING, 11137556U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.STRING, 11137556, false, false));
             // credentials [3744508]
-            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508, false, false));
             return fields;
         }
         /// <summary>

@@ -9,7 +9,7 @@ namespace BelriTra {
     [Serializable,
     XmlRoot("EVGui_GetSnapArrayInfoListResp", Namespace="", IsNullable=false),
     System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSnapArrayInfoListResp : XmlManagedMsg.CSMessageBase {
+    public class GetSnapArrayInfoListResp : CSMessageBase {
         private Header headerField;
         
         private ErrorInfo errorField;
@@ -306,7 +306,7 @@ namespace BelriTra {
     [Serializable,
     XmlRoot("EVGui_RemoveSnapArrayInfoReq", Namespace="", IsNullable=false),
     System.Runtime.Serialization.DataContractAttribute()]
-    public class RemoveSnapArrayInfoReq : XmlManagedMsg.CSMessageBase {
+    public class RemoveSnapArrayInfoReq : CSMessageBase {
         /// <summary>
         /// A ulong always holds a value, so only snapArrayIdFieldSpecified tells an unset id from
         /// an explicit 0.
@@ -435,7 +435,7 @@ namespace BelriTra {
     [Serializable,
     XmlRoot("EVGui_ExchangeVersion", Namespace="", IsNullable=false),
     System.Runtime.Serialization.DataContractAttribute()]
-    public class ExchangeVersion : XmlManagedMsg.CSMessageBase {
+    public class ExchangeVersion : CSMessageBase {
         /// <summary>
         /// Both name and version are XML attributes, so they serialize on the element itself rather
         /// than as child elements.
@@ -618,7 +618,7 @@ namespace BelriTra {
     [Serializable,
     XmlRoot("EVGui_GetExchangeVersionsReq", Namespace="", IsNullable=false),
     System.Runtime.Serialization.DataContractAttribute()]
-    public class GetExchangeVersionsReq : XmlManagedMsg.CSMessageBase {
+    public class GetExchangeVersionsReq : CSMessageBase {
         public GetExchangeVersionsReq() {
         }
         
@@ -683,7 +683,7 @@ namespace BelriTra {
     [Serializable,
     XmlRoot("EVGui_GetExchangeVersionsResp", Namespace="", IsNullable=false),
     System.Runtime.Serialization.DataContractAttribute()]
-    public class GetExchangeVersionsResp : XmlManagedMsg.CSMessageBase {
+    public class GetExchangeVersionsResp : CSMessageBase {
         private System.Collections.Generic.List<ExchangeVersion> exchangeVersionsField;
         
         public bool exchangeVersionsFieldSpecified = false;

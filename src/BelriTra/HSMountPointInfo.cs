@@ -69,7 +69,7 @@ namespace BelriTra
                     break;
                 case 8:
                     if(fieldId == 4334228) { return new XmlManagedMsg.Fdef("utilStatus", XmlManagedMsg.PrimitiveType.IntType, 4334228, false, false); }
-                    if(fieldId == 11213218) { return new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.UIntType, 11213218, false, false); }
+                    if(fieldId == 11213218) { return new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.UInt, 11213218, false, false); }
                     break;
                 case 9:
                     // utilStatusString is declared as a string property but described here with
@@ -164,7 +164,7 @@ namespace BelriTra
             retList.Add(new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.StringType, 3956702, false, false));
             retList.Add(new XmlManagedMsg.Fdef("utilStatus", XmlManagedMsg.PrimitiveType.IntType, 4334228, false, false));
             retList.Add(new XmlManagedMsg.Fdef("isMounted", XmlManagedMsg.PrimitiveType.IntType, 8842734, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.UIntType, 11213218, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.UInt, 11213218, false, false));
             retList.Add(new XmlManagedMsg.Fdef("mpathType", XmlManagedMsg.PrimitiveType.StringType, 11997292, false, false));
             return retList;
         }

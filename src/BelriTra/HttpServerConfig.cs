@@ -102,9 +102,9 @@ namespace BelriTra
 		{
 			string @className = "HttpServerConfig";
 			string imwsNameSpace = "BelriTra";
-			uint hashId = 223933741;
+			int hashId = 223933741;
 
-			return new XmlManagedMsg.Cdef(className, imwsNameSpace, (uint)hashId);
+			return new XmlManagedMsg.Cdef(className, imwsNameSpace, hashId);
 		}
 
 		/// <summary>

@@ -590,55 +590,55 @@ namespace BelriTra
         {
             if (fieldId == 3374578)
             {
-                return new Fdef("targetMediaAgent", PrimitiveType.STRING, 3374578u, false, false);
+                return new Fdef("targetMediaAgent", PrimitiveType.STRING, 3374578, false, false);
             }
             if (fieldId == 10316383)
             {
-                return new Fdef("sourceAccessPathId", PrimitiveType.UINT64, 10316383u, false, false);
+                return new Fdef("sourceAccessPathId", PrimitiveType.UINT64, 10316383, false, false);
             }
             if (fieldId == 4969133)
             {
-                return new Fdef("targetMediaAgentId", PrimitiveType.UINT64, 4969133u, false, false);
+                return new Fdef("targetMediaAgentId", PrimitiveType.UINT64, 4969133, false, false);
             }
             if (fieldId == 10776396)
             {
-                return new Fdef("targetPassword", PrimitiveType.STRING, 10776396u, false, false);
+                return new Fdef("targetPassword", PrimitiveType.STRING, 10776396, false, false);
             }
             if (fieldId == 16718166)
             {
-                return new Fdef("targetPath", PrimitiveType.STRING, 16718166u, false, false);
+                return new Fdef("targetPath", PrimitiveType.STRING, 16718166, false, false);
             }
             if (fieldId == 6802317)
             {
-                return new Fdef("storagePolicy", PrimitiveType.STRING, 6802317u, false, false);
+                return new Fdef("storagePolicy", PrimitiveType.STRING, 6802317, false, false);
             }
             if (fieldId == 15256580)
             {
-                return new Fdef("isAnswerExists", PrimitiveType.BOOLEAN, 15256580u, false, false);
+                return new Fdef("isAnswerExists", PrimitiveType.BOOLEAN, 15256580, false, false);
             }
             if (fieldId == 1200124)
             {
-                return new Fdef("sourceMediaAgent", PrimitiveType.STRING, 1200124u, false, false);
+                return new Fdef("sourceMediaAgent", PrimitiveType.STRING, 1200124, false, false);
             }
             if (fieldId == 7168162)
             {
-                return new Fdef("storagePolicyCopy", PrimitiveType.STRING, 7168162u, false, false);
+                return new Fdef("storagePolicyCopy", PrimitiveType.STRING, 7168162, false, false);
             }
             if (fieldId == 743972)
             {
-                return new Fdef("sourceAccessPath", PrimitiveType.STRING, 743972u, false, false);
+                return new Fdef("sourceAccessPath", PrimitiveType.STRING, 743972, false, false);
             }
             if (fieldId == 11593408)
             {
-                return new Fdef("confirm", PrimitiveType.BOOLEAN, 11593408u, false, false);
+                return new Fdef("confirm", PrimitiveType.BOOLEAN, 11593408, false, false);
             }
             if (fieldId == 3518887)
             {
-                return new Fdef("targetUserName", PrimitiveType.STRING, 3518887u, false, false);
+                return new Fdef("targetUserName", PrimitiveType.STRING, 3518887, false, false);
             }
             if (fieldId == 1439085)
             {
-                return new Fdef("isGlobal", PrimitiveType.BOOLEAN, 1439085u, false, false);
+                return new Fdef("isGlobal", PrimitiveType.BOOLEAN, 1439085, false, false);
             }
             return null;
         }
@@ -650,19 +650,19 @@ namespace BelriTra
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("targetMediaAgent", PrimitiveType.STRING, 3374578u, false, false));
-            allFields.Add(new Fdef("sourceAccessPathId", PrimitiveType.UINT64, 10316383u, false, false));
-            allFields.Add(new Fdef("targetMediaAgentId", PrimitiveType.UINT64, 4969133u, false, false));
-            allFields.Add(new Fdef("targetPassword", PrimitiveType.STRING, 10776396u, false, false));
-            allFields.Add(new Fdef("targetPath", PrimitiveType.STRING, 16718166u, false, false));
-            allFields.Add(new Fdef("storagePolicy", PrimitiveType.STRING, 6802317u, false, false));
-            allFields.Add(new Fdef("isAnswerExists", PrimitiveType.BOOLEAN, 15256580u, false, false));
-            allFields.Add(new Fdef("sourceMediaAgent", PrimitiveType.STRING, 1200124u, false, false));
-            allFields.Add(new Fdef("storagePolicyCopy", PrimitiveType.STRING, 7168162u, false, false));
-            allFields.Add(new Fdef("sourceAccessPath", PrimitiveType.STRING, 743972u, false, false));
-            allFields.Add(new Fdef("confirm", PrimitiveType.BOOLEAN, 11593408u, false, false));
-            allFields.Add(new Fdef("targetUserName", PrimitiveType.STRING, 3518887u, false, false));
-            allFields.Add(new Fdef("isGlobal", PrimitiveType.BOOLEAN, 1439085u, false, false));
+            allFields.Add(new Fdef("targetMediaAgent", PrimitiveType.STRING, 3374578, false, false));
+            allFields.Add(new Fdef("sourceAccessPathId", PrimitiveType.UINT64, 10316383, false, false));
+            allFields.Add(new Fdef("targetMediaAgentId", PrimitiveType.UINT64, 4969133, false, false));
+            allFields.Add(new Fdef("targetPassword", PrimitiveType.STRING, 10776396, false, false));
+            allFields.Add(new Fdef("targetPath", PrimitiveType.STRING, 16718166, false, false));
+            allFields.Add(new Fdef("storagePolicy", PrimitiveType.STRING, 6802317, false, false));
+            allFields.Add(new Fdef("isAnswerExists", PrimitiveType.BOOLEAN, 15256580, false, false));
+            allFields.Add(new Fdef("sourceMediaAgent", PrimitiveType.STRING, 1200124, false, false));
+            allFields.Add(new Fdef("storagePolicyCopy", PrimitiveType.STRING, 7168162, false, false));
+            allFields.Add(new Fdef("sourceAccessPath", PrimitiveType.STRING, 743972, false, false));
+            allFields.Add(new Fdef("confirm", PrimitiveType.BOOLEAN, 11593408, false, false));
+            allFields.Add(new Fdef("targetUserName", PrimitiveType.STRING, 3518887, false, false));
+            allFields.Add(new Fdef("isGlobal", PrimitiveType.BOOLEAN, 1439085, false, false));
             return allFields;
         }
         /// <summary>
@@ -1072,23 +1072,23 @@ namespace BelriTra
         {
             if (fieldId == 10242685)
             {
-                return new Fdef("oldClientName", PrimitiveType.STRING, 10242685u, false, false);
+                return new Fdef("oldClientName", PrimitiveType.STRING, 10242685, false, false);
             }
             if (fieldId == 3605174)
             {
-                return new Fdef("newClientName", PrimitiveType.STRING, 3605174u, false, false);
+                return new Fdef("newClientName", PrimitiveType.STRING, 3605174, false, false);
             }
             if (fieldId == 13522757)
             {
-                return new Fdef("oldClientHostName", PrimitiveType.STRING, 13522757u, false, false);
+                return new Fdef("oldClientHostName", PrimitiveType.STRING, 13522757, false, false);
             }
             if (fieldId == 15256580)
             {
-                return new Fdef("isAnswerExists", PrimitiveType.BOOLEAN, 15256580u, false, false);
+                return new Fdef("isAnswerExists", PrimitiveType.BOOLEAN, 15256580, false, false);
             }
             if (fieldId == 7359230)
             {
-                return new Fdef("newClientHostName", PrimitiveType.STRING, 7359230u, false, false);
+                return new Fdef("newClientHostName", PrimitiveType.STRING, 7359230, false, false);
             }
             return null;
         }
@@ -1098,11 +1098,11 @@ namespace BelriTra
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("oldClientName", PrimitiveType.STRING, 10242685u, false, false));
-            allFields.Add(new Fdef("newClientName", PrimitiveType.STRING, 3605174u, false, false));
-            allFields.Add(new Fdef("oldClientHostName", PrimitiveType.STRING, 13522757u, false, false));
-            allFields.Add(new Fdef("isAnswerExists", PrimitiveType.BOOLEAN, 15256580u, false, false));
-            allFields.Add(new Fdef("newClientHostName", PrimitiveType.STRING, 7359230u, false, false));
+            allFields.Add(new Fdef("oldClientName", PrimitiveType.STRING, 10242685, false, false));
+            allFields.Add(new Fdef("newClientName", PrimitiveType.STRING, 3605174, false, false));
+            allFields.Add(new Fdef("oldClientHostName", PrimitiveType.STRING, 13522757, false, false));
+            allFields.Add(new Fdef("isAnswerExists", PrimitiveType.BOOLEAN, 15256580, false, false));
+            allFields.Add(new Fdef("newClientHostName", PrimitiveType.STRING, 7359230, false, false));
             return allFields;
         }
         /// <summary>

@@ -691,7 +691,7 @@ namespace BelriTra {
                     if (fieldId == 10118311)
                     {
                         // The fourth argument is true only here, the one list-valued field of this
-                        // message. Its element type is INT while the scalar ids use UINT.
+                        // message. Its element type is INT while the scalar ids use ULong.
                         return new Fdef("bsIds", PrimitiveType.INT, 10118311, true, false);
                     }
                     return null;
@@ -699,19 +699,19 @@ namespace BelriTra {
                 case 4:
                     if (fieldId == 12736754)
                     {
-                        return new Fdef("UAClientId", PrimitiveType.UINT, 12736754, false, false);
+                        return new Fdef("UAClientId", PrimitiveType.ULong, 12736754, false, false);
                     }
                     else
                     {
                         if (fieldId == 16405594)
                         {
-                            return new Fdef("Spare1", PrimitiveType.UINT, 16405594, false, false);
+                            return new Fdef("Spare1", PrimitiveType.ULong, 16405594, false, false);
                         }
                         else
                         {
                             if (fieldId == 5397704)
                             {
-                                return new Fdef("SyncPackages", PrimitiveType.UINT, 5397704, false, false);
+                                return new Fdef("SyncPackages", PrimitiveType.ULong, 5397704, false, false);
                             }
                         }
                     }
@@ -720,19 +720,19 @@ namespace BelriTra {
                 case 5:
                     if (fieldId == 16405595)
                     {
-                        return new Fdef("Spare2", PrimitiveType.UINT, 16405595, false, false);
+                        return new Fdef("Spare2", PrimitiveType.ULong, 16405595, false, false);
                     }
                     else
                     {
                         if (fieldId == 9957775)
                         {
-                            return new Fdef("SyncUpdates", PrimitiveType.UINT, 9957775, false, false);
+                            return new Fdef("SyncUpdates", PrimitiveType.ULong, 9957775, false, false);
                         }
                         else
                         {
                             if (fieldId == 2435615)
                             {
-                                return new Fdef("OSId", PrimitiveType.UINT, 2435615, false, false);
+                                return new Fdef("OSId", PrimitiveType.ULong, 2435615, false, false);
                             }
                         }
                     }
@@ -747,7 +747,7 @@ namespace BelriTra {
                     {
                         if (fieldId == 13200226)
                         {
-                            return new Fdef("ReleaseId", PrimitiveType.UINT, 13200226, false, false);
+                            return new Fdef("ReleaseId", PrimitiveType.ULong, 13200226, false, false);
                         }
                     }
                     return null;
@@ -778,15 +778,15 @@ namespace BelriTra {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("UAClientId", PrimitiveType.UINT, 12736754, false, false));
-            fields.Add(new Fdef("Spare1", PrimitiveType.UINT, 16405594, false, false));
-            fields.Add(new Fdef("Spare2", PrimitiveType.UINT, 16405595, false, false));
+            fields.Add(new Fdef("UAClientId", PrimitiveType.ULong, 12736754, false, false));
+            fields.Add(new Fdef("Spare1", PrimitiveType.ULong, 16405594, false, false));
+            fields.Add(new Fdef("Spare2", PrimitiveType.ULong, 16405595, false, false));
             fields.Add(new Fdef("Spare3", PrimitiveType.STRING, 16405596, false, false));
             fields.Add(new Fdef("Spare4", PrimitiveType.STRING, 16405597, false, false));
-            fields.Add(new Fdef("SyncUpdates", PrimitiveType.UINT, 9957775, false, false));
-            fields.Add(new Fdef("OSId", PrimitiveType.UINT, 2435615, false, false));
-            fields.Add(new Fdef("SyncPackages", PrimitiveType.UINT, 5397704, false, false));
-            fields.Add(new Fdef("ReleaseId", PrimitiveType.UINT, 13200226, false, false));
+            fields.Add(new Fdef("SyncUpdates", PrimitiveType.ULong, 9957775, false, false));
+            fields.Add(new Fdef("OSId", PrimitiveType.ULong, 2435615, false, false));
+            fields.Add(new Fdef("SyncPackages", PrimitiveType.ULong, 5397704, false, false));
+            fields.Add(new Fdef("ReleaseId", PrimitiveType.ULong, 13200226, false, false));
             fields.Add(new Fdef("PackagesInCache", PrimitiveType.STRING, 1779600, false, false));
             fields.Add(new Fdef("SelectedPackageList", PrimitiveType.STRING, 336969, false, false));
             fields.Add(new Fdef("bsIds", PrimitiveType.INT, 10118311, true, false));

@@ -148,7 +148,7 @@ namespace BelriTra
             {
                  case (int)0x40b3d4:
 		        {
-                    return new XmlManagedMsg.Fdef("listOfSnaps", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_LIST, (uint)0x40b3d4, true, false);
+                    return new XmlManagedMsg.Fdef("listOfSnaps", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_LIST, 0x40b3d4, true, false);
                 }
             }
             return null;
@@ -161,7 +161,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
 	        System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDef.Add(new XmlManagedMsg.Fdef("listOfSnaps", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_LIST, (uint)0x40b3d4, true, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("listOfSnaps", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_LIST, 0x40b3d4, true, false));
             return fieldDef;
         }
         
@@ -425,15 +425,15 @@ namespace BelriTra
             {
                 case (int)0x253646:
 		        {
-                    return new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x253646, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false);
                 }
                 case (int)0x4c5316:
 		        {
-                    return new XmlManagedMsg.Fdef("qrVolumeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x4c5316, false, false);
+                    return new XmlManagedMsg.Fdef("qrVolumeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x4c5316, false, false);
                 }
                 case (int)0x603b76:
 		        {
-                    return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x603b76, false, false);
+                    return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false);
                 }
             }
             return null;
@@ -446,9 +446,9 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
 	        System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDef.Add(new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x253646, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x603b76, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("qrVolumeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x4c5316, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("qrVolumeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x4c5316, false, false));
             return fieldDef;
         }
         
@@ -763,19 +763,19 @@ namespace BelriTra
             {
                 case (int)0x253646:
 		        {
-                    return new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x253646, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false);
                 }
                 case (int)0xe187b:
 		        {
-                    return new XmlManagedMsg.Fdef("backupSetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0xe187b, false, false);
+                    return new XmlManagedMsg.Fdef("backupSetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xe187b, false, false);
                 }
                 case (int)0x603b76:
 		        {
-                    return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x603b76, false, false);
+                    return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false);
                 }
                 case (int)0xa4b486:
 		        {
-                    return new XmlManagedMsg.Fdef("subclientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0xa4b486, false, false);
+                    return new XmlManagedMsg.Fdef("subclientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xa4b486, false, false);
                 }
             }
             return null;
@@ -788,10 +788,10 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
 	        System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDef.Add(new XmlManagedMsg.Fdef("subclientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0xa4b486, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x253646, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("backupSetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0xe187b, false, false));
-            fieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, (uint)0x603b76, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("subclientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xa4b486, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("backupSetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xe187b, false, false));
+            fieldDef.Add(new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false));
             return fieldDef;
         }
         

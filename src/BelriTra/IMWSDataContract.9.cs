@@ -994,10 +994,7 @@ namespace BelriTra
                 case 8:
                     switch (fieldId)
                     {
-                        // The name is typed BytesType, not StringType, for the layer. The getter
-                        // and setter still treat it as string, so the type passed in must be a
-                        // string.
-                        case 11290008: return new XmlManagedMsg.Fdef("esxServerName", XmlManagedMsg.PrimitiveType.BytesType, 11290008, false, false);
+                        case 11290008: return new XmlManagedMsg.Fdef("esxServerName", XmlManagedMsg.PrimitiveType.String, 11290008, false, false);
                         default: return null;
                     }
                 default: return null;
@@ -1009,7 +1006,7 @@ namespace BelriTra
             var allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // esxServerName is listed before userPassword, unlike the order the properties are
             // declared in. This is the order in which the layer enumerates them.
-            allFields.Add(new XmlManagedMsg.Fdef("esxServerName", XmlManagedMsg.PrimitiveType.BytesType, 11290008, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("esxServerName", XmlManagedMsg.PrimitiveType.String, 11290008, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.StructureType, 12849030, false, false));
             return allFields;
         }

@@ -144,8 +144,8 @@ namespace BelriTra {
         /// The class name, the namespace string and the numeric class id identify this message type
         /// to the generic message layer. Changing any of them breaks the match with peers.
         /// </summary>
-        public override global::XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("RemoteBrowseReq", "BelriTra", 218104870);
+        public override global::XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("RemoteBrowseReq", "BelriTra", 218104870);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -262,31 +262,31 @@ namespace BelriTra {
         /// The field definition must carry the same id as getNameToFieldId and getFieldValue. A
         /// mismatch makes a field unreachable by id.
         /// </summary>
-        public override global::XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("pageSize", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(3790640)), false, false);
+                        return new XmlManagedMsg.Fdef("pageSize", global::XmlManagedMsg.PrimitiveType.ULong, ((3790640)), false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12520334)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("itemId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(12520334)), false, false);
+                        return new XmlManagedMsg.Fdef("itemId", global::XmlManagedMsg.PrimitiveType.ULong, ((12520334)), false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 10543855)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("dataPath", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UTF16_STR, ((uint)(10543855)), false, false);
+                        return new XmlManagedMsg.Fdef("dataPath", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((10543855)), false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 1586856)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(1586856)), false, false);
+                        return new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, ((1586856)), false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10569217)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(10569217)), false, false);
+                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false);
                     }
                     return null;
                 default:
@@ -298,13 +298,13 @@ namespace BelriTra {
         /// The list is built fresh on every call, so callers may change it freely. The order here
         /// is the declaration order of the properties.
         /// </summary>
-        public override global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields() {
-            global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(10569217)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(1586856)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("itemId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(12520334)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("pageSize", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(3790640)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("dataPath", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UTF16_STR, ((uint)(10543855)), false, false));
+        public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            global::System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, ((1586856)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("itemId", global::XmlManagedMsg.PrimitiveType.ULong, ((12520334)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("pageSize", global::XmlManagedMsg.PrimitiveType.ULong, ((3790640)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("dataPath", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((10543855)), false, false));
             return flist;
         }
 
@@ -312,15 +312,15 @@ namespace BelriTra {
         /// Every scalar field gives the same pair of attributes: an XML attribute and a data
         /// member. Any other attribute kind returns null.
         /// </summary>
-        public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -329,10 +329,10 @@ namespace BelriTra {
                 case 4:
                     if ((fieldId == 12520334)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -341,10 +341,10 @@ namespace BelriTra {
                 case 5:
                     if ((fieldId == 10543855)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -353,10 +353,10 @@ namespace BelriTra {
                 case 6:
                     if ((fieldId == 1586856)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -365,10 +365,10 @@ namespace BelriTra {
                 case 7:
                     if ((fieldId == 10569217)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -383,13 +383,13 @@ namespace BelriTra {
         /// namespace here must match the XmlRoot above, or serializing by reflection and
         /// serializing through this method give different XML.
         /// </summary>
-        public override global::System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.Serializable:
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new global::System.Xml.Serialization.XmlRootAttribute("EVGui_RemoteBrowseReq") {
                         Namespace = "",
                         IsNullable = false,
@@ -453,7 +453,7 @@ namespace BelriTra {
         /// with no wrapping element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("dataPathContents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsgBase.XmlManagedMsg.ListAttribute("BelriTra.DataPathContents")]
+        [XmlManagedMsg.ListAttribute("BelriTra.DataPathContents")]
         [System.Runtime.Serialization.DataMember()]
         public System.Collections.Generic.List<DataPathContents> dataPathContents {
             get {
@@ -513,8 +513,8 @@ namespace BelriTra {
             }
         }
 
-        public override global::XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("RemoteBrowseResp", "BelriTra", 218104871);
+        public override global::XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("RemoteBrowseResp", "BelriTra", 218104871);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -614,26 +614,26 @@ namespace BelriTra {
             }
         }
 
-        public override global::XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("errCode", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(12873970)), false, false);
+                        return new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, ((12873970)), false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 9192233)) {
                         // The fourth argument is true only for this field, which marks it as a
                         // list. Every scalar field passes false.
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("dataPathContents", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.COMPLEX, ((uint)(9192233)), true, false);
+                        return new XmlManagedMsg.Fdef("dataPathContents", global::XmlManagedMsg.PrimitiveType.COMPLEX, ((9192233)), true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10569217)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(10569217)), false, false);
+                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false);
                     }
                     if ((fieldId == 15587127)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UTF16_STR, ((uint)(15587127)), false, false);
+                        return new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((15587127)), false, false);
                     }
                     return null;
                 default:
@@ -645,24 +645,24 @@ namespace BelriTra {
         /// Scalars come first and the list field last, which differs from the order the properties
         /// are declared in.
         /// </summary>
-        public override global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields() {
-            global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(10569217)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("errCode", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(12873970)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UTF16_STR, ((uint)(15587127)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("dataPathContents", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.COMPLEX, ((uint)(9192233)), true, false));
+        public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            global::System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, ((12873970)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((15587127)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("dataPathContents", global::XmlManagedMsg.PrimitiveType.COMPLEX, ((9192233)), true, false));
             return flist;
         }
 
-        public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -671,16 +671,16 @@ namespace BelriTra {
                 case 3:
                     if ((fieldId == 9192233)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlElement:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // Form Unqualified matches the XmlElement on the property, so the
                                 // element names carry no namespace prefix.
                                 return new global::System.Xml.Serialization.XmlElementAttribute("dataPathContents") {
                                     Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified,
                                 };
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlListType:
-                                return new XmlManagedMsgBase.XmlManagedMsg.ListAttribute("EVGuiMsg.DataPathContents");
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.XmlListType:
+                                return new XmlManagedMsg.ListAttribute("EVGuiMsg.DataPathContents");
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -689,20 +689,20 @@ namespace BelriTra {
                 case 7:
                     if ((fieldId == 10569217)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     }
                     if ((fieldId == 15587127)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -712,13 +712,13 @@ namespace BelriTra {
             return null;
         }
 
-        public override global::System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.Serializable:
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new global::System.Xml.Serialization.XmlRootAttribute("EVGui_RemoteBrowseResp") {
                         Namespace = "",
                         IsNullable = false,
@@ -809,8 +809,8 @@ namespace BelriTra {
             }
         }
 
-        public override global::XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("RemoteBrowseDeInitReq", "BelriTra", 218104872);
+        public override global::XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("RemoteBrowseDeInitReq", "BelriTra", 218104872);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -878,19 +878,19 @@ namespace BelriTra {
             }
         }
 
-        public override global::XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 1586856)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(1586856)), false, false);
+                        return new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, ((1586856)), false, false);
                     }
                     if ((fieldId == 2438726)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("clientId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(2438726)), false, false);
+                        return new XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.ULong, ((2438726)), false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10569217)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(10569217)), false, false);
+                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false);
                     }
                     return null;
                 default:
@@ -898,33 +898,33 @@ namespace BelriTra {
             }
         }
 
-        public override global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields() {
-            global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(10569217)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(1586856)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("clientId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(2438726)), false, false));
+        public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            global::System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, ((1586856)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.ULong, ((2438726)), false, false));
             return flist;
         }
 
-        public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 1586856)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     }
                     if ((fieldId == 2438726)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -933,10 +933,10 @@ namespace BelriTra {
                 case 7:
                     if ((fieldId == 10569217)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -946,13 +946,13 @@ namespace BelriTra {
             return null;
         }
 
-        public override global::System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.Serializable:
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new global::System.Xml.Serialization.XmlRootAttribute("EVGui_RemoteBrowseDeInitReq") {
                         Namespace = "",
                         IsNullable = false,
@@ -1044,8 +1044,8 @@ namespace BelriTra {
             }
         }
 
-        public override global::XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("RemoteBrowseDeInitResp", "BelriTra", 218104873);
+        public override global::XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("RemoteBrowseDeInitResp", "BelriTra", 218104873);
         }
 
         /// <summary>
@@ -1115,19 +1115,19 @@ namespace BelriTra {
             }
         }
 
-        public override global::XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("errCode", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(12873970)), false, false);
+                        return new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, ((12873970)), false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10569217)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(10569217)), false, false);
+                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false);
                     }
                     if ((fieldId == 15587127)) {
-                        return new XmlManagedMsgBase.XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UTF16_STR, ((uint)(15587127)), false, false);
+                        return new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((15587127)), false, false);
                     }
                     return null;
                 default:
@@ -1135,23 +1135,23 @@ namespace BelriTra {
             }
         }
 
-        public override global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields() {
-            global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(10569217)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("errCode", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UINT32, ((uint)(12873970)), false, false));
-            flist.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.UTF16_STR, ((uint)(15587127)), false, false));
+        public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            global::System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, ((12873970)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((15587127)), false, false));
             return flist;
         }
 
-        public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1160,20 +1160,20 @@ namespace BelriTra {
                 case 7:
                     if ((fieldId == 10569217)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     }
                     if ((fieldId == 15587127)) {
                         switch (attributeName) {
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.DataMember:
-                                return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.DataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -1186,13 +1186,13 @@ namespace BelriTra {
         /// <summary>
         /// The root name must stay equal to the XmlRoot on the class declaration.
         /// </summary>
-        public override global::System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.Serializable:
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new global::System.Xml.Serialization.XmlRootAttribute("EVGui_RemoteBrowseDeInitResp") {
                         Namespace = "",
                         IsNullable = false,

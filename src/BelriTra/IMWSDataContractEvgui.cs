@@ -6,7 +6,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_VMPublicIPInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMPublicIPInfo : XmlManagedMsg.CSMessageBase
+    public class VMPublicIPInfo : CSMessageBase
     {
         
         private string resourceGroupField;
@@ -698,7 +698,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_VMPrivateIPInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMPrivateIPInfo : XmlManagedMsg.CSMessageBase
+    public class VMPrivateIPInfo : CSMessageBase
     {
         
         private string subnetField;

@@ -317,7 +317,7 @@ namespace BelriTra {
                     case 15213755:
                     return new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.csMsgBase, 15213755, false, false);
                     case 11096725:
-                    return new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.csString, 11096725, false, false);
+                    return new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.String, 11096725, false, false);
                 default: return null;
                 }
             case 8:
@@ -338,7 +338,7 @@ namespace BelriTra {
             List<XmlManagedMsg.Fdef> _all_fields = new List<XmlManagedMsg.Fdef>();
             _all_fields.Add(new XmlManagedMsg.Fdef("includeRPStores", XmlManagedMsg.PrimitiveType.csBool, 6955064, false, false));
             _all_fields.Add(new XmlManagedMsg.Fdef("requestType", XmlManagedMsg.PrimitiveType.csEnum, 9246313, false, true));
-            _all_fields.Add(new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.csString, 11096725, false, false));
+            _all_fields.Add(new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.String, 11096725, false, false));
             _all_fields.Add(new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.csMsgBase, 15213755, false, false));
             _all_fields.Add(new XmlManagedMsg.Fdef("hdr", XmlManagedMsg.PrimitiveType.csMsgBase, 103158, false, false));
             return _all_fields;

@@ -8,7 +8,7 @@ namespace BelriTra {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_IdxAccessPath", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class IdxAccessPath:XmlManagedMsg.CSMessageBase {
+	public class IdxAccessPath:CSMessageBase {
 		/// <summary>
 		/// Eleven Specified flags, one per field, each set true by its property setter and never
 		/// reset here.

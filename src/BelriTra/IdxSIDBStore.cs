@@ -1857,162 +1857,162 @@ namespace BelriTra {
 			case 0: 
 				switch(fieldId) { 
 				case 15098180: 
-					return new Fdef("siloRestoreMAId", PrimitiveType.UInt32, 15098180u, false, false);
+					return new Fdef("siloRestoreMAId", PrimitiveType.UInt32, 15098180, false, false);
 				case 9402480: 
-					return new Fdef("DDBLimitExtensionTimeStamp", PrimitiveType.UInt32, 9402480u, false, false);
+					return new Fdef("DDBLimitExtensionTimeStamp", PrimitiveType.UInt32, 9402480, false, false);
 				default:
 					return null;
 				}
 			case 1: 
 				switch(fieldId) { 
 				case 15341771: 
-					return new Fdef("siloRestoreClientName", PrimitiveType.String, 15341771u, false, false);
+					return new Fdef("siloRestoreClientName", PrimitiveType.String, 15341771, false, false);
 				case 10728961: 
-					return new Fdef("idxAccessPathId", PrimitiveType.UInt32, 10728961u, false, false);
+					return new Fdef("idxAccessPathId", PrimitiveType.UInt32, 10728961, false, false);
 				case 7538761: 
-					return new Fdef("sealedTime", PrimitiveType.UInt32, 7538761u, false, false);
+					return new Fdef("sealedTime", PrimitiveType.UInt32, 7538761, false, false);
 				case 4313731: 
-					return new Fdef("totalBytesOnDisk", PrimitiveType.Int64, 4313731u, false, false);
+					return new Fdef("totalBytesOnDisk", PrimitiveType.Int64, 4313731, false, false);
 				case 7028281: 
-					return new Fdef("commCellName", PrimitiveType.String, 7028281u, false, false);
+					return new Fdef("commCellName", PrimitiveType.String, 7028281, false, false);
 				case 14053381: 
-					return new Fdef("baseLineSizeBytes", PrimitiveType.Int64, 14053381u, false, false);
+					return new Fdef("baseLineSizeBytes", PrimitiveType.Int64, 14053381, false, false);
 				case 6641201: 
-					return new Fdef("instancedDataSizeBytes", PrimitiveType.Int64, 6641201u, false, false);
+					return new Fdef("instancedDataSizeBytes", PrimitiveType.Int64, 6641201, false, false);
 				case 2484941: 
-					return new Fdef("deDupSavingPercent", PrimitiveType.Double, 2484941u, false, false);
+					return new Fdef("deDupSavingPercent", PrimitiveType.String, 2484941, false, false);
 				case 6767001: 
-					return new Fdef("sourceCopyDedupFlags", PrimitiveType.UInt32, 6767001u, false, false);
+					return new Fdef("sourceCopyDedupFlags", PrimitiveType.UInt32, 6767001, false, false);
 				default:
 					return null;
 				}
 			case 2: 
 				switch(fieldId) { 
 				case 1742872: 
-					return new Fdef("SIDBStoreName", PrimitiveType.String, 1742872u, false, false);
+					return new Fdef("SIDBStoreName", PrimitiveType.String, 1742872, false, false);
 				case 2681612: 
-					return new Fdef("nSiloStreams", PrimitiveType.UInt32, 2681612u, false, false);
+					return new Fdef("nSiloStreams", PrimitiveType.UInt32, 2681612, false, false);
 				case 12222482: 
-					return new Fdef("signatureType", PrimitiveType.UInt32, 12222482u, false, false);
+					return new Fdef("signatureType", PrimitiveType.UInt32, 12222482, false, false);
 				case 3877352: 
-					return new Fdef("SIDBStoreId", PrimitiveType.UInt32, 3877352u, false, false);
+					return new Fdef("SIDBStoreId", PrimitiveType.UInt32, 3877352, false, false);
 				default:
 					return null;
 				}
 			case 3: 
 				switch(fieldId) { 
 				case 4799323: 
-					return new Fdef("siloRestoreClientId", PrimitiveType.UInt32, 4799323u, false, false);
+					return new Fdef("siloRestoreClientId", PrimitiveType.UInt32, 4799323, false, false);
 				case 8885033: 
-					return new Fdef("siloCopyId", PrimitiveType.UInt32, 8885033u, false, false);
+					return new Fdef("siloCopyId", PrimitiveType.UInt32, 8885033, false, false);
 				case 1397543: 
-					return new Fdef("numSIDBStore", PrimitiveType.UInt32, 1397543u, false, false);
+					return new Fdef("numSIDBStore", PrimitiveType.UInt32, 1397543, false, false);
 				default:
 					return null;
 				}
 			case 4: 
 				switch(fieldId) { 
 				case 13845184: 
-					return new Fdef("idxCacheId", PrimitiveType.UInt32, 13845184u, false, false);
+					return new Fdef("idxCacheId", PrimitiveType.UInt32, 13845184, false, false);
 				case 7728334: 
-					return new Fdef("extendedFlags", PrimitiveType.Int64, 7728334u, false, false);
+					return new Fdef("extendedFlags", PrimitiveType.Int64, 7728334, false, false);
 				case 11732214: 
-					return new Fdef("clientName", PrimitiveType.String, 11732214u, false, false);
+					return new Fdef("clientName", PrimitiveType.String, 11732214, false, false);
 				case 9585344: 
-					return new Fdef("allStoreTotalDataSizeToBeFreedBytes", PrimitiveType.Int64, 9585344u, false, false);
+					return new Fdef("allStoreTotalDataSizeToBeFreedBytes", PrimitiveType.Int64, 9585344, false, false);
 				case 2143224: 
-					return new Fdef("fragmentedSpaceSize", PrimitiveType.Int64, 2143224u, false, false);
+					return new Fdef("fragmentedSpaceSize", PrimitiveType.Int64, 2143224, false, false);
 				case 13397654: 
-					return new Fdef("ddbVersion", PrimitiveType.Int32, 13397654u, false, false);
+					return new Fdef("ddbVersion", PrimitiveType.Int32, 13397654, false, false);
 				case 488284: 
-					return new Fdef("allStoreTotalDataSizeBytes", PrimitiveType.Int64, 488284u, false, false);
+					return new Fdef("allStoreTotalDataSizeBytes", PrimitiveType.Int64, 488284, false, false);
 				case 1011454: 
-					return new Fdef("blockCacheValidDays", PrimitiveType.UInt32, 1011454u, false, false);
+					return new Fdef("blockCacheValidDays", PrimitiveType.UInt32, 1011454, false, false);
 				default:
 					return null;
 				}
 			case 5: 
 				switch(fieldId) { 
 				case 4898285: 
-					return new Fdef("nDataInstance", PrimitiveType.UInt32, 4898285u, false, false);
+					return new Fdef("nDataInstance", PrimitiveType.UInt32, 4898285, false, false);
 				case 5283455: 
-					return new Fdef("firstBackupTime", PrimitiveType.UInt64, 5283455u, false, false);
+					return new Fdef("firstBackupTime", PrimitiveType.UInt64, 5283455, false, false);
 				case 13627015: 
-					return new Fdef("flags", PrimitiveType.UInt32, 13627015u, false, false);
+					return new Fdef("flags", PrimitiveType.UInt32, 13627015, false, false);
 				case 12386915: 
-					return new Fdef("allStoreTotalBytesOnDisk", PrimitiveType.Int64, 12386915u, false, false);
+					return new Fdef("allStoreTotalBytesOnDisk", PrimitiveType.Int64, 12386915, false, false);
 				case 5661475: 
-					return new Fdef("diskFreeWarningThreshholdMB", PrimitiveType.UInt32, 5661475u, false, false);
+					return new Fdef("diskFreeWarningThreshholdMB", PrimitiveType.UInt32, 5661475, false, false);
 				case 4015555: 
-					return new Fdef("totalBytesToBeInSilo", PrimitiveType.Int64, 4015555u, false, false);
+					return new Fdef("totalBytesToBeInSilo", PrimitiveType.Int64, 4015555, false, false);
 				default:
 					return null;
 				}
 			case 6: 
 				switch(fieldId) { 
 				case 9418756: 
-					return new Fdef("idxAccessPathList", PrimitiveType.Complex, 9418756u, true, false);
+					return new Fdef("idxAccessPathList", PrimitiveType.Complex, 9418756, true, false);
 				case 2516786: 
-					return new Fdef("diskFreeSpaceMB", PrimitiveType.Int64, 2516786u, false, false);
+					return new Fdef("diskFreeSpaceMB", PrimitiveType.Int64, 2516786, false, false);
 				case 4239216: 
-					return new Fdef("copyId", PrimitiveType.UInt32, 4239216u, false, false);
+					return new Fdef("copyId", PrimitiveType.UInt32, 4239216, false, false);
 				case 2438726: 
-					return new Fdef("clientId", PrimitiveType.UInt32, 2438726u, false, false);
+					return new Fdef("clientId", PrimitiveType.UInt32, 2438726, false, false);
 				case 13310636: 
-					return new Fdef("SIDBSnapIntervalHours", PrimitiveType.UInt32, 13310636u, false, false);
+					return new Fdef("SIDBSnapIntervalHours", PrimitiveType.UInt32, 13310636, false, false);
 				case 13949856: 
-					return new Fdef("copyName", PrimitiveType.String, 13949856u, false, false);
+					return new Fdef("copyName", PrimitiveType.String, 13949856, false, false);
 				default:
 					return null;
 				}
 			case 7: 
 				switch(fieldId) { 
 				case 757637: 
-					return new Fdef("totalBytesInSilo", PrimitiveType.Int64, 757637u, false, false);
+					return new Fdef("totalBytesInSilo", PrimitiveType.Int64, 757637, false, false);
 				case 4470737: 
 					// Nested complex field, so its value is read and written as a whole object
 					// rather than as a primitive.
-					return new Fdef("enablePruningTime", PrimitiveType.Complex, 4470737u, false, false);
+					return new Fdef("enablePruningTime", PrimitiveType.Complex, 4470737, false, false);
 				case 13406677: 
-					return new Fdef("createdTime", PrimitiveType.UInt32, 13406677u, false, false);
+					return new Fdef("createdTime", PrimitiveType.UInt32, 13406677, false, false);
 				case 4867967: 
-					return new Fdef("baseLineApplicationSizeBytes", PrimitiveType.Int64, 4867967u, false, false);
+					return new Fdef("baseLineApplicationSizeBytes", PrimitiveType.Int64, 4867967, false, false);
 				case 10039767: 
-					return new Fdef("diskFreeThresholdMB", PrimitiveType.UInt32, 10039767u, false, false);
+					return new Fdef("diskFreeThresholdMB", PrimitiveType.UInt32, 10039767, false, false);
 				case 1107017: 
-					return new Fdef("commCellId", PrimitiveType.UInt32, 1107017u, false, false);
+					return new Fdef("commCellId", PrimitiveType.UInt32, 1107017, false, false);
 				case 16064017: 
-					return new Fdef("allStoreInstancedDataSizeBytes", PrimitiveType.Int64, 16064017u, false, false);
+					return new Fdef("allStoreInstancedDataSizeBytes", PrimitiveType.Int64, 16064017, false, false);
 				case 4398117: 
-					return new Fdef("DDBLimitFlag", PrimitiveType.UInt32, 4398117u, false, false);
+					return new Fdef("DDBLimitFlag", PrimitiveType.UInt32, 4398117, false, false);
 				case 15840537: 
-					return new Fdef("siloCopyName", PrimitiveType.String, 15840537u, false, false);
+					return new Fdef("siloCopyName", PrimitiveType.String, 15840537, false, false);
 				default:
 					return null;
 				}
 			case 8: 
 				switch(fieldId) { 
 				case 13462478: 
-					return new Fdef("oldestEligibleObjArchiveTime", PrimitiveType.UInt64, 13462478u, false, false);
+					return new Fdef("oldestEligibleObjArchiveTime", PrimitiveType.UInt64, 13462478, false, false);
 				case 13985908: 
-					return new Fdef("siloRestoreMAName", PrimitiveType.String, 13985908u, false, false);
+					return new Fdef("siloRestoreMAName", PrimitiveType.String, 13985908, false, false);
 				case 15034918: 
-					return new Fdef("numberOfRetries", PrimitiveType.UInt32, 15034918u, false, false);
+					return new Fdef("numberOfRetries", PrimitiveType.UInt32, 15034918, false, false);
 				case 10009468: 
-					return new Fdef("totalDataSizeBytes", PrimitiveType.Int64, 10009468u, false, false);
+					return new Fdef("totalDataSizeBytes", PrimitiveType.Int64, 10009468, false, false);
 				case 6216758: 
-					return new Fdef("numSIDBStoreInCache", PrimitiveType.UInt32, 6216758u, false, false);
+					return new Fdef("numSIDBStoreInCache", PrimitiveType.UInt32, 6216758, false, false);
 				case 16330638: 
-					return new Fdef("SIDBStoreAliasName", PrimitiveType.String, 16330638u, false, false);
+					return new Fdef("SIDBStoreAliasName", PrimitiveType.String, 16330638, false, false);
 				default:
 					return null;
 				}
 			case 9: 
 				switch(fieldId) { 
 				case 4775009: 
-					return new Fdef("noOfPartitions", PrimitiveType.Int32, 4775009u, false, false);
+					return new Fdef("noOfPartitions", PrimitiveType.Int32, 4775009, false, false);
 				case 4728509: 
-					return new Fdef("minObjSizeKB", PrimitiveType.Int64, 4728509u, false, false);
+					return new Fdef("minObjSizeKB", PrimitiveType.Int64, 4728509, false, false);
 				default:
 					return null;
 				}
@@ -2028,62 +2028,62 @@ namespace BelriTra {
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-			fields.Add(new Fdef("SIDBStoreName", PrimitiveType.String, 1742872u, false, false));
-			fields.Add(new Fdef("oldestEligibleObjArchiveTime", PrimitiveType.UInt64, 13462478u, false, false));
-			fields.Add(new Fdef("totalBytesInSilo", PrimitiveType.Int64, 757637u, false, false));
-			fields.Add(new Fdef("siloRestoreClientId", PrimitiveType.UInt32, 4799323u, false, false));
-			fields.Add(new Fdef("idxCacheId", PrimitiveType.UInt32, 13845184u, false, false));
-			fields.Add(new Fdef("diskFreeSpaceMB", PrimitiveType.Int64, 2516786u, false, false));
-			fields.Add(new Fdef("createdTime", PrimitiveType.UInt32, 13406677u, false, false));
-			fields.Add(new Fdef("siloRestoreMAName", PrimitiveType.String, 13985908u, false, false));
-			fields.Add(new Fdef("siloRestoreClientName", PrimitiveType.String, 15341771u, false, false));
-			fields.Add(new Fdef("idxAccessPathId", PrimitiveType.UInt32, 10728961u, false, false));
-			fields.Add(new Fdef("siloRestoreMAId", PrimitiveType.UInt32, 15098180u, false, false));
-			fields.Add(new Fdef("nSiloStreams", PrimitiveType.UInt32, 2681612u, false, false));
-			fields.Add(new Fdef("nDataInstance", PrimitiveType.UInt32, 4898285u, false, false));
-			fields.Add(new Fdef("signatureType", PrimitiveType.UInt32, 12222482u, false, false));
-			fields.Add(new Fdef("noOfPartitions", PrimitiveType.Int32, 4775009u, false, false));
-			fields.Add(new Fdef("siloCopyId", PrimitiveType.UInt32, 8885033u, false, false));
-			fields.Add(new Fdef("firstBackupTime", PrimitiveType.UInt64, 5283455u, false, false));
-			fields.Add(new Fdef("copyId", PrimitiveType.UInt32, 4239216u, false, false));
-			fields.Add(new Fdef("numSIDBStore", PrimitiveType.UInt32, 1397543u, false, false));
-			fields.Add(new Fdef("baseLineApplicationSizeBytes", PrimitiveType.Int64, 4867967u, false, false));
-			fields.Add(new Fdef("sealedTime", PrimitiveType.UInt32, 7538761u, false, false));
-			fields.Add(new Fdef("extendedFlags", PrimitiveType.Int64, 7728334u, false, false));
-			fields.Add(new Fdef("totalBytesOnDisk", PrimitiveType.Int64, 4313731u, false, false));
-			fields.Add(new Fdef("numberOfRetries", PrimitiveType.UInt32, 15034918u, false, false));
-			fields.Add(new Fdef("clientName", PrimitiveType.String, 11732214u, false, false));
-			fields.Add(new Fdef("flags", PrimitiveType.UInt32, 13627015u, false, false));
-			fields.Add(new Fdef("diskFreeThresholdMB", PrimitiveType.UInt32, 10039767u, false, false));
-			fields.Add(new Fdef("commCellName", PrimitiveType.String, 7028281u, false, false));
-			fields.Add(new Fdef("allStoreTotalDataSizeToBeFreedBytes", PrimitiveType.Int64, 9585344u, false, false));
-			fields.Add(new Fdef("SIDBStoreId", PrimitiveType.UInt32, 3877352u, false, false));
-			fields.Add(new Fdef("baseLineSizeBytes", PrimitiveType.Int64, 14053381u, false, false));
-			fields.Add(new Fdef("instancedDataSizeBytes", PrimitiveType.Int64, 6641201u, false, false));
-			fields.Add(new Fdef("fragmentedSpaceSize", PrimitiveType.Int64, 2143224u, false, false));
-			fields.Add(new Fdef("commCellId", PrimitiveType.UInt32, 1107017u, false, false));
-			fields.Add(new Fdef("ddbVersion", PrimitiveType.Int32, 13397654u, false, false));
-			fields.Add(new Fdef("allStoreTotalDataSizeBytes", PrimitiveType.Int64, 488284u, false, false));
-			fields.Add(new Fdef("allStoreTotalBytesOnDisk", PrimitiveType.Int64, 12386915u, false, false));
-			fields.Add(new Fdef("clientId", PrimitiveType.UInt32, 2438726u, false, false));
-			fields.Add(new Fdef("totalDataSizeBytes", PrimitiveType.Int64, 10009468u, false, false));
-			fields.Add(new Fdef("allStoreInstancedDataSizeBytes", PrimitiveType.Int64, 16064017u, false, false));
-			fields.Add(new Fdef("DDBLimitFlag", PrimitiveType.UInt32, 4398117u, false, false));
-			fields.Add(new Fdef("SIDBSnapIntervalHours", PrimitiveType.UInt32, 13310636u, false, false));
-			fields.Add(new Fdef("siloCopyName", PrimitiveType.String, 15840537u, false, false));
-			fields.Add(new Fdef("numSIDBStoreInCache", PrimitiveType.UInt32, 6216758u, false, false));
-			fields.Add(new Fdef("deDupSavingPercent", PrimitiveType.Double, 2484941u, false, false));
-			fields.Add(new Fdef("blockCacheValidDays", PrimitiveType.UInt32, 1011454u, false, false));
-			fields.Add(new Fdef("copyName", PrimitiveType.String, 13949856u, false, false));
-			fields.Add(new Fdef("minObjSizeKB", PrimitiveType.Int64, 4728509u, false, false));
-			fields.Add(new Fdef("diskFreeWarningThreshholdMB", PrimitiveType.UInt32, 5661475u, false, false));
-			fields.Add(new Fdef("SIDBStoreAliasName", PrimitiveType.String, 16330638u, false, false));
-			fields.Add(new Fdef("totalBytesToBeInSilo", PrimitiveType.Int64, 4015555u, false, false));
-			fields.Add(new Fdef("sourceCopyDedupFlags", PrimitiveType.UInt32, 6767001u, false, false));
-			fields.Add(new Fdef("DDBLimitExtensionTimeStamp", PrimitiveType.UInt32, 9402480u, false, false));
+			fields.Add(new Fdef("SIDBStoreName", PrimitiveType.String, 1742872, false, false));
+			fields.Add(new Fdef("oldestEligibleObjArchiveTime", PrimitiveType.UInt64, 13462478, false, false));
+			fields.Add(new Fdef("totalBytesInSilo", PrimitiveType.Int64, 757637, false, false));
+			fields.Add(new Fdef("siloRestoreClientId", PrimitiveType.UInt32, 4799323, false, false));
+			fields.Add(new Fdef("idxCacheId", PrimitiveType.UInt32, 13845184, false, false));
+			fields.Add(new Fdef("diskFreeSpaceMB", PrimitiveType.Int64, 2516786, false, false));
+			fields.Add(new Fdef("createdTime", PrimitiveType.UInt32, 13406677, false, false));
+			fields.Add(new Fdef("siloRestoreMAName", PrimitiveType.String, 13985908, false, false));
+			fields.Add(new Fdef("siloRestoreClientName", PrimitiveType.String, 15341771, false, false));
+			fields.Add(new Fdef("idxAccessPathId", PrimitiveType.UInt32, 10728961, false, false));
+			fields.Add(new Fdef("siloRestoreMAId", PrimitiveType.UInt32, 15098180, false, false));
+			fields.Add(new Fdef("nSiloStreams", PrimitiveType.UInt32, 2681612, false, false));
+			fields.Add(new Fdef("nDataInstance", PrimitiveType.UInt32, 4898285, false, false));
+			fields.Add(new Fdef("signatureType", PrimitiveType.UInt32, 12222482, false, false));
+			fields.Add(new Fdef("noOfPartitions", PrimitiveType.Int32, 4775009, false, false));
+			fields.Add(new Fdef("siloCopyId", PrimitiveType.UInt32, 8885033, false, false));
+			fields.Add(new Fdef("firstBackupTime", PrimitiveType.UInt64, 5283455, false, false));
+			fields.Add(new Fdef("copyId", PrimitiveType.UInt32, 4239216, false, false));
+			fields.Add(new Fdef("numSIDBStore", PrimitiveType.UInt32, 1397543, false, false));
+			fields.Add(new Fdef("baseLineApplicationSizeBytes", PrimitiveType.Int64, 4867967, false, false));
+			fields.Add(new Fdef("sealedTime", PrimitiveType.UInt32, 7538761, false, false));
+			fields.Add(new Fdef("extendedFlags", PrimitiveType.Int64, 7728334, false, false));
+			fields.Add(new Fdef("totalBytesOnDisk", PrimitiveType.Int64, 4313731, false, false));
+			fields.Add(new Fdef("numberOfRetries", PrimitiveType.UInt32, 15034918, false, false));
+			fields.Add(new Fdef("clientName", PrimitiveType.String, 11732214, false, false));
+			fields.Add(new Fdef("flags", PrimitiveType.UInt32, 13627015, false, false));
+			fields.Add(new Fdef("diskFreeThresholdMB", PrimitiveType.UInt32, 10039767, false, false));
+			fields.Add(new Fdef("commCellName", PrimitiveType.String, 7028281, false, false));
+			fields.Add(new Fdef("allStoreTotalDataSizeToBeFreedBytes", PrimitiveType.Int64, 9585344, false, false));
+			fields.Add(new Fdef("SIDBStoreId", PrimitiveType.UInt32, 3877352, false, false));
+			fields.Add(new Fdef("baseLineSizeBytes", PrimitiveType.Int64, 14053381, false, false));
+			fields.Add(new Fdef("instancedDataSizeBytes", PrimitiveType.Int64, 6641201, false, false));
+			fields.Add(new Fdef("fragmentedSpaceSize", PrimitiveType.Int64, 2143224, false, false));
+			fields.Add(new Fdef("commCellId", PrimitiveType.UInt32, 1107017, false, false));
+			fields.Add(new Fdef("ddbVersion", PrimitiveType.Int32, 13397654, false, false));
+			fields.Add(new Fdef("allStoreTotalDataSizeBytes", PrimitiveType.Int64, 488284, false, false));
+			fields.Add(new Fdef("allStoreTotalBytesOnDisk", PrimitiveType.Int64, 12386915, false, false));
+			fields.Add(new Fdef("clientId", PrimitiveType.UInt32, 2438726, false, false));
+			fields.Add(new Fdef("totalDataSizeBytes", PrimitiveType.Int64, 10009468, false, false));
+			fields.Add(new Fdef("allStoreInstancedDataSizeBytes", PrimitiveType.Int64, 16064017, false, false));
+			fields.Add(new Fdef("DDBLimitFlag", PrimitiveType.UInt32, 4398117, false, false));
+			fields.Add(new Fdef("SIDBSnapIntervalHours", PrimitiveType.UInt32, 13310636, false, false));
+			fields.Add(new Fdef("siloCopyName", PrimitiveType.String, 15840537, false, false));
+			fields.Add(new Fdef("numSIDBStoreInCache", PrimitiveType.UInt32, 6216758, false, false));
+			fields.Add(new Fdef("deDupSavingPercent", PrimitiveType.String, 2484941, false, false));
+			fields.Add(new Fdef("blockCacheValidDays", PrimitiveType.UInt32, 1011454, false, false));
+			fields.Add(new Fdef("copyName", PrimitiveType.String, 13949856, false, false));
+			fields.Add(new Fdef("minObjSizeKB", PrimitiveType.Int64, 4728509, false, false));
+			fields.Add(new Fdef("diskFreeWarningThreshholdMB", PrimitiveType.UInt32, 5661475, false, false));
+			fields.Add(new Fdef("SIDBStoreAliasName", PrimitiveType.String, 16330638, false, false));
+			fields.Add(new Fdef("totalBytesToBeInSilo", PrimitiveType.Int64, 4015555, false, false));
+			fields.Add(new Fdef("sourceCopyDedupFlags", PrimitiveType.UInt32, 6767001, false, false));
+			fields.Add(new Fdef("DDBLimitExtensionTimeStamp", PrimitiveType.UInt32, 9402480, false, false));
 			// The only entry whose list flag is true, matching the definition in getFieldDef.
-			fields.Add(new Fdef("idxAccessPathList", PrimitiveType.Complex, 9418756u, true, false));
-			fields.Add(new Fdef("enablePruningTime", PrimitiveType.Complex, 4470737u, false, false));
+			fields.Add(new Fdef("idxAccessPathList", PrimitiveType.Complex, 9418756, true, false));
+			fields.Add(new Fdef("enablePruningTime", PrimitiveType.Complex, 4470737, false, false));
 			return fields;
 	    }
 		

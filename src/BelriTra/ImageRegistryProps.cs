@@ -144,12 +144,12 @@ namespace BelriTra {
             switch ((fieldId % 10)) {
                 case 5:
                     if ((fieldId == 1310615)) {
-                        return new Fdef("imageRegistryUrl", PrimitiveType.Object, 1310615, false, false);
+                        return new Fdef("imageRegistryUrl", PrimitiveType.String, 1310615, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 156488)) {
-                        return new Fdef("authenticationSecret", PrimitiveType.Object, 156488, false, false);
+                        return new Fdef("authenticationSecret", PrimitiveType.String, 156488, false, false);
                     }
                     return null;
                 default:
@@ -162,8 +162,8 @@ namespace BelriTra {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> ll = new List<Fdef>();
-            ll.Add(new Fdef("imageRegistryUrl", PrimitiveType.Object, 1310615, false, false));
-            ll.Add(new Fdef("authenticationSecret", PrimitiveType.Object, 156488, false, false));
+            ll.Add(new Fdef("imageRegistryUrl", PrimitiveType.String, 1310615, false, false));
+            ll.Add(new Fdef("authenticationSecret", PrimitiveType.String, 156488, false, false));
             return ll;
         }
         

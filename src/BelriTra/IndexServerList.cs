@@ -5,7 +5,6 @@ namespace BelriTra
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CMessaging;
     using System;
     
     
@@ -129,7 +128,7 @@ namespace BelriTra
                 if (fieldId == 14350430) {
                     // The fourth argument is true only for this list field, marking it as a
                     // repeated CMSG element.
-                    return new XmlManagedMsg.Fdef("indexServers",XmlManagedMsg.PrimitiveType.CMSG,14350430u,true,false);
+                    return new XmlManagedMsg.Fdef("indexServers",XmlManagedMsg.PrimitiveType.CMSG,14350430,true,false);
                 }     
             break;
             }
@@ -139,7 +138,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("indexServers",XmlManagedMsg.PrimitiveType.CMSG,14350430u,true,false));
+            allFields.Add(new XmlManagedMsg.Fdef("indexServers",XmlManagedMsg.PrimitiveType.CMSG,14350430,true,false));
             return allFields;
         }
 

@@ -138,14 +138,14 @@ namespace BelriTra {
 			switch (fieldId % 10) {
 				case 4: {
 					if ((fieldId == 9142044)) {
-						return new global::XmlManagedMsg.Fdef("appId", global::XmlManagedMsg.PrimitiveType.TypeSequence, 9142044U, false, false);
+						return new global::XmlManagedMsg.Fdef("appId", global::XmlManagedMsg.PrimitiveType.TypeSequence, 9142044, false, false);
 					}
 				} break;
 				case 7: {
 					if ((fieldId == 7671827)) {
 						// The fourth argument is true only for propertyList, which marks it as the
 						// repeated field. appId passes false.
-						return new global::XmlManagedMsg.Fdef("propertyList", global::XmlManagedMsg.PrimitiveType.TypeSequence, 7671827U, true, false);
+						return new global::XmlManagedMsg.Fdef("propertyList", global::XmlManagedMsg.PrimitiveType.TypeSequence, 7671827, true, false);
 					}
 				} break;
 			}
@@ -156,8 +156,8 @@ namespace BelriTra {
 			global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
 			// The order here, propertyList before appId, follows the member declaration order
 			// rather than the field ids.
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("propertyList", global::XmlManagedMsg.PrimitiveType.TypeSequence, 7671827U, true, false));
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("appId", global::XmlManagedMsg.PrimitiveType.TypeSequence, 9142044U, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("propertyList", global::XmlManagedMsg.PrimitiveType.TypeSequence, 7671827, true, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("appId", global::XmlManagedMsg.PrimitiveType.TypeSequence, 9142044, false, false));
 			return fieldDefs;
 		}
 		

@@ -6,15 +6,7 @@ namespace BelriTra
     using System;
     using XmlManagedMsg;
     using AppDataContract;
-    using QCommLib;
-    using QAuthenticationLib;
-    using QLogLib;
-    using QScheduleLib;
-    using CVEnum;
     using CvEntitiesDataContract;
-    using QXmlLib;
-    using CvSerializerLib;
-    using QMagLib;
     
     
     [System.Xml.Serialization.XmlRootAttribute("EVGui_IntervalWindow", Namespace="", IsNullable=false)]
@@ -146,7 +138,7 @@ namespace BelriTra
                     {
                         case 4594825:
                             // The repeated flag is true because dayTime is a list.
-                            return new Fdef("dayTime", PrimitiveType.T_object, 4594825u, true, false);
+                            return new Fdef("dayTime", PrimitiveType.T_object, 4594825, true, false);
                     }
                     break;
             }
@@ -157,7 +149,7 @@ namespace BelriTra
         {
             List<Fdef> allFields = new List<Fdef>();
 
-            allFields.Add(new Fdef("dayTime", PrimitiveType.T_object, 4594825u, true, false));
+            allFields.Add(new Fdef("dayTime", PrimitiveType.T_object, 4594825, true, false));
 
             return allFields;
         }

@@ -15,7 +15,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_PruneVolReconDangleJobsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PruneVolReconDangleJobsReq : XmlManagedMsg.CSMessageBase
+    public class PruneVolReconDangleJobsReq : CSMessageBase
     {
         
         /// <summary>
@@ -204,7 +204,7 @@ fieldNames.Add(new XmlManagedMsg.Fdef("listOfPruneVolReconDangleJobs", XmlManage
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_PruneVolReconDangleJobsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PruneVolReconDangleJobsResp : XmlManagedMsg.CSMessageBase
+    public class PruneVolReconDangleJobsResp : CSMessageBase
     {
         
         private System.Collections.Generic.List<PruneVolReconDangleJobEntry> listOfPruneVolReconDangleJobsField;

@@ -14,7 +14,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetVolReconResultResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetVolReconResultResp : XmlManagedMsg.CSMessageBase
+    public class GetVolReconResultResp : CSMessageBase
     {
         
         /// <summary>
@@ -197,7 +197,7 @@ fieldNames.Add(new XmlManagedMsg.Fdef("listOfVolReconResult", XmlManagedMsg.Prim
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_PruneVolReconDangleJobEntry", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PruneVolReconDangleJobEntry : XmlManagedMsg.CSMessageBase
+    public class PruneVolReconDangleJobEntry : CSMessageBase
     {
         
         /// <summary>

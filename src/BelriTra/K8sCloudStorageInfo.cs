@@ -219,7 +219,7 @@ namespace BelriTra {
         }
         
         /// <summary>
-        /// Names are described as Object and ids as Int. No field is a list.
+        /// Names are described as String and ids as Int. No field is a list.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
@@ -230,7 +230,7 @@ namespace BelriTra {
                     return null;
                 case 4:
                     if ((fieldId == 14816354)) {
-                        return new Fdef("storagePoolName", PrimitiveType.Object, 14816354, false, false);
+                        return new Fdef("storagePoolName", PrimitiveType.String, 14816354, false, false);
                     }
                     return null;
                 case 6:
@@ -240,7 +240,7 @@ namespace BelriTra {
                     return null;
                 case 8:
                     if ((fieldId == 13761658)) {
-                        return new Fdef("storageRegionName", PrimitiveType.Object, 13761658, false, false);
+                        return new Fdef("storageRegionName", PrimitiveType.String, 13761658, false, false);
                     }
                     return null;
                 default:
@@ -254,8 +254,8 @@ namespace BelriTra {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> ll = new List<Fdef>();
-            ll.Add(new Fdef("storagePoolName", PrimitiveType.Object, 14816354, false, false));
-            ll.Add(new Fdef("storageRegionName", PrimitiveType.Object, 13761658, false, false));
+            ll.Add(new Fdef("storagePoolName", PrimitiveType.String, 14816354, false, false));
+            ll.Add(new Fdef("storageRegionName", PrimitiveType.String, 13761658, false, false));
             ll.Add(new Fdef("storagePoolId", PrimitiveType.Int, 6893746, false, false));
             ll.Add(new Fdef("storageRegionId", PrimitiveType.Int, 14958282, false, false));
             return ll;

@@ -241,22 +241,22 @@ namespace BelriTra {
             switch (fieldId % 10){
                 case 0 :
                     if (fieldId == 13368280U) {
-                        return new Fdef("k8sCredentialId", PrimitiveType.ComplexType, 13368280U, false, false);
+                        return new Fdef("k8sCredentialId", PrimitiveType.ComplexType, 13368280, false, false);
                     }
                     return null;
                 case 1 :
                     if (fieldId == 1625831U) {
-                        return new Fdef("k8sAccessNodes", PrimitiveType.ComplexType, 1625831U, false, false);
+                        return new Fdef("k8sAccessNodes", PrimitiveType.ComplexType, 1625831, false, false);
                     }
                     return null;
                 case 7 :
                     if (fieldId == 4561357U) {
-                        return new Fdef("k8sDbEngines", PrimitiveType.EnumClsAttribute, 4561357U, false, true);
+                        return new Fdef("k8sDbEngines", PrimitiveType.EnumClsAttribute, 4561357, false, true);
                     }
                     return null;
                 case 9 :
                     if (fieldId == 14394099U) {
-                        return new Fdef("labelSelector", XmlManagedMsg.PrimitiveType.String, 14394099U, false, false);
+                        return new Fdef("labelSelector", XmlManagedMsg.PrimitiveType.String, 14394099, false, false);
                     }
                     return null;
             }
@@ -270,10 +270,10 @@ namespace BelriTra {
         override  
         public  List<Fdef> getAllFields() {
             var temp = new List<Fdef>(); 
-            temp.Add(new Fdef("k8sDbEngines", PrimitiveType.EnumClsAttribute, 4561357U, false, true));
-            temp.Add(new Fdef("labelSelector", XmlManagedMsg.PrimitiveType.String, 14394099U, false, false));
-            temp.Add(new Fdef("k8sCredentialId", PrimitiveType.ComplexType, 13368280U, false, false));
-            temp.Add(new Fdef("k8sAccessNodes", PrimitiveType.ComplexType, 1625831U, false, false));
+            temp.Add(new Fdef("k8sDbEngines", PrimitiveType.EnumClsAttribute, 4561357, false, true));
+            temp.Add(new Fdef("labelSelector", XmlManagedMsg.PrimitiveType.String, 14394099, false, false));
+            temp.Add(new Fdef("k8sCredentialId", PrimitiveType.ComplexType, 13368280, false, false));
+            temp.Add(new Fdef("k8sAccessNodes", PrimitiveType.ComplexType, 1625831, false, false));
             return temp;
         }
 

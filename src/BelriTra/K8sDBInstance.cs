@@ -229,24 +229,24 @@ namespace BelriTra {
             switch (fieldId % 10){
                 case 0 :
                     if (fieldId == 10208350U) {
-                        return new Fdef("dbInstanceName", XmlManagedMsg.PrimitiveType.String, 10208350U, false, false);
+                        return new Fdef("dbInstanceName", XmlManagedMsg.PrimitiveType.String, 10208350, false, false);
                     }
                     return null;
                 case 1 :
                     if (fieldId == 8951421U) {
-                        return new Fdef("dbNamespace", XmlManagedMsg.PrimitiveType.String, 8951421U, false, false);
+                        return new Fdef("dbNamespace", XmlManagedMsg.PrimitiveType.String, 8951421, false, false);
                     }
                     return null;
                 case 3 :
                     if (fieldId == 10410253U) {
                         // dbInstanceType is the only enum field. It is marked EnumClsAttribute
                         // with the last flag set to true, the same as k8sDbEngines in the request.
-                        return new Fdef("dbInstanceType", PrimitiveType.EnumClsAttribute, 10410253U, false, true);
+                        return new Fdef("dbInstanceType", PrimitiveType.EnumClsAttribute, 10410253, false, true);
                     }
                     return null;
                 case 4 :
                     if (fieldId == 12457524U) {
-                        return new Fdef("dbCredentialRequired", XmlManagedMsg.PrimitiveType.Boolean, 12457524U, false, false);
+                        return new Fdef("dbCredentialRequired", XmlManagedMsg.PrimitiveType.Boolean, 12457524, false, false);
                     }
                     return null;
                 default :
@@ -257,10 +257,10 @@ namespace BelriTra {
         override  
         public  List<Fdef> getAllFields() {
             var temp = new List<Fdef>(); 
-            temp.Add(new Fdef("dbInstanceType", PrimitiveType.EnumClsAttribute, 10410253U, false, true));
-            temp.Add(new Fdef("dbNamespace", XmlManagedMsg.PrimitiveType.String, 8951421U, false, false));
-            temp.Add(new Fdef("dbInstanceName", XmlManagedMsg.PrimitiveType.String, 10208350U, false, false));
-            temp.Add(new Fdef("dbCredentialRequired", XmlManagedMsg.PrimitiveType.Boolean, 12457524U, false, false));
+            temp.Add(new Fdef("dbInstanceType", PrimitiveType.EnumClsAttribute, 10410253, false, true));
+            temp.Add(new Fdef("dbNamespace", XmlManagedMsg.PrimitiveType.String, 8951421, false, false));
+            temp.Add(new Fdef("dbInstanceName", XmlManagedMsg.PrimitiveType.String, 10208350, false, false));
+            temp.Add(new Fdef("dbCredentialRequired", XmlManagedMsg.PrimitiveType.Boolean, 12457524, false, false));
             return temp;
         }
 

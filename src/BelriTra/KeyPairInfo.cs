@@ -11,7 +11,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_KeyPairInfo", Namespace="", IsNullable=false)]
     [DataContract]  
-    public class KeyPairInfo : XmlManagedMsg.CSMessageBase {
+    public class KeyPairInfo : CSMessageBase {
         
         private string keyNameField;
         

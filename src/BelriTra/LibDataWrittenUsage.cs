@@ -22,7 +22,7 @@ namespace BelriTra {
         public bool mountpathFieldSpecified = false;
         
         /// <summary>
-        /// Unsigned 64-bit, reported to the message layer as PrimitiveType.UINT.
+        /// Unsigned 64-bit, reported to the message layer as PrimitiveType.ULong.
         /// </summary>
         private ulong asofField;
         
@@ -181,7 +181,7 @@ namespace BelriTra {
 
                     return null;
                 case 5:
-                    if (fieldId == 3003785) { return new XmlManagedMsg.Fdef("asof", XmlManagedMsg.PrimitiveType.UINT, 3003785, false, false); }
+                    if (fieldId == 3003785) { return new XmlManagedMsg.Fdef("asof", XmlManagedMsg.PrimitiveType.ULong, 3003785, false, false); }
 
                     return null;
                 case 8:
@@ -199,7 +199,7 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-                { fields.Add(new XmlManagedMsg.Fdef("asof", XmlManagedMsg.PrimitiveType.UINT, 3003785, false, false)); }
+                { fields.Add(new XmlManagedMsg.Fdef("asof", XmlManagedMsg.PrimitiveType.ULong, 3003785, false, false)); }
                 { fields.Add(new XmlManagedMsg.Fdef("dataWrittenSizeinMB", XmlManagedMsg.PrimitiveType.LONG, 398888, false, false)); }
                 { fields.Add(new XmlManagedMsg.Fdef("mountpath", XmlManagedMsg.PrimitiveType.MESSAGE, 4910014, false, false)); }
 

@@ -15,7 +15,7 @@ namespace BelriTra
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_LibrarySummaryDataWrittenHistoryResp", Namespace = "", IsNullable = false)]
-    public class LibrarySummaryDataWrittenHistoryResp : XmlManagedMsg.CSMessageBase
+    public class LibrarySummaryDataWrittenHistoryResp : CSMessageBase
 
     {
         
@@ -370,7 +370,7 @@ namespace BelriTra
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SPDataFreedupPredictionReq", Namespace = "", IsNullable = false)]
-    public class SPDataFreedupPredictionReq : XmlManagedMsg.CSMessageBase
+    public class SPDataFreedupPredictionReq : CSMessageBase
 
     {
         
@@ -744,12 +744,12 @@ namespace BelriTra
         // Keep every Fdef here identical to its entry in getAllFields.
         switch (fieldId % 10)
             {
-                             // reportType is described as STRING with its last flag true, unlike
-                             // the INT fields. The enum is exchanged through that entry.
+                             // reportType is described as Enum with its last flag true, unlike
+                             // the INT fields.
                              case 0:
                     // case for fieldId 2006670
                     if (fieldId == 2006670)
-                        return new Fdef("reportType", XmlManagedMsg.PrimitiveType.STRING, 2006670, false, true);
+                        return new Fdef("reportType", XmlManagedMsg.PrimitiveType.Enum, 2006670, false, true);
  
             	        // case for fieldId 3535960
             	        if( fieldId == 3535960 )
@@ -773,7 +773,7 @@ namespace BelriTra
 
             	        // case for fieldId 7507165
             	        if (fieldId == 7507165)
-            	    	return new Fdef("predictionDate",XmlManagedMsg.PrimitiveType.LONG,7507165,false,false);
+            	    	return new Fdef("predictionDate",XmlManagedMsg.PrimitiveType.ULong,7507165,false,false);
 
             	        break;
             }
@@ -791,12 +791,12 @@ namespace BelriTra
       // Every field must appear here once. The order of entries differs from the order in
       // getFieldDef.
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fList.Add(new Fdef("reportType", XmlManagedMsg.PrimitiveType.STRING, 2006670, false, true));
+      fList.Add(new Fdef("reportType", XmlManagedMsg.PrimitiveType.Enum, 2006670, false, true));
       fList.Add(new Fdef("respFlag", XmlManagedMsg.PrimitiveType.INT, 10774364, false, false));
       fList.Add(new Fdef("spCopyId",XmlManagedMsg.PrimitiveType.INT,8826925,false,false));
       fList.Add(new Fdef("spId",XmlManagedMsg.PrimitiveType.INT,3535960,false,false));
       fList.Add(new Fdef("forcastdays",XmlManagedMsg.PrimitiveType.INT,9463775,false,false));
-      fList.Add(new Fdef("predictionDate",XmlManagedMsg.PrimitiveType.LONG,7507165,false,false));
+      fList.Add(new Fdef("predictionDate",XmlManagedMsg.PrimitiveType.ULong,7507165,false,false));
 
       return fList;
     }
@@ -939,7 +939,7 @@ namespace BelriTra
 
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SPDataFreedupPrediction", Namespace = "", IsNullable = false)]
-    public class SPDataFreedupPrediction : XmlManagedMsg.CSMessageBase
+    public class SPDataFreedupPrediction : CSMessageBase
 
     {
 
@@ -1285,7 +1285,7 @@ namespace BelriTra
              case 5:
             	        // case for fieldId 3003785
                         if (fieldId == 3003785)
-            	    	return new Fdef("asof",XmlManagedMsg.PrimitiveType.LONG,3003785,false,false);
+            	    	return new Fdef("asof",XmlManagedMsg.PrimitiveType.ULong,3003785,false,false);
 
             	        break;
              case 6:
@@ -1297,14 +1297,14 @@ namespace BelriTra
              case 8:
             	        // case for fieldId 398888
             	        if (fieldId == 398888)
-            	    	return new Fdef("dataWrittenSizeinMB",XmlManagedMsg.PrimitiveType.DATETIME,398888,false,false);
+            	    	return new Fdef("dataWrittenSizeinMB",XmlManagedMsg.PrimitiveType.Long,398888,false,false);
 
             	        break;
              case 9:
             	        // case for fieldId 14604569
 
                         if (fieldId == 14604569)
-            	    	return new Fdef("estMediaSizeinMB",XmlManagedMsg.PrimitiveType.DATETIME,14604569,false,false);
+            	    	return new Fdef("estMediaSizeinMB",XmlManagedMsg.PrimitiveType.Long,14604569,false,false);
 
             	        break;
             }
@@ -1322,10 +1322,10 @@ namespace BelriTra
       // The order of entries here is not the order of the switch above. Keep the set of fields
       // complete when a field is added.
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      fList.Add(new Fdef("asof",XmlManagedMsg.PrimitiveType.LONG,3003785,false,false));
+      fList.Add(new Fdef("asof",XmlManagedMsg.PrimitiveType.ULong,3003785,false,false));
       fList.Add(new Fdef("jobsCount",XmlManagedMsg.PrimitiveType.INT,3983961,false,false));
-      fList.Add(new Fdef("estMediaSizeinMB",XmlManagedMsg.PrimitiveType.DATETIME,14604569,false,false));
-      fList.Add(new Fdef("dataWrittenSizeinMB",XmlManagedMsg.PrimitiveType.DATETIME,398888,false,false));
+      fList.Add(new Fdef("estMediaSizeinMB",XmlManagedMsg.PrimitiveType.Long,14604569,false,false));
+      fList.Add(new Fdef("dataWrittenSizeinMB",XmlManagedMsg.PrimitiveType.Long,398888,false,false));
       fList.Add(new Fdef("spCopy",XmlManagedMsg.PrimitiveType.HASHTABLE,8895346,false,false));
 
       return fList;

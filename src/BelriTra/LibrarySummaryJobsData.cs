@@ -5,7 +5,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_LibrarySummaryJobsData", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
 [System.SerializableAttribute()]
-    public partial class LibrarySummaryJobsData : XmlManagedMsg.CSMessageBase {
+    public partial class LibrarySummaryJobsData : CSMessageBase {
     
         private long backedupDataSizeField;
         
@@ -317,7 +317,7 @@ namespace BelriTra
         /// The class name, namespace and numeric class id identify this message type to the
         /// XmlManagedMsg layer.
         /// </summary>
-        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("LibrarySummaryJobsData", "BelriTra", (uint)224263371); }
+        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("LibrarySummaryJobsData", "BelriTra", 224263371); }
         /// <summary>
         /// Retrieves value of the specified field from the object instance.
         /// If the field is not applicable for this object, false with be returned.
@@ -655,38 +655,38 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef ( System.Int32 fieldId) { switch ((fieldId % 10)) { case 0:
         switch (fieldId) {
-        case 15530700: return new XmlManagedMsg.Fdef ("backedupDataSize", XmlManagedMsg.PrimitiveType.Int64, (uint)15530700, false, false);
+        case 15530700: return new XmlManagedMsg.Fdef ("backedupDataSize", XmlManagedMsg.PrimitiveType.Int64, 15530700, false, false);
         default: return null;} case 1:
         switch (fieldId) {
-        case 11371771: return new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.CSMessage, (uint)11371771, false, false);
+        case 11371771: return new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.CSMessage, 11371771, false, false);
         default: return null;} case 2:
         switch (fieldId) {
-        case 13164352: return new XmlManagedMsg.Fdef ("backupSet", XmlManagedMsg.PrimitiveType.CSMessage, (uint)13164352, false, false);
-        case 633272: return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.String, (uint)633272, false, false);
+        case 13164352: return new XmlManagedMsg.Fdef ("backupSet", XmlManagedMsg.PrimitiveType.CSMessage, 13164352, false, false);
+        case 633272: return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.String, 633272, false, false);
         default: return null;} case 3:
         switch (fieldId) {
-        case 11434043: return new XmlManagedMsg.Fdef ("applicationDataSize", XmlManagedMsg.PrimitiveType.Int64, (uint)11434043, false, false);
+        case 11434043: return new XmlManagedMsg.Fdef ("applicationDataSize", XmlManagedMsg.PrimitiveType.Int64, 11434043, false, false);
         default: return null;} case 4:
         switch (fieldId) {
-        case 13488114: return new XmlManagedMsg.Fdef ("status", XmlManagedMsg.PrimitiveType.String, (uint)13488114, false, false);
+        case 13488114: return new XmlManagedMsg.Fdef ("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false);
         default: return null;} case 7:
         switch (fieldId) {
-        case 11451597: return new XmlManagedMsg.Fdef ("dedupRatio", XmlManagedMsg.PrimitiveType.String, (uint)11451597, false, false);
-        case 3677: return new XmlManagedMsg.Fdef ("sp", XmlManagedMsg.PrimitiveType.CSMessage, (uint)3677, false, false);
+        case 11451597: return new XmlManagedMsg.Fdef ("dedupRatio", XmlManagedMsg.PrimitiveType.String, 11451597, false, false);
+        case 3677: return new XmlManagedMsg.Fdef ("sp", XmlManagedMsg.PrimitiveType.CSMessage, 3677, false, false);
         default: return null;} case 9:
         switch (fieldId) {
-        case 1479829: return new XmlManagedMsg.Fdef ("instance", XmlManagedMsg.PrimitiveType.CSMessage, (uint)1479829, false, false);
-        case 16068859: return new XmlManagedMsg.Fdef ("dedupSavings", XmlManagedMsg.PrimitiveType.String, (uint)16068859, false, false);
-        case 14483979: return new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.CSMessage, (uint)14483979, false, false);
-        case 1242059: return new XmlManagedMsg.Fdef ("client", XmlManagedMsg.PrimitiveType.CSMessage, (uint)1242059, false, false);
-        case 2105119: return new XmlManagedMsg.Fdef ("estMediaSize", XmlManagedMsg.PrimitiveType.Int64, (uint)2105119, false, false);
+        case 1479829: return new XmlManagedMsg.Fdef ("instance", XmlManagedMsg.PrimitiveType.CSMessage, 1479829, false, false);
+        case 16068859: return new XmlManagedMsg.Fdef ("dedupSavings", XmlManagedMsg.PrimitiveType.String, 16068859, false, false);
+        case 14483979: return new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.CSMessage, 14483979, false, false);
+        case 1242059: return new XmlManagedMsg.Fdef ("client", XmlManagedMsg.PrimitiveType.CSMessage, 1242059, false, false);
+        case 2105119: return new XmlManagedMsg.Fdef ("estMediaSize", XmlManagedMsg.PrimitiveType.Int64, 2105119, false, false);
         default: return null;} default: return null; } }
         /// <summary>
         /// The order here differs from the declaration order: the primitive fields come first, then
         /// the IdName fields. This list omits no field, so a field added to the class must also be
         /// added here.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); ret.Add (new XmlManagedMsg.Fdef ("backedupDataSize", XmlManagedMsg.PrimitiveType.Int64, (uint)15530700, false, false)); ret.Add (new XmlManagedMsg.Fdef ("dedupRatio", XmlManagedMsg.PrimitiveType.String, (uint)11451597, false, false)); ret.Add (new XmlManagedMsg.Fdef ("dedupSavings", XmlManagedMsg.PrimitiveType.String, (uint)16068859, false, false)); ret.Add (new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.String, (uint)633272, false, false)); ret.Add (new XmlManagedMsg.Fdef ("applicationDataSize", XmlManagedMsg.PrimitiveType.Int64, (uint)11434043, false, false)); ret.Add (new XmlManagedMsg.Fdef ("status", XmlManagedMsg.PrimitiveType.String, (uint)13488114, false, false)); ret.Add (new XmlManagedMsg.Fdef ("estMediaSize", XmlManagedMsg.PrimitiveType.Int64, (uint)2105119, false, false)); ret.Add (new XmlManagedMsg.Fdef ("instance", XmlManagedMsg.PrimitiveType.CSMessage, (uint)1479829, false, false)); ret.Add (new XmlManagedMsg.Fdef ("backupSet", XmlManagedMsg.PrimitiveType.CSMessage, (uint)13164352, false, false)); ret.Add (new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.CSMessage, (uint)11371771, false, false)); ret.Add (new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.CSMessage, (uint)14483979, false, false)); ret.Add (new XmlManagedMsg.Fdef ("client", XmlManagedMsg.PrimitiveType.CSMessage, (uint)1242059, false, false)); ret.Add (new XmlManagedMsg.Fdef ("sp", XmlManagedMsg.PrimitiveType.CSMessage, (uint)3677, false, false)); return ret; }
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); ret.Add (new XmlManagedMsg.Fdef ("backedupDataSize", XmlManagedMsg.PrimitiveType.Int64, 15530700, false, false)); ret.Add (new XmlManagedMsg.Fdef ("dedupRatio", XmlManagedMsg.PrimitiveType.String, 11451597, false, false)); ret.Add (new XmlManagedMsg.Fdef ("dedupSavings", XmlManagedMsg.PrimitiveType.String, 16068859, false, false)); ret.Add (new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.String, 633272, false, false)); ret.Add (new XmlManagedMsg.Fdef ("applicationDataSize", XmlManagedMsg.PrimitiveType.Int64, 11434043, false, false)); ret.Add (new XmlManagedMsg.Fdef ("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false)); ret.Add (new XmlManagedMsg.Fdef ("estMediaSize", XmlManagedMsg.PrimitiveType.Int64, 2105119, false, false)); ret.Add (new XmlManagedMsg.Fdef ("instance", XmlManagedMsg.PrimitiveType.CSMessage, 1479829, false, false)); ret.Add (new XmlManagedMsg.Fdef ("backupSet", XmlManagedMsg.PrimitiveType.CSMessage, 13164352, false, false)); ret.Add (new XmlManagedMsg.Fdef ("appType", XmlManagedMsg.PrimitiveType.CSMessage, 11371771, false, false)); ret.Add (new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.CSMessage, 14483979, false, false)); ret.Add (new XmlManagedMsg.Fdef ("client", XmlManagedMsg.PrimitiveType.CSMessage, 1242059, false, false)); ret.Add (new XmlManagedMsg.Fdef ("sp", XmlManagedMsg.PrimitiveType.CSMessage, 3677, false, false)); return ret; }
         /// <summary>
         /// Fields mapped as XML attributes report XmlAttribute, and IdName fields report XmlElem.
         /// Any other attribute kind, or an unknown id, gives null.

@@ -267,9 +267,9 @@ namespace BelriTra {
         /// The class name and namespace in this Cdef identify the message. The integer passed with
         /// them has to stay as it is for anything that matches on it.
         /// </summary>
-        public override XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("LibrarySummaryReq", "BelriTra", 232817171);
+            return new XmlManagedMsg.Cdef("LibrarySummaryReq", "BelriTra", 232817171);
         }
         /// <summary>
         /// Returns the specified flag of the field and writes the field's value into fieldValue.
@@ -632,7 +632,7 @@ namespace BelriTra {
         /// Only reportType passes true as the last flag and uses the LibrarySummaryReportFt type.
         /// Every other field is an intFt with false, false. Ids that are not known return null.
         /// </summary>
-        public override XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             int typeIndex = fieldId % 10;
             switch (typeIndex)
@@ -642,11 +642,11 @@ namespace BelriTra {
                     {
                         case 2006670:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("reportType", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.LibrarySummaryReportFt, 2006670, false, true);
+                                return new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.LibrarySummaryReportFt, 2006670, false, true);
                             }
                         case 3535960:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("spId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 3535960, false, false);
+                                return new XmlManagedMsg.Fdef("spId", XmlManagedMsg.PrimitiveType.intFt, 3535960, false, false);
                             }
                         default:
                             {
@@ -658,11 +658,11 @@ namespace BelriTra {
                     {
                         case 4128121:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("mountpathId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 4128121, false, false);
+                                return new XmlManagedMsg.Fdef("mountpathId", XmlManagedMsg.PrimitiveType.intFt, 4128121, false, false);
                             }
                         case 1249311:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("mediaId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 1249311, false, false);
+                                return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.intFt, 1249311, false, false);
                             }
                         default:
                             {
@@ -674,11 +674,11 @@ namespace BelriTra {
                     {
                         case 9142044:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("appId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 9142044, false, false);
+                                return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.intFt, 9142044, false, false);
                             }
                         case 10774364:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("respFlag", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 10774364, false, false);
+                                return new XmlManagedMsg.Fdef("respFlag", XmlManagedMsg.PrimitiveType.intFt, 10774364, false, false);
                             }
                         default:
                             {
@@ -690,7 +690,7 @@ namespace BelriTra {
                     {
                         case 8826925:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("spCopyId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 8826925, false, false);
+                                return new XmlManagedMsg.Fdef("spCopyId", XmlManagedMsg.PrimitiveType.intFt, 8826925, false, false);
                             }
                         default:
                             {
@@ -702,7 +702,7 @@ namespace BelriTra {
                     {
                         case 2438726:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("clientId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 2438726, false, false);
+                                return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.intFt, 2438726, false, false);
                             }
                         default:
                             {
@@ -714,7 +714,7 @@ namespace BelriTra {
                     {
                         case 2301568:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("libId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 2301568, false, false);
+                                return new XmlManagedMsg.Fdef("libId", XmlManagedMsg.PrimitiveType.intFt, 2301568, false, false);
                             }
                         default:
                             {
@@ -726,11 +726,11 @@ namespace BelriTra {
                     {
                         case 3536679:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("nTopN", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 3536679, false, false);
+                                return new XmlManagedMsg.Fdef("nTopN", XmlManagedMsg.PrimitiveType.intFt, 3536679, false, false);
                             }
                         case 1894929:
                             {
-                                return new XmlManagedMsgBase.XmlManagedMsg.Fdef("deviceId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 1894929, false, false);
+                                return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.intFt, 1894929, false, false);
                             }
                         default:
                             {
@@ -747,27 +747,27 @@ namespace BelriTra {
         /// Fields are listed in the order they are declared, not in id order. Each entry must stay
         /// the same as what getFieldDef returns for its id.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("reportType", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.LibrarySummaryReportFt, 2006670, false, true));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("nTopN", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 3536679, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("libId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 2301568, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("clientId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 2438726, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("mountpathId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 4128121, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("appId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 9142044, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("respFlag", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 10774364, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("spCopyId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 8826925, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("mediaId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 1249311, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("spId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 3535960, false, false));
-            allFields.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("deviceId", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.intFt, 1894929, false, false));
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            allFields.Add(new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.LibrarySummaryReportFt, 2006670, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("nTopN", XmlManagedMsg.PrimitiveType.intFt, 3536679, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("libId", XmlManagedMsg.PrimitiveType.intFt, 2301568, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.intFt, 2438726, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mountpathId", XmlManagedMsg.PrimitiveType.intFt, 4128121, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.intFt, 9142044, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("respFlag", XmlManagedMsg.PrimitiveType.intFt, 10774364, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("spCopyId", XmlManagedMsg.PrimitiveType.intFt, 8826925, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.intFt, 1249311, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("spId", XmlManagedMsg.PrimitiveType.intFt, 3535960, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.intFt, 1894929, false, false));
             return allFields;
         }
         /// <summary>
         /// Every field here reports XmlAttributeAttribute and IMWSDataMember, matching the
         /// attributes on its property. Any other attribute name, and any unknown id, returns null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             int typeIndex = fieldId % 10;
             switch (typeIndex)
@@ -780,13 +780,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -799,13 +799,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -829,13 +829,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -848,13 +848,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -878,13 +878,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -897,13 +897,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -927,13 +927,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -957,13 +957,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -987,13 +987,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -1017,13 +1017,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -1036,13 +1036,13 @@ namespace BelriTra {
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttributeAtt:
                                 {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.dataMemberAtt:
+                                case XmlManagedMsg.AttributeEnum.dataMemberAtt:
                                 {
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 default:
                                 {
@@ -1070,19 +1070,19 @@ namespace BelriTra {
         /// namespace and IsNullable=false, the same as the attribute on the class. Any attribute
         /// name not handled here returns null.
         /// </summary>
-        public override System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.iMWSDataContract:
+                case XmlManagedMsg.AttributeEnum.iMWSDataContract:
                 {
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 }
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.serializable:
+                case XmlManagedMsg.AttributeEnum.serializable:
                 {
                     return new System.SerializableAttribute();
                 }
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.XmlRootAttributeAtt:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttributeAtt:
                 {
                     System.Xml.Serialization.XmlRootAttribute XmlRootAttributeAttribute = new System.Xml.Serialization.XmlRootAttribute("EVGui_LibrarySummaryReq");
                     XmlRootAttributeAttribute.Namespace = "";

@@ -5,7 +5,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_LibrarySummaryResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
 [System.SerializableAttribute()]
-    public partial class LibrarySummaryResp : XmlManagedMsg.CSMessageBase {
+    public partial class LibrarySummaryResp : CSMessageBase {
     
         /// <summary>
         /// The three lists hold per-storage-policy rows, per-job rows and general summary rows.
@@ -85,7 +85,7 @@ namespace BelriTra
             }
         }
     
-        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("LibrarySummaryResp", "BelriTra", (uint)221233403); }
+        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("LibrarySummaryResp", "BelriTra", 221233403); }
         /// <summary>
         /// Retrieves value of the specified field from the object instance.
         /// If the field is not applicable for this object, false with be returned.
@@ -258,15 +258,15 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef ( System.Int32 fieldId) { switch ((fieldId % 10)) { case 0:
         switch (fieldId) {
-        case 3076010: return new XmlManagedMsg.Fdef ("data", XmlManagedMsg.PrimitiveType.CSMessage, (uint)3076010, true, false);
+        case 3076010: return new XmlManagedMsg.Fdef ("data", XmlManagedMsg.PrimitiveType.CSMessage, 3076010, true, false);
         default: return null;} case 3:
         switch (fieldId) {
-        case 8911783: return new XmlManagedMsg.Fdef ("spData", XmlManagedMsg.PrimitiveType.CSMessage, (uint)8911783, true, false);
+        case 8911783: return new XmlManagedMsg.Fdef ("spData", XmlManagedMsg.PrimitiveType.CSMessage, 8911783, true, false);
         default: return null;} case 6:
         switch (fieldId) {
-        case 12592416: return new XmlManagedMsg.Fdef ("jobsData", XmlManagedMsg.PrimitiveType.CSMessage, (uint)12592416, true, false);
+        case 12592416: return new XmlManagedMsg.Fdef ("jobsData", XmlManagedMsg.PrimitiveType.CSMessage, 12592416, true, false);
         default: return null;} default: return null; } }
-        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); ret.Add (new XmlManagedMsg.Fdef ("spData", XmlManagedMsg.PrimitiveType.CSMessage, (uint)8911783, true, false)); ret.Add (new XmlManagedMsg.Fdef ("jobsData", XmlManagedMsg.PrimitiveType.CSMessage, (uint)12592416, true, false)); ret.Add (new XmlManagedMsg.Fdef ("data", XmlManagedMsg.PrimitiveType.CSMessage, (uint)3076010, true, false)); return ret; }
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); ret.Add (new XmlManagedMsg.Fdef ("spData", XmlManagedMsg.PrimitiveType.CSMessage, 8911783, true, false)); ret.Add (new XmlManagedMsg.Fdef ("jobsData", XmlManagedMsg.PrimitiveType.CSMessage, 12592416, true, false)); ret.Add (new XmlManagedMsg.Fdef ("data", XmlManagedMsg.PrimitiveType.CSMessage, 3076010, true, false)); return ret; }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) { switch ((fieldId % 10)) { case 0:
         switch (fieldId) {
         case 3076010:

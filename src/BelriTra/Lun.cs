@@ -647,8 +647,7 @@ namespace BelriTra
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            // The field types declared here drive how each value is encoded. name and path are
-            // declared Base64Binary even though their properties are strings.
+            // The field types declared here drive how each value is encoded.
             switch (fieldId % 10) 
             {
                 case 1: 
@@ -710,7 +709,7 @@ namespace BelriTra
                         case 5729937:
                             return new XmlManagedMsg.Fdef("freeSpaceBytes", XmlManagedMsg.PrimitiveType.Long, 5729937, false, false);
                         case 3373707:
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.Base64Binary, 3373707, false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                         case 13471027:
                             // The fourth argument is true only for properties, the one list-valued
                             // field in this class.
@@ -723,7 +722,7 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 3433509:
-                            return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.Base64Binary, 3433509, false, false);
+                            return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false);
 
                     }
                     break;
@@ -744,10 +743,10 @@ namespace BelriTra
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             list.Add(new XmlManagedMsg.Fdef("freeSpaceBytes", XmlManagedMsg.PrimitiveType.Long, 5729937, false, false));
             list.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
-            list.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.Base64Binary, 3433509, false, false));
+            list.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false));
             list.Add(new XmlManagedMsg.Fdef("usedSpaceBytes", XmlManagedMsg.PrimitiveType.Long, 16028322, false, false));
             list.Add(new XmlManagedMsg.Fdef("hostType", XmlManagedMsg.PrimitiveType.Int, 1434882, false, false));
-            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.Base64Binary, 3373707, false, false));
+            list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
             list.Add(new XmlManagedMsg.Fdef("totalSpaceBytes", XmlManagedMsg.PrimitiveType.Long, 1049961, false, false));
             list.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
             list.Add(new XmlManagedMsg.Fdef("uniqueId", XmlManagedMsg.PrimitiveType.String, 7529676, false, false));

@@ -38,7 +38,7 @@ namespace BelriTra {
         /// (…010).
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            System.UInt32 msgId = 218106009;
+            System.Int32 msgId = 218106009;
             return new XmlManagedMsg.Cdef("MMConfigCatagoryReq", "BelriTra", msgId);
         }
 

@@ -40,7 +40,7 @@ namespace BelriTra {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            System.UInt32 msgId = 218106010;
+            System.Int32 msgId = 218106010;
             return new XmlManagedMsg.Cdef("MMConfigCatagoryResp", "BelriTra", msgId);
         }
 

@@ -89,7 +89,7 @@ namespace BelriTra {
         /// (…010). Keep each id unique within the message set.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            System.UInt32 msgId = 218106008;
+            System.Int32 msgId = 218106008;
             return new XmlManagedMsg.Cdef("MMConfigSubSystem", "BelriTra", msgId);
         }
 

@@ -227,27 +227,27 @@ namespace BelriTra {
 			switch(fieldId%10) {
 			case 0:
 				if(3241900==fieldId) {
-					return new Fdef("mediaAgentName",PrimitiveType.STRING,3241900U,false,false);
+					return new Fdef("mediaAgentName",PrimitiveType.STRING,3241900,false,false);
 				}
 				return null;
 			case 2:
 				if(15523452==fieldId) {
-					return new Fdef("mediaAgentId",PrimitiveType.INT4,15523452U,false,false);
+					return new Fdef("mediaAgentId",PrimitiveType.INT4,15523452,false,false);
 				}
 				return null;
 			case 7:
 				if(10742897==fieldId) {
-					return new Fdef("drivePoolName",PrimitiveType.STRING,10742897U,false,false);
+					return new Fdef("drivePoolName",PrimitiveType.STRING,10742897,false,false);
 				}
 				return null;
 			case 8:
 				if(6020868==fieldId) {
-					return new Fdef("ndmpClient",PrimitiveType.CMESSAGEBASE,6020868U,false,false);
+					return new Fdef("ndmpClient",PrimitiveType.CMESSAGEBASE,6020868,false,false);
 				}
 				return null;
 			case 9:
 				if(9420929==fieldId) {
-					return new Fdef("drivePoolId",PrimitiveType.INT4,9420929U,false,false);
+					return new Fdef("drivePoolId",PrimitiveType.INT4,9420929,false,false);
 				}
 				return null;
 			}
@@ -258,11 +258,11 @@ namespace BelriTra {
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<Fdef>();
-			fdefList.Add(new Fdef("mediaAgentId",PrimitiveType.INT4,15523452U,false,false));
-			fdefList.Add(new Fdef("drivePoolName",PrimitiveType.STRING,10742897U,false,false));
-			fdefList.Add(new Fdef("mediaAgentName",PrimitiveType.STRING,3241900U,false,false));
-			fdefList.Add(new Fdef("drivePoolId",PrimitiveType.INT4,9420929U,false,false));
-			fdefList.Add(new Fdef("ndmpClient",PrimitiveType.CMESSAGEBASE,6020868U,false,false));
+			fdefList.Add(new Fdef("mediaAgentId",PrimitiveType.INT4,15523452,false,false));
+			fdefList.Add(new Fdef("drivePoolName",PrimitiveType.STRING,10742897,false,false));
+			fdefList.Add(new Fdef("mediaAgentName",PrimitiveType.STRING,3241900,false,false));
+			fdefList.Add(new Fdef("drivePoolId",PrimitiveType.INT4,9420929,false,false));
+			fdefList.Add(new Fdef("ndmpClient",PrimitiveType.CMESSAGEBASE,6020868,false,false));
 			return fdefList;
 		}
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -38,7 +38,7 @@ namespace BelriTra {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            System.UInt32 msgId = 218106011;
+            System.Int32 msgId = 218106011;
             return new XmlManagedMsg.Cdef("MMGetCompatibleLibrariesForMediaReq", "BelriTra", msgId);
         }
 

@@ -106,7 +106,7 @@ namespace BelriTra {
         case 5:
             if (fieldId == 2533575u) {
                 // Must match the entry in getAllFields, including id and flags.
-                return new XmlManagedMsg.Fdef("sourceMediaList", XmlManagedMsg.PrimitiveType.COMPLEX, 2533575u, true, false);
+                return new XmlManagedMsg.Fdef("sourceMediaList", XmlManagedMsg.PrimitiveType.COMPLEX, 2533575, true, false);
             }
             return null;
 
@@ -116,7 +116,7 @@ namespace BelriTra {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("sourceMediaList", XmlManagedMsg.PrimitiveType.COMPLEX, 2533575u, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("sourceMediaList", XmlManagedMsg.PrimitiveType.COMPLEX, 2533575, true, false));
             return fieldList;  
         }
 

@@ -108,7 +108,7 @@ namespace BelriTra {
         case 5:
             if (fieldId == 2974475u) {
                 // The first boolean is true here, as for the other list fields in these messages.
-                return new XmlManagedMsg.Fdef("destinationLibraryList", XmlManagedMsg.PrimitiveType.COMPLEX, 2974475u, true, false);
+                return new XmlManagedMsg.Fdef("destinationLibraryList", XmlManagedMsg.PrimitiveType.COMPLEX, 2974475, true, false);
             }
             return null;
 
@@ -118,7 +118,7 @@ namespace BelriTra {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("destinationLibraryList", XmlManagedMsg.PrimitiveType.COMPLEX, 2974475u, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("destinationLibraryList", XmlManagedMsg.PrimitiveType.COMPLEX, 2974475, true, false));
             return fieldList;  
         }
 

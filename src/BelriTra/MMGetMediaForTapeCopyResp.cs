@@ -176,12 +176,12 @@ namespace BelriTra {
         switch (fieldId % 10 ) {
         case 2:
             if (fieldId == 11617032u) {
-                return new XmlManagedMsg.Fdef("desthostList", XmlManagedMsg.PrimitiveType.COMPLEX, 11617032u, true, false);
+                return new XmlManagedMsg.Fdef("desthostList", XmlManagedMsg.PrimitiveType.COMPLEX, 11617032, true, false);
             }
             return null;
         case 8:
             if (fieldId == 10174688u) {
-                return new XmlManagedMsg.Fdef("spareGroupMediaMap", XmlManagedMsg.PrimitiveType.COMPLEX, 10174688u, true, false);
+                return new XmlManagedMsg.Fdef("spareGroupMediaMap", XmlManagedMsg.PrimitiveType.COMPLEX, 10174688, true, false);
             }
             return null;
         }
@@ -194,8 +194,8 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("desthostList", XmlManagedMsg.PrimitiveType.COMPLEX, 11617032u, true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("spareGroupMediaMap", XmlManagedMsg.PrimitiveType.COMPLEX, 10174688u, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("desthostList", XmlManagedMsg.PrimitiveType.COMPLEX, 11617032, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("spareGroupMediaMap", XmlManagedMsg.PrimitiveType.COMPLEX, 10174688, true, false));
             return fieldList;  
         }
 

@@ -14,7 +14,7 @@ namespace BelriTra {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_MMLibraryAndDevicePathInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class MMLibraryAndDevicePathInfo : BelriTra.CSMessageBase {
+    public class MMLibraryAndDevicePathInfo : CSMessageBase {
 
         private CvEntitiesDataContract.MountPathEntity mountPathField;
 

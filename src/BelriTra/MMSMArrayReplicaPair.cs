@@ -273,15 +273,15 @@ namespace BelriTra
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("copyId", PrimitiveType.csInt32, 4239216u, false, false));
-            fields.Add(new Fdef("mappingType", PrimitiveType.csEnum, 10421544u, false, true));
-            fields.Add(new Fdef("flags", PrimitiveType.csUInt64, 13627015u, false, false));
-            fields.Add(new Fdef("replicaPairId", PrimitiveType.csInt32, 15167597u, false, false));
-            fields.Add(new Fdef("srcArray", PrimitiveType.csClass, 6738645u, false, false));
-            fields.Add(new Fdef("vendor", PrimitiveType.csClass, 2008392u, false, false));
-            fields.Add(new Fdef("tgtVendor", PrimitiveType.csClass, 7456009u, false, false));
-            fields.Add(new Fdef("subclients", PrimitiveType.csClass, 12795848u, true, false));
-            fields.Add(new Fdef("tgtArray", PrimitiveType.csClass, 6674040u, false, false));
+            fields.Add(new Fdef("copyId", PrimitiveType.csInt32, 4239216, false, false));
+            fields.Add(new Fdef("mappingType", PrimitiveType.csEnum, 10421544, false, true));
+            fields.Add(new Fdef("flags", PrimitiveType.csUInt64, 13627015, false, false));
+            fields.Add(new Fdef("replicaPairId", PrimitiveType.csInt32, 15167597, false, false));
+            fields.Add(new Fdef("srcArray", PrimitiveType.csClass, 6738645, false, false));
+            fields.Add(new Fdef("vendor", PrimitiveType.csClass, 2008392, false, false));
+            fields.Add(new Fdef("tgtVendor", PrimitiveType.csClass, 7456009, false, false));
+            fields.Add(new Fdef("subclients", PrimitiveType.csClass, 12795848, true, false));
+            fields.Add(new Fdef("tgtArray", PrimitiveType.csClass, 6674040, false, false));
 
             return fields;
         }
@@ -523,53 +523,53 @@ namespace BelriTra
                 case 0:
                     if (6674040u == fieldId)
                     {
-                        return new Fdef("tgtArray", PrimitiveType.csClass, 6674040u, false, false);
+                        return new Fdef("tgtArray", PrimitiveType.csClass, 6674040, false, false);
                     }
                     break;
                 case 2:
                     if (2008392u == fieldId)
                     {
-                        return new Fdef("vendor", PrimitiveType.csClass, 2008392u, false, false);
+                        return new Fdef("vendor", PrimitiveType.csClass, 2008392, false, false);
                     }
                     break;
                 case 4:
                     if (10421544u == fieldId)
                     {
-                        return new Fdef("mappingType", PrimitiveType.csEnum, 10421544u, false, true);
+                        return new Fdef("mappingType", PrimitiveType.csEnum, 10421544, false, true);
                     }
                     break;
                 case 5:
                     if (6738645u == fieldId)
                     {
-                        return new Fdef("srcArray", PrimitiveType.csClass, 6738645u, false, false);
+                        return new Fdef("srcArray", PrimitiveType.csClass, 6738645, false, false);
                     }
                     if (13627015u == fieldId)
                     {
-                        return new Fdef("flags", PrimitiveType.csUInt64, 13627015u, false, false);
+                        return new Fdef("flags", PrimitiveType.csUInt64, 13627015, false, false);
                     }
                     break;
                 case 6:
                     if (4239216u == fieldId)
                     {
-                        return new Fdef("copyId", PrimitiveType.csInt32, 4239216u, false, false);
+                        return new Fdef("copyId", PrimitiveType.csInt32, 4239216, false, false);
                     }
                     break;
                 case 7:
                     if (15167597u == fieldId)
                     {
-                        return new Fdef("replicaPairId", PrimitiveType.csInt32, 15167597u, false, false);
+                        return new Fdef("replicaPairId", PrimitiveType.csInt32, 15167597, false, false);
                     }
                     break;
                 case 8:
                     if (12795848u == fieldId)
                     {
-                        return new Fdef("subclients", PrimitiveType.csClass, 12795848u, true, false);
+                        return new Fdef("subclients", PrimitiveType.csClass, 12795848, true, false);
                     }
                     break;
                 case 9:
                     if (7456009u == fieldId)
                     {
-                        return new Fdef("tgtVendor", PrimitiveType.csClass, 7456009u, false, false);
+                        return new Fdef("tgtVendor", PrimitiveType.csClass, 7456009, false, false);
                     }
                     break;
             }

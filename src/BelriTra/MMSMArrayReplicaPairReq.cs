@@ -166,11 +166,11 @@ namespace BelriTra
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("copyId", PrimitiveType.csUInt64, 4239216u, false, false));
-            fields.Add(new Fdef("flags", PrimitiveType.csUInt64, 13627015u, false, false));
-            fields.Add(new Fdef("operation", PrimitiveType.csInt32, 1758567u, false, false));
-            fields.Add(new Fdef("userId", PrimitiveType.csUInt64, 2829894u, false, false));
-            fields.Add(new Fdef("replPairList", PrimitiveType.csClass, 8940327u, true, false));
+            fields.Add(new Fdef("copyId", PrimitiveType.csUInt64, 4239216, false, false));
+            fields.Add(new Fdef("flags", PrimitiveType.csUInt64, 13627015, false, false));
+            fields.Add(new Fdef("operation", PrimitiveType.csInt32, 1758567, false, false));
+            fields.Add(new Fdef("userId", PrimitiveType.csUInt64, 2829894, false, false));
+            fields.Add(new Fdef("replPairList", PrimitiveType.csClass, 8940327, true, false));
 
             return fields;
         }
@@ -317,29 +317,29 @@ namespace BelriTra
                 case 4:
                     if (2829894u == fieldId)
                     {
-                        return new Fdef("userId", PrimitiveType.csUInt64, 2829894u, false, false);
+                        return new Fdef("userId", PrimitiveType.csUInt64, 2829894, false, false);
                     }
                     break;
                 case 5:
                     if (13627015u == fieldId)
                     {
-                        return new Fdef("flags", PrimitiveType.csUInt64, 13627015u, false, false);
+                        return new Fdef("flags", PrimitiveType.csUInt64, 13627015, false, false);
                     }
                     break;
                 case 6:
                     if (4239216u == fieldId)
                     {
-                        return new Fdef("copyId", PrimitiveType.csUInt64, 4239216u, false, false);
+                        return new Fdef("copyId", PrimitiveType.csUInt64, 4239216, false, false);
                     }
                     break;
                 case 7:
                     if (1758567u == fieldId)
                     {
-                        return new Fdef("operation", PrimitiveType.csInt32, 1758567u, false, false);
+                        return new Fdef("operation", PrimitiveType.csInt32, 1758567, false, false);
                     }
                     if (8940327u == fieldId)
                     {
-                        return new Fdef("replPairList", PrimitiveType.csClass, 8940327u, true, false);
+                        return new Fdef("replPairList", PrimitiveType.csClass, 8940327, true, false);
                     }
                     break;
             }

@@ -83,14 +83,14 @@ namespace BelriTra
             {
                 case 6:
                     {
-                        if (fieldId == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, (uint)4239216, false, false);
+                        if (fieldId == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, 4239216, false, false);
                         else return null;
                     }
                 case 7:
                     {
                         // The fourth argument is true only for the list field; copyId passes
                         // false.
-                        if (fieldId == 8940327) return new XmlManagedMsg.Fdef("replPairList", XmlManagedMsg.PrimitiveType.eClass, (uint)8940327, true, false);
+                        if (fieldId == 8940327) return new XmlManagedMsg.Fdef("replPairList", XmlManagedMsg.PrimitiveType.eClass, 8940327, true, false);
                         else return null;
                     }
             }
@@ -100,7 +100,7 @@ namespace BelriTra
         public override Cdef getClassDef() { 
             // The class id is fixed; the namespace string "BelriTra" must match the C#
             // namespace of this type.
-            return new XmlManagedMsg.Cdef("MMSMArrayReplicaPairResp", "BelriTra", (uint)224459299);
+            return new XmlManagedMsg.Cdef("MMSMArrayReplicaPairResp", "BelriTra", 224459299);
         }
 
         public override System.Collections.Generic.List<Fdef> getAllFields()
@@ -108,8 +108,8 @@ namespace BelriTra
             // Fields come back in declaration order, copyId first, then replPairList. The ids must
             // match those used in getFieldDef and getNameToFieldId.
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, (uint)4239216, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("replPairList", XmlManagedMsg.PrimitiveType.eClass, (uint)8940327, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, 4239216, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("replPairList", XmlManagedMsg.PrimitiveType.eClass, 8940327, true, false));
             return fieldList;
         }
 

@@ -1239,10 +1239,10 @@ namespace BelriTra
             }
             if ((fieldId == 8838383))
             {
-                // The enum field assocType is described as INT32 and carries the only true value
+                // The enum field assocType is described as Enum and carries the only true value
                 // in the last Fdef argument. Changing the enum's underlying type would need this
                 // entry, and its copy in getAllFields, to change together.
-                return new XmlManagedMsg.Fdef("assocType", XmlManagedMsg.PrimitiveType.INT32, 8838383, false, true);
+                return new XmlManagedMsg.Fdef("assocType", XmlManagedMsg.PrimitiveType.Enum, 8838383, false, true);
             }
             if ((fieldId == 9204313))
             {
@@ -1256,29 +1256,25 @@ namespace BelriTra
             {
                 return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.UINT128, 12898824, false, false);
             }
-            // The ulong fields appId, flags, clientId and copyId are described here as UINT32,
-            // while capabilitiesFlag is a long described as UINT64. The descriptor type and the
-            // property type are stated separately, so a change to one is not reflected in the
-            // other.
             if ((fieldId == 9142044))
             {
-                return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UINT32, 9142044, false, false);
+                return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false);
             }
             if ((fieldId == 13627015))
             {
-                return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT32, 13627015, false, false);
+                return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015, false, false);
             }
             if ((fieldId == 2438726))
             {
-                return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT32, 2438726, false, false);
+                return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
             }
             if ((fieldId == 4239216))
             {
-                return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UINT32, 4239216, false, false);
+                return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.ULong, 4239216, false, false);
             }
             if ((fieldId == 6010946))
             {
-                return new XmlManagedMsg.Fdef("capabilitiesFlag", XmlManagedMsg.PrimitiveType.UINT64, 6010946, false, false);
+                return new XmlManagedMsg.Fdef("capabilitiesFlag", XmlManagedMsg.PrimitiveType.Long, 6010946, false, false);
             }
             if ((fieldId == 13251627))
             {
@@ -1303,15 +1299,15 @@ namespace BelriTra
             // Scalar and string fields come first, then the list and nested message fields.
             // Callers that walk this list see fields in exactly this order, so reordering it can
             // change how a message is built or emitted.
-            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT32, 2438726, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT32, 13627015, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("assocType", XmlManagedMsg.PrimitiveType.INT32, 8838383, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("assocType", XmlManagedMsg.PrimitiveType.Enum, 8838383, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("arrayPasswordLabel", XmlManagedMsg.PrimitiveType.STRING, 13456192, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UINT32, 4239216, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.ULong, 4239216, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("arrayNameLabel", XmlManagedMsg.PrimitiveType.STRING, 12924112, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UINT32, 9142044, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("arrayControlHostLabel", XmlManagedMsg.PrimitiveType.STRING, 5257672, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("capabilitiesFlag", XmlManagedMsg.PrimitiveType.UINT64, 6010946, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("capabilitiesFlag", XmlManagedMsg.PrimitiveType.Long, 6010946, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("arrayUserNameLabel", XmlManagedMsg.PrimitiveType.STRING, 16667077, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("availableMAs", XmlManagedMsg.PrimitiveType.UINT128, 3587574, true, false));
             allFields.Add(new XmlManagedMsg.Fdef("selectedMAs", XmlManagedMsg.PrimitiveType.UINT128, 2387172, true, false));

@@ -16,7 +16,7 @@ namespace BelriTra
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_MMSMGetReplicationProtocolTypesResp", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class MMSMGetReplicationProtocolTypesResp : global::XmlManagedMsg.CSMessageBase
+	public class MMSMGetReplicationProtocolTypesResp : global::CSMessageBase
 	{ 
 		
 		private System.Collections.Generic.List<MMSMReplicationProtocolTypeInfo> replicationProtocolsField;

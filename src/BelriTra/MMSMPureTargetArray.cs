@@ -122,24 +122,24 @@ namespace BelriTra
             {
                 case 0:
                     {
-                        if (fieldId == 6674040) return new XmlManagedMsg.Fdef("tgtArray", XmlManagedMsg.PrimitiveType.eClass, (uint)6674040, false, false);
+                        if (fieldId == 6674040) return new XmlManagedMsg.Fdef("tgtArray", XmlManagedMsg.PrimitiveType.eClass, 6674040, false, false);
                         else return null;
                     }
                 case 2:
                     {
-                        if (fieldId == 2008392) return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.eClass, (uint)2008392, false, false);
+                        if (fieldId == 2008392) return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.eClass, 2008392, false, false);
                         else return null;
                     }
                 case 5:
                     {
-                        if (fieldId == 6738645) return new XmlManagedMsg.Fdef("srcArray", XmlManagedMsg.PrimitiveType.eClass, (uint)6738645, false, false);
+                        if (fieldId == 6738645) return new XmlManagedMsg.Fdef("srcArray", XmlManagedMsg.PrimitiveType.eClass, 6738645, false, false);
                         else return null;
                     }
                 case 6:
                     {
                         // copyId is reported as eInt32 to match the int property. It shares its id
                         // 4239216 with the eUInt64 copyId in the other messages.
-                        if (fieldId == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eInt32, (uint)4239216, false, false);
+                        if (fieldId == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eInt32, 4239216, false, false);
                         else return null;
                     }
             }
@@ -149,7 +149,7 @@ namespace BelriTra
         public override Cdef getClassDef() { 
             // The class id is fixed; the namespace string must match the C# namespace of this
             // type.
-            return new XmlManagedMsg.Cdef("MMSMPureTargetArray", "BelriTra", (uint)234006998);
+            return new XmlManagedMsg.Cdef("MMSMPureTargetArray", "BelriTra", 234006998);
         }
 
         public override System.Collections.Generic.List<Fdef> getAllFields()
@@ -157,10 +157,10 @@ namespace BelriTra
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
             // The order here (copyId, srcArray, vendor, tgtArray) differs from the order the
             // properties are declared in. Any caller that depends on position follows this list.
-            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eInt32, (uint)4239216, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("srcArray", XmlManagedMsg.PrimitiveType.eClass, (uint)6738645, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.eClass, (uint)2008392, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("tgtArray", XmlManagedMsg.PrimitiveType.eClass, (uint)6674040, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eInt32, 4239216, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("srcArray", XmlManagedMsg.PrimitiveType.eClass, 6738645, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.eClass, 2008392, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("tgtArray", XmlManagedMsg.PrimitiveType.eClass, 6674040, false, false));
             return fieldList;
         }
 

@@ -143,20 +143,20 @@ namespace BelriTra
             {
                 case 4:
                     {
-                        if (fieldId == 2829894) return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.eUInt64, (uint)2829894, false, false);
+                        if (fieldId == 2829894) return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.eUInt64, 2829894, false, false);
                         else return null;
                     }
                 case 6:
                     {
                         // PureTargetArray is the only list field, with true as the fourth
                         // argument.
-                        if (fieldId == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, (uint)4239216, false, false);
-                        else if (fieldId == 14649616) return new XmlManagedMsg.Fdef("PureTargetArray", XmlManagedMsg.PrimitiveType.eClass, (uint)14649616, true, false);
+                        if (fieldId == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, 4239216, false, false);
+                        else if (fieldId == 14649616) return new XmlManagedMsg.Fdef("PureTargetArray", XmlManagedMsg.PrimitiveType.eClass, 14649616, true, false);
                         else return null;
                     }
                 case 7:
                     {
-                        if (fieldId == 1758567) return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.eInt32, (uint)1758567, false, false);
+                        if (fieldId == 1758567) return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.eInt32, 1758567, false, false);
                         else return null;
                     }
             }
@@ -167,17 +167,17 @@ namespace BelriTra
         {
             // The class id is fixed; the namespace string must match the C# namespace of this
             // type.
-            return new XmlManagedMsg.Cdef("MMSMPureTargetArrayReq", "BelriTra", (uint)218316520);
+            return new XmlManagedMsg.Cdef("MMSMPureTargetArrayReq", "BelriTra", 218316520);
         }
 
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             // Fields come back in declaration order, with ids matching getFieldDef.
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, (uint)4239216, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.eInt32, (uint)1758567, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.eUInt64, (uint)2829894, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("PureTargetArray", XmlManagedMsg.PrimitiveType.eClass, (uint)14649616, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, 4239216, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.eInt32, 1758567, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.eUInt64, 2829894, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("PureTargetArray", XmlManagedMsg.PrimitiveType.eClass, 14649616, true, false));
             return fieldList;
         }
 

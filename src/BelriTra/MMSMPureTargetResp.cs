@@ -77,8 +77,8 @@ namespace BelriTra
             {
                 case 6:
                     {
-                        if (fieldId == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, (uint)4239216, false, false);
-                        else if (fieldId == 14649616) return new XmlManagedMsg.Fdef("PureTargetArray", XmlManagedMsg.PrimitiveType.eClass, (uint)14649616, true, false);
+                        if (fieldId == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, 4239216, false, false);
+                        else if (fieldId == 14649616) return new XmlManagedMsg.Fdef("PureTargetArray", XmlManagedMsg.PrimitiveType.eClass, 14649616, true, false);
                         else return null;
                     }
             }
@@ -88,15 +88,15 @@ namespace BelriTra
         public override Cdef getClassDef() { 
             // The class id is fixed; the namespace string must match the C# namespace of this
             // type.
-            return new XmlManagedMsg.Cdef("MMSMPureTargetResp", "BelriTra", (uint)228311219);
+            return new XmlManagedMsg.Cdef("MMSMPureTargetResp", "BelriTra", 228311219);
         }
 
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             // Fields come back in declaration order, copyId first, then PureTargetArray.
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, (uint)4239216, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("PureTargetArray", XmlManagedMsg.PrimitiveType.eClass, (uint)14649616, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.eUInt64, 4239216, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("PureTargetArray", XmlManagedMsg.PrimitiveType.eClass, 14649616, true, false));
             return fieldList;
         }
 

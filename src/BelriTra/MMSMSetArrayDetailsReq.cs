@@ -358,11 +358,11 @@ namespace BelriTra
 
             public bool previewEntityFieldSpecified = false;
 
-            private ZalviMex.GenericEntity previewEntityField;
+            private CvEntitiesDataContract.GenericEntity previewEntityField;
 
             [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
             [DataMember]
-            public ZalviMex.GenericEntity previewEntity
+            public CvEntitiesDataContract.GenericEntity previewEntity
             {
                 get
                 {
@@ -561,7 +561,7 @@ namespace BelriTra
                         {
                             if (previewEntity == null)
                             {
-                                fieldValue = new ZalviMex.GenericEntity();
+                                fieldValue = new CvEntitiesDataContract.GenericEntity();
                                 return false;
                             }
                             else
@@ -672,7 +672,7 @@ namespace BelriTra
                         }
                         else if (fieldId == 7585227) // previewEntity
                         {
-                            previewEntity = (ZalviMex.GenericEntity) fieldValue;
+                            previewEntity = (CvEntitiesDataContract.GenericEntity) fieldValue;
                         }
                     break;
                     case 8:
@@ -785,16 +785,16 @@ namespace BelriTra
                         if (aName_dot_15__dot_4_tmp1 == 8838383) return new XmlManagedMsg.Fdef("assocType", XmlManagedMsg.PrimitiveType.ENUM, 8838383, false, true);
                         else return null;
                     case 4:
-                        if (fieldId == 9142044) return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UINT, 9142044, false, false);
+                        if (fieldId == 9142044) return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false);
                         else return null;
                     case 5:
-                        if (fieldId == 13627015) return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT, 13627015, false, false);
+                        if (fieldId == 13627015) return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015, false, false);
                         else return null;
                     case 6:
-                        if (fieldId == 2438726) return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT, 2438726, false, false);
+                        if (fieldId == 2438726) return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
                         int aName_dot_15__dot_4_tmp2;
                         aName_dot_15__dot_4_tmp2 = fieldId;
-                        if (aName_dot_15__dot_4_tmp2 == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UINT, 4239216, false, false);
+                        if (aName_dot_15__dot_4_tmp2 == 4239216) return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.ULong, 4239216, false, false);
                         else return null;
                     case 7:
                         if (fieldId == 96417) return new XmlManagedMsg.Fdef("add", XmlManagedMsg.PrimitiveType.BOOL, 96417, false, false);
@@ -832,12 +832,12 @@ namespace BelriTra
                 System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
                 fieldDefList.Add(new XmlManagedMsg.Fdef("add", XmlManagedMsg.PrimitiveType.BOOL, 96417, false, false));
                 fieldDefList.Add(new XmlManagedMsg.Fdef("forceAdd", XmlManagedMsg.PrimitiveType.BOOL, 11930038, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT, 2438726, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT, 13627015, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015, false, false));
                 fieldDefList.Add(new XmlManagedMsg.Fdef("assocType", XmlManagedMsg.PrimitiveType.ENUM, 8838383, false, true));
                 fieldDefList.Add(new XmlManagedMsg.Fdef("skipArrayConnection", XmlManagedMsg.PrimitiveType.BOOL, 13743768, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UINT, 4239216, false, false));
-                fieldDefList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UINT, 9142044, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.ULong, 4239216, false, false));
+                fieldDefList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.ULong, 9142044, false, false));
                 fieldDefList.Add(new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.INT, 4091428, false, false));
                 fieldDefList.Add(new XmlManagedMsg.Fdef("selectedMAs", XmlManagedMsg.PrimitiveType.OBJECT, 2387172, true, false));
                 fieldDefList.Add(new XmlManagedMsg.Fdef("configs", XmlManagedMsg.PrimitiveType.OBJECT, 11593073, false, false));

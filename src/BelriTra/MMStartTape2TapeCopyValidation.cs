@@ -191,17 +191,17 @@ namespace BelriTra {
             if (fieldId == 3145580u) {
                 // flag and mediaAgent are marked false in the first boolean, sourceDestMediaMap
                 // true, matching which fields are lists.
-                return new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, 3145580u, false, false);
+                return new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, 3145580, false, false);
             }
             return null;
         case 1:
             if (fieldId == 15937921u) {
-                return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.COMPLEX, 15937921u, false, false);
+                return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.COMPLEX, 15937921, false, false);
             }
             return null;
         case 9:
             if (fieldId == 10096469u) {
-                return new XmlManagedMsg.Fdef("sourceDestMediaMap", XmlManagedMsg.PrimitiveType.COMPLEX, 10096469u, true, false);
+                return new XmlManagedMsg.Fdef("sourceDestMediaMap", XmlManagedMsg.PrimitiveType.COMPLEX, 10096469, true, false);
             }
             return null;
         }
@@ -213,9 +213,9 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, 3145580u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.COMPLEX, 15937921u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("sourceDestMediaMap", XmlManagedMsg.PrimitiveType.COMPLEX, 10096469u, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, 3145580, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.COMPLEX, 15937921, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("sourceDestMediaMap", XmlManagedMsg.PrimitiveType.COMPLEX, 10096469, true, false));
             return fieldList;  
         }
 

@@ -210,7 +210,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("esxServer",
                                                XmlManagedMsg.PrimitiveType.CLASS,
-                                               (UInt32)7984493, false, false);
+                                               7984493, false, false);
                     }
                     return null;
                 case 4:
@@ -218,7 +218,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("appId",
                                                XmlManagedMsg.PrimitiveType.CLASS,
-                                               (UInt32)9142044, false, false);
+                                               9142044, false, false);
                     }
                     return null;
                 case 6:
@@ -226,7 +226,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("discoveryType",
                                                XmlManagedMsg.PrimitiveType.ENUM,
-                                               (UInt32)13906186, false, true);
+                                               13906186, false, true);
                     }
                     return null;
                 default:
@@ -245,13 +245,13 @@ namespace BelriTra
                                     
               fdefList.Add(new XmlManagedMsg.Fdef("discoveryType",
                                 XmlManagedMsg.PrimitiveType.ENUM,
-                                (UInt32)13906186, false, true));
+                                13906186, false, true));
               fdefList.Add(new XmlManagedMsg.Fdef("esxServer",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                (UInt32)7984493, false, false));
+                                7984493, false, false));
               fdefList.Add(new XmlManagedMsg.Fdef("appId",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                (UInt32)9142044, false, false));
+                                9142044, false, false));
               return fdefList;
         }
         /// <summary>

@@ -310,7 +310,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("guestHosts",
                                                XmlManagedMsg.PrimitiveType.CLASS,
-                                               (UInt32)3377363, true, false);
+                                               3377363, true, false);
                     }
                     return null;
                 case 5:
@@ -318,7 +318,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("managementversion",
                                                XmlManagedMsg.PrimitiveType.STRING,
-                                               (UInt32)7758645, false, false);
+                                               7758645, false, false);
                     }
                     return null;
                 case 7:
@@ -326,7 +326,7 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("guestHosts2",
                                                XmlManagedMsg.PrimitiveType.CLASS,
-                                               (UInt32)4035007, true, false);
+                                               4035007, true, false);
                     }
                     return null;
                 case 9:
@@ -334,13 +334,13 @@ namespace BelriTra
                     {
                         return new XmlManagedMsg.Fdef("competitiveProtectedVMCount",
                                                XmlManagedMsg.PrimitiveType.INT,
-                                               (UInt32)7208409, false, false);
+                                               7208409, false, false);
                     }
                     if (fieldId == 1738549)
                     {
                         return new XmlManagedMsg.Fdef("partialResults",
                                                XmlManagedMsg.PrimitiveType.BOOL,
-                                               (UInt32)1738549, false, false);
+                                               1738549, false, false);
                     }
                     return null;
                 default:
@@ -358,19 +358,19 @@ namespace BelriTra
                                     
               fdefList.Add(new XmlManagedMsg.Fdef("managementversion",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                (UInt32)7758645, false, false));
+                                7758645, false, false));
               fdefList.Add(new XmlManagedMsg.Fdef("competitiveProtectedVMCount",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                (UInt32)7208409, false, false));
+                                7208409, false, false));
               fdefList.Add(new XmlManagedMsg.Fdef("partialResults",
                                 XmlManagedMsg.PrimitiveType.BOOL,
-                                (UInt32)1738549, false, false));
+                                1738549, false, false));
               fdefList.Add(new XmlManagedMsg.Fdef("guestHosts",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                (UInt32)3377363, true, false));
+                                3377363, true, false));
               fdefList.Add(new XmlManagedMsg.Fdef("guestHosts2",
                                 XmlManagedMsg.PrimitiveType.CLASS,
-                                (UInt32)4035007, true, false));
+                                4035007, true, false));
               return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, 

@@ -10,7 +10,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_MediaAgentInfoWC", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.SerializableAttribute()]
-    public class MediaAgentInfoWC : XmlManagedMsg.CSMessageBase
+    public class MediaAgentInfoWC : CSMessageBase
     {
         
         private string mediaAgentNameField;

@@ -136,12 +136,12 @@ namespace BelriTra {
 			switch (fieldId % 10) {
 				case 6: {
 					if ((fieldId == 4949446)) {
-						return new global::XmlManagedMsg.Fdef("client1", global::XmlManagedMsg.PrimitiveType.TypeSequence, 4949446U, false, false);
+						return new global::XmlManagedMsg.Fdef("client1", global::XmlManagedMsg.PrimitiveType.TypeSequence, 4949446, false, false);
 					}
 				} break;
 				case 7: {
 					if ((fieldId == 4949447)) {
-						return new global::XmlManagedMsg.Fdef("client2", global::XmlManagedMsg.PrimitiveType.TypeSequence, 4949447U, false, false);
+						return new global::XmlManagedMsg.Fdef("client2", global::XmlManagedMsg.PrimitiveType.TypeSequence, 4949447, false, false);
 					}
 				} break;
 			}
@@ -150,8 +150,8 @@ namespace BelriTra {
 		
 		public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
 			global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDefs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("client2", global::XmlManagedMsg.PrimitiveType.TypeSequence, 4949447U, false, false));
-			fieldDefs.Add(new global::XmlManagedMsg.Fdef("client1", global::XmlManagedMsg.PrimitiveType.TypeSequence, 4949446U, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("client2", global::XmlManagedMsg.PrimitiveType.TypeSequence, 4949447, false, false));
+			fieldDefs.Add(new global::XmlManagedMsg.Fdef("client1", global::XmlManagedMsg.PrimitiveType.TypeSequence, 4949446, false, false));
 			return fieldDefs;
 		}
 		

@@ -9,7 +9,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_MountPathInfoWC", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.Serializable]
-    public class MountPathInfoWC : XmlManagedMsg.CSMessageBase
+    public class MountPathInfoWC : CSMessageBase
     {
 
         /// <summary>
@@ -1122,7 +1122,7 @@ namespace BelriTra
                         case 9185300:
                             // The fourth argument is true only here, for the one repeated field.
                             // Every other field passes false.
-                            return new XmlManagedMsg.Fdef("deviceList", XmlManagedMsg.PrimitiveType.Object, 9185300U, true, false);
+                            return new XmlManagedMsg.Fdef("deviceList", XmlManagedMsg.PrimitiveType.Object, 9185300, true, false);
                         default:
                             return null;
                     }
@@ -1133,11 +1133,11 @@ namespace BelriTra
                             // jobIds is described as WString while the other string fields use
                             // String. Keep that kind as it is unless the readers of this
                             // description change too.
-                            return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.WString, 2854331U, false, false);
+                            return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.WString, 2854331, false, false);
                         case 7759941:
-                            return new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.Int, 7759941U, false, false);
+                            return new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.Int, 7759941, false, false);
                         case 5386121:
-                            return new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.String, 5386121U, false, false);
+                            return new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.String, 5386121, false, false);
                         default:
                             return null;
                     }
@@ -1145,11 +1145,11 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 16453162:
-                            return new XmlManagedMsg.Fdef("metallicStorageInfo", XmlManagedMsg.PrimitiveType.Object, 16453162U, false, false);
+                            return new XmlManagedMsg.Fdef("metallicStorageInfo", XmlManagedMsg.PrimitiveType.Object, 16453162, false, false);
                         case 6691422:
-                            return new XmlManagedMsg.Fdef("libraryVendorId", XmlManagedMsg.PrimitiveType.Int, 6691422U, false, false);
+                            return new XmlManagedMsg.Fdef("libraryVendorId", XmlManagedMsg.PrimitiveType.Int, 6691422, false, false);
                         case 7536402:
-                            return new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.String, 7536402U, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.String, 7536402, false, false);
                         default:
                             return null;
                     }
@@ -1157,17 +1157,17 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 10897094:
-                            return new XmlManagedMsg.Fdef("rpStoreLibraryInfo", XmlManagedMsg.PrimitiveType.Object, 10897094U, false, false);
+                            return new XmlManagedMsg.Fdef("rpStoreLibraryInfo", XmlManagedMsg.PrimitiveType.Object, 10897094, false, false);
                         case 11463144:
-                            return new XmlManagedMsg.Fdef("mountPathSummary", XmlManagedMsg.PrimitiveType.Object, 11463144U, false, false);
+                            return new XmlManagedMsg.Fdef("mountPathSummary", XmlManagedMsg.PrimitiveType.Object, 11463144, false, false);
                         case 5588024:
-                            return new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.UInt, 5588024U, false, false);
+                            return new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.UInt, 5588024, false, false);
                         case 9100324:
-                            return new XmlManagedMsg.Fdef("deviceInfo", XmlManagedMsg.PrimitiveType.Object, 9100324U, false, false);
+                            return new XmlManagedMsg.Fdef("deviceInfo", XmlManagedMsg.PrimitiveType.Object, 9100324, false, false);
                         case 4728564:
-                            return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564U, false, false);
+                            return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564, false, false);
                         case 13488114:
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114U, false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false);
                         default:
                             return null;
                     }
@@ -1175,9 +1175,9 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 68745:
-                            return new XmlManagedMsg.Fdef("mountPathUsedForLogCaching", XmlManagedMsg.PrimitiveType.Bool, 68745U, false, false);
+                            return new XmlManagedMsg.Fdef("mountPathUsedForLogCaching", XmlManagedMsg.PrimitiveType.Bool, 68745, false, false);
                         case 4370675:
-                            return new XmlManagedMsg.Fdef("preventDataBlockReferences", XmlManagedMsg.PrimitiveType.Bool, 4370675U, false, false);
+                            return new XmlManagedMsg.Fdef("preventDataBlockReferences", XmlManagedMsg.PrimitiveType.Bool, 4370675, false, false);
                         default:
                             return null;
                     }
@@ -1185,7 +1185,7 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 8451646:
-                            return new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.Object, 8451646U, false, false);
+                            return new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.Object, 8451646, false, false);
                         default:
                             return null;
                     }
@@ -1193,7 +1193,7 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 7051367:
-                            return new XmlManagedMsg.Fdef("dataServerType", XmlManagedMsg.PrimitiveType.Int, 7051367U, false, false);
+                            return new XmlManagedMsg.Fdef("dataServerType", XmlManagedMsg.PrimitiveType.Int, 7051367, false, false);
                         default:
                             return null;
                     }
@@ -1201,9 +1201,9 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 16327148:
-                            return new XmlManagedMsg.Fdef("disabledForNewWrite", XmlManagedMsg.PrimitiveType.Bool, 16327148U, false, false);
+                            return new XmlManagedMsg.Fdef("disabledForNewWrite", XmlManagedMsg.PrimitiveType.Bool, 16327148, false, false);
                         case 5884068:
-                            return new XmlManagedMsg.Fdef("enabledMP", XmlManagedMsg.PrimitiveType.Bool, 5884068U, false, false);
+                            return new XmlManagedMsg.Fdef("enabledMP", XmlManagedMsg.PrimitiveType.Bool, 5884068, false, false);
                         default:
                             return null;
                     }
@@ -1211,7 +1211,7 @@ namespace BelriTra
                     switch (fieldId)
                     {
                         case 10742169:
-                            return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.Int, 10742169U, false, false);
+                            return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.Int, 10742169, false, false);
                         default:
                             return null;
                     }
@@ -1231,26 +1231,26 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.String, 7536402U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("mountPathUsedForLogCaching", XmlManagedMsg.PrimitiveType.Bool, 68745U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("dataServerType", XmlManagedMsg.PrimitiveType.Int, 7051367U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.UInt, 5588024U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.WString, 2854331U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("preventDataBlockReferences", XmlManagedMsg.PrimitiveType.Bool, 4370675U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.Int, 7759941U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("disabledForNewWrite", XmlManagedMsg.PrimitiveType.Bool, 16327148U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("libraryVendorId", XmlManagedMsg.PrimitiveType.Int, 6691422U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.Int, 10742169U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.String, 5386121U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("enabledMP", XmlManagedMsg.PrimitiveType.Bool, 5884068U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("rpStoreLibraryInfo", XmlManagedMsg.PrimitiveType.Object, 10897094U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("mountPathSummary", XmlManagedMsg.PrimitiveType.Object, 11463144U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("deviceInfo", XmlManagedMsg.PrimitiveType.Object, 9100324U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("metallicStorageInfo", XmlManagedMsg.PrimitiveType.Object, 16453162U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("deviceList", XmlManagedMsg.PrimitiveType.Object, 9185300U, true, false));
-            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.Object, 8451646U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.String, 7536402, false, false));
+            list.Add(new XmlManagedMsg.Fdef("mountPathUsedForLogCaching", XmlManagedMsg.PrimitiveType.Bool, 68745, false, false));
+            list.Add(new XmlManagedMsg.Fdef("dataServerType", XmlManagedMsg.PrimitiveType.Int, 7051367, false, false));
+            list.Add(new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.UInt, 5588024, false, false));
+            list.Add(new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.WString, 2854331, false, false));
+            list.Add(new XmlManagedMsg.Fdef("preventDataBlockReferences", XmlManagedMsg.PrimitiveType.Bool, 4370675, false, false));
+            list.Add(new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.Int, 7759941, false, false));
+            list.Add(new XmlManagedMsg.Fdef("disabledForNewWrite", XmlManagedMsg.PrimitiveType.Bool, 16327148, false, false));
+            list.Add(new XmlManagedMsg.Fdef("libraryVendorId", XmlManagedMsg.PrimitiveType.Int, 6691422, false, false));
+            list.Add(new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.Int, 10742169, false, false));
+            list.Add(new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.String, 5386121, false, false));
+            list.Add(new XmlManagedMsg.Fdef("enabledMP", XmlManagedMsg.PrimitiveType.Bool, 5884068, false, false));
+            list.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false));
+            list.Add(new XmlManagedMsg.Fdef("rpStoreLibraryInfo", XmlManagedMsg.PrimitiveType.Object, 10897094, false, false));
+            list.Add(new XmlManagedMsg.Fdef("mountPathSummary", XmlManagedMsg.PrimitiveType.Object, 11463144, false, false));
+            list.Add(new XmlManagedMsg.Fdef("deviceInfo", XmlManagedMsg.PrimitiveType.Object, 9100324, false, false));
+            list.Add(new XmlManagedMsg.Fdef("metallicStorageInfo", XmlManagedMsg.PrimitiveType.Object, 16453162, false, false));
+            list.Add(new XmlManagedMsg.Fdef("deviceList", XmlManagedMsg.PrimitiveType.Object, 9185300, true, false));
+            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564, false, false));
+            list.Add(new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.Object, 8451646, false, false));
             return list;
         }
 

@@ -741,95 +741,95 @@ namespace BelriTra
                     case 0:
                         if (fieldId == 2810040)
                         {
-                            return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType._XString, 2810040u, false, false);
+                            return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType._XString, 2810040, false, false);
                         }
                         break;
 
                     case 1:
                         if (fieldId == 14989911)
                         {
-                            return new XmlManagedMsg.Fdef("phoneNumber", XmlManagedMsg.PrimitiveType._XString, 14989911u, false, false);
+                            return new XmlManagedMsg.Fdef("phoneNumber", XmlManagedMsg.PrimitiveType._XString, 14989911, false, false);
                         }
                         if (fieldId == 14166051)
                         {
-                            return new XmlManagedMsg.Fdef("activationCode", XmlManagedMsg.PrimitiveType._XString, 14166051u, false, false);
+                            return new XmlManagedMsg.Fdef("activationCode", XmlManagedMsg.PrimitiveType._XString, 14166051, false, false);
                         }
                         break;
 
                     case 2:
                         if (fieldId == 11510952)
                         {
-                            return new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType._XString, 11510952u, false, false);
+                            return new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType._XString, 11510952, false, false);
                         }
                         break;
 
                     case 3:
                         if (fieldId == 6642893)
                         {
-                            return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType._XString, 6642893u, false, false);
+                            return new XmlManagedMsg.Fdef("ipAddress", XmlManagedMsg.PrimitiveType._XString, 6642893, false, false);
                         }
                         if (fieldId == 10964873)
                         {
                             // Nested contracts use _XCSSTRUCT, and their values are CustomerName
                             // or CustomerAddress objects rather than primitives.
-                            return new XmlManagedMsg.Fdef("customerName", XmlManagedMsg.PrimitiveType._XCSSTRUCT, 10964873u, false, false);
+                            return new XmlManagedMsg.Fdef("customerName", XmlManagedMsg.PrimitiveType._XCSSTRUCT, 10964873, false, false);
                         }
                         if (fieldId == 9026203)
                         {
                             // The password is carried as a raw byte array (_XCSUCHARP), not as a
                             // string.
-                            return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType._XCSUCHARP, 9026203u, false, false);
+                            return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType._XCSUCHARP, 9026203, false, false);
                         }
                         break;
 
                     case 4:
                         if (fieldId == 3189384)
                         {
-                            return new XmlManagedMsg.Fdef("ccinstalltime", XmlManagedMsg.PrimitiveType._XCSINT32, 3189384u, false, false);
+                            return new XmlManagedMsg.Fdef("ccinstalltime", XmlManagedMsg.PrimitiveType._XCSINT32, 3189384, false, false);
                         }
                         if (fieldId == 16128844)
                         {
-                            return new XmlManagedMsg.Fdef("isRegistered", XmlManagedMsg.PrimitiveType._XBOOL, 16128844u, false, false);
+                            return new XmlManagedMsg.Fdef("isRegistered", XmlManagedMsg.PrimitiveType._XBOOL, 16128844, false, false);
                         }
                         break;
 
                     case 5:
                         if (fieldId == 11270185)
                         {
-                            return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType._XCSINT32_zastring, 11270185u, false, false);
+                            return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType._XCSINT32_zastring, 11270185, false, false);
                         }
                         break;
 
                     case 6:
                         if (fieldId == 1490486)
                         {
-                            return new XmlManagedMsg.Fdef("customerAddress", XmlManagedMsg.PrimitiveType._XCSSTRUCT, 1490486u, false, false);
+                            return new XmlManagedMsg.Fdef("customerAddress", XmlManagedMsg.PrimitiveType._XCSSTRUCT, 1490486, false, false);
                         }
                         if (fieldId == 3507196)
                         {
-                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType._XString, 3507196u, false, false);
+                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType._XString, 3507196, false, false);
                         }
                         break;
 
                     case 7:
                         if (fieldId == 9493017)
                         {
-                            return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType._XString, 9493017u, false, false);
+                            return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType._XString, 9493017, false, false);
                         }
                         if (fieldId == 7876267)
                         {
-                            return new XmlManagedMsg.Fdef("minibrandid", XmlManagedMsg.PrimitiveType._XCSINT32, 7876267u, false, false);
+                            return new XmlManagedMsg.Fdef("minibrandid", XmlManagedMsg.PrimitiveType._XCSINT32, 7876267, false, false);
                         }
                         break;
 
                     case 9:
                         if (fieldId == 14396169)
                         {
-                            return new XmlManagedMsg.Fdef("majorbrandid", XmlManagedMsg.PrimitiveType._XCSINT32, 14396169u, false, false);
+                            return new XmlManagedMsg.Fdef("majorbrandid", XmlManagedMsg.PrimitiveType._XCSINT32, 14396169, false, false);
                         }
                         if (fieldId == 9663209)
                         {
-                            return new XmlManagedMsg.Fdef("ccguid", XmlManagedMsg.PrimitiveType._XString, 9663209u, false, false);
+                            return new XmlManagedMsg.Fdef("ccguid", XmlManagedMsg.PrimitiveType._XString, 9663209, false, false);
                         }
                         break;
                 }
@@ -1276,14 +1276,14 @@ namespace BelriTra
                     case 3:
                         if (fieldId == 15395163)
                         {
-                            return new XmlManagedMsg.Fdef("firstName", XmlManagedMsg.PrimitiveType._XString, 15395163u, false, false);
+                            return new XmlManagedMsg.Fdef("firstName", XmlManagedMsg.PrimitiveType._XString, 15395163, false, false);
                         }
                         break;
 
                     case 5:
                         if (fieldId == 17985)
                         {
-                            return new XmlManagedMsg.Fdef("lastName", XmlManagedMsg.PrimitiveType._XString, 17985u, false, false);
+                            return new XmlManagedMsg.Fdef("lastName", XmlManagedMsg.PrimitiveType._XString, 17985, false, false);
                         }
                         break;
                 }

@@ -153,8 +153,7 @@ namespace BelriTra {
         }
         
         /// <summary>
-        /// endDate is carried as a uint, while its Fdef tags it as PrimitiveType.Time. The
-        /// conversion between the raw number and a time is left to the code that reads the Fdef.
+        /// endDate is carried as a uint, and its Fdef tags it as PrimitiveType.UInt.
         /// </summary>
         private uint endDateField;
         
@@ -583,14 +582,14 @@ namespace BelriTra {
                 case 2:{
                        if (fieldId == 10147482) {
                            // weekOfTheMonth
-                           return new XmlManagedMsg.Fdef("weekOfTheMonth", XmlManagedMsg.PrimitiveType.Msg, 10147482, true, true);
+                           return new XmlManagedMsg.Fdef("weekOfTheMonth", XmlManagedMsg.PrimitiveType.Enum, 10147482, true, true);
                        }
                        break;
                    }
                 case 4:{
                        if (fieldId == 13295384) {
                            // opTypes
-                           return new XmlManagedMsg.Fdef("opTypes", XmlManagedMsg.PrimitiveType.Msg, 13295384, true, true);
+                           return new XmlManagedMsg.Fdef("opTypes", XmlManagedMsg.PrimitiveType.Enum, 13295384, true, true);
                        }
                        if (fieldId == 941474) {
                            // daysOfWeek
@@ -605,7 +604,7 @@ namespace BelriTra {
                        }
                        if (fieldId == 927536) {
                            // startDate
-                           return new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.Time, 927536, false, false);
+                           return new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.UInt, 927536, false, false);
                        }
                        if (fieldId == 8989446) {
                            // endTimeList
@@ -620,7 +619,7 @@ namespace BelriTra {
                        }
                        if (fieldId == 2885417) {
                            // endDate
-                           return new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.Time, 2885417, false, false);
+                           return new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.UInt, 2885417, false, false);
                        }
                        break;
                    }
@@ -644,13 +643,13 @@ namespace BelriTra {
             // in both places.
             List<XmlManagedMsg.Fdef> fieldDefsCollection = new List<XmlManagedMsg.Fdef>();
             fieldDefsCollection.Add(new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.Boolean, 4040477, false, false));
-            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.Time, 2885417, false, false));
+            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.UInt, 2885417, false, false));
             fieldDefsCollection.Add(new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Boolean, 8442551, false, false));
             fieldDefsCollection.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.Str, 3507196, false, false));
-            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.Time, 927536, false, false));
+            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.UInt, 927536, false, false));
             fieldDefsCollection.Add(new XmlManagedMsg.Fdef("startTimeList", XmlManagedMsg.PrimitiveType.Int, 12447629, true, false));
-            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("weekOfTheMonth", XmlManagedMsg.PrimitiveType.Msg, 10147482, true, true));
-            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("opTypes", XmlManagedMsg.PrimitiveType.Msg, 13295384, true, true));
+            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("weekOfTheMonth", XmlManagedMsg.PrimitiveType.Enum, 10147482, true, true));
+            fieldDefsCollection.Add(new XmlManagedMsg.Fdef("opTypes", XmlManagedMsg.PrimitiveType.Enum, 13295384, true, true));
             fieldDefsCollection.Add(new XmlManagedMsg.Fdef("utilizationList", XmlManagedMsg.PrimitiveType.UInt64, 4485600, true, false));
             fieldDefsCollection.Add(new XmlManagedMsg.Fdef("daysOfWeek", XmlManagedMsg.PrimitiveType.Object, 941474, false, false));
             fieldDefsCollection.Add(new XmlManagedMsg.Fdef("endTimeList", XmlManagedMsg.PrimitiveType.Int, 8989446, true, false));

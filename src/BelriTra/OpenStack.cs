@@ -171,7 +171,7 @@ namespace BelriTra
         {
           if ((fieldId == 3744508))
           {
-            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.T_ELEMENT, 3744508U, false, false);
+            return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.T_ELEMENT, 3744508, false, false);
           }
           return  null;
         }
@@ -179,7 +179,7 @@ namespace BelriTra
         {
           if ((fieldId == 2606190))
           {
-            return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.T_STRING, 2606190U, false, false);
+            return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.T_STRING, 2606190, false, false);
           }
           return  null;
         }
@@ -190,8 +190,8 @@ namespace BelriTra
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
       List<XmlManagedMsg.Fdef> all = new List<XmlManagedMsg.Fdef>();
-      all.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.T_STRING, 2606190U, false, false));
-      all.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.T_ELEMENT, 3744508U, false, false));
+      all.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.T_STRING, 2606190, false, false));
+      all.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.T_ELEMENT, 3744508, false, false));
       return all;
     }
     

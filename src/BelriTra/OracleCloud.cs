@@ -197,15 +197,15 @@ namespace BelriTra
                 case 0:
                     // serverName [2606190]
                     if (fieldId == 2606190) // serverName
-                    { return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190U, false, false); }
+                    { return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190, false, false); }
                     // identityDomain [863010]
                     if (fieldId == 863010) // identityDomain
-                    { return new XmlManagedMsg.Fdef("identityDomain", XmlManagedMsg.PrimitiveType.STRING, 863010U, false, false); }
+                    { return new XmlManagedMsg.Fdef("identityDomain", XmlManagedMsg.PrimitiveType.STRING, 863010, false, false); }
                     return null;
                 case 8:
                     // credentials [3744508]
                     if (fieldId == 3744508) // credentials
-                    { return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508U, false, false); }
+                    { return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508, false, false); }
                     return null;
             }
             return null;
@@ -218,11 +218,11 @@ namespace BelriTra
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // serverName [2606190]
-            fields.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190, false, false));
             // identityDomain [863010]
-            fields.Add(new XmlManagedMsg.Fdef("identityDomain", XmlManagedMsg.PrimitiveType.STRING, 863010U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("identityDomain", XmlManagedMsg.PrimitiveType.STRING, 863010, false, false));
             // credentials [3744508]
-            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508, false, false));
             return fields;
         }
         /// <summary>

@@ -9,7 +9,7 @@ namespace BelriTra
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("EVGui_GetCustodiansReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class GetCustodiansReq: CvCsMsg.Messages.CSMessageBase
+	public class GetCustodiansReq: CSMessageBase
 	{
 		private System.Int32 groupIDField;
 		/// <summary>
@@ -263,7 +263,7 @@ namespace BelriTra
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("EVGui_Services", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class Services: CvCsMsg.Messages.CSMessageBase
+	public class Services: CSMessageBase
 	{
 		private System.Boolean allServicesField;
 		/// <summary>
@@ -491,7 +491,7 @@ namespace BelriTra
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("EVGui_ServiceControlRequest", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class ServiceControlRequest: CvCsMsg.Messages.CSMessageBase
+	public class ServiceControlRequest: CSMessageBase
 	{
 		private CvEntitiesDataContract.ClientGroupEntity clientGroupField;
 		private CvEntitiesDataContract.ClientEntity clientField;
@@ -965,7 +965,7 @@ namespace BelriTra
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("EVGui_AdvancedEncryptionOptions", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class AdvancedEncryptionOptions: CvCsMsg.Messages.CSMessageBase
+	public class AdvancedEncryptionOptions: CSMessageBase
 	{
 		/// <summary>
 		/// Each of the three fields has its own "specified" flag. An unset enum reads as its
@@ -1341,7 +1341,7 @@ namespace BelriTra
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("EVGui_AutoRefresh", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class AutoRefresh: CvCsMsg.Messages.CSMessageBase
+	public class AutoRefresh: CSMessageBase
 	{
 		private System.Int32 lastModifiedTimeField;
 		/// <summary>

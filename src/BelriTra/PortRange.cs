@@ -92,7 +92,7 @@ namespace BelriTra
         {     
               // Name, namespace and numeric class id identify this type to the messaging layer.
               // Keep the id stable once messages use it.
-              return new Cdef("PortRange","BelriTra",(uint)218105881);    
+              return new Cdef("PortRange","BelriTra",218105881);    
         }
 
         /// <param name="fieldId">field ID</param>

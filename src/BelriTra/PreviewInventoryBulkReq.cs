@@ -61,7 +61,7 @@ public class PreviewInventoryBulkReq : CSMessageBase
     {
         // The serialization framework identifies this class by this name, namespace and number, so
         // changing any of them changes how the message is recognised.
-        return new Cdef("PreviewInventoryBulkReq", "BelriTra", (uint)218983672);
+        return new Cdef("PreviewInventoryBulkReq", "BelriTra", 218983672);
     }
     
     ///<summary>

@@ -7,22 +7,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using VirtualServerDataContract;
-using AppCommDataContract;
-using VirtualServerDataBackupContract;
-using VirtualClientDataContract;
 using CvEntitiesDataContract;
-using CvEntitiesActivityContract;
-using CvdID;
-using EntityMap;
-using ConditionDataContract;
-using CvTxWrkSelectionPolicyContract;
-using IdentificationMgmtMsg;
-using CVVendorMgrDataContract;
-using VMPolicyDataContract;
-using VMAppMgmtDataContract;
-using DBM4Client;
-using IMWSDataContract;
-using EVGUIVMDataContracts;
 
 namespace BelriTra {
 ///<summary>
@@ -309,7 +294,7 @@ public class PreviewInventoryReq : CSMessageBase
     public override Cdef getClassDef()
     {
         // The serialization framework identifies this class by this name, namespace and number.
-        return new Cdef("PreviewInventoryReq", "BelriTra", (uint)228650346);
+        return new Cdef("PreviewInventoryReq", "BelriTra", 228650346);
     }
     
     ///<summary>

@@ -11,7 +11,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ProjectInfo", Namespace="", IsNullable=false)]
     [DataContract]  
-    public class ProjectInfo : XmlManagedMsg.CSMessageBase {
+    public class ProjectInfo : CSMessageBase {
         
         private string nameField;
         

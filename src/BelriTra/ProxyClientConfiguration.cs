@@ -886,7 +886,7 @@ namespace BelriTra
           }
           if(fieldId == 10416143)
           {
-            return new XmlManagedMsg.Fdef("proxyPort",XmlManagedMsg.PrimitiveType.U32Type,10416143,false,false);
+            return new XmlManagedMsg.Fdef("proxyPort",XmlManagedMsg.PrimitiveType.UInt,10416143,false,false);
           }
         }
         break;
@@ -961,7 +961,7 @@ namespace BelriTra
       ret.Add(new XmlManagedMsg.Fdef("proxyServer",XmlManagedMsg.PrimitiveType.StringType,3464017,false,false));
       ret.Add(new XmlManagedMsg.Fdef("proxyType",XmlManagedMsg.PrimitiveType.EnumType,10544840,false,true));
       ret.Add(new XmlManagedMsg.Fdef("useInternetGatewayPrivate",XmlManagedMsg.PrimitiveType.BoolType,9007783,false,false));
-      ret.Add(new XmlManagedMsg.Fdef("proxyPort",XmlManagedMsg.PrimitiveType.U32Type,10416143,false,false));
+      ret.Add(new XmlManagedMsg.Fdef("proxyPort",XmlManagedMsg.PrimitiveType.UInt,10416143,false,false));
       ret.Add(new XmlManagedMsg.Fdef("useProxyAuthentication",XmlManagedMsg.PrimitiveType.BoolType,9342847,false,false));
       ret.Add(new XmlManagedMsg.Fdef("usePassiveFTPConnection",XmlManagedMsg.PrimitiveType.BoolType,11786784,false,false));
       ret.Add(new XmlManagedMsg.Fdef("proxyBypassList",XmlManagedMsg.PrimitiveType.StringType,11391668,false,false));

@@ -224,13 +224,13 @@ namespace BelriTra
 				case 6:
 				
 					if (fieldId == 3790216)
-						return new Fdef("topoInfo", PrimitiveType.TypeObject, 3790216U, false, false);
+						return new Fdef("topoInfo", PrimitiveType.TypeObject, 3790216, false, false);
 					return null;
 				
 				case 9:
 				
 					if (fieldId == 14553109)
-						return new Fdef("fromClient", PrimitiveType.TypeObject, 14553109U, false, false);
+						return new Fdef("fromClient", PrimitiveType.TypeObject, 14553109, false, false);
 					return null;
 				
 				default:
@@ -248,9 +248,9 @@ namespace BelriTra
 		{
 			List<Fdef> lstFields = new List<Fdef>();
 		
-			lstFields.Add(new Fdef("topoInfo", PrimitiveType.TypeObject, 3790216U, false, false));
+			lstFields.Add(new Fdef("topoInfo", PrimitiveType.TypeObject, 3790216, false, false));
 		
-			lstFields.Add(new Fdef("fromClient", PrimitiveType.TypeObject, 14553109U, false, false));
+			lstFields.Add(new Fdef("fromClient", PrimitiveType.TypeObject, 14553109, false, false));
 		
 			return lstFields;
 		}

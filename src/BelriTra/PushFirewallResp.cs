@@ -164,7 +164,7 @@ namespace BelriTra
 				case 4:
 				
 					if (fieldId == 12898824)
-						return new Fdef("error", PrimitiveType.TypeObject, 12898824U, false, false);
+						return new Fdef("error", PrimitiveType.TypeObject, 12898824, false, false);
 					return null;
 				
 				default:
@@ -182,7 +182,7 @@ namespace BelriTra
 		{
 			List<Fdef> lstFields = new List<Fdef>();
 		
-			lstFields.Add(new Fdef("error", PrimitiveType.TypeObject, 12898824U, false, false));
+			lstFields.Add(new Fdef("error", PrimitiveType.TypeObject, 12898824, false, false));
 		
 			return lstFields;
 		}

@@ -12,7 +12,7 @@ namespace BelriTra
     [System.Serializable]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_ROMSPropReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ROMSPropReq : XmlManagedMsg.CSMessageBase
+    public class ROMSPropReq : CSMessageBase
     {
         #region Declaration for Message Fields
         /// <summary>

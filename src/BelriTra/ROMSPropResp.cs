@@ -12,7 +12,7 @@ namespace BelriTra
     [System.Serializable]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_ROMSPropResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ROMSPropResp : XmlManagedMsg.CSMessageBase
+    public class ROMSPropResp : CSMessageBase
     {
         #region Declaration for Message Fields
         /// <summary>

@@ -455,54 +455,54 @@ namespace BelriTra {
 			switch(fieldId%10) {
 			case 1:
 				if(1947221==fieldId) {
-					return new Fdef("pairCount",PrimitiveType.INT4,1947221U,false,false);
+					return new Fdef("pairCount",PrimitiveType.INT4,1947221,false,false);
 				}
 				return null;
 			case 2:
 				if(16745092==fieldId) {
-					return new Fdef("defaultHostId",PrimitiveType.INT4,16745092U,false,false);
+					return new Fdef("defaultHostId",PrimitiveType.INT4,16745092,false,false);
 				}
 				return null;
 			case 3:
 				if(2180373==fieldId) {
-					return new Fdef("intervalWindow",PrimitiveType.CMESSAGEBASE,2180373U,false,false);
+					return new Fdef("intervalWindow",PrimitiveType.CMESSAGEBASE,2180373,false,false);
 				}
 				return null;
 			case 4:
 				if(15070654==fieldId) {
-					return new Fdef("rpStoreId",PrimitiveType.INT4,15070654U,false,false);
+					return new Fdef("rpStoreId",PrimitiveType.INT4,15070654,false,false);
 				}
 				return null;
 			case 5:
 				if(5140795==fieldId) {
-					return new Fdef("maxPairsPerRPStore",PrimitiveType.INT4,5140795U,false,false);
+					return new Fdef("maxPairsPerRPStore",PrimitiveType.INT4,5140795,false,false);
 				}
 				if(13627015==fieldId) {
-					return new Fdef("flags",PrimitiveType.INT4,13627015U,false,false);
+					return new Fdef("flags",PrimitiveType.INT4,13627015,false,false);
 				}
 				return null;
 			case 6:
 				if(4239216==fieldId) {
-					return new Fdef("copyId",PrimitiveType.INT4,4239216U,false,false);
+					return new Fdef("copyId",PrimitiveType.INT4,4239216,false,false);
 				}
 				return null;
 			case 7:
 				if(1107017==fieldId) {
-					return new Fdef("commCellId",PrimitiveType.INT4,1107017U,false,false);
+					return new Fdef("commCellId",PrimitiveType.INT4,1107017,false,false);
 				}
 				if(10251477==fieldId) {
-					return new Fdef("minSpacePerRPStoreGB",PrimitiveType.INT4,10251477U,false,false);
+					return new Fdef("minSpacePerRPStoreGB",PrimitiveType.INT4,10251477,false,false);
 				}
 				if(7849117==fieldId) {
-					return new Fdef("origRPStoreId",PrimitiveType.INT4,7849117U,false,false);
+					return new Fdef("origRPStoreId",PrimitiveType.INT4,7849117,false,false);
 				}
 				if(16528387==fieldId) {
-					return new Fdef("maxSpacePerRPStoreGB",PrimitiveType.INT4,16528387U,false,false);
+					return new Fdef("maxSpacePerRPStoreGB",PrimitiveType.INT4,16528387,false,false);
 				}
 				return null;
 			case 8:
 				if(210628==fieldId) {
-					return new Fdef("archGroupId",PrimitiveType.INT4,210628U,false,false);
+					return new Fdef("archGroupId",PrimitiveType.INT4,210628,false,false);
 				}
 				return null;
 			}
@@ -514,18 +514,18 @@ namespace BelriTra {
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fdefList = new System.Collections.Generic.List<Fdef>();
-			fdefList.Add(new Fdef("copyId",PrimitiveType.INT4,4239216U,false,false));
-			fdefList.Add(new Fdef("maxPairsPerRPStore",PrimitiveType.INT4,5140795U,false,false));
-			fdefList.Add(new Fdef("archGroupId",PrimitiveType.INT4,210628U,false,false));
-			fdefList.Add(new Fdef("flags",PrimitiveType.INT4,13627015U,false,false));
-			fdefList.Add(new Fdef("pairCount",PrimitiveType.INT4,1947221U,false,false));
-			fdefList.Add(new Fdef("commCellId",PrimitiveType.INT4,1107017U,false,false));
-			fdefList.Add(new Fdef("minSpacePerRPStoreGB",PrimitiveType.INT4,10251477U,false,false));
-			fdefList.Add(new Fdef("origRPStoreId",PrimitiveType.INT4,7849117U,false,false));
-			fdefList.Add(new Fdef("rpStoreId",PrimitiveType.INT4,15070654U,false,false));
-			fdefList.Add(new Fdef("defaultHostId",PrimitiveType.INT4,16745092U,false,false));
-			fdefList.Add(new Fdef("maxSpacePerRPStoreGB",PrimitiveType.INT4,16528387U,false,false));
-			fdefList.Add(new Fdef("intervalWindow",PrimitiveType.CMESSAGEBASE,2180373U,false,false));
+			fdefList.Add(new Fdef("copyId",PrimitiveType.INT4,4239216,false,false));
+			fdefList.Add(new Fdef("maxPairsPerRPStore",PrimitiveType.INT4,5140795,false,false));
+			fdefList.Add(new Fdef("archGroupId",PrimitiveType.INT4,210628,false,false));
+			fdefList.Add(new Fdef("flags",PrimitiveType.INT4,13627015,false,false));
+			fdefList.Add(new Fdef("pairCount",PrimitiveType.INT4,1947221,false,false));
+			fdefList.Add(new Fdef("commCellId",PrimitiveType.INT4,1107017,false,false));
+			fdefList.Add(new Fdef("minSpacePerRPStoreGB",PrimitiveType.INT4,10251477,false,false));
+			fdefList.Add(new Fdef("origRPStoreId",PrimitiveType.INT4,7849117,false,false));
+			fdefList.Add(new Fdef("rpStoreId",PrimitiveType.INT4,15070654,false,false));
+			fdefList.Add(new Fdef("defaultHostId",PrimitiveType.INT4,16745092,false,false));
+			fdefList.Add(new Fdef("maxSpacePerRPStoreGB",PrimitiveType.INT4,16528387,false,false));
+			fdefList.Add(new Fdef("intervalWindow",PrimitiveType.CMESSAGEBASE,2180373,false,false));
 			return fdefList;
 		}
 		/// <summary>

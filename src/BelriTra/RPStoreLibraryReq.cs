@@ -256,7 +256,7 @@ namespace BelriTra {
             {
 
             case 0:
-            if (fieldId == 7199550) { return new XmlManagedMsg.Fdef("updateFlags", XmlManagedMsg.PrimitiveType.Integer64, 7199550, false, false); }
+            if (fieldId == 7199550) { return new XmlManagedMsg.Fdef("updateFlags", XmlManagedMsg.PrimitiveType.Long, 7199550, false, false); }
             break;
 
             case 1:
@@ -288,7 +288,7 @@ namespace BelriTra {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> defs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            defs.Add(new XmlManagedMsg.Fdef("updateFlags", XmlManagedMsg.PrimitiveType.Integer64, 7199550, false, false));
+            defs.Add(new XmlManagedMsg.Fdef("updateFlags", XmlManagedMsg.PrimitiveType.Long, 7199550, false, false));
 
             defs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Integer32, 12335291, false, false));
 

@@ -243,16 +243,16 @@ namespace BelriTra {
         
         /// <summary>
         /// The fourth Fdef argument is true only for the list field. Strings are described as
-        /// Object and nested messages as Class.
+        /// String and nested messages as Class.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 2606190)) {
-                        return new Fdef("serverName", PrimitiveType.Object, 2606190, false, false);
+                        return new Fdef("serverName", PrimitiveType.String, 2606190, false, false);
                     }
                     if ((fieldId == 14216260)) {
-                        return new Fdef("serviceToken", PrimitiveType.Object, 14216260, false, false);
+                        return new Fdef("serviceToken", PrimitiveType.String, 14216260, false, false);
                     }
                     if ((fieldId == 13130070)) {
                         return new Fdef("glusterHostCredentials", PrimitiveType.Class, 13130070, true, false);
@@ -274,8 +274,8 @@ namespace BelriTra {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> ll = new List<Fdef>();
-            ll.Add(new Fdef("serverName", PrimitiveType.Object, 2606190, false, false));
-            ll.Add(new Fdef("serviceToken", PrimitiveType.Object, 14216260, false, false));
+            ll.Add(new Fdef("serverName", PrimitiveType.String, 2606190, false, false));
+            ll.Add(new Fdef("serviceToken", PrimitiveType.String, 14216260, false, false));
             ll.Add(new Fdef("credentials", PrimitiveType.Class, 3744508, false, false));
             ll.Add(new Fdef("glusterHostCredentials", PrimitiveType.Class, 13130070, true, false));
             return ll;

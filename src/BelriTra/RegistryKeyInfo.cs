@@ -5,8 +5,6 @@ namespace BelriTra
     using System.Runtime.Serialization;
 
     using CvEntitiesDataContract;
-    using CoreGridLib;
-    using LocWSDataContract;
 
     /// <summary>
     /// Message describing one registry setting. Every field carries a public "Specified" flag, and

@@ -5,8 +5,6 @@ namespace BelriTra
     using System.Runtime.Serialization;
 
     using CvEntitiesDataContract;
-    using CoreGridLib;
-    using LocWSDataContract;
 
     /// <summary>
     /// Request naming a client machine, a relative path and whether the caller is an admin console.

@@ -10,7 +10,7 @@ namespace BelriTra {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_RemoteBrowseInitReq", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RemoteBrowseInitReq : XmlManagedMsg.CSMessageBase {
+    public class RemoteBrowseInitReq : CSMessageBase {
 
         /// <summary>
         /// The backing fields start at their type defaults. A default of 0, false or null cannot be

@@ -9,7 +9,7 @@ namespace BelriTra {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_RemoteBrowseInitResp", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RemoteBrowseInitResp : XmlManagedMsg.CSMessageBase {
+    public class RemoteBrowseInitResp : CSMessageBase {
 
         /// <summary>
         /// All four fields start unset. A reply with only errCode set still reports rbSessionId as

@@ -8,7 +8,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ResourcePoolInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ResourcePoolInfo : XmlManagedMsg.CSMessageBase {
+    public class ResourcePoolInfo : CSMessageBase {
         
         private string spaceStatusField;
         

@@ -9,7 +9,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ResourcePoolMemberInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ResourcePoolMemberInfo : XmlManagedMsg.CSMessageBase {
+    public class ResourcePoolMemberInfo : CSMessageBase {
         
         /// <summary>
         /// Backing fields hold the values. Only the property setters raise the Specified flags.

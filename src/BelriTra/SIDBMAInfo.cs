@@ -13,7 +13,7 @@ namespace BelriTra {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_SIDBMAInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SIDBMAInfo : XmlManagedMsg.CSMessageBase {
+public class SIDBMAInfo : CSMessageBase {
  
     private System.Collections.Generic.List<SubStoreInfo> subStoreListField;
 

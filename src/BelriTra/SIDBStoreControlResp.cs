@@ -419,39 +419,39 @@ namespace BelriTra {
                 case 0:
                   if(fieldId == 13278910)
                   {
-                    return new XmlManagedMsg.Fdef("SiloRestoreClientList", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)13278910,true,false);
+                    return new XmlManagedMsg.Fdef("SiloRestoreClientList", XmlManagedMsg.PrimitiveType.CSMessageObject, 13278910,true,false);
                   }
                  break;
                 case 2:
                   if(fieldId == 4361692)
                   {
-                    return new XmlManagedMsg.Fdef("opRequireConfirm", XmlManagedMsg.PrimitiveType.UI4, (uint)4361692,false,false);
+                    return new XmlManagedMsg.Fdef("opRequireConfirm", XmlManagedMsg.PrimitiveType.UInt, 4361692,false,false);
                   }
                  break;
                 case 4:
                   if(fieldId == 12898824)
                   {
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)12898824,false,false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessageObject, 12898824,false,false);
                   }
                  break;
                 case 7:
                   if(fieldId == 1758567)
                   {
-                    return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UI4, (uint)1758567,false,false);
+                    return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UInt, 1758567,false,false);
                   }
                   if(fieldId == 10018407)
                   {
-                    return new XmlManagedMsg.Fdef("SiloRestoreMAList", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)10018407,true,false);
+                    return new XmlManagedMsg.Fdef("SiloRestoreMAList", XmlManagedMsg.PrimitiveType.CSMessageObject, 10018407,true,false);
                   }
                  break;
                 case 9:
                   if(fieldId == 1691179)
                   {
-                    return new XmlManagedMsg.Fdef("SIDBStoreList", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)1691179,true,false);
+                    return new XmlManagedMsg.Fdef("SIDBStoreList", XmlManagedMsg.PrimitiveType.CSMessageObject, 1691179,true,false);
                   }
                   if(fieldId == 3465869)
                   {
-                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)3465869,false,false);
+                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CSMessageObject, 3465869,false,false);
                   }
                  break;
                 case 1:
@@ -470,13 +470,13 @@ namespace BelriTra {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdef = new List<XmlManagedMsg.Fdef>();
-            fdef.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UI4, (uint)1758567,false,false));
-            fdef.Add(new XmlManagedMsg.Fdef("opRequireConfirm", XmlManagedMsg.PrimitiveType.UI4, (uint)4361692,false,false));
-            fdef.Add(new XmlManagedMsg.Fdef("SIDBStoreList", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)1691179,true,false));
-            fdef.Add(new XmlManagedMsg.Fdef("SiloRestoreClientList", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)13278910,true,false));
-            fdef.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)3465869,false,false));
-            fdef.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)12898824,false,false));
-            fdef.Add(new XmlManagedMsg.Fdef("SiloRestoreMAList", XmlManagedMsg.PrimitiveType.CSMessageObject, (uint)10018407,true,false));
+            fdef.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UInt, 1758567,false,false));
+            fdef.Add(new XmlManagedMsg.Fdef("opRequireConfirm", XmlManagedMsg.PrimitiveType.UInt, 4361692,false,false));
+            fdef.Add(new XmlManagedMsg.Fdef("SIDBStoreList", XmlManagedMsg.PrimitiveType.CSMessageObject, 1691179,true,false));
+            fdef.Add(new XmlManagedMsg.Fdef("SiloRestoreClientList", XmlManagedMsg.PrimitiveType.CSMessageObject, 13278910,true,false));
+            fdef.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.CSMessageObject, 3465869,false,false));
+            fdef.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessageObject, 12898824,false,false));
+            fdef.Add(new XmlManagedMsg.Fdef("SiloRestoreMAList", XmlManagedMsg.PrimitiveType.CSMessageObject, 10018407,true,false));
             return fdef;
         }
         /// <summary>
@@ -588,7 +588,7 @@ namespace BelriTra {
         {
             switch (attributeName)
             {
-               case XmlManagedMsg.AttributeEnum.CsMessageAttr:
+               case XmlManagedMsg.AttributeEnum.DataContract:
                    return new XmlManagedMsg.IMWSDataContract();
                case XmlManagedMsg.AttributeEnum.SerializableAttr:
                    return new System.SerializableAttribute();

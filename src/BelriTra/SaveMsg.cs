@@ -240,7 +240,7 @@ namespace BelriTra {
                 case 1:
                     switch (fieldId) {
                         case  6501131:  // hostServer
-                            return(new XmlManagedMsg.Fdef("hostServer", XmlManagedMsg.PrimitiveType.String, 6501131u, false, false));
+                            return(new XmlManagedMsg.Fdef("hostServer", XmlManagedMsg.PrimitiveType.String, 6501131, false, false));
                     }
                     break;
                 case 3:
@@ -248,15 +248,15 @@ namespace BelriTra {
                         case  5242453:  // cloudVendorLabelList
                             // The fourth argument true marks this as the only repeated field; its
                             // element type is String.
-                            return(new XmlManagedMsg.Fdef("cloudVendorLabelList", XmlManagedMsg.PrimitiveType.String, 5242453u, true, false));
+                            return(new XmlManagedMsg.Fdef("cloudVendorLabelList", XmlManagedMsg.PrimitiveType.String, 5242453, true, false));
                         case  6270963:  // vendorName
-                            return(new XmlManagedMsg.Fdef("vendorName", XmlManagedMsg.PrimitiveType.String, 6270963u, false, false));
+                            return(new XmlManagedMsg.Fdef("vendorName", XmlManagedMsg.PrimitiveType.String, 6270963, false, false));
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case  687235:  // vendorId
-                            return(new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.Int, 687235u, false, false));
+                            return(new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.Int, 687235, false, false));
                     }
                     break;
             }
@@ -270,10 +270,10 @@ namespace BelriTra {
             // Listing order differs from the id buckets and from the property order; vendorName
             // comes before cloudVendorLabelList here.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("hostServer", XmlManagedMsg.PrimitiveType.String, 6501131u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.Int, 687235u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("vendorName", XmlManagedMsg.PrimitiveType.String, 6270963u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("cloudVendorLabelList", XmlManagedMsg.PrimitiveType.String, 5242453u, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("hostServer", XmlManagedMsg.PrimitiveType.String, 6501131, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("vendorId", XmlManagedMsg.PrimitiveType.Int, 687235, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("vendorName", XmlManagedMsg.PrimitiveType.String, 6270963, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("cloudVendorLabelList", XmlManagedMsg.PrimitiveType.String, 5242453, true, false));
             return(fList);
         }
 
@@ -510,7 +510,7 @@ namespace BelriTra {
                 case 6:
                     switch (fieldId) {
                         case  12059816:  // dummy
-                            return(new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.String, 12059816u, false, false));
+                            return(new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.String, 12059816, false, false));
                     }
                     break;
                 case 8:
@@ -518,7 +518,7 @@ namespace BelriTra {
                         case  103158:  // hdr
                             // hdr is typed Class, so the layer treats it as a nested message
                             // rather than a primitive value.
-                            return(new XmlManagedMsg.Fdef("hdr", XmlManagedMsg.PrimitiveType.Class, 103158u, false, false));
+                            return(new XmlManagedMsg.Fdef("hdr", XmlManagedMsg.PrimitiveType.Class, 103158, false, false));
                     }
                     break;
             }
@@ -530,8 +530,8 @@ namespace BelriTra {
         //-----------------------------------------------------------------------
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.String, 12059816u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("hdr", XmlManagedMsg.PrimitiveType.Class, 103158u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("dummy", XmlManagedMsg.PrimitiveType.String, 12059816, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("hdr", XmlManagedMsg.PrimitiveType.Class, 103158, false, false));
             return(fList);
         }
 
@@ -707,7 +707,7 @@ namespace BelriTra {
                 case 3:
                     switch (fieldId) {
                         case  15868443:  // cloudVendorList
-                            return(new XmlManagedMsg.Fdef("cloudVendorList", XmlManagedMsg.PrimitiveType.Class, 15868443u, true, false));
+                            return(new XmlManagedMsg.Fdef("cloudVendorList", XmlManagedMsg.PrimitiveType.Class, 15868443, true, false));
                     }
                     break;
             }
@@ -719,7 +719,7 @@ namespace BelriTra {
         //-----------------------------------------------------------------------
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("cloudVendorList", XmlManagedMsg.PrimitiveType.Class, 15868443u, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("cloudVendorList", XmlManagedMsg.PrimitiveType.Class, 15868443, true, false));
             return(fList);
         }
 
@@ -948,19 +948,19 @@ namespace BelriTra {
                 case 0:
                     switch (fieldId) {
                         case  16084270:  // destCloudId
-                            return(new XmlManagedMsg.Fdef("destCloudId", XmlManagedMsg.PrimitiveType.Int, 16084270u, false, false));
+                            return(new XmlManagedMsg.Fdef("destCloudId", XmlManagedMsg.PrimitiveType.Int, 16084270, false, false));
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case  5317086:  // destCloudName
-                            return(new XmlManagedMsg.Fdef("destCloudName", XmlManagedMsg.PrimitiveType.String, 5317086u, false, false));
+                            return(new XmlManagedMsg.Fdef("destCloudName", XmlManagedMsg.PrimitiveType.String, 5317086, false, false));
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case  1018689:  // enabled
-                            return(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689u, false, false));
+                            return(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689, false, false));
                     }
                     break;
             }
@@ -972,9 +972,9 @@ namespace BelriTra {
         //-----------------------------------------------------------------------
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("destCloudId", XmlManagedMsg.PrimitiveType.Int, 16084270u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("destCloudName", XmlManagedMsg.PrimitiveType.String, 5317086u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("destCloudId", XmlManagedMsg.PrimitiveType.Int, 16084270, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("destCloudName", XmlManagedMsg.PrimitiveType.String, 5317086, false, false));
             return(fList);
         }
 
@@ -1223,15 +1223,15 @@ namespace BelriTra {
                             // entityName is typed WString here while the other string fields in
                             // these classes use String; the property itself is still a plain .NET
                             // string.
-                            return(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.WString, 9971982u, false, false));
+                            return(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.WString, 9971982, false, false));
                         case  11829342:  // entityId
-                            return(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, 11829342u, false, false));
+                            return(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, 11829342, false, false));
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case  1018689:  // enabled
-                            return(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689u, false, false));
+                            return(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689, false, false));
                     }
                     break;
             }
@@ -1243,9 +1243,9 @@ namespace BelriTra {
         //-----------------------------------------------------------------------
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.WString, 9971982u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, 11829342u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.WString, 9971982, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, 11829342, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Bool, 1018689, false, false));
             return(fList);
         }
 

@@ -12,7 +12,7 @@ namespace BelriTra {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ScaleOutHwSummaryInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
 
-    public class ScaleOutHwSummaryInfo : XmlManagedMsg.CSMessageBase {
+    public class ScaleOutHwSummaryInfo : CSMessageBase {
 
         /// <summary>
         /// Holds null until assigned. Assigning null through the property still marks the field as

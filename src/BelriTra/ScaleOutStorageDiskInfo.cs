@@ -814,85 +814,85 @@ namespace BelriTra {
                     if ((fieldId == 8326650)) {
                         // freeSpace and capacity are Int64. The other numeric fields are Int32,
                         // matching the long and int properties that setFieldValue unboxes to.
-                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, ((uint)(8326650)), false, false);
+                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, ((8326650)), false, false);
                     }
                     if ((fieldId == 14881320)) {
                         // The ...String status fields are declared as LocalizedString, not String.
                         // The readable text fields such as vendor and fileSystem stay String, so a
                         // type must be chosen per field when adding one.
-                        return new XmlManagedMsg.Fdef("overallDiskStatuString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(14881320)), false, false);
+                        return new XmlManagedMsg.Fdef("overallDiskStatuString", XmlManagedMsg.PrimitiveType.LocalizedString, ((14881320)), false, false);
                     }
                     break;
                 case ((int)(2)):
                     if ((fieldId == 1407172)) {
-                        return new XmlManagedMsg.Fdef("blockDevHealth", XmlManagedMsg.PrimitiveType.Int32, ((uint)(1407172)), false, false);
+                        return new XmlManagedMsg.Fdef("blockDevHealth", XmlManagedMsg.PrimitiveType.Int32, ((1407172)), false, false);
                     }
                     if ((fieldId == 2008392)) {
-                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, ((uint)(2008392)), false, false);
+                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, ((2008392)), false, false);
                     }
                     break;
                 case ((int)(3)):
                     if ((fieldId == 11159243)) {
-                        return new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.String, ((uint)(11159243)), false, false);
+                        return new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.String, ((11159243)), false, false);
                     }
                     if ((fieldId == 16438783)) {
-                        return new XmlManagedMsg.Fdef("deviceOSPath", XmlManagedMsg.PrimitiveType.String, ((uint)(16438783)), false, false);
+                        return new XmlManagedMsg.Fdef("deviceOSPath", XmlManagedMsg.PrimitiveType.String, ((16438783)), false, false);
                     }
                     if ((fieldId == 3818103)) {
-                        return new XmlManagedMsg.Fdef("brickDaemonStatus", XmlManagedMsg.PrimitiveType.Int32, ((uint)(3818103)), false, false);
+                        return new XmlManagedMsg.Fdef("brickDaemonStatus", XmlManagedMsg.PrimitiveType.Int32, ((3818103)), false, false);
                     }
                     if ((fieldId == 10166773)) {
-                        return new XmlManagedMsg.Fdef("blockDevHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(10166773)), false, false);
+                        return new XmlManagedMsg.Fdef("blockDevHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((10166773)), false, false);
                     }
                     if ((fieldId == 15453393)) {
-                        return new XmlManagedMsg.Fdef("reconstructionProgress", XmlManagedMsg.PrimitiveType.Int32, ((uint)(15453393)), false, false);
+                        return new XmlManagedMsg.Fdef("reconstructionProgress", XmlManagedMsg.PrimitiveType.Int32, ((15453393)), false, false);
                     }
                     break;
                 case ((int)(4)):
                     if ((fieldId == 14279034)) {
-                        return new XmlManagedMsg.Fdef("subVolume", XmlManagedMsg.PrimitiveType.String, ((uint)(14279034)), false, false);
+                        return new XmlManagedMsg.Fdef("subVolume", XmlManagedMsg.PrimitiveType.String, ((14279034)), false, false);
                     }
                     if ((fieldId == 9900114)) {
-                        return new XmlManagedMsg.Fdef("physicalId", XmlManagedMsg.PrimitiveType.String, ((uint)(9900114)), false, false);
+                        return new XmlManagedMsg.Fdef("physicalId", XmlManagedMsg.PrimitiveType.String, ((9900114)), false, false);
                     }
                     if ((fieldId == 10625944)) {
-                        return new XmlManagedMsg.Fdef("diskId", XmlManagedMsg.PrimitiveType.Int32, ((uint)(10625944)), false, false);
+                        return new XmlManagedMsg.Fdef("diskId", XmlManagedMsg.PrimitiveType.Int32, ((10625944)), false, false);
                     }
                     if ((fieldId == 15701714)) {
-                        return new XmlManagedMsg.Fdef("granluarDiskStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(15701714)), false, false);
+                        return new XmlManagedMsg.Fdef("granluarDiskStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((15701714)), false, false);
                     }
                     break;
                 case ((int)(6)):
                     if ((fieldId == 4233576)) {
-                        return new XmlManagedMsg.Fdef("brickDaemonStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(4233576)), false, false);
+                        return new XmlManagedMsg.Fdef("brickDaemonStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((4233576)), false, false);
                     }
                     if ((fieldId == 16061626)) {
-                        return new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.Int64, ((uint)(16061626)), false, false);
+                        return new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.Int64, ((16061626)), false, false);
                     }
                     if ((fieldId == 7543836)) {
-                        return new XmlManagedMsg.Fdef("overallDiskStatus", XmlManagedMsg.PrimitiveType.Int32, ((uint)(7543836)), false, false);
+                        return new XmlManagedMsg.Fdef("overallDiskStatus", XmlManagedMsg.PrimitiveType.Int32, ((7543836)), false, false);
                     }
                     if ((fieldId == 2645146)) {
-                        return new XmlManagedMsg.Fdef("diskSerialNumber", XmlManagedMsg.PrimitiveType.String, ((uint)(2645146)), false, false);
+                        return new XmlManagedMsg.Fdef("diskSerialNumber", XmlManagedMsg.PrimitiveType.String, ((2645146)), false, false);
                     }
                     break;
                 case ((int)(8)):
                     if ((fieldId == 3093398)) {
-                        return new XmlManagedMsg.Fdef("reconstructionStatus", XmlManagedMsg.PrimitiveType.Int32, ((uint)(3093398)), false, false);
+                        return new XmlManagedMsg.Fdef("reconstructionStatus", XmlManagedMsg.PrimitiveType.Int32, ((3093398)), false, false);
                     }
                     if ((fieldId == 3243118)) {
-                        return new XmlManagedMsg.Fdef("brickHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(3243118)), false, false);
+                        return new XmlManagedMsg.Fdef("brickHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((3243118)), false, false);
                     }
                     break;
                 case ((int)(9)):
                     if ((fieldId == 9293039)) {
-                        return new XmlManagedMsg.Fdef("product", XmlManagedMsg.PrimitiveType.String, ((uint)(9293039)), false, false);
+                        return new XmlManagedMsg.Fdef("product", XmlManagedMsg.PrimitiveType.String, ((9293039)), false, false);
                     }
                     if ((fieldId == 3891709)) {
-                        return new XmlManagedMsg.Fdef("brickHealth", XmlManagedMsg.PrimitiveType.Int32, ((uint)(3891709)), false, false);
+                        return new XmlManagedMsg.Fdef("brickHealth", XmlManagedMsg.PrimitiveType.Int32, ((3891709)), false, false);
                     }
                     if ((fieldId == 14546759)) {
-                        return new XmlManagedMsg.Fdef("reconstructionStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(14546759)), false, false);
+                        return new XmlManagedMsg.Fdef("reconstructionStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((14546759)), false, false);
                     }
                     break;
             }
@@ -910,28 +910,28 @@ namespace BelriTra {
             fieldDefs = new List<XmlManagedMsg.Fdef>();
             // Each entry must use the same name, type and id as the matching branch in
             // getFieldDef.
-            fieldDefs.Add(new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.String, ((uint)(11159243)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("product", XmlManagedMsg.PrimitiveType.String, ((uint)(9293039)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("subVolume", XmlManagedMsg.PrimitiveType.String, ((uint)(14279034)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("deviceOSPath", XmlManagedMsg.PrimitiveType.String, ((uint)(16438783)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, ((uint)(8326650)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("physicalId", XmlManagedMsg.PrimitiveType.String, ((uint)(9900114)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("brickHealth", XmlManagedMsg.PrimitiveType.Int32, ((uint)(3891709)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("brickDaemonStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(4233576)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("overallDiskStatuString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(14881320)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("brickDaemonStatus", XmlManagedMsg.PrimitiveType.Int32, ((uint)(3818103)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("blockDevHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(10166773)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.Int64, ((uint)(16061626)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("overallDiskStatus", XmlManagedMsg.PrimitiveType.Int32, ((uint)(7543836)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("blockDevHealth", XmlManagedMsg.PrimitiveType.Int32, ((uint)(1407172)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("diskSerialNumber", XmlManagedMsg.PrimitiveType.String, ((uint)(2645146)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, ((uint)(2008392)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionStatus", XmlManagedMsg.PrimitiveType.Int32, ((uint)(3093398)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("diskId", XmlManagedMsg.PrimitiveType.Int32, ((uint)(10625944)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(14546759)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionProgress", XmlManagedMsg.PrimitiveType.Int32, ((uint)(15453393)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("granluarDiskStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(15701714)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("brickHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((uint)(3243118)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.String, ((11159243)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("product", XmlManagedMsg.PrimitiveType.String, ((9293039)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("subVolume", XmlManagedMsg.PrimitiveType.String, ((14279034)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("deviceOSPath", XmlManagedMsg.PrimitiveType.String, ((16438783)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, ((8326650)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("physicalId", XmlManagedMsg.PrimitiveType.String, ((9900114)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("brickHealth", XmlManagedMsg.PrimitiveType.Int32, ((3891709)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("brickDaemonStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((4233576)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("overallDiskStatuString", XmlManagedMsg.PrimitiveType.LocalizedString, ((14881320)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("brickDaemonStatus", XmlManagedMsg.PrimitiveType.Int32, ((3818103)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("blockDevHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((10166773)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.Int64, ((16061626)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("overallDiskStatus", XmlManagedMsg.PrimitiveType.Int32, ((7543836)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("blockDevHealth", XmlManagedMsg.PrimitiveType.Int32, ((1407172)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("diskSerialNumber", XmlManagedMsg.PrimitiveType.String, ((2645146)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, ((2008392)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionStatus", XmlManagedMsg.PrimitiveType.Int32, ((3093398)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("diskId", XmlManagedMsg.PrimitiveType.Int32, ((10625944)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((14546759)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionProgress", XmlManagedMsg.PrimitiveType.Int32, ((15453393)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("granluarDiskStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((15701714)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("brickHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((3243118)), false, false));
             return fieldDefs;
         }
         

@@ -514,7 +514,7 @@ namespace BelriTra
 
         /// <summary>
         /// The fourth Fdef argument is true for every list field and false for the two scalars. The
-        /// ulong lists are described as PrimitiveType.INT, and only clients is CLASS. Keep the id
+        /// ulong lists are described as PrimitiveType.ULong, and only clients is CLASS. Keep the id
         /// here identical to the one in getNameToFieldId, or lookups by name and by id will
         /// disagree.
         /// </summary>
@@ -522,15 +522,15 @@ namespace BelriTra
             switch(fieldId%10) {
                 case 0:
                     if(fieldId == 9371750) {
-                        return new XmlManagedMsg.Fdef("storagePolcies",XmlManagedMsg.PrimitiveType.INT,9371750,true,false);
+                        return new XmlManagedMsg.Fdef("storagePolcies",XmlManagedMsg.PrimitiveType.ULong,9371750,true,false);
                     }
                     if(fieldId == 10770270) {
-                        return new XmlManagedMsg.Fdef("locations",XmlManagedMsg.PrimitiveType.INT,10770270,true,false);
+                        return new XmlManagedMsg.Fdef("locations",XmlManagedMsg.PrimitiveType.ULong,10770270,true,false);
                     }
                 break;
                 case 2:
                     if(fieldId == 7536402) {
-                        return new XmlManagedMsg.Fdef("mediaAgents",XmlManagedMsg.PrimitiveType.INT,7536402,true,false);
+                        return new XmlManagedMsg.Fdef("mediaAgents",XmlManagedMsg.PrimitiveType.ULong,7536402,true,false);
                     }
                     if(fieldId == 4949512) {
                         return new XmlManagedMsg.Fdef("clients",XmlManagedMsg.PrimitiveType.CLASS,4949512,true,false);
@@ -538,41 +538,41 @@ namespace BelriTra
                 break;
                 case 3:
                     if(fieldId == 292223) {
-                        return new XmlManagedMsg.Fdef("clientGroups",XmlManagedMsg.PrimitiveType.INT,292223,true,false);
+                        return new XmlManagedMsg.Fdef("clientGroups",XmlManagedMsg.PrimitiveType.ULong,292223,true,false);
                     }
                 break;
                 case 4:
                     if(fieldId == 11027474) {
-                        return new XmlManagedMsg.Fdef("containers",XmlManagedMsg.PrimitiveType.INT,11027474,true,false);
+                        return new XmlManagedMsg.Fdef("containers",XmlManagedMsg.PrimitiveType.ULong,11027474,true,false);
                     }
                     if(fieldId == 9468814) {
-                        return new XmlManagedMsg.Fdef("tasks",XmlManagedMsg.PrimitiveType.INT,9468814,true,false);
+                        return new XmlManagedMsg.Fdef("tasks",XmlManagedMsg.PrimitiveType.ULong,9468814,true,false);
                     }
                 break;
                 case 5:
                     if(fieldId == 11270185) {
-                        return new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.INT,11270185,false,false);
+                        return new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.ULong,11270185,false,false);
                     }
                 break;
                 case 6:
                     if(fieldId == 8215546) {
-                        return new XmlManagedMsg.Fdef("groupId",XmlManagedMsg.PrimitiveType.INT,8215546,false,false);
+                        return new XmlManagedMsg.Fdef("groupId",XmlManagedMsg.PrimitiveType.ULong,8215546,false,false);
                     }
                     if(fieldId == 10929256) {
-                        return new XmlManagedMsg.Fdef("shelves",XmlManagedMsg.PrimitiveType.INT,10929256,true,false);
+                        return new XmlManagedMsg.Fdef("shelves",XmlManagedMsg.PrimitiveType.ULong,10929256,true,false);
                     }
                     if(fieldId == 121146) {
-                        return new XmlManagedMsg.Fdef("arrays",XmlManagedMsg.PrimitiveType.INT,121146,true,false);
+                        return new XmlManagedMsg.Fdef("arrays",XmlManagedMsg.PrimitiveType.ULong,121146,true,false);
                     }
                 break;
                 case 8:
                     if(fieldId == 5228078) {
-                        return new XmlManagedMsg.Fdef("vtPolicies",XmlManagedMsg.PrimitiveType.INT,5228078,true,false);
+                        return new XmlManagedMsg.Fdef("vtPolicies",XmlManagedMsg.PrimitiveType.ULong,5228078,true,false);
                     }
                 break;
                 case 9:
                     if(fieldId == 7451289) {
-                        return new XmlManagedMsg.Fdef("libraries",XmlManagedMsg.PrimitiveType.INT,7451289,true,false);
+                        return new XmlManagedMsg.Fdef("libraries",XmlManagedMsg.PrimitiveType.ULong,7451289,true,false);
                     }
                 break;
             }
@@ -586,19 +586,19 @@ namespace BelriTra
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false,false));
-            flist.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.INT, 8215546, false,false));
-            flist.Add(new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.INT, 7536402, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("vtPolicies", XmlManagedMsg.PrimitiveType.INT, 5228078, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.ULong, 11270185, false,false));
+            flist.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.ULong, 8215546, false,false));
+            flist.Add(new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.ULong, 7536402, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("vtPolicies", XmlManagedMsg.PrimitiveType.ULong, 5228078, true,false));
             flist.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.CLASS, 4949512, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("libraries", XmlManagedMsg.PrimitiveType.INT, 7451289, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("storagePolcies", XmlManagedMsg.PrimitiveType.INT, 9371750, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("shelves", XmlManagedMsg.PrimitiveType.INT, 10929256, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.INT, 10770270, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("containers", XmlManagedMsg.PrimitiveType.INT, 11027474, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.INT, 292223, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("arrays", XmlManagedMsg.PrimitiveType.INT, 121146, true,false));
-            flist.Add(new XmlManagedMsg.Fdef("tasks", XmlManagedMsg.PrimitiveType.INT, 9468814, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("libraries", XmlManagedMsg.PrimitiveType.ULong, 7451289, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("storagePolcies", XmlManagedMsg.PrimitiveType.ULong, 9371750, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("shelves", XmlManagedMsg.PrimitiveType.ULong, 10929256, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("locations", XmlManagedMsg.PrimitiveType.ULong, 10770270, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("containers", XmlManagedMsg.PrimitiveType.ULong, 11027474, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.ULong, 292223, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("arrays", XmlManagedMsg.PrimitiveType.ULong, 121146, true,false));
+            flist.Add(new XmlManagedMsg.Fdef("tasks", XmlManagedMsg.PrimitiveType.ULong, 9468814, true,false));
             return flist;
         }
 

@@ -122,9 +122,9 @@ namespace BelriTra
 		{
 			string @className = "SetCommServeSurveyConfigurationReq";
 			string imwsNameSpace = "BelriTra";
-			uint hashId = 226201059;
+			int hashId = 226201059;
 
-			return new XmlManagedMsg.Cdef(className, imwsNameSpace, (uint)hashId);
+			return new XmlManagedMsg.Cdef(className, imwsNameSpace, hashId);
 		}
 
 		/// <summary>

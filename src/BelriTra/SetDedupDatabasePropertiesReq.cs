@@ -10,7 +10,7 @@ namespace BelriTra {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SetDedupDatabasePropertiesReq", Namespace="", IsNullable=false)]
-    public class SetDedupDatabasePropertiesReq : XmlManagedMsg.CSMessageBase {
+    public class SetDedupDatabasePropertiesReq : CSMessageBase {
         
         private DDBDetails databaseDetailField;
 

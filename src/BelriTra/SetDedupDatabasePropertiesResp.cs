@@ -10,7 +10,7 @@ namespace BelriTra {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SetDedupDatabasePropertiesResp", Namespace="", IsNullable=false)]
-    public class SetDedupDatabasePropertiesResp : XmlManagedMsg.CSMessageBase {
+    public class SetDedupDatabasePropertiesResp : CSMessageBase {
         
         private Header headerField;
 

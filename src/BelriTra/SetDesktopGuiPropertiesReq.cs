@@ -241,25 +241,25 @@ namespace BelriTra {
                     {
                         // Object marks the nested message. Its own fields are resolved through
                         // that instance's lookups, not through this class.
-                        return new XmlManagedMsg.Fdef("desktopGuiProperties", XmlManagedMsg.PrimitiveType.Object, 3185170u, false, false);
+                        return new XmlManagedMsg.Fdef("desktopGuiProperties", XmlManagedMsg.PrimitiveType.Object, 3185170, false, false);
                     }
                     return null;
 
                 case 6: 
                     if (fieldId == 2438726)
                     {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726u, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726, false, false);
                     }
                     return null;
 
                 case 7: 
                     if (fieldId == 6029967)
                     {
-                        return new XmlManagedMsg.Fdef("overrideGlobal", XmlManagedMsg.PrimitiveType.Bool, 6029967u, false, false);
+                        return new XmlManagedMsg.Fdef("overrideGlobal", XmlManagedMsg.PrimitiveType.Bool, 6029967, false, false);
                     }
                     if (fieldId == 1107017)
                     {
-                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt32, 1107017u, false, false);
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt32, 1107017, false, false);
                     }
                     return null;
             }
@@ -273,10 +273,10 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("overrideGlobal", XmlManagedMsg.PrimitiveType.Bool, 6029967u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt32, 1107017u, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("desktopGuiProperties", XmlManagedMsg.PrimitiveType.Object, 3185170u, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("overrideGlobal", XmlManagedMsg.PrimitiveType.Bool, 6029967, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.UInt32, 1107017, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("desktopGuiProperties", XmlManagedMsg.PrimitiveType.Object, 3185170, false, false));
             return fieldList;
         }
 

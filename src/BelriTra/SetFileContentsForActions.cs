@@ -10,7 +10,7 @@ namespace BelriTra
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_SetFileContentsForActions", Namespace="", IsNullable=false)]
 	[DataContract] 	
-	public class SetFileContentsForActions : XmlManagedMsg.CSMessageBase {
+	public class SetFileContentsForActions : CSMessageBase {
 		
 		
 		private FileContentsActionsType flagsField;
@@ -164,7 +164,7 @@ namespace BelriTra
         }
 
         /// <summary>
-        /// flags is the only field whose last Fdef argument is true. It is described as Int64 while
+        /// flags is the only field whose last Fdef argument is true. It is described as Enum, as
         /// the property is an enum type. fileList is a list of nested messages.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -174,13 +174,13 @@ namespace BelriTra
                 case 5:
                     if ((fieldId == 13627015))
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int64, 13627015u, false, true);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Enum, 13627015, false, true);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2423866))
                     {
-                        return new XmlManagedMsg.Fdef("fileList", XmlManagedMsg.PrimitiveType.CSMessage, 2423866u, true, false);
+                        return new XmlManagedMsg.Fdef("fileList", XmlManagedMsg.PrimitiveType.CSMessage, 2423866, true, false);
                     }
                     return null;
             }
@@ -190,8 +190,8 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int64, 13627015u, false, true));
-            l.Add(new XmlManagedMsg.Fdef("fileList", XmlManagedMsg.PrimitiveType.CSMessage, 2423866u, true, false));
+            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Enum, 13627015, false, true));
+            l.Add(new XmlManagedMsg.Fdef("fileList", XmlManagedMsg.PrimitiveType.CSMessage, 2423866, true, false));
             return l;
         }
 

@@ -10,7 +10,7 @@ namespace BelriTra
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_SetFileContentsForActionsResp", Namespace="", IsNullable=false)]
 	[DataContract] 	
-	public class SetFileContentsForActionsResp : XmlManagedMsg.CSMessageBase {
+	public class SetFileContentsForActionsResp : CSMessageBase {
 		
 		
 		private System.Collections.Generic.List<ErrorInfo> errorField;
@@ -180,13 +180,13 @@ namespace BelriTra
                 case 4:
                     if ((fieldId == 12898824))
                     {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessage, 12898824u, true, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessage, 12898824, true, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 8522509))
                     {
-                        return new XmlManagedMsg.Fdef("clientids", XmlManagedMsg.PrimitiveType.Int32, 8522509u, true, false);
+                        return new XmlManagedMsg.Fdef("clientids", XmlManagedMsg.PrimitiveType.Int32, 8522509, true, false);
                     }
                     return null;
             }
@@ -196,8 +196,8 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessage, 12898824u, true, false));
-            l.Add(new XmlManagedMsg.Fdef("clientids", XmlManagedMsg.PrimitiveType.Int32, 8522509u, true, false));
+            l.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessage, 12898824, true, false));
+            l.Add(new XmlManagedMsg.Fdef("clientids", XmlManagedMsg.PrimitiveType.Int32, 8522509, true, false));
             return l;
         }
 

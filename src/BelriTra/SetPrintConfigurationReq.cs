@@ -70,7 +70,7 @@ namespace BelriTra {
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("SetPrintConfigurationReq", "BelriTra", (uint)233882995);
+            return new Cdef("SetPrintConfigurationReq", "BelriTra", 233882995);
         }
 
         public override Boolean getFieldValue(Int32 fieldId,ref Object fieldValue) {
@@ -153,13 +153,13 @@ namespace BelriTra {
             switch(fieldId%10) {
             case 1: 
                 if(fieldId==(12335291)) {
-                    return new Fdef("opType", PrimitiveType.ENUM_TYPE, (uint)12335291, false, true);
+                    return new Fdef("opType", PrimitiveType.ENUM_TYPE, 12335291, false, true);
                 }
                 
                 break;
                 case 9: 
                 if(fieldId==(3151799)) {
-                    return new Fdef("webServer", PrimitiveType.MSG,(uint)3151799,  false, /* isEnum */ false);
+                    return new Fdef("webServer", PrimitiveType.MSG,3151799,  false, /* isEnum */ false);
                 }
                 
                 break;
@@ -169,8 +169,8 @@ namespace BelriTra {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("opType", PrimitiveType.ENUM_TYPE, (uint)12335291, false, true));
-            fieldDefs.Add(new Fdef("webServer", PrimitiveType.MSG,(uint)3151799,  false, /* isEnum */ false));
+            fieldDefs.Add(new Fdef("opType", PrimitiveType.ENUM_TYPE, 12335291, false, true));
+            fieldDefs.Add(new Fdef("webServer", PrimitiveType.MSG,3151799,  false, /* isEnum */ false));
             return fieldDefs;
         }
 

@@ -5,7 +5,6 @@ namespace BelriTra
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CMessaging;
     using System;
     
     
@@ -147,12 +146,12 @@ namespace BelriTra
                     if (fieldId == 5843517) {
                         // The ids must stay the same as in the Get response, so the same id means
                         // the same field in both messages.
-                        return new XmlManagedMsg.Fdef("blockLevelReplicationTaskXML",XmlManagedMsg.PrimitiveType.StringType,5843517u,false,false);
+                        return new XmlManagedMsg.Fdef("blockLevelReplicationTaskXML",XmlManagedMsg.PrimitiveType.StringType,5843517,false,false);
                     }     
                     break;
                  case 8:
                     if (fieldId == 10794118) {
-                        return new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118u,false,false);
+                        return new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118,false,false);
                     }     
                     break;
                  default: break;
@@ -163,9 +162,9 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118u,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType.IntegerType,10794118,false,false));
             // Order matches the Get response so both messages list their fields alike.
-            allFields.Add(new XmlManagedMsg.Fdef("blockLevelReplicationTaskXML",XmlManagedMsg.PrimitiveType.StringType,5843517u,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("blockLevelReplicationTaskXML",XmlManagedMsg.PrimitiveType.StringType,5843517,false,false));
             return allFields;
         }
 

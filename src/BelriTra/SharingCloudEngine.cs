@@ -174,16 +174,16 @@ namespace BelriTra {
                         case 12396086:
                             // The last argument is true only for this enum field among the fields
                             // shown, and false for the others.
-                            return (new DRS.Fdef ( "sharingType", DRS.PrimitiveType.kPrimEnum, 12396086U, false, true ));
+                            return (new DRS.Fdef ( "sharingType", DRS.PrimitiveType.kPrimEnum, 12396086, false, true ));
                         case 14848636:
-                            return (new DRS.Fdef ( "cloudEngines", DRS.PrimitiveType.kPrimComplex, 14848636U, true, false ));
+                            return (new DRS.Fdef ( "cloudEngines", DRS.PrimitiveType.kPrimComplex, 14848636, true, false ));
                         default:break;
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 1018689:
-                            return (new DRS.Fdef ( "enabled", DRS.PrimitiveType.kPrimBool, 1018689U, false, false ));
+                            return (new DRS.Fdef ( "enabled", DRS.PrimitiveType.kPrimBool, 1018689, false, false ));
                         default:break;
                     }
                     break;
@@ -193,11 +193,11 @@ namespace BelriTra {
         }
         public override List<DRS.Fdef> getAllFields(){
             var fields = new List<DRS.Fdef>();
-			fields.Add ( new DRS.Fdef ( "sharingType", DRS.PrimitiveType.kPrimEnum, 12396086U, false, true ));
-			fields.Add ( new DRS.Fdef ( "enabled", DRS.PrimitiveType.kPrimBool, 1018689U, false, false ));
+			fields.Add ( new DRS.Fdef ( "sharingType", DRS.PrimitiveType.kPrimEnum, 12396086, false, true ));
+			fields.Add ( new DRS.Fdef ( "enabled", DRS.PrimitiveType.kPrimBool, 1018689, false, false ));
 			// The enum and bool attributes are listed before the element list, the same order used
 			// by the other messages.
-			fields.Add ( new DRS.Fdef ( "cloudEngines", DRS.PrimitiveType.kPrimComplex, 14848636U, true, false ));
+			fields.Add ( new DRS.Fdef ( "cloudEngines", DRS.PrimitiveType.kPrimComplex, 14848636, true, false ));
             return fields;
         }
         public override System.Attribute getFieldAttribute ( int fieldId, DRS.AttributeEnum attributeName ){

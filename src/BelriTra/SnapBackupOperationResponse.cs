@@ -10,7 +10,7 @@ namespace BelriTra {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SnapBackupOperationResponse", Namespace="", IsNullable=false)]
-    public class SnapBackupOperationResponse : XmlManagedMsg.CSMessageBase {
+    public class SnapBackupOperationResponse : CSMessageBase {
         
         private int jobIdField;
 

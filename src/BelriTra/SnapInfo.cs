@@ -616,54 +616,54 @@ namespace BelriTra
                 case 0:
                     switch (fieldId)
                     {
-                        case 15552500: return new XmlManagedMsg.Fdef("deviceGroupName", XmlManagedMsg.PrimitiveType.StringType, (uint)15552500, false, false);
+                        case 15552500: return new XmlManagedMsg.Fdef("deviceGroupName", XmlManagedMsg.PrimitiveType.StringType, 15552500, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId)
                     {
-                        case 12965701: return new XmlManagedMsg.Fdef("passwordEdit", XmlManagedMsg.PrimitiveType.BoolType, (uint)12965701, false, false);
-                        case 13251791: return new XmlManagedMsg.Fdef("hostIP", XmlManagedMsg.PrimitiveType.StringType, (uint)13251791, false, false);
+                        case 12965701: return new XmlManagedMsg.Fdef("passwordEdit", XmlManagedMsg.PrimitiveType.BoolType, 12965701, false, false);
+                        case 13251791: return new XmlManagedMsg.Fdef("hostIP", XmlManagedMsg.PrimitiveType.StringType, 13251791, false, false);
                     }
                     break;
                 case 2:
                     switch (fieldId)
                     {
-                        case 7572312: return new XmlManagedMsg.Fdef("controlId", XmlManagedMsg.PrimitiveType.U32Type, (uint)7572312, false, false);
-                        case 2374442: return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.U32Type, (uint)2374442, false, false);
+                        case 7572312: return new XmlManagedMsg.Fdef("controlId", XmlManagedMsg.PrimitiveType.U32Type, 7572312, false, false);
+                        case 2374442: return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.U32Type, 2374442, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
-                        case 1845883: return new XmlManagedMsg.Fdef("userPswd", XmlManagedMsg.PrimitiveType.MessageBase, (uint)1845883, false, false);
+                        case 1845883: return new XmlManagedMsg.Fdef("userPswd", XmlManagedMsg.PrimitiveType.MessageBase, 1845883, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
-                        case 3754324: return new XmlManagedMsg.Fdef("arrayId", XmlManagedMsg.PrimitiveType.StringType, (uint)3754324, false, false);
-                        case 13488114: return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.U32Type, (uint)13488114, false, false);
+                        case 3754324: return new XmlManagedMsg.Fdef("arrayId", XmlManagedMsg.PrimitiveType.StringType, 3754324, false, false);
+                        case 13488114: return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.U32Type, 13488114, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId)
                     {
-                        case 13627015: return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.U32Type, (uint)13627015, false, false);
-                        case 7941765: return new XmlManagedMsg.Fdef("snapId", XmlManagedMsg.PrimitiveType.MessageBase, (uint)7941765, false, false);
+                        case 13627015: return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.U32Type, 13627015, false, false);
+                        case 7941765: return new XmlManagedMsg.Fdef("snapId", XmlManagedMsg.PrimitiveType.MessageBase, 7941765, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId)
                     {
-                        case 3507196: return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, (uint)3507196, false, false);
-                        case 8816286: return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.U32Type, (uint)8816286, false, false);
+                        case 3507196: return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false);
+                        case 8816286: return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.U32Type, 8816286, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
-                        case 1232979: return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, (uint)1232979, false, false);
+                        case 1232979: return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979, false, false);
                     }
                     break;
             }
@@ -672,19 +672,19 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List <XmlManagedMsg.Fdef> listF = new List<XmlManagedMsg.Fdef>();
-            listF.Add(new XmlManagedMsg.Fdef("passwordEdit", XmlManagedMsg.PrimitiveType.BoolType, (uint)12965701, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, (uint)1232979, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("hostIP", XmlManagedMsg.PrimitiveType.StringType, (uint)13251791, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.U32Type, (uint)13627015, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, (uint)3507196, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("controlId", XmlManagedMsg.PrimitiveType.U32Type, (uint)7572312, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("arrayId", XmlManagedMsg.PrimitiveType.StringType, (uint)3754324, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.U32Type, (uint)2374442, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.U32Type, (uint)8816286, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("deviceGroupName", XmlManagedMsg.PrimitiveType.StringType, (uint)15552500, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.U32Type, (uint)13488114, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("userPswd", XmlManagedMsg.PrimitiveType.MessageBase, (uint)1845883, false, false));
-            listF.Add(new XmlManagedMsg.Fdef("snapId", XmlManagedMsg.PrimitiveType.MessageBase, (uint)7941765, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("passwordEdit", XmlManagedMsg.PrimitiveType.BoolType, 12965701, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.StringType, 1232979, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("hostIP", XmlManagedMsg.PrimitiveType.StringType, 13251791, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.U32Type, 13627015, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("controlId", XmlManagedMsg.PrimitiveType.U32Type, 7572312, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("arrayId", XmlManagedMsg.PrimitiveType.StringType, 3754324, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.U32Type, 2374442, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.U32Type, 8816286, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("deviceGroupName", XmlManagedMsg.PrimitiveType.StringType, 15552500, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.U32Type, 13488114, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("userPswd", XmlManagedMsg.PrimitiveType.MessageBase, 1845883, false, false));
+            listF.Add(new XmlManagedMsg.Fdef("snapId", XmlManagedMsg.PrimitiveType.MessageBase, 7941765, false, false));
             return listF;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

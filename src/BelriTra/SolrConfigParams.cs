@@ -9,7 +9,7 @@ namespace BelriTra {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_SolrConfigParams", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SolrConfigParams : XmlManagedMsg.CSMessageBase {
+    public class SolrConfigParams : CSMessageBase {
         /// <summary>
         /// All six values default to false or 0 until assigned; check the matching Specified flag
         /// to know whether a value was supplied.

@@ -10,7 +10,7 @@ namespace BelriTra {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_SolrConfigXMLReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SolrConfigXMLReq : XmlManagedMsg.CSMessageBase {
+    public class SolrConfigXMLReq : CSMessageBase {
         /// <summary>
         /// Unsigned 64-bit ID; it travels as PRIM_TYPE_UINT in this class's field tables.
         /// </summary>

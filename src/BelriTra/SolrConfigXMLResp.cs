@@ -9,7 +9,7 @@ namespace BelriTra {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_SolrConfigXMLResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SolrConfigXMLResp : XmlManagedMsg.CSMessageBase {
+    public class SolrConfigXMLResp : CSMessageBase {
         /// <summary>
         /// The document is held as a string attribute, so the serializer escapes it as attribute
         /// text and does not embed it as child elements.

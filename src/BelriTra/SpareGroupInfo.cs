@@ -180,17 +180,17 @@ namespace BelriTra
 					{
 						// The ids, names and types here must agree with getAllFields; an unknown
 						// id returns null.
-						return new Fdef("spareGroupName", PrimitiveType.PT_MWSTRING, 2096275U, false, false);
+						return new Fdef("spareGroupName", PrimitiveType.PT_MWSTRING, 2096275, false, false);
 					}
 					else if (fieldId == 10736125)
 					{
-						return new Fdef("spareGroupTypeId", PrimitiveType.PT_MWSINT32, 10736125U, false, false);
+						return new Fdef("spareGroupTypeId", PrimitiveType.PT_MWSINT32, 10736125, false, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 11890979)
 					{
-						return new Fdef("spareGroupId", PrimitiveType.PT_MWSINT32, 11890979U, false, false);
+						return new Fdef("spareGroupId", PrimitiveType.PT_MWSINT32, 11890979, false, false);
 					}
 					break;
 				default:
@@ -203,9 +203,9 @@ namespace BelriTra
 		{
 			// Lists the fields in declaration order, building new Fdef objects on each call.
 			List<Fdef> list = new List<Fdef>();
-			list.Add(new Fdef("spareGroupId", PrimitiveType.PT_MWSINT32, 11890979U, false, false));
-			list.Add(new Fdef("spareGroupName", PrimitiveType.PT_MWSTRING, 2096275U, false, false));
-			list.Add(new Fdef("spareGroupTypeId", PrimitiveType.PT_MWSINT32, 10736125U, false, false));
+			list.Add(new Fdef("spareGroupId", PrimitiveType.PT_MWSINT32, 11890979, false, false));
+			list.Add(new Fdef("spareGroupName", PrimitiveType.PT_MWSTRING, 2096275, false, false));
+			list.Add(new Fdef("spareGroupTypeId", PrimitiveType.PT_MWSINT32, 10736125, false, false));
 			return list;
 		}
 

@@ -599,8 +599,8 @@ return null;}
 
 }
         /// <summary>
-        /// The descriptor types are unsigned (UINT32, UINT64), while the properties are signed int
-        /// and long. A negative value stored here is described as unsigned to the framework.
+        /// The descriptor types are signed (Int, Long), as the properties are signed int
+        /// and long.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
@@ -609,47 +609,47 @@ if (fieldId == 1936120 ) {
     return fdef;
     }
 else if (fieldId == 9628090 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalJobs",XmlManagedMsg.PrimitiveType.UINT32,9628090, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalJobs",XmlManagedMsg.PrimitiveType.Int,9628090, false,false);
     return fdef;
     }
 else if (fieldId == 4836720 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("amountOfMinorData",XmlManagedMsg.PrimitiveType.UINT64,4836720, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("amountOfMinorData",XmlManagedMsg.PrimitiveType.Long,4836720, false,false);
     return fdef;
     }
 else if (fieldId == 16051672 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("amountOfCriticalData",XmlManagedMsg.PrimitiveType.UINT64,16051672, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("amountOfCriticalData",XmlManagedMsg.PrimitiveType.Long,16051672, false,false);
     return fdef;
     }
 else if (fieldId == 15352892 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalTobeCopiedJobs",XmlManagedMsg.PrimitiveType.UINT32,15352892, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalTobeCopiedJobs",XmlManagedMsg.PrimitiveType.Int,15352892, false,false);
     return fdef;
     }
 else if (fieldId == 13826602 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("archGrpId",XmlManagedMsg.PrimitiveType.UINT32,13826602, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("archGrpId",XmlManagedMsg.PrimitiveType.Int,13826602, false,false);
     return fdef;
     }
 else if (fieldId == 2328263 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalMinorJobs",XmlManagedMsg.PrimitiveType.UINT32,2328263, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalMinorJobs",XmlManagedMsg.PrimitiveType.Int,2328263, false,false);
     return fdef;
     }
 else if (fieldId == 10975604 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("amountOfMajorData",XmlManagedMsg.PrimitiveType.UINT64,10975604, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("amountOfMajorData",XmlManagedMsg.PrimitiveType.Long,10975604, false,false);
     return fdef;
     }
 else if (fieldId == 7123984 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalDataTobeCopied",XmlManagedMsg.PrimitiveType.UINT64,7123984, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalDataTobeCopied",XmlManagedMsg.PrimitiveType.Long,7123984, false,false);
     return fdef;
     }
 else if (fieldId == 1760626 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalDataCopied",XmlManagedMsg.PrimitiveType.UINT64,1760626, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalDataCopied",XmlManagedMsg.PrimitiveType.Long,1760626, false,false);
     return fdef;
     }
 else if (fieldId == 1936117 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("reserve1",XmlManagedMsg.PrimitiveType.UINT32,1936117, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("reserve1",XmlManagedMsg.PrimitiveType.Int,1936117, false,false);
     return fdef;
     }
 else if (fieldId == 8467147 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalMajorJobs",XmlManagedMsg.PrimitiveType.UINT32,8467147, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalMajorJobs",XmlManagedMsg.PrimitiveType.Int,8467147, false,false);
     return fdef;
     }
 else if (fieldId == 8356207 ) {
@@ -657,7 +657,7 @@ else if (fieldId == 8356207 ) {
     return fdef;
     }
 else if (fieldId == 11042047 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("archGrpCopyId",XmlManagedMsg.PrimitiveType.UINT32,11042047, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("archGrpCopyId",XmlManagedMsg.PrimitiveType.Int,11042047, false,false);
     return fdef;
     }
 else if (fieldId == 16736218 ) {
@@ -665,7 +665,7 @@ else if (fieldId == 16736218 ) {
     return fdef;
     }
 else if (fieldId == 1936118 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("reserve2",XmlManagedMsg.PrimitiveType.UINT32,1936118, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("reserve2",XmlManagedMsg.PrimitiveType.Int,1936118, false,false);
     return fdef;
     }
 else if (fieldId == 1936119 ) {
@@ -673,7 +673,7 @@ else if (fieldId == 1936119 ) {
     return fdef;
     }
 else if (fieldId == 7031289 ) {
-    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalCriticalJobs",XmlManagedMsg.PrimitiveType.UINT32,7031289, false,false);
+    XmlManagedMsg.Fdef fdef =new XmlManagedMsg.Fdef("totalCriticalJobs",XmlManagedMsg.PrimitiveType.Int,7031289, false,false);
     return fdef;
     }
 // null is returned for an unknown id.
@@ -684,24 +684,24 @@ return null;}
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> rList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            rList.Add(new XmlManagedMsg.Fdef("totalMinorJobs",XmlManagedMsg.PrimitiveType.UINT32,2328263, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("totalMinorJobs",XmlManagedMsg.PrimitiveType.Int,2328263, false,false));
             rList.Add(new XmlManagedMsg.Fdef("archGrpName",XmlManagedMsg.PrimitiveType.STRING,16736218, false,false));
             rList.Add(new XmlManagedMsg.Fdef("reserve4",XmlManagedMsg.PrimitiveType.STRING,1936120, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("totalDataCopied",XmlManagedMsg.PrimitiveType.UINT64,1760626, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("totalJobs",XmlManagedMsg.PrimitiveType.UINT32,9628090, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("reserve1",XmlManagedMsg.PrimitiveType.UINT32,1936117, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("totalMajorJobs",XmlManagedMsg.PrimitiveType.UINT32,8467147, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("totalDataCopied",XmlManagedMsg.PrimitiveType.Long,1760626, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("totalJobs",XmlManagedMsg.PrimitiveType.Int,9628090, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("reserve1",XmlManagedMsg.PrimitiveType.Int,1936117, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("totalMajorJobs",XmlManagedMsg.PrimitiveType.Int,8467147, false,false));
             rList.Add(new XmlManagedMsg.Fdef("reserve3",XmlManagedMsg.PrimitiveType.STRING,1936119, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("reserve2",XmlManagedMsg.PrimitiveType.UINT32,1936118, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("amountOfCriticalData",XmlManagedMsg.PrimitiveType.UINT64,16051672, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("reserve2",XmlManagedMsg.PrimitiveType.Int,1936118, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("amountOfCriticalData",XmlManagedMsg.PrimitiveType.Long,16051672, false,false));
             rList.Add(new XmlManagedMsg.Fdef("archGrpCopyName",XmlManagedMsg.PrimitiveType.STRING,8356207, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("totalCriticalJobs",XmlManagedMsg.PrimitiveType.UINT32,7031289, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("amountOfMajorData",XmlManagedMsg.PrimitiveType.UINT64,10975604, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("totalTobeCopiedJobs",XmlManagedMsg.PrimitiveType.UINT32,15352892, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("archGrpCopyId",XmlManagedMsg.PrimitiveType.UINT32,11042047, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("archGrpId",XmlManagedMsg.PrimitiveType.UINT32,13826602, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("amountOfMinorData",XmlManagedMsg.PrimitiveType.UINT64,4836720, false,false));
-            rList.Add(new XmlManagedMsg.Fdef("totalDataTobeCopied",XmlManagedMsg.PrimitiveType.UINT64,7123984, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("totalCriticalJobs",XmlManagedMsg.PrimitiveType.Int,7031289, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("amountOfMajorData",XmlManagedMsg.PrimitiveType.Long,10975604, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("totalTobeCopiedJobs",XmlManagedMsg.PrimitiveType.Int,15352892, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("archGrpCopyId",XmlManagedMsg.PrimitiveType.Int,11042047, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("archGrpId",XmlManagedMsg.PrimitiveType.Int,13826602, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("amountOfMinorData",XmlManagedMsg.PrimitiveType.Long,4836720, false,false));
+            rList.Add(new XmlManagedMsg.Fdef("totalDataTobeCopied",XmlManagedMsg.PrimitiveType.Long,7123984, false,false));
     return rList;}
         /// <summary>
         /// Every field is an XML attribute and an IMWS data member. Any other attribute kind, or an

@@ -308,7 +308,7 @@ namespace BelriTra
             return fieldsDef;
         }
         /// <summary>
-        /// Scalar fields are reported with XmlAttribute and spcopy with XmlType, matching the
+        /// Scalar fields are reported with XmlAttribute and spcopy with XmlElement, matching the
         /// attributes on the properties. Asking for a kind the field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -376,7 +376,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType :
+                            case AttributeEnum.XmlElement :
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case AttributeEnum.DataMember :
                                 return new IMWSDataMember();

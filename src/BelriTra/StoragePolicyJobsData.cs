@@ -283,7 +283,7 @@ namespace BelriTra
     }
 
     /// <summary>
-    /// This uint value is declared to the messaging layer as PrimitiveType.DATETIME in getFieldDef
+    /// This uint value is declared to the messaging layer as PrimitiveType.UInt in getFieldDef
     /// and getAllFields. Any change to this type must keep the two in agreement.
     /// </summary>
     [XmlAttribute()]
@@ -827,8 +827,7 @@ namespace BelriTra
                 {
                     case 13252325 /*lastBackupTime*/:
             
-                        // The value must be a boxed uint, even though getFieldDef describes this
-                        // field as DATETIME.
+                        // The value must be a boxed uint.
                         this.lastBackupTime = (uint)fieldValue;
                     break;
                 
@@ -1069,7 +1068,7 @@ namespace BelriTra
                 {
                     case 13252325 /*lastBackupTime*/:
             
-                        return new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.DATETIME, 13252325 /*lastBackupTime*/, false, false);
+                        return new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.UInt, 13252325 /*lastBackupTime*/, false, false);
                     break;
                 
                 }
@@ -1147,7 +1146,7 @@ namespace BelriTra
         allFields.Add(new XmlManagedMsg.Fdef("clientsCount", XmlManagedMsg.PrimitiveType.INT, 8609767 /*clientsCount*/, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("jobsCount", XmlManagedMsg.PrimitiveType.INT, 3983961 /*jobsCount*/, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("dedupSavings", XmlManagedMsg.PrimitiveType.STRING, 16068859 /*dedupSavings*/, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.DATETIME, 13252325 /*lastBackupTime*/, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.UInt, 13252325 /*lastBackupTime*/, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("retentionEndTime", XmlManagedMsg.PrimitiveType.LONG, 10847562 /*retentionEndTime*/, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.STRING, 633272 /*jobId*/, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("agedDays", XmlManagedMsg.PrimitiveType.INT, 15655228 /*agedDays*/, false, false));

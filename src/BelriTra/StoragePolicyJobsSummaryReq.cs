@@ -3,9 +3,7 @@ namespace BelriTra {
     using System;
     using System.Collections.Generic;
     using System.Xml;
-    using system.CommonMessageDataContract;
     using XmlManagedMsg;
-    using XmlManagedMsg.AttributeMgmt.Attributes;
     /// <remarks/>
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_StoragePolicyJobsSummaryReq", Namespace="", IsNullable=false)]

@@ -217,17 +217,17 @@ namespace BelriTra {
                 case 7:
                  switch (fieldId) {
                   case 1758567:
-                    return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, 1758567, false, false);
+                    return new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UInt, 1758567, false, false);
                 } break;
                 case 8:
                  switch (fieldId) {
                   case 6277488:
-                    return new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.STRING, 6277488, false, false);
+                    return new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.Msg, 6277488, false, false);
                 } break;
                 case 9:
                  switch (fieldId) {
                   case 3465869:
-                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.STRING, 3465869, false, false);
+                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Msg, 3465869, false, false);
                 } break;
             }
             return null;
@@ -237,9 +237,9 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.INT, 1758567, false, false));
-            res.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.STRING, 3465869, false, false));
-            res.Add(new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.STRING, 6277488, false, false));
+            res.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.UInt, 1758567, false, false));
+            res.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Msg, 3465869, false, false));
+            res.Add(new XmlManagedMsg.Fdef("props", XmlManagedMsg.PrimitiveType.Msg, 6277488, false, false));
             return res;
         }
         /// <summary>

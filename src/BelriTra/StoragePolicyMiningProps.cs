@@ -421,46 +421,45 @@ namespace BelriTra {
             }
         }
         /// <summary>
-        /// Every field is declared INT even though the C# type is uint. Values above int.MaxValue
-        /// depend on how the wire layer converts them.
+        /// Every field is declared UInt, as the C# type is uint.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 0:
                  switch (fieldId) {
                   case 3575610:
-                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT, 3575610, false, false);
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UInt, 3575610, false, false);
                 } break;
                 case 3:
                  switch (fieldId) {
                   case 1411663:
-                    return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.INT, 1411663, false, false);
+                    return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.UInt, 1411663, false, false);
                 } break;
                 case 5:
                  switch (fieldId) {
                   case 13627015:
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015, false, false);
                   case 10298885:
-                    return new XmlManagedMsg.Fdef("dayNumber", XmlManagedMsg.PrimitiveType.INT, 10298885, false, false);
+                    return new XmlManagedMsg.Fdef("dayNumber", XmlManagedMsg.PrimitiveType.UInt, 10298885, false, false);
                 } break;
                 case 7:
                  switch (fieldId) {
                   case 9774467:
-                    return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.INT, 9774467, false, false);
+                    return new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.UInt, 9774467, false, false);
                 } break;
                 case 8:
                  switch (fieldId) {
                   case 210628:
-                    return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.INT, 210628, false, false);
+                    return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false);
                   case 11101398:
-                    return new XmlManagedMsg.Fdef("deferredDays", XmlManagedMsg.PrimitiveType.INT, 11101398, false, false);
+                    return new XmlManagedMsg.Fdef("deferredDays", XmlManagedMsg.PrimitiveType.UInt, 11101398, false, false);
                 } break;
                 case 9:
                  switch (fieldId) {
                   case 9252089:
-                    return new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.INT, 9252089, false, false);
+                    return new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.UInt, 9252089, false, false);
                   case 10539239:
-                    return new XmlManagedMsg.Fdef("numPeriod", XmlManagedMsg.PrimitiveType.INT, 10539239, false, false);
+                    return new XmlManagedMsg.Fdef("numPeriod", XmlManagedMsg.PrimitiveType.UInt, 10539239, false, false);
                 } break;
             }
             return null;
@@ -471,15 +470,15 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.INT, 9252089, false, false));
-            res.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.INT, 9774467, false, false));
-            res.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.INT, 210628, false, false));
-            res.Add(new XmlManagedMsg.Fdef("numPeriod", XmlManagedMsg.PrimitiveType.INT, 10539239, false, false));
-            res.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false));
-            res.Add(new XmlManagedMsg.Fdef("dayNumber", XmlManagedMsg.PrimitiveType.INT, 10298885, false, false));
-            res.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.INT, 1411663, false, false));
-            res.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT, 3575610, false, false));
-            res.Add(new XmlManagedMsg.Fdef("deferredDays", XmlManagedMsg.PrimitiveType.INT, 11101398, false, false));
+            res.Add(new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.UInt, 9252089, false, false));
+            res.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.UInt, 9774467, false, false));
+            res.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false));
+            res.Add(new XmlManagedMsg.Fdef("numPeriod", XmlManagedMsg.PrimitiveType.UInt, 10539239, false, false));
+            res.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015, false, false));
+            res.Add(new XmlManagedMsg.Fdef("dayNumber", XmlManagedMsg.PrimitiveType.UInt, 10298885, false, false));
+            res.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.UInt, 1411663, false, false));
+            res.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UInt, 3575610, false, false));
+            res.Add(new XmlManagedMsg.Fdef("deferredDays", XmlManagedMsg.PrimitiveType.UInt, 11101398, false, false));
             return res;
         }
         /// <summary>

@@ -217,7 +217,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType :
+                            case AttributeEnum.XmlElement :
                                 // The runtime element names must match the XmlElement names on the
                                 // properties, or attribute-driven and reflection-driven
                                 // serialization will disagree.
@@ -239,7 +239,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType :
+                            case AttributeEnum.XmlElement :
                                 return new System.Xml.Serialization.XmlElementAttribute("copydata"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified} ;
                             case AttributeEnum.ContainerType :
                                 return new XmlManagedMsg.ListAttribute("EVGuiMsg.StoragePolicyCopyData");
@@ -255,7 +255,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType :
+                            case AttributeEnum.XmlElement :
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case AttributeEnum.DataMember :
                                 return new IMWSDataMember();

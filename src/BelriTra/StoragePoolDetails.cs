@@ -179,9 +179,7 @@ namespace BelriTra
 		public bool compressionSettingFieldSpecified = false;
 
 		/// <summary>
-		/// The property is a string, but both Fdef entries describe it as Bytes. Whatever converts
-		/// between those two forms lives outside this class, so the declared type and the Fdef kind
-		/// must not be changed independently.
+		/// The property is a string, and both Fdef entries describe it as String.
 		/// </summary>
 		private string lastDayThroughputField;
 
@@ -2186,121 +2184,121 @@ namespace BelriTra
 				case 8994950:
 					// The C# type is long, and it is described here as LongLong. The kind must
 					// stay in step with the unboxing cast in setFieldValue.
-					return new Fdef("HSStoragePoolType", PrimitiveType.LongLong, 8994950u, false, false);
+					return new Fdef("HSStoragePoolType", PrimitiveType.LongLong, 8994950, false, false);
 				case 16104290:
-					return new Fdef("isWormGovernanceMode", PrimitiveType.Bool, 16104290u, false, false);
+					return new Fdef("isWormGovernanceMode", PrimitiveType.Bool, 16104290, false, false);
 				case 9689610:
-					return new Fdef("reserved2", PrimitiveType.LongLong, 9689610u, false, false);
+					return new Fdef("reserved2", PrimitiveType.LongLong, 9689610, false, false);
 				case 13641420:
-					return new Fdef("redundancyFactor", PrimitiveType.Int, 13641420u, false, false);
+					return new Fdef("redundancyFactor", PrimitiveType.Int, 13641420, false, false);
 				case 10774800:
-					return new Fdef("disperseFactor", PrimitiveType.Int, 10774800u, false, false);
+					return new Fdef("disperseFactor", PrimitiveType.Int, 10774800, false, false);
 				case 13371250:
-					return new Fdef("sharePathInfo", PrimitiveType.Complex, 13371250u, false, false);
+					return new Fdef("sharePathInfo", PrimitiveType.Complex, 13371250, false, false);
 				case 11290990:
-					return new Fdef("numOfCleaningMedia", PrimitiveType.Int, 11290990u, false, false);
+					return new Fdef("numOfCleaningMedia", PrimitiveType.Int, 11290990, false, false);
 				case 9689611:
-					return new Fdef("reserved3", PrimitiveType.String, 9689611u, false, false);
+					return new Fdef("reserved3", PrimitiveType.String, 9689611, false, false);
 				case 13466351:
-					return new Fdef("maxStreams", PrimitiveType.Int, 13466351u, false, false);
+					return new Fdef("maxStreams", PrimitiveType.Int, 13466351, false, false);
 				case 11568531:
-					return new Fdef("resiliencyClass", PrimitiveType.Int, 11568531u, false, false);
+					return new Fdef("resiliencyClass", PrimitiveType.Int, 11568531, false, false);
 				case 15975491:
-					return new Fdef("hasOverrideCopyRetention", PrimitiveType.Bool, 15975491u, false, false);
+					return new Fdef("hasOverrideCopyRetention", PrimitiveType.Bool, 15975491, false, false);
 				case 3079631:
 					// A float property is described as Float. Changing the property to double
 					// would also need this kind and the cast in setFieldValue changed.
-					return new Fdef("usedSpacePerc", PrimitiveType.Float, 3079631u, false, false);
+					return new Fdef("usedSpacePerc", PrimitiveType.Float, 3079631, false, false);
 				case 9458791:
 					// true in the fourth position marks this field as a list, so the framework
 					// asks getElementInstance for each item.
-					return new Fdef("storagePoolNodeDetailsList", PrimitiveType.Complex, 9458791u, true, false); 
+					return new Fdef("storagePoolNodeDetailsList", PrimitiveType.Complex, 9458791, true, false); 
 				case 11309141:
 					// true in the fifth position marks an enum. The value travels as the enum
 					// type, and setFieldValue casts it back to AppDataContract.StorageType.
-					return new Fdef("storageType", PrimitiveType.Enum, 11309141u, false, true);
+					return new Fdef("storageType", PrimitiveType.Enum, 11309141, false, true);
 				case 9663981:
-					return new Fdef("isS3StoragePool", PrimitiveType.Bool, 9663981u, false, false);
+					return new Fdef("isS3StoragePool", PrimitiveType.Bool, 9663981, false, false);
 				case 16388082:
-					return new Fdef("earlyDeletionSize", PrimitiveType.LongLong, 16388082u, false, false);
+					return new Fdef("earlyDeletionSize", PrimitiveType.LongLong, 16388082, false, false);
 				case 9689612:
-					return new Fdef("reserved4", PrimitiveType.String, 9689612u, false, false);
+					return new Fdef("reserved4", PrimitiveType.String, 9689612, false, false);
 				case 2459012:
-					return new Fdef("dedupDBDetailsList", PrimitiveType.Complex, 2459012u, true, false); 
+					return new Fdef("dedupDBDetailsList", PrimitiveType.Complex, 2459012, true, false); 
 				case 6691422:
-					return new Fdef("libraryVendorId", PrimitiveType.Int, 6691422u, false, false);
+					return new Fdef("libraryVendorId", PrimitiveType.Int, 6691422, false, false);
 				case 12059632:
-					return new Fdef("lastDayThroughput", PrimitiveType.Bytes, 12059632u, false, false);
+					return new Fdef("lastDayThroughput", PrimitiveType.String, 12059632, false, false);
 				case 4251422:
-					return new Fdef("retention", PrimitiveType.String, 4251422u, false, false);
+					return new Fdef("retention", PrimitiveType.String, 4251422, false, false);
 				case 7536402:
-					return new Fdef("mediaAgents", PrimitiveType.Complex, 7536402u, true, false); 
+					return new Fdef("mediaAgents", PrimitiveType.Complex, 7536402, true, false); 
 				case 5613253:
-					return new Fdef("isHSXReadOnly", PrimitiveType.Bool, 5613253u, false, false);
+					return new Fdef("isHSXReadOnly", PrimitiveType.Bool, 5613253, false, false);
 				case 12736123:
-					return new Fdef("storageOfferingType", PrimitiveType.Enum, 12736123u, false, true);
+					return new Fdef("storageOfferingType", PrimitiveType.Enum, 12736123, false, true);
 				case 6091623:
-					return new Fdef("planList", PrimitiveType.Complex, 6091623u, true, false); 
+					return new Fdef("planList", PrimitiveType.Complex, 6091623, true, false); 
 				case 3967463:
-					return new Fdef("numOfMedia", PrimitiveType.Int, 3967463u, false, false);
+					return new Fdef("numOfMedia", PrimitiveType.Int, 3967463, false, false);
 				case 9922683:
-					return new Fdef("cloudStorageClassNumber", PrimitiveType.Int, 9922683u, false, false);
+					return new Fdef("cloudStorageClassNumber", PrimitiveType.Int, 9922683, false, false);
 				case 435573:
-					return new Fdef("HSXUtilWarn", PrimitiveType.String, 435573u, false, false);
+					return new Fdef("HSXUtilWarn", PrimitiveType.String, 435573, false, false);
 				case 6169694:
-					return new Fdef("isWormStorage", PrimitiveType.Bool, 6169694u, false, false);
+					return new Fdef("isWormStorage", PrimitiveType.Bool, 6169694, false, false);
 				case 12479274:
-					return new Fdef("numOfSpareMedia", PrimitiveType.Int, 12479274u, false, false);
+					return new Fdef("numOfSpareMedia", PrimitiveType.Int, 12479274, false, false);
 				case 8966174:
-					return new Fdef("totalCapacity", PrimitiveType.LongLong, 8966174u, false, false);
+					return new Fdef("totalCapacity", PrimitiveType.LongLong, 8966174, false, false);
 				case 11788164:
-					return new Fdef("isHSXWriteOpExt", PrimitiveType.Bool, 11788164u, false, false);
+					return new Fdef("isHSXWriteOpExt", PrimitiveType.Bool, 11788164, false, false);
 				case 4728564:
-					return new Fdef("region", PrimitiveType.Complex, 4728564u, false, false);
+					return new Fdef("region", PrimitiveType.Complex, 4728564, false, false);
 				case 13488114:
-					return new Fdef("status", PrimitiveType.String, 13488114u, false, false);
+					return new Fdef("status", PrimitiveType.String, 13488114, false, false);
 				case 12553214:
-					return new Fdef("totalUsableFreeSpace", PrimitiveType.LongLong, 12553214u, false, false);
+					return new Fdef("totalUsableFreeSpace", PrimitiveType.LongLong, 12553214, false, false);
 				case 11318214:
-					return new Fdef("dedupDBDetails", PrimitiveType.Complex, 11318214u, false, false);
+					return new Fdef("dedupDBDetails", PrimitiveType.Complex, 11318214, false, false);
 				case 9296795:
-					return new Fdef("devicePath", PrimitiveType.String, 9296795u, false, false);
+					return new Fdef("devicePath", PrimitiveType.String, 9296795, false, false);
 				case 1278755:
-					return new Fdef("isArchiveStorage", PrimitiveType.Int, 1278755u, false, false);
+					return new Fdef("isArchiveStorage", PrimitiveType.Int, 1278755, false, false);
 				case 12747515:
-					return new Fdef("maxRetentionSharedLibraryStoragePool", PrimitiveType.Complex, 12747515u, false, false);
+					return new Fdef("maxRetentionSharedLibraryStoragePool", PrimitiveType.Complex, 12747515, false, false);
 				case 12626175:
-					return new Fdef("statusCode", PrimitiveType.Int, 12626175u, false, false);
+					return new Fdef("statusCode", PrimitiveType.Int, 12626175, false, false);
 				case 11022705:
-					return new Fdef("applicationSize", PrimitiveType.LongLong, 11022705u, false, false);
+					return new Fdef("applicationSize", PrimitiveType.LongLong, 11022705, false, false);
 				case 13178456:
-					return new Fdef("distributedStorage", PrimitiveType.Complex, 13178456u, false, false);
+					return new Fdef("distributedStorage", PrimitiveType.Complex, 13178456, false, false);
 				case 6471446:
-					return new Fdef("totalFreeSpace", PrimitiveType.LongLong, 6471446u, false, false);
+					return new Fdef("totalFreeSpace", PrimitiveType.LongLong, 6471446, false, false);
 				case 9494886:
-					return new Fdef("isHSXWriteOpGraceAppl", PrimitiveType.Bool, 9494886u, false, false);
+					return new Fdef("isHSXWriteOpGraceAppl", PrimitiveType.Bool, 9494886, false, false);
 				case 13813187:
-					return new Fdef("copyInfo", PrimitiveType.Complex, 13813187u, false, false);
+					return new Fdef("copyInfo", PrimitiveType.Complex, 13813187, false, false);
 				case 15827777:
-					return new Fdef("nodesPerBlock", PrimitiveType.Int, 15827777u, false, false);
+					return new Fdef("nodesPerBlock", PrimitiveType.Int, 15827777, false, false);
 				case 3247997:
-					return new Fdef("sizeOnDisk", PrimitiveType.LongLong, 3247997u, false, false);
+					return new Fdef("sizeOnDisk", PrimitiveType.LongLong, 3247997, false, false);
 				case 16548137:
-					return new Fdef("cloudStorageVendorId", PrimitiveType.Int, 16548137u, false, false);
+					return new Fdef("cloudStorageVendorId", PrimitiveType.Int, 16548137, false, false);
 				case 15018257:
-					return new Fdef("storagePoolType", PrimitiveType.Enum, 15018257u, false, true);
+					return new Fdef("storagePoolType", PrimitiveType.Enum, 15018257, false, true);
 				case 5180938:
-					return new Fdef("compressionSetting", PrimitiveType.Complex, 5180938u, false, false);
+					return new Fdef("compressionSetting", PrimitiveType.Complex, 5180938, false, false);
 				case 3949989:
-					return new Fdef("associatedClientGroups", PrimitiveType.Complex, 3949989u, true, false); 
+					return new Fdef("associatedClientGroups", PrimitiveType.Complex, 3949989, true, false); 
 				case 9689609:
-					return new Fdef("reserved1", PrimitiveType.Int, 9689609u, false, false);
+					return new Fdef("reserved1", PrimitiveType.Int, 9689609, false, false);
 				case 11493909:
-					return new Fdef("isDatabaseDevTestStoragePool", PrimitiveType.Bool, 11493909u, false, false);
+					return new Fdef("isDatabaseDevTestStoragePool", PrimitiveType.Bool, 11493909, false, false);
 				case 10843129:
-					return new Fdef("libraryList", PrimitiveType.Complex, 10843129u, true, false); 
+					return new Fdef("libraryList", PrimitiveType.Complex, 10843129, true, false); 
 				case 15419039:
-					return new Fdef("storageSubType", PrimitiveType.Enum, 15419039u, false, true);
+					return new Fdef("storageSubType", PrimitiveType.Enum, 15419039, false, true);
 				default:
 					return null;
 			} // switch
@@ -2317,62 +2315,62 @@ namespace BelriTra
 		public override List<Fdef> getAllFields() 
 		{
 			List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-			result.Add(new Fdef("isWormStorage", PrimitiveType.Bool, 6169694u, false, false));
-			result.Add(new Fdef("earlyDeletionSize", PrimitiveType.LongLong, 16388082u, false, false));
-			result.Add(new Fdef("HSStoragePoolType", PrimitiveType.LongLong, 8994950u, false, false));
-			result.Add(new Fdef("isHSXReadOnly", PrimitiveType.Bool, 5613253u, false, false));
-			result.Add(new Fdef("numOfSpareMedia", PrimitiveType.Int, 12479274u, false, false));
-			result.Add(new Fdef("totalCapacity", PrimitiveType.LongLong, 8966174u, false, false));
-			result.Add(new Fdef("devicePath", PrimitiveType.String, 9296795u, false, false));
-			result.Add(new Fdef("isWormGovernanceMode", PrimitiveType.Bool, 16104290u, false, false));
-			result.Add(new Fdef("reserved3", PrimitiveType.String, 9689611u, false, false));
-			result.Add(new Fdef("reserved2", PrimitiveType.LongLong, 9689610u, false, false));
-			result.Add(new Fdef("reserved1", PrimitiveType.Int, 9689609u, false, false));
-			result.Add(new Fdef("redundancyFactor", PrimitiveType.Int, 13641420u, false, false));
-			result.Add(new Fdef("reserved4", PrimitiveType.String, 9689612u, false, false));
-			result.Add(new Fdef("maxStreams", PrimitiveType.Int, 13466351u, false, false));
-			result.Add(new Fdef("resiliencyClass", PrimitiveType.Int, 11568531u, false, false));
-			result.Add(new Fdef("nodesPerBlock", PrimitiveType.Int, 15827777u, false, false));
-			result.Add(new Fdef("hasOverrideCopyRetention", PrimitiveType.Bool, 15975491u, false, false));
-			result.Add(new Fdef("isArchiveStorage", PrimitiveType.Int, 1278755u, false, false));
-			result.Add(new Fdef("disperseFactor", PrimitiveType.Int, 10774800u, false, false));
-			result.Add(new Fdef("isHSXWriteOpExt", PrimitiveType.Bool, 11788164u, false, false));
-			result.Add(new Fdef("libraryVendorId", PrimitiveType.Int, 6691422u, false, false));
-			result.Add(new Fdef("storageOfferingType", PrimitiveType.Enum, 12736123u, false, true));
-			result.Add(new Fdef("isDatabaseDevTestStoragePool", PrimitiveType.Bool, 11493909u, false, false));
-			result.Add(new Fdef("status", PrimitiveType.String, 13488114u, false, false));
-			result.Add(new Fdef("statusCode", PrimitiveType.Int, 12626175u, false, false));
-			result.Add(new Fdef("totalUsableFreeSpace", PrimitiveType.LongLong, 12553214u, false, false));
-			result.Add(new Fdef("numOfCleaningMedia", PrimitiveType.Int, 11290990u, false, false));
-			result.Add(new Fdef("lastDayThroughput", PrimitiveType.Bytes, 12059632u, false, false));
-			result.Add(new Fdef("sizeOnDisk", PrimitiveType.LongLong, 3247997u, false, false));
-			result.Add(new Fdef("cloudStorageVendorId", PrimitiveType.Int, 16548137u, false, false));
-			result.Add(new Fdef("applicationSize", PrimitiveType.LongLong, 11022705u, false, false));
-			result.Add(new Fdef("numOfMedia", PrimitiveType.Int, 3967463u, false, false));
-			result.Add(new Fdef("retention", PrimitiveType.String, 4251422u, false, false));
-			result.Add(new Fdef("usedSpacePerc", PrimitiveType.Float, 3079631u, false, false));
-			result.Add(new Fdef("cloudStorageClassNumber", PrimitiveType.Int, 9922683u, false, false));
-			result.Add(new Fdef("HSXUtilWarn", PrimitiveType.String, 435573u, false, false));
-			result.Add(new Fdef("totalFreeSpace", PrimitiveType.LongLong, 6471446u, false, false));
-			result.Add(new Fdef("storageSubType", PrimitiveType.Enum, 15419039u, false, true));
-			result.Add(new Fdef("storagePoolType", PrimitiveType.Enum, 15018257u, false, true));
-			result.Add(new Fdef("isHSXWriteOpGraceAppl", PrimitiveType.Bool, 9494886u, false, false));
-			result.Add(new Fdef("storageType", PrimitiveType.Enum, 11309141u, false, true));
-			result.Add(new Fdef("isS3StoragePool", PrimitiveType.Bool, 9663981u, false, false));
+			result.Add(new Fdef("isWormStorage", PrimitiveType.Bool, 6169694, false, false));
+			result.Add(new Fdef("earlyDeletionSize", PrimitiveType.LongLong, 16388082, false, false));
+			result.Add(new Fdef("HSStoragePoolType", PrimitiveType.LongLong, 8994950, false, false));
+			result.Add(new Fdef("isHSXReadOnly", PrimitiveType.Bool, 5613253, false, false));
+			result.Add(new Fdef("numOfSpareMedia", PrimitiveType.Int, 12479274, false, false));
+			result.Add(new Fdef("totalCapacity", PrimitiveType.LongLong, 8966174, false, false));
+			result.Add(new Fdef("devicePath", PrimitiveType.String, 9296795, false, false));
+			result.Add(new Fdef("isWormGovernanceMode", PrimitiveType.Bool, 16104290, false, false));
+			result.Add(new Fdef("reserved3", PrimitiveType.String, 9689611, false, false));
+			result.Add(new Fdef("reserved2", PrimitiveType.LongLong, 9689610, false, false));
+			result.Add(new Fdef("reserved1", PrimitiveType.Int, 9689609, false, false));
+			result.Add(new Fdef("redundancyFactor", PrimitiveType.Int, 13641420, false, false));
+			result.Add(new Fdef("reserved4", PrimitiveType.String, 9689612, false, false));
+			result.Add(new Fdef("maxStreams", PrimitiveType.Int, 13466351, false, false));
+			result.Add(new Fdef("resiliencyClass", PrimitiveType.Int, 11568531, false, false));
+			result.Add(new Fdef("nodesPerBlock", PrimitiveType.Int, 15827777, false, false));
+			result.Add(new Fdef("hasOverrideCopyRetention", PrimitiveType.Bool, 15975491, false, false));
+			result.Add(new Fdef("isArchiveStorage", PrimitiveType.Int, 1278755, false, false));
+			result.Add(new Fdef("disperseFactor", PrimitiveType.Int, 10774800, false, false));
+			result.Add(new Fdef("isHSXWriteOpExt", PrimitiveType.Bool, 11788164, false, false));
+			result.Add(new Fdef("libraryVendorId", PrimitiveType.Int, 6691422, false, false));
+			result.Add(new Fdef("storageOfferingType", PrimitiveType.Enum, 12736123, false, true));
+			result.Add(new Fdef("isDatabaseDevTestStoragePool", PrimitiveType.Bool, 11493909, false, false));
+			result.Add(new Fdef("status", PrimitiveType.String, 13488114, false, false));
+			result.Add(new Fdef("statusCode", PrimitiveType.Int, 12626175, false, false));
+			result.Add(new Fdef("totalUsableFreeSpace", PrimitiveType.LongLong, 12553214, false, false));
+			result.Add(new Fdef("numOfCleaningMedia", PrimitiveType.Int, 11290990, false, false));
+			result.Add(new Fdef("lastDayThroughput", PrimitiveType.String, 12059632, false, false));
+			result.Add(new Fdef("sizeOnDisk", PrimitiveType.LongLong, 3247997, false, false));
+			result.Add(new Fdef("cloudStorageVendorId", PrimitiveType.Int, 16548137, false, false));
+			result.Add(new Fdef("applicationSize", PrimitiveType.LongLong, 11022705, false, false));
+			result.Add(new Fdef("numOfMedia", PrimitiveType.Int, 3967463, false, false));
+			result.Add(new Fdef("retention", PrimitiveType.String, 4251422, false, false));
+			result.Add(new Fdef("usedSpacePerc", PrimitiveType.Float, 3079631, false, false));
+			result.Add(new Fdef("cloudStorageClassNumber", PrimitiveType.Int, 9922683, false, false));
+			result.Add(new Fdef("HSXUtilWarn", PrimitiveType.String, 435573, false, false));
+			result.Add(new Fdef("totalFreeSpace", PrimitiveType.LongLong, 6471446, false, false));
+			result.Add(new Fdef("storageSubType", PrimitiveType.Enum, 15419039, false, true));
+			result.Add(new Fdef("storagePoolType", PrimitiveType.Enum, 15018257, false, true));
+			result.Add(new Fdef("isHSXWriteOpGraceAppl", PrimitiveType.Bool, 9494886, false, false));
+			result.Add(new Fdef("storageType", PrimitiveType.Enum, 11309141, false, true));
+			result.Add(new Fdef("isS3StoragePool", PrimitiveType.Bool, 9663981, false, false));
 			// From here on, only complex and list fields appear, all with Complex as their kind.
-			result.Add(new Fdef("copyInfo", PrimitiveType.Complex, 13813187u, false, false));
-			result.Add(new Fdef("distributedStorage", PrimitiveType.Complex, 13178456u, false, false));
-			result.Add(new Fdef("associatedClientGroups", PrimitiveType.Complex, 3949989u, true, false));
-			result.Add(new Fdef("dedupDBDetailsList", PrimitiveType.Complex, 2459012u, true, false));
-			result.Add(new Fdef("maxRetentionSharedLibraryStoragePool", PrimitiveType.Complex, 12747515u, false, false));
-			result.Add(new Fdef("planList", PrimitiveType.Complex, 6091623u, true, false));
-			result.Add(new Fdef("region", PrimitiveType.Complex, 4728564u, false, false));
-			result.Add(new Fdef("sharePathInfo", PrimitiveType.Complex, 13371250u, false, false));
-			result.Add(new Fdef("compressionSetting", PrimitiveType.Complex, 5180938u, false, false));
-			result.Add(new Fdef("libraryList", PrimitiveType.Complex, 10843129u, true, false));
-			result.Add(new Fdef("mediaAgents", PrimitiveType.Complex, 7536402u, true, false));
-			result.Add(new Fdef("dedupDBDetails", PrimitiveType.Complex, 11318214u, false, false));
-			result.Add(new Fdef("storagePoolNodeDetailsList", PrimitiveType.Complex, 9458791u, true, false));
+			result.Add(new Fdef("copyInfo", PrimitiveType.Complex, 13813187, false, false));
+			result.Add(new Fdef("distributedStorage", PrimitiveType.Complex, 13178456, false, false));
+			result.Add(new Fdef("associatedClientGroups", PrimitiveType.Complex, 3949989, true, false));
+			result.Add(new Fdef("dedupDBDetailsList", PrimitiveType.Complex, 2459012, true, false));
+			result.Add(new Fdef("maxRetentionSharedLibraryStoragePool", PrimitiveType.Complex, 12747515, false, false));
+			result.Add(new Fdef("planList", PrimitiveType.Complex, 6091623, true, false));
+			result.Add(new Fdef("region", PrimitiveType.Complex, 4728564, false, false));
+			result.Add(new Fdef("sharePathInfo", PrimitiveType.Complex, 13371250, false, false));
+			result.Add(new Fdef("compressionSetting", PrimitiveType.Complex, 5180938, false, false));
+			result.Add(new Fdef("libraryList", PrimitiveType.Complex, 10843129, true, false));
+			result.Add(new Fdef("mediaAgents", PrimitiveType.Complex, 7536402, true, false));
+			result.Add(new Fdef("dedupDBDetails", PrimitiveType.Complex, 11318214, false, false));
+			result.Add(new Fdef("storagePoolNodeDetailsList", PrimitiveType.Complex, 9458791, true, false));
 			return result;
 		} // getAllFields
 

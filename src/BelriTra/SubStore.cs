@@ -1149,8 +1149,7 @@ namespace BelriTra
                     }
                     if (fieldId == 16479310)
                     {
-                        // Expects a boxed long, even though getFieldDef describes this field as
-                        // ULONG.
+                        // Expects a boxed long.
                         this.PrimaryEntries = (long)fieldValue;
                         return;
                     }
@@ -1450,165 +1449,163 @@ namespace BelriTra
                 case 0:
                     if (fieldId == 4312460)
                     {
-                        return new XmlManagedMsg.Fdef("subStoreClientVersion", XmlManagedMsg.PrimitiveType.UINT, 4312460U, false, false);
+                        return new XmlManagedMsg.Fdef("subStoreClientVersion", XmlManagedMsg.PrimitiveType.UINT, 4312460, false, false);
                     }
                     if (fieldId == 2960920)
                     {
-                        return new XmlManagedMsg.Fdef("lastSnapJobId", XmlManagedMsg.PrimitiveType.UINT, 2960920U, false, false);
+                        return new XmlManagedMsg.Fdef("lastSnapJobId", XmlManagedMsg.PrimitiveType.UINT, 2960920, false, false);
                     }
                     if (fieldId == 16479310)
                     {
-                        // The int64 properties are described as ULONG here, except
-                        // PruneArchiveFilesAvgTime, which is described as LONG. Keep each type in
-                        // step with getAllFields.
-                        return new XmlManagedMsg.Fdef("PrimaryEntries", XmlManagedMsg.PrimitiveType.ULONG, 16479310U, false, false);
+                        // Keep each type in step with getAllFields.
+                        return new XmlManagedMsg.Fdef("PrimaryEntries", XmlManagedMsg.PrimitiveType.Long, 16479310, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 3267751)
                     {
-                        return new XmlManagedMsg.Fdef("backupInterval", XmlManagedMsg.PrimitiveType.UINT, 3267751U, false, false);
+                        return new XmlManagedMsg.Fdef("backupInterval", XmlManagedMsg.PrimitiveType.UINT, 3267751, false, false);
                     }
                     if (fieldId == 8415711)
                     {
-                        return new XmlManagedMsg.Fdef("SizeOccupied", XmlManagedMsg.PrimitiveType.ULONG, 8415711U, false, false);
+                        return new XmlManagedMsg.Fdef("SizeOccupied", XmlManagedMsg.PrimitiveType.Long, 8415711, false, false);
                     }
                     if (fieldId == 12914081)
                     {
-                        return new XmlManagedMsg.Fdef("MediaAgent", XmlManagedMsg.PrimitiveType.MSG, 12914081U, false, false);
+                        return new XmlManagedMsg.Fdef("MediaAgent", XmlManagedMsg.PrimitiveType.MSG, 12914081, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 16498032)
                     {
-                        return new XmlManagedMsg.Fdef("softstateaccesspath", XmlManagedMsg.PrimitiveType.UINT, 16498032U, false, false);
+                        return new XmlManagedMsg.Fdef("softstateaccesspath", XmlManagedMsg.PrimitiveType.UINT, 16498032, false, false);
                     }
                     if (fieldId == 8326942)
                     {
-                        return new XmlManagedMsg.Fdef("DDBManagedSize", XmlManagedMsg.PrimitiveType.ULONG, 8326942U, false, false);
+                        return new XmlManagedMsg.Fdef("DDBManagedSize", XmlManagedMsg.PrimitiveType.Long, 8326942, false, false);
                     }
                     if (fieldId == 2114712)
                     {
-                        return new XmlManagedMsg.Fdef("maxValuesSubStoreStats", XmlManagedMsg.PrimitiveType.MSG, 2114712U, false, false);
+                        return new XmlManagedMsg.Fdef("maxValuesSubStoreStats", XmlManagedMsg.PrimitiveType.MSG, 2114712, false, false);
                     }
                     if (fieldId == 9801962)
                     {
-                        return new XmlManagedMsg.Fdef("minValuesSubStoreStats", XmlManagedMsg.PrimitiveType.MSG, 9801962U, false, false);
+                        return new XmlManagedMsg.Fdef("minValuesSubStoreStats", XmlManagedMsg.PrimitiveType.MSG, 9801962, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 349703)
                     {
                         // offlineReason is described as STR, while Path is described as WSTR.
-                        return new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.STR, 349703U, false, false);
+                        return new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.STR, 349703, false, false);
                     }
                     if (fieldId == 13710003)
                     {
-                        return new XmlManagedMsg.Fdef("maxNumOfAFsInSecFile", XmlManagedMsg.PrimitiveType.INT, 13710003U, false, false);
+                        return new XmlManagedMsg.Fdef("maxNumOfAFsInSecFile", XmlManagedMsg.PrimitiveType.INT, 13710003, false, false);
                     }
                     if (fieldId == 11395913)
                     {
-                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.ULONG, 11395913U, false, false);
+                        return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Long, 11395913, false, false);
                     }
                     if (fieldId == 11966663)
                     {
-                        return new XmlManagedMsg.Fdef("consumedDataMB", XmlManagedMsg.PrimitiveType.ULONG, 11966663U, false, false);
+                        return new XmlManagedMsg.Fdef("consumedDataMB", XmlManagedMsg.PrimitiveType.Long, 11966663, false, false);
                     }
                     if (fieldId == 5044663)
                     {
-                        return new XmlManagedMsg.Fdef("DiskFreeThresholdMB", XmlManagedMsg.PrimitiveType.ULONG, 5044663U, false, false);
+                        return new XmlManagedMsg.Fdef("DiskFreeThresholdMB", XmlManagedMsg.PrimitiveType.Long, 5044663, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 8596544)
                     {
-                        return new XmlManagedMsg.Fdef("PruneArchiveFilesAvgTime", XmlManagedMsg.PrimitiveType.LONG, 8596544U, false, false);
+                        return new XmlManagedMsg.Fdef("PruneArchiveFilesAvgTime", XmlManagedMsg.PrimitiveType.LONG, 8596544, false, false);
                     }
                     if (fieldId == 13765514)
                     {
-                        return new XmlManagedMsg.Fdef("maxSIDBAverageQITime", XmlManagedMsg.PrimitiveType.INT, 13765514U, false, false);
+                        return new XmlManagedMsg.Fdef("maxSIDBAverageQITime", XmlManagedMsg.PrimitiveType.INT, 13765514, false, false);
                     }
                     if (fieldId == 6332284)
                     {
-                        return new XmlManagedMsg.Fdef("subStoreId", XmlManagedMsg.PrimitiveType.INT, 6332284U, false, false);
+                        return new XmlManagedMsg.Fdef("subStoreId", XmlManagedMsg.PrimitiveType.INT, 6332284, false, false);
                     }
                     if (fieldId == 14363064)
                     {
-                        return new XmlManagedMsg.Fdef("lastRecoveryTime", XmlManagedMsg.PrimitiveType.UINT, 14363064U, false, false);
+                        return new XmlManagedMsg.Fdef("lastRecoveryTime", XmlManagedMsg.PrimitiveType.UINT, 14363064, false, false);
                     }
                     if (fieldId == 13488114)
                     {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114U, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11270185)
                     {
-                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185U, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false);
                     }
                     if (fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT, 13627015U, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT, 13627015, false, false);
                     }
                     if (fieldId == 3427075)
                     {
-                        return new XmlManagedMsg.Fdef("DiskFreeWarningThreshholdMB", XmlManagedMsg.PrimitiveType.ULONG, 3427075U, false, false);
+                        return new XmlManagedMsg.Fdef("DiskFreeWarningThreshholdMB", XmlManagedMsg.PrimitiveType.Long, 3427075, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 2510116)
                     {
-                        return new XmlManagedMsg.Fdef("timeTakenForRecovery", XmlManagedMsg.PrimitiveType.UINT, 2510116U, false, false);
+                        return new XmlManagedMsg.Fdef("timeTakenForRecovery", XmlManagedMsg.PrimitiveType.UINT, 2510116, false, false);
                     }
                     if (fieldId == 12424376)
                     {
-                        return new XmlManagedMsg.Fdef("maxSIDBPrimaryRecords", XmlManagedMsg.PrimitiveType.ULONG, 12424376U, false, false);
+                        return new XmlManagedMsg.Fdef("maxSIDBPrimaryRecords", XmlManagedMsg.PrimitiveType.Long, 12424376, false, false);
                     }
                     if (fieldId == 4316286)
                     {
-                        return new XmlManagedMsg.Fdef("lastCorruptionTime", XmlManagedMsg.PrimitiveType.UINT, 4316286U, false, false);
+                        return new XmlManagedMsg.Fdef("lastCorruptionTime", XmlManagedMsg.PrimitiveType.UINT, 4316286, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3249647)
                     {
-                        return new XmlManagedMsg.Fdef("otherDataMB", XmlManagedMsg.PrimitiveType.ULONG, 3249647U, false, false);
+                        return new XmlManagedMsg.Fdef("otherDataMB", XmlManagedMsg.PrimitiveType.Long, 3249647, false, false);
                     }
                     if (fieldId == 2480197)
                     {
-                        return new XmlManagedMsg.Fdef("Path", XmlManagedMsg.PrimitiveType.WSTR, 2480197U, false, false);
+                        return new XmlManagedMsg.Fdef("Path", XmlManagedMsg.PrimitiveType.WSTR, 2480197, false, false);
                     }
                     if (fieldId == 12556887)
                     {
-                        return new XmlManagedMsg.Fdef("avgQITime", XmlManagedMsg.PrimitiveType.ULONG, 12556887U, false, false);
+                        return new XmlManagedMsg.Fdef("avgQITime", XmlManagedMsg.PrimitiveType.Long, 12556887, false, false);
                     }
                     if (fieldId == 10017447)
                     {
-                        return new XmlManagedMsg.Fdef("softstate", XmlManagedMsg.PrimitiveType.UINT, 10017447U, false, false);
+                        return new XmlManagedMsg.Fdef("softstate", XmlManagedMsg.PrimitiveType.UINT, 10017447, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 16504498)
                     {
-                        return new XmlManagedMsg.Fdef("freeDiskSpaceMB", XmlManagedMsg.PrimitiveType.ULONG, 16504498U, false, false);
+                        return new XmlManagedMsg.Fdef("freeDiskSpaceMB", XmlManagedMsg.PrimitiveType.Long, 16504498, false, false);
                     }
                     if (fieldId == 11554268)
                     {
-                        return new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.INT, 11554268U, false, false);
+                        return new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.INT, 11554268, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6341229)
                     {
-                        return new XmlManagedMsg.Fdef("lastSnapTime", XmlManagedMsg.PrimitiveType.UINT, 6341229U, false, false);
+                        return new XmlManagedMsg.Fdef("lastSnapTime", XmlManagedMsg.PrimitiveType.UINT, 6341229, false, false);
                     }
                     if (fieldId == 15545019)
                     {
-                        return new XmlManagedMsg.Fdef("NumRowToPrune", XmlManagedMsg.PrimitiveType.UINT, 15545019U, false, false);
+                        return new XmlManagedMsg.Fdef("NumRowToPrune", XmlManagedMsg.PrimitiveType.UINT, 15545019, false, false);
                     }
                     if (fieldId == 9783859)
                     {
-                        return new XmlManagedMsg.Fdef("totalCapacityMB", XmlManagedMsg.PrimitiveType.ULONG, 9783859U, false, false);
+                        return new XmlManagedMsg.Fdef("totalCapacityMB", XmlManagedMsg.PrimitiveType.Long, 9783859, false, false);
                     }
                     return null;
             }
@@ -1625,50 +1622,50 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("timeTakenForRecovery", XmlManagedMsg.PrimitiveType.UINT, 2510116U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.STR, 349703U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("PruneArchiveFilesAvgTime", XmlManagedMsg.PrimitiveType.LONG, 8596544U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("maxSIDBPrimaryRecords", XmlManagedMsg.PrimitiveType.ULONG, 12424376U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT, 13627015U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("freeDiskSpaceMB", XmlManagedMsg.PrimitiveType.ULONG, 16504498U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("softstateaccesspath", XmlManagedMsg.PrimitiveType.UINT, 16498032U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("lastSnapTime", XmlManagedMsg.PrimitiveType.UINT, 6341229U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("subStoreClientVersion", XmlManagedMsg.PrimitiveType.UINT, 4312460U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("backupInterval", XmlManagedMsg.PrimitiveType.UINT, 3267751U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("NumRowToPrune", XmlManagedMsg.PrimitiveType.UINT, 15545019U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("maxSIDBAverageQITime", XmlManagedMsg.PrimitiveType.INT, 13765514U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("subStoreId", XmlManagedMsg.PrimitiveType.INT, 6332284U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("otherDataMB", XmlManagedMsg.PrimitiveType.ULONG, 3249647U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("SizeOccupied", XmlManagedMsg.PrimitiveType.ULONG, 8415711U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("Path", XmlManagedMsg.PrimitiveType.WSTR, 2480197U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("DDBManagedSize", XmlManagedMsg.PrimitiveType.ULONG, 8326942U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("maxNumOfAFsInSecFile", XmlManagedMsg.PrimitiveType.INT, 13710003U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("lastRecoveryTime", XmlManagedMsg.PrimitiveType.UINT, 14363064U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.ULONG, 11395913U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("totalCapacityMB", XmlManagedMsg.PrimitiveType.ULONG, 9783859U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("avgQITime", XmlManagedMsg.PrimitiveType.ULONG, 12556887U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.INT, 11554268U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("consumedDataMB", XmlManagedMsg.PrimitiveType.ULONG, 11966663U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("lastSnapJobId", XmlManagedMsg.PrimitiveType.UINT, 2960920U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("PrimaryEntries", XmlManagedMsg.PrimitiveType.ULONG, 16479310U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("DiskFreeWarningThreshholdMB", XmlManagedMsg.PrimitiveType.ULONG, 3427075U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("DiskFreeThresholdMB", XmlManagedMsg.PrimitiveType.ULONG, 5044663U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("lastCorruptionTime", XmlManagedMsg.PrimitiveType.UINT, 4316286U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("softstate", XmlManagedMsg.PrimitiveType.UINT, 10017447U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false));
+            list.Add(new XmlManagedMsg.Fdef("timeTakenForRecovery", XmlManagedMsg.PrimitiveType.UINT, 2510116, false, false));
+            list.Add(new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.STR, 349703, false, false));
+            list.Add(new XmlManagedMsg.Fdef("PruneArchiveFilesAvgTime", XmlManagedMsg.PrimitiveType.LONG, 8596544, false, false));
+            list.Add(new XmlManagedMsg.Fdef("maxSIDBPrimaryRecords", XmlManagedMsg.PrimitiveType.Long, 12424376, false, false));
+            list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UINT, 13627015, false, false));
+            list.Add(new XmlManagedMsg.Fdef("freeDiskSpaceMB", XmlManagedMsg.PrimitiveType.Long, 16504498, false, false));
+            list.Add(new XmlManagedMsg.Fdef("softstateaccesspath", XmlManagedMsg.PrimitiveType.UINT, 16498032, false, false));
+            list.Add(new XmlManagedMsg.Fdef("lastSnapTime", XmlManagedMsg.PrimitiveType.UINT, 6341229, false, false));
+            list.Add(new XmlManagedMsg.Fdef("subStoreClientVersion", XmlManagedMsg.PrimitiveType.UINT, 4312460, false, false));
+            list.Add(new XmlManagedMsg.Fdef("backupInterval", XmlManagedMsg.PrimitiveType.UINT, 3267751, false, false));
+            list.Add(new XmlManagedMsg.Fdef("NumRowToPrune", XmlManagedMsg.PrimitiveType.UINT, 15545019, false, false));
+            list.Add(new XmlManagedMsg.Fdef("maxSIDBAverageQITime", XmlManagedMsg.PrimitiveType.INT, 13765514, false, false));
+            list.Add(new XmlManagedMsg.Fdef("subStoreId", XmlManagedMsg.PrimitiveType.INT, 6332284, false, false));
+            list.Add(new XmlManagedMsg.Fdef("otherDataMB", XmlManagedMsg.PrimitiveType.Long, 3249647, false, false));
+            list.Add(new XmlManagedMsg.Fdef("SizeOccupied", XmlManagedMsg.PrimitiveType.Long, 8415711, false, false));
+            list.Add(new XmlManagedMsg.Fdef("Path", XmlManagedMsg.PrimitiveType.WSTR, 2480197, false, false));
+            list.Add(new XmlManagedMsg.Fdef("DDBManagedSize", XmlManagedMsg.PrimitiveType.Long, 8326942, false, false));
+            list.Add(new XmlManagedMsg.Fdef("maxNumOfAFsInSecFile", XmlManagedMsg.PrimitiveType.INT, 13710003, false, false));
+            list.Add(new XmlManagedMsg.Fdef("lastRecoveryTime", XmlManagedMsg.PrimitiveType.UINT, 14363064, false, false));
+            list.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Long, 11395913, false, false));
+            list.Add(new XmlManagedMsg.Fdef("totalCapacityMB", XmlManagedMsg.PrimitiveType.Long, 9783859, false, false));
+            list.Add(new XmlManagedMsg.Fdef("avgQITime", XmlManagedMsg.PrimitiveType.Long, 12556887, false, false));
+            list.Add(new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.INT, 11554268, false, false));
+            list.Add(new XmlManagedMsg.Fdef("consumedDataMB", XmlManagedMsg.PrimitiveType.Long, 11966663, false, false));
+            list.Add(new XmlManagedMsg.Fdef("lastSnapJobId", XmlManagedMsg.PrimitiveType.UINT, 2960920, false, false));
+            list.Add(new XmlManagedMsg.Fdef("PrimaryEntries", XmlManagedMsg.PrimitiveType.Long, 16479310, false, false));
+            list.Add(new XmlManagedMsg.Fdef("DiskFreeWarningThreshholdMB", XmlManagedMsg.PrimitiveType.Long, 3427075, false, false));
+            list.Add(new XmlManagedMsg.Fdef("DiskFreeThresholdMB", XmlManagedMsg.PrimitiveType.Long, 5044663, false, false));
+            list.Add(new XmlManagedMsg.Fdef("lastCorruptionTime", XmlManagedMsg.PrimitiveType.UINT, 4316286, false, false));
+            list.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false));
+            list.Add(new XmlManagedMsg.Fdef("softstate", XmlManagedMsg.PrimitiveType.UINT, 10017447, false, false));
             // Message-typed fields are grouped at the end of the list. MediaAgent appears here,
             // not at its declaration position.
-            list.Add(new XmlManagedMsg.Fdef("MediaAgent", XmlManagedMsg.PrimitiveType.MSG, 12914081U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("maxValuesSubStoreStats", XmlManagedMsg.PrimitiveType.MSG, 2114712U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("minValuesSubStoreStats", XmlManagedMsg.PrimitiveType.MSG, 9801962U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("MediaAgent", XmlManagedMsg.PrimitiveType.MSG, 12914081, false, false));
+            list.Add(new XmlManagedMsg.Fdef("maxValuesSubStoreStats", XmlManagedMsg.PrimitiveType.MSG, 2114712, false, false));
+            list.Add(new XmlManagedMsg.Fdef("minValuesSubStoreStats", XmlManagedMsg.PrimitiveType.MSG, 9801962, false, false));
             return list;
         }
 
         /// <summary>
         /// Returns a new attribute instance describing how one field is serialized. Scalar fields
         /// answer only to CSAttributeXmlAttribute and IMWSDataMemberCsAttribute. Message fields
-        /// answer to CSAttributeXmlElement instead, matching the XmlElement attributes on their
+        /// answer to XmlElement instead, matching the XmlElement attributes on their
         /// properties. Any other attribute kind for a known id gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -1741,7 +1738,7 @@ namespace BelriTra
                         {
                             // Message fields are XML elements, not attributes. Asking for
                             // CSAttributeXmlAttribute on them gives null.
-                            case XmlManagedMsg.AttributeEnum.CSAttributeXmlElement:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // Unqualified form matches the property declaration, so the child
                                 // element carries no namespace prefix.
                                 return new XmlElementAttribute
@@ -1781,7 +1778,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.CSAttributeXmlElement:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute
                                 {
                                     Form = XmlSchemaForm.Unqualified
@@ -1795,7 +1792,7 @@ namespace BelriTra
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.CSAttributeXmlElement:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute
                                 {
                                     Form = XmlSchemaForm.Unqualified

@@ -13,7 +13,7 @@ namespace BelriTra {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_SubStoreInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SubStoreInfo : XmlManagedMsg.CSMessageBase {
+public class SubStoreInfo : CSMessageBase {
  
     private int partitionField;
 

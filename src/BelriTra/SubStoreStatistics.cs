@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using IMWSDataContract;
 
 namespace BelriTra
 {
@@ -312,29 +311,29 @@ namespace BelriTra
                 case 1:
                     if (fieldId == 5137591)
                     {
-                        return new XmlManagedMsg.Fdef("uniqueBlocks", (XmlManagedMsg.PrimitiveType)5, 5137591u, false, false);
+                        return new XmlManagedMsg.Fdef("uniqueBlocks", (XmlManagedMsg.PrimitiveType)5, 5137591, false, false);
                     }
                     else if (fieldId == 13327701)
                     {
-                        return new XmlManagedMsg.Fdef("connections", (XmlManagedMsg.PrimitiveType)5, 13327701u, false, false);
+                        return new XmlManagedMsg.Fdef("connections", (XmlManagedMsg.PrimitiveType)5, 13327701, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 2045102)
                     {
-                        return new XmlManagedMsg.Fdef("pendingDelRecords", (XmlManagedMsg.PrimitiveType)5, 2045102u, false, false);
+                        return new XmlManagedMsg.Fdef("pendingDelRecords", (XmlManagedMsg.PrimitiveType)5, 2045102, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 8668186)
                     {
-                        return new XmlManagedMsg.Fdef("secondaryBlocks", (XmlManagedMsg.PrimitiveType)5, 8668186u, false, false);
+                        return new XmlManagedMsg.Fdef("secondaryBlocks", (XmlManagedMsg.PrimitiveType)5, 8668186, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 12556887)
                     {
-                        return new XmlManagedMsg.Fdef("avgQITime", (XmlManagedMsg.PrimitiveType)5, 12556887u, false, false);
+                        return new XmlManagedMsg.Fdef("avgQITime", (XmlManagedMsg.PrimitiveType)5, 12556887, false, false);
                     }
                     return null;
             }
@@ -348,11 +347,11 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> al = new List<XmlManagedMsg.Fdef>();
-            al.Add(new XmlManagedMsg.Fdef("pendingDelRecords", (XmlManagedMsg.PrimitiveType)5, 2045102u, false, false));
-            al.Add(new XmlManagedMsg.Fdef("avgQITime", (XmlManagedMsg.PrimitiveType)5, 12556887u, false, false));
-            al.Add(new XmlManagedMsg.Fdef("uniqueBlocks", (XmlManagedMsg.PrimitiveType)5, 5137591u, false, false));
-            al.Add(new XmlManagedMsg.Fdef("secondaryBlocks", (XmlManagedMsg.PrimitiveType)5, 8668186u, false, false));
-            al.Add(new XmlManagedMsg.Fdef("connections", (XmlManagedMsg.PrimitiveType)5, 13327701u, false, false));
+            al.Add(new XmlManagedMsg.Fdef("pendingDelRecords", (XmlManagedMsg.PrimitiveType)5, 2045102, false, false));
+            al.Add(new XmlManagedMsg.Fdef("avgQITime", (XmlManagedMsg.PrimitiveType)5, 12556887, false, false));
+            al.Add(new XmlManagedMsg.Fdef("uniqueBlocks", (XmlManagedMsg.PrimitiveType)5, 5137591, false, false));
+            al.Add(new XmlManagedMsg.Fdef("secondaryBlocks", (XmlManagedMsg.PrimitiveType)5, 8668186, false, false));
+            al.Add(new XmlManagedMsg.Fdef("connections", (XmlManagedMsg.PrimitiveType)5, 13327701, false, false));
             return(al);
         }
         

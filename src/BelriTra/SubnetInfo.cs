@@ -12,7 +12,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SubnetInfo", Namespace="", IsNullable=false)]
     [DataContract]  
-    public class SubnetInfo : XmlManagedMsg.CSMessageBase {
+    public class SubnetInfo : CSMessageBase {
         
         private string subnetIdField;
         

@@ -7,7 +7,7 @@ namespace BelriTra
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SummPageGetCommCellInfo", Namespace="", IsNullable=false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class SummPageGetCommCellInfo : XmlManagedMsg.CSMessageBase
+    public class SummPageGetCommCellInfo : CSMessageBase
     {
         #region Public Constructors
 

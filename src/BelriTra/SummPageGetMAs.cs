@@ -187,37 +187,37 @@ public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
     switch (fieldId % 10) {
     case 3:
         if (fieldId == 5414433) {
-            return new XmlManagedMsg.Fdef("numOfNetwareMAsOffline", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+            return new XmlManagedMsg.Fdef("numOfNetwareMAsOffline", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
         } else {
             return null;
         }
     case 4:
         if (fieldId == 1845274) {
-            return new XmlManagedMsg.Fdef("numOfUnixMAs", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+            return new XmlManagedMsg.Fdef("numOfUnixMAs", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
         } else {
             return null;
         }
     case 5:
         if (fieldId == 3148905) {
-            return new XmlManagedMsg.Fdef("numOfUnixMAsOffline", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+            return new XmlManagedMsg.Fdef("numOfUnixMAsOffline", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
         } else {
             return null;
         }
     case 7:
         if (fieldId == 11735907) {
-            return new XmlManagedMsg.Fdef("numOfWinMAsOffline", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+            return new XmlManagedMsg.Fdef("numOfWinMAsOffline", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
         } else if (fieldId == 15259457) {
-            return new XmlManagedMsg.Fdef("numOfMAsOffline", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+            return new XmlManagedMsg.Fdef("numOfMAsOffline", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
         } else {
             return null;
         }
     case 8:
         if (fieldId == 8609858) {
-            return new XmlManagedMsg.Fdef("numOfMAs", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+            return new XmlManagedMsg.Fdef("numOfMAs", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
         } else if (fieldId == 10593888) {
-            return new XmlManagedMsg.Fdef("numOfWinMAs", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+            return new XmlManagedMsg.Fdef("numOfWinMAs", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
         } else if (fieldId == 13210978) {
-            return new XmlManagedMsg.Fdef("numOfNetwareMAs", XmlManagedMsg.PrimitiveType.INT, (uint) fieldId, false, false);
+            return new XmlManagedMsg.Fdef("numOfNetwareMAs", XmlManagedMsg.PrimitiveType.INT, fieldId, false, false);
         } else {
             return null;
         }
@@ -234,14 +234,14 @@ public override XmlManagedMsg.Fdef getFieldDef (int fieldId)
 public override List<XmlManagedMsg.Fdef> getAllFields()
 {
     List <XmlManagedMsg.Fdef> listFdef = new List <XmlManagedMsg.Fdef>();
-    listFdef.Add(new XmlManagedMsg.Fdef("numOfWinMAsOffline", XmlManagedMsg.PrimitiveType.INT, (uint) 11735907, false, false));
-    listFdef.Add(new XmlManagedMsg.Fdef("numOfMAs", XmlManagedMsg.PrimitiveType.INT, (uint) 8609858, false, false));
-    listFdef.Add(new XmlManagedMsg.Fdef("numOfWinMAs", XmlManagedMsg.PrimitiveType.INT, (uint) 10593888, false, false));
-    listFdef.Add(new XmlManagedMsg.Fdef("numOfNetwareMAsOffline", XmlManagedMsg.PrimitiveType.INT, (uint) 5414433, false, false));
-    listFdef.Add(new XmlManagedMsg.Fdef("numOfUnixMAs", XmlManagedMsg.PrimitiveType.INT, (uint) 1845274, false, false));
-    listFdef.Add(new XmlManagedMsg.Fdef("numOfMAsOffline", XmlManagedMsg.PrimitiveType.INT, (uint) 15259457, false, false));
-    listFdef.Add(new XmlManagedMsg.Fdef("numOfUnixMAsOffline", XmlManagedMsg.PrimitiveType.INT, (uint) 3148905, false, false));
-    listFdef.Add(new XmlManagedMsg.Fdef("numOfNetwareMAs", XmlManagedMsg.PrimitiveType.INT, (uint) 13210978, false, false));
+    listFdef.Add(new XmlManagedMsg.Fdef("numOfWinMAsOffline", XmlManagedMsg.PrimitiveType.INT, 11735907, false, false));
+    listFdef.Add(new XmlManagedMsg.Fdef("numOfMAs", XmlManagedMsg.PrimitiveType.INT, 8609858, false, false));
+    listFdef.Add(new XmlManagedMsg.Fdef("numOfWinMAs", XmlManagedMsg.PrimitiveType.INT, 10593888, false, false));
+    listFdef.Add(new XmlManagedMsg.Fdef("numOfNetwareMAsOffline", XmlManagedMsg.PrimitiveType.INT, 5414433, false, false));
+    listFdef.Add(new XmlManagedMsg.Fdef("numOfUnixMAs", XmlManagedMsg.PrimitiveType.INT, 1845274, false, false));
+    listFdef.Add(new XmlManagedMsg.Fdef("numOfMAsOffline", XmlManagedMsg.PrimitiveType.INT, 15259457, false, false));
+    listFdef.Add(new XmlManagedMsg.Fdef("numOfUnixMAsOffline", XmlManagedMsg.PrimitiveType.INT, 3148905, false, false));
+    listFdef.Add(new XmlManagedMsg.Fdef("numOfNetwareMAs", XmlManagedMsg.PrimitiveType.INT, 13210978, false, false));
     return listFdef;
 }
 

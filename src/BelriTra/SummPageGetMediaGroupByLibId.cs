@@ -15,7 +15,7 @@ namespace BelriTra
     [Serializable()]
     [XmlRoot("EVGui_SummPageGetMediaGroupByLibId", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class SummPageGetMediaGroupByLibId : XmlManagedMsg.CSMessageBase
+    public class SummPageGetMediaGroupByLibId : CSMessageBase
     {
         private int numOfAppendableMediaOutsideField;
         /// <summary>

@@ -268,7 +268,7 @@ namespace BelriTra {
     /// namespace does not update them.
     /// </summary>
     public override Cdef getClassDef() {
-        return new Cdef("SummPageGetStoragePolicyDetailes", "BelriTra", (uint)218105828);
+        return new Cdef("SummPageGetStoragePolicyDetailes", "BelriTra", 218105828);
     }
 
 
@@ -462,46 +462,46 @@ namespace BelriTra {
             if ((fieldId == 8748949)) {
                 // The two false arguments are the same for every field in this class. Keep them
                 // identical to the matching entry in getAllFields.
-                return new Fdef("numberOfRunningJobs", PrimitiveType.Int, (uint)8748949, false, false);
+                return new Fdef("numberOfRunningJobs", PrimitiveType.Int, 8748949, false, false);
             }
             break;
             case 5:
             if ((fieldId == 4334035)) {
-                return new Fdef("numberOfStreams", PrimitiveType.Int, (uint)4334035, false, false);
+                return new Fdef("numberOfStreams", PrimitiveType.Int, 4334035, false, false);
             }
             if ((fieldId == 3274925)) {
-                return new Fdef("totalStreamsConfigured", PrimitiveType.Int, (uint)3274925, false, false);
+                return new Fdef("totalStreamsConfigured", PrimitiveType.Int, 3274925, false, false);
             }
             if ((fieldId == 15794415)) {
-                return new Fdef("streamsInUse", PrimitiveType.Int, (uint)15794415, false, false);
+                return new Fdef("streamsInUse", PrimitiveType.Int, 15794415, false, false);
             }
             break;
             case 2:
             if ((fieldId == 7326862)) {
-                return new Fdef("numberOfAssociatedSubclients", PrimitiveType.Int, (uint)7326862, false, false);
+                return new Fdef("numberOfAssociatedSubclients", PrimitiveType.Int, 7326862, false, false);
             }
             break;
             case 3:
             if ((fieldId == 8784303)) {
-                return new Fdef("totalBackedUpData", PrimitiveType.String, (uint)8784303, false, false);
+                return new Fdef("totalBackedUpData", PrimitiveType.String, 8784303, false, false);
             }
             if ((fieldId == 6399903)) {
-                return new Fdef("numberOfAvailableJobs", PrimitiveType.Int, (uint)6399903, false, false);
+                return new Fdef("numberOfAvailableJobs", PrimitiveType.Int, 6399903, false, false);
             }
             break;
             case 8:
             if ((fieldId == 3776258)) {
-                return new Fdef("numberOfAssociatedClients", PrimitiveType.Int, (uint)3776258, false, false);
+                return new Fdef("numberOfAssociatedClients", PrimitiveType.Int, 3776258, false, false);
             }
             break;
             case 7:
             if ((fieldId == 11491827)) {
-                return new Fdef("numberOfCopies", PrimitiveType.Int, (uint)11491827, false, false);
+                return new Fdef("numberOfCopies", PrimitiveType.Int, 11491827, false, false);
             }
             break;
             case 0:
             if ((fieldId == 13200150)) {
-                return new Fdef("streamsAvailable", PrimitiveType.Int, (uint)13200150, false, false);
+                return new Fdef("streamsAvailable", PrimitiveType.Int, 13200150, false, false);
             }
             break;
         }
@@ -514,16 +514,16 @@ namespace BelriTra {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> temp = new List<Fdef>();
-        temp.Add(new Fdef("numberOfRunningJobs", PrimitiveType.Int, (uint)8748949, false, false));
-        temp.Add(new Fdef("numberOfStreams", PrimitiveType.Int, (uint)4334035, false, false));
-        temp.Add(new Fdef("numberOfAssociatedSubclients", PrimitiveType.Int, (uint)7326862, false, false));
-        temp.Add(new Fdef("totalBackedUpData", PrimitiveType.String, (uint)8784303, false, false));
-        temp.Add(new Fdef("numberOfAssociatedClients", PrimitiveType.Int, (uint)3776258, false, false));
-        temp.Add(new Fdef("numberOfCopies", PrimitiveType.Int, (uint)11491827, false, false));
-        temp.Add(new Fdef("totalStreamsConfigured", PrimitiveType.Int, (uint)3274925, false, false));
-        temp.Add(new Fdef("numberOfAvailableJobs", PrimitiveType.Int, (uint)6399903, false, false));
-        temp.Add(new Fdef("streamsInUse", PrimitiveType.Int, (uint)15794415, false, false));
-        temp.Add(new Fdef("streamsAvailable", PrimitiveType.Int, (uint)13200150, false, false));
+        temp.Add(new Fdef("numberOfRunningJobs", PrimitiveType.Int, 8748949, false, false));
+        temp.Add(new Fdef("numberOfStreams", PrimitiveType.Int, 4334035, false, false));
+        temp.Add(new Fdef("numberOfAssociatedSubclients", PrimitiveType.Int, 7326862, false, false));
+        temp.Add(new Fdef("totalBackedUpData", PrimitiveType.String, 8784303, false, false));
+        temp.Add(new Fdef("numberOfAssociatedClients", PrimitiveType.Int, 3776258, false, false));
+        temp.Add(new Fdef("numberOfCopies", PrimitiveType.Int, 11491827, false, false));
+        temp.Add(new Fdef("totalStreamsConfigured", PrimitiveType.Int, 3274925, false, false));
+        temp.Add(new Fdef("numberOfAvailableJobs", PrimitiveType.Int, 6399903, false, false));
+        temp.Add(new Fdef("streamsInUse", PrimitiveType.Int, 15794415, false, false));
+        temp.Add(new Fdef("streamsAvailable", PrimitiveType.Int, 13200150, false, false));
         return temp;
     }
 

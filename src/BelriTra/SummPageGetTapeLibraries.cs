@@ -1043,67 +1043,67 @@ default:
             // The primitive type given here should agree with the property's declared C# type,
             // because setFieldValue unboxes to that C# type. Int goes with int, String with
             // string, and Unsigned with uint.
-            if (fieldId == 11290990) {return new Fdef("numOfCleaningMedia",PrimitiveType.Int,11290990u,false,false);}
-if (fieldId == 13085340) {return new Fdef("attribute",PrimitiveType.Int,13085340u,false,false);}
-if (fieldId == 7331350) {return new Fdef("numOfSpareMediaInLib",PrimitiveType.Int,7331350u,false,false);}
+            if (fieldId == 11290990) {return new Fdef("numOfCleaningMedia",PrimitiveType.Int,11290990,false,false);}
+if (fieldId == 13085340) {return new Fdef("attribute",PrimitiveType.Int,13085340,false,false);}
+if (fieldId == 7331350) {return new Fdef("numOfSpareMediaInLib",PrimitiveType.Int,7331350,false,false);}
 return null;
 case 1:
-            if (fieldId == 10317311) {return new Fdef("bytesBackedupInLast24H",PrimitiveType.String,10317311u,false,false);}
-if (fieldId == 3437331) {return new Fdef("numOfAppendableMedia",PrimitiveType.Int,3437331u,false,false);}
-if (fieldId == 12397451) {return new Fdef("auxiliaryCopyWriteReservations",PrimitiveType.Int,12397451u,false,false);}
-if (fieldId == 8442551) {return new Fdef("isEnabled",PrimitiveType.Int,8442551u,false,false);}
-if (fieldId == 14665761) {return new Fdef("libraryAttribute",PrimitiveType.Int,14665761u,false,false);}
+            if (fieldId == 10317311) {return new Fdef("bytesBackedupInLast24H",PrimitiveType.String,10317311,false,false);}
+if (fieldId == 3437331) {return new Fdef("numOfAppendableMedia",PrimitiveType.Int,3437331,false,false);}
+if (fieldId == 12397451) {return new Fdef("auxiliaryCopyWriteReservations",PrimitiveType.Int,12397451,false,false);}
+if (fieldId == 8442551) {return new Fdef("isEnabled",PrimitiveType.Int,8442551,false,false);}
+if (fieldId == 14665761) {return new Fdef("libraryAttribute",PrimitiveType.Int,14665761,false,false);}
 return null;
 case 2:
-            if (fieldId == 12059632) {return new Fdef("lastDayThroughput",PrimitiveType.String,12059632u,false,false);}
-if (fieldId == 2008392) {return new Fdef("vendor",PrimitiveType.String,2008392u,false,false);}
-if (fieldId == 9919332) {return new Fdef("lastHourThroughput",PrimitiveType.String,9919332u,false,false);}
-if (fieldId == 11714182) {return new Fdef("numOfDrives",PrimitiveType.Int,11714182u,false,false);}
-if (fieldId == 5828002) {return new Fdef("totalNumberOfWriteReservations",PrimitiveType.Int,5828002u,false,false);}
+            if (fieldId == 12059632) {return new Fdef("lastDayThroughput",PrimitiveType.String,12059632,false,false);}
+if (fieldId == 2008392) {return new Fdef("vendor",PrimitiveType.String,2008392,false,false);}
+if (fieldId == 9919332) {return new Fdef("lastHourThroughput",PrimitiveType.String,9919332,false,false);}
+if (fieldId == 11714182) {return new Fdef("numOfDrives",PrimitiveType.Int,11714182,false,false);}
+if (fieldId == 5828002) {return new Fdef("totalNumberOfWriteReservations",PrimitiveType.Int,5828002,false,false);}
 return null;
 case 3:
-            if (fieldId == 349703) {return new Fdef("offlineReason",PrimitiveType.Binary,349703u,false,false);}
-if (fieldId == 613893) {return new Fdef("lastRestoreTime",PrimitiveType.String,613893u,false,false);}
-if (fieldId == 3406633) {return new Fdef("model",PrimitiveType.String,3406633u,false,false);}
-if (fieldId == 3967463) {return new Fdef("numOfMedia",PrimitiveType.Int,3967463u,false,false);}
-if (fieldId == 16678493) {return new Fdef("serialNumber",PrimitiveType.String,16678493u,false,false);}
-if (fieldId == 11682183) {return new Fdef("numOfMediaExporting",PrimitiveType.Int,11682183u,false,false);}
+            if (fieldId == 349703) {return new Fdef("offlineReason",PrimitiveType.String,349703,false,false);}
+if (fieldId == 613893) {return new Fdef("lastRestoreTime",PrimitiveType.String,613893,false,false);}
+if (fieldId == 3406633) {return new Fdef("model",PrimitiveType.String,3406633,false,false);}
+if (fieldId == 3967463) {return new Fdef("numOfMedia",PrimitiveType.Int,3967463,false,false);}
+if (fieldId == 16678493) {return new Fdef("serialNumber",PrimitiveType.String,16678493,false,false);}
+if (fieldId == 11682183) {return new Fdef("numOfMediaExporting",PrimitiveType.Int,11682183,false,false);}
 return null;
 case 4:
-            if (fieldId == 12479274) {return new Fdef("numOfSpareMedia",PrimitiveType.Int,12479274u,false,false);}
-if (fieldId == 4779294) {return new Fdef("numOfRegSlots",PrimitiveType.Int,4779294u,false,false);}
-if (fieldId == 16671644) {return new Fdef("controller",PrimitiveType.String,16671644u,false,false);}
-if (fieldId == 9767664) {return new Fdef("barcodePattern",PrimitiveType.String,9767664u,false,false);}
-if (fieldId == 11698014) {return new Fdef("bytesBackedupInLast1H",PrimitiveType.String,11698014u,false,false);}
-if (fieldId == 13488114) {return new Fdef("status",PrimitiveType.Int,13488114u,false,false);}
+            if (fieldId == 12479274) {return new Fdef("numOfSpareMedia",PrimitiveType.Int,12479274,false,false);}
+if (fieldId == 4779294) {return new Fdef("numOfRegSlots",PrimitiveType.Int,4779294,false,false);}
+if (fieldId == 16671644) {return new Fdef("controller",PrimitiveType.String,16671644,false,false);}
+if (fieldId == 9767664) {return new Fdef("barcodePattern",PrimitiveType.String,9767664,false,false);}
+if (fieldId == 11698014) {return new Fdef("bytesBackedupInLast1H",PrimitiveType.String,11698014,false,false);}
+if (fieldId == 13488114) {return new Fdef("status",PrimitiveType.Int,13488114,false,false);}
 return null;
 case 5:
-            if (fieldId == 10048435) {return new Fdef("numOfRegSlotOccupied",PrimitiveType.Int,10048435u,false,false);}
-if (fieldId == 10644745) {return new Fdef("backupReservations",PrimitiveType.Int,10644745u,false,false);}
-if (fieldId == 13252325) {return new Fdef("lastBackupTime",PrimitiveType.String,13252325u,false,false);}
+            if (fieldId == 10048435) {return new Fdef("numOfRegSlotOccupied",PrimitiveType.Int,10048435,false,false);}
+if (fieldId == 10644745) {return new Fdef("backupReservations",PrimitiveType.Int,10644745,false,false);}
+if (fieldId == 13252325) {return new Fdef("lastBackupTime",PrimitiveType.String,13252325,false,false);}
 return null;
 case 6:
             // Unsigned matches the uint property. A serializer following this descriptor must box
             // a uint before it calls setFieldValue.
-            if (fieldId == 9630016) {return new Fdef("overwriteRetentionTime",PrimitiveType.Unsigned,9630016u,false,false);}
-if (fieldId == 15297206) {return new Fdef("firmwareRevision",PrimitiveType.String,15297206u,false,false);}
-if (fieldId == 9277996) {return new Fdef("associatedMediaAgents",PrimitiveType.String,9277996u,false,false);}
-if (fieldId == 8911906) {return new Fdef("numOfAgedMedia",PrimitiveType.Int,8911906u,false,false);}
-if (fieldId == 9728056) {return new Fdef("numOfSlots",PrimitiveType.Int,9728056u,false,false);}
-if (fieldId == 2162456) {return new Fdef("numOfFullMedia",PrimitiveType.Int,2162456u,false,false);}
+            if (fieldId == 9630016) {return new Fdef("overwriteRetentionTime",PrimitiveType.Unsigned,9630016,false,false);}
+if (fieldId == 15297206) {return new Fdef("firmwareRevision",PrimitiveType.String,15297206,false,false);}
+if (fieldId == 9277996) {return new Fdef("associatedMediaAgents",PrimitiveType.String,9277996,false,false);}
+if (fieldId == 8911906) {return new Fdef("numOfAgedMedia",PrimitiveType.Int,8911906,false,false);}
+if (fieldId == 9728056) {return new Fdef("numOfSlots",PrimitiveType.Int,9728056,false,false);}
+if (fieldId == 2162456) {return new Fdef("numOfFullMedia",PrimitiveType.Int,2162456,false,false);}
 return null;
 case 7:
-            if (fieldId == 14133277) {return new Fdef("isOnline",PrimitiveType.String,14133277u,false,false);}
-if (fieldId == 5619777) {return new Fdef("numOfActiveMedia",PrimitiveType.Int,5619777u,false,false);}
-if (fieldId == 10439097) {return new Fdef("numOfAssignedMedia",PrimitiveType.Int,10439097u,false,false);}
+            if (fieldId == 14133277) {return new Fdef("isOnline",PrimitiveType.String,14133277,false,false);}
+if (fieldId == 5619777) {return new Fdef("numOfActiveMedia",PrimitiveType.Int,5619777,false,false);}
+if (fieldId == 10439097) {return new Fdef("numOfAssignedMedia",PrimitiveType.Int,10439097,false,false);}
 return null;
 case 8:
-            if (fieldId == 2079708) {return new Fdef("numOfIESlots",PrimitiveType.Int,2079708u,false,false);}
+            if (fieldId == 2079708) {return new Fdef("numOfIESlots",PrimitiveType.Int,2079708,false,false);}
 return null;
 case 9:
-            if (fieldId == 4068149) {return new Fdef("numOfIESlotOccupied",PrimitiveType.Int,4068149u,false,false);}
-if (fieldId == 2335869) {return new Fdef("numOfDrivesOffline",PrimitiveType.Int,2335869u,false,false);}
-if (fieldId == 14142819) {return new Fdef("barcodeReader",PrimitiveType.String,14142819u,false,false);}
+            if (fieldId == 4068149) {return new Fdef("numOfIESlotOccupied",PrimitiveType.Int,4068149,false,false);}
+if (fieldId == 2335869) {return new Fdef("numOfDrivesOffline",PrimitiveType.Int,2335869,false,false);}
+if (fieldId == 14142819) {return new Fdef("barcodeReader",PrimitiveType.String,14142819,false,false);}
 return null;
 
 
@@ -1120,54 +1120,54 @@ return null;
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("numOfCleaningMedia",PrimitiveType.Int,11290990u,false,false));
-allFields.Add(new Fdef("offlineReason",PrimitiveType.Binary,349703u,false,false));
-allFields.Add(new Fdef("numOfIESlots",PrimitiveType.Int,2079708u,false,false));
-allFields.Add(new Fdef("lastDayThroughput",PrimitiveType.String,12059632u,false,false));
-allFields.Add(new Fdef("isOnline",PrimitiveType.String,14133277u,false,false));
-allFields.Add(new Fdef("numOfIESlotOccupied",PrimitiveType.Int,4068149u,false,false));
-allFields.Add(new Fdef("lastRestoreTime",PrimitiveType.String,613893u,false,false));
-allFields.Add(new Fdef("overwriteRetentionTime",PrimitiveType.Unsigned,9630016u,false,false));
-allFields.Add(new Fdef("numOfActiveMedia",PrimitiveType.Int,5619777u,false,false));
-allFields.Add(new Fdef("numOfSpareMedia",PrimitiveType.Int,12479274u,false,false));
-allFields.Add(new Fdef("vendor",PrimitiveType.String,2008392u,false,false));
-allFields.Add(new Fdef("numOfRegSlots",PrimitiveType.Int,4779294u,false,false));
-allFields.Add(new Fdef("model",PrimitiveType.String,3406633u,false,false));
-allFields.Add(new Fdef("numOfMedia",PrimitiveType.Int,3967463u,false,false));
-allFields.Add(new Fdef("attribute",PrimitiveType.Int,13085340u,false,false));
-allFields.Add(new Fdef("numOfDrivesOffline",PrimitiveType.Int,2335869u,false,false));
-allFields.Add(new Fdef("firmwareRevision",PrimitiveType.String,15297206u,false,false));
-allFields.Add(new Fdef("associatedMediaAgents",PrimitiveType.String,9277996u,false,false));
-allFields.Add(new Fdef("controller",PrimitiveType.String,16671644u,false,false));
-allFields.Add(new Fdef("bytesBackedupInLast24H",PrimitiveType.String,10317311u,false,false));
-allFields.Add(new Fdef("serialNumber",PrimitiveType.String,16678493u,false,false));
-allFields.Add(new Fdef("numOfAgedMedia",PrimitiveType.Int,8911906u,false,false));
-allFields.Add(new Fdef("barcodePattern",PrimitiveType.String,9767664u,false,false));
-allFields.Add(new Fdef("numOfAssignedMedia",PrimitiveType.Int,10439097u,false,false));
-allFields.Add(new Fdef("numOfAppendableMedia",PrimitiveType.Int,3437331u,false,false));
-allFields.Add(new Fdef("numOfRegSlotOccupied",PrimitiveType.Int,10048435u,false,false));
-allFields.Add(new Fdef("backupReservations",PrimitiveType.Int,10644745u,false,false));
-allFields.Add(new Fdef("numOfSlots",PrimitiveType.Int,9728056u,false,false));
-allFields.Add(new Fdef("bytesBackedupInLast1H",PrimitiveType.String,11698014u,false,false));
-allFields.Add(new Fdef("lastBackupTime",PrimitiveType.String,13252325u,false,false));
-allFields.Add(new Fdef("lastHourThroughput",PrimitiveType.String,9919332u,false,false));
-allFields.Add(new Fdef("numOfDrives",PrimitiveType.Int,11714182u,false,false));
-allFields.Add(new Fdef("barcodeReader",PrimitiveType.String,14142819u,false,false));
-allFields.Add(new Fdef("numOfMediaExporting",PrimitiveType.Int,11682183u,false,false));
-allFields.Add(new Fdef("auxiliaryCopyWriteReservations",PrimitiveType.Int,12397451u,false,false));
-allFields.Add(new Fdef("isEnabled",PrimitiveType.Int,8442551u,false,false));
-allFields.Add(new Fdef("numOfFullMedia",PrimitiveType.Int,2162456u,false,false));
-allFields.Add(new Fdef("numOfSpareMediaInLib",PrimitiveType.Int,7331350u,false,false));
-allFields.Add(new Fdef("totalNumberOfWriteReservations",PrimitiveType.Int,5828002u,false,false));
-allFields.Add(new Fdef("libraryAttribute",PrimitiveType.Int,14665761u,false,false));
-allFields.Add(new Fdef("status",PrimitiveType.Int,13488114u,false,false));
+            allFields.Add(new Fdef("numOfCleaningMedia",PrimitiveType.Int,11290990,false,false));
+allFields.Add(new Fdef("offlineReason",PrimitiveType.String,349703,false,false));
+allFields.Add(new Fdef("numOfIESlots",PrimitiveType.Int,2079708,false,false));
+allFields.Add(new Fdef("lastDayThroughput",PrimitiveType.String,12059632,false,false));
+allFields.Add(new Fdef("isOnline",PrimitiveType.String,14133277,false,false));
+allFields.Add(new Fdef("numOfIESlotOccupied",PrimitiveType.Int,4068149,false,false));
+allFields.Add(new Fdef("lastRestoreTime",PrimitiveType.String,613893,false,false));
+allFields.Add(new Fdef("overwriteRetentionTime",PrimitiveType.Unsigned,9630016,false,false));
+allFields.Add(new Fdef("numOfActiveMedia",PrimitiveType.Int,5619777,false,false));
+allFields.Add(new Fdef("numOfSpareMedia",PrimitiveType.Int,12479274,false,false));
+allFields.Add(new Fdef("vendor",PrimitiveType.String,2008392,false,false));
+allFields.Add(new Fdef("numOfRegSlots",PrimitiveType.Int,4779294,false,false));
+allFields.Add(new Fdef("model",PrimitiveType.String,3406633,false,false));
+allFields.Add(new Fdef("numOfMedia",PrimitiveType.Int,3967463,false,false));
+allFields.Add(new Fdef("attribute",PrimitiveType.Int,13085340,false,false));
+allFields.Add(new Fdef("numOfDrivesOffline",PrimitiveType.Int,2335869,false,false));
+allFields.Add(new Fdef("firmwareRevision",PrimitiveType.String,15297206,false,false));
+allFields.Add(new Fdef("associatedMediaAgents",PrimitiveType.String,9277996,false,false));
+allFields.Add(new Fdef("controller",PrimitiveType.String,16671644,false,false));
+allFields.Add(new Fdef("bytesBackedupInLast24H",PrimitiveType.String,10317311,false,false));
+allFields.Add(new Fdef("serialNumber",PrimitiveType.String,16678493,false,false));
+allFields.Add(new Fdef("numOfAgedMedia",PrimitiveType.Int,8911906,false,false));
+allFields.Add(new Fdef("barcodePattern",PrimitiveType.String,9767664,false,false));
+allFields.Add(new Fdef("numOfAssignedMedia",PrimitiveType.Int,10439097,false,false));
+allFields.Add(new Fdef("numOfAppendableMedia",PrimitiveType.Int,3437331,false,false));
+allFields.Add(new Fdef("numOfRegSlotOccupied",PrimitiveType.Int,10048435,false,false));
+allFields.Add(new Fdef("backupReservations",PrimitiveType.Int,10644745,false,false));
+allFields.Add(new Fdef("numOfSlots",PrimitiveType.Int,9728056,false,false));
+allFields.Add(new Fdef("bytesBackedupInLast1H",PrimitiveType.String,11698014,false,false));
+allFields.Add(new Fdef("lastBackupTime",PrimitiveType.String,13252325,false,false));
+allFields.Add(new Fdef("lastHourThroughput",PrimitiveType.String,9919332,false,false));
+allFields.Add(new Fdef("numOfDrives",PrimitiveType.Int,11714182,false,false));
+allFields.Add(new Fdef("barcodeReader",PrimitiveType.String,14142819,false,false));
+allFields.Add(new Fdef("numOfMediaExporting",PrimitiveType.Int,11682183,false,false));
+allFields.Add(new Fdef("auxiliaryCopyWriteReservations",PrimitiveType.Int,12397451,false,false));
+allFields.Add(new Fdef("isEnabled",PrimitiveType.Int,8442551,false,false));
+allFields.Add(new Fdef("numOfFullMedia",PrimitiveType.Int,2162456,false,false));
+allFields.Add(new Fdef("numOfSpareMediaInLib",PrimitiveType.Int,7331350,false,false));
+allFields.Add(new Fdef("totalNumberOfWriteReservations",PrimitiveType.Int,5828002,false,false));
+allFields.Add(new Fdef("libraryAttribute",PrimitiveType.Int,14665761,false,false));
+allFields.Add(new Fdef("status",PrimitiveType.Int,13488114,false,false));
 return allFields;
 }
 
 /// <summary>
 /// Returns the attribute object that stands for a field's serialization marker. Every field is an
-/// XML attribute, so a request for AttributeEnum.XmlElement returns an XmlAttributeAttribute rather
-/// than an element attribute. DataMember maps to IMWSDataMember. Any other attribute kind returns
+/// XML attribute, so a request for AttributeEnum.XmlAttribute returns an XmlAttributeAttribute.
+/// DataMember maps to IMWSDataMember. Any other attribute kind returns
 /// null, and so does any unknown id.
 /// </summary>
 public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName){
@@ -1178,21 +1178,21 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
             // only when the id did not match.
             if (fieldId == 11290990) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 13085340) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 7331350) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1202,35 +1202,35 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 case 1:
             if (fieldId == 10317311) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 3437331) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 12397451) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 8442551) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 14665761) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1239,35 +1239,35 @@ case 1:
 case 2:
             if (fieldId == 12059632) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 2008392) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 9919332) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 11714182) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 5828002) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1276,42 +1276,42 @@ case 2:
 case 3:
             if (fieldId == 349703) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 613893) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 3406633) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 3967463) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 16678493) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 11682183) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1320,42 +1320,42 @@ case 3:
 case 4:
             if (fieldId == 12479274) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 4779294) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 16671644) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 9767664) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 11698014) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 13488114) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1364,21 +1364,21 @@ case 4:
 case 5:
             if (fieldId == 10048435) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 10644745) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 13252325) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1387,42 +1387,42 @@ case 5:
 case 6:
             if (fieldId == 9630016) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 15297206) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 9277996) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 8911906) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 9728056) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 2162456) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1431,21 +1431,21 @@ case 6:
 case 7:
             if (fieldId == 14133277) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 5619777) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 10439097) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1454,7 +1454,7 @@ case 7:
 case 8:
             if (fieldId == 2079708) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
@@ -1463,21 +1463,21 @@ case 8:
 case 9:
             if (fieldId == 4068149) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 2335869) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;
             }}
   if (fieldId == 14142819) { 
             switch(attributeName){
-            case AttributeEnum.XmlElement:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+            case AttributeEnum.XmlAttribute:     return new System.Xml.Serialization.XmlAttributeAttribute() ; 
             case AttributeEnum.DataMember:     return new IMWSDataMember() ; 
             default:
             return null;

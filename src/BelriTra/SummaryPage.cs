@@ -422,49 +422,49 @@ namespace BelriTra
                 case 0:
                     if (fieldId == 11290990)
                     {
-                        return new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Int, 11290990U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Int, 11290990, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 3437331)
                     {
-                        return new XmlManagedMsg.Fdef("numOfAppendableMedia", XmlManagedMsg.PrimitiveType.Int, 3437331U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfAppendableMedia", XmlManagedMsg.PrimitiveType.Int, 3437331, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 3967463)
                     {
-                        return new XmlManagedMsg.Fdef("numOfMedia", XmlManagedMsg.PrimitiveType.Int, 3967463U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfMedia", XmlManagedMsg.PrimitiveType.Int, 3967463, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 12479274)
                     {
-                        return new XmlManagedMsg.Fdef("numOfSpareMedia", XmlManagedMsg.PrimitiveType.Int, 12479274U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfSpareMedia", XmlManagedMsg.PrimitiveType.Int, 12479274, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 4821005)
                     {
-                        return new XmlManagedMsg.Fdef("numOfForeignMedia", XmlManagedMsg.PrimitiveType.Int, 4821005U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfForeignMedia", XmlManagedMsg.PrimitiveType.Int, 4821005, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 8911906)
                     {
-                        return new XmlManagedMsg.Fdef("numOfAgedMedia", XmlManagedMsg.PrimitiveType.Int, 8911906U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfAgedMedia", XmlManagedMsg.PrimitiveType.Int, 8911906, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 5619777)
                     {
-                        return new XmlManagedMsg.Fdef("numOfActiveMedia", XmlManagedMsg.PrimitiveType.Int, 5619777U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfActiveMedia", XmlManagedMsg.PrimitiveType.Int, 5619777, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 2540028)
                     {
-                        return new XmlManagedMsg.Fdef("numOfBadMedia", XmlManagedMsg.PrimitiveType.Int, 2540028U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfBadMedia", XmlManagedMsg.PrimitiveType.Int, 2540028, false, false);
                     }
                     return null;
                 default:
@@ -478,14 +478,14 @@ namespace BelriTra
             // A new list is built on each call, so callers may modify it freely. The entries must
             // stay in step with getFieldDef.
             var fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Int, 11290990U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfActiveMedia", XmlManagedMsg.PrimitiveType.Int, 5619777U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfSpareMedia", XmlManagedMsg.PrimitiveType.Int, 12479274U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfForeignMedia", XmlManagedMsg.PrimitiveType.Int, 4821005U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfAgedMedia", XmlManagedMsg.PrimitiveType.Int, 8911906U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfAppendableMedia", XmlManagedMsg.PrimitiveType.Int, 3437331U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfBadMedia", XmlManagedMsg.PrimitiveType.Int, 2540028U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfMedia", XmlManagedMsg.PrimitiveType.Int, 3967463U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Int, 11290990, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfActiveMedia", XmlManagedMsg.PrimitiveType.Int, 5619777, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfSpareMedia", XmlManagedMsg.PrimitiveType.Int, 12479274, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfForeignMedia", XmlManagedMsg.PrimitiveType.Int, 4821005, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfAgedMedia", XmlManagedMsg.PrimitiveType.Int, 8911906, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfAppendableMedia", XmlManagedMsg.PrimitiveType.Int, 3437331, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfBadMedia", XmlManagedMsg.PrimitiveType.Int, 2540028, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfMedia", XmlManagedMsg.PrimitiveType.Int, 3967463, false, false));
             return fields;
         }
 
@@ -1071,49 +1071,49 @@ namespace BelriTra
                 case 0:
                     if (fieldId == 11290990)
                     {
-                        return new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Int, 11290990U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Int, 11290990, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 3437331)
                     {
-                        return new XmlManagedMsg.Fdef("numOfAppendableMedia", XmlManagedMsg.PrimitiveType.Int, 3437331U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfAppendableMedia", XmlManagedMsg.PrimitiveType.Int, 3437331, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 3967463)
                     {
-                        return new XmlManagedMsg.Fdef("numOfMedia", XmlManagedMsg.PrimitiveType.Int, 3967463U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfMedia", XmlManagedMsg.PrimitiveType.Int, 3967463, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 12479274)
                     {
-                        return new XmlManagedMsg.Fdef("numOfSpareMedia", XmlManagedMsg.PrimitiveType.Int, 12479274U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfSpareMedia", XmlManagedMsg.PrimitiveType.Int, 12479274, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 4821005)
                     {
-                        return new XmlManagedMsg.Fdef("numOfForeignMedia", XmlManagedMsg.PrimitiveType.Int, 4821005U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfForeignMedia", XmlManagedMsg.PrimitiveType.Int, 4821005, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 8911906)
                     {
-                        return new XmlManagedMsg.Fdef("numOfAgedMedia", XmlManagedMsg.PrimitiveType.Int, 8911906U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfAgedMedia", XmlManagedMsg.PrimitiveType.Int, 8911906, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 5619777)
                     {
-                        return new XmlManagedMsg.Fdef("numOfActiveMedia", XmlManagedMsg.PrimitiveType.Int, 5619777U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfActiveMedia", XmlManagedMsg.PrimitiveType.Int, 5619777, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 2540028)
                     {
-                        return new XmlManagedMsg.Fdef("numOfBadMedia", XmlManagedMsg.PrimitiveType.Int, 2540028U, false, false);
+                        return new XmlManagedMsg.Fdef("numOfBadMedia", XmlManagedMsg.PrimitiveType.Int, 2540028, false, false);
                     }
                     return null;
                 default:
@@ -1125,14 +1125,14 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Int, 11290990U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfActiveMedia", XmlManagedMsg.PrimitiveType.Int, 5619777U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfSpareMedia", XmlManagedMsg.PrimitiveType.Int, 12479274U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfForeignMedia", XmlManagedMsg.PrimitiveType.Int, 4821005U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfAgedMedia", XmlManagedMsg.PrimitiveType.Int, 8911906U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfAppendableMedia", XmlManagedMsg.PrimitiveType.Int, 3437331U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfBadMedia", XmlManagedMsg.PrimitiveType.Int, 2540028U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfMedia", XmlManagedMsg.PrimitiveType.Int, 3967463U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Int, 11290990, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfActiveMedia", XmlManagedMsg.PrimitiveType.Int, 5619777, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfSpareMedia", XmlManagedMsg.PrimitiveType.Int, 12479274, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfForeignMedia", XmlManagedMsg.PrimitiveType.Int, 4821005, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfAgedMedia", XmlManagedMsg.PrimitiveType.Int, 8911906, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfAppendableMedia", XmlManagedMsg.PrimitiveType.Int, 3437331, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfBadMedia", XmlManagedMsg.PrimitiveType.Int, 2540028, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfMedia", XmlManagedMsg.PrimitiveType.Int, 3967463, false, false));
             return fields;
         }
 

@@ -6,7 +6,6 @@ namespace BelriTra
     using System.Xml.Schema;
     using System.Collections.Generic;
     using CvEntitiesDataContract;
-    using IMWSDataContract;
     
     
     /// <summary>

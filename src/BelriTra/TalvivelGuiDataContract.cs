@@ -12,7 +12,7 @@ namespace BelriTra
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("SylaVia_OracleCloudInfrastructure", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class OracleCloudInfrastructure : XmlManagedMsg.CSMessageBase
+    public class OracleCloudInfrastructure : CSMessageBase
     {
         
         private string tenancyOCIdField;
@@ -396,7 +396,7 @@ namespace BelriTra
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("SylaVia_RedHatOpenShiftGlusterCredentials", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class RedHatOpenShiftGlusterCredentials : XmlManagedMsg.CSMessageBase
+    public class RedHatOpenShiftGlusterCredentials : CSMessageBase
     {
         
         private string hostNameField;

@@ -152,9 +152,8 @@ public class TapeMediaCount : CSMessageBase {
         switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3575610) {
-                    // The enum type is reported as STRING. The last flag is true only for the enum
-                    // fields.
-                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, true);
+                    // The last flag is true only for the enum fields.
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                 }
                 return null;
             case 3:
@@ -172,7 +171,7 @@ public class TapeMediaCount : CSMessageBase {
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> all = new List<XmlManagedMsg.Fdef>();
         all.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.INT, 10965263, false, false));
-        all.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, true));
+        all.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
         return all;
     }
     

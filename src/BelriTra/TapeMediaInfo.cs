@@ -211,7 +211,7 @@ public class TapeMediaInfo : CSMessageBase {
         switch (fieldId % 10) {
             case 0:
                 if (fieldId == 3575610) {
-                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, true);
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                 }
                 return null;
             case 3:
@@ -236,7 +236,7 @@ public class TapeMediaInfo : CSMessageBase {
         // look fields up by id, not by position.
         List<XmlManagedMsg.Fdef> all = new List<XmlManagedMsg.Fdef>();
         all.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.LONG, 11395913, false, false));
-        all.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, true));
+        all.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
         all.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.LONG, 16061626, false, false));
         all.Add(new XmlManagedMsg.Fdef("media", XmlManagedMsg.PrimitiveType.CLASS, 3108836, false, false));
         return all;

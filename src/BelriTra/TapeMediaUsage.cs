@@ -19,7 +19,7 @@ public class TapeMediaUsage : CSMessageBase {
     private int releasedMediaCountField;
 
     /// <summary>
-    /// Unsigned 64-bit value, reported by getFieldDef as TIME. Its unit is not given here.
+    /// Unsigned 64-bit value, reported by getFieldDef as ULong. Its unit is not given here.
     /// </summary>
     private ulong asofField;
 
@@ -321,7 +321,7 @@ public class TapeMediaUsage : CSMessageBase {
                     return new XmlManagedMsg.Fdef("releasedMediaCount", XmlManagedMsg.PrimitiveType.INT, 5000360, false, false);
                 }
                 if (fieldId == 3575610) {
-                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, true);
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                 }
                 return null;
             case 3:
@@ -331,8 +331,7 @@ public class TapeMediaUsage : CSMessageBase {
                 return null;
             case 5:
                 if (fieldId == 3003785) {
-                    // TIME only describes the field. The stored value is still the raw ulong.
-                    return new XmlManagedMsg.Fdef("asof", XmlManagedMsg.PrimitiveType.TIME, 3003785, false, false);
+                    return new XmlManagedMsg.Fdef("asof", XmlManagedMsg.PrimitiveType.ULong, 3003785, false, false);
                 }
                 return null;
             case 6:
@@ -347,9 +346,9 @@ public class TapeMediaUsage : CSMessageBase {
                 return null;
             case 9:
                 if (fieldId == 2410619) {
-                    // Both enum-typed fields, type and usageType, are reported as STRING with the
+                    // Both enum-typed fields, type and usageType, are reported as Enum with the
                     // last flag set to true.
-                    return new XmlManagedMsg.Fdef("usageType", XmlManagedMsg.PrimitiveType.STRING, 2410619, false, true);
+                    return new XmlManagedMsg.Fdef("usageType", XmlManagedMsg.PrimitiveType.Enum, 2410619, false, true);
                 }
                 return null;
         }
@@ -361,11 +360,11 @@ public class TapeMediaUsage : CSMessageBase {
         List<XmlManagedMsg.Fdef> all = new List<XmlManagedMsg.Fdef>();
         all.Add(new XmlManagedMsg.Fdef("usedMediaCount", XmlManagedMsg.PrimitiveType.INT, 9060136, false, false));
         all.Add(new XmlManagedMsg.Fdef("releasedMediaCount", XmlManagedMsg.PrimitiveType.INT, 5000360, false, false));
-        all.Add(new XmlManagedMsg.Fdef("asof", XmlManagedMsg.PrimitiveType.TIME, 3003785, false, false));
+        all.Add(new XmlManagedMsg.Fdef("asof", XmlManagedMsg.PrimitiveType.ULong, 3003785, false, false));
         all.Add(new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.INT, 10965263, false, false));
         all.Add(new XmlManagedMsg.Fdef("spareMediaCount", XmlManagedMsg.PrimitiveType.INT, 7974338, false, false));
-        all.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, true));
-        all.Add(new XmlManagedMsg.Fdef("usageType", XmlManagedMsg.PrimitiveType.STRING, 2410619, false, true));
+        all.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+        all.Add(new XmlManagedMsg.Fdef("usageType", XmlManagedMsg.PrimitiveType.Enum, 2410619, false, true));
         return all;
     }
     

@@ -514,43 +514,43 @@ namespace BelriTra {
 
               case 0: 
                 if (fieldId == 5868680) { // sendRate (sendRate)
-                    return new Fdef("sendRate", PrimitiveType.Int64, 5868680U, false, false);
+                    return new Fdef("sendRate", PrimitiveType.Int64, 5868680, false, false);
                 }
                 return null;
 
               case 3: 
                 if (fieldId == 5982873) { // sendEnabled (sendEnabled)
-                    return new Fdef("sendEnabled", PrimitiveType.BoolType, 5982873U, false, false);
+                    return new Fdef("sendEnabled", PrimitiveType.BoolType, 5982873, false, false);
                 }
                 if (fieldId == 3076183) { // days (days)
-                    return new Fdef("days", PrimitiveType.UInt64, 3076183U, false, false);
+                    return new Fdef("days", PrimitiveType.UInt64, 3076183, false, false);
                 }
                 if (fieldId == 1411663) { // startTime (startTime)
-                    return new Fdef("startTime", PrimitiveType.UInt64, 1411663U, false, false);
+                    return new Fdef("startTime", PrimitiveType.UInt64, 1411663, false, false);
                 }
                 if (fieldId == 7456413) { // sendRatePercent (sendRatePercent)
-                    return new Fdef("sendRatePercent", PrimitiveType.Int64, 7456413U, false, false);
+                    return new Fdef("sendRatePercent", PrimitiveType.Int64, 7456413, false, false);
                 }
                 return null;
 
               case 4: 
                 if (fieldId == 2898654) { // receiveEnabled (receiveEnabled)
-                    return new Fdef("receiveEnabled", PrimitiveType.BoolType, 2898654U, false, false);
+                    return new Fdef("receiveEnabled", PrimitiveType.BoolType, 2898654, false, false);
                 }
                 if (fieldId == 11581414) { // recvRate (recvRate)
-                    return new Fdef("recvRate", PrimitiveType.Int64, 11581414U, false, false);
+                    return new Fdef("recvRate", PrimitiveType.Int64, 11581414, false, false);
                 }
                 if (fieldId == 3369544) { // endTime (endTime)
-                    return new Fdef("endTime", PrimitiveType.UInt64, 3369544U, false, false);
+                    return new Fdef("endTime", PrimitiveType.UInt64, 3369544, false, false);
                 }
                 return null;
 
               case 7: 
                 if (fieldId == 12104897) { // isAbsolute (isAbsolute)
-                    return new Fdef("isAbsolute", PrimitiveType.BoolType, 12104897U, false, false);
+                    return new Fdef("isAbsolute", PrimitiveType.BoolType, 12104897, false, false);
                 }
                 if (fieldId == 7517567) { // recvRatePercent (recvRatePercent)
-                    return new Fdef("recvRatePercent", PrimitiveType.Int64, 7517567U, false, false);
+                    return new Fdef("recvRatePercent", PrimitiveType.Int64, 7517567, false, false);
                 }
                 return null;
 
@@ -569,16 +569,16 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fs.Add(new Fdef("sendRate", PrimitiveType.Int64, 5868680U, false, false));
-            fs.Add(new Fdef("sendEnabled", PrimitiveType.BoolType, 5982873U, false, false));
-            fs.Add(new Fdef("receiveEnabled", PrimitiveType.BoolType, 2898654U, false, false));
-            fs.Add(new Fdef("recvRate", PrimitiveType.Int64, 11581414U, false, false));
-            fs.Add(new Fdef("days", PrimitiveType.UInt64, 3076183U, false, false));
-            fs.Add(new Fdef("isAbsolute", PrimitiveType.BoolType, 12104897U, false, false));
-            fs.Add(new Fdef("startTime", PrimitiveType.UInt64, 1411663U, false, false));
-            fs.Add(new Fdef("endTime", PrimitiveType.UInt64, 3369544U, false, false));
-            fs.Add(new Fdef("sendRatePercent", PrimitiveType.Int64, 7456413U, false, false));
-            fs.Add(new Fdef("recvRatePercent", PrimitiveType.Int64, 7517567U, false, false));
+            fs.Add(new Fdef("sendRate", PrimitiveType.Int64, 5868680, false, false));
+            fs.Add(new Fdef("sendEnabled", PrimitiveType.BoolType, 5982873, false, false));
+            fs.Add(new Fdef("receiveEnabled", PrimitiveType.BoolType, 2898654, false, false));
+            fs.Add(new Fdef("recvRate", PrimitiveType.Int64, 11581414, false, false));
+            fs.Add(new Fdef("days", PrimitiveType.UInt64, 3076183, false, false));
+            fs.Add(new Fdef("isAbsolute", PrimitiveType.BoolType, 12104897, false, false));
+            fs.Add(new Fdef("startTime", PrimitiveType.UInt64, 1411663, false, false));
+            fs.Add(new Fdef("endTime", PrimitiveType.UInt64, 3369544, false, false));
+            fs.Add(new Fdef("sendRatePercent", PrimitiveType.Int64, 7456413, false, false));
+            fs.Add(new Fdef("recvRatePercent", PrimitiveType.Int64, 7517567, false, false));
             return fs;
         }
 

@@ -175,7 +175,7 @@ namespace BelriTra {
 
               case 4: 
                 if (fieldId == 4455314) { // shareBandwidth (shareBandwidth)
-                    return new Fdef("shareBandwidth", PrimitiveType.BoolType, 4455314U, false, false);
+                    return new Fdef("shareBandwidth", PrimitiveType.BoolType, 4455314, false, false);
                 }
                 return null;
 
@@ -184,7 +184,7 @@ namespace BelriTra {
                     // The true argument here, different from the shareBandwidth definition, goes
                     // with the only list-typed field; getFieldDef and getAllFields must keep the
                     // same arguments.
-                    return new Fdef("throttle", PrimitiveType.Cdef, 7047978U, true, false);
+                    return new Fdef("throttle", PrimitiveType.Cdef, 7047978, true, false);
                 }
                 return null;
 
@@ -196,9 +196,9 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fs.Add(new Fdef("shareBandwidth", PrimitiveType.BoolType, 4455314U, false, false));
+            fs.Add(new Fdef("shareBandwidth", PrimitiveType.BoolType, 4455314, false, false));
             
-            fs.Add(new Fdef("throttle", PrimitiveType.Cdef, 7047978U, true, false));
+            fs.Add(new Fdef("throttle", PrimitiveType.Cdef, 7047978, true, false));
             
             return fs;
         }

@@ -161,7 +161,7 @@ namespace BelriTra {
             switch ((fieldId % 10)) {
             case 9:
                 if ((fieldId == 7325639)) {
-                    return new XmlManagedMsg.Fdef("extUserId", XmlManagedMsg.PrimitiveType.ULONG, 7325639, false, false);
+                    return new XmlManagedMsg.Fdef("extUserId", XmlManagedMsg.PrimitiveType.UInt, 7325639, false, false);
                 }
                 if ((fieldId == 3465869)) {
                     return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX, 3465869, false, false);
@@ -178,7 +178,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("extUserId", XmlManagedMsg.PrimitiveType.ULONG, 7325639, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("extUserId", XmlManagedMsg.PrimitiveType.UInt, 7325639, false, false));
             fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX, 3465869, false, false));
             return fields;
         }

@@ -256,7 +256,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"verifyProviderExistance",
 					XmlManagedMsg.PrimitiveType.BOOL_TYPE,
-					11053660u,
+					11053660,
 					false,
 					false);
 
@@ -270,7 +270,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"provider",
 					XmlManagedMsg.PrimitiveType.CUSTOM_TYPE,
-					2360817u,
+					2360817,
 					false,
 					false);
 
@@ -278,7 +278,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"operation",
 					XmlManagedMsg.PrimitiveType.UINT_TYPE,
-					1758567u,
+					1758567,
 					false,
 					false);
 
@@ -301,21 +301,21 @@ namespace BelriTra
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"verifyProviderExistance",
 				XmlManagedMsg.PrimitiveType.BOOL_TYPE,
-				11053660u,
+				11053660,
 				false,
 				false));
 
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"operation",
 				XmlManagedMsg.PrimitiveType.UINT_TYPE,
-				1758567u,
+				1758567,
 				false,
 				false));
 
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"provider",
 				XmlManagedMsg.PrimitiveType.CUSTOM_TYPE,
-				2360817u,
+				2360817,
 				false,
 				false));
 
@@ -622,7 +622,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"operation",
 					XmlManagedMsg.PrimitiveType.UINT_TYPE,
-					1758567u,
+					1758567,
 					false,
 					false);
 
@@ -637,7 +637,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"externalGroup",
 					XmlManagedMsg.PrimitiveType.CUSTOM_TYPE,
-					7489908u,
+					7489908,
 					false,
 					false);
 
@@ -658,14 +658,14 @@ namespace BelriTra
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"operation",
 				XmlManagedMsg.PrimitiveType.UINT_TYPE,
-				1758567u,
+				1758567,
 				false,
 				false));
 
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"externalGroup",
 				XmlManagedMsg.PrimitiveType.CUSTOM_TYPE,
-				7489908u,
+				7489908,
 				false,
 				false));
 
@@ -952,7 +952,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"localGroup",
 					XmlManagedMsg.PrimitiveType.CUSTOM_TYPE,
-					6427092u,
+					6427092,
 					false,
 					false);
 
@@ -967,7 +967,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"operation",
 					XmlManagedMsg.PrimitiveType.UINT_TYPE,
-					1758567u,
+					1758567,
 					false,
 					false);
 
@@ -988,14 +988,14 @@ namespace BelriTra
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"operation",
 				XmlManagedMsg.PrimitiveType.UINT_TYPE,
-				1758567u,
+				1758567,
 				false,
 				false));
 
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"localGroup",
 				XmlManagedMsg.PrimitiveType.CUSTOM_TYPE,
-				6427092u,
+				6427092,
 				false,
 				false));
 
@@ -1386,7 +1386,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"propertyLevel",
 					XmlManagedMsg.PrimitiveType.ENUM_TYPE,
-					2828975u,
+					2828975,
 					false,
 					true);
 
@@ -1394,7 +1394,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"filterFlags",
 					XmlManagedMsg.PrimitiveType.INT_TYPE,
-					9477615u,
+					9477615,
 					false,
 					false);
 
@@ -1408,7 +1408,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"getPassword",
 					XmlManagedMsg.PrimitiveType.BOOL_TYPE,
-					6551569u,
+					6551569,
 					false,
 					false);
 
@@ -1416,7 +1416,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"header",
 					XmlManagedMsg.PrimitiveType.CUSTOM_TYPE,
-					3465869u,
+					3465869,
 					false,
 					false);
 
@@ -1424,7 +1424,7 @@ namespace BelriTra
 						return new XmlManagedMsg.Fdef(
 					@"domainId",
 					XmlManagedMsg.PrimitiveType.INT_TYPE,
-					5356799u,
+					5356799,
 					false,
 					false);
 
@@ -1444,35 +1444,35 @@ namespace BelriTra
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"getPassword",
 				XmlManagedMsg.PrimitiveType.BOOL_TYPE,
-				6551569u,
+				6551569,
 				false,
 				false));
 
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"propertyLevel",
 				XmlManagedMsg.PrimitiveType.ENUM_TYPE,
-				2828975u,
+				2828975,
 				false,
 				true));
 
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"domainId",
 				XmlManagedMsg.PrimitiveType.INT_TYPE,
-				5356799u,
+				5356799,
 				false,
 				false));
 
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"filterFlags",
 				XmlManagedMsg.PrimitiveType.INT_TYPE,
-				9477615u,
+				9477615,
 				false,
 				false));
 
 			xmlMgdAllFields.Add(new XmlManagedMsg.Fdef(
 				@"header",
 				XmlManagedMsg.PrimitiveType.CUSTOM_TYPE,
-				3465869u,
+				3465869,
 				false,
 				false));
 

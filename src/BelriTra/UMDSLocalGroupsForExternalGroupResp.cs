@@ -52,11 +52,11 @@ namespace BelriTra
         }
 
         /// <summary>
-        /// 9050148 % 10 = 4 selects this case. A null list returns a new empty list and false.
+        /// 9050148 % 10 = 8 selects this case. A null list returns a new empty list and false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-            case 4:
+            case 8:
                 if (fieldId == 9050148) {
                     if (localGroups == null) {
                         fieldValue = new List<UMDSGroup>();
@@ -72,7 +72,7 @@ namespace BelriTra
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-            case 4:
+            case 8:
                 if (fieldId == 9050148) {
                     this.localGroups = (List<UMDSGroup>)fieldValue;
                 }
@@ -85,7 +85,7 @@ namespace BelriTra
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-            case 4:
+            case 8:
                 if (fieldId == 9050148) {
                     return new UMDSGroup();
                 }
@@ -109,7 +109,7 @@ namespace BelriTra
 
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-            case 4:
+            case 8:
                 if (fieldId == 9050148) {
                     // The list flag is true, marking the field as repeated.
                     return new Fdef("localGroups", PrimitiveType.ELEMENT, 9050148, true, false);
@@ -128,7 +128,7 @@ namespace BelriTra
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-            case 4:
+            case 8:
                 if (fieldId == 9050148) {
                     switch (attributeName) {
                     case AttributeEnum.XmlElement:

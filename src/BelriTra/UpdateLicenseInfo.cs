@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using XmlManagedMsg = STKUtils.XmlObjectSerializer;
 
 
 namespace BelriTra

@@ -6,15 +6,7 @@ namespace BelriTra
     using System;
     using XmlManagedMsg;
     using AppDataContract;
-    using QCommLib;
-    using QAuthenticationLib;
-    using QLogLib;
-    using QScheduleLib;
-    using CVEnum;
     using CvEntitiesDataContract;
-    using QXmlLib;
-    using CvSerializerLib;
-    using QMagLib;
     
     
     [System.Xml.Serialization.XmlRootAttribute("EVGui_UseGlobalPolicyResp", Namespace="", IsNullable=false)]
@@ -205,7 +197,7 @@ namespace BelriTra
                     switch(fieldId)
                     {
                         case 12898824:
-                            return new Fdef("error", PrimitiveType.T_object, 12898824u, false, false);
+                            return new Fdef("error", PrimitiveType.T_object, 12898824, false, false);
                     }
                     break;
 
@@ -213,7 +205,7 @@ namespace BelriTra
                     switch(fieldId)
                     {
                         case 3465869:
-                            return new Fdef("header", PrimitiveType.T_object, 3465869u, false, false);
+                            return new Fdef("header", PrimitiveType.T_object, 3465869, false, false);
                     }
                     break;
             }
@@ -228,9 +220,9 @@ namespace BelriTra
         {
             List<Fdef> allFields = new List<Fdef>();
 
-            allFields.Add(new Fdef("header", PrimitiveType.T_object, 3465869u, false, false));
+            allFields.Add(new Fdef("header", PrimitiveType.T_object, 3465869, false, false));
 
-            allFields.Add(new Fdef("error", PrimitiveType.T_object, 12898824u, false, false));
+            allFields.Add(new Fdef("error", PrimitiveType.T_object, 12898824, false, false));
 
             return allFields;
         }

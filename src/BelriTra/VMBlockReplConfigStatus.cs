@@ -5,7 +5,6 @@ namespace BelriTra
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CMessaging;
     using System;
     
     
@@ -186,7 +185,7 @@ namespace BelriTra
                 case 0:
 
                 if (fieldId == 8440290) {
-                    return new XmlManagedMsg.Fdef("vmName",XmlManagedMsg.PrimitiveType.StringType,8440290u,false,false);
+                    return new XmlManagedMsg.Fdef("vmName",XmlManagedMsg.PrimitiveType.StringType,8440290,false,false);
                 }     
             break;
             case 4:
@@ -194,13 +193,13 @@ namespace BelriTra
                 if (fieldId == 13488114) {
                     // Only status has the last flag set true, alongside FdefEnumType, marking it
                     // as an enum.
-                    return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.FdefEnumType,13488114u,false,true);
+                    return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.FdefEnumType,13488114,false,true);
                 }     
             break;
             case 8:
 
                 if (fieldId == 5787818) {
-                    return new XmlManagedMsg.Fdef("statusDescription",XmlManagedMsg.PrimitiveType.StringType,5787818u,false,false);
+                    return new XmlManagedMsg.Fdef("statusDescription",XmlManagedMsg.PrimitiveType.StringType,5787818,false,false);
                 }     
             break;
             default: break;
@@ -211,11 +210,11 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("vmName",XmlManagedMsg.PrimitiveType.StringType,8440290u,false,false));
-            allFields.Add(new XmlManagedMsg.Fdef("statusDescription",XmlManagedMsg.PrimitiveType.StringType,5787818u,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("vmName",XmlManagedMsg.PrimitiveType.StringType,8440290,false,false));
+            allFields.Add(new XmlManagedMsg.Fdef("statusDescription",XmlManagedMsg.PrimitiveType.StringType,5787818,false,false));
             // Listed in declaration order, which differs from the case order of the switch
             // statements.
-            allFields.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.FdefEnumType,13488114u,false,true));
+            allFields.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.FdefEnumType,13488114,false,true));
             return allFields;
         }
 

@@ -253,25 +253,25 @@ namespace BelriTra
 		switch ((fieldId % 10)) {
 		case 1:
 		    if ((fieldId == 2872941)) {
-		        return new Fdef("displayName", PrimitiveType.String, 2872941u, false, false);
+		        return new Fdef("displayName", PrimitiveType.String, 2872941, false, false);
 		    }
 		    break;
 		case 3:
 		    if ((fieldId == 14376573)) {
-		        return new Fdef("indexName", PrimitiveType.String, 14376573u, false, false);
+		        return new Fdef("indexName", PrimitiveType.String, 14376573, false, false);
 		    }
 		    break;
 		case 7:
 		    if ((fieldId == 3315747)) {
-		        return new Fdef("deviceNodeName", PrimitiveType.String, 3315747u, false, false);
+		        return new Fdef("deviceNodeName", PrimitiveType.String, 3315747, false, false);
 		    }
 		    break;
 		case 9:
 		    if ((fieldId == 5939209)) {
-		        return new Fdef("vmfsPath", PrimitiveType.String, 5939209u, false, false);
+		        return new Fdef("vmfsPath", PrimitiveType.String, 5939209, false, false);
 		    }
 		    if ((fieldId == 3601339)) {
-		        return new Fdef("uuid", PrimitiveType.String, 3601339u, false, false);
+		        return new Fdef("uuid", PrimitiveType.String, 3601339, false, false);
 		    }
 		    break;
 		}
@@ -284,11 +284,11 @@ namespace BelriTra
 	/// </summary>
 	public override List<Fdef> getAllFields() {
 		List<Fdef> outList = new List<Fdef>();
-		outList.Add(new Fdef("deviceNodeName", PrimitiveType.String, 3315747u, false, false));
-		outList.Add(new Fdef("vmfsPath", PrimitiveType.String, 5939209u, false, false));
-		outList.Add(new Fdef("displayName", PrimitiveType.String, 2872941u, false, false));
-		outList.Add(new Fdef("indexName", PrimitiveType.String, 14376573u, false, false));
-		outList.Add(new Fdef("uuid", PrimitiveType.String, 3601339u, false, false));
+		outList.Add(new Fdef("deviceNodeName", PrimitiveType.String, 3315747, false, false));
+		outList.Add(new Fdef("vmfsPath", PrimitiveType.String, 5939209, false, false));
+		outList.Add(new Fdef("displayName", PrimitiveType.String, 2872941, false, false));
+		outList.Add(new Fdef("indexName", PrimitiveType.String, 14376573, false, false));
+		outList.Add(new Fdef("uuid", PrimitiveType.String, 3601339, false, false));
 		return outList;
 	}
 	

@@ -19,7 +19,7 @@ namespace BelriTra
 [XmlRootAttribute("EVGui_VMEntitySubclientAssociation", Namespace = "", IsNullable = false)]
 [Serializable]
 [DataContractAttribute]
-public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
+public class VMEntitySubclientAssociation : CSMessageBase
 {
     private string dataStorePathField;
     private string clusterField;
@@ -766,11 +766,11 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 1382730)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "resourcePool",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 1382730,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("resourcePool",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             1382730,
+                             false,
+                             false);
                     }
                     return null;
                 }
@@ -779,20 +779,20 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 16433311)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "dataCenter",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 16433311,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("dataCenter",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             16433311,
+                             false,
+                             false);
                     }
                     if (fieldId == 12335291)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "opType",
-                             fieldType: XmlManagedMsg.PrimitiveType.ENUM,
-                             fieldId: 12335291,
-                             defaultIsArray: false,
-                             defaultIsInternal: true);
+                            ("opType",
+                             XmlManagedMsg.PrimitiveType.ENUM,
+                             12335291,
+                             false,
+                             true);
                     }
                     return null;
                 }
@@ -801,11 +801,11 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 4977462)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "subclientName",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 4977462,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("subclientName",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             4977462,
+                             false,
+                             false);
                     }
                     return null;
                 }
@@ -814,11 +814,11 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 7984493)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "esxServer",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 7984493,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("esxServer",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             7984493,
+                             false,
+                             false);
                     }
                     return null;
                 }
@@ -827,11 +827,11 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 8482724)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "oldSubclient",
-                             fieldType: XmlManagedMsg.PrimitiveType.INT32,
-                             fieldId: 8482724,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("oldSubclient",
+                             XmlManagedMsg.PrimitiveType.INT32,
+                             8482724,
+                             false,
+                             false);
                     }
                     return null;
                 }
@@ -840,11 +840,11 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 3184265)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "guid",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 3184265,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("guid",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             3184265,
+                             false,
+                             false);
                     }
                     return null;
                 }
@@ -853,20 +853,20 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 3975196)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "dataStorePath",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 3975196,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("dataStorePath",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             3975196,
+                             false,
+                             false);
                     }
                     if (fieldId == 12496756)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "vsobjType",
-                             fieldType: XmlManagedMsg.PrimitiveType.ENUM,
-                             fieldId: 12496756,
-                             defaultIsArray: false,
-                             defaultIsInternal: true);
+                            ("vsobjType",
+                             XmlManagedMsg.PrimitiveType.ENUM,
+                             12496756,
+                             false,
+                             true);
                     }
                     return null;
                 }
@@ -875,20 +875,20 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 4117297)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "dataStoreType",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 4117297,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("dataStoreType",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             4117297,
+                             false,
+                             false);
                     }
                     if (fieldId == 3373707)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "name",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 3373707,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("name",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             3373707,
+                             false,
+                             false);
                     }
                     return null;
                 }
@@ -897,20 +897,20 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 16454138)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "cluster",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 16454138,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("cluster",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             16454138,
+                             false,
+                             false);
                     }
                     if (fieldId == 11830038)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "virtualApp",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 11830038,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("virtualApp",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             11830038,
+                             false,
+                             false);
                     }
                     return null;
                 }
@@ -919,20 +919,20 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
                     if (fieldId == 14483979)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "subclient",
-                             fieldType: XmlManagedMsg.PrimitiveType.INT32,
-                             fieldId: 14483979,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("subclient",
+                             XmlManagedMsg.PrimitiveType.INT32,
+                             14483979,
+                             false,
+                             false);
                     }
                     if (fieldId == 11424599)
                     {
                         return new XmlManagedMsg.Fdef
-                            (fieldName: "dataStore",
-                             fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                             fieldId: 11424599,
-                             defaultIsArray: false,
-                             defaultIsInternal: false);
+                            ("dataStore",
+                             XmlManagedMsg.PrimitiveType.STRING,
+                             11424599,
+                             false,
+                             false);
                     }
                     return null;
                 }
@@ -946,95 +946,95 @@ public class VMEntitySubclientAssociation : XmlManagedMsg.CSMessageBase
         List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
 
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "dataStorePath",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 3975196,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("dataStorePath",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          3975196,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "cluster",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 16454138,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("cluster",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          16454138,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "virtualApp",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 11830038,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("virtualApp",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          11830038,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "dataCenter",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 16433311,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("dataCenter",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          16433311,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "oldSubclient",
-                          fieldType: XmlManagedMsg.PrimitiveType.INT32,
-                          fieldId: 8482724,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("oldSubclient",
+                          XmlManagedMsg.PrimitiveType.INT32,
+                          8482724,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "opType",
-                          fieldType: XmlManagedMsg.PrimitiveType.ENUM,
-                          fieldId: 12335291,
-                          defaultIsArray: false,
-                          defaultIsInternal: true));
+                         ("opType",
+                          XmlManagedMsg.PrimitiveType.ENUM,
+                          12335291,
+                          false,
+                          true));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "vsobjType",
-                          fieldType: XmlManagedMsg.PrimitiveType.ENUM,
-                          fieldId: 12496756,
-                          defaultIsArray: false,
-                          defaultIsInternal: true));
+                         ("vsobjType",
+                          XmlManagedMsg.PrimitiveType.ENUM,
+                          12496756,
+                          false,
+                          true));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "dataStoreType",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 4117297,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("dataStoreType",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          4117297,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "esxServer",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 7984493,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("esxServer",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          7984493,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "subclient",
-                          fieldType: XmlManagedMsg.PrimitiveType.INT32,
-                          fieldId: 14483979,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("subclient",
+                          XmlManagedMsg.PrimitiveType.INT32,
+                          14483979,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "name",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 3373707,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("name",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          3373707,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "dataStore",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 11424599,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("dataStore",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          11424599,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "guid",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 3184265,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("guid",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          3184265,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "subclientName",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 4977462,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("subclientName",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          4977462,
+                          false,
+                          false));
         allFields.Add(new XmlManagedMsg.Fdef
-                         (fieldName: "resourcePool",
-                          fieldType: XmlManagedMsg.PrimitiveType.STRING,
-                          fieldId: 1382730,
-                          defaultIsArray: false,
-                          defaultIsInternal: false));
+                         ("resourcePool",
+                          XmlManagedMsg.PrimitiveType.STRING,
+                          1382730,
+                          false,
+                          false));
         return allFields;
     }
 

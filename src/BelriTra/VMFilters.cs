@@ -249,7 +249,7 @@ namespace BelriTra {
                 case 4:
                     if ((fieldId == 5092914))
                     {
-                        return new XmlManagedMsg.Fdef("apiFilter", XmlManagedMsg.PrimitiveType.CSType, 5092914u, false, false);
+                        return new XmlManagedMsg.Fdef("apiFilter", XmlManagedMsg.PrimitiveType.CSType, 5092914, false, false);
                     }
                     else
                     {
@@ -260,13 +260,13 @@ namespace BelriTra {
                 case 5:
                     if ((fieldId == 16261045))
                     {
-                        return new XmlManagedMsg.Fdef("bootMode", XmlManagedMsg.PrimitiveType.String, 16261045u, false, false);
+                        return new XmlManagedMsg.Fdef("bootMode", XmlManagedMsg.PrimitiveType.String, 16261045, false, false);
                     }
 
 
                     if ((fieldId == 813395))
                     {
-                        return new XmlManagedMsg.Fdef("architecture", XmlManagedMsg.PrimitiveType.String, 813395u, false, false);
+                        return new XmlManagedMsg.Fdef("architecture", XmlManagedMsg.PrimitiveType.String, 813395, false, false);
                     }
                     else
                     {
@@ -284,9 +284,9 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("bootMode", XmlManagedMsg.PrimitiveType.String, 16261045u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("architecture", XmlManagedMsg.PrimitiveType.String, 813395u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("apiFilter", XmlManagedMsg.PrimitiveType.CSType, 5092914u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("bootMode", XmlManagedMsg.PrimitiveType.String, 16261045, false, false));
+            result.Add(new XmlManagedMsg.Fdef("architecture", XmlManagedMsg.PrimitiveType.String, 813395, false, false));
+            result.Add(new XmlManagedMsg.Fdef("apiFilter", XmlManagedMsg.PrimitiveType.CSType, 5092914, false, false));
             return result;
         }
 

@@ -1334,7 +1334,7 @@ namespace BelriTra
 		/// fourth argument is false here and true in ListFieldDef, which is the only thing
 		/// separating the two kinds of field.
 		/// </summary>
-		private static Fdef StringFieldDef(string fieldName, uint fieldId)
+		private static Fdef StringFieldDef(string fieldName, int fieldId)
 		{
 			return new Fdef(fieldName, PrimitiveType.String, fieldId, false, false);
 		}
@@ -1343,7 +1343,7 @@ namespace BelriTra
 		/// Builds a definition for a repeated object field. The element type is not stored here;
 		/// getElementInstance and the List attribute supply it.
 		/// </summary>
-		private static Fdef ListFieldDef(string fieldName, uint fieldId)
+		private static Fdef ListFieldDef(string fieldName, int fieldId)
 		{
 			return new Fdef(fieldName, PrimitiveType.Object, fieldId, true, false);
 		}

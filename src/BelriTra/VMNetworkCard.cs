@@ -320,35 +320,35 @@ namespace BelriTra
 		switch ((fieldId % 10)) {
 		case 0:
 		    if ((fieldId == 3622450)) {
-		        return new Fdef("vmId", PrimitiveType.String, 3622450u, false, false);
+		        return new Fdef("vmId", PrimitiveType.String, 3622450, false, false);
 		    }
 		    break;
 		case 2:
 		    if ((fieldId == 14215512)) {
-		        return new Fdef("subnetId", PrimitiveType.String, 14215512u, false, false);
+		        return new Fdef("subnetId", PrimitiveType.String, 14215512, false, false);
 		    }
 		    break;
 		case 5:
 		    if ((fieldId == 3355)) {
-		        return new Fdef("id", PrimitiveType.String, 3355u, false, false);
+		        return new Fdef("id", PrimitiveType.String, 3355, false, false);
 		    }
 		    break;
 		case 6:
 		    if ((fieldId == 2064116)) {
-		        return new Fdef("label", PrimitiveType.String, 2064116u, false, false);
+		        return new Fdef("label", PrimitiveType.String, 2064116, false, false);
 		    }
 		    break;
 		case 7:
 		    if ((fieldId == 3373707)) {
-		        return new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+		        return new Fdef("name", PrimitiveType.String, 3373707, false, false);
 		    }
 		    break;
 		case 9:
 		    if ((fieldId == 5218229)) {
-		        return new Fdef("location", PrimitiveType.String, 5218229u, false, false);
+		        return new Fdef("location", PrimitiveType.String, 5218229, false, false);
 		    }
 		    if ((fieldId == 15962089)) {
-		        return new Fdef("networkId", PrimitiveType.String, 15962089u, false, false);
+		        return new Fdef("networkId", PrimitiveType.String, 15962089, false, false);
 		    }
 		    break;
 		}
@@ -361,13 +361,13 @@ namespace BelriTra
 	/// </summary>
 	public override List<Fdef> getAllFields() {
 		List<Fdef> outList = new List<Fdef>();
-		outList.Add(new Fdef("subnetId", PrimitiveType.String, 14215512u, false, false));
-		outList.Add(new Fdef("vmId", PrimitiveType.String, 3622450u, false, false));
-		outList.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false));
-		outList.Add(new Fdef("location", PrimitiveType.String, 5218229u, false, false));
-		outList.Add(new Fdef("networkId", PrimitiveType.String, 15962089u, false, false));
-		outList.Add(new Fdef("id", PrimitiveType.String, 3355u, false, false));
-		outList.Add(new Fdef("label", PrimitiveType.String, 2064116u, false, false));
+		outList.Add(new Fdef("subnetId", PrimitiveType.String, 14215512, false, false));
+		outList.Add(new Fdef("vmId", PrimitiveType.String, 3622450, false, false));
+		outList.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+		outList.Add(new Fdef("location", PrimitiveType.String, 5218229, false, false));
+		outList.Add(new Fdef("networkId", PrimitiveType.String, 15962089, false, false));
+		outList.Add(new Fdef("id", PrimitiveType.String, 3355, false, false));
+		outList.Add(new Fdef("label", PrimitiveType.String, 2064116, false, false));
 		return outList;
 	}
 	

@@ -7,7 +7,6 @@ namespace BelriTra
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System.Xml.Schema;
-    using Calvalin.GBS.ManagedMessageBase;
     using System.Xml;
     using System.Xml.XPath;
 

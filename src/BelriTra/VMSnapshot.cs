@@ -183,15 +183,15 @@ namespace BelriTra
 		switch ((fieldId % 10)) {
 		case 1:
 		    if ((fieldId == 10255871)) {
-		        return new Fdef("snapshotId", PrimitiveType.String, 10255871u, false, false);
+		        return new Fdef("snapshotId", PrimitiveType.String, 10255871, false, false);
 		    }
 		    if ((fieldId == 14290291)) {
-		        return new Fdef("childSnapshots", PrimitiveType.List, 14290291u, true, false);
+		        return new Fdef("childSnapshots", PrimitiveType.List, 14290291, true, false);
 		    }
 		    break;
 		case 7:
 		    if ((fieldId == 3373707)) {
-		        return new Fdef("name", PrimitiveType.String, 3373707u, false, false);
+		        return new Fdef("name", PrimitiveType.String, 3373707, false, false);
 		    }
 		    break;
 		}
@@ -200,9 +200,9 @@ namespace BelriTra
 	
 	public override List<Fdef> getAllFields() {
 		List<Fdef> outList = new List<Fdef>();
-		outList.Add(new Fdef("snapshotId", PrimitiveType.String, 10255871u, false, false));
-		outList.Add(new Fdef("name", PrimitiveType.String, 3373707u, false, false));
-		outList.Add(new Fdef("childSnapshots", PrimitiveType.List, 14290291u, true, false));
+		outList.Add(new Fdef("snapshotId", PrimitiveType.String, 10255871, false, false));
+		outList.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+		outList.Add(new Fdef("childSnapshots", PrimitiveType.List, 14290291, true, false));
 		return outList;
 	}
 	

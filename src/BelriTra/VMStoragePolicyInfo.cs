@@ -311,7 +311,7 @@ namespace BelriTra {
                 case 4:
                     if ((fieldId == 7185714))
                     {
-                        return new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.String, 7185714u, false, false);
+                        return new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.String, 7185714, false, false);
                     }
                     else
                     {
@@ -322,7 +322,7 @@ namespace BelriTra {
                 case 5:
                     if ((fieldId == 8723895))
                     {
-                        return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Bool, 8723895u, false, false);
+                        return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Bool, 8723895, false, false);
                     }
                     else
                     {
@@ -333,13 +333,13 @@ namespace BelriTra {
                 case 6:
                     if ((fieldId == 3507196))
                     {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                     }
 
 
                     if ((fieldId == 7482296))
                     {
-                        return new XmlManagedMsg.Fdef("storagePolicyName", XmlManagedMsg.PrimitiveType.String, 7482296u, false, false);
+                        return new XmlManagedMsg.Fdef("storagePolicyName", XmlManagedMsg.PrimitiveType.String, 7482296, false, false);
                     }
                     else
                     {
@@ -361,10 +361,10 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Bool, 8723895u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("storagePolicyName", XmlManagedMsg.PrimitiveType.String, 7482296u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.String, 7185714u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.Bool, 8723895, false, false));
+            result.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            result.Add(new XmlManagedMsg.Fdef("storagePolicyName", XmlManagedMsg.PrimitiveType.String, 7482296, false, false));
+            result.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.String, 7185714, false, false));
             return result;
         }
 

@@ -408,36 +408,36 @@ namespace BelriTra {
             switch (fieldId % 10) {
             case 0: 
                 if ((fieldId == 8440290)) {
-                    return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.Xmlstring, 8440290U, false, false);
+                    return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.Xmlstring, 8440290, false, false);
                 }
                 else if ((fieldId == 13576150)) {
-                    return new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.Bool, 13576150U, false, false);
+                    return new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.Bool, 13576150, false, false);
                 }
                 else {
                     return null;
                 }
             case 2: 
                 if ((fieldId == 1087632)) {
-                    return new XmlManagedMsg.Fdef("equalsOrNotEquals", XmlManagedMsg.PrimitiveType.Bool, 1087632U, false, false);
+                    return new XmlManagedMsg.Fdef("equalsOrNotEquals", XmlManagedMsg.PrimitiveType.Bool, 1087632, false, false);
                 }
                 else if ((fieldId == 7230162)) {
                     // filterType is the only field flagged true in the last argument, and the only
                     // one of Enum type.
-                    return new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162U, false, true);
+                    return new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162, false, true);
                 }
                 else {
                     return null;
                 }
             case 5: 
                 if ((fieldId == 11309425)) {
-                    return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.Xmlstring, 11309425U, false, false);
+                    return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.Xmlstring, 11309425, false, false);
                 }
                 else {
                     return null;
                 }
             case 6: 
                 if ((fieldId == 576376)) {
-                    return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.Xmlstring, 576376U, false, false);
+                    return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.Xmlstring, 576376, false, false);
                 }
                 else {
                     return null;
@@ -446,14 +446,14 @@ namespace BelriTra {
                 if ((fieldId == 15359487)) {
                     // children is the only field with the list flag set. Its type is DomainClass
                     // because its elements are nested VMSubclientDiskFilter messages.
-                    return new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.DomainClass, 15359487U, true, false);
+                    return new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.DomainClass, 15359487, true, false);
                 }
                 else {
                     return null;
                 }
             case 8: 
                 if ((fieldId == 8250848)) {
-                    return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.Xmlstring, 8250848U, false, false);
+                    return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.Xmlstring, 8250848, false, false);
                 }
                 else {
                     return null;
@@ -469,14 +469,14 @@ namespace BelriTra {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> attributes = new List<XmlManagedMsg.Fdef>();
-            attributes.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.Xmlstring, 576376U, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("equalsOrNotEquals", XmlManagedMsg.PrimitiveType.Bool, 1087632U, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.Xmlstring, 8440290U, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.Bool, 13576150U, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162U, false, true));
-            attributes.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.Xmlstring, 8250848U, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.Xmlstring, 11309425U, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.DomainClass, 15359487U, true, false));
+            attributes.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.Xmlstring, 576376, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("equalsOrNotEquals", XmlManagedMsg.PrimitiveType.Bool, 1087632, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.Xmlstring, 8440290, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("filterSubResource", XmlManagedMsg.PrimitiveType.Bool, 13576150, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("filterType", XmlManagedMsg.PrimitiveType.Enum, 7230162, false, true));
+            attributes.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.Xmlstring, 8250848, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.Xmlstring, 11309425, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("children", XmlManagedMsg.PrimitiveType.DomainClass, 15359487, true, false));
             return attributes;
         }
         

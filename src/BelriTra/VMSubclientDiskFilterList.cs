@@ -124,7 +124,7 @@ namespace BelriTra {
                 if ((fieldId == 1090555)) {
                     // The list flag is true and the type is DomainClass because each entry is a
                     // nested VMSubclientDiskFilter message.
-                    return new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.DomainClass, 1090555U, true, false);
+                    return new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.DomainClass, 1090555, true, false);
                 }
                 else {
                     return null;
@@ -139,7 +139,7 @@ namespace BelriTra {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> attributes = new List<XmlManagedMsg.Fdef>();
-            attributes.Add(new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.DomainClass, 1090555U, true, false));
+            attributes.Add(new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.DomainClass, 1090555, true, false));
             return attributes;
         }
         

@@ -4,8 +4,6 @@ using System.Xml;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CvBaseDataContract;
-using CvDbDataContract;
 using System.Xml.Schema;
 namespace BelriTra
 {
@@ -547,19 +545,19 @@ namespace BelriTra
           switch(fieldId){
             case 15041921:
               {
-                return new XmlManagedMsg.Fdef("actionTypeStr", XmlManagedMsg.PrimitiveType.String, 15041921u, false, false);
+                return new XmlManagedMsg.Fdef("actionTypeStr", XmlManagedMsg.PrimitiveType.String, 15041921, false, false);
               }
             case 2671151:
               {
-                return new XmlManagedMsg.Fdef("initiator", XmlManagedMsg.PrimitiveType.Bool, 2671151u, false, false);
+                return new XmlManagedMsg.Fdef("initiator", XmlManagedMsg.PrimitiveType.String, 2671151, false, false);
               }
             case 5790921:
               {
-                return new XmlManagedMsg.Fdef("completionTime", XmlManagedMsg.PrimitiveType.Enum, 5790921u, false, false);
+                return new XmlManagedMsg.Fdef("completionTime", XmlManagedMsg.PrimitiveType.Long, 5790921, false, false);
               }
             case 10037741:
               {
-                return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741u, false, false);
+                return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741, false, false);
               }
             default:
               return null;
@@ -568,19 +566,19 @@ namespace BelriTra
           switch(fieldId){
             case 7465782:
               {
-                return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782u, false, false);
+                return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false);
               }
             case 633272:
               {
-                return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272u, false, false);
+                return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272, false, false);
               }
             case 14432712:
               {
-                return new XmlManagedMsg.Fdef("actionStatus", XmlManagedMsg.PrimitiveType.String, 14432712u, false, false);
+                return new XmlManagedMsg.Fdef("actionStatus", XmlManagedMsg.PrimitiveType.String, 14432712, false, false);
               }
             case 663792:
               {
-                return new XmlManagedMsg.Fdef("sourceLocation", XmlManagedMsg.PrimitiveType.Class, 663792u, false, false);
+                return new XmlManagedMsg.Fdef("sourceLocation", XmlManagedMsg.PrimitiveType.Class, 663792, false, false);
               }
             default:
               return null;
@@ -589,11 +587,11 @@ namespace BelriTra
           switch(fieldId){
             case 2775523:
               {
-                return new XmlManagedMsg.Fdef("destinationLocation", XmlManagedMsg.PrimitiveType.Class, 2775523u, false, false);
+                return new XmlManagedMsg.Fdef("destinationLocation", XmlManagedMsg.PrimitiveType.Class, 2775523, false, false);
               }
             case 1411663:
               {
-                return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Enum, 1411663u, false, false);
+                return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Long, 1411663, false, false);
               }
             default:
               return null;
@@ -602,13 +600,13 @@ namespace BelriTra
           switch(fieldId){
             case 2829894:
               {
-                return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894u, false, false);
+                return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false);
               }
             case 6387344:
               {
                 // actionType is the only field whose last Fdef flag is true. It is also the only
                 // enum-typed property here.
-                return new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Int32Enum, 6387344u, false, true);
+                return new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Int32Enum, 6387344, false, true);
               }
             default:
               return null;
@@ -617,7 +615,7 @@ namespace BelriTra
           switch(fieldId){
             case 10285965:
               {
-                return new XmlManagedMsg.Fdef("recallExpirationTime", XmlManagedMsg.PrimitiveType.Enum, 10285965u, false, false);
+                return new XmlManagedMsg.Fdef("recallExpirationTime", XmlManagedMsg.PrimitiveType.Long, 10285965, false, false);
               }
             default:
               return null;
@@ -626,7 +624,7 @@ namespace BelriTra
           switch(fieldId){
             case 3307176:
               {
-                return new XmlManagedMsg.Fdef("transitLocation", XmlManagedMsg.PrimitiveType.Class, 3307176u, false, false);
+                return new XmlManagedMsg.Fdef("transitLocation", XmlManagedMsg.PrimitiveType.Class, 3307176, false, false);
               }
             default:
               return null;
@@ -635,7 +633,7 @@ namespace BelriTra
           switch(fieldId){
             case 4772337:
               {
-                return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.Int, 4772337u, false, false);
+                return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.Int, 4772337, false, false);
               }
             default:
               return null;
@@ -651,21 +649,21 @@ namespace BelriTra
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields(){
       List<XmlManagedMsg.Fdef> fl = new List<XmlManagedMsg.Fdef>();
-      fl.Add(new XmlManagedMsg.Fdef("actionTypeStr", XmlManagedMsg.PrimitiveType.String, 15041921u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("initiator", XmlManagedMsg.PrimitiveType.Bool, 2671151u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Int32Enum, 6387344u, false, true));
-      fl.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("completionTime", XmlManagedMsg.PrimitiveType.Enum, 5790921u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("recallExpirationTime", XmlManagedMsg.PrimitiveType.Enum, 10285965u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("actionStatus", XmlManagedMsg.PrimitiveType.String, 14432712u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.Int, 4772337u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Enum, 1411663u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("destinationLocation", XmlManagedMsg.PrimitiveType.Class, 2775523u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("sourceLocation", XmlManagedMsg.PrimitiveType.Class, 663792u, false, false));
-      fl.Add(new XmlManagedMsg.Fdef("transitLocation", XmlManagedMsg.PrimitiveType.Class, 3307176u, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("actionTypeStr", XmlManagedMsg.PrimitiveType.String, 15041921, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("initiator", XmlManagedMsg.PrimitiveType.String, 2671151, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.Int32Enum, 6387344, false, true));
+      fl.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("completionTime", XmlManagedMsg.PrimitiveType.Long, 5790921, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("recallExpirationTime", XmlManagedMsg.PrimitiveType.Long, 10285965, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.Int, 10037741, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("actionStatus", XmlManagedMsg.PrimitiveType.String, 14432712, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.Int, 4772337, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Long, 1411663, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("destinationLocation", XmlManagedMsg.PrimitiveType.Class, 2775523, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("sourceLocation", XmlManagedMsg.PrimitiveType.Class, 663792, false, false));
+      fl.Add(new XmlManagedMsg.Fdef("transitLocation", XmlManagedMsg.PrimitiveType.Class, 3307176, false, false));
       return fl;
     }
     /// <summary>

@@ -712,81 +712,81 @@ namespace BelriTra
                 case 0:
                     if (fieldId == 10565710)
                     {
-                        return new XmlManagedMsg.Fdef("currentLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 10565710u, false, false);
+                        return new XmlManagedMsg.Fdef("currentLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 10565710, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 1249311)
                     {
-                        return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.CMT_INT32, 1249311u, false, false);
+                        return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.CMT_INT32, 1249311, false, false);
                     }
                     if (fieldId == 10037741)
                     {
-                        return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.CMT_INT32, 10037741u, false, false);
+                        return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.CMT_INT32, 10037741, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 7168162)
                     {
-                        return new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 7168162u, false, false);
+                        return new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 7168162, false, false);
                     }
                     if (fieldId == 663792)
                     {
-                        return new XmlManagedMsg.Fdef("sourceLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 663792u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 663792, false, false);
                     }
                     if (fieldId == 3198412)
                     {
-                        return new XmlManagedMsg.Fdef("isInLibrary", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 3198412u, false, false);
+                        return new XmlManagedMsg.Fdef("isInLibrary", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 3198412, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 14227663)
                     {
-                        return new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.CMT_INT32, 14227663u, false, false);
+                        return new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.CMT_INT32, 14227663, false, false);
                     }
                     if (fieldId == 7941573)
                     {
-                        return new XmlManagedMsg.Fdef("dueBackForReuseOn", XmlManagedMsg.PrimitiveType.CMT_STRING, 7941573u, false, false);
+                        return new XmlManagedMsg.Fdef("dueBackForReuseOn", XmlManagedMsg.PrimitiveType.CMT_STRING, 7941573, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 11861684)
                     {
-                        return new XmlManagedMsg.Fdef("exportError", XmlManagedMsg.PrimitiveType.CMT_STRING, 11861684u, false, false);
+                        return new XmlManagedMsg.Fdef("exportError", XmlManagedMsg.PrimitiveType.CMT_STRING, 11861684, false, false);
                     }
                     if (fieldId == 1960064)
                     {
-                        return new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.CMT_STRING, 1960064u, false, false);
+                        return new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.CMT_STRING, 1960064, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 15213755)
                     {
-                        return new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 15213755u, false, false);
+                        return new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 15213755, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 6802317)
                     {
-                        return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 6802317u, false, false);
+                        return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 6802317, false, false);
                     }
                     if (fieldId == 4772337)
                     {
-                        return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.CMT_INT32, 4772337u, false, false);
+                        return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.CMT_INT32, 4772337, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 8473729)
                     {
-                        return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 8473729u, false, false);
+                        return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 8473729, false, false);
                     }
                     if (fieldId == 9094289)
                     {
-                        return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.CMT_STRING, 9094289u, false, false);
+                        return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.CMT_STRING, 9094289, false, false);
                     }
                     if (fieldId == 13189239)
                     {
-                        return new XmlManagedMsg.Fdef("destLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 13189239u, false, false);
+                        return new XmlManagedMsg.Fdef("destLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 13189239, false, false);
                     }
                     return null;
                 default:
@@ -801,22 +801,22 @@ namespace BelriTra
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("exportError", XmlManagedMsg.PrimitiveType.CMT_STRING, 11861684u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.CMT_INT32, 1249311u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.CMT_INT32, 10037741u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.CMT_INT32, 14227663u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.CMT_INT32, 4772337u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.CMT_STRING, 9094289u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dueBackForReuseOn", XmlManagedMsg.PrimitiveType.CMT_STRING, 7941573u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isInLibrary", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 3198412u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.CMT_STRING, 1960064u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 8473729u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 6802317u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("currentLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 10565710u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 7168162u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 15213755u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourceLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 663792u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 13189239u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("exportError", XmlManagedMsg.PrimitiveType.CMT_STRING, 11861684, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.CMT_INT32, 1249311, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.CMT_INT32, 10037741, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.CMT_INT32, 14227663, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.CMT_INT32, 4772337, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.CMT_STRING, 9094289, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dueBackForReuseOn", XmlManagedMsg.PrimitiveType.CMT_STRING, 7941573, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isInLibrary", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 3198412, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.CMT_STRING, 1960064, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 8473729, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 6802317, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("currentLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 10565710, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storagePolicyCopy", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 7168162, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("library", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 15213755, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 663792, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destLocation", XmlManagedMsg.PrimitiveType.CMT_MDOBJECT, 13189239, false, false));
             return fields;
         }
 

@@ -269,30 +269,28 @@ namespace BelriTra {
 
                 case 3: {
                     if(fieldId == 14227663u) {
-                        return new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.XI32, 14227663u, false, false);
+                        return new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.XI32, 14227663, false, false);
                     }
                     return null;
                 } // case 3
            
                 case 4: {
                     if(fieldId == 9503394u) {
-                        return new XmlManagedMsg.Fdef("mediaList", XmlManagedMsg.PrimitiveType.XI32, 9503394u, true, false);
+                        return new XmlManagedMsg.Fdef("mediaList", XmlManagedMsg.PrimitiveType.XI32, 9503394, true, false);
                     }
                     return null;
                 } // case 4
           
                 case 7: {
                     if(fieldId == 4772337u) {
-                        return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.XI32, 4772337u, false, false);
+                        return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.XI32, 4772337, false, false);
                     }
                     return null;
                 } // case 7
            
                 case 9: {
                     if(fieldId == 8473729u) {
-                        // container is declared as XSTRING and not as a list, which is how a
-                        // nested complex object is described here.
-                        return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.XSTRING, 8473729u, false, false);
+                        return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Msg, 8473729, false, false);
                     }
                     return null;
                 } // case 9
@@ -308,10 +306,10 @@ namespace BelriTra {
             // Fields are listed in this order: historyId, actionId, container, mediaList. This
             // differs from the order of the declarations above.
             var res = new List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.XI32, 14227663u, false, false));
-            res.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.XI32, 4772337u, false, false));
-            res.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.XSTRING, 8473729u, false, false));
-            res.Add(new XmlManagedMsg.Fdef("mediaList", XmlManagedMsg.PrimitiveType.XI32, 9503394u, true, false));
+            res.Add(new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.XI32, 14227663, false, false));
+            res.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.XI32, 4772337, false, false));
+            res.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.Msg, 8473729, false, false));
+            res.Add(new XmlManagedMsg.Fdef("mediaList", XmlManagedMsg.PrimitiveType.XI32, 9503394, true, false));
                        
             return res;
         }

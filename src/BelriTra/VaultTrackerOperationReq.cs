@@ -166,14 +166,14 @@ namespace BelriTra {
                     if(fieldId == 12335291u) {
                         // XP32 plus the final true marks this field as an enum. It is the only
                         // field in these classes with that flag set.
-                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.XP32, 12335291u, false, true);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.XP32, 12335291, false, true);
                     }
                     return null;
                 } // case 1
            
                 case 8: {
                     if(fieldId == 11709778u) {
-                        return new XmlManagedMsg.Fdef("vtActionList", XmlManagedMsg.PrimitiveType.XSTRING, 11709778u, true, false);
+                        return new XmlManagedMsg.Fdef("vtActionList", XmlManagedMsg.PrimitiveType.Msg, 11709778, true, false);
                     }
                     return null;
                 } // case 8
@@ -188,8 +188,8 @@ namespace BelriTra {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             var res = new List<XmlManagedMsg.Fdef>();
             // opType comes before vtActionList here, the reverse of the declaration order.
-            res.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.XP32, 12335291u, false, true));
-            res.Add(new XmlManagedMsg.Fdef("vtActionList", XmlManagedMsg.PrimitiveType.XSTRING, 11709778u, true, false));
+            res.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.XP32, 12335291, false, true));
+            res.Add(new XmlManagedMsg.Fdef("vtActionList", XmlManagedMsg.PrimitiveType.Msg, 11709778, true, false));
 
             return res;
         }

@@ -17,7 +17,7 @@ namespace BelriTra {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_VirtualGuestHost", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VirtualGuestHost : XmlManagedMsg.CSMessageBase {
+    public class VirtualGuestHost : CSMessageBase {
         
         private int subclientIdField;
         
@@ -827,7 +827,7 @@ namespace BelriTra {
                     // The type name given here is "EVGuiMsg.VMNetworkCard", while the property
                     // attribute names "BelriTra.VMNetworkCard". Which string a consumer
                     // sees depends on whether it reads this method or the attribute.
-                    case AttributeEnum.XmlElementAttribute: return new ListAttribute("EVGuiMsg.VMNetworkCard");
+                    case AttributeEnum.List: return new ListAttribute("EVGuiMsg.VMNetworkCard");
                     case AttributeEnum.CsDataMember: return new IMWSDataMember();
                     }
                     break;
@@ -840,7 +840,7 @@ namespace BelriTra {
                     case AttributeEnum.XmlElementName: return new System.Xml.Serialization.XmlElementAttribute("disks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     // Names "EVGuiMsg.VMDisk", which differs from the "BelriTra.VMDisk"
                     // string on the disks property.
-                    case AttributeEnum.XmlElementAttribute: return new ListAttribute("EVGuiMsg.VMDisk");
+                    case AttributeEnum.List: return new ListAttribute("EVGuiMsg.VMDisk");
                     case AttributeEnum.CsDataMember: return new IMWSDataMember();
                     }
                     break;
@@ -931,7 +931,7 @@ namespace BelriTra {
                     case AttributeEnum.XmlElementName: return new System.Xml.Serialization.XmlElementAttribute("snapshots") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     // Names "EVGuiMsg.VMSnapshot", which differs from the
                     // "BelriTra.VMSnapshot" string on the snapshots property.
-                    case AttributeEnum.XmlElementAttribute: return new ListAttribute("EVGuiMsg.VMSnapshot");
+                    case AttributeEnum.List: return new ListAttribute("EVGuiMsg.VMSnapshot");
                     case AttributeEnum.CsDataMember: return new IMWSDataMember();
                     }
                     break;

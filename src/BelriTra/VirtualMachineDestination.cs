@@ -236,7 +236,7 @@ namespace BelriTra {
                 case 0:
                     if ((fieldId == 1096310))
                     {
-                        return new XmlManagedMsg.Fdef("hostInfo", XmlManagedMsg.PrimitiveType.CSType, 1096310u, true, false);
+                        return new XmlManagedMsg.Fdef("hostInfo", XmlManagedMsg.PrimitiveType.CSType, 1096310, true, false);
                     }
                     else
                     {
@@ -247,7 +247,7 @@ namespace BelriTra {
                 case 4:
                     if ((fieldId == 975914))
                     {
-                        return new XmlManagedMsg.Fdef("inventoryInfo", XmlManagedMsg.PrimitiveType.CSType, 975914u, true, false);
+                        return new XmlManagedMsg.Fdef("inventoryInfo", XmlManagedMsg.PrimitiveType.CSType, 975914, true, false);
                     }
                     else
                     {
@@ -265,8 +265,8 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("inventoryInfo", XmlManagedMsg.PrimitiveType.CSType, 975914u, true, false));
-            result.Add(new XmlManagedMsg.Fdef("hostInfo", XmlManagedMsg.PrimitiveType.CSType, 1096310u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("inventoryInfo", XmlManagedMsg.PrimitiveType.CSType, 975914, true, false));
+            result.Add(new XmlManagedMsg.Fdef("hostInfo", XmlManagedMsg.PrimitiveType.CSType, 1096310, true, false));
             return result;
         }
 

@@ -14,7 +14,7 @@ namespace BelriTra
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_VolReconResultEntry", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class VolReconResultEntry : XmlManagedMsg.CSMessageBase
+    public class VolReconResultEntry : CSMessageBase
     {
         /// <summary>
         /// The backing fields hold only the values. Whether each one was assigned is tracked

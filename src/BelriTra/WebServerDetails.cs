@@ -94,7 +94,7 @@ namespace BelriTra {
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("WebServerDetails", "BelriTra", (uint)228911787);
+            return new Cdef("WebServerDetails", "BelriTra", 228911787);
         }
 
         public override Boolean getFieldValue(Int32 fieldId,ref Object fieldValue) {
@@ -210,19 +210,19 @@ namespace BelriTra {
             switch(fieldId%10) {
             case 5: 
                 if(fieldId==(1632025)) {
-                    return new Fdef("userInfo", PrimitiveType.MSG,(uint)1632025,  false, /* isEnum */ false);
+                    return new Fdef("userInfo", PrimitiveType.MSG,1632025,  false, /* isEnum */ false);
                 }
                 
                 break;
                 case 7: 
                 if(fieldId==(9460167)) {
-                    return new Fdef("wsClient", PrimitiveType.MSG,(uint)9460167,  false, /* isEnum */ false);
+                    return new Fdef("wsClient", PrimitiveType.MSG,9460167,  false, /* isEnum */ false);
                 }
                 
                 break;
                 case 9: 
                 if(fieldId==(10137889)) {
-                    return new Fdef("printConfigStatus", PrimitiveType.ENUM_TYPE, (uint)10137889, false, true);
+                    return new Fdef("printConfigStatus", PrimitiveType.ENUM_TYPE, 10137889, false, true);
                 }
                 
                 break;
@@ -236,9 +236,9 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("printConfigStatus", PrimitiveType.ENUM_TYPE, (uint)10137889, false, true));
-            fieldDefs.Add(new Fdef("userInfo", PrimitiveType.MSG,(uint)1632025,  false, /* isEnum */ false));
-            fieldDefs.Add(new Fdef("wsClient", PrimitiveType.MSG,(uint)9460167,  false, /* isEnum */ false));
+            fieldDefs.Add(new Fdef("printConfigStatus", PrimitiveType.ENUM_TYPE, 10137889, false, true));
+            fieldDefs.Add(new Fdef("userInfo", PrimitiveType.MSG,1632025,  false, /* isEnum */ false));
+            fieldDefs.Add(new Fdef("wsClient", PrimitiveType.MSG,9460167,  false, /* isEnum */ false));
             return fieldDefs;
         }
 

@@ -8,7 +8,7 @@ namespace BelriTra {
     [Serializable()]
     [XmlRootAttribute("EVGui_WildCardGuestHostSubclientList", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class WildCardGuestHostSubclientList : XmlManagedMsg.CSMessageBase
+    public class WildCardGuestHostSubclientList : CSMessageBase
     {
             
         private System.Collections.Generic.List<WildCardGuestHostSubclient> scListField;
@@ -122,7 +122,7 @@ namespace BelriTra {
             }
             else {
                 if ((fieldId == 13929230)) {
-                    return new XmlManagedMsg.Fdef("scList", XmlManagedMsg.PrimitiveType.CLASS, 13929230u, true, false);
+                    return new XmlManagedMsg.Fdef("scList", XmlManagedMsg.PrimitiveType.CLASS, 13929230, true, false);
                 }
                 return null;
             }
@@ -130,7 +130,7 @@ namespace BelriTra {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("scList", XmlManagedMsg.PrimitiveType.CLASS, 13929230u, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("scList", XmlManagedMsg.PrimitiveType.CLASS, 13929230, true, false));
             return fdefList;
         }
         /// <summary>

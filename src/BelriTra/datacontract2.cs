@@ -651,91 +651,91 @@ namespace BelriTra {
             switch(elementIndex) {
                 case 0: // ciActivityEnabled
                     if (fieldId == 8258540) {
-                        Fdef fdef = new Fdef("ciActivityEnabled",PrimitiveType.Integer, 8258540u, false, false);
+                        Fdef fdef = new Fdef("ciActivityEnabled",PrimitiveType.Integer, 8258540, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 1: // app
                     if (fieldId == 96801) {
-                        Fdef fdef = new Fdef("app",PrimitiveType.String, 96801u, false, false);
+                        Fdef fdef = new Fdef("app",PrimitiveType.String, 96801, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 2: // pseudoDpf
                     if (fieldId == 4770492) {
-                        Fdef fdef = new Fdef("pseudoDpf",PrimitiveType.Integer, 4770492u, false, false);
+                        Fdef fdef = new Fdef("pseudoDpf",PrimitiveType.Integer, 4770492, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 3: // dcInstalled
                     if (fieldId == 15329723) {
-                        Fdef fdef = new Fdef("dcInstalled",PrimitiveType.Integer, 15329723u, false, false);
+                        Fdef fdef = new Fdef("dcInstalled",PrimitiveType.Integer, 15329723, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 4: // pseudoRAC
                     if (fieldId == 11732214) {
-                        Fdef fdef = new Fdef("clientName",PrimitiveType.String, 11732214u, false, false);
+                        Fdef fdef = new Fdef("clientName",PrimitiveType.String, 11732214, false, false);
                         return fdef;
                     } else 
                     if (fieldId == 4782454) {
-                        Fdef fdef = new Fdef("pseudoRAC",PrimitiveType.Integer, 4782454u, false, false);
+                        Fdef fdef = new Fdef("pseudoRAC",PrimitiveType.Integer, 4782454, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 5: // noValidIdasPresent
                     if (fieldId == 10654955) {
-                        Fdef fdef = new Fdef("bkpActivityEnabled",PrimitiveType.Integer, 10654955u, false, false);
+                        Fdef fdef = new Fdef("bkpActivityEnabled",PrimitiveType.Integer, 10654955, false, false);
                         return fdef;
                     } else 
                     if (fieldId == 6945715) {
-                        Fdef fdef = new Fdef("noValidIdasPresent",PrimitiveType.Integer, 6945715u, false, false);
+                        Fdef fdef = new Fdef("noValidIdasPresent",PrimitiveType.Integer, 6945715, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 6: // clientId
                     if (fieldId == 2438726) {
-                        // clientId and appTypeId are the only Unsigned fields, which matches their
+                        // clientId and appTypeId are the only ULong fields, which matches their
                         // ulong storage.
-                        Fdef fdef = new Fdef("clientId",PrimitiveType.Unsigned, 2438726u, false, false);
+                        Fdef fdef = new Fdef("clientId",PrimitiveType.ULong, 2438726, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 7: // isPreConfigured
                     if (fieldId == 5709407) {
-                        Fdef fdef = new Fdef("rstActivityEnabled",PrimitiveType.Integer, 5709407u, false, false);
+                        Fdef fdef = new Fdef("rstActivityEnabled",PrimitiveType.Integer, 5709407, false, false);
                         return fdef;
                     } else 
                     if (fieldId == 5845047) {
-                        Fdef fdef = new Fdef("isPreConfigured",PrimitiveType.Integer, 5845047u, false, false);
+                        Fdef fdef = new Fdef("isPreConfigured",PrimitiveType.Integer, 5845047, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 8: // appGroup
                     if (fieldId == 10748168) {
-                        Fdef fdef = new Fdef("markedForDelete",PrimitiveType.Integer, 10748168u, false, false);
+                        Fdef fdef = new Fdef("markedForDelete",PrimitiveType.Integer, 10748168, false, false);
                         return fdef;
                     } else 
                     if (fieldId == 6306678) {
-                        Fdef fdef = new Fdef("appTypeId",PrimitiveType.Unsigned, 6306678u, false, false);
+                        Fdef fdef = new Fdef("appTypeId",PrimitiveType.ULong, 6306678, false, false);
                         return fdef;
                     } else 
                     if (fieldId == 4765918) {
-                        Fdef fdef = new Fdef("appGroup",PrimitiveType.String, 4765918u, false, false);
+                        Fdef fdef = new Fdef("appGroup",PrimitiveType.String, 4765918, false, false);
                         return fdef;
                     } else 
                         return null;
                 case 9: // osGroup
                     if (fieldId == 3194449) {
-                        Fdef fdef = new Fdef("iDAName",PrimitiveType.String, 3194449u, false, false);
+                        Fdef fdef = new Fdef("iDAName",PrimitiveType.String, 3194449, false, false);
                         return fdef;
                     } else 
                     if (fieldId == 3081979) {
-                        Fdef fdef = new Fdef("osGroup",PrimitiveType.String, 3081979u, false, false);
+                        Fdef fdef = new Fdef("osGroup",PrimitiveType.String, 3081979, false, false);
                         return fdef;
                     } else 
                     if (fieldId == 3827329) {
-                        Fdef fdef = new Fdef("isVirtual",PrimitiveType.Integer, 3827329u, false, false);
+                        Fdef fdef = new Fdef("isVirtual",PrimitiveType.Integer, 3827329, false, false);
                         return fdef;
                     } else 
                         return null;
@@ -750,23 +750,23 @@ namespace BelriTra {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("app",PrimitiveType.String, 96801u, false, false));
-            list.Add(new Fdef("iDAName",PrimitiveType.String, 3194449u, false, false));
-            list.Add(new Fdef("clientId",PrimitiveType.Unsigned, 2438726u, false, false));
-            list.Add(new Fdef("clientName",PrimitiveType.String, 11732214u, false, false));
-            list.Add(new Fdef("rstActivityEnabled",PrimitiveType.Integer, 5709407u, false, false));
-            list.Add(new Fdef("bkpActivityEnabled",PrimitiveType.Integer, 10654955u, false, false));
-            list.Add(new Fdef("markedForDelete",PrimitiveType.Integer, 10748168u, false, false));
-            list.Add(new Fdef("isPreConfigured",PrimitiveType.Integer, 5845047u, false, false));
-            list.Add(new Fdef("dcInstalled",PrimitiveType.Integer, 15329723u, false, false));
-            list.Add(new Fdef("ciActivityEnabled",PrimitiveType.Integer, 8258540u, false, false));
-            list.Add(new Fdef("osGroup",PrimitiveType.String, 3081979u, false, false));
-            list.Add(new Fdef("pseudoDpf",PrimitiveType.Integer, 4770492u, false, false));
-            list.Add(new Fdef("appTypeId",PrimitiveType.Unsigned, 6306678u, false, false));
-            list.Add(new Fdef("appGroup",PrimitiveType.String, 4765918u, false, false));
-            list.Add(new Fdef("noValidIdasPresent",PrimitiveType.Integer, 6945715u, false, false));
-            list.Add(new Fdef("isVirtual",PrimitiveType.Integer, 3827329u, false, false));
-            list.Add(new Fdef("pseudoRAC",PrimitiveType.Integer, 4782454u, false, false));
+            list.Add(new Fdef("app",PrimitiveType.String, 96801, false, false));
+            list.Add(new Fdef("iDAName",PrimitiveType.String, 3194449, false, false));
+            list.Add(new Fdef("clientId",PrimitiveType.ULong, 2438726, false, false));
+            list.Add(new Fdef("clientName",PrimitiveType.String, 11732214, false, false));
+            list.Add(new Fdef("rstActivityEnabled",PrimitiveType.Integer, 5709407, false, false));
+            list.Add(new Fdef("bkpActivityEnabled",PrimitiveType.Integer, 10654955, false, false));
+            list.Add(new Fdef("markedForDelete",PrimitiveType.Integer, 10748168, false, false));
+            list.Add(new Fdef("isPreConfigured",PrimitiveType.Integer, 5845047, false, false));
+            list.Add(new Fdef("dcInstalled",PrimitiveType.Integer, 15329723, false, false));
+            list.Add(new Fdef("ciActivityEnabled",PrimitiveType.Integer, 8258540, false, false));
+            list.Add(new Fdef("osGroup",PrimitiveType.String, 3081979, false, false));
+            list.Add(new Fdef("pseudoDpf",PrimitiveType.Integer, 4770492, false, false));
+            list.Add(new Fdef("appTypeId",PrimitiveType.ULong, 6306678, false, false));
+            list.Add(new Fdef("appGroup",PrimitiveType.String, 4765918, false, false));
+            list.Add(new Fdef("noValidIdasPresent",PrimitiveType.Integer, 6945715, false, false));
+            list.Add(new Fdef("isVirtual",PrimitiveType.Integer, 3827329, false, false));
+            list.Add(new Fdef("pseudoRAC",PrimitiveType.Integer, 4782454, false, false));
             return list;
         }
         
@@ -1045,7 +1045,7 @@ namespace BelriTra {
                     if (fieldId == 4949512) {
                         // clients is the only field marked true in the first flag, and it is the
                         // only list.
-                        Fdef fdef = new Fdef("clients",PrimitiveType.List, 4949512u, true, false);
+                        Fdef fdef = new Fdef("clients",PrimitiveType.List, 4949512, true, false);
                         return fdef;
                     } else 
                         return null;
@@ -1055,7 +1055,7 @@ namespace BelriTra {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("clients",PrimitiveType.List, 4949512u, true, false));
+            list.Add(new Fdef("clients",PrimitiveType.List, 4949512, true, false));
             return list;
         }
         

@@ -6,7 +6,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_TransferVMDynamicContentReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TransferVMDynamicContentReq : XmlManagedMsg.CSMessageBase {
+    public class TransferVMDynamicContentReq : CSMessageBase {
         
         /// <summary>
         /// Every value field has a matching *FieldSpecified flag. The flag, not the value, tells
@@ -569,7 +569,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ClientDetail", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientDetail : XmlManagedMsg.CSMessageBase {
+    public class ClientDetail : CSMessageBase {
         
         private string nameField;
         
@@ -843,7 +843,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_RegistryStaticKeyResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RegistryStaticKeyResp : XmlManagedMsg.CSMessageBase {
+    public class RegistryStaticKeyResp : CSMessageBase {
         
         /// <summary>
         /// This is the only list field in the file. Its XML elements are named "regKeys" and repeat

@@ -13,7 +13,7 @@ namespace BelriTra {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetStoragePoolDetailsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class GetStoragePoolDetailsResp : BelriTra.CSMessageBase {
+    public class GetStoragePoolDetailsResp : CSMessageBase {
 
         private StoragePoolDetails storagePoolDetailsField;
 

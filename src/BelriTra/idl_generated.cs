@@ -7,7 +7,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_LibraryControllerInfo", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class  LibraryControllerInfo : XmlManagedMsg.CSMessageBase {
+    public class  LibraryControllerInfo : CSMessageBase {
         
         private bool isSoftStateOnField;
         
@@ -592,7 +592,7 @@ namespace BelriTra {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_MasterPoolInfoWC", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class  MasterPoolInfoWC : XmlManagedMsg.CSMessageBase {
+    public class  MasterPoolInfoWC : CSMessageBase {
         
         private int numHostsField;
         

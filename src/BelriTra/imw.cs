@@ -491,59 +491,59 @@ namespace BelriTra {
                 case 1:
                     if (fieldId == 4882031)  // tgtCtrlHostId
                     {
-                        return new XmlManagedMsg.Fdef("tgtCtrlHostId", XmlManagedMsg.PrimitiveType.INT, 4882031u, false, false);
+                        return new XmlManagedMsg.Fdef("tgtCtrlHostId", XmlManagedMsg.PrimitiveType.INT, 4882031, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 3781682)  // srcCtrlHostId
                     {
-                        return new XmlManagedMsg.Fdef("srcCtrlHostId", XmlManagedMsg.PrimitiveType.INT, 3781682u, false, false);
+                        return new XmlManagedMsg.Fdef("srcCtrlHostId", XmlManagedMsg.PrimitiveType.INT, 3781682, false, false);
                     }
                     else if (fieldId == 3563242)  // SnapToSnapId
                     {
-                        return new XmlManagedMsg.Fdef("SnapToSnapId", XmlManagedMsg.PrimitiveType.INT, 3563242u, false, false);
+                        return new XmlManagedMsg.Fdef("SnapToSnapId", XmlManagedMsg.PrimitiveType.INT, 3563242, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 10387494)  // tgtPath
                     {
-                        return new XmlManagedMsg.Fdef("tgtPath", XmlManagedMsg.PrimitiveType.STRING, 10387494u, false, false);
+                        return new XmlManagedMsg.Fdef("tgtPath", XmlManagedMsg.PrimitiveType.STRING, 10387494, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015)  // flags
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015u, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 5676886)  // relationType
                     {
-                        return new XmlManagedMsg.Fdef("relationType", XmlManagedMsg.PrimitiveType.INT, 5676886u, false, false);
+                        return new XmlManagedMsg.Fdef("relationType", XmlManagedMsg.PrimitiveType.INT, 5676886, false, false);
                     }
                     else if (fieldId == 8895346)  // spCopy
                     {
                         // spCopy is described as CLASS, not as a primitive, because it holds a
                         // nested entity that is written as an element, not as an attribute.
-                        return new XmlManagedMsg.Fdef("spCopy", XmlManagedMsg.PrimitiveType.CLASS, 8895346u, false, false);
+                        return new XmlManagedMsg.Fdef("spCopy", XmlManagedMsg.PrimitiveType.CLASS, 8895346, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 9307177)  // srcPath
                     {
-                        return new XmlManagedMsg.Fdef("srcPath", XmlManagedMsg.PrimitiveType.STRING, 9307177u, false, false);
+                        return new XmlManagedMsg.Fdef("srcPath", XmlManagedMsg.PrimitiveType.STRING, 9307177, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 10467298)  // srcCtrlHostName
                     {
-                        return new XmlManagedMsg.Fdef("srcCtrlHostName", XmlManagedMsg.PrimitiveType.STRING, 10467298u, false, false);
+                        return new XmlManagedMsg.Fdef("srcCtrlHostName", XmlManagedMsg.PrimitiveType.STRING, 10467298, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 10938079)  // tgtCtrlHostName
                     {
-                        return new XmlManagedMsg.Fdef("tgtCtrlHostName", XmlManagedMsg.PrimitiveType.STRING, 10938079u, false, false);
+                        return new XmlManagedMsg.Fdef("tgtCtrlHostName", XmlManagedMsg.PrimitiveType.STRING, 10938079, false, false);
                     }
                     break;
                 default:
@@ -560,16 +560,16 @@ namespace BelriTra {
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            all.Add(new XmlManagedMsg.Fdef("relationType", XmlManagedMsg.PrimitiveType.INT, 5676886u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("tgtCtrlHostId", XmlManagedMsg.PrimitiveType.INT, 4882031u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("srcPath", XmlManagedMsg.PrimitiveType.STRING, 9307177u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("tgtPath", XmlManagedMsg.PrimitiveType.STRING, 10387494u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("tgtCtrlHostName", XmlManagedMsg.PrimitiveType.STRING, 10938079u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("srcCtrlHostId", XmlManagedMsg.PrimitiveType.INT, 3781682u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("SnapToSnapId", XmlManagedMsg.PrimitiveType.INT, 3563242u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("srcCtrlHostName", XmlManagedMsg.PrimitiveType.STRING, 10467298u, false, false));
-            all.Add(new XmlManagedMsg.Fdef("spCopy", XmlManagedMsg.PrimitiveType.CLASS, 8895346u, false, false));
+            all.Add(new XmlManagedMsg.Fdef("relationType", XmlManagedMsg.PrimitiveType.INT, 5676886, false, false));
+            all.Add(new XmlManagedMsg.Fdef("tgtCtrlHostId", XmlManagedMsg.PrimitiveType.INT, 4882031, false, false));
+            all.Add(new XmlManagedMsg.Fdef("srcPath", XmlManagedMsg.PrimitiveType.STRING, 9307177, false, false));
+            all.Add(new XmlManagedMsg.Fdef("tgtPath", XmlManagedMsg.PrimitiveType.STRING, 10387494, false, false));
+            all.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015, false, false));
+            all.Add(new XmlManagedMsg.Fdef("tgtCtrlHostName", XmlManagedMsg.PrimitiveType.STRING, 10938079, false, false));
+            all.Add(new XmlManagedMsg.Fdef("srcCtrlHostId", XmlManagedMsg.PrimitiveType.INT, 3781682, false, false));
+            all.Add(new XmlManagedMsg.Fdef("SnapToSnapId", XmlManagedMsg.PrimitiveType.INT, 3563242, false, false));
+            all.Add(new XmlManagedMsg.Fdef("srcCtrlHostName", XmlManagedMsg.PrimitiveType.STRING, 10467298, false, false));
+            all.Add(new XmlManagedMsg.Fdef("spCopy", XmlManagedMsg.PrimitiveType.CLASS, 8895346, false, false));
             return all;
         }
 
@@ -941,19 +941,19 @@ namespace BelriTra {
                     {
                         // The true fourth argument is set only on the three list fields in this
                         // file.
-                        return new XmlManagedMsg.Fdef("smRelationList", XmlManagedMsg.PrimitiveType.CLASS, 9006132u, true, false);
+                        return new XmlManagedMsg.Fdef("smRelationList", XmlManagedMsg.PrimitiveType.CLASS, 9006132, true, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 15443535)  // spMirrorCopyList
                     {
-                        return new XmlManagedMsg.Fdef("spMirrorCopyList", XmlManagedMsg.PrimitiveType.CLASS, 15443535u, true, false);
+                        return new XmlManagedMsg.Fdef("spMirrorCopyList", XmlManagedMsg.PrimitiveType.CLASS, 15443535, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 12557937)  // spSecSnapCopyList
                     {
-                        return new XmlManagedMsg.Fdef("spSecSnapCopyList", XmlManagedMsg.PrimitiveType.CLASS, 12557937u, true, false);
+                        return new XmlManagedMsg.Fdef("spSecSnapCopyList", XmlManagedMsg.PrimitiveType.CLASS, 12557937, true, false);
                     }
                     break;
                 default:
@@ -968,9 +968,9 @@ namespace BelriTra {
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> all = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            all.Add(new XmlManagedMsg.Fdef("spMirrorCopyList", XmlManagedMsg.PrimitiveType.CLASS, 15443535u, true, false));
-            all.Add(new XmlManagedMsg.Fdef("smRelationList", XmlManagedMsg.PrimitiveType.CLASS, 9006132u, true, false));
-            all.Add(new XmlManagedMsg.Fdef("spSecSnapCopyList", XmlManagedMsg.PrimitiveType.CLASS, 12557937u, true, false));
+            all.Add(new XmlManagedMsg.Fdef("spMirrorCopyList", XmlManagedMsg.PrimitiveType.CLASS, 15443535, true, false));
+            all.Add(new XmlManagedMsg.Fdef("smRelationList", XmlManagedMsg.PrimitiveType.CLASS, 9006132, true, false));
+            all.Add(new XmlManagedMsg.Fdef("spSecSnapCopyList", XmlManagedMsg.PrimitiveType.CLASS, 12557937, true, false));
             return all;
         }
 

@@ -946,7 +946,7 @@ namespace BelriTra {
                         return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.STRING,13488114,false,false);
                     }
                     if((fieldId == 13835884)){
-                        return new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.UI32,13835884,false,false);
+                        return new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.UInt,13835884,false,false);
                     }
                     return null;
                 case 7:
@@ -973,7 +973,7 @@ namespace BelriTra {
             r.Add(new XmlManagedMsg.Fdef("address",XmlManagedMsg.PrimitiveType.STRING,9935860,false,false));
             r.Add(new XmlManagedMsg.Fdef("addressType",XmlManagedMsg.PrimitiveType.STRING,15238478,false,false));
             r.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.STRING,13488114,false,false));
-            r.Add(new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.UI32,13835884,false,false));
+            r.Add(new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.UInt,13835884,false,false));
             r.Add(new XmlManagedMsg.Fdef("properties",XmlManagedMsg.PrimitiveType.IMWS_OBJECT,13471027,true,false));
             return r;
         }
