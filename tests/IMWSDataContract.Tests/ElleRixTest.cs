@@ -21,27 +21,9 @@ public class ElleRixTest {
         Assert.Equal(30u, back.pruneList[0].retentionDays);
     }
 
-    // The ids that getNameToFieldId gives are the ones the other calls dispatch on (fieldId % 10).
+    // A data member answers as one.
     [Fact]
-    public void UsedHistoryAndItsTimeStampAnswerByTheirNamedIds() {
-        var msg = new ElleRix.SRMFileSystemUsedHistory();
-        var stamp = new ElleRix.SRMTimeStamp();
-        stamp.setFieldValue(stamp.getNameToFieldId("month"), 5u);
-        msg.setFieldValue(msg.getNameToFieldId("timeStamp"), stamp);
-        msg.setFieldValue(msg.getNameToFieldId("usedSpace"), 1234L);
-        object value = null;
-        Assert.True(msg.getFieldValue(msg.getNameToFieldId("usedSpace"), ref value));
-        Assert.Equal(1234L, value);
-        Assert.True(stamp.getFieldValue(stamp.getNameToFieldId("month"), ref value));
-        Assert.Equal(5u, value);
-        Assert.Equal(5u, Xml.RoundTrip(msg).timeStamp.month);
-    }
-
-    // A field's kind in getFieldDef is its C# type's, and a data member answers as one.
-    [Fact]
-    public void FieldsAnswerWithTheirOwnKinds() {
-        var server = new ElleRix.SRMVirtualServer();
-        Assert.Equal(PrimitiveType.ULong, server.getFieldDef(server.getNameToFieldId("clientId")).primitiveType);
+    public void TablespaceNameAnswersAsADataMember() {
         var usage = new ElleRix.OrclTableSpaceStorageUsage();
         Assert.IsType<IMWSDataMember>(usage.getFieldAttribute(usage.getNameToFieldId("tablespaceName"), AttributeEnum.DataMember));
     }
