@@ -13,7 +13,7 @@ namespace ValroRen
     [Serializable]
     [XmlRoot("TMMsg_ACLCriteria", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ACLCriteria : ValroRen.CSMessageBase
+    public class ACLCriteria : CSMessageBase
 	{
 		public bool UserSidFieldSpecified=false;
 		private string UserSidField;
@@ -394,45 +394,45 @@ namespace ValroRen
 				case 0:
 					if(fieldId ==  9662260)//aclChangeType
 					{
-						return new Fdef("aclChangeType", XmlManagedMsg.PrimitiveType.EnumType,9662260u,false,true);
+						return new Fdef("aclChangeType", XmlManagedMsg.PrimitiveType.EnumType,9662260,false,true);
 					}
 					return null;
 				case 2:
 					if(fieldId ==  1806392)//ACLInfo
 					{
-						return new Fdef("ACLInfo", XmlManagedMsg.PrimitiveType.IntType,1806392u,false,false);
+						return new Fdef("ACLInfo", XmlManagedMsg.PrimitiveType.IntType,1806392,false,false);
 					}
 					return null;
 				case 4:
 					if(fieldId ==  16081174)//UserName
 					{
-						return new Fdef("UserName", XmlManagedMsg.PrimitiveType.StringType,16081174u,false,false);
+						return new Fdef("UserName", XmlManagedMsg.PrimitiveType.StringType,16081174,false,false);
 					}
 					else if(fieldId == 13415754)//CopyFromUser
 					{
-						return new Fdef("CopyFromUser", XmlManagedMsg.PrimitiveType.StringType,13415754u,false,false);
+						return new Fdef("CopyFromUser", XmlManagedMsg.PrimitiveType.StringType,13415754,false,false);
 					}
 					return null;
 				case 5:
 					if(fieldId ==  7559395)//UserSid
 					{
-						return new Fdef("UserSid", XmlManagedMsg.PrimitiveType.StringType,7559395u,false,false);
+						return new Fdef("UserSid", XmlManagedMsg.PrimitiveType.StringType,7559395,false,false);
 					}
 					else if(fieldId == 4923855)//copyPermissions
 					{
-						return new Fdef("copyPermissions", XmlManagedMsg.PrimitiveType.BoolType,4923855u,false,false);
+						return new Fdef("copyPermissions", XmlManagedMsg.PrimitiveType.BoolType,4923855,false,false);
 					}
 					return null;
 				case 7:
 					if(fieldId ==  14025947)//CopyToUser
 					{
-						return new Fdef("CopyToUser", XmlManagedMsg.PrimitiveType.StringType,14025947u,false,false);
+						return new Fdef("CopyToUser", XmlManagedMsg.PrimitiveType.StringType,14025947,false,false);
 					}
 					return null;
 				case 9:
 					if(fieldId ==  15618969)//transferPermissions
 					{
-						return new Fdef("transferPermissions", XmlManagedMsg.PrimitiveType.BoolType,15618969u,false,false);
+						return new Fdef("transferPermissions", XmlManagedMsg.PrimitiveType.BoolType,15618969,false,false);
 					}
 					return null;
 				default:
@@ -450,14 +450,14 @@ namespace ValroRen
             // Make sure this function is not called too often, since it creates a new
             // list each time
             List<Fdef> tmpList = new List <Fdef> ();
-			tmpList.Add(new Fdef("UserSid", XmlManagedMsg.PrimitiveType.StringType,7559395u,false,false));
-			tmpList.Add(new Fdef("UserName", XmlManagedMsg.PrimitiveType.StringType,16081174u,false,false));
-			tmpList.Add(new Fdef("ACLInfo", XmlManagedMsg.PrimitiveType.IntType,1806392u,false,false));
-			tmpList.Add(new Fdef("copyPermissions", XmlManagedMsg.PrimitiveType.BoolType,4923855u,false,false));
-			tmpList.Add(new Fdef("CopyFromUser", XmlManagedMsg.PrimitiveType.StringType,13415754u,false,false));
-			tmpList.Add(new Fdef("aclChangeType", XmlManagedMsg.PrimitiveType.EnumType,9662260u,false,true));
-			tmpList.Add(new Fdef("transferPermissions", XmlManagedMsg.PrimitiveType.BoolType,15618969u,false,false));
-			tmpList.Add(new Fdef("CopyToUser", XmlManagedMsg.PrimitiveType.StringType,14025947u,false,false));
+			tmpList.Add(new Fdef("UserSid", XmlManagedMsg.PrimitiveType.StringType,7559395,false,false));
+			tmpList.Add(new Fdef("UserName", XmlManagedMsg.PrimitiveType.StringType,16081174,false,false));
+			tmpList.Add(new Fdef("ACLInfo", XmlManagedMsg.PrimitiveType.IntType,1806392,false,false));
+			tmpList.Add(new Fdef("copyPermissions", XmlManagedMsg.PrimitiveType.BoolType,4923855,false,false));
+			tmpList.Add(new Fdef("CopyFromUser", XmlManagedMsg.PrimitiveType.StringType,13415754,false,false));
+			tmpList.Add(new Fdef("aclChangeType", XmlManagedMsg.PrimitiveType.EnumType,9662260,false,true));
+			tmpList.Add(new Fdef("transferPermissions", XmlManagedMsg.PrimitiveType.BoolType,15618969,false,false));
+			tmpList.Add(new Fdef("CopyToUser", XmlManagedMsg.PrimitiveType.StringType,14025947,false,false));
 
 			return tmpList;
         }

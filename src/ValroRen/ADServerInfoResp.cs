@@ -182,13 +182,13 @@ namespace ValroRen
                     if (fieldId == (int) 5869950)
                     {
                         return
-                            new Fdef("machineInfos", PrimitiveType.t_none, (uint) 5869950, true, false);
+                            new Fdef("machineInfos", PrimitiveType.t_none, 5869950, true, false);
                     }
                     break;
                 case ( int ) 3:
                     if ( fieldId == ( int ) 10427633 )
                     {
-                        return new Fdef("adServerName", PrimitiveType.t_string, ( uint ) 10427633, false, false);
+                        return new Fdef("adServerName", PrimitiveType.t_string, 10427633, false, false);
                     }
                     break;
             }
@@ -201,8 +201,8 @@ namespace ValroRen
             List<Fdef> retVal = new List<Fdef>();
 
             // The attribute field is listed before the list, as in the other messages.
-            retVal.Add(new Fdef("adServerName", PrimitiveType.t_string, ( uint ) 10427633, false, false));
-            retVal.Add(new Fdef("machineInfos", PrimitiveType.t_none, (uint) 5869950, true, false));
+            retVal.Add(new Fdef("adServerName", PrimitiveType.t_string, 10427633, false, false));
+            retVal.Add(new Fdef("machineInfos", PrimitiveType.t_none, 5869950, true, false));
 
             return retVal;
         }

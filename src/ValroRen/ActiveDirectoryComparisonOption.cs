@@ -1024,130 +1024,130 @@ namespace ValroRen
             if (fieldId==15663290) {
             // The id is repeated here as uint. It must equal the switch constant and the value in
             // getNameToFieldId, or lookups by name and by id will disagree.
-            return new XmlManagedMsg.Fdef("selectionHash",XmlManagedMsg.PrimitiveType.String,15663290U,false,false);
+            return new XmlManagedMsg.Fdef("selectionHash",XmlManagedMsg.PrimitiveType.String,15663290,false,false);
             }
             return null;
             }
         case 1:
             {
             if (fieldId==5101071) {
-            return new XmlManagedMsg.Fdef("jobStatus",XmlManagedMsg.PrimitiveType.Int32,5101071U,false,false);
+            return new XmlManagedMsg.Fdef("jobStatus",XmlManagedMsg.PrimitiveType.Int32,5101071,false,false);
             }
             if (fieldId==5790921) {
-            return new XmlManagedMsg.Fdef("completionTime",XmlManagedMsg.PrimitiveType.UInt,5790921U,false,false);
+            return new XmlManagedMsg.Fdef("completionTime",XmlManagedMsg.PrimitiveType.UInt,5790921,false,false);
             }
             return null;
             }
         case 2:
             {
             if (fieldId==14679452) {
-            return new XmlManagedMsg.Fdef("adCompareType",XmlManagedMsg.PrimitiveType.Enum,14679452U,false,true);
+            return new XmlManagedMsg.Fdef("adCompareType",XmlManagedMsg.PrimitiveType.Enum,14679452,false,true);
             }
             if (fieldId==8329382) {
-            return new XmlManagedMsg.Fdef("subClientId",XmlManagedMsg.PrimitiveType.Int32,8329382U,false,false);
+            return new XmlManagedMsg.Fdef("subClientId",XmlManagedMsg.PrimitiveType.Int32,8329382,false,false);
             }
             if (fieldId==10491652) {
-            return new XmlManagedMsg.Fdef("comparisonId",XmlManagedMsg.PrimitiveType.Int32,10491652U,false,false);
+            return new XmlManagedMsg.Fdef("comparisonId",XmlManagedMsg.PrimitiveType.Int32,10491652,false,false);
             }
             if (fieldId==633272) {
-            return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int32,633272U,false,false);
+            return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int32,633272,false,false);
             }
             return null;
             }
         case 3:
             {
             if (fieldId==10268693) {
-            return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int32,10268693U,false,false);
+            return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int32,10268693,false,false);
             }
             if (fieldId==9731173) {
-            return new XmlManagedMsg.Fdef("requestedBy",XmlManagedMsg.PrimitiveType.Int32,9731173U,false,false);
+            return new XmlManagedMsg.Fdef("requestedBy",XmlManagedMsg.PrimitiveType.Int32,9731173,false,false);
             }
             if (fieldId==10186213) {
             // Complex with both flags false: a single child object, not a list and not an enum.
-            return new XmlManagedMsg.Fdef("selectedItems",XmlManagedMsg.PrimitiveType.Complex,10186213U,false,false);
+            return new XmlManagedMsg.Fdef("selectedItems",XmlManagedMsg.PrimitiveType.Complex,10186213,false,false);
             }
             return null;
             }
         case 4:
             {
             if (fieldId==16297524) {
-            return new XmlManagedMsg.Fdef("comparisonName",XmlManagedMsg.PrimitiveType.String,16297524U,false,false);
+            return new XmlManagedMsg.Fdef("comparisonName",XmlManagedMsg.PrimitiveType.String,16297524,false,false);
             }
             if (fieldId==3187224) {
-            return new XmlManagedMsg.Fdef("lastUsageTime",XmlManagedMsg.PrimitiveType.UInt,3187224U,false,false);
+            return new XmlManagedMsg.Fdef("lastUsageTime",XmlManagedMsg.PrimitiveType.UInt,3187224,false,false);
             }
             if (fieldId==9230844) {
-            return new XmlManagedMsg.Fdef("requestTime",XmlManagedMsg.PrimitiveType.UInt,9230844U,false,false);
+            return new XmlManagedMsg.Fdef("requestTime",XmlManagedMsg.PrimitiveType.UInt,9230844,false,false);
             }
             if (fieldId==2761244) {
-            return new XmlManagedMsg.Fdef("expirationTime",XmlManagedMsg.PrimitiveType.UInt,2761244U,false,false);
+            return new XmlManagedMsg.Fdef("expirationTime",XmlManagedMsg.PrimitiveType.UInt,2761244,false,false);
             }
             if (fieldId==13488114) {
-            return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.Enum,13488114U,false,true);
+            return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.Enum,13488114,false,true);
             }
             return null;
             }
         case 5:
             {
             if (fieldId==3266155) {
-            return new XmlManagedMsg.Fdef("adComparisonJobType",XmlManagedMsg.PrimitiveType.Enum,3266155U,false,true);
+            return new XmlManagedMsg.Fdef("adComparisonJobType",XmlManagedMsg.PrimitiveType.Enum,3266155,false,true);
             }
             if (fieldId==8484765) {
-            return new XmlManagedMsg.Fdef("leftSetJobId",XmlManagedMsg.PrimitiveType.Int32,8484765U,false,false);
+            return new XmlManagedMsg.Fdef("leftSetJobId",XmlManagedMsg.PrimitiveType.Int32,8484765,false,false);
             }
             if (fieldId==12408525) {
-            return new XmlManagedMsg.Fdef("sqlLiteDBCachePath",XmlManagedMsg.PrimitiveType.String,12408525U,false,false);
+            return new XmlManagedMsg.Fdef("sqlLiteDBCachePath",XmlManagedMsg.PrimitiveType.String,12408525,false,false);
             }
             return null;
             }
         case 6:
             {
             if (fieldId==4895816) {
-            return new XmlManagedMsg.Fdef("leftSetTime",XmlManagedMsg.PrimitiveType.UInt,4895816U,false,false);
+            return new XmlManagedMsg.Fdef("leftSetTime",XmlManagedMsg.PrimitiveType.UInt,4895816,false,false);
             }
             if (fieldId==2208946) {
-            return new XmlManagedMsg.Fdef("rightSetJobId",XmlManagedMsg.PrimitiveType.Int32,2208946U,false,false);
+            return new XmlManagedMsg.Fdef("rightSetJobId",XmlManagedMsg.PrimitiveType.Int32,2208946,false,false);
             }
             if (fieldId==2438726) {
-            return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726U,false,false);
+            return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false);
             }
             return null;
             }
         case 7:
             {
             if (fieldId==12053727) {
-            return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.LongString,12053727U,false,false);
+            return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.LongString,12053727,false,false);
             }
             if (fieldId==16380237) {
-            return new XmlManagedMsg.Fdef("includeUnchangedItems",XmlManagedMsg.PrimitiveType.Bool,16380237U,false,false);
+            return new XmlManagedMsg.Fdef("includeUnchangedItems",XmlManagedMsg.PrimitiveType.Bool,16380237,false,false);
             }
             if (fieldId==8090957) {
             // Fourth argument true marks this as a list field. getElementInstance returns its
             // element type.
-            return new XmlManagedMsg.Fdef("azureActiveDirectorySelectedItems",XmlManagedMsg.PrimitiveType.Complex,8090957U,true,false);
+            return new XmlManagedMsg.Fdef("azureActiveDirectorySelectedItems",XmlManagedMsg.PrimitiveType.Complex,8090957,true,false);
             }
             if (fieldId==14515367) {
-            return new XmlManagedMsg.Fdef("progressPercentage",XmlManagedMsg.PrimitiveType.Int32,14515367U,false,false);
+            return new XmlManagedMsg.Fdef("progressPercentage",XmlManagedMsg.PrimitiveType.Int32,14515367,false,false);
             }
             return null;
             }
         case 8:
             {
             if (fieldId==3024488) {
-            return new XmlManagedMsg.Fdef("nodeClientId",XmlManagedMsg.PrimitiveType.Int32,3024488U,false,false);
+            return new XmlManagedMsg.Fdef("nodeClientId",XmlManagedMsg.PrimitiveType.Int32,3024488,false,false);
             }
             if (fieldId==6306678) {
-            return new XmlManagedMsg.Fdef("appTypeId",XmlManagedMsg.PrimitiveType.Int32,6306678U,false,false);
+            return new XmlManagedMsg.Fdef("appTypeId",XmlManagedMsg.PrimitiveType.Int32,6306678,false,false);
             }
             return null;
             }
         case 9:
             {
             if (fieldId==13893779) {
-            return new XmlManagedMsg.Fdef("rightSetTime",XmlManagedMsg.PrimitiveType.UInt,13893779U,false,false);
+            return new XmlManagedMsg.Fdef("rightSetTime",XmlManagedMsg.PrimitiveType.UInt,13893779,false,false);
             }
             if (fieldId==2296479) {
-            return new XmlManagedMsg.Fdef("excludeFrequentlyChanged",XmlManagedMsg.PrimitiveType.Bool,2296479U,false,false);
+            return new XmlManagedMsg.Fdef("excludeFrequentlyChanged",XmlManagedMsg.PrimitiveType.Bool,2296479,false,false);
             }
             return null;
             }
@@ -1161,35 +1161,35 @@ namespace ValroRen
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
         List <XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-        l.Add(new XmlManagedMsg.Fdef("leftSetTime",XmlManagedMsg.PrimitiveType.UInt,4895816U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("jobStatus",XmlManagedMsg.PrimitiveType.Int32,5101071U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("adCompareType",XmlManagedMsg.PrimitiveType.Enum,14679452U,false,true));
-        l.Add(new XmlManagedMsg.Fdef("nodeClientId",XmlManagedMsg.PrimitiveType.Int32,3024488U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("rightSetTime",XmlManagedMsg.PrimitiveType.UInt,13893779U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int32,10268693U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("comparisonName",XmlManagedMsg.PrimitiveType.String,16297524U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("completionTime",XmlManagedMsg.PrimitiveType.UInt,5790921U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("rightSetJobId",XmlManagedMsg.PrimitiveType.Int32,2208946U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("selectionHash",XmlManagedMsg.PrimitiveType.String,15663290U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("appTypeId",XmlManagedMsg.PrimitiveType.Int32,6306678U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("subClientId",XmlManagedMsg.PrimitiveType.Int32,8329382U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("adComparisonJobType",XmlManagedMsg.PrimitiveType.Enum,3266155U,false,true));
-        l.Add(new XmlManagedMsg.Fdef("leftSetJobId",XmlManagedMsg.PrimitiveType.Int32,8484765U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("comparisonId",XmlManagedMsg.PrimitiveType.Int32,10491652U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("lastUsageTime",XmlManagedMsg.PrimitiveType.UInt,3187224U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.LongString,12053727U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("requestTime",XmlManagedMsg.PrimitiveType.UInt,9230844U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("sqlLiteDBCachePath",XmlManagedMsg.PrimitiveType.String,12408525U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("requestedBy",XmlManagedMsg.PrimitiveType.Int32,9731173U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int32,633272U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("includeUnchangedItems",XmlManagedMsg.PrimitiveType.Bool,16380237U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("expirationTime",XmlManagedMsg.PrimitiveType.UInt,2761244U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("progressPercentage",XmlManagedMsg.PrimitiveType.Int32,14515367U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("excludeFrequentlyChanged",XmlManagedMsg.PrimitiveType.Bool,2296479U,false,false));
-        l.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.Enum,13488114U,false,true));
-        l.Add(new XmlManagedMsg.Fdef("azureActiveDirectorySelectedItems",XmlManagedMsg.PrimitiveType.Complex,8090957U,true,false));
-        l.Add(new XmlManagedMsg.Fdef("selectedItems",XmlManagedMsg.PrimitiveType.Complex,10186213U,false,false));
+        l.Add(new XmlManagedMsg.Fdef("leftSetTime",XmlManagedMsg.PrimitiveType.UInt,4895816,false,false));
+        l.Add(new XmlManagedMsg.Fdef("jobStatus",XmlManagedMsg.PrimitiveType.Int32,5101071,false,false));
+        l.Add(new XmlManagedMsg.Fdef("adCompareType",XmlManagedMsg.PrimitiveType.Enum,14679452,false,true));
+        l.Add(new XmlManagedMsg.Fdef("nodeClientId",XmlManagedMsg.PrimitiveType.Int32,3024488,false,false));
+        l.Add(new XmlManagedMsg.Fdef("rightSetTime",XmlManagedMsg.PrimitiveType.UInt,13893779,false,false));
+        l.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int32,10268693,false,false));
+        l.Add(new XmlManagedMsg.Fdef("comparisonName",XmlManagedMsg.PrimitiveType.String,16297524,false,false));
+        l.Add(new XmlManagedMsg.Fdef("completionTime",XmlManagedMsg.PrimitiveType.UInt,5790921,false,false));
+        l.Add(new XmlManagedMsg.Fdef("rightSetJobId",XmlManagedMsg.PrimitiveType.Int32,2208946,false,false));
+        l.Add(new XmlManagedMsg.Fdef("selectionHash",XmlManagedMsg.PrimitiveType.String,15663290,false,false));
+        l.Add(new XmlManagedMsg.Fdef("appTypeId",XmlManagedMsg.PrimitiveType.Int32,6306678,false,false));
+        l.Add(new XmlManagedMsg.Fdef("subClientId",XmlManagedMsg.PrimitiveType.Int32,8329382,false,false));
+        l.Add(new XmlManagedMsg.Fdef("adComparisonJobType",XmlManagedMsg.PrimitiveType.Enum,3266155,false,true));
+        l.Add(new XmlManagedMsg.Fdef("leftSetJobId",XmlManagedMsg.PrimitiveType.Int32,8484765,false,false));
+        l.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false));
+        l.Add(new XmlManagedMsg.Fdef("comparisonId",XmlManagedMsg.PrimitiveType.Int32,10491652,false,false));
+        l.Add(new XmlManagedMsg.Fdef("lastUsageTime",XmlManagedMsg.PrimitiveType.UInt,3187224,false,false));
+        l.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.LongString,12053727,false,false));
+        l.Add(new XmlManagedMsg.Fdef("requestTime",XmlManagedMsg.PrimitiveType.UInt,9230844,false,false));
+        l.Add(new XmlManagedMsg.Fdef("sqlLiteDBCachePath",XmlManagedMsg.PrimitiveType.String,12408525,false,false));
+        l.Add(new XmlManagedMsg.Fdef("requestedBy",XmlManagedMsg.PrimitiveType.Int32,9731173,false,false));
+        l.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int32,633272,false,false));
+        l.Add(new XmlManagedMsg.Fdef("includeUnchangedItems",XmlManagedMsg.PrimitiveType.Bool,16380237,false,false));
+        l.Add(new XmlManagedMsg.Fdef("expirationTime",XmlManagedMsg.PrimitiveType.UInt,2761244,false,false));
+        l.Add(new XmlManagedMsg.Fdef("progressPercentage",XmlManagedMsg.PrimitiveType.Int32,14515367,false,false));
+        l.Add(new XmlManagedMsg.Fdef("excludeFrequentlyChanged",XmlManagedMsg.PrimitiveType.Bool,2296479,false,false));
+        l.Add(new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.Enum,13488114,false,true));
+        l.Add(new XmlManagedMsg.Fdef("azureActiveDirectorySelectedItems",XmlManagedMsg.PrimitiveType.Complex,8090957,true,false));
+        l.Add(new XmlManagedMsg.Fdef("selectedItems",XmlManagedMsg.PrimitiveType.Complex,10186213,false,false));
         return l;}
         /// <summary>
         /// Rebuilds the serialization attributes for one field so the generic layer can inspect

@@ -2,7 +2,7 @@ namespace ValroRen {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ActiveDirectoryForestRstOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ActiveDirectoryForestRstOption : XmlManagedMsg.CSMessageBase {
+    public class ActiveDirectoryForestRstOption : CSMessageBase {
         
         private int runbookIdField;
 

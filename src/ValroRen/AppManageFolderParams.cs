@@ -204,9 +204,7 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 7:
                             if (fieldId == 16099297) {
-                        // messageType is described as t_uint even though the property is a 64-bit
-                        // ulong.
-                        return new Fdef("messageType", PrimitiveType.t_uint, 16099297, false, false);
+                        return new Fdef("messageType", PrimitiveType.ULong, 16099297, false, false);
                             } else if (fieldId == 118807) {
                         return new Fdef("xml", PrimitiveType.t_string, 118807, false, false);
                             } else if (fieldId == 3599307) {
@@ -229,7 +227,7 @@ namespace ValroRen {
         /// </summary>
         public override List<Fdef> getAllFields () {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("messageType", PrimitiveType.t_uint, 16099297, false, false));
+            fields.Add(new Fdef("messageType", PrimitiveType.ULong, 16099297, false, false));
             fields.Add(new Fdef("xml", PrimitiveType.t_string, 118807, false, false));
             fields.Add(new Fdef("localeId", PrimitiveType.t_int, 4974869, false, false));
             fields.Add(new Fdef("user", PrimitiveType.t_object, 3599307, false, false));

@@ -1159,7 +1159,7 @@ namespace ValroRen {
                     }
                     else if (fieldId == 5070481)
                     {
-                        return new XmlManagedMsg.Fdef("archiveLogBackupedUpCount", XmlManagedMsg.PrimitiveType.INT, 5070481, false, false);
+                        return new XmlManagedMsg.Fdef("archiveLogBackupedUpCount", XmlManagedMsg.PrimitiveType.UInt, 5070481, false, false);
                     }
                     else if (fieldId == 9146091)
                     {
@@ -1181,7 +1181,7 @@ namespace ValroRen {
                     }
                     else if (fieldId == 11130572)
                     {
-                        return new XmlManagedMsg.Fdef("olderThanDays", XmlManagedMsg.PrimitiveType.INT, 11130572, false, false);
+                        return new XmlManagedMsg.Fdef("olderThanDays", XmlManagedMsg.PrimitiveType.UInt, 11130572, false, false);
                     }
                     else if (fieldId == 1003572)
                     {
@@ -1191,7 +1191,7 @@ namespace ValroRen {
                 case 3:
                     if (fieldId == 13186443)
                     {
-                        return new XmlManagedMsg.Fdef("archLogDestSelected", XmlManagedMsg.PrimitiveType.INT, 13186443, false, false);
+                        return new XmlManagedMsg.Fdef("archLogDestSelected", XmlManagedMsg.PrimitiveType.UInt, 13186443, false, false);
                     }
                     else if (fieldId == 1966893)
                     {
@@ -1250,11 +1250,11 @@ namespace ValroRen {
                 case 9:
                     if (fieldId == 10013369)
                     {
-                        return new XmlManagedMsg.Fdef("notOlderThanDays", XmlManagedMsg.PrimitiveType.INT, 10013369, false, false);
+                        return new XmlManagedMsg.Fdef("notOlderThanDays", XmlManagedMsg.PrimitiveType.UInt, 10013369, false, false);
                     }
                     else if (fieldId == 12872549)
                     {
-                        return new XmlManagedMsg.Fdef("delBkpArchLogFiles", XmlManagedMsg.PrimitiveType.INT, 12872549, false, false);
+                        return new XmlManagedMsg.Fdef("delBkpArchLogFiles", XmlManagedMsg.PrimitiveType.UInt, 12872549, false, false);
                     }
                     else if (fieldId == 8556849)
                     {
@@ -1273,19 +1273,19 @@ namespace ValroRen {
         public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("archLogDestSelected", XmlManagedMsg.PrimitiveType.INT, 13186443, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archLogDestSelected", XmlManagedMsg.PrimitiveType.UInt, 13186443, false, false));
             fields.Add(new XmlManagedMsg.Fdef("endSysChangeNum", XmlManagedMsg.PrimitiveType.BOOLEAN, 15361508, false, false));
             fields.Add(new XmlManagedMsg.Fdef("deleteLikeEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 2852095, false, false));
             fields.Add(new XmlManagedMsg.Fdef("endSCN", XmlManagedMsg.PrimitiveType.INT64, 9848131, false, false));
             fields.Add(new XmlManagedMsg.Fdef("startSeqNum", XmlManagedMsg.PrimitiveType.BOOLEAN, 15762857, false, false));
             fields.Add(new XmlManagedMsg.Fdef("instanceLog", XmlManagedMsg.PrimitiveType.BOOLEAN, 11915887, false, false));
             fields.Add(new XmlManagedMsg.Fdef("backupArchiveLog", XmlManagedMsg.PrimitiveType.BOOLEAN, 5767812, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("archiveLogBackupedUpCount", XmlManagedMsg.PrimitiveType.INT, 5070481, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archiveLogBackupedUpCount", XmlManagedMsg.PrimitiveType.UInt, 5070481, false, false));
             fields.Add(new XmlManagedMsg.Fdef("startSCN", XmlManagedMsg.PrimitiveType.INT64, 8161372, false, false));
             fields.Add(new XmlManagedMsg.Fdef("startSysChangeNum", XmlManagedMsg.PrimitiveType.BOOLEAN, 9146091, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("notOlderThanDays", XmlManagedMsg.PrimitiveType.INT, 10013369, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("delBkpArchLogFiles", XmlManagedMsg.PrimitiveType.INT, 12872549, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("olderThanDays", XmlManagedMsg.PrimitiveType.INT, 11130572, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("notOlderThanDays", XmlManagedMsg.PrimitiveType.UInt, 10013369, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("delBkpArchLogFiles", XmlManagedMsg.PrimitiveType.UInt, 12872549, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("olderThanDays", XmlManagedMsg.PrimitiveType.UInt, 11130572, false, false));
             fields.Add(new XmlManagedMsg.Fdef("likeExp", XmlManagedMsg.PrimitiveType.STRING, 6334214, false, false));
             fields.Add(new XmlManagedMsg.Fdef("selectArchiveLogDest", XmlManagedMsg.PrimitiveType.BOOLEAN, 10888448, false, false));
             fields.Add(new XmlManagedMsg.Fdef("deleteArchiveBackedUp", XmlManagedMsg.PrimitiveType.BOOLEAN, 13815480, false, false));

@@ -727,73 +727,73 @@ namespace ValroRen
 				case 0:
 					if (fieldId==(int) 8334040)
 					{
-						return new Fdef("mediaToVerify", PrimitiveType.Message, (uint) 8334040, true, false);
+						return new Fdef("mediaToVerify", PrimitiveType.Message, 8334040, true, false);
 					}
 					if (fieldId==(int) 1657950)
 					{
-						return new Fdef("runDefrag", PrimitiveType.Bool, (uint) 1657950, false, false);
+						return new Fdef("runDefrag", PrimitiveType.Bool, 1657950, false, false);
 					}
 					break;
 				case 1:
 					if (fieldId==(int) 8835081)
 					{
-						return new Fdef("fullOCL", PrimitiveType.Bool, (uint) 8835081, false, false);
+						return new Fdef("fullOCL", PrimitiveType.Bool, 8835081, false, false);
 					}
 					break;
 				case 3:
 					if (fieldId==(int) 745453)
 					{
-						return new Fdef("sidbStore", PrimitiveType.Message, (uint) 745453, false, false);
+						return new Fdef("sidbStore", PrimitiveType.Message, 745453, false, false);
 					}
 					break;
 				case 4:
 					if (fieldId==(int) 10043774)
 					{
-						return new Fdef("defragmentationPercentage", PrimitiveType.Int, (uint) 10043774, false, false);
+						return new Fdef("defragmentationPercentage", PrimitiveType.Int, 10043774, false, false);
 					}
 					if (fieldId==(int) 9813914)
 					{
-						return new Fdef("ddbAndDataVerification", PrimitiveType.Bool, (uint) 9813914, false, false);
+						return new Fdef("ddbAndDataVerification", PrimitiveType.Bool, 9813914, false, false);
 					}
 					break;
 				case 5:
 					if (fieldId==(int) 10789165)
 					{
-						return new Fdef("selVerfInput", PrimitiveType.Message, (uint) 10789165, false, false);
+						return new Fdef("selVerfInput", PrimitiveType.Message, 10789165, false, false);
 					}
 					break;
 				case 6:
 					if (fieldId==(int) 13567306)
 					{
-						return new Fdef("jobsToVerify", PrimitiveType.String, (uint) 13567306, false, true);
+						return new Fdef("jobsToVerify", PrimitiveType.Enum, 13567306, false, true);
 					}
 					if (fieldId==(int) 11755476)
 					{
-						return new Fdef("allCopies", PrimitiveType.Bool, (uint) 11755476, false, false);
+						return new Fdef("allCopies", PrimitiveType.Bool, 11755476, false, false);
 					}
 					if (fieldId==(int) 16432256)
 					{
-						return new Fdef("ddbAndCSVerification", PrimitiveType.Bool, (uint) 16432256, false, false);
+						return new Fdef("ddbAndCSVerification", PrimitiveType.Bool, 16432256, false, false);
 					}
 					break;
 				case 7:
 					if (fieldId==(int) 8661607)
 					{
-						return new Fdef("ddbVerificationLevel", PrimitiveType.String, (uint) 8661607, false, true);
+						return new Fdef("ddbVerificationLevel", PrimitiveType.Enum, 8661607, false, true);
 					}
 					break;
 				case 8:
 					if (fieldId==(int) 11239138)
 					{
-						return new Fdef("backupLevel", PrimitiveType.String, (uint) 11239138, false, true);
+						return new Fdef("backupLevel", PrimitiveType.Enum, 11239138, false, true);
 					}
 					if (fieldId==(int) 11409308)
 					{
-						return new Fdef("selVerfWorkflowJobId", PrimitiveType.Long, (uint) 11409308, false, false);
+						return new Fdef("selVerfWorkflowJobId", PrimitiveType.Long, 11409308, false, false);
 					}
 					if (fieldId==(int) 109848)
 					{
-						return new Fdef("ocl", PrimitiveType.Bool, (uint) 109848, false, false);
+						return new Fdef("ocl", PrimitiveType.Bool, 109848, false, false);
 					}
 					break;
 			}
@@ -803,20 +803,20 @@ namespace ValroRen
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = new List<Fdef>();
-			fields.Add(new Fdef("ddbVerificationLevel", PrimitiveType.String, (uint) 8661607, false, true));
-			fields.Add(new Fdef("jobsToVerify", PrimitiveType.String, (uint) 13567306, false, true));
-			fields.Add(new Fdef("allCopies", PrimitiveType.Bool, (uint) 11755476, false, false));
-			fields.Add(new Fdef("defragmentationPercentage", PrimitiveType.Int, (uint) 10043774, false, false));
-			fields.Add(new Fdef("runDefrag", PrimitiveType.Bool, (uint) 1657950, false, false));
-			fields.Add(new Fdef("backupLevel", PrimitiveType.String, (uint) 11239138, false, true));
-			fields.Add(new Fdef("ddbAndDataVerification", PrimitiveType.Bool, (uint) 9813914, false, false));
-			fields.Add(new Fdef("fullOCL", PrimitiveType.Bool, (uint) 8835081, false, false));
-			fields.Add(new Fdef("selVerfWorkflowJobId", PrimitiveType.Long, (uint) 11409308, false, false));
-			fields.Add(new Fdef("ocl", PrimitiveType.Bool, (uint) 109848, false, false));
-			fields.Add(new Fdef("ddbAndCSVerification", PrimitiveType.Bool, (uint) 16432256, false, false));
-			fields.Add(new Fdef("sidbStore", PrimitiveType.Message, (uint) 745453, false, false));
-			fields.Add(new Fdef("mediaToVerify", PrimitiveType.Message, (uint) 8334040, true, false));
-			fields.Add(new Fdef("selVerfInput", PrimitiveType.Message, (uint) 10789165, false, false));
+			fields.Add(new Fdef("ddbVerificationLevel", PrimitiveType.Enum, 8661607, false, true));
+			fields.Add(new Fdef("jobsToVerify", PrimitiveType.Enum, 13567306, false, true));
+			fields.Add(new Fdef("allCopies", PrimitiveType.Bool, 11755476, false, false));
+			fields.Add(new Fdef("defragmentationPercentage", PrimitiveType.Int, 10043774, false, false));
+			fields.Add(new Fdef("runDefrag", PrimitiveType.Bool, 1657950, false, false));
+			fields.Add(new Fdef("backupLevel", PrimitiveType.Enum, 11239138, false, true));
+			fields.Add(new Fdef("ddbAndDataVerification", PrimitiveType.Bool, 9813914, false, false));
+			fields.Add(new Fdef("fullOCL", PrimitiveType.Bool, 8835081, false, false));
+			fields.Add(new Fdef("selVerfWorkflowJobId", PrimitiveType.Long, 11409308, false, false));
+			fields.Add(new Fdef("ocl", PrimitiveType.Bool, 109848, false, false));
+			fields.Add(new Fdef("ddbAndCSVerification", PrimitiveType.Bool, 16432256, false, false));
+			fields.Add(new Fdef("sidbStore", PrimitiveType.Message, 745453, false, false));
+			fields.Add(new Fdef("mediaToVerify", PrimitiveType.Message, 8334040, true, false));
+			fields.Add(new Fdef("selVerfInput", PrimitiveType.Message, 10789165, false, false));
 			return(fields);
 		}
 

@@ -1279,7 +1279,7 @@ namespace ValroRen
 
         /// <summary>
         /// Returns the serialization attribute of a known field for the two supported kinds. A
-        /// request for XMLElementAttribute answers with an XmlAttributeAttribute, matching the
+        /// request for XmlAttribute answers with an XmlAttributeAttribute, matching the
         /// [XmlAttribute] on each property, so every field travels as an XML attribute. Any other
         /// kind, or an unknown id, returns null.
         /// </summary>
@@ -1292,7 +1292,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1305,7 +1305,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1316,7 +1316,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1329,7 +1329,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1340,7 +1340,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1351,7 +1351,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1364,7 +1364,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1375,7 +1375,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1388,7 +1388,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1401,7 +1401,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1412,7 +1412,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1423,7 +1423,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1436,7 +1436,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1447,7 +1447,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1458,7 +1458,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1471,7 +1471,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1482,7 +1482,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1493,7 +1493,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1504,7 +1504,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1515,7 +1515,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1528,7 +1528,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1539,7 +1539,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1552,7 +1552,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1563,7 +1563,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();
@@ -1576,7 +1576,7 @@ namespace ValroRen
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XMLElementAttribute:
+                            case AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case AttributeEnum.IMWSDataMemberAttribute:
                                 return new IMWSDataMember();

@@ -202,7 +202,7 @@ namespace ValroRen {
                 }
                 case 4: {
                     if (fieldId == 2515004) {
-                        return new Fdef("filterOperator", PrimitiveType.CS_INT, 2515004, false, true);
+                        return new Fdef("filterOperator", PrimitiveType.Enum, 2515004, false, true);
                     }
                     break;
                 }
@@ -223,7 +223,7 @@ namespace ValroRen {
 			System.Collections.Generic.List<Fdef> outList=new System.Collections.Generic.List<Fdef>(); 
             
 			outList.Add( new Fdef("filterName", PrimitiveType.CS_STRING, 7028259, false, false)); 	
-			outList.Add( new Fdef("filterOperator", PrimitiveType.CS_INT, 2515004, false, true)); 	
+			outList.Add( new Fdef("filterOperator", PrimitiveType.Enum, 2515004, false, true)); 	
 			outList.Add( new Fdef("filterValues", PrimitiveType.CS_STRING, 3857082, true, false)); 			
 			return outList;
 			

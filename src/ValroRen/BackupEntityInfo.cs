@@ -14,7 +14,7 @@ namespace ValroRen
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_BackupEntityInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BackupEntityInfo : XmlManagedMsgBase.CSMessageBase {
+    public class BackupEntityInfo : CSMessageBase {
         
         private CvEntitiesDataContract.SubClientEntity subclientField;
 

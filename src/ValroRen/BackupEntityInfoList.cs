@@ -12,7 +12,7 @@ namespace ValroRen
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_BackupEntityInfoList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BackupEntityInfoList : XmlManagedMsgBase.CSMessageBase {
+    public class BackupEntityInfoList : CSMessageBase {
         
         private System.Collections.Generic.List<BackupEntityInfo> subclientInfoField;
 

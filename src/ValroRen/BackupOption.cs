@@ -14,7 +14,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_BackupOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BackupOption : XmlManagedMsg.CSMessageBase
+    public class BackupOption : CSMessageBase
     {
         
         private bool EnabledPluginBackupField = false;

@@ -10,7 +10,7 @@ namespace ValroRen
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_BigtableRestoreEntity", Namespace ="", IsNullable =false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  partial  class BigtableRestoreEntity : XmlManagedMsg.CSMessageBase
+    public  partial  class BigtableRestoreEntity : CSMessageBase
     {
 
   /// <summary>

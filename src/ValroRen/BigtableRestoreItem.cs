@@ -10,7 +10,7 @@ namespace ValroRen
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_BigtableRestoreItem", Namespace ="", IsNullable =false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  partial  class BigtableRestoreItem : XmlManagedMsg.CSMessageBase
+    public  partial  class BigtableRestoreItem : CSMessageBase
     {
 
   /// <summary>

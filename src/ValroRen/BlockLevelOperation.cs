@@ -164,7 +164,7 @@ namespace ValroRen {
                 return new XmlManagedMsg.Fdef(
                     "operations",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_MESSAGE,
-                    4184044U,
+                    4184044,
                     true, // repeated 
                     false // required
                 );
@@ -175,7 +175,7 @@ namespace ValroRen {
                 return new XmlManagedMsg.Fdef(
                     "replicationGroup",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_MESSAGE,
-                    16449043U,
+                    16449043,
             false, // repeated
                     false // required
                 );
@@ -194,7 +194,7 @@ namespace ValroRen {
                 new XmlManagedMsg.Fdef(
                     "operations",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_MESSAGE,
-                    4184044U,
+                    4184044,
                     true, // repeated 
                     false // required
                 ));
@@ -202,7 +202,7 @@ namespace ValroRen {
                 new XmlManagedMsg.Fdef(
                     "replicationGroup",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_MESSAGE,
-                    16449043U,
+                    16449043,
             false, // repeated
                     false // required
                 ));

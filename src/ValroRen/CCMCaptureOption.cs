@@ -617,85 +617,85 @@ namespace ValroRen
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 15667261) {
-                        return new XmlManagedMsg.Fdef("isabsoluteOrRelativeTime", XmlManagedMsg.PrimitiveType.enumType, 15667261u, false, true);
+                        return new XmlManagedMsg.Fdef("isabsoluteOrRelativeTime", XmlManagedMsg.PrimitiveType.enumType, 15667261, false, true);
                     }
                     if (fieldId == 5032671) {
-                        return new XmlManagedMsg.Fdef("specifyStagingPath", XmlManagedMsg.PrimitiveType.boolType, 5032671u, false, false);
+                        return new XmlManagedMsg.Fdef("specifyStagingPath", XmlManagedMsg.PrimitiveType.boolType, 5032671, false, false);
                     }
                     if (fieldId == 185521) {
-                        return new XmlManagedMsg.Fdef("pruneExportedDump", XmlManagedMsg.PrimitiveType.boolType, 185521u, false, false);
+                        return new XmlManagedMsg.Fdef("pruneExportedDump", XmlManagedMsg.PrimitiveType.boolType, 185521, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 11384812) {
-                        return new XmlManagedMsg.Fdef("captureMediaAgents", XmlManagedMsg.PrimitiveType.boolType, 11384812u, false, false);
+                        return new XmlManagedMsg.Fdef("captureMediaAgents", XmlManagedMsg.PrimitiveType.boolType, 11384812, false, false);
                     }
                     if (fieldId == 2950952) {
-                        return new XmlManagedMsg.Fdef("captureActivityControl", XmlManagedMsg.PrimitiveType.boolType, 2950952u, false, false);
+                        return new XmlManagedMsg.Fdef("captureActivityControl", XmlManagedMsg.PrimitiveType.boolType, 2950952, false, false);
                     }
                     if (fieldId == 7319152) {
-                        return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.classType, 7319152u, false, false);
+                        return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.classType, 7319152, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 1601553) {
-                        return new XmlManagedMsg.Fdef("captureOperationWindow", XmlManagedMsg.PrimitiveType.boolType, 1601553u, false, false);
+                        return new XmlManagedMsg.Fdef("captureOperationWindow", XmlManagedMsg.PrimitiveType.boolType, 1601553, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 13821974) {
-                        return new XmlManagedMsg.Fdef("captureSchedules", XmlManagedMsg.PrimitiveType.boolType, 13821974u, false, false);
+                        return new XmlManagedMsg.Fdef("captureSchedules", XmlManagedMsg.PrimitiveType.boolType, 13821974, false, false);
                     }
                     if (fieldId == 10519694) {
-                        return new XmlManagedMsg.Fdef("captureFromDB", XmlManagedMsg.PrimitiveType.classType, 10519694u, false, false);
+                        return new XmlManagedMsg.Fdef("captureFromDB", XmlManagedMsg.PrimitiveType.classType, 10519694, false, false);
                     }
                     if (fieldId == 14418314) {
-                        return new XmlManagedMsg.Fdef("autopickCluster", XmlManagedMsg.PrimitiveType.boolType, 14418314u, false, false);
+                        return new XmlManagedMsg.Fdef("autopickCluster", XmlManagedMsg.PrimitiveType.boolType, 14418314, false, false);
                     }
                     if (fieldId == 7069264) {
-                        return new XmlManagedMsg.Fdef("useJobResultsDirForExport", XmlManagedMsg.PrimitiveType.boolType, 7069264u, false, false);
+                        return new XmlManagedMsg.Fdef("useJobResultsDirForExport", XmlManagedMsg.PrimitiveType.boolType, 7069264, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 12218905) {
-                        return new XmlManagedMsg.Fdef("lastHours", XmlManagedMsg.PrimitiveType.intType, 12218905u, false, false);
+                        return new XmlManagedMsg.Fdef("lastHours", XmlManagedMsg.PrimitiveType.intType, 12218905, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2281146) {
-                        return new XmlManagedMsg.Fdef("copyDumpToRemoteCS", XmlManagedMsg.PrimitiveType.boolType, 2281146u, false, false);
+                        return new XmlManagedMsg.Fdef("copyDumpToRemoteCS", XmlManagedMsg.PrimitiveType.boolType, 2281146, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 5859457) {
-                        return new XmlManagedMsg.Fdef("captureHolidays", XmlManagedMsg.PrimitiveType.boolType, 5859457u, false, false);
+                        return new XmlManagedMsg.Fdef("captureHolidays", XmlManagedMsg.PrimitiveType.boolType, 5859457, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 7186248) {
-                        return new XmlManagedMsg.Fdef("clawDBName", XmlManagedMsg.PrimitiveType.stringType, 7186248u, false, false);
+                        return new XmlManagedMsg.Fdef("clawDBName", XmlManagedMsg.PrimitiveType.stringType, 7186248, false, false);
                     }
                     if (fieldId == 2281438) {
-                        return new XmlManagedMsg.Fdef("copyDumpToRemoteMA", XmlManagedMsg.PrimitiveType.boolType, 2281438u, false, false);
+                        return new XmlManagedMsg.Fdef("copyDumpToRemoteMA", XmlManagedMsg.PrimitiveType.boolType, 2281438, false, false);
                     }
                     if (fieldId == 8346368) {
                         // stagingPath is the only member typed as filePathType rather than
                         // stringType, although its property is a plain string like remoteDumpDir.
-                        return new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.filePathType, 8346368u, false, false);
+                        return new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.filePathType, 8346368, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3775799) {
-                        return new XmlManagedMsg.Fdef("captureToVersion", XmlManagedMsg.PrimitiveType.stringType, 3775799u, false, false);
+                        return new XmlManagedMsg.Fdef("captureToVersion", XmlManagedMsg.PrimitiveType.stringType, 3775799, false, false);
                     }
                     if (fieldId == 8585939) {
-                        return new XmlManagedMsg.Fdef("remoteDumpDir", XmlManagedMsg.PrimitiveType.stringType, 8585939u, false, false);
+                        return new XmlManagedMsg.Fdef("remoteDumpDir", XmlManagedMsg.PrimitiveType.stringType, 8585939, false, false);
                     }
                     if (fieldId == 3173089) {
-                        return new XmlManagedMsg.Fdef("remoteCSName", XmlManagedMsg.PrimitiveType.stringType, 3173089u, false, false);
+                        return new XmlManagedMsg.Fdef("remoteCSName", XmlManagedMsg.PrimitiveType.stringType, 3173089, false, false);
                     }
                     if (fieldId == 11814849) {
-                        return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.classType, 11814849u, true, false);
+                        return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.classType, 11814849, true, false);
                     }
                     break;
             }
@@ -709,27 +709,27 @@ namespace ValroRen
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             var attributes = new List<XmlManagedMsg.Fdef>();
-            attributes.Add(new XmlManagedMsg.Fdef("captureMediaAgents", XmlManagedMsg.PrimitiveType.boolType, 11384812u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("lastHours", XmlManagedMsg.PrimitiveType.intType, 12218905u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("captureSchedules", XmlManagedMsg.PrimitiveType.boolType, 13821974u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("captureActivityControl", XmlManagedMsg.PrimitiveType.boolType, 2950952u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("clawDBName", XmlManagedMsg.PrimitiveType.stringType, 7186248u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("captureOperationWindow", XmlManagedMsg.PrimitiveType.boolType, 1601553u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("captureToVersion", XmlManagedMsg.PrimitiveType.stringType, 3775799u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("remoteDumpDir", XmlManagedMsg.PrimitiveType.stringType, 8585939u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("remoteCSName", XmlManagedMsg.PrimitiveType.stringType, 3173089u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("isabsoluteOrRelativeTime", XmlManagedMsg.PrimitiveType.enumType, 15667261u, false, true));
-            attributes.Add(new XmlManagedMsg.Fdef("specifyStagingPath", XmlManagedMsg.PrimitiveType.boolType, 5032671u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("pruneExportedDump", XmlManagedMsg.PrimitiveType.boolType, 185521u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("autopickCluster", XmlManagedMsg.PrimitiveType.boolType, 14418314u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("captureHolidays", XmlManagedMsg.PrimitiveType.boolType, 5859457u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("copyDumpToRemoteCS", XmlManagedMsg.PrimitiveType.boolType, 2281146u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("useJobResultsDirForExport", XmlManagedMsg.PrimitiveType.boolType, 7069264u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("copyDumpToRemoteMA", XmlManagedMsg.PrimitiveType.boolType, 2281438u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.filePathType, 8346368u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("captureFromDB", XmlManagedMsg.PrimitiveType.classType, 10519694u, false, false));
-            attributes.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.classType, 11814849u, true, false));
-            attributes.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.classType, 7319152u, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("captureMediaAgents", XmlManagedMsg.PrimitiveType.boolType, 11384812, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("lastHours", XmlManagedMsg.PrimitiveType.intType, 12218905, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("captureSchedules", XmlManagedMsg.PrimitiveType.boolType, 13821974, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("captureActivityControl", XmlManagedMsg.PrimitiveType.boolType, 2950952, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("clawDBName", XmlManagedMsg.PrimitiveType.stringType, 7186248, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("captureOperationWindow", XmlManagedMsg.PrimitiveType.boolType, 1601553, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("captureToVersion", XmlManagedMsg.PrimitiveType.stringType, 3775799, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("remoteDumpDir", XmlManagedMsg.PrimitiveType.stringType, 8585939, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("remoteCSName", XmlManagedMsg.PrimitiveType.stringType, 3173089, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("isabsoluteOrRelativeTime", XmlManagedMsg.PrimitiveType.enumType, 15667261, false, true));
+            attributes.Add(new XmlManagedMsg.Fdef("specifyStagingPath", XmlManagedMsg.PrimitiveType.boolType, 5032671, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("pruneExportedDump", XmlManagedMsg.PrimitiveType.boolType, 185521, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("autopickCluster", XmlManagedMsg.PrimitiveType.boolType, 14418314, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("captureHolidays", XmlManagedMsg.PrimitiveType.boolType, 5859457, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("copyDumpToRemoteCS", XmlManagedMsg.PrimitiveType.boolType, 2281146, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("useJobResultsDirForExport", XmlManagedMsg.PrimitiveType.boolType, 7069264, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("copyDumpToRemoteMA", XmlManagedMsg.PrimitiveType.boolType, 2281438, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("stagingPath", XmlManagedMsg.PrimitiveType.filePathType, 8346368, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("captureFromDB", XmlManagedMsg.PrimitiveType.classType, 10519694, false, false));
+            attributes.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.classType, 11814849, true, false));
+            attributes.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.classType, 7319152, false, false));
             return attributes;
         }
 

@@ -1190,10 +1190,10 @@ namespace ValroRen
                     return null;
                 case 5:
                     if (fieldId == 4405765) {
-                        return new XmlManagedMsg.Fdef("remoteMAName", XmlManagedMsg.PrimitiveType.MESSAGE, 4405765, false, false);
+                        return new XmlManagedMsg.Fdef("remoteMAName", XmlManagedMsg.PrimitiveType.String, 4405765, false, false);
                     }
                     if (fieldId == 9368095) {
-                        return new XmlManagedMsg.Fdef("sourceCSGUIDForROBO", XmlManagedMsg.PrimitiveType.MESSAGE, 9368095, false, false);
+                        return new XmlManagedMsg.Fdef("sourceCSGUIDForROBO", XmlManagedMsg.PrimitiveType.String, 9368095, false, false);
                     }
                     if (fieldId == 7021055) {
                         return new XmlManagedMsg.Fdef("readAnswers", XmlManagedMsg.PrimitiveType.BOOLEAN, 7021055, false, false);
@@ -1246,7 +1246,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef("reuseTapes", XmlManagedMsg.PrimitiveType.BOOLEAN, 3228029, false, false);
                     }
                     if (fieldId == 8585939) {
-                        return new XmlManagedMsg.Fdef("remoteDumpDir", XmlManagedMsg.PrimitiveType.MESSAGE, 8585939, false, false);
+                        return new XmlManagedMsg.Fdef("remoteDumpDir", XmlManagedMsg.PrimitiveType.String, 8585939, false, false);
                     }
                     if (fieldId == 13733129) {
                         return new XmlManagedMsg.Fdef("alwaysUseFallbackDataPath", XmlManagedMsg.PrimitiveType.BOOLEAN, 13733129, false, false);
@@ -1271,10 +1271,10 @@ namespace ValroRen
             res.Add(new XmlManagedMsg.Fdef("deleteEntitiesIfOnlyfromSource", XmlManagedMsg.PrimitiveType.BOOLEAN, 16261690, false, false));
             res.Add(new XmlManagedMsg.Fdef("copyDumpFromRemoteMA", XmlManagedMsg.PrimitiveType.BOOLEAN, 648141, false, false));
             res.Add(new XmlManagedMsg.Fdef("forceOverwriteHolidays", XmlManagedMsg.PrimitiveType.BOOLEAN, 10294299, false, false));
-            res.Add(new XmlManagedMsg.Fdef("remoteMAName", XmlManagedMsg.PrimitiveType.MESSAGE, 4405765, false, false));
+            res.Add(new XmlManagedMsg.Fdef("remoteMAName", XmlManagedMsg.PrimitiveType.String, 4405765, false, false));
             res.Add(new XmlManagedMsg.Fdef("reuseTapes", XmlManagedMsg.PrimitiveType.BOOLEAN, 3228029, false, false));
-            res.Add(new XmlManagedMsg.Fdef("remoteDumpDir", XmlManagedMsg.PrimitiveType.MESSAGE, 8585939, false, false));
-            res.Add(new XmlManagedMsg.Fdef("sourceCSGUIDForROBO", XmlManagedMsg.PrimitiveType.MESSAGE, 9368095, false, false));
+            res.Add(new XmlManagedMsg.Fdef("remoteDumpDir", XmlManagedMsg.PrimitiveType.String, 8585939, false, false));
+            res.Add(new XmlManagedMsg.Fdef("sourceCSGUIDForROBO", XmlManagedMsg.PrimitiveType.String, 9368095, false, false));
             res.Add(new XmlManagedMsg.Fdef("specifyStagingPath", XmlManagedMsg.PrimitiveType.BOOLEAN, 5032671, false, false));
             res.Add(new XmlManagedMsg.Fdef("readAnswers", XmlManagedMsg.PrimitiveType.BOOLEAN, 7021055, false, false));
             res.Add(new XmlManagedMsg.Fdef("forceOverwriteOperationWindow", XmlManagedMsg.PrimitiveType.BOOLEAN, 14902071, false, false));

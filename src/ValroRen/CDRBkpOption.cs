@@ -446,7 +446,7 @@ namespace ValroRen
         /// Without assignment this holds the enum's zero value. That value may not be a named
         /// member, so check iscdrRecoveryPointTypeSet before relying on it.
         /// </summary>
-        private TaskOperationType cdrRecoveryPointTypeField;
+        private BelriTra.TaskOperationType cdrRecoveryPointTypeField;
 		public bool cdrRecoveryPointTypeFieldSpecified = false;
 		
 		/// <summary>
@@ -457,7 +457,7 @@ namespace ValroRen
 		
 		    [DataMemberAttribute()]
 		
-		public TaskOperationType cdrRecoveryPointType
+		public BelriTra.TaskOperationType cdrRecoveryPointType
 		{
 			get
 			{
@@ -728,7 +728,7 @@ namespace ValroRen
         {
             // The cast keeps the number as UInt32, within int range as well.
             return new XmlManagedMsg.Cdef("CDRBkpOption", "ValroRen"
-                , (UInt32)208650123
+                , 208650123
             );
         }
     
@@ -904,7 +904,7 @@ namespace ValroRen
                             // exactly the field's type. A boxed int passed for jobId, or null for
                             // any value-type field, throws InvalidCastException or
                             // NullReferenceException rather than converting.
-                            this.cdrRecoveryPointType = (TaskOperationType)fieldValue;
+                            this.cdrRecoveryPointType = (BelriTra.TaskOperationType)fieldValue;
                             break;
                         case 1663200:
                             // Writing the default true still marks the field as specified.
@@ -1097,14 +1097,14 @@ namespace ValroRen
                             // it is the only one with the last flag set to true. Its value is a
                             // TaskOperationType, not a bool.
                             return new XmlManagedMsg.Fdef("cdrRecoveryPointType"
-                                                      , XmlManagedMsg.PrimitiveType.PT_STRUCT
-                                                      , (UInt32)13725860
+                                                      , XmlManagedMsg.PrimitiveType.Enum
+                                                      , 13725860
                                                       , false
                                                       , true);
                         case 1663200:
                             return new XmlManagedMsg.Fdef("optimizeDataTransferOnFull"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)1663200
+                                                      , 1663200
                                                       , false
                                                       , false);
                     }
@@ -1115,7 +1115,7 @@ namespace ValroRen
                         case 6710111:
                             return new XmlManagedMsg.Fdef("createRecoveryPoint"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)6710111
+                                                      , 6710111
                                                       , false
                                                       , false);
                     }
@@ -1127,7 +1127,7 @@ namespace ValroRen
                         case 633272:
                             return new XmlManagedMsg.Fdef("jobId"
                                                       , XmlManagedMsg.PrimitiveType.PT_UINT64
-                                                      , (UInt32)633272
+                                                      , 633272
                                                       , false
                                                       , false);
                     }
@@ -1138,7 +1138,7 @@ namespace ValroRen
                         case 7254473:
                             return new XmlManagedMsg.Fdef("optimizedBackup"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)7254473
+                                                      , 7254473
                                                       , false
                                                       , false);
                     }
@@ -1149,13 +1149,13 @@ namespace ValroRen
                         case 11630554:
                             return new XmlManagedMsg.Fdef("incremental"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)11630554
+                                                      , 11630554
                                                       , false
                                                       , false);
                         case 14051234:
                             return new XmlManagedMsg.Fdef("systemState"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)14051234
+                                                      , 14051234
                                                       , false
                                                       , false);
                     }
@@ -1166,19 +1166,19 @@ namespace ValroRen
                         case 13500505:
                             return new XmlManagedMsg.Fdef("backupRecoveryPoint"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)13500505
+                                                      , 13500505
                                                       , false
                                                       , false);
                         case 5211185:
                             return new XmlManagedMsg.Fdef("dataVerificationOnly"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)5211185
+                                                      , 5211185
                                                       , false
                                                       , false);
                         case 3154575:
                             return new XmlManagedMsg.Fdef("full"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)3154575
+                                                      , 3154575
                                                       , false
                                                       , false);
                     }
@@ -1189,19 +1189,19 @@ namespace ValroRen
                         case 10470396:
                             return new XmlManagedMsg.Fdef("compareSourceWithDestOnSuccess"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)10470396
+                                                      , 10470396
                                                       , false
                                                       , false);
                         case 16197606:
                             return new XmlManagedMsg.Fdef("moveConsistencyPointToTape"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)16197606
+                                                      , 16197606
                                                       , false
                                                       , false);
                         case 16724646:
                             return new XmlManagedMsg.Fdef("optimizeTransferList"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)16724646
+                                                      , 16724646
                                                       , false
                                                       , false);
                     }
@@ -1214,7 +1214,7 @@ namespace ValroRen
                             // getNameToFieldId.
                             return new XmlManagedMsg.Fdef("quiesceApplication"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)14496827
+                                                      , 14496827
                                                       , false
                                                       , false);
                     }
@@ -1227,8 +1227,8 @@ namespace ValroRen
                             // fourth flag is true. It is also the only field serialized as an XML
                             // element rather than an attribute.
                             return new XmlManagedMsg.Fdef("destinationVolumes"
-                                                      , XmlManagedMsg.PrimitiveType.PT_LIST
-                                                      , (UInt32)10503339
+                                                      , XmlManagedMsg.PrimitiveType.String
+                                                      , 10503339
                                                       , true
                                                       , false);
                         case 12954729:
@@ -1236,13 +1236,13 @@ namespace ValroRen
                             // attribute field.
                             return new XmlManagedMsg.Fdef("optimizeDataTransferOnIncremental"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)12954729
+                                                      , 12954729
                                                       , false
                                                       , false);
                         case 11951079:
                             return new XmlManagedMsg.Fdef("volRecoveryPointCreation"
                                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                                      , (UInt32)11951079
+                                                      , 11951079
                                                       , false
                                                       , false);
                     }
@@ -1268,43 +1268,43 @@ namespace ValroRen
             // the enum field differ.
             list.Add(new XmlManagedMsg.Fdef("compareSourceWithDestOnSuccess"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)10470396
+                                      , 10470396
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("quiesceApplication"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)14496827
+                                      , 14496827
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("optimizedBackup"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)7254473
+                                      , 7254473
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("incremental"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)11630554
+                                      , 11630554
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("optimizeDataTransferOnIncremental"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)12954729
+                                      , 12954729
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("moveConsistencyPointToTape"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)16197606
+                                      , 16197606
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("volRecoveryPointCreation"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)11951079
+                                      , 11951079
                                       , false
                                       , false)
                                       );
@@ -1312,65 +1312,65 @@ namespace ValroRen
             // in setFieldValue.
             list.Add(new XmlManagedMsg.Fdef("jobId"
                                       , XmlManagedMsg.PrimitiveType.PT_UINT64
-                                      , (UInt32)633272
+                                      , 633272
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("systemState"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)14051234
+                                      , 14051234
                                       , false
                                       , false)
                                       );
             // The true final flag matches getFieldDef for this field. Both places must change
             // together.
             list.Add(new XmlManagedMsg.Fdef("cdrRecoveryPointType"
-                                      , XmlManagedMsg.PrimitiveType.PT_STRUCT
-                                      , (UInt32)13725860
+                                      , XmlManagedMsg.PrimitiveType.Enum
+                                      , 13725860
                                       , false
                                       , true)
                                       );
             list.Add(new XmlManagedMsg.Fdef("backupRecoveryPoint"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)13500505
+                                      , 13500505
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("createRecoveryPoint"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)6710111
+                                      , 6710111
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("optimizeTransferList"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)16724646
+                                      , 16724646
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("optimizeDataTransferOnFull"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)1663200
+                                      , 1663200
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("dataVerificationOnly"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)5211185
+                                      , 5211185
                                       , false
                                       , false)
                                       );
             list.Add(new XmlManagedMsg.Fdef("full"
                                       , XmlManagedMsg.PrimitiveType.PT_BOOL
-                                      , (UInt32)3154575
+                                      , 3154575
                                       , false
                                       , false)
                                       );
             // The true fourth flag matches getFieldDef for destinationVolumes and marks it as the
             // one list-valued field.
             list.Add(new XmlManagedMsg.Fdef("destinationVolumes"
-                                      , XmlManagedMsg.PrimitiveType.PT_LIST
-                                      , (UInt32)10503339
+                                      , XmlManagedMsg.PrimitiveType.String
+                                      , 10503339
                                       , true
                                       , false)
                                       );

@@ -142,7 +142,7 @@ namespace ValroRen {
                         case  8527411: {      // 'scheduleUpdates'		List*, Min:1 Max:-1 default: _
                             // The arguments must stay the same as the matching entry in
                             // getAllFields, since callers may read either one.
-                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("scheduleUpdates", XmlManagedMsg.PrimitiveType.BINARY, 8527411, true, false);
+                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("scheduleUpdates", XmlManagedMsg.PrimitiveType.Msg, 8527411, true, false);
                             return fdef;
                         }
                         default: {
@@ -161,7 +161,7 @@ namespace ValroRen {
         /// </summary>
         override public List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("scheduleUpdates", XmlManagedMsg.PrimitiveType.BINARY, 8527411, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("scheduleUpdates", XmlManagedMsg.PrimitiveType.Msg, 8527411, true, false));
             return fdefList;
         }
 
@@ -587,9 +587,7 @@ namespace ValroRen {
                 case 5: {
                     switch(fieldId) {
                         case  3355: {      // 'id'		Primitive, Min:1 Max:1 default: _
-                            // The id is declared as CHAR in its field definition, and getAllFields
-                            // must keep the same type.
-                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.CHAR, 3355, false, false);
+                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                             return fdef;
                         }
                         default: {
@@ -623,7 +621,7 @@ namespace ValroRen {
             fdefList.Add(new XmlManagedMsg.Fdef("updateFwConfig", XmlManagedMsg.PrimitiveType.BOOL, 4169564, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("updateCerts", XmlManagedMsg.PrimitiveType.BOOL, 4237190, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.CHAR, 3355, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("updateRegistry", XmlManagedMsg.PrimitiveType.BOOL, 12186662, false, false));
             return fdefList;
         }
@@ -917,7 +915,7 @@ namespace ValroRen {
                 case 1: {
                     switch(fieldId) {
                         case  9072811: {      // 'spInfo'		PMM, Min:0 Max:1 default: _
-                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("spInfo", XmlManagedMsg.PrimitiveType.BINARY, 9072811, false, false);
+                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("spInfo", XmlManagedMsg.PrimitiveType.Msg, 9072811, false, false);
                             return fdef;
                         }
                         case  925381: {      // 'notificationType'		Primitive, Min:1 Max:1 default: SCALE_PROFILE_UPDATE
@@ -944,7 +942,7 @@ namespace ValroRen {
         override public List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
             fdefList.Add(new XmlManagedMsg.Fdef("notificationType", XmlManagedMsg.PrimitiveType.ENUM_WITH_DEFAULT, 925381, false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("spInfo", XmlManagedMsg.PrimitiveType.BINARY, 9072811, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("spInfo", XmlManagedMsg.PrimitiveType.Msg, 9072811, false, false));
             return fdefList;
         }
 
@@ -1187,7 +1185,7 @@ namespace ValroRen {
                 case 0: {
                     switch(fieldId) {
                         case  4162370: {      // 'config'		PMM, Min:0 Max:1 default: _
-                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.BINARY, 4162370, false, false);
+                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Msg, 4162370, false, false);
                             return fdef;
                         }
                         default: {
@@ -1198,7 +1196,7 @@ namespace ValroRen {
                 case 9: {
                     switch(fieldId) {
                         case  586809: {      // 'notificationInfo'		PMM, Min:0 Max:1 default: _
-                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("notificationInfo", XmlManagedMsg.PrimitiveType.BINARY, 586809, false, false);
+                            XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("notificationInfo", XmlManagedMsg.PrimitiveType.Msg, 586809, false, false);
                             return fdef;
                         }
                         default: {
@@ -1217,8 +1215,8 @@ namespace ValroRen {
         /// </summary>
         override public List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("notificationInfo", XmlManagedMsg.PrimitiveType.BINARY, 586809, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.BINARY, 4162370, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("notificationInfo", XmlManagedMsg.PrimitiveType.Msg, 586809, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Msg, 4162370, false, false));
             return fdefList;
         }
 

@@ -1,6 +1,6 @@
 namespace ValroRen {
     using System.Xml.Serialization;
-    public partial class CapacityBasedLicUsageInfo : XmlManagedMsg.CSMessageBase {
+    public partial class CapacityBasedLicUsageInfo : CSMessageBase {
         
         /// <summary>
         /// Gives the class name, namespace and numeric class id that the generic message layer uses

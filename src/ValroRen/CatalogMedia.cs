@@ -728,13 +728,13 @@ namespace ValroRen {
                             // The cases that only break fall through to the return null after the
                             // switch. They are kept so that every AttributeEnum value is listed
                             // for each field.
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -757,10 +757,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     }
@@ -769,13 +765,13 @@ namespace ValroRen {
                     if (fieldId == 3122232) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -798,10 +794,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     }
@@ -810,13 +802,13 @@ namespace ValroRen {
                     if (fieldId == 2449314) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -839,10 +831,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     }
@@ -851,13 +839,13 @@ namespace ValroRen {
                     if (fieldId == 2312135) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -880,22 +868,18 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     } else if (fieldId == 248535) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -918,22 +902,18 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     } else if (fieldId == 15192255) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -956,10 +936,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     }
@@ -968,13 +944,13 @@ namespace ValroRen {
                     if (fieldId == 11016806) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -997,22 +973,18 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     } else if (fieldId == 841116) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -1035,22 +1007,18 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     } else if (fieldId == 7748226) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -1073,10 +1041,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     }
@@ -1085,13 +1049,13 @@ namespace ValroRen {
                     if (fieldId == 2056217) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -1114,10 +1078,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     }
@@ -1126,13 +1086,13 @@ namespace ValroRen {
                     if (fieldId == 2550058) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -1155,10 +1115,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     }
@@ -1167,13 +1123,13 @@ namespace ValroRen {
                     if (fieldId == 14241009) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -1196,22 +1152,18 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     } else if (fieldId == 9420929) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -1234,10 +1186,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     } else if (fieldId == 12153929) {
@@ -1245,13 +1193,13 @@ namespace ValroRen {
                         // of XmlAttribute. This matches its declaration as a child element.
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -1274,22 +1222,18 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     } else if (fieldId == 11890979) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 break;
@@ -1312,10 +1256,6 @@ namespace ValroRen {
                             case XmlManagedMsg.AttributeEnum.DatabaseType:
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
                                 break;
                         }
                     }
@@ -1331,13 +1271,13 @@ namespace ValroRen {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlIgnore:
                     break;
                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                     break;
                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                     break;
-                case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlText:
                     break;
                 case XmlManagedMsg.AttributeEnum.ListAttribute:
                     break;
@@ -1364,10 +1304,6 @@ namespace ValroRen {
                 case XmlManagedMsg.AttributeEnum.DatabaseType:
                     break;
                 case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                    break;
-                case XmlManagedMsg.AttributeEnum.Xsinil:
-                    break;
-                case XmlManagedMsg.AttributeEnum.Schemaform:
                     break;
             }
             return null;

@@ -152,7 +152,7 @@ namespace ValroRen {
                 return new XmlManagedMsg.Fdef(
                     "mediaAgent",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_MESSAGE,
-                    15937921U,
+                    15937921,
             false, // repeated
                     false // required
                 );
@@ -163,7 +163,7 @@ namespace ValroRen {
                 return new XmlManagedMsg.Fdef(
                     "xmlOptions",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_STRING,
-                    5133959U,
+                    5133959,
             false, // repeated
                     false // required
                 );
@@ -183,7 +183,7 @@ namespace ValroRen {
                 new XmlManagedMsg.Fdef(
                     "xmlOptions",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_STRING,
-                    5133959U,
+                    5133959,
             false, // repeated
                     false // required
                 ));
@@ -191,7 +191,7 @@ namespace ValroRen {
                 new XmlManagedMsg.Fdef(
                     "mediaAgent",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_MESSAGE,
-                    15937921U,
+                    15937921,
             false, // repeated
                     false // required
                 ));

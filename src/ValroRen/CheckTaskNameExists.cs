@@ -14,7 +14,7 @@ namespace ValroRen {
         /// The default is SCHEDULE, but the flag stays false. A message that never sets taskType
         /// reports the field as unset, even though it reads as SCHEDULE.
         /// </summary>
-        private TaskType taskTypeField = TaskType.SCHEDULE;
+        private AppDataContract.TaskType taskTypeField = AppDataContract.TaskType.SCHEDULE;
 
         public bool taskTypeFieldSpecified = false;
 
@@ -24,7 +24,7 @@ namespace ValroRen {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TaskType taskType {
+        public AppDataContract.TaskType taskType {
             get {
                 return this.taskTypeField;
             }
@@ -110,7 +110,7 @@ namespace ValroRen {
                     if (fieldId == 9301599) {
                         // Unboxing requires fieldValue to be a TaskType or its underlying type.
                         // Any other type throws.
-                        this.taskType = ((TaskType)(fieldValue));
+                        this.taskType = ((AppDataContract.TaskType)(fieldValue));
                     }
                     return;
                 default: 

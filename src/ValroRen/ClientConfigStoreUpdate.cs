@@ -1769,105 +1769,105 @@ namespace ValroRen
                     switch (fieldId)
                     {
                         case 7087230:
-                            return new XmlManagedMsg.Fdef("backupSetFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 7087230u, true, false);
+                            return new XmlManagedMsg.Fdef("backupSetFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 7087230, true, false);
                         case 1981450:
-                            return new XmlManagedMsg.Fdef("componentPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 1981450u, true, false);
+                            return new XmlManagedMsg.Fdef("componentPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 1981450, true, false);
                         case 9761080:
-                            return new XmlManagedMsg.Fdef("subClientPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 9761080u, true, false);
+                            return new XmlManagedMsg.Fdef("subClientPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 9761080, true, false);
 						case 2499850:
-							return new XmlManagedMsg.Fdef("idaTypeTableRowList", XmlManagedMsg.PrimitiveType.Object, 2499850u, true, false);
+							return new XmlManagedMsg.Fdef("idaTypeTableRowList", XmlManagedMsg.PrimitiveType.Object, 2499850, true, false);
 					}
                     break;
                 case 1:
 					switch (fieldId)
 					{
 						case 10276461:
-							return new XmlManagedMsg.Fdef("jobErrorDecisionRuleTableRowList", XmlManagedMsg.PrimitiveType.Object, 10276461u, true, false);
+							return new XmlManagedMsg.Fdef("jobErrorDecisionRuleTableRowList", XmlManagedMsg.PrimitiveType.Object, 10276461, true, false);
 						case 10688671:
-							return new XmlManagedMsg.Fdef("fileTypeAndExtensionsTableRowList", XmlManagedMsg.PrimitiveType.Object, 10688671u, true, false);
+							return new XmlManagedMsg.Fdef("fileTypeAndExtensionsTableRowList", XmlManagedMsg.PrimitiveType.Object, 10688671, true, false);
 					}
 					break;
                 case 2:
                     switch (fieldId)
                     {
                         case 11764642:
-                            return new XmlManagedMsg.Fdef("instancePropTableRowList", XmlManagedMsg.PrimitiveType.Object, 11764642u, true, false);
+                            return new XmlManagedMsg.Fdef("instancePropTableRowList", XmlManagedMsg.PrimitiveType.Object, 11764642, true, false);
                         case 7634332:
                             // The fourth argument is false for tableInfo and tableLookupError and
                             // true for every list field.
-                            return new XmlManagedMsg.Fdef("tableInfo", XmlManagedMsg.PrimitiveType.Object, 7634332u, false, false);
+                            return new XmlManagedMsg.Fdef("tableInfo", XmlManagedMsg.PrimitiveType.Object, 7634332, false, false);
                         case 6725462:
-                            return new XmlManagedMsg.Fdef("extendedPropertiesTableRowList", XmlManagedMsg.PrimitiveType.Object, 6725462u, true, false);
+                            return new XmlManagedMsg.Fdef("extendedPropertiesTableRowList", XmlManagedMsg.PrimitiveType.Object, 6725462, true, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
                         case 16151413:
-                            return new XmlManagedMsg.Fdef("backupSetNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 16151413u, true, false);
+                            return new XmlManagedMsg.Fdef("backupSetNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 16151413, true, false);
                         case 10634163:
-                            return new XmlManagedMsg.Fdef("idaPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 10634163u, true, false);
+                            return new XmlManagedMsg.Fdef("idaPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 10634163, true, false);
                         case 6038013:
-                            return new XmlManagedMsg.Fdef("platformTableRowList", XmlManagedMsg.PrimitiveType.Object, 6038013u, true, false);
+                            return new XmlManagedMsg.Fdef("platformTableRowList", XmlManagedMsg.PrimitiveType.Object, 6038013, true, false);
                         case 3726723:
-                            return new XmlManagedMsg.Fdef("gxGlobalParamTableRowList", XmlManagedMsg.PrimitiveType.Object, 3726723u, true, false);
+                            return new XmlManagedMsg.Fdef("gxGlobalParamTableRowList", XmlManagedMsg.PrimitiveType.Object, 3726723, true, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
                         case 1814424:
-                            return new XmlManagedMsg.Fdef("commCellTableRowList", XmlManagedMsg.PrimitiveType.Object, 1814424u, true, false);
+                            return new XmlManagedMsg.Fdef("commCellTableRowList", XmlManagedMsg.PrimitiveType.Object, 1814424, true, false);
                         case 13566724:
-                            return new XmlManagedMsg.Fdef("instFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 13566724u, true, false);
+                            return new XmlManagedMsg.Fdef("instFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 13566724, true, false);
                         case 1835514:
-                            return new XmlManagedMsg.Fdef("schedTimeZoneTableRowList", XmlManagedMsg.PrimitiveType.Object, 1835514u, true, false);
+                            return new XmlManagedMsg.Fdef("schedTimeZoneTableRowList", XmlManagedMsg.PrimitiveType.Object, 1835514, true, false);
                         case 10542794:
-                            return new XmlManagedMsg.Fdef("instanceNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 10542794u, true, false);
+                            return new XmlManagedMsg.Fdef("instanceNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 10542794, true, false);
                     }
                     break;
                 case 5:
                     switch (fieldId)
                     {
                         case 596045:
-                            return new XmlManagedMsg.Fdef("backupSetPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 596045u, true, false);
+                            return new XmlManagedMsg.Fdef("backupSetPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 596045, true, false);
                         case 9156485:
-                            return new XmlManagedMsg.Fdef("jmBkpStatsTableRowList", XmlManagedMsg.PrimitiveType.Object, 9156485u, true, false);
+                            return new XmlManagedMsg.Fdef("jmBkpStatsTableRowList", XmlManagedMsg.PrimitiveType.Object, 9156485, true, false);
                         case 9412315:
-                            return new XmlManagedMsg.Fdef("idaNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 9412315u, true, false);
+                            return new XmlManagedMsg.Fdef("idaNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 9412315, true, false);
                         case 12806485:
-                            return new XmlManagedMsg.Fdef("clientTableRowList", XmlManagedMsg.PrimitiveType.Object, 12806485u, true, false);
+                            return new XmlManagedMsg.Fdef("clientTableRowList", XmlManagedMsg.PrimitiveType.Object, 12806485, true, false);
                         case 5434555:
-                            return new XmlManagedMsg.Fdef("appTypeGroupAssocTableRowList", XmlManagedMsg.PrimitiveType.Object, 5434555u, true, false);
+                            return new XmlManagedMsg.Fdef("appTypeGroupAssocTableRowList", XmlManagedMsg.PrimitiveType.Object, 5434555, true, false);
                     }
                     break;
                 case 6:
                     switch (fieldId)
                     {
                         case 5593946:
-                            return new XmlManagedMsg.Fdef("applicationTableRowList", XmlManagedMsg.PrimitiveType.Object, 5593946u, true, false);
+                            return new XmlManagedMsg.Fdef("applicationTableRowList", XmlManagedMsg.PrimitiveType.Object, 5593946, true, false);
                         case 6337536:
                             // This is the single-object field in bucket 6, so its fourth argument
                             // is false, like tableInfo's.
-                            return new XmlManagedMsg.Fdef("tableLookupError", XmlManagedMsg.PrimitiveType.Object, 6337536u, false, false);
+                            return new XmlManagedMsg.Fdef("tableLookupError", XmlManagedMsg.PrimitiveType.Object, 6337536, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 10463118:
-                            return new XmlManagedMsg.Fdef("scFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 10463118u, true, false);
+                            return new XmlManagedMsg.Fdef("scFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 10463118, true, false);
                         case 1502798:
-                            return new XmlManagedMsg.Fdef("appTypeGroupTableRowList", XmlManagedMsg.PrimitiveType.Object, 1502798u, true, false);
+                            return new XmlManagedMsg.Fdef("appTypeGroupTableRowList", XmlManagedMsg.PrimitiveType.Object, 1502798, true, false);
                         case 15120088:
-                            return new XmlManagedMsg.Fdef("clientPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 15120088u, true, false);
+                            return new XmlManagedMsg.Fdef("clientPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 15120088, true, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 1990539:
-                            return new XmlManagedMsg.Fdef("clientGroupAssocTableRowList", XmlManagedMsg.PrimitiveType.Object, 1990539u, true, false);
+                            return new XmlManagedMsg.Fdef("clientGroupAssocTableRowList", XmlManagedMsg.PrimitiveType.Object, 1990539, true, false);
                     }
                     break;
             }
@@ -1882,36 +1882,36 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> v_List = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            v_List.Add(new XmlManagedMsg.Fdef("backupSetNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 16151413u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("commCellTableRowList", XmlManagedMsg.PrimitiveType.Object, 1814424u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("backupSetPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 596045u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("instFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 13566724u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("jmBkpStatsTableRowList", XmlManagedMsg.PrimitiveType.Object, 9156485u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("applicationTableRowList", XmlManagedMsg.PrimitiveType.Object, 5593946u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("idaPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 10634163u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("instancePropTableRowList", XmlManagedMsg.PrimitiveType.Object, 11764642u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("scFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 10463118u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("backupSetFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 7087230u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("idaNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 9412315u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("componentPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 1981450u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("clientGroupAssocTableRowList", XmlManagedMsg.PrimitiveType.Object, 1990539u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("clientTableRowList", XmlManagedMsg.PrimitiveType.Object, 12806485u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("appTypeGroupTableRowList", XmlManagedMsg.PrimitiveType.Object, 1502798u, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("backupSetNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 16151413, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("commCellTableRowList", XmlManagedMsg.PrimitiveType.Object, 1814424, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("backupSetPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 596045, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("instFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 13566724, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("jmBkpStatsTableRowList", XmlManagedMsg.PrimitiveType.Object, 9156485, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("applicationTableRowList", XmlManagedMsg.PrimitiveType.Object, 5593946, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("idaPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 10634163, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("instancePropTableRowList", XmlManagedMsg.PrimitiveType.Object, 11764642, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("scFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 10463118, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("backupSetFilterFileTableRowList", XmlManagedMsg.PrimitiveType.Object, 7087230, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("idaNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 9412315, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("componentPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 1981450, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("clientGroupAssocTableRowList", XmlManagedMsg.PrimitiveType.Object, 1990539, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("clientTableRowList", XmlManagedMsg.PrimitiveType.Object, 12806485, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("appTypeGroupTableRowList", XmlManagedMsg.PrimitiveType.Object, 1502798, true, false));
             // Single-object field: the fourth argument is false here and in getFieldDef.
-            v_List.Add(new XmlManagedMsg.Fdef("tableLookupError", XmlManagedMsg.PrimitiveType.Object, 6337536u, false, false));
-            v_List.Add(new XmlManagedMsg.Fdef("platformTableRowList", XmlManagedMsg.PrimitiveType.Object, 6038013u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("schedTimeZoneTableRowList", XmlManagedMsg.PrimitiveType.Object, 1835514u, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("tableLookupError", XmlManagedMsg.PrimitiveType.Object, 6337536, false, false));
+            v_List.Add(new XmlManagedMsg.Fdef("platformTableRowList", XmlManagedMsg.PrimitiveType.Object, 6038013, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("schedTimeZoneTableRowList", XmlManagedMsg.PrimitiveType.Object, 1835514, true, false));
             // Single-object field: the fourth argument is false, matching getFieldDef.
-            v_List.Add(new XmlManagedMsg.Fdef("tableInfo", XmlManagedMsg.PrimitiveType.Object, 7634332u, false, false));
-            v_List.Add(new XmlManagedMsg.Fdef("appTypeGroupAssocTableRowList", XmlManagedMsg.PrimitiveType.Object, 5434555u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("instanceNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 10542794u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("subClientPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 9761080u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("idaTypeTableRowList", XmlManagedMsg.PrimitiveType.Object, 2499850u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("extendedPropertiesTableRowList", XmlManagedMsg.PrimitiveType.Object, 6725462u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("jobErrorDecisionRuleTableRowList", XmlManagedMsg.PrimitiveType.Object, 10276461u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("gxGlobalParamTableRowList", XmlManagedMsg.PrimitiveType.Object, 3726723u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("fileTypeAndExtensionsTableRowList", XmlManagedMsg.PrimitiveType.Object, 10688671u, true, false));
-            v_List.Add(new XmlManagedMsg.Fdef("clientPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 15120088u, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("tableInfo", XmlManagedMsg.PrimitiveType.Object, 7634332, false, false));
+            v_List.Add(new XmlManagedMsg.Fdef("appTypeGroupAssocTableRowList", XmlManagedMsg.PrimitiveType.Object, 5434555, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("instanceNameTableRowList", XmlManagedMsg.PrimitiveType.Object, 10542794, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("subClientPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 9761080, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("idaTypeTableRowList", XmlManagedMsg.PrimitiveType.Object, 2499850, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("extendedPropertiesTableRowList", XmlManagedMsg.PrimitiveType.Object, 6725462, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("jobErrorDecisionRuleTableRowList", XmlManagedMsg.PrimitiveType.Object, 10276461, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("gxGlobalParamTableRowList", XmlManagedMsg.PrimitiveType.Object, 3726723, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("fileTypeAndExtensionsTableRowList", XmlManagedMsg.PrimitiveType.Object, 10688671, true, false));
+            v_List.Add(new XmlManagedMsg.Fdef("clientPropTableRowList", XmlManagedMsg.PrimitiveType.Object, 15120088, true, false));
 
             // The list has 28 entries, one per member.
             return v_List;

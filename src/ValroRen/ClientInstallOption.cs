@@ -1053,110 +1053,110 @@ namespace ValroRen {
             case 0:
                 if(fieldId == 15460680)
                 {
-                    return new XmlManagedMsg.Fdef("dcFlags", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)15460680, false, false);
+                    return new XmlManagedMsg.Fdef("dcFlags", XmlManagedMsg.PrimitiveType.TYPE_MREF, 15460680, false, false);
                 }
                 else if(fieldId == 10026910)
                 {
-                    return new XmlManagedMsg.Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)10026910, false, false);
+                    return new XmlManagedMsg.Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 10026910, false, false);
                 }
                 else if(fieldId == 15267750)
                 {
-                    return new XmlManagedMsg.Fdef("sshKeyFileContent", XmlManagedMsg.PrimitiveType.TYPE_BINARY, (uint)15267750, false, false);
+                    return new XmlManagedMsg.Fdef("sshKeyFileContent", XmlManagedMsg.PrimitiveType.TYPE_BINARY, 15267750, false, false);
                 }
                 else if(fieldId == 6194240)
                 {
-                    return new XmlManagedMsg.Fdef("useSSHNCPortNumber", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)6194240, false, false);
+                    return new XmlManagedMsg.Fdef("useSSHNCPortNumber", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 6194240, false, false);
                 }
                 break;
             case 1:
                 if(fieldId == 10011581)
                 {
-                    return new XmlManagedMsg.Fdef("sshKeyFilePassphrase", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)10011581, false, false);
+                    return new XmlManagedMsg.Fdef("sshKeyFilePassphrase", XmlManagedMsg.PrimitiveType.TYPE_MREF, 10011581, false, false);
                 }
                 else if(fieldId == 4450391)
                 {
-                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)4450391, false, false);
+                    return new XmlManagedMsg.Fdef("credential", XmlManagedMsg.PrimitiveType.TYPE_MREF, 4450391, false, false);
                 }
                 break;
             case 2:
                 if(fieldId == 5201992)
                 {
-                    return new XmlManagedMsg.Fdef("useSSHKeyPassphrase", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)5201992, false, false);
+                    return new XmlManagedMsg.Fdef("useSSHKeyPassphrase", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 5201992, false, false);
                 }
                 else if(fieldId == 8907602)
                 {
                     // sshPortNumber is declared TYPE_STRING, while sshKeyFileLocation below is
                     // declared TYPE_WSTR. Both are .NET strings here, so the difference matters
                     // only to the serializer's encoding.
-                    return new XmlManagedMsg.Fdef("sshPortNumber", XmlManagedMsg.PrimitiveType.TYPE_STRING, (uint)8907602, false, false);
+                    return new XmlManagedMsg.Fdef("sshPortNumber", XmlManagedMsg.PrimitiveType.TYPE_STRING, 8907602, false, false);
                 }
                 else if(fieldId == 5653032)
                 {
-                    return new XmlManagedMsg.Fdef("sshKeyFileLocation", XmlManagedMsg.PrimitiveType.TYPE_WSTR, (uint)5653032, false, false);
+                    return new XmlManagedMsg.Fdef("sshKeyFileLocation", XmlManagedMsg.PrimitiveType.TYPE_WSTR, 5653032, false, false);
                 }
                 break;
             case 4:
                 if(fieldId == 8689314)
                 {
-                    return new XmlManagedMsg.Fdef("updateClientAfterInstallation", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)8689314, false, false);
+                    return new XmlManagedMsg.Fdef("updateClientAfterInstallation", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 8689314, false, false);
                 }
                 else if(fieldId == 10290964)
                 {
-                    return new XmlManagedMsg.Fdef("adServerInfo", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)10290964, true, false);
+                    return new XmlManagedMsg.Fdef("adServerInfo", XmlManagedMsg.PrimitiveType.TYPE_MREF, 10290964, true, false);
                 }
                 break;
             case 5:
                 if(fieldId == 14299175)
                 {
-                    return new XmlManagedMsg.Fdef("clientAuthForJob", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)14299175, false, false);
+                    return new XmlManagedMsg.Fdef("clientAuthForJob", XmlManagedMsg.PrimitiveType.TYPE_MREF, 14299175, false, false);
                 }
                 break;
             case 6:
                 if(fieldId == 13906186)
                 {
-                    return new XmlManagedMsg.Fdef("discoveryType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)13906186, false, true);
+                    return new XmlManagedMsg.Fdef("discoveryType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 13906186, false, true);
                 }
                 break;
             case 7:
                 if(fieldId == 11321497)
                 {
-                    return new XmlManagedMsg.Fdef("installOSType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)11321497, false, true);
+                    return new XmlManagedMsg.Fdef("installOSType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 11321497, false, true);
                 }
                 break;
             case 8:
                 if(fieldId == 14330908)
                 {
-                    return new XmlManagedMsg.Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.TYPE_INT, (uint)14330908, false, false);
+                    return new XmlManagedMsg.Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.TYPE_INT, 14330908, false, false);
                 }
                 else if(fieldId == 13606608)
                 {
-                    return new XmlManagedMsg.Fdef("skipHostKeyCheck", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)13606608, false, false);
+                    return new XmlManagedMsg.Fdef("skipHostKeyCheck", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 13606608, false, false);
                 }
                 break;
             case 9:
                 if(fieldId == 4835969)
                 {
-                    return new XmlManagedMsg.Fdef("forceDCFailedClients", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)4835969, false, false);
+                    return new XmlManagedMsg.Fdef("forceDCFailedClients", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 4835969, false, false);
                 }
                 else if(fieldId == 11855389)
                 {
-                    return new XmlManagedMsg.Fdef("installerOption", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)11855389, false, false);
+                    return new XmlManagedMsg.Fdef("installerOption", XmlManagedMsg.PrimitiveType.TYPE_MREF, 11855389, false, false);
                 }
                 else if(fieldId == 13522149)
                 {
-                    return new XmlManagedMsg.Fdef("reuseADCredentials", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)13522149, false, false);
+                    return new XmlManagedMsg.Fdef("reuseADCredentials", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 13522149, false, false);
                 }
                 else if(fieldId == 14472759)
                 {
-                    return new XmlManagedMsg.Fdef("forceUninstall", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)14472759, false, false);
+                    return new XmlManagedMsg.Fdef("forceUninstall", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 14472759, false, false);
                 }
                 else if(fieldId == 4713419)
                 {
-                    return new XmlManagedMsg.Fdef("excludePhysicalSRMAgents", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)4713419, false, false);
+                    return new XmlManagedMsg.Fdef("excludePhysicalSRMAgents", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 4713419, false, false);
                 }
                 else if(fieldId == 15059959)
                 {
-                    return new XmlManagedMsg.Fdef("clientDetails", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)15059959, true, false);
+                    return new XmlManagedMsg.Fdef("clientDetails", XmlManagedMsg.PrimitiveType.TYPE_MREF, 15059959, true, false);
                 }
                 break;
             }
@@ -1170,28 +1170,28 @@ namespace ValroRen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> lst = new List<Fdef>();
-            lst.Add(new Fdef("updateClientAfterInstallation", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)8689314, false, false));
-            lst.Add(new Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)10026910, false, false));
-            lst.Add(new Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.TYPE_INT, (uint)14330908, false, false));
-            lst.Add(new Fdef("useSSHKeyPassphrase", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)5201992, false, false));
-            lst.Add(new Fdef("forceDCFailedClients", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)4835969, false, false));
-            lst.Add(new Fdef("reuseADCredentials", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)13522149, false, false));
-            lst.Add(new Fdef("forceUninstall", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)14472759, false, false));
-            lst.Add(new Fdef("excludePhysicalSRMAgents", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)4713419, false, false));
-            lst.Add(new Fdef("sshKeyFileContent", XmlManagedMsg.PrimitiveType.TYPE_BINARY, (uint)15267750, false, false));
-            lst.Add(new Fdef("installOSType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)11321497, false, true));
-            lst.Add(new Fdef("sshPortNumber", XmlManagedMsg.PrimitiveType.TYPE_STRING, (uint)8907602, false, false));
-            lst.Add(new Fdef("discoveryType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)13906186, false, true));
-            lst.Add(new Fdef("sshKeyFileLocation", XmlManagedMsg.PrimitiveType.TYPE_WSTR, (uint)5653032, false, false));
-            lst.Add(new Fdef("useSSHNCPortNumber", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)6194240, false, false));
-            lst.Add(new Fdef("skipHostKeyCheck", XmlManagedMsg.PrimitiveType.TYPE_BOOL, (uint)13606608, false, false));
-            lst.Add(new Fdef("dcFlags", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)15460680, false, false));
-            lst.Add(new Fdef("sshKeyFilePassphrase", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)10011581, false, false));
-            lst.Add(new Fdef("adServerInfo", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)10290964, true, false));
-            lst.Add(new Fdef("installerOption", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)11855389, false, false));
-            lst.Add(new Fdef("clientDetails", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)15059959, true, false));
-            lst.Add(new Fdef("credential", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)4450391, false, false));
-            lst.Add(new Fdef("clientAuthForJob", XmlManagedMsg.PrimitiveType.TYPE_MREF, (uint)14299175, false, false));
+            lst.Add(new Fdef("updateClientAfterInstallation", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 8689314, false, false));
+            lst.Add(new Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 10026910, false, false));
+            lst.Add(new Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.TYPE_INT, 14330908, false, false));
+            lst.Add(new Fdef("useSSHKeyPassphrase", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 5201992, false, false));
+            lst.Add(new Fdef("forceDCFailedClients", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 4835969, false, false));
+            lst.Add(new Fdef("reuseADCredentials", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 13522149, false, false));
+            lst.Add(new Fdef("forceUninstall", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 14472759, false, false));
+            lst.Add(new Fdef("excludePhysicalSRMAgents", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 4713419, false, false));
+            lst.Add(new Fdef("sshKeyFileContent", XmlManagedMsg.PrimitiveType.TYPE_BINARY, 15267750, false, false));
+            lst.Add(new Fdef("installOSType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 11321497, false, true));
+            lst.Add(new Fdef("sshPortNumber", XmlManagedMsg.PrimitiveType.TYPE_STRING, 8907602, false, false));
+            lst.Add(new Fdef("discoveryType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 13906186, false, true));
+            lst.Add(new Fdef("sshKeyFileLocation", XmlManagedMsg.PrimitiveType.TYPE_WSTR, 5653032, false, false));
+            lst.Add(new Fdef("useSSHNCPortNumber", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 6194240, false, false));
+            lst.Add(new Fdef("skipHostKeyCheck", XmlManagedMsg.PrimitiveType.TYPE_BOOL, 13606608, false, false));
+            lst.Add(new Fdef("dcFlags", XmlManagedMsg.PrimitiveType.TYPE_MREF, 15460680, false, false));
+            lst.Add(new Fdef("sshKeyFilePassphrase", XmlManagedMsg.PrimitiveType.TYPE_MREF, 10011581, false, false));
+            lst.Add(new Fdef("adServerInfo", XmlManagedMsg.PrimitiveType.TYPE_MREF, 10290964, true, false));
+            lst.Add(new Fdef("installerOption", XmlManagedMsg.PrimitiveType.TYPE_MREF, 11855389, false, false));
+            lst.Add(new Fdef("clientDetails", XmlManagedMsg.PrimitiveType.TYPE_MREF, 15059959, true, false));
+            lst.Add(new Fdef("credential", XmlManagedMsg.PrimitiveType.TYPE_MREF, 4450391, false, false));
+            lst.Add(new Fdef("clientAuthForJob", XmlManagedMsg.PrimitiveType.TYPE_MREF, 14299175, false, false));
             return lst;
         }
 

@@ -334,36 +334,36 @@ public class CloneRestoreOptions : CSMessageBase {
         switch (fieldId % 10) {
         case 0:
             if((fieldId == 14697370)) {
-                return new XmlManagedMsg.Fdef("isInstanceSelected", XmlManagedMsg.PrimitiveType.Bool, (uint)14697370, false, false);
+                return new XmlManagedMsg.Fdef("isInstanceSelected", XmlManagedMsg.PrimitiveType.Bool, 14697370, false, false);
             }
             return null;
         case 3:
             if((fieldId == 4019513)) {
-                return new XmlManagedMsg.Fdef("forceCleanup", XmlManagedMsg.PrimitiveType.Bool, (uint)4019513, false, false);
+                return new XmlManagedMsg.Fdef("forceCleanup", XmlManagedMsg.PrimitiveType.Bool, 4019513, false, false);
             }
             if((fieldId == 3446913)) {
-                return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.String, (uint)3446913, false, false);
+                return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.String, 3446913, false, false);
             }
             return null;
         case 4:
             if((fieldId == 14191244)) {
-                return new XmlManagedMsg.Fdef("stagingLocaion", XmlManagedMsg.PrimitiveType.String, (uint)14191244, false, false);
+                return new XmlManagedMsg.Fdef("stagingLocaion", XmlManagedMsg.PrimitiveType.String, 14191244, false, false);
             }
             if((fieldId == 3351404)) {
-                return new XmlManagedMsg.Fdef("binaryDirectory", XmlManagedMsg.PrimitiveType.String, (uint)3351404, false, false);
+                return new XmlManagedMsg.Fdef("binaryDirectory", XmlManagedMsg.PrimitiveType.String, 3351404, false, false);
             }
             return null;
         case 7:
             if((fieldId == 3599307)) {
-                return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.String, (uint)3599307, false, false);
+                return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.String, 3599307, false, false);
             }
             return null;
         case 8:
             if((fieldId == 15638888)) {
-                return new XmlManagedMsg.Fdef("libDirectory", XmlManagedMsg.PrimitiveType.String, (uint)15638888, false, false);
+                return new XmlManagedMsg.Fdef("libDirectory", XmlManagedMsg.PrimitiveType.String, 15638888, false, false);
             }
             if((fieldId == 8190278)) {
-                return new XmlManagedMsg.Fdef("reservationPeriodS", XmlManagedMsg.PrimitiveType.Long, (uint)8190278, false, false);
+                return new XmlManagedMsg.Fdef("reservationPeriodS", XmlManagedMsg.PrimitiveType.Long, 8190278, false, false);
             }
             return null;
         default:
@@ -377,14 +377,14 @@ public class CloneRestoreOptions : CSMessageBase {
     /// </summary>
     public override List <XmlManagedMsg.Fdef> getAllFields() {
         List <XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-        fdefList.Add(new XmlManagedMsg.Fdef("stagingLocaion", XmlManagedMsg.PrimitiveType.String, (uint)14191244, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("forceCleanup", XmlManagedMsg.PrimitiveType.Bool, (uint)4019513, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.String, (uint)3446913, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("libDirectory", XmlManagedMsg.PrimitiveType.String, (uint)15638888, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("isInstanceSelected", XmlManagedMsg.PrimitiveType.Bool, (uint)14697370, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("reservationPeriodS", XmlManagedMsg.PrimitiveType.Long, (uint)8190278, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.String, (uint)3599307, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("binaryDirectory", XmlManagedMsg.PrimitiveType.String, (uint)3351404, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("stagingLocaion", XmlManagedMsg.PrimitiveType.String, 14191244, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("forceCleanup", XmlManagedMsg.PrimitiveType.Bool, 4019513, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.String, 3446913, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("libDirectory", XmlManagedMsg.PrimitiveType.String, 15638888, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("isInstanceSelected", XmlManagedMsg.PrimitiveType.Bool, 14697370, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("reservationPeriodS", XmlManagedMsg.PrimitiveType.Long, 8190278, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.String, 3599307, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("binaryDirectory", XmlManagedMsg.PrimitiveType.String, 3351404, false, false));
         return fdefList;
     }
     

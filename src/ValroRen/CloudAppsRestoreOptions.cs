@@ -1156,7 +1156,7 @@ namespace ValroRen {
                     return 6630400;
                 case "salesforceRestoreOptions":
                     return 13202287;
-                // This is the only non-message field. getFieldDef describes it as Int32Type.
+                // This is the only non-message field.
                 case "instanceType":
                     return 542063;
                 case "bigtableRestoreOptions":
@@ -1232,9 +1232,7 @@ namespace ValroRen {
                     break;
                 case 3:
                     if ((fieldId == 542063)) {
-                        // Unlike every other field, this definition uses Int32Type and true as its
-                        // final argument. getAllFields repeats the same values.
-                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Int32Type, 542063, false, true);
+                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063, false, true);
                     }
                     break;
                 case 4:
@@ -1334,7 +1332,7 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret_0 = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret_0.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Int32Type, 542063, false, true));
+            ret_0.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063, false, true));
             ret_0.Add(new XmlManagedMsg.Fdef("pineconeRestoreOptions", XmlManagedMsg.PrimitiveType.MessageType, 6469539, false, false));
             ret_0.Add(new XmlManagedMsg.Fdef("azureDbRestoreOptions", XmlManagedMsg.PrimitiveType.MessageType, 12483837, false, false));
             ret_0.Add(new XmlManagedMsg.Fdef("jiraRestoreOptions", XmlManagedMsg.PrimitiveType.MessageType, 4029310, false, false));

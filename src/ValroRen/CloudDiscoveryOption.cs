@@ -164,7 +164,7 @@ namespace ValroRen {
                 return new XmlManagedMsg.Fdef(
                     "vendorType",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_ENUM,
-                    6472866U,
+                    6472866,
             false, // repeated
                     true // required
                 );
@@ -175,7 +175,7 @@ namespace ValroRen {
                 return new XmlManagedMsg.Fdef(
                     "connectionId",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_INT32,
-                    10504345U,
+                    10504345,
             false, // repeated
                     false // required
                 );
@@ -195,7 +195,7 @@ namespace ValroRen {
                 new XmlManagedMsg.Fdef(
                     "vendorType",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_ENUM,
-                    6472866U,
+                    6472866,
             false, // repeated
                     true // required
                 ));
@@ -203,7 +203,7 @@ namespace ValroRen {
                 new XmlManagedMsg.Fdef(
                     "connectionId",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_INT32,
-                    10504345U,
+                    10504345,
             false, // repeated
                     false // required
                 ));

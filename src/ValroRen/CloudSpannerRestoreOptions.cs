@@ -10,7 +10,7 @@ namespace ValroRen
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CloudSpannerRestoreOptions", Namespace ="", IsNullable =false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  partial  class CloudSpannerRestoreOptions : XmlManagedMsg.CSMessageBase
+    public  partial  class CloudSpannerRestoreOptions : CSMessageBase
     {
 
   /// <summary>

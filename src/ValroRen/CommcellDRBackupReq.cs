@@ -23,7 +23,7 @@ namespace ValroRen {
         /// </summary>
         private bool backupHistoryDataBaseField = true;
         private bool isCompressionEnabledField;
-        private TaskType jobTypeField;
+        private AppDataContract.TaskType jobTypeField;
         /// <summary>
         /// As above, this starts as true without being marked as set.
         /// </summary>
@@ -70,7 +70,7 @@ namespace ValroRen {
         public bool isisCompressionEnabledSet{ get {return isCompressionEnabledFieldSpecified;} set{}}
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]   
-        public TaskType jobType {
+        public AppDataContract.TaskType jobType {
             get {
                 return this.jobTypeField;
             }
@@ -209,7 +209,7 @@ namespace ValroRen {
                       {              
                           if( fieldId == 4946071 ) // jobType , index:1, type: 17 
                           {
-                              jobType = (TaskType) fieldValue; 
+                              jobType = (AppDataContract.TaskType) fieldValue; 
                               break ;  
                           }              
                            break;    

@@ -822,11 +822,7 @@ namespace ValroRen
 				case 7:
 					switch (fieldId)
 					{
-						// jobCompletionCallbackURL is declared as a string, but it is described
-						// here as PrimitiveType.Class, not String. subscriptionInfo, below, is the
-						// same. Any handler that switches on the primitive type will take the
-						// Class path for both.
-						case 8644017: return new Fdef("jobCompletionCallbackURL", PrimitiveType.Class, 8644017, false, false);
+						case 8644017: return new Fdef("jobCompletionCallbackURL", PrimitiveType.String, 8644017, false, false);
 
 						default: return null;
 					}
@@ -845,7 +841,7 @@ namespace ValroRen
 					switch (fieldId)
 					{
 						case 8906049: return new Fdef("itemsSelectionOption", PrimitiveType.Enum, 8906049, false, true);
-						case 4021099: return new Fdef("subscriptionInfo", PrimitiveType.Class, 4021099, false, false);
+						case 4021099: return new Fdef("subscriptionInfo", PrimitiveType.String, 4021099, false, false);
 
 						default: return null;
 					}
@@ -867,9 +863,9 @@ namespace ValroRen
 			returnElementsList.Add(new Fdef("useJobStartTimeForContinuousSchedule", PrimitiveType.BOOL, 8353462, false, false));
 			returnElementsList.Add(new Fdef("notifyUserOnJobCompletion", PrimitiveType.BOOL, 4900486, false, false));
 			returnElementsList.Add(new Fdef("finalSweepMAClientId", PrimitiveType.Int, 8151952, false, false));
-			returnElementsList.Add(new Fdef("jobCompletionCallbackURL", PrimitiveType.Class, 8644017, false, false));
+			returnElementsList.Add(new Fdef("jobCompletionCallbackURL", PrimitiveType.String, 8644017, false, false));
 			returnElementsList.Add(new Fdef("queueJobsIfConflicting", PrimitiveType.BOOL, 1971116, false, false));
-			returnElementsList.Add(new Fdef("subscriptionInfo", PrimitiveType.Class, 4021099, false, false));
+			returnElementsList.Add(new Fdef("subscriptionInfo", PrimitiveType.String, 4021099, false, false));
 			returnElementsList.Add(new Fdef("fileOperation", PrimitiveType.Enum, 1272651, false, true));
 			returnElementsList.Add(new Fdef("isFSPushInstallForVSAGuestFileRst", PrimitiveType.BOOL, 10280036, false, false));
 			returnElementsList.Add(new Fdef("jobDescription", PrimitiveType.String, 4573183, false, false));

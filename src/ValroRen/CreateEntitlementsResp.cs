@@ -166,7 +166,7 @@ namespace ValroRen {
                 switch ((int) fieldId)
                 {
                 case 11878403:
-                    return new XmlManagedMsg.Fdef ("success", (XmlManagedMsg.PrimitiveType) 11, (uint) 11878403, false, false);
+                    return new XmlManagedMsg.Fdef ("success", (XmlManagedMsg.PrimitiveType) 11, 11878403, false, false);
                 default:
                     return null;
                 }
@@ -176,7 +176,7 @@ namespace ValroRen {
                 case 15400967:
                     // Type code 9 is used for the string field and 11 for the bool field. These
                     // codes must agree with the casts in setFieldValue.
-                    return new XmlManagedMsg.Fdef ("message", (XmlManagedMsg.PrimitiveType) 9, (uint) 15400967, false, false);
+                    return new XmlManagedMsg.Fdef ("message", (XmlManagedMsg.PrimitiveType) 9, 15400967, false, false);
                 default:
                     return null;
                 }
@@ -188,8 +188,8 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfo = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("success", (XmlManagedMsg.PrimitiveType) 11, (uint) 11878403, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("message", (XmlManagedMsg.PrimitiveType) 9, (uint) 15400967, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("success", (XmlManagedMsg.PrimitiveType) 11, 11878403, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("message", (XmlManagedMsg.PrimitiveType) 9, 15400967, false, false));
             return fieldInfo;
         }
 

@@ -13,7 +13,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CustomDocumentKeyValuePair", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class CustomDocumentKeyValuePair : ValroRen.CSMessageBase {
+    public class CustomDocumentKeyValuePair : CSMessageBase {
         
         private string valueField;
         

@@ -13,7 +13,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CustomDocumentOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class CustomDocumentOption : ValroRen.CSMessageBase {
+    public class CustomDocumentOption : CSMessageBase {
         
         private System.Collections.Generic.List<ValroRen.CustomDocumentKeyValuePair> inputsMapField;
         

@@ -6,7 +6,6 @@ namespace ValroRen {
     using System.Xml.Schema;
     using System.CodeDom.Compiler;
     using XmlManagedMsg;
-    using IMWSDataContract;
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_D365RestoreOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]

@@ -17,7 +17,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_DB2RstOption", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class DB2RstOption : XmlManagedMsg.CSMessageBase
+    public class DB2RstOption : CSMessageBase
     {
 
 

@@ -326,30 +326,30 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
-                        return new Fdef("pageSize", PrimitiveType.Int, 3790640u, false, false);
+                        return new Fdef("pageSize", PrimitiveType.Int, 3790640, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 14003961)) {
-                        return new Fdef("queryString", PrimitiveType.Text, 14003961u, false, false);
+                        return new Fdef("queryString", PrimitiveType.Text, 14003961, false, false);
                     }
                     if ((fieldId == 10347491)) {
-                        return new Fdef("entity", PrimitiveType.Class, 10347491u, false, false);
+                        return new Fdef("entity", PrimitiveType.Class, 10347491, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 5087572)) {
-                        return new Fdef("tableNameToPreview", PrimitiveType.Text, 5087572u, false, false);
+                        return new Fdef("tableNameToPreview", PrimitiveType.Text, 5087572, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 8161816)) {
-                        return new Fdef("startRow", PrimitiveType.Int, 8161816u, false, false);
+                        return new Fdef("startRow", PrimitiveType.Int, 8161816, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 4640057)) {
-                        return new Fdef("dbPassword", PrimitiveType.Class, 4640057u, false, false);
+                        return new Fdef("dbPassword", PrimitiveType.Class, 4640057, false, false);
                     }
                     break;
             }
@@ -362,12 +362,12 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fl = new System.Collections.Generic.List<Fdef>();
-            fl.Add(new Fdef("startRow", PrimitiveType.Int, 8161816u, false, false));
-            fl.Add(new Fdef("pageSize", PrimitiveType.Int, 3790640u, false, false));
-            fl.Add(new Fdef("tableNameToPreview", PrimitiveType.Text, 5087572u, false, false));
-            fl.Add(new Fdef("queryString", PrimitiveType.Text, 14003961u, false, false));
-            fl.Add(new Fdef("entity", PrimitiveType.Class, 10347491u, false, false));
-            fl.Add(new Fdef("dbPassword", PrimitiveType.Class, 4640057u, false, false));
+            fl.Add(new Fdef("startRow", PrimitiveType.Int, 8161816, false, false));
+            fl.Add(new Fdef("pageSize", PrimitiveType.Int, 3790640, false, false));
+            fl.Add(new Fdef("tableNameToPreview", PrimitiveType.Text, 5087572, false, false));
+            fl.Add(new Fdef("queryString", PrimitiveType.Text, 14003961, false, false));
+            fl.Add(new Fdef("entity", PrimitiveType.Class, 10347491, false, false));
+            fl.Add(new Fdef("dbPassword", PrimitiveType.Class, 4640057, false, false));
             return fl;
         }
         

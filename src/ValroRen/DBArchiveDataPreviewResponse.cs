@@ -144,12 +144,12 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7473304)) {
-                        return new Fdef("tableData", PrimitiveType.Class, 7473304u, false, false);
+                        return new Fdef("tableData", PrimitiveType.Class, 7473304, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 9867069)) {
-                        return new Fdef("totalRows", PrimitiveType.Int, 9867069u, false, false);
+                        return new Fdef("totalRows", PrimitiveType.Int, 9867069, false, false);
                     }
                     break;
             }
@@ -162,8 +162,8 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fl = new System.Collections.Generic.List<Fdef>();
-            fl.Add(new Fdef("totalRows", PrimitiveType.Int, 9867069u, false, false));
-            fl.Add(new Fdef("tableData", PrimitiveType.Class, 7473304u, false, false));
+            fl.Add(new Fdef("totalRows", PrimitiveType.Int, 9867069, false, false));
+            fl.Add(new Fdef("tableData", PrimitiveType.Class, 7473304, false, false));
             return fl;
         }
         

@@ -295,19 +295,19 @@ namespace ValroRen {
         {
             switch( fieldId % 10) {
                 case 5:
-                    if( fieldId == 8304685)  return new XmlManagedMsg.Fdef( "enableDbMapping", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 8304685U, false, false); // TMMsg_DBDataMaskingOptions.enableDbMapping
+                    if( fieldId == 8304685)  return new XmlManagedMsg.Fdef( "enableDbMapping", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 8304685, false, false); // TMMsg_DBDataMaskingOptions.enableDbMapping
                     
                     return null;
                 case 7:
-                    if( fieldId == 14212367)  return new XmlManagedMsg.Fdef( "isStandalone", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 14212367U, false, false); // TMMsg_DBDataMaskingOptions.isStandalone
+                    if( fieldId == 14212367)  return new XmlManagedMsg.Fdef( "isStandalone", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 14212367, false, false); // TMMsg_DBDataMaskingOptions.isStandalone
                     
-                    if( fieldId == 5510147)  return new XmlManagedMsg.Fdef( "dbMappings", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 5510147U, true, false); // TMMsg_DBDataMaskingOptions.dbMappings
+                    if( fieldId == 5510147)  return new XmlManagedMsg.Fdef( "dbMappings", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 5510147, true, false); // TMMsg_DBDataMaskingOptions.dbMappings
                     
-                    if( fieldId == 12909977)  return new XmlManagedMsg.Fdef( "dbDMPolicy", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 12909977U, false, false); // TMMsg_DBDataMaskingOptions.dbDMPolicy
+                    if( fieldId == 12909977)  return new XmlManagedMsg.Fdef( "dbDMPolicy", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 12909977, false, false); // TMMsg_DBDataMaskingOptions.dbDMPolicy
                     
                     return null;
                 case 9:
-                    if( fieldId == 1018689)  return new XmlManagedMsg.Fdef( "enabled", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1018689U, false, false); // TMMsg_DBDataMaskingOptions.enabled
+                    if( fieldId == 1018689)  return new XmlManagedMsg.Fdef( "enabled", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1018689, false, false); // TMMsg_DBDataMaskingOptions.enabled
                     
                     return null;
             }
@@ -322,22 +322,22 @@ namespace ValroRen {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
             
-            fields.Add( new XmlManagedMsg.Fdef( "enableDbMapping", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 8304685U, false, false)); // TMMsg_DBDataMaskingOptions.enableDbMapping
+            fields.Add( new XmlManagedMsg.Fdef( "enableDbMapping", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 8304685, false, false)); // TMMsg_DBDataMaskingOptions.enableDbMapping
             
-            fields.Add( new XmlManagedMsg.Fdef( "isStandalone", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 14212367U, false, false)); // TMMsg_DBDataMaskingOptions.isStandalone
+            fields.Add( new XmlManagedMsg.Fdef( "isStandalone", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 14212367, false, false)); // TMMsg_DBDataMaskingOptions.isStandalone
             
-            fields.Add( new XmlManagedMsg.Fdef( "enabled", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1018689U, false, false)); // TMMsg_DBDataMaskingOptions.enabled
+            fields.Add( new XmlManagedMsg.Fdef( "enabled", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1018689, false, false)); // TMMsg_DBDataMaskingOptions.enabled
             
-            fields.Add( new XmlManagedMsg.Fdef( "dbMappings", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 5510147U, true, false)); // TMMsg_DBDataMaskingOptions.dbMappings
+            fields.Add( new XmlManagedMsg.Fdef( "dbMappings", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 5510147, true, false)); // TMMsg_DBDataMaskingOptions.dbMappings
             
-            fields.Add( new XmlManagedMsg.Fdef( "dbDMPolicy", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 12909977U, false, false)); // TMMsg_DBDataMaskingOptions.dbDMPolicy
+            fields.Add( new XmlManagedMsg.Fdef( "dbDMPolicy", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 12909977, false, false)); // TMMsg_DBDataMaskingOptions.dbDMPolicy
             
             return fields;
         }
         
         /// <summary>
         /// Returns the attribute that matches the serializer attribute attached to the member.
-        /// Boolean fields answer XmlField, while complex fields answer XmlElement. Any other
+        /// Boolean fields answer XmlAttribute, while complex fields answer XmlElement. Any other
         /// pairing returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -346,7 +346,7 @@ namespace ValroRen {
                 case 5:
                     if( fieldId == 8304685)  { // TMMsg_DBDataMaskingOptions.enableDbMapping
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -357,7 +357,7 @@ namespace ValroRen {
                 case 7:
                     if( fieldId == 14212367)  { // TMMsg_DBDataMaskingOptions.isStandalone
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -386,7 +386,7 @@ namespace ValroRen {
                 case 9:
                     if( fieldId == 1018689)  { // TMMsg_DBDataMaskingOptions.enabled
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

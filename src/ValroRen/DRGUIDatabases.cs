@@ -106,7 +106,7 @@ namespace ValroRen
         /// peers.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DRGUIDatabases", "ValroRen", 217209611U);
+            return new XmlManagedMsg.Cdef("DRGUIDatabases", "ValroRen", 217209611);
         }
         
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
@@ -232,10 +232,10 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fList.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.@string, 3050537U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("restorePath", XmlManagedMsg.PrimitiveType.@string, 11056083U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("restoreAsDB", XmlManagedMsg.PrimitiveType.@string, 10624990U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("customPaths", XmlManagedMsg.PrimitiveType.@class, 3220477U, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.@string, 3050537, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("restorePath", XmlManagedMsg.PrimitiveType.@string, 11056083, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("restoreAsDB", XmlManagedMsg.PrimitiveType.@string, 10624990, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("customPaths", XmlManagedMsg.PrimitiveType.@class, 3220477, true, false));
             
             return fList;
         }
@@ -245,20 +245,20 @@ namespace ValroRen
             switch (index) {
                 case 0:
                     if ((fieldId == 10624990U)) {
-                        return new XmlManagedMsg.Fdef("restoreAsDB", XmlManagedMsg.PrimitiveType.@string, 10624990U, false, false);
+                        return new XmlManagedMsg.Fdef("restoreAsDB", XmlManagedMsg.PrimitiveType.@string, 10624990, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11056083U)) {
-                        return new XmlManagedMsg.Fdef("restorePath", XmlManagedMsg.PrimitiveType.@string, 11056083U, false, false);
+                        return new XmlManagedMsg.Fdef("restorePath", XmlManagedMsg.PrimitiveType.@string, 11056083, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3050537U)) {
-                        return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.@string, 3050537U, false, false);
+                        return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.@string, 3050537, false, false);
                     }
                     if ((fieldId == 3220477U)) {
-                        return new XmlManagedMsg.Fdef("customPaths", XmlManagedMsg.PrimitiveType.@class, 3220477U, true, false);
+                        return new XmlManagedMsg.Fdef("customPaths", XmlManagedMsg.PrimitiveType.@class, 3220477, true, false);
                     }
                     return null;
                 default:

@@ -270,7 +270,7 @@ namespace ValroRen
         /// XmlManagedMsg layer. Changing any of them breaks lookup by peers that use the same ID.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DRGUIPostRecovery", "ValroRen", 211386050U);
+            return new XmlManagedMsg.Cdef("DRGUIPostRecovery", "ValroRen", 211386050);
         }
         
         /// <summary>
@@ -523,56 +523,56 @@ namespace ValroRen
                 case 0:
                     if ((fieldId == 14203950U)) {
                         // Every field here is described as a string with both flags false.
-                        return new XmlManagedMsg.Fdef("check6", XmlManagedMsg.PrimitiveType.@string, 14203950U, false, false);
+                        return new XmlManagedMsg.Fdef("check6", XmlManagedMsg.PrimitiveType.@string, 14203950, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 14203951U)) {
-                        return new XmlManagedMsg.Fdef("check7", XmlManagedMsg.PrimitiveType.@string, 14203951U, false, false);
+                        return new XmlManagedMsg.Fdef("check7", XmlManagedMsg.PrimitiveType.@string, 14203951, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 14203952U)) {
-                        return new XmlManagedMsg.Fdef("check8", XmlManagedMsg.PrimitiveType.@string, 14203952U, false, false);
+                        return new XmlManagedMsg.Fdef("check8", XmlManagedMsg.PrimitiveType.@string, 14203952, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 14203953U)) {
-                        return new XmlManagedMsg.Fdef("check9", XmlManagedMsg.PrimitiveType.@string, 14203953U, false, false);
+                        return new XmlManagedMsg.Fdef("check9", XmlManagedMsg.PrimitiveType.@string, 14203953, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 14203945U)) {
-                        return new XmlManagedMsg.Fdef("check1", XmlManagedMsg.PrimitiveType.@string, 14203945U, false, false);
+                        return new XmlManagedMsg.Fdef("check1", XmlManagedMsg.PrimitiveType.@string, 14203945, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 14203946U)) {
-                        return new XmlManagedMsg.Fdef("check2", XmlManagedMsg.PrimitiveType.@string, 14203946U, false, false);
+                        return new XmlManagedMsg.Fdef("check2", XmlManagedMsg.PrimitiveType.@string, 14203946, false, false);
                     }
                     if ((fieldId == 5470086U)) {
-                        return new XmlManagedMsg.Fdef("resetAllPasswords", XmlManagedMsg.PrimitiveType.@string, 5470086U, false, false);
+                        return new XmlManagedMsg.Fdef("resetAllPasswords", XmlManagedMsg.PrimitiveType.@string, 5470086, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 14203947U)) {
-                        return new XmlManagedMsg.Fdef("check3", XmlManagedMsg.PrimitiveType.@string, 14203947U, false, false);
+                        return new XmlManagedMsg.Fdef("check3", XmlManagedMsg.PrimitiveType.@string, 14203947, false, false);
                     }
                     if ((fieldId == 4114727U)) {
-                        return new XmlManagedMsg.Fdef("check10", XmlManagedMsg.PrimitiveType.@string, 4114727U, false, false);
+                        return new XmlManagedMsg.Fdef("check10", XmlManagedMsg.PrimitiveType.@string, 4114727, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 14203948U)) {
-                        return new XmlManagedMsg.Fdef("check4", XmlManagedMsg.PrimitiveType.@string, 14203948U, false, false);
+                        return new XmlManagedMsg.Fdef("check4", XmlManagedMsg.PrimitiveType.@string, 14203948, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 14203949U)) {
-                        return new XmlManagedMsg.Fdef("check5", XmlManagedMsg.PrimitiveType.@string, 14203949U, false, false);
+                        return new XmlManagedMsg.Fdef("check5", XmlManagedMsg.PrimitiveType.@string, 14203949, false, false);
                     }
                     if ((fieldId == 5873139U)) {
-                        return new XmlManagedMsg.Fdef("doPostStage", XmlManagedMsg.PrimitiveType.@string, 5873139U, false, false);
+                        return new XmlManagedMsg.Fdef("doPostStage", XmlManagedMsg.PrimitiveType.@string, 5873139, false, false);
                     }
                     return null;
                 default:
@@ -588,18 +588,18 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fList.Add(new XmlManagedMsg.Fdef("check1", XmlManagedMsg.PrimitiveType.@string, 14203945U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check2", XmlManagedMsg.PrimitiveType.@string, 14203946U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check3", XmlManagedMsg.PrimitiveType.@string, 14203947U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check4", XmlManagedMsg.PrimitiveType.@string, 14203948U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check5", XmlManagedMsg.PrimitiveType.@string, 14203949U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("resetAllPasswords", XmlManagedMsg.PrimitiveType.@string, 5470086U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check6", XmlManagedMsg.PrimitiveType.@string, 14203950U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check7", XmlManagedMsg.PrimitiveType.@string, 14203951U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check8", XmlManagedMsg.PrimitiveType.@string, 14203952U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check9", XmlManagedMsg.PrimitiveType.@string, 14203953U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("check10", XmlManagedMsg.PrimitiveType.@string, 4114727U, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("doPostStage", XmlManagedMsg.PrimitiveType.@string, 5873139U, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check1", XmlManagedMsg.PrimitiveType.@string, 14203945, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check2", XmlManagedMsg.PrimitiveType.@string, 14203946, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check3", XmlManagedMsg.PrimitiveType.@string, 14203947, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check4", XmlManagedMsg.PrimitiveType.@string, 14203948, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check5", XmlManagedMsg.PrimitiveType.@string, 14203949, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("resetAllPasswords", XmlManagedMsg.PrimitiveType.@string, 5470086, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check6", XmlManagedMsg.PrimitiveType.@string, 14203950, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check7", XmlManagedMsg.PrimitiveType.@string, 14203951, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check8", XmlManagedMsg.PrimitiveType.@string, 14203952, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check9", XmlManagedMsg.PrimitiveType.@string, 14203953, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("check10", XmlManagedMsg.PrimitiveType.@string, 4114727, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("doPostStage", XmlManagedMsg.PrimitiveType.@string, 5873139, false, false));
 
             return fList;
         }

@@ -467,7 +467,7 @@ namespace ValroRen {
         /// break the pairing with peers that use the same definition.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DROrchestrationOption", "ValroRen", (uint)207794856);
+            return new XmlManagedMsg.Cdef("DROrchestrationOption", "ValroRen", 207794856);
         }
         
         /// <summary>
@@ -701,8 +701,7 @@ namespace ValroRen {
                             this.retainIntegritySnapshot = ((bool)(fieldValue));
                             break;
                         case 11753262: // expirationTimeInHours
-                            // The unboxing cast has to match ulong exactly, even though
-                            // getFieldDef reports this field as TYPE_UINT.
+                            // The unboxing cast has to match ulong exactly.
                             this.expirationTimeInHours = ((ulong)(fieldValue));
                             break;
                         
@@ -875,87 +874,85 @@ namespace ValroRen {
                 case 0:
                     switch (fieldId) {
                         case 11312670: // disableSyncAfterFailback
-                            return (new XmlManagedMsg.Fdef("disableSyncAfterFailback", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)11312670, false, false));
+                            return (new XmlManagedMsg.Fdef("disableSyncAfterFailback", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 11312670, false, false));
                         case 8394330: // defenderScanType
-                            return (new XmlManagedMsg.Fdef("defenderScanType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)8394330, false, true));
+                            return (new XmlManagedMsg.Fdef("defenderScanType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 8394330, false, true));
                         
                     }
                     return null;
                 case 1:
                     switch (fieldId) {
                         case 9246531: // hotToWarmConversion
-                            return (new XmlManagedMsg.Fdef("hotToWarmConversion", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)9246531, false, false));
+                            return (new XmlManagedMsg.Fdef("hotToWarmConversion", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 9246531, false, false));
                         case 134011: // runWindowsDefender
-                            return (new XmlManagedMsg.Fdef("runWindowsDefender", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)134011, false, false));
+                            return (new XmlManagedMsg.Fdef("runWindowsDefender", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 134011, false, false));
                         
                     }
                     return null;
                 case 2:
                     switch (fieldId) {
                         case 2848172: // retainIntegritySnapshot
-                            return (new XmlManagedMsg.Fdef("retainIntegritySnapshot", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)2848172, false, false));
+                            return (new XmlManagedMsg.Fdef("retainIntegritySnapshot", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 2848172, false, false));
                         case 11753262: // expirationTimeInHours
-                            // expirationTimeInHours is described as TYPE_UINT, but the property
-                            // itself is a ulong.
-                            return (new XmlManagedMsg.Fdef("expirationTimeInHours", XmlManagedMsg.PrimitiveType.TYPE_UINT, (uint)11753262, false, false));
+                            return (new XmlManagedMsg.Fdef("expirationTimeInHours", XmlManagedMsg.PrimitiveType.ULong, 11753262, false, false));
                         
                     }
                     return null;
                 case 3:
                     switch (fieldId) {
                         case 11928243: // drApp
-                            return (new XmlManagedMsg.Fdef("drApp", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)11928243, true, false));
+                            return (new XmlManagedMsg.Fdef("drApp", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 11928243, true, false));
                         case 16449043: // replicationGroup
-                            return (new XmlManagedMsg.Fdef("replicationGroup", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)16449043, false, false));
+                            return (new XmlManagedMsg.Fdef("replicationGroup", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 16449043, false, false));
                         case 6962053: // vmNamePrefixSuffix
-                            return (new XmlManagedMsg.Fdef("vmNamePrefixSuffix", XmlManagedMsg.PrimitiveType.TYPE_CSTRING, (uint)6962053, false, false));
+                            return (new XmlManagedMsg.Fdef("vmNamePrefixSuffix", XmlManagedMsg.PrimitiveType.TYPE_CSTRING, 6962053, false, false));
                         case 8113473: // operationType
-                            return (new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)8113473, false, true));
+                            return (new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 8113473, false, true));
                         case 3881093: // initiatedfromMonitor
-                            return (new XmlManagedMsg.Fdef("initiatedfromMonitor", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)3881093, false, false));
+                            return (new XmlManagedMsg.Fdef("initiatedfromMonitor", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 3881093, false, false));
                         
                     }
                     return null;
                 case 4:
                     switch (fieldId) {
                         case 11410074: // replicationInfo
-                            return (new XmlManagedMsg.Fdef("replicationInfo", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)11410074, false, false));
+                            return (new XmlManagedMsg.Fdef("replicationInfo", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 11410074, false, false));
                         
                     }
                     return null;
                 case 5:
                     switch (fieldId) {
                         case 3694085: // deleteDestVmFromHypervisor
-                            return (new XmlManagedMsg.Fdef("deleteDestVmFromHypervisor", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)3694085, false, false));
+                            return (new XmlManagedMsg.Fdef("deleteDestVmFromHypervisor", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 3694085, false, false));
                         
                     }
                     return null;
                 case 6:
                     switch (fieldId) {
                         case 8040846: // vAppEntity
-                            return (new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)8040846, true, false));
+                            return (new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 8040846, true, false));
                         
                     }
                     return null;
                 case 7:
                     switch (fieldId) {
                         case 5174367: // vmNamePrefixSuffixType
-                            return (new XmlManagedMsg.Fdef("vmNamePrefixSuffixType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)5174367, false, true));
+                            return (new XmlManagedMsg.Fdef("vmNamePrefixSuffixType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 5174367, false, true));
                         case 3581387: // vApp
-                            return (new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)3581387, false, false));
+                            return (new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 3581387, false, false));
                         
                     }
                     return null;
                 case 8:
                     switch (fieldId) {
                         case 13833398: // multiAppDR
-                            return (new XmlManagedMsg.Fdef("multiAppDR", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)13833398, false, false));
+                            return (new XmlManagedMsg.Fdef("multiAppDR", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 13833398, false, false));
                         case 10261018: // virtualServerRstOption
-                            return (new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)10261018, false, false));
+                            return (new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 10261018, false, false));
                         case 14330908: // advancedOptions
-                            return (new XmlManagedMsg.Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)14330908, false, false));
+                            return (new XmlManagedMsg.Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 14330908, false, false));
                         case 14667938: // runThreatScan
-                            return (new XmlManagedMsg.Fdef("runThreatScan", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)14667938, false, false));
+                            return (new XmlManagedMsg.Fdef("runThreatScan", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 14667938, false, false));
                         
                     }
                     return null;
@@ -970,26 +967,26 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("multiAppDR", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)13833398u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("retainIntegritySnapshot", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)2848172u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("hotToWarmConversion", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)9246531u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("vmNamePrefixSuffix", XmlManagedMsg.PrimitiveType.TYPE_CSTRING, (uint)6962053u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("vmNamePrefixSuffixType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)5174367u, false, true));
-            retList.Add(new XmlManagedMsg.Fdef("disableSyncAfterFailback", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)11312670u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("runWindowsDefender", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)134011u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)8113473u, false, true));
-            retList.Add(new XmlManagedMsg.Fdef("defenderScanType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, (uint)8394330u, false, true));
-            retList.Add(new XmlManagedMsg.Fdef("deleteDestVmFromHypervisor", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)3694085u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("expirationTimeInHours", XmlManagedMsg.PrimitiveType.TYPE_UINT, (uint)11753262u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("runThreatScan", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)14667938u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("initiatedfromMonitor", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, (uint)3881093u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("drApp", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)11928243u, true, false));
-            retList.Add(new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)10261018u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)14330908u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("replicationGroup", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)16449043u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("replicationInfo", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)11410074u, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)8040846u, true, false));
-            retList.Add(new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, (uint)3581387u, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("multiAppDR", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 13833398, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("retainIntegritySnapshot", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 2848172, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("hotToWarmConversion", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 9246531, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("vmNamePrefixSuffix", XmlManagedMsg.PrimitiveType.TYPE_CSTRING, 6962053, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("vmNamePrefixSuffixType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 5174367, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("disableSyncAfterFailback", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 11312670, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("runWindowsDefender", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 134011, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 8113473, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("defenderScanType", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 8394330, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("deleteDestVmFromHypervisor", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 3694085, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("expirationTimeInHours", XmlManagedMsg.PrimitiveType.ULong, 11753262, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("runThreatScan", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 14667938, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("initiatedfromMonitor", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 3881093, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("drApp", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 11928243, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 10261018, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 14330908, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("replicationGroup", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 16449043, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("replicationInfo", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 11410074, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 8040846, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.TYPE_OBJECT, 3581387, false, false));
             return retList;
         }
         

@@ -864,82 +864,79 @@ namespace ValroRen
                     switch (fieldId)
                     {                    	
                     	case 4339100:
-                        		return new XmlManagedMsg.Fdef("ageSnapCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,4339100u,false,false);
+                        		return new XmlManagedMsg.Fdef("ageSnapCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,4339100,false,false);
                     }
                     break;        
         		          case 1:
                     switch (fieldId)
                     {                    	
                     	case 13748731:
-                        		return new XmlManagedMsg.Fdef("forecast",XmlManagedMsg.PrimitiveType.BOOLEAN,13748731u,false,false);
+                        		return new XmlManagedMsg.Fdef("forecast",XmlManagedMsg.PrimitiveType.BOOLEAN,13748731,false,false);
                     }
                     break;        
         		          case 2:
                     switch (fieldId)
                     {                    	
                     	case 8661632:
-                        		// seqNo is described here as STRING even though the property is a
-                        		// long. Consumers of this definition see that type, while
-                        		// setFieldValue still expects a boxed long.
-                        		return new XmlManagedMsg.Fdef("seqNo",XmlManagedMsg.PrimitiveType.STRING,8661632u,false,false);
+                        		return new XmlManagedMsg.Fdef("seqNo",XmlManagedMsg.PrimitiveType.Long,8661632,false,false);
                     	case 12160872:
-                        		return new XmlManagedMsg.Fdef("isStoragePoolSelected",XmlManagedMsg.PrimitiveType.BOOLEAN,12160872u,false,false);
+                        		return new XmlManagedMsg.Fdef("isStoragePoolSelected",XmlManagedMsg.PrimitiveType.BOOLEAN,12160872,false,false);
                     }
                     break;        
         		          case 3:
                     switch (fieldId)
                     {                    	
                     	case 1043183:
-                        		return new XmlManagedMsg.Fdef("selectCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,1043183u,false,false);
+                        		return new XmlManagedMsg.Fdef("selectCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,1043183,false,false);
                     	case 3076183:
-                        		return new XmlManagedMsg.Fdef("days",XmlManagedMsg.PrimitiveType.INTEGER,3076183u,false,false);
+                        		return new XmlManagedMsg.Fdef("days",XmlManagedMsg.PrimitiveType.INTEGER,3076183,false,false);
                     }
                     break;        
         		          case 4:
                     switch (fieldId)
                     {                    	
                     	case 15637294:
-                        		return new XmlManagedMsg.Fdef("isPlanSelected",XmlManagedMsg.PrimitiveType.BOOLEAN,15637294u,false,false);
+                        		return new XmlManagedMsg.Fdef("isPlanSelected",XmlManagedMsg.PrimitiveType.BOOLEAN,15637294,false,false);
                     	case 16560024:
-                        		return new XmlManagedMsg.Fdef("pruneSelectedCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,16560024u,false,false);
+                        		return new XmlManagedMsg.Fdef("pruneSelectedCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,16560024,false,false);
                     	case 10622634:
-                        		return new XmlManagedMsg.Fdef("isGranular",XmlManagedMsg.PrimitiveType.BOOLEAN,10622634u,false,false);
+                        		return new XmlManagedMsg.Fdef("isGranular",XmlManagedMsg.PrimitiveType.BOOLEAN,10622634,false,false);
                     }
                     break;        
         		          case 5:
                     switch (fieldId)
                     {                    	
                     	case 5061615:
-                        		return new XmlManagedMsg.Fdef("includeAllClients",XmlManagedMsg.PrimitiveType.BOOLEAN,5061615u,false,false);
+                        		return new XmlManagedMsg.Fdef("includeAllClients",XmlManagedMsg.PrimitiveType.BOOLEAN,5061615,false,false);
                     	case 1280985:
-                        		return new XmlManagedMsg.Fdef("includeAll",XmlManagedMsg.PrimitiveType.BOOLEAN,1280985u,false,false);
+                        		return new XmlManagedMsg.Fdef("includeAll",XmlManagedMsg.PrimitiveType.BOOLEAN,1280985,false,false);
                     	case 15213755:
                         		// The fourth argument is true only for the list fields, the ones
                         		// that hold MESSAGE elements.
-                        		return new XmlManagedMsg.Fdef("library",XmlManagedMsg.PrimitiveType.MESSAGE,15213755u,true,false);
+                        		return new XmlManagedMsg.Fdef("library",XmlManagedMsg.PrimitiveType.MESSAGE,15213755,true,false);
                     }
                     break;        
         		          case 6:
                     switch (fieldId)
                     {                    	
                     	case 6085226:
-                        		return new XmlManagedMsg.Fdef("plans",XmlManagedMsg.PrimitiveType.MESSAGE,6085226u,true,false);
+                        		return new XmlManagedMsg.Fdef("plans",XmlManagedMsg.PrimitiveType.MESSAGE,6085226,true,false);
                     }
                     break;        
         		          case 8:
                     switch (fieldId)
                     {                    	
                     	case 5421428:
-                        		return new XmlManagedMsg.Fdef("clientGroup",XmlManagedMsg.PrimitiveType.MESSAGE,5421428u,true,false);
+                        		return new XmlManagedMsg.Fdef("clientGroup",XmlManagedMsg.PrimitiveType.MESSAGE,5421428,true,false);
                     	case 4242418:
-                        		return new XmlManagedMsg.Fdef("archiveGroupCopy",XmlManagedMsg.PrimitiveType.MESSAGE,4242418u,true,false);
+                        		return new XmlManagedMsg.Fdef("archiveGroupCopy",XmlManagedMsg.PrimitiveType.MESSAGE,4242418,true,false);
                     }
                     break;        
         		          case 9:
                     switch (fieldId)
                     {                    	
                     	case 1242059:
-                        		return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.MESSAGE,1242059u,true,false);
+                        		return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.MESSAGE,1242059,true,false);
                     }
                     break;        
         	}
@@ -952,22 +949,22 @@ namespace ValroRen
          /// </summary>
          public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
          	System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefL = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();          	
-            	fdefL.Add( new XmlManagedMsg.Fdef("selectCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,1043183u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("isPlanSelected",XmlManagedMsg.PrimitiveType.BOOLEAN,15637294u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("includeAllClients",XmlManagedMsg.PrimitiveType.BOOLEAN,5061615u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("seqNo",XmlManagedMsg.PrimitiveType.STRING,8661632u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("pruneSelectedCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,16560024u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("isGranular",XmlManagedMsg.PrimitiveType.BOOLEAN,10622634u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("forecast",XmlManagedMsg.PrimitiveType.BOOLEAN,13748731u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("includeAll",XmlManagedMsg.PrimitiveType.BOOLEAN,1280985u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("isStoragePoolSelected",XmlManagedMsg.PrimitiveType.BOOLEAN,12160872u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("days",XmlManagedMsg.PrimitiveType.INTEGER,3076183u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("ageSnapCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,4339100u,false,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("clientGroup",XmlManagedMsg.PrimitiveType.MESSAGE,5421428u,true,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("archiveGroupCopy",XmlManagedMsg.PrimitiveType.MESSAGE,4242418u,true,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("library",XmlManagedMsg.PrimitiveType.MESSAGE,15213755u,true,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("plans",XmlManagedMsg.PrimitiveType.MESSAGE,6085226u,true,false));            	
-            	fdefL.Add( new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.MESSAGE,1242059u,true,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("selectCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,1043183,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("isPlanSelected",XmlManagedMsg.PrimitiveType.BOOLEAN,15637294,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("includeAllClients",XmlManagedMsg.PrimitiveType.BOOLEAN,5061615,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("seqNo",XmlManagedMsg.PrimitiveType.Long,8661632,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("pruneSelectedCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,16560024,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("isGranular",XmlManagedMsg.PrimitiveType.BOOLEAN,10622634,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("forecast",XmlManagedMsg.PrimitiveType.BOOLEAN,13748731,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("includeAll",XmlManagedMsg.PrimitiveType.BOOLEAN,1280985,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("isStoragePoolSelected",XmlManagedMsg.PrimitiveType.BOOLEAN,12160872,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("days",XmlManagedMsg.PrimitiveType.INTEGER,3076183,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("ageSnapCopies",XmlManagedMsg.PrimitiveType.BOOLEAN,4339100,false,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("clientGroup",XmlManagedMsg.PrimitiveType.MESSAGE,5421428,true,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("archiveGroupCopy",XmlManagedMsg.PrimitiveType.MESSAGE,4242418,true,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("library",XmlManagedMsg.PrimitiveType.MESSAGE,15213755,true,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("plans",XmlManagedMsg.PrimitiveType.MESSAGE,6085226,true,false));            	
+            	fdefL.Add( new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.MESSAGE,1242059,true,false));            	
          
             return fdefL;
         }

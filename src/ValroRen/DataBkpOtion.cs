@@ -8,7 +8,7 @@ namespace ValroRen
 	[global::System.SerializableAttribute()]
 	[global::System.Xml.Serialization.XmlRootAttribute("TMMsg_DataBkpOtion", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class DataBkpOtion : XmlManagedMsg.CSMessageBase
+	public class DataBkpOtion : CSMessageBase
 	{
 		
 		/// <summary>
@@ -2828,9 +2828,8 @@ namespace ValroRen
 		}
 
 		/// <summary>
-		/// Returns the name, wire type and id for one field, or null for an unknown id. int members
-		/// are described as UINT32 and ulong members as UINT64, so a consumer using these types
-		/// sees no sign. backupCopyType is the only field whose last flag is true.
+		/// Returns the name, wire type and id for one field, or null for an unknown id.
+		/// backupCopyType is the only field whose last flag is true.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
@@ -2851,7 +2850,7 @@ namespace ValroRen
 					}
 					else if((224630 == fieldId)) //TMMsg_DataBkpOtion.daysBetweenSyntheticBackup
 					{
-						return new XmlManagedMsg.Fdef("daysBetweenSyntheticBackup", XmlManagedMsg.PrimitiveType.UINT32, 224630, false, false);
+						return new XmlManagedMsg.Fdef("daysBetweenSyntheticBackup", XmlManagedMsg.PrimitiveType.Int, 224630, false, false);
 					}
 					else
 						return null;
@@ -2870,7 +2869,7 @@ namespace ValroRen
 					}
 					else if((10320191 == fieldId)) //TMMsg_DataBkpOtion.thresholdLogFreeSpaceInPercent
 					{
-						return new XmlManagedMsg.Fdef("thresholdLogFreeSpaceInPercent", XmlManagedMsg.PrimitiveType.UINT32, 10320191, false, false);
+						return new XmlManagedMsg.Fdef("thresholdLogFreeSpaceInPercent", XmlManagedMsg.PrimitiveType.Int, 10320191, false, false);
 					}
 					else if((9802101 == fieldId)) //TMMsg_DataBkpOtion.generateDataVerificationAfterBkpCompletes
 					{
@@ -2901,7 +2900,7 @@ namespace ValroRen
 					}
 					else if((15213072 == fieldId)) //TMMsg_DataBkpOtion.maxTransferSize
 					{
-						return new XmlManagedMsg.Fdef("maxTransferSize", XmlManagedMsg.PrimitiveType.UINT32, 15213072, false, false);
+						return new XmlManagedMsg.Fdef("maxTransferSize", XmlManagedMsg.PrimitiveType.Int, 15213072, false, false);
 					}
 					else
 						return null;
@@ -2916,7 +2915,7 @@ namespace ValroRen
 					}
 					else if((1207223 == fieldId)) //TMMsg_DataBkpOtion.autoCopyEvery
 					{
-						return new XmlManagedMsg.Fdef("autoCopyEvery", XmlManagedMsg.PrimitiveType.UINT32, 1207223, false, false);
+						return new XmlManagedMsg.Fdef("autoCopyEvery", XmlManagedMsg.PrimitiveType.Int, 1207223, false, false);
 					}
 					else if((7254473 == fieldId)) //TMMsg_DataBkpOtion.optimizedBackup
 					{
@@ -2944,7 +2943,7 @@ namespace ValroRen
 					}
 					else if((1014523 == fieldId)) //TMMsg_DataBkpOtion.maximumSyntheticJobs
 					{
-						return new XmlManagedMsg.Fdef("maximumSyntheticJobs", XmlManagedMsg.PrimitiveType.UINT32, 1014523, false, false);
+						return new XmlManagedMsg.Fdef("maximumSyntheticJobs", XmlManagedMsg.PrimitiveType.Int, 1014523, false, false);
 					}
 					else
 						return null;
@@ -2986,7 +2985,7 @@ namespace ValroRen
 					}
 					else if((11485135 == fieldId)) //TMMsg_DataBkpOtion.maxNumberOfStreams
 					{
-						return new XmlManagedMsg.Fdef("maxNumberOfStreams", XmlManagedMsg.PrimitiveType.UINT32, 11485135, false, false);
+						return new XmlManagedMsg.Fdef("maxNumberOfStreams", XmlManagedMsg.PrimitiveType.Int, 11485135, false, false);
 					}
 					else if((12021585 == fieldId)) //TMMsg_DataBkpOtion.performConsistencyCheck
 					{
@@ -3009,7 +3008,7 @@ namespace ValroRen
 					}
 					else if((2606 == fieldId)) //TMMsg_DataBkpOtion.blockSize
 					{
-						return new XmlManagedMsg.Fdef("blockSize", XmlManagedMsg.PrimitiveType.UINT32, 2606, false, false);
+						return new XmlManagedMsg.Fdef("blockSize", XmlManagedMsg.PrimitiveType.Int, 2606, false, false);
 					}
 					else if((15414566 == fieldId)) //TMMsg_DataBkpOtion.runIntegrityCheck
 					{
@@ -3056,7 +3055,7 @@ namespace ValroRen
 					}
 					else if((5993647 == fieldId)) //TMMsg_DataBkpOtion.bufferCount
 					{
-						return new XmlManagedMsg.Fdef("bufferCount", XmlManagedMsg.PrimitiveType.UINT32, 5993647, false, false);
+						return new XmlManagedMsg.Fdef("bufferCount", XmlManagedMsg.PrimitiveType.Int, 5993647, false, false);
 					}
 					else if ((13221937 == fieldId)) //TMMsg_DataBkpOtion.ignorErrorInSynthFull
 					{
@@ -3159,16 +3158,16 @@ namespace ValroRen
 			result.Add(new XmlManagedMsg.Fdef("enableLogShrinkOperation", XmlManagedMsg.PrimitiveType.BOOL, 4437085, false, false));
 			result.Add(new XmlManagedMsg.Fdef("createBackupCopyImmediately", XmlManagedMsg.PrimitiveType.BOOL, 1373323, false, false));
 			result.Add(new XmlManagedMsg.Fdef("useCatalogServer", XmlManagedMsg.PrimitiveType.BOOL, 5579381, false, false));
-			result.Add(new XmlManagedMsg.Fdef("thresholdLogFreeSpaceInPercent", XmlManagedMsg.PrimitiveType.UINT32, 10320191, false, false));
+			result.Add(new XmlManagedMsg.Fdef("thresholdLogFreeSpaceInPercent", XmlManagedMsg.PrimitiveType.Int, 10320191, false, false));
 			result.Add(new XmlManagedMsg.Fdef("backupCopyTypeStr", XmlManagedMsg.PrimitiveType.USTRING, 14984256, false, false));
-			result.Add(new XmlManagedMsg.Fdef("autoCopyEvery", XmlManagedMsg.PrimitiveType.UINT32, 1207223, false, false));
+			result.Add(new XmlManagedMsg.Fdef("autoCopyEvery", XmlManagedMsg.PrimitiveType.Int, 1207223, false, false));
 			result.Add(new XmlManagedMsg.Fdef("optimizedBackup", XmlManagedMsg.PrimitiveType.BOOL, 7254473, false, false));
 			result.Add(new XmlManagedMsg.Fdef("consistencyCheckLogs", XmlManagedMsg.PrimitiveType.BOOL, 11990943, false, false));
 			result.Add(new XmlManagedMsg.Fdef("followMountPoints", XmlManagedMsg.PrimitiveType.BOOL, 4272619, false, false));
 			result.Add(new XmlManagedMsg.Fdef("useMultiStream", XmlManagedMsg.PrimitiveType.BOOL, 3766802, false, false));
 			result.Add(new XmlManagedMsg.Fdef("enableRunFullConsolidationBackup", XmlManagedMsg.PrimitiveType.BOOL, 16566487, false, false));
 			// The entries in this list must match getFieldDef exactly in name, type, id and flags.
-			result.Add(new XmlManagedMsg.Fdef("blockSize", XmlManagedMsg.PrimitiveType.UINT32, 2606, false, false));
+			result.Add(new XmlManagedMsg.Fdef("blockSize", XmlManagedMsg.PrimitiveType.Int, 2606, false, false));
 			result.Add(new XmlManagedMsg.Fdef("useSqlCompression", XmlManagedMsg.PrimitiveType.BOOL, 3018783, false, false));
 			result.Add(new XmlManagedMsg.Fdef("enableIndexCheckPointing", XmlManagedMsg.PrimitiveType.BOOL, 1273003, false, false));
 			result.Add(new XmlManagedMsg.Fdef("backupCopyType", XmlManagedMsg.PrimitiveType.ENUM, 649265, false, true));
@@ -3190,7 +3189,7 @@ namespace ValroRen
 			result.Add(new XmlManagedMsg.Fdef("bkpFilesProctedByFS", XmlManagedMsg.PrimitiveType.BOOL, 11484785, false, false));
 			result.Add(new XmlManagedMsg.Fdef("skipConsistencyCheck", XmlManagedMsg.PrimitiveType.BOOL, 9400687, false, false));
 			result.Add(new XmlManagedMsg.Fdef("generateDataVerificationAfterBkpCompletes", XmlManagedMsg.PrimitiveType.BOOL, 9802101, false, false));
-			result.Add(new XmlManagedMsg.Fdef("maxNumberOfStreams", XmlManagedMsg.PrimitiveType.UINT32, 11485135, false, false));
+			result.Add(new XmlManagedMsg.Fdef("maxNumberOfStreams", XmlManagedMsg.PrimitiveType.Int, 11485135, false, false));
 			result.Add(new XmlManagedMsg.Fdef("throttleCheck", XmlManagedMsg.PrimitiveType.BOOL, 10474494, false, false));
 			result.Add(new XmlManagedMsg.Fdef("backupIsReferenceCopyIncremental", XmlManagedMsg.PrimitiveType.UINT64, 6788358, false, false));
 			result.Add(new XmlManagedMsg.Fdef("throttleNUmber", XmlManagedMsg.PrimitiveType.UINT16, 1563379, false, false));
@@ -3201,14 +3200,14 @@ namespace ValroRen
 			result.Add(new XmlManagedMsg.Fdef("useAutomaticIntervalForSyntheticFull", XmlManagedMsg.PrimitiveType.BOOL, 8048788, false, false));
 			result.Add(new XmlManagedMsg.Fdef("createNewIndex", XmlManagedMsg.PrimitiveType.BOOL, 14474286, false, false));
 			result.Add(new XmlManagedMsg.Fdef("searchOnlySubclientContent", XmlManagedMsg.PrimitiveType.BOOL, 7420290, false, false));
-			result.Add(new XmlManagedMsg.Fdef("maximumSyntheticJobs", XmlManagedMsg.PrimitiveType.UINT32, 1014523, false, false));
+			result.Add(new XmlManagedMsg.Fdef("maximumSyntheticJobs", XmlManagedMsg.PrimitiveType.Int, 1014523, false, false));
 			result.Add(new XmlManagedMsg.Fdef("thresholdLogFileSizeInMB", XmlManagedMsg.PrimitiveType.UINT64, 4467760, false, false));
-			result.Add(new XmlManagedMsg.Fdef("bufferCount", XmlManagedMsg.PrimitiveType.UINT32, 5993647, false, false));
+			result.Add(new XmlManagedMsg.Fdef("bufferCount", XmlManagedMsg.PrimitiveType.Int, 5993647, false, false));
 			result.Add(new XmlManagedMsg.Fdef("verifySynthFull", XmlManagedMsg.PrimitiveType.BOOL, 516978, false, false));
-			result.Add(new XmlManagedMsg.Fdef("daysBetweenSyntheticBackup", XmlManagedMsg.PrimitiveType.UINT32, 224630, false, false));
+			result.Add(new XmlManagedMsg.Fdef("daysBetweenSyntheticBackup", XmlManagedMsg.PrimitiveType.Int, 224630, false, false));
 			result.Add(new XmlManagedMsg.Fdef("ignorErrorInSynthFull", XmlManagedMsg.PrimitiveType.BOOL, 13221937, false, false));
 			result.Add(new XmlManagedMsg.Fdef("enableCircularLogging", XmlManagedMsg.PrimitiveType.BOOL, 4585405, false, false));
-			result.Add(new XmlManagedMsg.Fdef("maxTransferSize", XmlManagedMsg.PrimitiveType.UINT32, 15213072, false, false));
+			result.Add(new XmlManagedMsg.Fdef("maxTransferSize", XmlManagedMsg.PrimitiveType.Int, 15213072, false, false));
 			result.Add(new XmlManagedMsg.Fdef("backupReferenceCopyPolicyId", XmlManagedMsg.PrimitiveType.UINT64, 11557579, false, false));
 			result.Add(new XmlManagedMsg.Fdef("autoCopy", XmlManagedMsg.PrimitiveType.BOOL, 12161476, false, false));
 			// logOutputOption is the only MANAGED entry, which means a nested message rather than

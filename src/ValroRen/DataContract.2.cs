@@ -165,7 +165,7 @@ namespace ValroRen {
                         return new Fdef(
                          "timeRange",
                         PrimitiveType.ComplexType,
-                        (uint)7319152,
+                        7319152,
                         false,
                         false
                         );
@@ -189,7 +189,7 @@ namespace ValroRen {
             fields.Add(new Fdef(
                 "timeRange",
                 PrimitiveType.ComplexType,
-                (uint)7319152,
+                7319152,
                 false,
                 false
             ));
@@ -465,7 +465,7 @@ namespace ValroRen {
                         return new Fdef(
                          "SIDBStoreId",
                         PrimitiveType.INT,
-                        (uint)3877352,
+                        3877352,
                         false,
                         false
                         );
@@ -481,7 +481,7 @@ namespace ValroRen {
                         return new Fdef(
                          "SubStoreIdList",
                         PrimitiveType.INT,
-                        (uint)3633754,
+                        3633754,
                         true,
                         false
                         );
@@ -502,14 +502,14 @@ namespace ValroRen {
             fields.Add(new Fdef(
                 "SIDBStoreId",
                 PrimitiveType.INT,
-                (uint)3877352,
+                3877352,
                 false,
                 false
             ));
             fields.Add(new Fdef(
                 "SubStoreIdList",
                 PrimitiveType.INT,
-                (uint)3633754,
+                3633754,
                 true,
                 false
             ));
@@ -1102,7 +1102,7 @@ namespace ValroRen {
                         return new Fdef(
                          "mediaAgent",
                         PrimitiveType.ComplexType,
-                        (uint)15937921,
+                        15937921,
                         false,
                         false
                         );
@@ -1116,7 +1116,7 @@ namespace ValroRen {
                         return new Fdef(
                          "mediaAgents",
                         PrimitiveType.ComplexType,
-                        (uint)7536402,
+                        7536402,
                         true,
                         false
                         );
@@ -1126,7 +1126,7 @@ namespace ValroRen {
                         return new Fdef(
                          "rstJobIds",
                         PrimitiveType.ULONGLONG,
-                        (uint)8645102,
+                        8645102,
                         true,
                         false
                         );
@@ -1140,7 +1140,7 @@ namespace ValroRen {
                         return new Fdef(
                          "allowMaximum",
                         PrimitiveType.BOOL,
-                        (uint)11605655,
+                        11605655,
                         false,
                         false
                         );
@@ -1150,7 +1150,7 @@ namespace ValroRen {
                         return new Fdef(
                          "flags",
                         PrimitiveType.INT,
-                        (uint)13627015,
+                        13627015,
                         false,
                         false
                         );
@@ -1160,7 +1160,7 @@ namespace ValroRen {
                         return new Fdef(
                          "noOfStreams",
                         PrimitiveType.INT,
-                        (uint)13915,
+                        13915,
                         false,
                         false
                         );
@@ -1174,7 +1174,7 @@ namespace ValroRen {
                         return new Fdef(
                          "useScallableResourceManagement",
                         PrimitiveType.BOOL,
-                        (uint)13171317,
+                        13171317,
                         false,
                         false
                         );
@@ -1199,49 +1199,49 @@ namespace ValroRen {
             fields.Add(new Fdef(
                 "allowMaximum",
                 PrimitiveType.BOOL,
-                (uint)11605655,
+                11605655,
                 false,
                 false
             ));
             fields.Add(new Fdef(
                 "flags",
                 PrimitiveType.INT,
-                (uint)13627015,
+                13627015,
                 false,
                 false
             ));
             fields.Add(new Fdef(
                 "noOfStreams",
                 PrimitiveType.INT,
-                (uint)13915,
+                13915,
                 false,
                 false
             ));
             fields.Add(new Fdef(
                 "useScallableResourceManagement",
                 PrimitiveType.BOOL,
-                (uint)13171317,
+                13171317,
                 false,
                 false
             ));
             fields.Add(new Fdef(
                 "mediaAgents",
                 PrimitiveType.ComplexType,
-                (uint)7536402,
+                7536402,
                 true,
                 false
             ));
             fields.Add(new Fdef(
                 "mediaAgent",
                 PrimitiveType.ComplexType,
-                (uint)15937921,
+                15937921,
                 false,
                 false
             ));
             fields.Add(new Fdef(
                 "rstJobIds",
                 PrimitiveType.ULONGLONG,
-                (uint)8645102,
+                8645102,
                 true,
                 false
             ));
@@ -1599,7 +1599,7 @@ namespace ValroRen {
                         return new Fdef(
                          "endPeriod",
                         PrimitiveType.ULONGLONG,
-                        (uint)16292476,
+                        16292476,
                         false,
                         false
                         );
@@ -1613,7 +1613,7 @@ namespace ValroRen {
                         return new Fdef(
                          "startPeriod",
                         PrimitiveType.ULONGLONG,
-                        (uint)13817027,
+                        13817027,
                         false,
                         false
                         );
@@ -1638,14 +1638,14 @@ namespace ValroRen {
             fields.Add(new Fdef(
                 "startPeriod",
                 PrimitiveType.ULONGLONG,
-                (uint)13817027,
+                13817027,
                 false,
                 false
             ));
             fields.Add(new Fdef(
                 "endPeriod",
                 PrimitiveType.ULONGLONG,
-                (uint)16292476,
+                16292476,
                 false,
                 false
             ));

@@ -16,7 +16,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_HACClusterReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class HACClusterReq: XmlManagedMsg.CSMessageBase {
+    public class HACClusterReq: CSMessageBase {
 
         /// <summary>
         /// Stays null until assigned. getFieldValue hands out an empty list in that state rather
@@ -384,7 +384,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ApplyLicenseReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ApplyLicenseReq: XmlManagedMsg.CSMessageBase {
+    public class ApplyLicenseReq: CSMessageBase {
 
         private string licXMLField;
 
@@ -695,7 +695,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_AnalyticsDBCollectionOption", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AnalyticsDBCollectionOption: XmlManagedMsg.CSMessageBase {
+    public class AnalyticsDBCollectionOption: CSMessageBase {
 
         /// <summary>
         /// Null until assigned. getFieldValue substitutes a new empty SubClientEntity while it is
@@ -875,7 +875,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_AnalyticsDataCrawlOption", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AnalyticsDataCrawlOption: XmlManagedMsg.CSMessageBase {
+    public class AnalyticsDataCrawlOption: CSMessageBase {
 
         private int dataSourceIdField;
 
@@ -1137,7 +1137,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_WebServiceEndpoint", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WebServiceEndpoint: XmlManagedMsg.CSMessageBase {
+    public class WebServiceEndpoint: CSMessageBase {
 
         public override XmlManagedMsg.Cdef getClassDef()
         {

@@ -8,7 +8,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_DDRBkpOption", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class DDRBkpOption : XmlManagedMsg.CSMessageBase {
+    public class DDRBkpOption : CSMessageBase {
         
         private bool quiesceApplicationField;
         
@@ -388,7 +388,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ImageLevelBkpOption", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class ImageLevelBkpOption : XmlManagedMsg.CSMessageBase {
+    public class ImageLevelBkpOption : CSMessageBase {
         
         private bool skipMetaFileField;
 
@@ -535,7 +535,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_DBBackupOptions", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class DBBackupOptions : XmlManagedMsg.CSMessageBase {
+    public class DBBackupOptions : CSMessageBase {
         
         private bool transactionLOgSubClientField;
         
@@ -880,7 +880,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_VSASelectiveVMInfo", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class VSASelectiveVMInfo : XmlManagedMsg.CSMessageBase {
+    public class VSASelectiveVMInfo : CSMessageBase {
         
         /// <summary>
         /// A null vmGuid may still count as specified if null was assigned through the setter,
@@ -1094,7 +1094,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_VirtualServerScalingOptions", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class VirtualServerScalingOptions : XmlManagedMsg.CSMessageBase {
+    public class VirtualServerScalingOptions : CSMessageBase {
         
         private bool enableScalingField;
         

@@ -675,11 +675,11 @@ namespace ValroRen
                     switch (fieldId)
                     {
                         case 3645428: // 3645428 = 0x379FF4, "week"  Type: WeekOfMonth
-                            // The enum-typed fields week and day are described as Class with the
+                            // The enum-typed fields week and day are described as Enum with the
                             // last flag true. The bool and int fields use false.
-                            return new Fdef("week", PrimitiveType.Class, 3645428, false, true);
+                            return new Fdef("week", PrimitiveType.Enum, 3645428, false, true);
                         case 99228: // 99228 = 0x1839C, "day"  Type: Day
-                            return new Fdef("day", PrimitiveType.Class, 99228, false, true);
+                            return new Fdef("day", PrimitiveType.Enum, 99228, false, true);
                     }
 
                     break;
@@ -696,14 +696,14 @@ namespace ValroRen
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
             list.Add(new Fdef("onDayNumber", PrimitiveType.Int, 13066982, false, false));
-            list.Add(new Fdef("week", PrimitiveType.Class, 3645428, false, true));
+            list.Add(new Fdef("week", PrimitiveType.Enum, 3645428, false, true));
             list.Add(new Fdef("Monday", PrimitiveType.Bool, 11853104, false, false));
             list.Add(new Fdef("Thursday", PrimitiveType.Bool, 9309690, false, false));
             list.Add(new Fdef("Friday", PrimitiveType.Bool, 15397247, false, false));
             list.Add(new Fdef("Sunday", PrimitiveType.Bool, 4619760, false, false));
             list.Add(new Fdef("Wednesday", PrimitiveType.Bool, 8501046, false, false));
             list.Add(new Fdef("Tuesday", PrimitiveType.Bool, 16220717, false, false));
-            list.Add(new Fdef("day", PrimitiveType.Class, 99228, false, true));
+            list.Add(new Fdef("day", PrimitiveType.Enum, 99228, false, true));
             list.Add(new Fdef("Saturday", PrimitiveType.Bool, 14040025, false, false));
             return list;
         }

@@ -441,35 +441,35 @@ namespace ValroRen {
         {
             switch( fieldId % 10) {
                 case 0:
-                    if( fieldId == 13427570)  return new XmlManagedMsg.Fdef( "remapTablespaces", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 13427570U, false, false); // TMMsg_DbDumpRestoreOptions.remapTablespaces
+                    if( fieldId == 13427570)  return new XmlManagedMsg.Fdef( "remapTablespaces", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 13427570, false, false); // TMMsg_DbDumpRestoreOptions.remapTablespaces
                     
                     return null;
                 case 2:
-                    if( fieldId == 262212)  return new XmlManagedMsg.Fdef( "flashbackTime", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 262212U, false, false); // TMMsg_DbDumpRestoreOptions.flashbackTime
+                    if( fieldId == 262212)  return new XmlManagedMsg.Fdef( "flashbackTime", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 262212, false, false); // TMMsg_DbDumpRestoreOptions.flashbackTime
                     
                     return null;
                 case 3:
-                    if( fieldId == 11056083)  return new XmlManagedMsg.Fdef( "restorePath", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 11056083U, false, false); // TMMsg_DbDumpRestoreOptions.restorePath
+                    if( fieldId == 11056083)  return new XmlManagedMsg.Fdef( "restorePath", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 11056083, false, false); // TMMsg_DbDumpRestoreOptions.restorePath
                     
                     return null;
                 case 4:
-                    if( fieldId == 12129784)  return new XmlManagedMsg.Fdef( "connectDetails", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 12129784U, false, false); // TMMsg_DbDumpRestoreOptions.connectDetails
+                    if( fieldId == 12129784)  return new XmlManagedMsg.Fdef( "connectDetails", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 12129784, false, false); // TMMsg_DbDumpRestoreOptions.connectDetails
                     
-                    if( fieldId == 14407964)  return new XmlManagedMsg.Fdef( "parallelism", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt, 14407964U, false, false); // TMMsg_DbDumpRestoreOptions.parallelism
+                    if( fieldId == 14407964)  return new XmlManagedMsg.Fdef( "parallelism", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt, 14407964, false, false); // TMMsg_DbDumpRestoreOptions.parallelism
                     
                     return null;
                 case 5:
-                    if( fieldId == 13279235)  return new XmlManagedMsg.Fdef( "dbConnectCredential", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 13279235U, false, false); // TMMsg_DbDumpRestoreOptions.dbConnectCredential
+                    if( fieldId == 13279235)  return new XmlManagedMsg.Fdef( "dbConnectCredential", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 13279235, false, false); // TMMsg_DbDumpRestoreOptions.dbConnectCredential
                     
                     return null;
                 case 7:
-                    if( fieldId == 1941147)  return new XmlManagedMsg.Fdef( "importToDatabase", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1941147U, false, false); // TMMsg_DbDumpRestoreOptions.importToDatabase
+                    if( fieldId == 1941147)  return new XmlManagedMsg.Fdef( "importToDatabase", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1941147, false, false); // TMMsg_DbDumpRestoreOptions.importToDatabase
                     
-                    if( fieldId == 15682307)  return new XmlManagedMsg.Fdef( "overwriteTable", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 15682307U, false, false); // TMMsg_DbDumpRestoreOptions.overwriteTable
+                    if( fieldId == 15682307)  return new XmlManagedMsg.Fdef( "overwriteTable", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 15682307, false, false); // TMMsg_DbDumpRestoreOptions.overwriteTable
                     
                     return null;
                 case 9:
-                    if( fieldId == 1018689)  return new XmlManagedMsg.Fdef( "enabled", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1018689U, false, false); // TMMsg_DbDumpRestoreOptions.enabled
+                    if( fieldId == 1018689)  return new XmlManagedMsg.Fdef( "enabled", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1018689, false, false); // TMMsg_DbDumpRestoreOptions.enabled
                     
                     return null;
             }
@@ -483,29 +483,29 @@ namespace ValroRen {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
             
-            fields.Add( new XmlManagedMsg.Fdef( "flashbackTime", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 262212U, false, false)); // TMMsg_DbDumpRestoreOptions.flashbackTime
+            fields.Add( new XmlManagedMsg.Fdef( "flashbackTime", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 262212, false, false)); // TMMsg_DbDumpRestoreOptions.flashbackTime
             
-            fields.Add( new XmlManagedMsg.Fdef( "importToDatabase", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1941147U, false, false)); // TMMsg_DbDumpRestoreOptions.importToDatabase
+            fields.Add( new XmlManagedMsg.Fdef( "importToDatabase", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1941147, false, false)); // TMMsg_DbDumpRestoreOptions.importToDatabase
             
-            fields.Add( new XmlManagedMsg.Fdef( "parallelism", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt, 14407964U, false, false)); // TMMsg_DbDumpRestoreOptions.parallelism
+            fields.Add( new XmlManagedMsg.Fdef( "parallelism", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt, 14407964, false, false)); // TMMsg_DbDumpRestoreOptions.parallelism
             
-            fields.Add( new XmlManagedMsg.Fdef( "restorePath", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 11056083U, false, false)); // TMMsg_DbDumpRestoreOptions.restorePath
+            fields.Add( new XmlManagedMsg.Fdef( "restorePath", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 11056083, false, false)); // TMMsg_DbDumpRestoreOptions.restorePath
             
-            fields.Add( new XmlManagedMsg.Fdef( "overwriteTable", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 15682307U, false, false)); // TMMsg_DbDumpRestoreOptions.overwriteTable
+            fields.Add( new XmlManagedMsg.Fdef( "overwriteTable", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 15682307, false, false)); // TMMsg_DbDumpRestoreOptions.overwriteTable
             
-            fields.Add( new XmlManagedMsg.Fdef( "enabled", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1018689U, false, false)); // TMMsg_DbDumpRestoreOptions.enabled
+            fields.Add( new XmlManagedMsg.Fdef( "enabled", XmlManagedMsg.PrimitiveType.PrimitiveTypeBool, 1018689, false, false)); // TMMsg_DbDumpRestoreOptions.enabled
             
-            fields.Add( new XmlManagedMsg.Fdef( "remapTablespaces", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 13427570U, false, false)); // TMMsg_DbDumpRestoreOptions.remapTablespaces
+            fields.Add( new XmlManagedMsg.Fdef( "remapTablespaces", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 13427570, false, false)); // TMMsg_DbDumpRestoreOptions.remapTablespaces
             
-            fields.Add( new XmlManagedMsg.Fdef( "connectDetails", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 12129784U, false, false)); // TMMsg_DbDumpRestoreOptions.connectDetails
+            fields.Add( new XmlManagedMsg.Fdef( "connectDetails", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 12129784, false, false)); // TMMsg_DbDumpRestoreOptions.connectDetails
             
-            fields.Add( new XmlManagedMsg.Fdef( "dbConnectCredential", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 13279235U, false, false)); // TMMsg_DbDumpRestoreOptions.dbConnectCredential
+            fields.Add( new XmlManagedMsg.Fdef( "dbConnectCredential", XmlManagedMsg.PrimitiveType.PrimitiveTypeComplexType, 13279235, false, false)); // TMMsg_DbDumpRestoreOptions.dbConnectCredential
             
             return fields;
         }
         
         /// <summary>
-        /// String, int and bool fields answer XmlField, while the two complex fields answer
+        /// String, int and bool fields answer XmlAttribute, while the two complex fields answer
         /// XmlElement. Asking for any other attribute kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -514,7 +514,7 @@ namespace ValroRen {
                 case 0:
                     if( fieldId == 13427570)  { // TMMsg_DbDumpRestoreOptions.remapTablespaces
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -525,7 +525,7 @@ namespace ValroRen {
                 case 2:
                     if( fieldId == 262212)  { // TMMsg_DbDumpRestoreOptions.flashbackTime
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -536,7 +536,7 @@ namespace ValroRen {
                 case 3:
                     if( fieldId == 11056083)  { // TMMsg_DbDumpRestoreOptions.restorePath
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -555,7 +555,7 @@ namespace ValroRen {
                     }
                     else if( fieldId == 14407964)  { // TMMsg_DbDumpRestoreOptions.parallelism
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -577,7 +577,7 @@ namespace ValroRen {
                 case 7:
                     if( fieldId == 1941147)  { // TMMsg_DbDumpRestoreOptions.importToDatabase
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -585,7 +585,7 @@ namespace ValroRen {
                     }
                     else if( fieldId == 15682307)  { // TMMsg_DbDumpRestoreOptions.overwriteTable
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -596,7 +596,7 @@ namespace ValroRen {
                 case 9:
                     if( fieldId == 1018689)  { // TMMsg_DbDumpRestoreOptions.enabled
                         switch( attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlField:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

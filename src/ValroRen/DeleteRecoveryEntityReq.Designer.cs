@@ -11,7 +11,7 @@ namespace ValroRen
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_DeleteRecoveryEntityReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DeleteRecoveryEntityReq : ValroRen.CSMessageBase
+    public class DeleteRecoveryEntityReq : CSMessageBase
     {
         private global::CvEntitiesDataContract.ReplicationGroupEntity recoveryGroupField;
         private System.Collections.Generic.List<int> recoveryIdField;

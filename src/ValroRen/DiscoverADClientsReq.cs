@@ -189,13 +189,13 @@ namespace ValroRen
                     if (fieldId == (int) 4489634)
                     {
                         return
-                            new Fdef("adServerNames", PrimitiveType.t_none, (uint) 4489634, true, false);
+                            new Fdef("adServerNames", PrimitiveType.t_none, 4489634, true, false);
                     }
                     break;
                 case ( int ) 9:
                     if ( fieldId == ( int ) 4713419 )
                     {
-                        return new Fdef("excludePhysicalSRMAgents", PrimitiveType.t_bool, ( uint ) 4713419, false, false);
+                        return new Fdef("excludePhysicalSRMAgents", PrimitiveType.t_bool, 4713419, false, false);
                     }
                     break;
             }
@@ -209,8 +209,8 @@ namespace ValroRen
 
             // Lists the scalar before the list. Any consumer that relies on field order sees this
             // order.
-            retVal.Add(new Fdef("excludePhysicalSRMAgents", PrimitiveType.t_bool, ( uint ) 4713419, false, false));
-            retVal.Add(new Fdef("adServerNames", PrimitiveType.t_none, (uint) 4489634, true, false));
+            retVal.Add(new Fdef("excludePhysicalSRMAgents", PrimitiveType.t_bool, 4713419, false, false));
+            retVal.Add(new Fdef("adServerNames", PrimitiveType.t_none, 4489634, true, false));
 
             return retVal;
         }

@@ -137,7 +137,7 @@ namespace ValroRen
                     if (fieldId == (int) 252895)
                     {
                         return
-                            new Fdef("adServerInfos", PrimitiveType.t_none, (uint) 252895, true, false);
+                            new Fdef("adServerInfos", PrimitiveType.t_none, 252895, true, false);
                     }
                     break;
             }
@@ -149,7 +149,7 @@ namespace ValroRen
         {
             List<Fdef> retVal = new List<Fdef>();
 
-            retVal.Add(new Fdef("adServerInfos", PrimitiveType.t_none, (uint) 252895, true, false));
+            retVal.Add(new Fdef("adServerInfos", PrimitiveType.t_none, 252895, true, false));
 
             return retVal;
         }

@@ -9,7 +9,7 @@ namespace ValroRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("TMMsg_DiskLevelVMRestoreOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class DiskLevelVMRestoreOption : XmlManagedMsg.CSMessageBase
+    public class DiskLevelVMRestoreOption : CSMessageBase
     {
 
         /// <summary>

@@ -853,40 +853,40 @@ namespace ValroRen {
                     if (fieldId == ((int)4453290)) {
                         // TYPE_IMA_REF marks the two nested-object fields, sourceInstance and
                         // accountForCrossRestore. All other fields are primitives or strings.
-                        return new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((uint)(4453290)), false, false);
+                        return new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((4453290)), false, false);
                     }
                     else {
                         if (fieldId == ((int)16731570)) {
-                            return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, ((uint)(16731570)), false, false);
+                            return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Int, ((16731570)), false, false);
                         }
                     }
                     return null;
                     
                 case 1:
                     if (fieldId == ((int)13268071)) {
-                        return new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(13268071)), false, false);
+                        return new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((13268071)), false, false);
                     }
                     return null;
                     
                 case 3:
                     if (fieldId == ((int)14306193)) {
-                        return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, ((uint)(14306193)), false, false);
+                        return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Int, ((14306193)), false, false);
                     }
                     else {
                         if (fieldId == ((int)8619343)) {
-                            return new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((uint)(8619343)), false, false);
+                            return new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((8619343)), false, false);
                         }
                         else {
                             if (fieldId == ((int)3751543)) {
-                                return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((uint)(3751543)), false, false);
+                                return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((3751543)), false, false);
                             }
                             else {
                                 if (fieldId == ((int)9054003)) {
-                                    return new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(9054003)), false, false);
+                                    return new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9054003)), false, false);
                                 }
                                 else {
                                     if (fieldId == ((int)15701713)) {
-                                        return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(15701713)), false, false);
+                                        return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((15701713)), false, false);
                                     }
                                 }
                             }
@@ -896,19 +896,19 @@ namespace ValroRen {
                     
                 case 5:
                     if (fieldId == ((int)268545)) {
-                        return new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(268545)), false, false);
+                        return new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((268545)), false, false);
                     }
                     else {
                         if (fieldId == ((int)11174855)) {
-                            return new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((uint)(11174855)), false, false);
+                            return new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((11174855)), false, false);
                         }
                         else {
                             if (fieldId == ((int)4084845)) {
-                                return new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((uint)(4084845)), false, false);
+                                return new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((4084845)), false, false);
                             }
                             else {
                                 if (fieldId == ((int)3822565)) {
-                                    return new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(3822565)), false, false);
+                                    return new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((3822565)), false, false);
                                 }
                             }
                         }
@@ -917,21 +917,21 @@ namespace ValroRen {
                     
                 case 7:
                     if (fieldId == ((int)5690827)) {
-                        return new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(5690827)), false, false);
+                        return new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((5690827)), false, false);
                     }
                     return null;
                     
                 case 8:
                     if (fieldId == ((int)13702608)) {
-                        return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((uint)(13702608)), false, false);
+                        return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((13702608)), false, false);
                     }
                     else {
                         if (fieldId == ((int)7510058)) {
-                            return new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((uint)(7510058)), false, false);
+                            return new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((7510058)), false, false);
                         }
                         else {
                             if (fieldId == ((int)9063378)) {
-                                return new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(9063378)), false, false);
+                                return new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9063378)), false, false);
                             }
                         }
                     }
@@ -939,15 +939,15 @@ namespace ValroRen {
                     
                 case 9:
                     if (fieldId == ((int)2787239)) {
-                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(2787239)), false, false);
+                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((2787239)), false, false);
                     }
                     else {
                         if (fieldId == ((int)14013229)) {
-                            return new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(14013229)), false, false);
+                            return new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((14013229)), false, false);
                         }
                         else {
                             if (fieldId == ((int)2275389)) {
-                                return new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((uint)(2275389)), false, false);
+                                return new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((2275389)), false, false);
                             }
                         }
                     }
@@ -965,25 +965,25 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listAllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(268545)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, ((uint)(14306193)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((uint)(8619343)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((uint)(11174855)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(2787239)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.TYPE_INTEGER, ((uint)(16731570)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(13268071)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((uint)(3751543)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((uint)(4084845)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((uint)(7510058)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(14013229)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(9063378)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(9054003)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(5690827)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(15701713)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((uint)(2275389)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((uint)(3822565)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((uint)(13702608)), false, false));
-            listAllFields.Add(new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((uint)(4453290)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((268545)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Int, ((14306193)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((8619343)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((11174855)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((2787239)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Int, ((16731570)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((13268071)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((3751543)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((4084845)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.TYPE_BOOL, ((7510058)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((14013229)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9063378)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9054003)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((5690827)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((15701713)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.TYPE_DOUBLE, ((2275389)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((3822565)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((13702608)), false, false));
+            listAllFields.Add(new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.TYPE_IMA_REF, ((4453290)), false, false));
             return listAllFields;
         }
 

@@ -3,7 +3,6 @@ namespace ValroRen
     using System;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using IMWS;
     using XmlManagedMsg;
     using System.Collections.Generic;
 

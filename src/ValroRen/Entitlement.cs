@@ -2,7 +2,6 @@ namespace ValroRen {
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using TokenMessageGlobal;
     using System.Xml.Schema;
     using System.Runtime.Serialization;
     using XmlManagedMsg;

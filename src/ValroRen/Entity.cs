@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using AbstractionBase;
 
 namespace ValroRen {
     /// <summary>

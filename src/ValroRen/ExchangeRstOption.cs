@@ -893,7 +893,7 @@ namespace ValroRen {
                             this.exchangeRestoreLogOption = (ExchangeRestoreLogOption)fieldValue;
                             break;
                         case 633272:
-                            // jobId and option are long while their Fdef type is Integer. The
+                            // jobId and option are long. The
                             // caller must box a long, not an int, to pass this unboxing.
                             this.jobId = (long)fieldValue;
                             break;
@@ -984,13 +984,9 @@ namespace ValroRen {
                             this.targetMailBox = (string)fieldValue;
                             break;
                         case 1107017:
-                            // commCellId must arrive as a boxed uint, although its Fdef declares
-                            // UnsignedLong.
                             this.commCellId = (uint)fieldValue;
                             break;
                         case 7419887:
-                            // blobCredentialID must arrive as a boxed int, although its Fdef
-                            // declares UnsignedInt.
                             this.blobCredentialID = (int)fieldValue;
                             break;
                         default:
@@ -1174,12 +1170,10 @@ namespace ValroRen {
                             Fdef cd14552622 = new Fdef("exchangeRestoreLogOption", PrimitiveType.Enum, 14552622, false, true);
                             return cd14552622;                       
                         case 633272:
-                            Fdef cd633272 = new Fdef("jobId", PrimitiveType.Integer, 633272, false, false);
+                            Fdef cd633272 = new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
                             return cd633272;                       
                         case 8468082:
-                            // pstSize is described as UnsignedInt although the property is a
-                            // signed int.
-                            Fdef cd8468082 = new Fdef("pstSize", PrimitiveType.UnsignedInt, 8468082, false, false);
+                            Fdef cd8468082 = new Fdef("pstSize", PrimitiveType.Int, 8468082, false, false);
                             return cd8468082;                       
                         case 9146742:
                             Fdef cd9146742 = new Fdef("recoveryPointId", PrimitiveType.Long, 9146742, false, false);
@@ -1235,7 +1229,7 @@ namespace ValroRen {
                             Fdef cd5030465 = new Fdef("isJournalReport", PrimitiveType.Bool, 5030465, false, false);
                             return cd5030465;                       
                         case 13273205:
-                            Fdef cd13273205 = new Fdef("option", PrimitiveType.Integer, 13273205, false, false);
+                            Fdef cd13273205 = new Fdef("option", PrimitiveType.Long, 13273205, false, false);
                             return cd13273205;                       
                         default:
                             return null;
@@ -1262,10 +1256,10 @@ namespace ValroRen {
                             Fdef cd14320067 = new Fdef("targetMailBox", PrimitiveType.StringArray, 14320067, false, false);
                             return cd14320067;                       
                         case 1107017:
-                            Fdef cd1107017 = new Fdef("commCellId", PrimitiveType.UnsignedLong, 1107017, false, false);
+                            Fdef cd1107017 = new Fdef("commCellId", PrimitiveType.UInt, 1107017, false, false);
                             return cd1107017;                       
                         case 7419887:
-                            Fdef cd7419887 = new Fdef("blobCredentialID", PrimitiveType.UnsignedInt, 7419887, false, false);
+                            Fdef cd7419887 = new Fdef("blobCredentialID", PrimitiveType.Int, 7419887, false, false);
                             return cd7419887;                       
                         default:
                             return null;
@@ -1318,15 +1312,15 @@ namespace ValroRen {
             fdeflist.Add(new Fdef( "externalRestoreTarget", PrimitiveType.Enum, 12262324, false, true));
             fdeflist.Add(new Fdef( "restoreAllMatching", PrimitiveType.Bool, 43344, false, false));
             fdeflist.Add(new Fdef( "targetMailBox", PrimitiveType.StringArray, 14320067, false, false));
-            fdeflist.Add(new Fdef( "commCellId", PrimitiveType.UnsignedLong, 1107017, false, false));
+            fdeflist.Add(new Fdef( "commCellId", PrimitiveType.UInt, 1107017, false, false));
             fdeflist.Add(new Fdef( "restoreStubInsteadOfData", PrimitiveType.Bool, 1843463, false, false));
-            fdeflist.Add(new Fdef( "blobCredentialID", PrimitiveType.UnsignedInt, 7419887, false, false));
+            fdeflist.Add(new Fdef( "blobCredentialID", PrimitiveType.Int, 7419887, false, false));
             fdeflist.Add(new Fdef( "blobRestoreOption", PrimitiveType.Enum, 10726406, false, true));
             fdeflist.Add(new Fdef( "exchangeRestoreChoice", PrimitiveType.Enum, 4942956, false, true));
             fdeflist.Add(new Fdef( "exchangeRestoreDrive", PrimitiveType.Enum, 3540319, false, true));
             fdeflist.Add(new Fdef( "exchangeRestoreLogOption", PrimitiveType.Enum, 14552622, false, true));
-            fdeflist.Add(new Fdef( "jobId", PrimitiveType.Integer, 633272, false, false));
-            fdeflist.Add(new Fdef( "pstSize", PrimitiveType.UnsignedInt, 8468082, false, false));
+            fdeflist.Add(new Fdef( "jobId", PrimitiveType.Long, 633272, false, false));
+            fdeflist.Add(new Fdef( "pstSize", PrimitiveType.Int, 8468082, false, false));
             fdeflist.Add(new Fdef( "restoreDestinationfornonVSSRestores", PrimitiveType.Bool, 12736119, false, false));
             fdeflist.Add(new Fdef( "diskFilePath", PrimitiveType.StringArray, 13317246, false, false));
             fdeflist.Add(new Fdef( "emailDomainOverride", PrimitiveType.String, 1369964, false, false));
@@ -1335,7 +1329,7 @@ namespace ValroRen {
             fdeflist.Add(new Fdef( "blobDestLocation", PrimitiveType.String, 5193908, false, false));
             fdeflist.Add(new Fdef( "pstFilePath", PrimitiveType.StringArray, 1009074, false, false));
             fdeflist.Add(new Fdef( "recoveryPointId", PrimitiveType.Long, 9146742, false, false));
-            fdeflist.Add(new Fdef( "option", PrimitiveType.Integer, 13273205, false, false));
+            fdeflist.Add(new Fdef( "option", PrimitiveType.Long, 13273205, false, false));
             fdeflist.Add(new Fdef( "dagClient", PrimitiveType.Class, 2561013, false, false));
             fdeflist.Add(new Fdef( "exchangeVersion", PrimitiveType.Class, 2197813, false, false));
             fdeflist.Add(new Fdef( "proxies", PrimitiveType.Class, 9877388, false, false));

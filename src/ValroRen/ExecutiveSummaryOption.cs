@@ -13,7 +13,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ExecutiveSummaryOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class ExecutiveSummaryOption : ValroRen.CSMessageBase {
+    public class ExecutiveSummaryOption : CSMessageBase {
         
         private string headNameField;
         

@@ -15,7 +15,7 @@ namespace ValroRen
     [Serializable]
     [DataContract]
     [XmlRoot(ElementName = "TMMsg_FilesOrchestrationOptions", Namespace = "", IsNullable = false)]
-    public class FilesOrchestrationOptions : XmlManagedMsg.CSMessageBase
+    public class FilesOrchestrationOptions : CSMessageBase
     {
         /// <summary>
         /// Starts at NONE rather than the enum's implicit default, but the Specified flag still

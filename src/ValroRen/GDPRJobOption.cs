@@ -109,7 +109,7 @@ namespace ValroRen {
                 return new XmlManagedMsg.Fdef(
                     "requestId",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_INT32,
-                    6067210U,
+                    6067210,
             false, // repeated
                     false // required
                 );
@@ -128,7 +128,7 @@ namespace ValroRen {
                 new XmlManagedMsg.Fdef(
                     "requestId",  // field name
                     XmlManagedMsg.PrimitiveType.TYPE_INT32,
-                    6067210U,
+                    6067210,
             false, // repeated
                     false // required
                 ));

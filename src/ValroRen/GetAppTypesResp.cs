@@ -128,7 +128,7 @@ namespace ValroRen {
                     if (fieldId == (int) 203480) {
                         // Must agree with the entry in getAllFields. The same name, id and flags
                         // appear in both places.
-                        return new Fdef("appTypes", PrimitiveType.t_none, (uint) 203480, true, false);
+                        return new Fdef("appTypes", PrimitiveType.t_none, 203480, true, false);
                     }
                     break;
             }
@@ -139,7 +139,7 @@ namespace ValroRen {
         public override List<Fdef> getAllFields() {
             List<Fdef> retVal = new List<Fdef>();
 
-            retVal.Add(new Fdef("appTypes", PrimitiveType.t_none, (uint) 203480, true, false));
+            retVal.Add(new Fdef("appTypes", PrimitiveType.t_none, 203480, true, false));
 
             return retVal;
         }

@@ -18,7 +18,7 @@ namespace ValroRen
     [Serializable()]
     [XmlRoot("TMMsg_GetHolidays", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetHolidays : XmlManagedMsg.CSMessageBase
+    public class GetHolidays : CSMessageBase
     {
         private List<Holiday> holidaysField;
 
@@ -182,7 +182,7 @@ namespace ValroRen
     [Serializable()]
     [XmlRoot("TMMsg_Holiday", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class Holiday : XmlManagedMsg.CSMessageBase
+    public class Holiday : CSMessageBase
     {
         private int clientIdField;
         private int vtPolicyIdField;

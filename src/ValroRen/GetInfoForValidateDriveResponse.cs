@@ -14,7 +14,7 @@ namespace ValroRen
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_GetInfoForValidateDriveResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class GetInfoForValidateDriveResponse : ValroRen.CSMessageBase
+    public class GetInfoForValidateDriveResponse : CSMessageBase
     {
         
         private int driveIdField;

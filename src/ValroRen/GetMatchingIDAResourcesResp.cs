@@ -134,7 +134,7 @@ namespace ValroRen {
             case XmlManagedMsg.AttributeEnum.isIMWSDataContract:
                 XmlManagedMsg.IMWSDataContract IMWSDataContractMessage = new XmlManagedMsg.IMWSDataContract();
                 return IMWSDataContractMessage;
-            case XmlManagedMsg.AttributeEnum.isDataContract:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 System.SerializableAttribute serializableMessage = new System.SerializableAttribute();
                 return serializableMessage;
             case XmlManagedMsg.AttributeEnum.isXmlRoot:
@@ -152,7 +152,7 @@ namespace ValroRen {
           public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
             case 1257932:
-               return new XmlManagedMsg.Fdef("resourceList", XmlManagedMsg.PrimitiveType.MessageType, 1257932u, true, false);
+               return new XmlManagedMsg.Fdef("resourceList", XmlManagedMsg.PrimitiveType.MessageType, 1257932, true, false);
             default:
               return null;
             }

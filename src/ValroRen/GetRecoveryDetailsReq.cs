@@ -353,35 +353,35 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 10321812) {
-                        return new XmlManagedMsg.Fdef("ignoreSkippedRecoveryEntities", XmlManagedMsg.PrimitiveType.Boolean, 10321812u, false, false);
+                        return new XmlManagedMsg.Fdef("ignoreSkippedRecoveryEntities", XmlManagedMsg.PrimitiveType.Boolean, 10321812, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 11950843) {
-                        return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Integer, 11950843u, false, false);
+                        return new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Integer, 11950843, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 12384144) {
-                        return new XmlManagedMsg.Fdef("recoveryId", XmlManagedMsg.PrimitiveType.Integer, 12384144u, true, false);
+                        return new XmlManagedMsg.Fdef("recoveryId", XmlManagedMsg.PrimitiveType.Integer, 12384144, true, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 2828975) {
-                        return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Integer, 2828975u, false, false);
+                        return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Integer, 2828975, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 3734506) {
-                        return new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.Object, 3734506u, false, false);
+                        return new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.Object, 3734506, false, false);
                     }
                     if (fieldId == 2438726) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726u, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3599307) {
-                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Object, 3599307u, false, false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Object, 3599307, false, false);
                     }
                     return null;
                 default:
@@ -396,13 +396,13 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Integer, 2828975u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ignoreSkippedRecoveryEntities", XmlManagedMsg.PrimitiveType.Boolean, 10321812u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Integer, 11950843u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.Object, 3734506u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryId", XmlManagedMsg.PrimitiveType.Integer, 12384144u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Object, 3599307u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Integer, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Integer, 2828975, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ignoreSkippedRecoveryEntities", XmlManagedMsg.PrimitiveType.Boolean, 10321812, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.Integer, 11950843, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.Object, 3734506, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryId", XmlManagedMsg.PrimitiveType.Integer, 12384144, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Object, 3599307, false, false));
             return fields;
         }
         

@@ -151,12 +151,12 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 1:
                     if (fieldId == 7037521) {
-                        return new XmlManagedMsg.Fdef("recoveryEntityIdList", XmlManagedMsg.PrimitiveType.Integer, 7037521u, true, false);
+                        return new XmlManagedMsg.Fdef("recoveryEntityIdList", XmlManagedMsg.PrimitiveType.Integer, 7037521, true, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 7848183) {
-                        return new XmlManagedMsg.Fdef("runbookEntity", XmlManagedMsg.PrimitiveType.Object, 7848183u, false, false);
+                        return new XmlManagedMsg.Fdef("runbookEntity", XmlManagedMsg.PrimitiveType.Object, 7848183, false, false);
                     }
                     return null;
             }
@@ -165,8 +165,8 @@ namespace ValroRen {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("runbookEntity", XmlManagedMsg.PrimitiveType.Object, 7848183u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("recoveryEntityIdList", XmlManagedMsg.PrimitiveType.Integer, 7037521u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("runbookEntity", XmlManagedMsg.PrimitiveType.Object, 7848183, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("recoveryEntityIdList", XmlManagedMsg.PrimitiveType.Integer, 7037521, true, false));
             return fields;
         }
         

@@ -13,7 +13,7 @@ namespace ValroRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_GuestCredentials", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GuestCredentials : XmlManagedMsg.CSMessageBase {
+    public class GuestCredentials : CSMessageBase {
         
 
         /// <summary>
@@ -178,12 +178,12 @@ namespace ValroRen
             switch (fieldId % 10) {
             case 0:
                 if (12849030 == fieldId) {
-                    return new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.CSObject, 12849030U, false, false);
+                    return new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.CSObject, 12849030, false, false);
                 }
                 return null;
             case 6:
                 if (16177946 == fieldId) {
-                    return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.CSObject, 16177946U, false, false);
+                    return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.CSObject, 16177946, false, false);
                 }
                 return null;
             default:
@@ -197,8 +197,8 @@ namespace ValroRen
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.CSObject, 12849030U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.CSObject, 16177946U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.CSObject, 12849030, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.CSObject, 16177946, false, false));
             return fieldDefs;
         }
 

@@ -103,7 +103,7 @@ namespace ValroRen {
             switch (mod) {
                 case 8:
                     if ((fieldId == 4668148)) {
-                        return new Fdef("backupPrefix", PrimitiveType.Text, 4668148u, false, false);
+                        return new Fdef("backupPrefix", PrimitiveType.Text, 4668148, false, false);
                     }
                     break;
             }
@@ -112,7 +112,7 @@ namespace ValroRen {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fl = new System.Collections.Generic.List<Fdef>();
-            fl.Add(new Fdef("backupPrefix", PrimitiveType.Text, 4668148u, false, false));
+            fl.Add(new Fdef("backupPrefix", PrimitiveType.Text, 4668148, false, false));
             return fl;
         }
         

@@ -228,7 +228,7 @@ namespace ValroRen {
                     if (fieldId == 11392005)
                     {
                         // An unboxing cast: the boxed value must be exactly MAType, so a boxed int
-                        // fails here even though the field is described as Int32.
+                        // fails here.
                         this.typeOfMA = ((MAType)(fieldValue));
                     }
                     
@@ -315,7 +315,7 @@ namespace ValroRen {
                     {
                         // typeOfMA is the only field here whose last flag is true, setting it
                         // apart as an enum carried as Int32.
-                        return new XmlManagedMsg.Fdef("typeOfMA",XmlManagedMsg.PrimitiveType.Int32,11392005,false,true);
+                        return new XmlManagedMsg.Fdef("typeOfMA",XmlManagedMsg.PrimitiveType.Enum,11392005,false,true);
                     }
                     
                     return null;
@@ -351,7 +351,7 @@ namespace ValroRen {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("archGroupName",XmlManagedMsg.PrimitiveType.String,1236468,false,false));
             fields.Add(new XmlManagedMsg.Fdef("archGroupId",XmlManagedMsg.PrimitiveType.UInt32,210628,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("typeOfMA",XmlManagedMsg.PrimitiveType.Int32,11392005,false,true));
+            fields.Add(new XmlManagedMsg.Fdef("typeOfMA",XmlManagedMsg.PrimitiveType.Enum,11392005,false,true));
             fields.Add(new XmlManagedMsg.Fdef("clientEntity",XmlManagedMsg.PrimitiveType.Message,6586254,false,false));
             fields.Add(new XmlManagedMsg.Fdef("cgEntity",XmlManagedMsg.PrimitiveType.Message,12124519,false,false));
             return fields;

@@ -9,7 +9,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName = "TMMsg_InstallUpdatesJobType", Namespace = "", IsNullable = false)]
-    public class InstallUpdatesJobType : ValroRen.CSMessageBase
+    public class InstallUpdatesJobType : CSMessageBase
     {
         
         private PatchInstallType installTypeField;
@@ -374,7 +374,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName = "TMMsg_PlanAssociationDetails", Namespace = "", IsNullable = false)]
-    public class PlanAssociationDetails : ValroRen.CSMessageBase
+    public class PlanAssociationDetails : CSMessageBase
     {
         private System.Collections.Generic.List<CvEntitiesDataContract.PlanEntity> additionalDefaultPlansField;
 

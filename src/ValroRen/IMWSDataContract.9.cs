@@ -5,7 +5,6 @@ using System.Xml;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 using XmlManagedMsg;
-using Vmacc;
 
 namespace ValroRen {
     [System.Serializable()]

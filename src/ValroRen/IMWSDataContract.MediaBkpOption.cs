@@ -977,78 +977,78 @@ namespace ValroRen
 				case 0: 
 				{
 					if (6220670 == fieldId) //markMediaFullOnSuccess
-						return new Fdef("markMediaFullOnSuccess", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("markMediaFullOnSuccess", PrimitiveType.BOOL, fieldId, false, false);
 					else if (260770 == fieldId) //pickFailedItems
-						return new Fdef("pickFailedItems", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("pickFailedItems", PrimitiveType.BOOL, fieldId, false, false);
 					return null;
 				} 
 				
 				case 3: 
 				{
 					if (10267473 == fieldId) //enableResourceCache
-						return new Fdef("enableResourceCache", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("enableResourceCache", PrimitiveType.BOOL, fieldId, false, false);
 					else if (11974233 == fieldId) //auxcopyJobOption
-						return new Fdef("auxcopyJobOption", PrimitiveType.COMPLEX, (uint)fieldId, false, false); 
+						return new Fdef("auxcopyJobOption", PrimitiveType.COMPLEX, fieldId, false, false); 
 					else if (16006213 == fieldId) //reserveResourcesBeforeScan
-						return new Fdef("reserveResourcesBeforeScan", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("reserveResourcesBeforeScan", PrimitiveType.BOOL, fieldId, false, false);
 					return null;
 				} 
 				
 				case 4: 
 				{
 					if (8875374 == fieldId) //pickFailedItemsOnly
-						return new Fdef("pickFailedItemsOnly", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("pickFailedItemsOnly", PrimitiveType.BOOL, fieldId, false, false);
 					else if (3728374 == fieldId) //waitForInlineBackupResources
-						return new Fdef("waitForInlineBackupResources", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("waitForInlineBackupResources", PrimitiveType.BOOL, fieldId, false, false);
 					else if (1154414 == fieldId) //selectedCopyList
-						return new Fdef("selectedCopyList", PrimitiveType.COMPLEX, (uint)fieldId, true, false);
+						return new Fdef("selectedCopyList", PrimitiveType.COMPLEX, fieldId, true, false);
 					return null;
 				} 
 				
 				case 5: 
 				{
 					if (9637535 == fieldId) //skipMetafileCreation
-						return new Fdef("skipMetafileCreation", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("skipMetafileCreation", PrimitiveType.BOOL, fieldId, false, false);
 					else if (10912795 == fieldId) //extendJobRetention
-						return new Fdef("extendJobRetention", PrimitiveType.STRING, (uint)fieldId, false, false);
+						return new Fdef("extendJobRetention", PrimitiveType.STRING, fieldId, false, false);
 					return null;
 				} 
 				
 				case 6: 
 				{
 					if (10977446 == fieldId) //startNewMedia
-						return new Fdef("startNewMedia", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("startNewMedia", PrimitiveType.BOOL, fieldId, false, false);
 					else if (15560556 == fieldId) //releaseResourcesDuringMetaDataCollection
-						return new Fdef("releaseResourcesDuringMetaDataCollection", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("releaseResourcesDuringMetaDataCollection", PrimitiveType.BOOL, fieldId, false, false);
 					return null;
 				} 
 				
 				case 7: 
 				{
 					if (6802317 == fieldId) //storagePolicy
-						return new Fdef("storagePolicy", PrimitiveType.COMPLEX, (uint)fieldId, false, false); 
+						return new Fdef("storagePolicy", PrimitiveType.COMPLEX, fieldId, false, false); 
 					else if (683127 == fieldId) //useActiveMedia
-						return new Fdef("useActiveMedia", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("useActiveMedia", PrimitiveType.BOOL, fieldId, false, false);
 					return null;
 				} 
 				
 				case 8: 
 				{
 					if (13538478 == fieldId) //applyJobRetentionOn
-						return new Fdef("applyJobRetentionOn", PrimitiveType.ENUM, (uint)fieldId, false, true);
+						return new Fdef("applyJobRetentionOn", PrimitiveType.ENUM, fieldId, false, true);
 					return null;
 				} 
 				
 				case 9: 
 				{
 					if (14102359 == fieldId) //numberofDays
-						return new Fdef("numberofDays", PrimitiveType.U_INT, (uint)fieldId, false, false);
+						return new Fdef("numberofDays", PrimitiveType.U_INT, fieldId, false, false);
 					else if (12424089 == fieldId) //retentionJobType
-						return new Fdef("retentionJobType", PrimitiveType.ENUM, (uint)fieldId, false, true);
+						return new Fdef("retentionJobType", PrimitiveType.ENUM, fieldId, false, true);
 					else if (14981589 == fieldId) //allowOtherSchedulesToUseMediaSet
-						return new Fdef("allowOtherSchedulesToUseMediaSet", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("allowOtherSchedulesToUseMediaSet", PrimitiveType.BOOL, fieldId, false, false);
 					else if (9399929 == fieldId) //storagePolicyOverride
-						return new Fdef("storagePolicyOverride", PrimitiveType.BOOL, (uint)fieldId, false, false);
+						return new Fdef("storagePolicyOverride", PrimitiveType.BOOL, fieldId, false, false);
 					return null;
 				} 
 				

@@ -365,7 +365,7 @@ namespace ValroRen
 						case 4531571:
 							return new XmlManagedMsg.Fdef("downloadToDefaultLocation", XmlManagedMsg.PrimitiveType.BOOL, 4531571, false,false);
 						case 11364371:
-							return new XmlManagedMsg.Fdef("clientAuth", XmlManagedMsg.PrimitiveType.CUSTOMTYPE, 11364371, false,false);
+							return new XmlManagedMsg.Fdef("clientAuth", XmlManagedMsg.PrimitiveType.Msg, 11364371, false,false);
 					}
 					break;
 				case 5:
@@ -408,7 +408,7 @@ namespace ValroRen
 				new XmlManagedMsg.Fdef("updateCachePath", XmlManagedMsg.PrimitiveType.STRING, 14266366, false,false),
 				new XmlManagedMsg.Fdef("downloadUpdate", XmlManagedMsg.PrimitiveType.BOOL, 10053489, false,false),
 				new XmlManagedMsg.Fdef("copyUpdatesToOneTouchCache", XmlManagedMsg.PrimitiveType.BOOL, 1090425, false,false),
-				new XmlManagedMsg.Fdef("clientAuth", XmlManagedMsg.PrimitiveType.CUSTOMTYPE, 11364371, false,false)
+				new XmlManagedMsg.Fdef("clientAuth", XmlManagedMsg.PrimitiveType.Msg, 11364371, false,false)
 			};
 		}
 		
@@ -790,7 +790,7 @@ namespace ValroRen
 							// getAllFields.
 							return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.STRUCTENUM_FLAG, 8113473, false,true);
 						case 11850313:
-							return new XmlManagedMsg.Fdef("retractToTime", XmlManagedMsg.PrimitiveType.CUSTOMTYPE, 11850313, false,false);
+							return new XmlManagedMsg.Fdef("retractToTime", XmlManagedMsg.PrimitiveType.Msg, 11850313, false,false);
 					}
 					break;
 				case 6:
@@ -811,7 +811,7 @@ namespace ValroRen
 				new XmlManagedMsg.Fdef("dbUpdates", XmlManagedMsg.PrimitiveType.BOOL, 3015276, false,false),
 				new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.STRUCTENUM_FLAG, 8113473, false,true),
 				new XmlManagedMsg.Fdef("binaryUpdates", XmlManagedMsg.PrimitiveType.BOOL, 4528521, false,false),
-				new XmlManagedMsg.Fdef("retractToTime", XmlManagedMsg.PrimitiveType.CUSTOMTYPE, 11850313, false,false)
+				new XmlManagedMsg.Fdef("retractToTime", XmlManagedMsg.PrimitiveType.Msg, 11850313, false,false)
 			};
 		}
 		
@@ -1109,7 +1109,7 @@ namespace ValroRen
 						case 849161:
 							return new XmlManagedMsg.Fdef("orderId", XmlManagedMsg.PrimitiveType.INT32, 849161, false,false);
 						case 10347491:
-							return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CUSTOMTYPE, 10347491, false,false);
+							return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Msg, 10347491, false,false);
 					}
 					break;
 			}
@@ -1122,7 +1122,7 @@ namespace ValroRen
 			{
 				new XmlManagedMsg.Fdef("orderId", XmlManagedMsg.PrimitiveType.INT32, 849161, false,false),
 				new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.INT32, 8319360, false,false),
-				new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CUSTOMTYPE, 10347491, false,false)
+				new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Msg, 10347491, false,false)
 			};
 		}
 		

@@ -325,10 +325,6 @@ namespace ValroRen {
     [DataContract]
     public class MediaRefreshingOption : CSMessageBase {
         
-        /// <summary>
-        /// Declared as a .NET int but described to the message layer as uint32 in getFieldDef. A
-        /// negative value therefore has no matching representation on the wire side.
-        /// </summary>
         private int maxNumberOfStreamsField = 1;
         
         private bool markMediaFullOnSuccessField;
@@ -590,7 +586,7 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 11485135)) {
-                        return new Fdef("maxNumberOfStreams", PrimitiveType.uint32, 11485135, false, false);
+                        return new Fdef("maxNumberOfStreams", PrimitiveType.Int, 11485135, false, false);
                     }
                     break;
                 case 0:
@@ -620,7 +616,7 @@ namespace ValroRen {
         
         public override List<Fdef> getAllFields() { 
             List<Fdef> fd = new List<Fdef>();
-            fd.Add(new Fdef("maxNumberOfStreams", PrimitiveType.uint32, 11485135, false, false));
+            fd.Add(new Fdef("maxNumberOfStreams", PrimitiveType.Int, 11485135, false, false));
             fd.Add(new Fdef("markMediaFullOnSuccess", PrimitiveType.boolean, 6220670, false, false));
             fd.Add(new Fdef("startNewMedia", PrimitiveType.boolean, 10977446, false, false));
             fd.Add(new Fdef("allCopies", PrimitiveType.boolean, 11755476, false, false));
@@ -878,17 +874,17 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 5:
                     if ((fieldId == 13699195)) {
-                        return new Fdef("backupsetID", PrimitiveType.uint32, 13699195, false, false);
+                        return new Fdef("backupsetID", PrimitiveType.Int, 13699195, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 10794086)) {
-                        return new Fdef("subclientID", PrimitiveType.uint32, 10794086, false, false);
+                        return new Fdef("subclientID", PrimitiveType.Int, 10794086, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 11467999)) {
-                        return new Fdef("ExMBAClientID", PrimitiveType.uint32, 11467999, false, false);
+                        return new Fdef("ExMBAClientID", PrimitiveType.Int, 11467999, false, false);
                     }
                     break;
             }
@@ -897,9 +893,9 @@ namespace ValroRen {
         
         public override List<Fdef> getAllFields() { 
             List<Fdef> fd = new List<Fdef>();
-            fd.Add(new Fdef("ExMBAClientID", PrimitiveType.uint32, 11467999, false, false));
-            fd.Add(new Fdef("subclientID", PrimitiveType.uint32, 10794086, false, false));
-            fd.Add(new Fdef("backupsetID", PrimitiveType.uint32, 13699195, false, false));
+            fd.Add(new Fdef("ExMBAClientID", PrimitiveType.Int, 11467999, false, false));
+            fd.Add(new Fdef("subclientID", PrimitiveType.Int, 10794086, false, false));
+            fd.Add(new Fdef("backupsetID", PrimitiveType.Int, 13699195, false, false));
             return fd;
         }
         

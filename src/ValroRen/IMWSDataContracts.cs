@@ -154,12 +154,12 @@ namespace ValroRen {
             if(fieldId == 4043024) {
                 // Nested message objects are described as mArray here, the same kind used for
                 // other non-primitive members.
-                return new XmlManagedMsg.Fdef("stagingLocation",XmlManagedMsg.PrimitiveType.mArray, 4043024u, false, false); }
+                return new XmlManagedMsg.Fdef("stagingLocation",XmlManagedMsg.PrimitiveType.mArray, 4043024, false, false); }
                 break;
 
             case 0000007:
             if(fieldId == 9144477) {
-                return new XmlManagedMsg.Fdef("metaDataInfo",XmlManagedMsg.PrimitiveType.mString, 9144477u, false, false); }
+                return new XmlManagedMsg.Fdef("metaDataInfo",XmlManagedMsg.PrimitiveType.mString, 9144477, false, false); }
                 break;
 
             default:
@@ -171,8 +171,8 @@ namespace ValroRen {
             // This list gives each field's name, type and id again. It must stay consistent with
             // getFieldDef and getNameToFieldId, or generic handling will see different fields
             // depending on which method it calls.
-            fList.Add(new XmlManagedMsg.Fdef("metaDataInfo", XmlManagedMsg.PrimitiveType.mString, 9144477u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("stagingLocation", XmlManagedMsg.PrimitiveType.mArray, 4043024u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("metaDataInfo", XmlManagedMsg.PrimitiveType.mString, 9144477, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("stagingLocation", XmlManagedMsg.PrimitiveType.mArray, 4043024, false, false));
 
             return fList; }
         /// <summary>
@@ -352,12 +352,12 @@ namespace ValroRen {
 
             case 0000002:
             if(fieldId == 16382002) {
-                return new XmlManagedMsg.Fdef("runDataBkp",XmlManagedMsg.PrimitiveType.mBool, 16382002u, false, false); }
+                return new XmlManagedMsg.Fdef("runDataBkp",XmlManagedMsg.PrimitiveType.mBool, 16382002, false, false); }
                 break;
 
             case 0000006:
             if(fieldId == 5029326) {
-                return new XmlManagedMsg.Fdef("runLogBkp",XmlManagedMsg.PrimitiveType.mBool, 5029326u, false, false); }
+                return new XmlManagedMsg.Fdef("runLogBkp",XmlManagedMsg.PrimitiveType.mBool, 5029326, false, false); }
                 break;
 
             default:
@@ -366,8 +366,8 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fList.Add(new XmlManagedMsg.Fdef("runLogBkp", XmlManagedMsg.PrimitiveType.mBool, 5029326u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("runDataBkp", XmlManagedMsg.PrimitiveType.mBool, 16382002u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("runLogBkp", XmlManagedMsg.PrimitiveType.mBool, 5029326, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("runDataBkp", XmlManagedMsg.PrimitiveType.mBool, 16382002, false, false));
 
             return fList; }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -657,27 +657,27 @@ namespace ValroRen {
             case 0000000:
             if(fieldId == 3575610) {
                 // Enum fields are the only ones here whose last Fdef flag is true.
-                return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.mEnum, 3575610u, false, true); }
+                return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.mEnum, 3575610, false, true); }
                 break;
 
             case 0000001:
             if(fieldId == 15937921) {
-                return new XmlManagedMsg.Fdef("mediaAgent",XmlManagedMsg.PrimitiveType.mArray, 15937921u, false, false); }
+                return new XmlManagedMsg.Fdef("mediaAgent",XmlManagedMsg.PrimitiveType.mArray, 15937921, false, false); }
                 break;
 
             case 0000002:
             if(fieldId == 11031632) {
-                return new XmlManagedMsg.Fdef("runReferenceCopyOnCompletion",XmlManagedMsg.PrimitiveType.mBool, 11031632u, false, false); }
+                return new XmlManagedMsg.Fdef("runReferenceCopyOnCompletion",XmlManagedMsg.PrimitiveType.mBool, 11031632, false, false); }
                 break;
 
             case 0000005:
             if(fieldId == 14591385) {
-                return new XmlManagedMsg.Fdef("runContentIndexingOnCompletion",XmlManagedMsg.PrimitiveType.mBool, 14591385u, false, false); }
+                return new XmlManagedMsg.Fdef("runContentIndexingOnCompletion",XmlManagedMsg.PrimitiveType.mBool, 14591385, false, false); }
                 break;
 
             case 0000009:
             if(fieldId == 5133959) {
-                return new XmlManagedMsg.Fdef("xmlOptions",XmlManagedMsg.PrimitiveType.mString, 5133959u, false, false); }
+                return new XmlManagedMsg.Fdef("xmlOptions",XmlManagedMsg.PrimitiveType.mString, 5133959, false, false); }
                 break;
             case 0000003:
                 break;
@@ -693,11 +693,11 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fList.Add(new XmlManagedMsg.Fdef("runContentIndexingOnCompletion", XmlManagedMsg.PrimitiveType.mBool, 14591385u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("runReferenceCopyOnCompletion", XmlManagedMsg.PrimitiveType.mBool, 11031632u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("xmlOptions", XmlManagedMsg.PrimitiveType.mString, 5133959u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.mEnum, 3575610u, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.mArray, 15937921u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("runContentIndexingOnCompletion", XmlManagedMsg.PrimitiveType.mBool, 14591385, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("runReferenceCopyOnCompletion", XmlManagedMsg.PrimitiveType.mBool, 11031632, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("xmlOptions", XmlManagedMsg.PrimitiveType.mString, 5133959, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.mEnum, 3575610, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.mArray, 15937921, false, false));
 
             return fList; }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -897,12 +897,12 @@ namespace ValroRen {
 
             case 0000007:
             if(fieldId == 16443437) {
-                return new XmlManagedMsg.Fdef("indexOpType",XmlManagedMsg.PrimitiveType.mEnum, 16443437u, false, true); }
+                return new XmlManagedMsg.Fdef("indexOpType",XmlManagedMsg.PrimitiveType.mEnum, 16443437, false, true); }
                 break;
 
             case 0000009:
             if(fieldId == 10675809) {
-                return new XmlManagedMsg.Fdef("searchReqXml",XmlManagedMsg.PrimitiveType.mString, 10675809u, false, false); }
+                return new XmlManagedMsg.Fdef("searchReqXml",XmlManagedMsg.PrimitiveType.mString, 10675809, false, false); }
                 break;
 
             default:
@@ -911,8 +911,8 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fList.Add(new XmlManagedMsg.Fdef("searchReqXml", XmlManagedMsg.PrimitiveType.mString, 10675809u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("indexOpType", XmlManagedMsg.PrimitiveType.mEnum, 16443437u, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("searchReqXml", XmlManagedMsg.PrimitiveType.mString, 10675809, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("indexOpType", XmlManagedMsg.PrimitiveType.mEnum, 16443437, false, true));
 
             return fList; }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -1080,14 +1080,14 @@ namespace ValroRen {
 
             case 0000007:
             if(fieldId == 13328117) {
-                return new XmlManagedMsg.Fdef("cloudJobControl",XmlManagedMsg.PrimitiveType.mInt32, 13328117u, false, false); }
+                return new XmlManagedMsg.Fdef("cloudJobControl",XmlManagedMsg.PrimitiveType.mInt32, 13328117, false, false); }
                 break;
 
             case 0000008:
             if(fieldId == 10812928) {
                 // The Fdef types mInt64 and mInt32 match the long and int property types. Changing
                 // a property type without changing these would mismatch generic readers.
-                return new XmlManagedMsg.Fdef("refTime",XmlManagedMsg.PrimitiveType.mInt64, 10812928u, false, false); }
+                return new XmlManagedMsg.Fdef("refTime",XmlManagedMsg.PrimitiveType.mInt64, 10812928, false, false); }
                 break;
 
             default:
@@ -1096,8 +1096,8 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fList.Add(new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.mInt64, 10812928u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("cloudJobControl", XmlManagedMsg.PrimitiveType.mInt32, 13328117u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.mInt64, 10812928, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("cloudJobControl", XmlManagedMsg.PrimitiveType.mInt32, 13328117, false, false));
 
             return fList; }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

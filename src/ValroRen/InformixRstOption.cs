@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
-using CSMessageBase = XmlManagedMsg.CSMessageBase;
-using CSMessageBaseCOLLECTION = XmlManagedMsg.CSMessageBase;
 
 namespace ValroRen
 {

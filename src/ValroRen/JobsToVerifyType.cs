@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using XmlManagedMsgBase;
 using ValroRen;
 
 namespace ValroRen

@@ -62,7 +62,7 @@ namespace ValroRen
 
         public bool spareGroupFieldSpecified = false;
         
-        private UpdateBarcodeOpType updateBarcodeOpTypeField;
+        private BelriTra.UpdateBarcodeOpType updateBarcodeOpTypeField;
 
         public bool updateBarcodeOpTypeFieldSpecified = false;
         
@@ -368,7 +368,7 @@ namespace ValroRen
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public UpdateBarcodeOpType updateBarcodeOpType
+        public BelriTra.UpdateBarcodeOpType updateBarcodeOpType
         {
             get
             {
@@ -597,7 +597,7 @@ namespace ValroRen
                             spareGroup = (int) fieldValue;
                             break;
                         case 2880274:
-                            updateBarcodeOpType = (UpdateBarcodeOpType) fieldValue;
+                            updateBarcodeOpType = (BelriTra.UpdateBarcodeOpType) fieldValue;
                             break;
                         case 1960064:
                             barcode = (string) fieldValue;
@@ -706,68 +706,68 @@ namespace ValroRen
                 case 0:
                     switch (fieldId) {
                         case 9756990:                            
-                            return new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.stype_int32, 9756990u,false, false);
+                            return new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.stype_int32, 9756990,false, false);
                         case 1980490:                            
-                            return new XmlManagedMsg.Fdef("exportOptions", XmlManagedMsg.PrimitiveType.stype_object, 1980490u,false, false);
+                            return new XmlManagedMsg.Fdef("exportOptions", XmlManagedMsg.PrimitiveType.stype_object, 1980490,false, false);
                     }
                     return null;
 
                 case 2:
                     switch (fieldId) {
                         case 3565462:                            
-                            return new XmlManagedMsg.Fdef("spareGroupOptions", XmlManagedMsg.PrimitiveType.stype_object, 3565462u,false, false);
+                            return new XmlManagedMsg.Fdef("spareGroupOptions", XmlManagedMsg.PrimitiveType.stype_object, 3565462,false, false);
                         case 8570852:                            
-                            return new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.stype_object, 8570852u,false, false);
+                            return new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.stype_object, 8570852,false, false);
                     }
                     return null;
 
                 case 4:
                     switch (fieldId) {
                         case 4080104:                            
-                            return new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.stype_int32, 4080104u,false, false);
+                            return new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.stype_int32, 4080104,false, false);
                         case 2880274:                            
-                            return new XmlManagedMsg.Fdef("updateBarcodeOpType", XmlManagedMsg.PrimitiveType.stype_enum, 2880274u,false, true);
+                            return new XmlManagedMsg.Fdef("updateBarcodeOpType", XmlManagedMsg.PrimitiveType.stype_enum, 2880274,false, true);
                         case 1960064:                            
-                            return new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.stype_string, 1960064u,false, false);
+                            return new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.stype_string, 1960064,false, false);
                     }
                     return null;
 
                 case 5:
                     switch (fieldId) {
                         case 561035:                            
-                            return new XmlManagedMsg.Fdef("hardwareEncryption", XmlManagedMsg.PrimitiveType.stype_int32, 561035u,false, false);
+                            return new XmlManagedMsg.Fdef("hardwareEncryption", XmlManagedMsg.PrimitiveType.stype_int32, 561035,false, false);
                     }
                     return null;
 
                 case 6:
                     switch (fieldId) {
                         case 14945046:                            
-                            return new XmlManagedMsg.Fdef("LibraryId", XmlManagedMsg.PrimitiveType.stype_int32, 14945046u,false, false);
+                            return new XmlManagedMsg.Fdef("LibraryId", XmlManagedMsg.PrimitiveType.stype_int32, 14945046,false, false);
                     }
                     return null;
 
                 case 7:
                     switch (fieldId) {
                         case 8146777:                            
-                            return new XmlManagedMsg.Fdef("masterPoolId", XmlManagedMsg.PrimitiveType.stype_int32, 8146777u,false, false);
+                            return new XmlManagedMsg.Fdef("masterPoolId", XmlManagedMsg.PrimitiveType.stype_int32, 8146777,false, false);
                         case 3354657:                            
                             // The fourth argument is true only for the two integer lists, marking
                             // them as repeated values of stype_int32.
-                            return new XmlManagedMsg.Fdef("hostIdList", XmlManagedMsg.PrimitiveType.stype_int32, 3354657u,true, false);
+                            return new XmlManagedMsg.Fdef("hostIdList", XmlManagedMsg.PrimitiveType.stype_int32, 3354657,true, false);
                     }
                     return null;
 
                 case 8:
                     switch (fieldId) {
                         case 9412678:                            
-                            return new XmlManagedMsg.Fdef("libraryOperationType", XmlManagedMsg.PrimitiveType.stype_int32, 9412678u,false, false);
+                            return new XmlManagedMsg.Fdef("libraryOperationType", XmlManagedMsg.PrimitiveType.stype_int32, 9412678,false, false);
                     }
                     return null;
 
                 case 9:
                     switch (fieldId) {
                         case 15917699:                            
-                            return new XmlManagedMsg.Fdef("driveIdList", XmlManagedMsg.PrimitiveType.stype_int32, 15917699u,true, false);
+                            return new XmlManagedMsg.Fdef("driveIdList", XmlManagedMsg.PrimitiveType.stype_int32, 15917699,true, false);
                     }
                     return null;
 
@@ -782,19 +782,19 @@ namespace ValroRen
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var v = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            v.Add(new XmlManagedMsg.Fdef("hardwareEncryption", XmlManagedMsg.PrimitiveType.stype_int32, 561035u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("masterPoolId", XmlManagedMsg.PrimitiveType.stype_int32, 8146777u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("libraryOperationType", XmlManagedMsg.PrimitiveType.stype_int32, 9412678u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.stype_int32, 9756990u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("LibraryId", XmlManagedMsg.PrimitiveType.stype_int32, 14945046u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.stype_int32, 4080104u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("updateBarcodeOpType", XmlManagedMsg.PrimitiveType.stype_enum, 2880274u,false, true));
-            v.Add(new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.stype_string, 1960064u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("spareGroupOptions", XmlManagedMsg.PrimitiveType.stype_object, 3565462u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.stype_object, 8570852u,false, false));
-            v.Add(new XmlManagedMsg.Fdef("driveIdList", XmlManagedMsg.PrimitiveType.stype_int32, 15917699u,true, false));
-            v.Add(new XmlManagedMsg.Fdef("hostIdList", XmlManagedMsg.PrimitiveType.stype_int32, 3354657u,true, false));
-            v.Add(new XmlManagedMsg.Fdef("exportOptions", XmlManagedMsg.PrimitiveType.stype_object, 1980490u,false, false));
+            v.Add(new XmlManagedMsg.Fdef("hardwareEncryption", XmlManagedMsg.PrimitiveType.stype_int32, 561035,false, false));
+            v.Add(new XmlManagedMsg.Fdef("masterPoolId", XmlManagedMsg.PrimitiveType.stype_int32, 8146777,false, false));
+            v.Add(new XmlManagedMsg.Fdef("libraryOperationType", XmlManagedMsg.PrimitiveType.stype_int32, 9412678,false, false));
+            v.Add(new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.stype_int32, 9756990,false, false));
+            v.Add(new XmlManagedMsg.Fdef("LibraryId", XmlManagedMsg.PrimitiveType.stype_int32, 14945046,false, false));
+            v.Add(new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.stype_int32, 4080104,false, false));
+            v.Add(new XmlManagedMsg.Fdef("updateBarcodeOpType", XmlManagedMsg.PrimitiveType.stype_enum, 2880274,false, true));
+            v.Add(new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.stype_string, 1960064,false, false));
+            v.Add(new XmlManagedMsg.Fdef("spareGroupOptions", XmlManagedMsg.PrimitiveType.stype_object, 3565462,false, false));
+            v.Add(new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.stype_object, 8570852,false, false));
+            v.Add(new XmlManagedMsg.Fdef("driveIdList", XmlManagedMsg.PrimitiveType.stype_int32, 15917699,true, false));
+            v.Add(new XmlManagedMsg.Fdef("hostIdList", XmlManagedMsg.PrimitiveType.stype_int32, 3354657,true, false));
+            v.Add(new XmlManagedMsg.Fdef("exportOptions", XmlManagedMsg.PrimitiveType.stype_object, 1980490,false, false));
             return v;
         }
         /// <summary>

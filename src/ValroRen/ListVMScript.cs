@@ -199,7 +199,7 @@ namespace ValroRen
                     {
                         // Describes 'scripts' as complex rather than simple, using the same id
                         // that getNameToFieldId returns.
-                        return new Fdef("scripts", PrimitiveType.schema_bool, 13912328, true /*complex*/, false /*simple*/);
+                        return new Fdef("scripts", PrimitiveType.Msg, 13912328, true /*complex*/, false /*simple*/);
                     }
 
                     return null;
@@ -217,7 +217,7 @@ namespace ValroRen
             // A new list is built on every call, so callers may modify the result without
             // affecting later calls.
             List<Fdef> result = new List<Fdef>();
-            result.Add(new Fdef("scripts", PrimitiveType.schema_bool, 13912328, true /*complex*/, false /*simple*/));
+            result.Add(new Fdef("scripts", PrimitiveType.Msg, 13912328, true /*complex*/, false /*simple*/));
             return result;
         }
 

@@ -11,7 +11,7 @@ namespace ValroRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_LiveBrowseFromTapeOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LiveBrowseFromTapeOption : XmlManagedMsg.CSMessageBase
+    public class LiveBrowseFromTapeOption : CSMessageBase
     {
         
         /// <summary>
@@ -402,38 +402,38 @@ namespace ValroRen
             switch (fieldId % 10) {
             case 0:
                 if (2089440 == fieldId) {
-                    return new XmlManagedMsg.Fdef("VMGuid", XmlManagedMsg.PrimitiveType.CSString, 2089440U, false, false);
+                    return new XmlManagedMsg.Fdef("VMGuid", XmlManagedMsg.PrimitiveType.CSString, 2089440, false, false);
                 }
                 return null;
             case 3:
                 if (15848213 == fieldId) {
-                    return new XmlManagedMsg.Fdef("DriveName", XmlManagedMsg.PrimitiveType.CSString, 15848213U, false, false);
+                    return new XmlManagedMsg.Fdef("DriveName", XmlManagedMsg.PrimitiveType.CSString, 15848213, false, false);
                 }
                 return null;
             case 4:
                 if (2995384 == fieldId) {
-                    return new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.CSString, 2995384U, false, false);
+                    return new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.CSString, 2995384, false, false);
                 }
                 if (10853264 == fieldId) {
-                    return new XmlManagedMsg.Fdef("CopyId", XmlManagedMsg.PrimitiveType.CSInt32, 10853264U, false, false);
+                    return new XmlManagedMsg.Fdef("CopyId", XmlManagedMsg.PrimitiveType.CSInt32, 10853264, false, false);
                 }
                 return null;
             case 6:
                 if (328106 == fieldId) {
-                    return new XmlManagedMsg.Fdef("MAClientName", XmlManagedMsg.PrimitiveType.CSString, 328106U, false, false);
+                    return new XmlManagedMsg.Fdef("MAClientName", XmlManagedMsg.PrimitiveType.CSString, 328106, false, false);
                 }
                 return null;
             case 7:
                 if (4768147 == fieldId) {
-                    return new XmlManagedMsg.Fdef("BrowseAFileNum", XmlManagedMsg.PrimitiveType.CSInt32, 4768147U, false, false);
+                    return new XmlManagedMsg.Fdef("BrowseAFileNum", XmlManagedMsg.PrimitiveType.CSInt32, 4768147, false, false);
                 }
                 return null;
             case 8:
                 if (13733088 == fieldId) {
-                    return new XmlManagedMsg.Fdef("CycleNum", XmlManagedMsg.PrimitiveType.CSInt32, 13733088U, false, false);
+                    return new XmlManagedMsg.Fdef("CycleNum", XmlManagedMsg.PrimitiveType.CSInt32, 13733088, false, false);
                 }
                 if (941158 == fieldId) {
-                    return new XmlManagedMsg.Fdef("SubclientId", XmlManagedMsg.PrimitiveType.CSInt32, 941158U, false, false);
+                    return new XmlManagedMsg.Fdef("SubclientId", XmlManagedMsg.PrimitiveType.CSInt32, 941158, false, false);
                 }
                 return null;
             default:
@@ -446,14 +446,14 @@ namespace ValroRen
         /// </remarks>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("CycleNum", XmlManagedMsg.PrimitiveType.CSInt32, 13733088U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("DriveName", XmlManagedMsg.PrimitiveType.CSString, 15848213U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.CSString, 2995384U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("CopyId", XmlManagedMsg.PrimitiveType.CSInt32, 10853264U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("SubclientId", XmlManagedMsg.PrimitiveType.CSInt32, 941158U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("BrowseAFileNum", XmlManagedMsg.PrimitiveType.CSInt32, 4768147U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("MAClientName", XmlManagedMsg.PrimitiveType.CSString, 328106U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("VMGuid", XmlManagedMsg.PrimitiveType.CSString, 2089440U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("CycleNum", XmlManagedMsg.PrimitiveType.CSInt32, 13733088, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("DriveName", XmlManagedMsg.PrimitiveType.CSString, 15848213, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.CSString, 2995384, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("CopyId", XmlManagedMsg.PrimitiveType.CSInt32, 10853264, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("SubclientId", XmlManagedMsg.PrimitiveType.CSInt32, 941158, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("BrowseAFileNum", XmlManagedMsg.PrimitiveType.CSInt32, 4768147, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("MAClientName", XmlManagedMsg.PrimitiveType.CSString, 328106, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("VMGuid", XmlManagedMsg.PrimitiveType.CSString, 2089440, false, false));
             return fieldDefs;
         }
 

@@ -556,7 +556,7 @@ namespace ValroRen {
                 case 0:
                     if (fieldId == 2006670)
                     {
-                        return new Fdef("reportType",PrimitiveType.INTEGER,2006670,false,true);
+                        return new Fdef("reportType",PrimitiveType.Enum,2006670,false,true);
                     }
                     else if (fieldId == 13105780)
                     {
@@ -572,7 +572,7 @@ namespace ValroRen {
                 case 2:
                     if (fieldId == 6496502)
                     {
-                        return new Fdef("emailType",PrimitiveType.INTEGER,6496502,false,true);
+                        return new Fdef("emailType",PrimitiveType.Enum,6496502,false,true);
                     }
                     else if (fieldId == 13872042)
                     {
@@ -620,10 +620,10 @@ namespace ValroRen {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> tmp = new List<Fdef>();
-            tmp.Add(new Fdef("reportType",PrimitiveType.INTEGER,2006670,false,true));
+            tmp.Add(new Fdef("reportType",PrimitiveType.Enum,2006670,false,true));
             tmp.Add(new Fdef("nonGalaxyMailIds",PrimitiveType.STRING,5555844,false,false));
             tmp.Add(new Fdef("webReportFlags",PrimitiveType.U64,2034111,false,false));
-            tmp.Add(new Fdef("emailType",PrimitiveType.INTEGER,6496502,false,true));
+            tmp.Add(new Fdef("emailType",PrimitiveType.Enum,6496502,false,true));
             tmp.Add(new Fdef("subTaskId",PrimitiveType.U64,11398112,false,false));
             tmp.Add(new Fdef("search",PrimitiveType.CSCLASS,16410024,false,false));
             tmp.Add(new Fdef("dashBoard",PrimitiveType.CSCLASS,13105780,false,false));

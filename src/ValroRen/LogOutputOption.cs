@@ -237,19 +237,19 @@ namespace ValroRen {
             switch (mod) {
                 case 1:
                     if (fieldId == 2624251) //outputMember_1  
-                        return new Fdef("outputMember", PrimitiveType.PT_STRING, (uint)fieldId, false, false);
+                        return new Fdef("outputMember", PrimitiveType.PT_STRING, fieldId, false, false);
                     if (fieldId == 1225691) //outputType_1  
-                        return new Fdef("outputType", PrimitiveType.PT_INT, (uint)fieldId, false, false);
+                        return new Fdef("outputType", PrimitiveType.PT_INT, fieldId, false, false);
                     break;
                 case 2:
                     if (fieldId == 6347272) //outputfilename_2  
-                        return new Fdef("outputfilename", PrimitiveType.PT_STRING, (uint)fieldId, false, false);
+                        return new Fdef("outputfilename", PrimitiveType.PT_STRING, fieldId, false, false);
                     if (fieldId == 1981652) //membertype_2  
-                        return new Fdef("membertype", PrimitiveType.PT_INT, (uint)fieldId, false, false);
+                        return new Fdef("membertype", PrimitiveType.PT_INT, fieldId, false, false);
                     break;
                 case 3:
                     if (fieldId == 11675433) //outputTypeInfo_3  
-                        return new Fdef("outputTypeInfo", PrimitiveType.PT_INT, (uint)fieldId, false, false);
+                        return new Fdef("outputTypeInfo", PrimitiveType.PT_INT, fieldId, false, false);
                     break;
             }
             return null;

@@ -14,7 +14,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_LotusNotesDBRestoreOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LotusNotesDBRestoreOption: XmlManagedMsg.CSMessageBase
+    public class LotusNotesDBRestoreOption: CSMessageBase
     {           
 
         /// <summary>

@@ -308,31 +308,31 @@ namespace ValroRen
                 case ( int ) 0:
                     if ( fieldId == ( int ) 9781690 )
                     {
-                        return new Fdef("machineHostName", PrimitiveType.t_string, ( uint ) 9781690, false, false);
+                        return new Fdef("machineHostName", PrimitiveType.t_string, 9781690, false, false);
                     }
                     break;
                 case ( int ) 1:
                     if ( fieldId == ( int ) 12425701 )
                     {
-                        return new Fdef("isSelected", PrimitiveType.t_bool, ( uint ) 12425701, false, false);
+                        return new Fdef("isSelected", PrimitiveType.t_bool, 12425701, false, false);
                     }
                     break;
                 case ( int ) 4:
                     if ( fieldId == ( int ) 16046944 )
                     {
                         return
-                            new Fdef("isAgentlessSRMInstalled", PrimitiveType.t_bool, ( uint ) 16046944, false, false);
+                            new Fdef("isAgentlessSRMInstalled", PrimitiveType.t_bool, 16046944, false, false);
                     }
 
                     if ( fieldId == ( int ) 16562034 )
                     {
-                        return new Fdef("machineName", PrimitiveType.t_string, ( uint ) 16562034, false, false);
+                        return new Fdef("machineName", PrimitiveType.t_string, 16562034, false, false);
                     }
                     break;
                 case ( int ) 7:
                     if ( fieldId == ( int ) 9726877 )
                     {
-                        return new Fdef("clientStatus", PrimitiveType.t_string, ( uint ) 9726877, false, false);
+                        return new Fdef("clientStatus", PrimitiveType.t_string, 9726877, false, false);
                     }
                     break;
             }
@@ -346,11 +346,11 @@ namespace ValroRen
 
             // Five scalar entries, each with the same arguments as in getFieldDef. Any change must
             // be made in both places.
-            retVal.Add(new Fdef("isAgentlessSRMInstalled", PrimitiveType.t_bool, ( uint ) 16046944, false, false));
-            retVal.Add(new Fdef("isSelected", PrimitiveType.t_bool, ( uint ) 12425701, false, false));
-            retVal.Add(new Fdef("clientStatus", PrimitiveType.t_string, ( uint ) 9726877, false, false));
-            retVal.Add(new Fdef("machineName", PrimitiveType.t_string, ( uint ) 16562034, false, false));
-            retVal.Add(new Fdef("machineHostName", PrimitiveType.t_string, ( uint ) 9781690, false, false));
+            retVal.Add(new Fdef("isAgentlessSRMInstalled", PrimitiveType.t_bool, 16046944, false, false));
+            retVal.Add(new Fdef("isSelected", PrimitiveType.t_bool, 12425701, false, false));
+            retVal.Add(new Fdef("clientStatus", PrimitiveType.t_string, 9726877, false, false));
+            retVal.Add(new Fdef("machineName", PrimitiveType.t_string, 16562034, false, false));
+            retVal.Add(new Fdef("machineHostName", PrimitiveType.t_string, 9781690, false, false));
 
             return retVal;
         }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using CvEntitiesDataContract;
-using ValroRen.Adapters;
-using TMMsgDo.DM.Base;
 using System.Runtime.Serialization;
 
 namespace ValroRen
@@ -259,7 +257,7 @@ namespace ValroRen
 			{
 
 				case 0: //0=emailids 5=externalGroups 6=users 9=userGroups
-					return (fieldId==6182300)? new XmlManagedMsg.Fdef("emailids", XmlManagedMsg.PrimitiveType.ListT, 6182300,true,false): null;
+					return (fieldId==6182300)? new XmlManagedMsg.Fdef("emailids", XmlManagedMsg.PrimitiveType.String, 6182300,true,false): null;
 				case 5: //0=emailids 5=externalGroups 6=users 9=userGroups
 					return (fieldId==14083455)? new XmlManagedMsg.Fdef("externalGroups", XmlManagedMsg.PrimitiveType.ClassOrEnumT, 14083455,true,false): null;
 				case 6: //0=emailids 5=externalGroups 6=users 9=userGroups
@@ -274,7 +272,7 @@ namespace ValroRen
 		{
 			var fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			fieldDefs.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.ClassOrEnumT, 5139839,true,false));
-			fieldDefs.Add(new XmlManagedMsg.Fdef("emailids", XmlManagedMsg.PrimitiveType.ListT, 6182300,true,false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("emailids", XmlManagedMsg.PrimitiveType.String, 6182300,true,false));
 			fieldDefs.Add(new XmlManagedMsg.Fdef("externalGroups", XmlManagedMsg.PrimitiveType.ClassOrEnumT, 14083455,true,false));
 			fieldDefs.Add(new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.ClassOrEnumT, 10915336,true,false));
 			return fieldDefs;

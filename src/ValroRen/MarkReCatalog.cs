@@ -109,13 +109,13 @@ namespace ValroRen {
                     if (fieldId == 9503394) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 break;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("mediaList") { Form= System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlText:
                                 break;
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 // The element type name given here differs from the one on the
@@ -143,10 +143,6 @@ namespace ValroRen {
                                 break;
                             case XmlManagedMsg.AttributeEnum.DatabaseScale:
                                 break;
-                            case XmlManagedMsg.AttributeEnum.Xsinil:
-                                break;
-                            case XmlManagedMsg.AttributeEnum.Schemaform:
-                                break;
                         }
                     }
                     return null;
@@ -156,13 +152,13 @@ namespace ValroRen {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.XmlIgnoreAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlIgnore:
                     break;
                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                     break;
                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                     break;
-                case XmlManagedMsg.AttributeEnum.XmlTextAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlText:
                     break;
                 case XmlManagedMsg.AttributeEnum.ListAttribute:
                     break;
@@ -186,10 +182,6 @@ namespace ValroRen {
                 case XmlManagedMsg.AttributeEnum.DatabaseType:
                     break;
                 case XmlManagedMsg.AttributeEnum.DatabaseScale:
-                    break;
-                case XmlManagedMsg.AttributeEnum.Xsinil:
-                    break;
-                case XmlManagedMsg.AttributeEnum.Schemaform:
                     break;
             }
             return null;

@@ -14,7 +14,7 @@ namespace ValroRen
     [Serializable]
     [XmlRoot("TMMsg_MatchCriteria", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class MatchCriteria : ValroRen.CSMessageBase
+    public class MatchCriteria : CSMessageBase
     {
         /// <summary>
         /// Stays false until the solrQuery setter runs. Assigning null still sets it to true.
@@ -226,17 +226,17 @@ namespace ValroRen
                 case 8:
                     if (fieldId == 11923718)//solrquery
                     {
-                        return new Fdef("solrQuery", XmlManagedMsg.PrimitiveType.StringType,11923718u,false,false);
+                        return new Fdef("solrQuery", XmlManagedMsg.PrimitiveType.StringType,11923718,false,false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 8329382)//subclientid
                     {
-                        return new Fdef("subClientId", XmlManagedMsg.PrimitiveType.IntType,8329382u,false,false);
+                        return new Fdef("subClientId", XmlManagedMsg.PrimitiveType.IntType,8329382,false,false);
                     }
                     else if (fieldId == 7226192)//selectValForDuplicateFiles
                     {
-                        return new Fdef("selectValForDuplicateFiles", XmlManagedMsg.PrimitiveType.StringType,7226192u,false,false);
+                        return new Fdef("selectValForDuplicateFiles", XmlManagedMsg.PrimitiveType.StringType,7226192,false,false);
                     }
                     return null;
                 default:
@@ -253,9 +253,9 @@ namespace ValroRen
             // Make sure this function is not called too often, since it creates a new
             // list each time
             List<Fdef> tmpList = new List<Fdef>();
-            tmpList.Add(new Fdef("solrQuery", XmlManagedMsg.PrimitiveType.StringType,11923718u,false,false));
-            tmpList.Add(new Fdef("subClientId", XmlManagedMsg.PrimitiveType.IntType,8329382u,false,false));
-            tmpList.Add(new Fdef("selectValForDuplicateFiles", XmlManagedMsg.PrimitiveType.StringType,7226192u,false,false));
+            tmpList.Add(new Fdef("solrQuery", XmlManagedMsg.PrimitiveType.StringType,11923718,false,false));
+            tmpList.Add(new Fdef("subClientId", XmlManagedMsg.PrimitiveType.IntType,8329382,false,false));
+            tmpList.Add(new Fdef("selectValForDuplicateFiles", XmlManagedMsg.PrimitiveType.StringType,7226192,false,false));
 
 			return tmpList;
         }

@@ -675,7 +675,7 @@ namespace ValroRen
                             // on the property.
                             return new Fdef(
                                 "streamCount",
-                                XmlManagedMsg.PrimitiveType.Long,
+                                XmlManagedMsg.PrimitiveType.ULong,
                                 7651695,
                                 false,
                                 false);
@@ -736,7 +736,7 @@ namespace ValroRen
                 false));
             list.Add(new Fdef(
                 "streamCount",
-                XmlManagedMsg.PrimitiveType.Long,
+                XmlManagedMsg.PrimitiveType.ULong,
                 7651695,
                 false,
                 false));

@@ -14,7 +14,7 @@ namespace ValroRen
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_MediaDetails", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class MediaDetails : ValroRen.CSMessageBase
+    public class MediaDetails : CSMessageBase
     {
 
         private ValroRen.IdName containerField;

@@ -6,24 +6,8 @@ namespace ValroRen
     using System;
     using XmlManagedMsg;
     using System.Collections.Generic;
-    using TransactionHandlerDataContract;
-    using FileSystemMoveDataContract;
-    using IndexServerDataContract;
-    using MediaPoolDataContract;
-    using LibraryDataContract;
-    using CVUpgradeDataContract;
-    using DMMigrationDataContract;
-    using DataAccessRestDataContract;
-    using ToolkitDataContract;
     using CvEntitiesDataContract;
-    using CCMPreferenceChangeDataContract;
     using BelriTra;
-    using CVUpgradeServiceDataContract;
-    using Qinetic;
-    using IMWSDataContract;
-    using GridWebServDataContract;
-    using CVJobManagement;
-    using HyperScaleGridDrDataContract;
     using System.Runtime.Serialization;
 
 

@@ -398,11 +398,11 @@ namespace ValroRen
             // getFieldDef. A field added to one place but not the other would be missing from
             // anything that walks all fields.
             List<Fdef> fd = new List<Fdef>();
-            fd.Add(new Fdef("cvLocaleId", PrimitiveType.UInt32, 1586856u, false, false));
-            fd.Add(new Fdef("LCID", PrimitiveType.UInt32, 2330834u, false, false));
-            fd.Add(new Fdef("displayString", PrimitiveType.String, 2509683u, false, false));
-            fd.Add(new Fdef("displayLocaleName", PrimitiveType.String, 4237927u, false, false));
-            fd.Add(new Fdef("locale", PrimitiveType.String, 9834074u, false, false));
+            fd.Add(new Fdef("cvLocaleId", PrimitiveType.UInt32, 1586856, false, false));
+            fd.Add(new Fdef("LCID", PrimitiveType.UInt32, 2330834, false, false));
+            fd.Add(new Fdef("displayString", PrimitiveType.String, 2509683, false, false));
+            fd.Add(new Fdef("displayLocaleName", PrimitiveType.String, 4237927, false, false));
+            fd.Add(new Fdef("locale", PrimitiveType.String, 9834074, false, false));
             return fd;
         }
 
@@ -549,7 +549,7 @@ namespace ValroRen
 
         private Header headerField;
 
-        private TaskOperationType operationTypeField;
+        private BelriTra.TaskOperationType operationTypeField;
 
         private uint parentIdField;
 
@@ -603,7 +603,7 @@ namespace ValroRen
 
         [XmlAttributeAttribute()]
         [DataMemberAttribute()]
-        public TaskOperationType operationType
+        public BelriTra.TaskOperationType operationType
         {
             get
             {
@@ -769,7 +769,7 @@ namespace ValroRen
                     {
                         // fieldValue must be a boxed TaskOperationType, or a boxed value of its
                         // underlying type. Any other type throws InvalidCastException.
-                        operationType = (TaskOperationType)fieldValue;
+                        operationType = (BelriTra.TaskOperationType)fieldValue;
                     }
                     break;
                 // Both ids that end in 5 are tested here, the same as in getFieldValue.
@@ -914,11 +914,11 @@ namespace ValroRen
             List<Fdef> fd = new List<Fdef>();
             // The order here differs from getFieldDef's digit buckets but follows the order the
             // properties are declared in. Ids and flags must still match getFieldDef one for one.
-            fd.Add(new Fdef("flag", PrimitiveType.UInt32, 3145580u, false, false));
-            fd.Add(new Fdef("entityType", PrimitiveType.UInt32, 10173885u, false, false));
-            fd.Add(new Fdef("operationType", PrimitiveType.Enum, 8113473u, false, true));
-            fd.Add(new Fdef("parentId", PrimitiveType.UInt32, 757605u, false, false));
-            fd.Add(new Fdef("header", PrimitiveType.CSClass, 3465869u, false, false));
+            fd.Add(new Fdef("flag", PrimitiveType.UInt32, 3145580, false, false));
+            fd.Add(new Fdef("entityType", PrimitiveType.UInt32, 10173885, false, false));
+            fd.Add(new Fdef("operationType", PrimitiveType.Enum, 8113473, false, true));
+            fd.Add(new Fdef("parentId", PrimitiveType.UInt32, 757605, false, false));
+            fd.Add(new Fdef("header", PrimitiveType.CSClass, 3465869, false, false));
             return fd;
         }
 
@@ -1234,7 +1234,7 @@ namespace ValroRen
         {
             List<Fdef> fd = new List<Fdef>();
             // Must match getFieldDef for id 11814849, including the list flag.
-            fd.Add(new Fdef("entities", PrimitiveType.CSClass, 11814849u, true, false));
+            fd.Add(new Fdef("entities", PrimitiveType.CSClass, 11814849, true, false));
             return fd;
         }
 
@@ -1487,7 +1487,7 @@ namespace ValroRen
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fd = new List<Fdef>();
-            fd.Add(new Fdef("header", PrimitiveType.CSClass, 3465869u, false, false));
+            fd.Add(new Fdef("header", PrimitiveType.CSClass, 3465869, false, false));
             return fd;
         }
 
@@ -1745,7 +1745,7 @@ namespace ValroRen
         {
             List<Fdef> fd = new List<Fdef>();
             // Must match getFieldDef for id 3193881.
-            fd.Add(new Fdef("timeZone", PrimitiveType.CSClass, 3193881u, true, false));
+            fd.Add(new Fdef("timeZone", PrimitiveType.CSClass, 3193881, true, false));
             return fd;
         }
 

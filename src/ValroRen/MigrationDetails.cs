@@ -397,8 +397,7 @@ namespace ValroRen
                 case 7:
                     if (fieldId == 6484207)
                     {
-                        // numOfFiles and migrationSize must arrive boxed as long, even though
-                        // getFieldDef describes them as UINT64.
+                        // numOfFiles and migrationSize must arrive boxed as long.
                         this.migrationSize = ((long)(fieldValue));
                         break;
                     }
@@ -466,21 +465,21 @@ namespace ValroRen
                         // The two false flags are the same on every field except migrationStatus,
                         // whose last flag is true; the constructor's meaning for them lies outside
                         // this class.
-                        return new Fdef("backupScheduleEntity", PrimitiveType.HEAPOBJ_ELEMENT, (uint)6151100, false, false);
+                        return new Fdef("backupScheduleEntity", PrimitiveType.HEAPOBJ_ELEMENT, 6151100, false, false);
                     }
                     if (fieldId == 9669910)
                     {
-                        return new Fdef("backupJobId", PrimitiveType.INT, (uint)9669910, false, false);
+                        return new Fdef("backupJobId", PrimitiveType.INT, 9669910, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 12393662)
                     {
-                        return new Fdef("lastSyncTime", PrimitiveType.INT, (uint)12393662, false, false);
+                        return new Fdef("lastSyncTime", PrimitiveType.INT, 12393662, false, false);
                     }
                     if (fieldId == 2052042)
                     {
-                        return new Fdef("restoreJobId", PrimitiveType.INT, (uint)2052042, false, false);
+                        return new Fdef("restoreJobId", PrimitiveType.INT, 2052042, false, false);
                     }
                     break;
                 case 4:
@@ -488,31 +487,29 @@ namespace ValroRen
                     {
                         // migrationStatus is the only field described as ENUM, and the only one
                         // whose final Fdef flag is true.
-                        return new Fdef("migrationStatus", PrimitiveType.ENUM, (uint)16407904, false, true);
+                        return new Fdef("migrationStatus", PrimitiveType.ENUM, 16407904, false, true);
                     }
                     break;
                 case 5:
                     if (fieldId == 4849705)
                     {
-                        return new Fdef("failures", PrimitiveType.STR, (uint)4849705, false, false);
+                        return new Fdef("failures", PrimitiveType.STR, 4849705, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 6484207)
                     {
-                        // Described as UINT64 although the property is a signed long; a negative
-                        // value set in code has no matching unsigned form.
-                        return new Fdef("migrationSize", PrimitiveType.UINT64, (uint)6484207, false, false);
+                        return new Fdef("migrationSize", PrimitiveType.Long, 6484207, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 14406778)
                     {
-                        return new Fdef("numOfFiles", PrimitiveType.UINT64, (uint)14406778, false, false);
+                        return new Fdef("numOfFiles", PrimitiveType.Long, 14406778, false, false);
                     }
                     if (fieldId == 5890158)
                     {
-                        return new Fdef("failureReason", PrimitiveType.STR, (uint)5890158, false, false);
+                        return new Fdef("failureReason", PrimitiveType.STR, 5890158, false, false);
                     }
                     break;
             }
@@ -527,15 +524,15 @@ namespace ValroRen
         public override List<Fdef> getAllFields()
         {
             List<Fdef> listFields = new List<Fdef>();
-            listFields.Add(new Fdef("numOfFiles", PrimitiveType.UINT64, (uint)14406778, false, false));
-            listFields.Add(new Fdef("failures", PrimitiveType.STR, (uint)4849705, false, false));
-            listFields.Add(new Fdef("lastSyncTime", PrimitiveType.INT, (uint)12393662, false, false));
-            listFields.Add(new Fdef("backupJobId", PrimitiveType.INT, (uint)9669910, false, false));
-            listFields.Add(new Fdef("restoreJobId", PrimitiveType.INT, (uint)2052042, false, false));
-            listFields.Add(new Fdef("failureReason", PrimitiveType.STR, (uint)5890158, false, false));
-            listFields.Add(new Fdef("migrationStatus", PrimitiveType.ENUM, (uint)16407904, false, true));
-            listFields.Add(new Fdef("migrationSize", PrimitiveType.UINT64, (uint)6484207, false, false));
-            listFields.Add(new Fdef("backupScheduleEntity", PrimitiveType.HEAPOBJ_ELEMENT, (uint)6151100, false, false));
+            listFields.Add(new Fdef("numOfFiles", PrimitiveType.Long, 14406778, false, false));
+            listFields.Add(new Fdef("failures", PrimitiveType.STR, 4849705, false, false));
+            listFields.Add(new Fdef("lastSyncTime", PrimitiveType.INT, 12393662, false, false));
+            listFields.Add(new Fdef("backupJobId", PrimitiveType.INT, 9669910, false, false));
+            listFields.Add(new Fdef("restoreJobId", PrimitiveType.INT, 2052042, false, false));
+            listFields.Add(new Fdef("failureReason", PrimitiveType.STR, 5890158, false, false));
+            listFields.Add(new Fdef("migrationStatus", PrimitiveType.ENUM, 16407904, false, true));
+            listFields.Add(new Fdef("migrationSize", PrimitiveType.Long, 6484207, false, false));
+            listFields.Add(new Fdef("backupScheduleEntity", PrimitiveType.HEAPOBJ_ELEMENT, 6151100, false, false));
             return listFields;
         }
 

@@ -9,7 +9,7 @@ namespace ValroRen {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_MongoDBAtlasRestoreOptions", Namespace="", IsNullable=false)]
 [DataContract]
-public class MongoDBAtlasRestoreOptions : XmlManagedMsg.CSMessageBase {
+public class MongoDBAtlasRestoreOptions : CSMessageBase {
     /// <summary>
     /// Serialized as repeated targetClusterNamesList elements, one per string. The property hands
     /// out the list itself, so adding items to it does not raise the specified flag, but assigning

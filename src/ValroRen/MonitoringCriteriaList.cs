@@ -186,14 +186,14 @@ namespace ValroRen
                     switch(fieldId)
                     {
                         case 16694336:
-                            return new Fdef("criteriaEntities", PrimitiveType.OBJECT, 16694336, is_array: true , partOfDeepCopy: false );
+                            return new Fdef("criteriaEntities", PrimitiveType.OBJECT, 16694336, true , false );
                     }
                 break;
                 case 7:
                     switch(fieldId)
                     {
                         case 1311737:
-                            return new Fdef("includeall", PrimitiveType.BOOL, 1311737, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("includeall", PrimitiveType.BOOL, 1311737, false , false );
                     }
                 break;
             }
@@ -208,8 +208,8 @@ namespace ValroRen
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
 
-            flist.Add(new Fdef("includeall", PrimitiveType.BOOL, 1311737, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("criteriaEntities", PrimitiveType.OBJECT, 16694336, is_array: true , partOfDeepCopy: false ));
+            flist.Add(new Fdef("includeall", PrimitiveType.BOOL, 1311737, false , false ));
+            flist.Add(new Fdef("criteriaEntities", PrimitiveType.OBJECT, 16694336, true , false ));
             return flist;
         }
         

@@ -192,14 +192,14 @@ namespace ValroRen
                     switch(fieldId)
                     {
                         case 5722491:
-                            return new Fdef("monitoringPolicyEntities", PrimitiveType.OBJECT, 5722491, is_array: true , partOfDeepCopy: false );
+                            return new Fdef("monitoringPolicyEntities", PrimitiveType.OBJECT, 5722491, true , false );
                     }
                 break;
                 case 7:
                     switch(fieldId)
                     {
                         case 1311737:
-                            return new Fdef("includeall", PrimitiveType.BOOL, 1311737, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("includeall", PrimitiveType.BOOL, 1311737, false , false );
                     }
                 break;
             }
@@ -214,8 +214,8 @@ namespace ValroRen
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
 
-            flist.Add(new Fdef("includeall", PrimitiveType.BOOL, 1311737, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("monitoringPolicyEntities", PrimitiveType.OBJECT, 5722491, is_array: true , partOfDeepCopy: false ));
+            flist.Add(new Fdef("includeall", PrimitiveType.BOOL, 1311737, false , false ));
+            flist.Add(new Fdef("monitoringPolicyEntities", PrimitiveType.OBJECT, 5722491, true , false ));
             return flist;
         }
         

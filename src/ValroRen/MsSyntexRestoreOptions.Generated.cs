@@ -10,7 +10,7 @@ namespace ValroRen {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_MsSyntexRestoreOptions", Namespace="", IsNullable=false)]
 [DataContract]
-public class MsSyntexRestoreOptions : XmlManagedMsg.CSMessageBase {
+public class MsSyntexRestoreOptions : CSMessageBase {
     /// <summary>
     /// Backing field for restoreType. Use the property rather than this field, since writing the
     /// field directly leaves restoreTypeFieldSpecified false.

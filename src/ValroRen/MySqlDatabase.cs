@@ -196,7 +196,7 @@ public class MySqlDatabase : CSMessageBase {
         switch (fieldId % 10) {
         case 8:
             if((fieldId == 11184118)) {
-                return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.Class, (uint)11184118, false, false);
+                return new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.Class, 11184118, false, false);
             }
             return null;
         case 6:
@@ -204,12 +204,12 @@ public class MySqlDatabase : CSMessageBase {
                 // creationTime travels as a TimeString on an XML attribute, while creationTimeInt
                 // carries the same moment as a CVDate element; the two are set independently and
                 // nothing here keeps them in step.
-                return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.TimeString, (uint)8957516, false, false);
+                return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.TimeString, 8957516, false, false);
             }
             return null;
         case 5:
             if((fieldId == 11812355)) {
-                return new XmlManagedMsg.Fdef("creationTimeInt", XmlManagedMsg.PrimitiveType.Class, (uint)11812355, false, false);
+                return new XmlManagedMsg.Fdef("creationTimeInt", XmlManagedMsg.PrimitiveType.Class, 11812355, false, false);
             }
             return null;
         default:
@@ -219,9 +219,9 @@ public class MySqlDatabase : CSMessageBase {
     
     public override List <XmlManagedMsg.Fdef> getAllFields() {
         List <XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-        fdefList.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.TimeString, (uint)8957516, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("creationTimeInt", XmlManagedMsg.PrimitiveType.Class, (uint)11812355, false, false));
-        fdefList.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.Class, (uint)11184118, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.TimeString, 8957516, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("creationTimeInt", XmlManagedMsg.PrimitiveType.Class, 11812355, false, false));
+        fdefList.Add(new XmlManagedMsg.Fdef("databaseId", XmlManagedMsg.PrimitiveType.Class, 11184118, false, false));
         return fdefList;
     }
     

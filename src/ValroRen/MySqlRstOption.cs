@@ -968,7 +968,7 @@ namespace ValroRen {
                 if (fieldId == 6981956) {
                     // redirectItems is the only field typed Primitive. Its items are strings,
                     // unlike the other two lists, which hold data objects.
-                    return new XmlManagedMsg.Fdef("redirectItems", XmlManagedMsg.PrimitiveType.Primitive, 6981956, true, false);
+                    return new XmlManagedMsg.Fdef("redirectItems", XmlManagedMsg.PrimitiveType.String, 6981956, true, false);
                 }
                 break;
             case 7:
@@ -1043,7 +1043,7 @@ namespace ValroRen {
             a.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.DataObject, 13629847, false, false));
             a.Add(new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.DataObject, 10812928, false, false));
             a.Add(new XmlManagedMsg.Fdef("mySqlDatabase", XmlManagedMsg.PrimitiveType.DataObject, 11803677, true, false));
-            a.Add(new XmlManagedMsg.Fdef("redirectItems", XmlManagedMsg.PrimitiveType.Primitive, 6981956, true, false));
+            a.Add(new XmlManagedMsg.Fdef("redirectItems", XmlManagedMsg.PrimitiveType.String, 6981956, true, false));
             a.Add(new XmlManagedMsg.Fdef("destinationServer", XmlManagedMsg.PrimitiveType.DataObject, 105713, false, false));
             a.Add(new XmlManagedMsg.Fdef("auxilaryMap", XmlManagedMsg.PrimitiveType.DataObject, 13473659, true, false));
             return a;

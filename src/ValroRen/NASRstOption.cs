@@ -512,7 +512,7 @@ namespace ValroRen {
                    // as they are so readers of the type tags stay in step.
                    return new XmlManagedMsg.Fdef("taskOptions",XmlManagedMsg.PrimitiveType.primitive_llong,1022297,false,false);
               case  9720754:
-                   return new XmlManagedMsg.Fdef("synthRestore",XmlManagedMsg.PrimitiveType.primitive_enum,9720754,false,true);
+                   return new XmlManagedMsg.Fdef("synthRestore",XmlManagedMsg.PrimitiveType.Enum,9720754,false,true);
               case  4661297:
                    return new XmlManagedMsg.Fdef("proxyMAs",XmlManagedMsg.PrimitiveType.primitive_cstring,4661297,false,false);
               case  15259327:
@@ -520,7 +520,7 @@ namespace ValroRen {
               case  745329:
                    return new XmlManagedMsg.Fdef("noRecursive",XmlManagedMsg.PrimitiveType.primitive_bool,745329,false,false);
               case  4190676:
-                   return new XmlManagedMsg.Fdef("useDirectAccess",XmlManagedMsg.PrimitiveType.primitive_enum,4190676,false,true);
+                   return new XmlManagedMsg.Fdef("useDirectAccess",XmlManagedMsg.PrimitiveType.Enum,4190676,false,true);
               case  9895819:
                    return new XmlManagedMsg.Fdef("overwrite",XmlManagedMsg.PrimitiveType.primitive_bool,9895819,false,false);
               case  185788:
@@ -541,11 +541,11 @@ namespace ValroRen {
             list.Add (new XmlManagedMsg.Fdef("restoreQtreeConfiguration",XmlManagedMsg.PrimitiveType.primitive_bool,9869525,false,false));
             list.Add (new XmlManagedMsg.Fdef("suspercedeQuotas",XmlManagedMsg.PrimitiveType.primitive_bool,12545386,false,false));
             list.Add (new XmlManagedMsg.Fdef("taskOptions",XmlManagedMsg.PrimitiveType.primitive_llong,1022297,false,false));
-            list.Add (new XmlManagedMsg.Fdef("synthRestore",XmlManagedMsg.PrimitiveType.primitive_enum,9720754,false,true));
+            list.Add (new XmlManagedMsg.Fdef("synthRestore",XmlManagedMsg.PrimitiveType.Enum,9720754,false,true));
             list.Add (new XmlManagedMsg.Fdef("proxyMAs",XmlManagedMsg.PrimitiveType.primitive_cstring,4661297,false,false));
             list.Add (new XmlManagedMsg.Fdef("restore83Names",XmlManagedMsg.PrimitiveType.primitive_bool,15259327,false,false));
             list.Add (new XmlManagedMsg.Fdef("noRecursive",XmlManagedMsg.PrimitiveType.primitive_bool,745329,false,false));
-            list.Add (new XmlManagedMsg.Fdef("useDirectAccess",XmlManagedMsg.PrimitiveType.primitive_enum,4190676,false,true));
+            list.Add (new XmlManagedMsg.Fdef("useDirectAccess",XmlManagedMsg.PrimitiveType.Enum,4190676,false,true));
             list.Add (new XmlManagedMsg.Fdef("overwrite",XmlManagedMsg.PrimitiveType.primitive_bool,9895819,false,false));
             list.Add (new XmlManagedMsg.Fdef("isilonRestoreOptions",XmlManagedMsg.PrimitiveType.primitive_ulong,185788,false,false));
             list.Add (new XmlManagedMsg.Fdef("allowSimultaneousRestores",XmlManagedMsg.PrimitiveType.primitive_bool,11968553,false,false));

@@ -699,7 +699,7 @@ namespace ValroRen {
         }
 
         /// <summary>
-        /// Each call builds a new Fdef. snapShotType is the only field typed COMPLEX with its last
+        /// Each call builds a new Fdef. snapShotType is the only field typed Enum with its last
         /// flag set to true. All other fields pass false for both flags.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
@@ -768,9 +768,7 @@ namespace ValroRen {
                         return new Fdef("backupExternalLinks", PrimitiveType.UNSIGNED_INTEGER, 0xcc480c, false, false);
                     }
                     if ((fieldId==0x54bb3e)) {
-                        // SnapType is an enum but is described as COMPLEX here. Keep this
-                        // consistent with the matching entry in getAllFields.
-                        return new Fdef("snapShotType", PrimitiveType.COMPLEX, 0x54bb3e, false, true);
+                        return new Fdef("snapShotType", PrimitiveType.Enum, 0x54bb3e, false, true);
                     }
                     if ((fieldId==0x97f322)) {
                         return new Fdef("runDeDuplication", PrimitiveType.BOOLEAN, 0x97f322, false, false);
@@ -793,7 +791,7 @@ namespace ValroRen {
             retVal.Add(new Fdef("blockBackup", PrimitiveType.BOOLEAN, 0xa8c8af, false, false));
             retVal.Add(new Fdef("backupExclusive", PrimitiveType.BOOLEAN, 0x94c2fc, false, false));
             retVal.Add(new Fdef("snapShotExpiration", PrimitiveType.STRING, 0x7b63b3, false, false));
-            retVal.Add(new Fdef("snapShotType", PrimitiveType.COMPLEX, 0x54bb3e, false, true));
+            retVal.Add(new Fdef("snapShotType", PrimitiveType.Enum, 0x54bb3e, false, true));
             retVal.Add(new Fdef("backupOfflineData", PrimitiveType.BOOLEAN, 0x602d0b, false, false));
             retVal.Add(new Fdef("readAheadBit3", PrimitiveType.BOOLEAN, 0x9db531, false, false));
             retVal.Add(new Fdef("readAheadBit2", PrimitiveType.BOOLEAN, 0x9db530, false, false));

@@ -13,7 +13,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_NetworkShareRestoreOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class NetworkShareRestoreOption: XmlManagedMsg.CSMessageBase
+    public class NetworkShareRestoreOption: CSMessageBase
     {           
 
         private CvEntitiesDataContract.ClientEntity networkShareDestinationField;

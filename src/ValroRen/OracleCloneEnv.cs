@@ -418,57 +418,57 @@ namespace ValroRen
 				case 0: 
 					switch(fieldId){
 						case 953790 : 
-							return new Fdef("migrateToProdStorage", PrimitiveType.BOOL, 953790u, false,false); 
+							return new Fdef("migrateToProdStorage", PrimitiveType.BOOL, 953790, false,false); 
 						default : break;
 					}
 					break;
 				case 1: 
 					switch(fieldId){
 						case 14381001 : 
-							return new Fdef("oraUser", PrimitiveType.STRING, 14381001u, false,false); 
+							return new Fdef("oraUser", PrimitiveType.STRING, 14381001, false,false); 
 						default : break;
 					}
 					break;
 				case 3: 
 					switch(fieldId){
 						case 4019513 : 
-							return new Fdef("forceCleanup", PrimitiveType.BOOL, 4019513u, false,false); 
+							return new Fdef("forceCleanup", PrimitiveType.BOOL, 4019513, false,false); 
 						default : break;
 					}
 					break;
 				case 5: 
 					switch(fieldId){
 						case 13324685 : 
-							return new Fdef("diskMappingFile", PrimitiveType.STRING, 13324685u, false,false); 
+							return new Fdef("diskMappingFile", PrimitiveType.STRING, 13324685, false,false); 
 						default : break;
 					}
 					break;
 				case 6: 
 					switch(fieldId){
 						case 14860676 : 
-							return new Fdef("pgaSgaSize", PrimitiveType.INT, 14860676u, false,false); 
+							return new Fdef("pgaSgaSize", PrimitiveType.INT, 14860676, false,false); 
 						case 4602286 : 
-							return new Fdef("oraPfile", PrimitiveType.STRING, 4602286u, false,false); 
+							return new Fdef("oraPfile", PrimitiveType.STRING, 4602286, false,false); 
 						case 14531856 : 
-							return new Fdef("oraSID", PrimitiveType.STRING, 14531856u, false,false); 
+							return new Fdef("oraSID", PrimitiveType.STRING, 14531856, false,false); 
 						default : break;
 					}
 					break;
 				case 8: 
 					switch(fieldId){
 						case 12604658 : 
-							return new Fdef("resrvTimePeriod", PrimitiveType.INT, 12604658u, false,false); 
+							return new Fdef("resrvTimePeriod", PrimitiveType.INT, 12604658, false,false); 
 						case 12831888 : 
-							return new Fdef("instanceId", PrimitiveType.INT, 12831888u, false,false); 
+							return new Fdef("instanceId", PrimitiveType.INT, 12831888, false,false); 
 						case 8346368 : 
-							return new Fdef("stagingPath", PrimitiveType.STRING, 8346368u, false,false); 
+							return new Fdef("stagingPath", PrimitiveType.STRING, 8346368, false,false); 
 						default : break;
 					}
 					break;
 				case 9: 
 					switch(fieldId){
 						case 13990109 : 
-							return new Fdef("oraHome", PrimitiveType.STRING, 13990109u, false,false); 
+							return new Fdef("oraHome", PrimitiveType.STRING, 13990109, false,false); 
 						default : break;
 					}
 					break;
@@ -483,17 +483,17 @@ namespace ValroRen
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("migrateToProdStorage", PrimitiveType.BOOL,	 953790u, false,false));
-			allFields.Add(new Fdef("resrvTimePeriod", PrimitiveType.INT, 12604658u, false,false));
-			allFields.Add(new Fdef("oraUser", PrimitiveType.STRING,	 14381001u, false,false));
-			allFields.Add(new Fdef("instanceId", PrimitiveType.INT, 12831888u, false,false));
-			allFields.Add(new Fdef("forceCleanup", PrimitiveType.BOOL,	 4019513u, false,false));
-			allFields.Add(new Fdef("diskMappingFile", PrimitiveType.STRING,	 13324685u, false,false));
-			allFields.Add(new Fdef("pgaSgaSize", PrimitiveType.INT, 14860676u, false,false));
-			allFields.Add(new Fdef("oraPfile", PrimitiveType.STRING,	 4602286u, false,false));
-			allFields.Add(new Fdef("oraHome", PrimitiveType.STRING,	 13990109u, false,false));
-			allFields.Add(new Fdef("oraSID", PrimitiveType.STRING,	 14531856u, false,false));
-			allFields.Add(new Fdef("stagingPath", PrimitiveType.STRING,	 8346368u, false,false));
+			allFields.Add(new Fdef("migrateToProdStorage", PrimitiveType.BOOL,	 953790, false,false));
+			allFields.Add(new Fdef("resrvTimePeriod", PrimitiveType.INT, 12604658, false,false));
+			allFields.Add(new Fdef("oraUser", PrimitiveType.STRING,	 14381001, false,false));
+			allFields.Add(new Fdef("instanceId", PrimitiveType.INT, 12831888, false,false));
+			allFields.Add(new Fdef("forceCleanup", PrimitiveType.BOOL,	 4019513, false,false));
+			allFields.Add(new Fdef("diskMappingFile", PrimitiveType.STRING,	 13324685, false,false));
+			allFields.Add(new Fdef("pgaSgaSize", PrimitiveType.INT, 14860676, false,false));
+			allFields.Add(new Fdef("oraPfile", PrimitiveType.STRING,	 4602286, false,false));
+			allFields.Add(new Fdef("oraHome", PrimitiveType.STRING,	 13990109, false,false));
+			allFields.Add(new Fdef("oraSID", PrimitiveType.STRING,	 14531856, false,false));
+			allFields.Add(new Fdef("stagingPath", PrimitiveType.STRING,	 8346368, false,false));
 			return allFields;
 		}
 

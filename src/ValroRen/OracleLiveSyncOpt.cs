@@ -97,7 +97,7 @@ namespace ValroRen
 				case 4: 
 					switch(fieldId){
 						case 12904154 : 
-							return new Fdef("restoreInStandby", PrimitiveType.BOOL, 12904154u, false,false); 
+							return new Fdef("restoreInStandby", PrimitiveType.BOOL, 12904154, false,false); 
 						default : break;
 					}
 					break;
@@ -108,7 +108,7 @@ namespace ValroRen
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("restoreInStandby", PrimitiveType.BOOL, 12904154u, false,false));
+			allFields.Add(new Fdef("restoreInStandby", PrimitiveType.BOOL, 12904154, false,false));
 			return allFields;
 		}
 

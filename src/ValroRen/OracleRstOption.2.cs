@@ -7,9 +7,6 @@ using CvEntitiesDataContract;
 
 namespace ValroRen
 {
-    [System.Xml.Serialization.XmlRootAttribute("TMMsg_OracleRstOption", Namespace = "", IsNullable = false)]
-    [System.Serializable()]
-    [DataContract]
 
 
     public partial class OracleRstOption : CSMessageBase

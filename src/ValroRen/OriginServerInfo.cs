@@ -13,7 +13,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_OriginServerInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OriginServerInfo: XmlManagedMsg.CSMessageBase
+    public class OriginServerInfo: CSMessageBase
     {           
 
         private int clientIdField;

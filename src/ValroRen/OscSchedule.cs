@@ -512,57 +512,57 @@ namespace ValroRen {
                     {
                         // pattern is the only nested object, which is why it carries a different
                         // type tag from the primitive fields.
-                        return new Fdef("pattern", PrimitiveType.C_CLASS_TYPE_ENUM_TT, (uint)14216080,  false, false);
+                        return new Fdef("pattern", PrimitiveType.C_CLASS_TYPE_ENUM_TT, 14216080,  false, false);
                     }
                     else if (fieldId == 8319360)
                     {
-                        return new Fdef("taskId", PrimitiveType.C_CLASS_TYPE_ENUM_TC, (uint)8319360,  false, false);
+                        return new Fdef("taskId", PrimitiveType.C_CLASS_TYPE_ENUM_TC, 8319360,  false, false);
                     }
                     break;
                  case 2:
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", PrimitiveType.C_CLASS_TYPE_ENUM_TL, (uint)633272,  false, false);
+                        return new Fdef("jobId", PrimitiveType.C_CLASS_TYPE_ENUM_TL, 633272,  false, false);
                     }
                     else if (fieldId == 1246932)
                     {
-                        return new Fdef("jobState", PrimitiveType.C_CLASS_TYPE_ENUM_TI, (uint)1246932,  false, false);
+                        return new Fdef("jobState", PrimitiveType.C_CLASS_TYPE_ENUM_TI, 1246932,  false, false);
                     }
                     else if (fieldId == 11398112)
                     {
-                        return new Fdef("subTaskId", PrimitiveType.C_CLASS_TYPE_ENUM_TC, (uint)11398112,  false, false);
+                        return new Fdef("subTaskId", PrimitiveType.C_CLASS_TYPE_ENUM_TC, 11398112,  false, false);
                     }
                     break;
                  case 3:
                     if (fieldId == 476193)
                     {
-                        return new Fdef("jobOptions", PrimitiveType.C_CLASS_TYPE_ENUM_TS, (uint)476193,  false, false);
+                        return new Fdef("jobOptions", PrimitiveType.C_CLASS_TYPE_ENUM_TS, 476193,  false, false);
                     }
                     else if (fieldId == 8113473)
                     {
-                        return new Fdef("operationType", PrimitiveType.C_CLASS_TYPE_ENUM_TC, (uint)8113473,  false, false);
+                        return new Fdef("operationType", PrimitiveType.C_CLASS_TYPE_ENUM_TC, 8113473,  false, false);
                     }
                     break;
                  case 5:
                     if (fieldId == 16250815)
                     {
-                        return new Fdef("jobStoppedByMe", PrimitiveType.C_CLASS_TYPE_ENUM_TI, (uint)16250815,  false, false);
+                        return new Fdef("jobStoppedByMe", PrimitiveType.C_CLASS_TYPE_ENUM_TI, 16250815,  false, false);
                     }
                     break;
                  case 8:
                     if (fieldId == 11239138)
                     {
-                        return new Fdef("backupLevel", PrimitiveType.C_CLASS_TYPE_ENUM_TC, (uint)11239138,  false, false);
+                        return new Fdef("backupLevel", PrimitiveType.C_CLASS_TYPE_ENUM_TC, 11239138,  false, false);
                     }
                     break;
                  case 9:
                     if (fieldId == 2793859)
                     {
-                        return new Fdef("ignoreRunningJobs", PrimitiveType.C_CLASS_TYPE_ENUM_TI, (uint)2793859,  false, false);
+                        return new Fdef("ignoreRunningJobs", PrimitiveType.C_CLASS_TYPE_ENUM_TI, 2793859,  false, false);
                     }
                     else if (fieldId == 9094289)
                     {
-                        return new Fdef("state", PrimitiveType.C_CLASS_TYPE_ENUM_TI, (uint)9094289,  false, false);
+                        return new Fdef("state", PrimitiveType.C_CLASS_TYPE_ENUM_TI, 9094289,  false, false);
                     }
                     break;
                 }
@@ -577,17 +577,17 @@ namespace ValroRen {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("jobId", PrimitiveType.C_CLASS_TYPE_ENUM_TL, (uint)633272,  false, false));    
-            list.Add(new Fdef("jobOptions", PrimitiveType.C_CLASS_TYPE_ENUM_TS, (uint)476193,  false, false));    
-            list.Add(new Fdef("jobState", PrimitiveType.C_CLASS_TYPE_ENUM_TI, (uint)1246932,  false, false));    
-            list.Add(new Fdef("jobStoppedByMe", PrimitiveType.C_CLASS_TYPE_ENUM_TI, (uint)16250815,  false, false));    
-            list.Add(new Fdef("ignoreRunningJobs", PrimitiveType.C_CLASS_TYPE_ENUM_TI, (uint)2793859,  false, false));    
-            list.Add(new Fdef("backupLevel", PrimitiveType.C_CLASS_TYPE_ENUM_TC, (uint)11239138,  false, false));    
-            list.Add(new Fdef("operationType", PrimitiveType.C_CLASS_TYPE_ENUM_TC, (uint)8113473,  false, false));    
-            list.Add(new Fdef("state", PrimitiveType.C_CLASS_TYPE_ENUM_TI, (uint)9094289,  false, false));    
-            list.Add(new Fdef("subTaskId", PrimitiveType.C_CLASS_TYPE_ENUM_TC, (uint)11398112,  false, false));    
-            list.Add(new Fdef("taskId", PrimitiveType.C_CLASS_TYPE_ENUM_TC, (uint)8319360,  false, false));    
-            list.Add(new Fdef("pattern", PrimitiveType.C_CLASS_TYPE_ENUM_TT, (uint)14216080,  false, false));    
+            list.Add(new Fdef("jobId", PrimitiveType.C_CLASS_TYPE_ENUM_TL, 633272,  false, false));    
+            list.Add(new Fdef("jobOptions", PrimitiveType.C_CLASS_TYPE_ENUM_TS, 476193,  false, false));    
+            list.Add(new Fdef("jobState", PrimitiveType.C_CLASS_TYPE_ENUM_TI, 1246932,  false, false));    
+            list.Add(new Fdef("jobStoppedByMe", PrimitiveType.C_CLASS_TYPE_ENUM_TI, 16250815,  false, false));    
+            list.Add(new Fdef("ignoreRunningJobs", PrimitiveType.C_CLASS_TYPE_ENUM_TI, 2793859,  false, false));    
+            list.Add(new Fdef("backupLevel", PrimitiveType.C_CLASS_TYPE_ENUM_TC, 11239138,  false, false));    
+            list.Add(new Fdef("operationType", PrimitiveType.C_CLASS_TYPE_ENUM_TC, 8113473,  false, false));    
+            list.Add(new Fdef("state", PrimitiveType.C_CLASS_TYPE_ENUM_TI, 9094289,  false, false));    
+            list.Add(new Fdef("subTaskId", PrimitiveType.C_CLASS_TYPE_ENUM_TC, 11398112,  false, false));    
+            list.Add(new Fdef("taskId", PrimitiveType.C_CLASS_TYPE_ENUM_TC, 8319360,  false, false));    
+            list.Add(new Fdef("pattern", PrimitiveType.C_CLASS_TYPE_ENUM_TT, 14216080,  false, false));    
             return list;
         }
 

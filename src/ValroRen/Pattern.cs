@@ -24,7 +24,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_Pattern", Namespace="", IsNullable=false)]
-    public class Pattern : XmlManagedMsg.CSMessageBase {
+    public class Pattern : CSMessageBase {
         
         /// <summary>
         /// Numeric fields start at 0 and report unset until assigned. Assigning 0 explicitly still
@@ -1067,50 +1067,50 @@ namespace ValroRen {
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 0:
-                    if (fieldId == 254940) return new XmlManagedMsg.Fdef("freq_restart_interval", XmlManagedMsg.PrimitiveType.UInt, 254940u, false, false);
-                    if (fieldId == 5949100) return new XmlManagedMsg.Fdef("freq_interval", XmlManagedMsg.PrimitiveType.UInt, 5949100u, false, false);
+                    if (fieldId == 254940) return new XmlManagedMsg.Fdef("freq_restart_interval", XmlManagedMsg.PrimitiveType.UInt, 254940, false, false);
+                    if (fieldId == 5949100) return new XmlManagedMsg.Fdef("freq_interval", XmlManagedMsg.PrimitiveType.UInt, 5949100, false, false);
                     return null;
                 case 1:
-                    if (fieldId == 15735801) return new XmlManagedMsg.Fdef("daysToRun", XmlManagedMsg.PrimitiveType.Object, 15735801u, false, false);
-                    if (fieldId == 12560811) return new XmlManagedMsg.Fdef("active_end_date", XmlManagedMsg.PrimitiveType.UInt, 12560811u, false, false);
-                    if (fieldId == 12520291) return new XmlManagedMsg.Fdef("active_start_time", XmlManagedMsg.PrimitiveType.Int, 12520291u, false, false);
-                    if (fieldId == 3193881) return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.Object, 3193881u, false, false);
-                    if (fieldId == 3575361) return new XmlManagedMsg.Fdef("tzId", XmlManagedMsg.PrimitiveType.UInt, 3575361u, false, false);
+                    if (fieldId == 15735801) return new XmlManagedMsg.Fdef("daysToRun", XmlManagedMsg.PrimitiveType.Object, 15735801, false, false);
+                    if (fieldId == 12560811) return new XmlManagedMsg.Fdef("active_end_date", XmlManagedMsg.PrimitiveType.UInt, 12560811, false, false);
+                    if (fieldId == 12520291) return new XmlManagedMsg.Fdef("active_start_time", XmlManagedMsg.PrimitiveType.Int, 12520291, false, false);
+                    if (fieldId == 3193881) return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.Object, 3193881, false, false);
+                    if (fieldId == 3575361) return new XmlManagedMsg.Fdef("tzId", XmlManagedMsg.PrimitiveType.UInt, 3575361, false, false);
                     return null;
                 case 2:
-                    if (fieldId == 6515192) return new XmlManagedMsg.Fdef("skipOccurence", XmlManagedMsg.PrimitiveType.UInt, 6515192u, false, false);
-                    if (fieldId == 1711942) return new XmlManagedMsg.Fdef("skipDayNumber", XmlManagedMsg.PrimitiveType.UInt, 1711942u, false, false);
-                    if (fieldId == 6224702) return new XmlManagedMsg.Fdef("calendar", XmlManagedMsg.PrimitiveType.Object, 6224702u, false, false);
+                    if (fieldId == 6515192) return new XmlManagedMsg.Fdef("skipOccurence", XmlManagedMsg.PrimitiveType.UInt, 6515192, false, false);
+                    if (fieldId == 1711942) return new XmlManagedMsg.Fdef("skipDayNumber", XmlManagedMsg.PrimitiveType.UInt, 1711942, false, false);
+                    if (fieldId == 6224702) return new XmlManagedMsg.Fdef("calendar", XmlManagedMsg.PrimitiveType.Object, 6224702, false, false);
                     return null;
                 case 3:
-                    if (fieldId == 8315253) return new XmlManagedMsg.Fdef("repeatPattern", XmlManagedMsg.PrimitiveType.Object, 8315253u, true, false);
-                    if (fieldId == 5243593) return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.UInt, 5243593u, false, false);
-                    if (fieldId == 9385783) return new XmlManagedMsg.Fdef("freq_recurrence_factor", XmlManagedMsg.PrimitiveType.UInt, 9385783u, false, false);
+                    if (fieldId == 8315253) return new XmlManagedMsg.Fdef("repeatPattern", XmlManagedMsg.PrimitiveType.Object, 8315253, true, false);
+                    if (fieldId == 5243593) return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.UInt, 5243593, false, false);
+                    if (fieldId == 9385783) return new XmlManagedMsg.Fdef("freq_recurrence_factor", XmlManagedMsg.PrimitiveType.UInt, 9385783, false, false);
                     return null;
                 case 4:
-                    if (fieldId == 12036164) return new XmlManagedMsg.Fdef("active_start_date", XmlManagedMsg.PrimitiveType.UInt, 12036164u, false, false);
+                    if (fieldId == 12036164) return new XmlManagedMsg.Fdef("active_start_date", XmlManagedMsg.PrimitiveType.UInt, 12036164, false, false);
                     return null;
                 case 5:
-                    if (fieldId == 13627015) return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015u, false, false);
+                    if (fieldId == 13627015) return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015, false, false);
                     return null;
                 case 6:
-                    if (fieldId == 10185946) return new XmlManagedMsg.Fdef("active_end_occurence", XmlManagedMsg.PrimitiveType.UInt, 10185946u, false, false);
-                    if (fieldId == 3507196) return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false);
-                    if (fieldId == 5144296) return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.UInt, 5144296u, false, false);
+                    if (fieldId == 10185946) return new XmlManagedMsg.Fdef("active_end_occurence", XmlManagedMsg.PrimitiveType.UInt, 10185946, false, false);
+                    if (fieldId == 3507196) return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
+                    if (fieldId == 5144296) return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.UInt, 5144296, false, false);
                     return null;
                 case 7:
-                    if (fieldId == 6804177) return new XmlManagedMsg.Fdef("freq_relative_interval", XmlManagedMsg.PrimitiveType.UInt, 6804177u, false, false);
-                    if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                    if (fieldId == 6804177) return new XmlManagedMsg.Fdef("freq_relative_interval", XmlManagedMsg.PrimitiveType.UInt, 6804177, false, false);
+                    if (fieldId == 3373707) return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     return null;
                 case 8:
-                    if (fieldId == 13044938) return new XmlManagedMsg.Fdef("active_end_time", XmlManagedMsg.PrimitiveType.Int, 13044938u, false, false);
-                    if (fieldId == 14600268) return new XmlManagedMsg.Fdef("active_start_time_window", XmlManagedMsg.PrimitiveType.UInt, 14600268u, false, false);
+                    if (fieldId == 13044938) return new XmlManagedMsg.Fdef("active_end_time", XmlManagedMsg.PrimitiveType.Int, 13044938, false, false);
+                    if (fieldId == 14600268) return new XmlManagedMsg.Fdef("active_start_time_window", XmlManagedMsg.PrimitiveType.UInt, 14600268, false, false);
                     return null;
                 case 9:
-                    if (fieldId == 4439169) return new XmlManagedMsg.Fdef("freq_subday_interval", XmlManagedMsg.PrimitiveType.UInt, 4439169u, false, false);
-                    if (fieldId == 10779809) return new XmlManagedMsg.Fdef("freq_type", XmlManagedMsg.PrimitiveType.Enum, 10779809u, false, true);
-                    if (fieldId == 5001419) return new XmlManagedMsg.Fdef("patternId", XmlManagedMsg.PrimitiveType.UInt, 5001419u, false, false);
-                    if (fieldId == 9252089) return new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.UInt, 9252089u, false, false);
+                    if (fieldId == 4439169) return new XmlManagedMsg.Fdef("freq_subday_interval", XmlManagedMsg.PrimitiveType.UInt, 4439169, false, false);
+                    if (fieldId == 10779809) return new XmlManagedMsg.Fdef("freq_type", XmlManagedMsg.PrimitiveType.Enum, 10779809, false, true);
+                    if (fieldId == 5001419) return new XmlManagedMsg.Fdef("patternId", XmlManagedMsg.PrimitiveType.UInt, 5001419, false, false);
+                    if (fieldId == 9252089) return new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.UInt, 9252089, false, false);
                     return null;
                 default:
                     // Reached only for negative ids.
@@ -1126,32 +1126,32 @@ namespace ValroRen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = new List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("active_end_occurence", XmlManagedMsg.PrimitiveType.UInt, 10185946u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("freq_subday_interval", XmlManagedMsg.PrimitiveType.UInt, 4439169u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("freq_type", XmlManagedMsg.PrimitiveType.Enum, 10779809u, false, true));
-            ret.Add(new XmlManagedMsg.Fdef("patternId", XmlManagedMsg.PrimitiveType.UInt, 5001419u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("active_end_time", XmlManagedMsg.PrimitiveType.Int, 13044938u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("active_start_time_window", XmlManagedMsg.PrimitiveType.UInt, 14600268u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("active_end_date", XmlManagedMsg.PrimitiveType.UInt, 12560811u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.UInt, 5243593u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("skipOccurence", XmlManagedMsg.PrimitiveType.UInt, 6515192u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("skipDayNumber", XmlManagedMsg.PrimitiveType.UInt, 1711942u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("active_start_time", XmlManagedMsg.PrimitiveType.Int, 12520291u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("freq_restart_interval", XmlManagedMsg.PrimitiveType.UInt, 254940u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.UInt, 5144296u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("active_start_date", XmlManagedMsg.PrimitiveType.UInt, 12036164u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.UInt, 9252089u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("freq_interval", XmlManagedMsg.PrimitiveType.UInt, 5949100u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("freq_relative_interval", XmlManagedMsg.PrimitiveType.UInt, 6804177u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("tzId", XmlManagedMsg.PrimitiveType.UInt, 3575361u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("freq_recurrence_factor", XmlManagedMsg.PrimitiveType.UInt, 9385783u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("daysToRun", XmlManagedMsg.PrimitiveType.Object, 15735801u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("repeatPattern", XmlManagedMsg.PrimitiveType.Object, 8315253u, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("calendar", XmlManagedMsg.PrimitiveType.Object, 6224702u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.Object, 3193881u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("active_end_occurence", XmlManagedMsg.PrimitiveType.UInt, 10185946, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("freq_subday_interval", XmlManagedMsg.PrimitiveType.UInt, 4439169, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("freq_type", XmlManagedMsg.PrimitiveType.Enum, 10779809, false, true));
+            ret.Add(new XmlManagedMsg.Fdef("patternId", XmlManagedMsg.PrimitiveType.UInt, 5001419, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("active_end_time", XmlManagedMsg.PrimitiveType.Int, 13044938, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("active_start_time_window", XmlManagedMsg.PrimitiveType.UInt, 14600268, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("active_end_date", XmlManagedMsg.PrimitiveType.UInt, 12560811, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.UInt, 5243593, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("skipOccurence", XmlManagedMsg.PrimitiveType.UInt, 6515192, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("skipDayNumber", XmlManagedMsg.PrimitiveType.UInt, 1711942, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("active_start_time", XmlManagedMsg.PrimitiveType.Int, 12520291, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("freq_restart_interval", XmlManagedMsg.PrimitiveType.UInt, 254940, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.UInt, 5144296, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("active_start_date", XmlManagedMsg.PrimitiveType.UInt, 12036164, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.UInt, 9252089, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("freq_interval", XmlManagedMsg.PrimitiveType.UInt, 5949100, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("freq_relative_interval", XmlManagedMsg.PrimitiveType.UInt, 6804177, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("tzId", XmlManagedMsg.PrimitiveType.UInt, 3575361, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("freq_recurrence_factor", XmlManagedMsg.PrimitiveType.UInt, 9385783, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("daysToRun", XmlManagedMsg.PrimitiveType.Object, 15735801, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("repeatPattern", XmlManagedMsg.PrimitiveType.Object, 8315253, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("calendar", XmlManagedMsg.PrimitiveType.Object, 6224702, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.Object, 3193881, false, false));
             // The list is not cached, so callers may change the returned list without affecting
             // this message.
             return ret;            

@@ -565,7 +565,7 @@ namespace ValroRen {
                     break;
                 case 1:
                     if (fieldId == 8242681) { return new XmlManagedMsg.Fdef("useStaticDestination", XmlManagedMsg.PrimitiveType.Int, 8242681, false, false); }
-                    if (fieldId == 9009691) { return new XmlManagedMsg.Fdef("executionHostId", XmlManagedMsg.PrimitiveType.UInt, 9009691, false, false); }
+                    if (fieldId == 9009691) { return new XmlManagedMsg.Fdef("executionHostId", XmlManagedMsg.PrimitiveType.ULong, 9009691, false, false); }
                     if (fieldId == 9449321) { return new XmlManagedMsg.Fdef("sourceDestinationMap", XmlManagedMsg.PrimitiveType.XmlClass, 9449321, true, false); }
                     break;
                 case 2:
@@ -580,18 +580,18 @@ namespace ValroRen {
                     if (fieldId == 7137165) { return new XmlManagedMsg.Fdef("backupSnapshots", XmlManagedMsg.PrimitiveType.Bool, 7137165, false, false); }
                     if (fieldId == 3094665) { return new XmlManagedMsg.Fdef("importSnapshot", XmlManagedMsg.PrimitiveType.Bool, 3094665, false, false); }
                     if (fieldId == 2443765) { return new XmlManagedMsg.Fdef("makeShadowTransportable", XmlManagedMsg.PrimitiveType.Bool, 2443765, false, false); }
-                    if (fieldId == 4899705) { return new XmlManagedMsg.Fdef("VSSSnapWriteable", XmlManagedMsg.PrimitiveType.UInt, 4899705, false, false); }
+                    if (fieldId == 4899705) { return new XmlManagedMsg.Fdef("VSSSnapWriteable", XmlManagedMsg.PrimitiveType.ULong, 4899705, false, false); }
                     break;
                 case 6:
                     if (fieldId == 12466066) { return new XmlManagedMsg.Fdef("makeSnapshotWritable", XmlManagedMsg.PrimitiveType.Bool, 12466066, false, false); }
-                    if (fieldId == 8816286) { return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.UInt, 8816286, false, false); }
+                    if (fieldId == 8816286) { return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.ULong, 8816286, false, false); }
                     break;
                 case 8:
                     if (fieldId == 12868788) { return new XmlManagedMsg.Fdef("mountDestinationSnaps", XmlManagedMsg.PrimitiveType.Bool, 12868788, false, false); }
                     break;
                 case 9:
                     if (fieldId == 158679) { return new XmlManagedMsg.Fdef("activateSnapshot", XmlManagedMsg.PrimitiveType.Bool, 158679, false, false); }
-                    if (fieldId == 15919269) { return new XmlManagedMsg.Fdef("MountDestSnap", XmlManagedMsg.PrimitiveType.UInt, 15919269, false, false); }
+                    if (fieldId == 15919269) { return new XmlManagedMsg.Fdef("MountDestSnap", XmlManagedMsg.PrimitiveType.ULong, 15919269, false, false); }
                     if (fieldId == 11438359) { return new XmlManagedMsg.Fdef("mountPointsSelected", XmlManagedMsg.PrimitiveType.Bool, 11438359, false, false); }
                     break;
                 default: break;
@@ -616,12 +616,12 @@ namespace ValroRen {
             r.Add(new XmlManagedMsg.Fdef("makeSnapshotWritable", XmlManagedMsg.PrimitiveType.Bool, 12466066, false, false));
             r.Add(new XmlManagedMsg.Fdef("mountDestinationSnaps", XmlManagedMsg.PrimitiveType.Bool, 12868788, false, false));
             r.Add(new XmlManagedMsg.Fdef("makeShadowTransportable", XmlManagedMsg.PrimitiveType.Bool, 2443765, false, false));
-            r.Add(new XmlManagedMsg.Fdef("executionHostId", XmlManagedMsg.PrimitiveType.UInt, 9009691, false, false));
-            r.Add(new XmlManagedMsg.Fdef("VSSSnapWriteable", XmlManagedMsg.PrimitiveType.UInt, 4899705, false, false));
+            r.Add(new XmlManagedMsg.Fdef("executionHostId", XmlManagedMsg.PrimitiveType.ULong, 9009691, false, false));
+            r.Add(new XmlManagedMsg.Fdef("VSSSnapWriteable", XmlManagedMsg.PrimitiveType.ULong, 4899705, false, false));
             r.Add(new XmlManagedMsg.Fdef("destinationVolumesSelected", XmlManagedMsg.PrimitiveType.Bool, 11714662, false, false));
             r.Add(new XmlManagedMsg.Fdef("activateSnapshot", XmlManagedMsg.PrimitiveType.Bool, 158679, false, false));
-            r.Add(new XmlManagedMsg.Fdef("MountDestSnap", XmlManagedMsg.PrimitiveType.UInt, 15919269, false, false));
-            r.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.UInt, 8816286, false, false));
+            r.Add(new XmlManagedMsg.Fdef("MountDestSnap", XmlManagedMsg.PrimitiveType.ULong, 15919269, false, false));
+            r.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.ULong, 8816286, false, false));
             r.Add(new XmlManagedMsg.Fdef("mountPointsSelected", XmlManagedMsg.PrimitiveType.Bool, 11438359, false, false));
             r.Add(new XmlManagedMsg.Fdef("vssSourceDestMap", XmlManagedMsg.PrimitiveType.XmlClass, 8634633, true, false));
             r.Add(new XmlManagedMsg.Fdef("vssExecutionHost", XmlManagedMsg.PrimitiveType.XmlClass, 16640810, false, false));

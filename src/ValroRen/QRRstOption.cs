@@ -1018,7 +1018,7 @@ namespace ValroRen {
                             switch (fieldId)
                             {
                                 case 1022297:
-                                    return new XmlManagedMsg.Fdef("taskOptions", XmlManagedMsg.PrimitiveType.LONG, 1022297, false, false);
+                                    return new XmlManagedMsg.Fdef("taskOptions", XmlManagedMsg.PrimitiveType.ULong, 1022297, false, false);
                                 default:
                                     return null;
                         }
@@ -1038,7 +1038,7 @@ namespace ValroRen {
                                 case 8012799:
                                     return new XmlManagedMsg.Fdef("evServerName", XmlManagedMsg.PrimitiveType.STRING, 8012799, false, false);
                                 case 2485169:
-                                    return new XmlManagedMsg.Fdef("nasProxyHostId", XmlManagedMsg.PrimitiveType.LONG, 2485169, false, false);
+                                    return new XmlManagedMsg.Fdef("nasProxyHostId", XmlManagedMsg.PrimitiveType.ULong, 2485169, false, false);
                                 case 4788189:
                                     return new XmlManagedMsg.Fdef("rollbackFromVE", XmlManagedMsg.PrimitiveType.INT, 4788189, false, false);
                                 case 9277909:
@@ -1071,10 +1071,10 @@ namespace ValroRen {
                     fdefList.Add(new XmlManagedMsg.Fdef("destVolumeId", XmlManagedMsg.PrimitiveType.INT, 471703, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("rollbackHistoryName", XmlManagedMsg.PrimitiveType.STRING, 11115451, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("VSSSnapWriteable", XmlManagedMsg.PrimitiveType.UINT, 4899705, false, false));
-                    fdefList.Add(new XmlManagedMsg.Fdef("nasProxyHostId", XmlManagedMsg.PrimitiveType.LONG, 2485169, false, false));
+                    fdefList.Add(new XmlManagedMsg.Fdef("nasProxyHostId", XmlManagedMsg.PrimitiveType.ULong, 2485169, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("rollbackFromVE", XmlManagedMsg.PrimitiveType.INT, 4788189, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("replicationVolumeList", XmlManagedMsg.PrimitiveType.STRINGARRAY, 1147844, false, false));
-                    fdefList.Add(new XmlManagedMsg.Fdef("taskOptions", XmlManagedMsg.PrimitiveType.LONG, 1022297, false, false));
+                    fdefList.Add(new XmlManagedMsg.Fdef("taskOptions", XmlManagedMsg.PrimitiveType.ULong, 1022297, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.UINT, 9277909, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("srcDesinationPair", XmlManagedMsg.PrimitiveType.INT, 14975900, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("differentialRollBack", XmlManagedMsg.PrimitiveType.STRING, 4676511, false, false));

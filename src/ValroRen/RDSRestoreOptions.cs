@@ -1739,7 +1739,7 @@ namespace ValroRen
 
 		/// <summary>
 		/// The fourth constructor argument is true only for rdsDynamicContentProperty, the one list
-		/// field. Both double properties are described as PrimitiveType.Float here. An unmatched id
+		/// field. Both double properties are described as PrimitiveType.Double here. An unmatched id
 		/// returns null, so callers must check before use.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -1800,7 +1800,7 @@ namespace ValroRen
 					if (fieldId == 14306193)
 						return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Int, 14306193, false, false);
 					else if (fieldId == 8619343)
-						return new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.Float, 8619343, false, false);
+						return new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.Double, 8619343, false, false);
 					else if (fieldId == 3751543)
 						return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.Bool, 3751543, false, false);
 					else if (fieldId == 10098753)
@@ -1870,7 +1870,7 @@ namespace ValroRen
 					if (fieldId == 16713889)
 						return new XmlManagedMsg.Fdef("targetDomainIAMRoleName", XmlManagedMsg.PrimitiveType.String, 16713889, false, false);
 					else if (fieldId == 2275389)
-						return new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.Float, 2275389, false, false);
+						return new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.Double, 2275389, false, false);
 					else if (fieldId == 1788799)
 						return new XmlManagedMsg.Fdef("targetClusterInstanceParameterGroupName", XmlManagedMsg.PrimitiveType.String, 1788799, false, false);
 					else if (fieldId == 8089859)
@@ -1895,7 +1895,7 @@ namespace ValroRen
 
 			fl.Add(new XmlManagedMsg.Fdef("publicAccess", XmlManagedMsg.PrimitiveType.Bool, 2826541, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Int, 14306193, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.Float, 8619343, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.Double, 8619343, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Int, 16731570, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.Bool, 3751543, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("deletionProtection", XmlManagedMsg.PrimitiveType.Bool, 586055, false, false));
@@ -1907,7 +1907,7 @@ namespace ValroRen
 			fl.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.String, 5690827, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("targetZone", XmlManagedMsg.PrimitiveType.String, 252125, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("targetDomainIAMRoleName", XmlManagedMsg.PrimitiveType.String, 16713889, false, false));
-			fl.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.Float, 2275389, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.Double, 2275389, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.String, 3822565, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("targetTagValue", XmlManagedMsg.PrimitiveType.String, 804520, false, false));
 			fl.Add(new XmlManagedMsg.Fdef("targetDBInstanceClass", XmlManagedMsg.PrimitiveType.String, 7354452, false, false));

@@ -126,7 +126,7 @@ namespace ValroRen
 				case 3: 
 					switch(fieldId){
 						case 2077023 : 
-							return new Fdef("restoreFromRdsRmannBackup", PrimitiveType.INT, 2077023u, false,false); 
+							return new Fdef("restoreFromRdsRmannBackup", PrimitiveType.INT, 2077023, false,false); 
 						default : break;
 					}
 					break;
@@ -135,7 +135,7 @@ namespace ValroRen
 						case 8346368 : 
 							// The string is typed WSTRING. This must agree with the entry in
 							// getAllFields.
-							return new Fdef("stagingPath", PrimitiveType.WSTRING, 8346368u, false,false); 
+							return new Fdef("stagingPath", PrimitiveType.WSTRING, 8346368, false,false); 
 						default : break;
 					}
 					break;
@@ -146,10 +146,10 @@ namespace ValroRen
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("restoreFromRdsRmannBackup", PrimitiveType.INT,	 2077023u, false,false));
+			allFields.Add(new Fdef("restoreFromRdsRmannBackup", PrimitiveType.INT,	 2077023, false,false));
 			// The list order follows the property order. It must hold the same type and id as
 			// getFieldDef.
-			allFields.Add(new Fdef("stagingPath", PrimitiveType.WSTRING,	 8346368u, false,false));
+			allFields.Add(new Fdef("stagingPath", PrimitiveType.WSTRING,	 8346368, false,false));
 			return allFields;
 		}
 

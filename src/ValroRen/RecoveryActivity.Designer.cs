@@ -11,7 +11,7 @@ namespace ValroRen
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_RecoveryActivity", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class RecoveryActivity : ValroRen.CSMessageBase
+    public class RecoveryActivity : CSMessageBase
     {
         private int activityIdField;
         private int orderIdField;

@@ -8,14 +8,8 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CvEntitiesDataContract.Browse.Request;
-using CommonDataContract.Enums;
 using IdaDataContract;
-using IdaDataContract.FileSet;
 using AppDataContract;
-using DbDataContract;
-using DbDataContract.Enums;
-using AppDataContract.Request;
 namespace ValroRen
 {
 /// <summary>
@@ -65,7 +59,7 @@ public class RecoveryEntity : CSMessageBase {
 
     private CvEntitiesDataContract.EntityType cvEntityTypeField;
 
-    private ValidationStatus validationStatusField;
+    private PrireVio.ValidationStatus validationStatusField;
 
     private IdaDataContract.FileShare fileShareField;
 
@@ -103,7 +97,7 @@ public class RecoveryEntity : CSMessageBase {
 
     private long lastRecoveryJobIdField;
 
-    private IdaDataContract.VMState recoveredVMStateField;
+    private PrireVio.VMState recoveredVMStateField;
 
     private IdaDataContract.OSTYPE osTypeField;
 
@@ -612,7 +606,7 @@ public class RecoveryEntity : CSMessageBase {
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
-    public ValidationStatus validationStatus {
+    public PrireVio.ValidationStatus validationStatus {
         get {
             return this.validationStatusField;
         }
@@ -1203,7 +1197,7 @@ public class RecoveryEntity : CSMessageBase {
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
-    public IdaDataContract.VMState recoveredVMState {
+    public PrireVio.VMState recoveredVMState {
         get {
             return this.recoveredVMStateField;
         }
@@ -3056,7 +3050,7 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 6674871:
                     {
-                        // Boxed as IdaDataContract.VMState. setFieldValue expects the same enum
+                        // Boxed as PrireVio.VMState. setFieldValue expects the same enum
                         // type back.
                         fieldValue = this.recoveredVMState;
                         return recoveredVMStateFieldSpecified;
@@ -3608,7 +3602,7 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 6674871:
                     {
-                        this.recoveredVMState = (IdaDataContract.VMState)fieldValue;
+                        this.recoveredVMState = (PrireVio.VMState)fieldValue;
                     }
                     break;
                 }
@@ -3849,7 +3843,7 @@ public class RecoveryEntity : CSMessageBase {
                     
                     case 14026187:
                     {
-                        this.validationStatus = (ValidationStatus)fieldValue;
+                        this.validationStatus = (PrireVio.ValidationStatus)fieldValue;
                     }
                     break;
                     

@@ -212,7 +212,7 @@ namespace ValroRen
                 {
                     if(fieldId == 9486582)
                     {
-                        return new Fdef("availableRegions", PrimitiveType.ENUM_TYPE, 9486582, true, false);
+                        return new Fdef("availableRegions", PrimitiveType.Msg, 9486582, true, false);
                     }
 
                     return null;
@@ -240,7 +240,7 @@ namespace ValroRen
             
             fieldList.Add(new Fdef("available", PrimitiveType.BOOL, 4295369, false, false));
  
-            fieldList.Add(new Fdef("availableRegions", PrimitiveType.ENUM_TYPE, 9486582, true, false));
+            fieldList.Add(new Fdef("availableRegions", PrimitiveType.Msg, 9486582, true, false));
 
             return fieldList;
         }

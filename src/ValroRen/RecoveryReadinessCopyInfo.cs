@@ -424,7 +424,7 @@ namespace ValroRen
                 {
                     if(fieldId == 15215243)
                     {
-                        return new Fdef("copyAvailableRegions", PrimitiveType.ENUM_TYPE, 15215243, true, false);
+                        return new Fdef("copyAvailableRegions", PrimitiveType.Msg, 15215243, true, false);
                     }
 
                     return null;
@@ -477,7 +477,7 @@ namespace ValroRen
  
             fieldList.Add(new Fdef("copyAvailableEndTime", PrimitiveType.INT, 6216916, false, false));
  
-            fieldList.Add(new Fdef("copyAvailableRegions", PrimitiveType.ENUM_TYPE, 15215243, true, false));
+            fieldList.Add(new Fdef("copyAvailableRegions", PrimitiveType.Msg, 15215243, true, false));
 
             return fieldList;
         }

@@ -444,7 +444,7 @@ namespace ValroRen
                     {
                         // The fourth argument is true only for the list field here, so it appears
                         // to mark a repeated field.
-                        return new Fdef("resources", PrimitiveType.ENUM_TYPE, 13418021, true, false);
+                        return new Fdef("resources", PrimitiveType.Msg, 13418021, true, false);
                     }
                     if(fieldId == 15315621)
                     {
@@ -461,7 +461,7 @@ namespace ValroRen
                     }
                     if(fieldId == 16498572)
                     {
-                        return new Fdef("policyType", PrimitiveType.CLASS_REF, 16498572, false, true);
+                        return new Fdef("policyType", PrimitiveType.Enum, 16498572, false, true);
                     }
 
                     return null;
@@ -479,7 +479,7 @@ namespace ValroRen
                 {
                     if(fieldId == 15887579)
                     {
-                        return new Fdef("executionMode", PrimitiveType.CLASS_REF, 15887579, false, true);
+                        return new Fdef("executionMode", PrimitiveType.Enum, 15887579, false, true);
                     }
 
                     return null;
@@ -499,15 +499,15 @@ namespace ValroRen
             
             fieldList.Add(new Fdef("destinationInstanceId", PrimitiveType.INT, 14201662, false, false));
  
-            fieldList.Add(new Fdef("policyType", PrimitiveType.CLASS_REF, 16498572, false, true));
+            fieldList.Add(new Fdef("policyType", PrimitiveType.Enum, 16498572, false, true));
  
-            fieldList.Add(new Fdef("executionMode", PrimitiveType.CLASS_REF, 15887579, false, true));
+            fieldList.Add(new Fdef("executionMode", PrimitiveType.Enum, 15887579, false, true));
  
             fieldList.Add(new Fdef("recoveryGroupId", PrimitiveType.INT, 15315621, false, false));
  
             fieldList.Add(new Fdef("region", PrimitiveType.STRING, 4728564, false, false));
  
-            fieldList.Add(new Fdef("resources", PrimitiveType.ENUM_TYPE, 13418021, true, false));
+            fieldList.Add(new Fdef("resources", PrimitiveType.Msg, 13418021, true, false));
 
             return fieldList;
         }

@@ -423,7 +423,7 @@ namespace ValroRen {
                     if (fieldId == 15987297) {
                         // associatedJobIds is the only repeated field here; the fourth argument
                         // true marks it as a list. The other parts are single nested objects.
-                        return new Fdef("associatedJobIds", PrimitiveType.STRING, 15987297, true, false);
+                        return new Fdef("associatedJobIds", PrimitiveType.Long, 15987297, true, false);
                     }
 
                     if (fieldId == 10734187) {
@@ -444,7 +444,7 @@ namespace ValroRen {
             List<Fdef> fieldList = new List<Fdef>();
             fieldList.Add(new Fdef("resourceOrchestrationReq", PrimitiveType.INT_OBJECT, 5942987, false, false));
             fieldList.Add(new Fdef("fileManageReq", PrimitiveType.INT_OBJECT, 12321501, false, false));
-            fieldList.Add(new Fdef("associatedJobIds", PrimitiveType.STRING, 15987297, true, false));
+            fieldList.Add(new Fdef("associatedJobIds", PrimitiveType.Long, 15987297, true, false));
             fieldList.Add(new Fdef("vmpOptionReq", PrimitiveType.INT_OBJECT, 13949776, false, false));
             fieldList.Add(new Fdef("scriptInfo", PrimitiveType.INT_OBJECT, 13454361, false, false));
             fieldList.Add(new Fdef("restoreTaskReq", PrimitiveType.INT_OBJECT, 10734187, false, false));

@@ -1429,86 +1429,86 @@ namespace ValroRen {
                 case 13702608:
                     // The first three Fdef arguments are name, type and id. The id is repeated as
                     // an unsigned value and must equal the case label.
-                    return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.Object, 13702608u, false, false);
+                    return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.Object, 13702608, false, false);
                 case 268545:
-                    return new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.String, 268545u, false, false);
+                    return new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.String, 268545, false, false);
                 case 716237:
-                    return new XmlManagedMsg.Fdef("allowVersionUpgrade", XmlManagedMsg.PrimitiveType.Boolean, 716237u, false, false);
+                    return new XmlManagedMsg.Fdef("allowVersionUpgrade", XmlManagedMsg.PrimitiveType.Boolean, 716237, false, false);
                 case 3291445:
-                    return new XmlManagedMsg.Fdef("isDistributedRestore", XmlManagedMsg.PrimitiveType.Boolean, 3291445u, false, false);
+                    return new XmlManagedMsg.Fdef("isDistributedRestore", XmlManagedMsg.PrimitiveType.Boolean, 3291445, false, false);
                 case 14344979:
-                    return new XmlManagedMsg.Fdef("defaultIamRoleArn", XmlManagedMsg.PrimitiveType.String, 14344979u, false, false);
+                    return new XmlManagedMsg.Fdef("defaultIamRoleArn", XmlManagedMsg.PrimitiveType.String, 14344979, false, false);
                 case 8397706:
                     // The fourth argument is true only for the three string lists
                     // (targetSubnetIds, targetSecurityGroupIds and iamRoles), and false for every
                     // scalar and object field.
-                    return new XmlManagedMsg.Fdef("targetSubnetIds", XmlManagedMsg.PrimitiveType.String, 8397706u, true, false);
+                    return new XmlManagedMsg.Fdef("targetSubnetIds", XmlManagedMsg.PrimitiveType.String, 8397706, true, false);
                 case 14306193:
-                    return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Integer, 14306193u, false, false);
+                    return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Integer, 14306193, false, false);
                 case 8209014:
-                    return new XmlManagedMsg.Fdef("trackName", XmlManagedMsg.PrimitiveType.String, 8209014u, false, false);
+                    return new XmlManagedMsg.Fdef("trackName", XmlManagedMsg.PrimitiveType.String, 8209014, false, false);
                 case 2787239:
-                    return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.String, 2787239u, false, false);
+                    return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.String, 2787239, false, false);
                 case 16731570:
-                    return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Integer, 16731570u, false, false);
+                    return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Integer, 16731570, false, false);
                 case 13054666:
-                    return new XmlManagedMsg.Fdef("targetSecurityGroupIds", XmlManagedMsg.PrimitiveType.String, 13054666u, true, false);
+                    return new XmlManagedMsg.Fdef("targetSecurityGroupIds", XmlManagedMsg.PrimitiveType.String, 13054666, true, false);
                 case 9604892:
-                    return new XmlManagedMsg.Fdef("clusterUserCredential", XmlManagedMsg.PrimitiveType.Object, 9604892u, false, false);
+                    return new XmlManagedMsg.Fdef("clusterUserCredential", XmlManagedMsg.PrimitiveType.Object, 9604892, false, false);
                 case 8926662:
                     // dbAdminUserDetails is the only ByteArray field. Its value is serialized as
                     // an XML attribute.
-                    return new XmlManagedMsg.Fdef("dbAdminUserDetails", XmlManagedMsg.PrimitiveType.ByteArray, 8926662u, false, false);
+                    return new XmlManagedMsg.Fdef("dbAdminUserDetails", XmlManagedMsg.PrimitiveType.ByteArray, 8926662, false, false);
                 case 3751543:
-                    return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.Boolean, 3751543u, false, false);
+                    return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.Boolean, 3751543, false, false);
                 case 4084845:
-                    return new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.Boolean, 4084845u, false, false);
+                    return new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.Boolean, 4084845, false, false);
                 case 15871972:
-                    return new XmlManagedMsg.Fdef("restoreToNewNamespace", XmlManagedMsg.PrimitiveType.Boolean, 15871972u, false, false);
+                    return new XmlManagedMsg.Fdef("restoreToNewNamespace", XmlManagedMsg.PrimitiveType.Boolean, 15871972, false, false);
                 case 10188492:
-                    return new XmlManagedMsg.Fdef("pricePerformanceTargetLevel", XmlManagedMsg.PrimitiveType.Integer, 10188492u, false, false);
+                    return new XmlManagedMsg.Fdef("pricePerformanceTargetLevel", XmlManagedMsg.PrimitiveType.Integer, 10188492, false, false);
                 case 7510058:
-                    return new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.Boolean, 7510058u, false, false);
+                    return new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.Boolean, 7510058, false, false);
                 case 5690827:
-                    return new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.String, 5690827u, false, false);
+                    return new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.String, 5690827, false, false);
                 case 7741099:
-                    return new XmlManagedMsg.Fdef("baseCapacity", XmlManagedMsg.PrimitiveType.Integer, 7741099u, false, false);
+                    return new XmlManagedMsg.Fdef("baseCapacity", XmlManagedMsg.PrimitiveType.Integer, 7741099, false, false);
                 case 5594868:
-                    return new XmlManagedMsg.Fdef("isServerlessCluster", XmlManagedMsg.PrimitiveType.Boolean, 5594868u, false, false);
+                    return new XmlManagedMsg.Fdef("isServerlessCluster", XmlManagedMsg.PrimitiveType.Boolean, 5594868, false, false);
                 case 9941109:
-                    return new XmlManagedMsg.Fdef("targetNamespaceName", XmlManagedMsg.PrimitiveType.String, 9941109u, false, false);
+                    return new XmlManagedMsg.Fdef("targetNamespaceName", XmlManagedMsg.PrimitiveType.String, 9941109, false, false);
                 case 14031795:
-                    return new XmlManagedMsg.Fdef("enhancedVpcRouting", XmlManagedMsg.PrimitiveType.Boolean, 14031795u, false, false);
+                    return new XmlManagedMsg.Fdef("enhancedVpcRouting", XmlManagedMsg.PrimitiveType.Boolean, 14031795, false, false);
                 case 15398285:
-                    return new XmlManagedMsg.Fdef("secretArn", XmlManagedMsg.PrimitiveType.String, 15398285u, false, false);
+                    return new XmlManagedMsg.Fdef("secretArn", XmlManagedMsg.PrimitiveType.String, 15398285, false, false);
                 case 5223784:
-                    return new XmlManagedMsg.Fdef("iamRoles", XmlManagedMsg.PrimitiveType.String, 5223784u, true, false);
+                    return new XmlManagedMsg.Fdef("iamRoles", XmlManagedMsg.PrimitiveType.String, 5223784, true, false);
                 case 4453290:
-                    return new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.Object, 4453290u, false, false);
+                    return new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.Object, 4453290, false, false);
                 case 1538622:
-                    return new XmlManagedMsg.Fdef("maxCapacity", XmlManagedMsg.PrimitiveType.Integer, 1538622u, false, false);
+                    return new XmlManagedMsg.Fdef("maxCapacity", XmlManagedMsg.PrimitiveType.Integer, 1538622, false, false);
                 case 15786076:
-                    return new XmlManagedMsg.Fdef("nodeType", XmlManagedMsg.PrimitiveType.String, 15786076u, false, false);
+                    return new XmlManagedMsg.Fdef("nodeType", XmlManagedMsg.PrimitiveType.String, 15786076, false, false);
                 case 11174855:
-                    return new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.Boolean, 11174855u, false, false);
+                    return new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.Boolean, 11174855, false, false);
                 case 13268071:
-                    return new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.String, 13268071u, false, false);
+                    return new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.String, 13268071, false, false);
                 case 3368156:
-                    return new XmlManagedMsg.Fdef("dbAdminUser", XmlManagedMsg.PrimitiveType.String, 3368156u, false, false);
+                    return new XmlManagedMsg.Fdef("dbAdminUser", XmlManagedMsg.PrimitiveType.String, 3368156, false, false);
                 case 4917375:
-                    return new XmlManagedMsg.Fdef("targetDbUserCredentialAssocId", XmlManagedMsg.PrimitiveType.Integer, 4917375u, false, false);
+                    return new XmlManagedMsg.Fdef("targetDbUserCredentialAssocId", XmlManagedMsg.PrimitiveType.Integer, 4917375, false, false);
                 case 41847:
-                    return new XmlManagedMsg.Fdef("publicallyAccessible", XmlManagedMsg.PrimitiveType.Boolean, 41847u, false, false);
+                    return new XmlManagedMsg.Fdef("publicallyAccessible", XmlManagedMsg.PrimitiveType.Boolean, 41847, false, false);
                 case 14013229:
-                    return new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.String, 14013229u, false, false);
+                    return new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.String, 14013229, false, false);
                 case 4871026:
-                    return new XmlManagedMsg.Fdef("targetParameterGroupName", XmlManagedMsg.PrimitiveType.String, 4871026u, false, false);
+                    return new XmlManagedMsg.Fdef("targetParameterGroupName", XmlManagedMsg.PrimitiveType.String, 4871026, false, false);
                 case 9485224:
-                    return new XmlManagedMsg.Fdef("targetWorkgroupName", XmlManagedMsg.PrimitiveType.String, 9485224u, false, false);
+                    return new XmlManagedMsg.Fdef("targetWorkgroupName", XmlManagedMsg.PrimitiveType.String, 9485224, false, false);
                 case 2144538:
-                    return new XmlManagedMsg.Fdef("targetDbName", XmlManagedMsg.PrimitiveType.String, 2144538u, false, false);
+                    return new XmlManagedMsg.Fdef("targetDbName", XmlManagedMsg.PrimitiveType.String, 2144538, false, false);
                 case 15701713:
-                    return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.String, 15701713u, false, false);
+                    return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.String, 15701713, false, false);
                 default:
                     // An unknown id yields null rather than throwing, so callers must check the
                     // result.
@@ -1525,49 +1525,49 @@ namespace ValroRen {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The attribute-form block runs from here to targetSubnetGroup. These are the ids that
             // getFieldAttribute maps to XmlAttributeAttribute.
-            fields.Add(new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.String, 268545u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("allowVersionUpgrade", XmlManagedMsg.PrimitiveType.Boolean, 716237u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isDistributedRestore", XmlManagedMsg.PrimitiveType.Boolean, 3291445u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("defaultIamRoleArn", XmlManagedMsg.PrimitiveType.String, 14344979u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Integer, 14306193u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("trackName", XmlManagedMsg.PrimitiveType.String, 8209014u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.String, 2787239u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Integer, 16731570u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dbAdminUserDetails", XmlManagedMsg.PrimitiveType.ByteArray, 8926662u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.Boolean, 3751543u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.Boolean, 4084845u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreToNewNamespace", XmlManagedMsg.PrimitiveType.Boolean, 15871972u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("pricePerformanceTargetLevel", XmlManagedMsg.PrimitiveType.Integer, 10188492u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.Boolean, 7510058u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.String, 5690827u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("baseCapacity", XmlManagedMsg.PrimitiveType.Integer, 7741099u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isServerlessCluster", XmlManagedMsg.PrimitiveType.Boolean, 5594868u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetNamespaceName", XmlManagedMsg.PrimitiveType.String, 9941109u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enhancedVpcRouting", XmlManagedMsg.PrimitiveType.Boolean, 14031795u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("secretArn", XmlManagedMsg.PrimitiveType.String, 15398285u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("maxCapacity", XmlManagedMsg.PrimitiveType.Integer, 1538622u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("nodeType", XmlManagedMsg.PrimitiveType.String, 15786076u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.Boolean, 11174855u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.String, 13268071u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dbAdminUser", XmlManagedMsg.PrimitiveType.String, 3368156u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetDbUserCredentialAssocId", XmlManagedMsg.PrimitiveType.Integer, 4917375u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("publicallyAccessible", XmlManagedMsg.PrimitiveType.Boolean, 41847u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.String, 14013229u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetParameterGroupName", XmlManagedMsg.PrimitiveType.String, 4871026u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetWorkgroupName", XmlManagedMsg.PrimitiveType.String, 9485224u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetDbName", XmlManagedMsg.PrimitiveType.String, 2144538u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.String, 15701713u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.String, 268545, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allowVersionUpgrade", XmlManagedMsg.PrimitiveType.Boolean, 716237, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isDistributedRestore", XmlManagedMsg.PrimitiveType.Boolean, 3291445, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("defaultIamRoleArn", XmlManagedMsg.PrimitiveType.String, 14344979, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.Integer, 14306193, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("trackName", XmlManagedMsg.PrimitiveType.String, 8209014, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.String, 2787239, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.Integer, 16731570, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dbAdminUserDetails", XmlManagedMsg.PrimitiveType.ByteArray, 8926662, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.Boolean, 3751543, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.Boolean, 4084845, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreToNewNamespace", XmlManagedMsg.PrimitiveType.Boolean, 15871972, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pricePerformanceTargetLevel", XmlManagedMsg.PrimitiveType.Integer, 10188492, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.Boolean, 7510058, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.String, 5690827, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("baseCapacity", XmlManagedMsg.PrimitiveType.Integer, 7741099, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isServerlessCluster", XmlManagedMsg.PrimitiveType.Boolean, 5594868, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetNamespaceName", XmlManagedMsg.PrimitiveType.String, 9941109, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enhancedVpcRouting", XmlManagedMsg.PrimitiveType.Boolean, 14031795, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("secretArn", XmlManagedMsg.PrimitiveType.String, 15398285, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("maxCapacity", XmlManagedMsg.PrimitiveType.Integer, 1538622, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nodeType", XmlManagedMsg.PrimitiveType.String, 15786076, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.Boolean, 11174855, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.String, 13268071, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dbAdminUser", XmlManagedMsg.PrimitiveType.String, 3368156, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetDbUserCredentialAssocId", XmlManagedMsg.PrimitiveType.Integer, 4917375, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("publicallyAccessible", XmlManagedMsg.PrimitiveType.Boolean, 41847, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.String, 14013229, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetParameterGroupName", XmlManagedMsg.PrimitiveType.String, 4871026, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetWorkgroupName", XmlManagedMsg.PrimitiveType.String, 9485224, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetDbName", XmlManagedMsg.PrimitiveType.String, 2144538, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.String, 15701713, false, false));
             // From here on, fields are written as child elements. The three Object entries carry
             // nested contracts and the three list entries are repeated String elements.
-            fields.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.Object, 13702608u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.Object, 13702608, false, false));
             // The list flag is true. With XmlElementAttribute on a List and no XmlArray,
             // XmlSerializer writes each item as its own targetSubnetIds element, with no wrapper
             // element.
-            fields.Add(new XmlManagedMsg.Fdef("targetSubnetIds", XmlManagedMsg.PrimitiveType.String, 8397706u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("targetSecurityGroupIds", XmlManagedMsg.PrimitiveType.String, 13054666u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("clusterUserCredential", XmlManagedMsg.PrimitiveType.Object, 9604892u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("iamRoles", XmlManagedMsg.PrimitiveType.String, 5223784u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.Object, 4453290u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetSubnetIds", XmlManagedMsg.PrimitiveType.String, 8397706, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("targetSecurityGroupIds", XmlManagedMsg.PrimitiveType.String, 13054666, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("clusterUserCredential", XmlManagedMsg.PrimitiveType.Object, 9604892, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("iamRoles", XmlManagedMsg.PrimitiveType.String, 5223784, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.Object, 4453290, false, false));
             return fields;
         }
         

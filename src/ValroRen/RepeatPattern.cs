@@ -422,9 +422,9 @@ namespace ValroRen
                     switch (fieldId)
                     {
                         case 16202970: // 16202970 = 0xF73CDA, "repeatOn"  Type: WhenToRepeat
-                            // repeatOn is described as Class with the last flag true, unlike the
+                            // repeatOn is described as Enum with the last flag true, unlike the
                             // primitive fields, which use false.
-                            return new Fdef("repeatOn", PrimitiveType.Class, 16202970, false, true);
+                            return new Fdef("repeatOn", PrimitiveType.Enum, 16202970, false, true);
                     }
 
                     break;
@@ -435,9 +435,9 @@ namespace ValroRen
                         case 5230671: // 5230671 = 0x4FD04F, "exception"  Type: bool
                             return new Fdef("exception", PrimitiveType.Bool, 5230671, false, false);
                         case 5193021: // 5193021 = 0x4F3D3D, "onDay"  Type: long
-                            return new Fdef("onDay", PrimitiveType.Number, 5193021, false, false);
+                            return new Fdef("onDay", PrimitiveType.Long, 5193021, false, false);
                         case 10152401: // 10152401 = 0x9AE9D1, "occurrence"  Type: long
-                            return new Fdef("occurrence", PrimitiveType.Number, 10152401, false, false);
+                            return new Fdef("occurrence", PrimitiveType.Long, 10152401, false, false);
                     }
 
                     break;
@@ -446,7 +446,7 @@ namespace ValroRen
                     switch (fieldId)
                     {
                         case 13066982: // 13066982 = 0xC762E6, "onDayNumber"  Type: long
-                            return new Fdef("onDayNumber", PrimitiveType.Number, 13066982, false, false);
+                            return new Fdef("onDayNumber", PrimitiveType.Long, 13066982, false, false);
                     }
 
                     break;
@@ -473,11 +473,11 @@ namespace ValroRen
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
             list.Add(new Fdef("exception", PrimitiveType.Bool, 5230671, false, false));
-            list.Add(new Fdef("onDayNumber", PrimitiveType.Number, 13066982, false, false));
-            list.Add(new Fdef("onDay", PrimitiveType.Number, 5193021, false, false));
+            list.Add(new Fdef("onDayNumber", PrimitiveType.Long, 13066982, false, false));
+            list.Add(new Fdef("onDay", PrimitiveType.Long, 5193021, false, false));
             list.Add(new Fdef("description", PrimitiveType.Ascii, 3507196, false, false));
-            list.Add(new Fdef("occurrence", PrimitiveType.Number, 10152401, false, false));
-            list.Add(new Fdef("repeatOn", PrimitiveType.Class, 16202970, false, true));
+            list.Add(new Fdef("occurrence", PrimitiveType.Long, 10152401, false, false));
+            list.Add(new Fdef("repeatOn", PrimitiveType.Enum, 16202970, false, true));
             return list;
         }
 

@@ -641,61 +641,61 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 3575610:
-                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.s32enum, 3575610U, false, true);
+                            return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.s32enum, 3575610, false, true);
                     }
                     break;
                 case 2:
                     switch (fieldId)
                     {
                         case 1933242:
-                            return new XmlManagedMsg.Fdef("migratedSize", XmlManagedMsg.PrimitiveType.s32, 1933242U, false, false);
+                            return new XmlManagedMsg.Fdef("migratedSize", XmlManagedMsg.PrimitiveType.s32, 1933242, false, false);
                         case 6701622:
-                            return new XmlManagedMsg.Fdef("taskDetail", XmlManagedMsg.PrimitiveType.message, 6701622U, false, false);
+                            return new XmlManagedMsg.Fdef("taskDetail", XmlManagedMsg.PrimitiveType.message, 6701622, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId)
                     {
                         case 16449043:
-                            return new XmlManagedMsg.Fdef("replicationGroup", XmlManagedMsg.PrimitiveType.message, 16449043U, false, false);
+                            return new XmlManagedMsg.Fdef("replicationGroup", XmlManagedMsg.PrimitiveType.message, 16449043, false, false);
                         case 1326813:
-                            return new XmlManagedMsg.Fdef("blrRecoveryOpts", XmlManagedMsg.PrimitiveType.message, 1326813U, false, false);
+                            return new XmlManagedMsg.Fdef("blrRecoveryOpts", XmlManagedMsg.PrimitiveType.message, 1326813, false, false);
                         case 13372123:
-                            return new XmlManagedMsg.Fdef("vmGuestCredentials", XmlManagedMsg.PrimitiveType.message, 13372123U, false, false);
+                            return new XmlManagedMsg.Fdef("vmGuestCredentials", XmlManagedMsg.PrimitiveType.message, 13372123, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
                         case 4047314:
-                            return new XmlManagedMsg.Fdef("repGroupContentOpType", XmlManagedMsg.PrimitiveType.s32enum, 4047314U, false, true);
+                            return new XmlManagedMsg.Fdef("repGroupContentOpType", XmlManagedMsg.PrimitiveType.s32enum, 4047314, false, true);
                         case 15819494:
-                            return new XmlManagedMsg.Fdef("replicationGroupContent", XmlManagedMsg.PrimitiveType.message, 15819494U, true, false);
+                            return new XmlManagedMsg.Fdef("replicationGroupContent", XmlManagedMsg.PrimitiveType.message, 15819494, true, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
                         case 12155827:
-                            return new XmlManagedMsg.Fdef("isRecoveryGroupOwner", XmlManagedMsg.PrimitiveType.boolean, 12155827U, false, false);
+                            return new XmlManagedMsg.Fdef("isRecoveryGroupOwner", XmlManagedMsg.PrimitiveType.boolean, 12155827, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 2562438:
-                            return new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.message, 2562438U, false, false);
+                            return new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.message, 2562438, false, false);
                         case 4067988:
-                            return new XmlManagedMsg.Fdef("migrationDetails", XmlManagedMsg.PrimitiveType.message, 4067988U, false, false);
+                            return new XmlManagedMsg.Fdef("migrationDetails", XmlManagedMsg.PrimitiveType.message, 4067988, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 3783829:
-                            return new XmlManagedMsg.Fdef("siteInfo", XmlManagedMsg.PrimitiveType.message, 3783829U, true, false);
+                            return new XmlManagedMsg.Fdef("siteInfo", XmlManagedMsg.PrimitiveType.message, 3783829, true, false);
                         case 7223619:
-                            return new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.s32enum, 7223619U, false, true);
+                            return new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.s32enum, 7223619, false, true);
                     }
                     break;
             }
@@ -708,19 +708,19 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("migratedSize", XmlManagedMsg.PrimitiveType.s32, 1933242U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isRecoveryGroupOwner", XmlManagedMsg.PrimitiveType.boolean, 12155827U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.s32enum, 3575610U, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.s32enum, 7223619U, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("repGroupContentOpType", XmlManagedMsg.PrimitiveType.s32enum, 4047314U, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.message, 2562438U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("replicationGroup", XmlManagedMsg.PrimitiveType.message, 16449043U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("blrRecoveryOpts", XmlManagedMsg.PrimitiveType.message, 1326813U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("migrationDetails", XmlManagedMsg.PrimitiveType.message, 4067988U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("siteInfo", XmlManagedMsg.PrimitiveType.message, 3783829U, true, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("taskDetail", XmlManagedMsg.PrimitiveType.message, 6701622U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("replicationGroupContent", XmlManagedMsg.PrimitiveType.message, 15819494U, true, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vmGuestCredentials", XmlManagedMsg.PrimitiveType.message, 13372123U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("migratedSize", XmlManagedMsg.PrimitiveType.s32, 1933242, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isRecoveryGroupOwner", XmlManagedMsg.PrimitiveType.boolean, 12155827, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.s32enum, 3575610, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sourceVendor", XmlManagedMsg.PrimitiveType.s32enum, 7223619, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("repGroupContentOpType", XmlManagedMsg.PrimitiveType.s32enum, 4047314, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("recoveryTarget", XmlManagedMsg.PrimitiveType.message, 2562438, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("replicationGroup", XmlManagedMsg.PrimitiveType.message, 16449043, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("blrRecoveryOpts", XmlManagedMsg.PrimitiveType.message, 1326813, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("migrationDetails", XmlManagedMsg.PrimitiveType.message, 4067988, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("siteInfo", XmlManagedMsg.PrimitiveType.message, 3783829, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("taskDetail", XmlManagedMsg.PrimitiveType.message, 6701622, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("replicationGroupContent", XmlManagedMsg.PrimitiveType.message, 15819494, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vmGuestCredentials", XmlManagedMsg.PrimitiveType.message, 13372123, false, false));
             return fieldDefs;
         }
         

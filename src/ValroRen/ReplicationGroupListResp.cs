@@ -146,7 +146,7 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 6603968:
-                            return new XmlManagedMsg.Fdef("replicationGroups", XmlManagedMsg.PrimitiveType.message, 6603968U, true, false);
+                            return new XmlManagedMsg.Fdef("replicationGroups", XmlManagedMsg.PrimitiveType.message, 6603968, true, false);
                     }
                     break;
             }
@@ -159,7 +159,7 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("replicationGroups", XmlManagedMsg.PrimitiveType.message, 6603968U, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("replicationGroups", XmlManagedMsg.PrimitiveType.message, 6603968, true, false));
             return fieldDefs;
         }
         

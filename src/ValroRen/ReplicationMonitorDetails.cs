@@ -19,7 +19,7 @@ namespace ValroRen
     [SerializableAttribute()]
     [XmlRootAttribute("TMMsg_ReplicationMonitorDetails", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ReplicationMonitorDetails : ValroRen.CSMessageBase
+    public class ReplicationMonitorDetails : CSMessageBase
     {
         /// <summary>
         /// One flag per field records whether that field was ever assigned through its property.

@@ -14,7 +14,7 @@ namespace ValroRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ReplicationMonitorResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReplicationMonitorResp : XmlManagedMsgBase.CSMessageBase {
+    public class ReplicationMonitorResp : CSMessageBase {
         
         /// <summary>
         /// Starts as null. It holds a list only once the property setter runs.

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CSXMLMessages;
 
 namespace ValroRen
 {
@@ -168,8 +167,8 @@ namespace ValroRen
                 case 9:
                     switch (fieldId)
                     {
-                        case 13447789: return new Fdef("periodicStatus", XmlManagedMsg.PrimitiveType.Element, 13447789, false, true);
-                        case 2017249: return new Fdef("continuousStatus", XmlManagedMsg.PrimitiveType.Element, 2017249, false, true);
+                        case 13447789: return new Fdef("periodicStatus", XmlManagedMsg.PrimitiveType.Enum, 13447789, false, true);
+                        case 2017249: return new Fdef("continuousStatus", XmlManagedMsg.PrimitiveType.Enum, 2017249, false, true);
                         default: break;
                     }
                     break;
@@ -185,8 +184,8 @@ namespace ValroRen
         public override List<Fdef> getAllFields()
         {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("periodicStatus", XmlManagedMsg.PrimitiveType.Element, 13447789, false, true));
-            l.Add(new Fdef("continuousStatus", XmlManagedMsg.PrimitiveType.Element, 2017249, false, true));
+            l.Add(new Fdef("periodicStatus", XmlManagedMsg.PrimitiveType.Enum, 13447789, false, true));
+            l.Add(new Fdef("continuousStatus", XmlManagedMsg.PrimitiveType.Enum, 2017249, false, true));
 
             return l;
         }

@@ -220,7 +220,7 @@ namespace ValroRen
         /// <summary>
         /// Serialized as an XML attribute rather than a child element. The same holds for every
         /// bool property here and for failedFilesThreshold. getFieldAttribute keeps this split by
-        /// answering XMLAttr rather than XML for these ids.
+        /// answering XMLAttr rather than XmlElement for these ids.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -2145,7 +2145,7 @@ namespace ValroRen
         
         /// <summary>
         /// Rebuilds the serialization attributes of one field for the messaging layer. Element
-        /// fields answer XML, attribute fields answer XMLAttr, list fields also answer WebService
+        /// fields answer XmlElement, attribute fields answer XMLAttr, list fields also answer WebService
         /// with their item type, and every field answers DataMember. Any other attribute kind or
         /// unknown id gives null.
         /// </summary>
@@ -2159,7 +2159,7 @@ namespace ValroRen
                         {
                             // A nameless XmlElementAttribute leaves the element name to the
                             // property name, as in the attributes on the property itself.
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2177,7 +2177,7 @@ namespace ValroRen
                     if (fieldId == 13395040) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("storagePolicyCopyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("storagePolicyCopyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.StoragePolicyCopyEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2187,7 +2187,7 @@ namespace ValroRen
                     if (fieldId == 7662670) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2196,7 +2196,7 @@ namespace ValroRen
                     if (fieldId == 1472720) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2205,7 +2205,7 @@ namespace ValroRen
                     if (fieldId == 10966010) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2223,7 +2223,7 @@ namespace ValroRen
                     if (fieldId == 9890170) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("destinationShelfList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("destinationShelfList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ShelfEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2239,7 +2239,7 @@ namespace ValroRen
                     if (fieldId == 10983981) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2248,7 +2248,7 @@ namespace ValroRen
                     if (fieldId == 806571) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2261,7 +2261,7 @@ namespace ValroRen
                     if (fieldId == 9243582) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2270,7 +2270,7 @@ namespace ValroRen
                     if (fieldId == 3517062) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2279,7 +2279,7 @@ namespace ValroRen
                     if (fieldId == 647112) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2306,7 +2306,7 @@ namespace ValroRen
                     if (fieldId == 13872042) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("externalUserGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("externalUserGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserGroupEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2320,7 +2320,7 @@ namespace ValroRen
                     if (fieldId == 5326063) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2329,7 +2329,7 @@ namespace ValroRen
                     if (fieldId == 7889853) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2338,7 +2338,7 @@ namespace ValroRen
                     if (fieldId == 1714883) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2347,7 +2347,7 @@ namespace ValroRen
                     if (fieldId == 8577523) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("locationList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("locationList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.LocationEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2370,7 +2370,7 @@ namespace ValroRen
                     if (fieldId == 3355064) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("monitoringPolicies") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("monitoringPolicies") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2380,7 +2380,7 @@ namespace ValroRen
                     if (fieldId == 10544694) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("vaultTrackerPolicyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("vaultTrackerPolicyList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.TrackingPolicyEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2399,7 +2399,7 @@ namespace ValroRen
                     if (fieldId == 11964144) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("spareMediaGroupList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("spareMediaGroupList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.SpareMediaGroupEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2413,7 +2413,7 @@ namespace ValroRen
                     if (fieldId == 9262485) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2422,7 +2422,7 @@ namespace ValroRen
                     if (fieldId == 16642785) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2431,7 +2431,7 @@ namespace ValroRen
                     if (fieldId == 2974475) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("destinationLibraryList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("destinationLibraryList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.LibraryEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2445,7 +2445,7 @@ namespace ValroRen
                     if (fieldId == 4484806) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("usersList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("usersList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2455,7 +2455,7 @@ namespace ValroRen
                     if (fieldId == 7356616) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2464,7 +2464,7 @@ namespace ValroRen
                     if (fieldId == 9578196) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2473,7 +2473,7 @@ namespace ValroRen
                     if (fieldId == 1727976) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("shelfList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("shelfList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ShelfEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2487,7 +2487,7 @@ namespace ValroRen
                     if (fieldId == 10710817) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2496,7 +2496,7 @@ namespace ValroRen
                     if (fieldId == 3190207) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("mediaAgentList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("mediaAgentList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.MediaAgentEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2506,7 +2506,7 @@ namespace ValroRen
                     if (fieldId == 1212577) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("subclientFilterList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("subclientFilterList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2516,7 +2516,7 @@ namespace ValroRen
                     if (fieldId == 10744807) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2534,7 +2534,7 @@ namespace ValroRen
                     if (fieldId == 9985347) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("agentList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("agentList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.IDAEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2544,7 +2544,7 @@ namespace ValroRen
                     if (fieldId == 6196997) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2553,7 +2553,7 @@ namespace ValroRen
                     if (fieldId == 6214717) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2562,7 +2562,7 @@ namespace ValroRen
                     if (fieldId == 6189497) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2584,7 +2584,7 @@ namespace ValroRen
                     if (fieldId == 7911258) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
@@ -2606,7 +2606,7 @@ namespace ValroRen
                     if (fieldId == 8935599) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("galaxyUserGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("galaxyUserGroups") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserGroupEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2625,7 +2625,7 @@ namespace ValroRen
                     if (fieldId == 16307489) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("destinationLocationList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("destinationLocationList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.LocationEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2635,7 +2635,7 @@ namespace ValroRen
                     if (fieldId == 10843129) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute("libraryList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute("libraryList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.WebService : return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.LibraryEntity");
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -2645,7 +2645,7 @@ namespace ValroRen
                     if (fieldId == 11925839) {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XML : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:  return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;

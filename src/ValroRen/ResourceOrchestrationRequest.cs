@@ -635,7 +635,7 @@ namespace ValroRen {
           }
 
           /// <summary>
-          /// Class-level counterparts of the attributes on the type. The isDataContract case
+          /// Class-level counterparts of the attributes on the type. The Serializable case
           /// answers with a SerializableAttribute instance.
           /// </summary>
           public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
@@ -643,7 +643,7 @@ namespace ValroRen {
             case XmlManagedMsg.AttributeEnum.isIMWSDataContract:
                 XmlManagedMsg.IMWSDataContract IMWSDataContractMessage = new XmlManagedMsg.IMWSDataContract();
                 return IMWSDataContractMessage;
-            case XmlManagedMsg.AttributeEnum.isDataContract:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 System.SerializableAttribute serializableMessage = new System.SerializableAttribute();
                 return serializableMessage;
             case XmlManagedMsg.AttributeEnum.isXmlRoot:
@@ -663,27 +663,27 @@ namespace ValroRen {
           public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
             case 8188812:
-               return new XmlManagedMsg.Fdef("requestNamespace", XmlManagedMsg.PrimitiveType.StringType, 8188812u, false, false);
+               return new XmlManagedMsg.Fdef("requestNamespace", XmlManagedMsg.PrimitiveType.StringType, 8188812, false, false);
             case 7848183:
-               return new XmlManagedMsg.Fdef("runbookEntity", XmlManagedMsg.PrimitiveType.MessageType, 7848183u, false, false);
+               return new XmlManagedMsg.Fdef("runbookEntity", XmlManagedMsg.PrimitiveType.MessageType, 7848183, false, false);
             case 633272:
-               return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LongType, 633272u, false, false);
+               return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LongType, 633272, false, false);
             case 1488199:
-               return new XmlManagedMsg.Fdef("resourceTags", XmlManagedMsg.PrimitiveType.MessageType, 1488199u, true, false);
+               return new XmlManagedMsg.Fdef("resourceTags", XmlManagedMsg.PrimitiveType.MessageType, 1488199, true, false);
             case 15377016:
-               return new XmlManagedMsg.Fdef("rgEntity", XmlManagedMsg.PrimitiveType.MessageType, 15377016u, false, false);
+               return new XmlManagedMsg.Fdef("rgEntity", XmlManagedMsg.PrimitiveType.MessageType, 15377016, false, false);
             case 7651184:
-               return new XmlManagedMsg.Fdef("reconcileOptions", XmlManagedMsg.PrimitiveType.MessageType, 7651184u, false, false);
+               return new XmlManagedMsg.Fdef("reconcileOptions", XmlManagedMsg.PrimitiveType.MessageType, 7651184, false, false);
             case 8601172:
-               return new XmlManagedMsg.Fdef("scope", XmlManagedMsg.PrimitiveType.IntType, 8601172u, false, false);
+               return new XmlManagedMsg.Fdef("scope", XmlManagedMsg.PrimitiveType.IntType, 8601172, false, false);
             case 6695425:
-               return new XmlManagedMsg.Fdef("requestPrefix", XmlManagedMsg.PrimitiveType.StringType, 6695425u, false, false);
+               return new XmlManagedMsg.Fdef("requestPrefix", XmlManagedMsg.PrimitiveType.StringType, 6695425, false, false);
             case 14485706:
-               return new XmlManagedMsg.Fdef("cleanupCreatedResourcesOnFailure", XmlManagedMsg.PrimitiveType.BoolType, 14485706u, false, false);
+               return new XmlManagedMsg.Fdef("cleanupCreatedResourcesOnFailure", XmlManagedMsg.PrimitiveType.BoolType, 14485706, false, false);
             case 14174133:
-               return new XmlManagedMsg.Fdef("policyEntity", XmlManagedMsg.PrimitiveType.MessageType, 14174133u, false, false);
+               return new XmlManagedMsg.Fdef("policyEntity", XmlManagedMsg.PrimitiveType.MessageType, 14174133, false, false);
             case 6246064:
-               return new XmlManagedMsg.Fdef("resourceOptions", XmlManagedMsg.PrimitiveType.MessageType, 6246064u, true, false);
+               return new XmlManagedMsg.Fdef("resourceOptions", XmlManagedMsg.PrimitiveType.MessageType, 6246064, true, false);
             default:
               return null;
             }

@@ -194,16 +194,16 @@ namespace ValroRen {
             switch ((fieldId % 10)) {
                 case ((int)(3)):
                     if ((fieldId == 8973403)) {
-                        return new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,((System.UInt32)(8973403)),false,false);
+                        return new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,((8973403)),false,false);
                     }
                     return null;
                 case ((int)(9)):
                     if ((fieldId == 15675979)) {
-                        return new XmlManagedMsg.Fdef(@"ignoreOrphanResources",XmlManagedMsg.PrimitiveType.BOOLEAN,((System.UInt32)(15675979)),false,false);
+                        return new XmlManagedMsg.Fdef(@"ignoreOrphanResources",XmlManagedMsg.PrimitiveType.BOOLEAN,((15675979)),false,false);
                     }
                     else {
                         if ((fieldId == 7987379)) {
-                            return new XmlManagedMsg.Fdef(@"reuseConflictedResource",XmlManagedMsg.PrimitiveType.BOOLEAN,((System.UInt32)(7987379)),false,false);
+                            return new XmlManagedMsg.Fdef(@"reuseConflictedResource",XmlManagedMsg.PrimitiveType.BOOLEAN,((7987379)),false,false);
                         }
                         return null;
                     }
@@ -217,9 +217,9 @@ namespace ValroRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retVec = new List<XmlManagedMsg.Fdef>();
-            retVec.Add(new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,((System.UInt32)(8973403)),false,false));
-            retVec.Add(new XmlManagedMsg.Fdef(@"ignoreOrphanResources",XmlManagedMsg.PrimitiveType.BOOLEAN,((System.UInt32)(15675979)),false,false));
-            retVec.Add(new XmlManagedMsg.Fdef(@"reuseConflictedResource",XmlManagedMsg.PrimitiveType.BOOLEAN,((System.UInt32)(7987379)),false,false));
+            retVec.Add(new XmlManagedMsg.Fdef(@"supportUpdation",XmlManagedMsg.PrimitiveType.BOOLEAN,((8973403)),false,false));
+            retVec.Add(new XmlManagedMsg.Fdef(@"ignoreOrphanResources",XmlManagedMsg.PrimitiveType.BOOLEAN,((15675979)),false,false));
+            retVec.Add(new XmlManagedMsg.Fdef(@"reuseConflictedResource",XmlManagedMsg.PrimitiveType.BOOLEAN,((7987379)),false,false));
             return retVec;
         }
 

@@ -1,14 +1,8 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Pelvevel.CollectOnDemand.DataContract.Errors;
 using CommonDataContract;
 using AppDataContract;
-using JobDataContract;
-using ArchForceDataContract;
-using EdgeDataContract;
-using DocDataContract;
 using CvEntitiesDataContract;
-using FileDataContract;
 
 
 namespace ValroRen

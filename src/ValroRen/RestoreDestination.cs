@@ -757,66 +757,66 @@ namespace ValroRen {
 			switch (fieldId%10) {
                 case 0:
                     if (fieldId == 3082510) {
-                        return new XmlManagedMsg.Fdef("isLegalHold", XmlManagedMsg.PrimitiveType.Bool, (System.UInt32)3082510, false, false);
+                        return new XmlManagedMsg.Fdef("isLegalHold", XmlManagedMsg.PrimitiveType.Bool, 3082510, false, false);
                     }
                     else if (fieldId == 12150170) {
-                        return new XmlManagedMsg.Fdef("destAppId", XmlManagedMsg.PrimitiveType.Uint32, (System.UInt32)12150170, false, false);
+                        return new XmlManagedMsg.Fdef("destAppId", XmlManagedMsg.PrimitiveType.Uint32, 12150170, false, false);
                     }
                     else if (fieldId == 14626800) {
-                        return new XmlManagedMsg.Fdef("iSeriesDestinationAsp", XmlManagedMsg.PrimitiveType.CString, (System.UInt32)14626800, false, false);
+                        return new XmlManagedMsg.Fdef("iSeriesDestinationAsp", XmlManagedMsg.PrimitiveType.CString, 14626800, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 14374381) {
-                        return new XmlManagedMsg.Fdef("listMediaDestPath", XmlManagedMsg.PrimitiveType.String, (System.UInt32)14374381, false, false);
+                        return new XmlManagedMsg.Fdef("listMediaDestPath", XmlManagedMsg.PrimitiveType.String, 14374381, false, false);
                     }
                     else if (fieldId == 9483751) {
                         // destPath is the only field with the fourth argument true, the same field
                         // that carries ListAttribute and holds a List. The type given here is the
                         // item type, String, not the list.
-                        return new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.String, (System.UInt32)9483751, true, false);
+                        return new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.String, 9483751, true, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 3413252) {
-                        return new XmlManagedMsg.Fdef("restoreOnlyIfTargetExists", XmlManagedMsg.PrimitiveType.Bool, (System.UInt32)3413252, false, false);
+                        return new XmlManagedMsg.Fdef("restoreOnlyIfTargetExists", XmlManagedMsg.PrimitiveType.Bool, 3413252, false, false);
                     }
                     else if (fieldId == 4580082) {
                         // Entity and cloud-info fields are typed Class, so the messaging layer
                         // handles them as nested messages, not scalars.
-                        return new XmlManagedMsg.Fdef("destinationBackupset", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)4580082, false, false);
+                        return new XmlManagedMsg.Fdef("destinationBackupset", XmlManagedMsg.PrimitiveType.Class, 4580082, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 12405474) {
-                        return new XmlManagedMsg.Fdef("inPlace", XmlManagedMsg.PrimitiveType.Bool, (System.UInt32)12405474, false, false);
+                        return new XmlManagedMsg.Fdef("inPlace", XmlManagedMsg.PrimitiveType.Bool, 12405474, false, false);
                     }
                     else if (fieldId == 5065074) {
-                        return new XmlManagedMsg.Fdef("destClientGroup", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)5065074, false, false);
+                        return new XmlManagedMsg.Fdef("destClientGroup", XmlManagedMsg.PrimitiveType.Class, 5065074, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 10607885) {
-                        return new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)10607885, false, false);
+                        return new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.Class, 10607885, false, false);
                     }
                     else if (fieldId == 13915) {
-                        return new XmlManagedMsg.Fdef("noOfStreams", XmlManagedMsg.PrimitiveType.Int32, (System.UInt32)13915, false, false);
+                        return new XmlManagedMsg.Fdef("noOfStreams", XmlManagedMsg.PrimitiveType.Int32, 13915, false, false);
                     }
                 break;
                 case 7:
                     if (fieldId == 5868957) {
-                        return new XmlManagedMsg.Fdef("destinationSubclient", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)5868957, false, false);
+                        return new XmlManagedMsg.Fdef("destinationSubclient", XmlManagedMsg.PrimitiveType.Class, 5868957, false, false);
                     }
                     else if (fieldId == 5180417) {
-                        return new XmlManagedMsg.Fdef("destCloudInfo", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)5180417, false, false);
+                        return new XmlManagedMsg.Fdef("destCloudInfo", XmlManagedMsg.PrimitiveType.Class, 5180417, false, false);
                     }
                 break;
                 case 9:
                     if (fieldId == 15814339) {
-                        return new XmlManagedMsg.Fdef("destinationInstance", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)15814339, false, false);
+                        return new XmlManagedMsg.Fdef("destinationInstance", XmlManagedMsg.PrimitiveType.Class, 15814339, false, false);
                     }
                     else if (fieldId == 12248929) {
-                        return new XmlManagedMsg.Fdef("iSeriesDestinationAspValue", XmlManagedMsg.PrimitiveType.CString, (System.UInt32)12248929, false, false);
+                        return new XmlManagedMsg.Fdef("iSeriesDestinationAspValue", XmlManagedMsg.PrimitiveType.CString, 12248929, false, false);
                     }
                 break;
             }
@@ -831,21 +831,21 @@ namespace ValroRen {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();     
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isLegalHold", XmlManagedMsg.PrimitiveType.Bool, (System.UInt32)3082510, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("destAppId", XmlManagedMsg.PrimitiveType.Uint32, (System.UInt32)12150170, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("iSeriesDestinationAsp", XmlManagedMsg.PrimitiveType.CString, (System.UInt32)14626800, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("restoreOnlyIfTargetExists", XmlManagedMsg.PrimitiveType.Bool, (System.UInt32)3413252, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("listMediaDestPath", XmlManagedMsg.PrimitiveType.String, (System.UInt32)14374381, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("iSeriesDestinationAspValue", XmlManagedMsg.PrimitiveType.CString, (System.UInt32)12248929, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("noOfStreams", XmlManagedMsg.PrimitiveType.Int32, (System.UInt32)13915, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("inPlace", XmlManagedMsg.PrimitiveType.Bool, (System.UInt32)12405474, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("destinationSubclient", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)5868957, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)10607885, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("destCloudInfo", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)5180417, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("destinationInstance", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)15814339, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.String, (System.UInt32)9483751, true, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("destinationBackupset", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)4580082, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("destClientGroup", XmlManagedMsg.PrimitiveType.Class, (System.UInt32)5065074, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isLegalHold", XmlManagedMsg.PrimitiveType.Bool, 3082510, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("destAppId", XmlManagedMsg.PrimitiveType.Uint32, 12150170, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("iSeriesDestinationAsp", XmlManagedMsg.PrimitiveType.CString, 14626800, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("restoreOnlyIfTargetExists", XmlManagedMsg.PrimitiveType.Bool, 3413252, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("listMediaDestPath", XmlManagedMsg.PrimitiveType.String, 14374381, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("iSeriesDestinationAspValue", XmlManagedMsg.PrimitiveType.CString, 12248929, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("noOfStreams", XmlManagedMsg.PrimitiveType.Int32, 13915, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("inPlace", XmlManagedMsg.PrimitiveType.Bool, 12405474, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("destinationSubclient", XmlManagedMsg.PrimitiveType.Class, 5868957, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.Class, 10607885, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("destCloudInfo", XmlManagedMsg.PrimitiveType.Class, 5180417, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("destinationInstance", XmlManagedMsg.PrimitiveType.Class, 15814339, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.String, 9483751, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("destinationBackupset", XmlManagedMsg.PrimitiveType.Class, 4580082, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("destClientGroup", XmlManagedMsg.PrimitiveType.Class, 5065074, false, false));
 			return fieldDefs;
 		}
         

@@ -257,17 +257,17 @@ namespace ValroRen {
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 96673:
-                    return new Fdef("all", PrimitiveType.Boolean, 96673u, false, false);
+                    return new Fdef("all", PrimitiveType.Boolean, 96673, false, false);
                 case 1528692:
-                    return new Fdef("syntheticFull", PrimitiveType.Boolean, 1528692u, false, false);
+                    return new Fdef("syntheticFull", PrimitiveType.Boolean, 1528692, false, false);
                 case 786612:
-                    return new Fdef("automatedSystemRecovery", PrimitiveType.Boolean, 786612u, false, false);
+                    return new Fdef("automatedSystemRecovery", PrimitiveType.Boolean, 786612, false, false);
                 case 11630554:
-                    return new Fdef("incremental", PrimitiveType.Boolean, 11630554u, false, false);
+                    return new Fdef("incremental", PrimitiveType.Boolean, 11630554, false, false);
                 case 3154575:
-                    return new Fdef("full", PrimitiveType.Boolean, 3154575u, false, false);
+                    return new Fdef("full", PrimitiveType.Boolean, 3154575, false, false);
                 case 11808635:
-                    return new Fdef("differential", PrimitiveType.Boolean, 11808635u, false, false);
+                    return new Fdef("differential", PrimitiveType.Boolean, 11808635, false, false);
             }
             return null;
         }
@@ -278,12 +278,12 @@ namespace ValroRen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("all", PrimitiveType.Boolean, 96673u, false, false));
-            fields.Add(new Fdef("syntheticFull", PrimitiveType.Boolean, 1528692u, false, false));
-            fields.Add(new Fdef("automatedSystemRecovery", PrimitiveType.Boolean, 786612u, false, false));
-            fields.Add(new Fdef("incremental", PrimitiveType.Boolean, 11630554u, false, false));
-            fields.Add(new Fdef("full", PrimitiveType.Boolean, 3154575u, false, false));
-            fields.Add(new Fdef("differential", PrimitiveType.Boolean, 11808635u, false, false));
+            fields.Add(new Fdef("all", PrimitiveType.Boolean, 96673, false, false));
+            fields.Add(new Fdef("syntheticFull", PrimitiveType.Boolean, 1528692, false, false));
+            fields.Add(new Fdef("automatedSystemRecovery", PrimitiveType.Boolean, 786612, false, false));
+            fields.Add(new Fdef("incremental", PrimitiveType.Boolean, 11630554, false, false));
+            fields.Add(new Fdef("full", PrimitiveType.Boolean, 3154575, false, false));
+            fields.Add(new Fdef("differential", PrimitiveType.Boolean, 11808635, false, false));
             return fields;
         }
 

@@ -923,7 +923,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef("outputFields", XmlManagedMsg.PrimitiveType.String, 7012122, false, false);
 
                     if (633272 == fieldId)
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt32, 633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
 
                     break;
 
@@ -1005,7 +1005,7 @@ namespace ValroRen
 
             _f.Add(new XmlManagedMsg.Fdef("outputFields", XmlManagedMsg.PrimitiveType.String, 7012122, false,false));
 
-            _f.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt32, 633272, false,false));
+            _f.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false,false));
 
             _f.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.String, 15937921, false,false));
 

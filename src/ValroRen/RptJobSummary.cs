@@ -514,9 +514,7 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 12053727:
-                            // errorMessage is declared as a string property but described here as
-                            // BINARY; getAllFields uses the same type, so the two stay consistent.
-                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BINARY, 12053727, false, false);
+                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                         default:
                             return null;
                     }
@@ -536,7 +534,7 @@ namespace ValroRen {
             allDefs.Add(new XmlManagedMsg.Fdef("subClientDescription", XmlManagedMsg.PrimitiveType.STRING, 5457105, false, false));
             allDefs.Add(new XmlManagedMsg.Fdef("subclientFilter", XmlManagedMsg.PrimitiveType.BOOLEAN, 15058275, false, false));
             allDefs.Add(new XmlManagedMsg.Fdef("filterOnSubClientDesc", XmlManagedMsg.PrimitiveType.BOOLEAN, 181541, false, false));
-            allDefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.BINARY, 12053727, false, false));
+            allDefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
             allDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.BOOLEAN, 10268693, false, false));
             allDefs.Add(new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.ENUM, 8215350, false, true));
             allDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.MANAGED_OBJECT, 633272, false, false));

@@ -506,60 +506,60 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 7586650) {
-                        return new XmlManagedMsg.Fdef("textDelimiter", XmlManagedMsg.PrimitiveType.Str, 7586650u, false, false);
+                        return new XmlManagedMsg.Fdef("textDelimiter", XmlManagedMsg.PrimitiveType.Str, 7586650, false, false);
                     }
         
                     return null;
                 case 1:
                     if (fieldId == 1225691) {
                         // outputType is the only field whose last flag is true.
-                        return new XmlManagedMsg.Fdef("outputType", XmlManagedMsg.PrimitiveType.Enum, 1225691u, false, true);
+                        return new XmlManagedMsg.Fdef("outputType", XmlManagedMsg.PrimitiveType.Enum, 1225691, false, true);
                     }
         
                     return null;
                     case 2: {
                         if (fieldId == 11578192) {
-                        return new XmlManagedMsg.Fdef("torbeTecID", XmlManagedMsg.PrimitiveType.Str, 11578192u, false, false);
+                        return new XmlManagedMsg.Fdef("torbeTecID", XmlManagedMsg.PrimitiveType.Str, 11578192, false, false);
                         }
         
                     return null;
                 }
                 case 3:
                     if (fieldId == 9026203) {
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Bin, 9026203u, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Bin, 9026203, false, false);
                     }
         
                     return null;
                 case 4:
                     if (fieldId == 1768694) {
-                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.Ws, 1768694u, false, false);
+                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.Ws, 1768694, false, false);
                     }
         
                     return null;
                 case 5:
                     if (fieldId == 13458905) {
-                        return new XmlManagedMsg.Fdef("styleSheetName", XmlManagedMsg.PrimitiveType.Ws, 13458905u, false, false);
+                        return new XmlManagedMsg.Fdef("styleSheetName", XmlManagedMsg.PrimitiveType.Ws, 13458905, false, false);
                     }
                     if (fieldId == 6661195) {
-                        return new XmlManagedMsg.Fdef("isCompressed", XmlManagedMsg.PrimitiveType.Bol, 6661195u, false, false);
+                        return new XmlManagedMsg.Fdef("isCompressed", XmlManagedMsg.PrimitiveType.Bol, 6661195, false, false);
                     }
     
                     return null;
                 case 6:
                     if (fieldId == 3775516) {
-                        return new XmlManagedMsg.Fdef("mediaBarCode", XmlManagedMsg.PrimitiveType.Bol, 3775516u, false, false);
+                        return new XmlManagedMsg.Fdef("mediaBarCode", XmlManagedMsg.PrimitiveType.Bol, 3775516, false, false);
                     }
         
                     return null;
                 case 7:
                     if (fieldId == 6799587) {
-                        return new XmlManagedMsg.Fdef("styleSheetFromClient", XmlManagedMsg.PrimitiveType.Clss, 6799587u, false, false);
+                        return new XmlManagedMsg.Fdef("styleSheetFromClient", XmlManagedMsg.PrimitiveType.Clss, 6799587, false, false);
                     }
         
                     return null;
                     case 8: {
                         if (fieldId == 16281158) {
-                        return new XmlManagedMsg.Fdef("isNetworkDrive", XmlManagedMsg.PrimitiveType.Bol, 16281158u, false, false);
+                        return new XmlManagedMsg.Fdef("isNetworkDrive", XmlManagedMsg.PrimitiveType.Bol, 16281158, false, false);
                         }
         
                     return null;
@@ -576,18 +576,18 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l;
             l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("torbeTecID", XmlManagedMsg.PrimitiveType.Str, 11578192u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Bin, 9026203u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("styleSheetName", XmlManagedMsg.PrimitiveType.Ws, 13458905u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("mediaBarCode", XmlManagedMsg.PrimitiveType.Bol, 3775516u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("torbeTecID", XmlManagedMsg.PrimitiveType.Str, 11578192, false, false));
+            l.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Bin, 9026203, false, false));
+            l.Add(new XmlManagedMsg.Fdef("styleSheetName", XmlManagedMsg.PrimitiveType.Ws, 13458905, false, false));
+            l.Add(new XmlManagedMsg.Fdef("mediaBarCode", XmlManagedMsg.PrimitiveType.Bol, 3775516, false, false));
             l.Add(
-            new XmlManagedMsg.Fdef("textDelimiter", XmlManagedMsg.PrimitiveType.Str, 7586650u, false, false));
+            new XmlManagedMsg.Fdef("textDelimiter", XmlManagedMsg.PrimitiveType.Str, 7586650, false, false));
             l.Add(
-            new XmlManagedMsg.Fdef("outputType", XmlManagedMsg.PrimitiveType.Enum, 1225691u, false, true));
-            l.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.Ws, 1768694u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("isNetworkDrive", XmlManagedMsg.PrimitiveType.Bol, 16281158u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("isCompressed", XmlManagedMsg.PrimitiveType.Bol, 6661195u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("styleSheetFromClient", XmlManagedMsg.PrimitiveType.Clss, 6799587u, false, false));
+            new XmlManagedMsg.Fdef("outputType", XmlManagedMsg.PrimitiveType.Enum, 1225691, false, true));
+            l.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.Ws, 1768694, false, false));
+            l.Add(new XmlManagedMsg.Fdef("isNetworkDrive", XmlManagedMsg.PrimitiveType.Bol, 16281158, false, false));
+            l.Add(new XmlManagedMsg.Fdef("isCompressed", XmlManagedMsg.PrimitiveType.Bol, 6661195, false, false));
+            l.Add(new XmlManagedMsg.Fdef("styleSheetFromClient", XmlManagedMsg.PrimitiveType.Clss, 6799587, false, false));
             return l;
         }
 

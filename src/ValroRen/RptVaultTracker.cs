@@ -477,7 +477,7 @@ namespace ValroRen
 
 				// field returnToLibray
 				if (fieldId == 8215350)
-					return new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 8215350, false, true);
+					return new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.Enum, 8215350, false, true);
 
 				// field groupBy
 				break;
@@ -507,11 +507,11 @@ namespace ValroRen
 				break;
 			case 9:
 				if (fieldId == 10328069)
-					return new XmlManagedMsg.Fdef("vaultTrackerRptOption", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 10328069, false, true);
+					return new XmlManagedMsg.Fdef("vaultTrackerRptOption", XmlManagedMsg.PrimitiveType.Enum, 10328069, false, true);
 
 				// field vaultTrackerRptOption
 				if (fieldId == 12598299)
-					return new XmlManagedMsg.Fdef("orderForGroupBy", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 12598299, false, true);
+					return new XmlManagedMsg.Fdef("orderForGroupBy", XmlManagedMsg.PrimitiveType.Enum, 12598299, false, true);
 
 				// field orderForGroupBy
 				break;
@@ -532,10 +532,10 @@ namespace ValroRen
 			fields.Add(new XmlManagedMsg.Fdef("includeCopyRetentionInfo", XmlManagedMsg.PrimitiveType.BOOLEAN, 15650735, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("returnToLibray", XmlManagedMsg.PrimitiveType.BOOLEAN, 15904560, false, false));
 			fields.Add(new XmlManagedMsg.Fdef("excludeRetiredMedia", XmlManagedMsg.PrimitiveType.BOOLEAN, 1550517, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("vaultTrackerRptOption", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 10328069, false, true));
+			fields.Add(new XmlManagedMsg.Fdef("vaultTrackerRptOption", XmlManagedMsg.PrimitiveType.Enum, 10328069, false, true));
 			fields.Add(new XmlManagedMsg.Fdef("excludeRecalledMediaInLibrary", XmlManagedMsg.PrimitiveType.BOOLEAN, 6746716, false, false));
-			fields.Add(new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 8215350, false, true));
-			fields.Add(new XmlManagedMsg.Fdef("orderForGroupBy", XmlManagedMsg.PrimitiveType.ENUM_VALUE, 12598299, false, true));
+			fields.Add(new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.Enum, 8215350, false, true));
+			fields.Add(new XmlManagedMsg.Fdef("orderForGroupBy", XmlManagedMsg.PrimitiveType.Enum, 12598299, false, true));
 			fields.Add(new XmlManagedMsg.Fdef("rptTrackingHistoryFlags", XmlManagedMsg.PrimitiveType.SUB_MESSAGE, 4670912, false, false));
 
 			return fields;

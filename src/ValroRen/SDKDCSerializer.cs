@@ -14,7 +14,7 @@ namespace ValroRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_RptJobSummaryJobOptions", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RptJobSummaryJobOptions : XmlManagedMsg.CSMessageBase
+    public class RptJobSummaryJobOptions : CSMessageBase
     {
 
         private RptJobRetentionType retentionTypeField;
@@ -990,7 +990,7 @@ namespace ValroRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_BooleanLongValue", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BooleanLongValue : XmlManagedMsg.CSMessageBase
+    public class BooleanLongValue : CSMessageBase
     {
 
         private long valueField;

@@ -14,7 +14,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_SOLRAZODiscoverOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SOLRAZODiscoverOption : ValroRen.CSMessageBase
+    public class SOLRAZODiscoverOption : CSMessageBase
     {
         
         /// <summary>
@@ -468,21 +468,21 @@ namespace ValroRen
                 case 0:
                     if (fieldId == 6302370)
                     {
-                        return new XmlManagedMsg.Fdef("contactRemoteClients", XmlManagedMsg.PrimitiveType.Bool, 6302370u, false, false);
+                        return new XmlManagedMsg.Fdef("contactRemoteClients", XmlManagedMsg.PrimitiveType.Bool, 6302370, false, false);
                     }
                     if (fieldId == 15979280)
                     {
-                        return new XmlManagedMsg.Fdef("mergeFromFolder", XmlManagedMsg.PrimitiveType.Bool, 15979280u, false, false);
+                        return new XmlManagedMsg.Fdef("mergeFromFolder", XmlManagedMsg.PrimitiveType.Bool, 15979280, false, false);
                     }
                     if (fieldId == 12135750)
                     {
-                        return new XmlManagedMsg.Fdef("collectActiveJobs", XmlManagedMsg.PrimitiveType.Bool, 12135750u, false, false);
+                        return new XmlManagedMsg.Fdef("collectActiveJobs", XmlManagedMsg.PrimitiveType.Bool, 12135750, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 15216191)
                     {
-                        return new XmlManagedMsg.Fdef("collectStorageInfo", XmlManagedMsg.PrimitiveType.Bool, 15216191u, false, false);
+                        return new XmlManagedMsg.Fdef("collectStorageInfo", XmlManagedMsg.PrimitiveType.Bool, 15216191, false, false);
                     }
                     break;
                 case 3:
@@ -490,25 +490,25 @@ namespace ValroRen
                     {
                         // Only the two enum fields pass true as the last argument. Every bool and
                         // string field passes false.
-                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063u, false, true);
+                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063, false, true);
                     }
                     break;
                 case 4:
                     if (fieldId == 8230254)
                     {
-                        return new XmlManagedMsg.Fdef("collectJobsInfo", XmlManagedMsg.PrimitiveType.Bool, 8230254u, false, false);
+                        return new XmlManagedMsg.Fdef("collectJobsInfo", XmlManagedMsg.PrimitiveType.Bool, 8230254, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 13906186)
                     {
-                        return new XmlManagedMsg.Fdef("discoveryType", XmlManagedMsg.PrimitiveType.Enum, 13906186u, false, true);
+                        return new XmlManagedMsg.Fdef("discoveryType", XmlManagedMsg.PrimitiveType.Enum, 13906186, false, true);
                     }
                     break;
                 case 9:
                     if (fieldId == 3433509)
                     {
-                        return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509u, false, false);
+                        return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false);
                     }
                     break;
             }
@@ -522,14 +522,14 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("contactRemoteClients", XmlManagedMsg.PrimitiveType.Bool, 6302370u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("mergeFromFolder", XmlManagedMsg.PrimitiveType.Bool, 15979280u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("collectJobsInfo", XmlManagedMsg.PrimitiveType.Bool, 8230254u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063u, false, true));
-            list.Add(new XmlManagedMsg.Fdef("collectStorageInfo", XmlManagedMsg.PrimitiveType.Bool, 15216191u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("discoveryType", XmlManagedMsg.PrimitiveType.Enum, 13906186u, false, true));
-            list.Add(new XmlManagedMsg.Fdef("collectActiveJobs", XmlManagedMsg.PrimitiveType.Bool, 12135750u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false));
+            list.Add(new XmlManagedMsg.Fdef("contactRemoteClients", XmlManagedMsg.PrimitiveType.Bool, 6302370, false, false));
+            list.Add(new XmlManagedMsg.Fdef("mergeFromFolder", XmlManagedMsg.PrimitiveType.Bool, 15979280, false, false));
+            list.Add(new XmlManagedMsg.Fdef("collectJobsInfo", XmlManagedMsg.PrimitiveType.Bool, 8230254, false, false));
+            list.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.Enum, 542063, false, true));
+            list.Add(new XmlManagedMsg.Fdef("collectStorageInfo", XmlManagedMsg.PrimitiveType.Bool, 15216191, false, false));
+            list.Add(new XmlManagedMsg.Fdef("discoveryType", XmlManagedMsg.PrimitiveType.Enum, 13906186, false, true));
+            list.Add(new XmlManagedMsg.Fdef("collectActiveJobs", XmlManagedMsg.PrimitiveType.Bool, 12135750, false, false));
             return list;
         }
         

@@ -834,7 +834,7 @@ namespace ValroRen
         /// breaks compatibility with peers that use the old value.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SalesforceRestoreOptions", "ValroRen", 211261327U);
+            return new XmlManagedMsg.Cdef("SalesforceRestoreOptions", "ValroRen", 211261327);
         }
         
         /// <summary>
@@ -1379,127 +1379,127 @@ namespace ValroRen
             switch ((fieldId % 10)) {
                 case (0): {
                     if (fieldId == 10746930U) {
-                        return new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 10746930U, false, true);
+                        return new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 10746930, false, true);
                     }
                     else if (fieldId == 4004130U) {
-                        return new XmlManagedMsg.Fdef("insertNullValues", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 4004130U, false, false);
+                        return new XmlManagedMsg.Fdef("insertNullValues", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 4004130, false, false);
                     }
                     else if (fieldId == 8525800U) {
-                        return new XmlManagedMsg.Fdef("restoreToSalesforce", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8525800U, false, false);
+                        return new XmlManagedMsg.Fdef("restoreToSalesforce", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8525800, false, false);
                     }
                     break;
                 }
                 case (1): {
                     if (fieldId == 16101191U) {
-                        return new XmlManagedMsg.Fdef("isSeeding", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 16101191U, false, false);
+                        return new XmlManagedMsg.Fdef("isSeeding", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 16101191, false, false);
                     }
                     else if (fieldId == 10220581U) {
-                        return new XmlManagedMsg.Fdef("isRecordLevelRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 10220581U, false, false);
+                        return new XmlManagedMsg.Fdef("isRecordLevelRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 10220581, false, false);
                     }
                     else if (fieldId == 13492851U) {
-                        return new XmlManagedMsg.Fdef("enableMasking", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 13492851U, false, false);
+                        return new XmlManagedMsg.Fdef("enableMasking", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 13492851, false, false);
                     }
                     break;
                 }
                 case (2): {
                     if (fieldId == 8006462U) {
-                        return new XmlManagedMsg.Fdef("isPreview", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8006462U, false, false);
+                        return new XmlManagedMsg.Fdef("isPreview", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8006462, false, false);
                     }
                     else if (fieldId == 6444262U) {
-                        return new XmlManagedMsg.Fdef("restoreDependentFiles", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6444262U, false, false);
+                        return new XmlManagedMsg.Fdef("restoreDependentFiles", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6444262, false, false);
                     }
                     else if (fieldId == 6116692U) {
-                        return new XmlManagedMsg.Fdef("restoreToFileSystem", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6116692U, false, false);
+                        return new XmlManagedMsg.Fdef("restoreToFileSystem", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6116692, false, false);
                     }
                     else if (fieldId == 15041842U) {
-                        return new XmlManagedMsg.Fdef("objectConfigs", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 15041842U, true, false);
+                        return new XmlManagedMsg.Fdef("objectConfigs", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 15041842, true, false);
                     }
                     else if (fieldId == 9154402U) {
-                        return new XmlManagedMsg.Fdef("overrideTable", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 9154402U, false, false);
+                        return new XmlManagedMsg.Fdef("overrideTable", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 9154402, false, false);
                     }
                     else if (fieldId == 6655262U) {
-                        return new XmlManagedMsg.Fdef("associateOwnershipToLoggedInUser", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6655262U, false, false);
+                        return new XmlManagedMsg.Fdef("associateOwnershipToLoggedInUser", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6655262, false, false);
                     }
                     break;
                 }
                 case (3): {
                     if (fieldId == 5409303U) {
-                        return new XmlManagedMsg.Fdef("deleteRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5409303U, false, false);
+                        return new XmlManagedMsg.Fdef("deleteRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5409303, false, false);
                     }
                     else if (fieldId == 13795523U) {
-                        return new XmlManagedMsg.Fdef("disableTriggers", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 13795523U, false, false);
+                        return new XmlManagedMsg.Fdef("disableTriggers", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 13795523, false, false);
                     }
                     else if (fieldId == 14397223U) {
-                        return new XmlManagedMsg.Fdef("selectedRecords", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 14397223U, true, false);
+                        return new XmlManagedMsg.Fdef("selectedRecords", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 14397223, true, false);
                     }
                     break;
                 }
                 case (4): {
                     if (fieldId == 3214434U) {
-                        return new XmlManagedMsg.Fdef("userSelectedMaskingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 3214434U, false, false);
+                        return new XmlManagedMsg.Fdef("userSelectedMaskingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 3214434, false, false);
                     }
                     break;
                 }
                 case (5): {
                     if (fieldId == 10385805U) {
-                        return new XmlManagedMsg.Fdef("seedingOptions", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 10385805U, true, false);
+                        return new XmlManagedMsg.Fdef("seedingOptions", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 10385805, true, false);
                     }
                     else if (fieldId == 15309365U) {
-                        return new XmlManagedMsg.Fdef("dependentRestoreLevel", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT32, 15309365U, false, false);
+                        return new XmlManagedMsg.Fdef("dependentRestoreLevel", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT32, 15309365, false, false);
                     }
                     else if (fieldId == 4600245U) {
-                        return new XmlManagedMsg.Fdef("isDownloadOperation", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 4600245U, false, false);
+                        return new XmlManagedMsg.Fdef("isDownloadOperation", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 4600245, false, false);
                     }
                     break;
                 }
                 case (6): {
                     if (fieldId == 12870726U) {
-                        return new XmlManagedMsg.Fdef("restoreCatalogDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 12870726U, false, false);
+                        return new XmlManagedMsg.Fdef("restoreCatalogDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 12870726, false, false);
                     }
                     else if (fieldId == 10285776U) {
-                        return new XmlManagedMsg.Fdef("previewJobId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT32, 10285776U, false, false);
+                        return new XmlManagedMsg.Fdef("previewJobId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT32, 10285776, false, false);
                     }
                     else if (fieldId == 15842876U) {
-                        return new XmlManagedMsg.Fdef("restoreOnlyModifedAndDeletedRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 15842876U, false, false);
+                        return new XmlManagedMsg.Fdef("restoreOnlyModifedAndDeletedRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 15842876, false, false);
                     }
                     else if (fieldId == 1559556U) {
-                        return new XmlManagedMsg.Fdef("isSaaSRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 1559556U, false, false);
+                        return new XmlManagedMsg.Fdef("isSaaSRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 1559556, false, false);
                     }
                     else if (fieldId == 8117166U) {
-                        return new XmlManagedMsg.Fdef("isRevert", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8117166U, false, false);
+                        return new XmlManagedMsg.Fdef("isRevert", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8117166, false, false);
                     }
                     else if (fieldId == 7259446U) {
-                        return new XmlManagedMsg.Fdef("syncDatabase", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 7259446U, false, false);
+                        return new XmlManagedMsg.Fdef("syncDatabase", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 7259446, false, false);
                     }
                     else if (fieldId == 5344206U) {
-                        return new XmlManagedMsg.Fdef("fieldMappingType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 5344206U, false, true);
+                        return new XmlManagedMsg.Fdef("fieldMappingType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 5344206, false, true);
                     }
                     else if (fieldId == 10242026U) {
-                        return new XmlManagedMsg.Fdef("excludedObjects", XmlManagedMsg.PrimitiveType.STRING, 10242026U, true, false);
+                        return new XmlManagedMsg.Fdef("excludedObjects", XmlManagedMsg.PrimitiveType.STRING, 10242026, true, false);
                     }
                     break;
                 }
                 case (7): {
                     if (fieldId == 14361017U) {
-                        return new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 14361017U, false, false);
+                        return new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 14361017, false, false);
                     }
                     else if (fieldId == 12820597U) {
-                        return new XmlManagedMsg.Fdef("relationshipResult", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 12820597U, true, false);
+                        return new XmlManagedMsg.Fdef("relationshipResult", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 12820597, true, false);
                     }
                     else if (fieldId == 8776317U) {
-                        return new XmlManagedMsg.Fdef("userSelectedSeedingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 8776317U, false, false);
+                        return new XmlManagedMsg.Fdef("userSelectedSeedingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 8776317, false, false);
                     }
                     break;
                 }
                 case (9): {
                     if (fieldId == 931589U) {
-                        return new XmlManagedMsg.Fdef("pathToStoreCsv", XmlManagedMsg.PrimitiveType.STRING, 931589U, false, false);
+                        return new XmlManagedMsg.Fdef("pathToStoreCsv", XmlManagedMsg.PrimitiveType.STRING, 931589, false, false);
                     }
                     else if (fieldId == 8535509U) {
-                        return new XmlManagedMsg.Fdef("isMetadataRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8535509U, false, false);
+                        return new XmlManagedMsg.Fdef("isMetadataRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8535509, false, false);
                     }
                     else if (fieldId == 5702899U) {
-                        return new XmlManagedMsg.Fdef("restoreFromDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5702899U, false, false);
+                        return new XmlManagedMsg.Fdef("restoreFromDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5702899, false, false);
                     }
                     break;
                 }
@@ -1513,39 +1513,39 @@ namespace ValroRen
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("restoreCatalogDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 12870726U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isPreview", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8006462U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreDependentFiles", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6444262U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("deleteRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5409303U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreToFileSystem", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6116692U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("pathToStoreCsv", XmlManagedMsg.PrimitiveType.STRING, 931589U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("previewJobId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT32, 10285776U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreOnlyModifedAndDeletedRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 15842876U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("disableTriggers", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 13795523U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 10746930U, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("isSaaSRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 1559556U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isRevert", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8117166U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isMetadataRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8535509U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dependentRestoreLevel", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT32, 15309365U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("insertNullValues", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 4004130U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fieldMappingType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 5344206U, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 14361017U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreFromDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5702899U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("overrideTable", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 9154402U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("restoreToSalesforce", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8525800U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isSeeding", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 16101191U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isDownloadOperation", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 4600245U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("associateOwnershipToLoggedInUser", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6655262U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isRecordLevelRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 10220581U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enableMasking", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 13492851U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("seedingOptions", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 10385805U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("userSelectedMaskingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 3214434U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("objectConfigs", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 15041842U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("syncDatabase", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 7259446U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("relationshipResult", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 12820597U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("excludedObjects", XmlManagedMsg.PrimitiveType.STRING, 10242026U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("userSelectedSeedingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 8776317U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("selectedRecords", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 14397223U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreCatalogDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 12870726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isPreview", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8006462, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreDependentFiles", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6444262, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("deleteRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5409303, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreToFileSystem", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6116692, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pathToStoreCsv", XmlManagedMsg.PrimitiveType.STRING, 931589, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("previewJobId", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT32, 10285776, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreOnlyModifedAndDeletedRecords", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 15842876, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("disableTriggers", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 13795523, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 10746930, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("isSaaSRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 1559556, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isRevert", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8117166, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isMetadataRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8535509, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dependentRestoreLevel", XmlManagedMsg.PrimitiveType.ATTRIBUTE_INT32, 15309365, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("insertNullValues", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 4004130, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fieldMappingType", XmlManagedMsg.PrimitiveType.CUSTOMENUMERATION, 5344206, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 14361017, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreFromDatabase", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 5702899, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("overrideTable", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 9154402, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("restoreToSalesforce", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 8525800, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isSeeding", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 16101191, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isDownloadOperation", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 4600245, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("associateOwnershipToLoggedInUser", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 6655262, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isRecordLevelRestore", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 10220581, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enableMasking", XmlManagedMsg.PrimitiveType.ATTRIBUTE_BOOLEAN, 13492851, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("seedingOptions", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 10385805, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("userSelectedMaskingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 3214434, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("objectConfigs", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 15041842, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("syncDatabase", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 7259446, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("relationshipResult", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 12820597, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("excludedObjects", XmlManagedMsg.PrimitiveType.STRING, 10242026, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("userSelectedSeedingPolicy", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 8776317, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("selectedRecords", XmlManagedMsg.PrimitiveType.COMPLEXELEMENT, 14397223, true, false));
             return fields;
         }
         

@@ -13,7 +13,7 @@ namespace ValroRen
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ScheduleInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ScheduleInfo : XmlManagedMsgBase.CSMessageBase {
+    public class ScheduleInfo : CSMessageBase {
         
         /// <summary>
         /// The int fields default to 0. Read the matching Specified flag to tell a real 0 from a
@@ -209,15 +209,15 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); 
 
-            list.Add(new XmlManagedMsg.Fdef("nextScheduleTime", XmlManagedMsg.PrimitiveType.LongLong, 10764439, false, false));
+            list.Add(new XmlManagedMsg.Fdef("nextScheduleTime", XmlManagedMsg.PrimitiveType.Int, 10764439, false, false));
 
-            list.Add(new XmlManagedMsg.Fdef("patternId", XmlManagedMsg.PrimitiveType.LongLong, 5001419, false, false));
+            list.Add(new XmlManagedMsg.Fdef("patternId", XmlManagedMsg.PrimitiveType.Int, 5001419, false, false));
 
             list.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.EnumType, 11239138, false, true));
 
             list.Add(new XmlManagedMsg.Fdef("freqType", XmlManagedMsg.PrimitiveType.EnumType, 16260562, false, true));
 
-            list.Add(new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.LongLong, 6091538, false, false));
+            list.Add(new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.Int, 6091538, false, false));
 
             list.Add(new XmlManagedMsg.Fdef("timezoneName", XmlManagedMsg.PrimitiveType.ClassType, 1937956, false, false));
 
@@ -350,16 +350,16 @@ namespace ValroRen
                     return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.EnumType, 11239138, false, true);
                 }
                 if(fieldId == 6091538){
-                    return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.LongLong, 6091538, false, false);
+                    return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.Int, 6091538, false, false);
                 }
                 break; 
 
             case 9:
                 if(fieldId == 10764439){
-                    return new XmlManagedMsg.Fdef("nextScheduleTime", XmlManagedMsg.PrimitiveType.LongLong, 10764439, false, false);
+                    return new XmlManagedMsg.Fdef("nextScheduleTime", XmlManagedMsg.PrimitiveType.Int, 10764439, false, false);
                 }
                 if(fieldId == 5001419){
-                    return new XmlManagedMsg.Fdef("patternId", XmlManagedMsg.PrimitiveType.LongLong, 5001419, false, false);
+                    return new XmlManagedMsg.Fdef("patternId", XmlManagedMsg.PrimitiveType.Int, 5001419, false, false);
                 }
                 break; 
 

@@ -740,7 +740,7 @@ namespace ValroRen
                 switch(fieldId)
 		        {
                 case 15572306:
-                    return new Fdef("updateMsgType", PrimitiveType.K_ENUMERATION, 15572306, false, true);
+                    return new Fdef("updateMsgType", PrimitiveType.Enum, 15572306, false, true);
                 default:
                     break;
                 }
@@ -784,7 +784,7 @@ namespace ValroRen
             List<Fdef> defList = new List<Fdef>();
 
             defList.Add(new Fdef("localeId", PrimitiveType.K_INT32, 4974869, false, false));
-            defList.Add(new Fdef("updateMsgType", PrimitiveType.K_ENUMERATION, 15572306, false, true));
+            defList.Add(new Fdef("updateMsgType", PrimitiveType.Enum, 15572306, false, true));
             defList.Add(new Fdef("newPlan", PrimitiveType.K_MANAGED, 16373993, false, false));
             defList.Add(new Fdef("jobIds", PrimitiveType.K_INT32, 2854331, true, false));
             defList.Add(new Fdef("subclientProps", PrimitiveType.K_MANAGED, 5662245, true, false));

@@ -292,7 +292,7 @@ public class SearchInfoOption : CSMessageBase {
         switch (fieldId % 10) {
             case 0:
                 if (fieldId == 5144620) {
-                    return new XmlManagedMsg.Fdef("creator", ValroRen.XmlManagedMsg.PrimitiveType.OBJECT, 5144620, false, false);
+                    return new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.OBJECT, 5144620, false, false);
                 }
                 return null;
             case 1:
@@ -300,28 +300,28 @@ public class SearchInfoOption : CSMessageBase {
                     // appType is the only field whose last Fdef flag is true, and it is also the
                     // only ENUM. The same flags are repeated in getAllFields and must be kept in
                     // step with it.
-                    return new XmlManagedMsg.Fdef("appType", ValroRen.XmlManagedMsg.PrimitiveType.ENUM, 11371771, false, true);
+                    return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ENUM, 11371771, false, true);
                 }
                 if (fieldId == 10764371) {
-                    return new XmlManagedMsg.Fdef("searchName", ValroRen.XmlManagedMsg.PrimitiveType.STRING, 10764371, false, false);
+                    return new XmlManagedMsg.Fdef("searchName", XmlManagedMsg.PrimitiveType.STRING, 10764371, false, false);
                 }
                 if (fieldId == 14044861) {
-                    return new XmlManagedMsg.Fdef("urlInfo", ValroRen.XmlManagedMsg.PrimitiveType.STRING, 14044861, false, false);
+                    return new XmlManagedMsg.Fdef("urlInfo", XmlManagedMsg.PrimitiveType.STRING, 14044861, false, false);
                 }
                 return null;
             case 3:
                 if (fieldId == 16229603) {
-                    return new XmlManagedMsg.Fdef("searchId", ValroRen.XmlManagedMsg.PrimitiveType.ULONG, 16229603, false, false);
+                    return new XmlManagedMsg.Fdef("searchId", XmlManagedMsg.PrimitiveType.ULONG, 16229603, false, false);
                 }
                 return null;
             case 4:
                 if (fieldId == 13488114) {
-                    return new XmlManagedMsg.Fdef("status", ValroRen.XmlManagedMsg.PrimitiveType.ULONG, 13488114, false, false);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ULONG, 13488114, false, false);
                 }
                 return null;
             case 5:
                 if (fieldId == 11693305) {
-                    return new XmlManagedMsg.Fdef("isPrivate", ValroRen.XmlManagedMsg.PrimitiveType.INT, 11693305, false, false);
+                    return new XmlManagedMsg.Fdef("isPrivate", XmlManagedMsg.PrimitiveType.INT, 11693305, false, false);
                 }
                 return null;
         }
@@ -334,13 +334,13 @@ public class SearchInfoOption : CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        allFields.Add(new XmlManagedMsg.Fdef("searchId", ValroRen.XmlManagedMsg.PrimitiveType.ULONG, 16229603, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("appType", ValroRen.XmlManagedMsg.PrimitiveType.ENUM, 11371771, false, true));
-        allFields.Add(new XmlManagedMsg.Fdef("searchName", ValroRen.XmlManagedMsg.PrimitiveType.STRING, 10764371, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("isPrivate", ValroRen.XmlManagedMsg.PrimitiveType.INT, 11693305, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("urlInfo", ValroRen.XmlManagedMsg.PrimitiveType.STRING, 14044861, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("status", ValroRen.XmlManagedMsg.PrimitiveType.ULONG, 13488114, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("creator", ValroRen.XmlManagedMsg.PrimitiveType.OBJECT, 5144620, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("searchId", XmlManagedMsg.PrimitiveType.ULONG, 16229603, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.ENUM, 11371771, false, true));
+        allFields.Add(new XmlManagedMsg.Fdef("searchName", XmlManagedMsg.PrimitiveType.STRING, 10764371, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("isPrivate", XmlManagedMsg.PrimitiveType.INT, 11693305, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("urlInfo", XmlManagedMsg.PrimitiveType.STRING, 14044861, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ULONG, 13488114, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.OBJECT, 5144620, false, false));
         return allFields;
     }
 

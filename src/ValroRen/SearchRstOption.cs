@@ -13,7 +13,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_SearchRstOption", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class SearchRstOption : XmlManagedMsg.CSMessageBase
+    public class SearchRstOption : CSMessageBase
     {
         private string criteriaDescriptField;
         

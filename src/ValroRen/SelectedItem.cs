@@ -13,7 +13,7 @@ namespace ValroRen
     [Serializable]
     [XmlRoot("TMMsg_SelectedItem", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class SelectedItem : ValroRen.CSMessageBase
+    public class SelectedItem : CSMessageBase
 	{
 		/// <summary>
 		/// Set by the itemName setter. Assigning null still counts as specified.
@@ -282,31 +282,31 @@ namespace ValroRen
 				case 2:
 					if(fieldId ==  399332)//itemNewValue
 					{
-						return new Fdef("itemNewValue", XmlManagedMsg.PrimitiveType.StringType,399332u,false,false);
+						return new Fdef("itemNewValue", XmlManagedMsg.PrimitiveType.StringType,399332,false,false);
 					}
 					return null;
 				case 4:
 					if(fieldId ==  2926654)//itemName
 					{
-						return new Fdef("itemName", XmlManagedMsg.PrimitiveType.StringType,2926654u,false,false);
+						return new Fdef("itemName", XmlManagedMsg.PrimitiveType.StringType,2926654,false,false);
 					}
 					return null;
 				case 6:
 					if(fieldId ==  2986456)//itemPath
 					{
-						return new Fdef("itemPath", XmlManagedMsg.PrimitiveType.StringType,2986456u,false,false);
+						return new Fdef("itemPath", XmlManagedMsg.PrimitiveType.StringType,2986456,false,false);
 					}
 					return null;
 				case 7:
 					if(fieldId ==  3128557)//itemType
 					{
-						return new Fdef("itemType", XmlManagedMsg.PrimitiveType.StringType,3128557u,false,false);
+						return new Fdef("itemType", XmlManagedMsg.PrimitiveType.StringType,3128557,false,false);
 					}
 					return null;
 				case 9:
 					if(fieldId ==  13029309)//itemOldValue
 					{
-						return new Fdef("itemOldValue", XmlManagedMsg.PrimitiveType.StringType,13029309u,false,false);
+						return new Fdef("itemOldValue", XmlManagedMsg.PrimitiveType.StringType,13029309,false,false);
 					}
 					return null;
 				default:
@@ -323,11 +323,11 @@ namespace ValroRen
             // Make sure this function is not called too often, since it creates a new
             // list each time
             List<Fdef> tmpList = new List <Fdef> ();
-			tmpList.Add(new Fdef("itemName", XmlManagedMsg.PrimitiveType.StringType,2926654u,false,false));
-			tmpList.Add(new Fdef("itemType", XmlManagedMsg.PrimitiveType.StringType,3128557u,false,false));
-			tmpList.Add(new Fdef("itemNewValue", XmlManagedMsg.PrimitiveType.StringType,399332u,false,false));
-			tmpList.Add(new Fdef("itemPath", XmlManagedMsg.PrimitiveType.StringType,2986456u,false,false));
-			tmpList.Add(new Fdef("itemOldValue", XmlManagedMsg.PrimitiveType.StringType,13029309u,false,false));
+			tmpList.Add(new Fdef("itemName", XmlManagedMsg.PrimitiveType.StringType,2926654,false,false));
+			tmpList.Add(new Fdef("itemType", XmlManagedMsg.PrimitiveType.StringType,3128557,false,false));
+			tmpList.Add(new Fdef("itemNewValue", XmlManagedMsg.PrimitiveType.StringType,399332,false,false));
+			tmpList.Add(new Fdef("itemPath", XmlManagedMsg.PrimitiveType.StringType,2986456,false,false));
+			tmpList.Add(new Fdef("itemOldValue", XmlManagedMsg.PrimitiveType.StringType,13029309,false,false));
 
 			return tmpList;
         }

@@ -6,7 +6,7 @@ namespace ValroRen {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_SendLogFilesClientESXParams", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SendLogFilesClientESXParams : global::XmlManagedMsg.CSMessageBase {
+    public class SendLogFilesClientESXParams : global::CSMessageBase {
         
         private string esxServerField;
         

@@ -1257,7 +1257,7 @@ namespace ValroRen
 			return new XmlManagedMsg.Cdef(
 			"SendLogFilesClientParams",
 			"ValroRen",
-			(uint)0x0C57CA2C);
+			0x0C57CA2C);
 		}
 
 		/// <summary>
@@ -2092,7 +2092,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"destinationServerId",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					929260u,
+					929260,
 					false,false);
 				}
 			// sessionHandle
@@ -2101,7 +2101,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"sessionHandle",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					11867230u,
+					11867230,
 					false,false);
 				}
 			// uploadUrl
@@ -2110,7 +2110,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"uploadUrl",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					14349230u,
+					14349230,
 					false,false);
 				}
 				return null;
@@ -2121,7 +2121,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"dumpMins",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					8239221u,
+					8239221,
 					false,false);
 				}
 			// searchContent
@@ -2130,7 +2130,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"searchContent",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					3094961u,
+					3094961,
 					false,false);
 				}
 			// latestJobsForPsuedoClient
@@ -2139,7 +2139,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"latestJobsForPsuedoClient",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					14811701u,
+					14811701,
 					false,false);
 				}
 			// uploadUrlUser
@@ -2148,7 +2148,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"uploadUrlUser",
 					XmlManagedMsg.PrimitiveType.XmlBinary,
-					15060121u,
+					15060121,
 					false,false);
 				}
 				return null;
@@ -2159,7 +2159,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"logFlag",
 					XmlManagedMsg.PrimitiveType.XmlLong,
-					5756112u,
+					5756112,
 					false,false);
 				}
 			// additionalFoldersList
@@ -2169,7 +2169,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"additionalFoldersList",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					7343452u,
+					7343452,
 					true,false);
 				}
 			// jobId
@@ -2178,7 +2178,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"jobId",
 					XmlManagedMsg.PrimitiveType.XmlLong,
-					633272u,
+					633272,
 					false,false);
 				}
 			// netHostName
@@ -2187,7 +2187,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"netHostName",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					3010832u,
+					3010832,
 					false,false);
 				}
 			// logFlag2
@@ -2196,7 +2196,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"logFlag2",
 					XmlManagedMsg.PrimitiveType.XmlLong,
-					10667362u,
+					10667362,
 					false,false);
 				}
 			// httpUploadUrlHandler
@@ -2205,7 +2205,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"httpUploadUrlHandler",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					3233892u,
+					3233892,
 					false,false);
 				}
 			// cmdList
@@ -2214,7 +2214,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"cmdList",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					11434232u,
+					11434232,
 					true,false);
 				}
 			// childJobs
@@ -2224,7 +2224,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"childJobs",
 					XmlManagedMsg.PrimitiveType.XmlLong,
-					5199762u,
+					5199762,
 					true,false);
 				}
 			// usePrivateMetricsAsPublicProxy
@@ -2233,7 +2233,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"usePrivateMetricsAsPublicProxy",
 					XmlManagedMsg.PrimitiveType.XmlBoolean,
-					14814732u,
+					14814732,
 					false,false);
 				}
 				return null;
@@ -2244,7 +2244,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"sendLogFilesJobId",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					3475773u,
+					3475773,
 					false,false);
 				}
 			// briderenClusterLogsDays
@@ -2253,7 +2253,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"briderenClusterLogsDays",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					13392723u,
+					13392723,
 					false,false);
 				}
 			// commcellID
@@ -2262,7 +2262,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"commcellID",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					11270153u,
+					11270153,
 					false,false);
 				}
 			// subClientIdsForPsuedoClient
@@ -2271,7 +2271,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"subClientIdsForPsuedoClient",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					9414693u,
+					9414693,
 					false,false);
 				}
 			// azSAStoken
@@ -2280,7 +2280,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"azSAStoken",
 					XmlManagedMsg.PrimitiveType.XmlBinary,
-					2117773u,
+					2117773,
 					false,false);
 				}
 			// jobIdPostFix
@@ -2289,7 +2289,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"jobIdPostFix",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					3491453u,
+					3491453,
 					false,false);
 				}
 			// startTime
@@ -2298,7 +2298,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"startTime",
 					XmlManagedMsg.PrimitiveType.XmlLong,
-					1411663u,
+					1411663,
 					false,false);
 				}
 			// uploadUrlPassword
@@ -2307,7 +2307,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"uploadUrlPassword",
 					XmlManagedMsg.PrimitiveType.XmlBinary,
-					2065513u,
+					2065513,
 					false,false);
 				}
 			// httpSecured
@@ -2316,7 +2316,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"httpSecured",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					6191653u,
+					6191653,
 					false,false);
 				}
 				return null;
@@ -2327,7 +2327,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"traceId",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					6339904u,
+					6339904,
 					false,false);
 				}
 			// commserverName
@@ -2336,7 +2336,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"commserverName",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					12588154u,
+					12588154,
 					false,false);
 				}
 			// fileNumberLimit
@@ -2345,7 +2345,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"fileNumberLimit",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					1364694u,
+					1364694,
 					false,false);
 				}
 			// clientName
@@ -2354,7 +2354,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"clientName",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					11732214u,
+					11732214,
 					false,false);
 				}
 			// enableLogLinePrediction
@@ -2363,7 +2363,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"enableLogLinePrediction",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					8588484u,
+					8588484,
 					false,false);
 				}
 			// supportFolderOnCS
@@ -2372,7 +2372,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"supportFolderOnCS",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					59724u,
+					59724,
 					false,false);
 				}
 			// pseudoJRFolder
@@ -2381,7 +2381,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"pseudoJRFolder",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					7626644u,
+					7626644,
 					false,false);
 				}
 			// endTime
@@ -2390,7 +2390,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"endTime",
 					XmlManagedMsg.PrimitiveType.XmlLong,
-					3369544u,
+					3369544,
 					false,false);
 				}
 				return null;
@@ -2401,7 +2401,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"enableCollectJobResultWithJobId",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					16749055u,
+					16749055,
 					false,false);
 				}
 			// quitCollection
@@ -2410,7 +2410,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"quitCollection",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					5068365u,
+					5068365,
 					false,false);
 				}
 			// messageCS
@@ -2419,7 +2419,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"messageCS",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					2826935u,
+					2826935,
 					false,false);
 				}
 			// procDumps
@@ -2428,7 +2428,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"procDumps",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					15669065u,
+					15669065,
 					true,false);
 				}
 			// pseudoClientUserName
@@ -2437,7 +2437,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"pseudoClientUserName",
 					XmlManagedMsg.PrimitiveType.XmlBinary,
-					9847615u,
+					9847615,
 					false,false);
 				}
 			// pairId
@@ -2446,7 +2446,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"pairId",
 					XmlManagedMsg.PrimitiveType.XmlLong,
-					10952085u,
+					10952085,
 					false,false);
 				}
 			// PsuedoAppType
@@ -2455,7 +2455,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"PsuedoAppType",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					8557405u,
+					8557405,
 					false,false);
 				}
 			// briderenAnsibleLogsDays
@@ -2464,7 +2464,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"briderenAnsibleLogsDays",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					5143185u,
+					5143185,
 					false,false);
 				}
 				return null;
@@ -2475,7 +2475,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"pseudoClientName",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					14110036u,
+					14110036,
 					false,false);
 				}
 			// zipVolumeSize
@@ -2484,7 +2484,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"zipVolumeSize",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					10689596u,
+					10689596,
 					false,false);
 				}
 			// enableBriderenCollection
@@ -2493,7 +2493,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"enableBriderenCollection",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					2039246u,
+					2039246,
 					false,false);
 				}
 			// clientId
@@ -2502,7 +2502,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"clientId",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					2438726u,
+					2438726,
 					false,false);
 				}
 				return null;
@@ -2513,7 +2513,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"fileNamePatternList",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					10034087u,
+					10034087,
 					true,false);
 				}
 			// procDumpInfos
@@ -2524,7 +2524,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"procDumpInfos",
 					XmlManagedMsg.PrimitiveType.XmlClass,
-					7601467u,
+					7601467,
 					true,false);
 				}
 			// filterLogsFlag
@@ -2533,7 +2533,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"filterLogsFlag",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					524627u,
+					524627,
 					false,false);
 				}
 				return null;
@@ -2544,7 +2544,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"traceIdDestinationFile",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					6474058u,
+					6474058,
 					false,false);
 				}
 			// pseudoClientPassword
@@ -2553,7 +2553,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"pseudoClientPassword",
 					XmlManagedMsg.PrimitiveType.XmlBinary,
-					327908u,
+					327908,
 					false,false);
 				}
 			// backupSetIdsForPsuedoClient
@@ -2562,7 +2562,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"backupSetIdsForPsuedoClient",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					9854458u,
+					9854458,
 					false,false);
 				}
 			// cassandraOptions
@@ -2571,7 +2571,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"cassandraOptions",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					14205878u,
+					14205878,
 					false,false);
 				}
 			// opensearchDestinationFile
@@ -2580,7 +2580,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"opensearchDestinationFile",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					3002328u,
+					3002328,
 					false,false);
 				}
 				return null;
@@ -2591,7 +2591,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"isMetallic",
 					XmlManagedMsg.PrimitiveType.XmlInt,
-					15265129u,
+					15265129,
 					false,false);
 				}
 			// scrubPatternsFilePath
@@ -2600,7 +2600,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"scrubPatternsFilePath",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					11622419u,
+					11622419,
 					false,false);
 				}
 			// jsonRequest
@@ -2609,7 +2609,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"jsonRequest",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					10799239u,
+					10799239,
 					false,false);
 				}
 			// stagingFolder
@@ -2618,7 +2618,7 @@ namespace ValroRen
 					return new XmlManagedMsg.Fdef(
 					"stagingFolder",
 					XmlManagedMsg.PrimitiveType.XmlString,
-					12961929u,
+					12961929,
 					false,false);
 				}
 				return null;

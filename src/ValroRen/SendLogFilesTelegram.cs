@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
-using ValroRen.Adapters;
-using TMMsgDo.DM.Base;
 using System.Runtime.Serialization;
 
 namespace ValroRen

@@ -466,9 +466,9 @@ namespace ValroRen {
                         return new Fdef("skipWorkflowsAndAlerts", PrimitiveType.CS_BOOL, 15225081, false, false);
                     }
                     if (fieldId == 15770811) {
-                        // Enum-typed option: described as CS_INT, with the last flag true. The
+                        // Enum-typed option: described as Enum, with the last flag true. The
                         // bool options use false in that position.
-                        return new Fdef("sharePointDocRstOptionType", PrimitiveType.CS_INT, 15770811, false, true);
+                        return new Fdef("sharePointDocRstOptionType", PrimitiveType.Enum, 15770811, false, true);
                     }
                     break;
                 }
@@ -527,7 +527,7 @@ namespace ValroRen {
 			outList.Add( new Fdef("skipWorkflowsAndAlerts", PrimitiveType.CS_BOOL, 15225081, false, false)); 	
 			outList.Add( new Fdef("isOOPTenantRestore", PrimitiveType.CS_BOOL, 7158558, false, false)); 	
 			outList.Add( new Fdef("isWorkflowAlertsRestoreOnly", PrimitiveType.CS_BOOL, 1659962, false, false)); 	
-			outList.Add( new Fdef("sharePointDocRstOptionType", PrimitiveType.CS_INT, 15770811, false, true)); 	
+			outList.Add( new Fdef("sharePointDocRstOptionType", PrimitiveType.Enum, 15770811, false, true)); 	
 			outList.Add( new Fdef("isOnPremiseMigration", PrimitiveType.CS_BOOL, 12390278, false, false)); 	
 			outList.Add( new Fdef("skipPermissionsMetadata", PrimitiveType.CS_BOOL, 1780692, false, false)); 	
 			outList.Add( new Fdef("office365user", PrimitiveType.CS_POLY, 4800193, false, false)); 	

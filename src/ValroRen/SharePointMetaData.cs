@@ -497,7 +497,7 @@ public class SharePointMetaData : CSMessageBase {
             case 1988710:
                 return new XmlManagedMsg.Fdef("newDatabaseName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 1988710, false, false);
             case 5328570:
-                return new XmlManagedMsg.Fdef("sharePointMetaDataType", XmlManagedMsg.PrimitiveType.PrimitiveType_IndexedValue, 5328570, false, true);
+                return new XmlManagedMsg.Fdef("sharePointMetaDataType", XmlManagedMsg.PrimitiveType.Enum, 5328570, false, true);
             default:
                 return null;
             }
@@ -579,7 +579,7 @@ public class SharePointMetaData : CSMessageBase {
         fList.Add(new XmlManagedMsg.Fdef("newDatabaseName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 1988710, false, false));
         fList.Add(new XmlManagedMsg.Fdef("newServiceName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 527648, false, false));
         fList.Add(new XmlManagedMsg.Fdef("newWebApplicationName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 7234503, false, false));
-        fList.Add(new XmlManagedMsg.Fdef("sharePointMetaDataType", XmlManagedMsg.PrimitiveType.PrimitiveType_IndexedValue, 5328570, false, true));
+        fList.Add(new XmlManagedMsg.Fdef("sharePointMetaDataType", XmlManagedMsg.PrimitiveType.Enum, 5328570, false, true));
         fList.Add(new XmlManagedMsg.Fdef("overwrite", XmlManagedMsg.PrimitiveType.PrimitiveType_Boolean, 9895819, false, false));
         fList.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.PrimitiveType_CSMessageBase, 3744508, false, false));
         return fList;

@@ -33,7 +33,7 @@ namespace ValroRen {
         /// <summary>
         /// Starts at NONE, but getFieldValue still reports false until the field is assigned.
         /// </summary>
-        private TaskOperationType operationTypeField = TaskOperationType.NONE;
+        private BelriTra.TaskOperationType operationTypeField = BelriTra.TaskOperationType.NONE;
         
         /// <summary>
         /// The id defaults to 1, not 0. A fresh SubTask returns 1 from subTaskId while
@@ -155,7 +155,7 @@ namespace ValroRen {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TaskOperationType operationType {
+        public BelriTra.TaskOperationType operationType {
             get {
                 return this.operationTypeField;
             }
@@ -290,7 +290,7 @@ namespace ValroRen {
                             this.subTaskOrder = ((int)(fieldValue));
                             break;
                         case 8113473:
-                            this.operationType = ((TaskOperationType)(fieldValue));
+                            this.operationType = ((BelriTra.TaskOperationType)(fieldValue));
                             break;
                     }
                     break;

@@ -431,7 +431,7 @@ namespace ValroRen
                 case 0:
                     if (fieldId == 14216080)//"pattern"
                         return new XmlManagedMsg.Fdef("pattern",
-                                                       XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                       XmlManagedMsg.PrimitiveType.Msg,
                                                        14216080,
                                                        false,
                                                        false);
@@ -439,7 +439,7 @@ namespace ValroRen
                 case 1:
                     if (fieldId == 13548151)//"files"
                         return new XmlManagedMsg.Fdef("files",
-                                                       XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                       XmlManagedMsg.PrimitiveType.Msg,
                                                        13548151,
                                                        true,
                                                        false);
@@ -447,7 +447,7 @@ namespace ValroRen
                 case 2:
                     if (fieldId == 16695042)//"subTaskOperation"
                         return new XmlManagedMsg.Fdef("subTaskOperation",
-                                                       XmlManagedMsg.PrimitiveType.PRIMITIVE_OBJECT,
+                                                       XmlManagedMsg.PrimitiveType.Enum,
                                                        16695042,
                                                        false,
                                                        true);
@@ -455,7 +455,7 @@ namespace ValroRen
                 case 5:
                     if (fieldId == 10504165)//"subTask"
                         return new XmlManagedMsg.Fdef("subTask",
-                                                       XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                       XmlManagedMsg.PrimitiveType.Msg,
                                                        10504165,
                                                        false,
                                                        false);
@@ -463,7 +463,7 @@ namespace ValroRen
                 case 6:
                     if (fieldId == 8816286)//"options"
                         return new XmlManagedMsg.Fdef("options",
-                                                       XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                       XmlManagedMsg.PrimitiveType.Msg,
                                                        8816286,
                                                        false,
                                                        false);
@@ -485,7 +485,7 @@ namespace ValroRen
                     else
                         if (fieldId == 15157179)//"summaryOption"
                         return new XmlManagedMsg.Fdef("summaryOption",
-                                                       XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                       XmlManagedMsg.PrimitiveType.Msg,
                                                        15157179,
                                                        true,
                                                        false);
@@ -512,32 +512,32 @@ namespace ValroRen
                                                  false,
                                                  false));
             fdefList.Add(new XmlManagedMsg.Fdef("subTaskOperation",
-                                                 XmlManagedMsg.PrimitiveType.PRIMITIVE_OBJECT,
+                                                 XmlManagedMsg.PrimitiveType.Enum,
                                                  16695042,
                                                  false,
                                                  true));
             fdefList.Add(new XmlManagedMsg.Fdef("subTask",
-                                                 XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                 XmlManagedMsg.PrimitiveType.Msg,
                                                  10504165,
                                                  false,
                                                  false));
             fdefList.Add(new XmlManagedMsg.Fdef("pattern",
-                                                 XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                 XmlManagedMsg.PrimitiveType.Msg,
                                                  14216080,
                                                  false,
                                                  false));
             fdefList.Add(new XmlManagedMsg.Fdef("options",
-                                                 XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                 XmlManagedMsg.PrimitiveType.Msg,
                                                  8816286,
                                                  false,
                                                  false));
             fdefList.Add(new XmlManagedMsg.Fdef("files",
-                                                 XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                 XmlManagedMsg.PrimitiveType.Msg,
                                                  13548151,
                                                  true,
                                                  false));
             fdefList.Add(new XmlManagedMsg.Fdef("summaryOption",
-                                                 XmlManagedMsg.PrimitiveType.PRIMITIVE_STRING,
+                                                 XmlManagedMsg.PrimitiveType.Msg,
                                                  15157179,
                                                  true,
                                                  false));

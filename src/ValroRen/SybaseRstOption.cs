@@ -1534,13 +1534,13 @@ namespace ValroRen
                     else if (fieldId == 3193881)
                         return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.VECLASS, 3193881, false, false);
                     else if (fieldId == 12141511)
-                        return new XmlManagedMsg.Fdef("importToWhere", XmlManagedMsg.PrimitiveType.VENUM, 12141511, false, true);
+                        return new XmlManagedMsg.Fdef("importToWhere", XmlManagedMsg.PrimitiveType.Enum, 12141511, false, true);
                     break;
                 case 2:
                     if (fieldId == 9360522)
                         return new XmlManagedMsg.Fdef("auxiliaryHomePath", XmlManagedMsg.PrimitiveType.VCHAR, 9360522, false, false);
                     else if (fieldId == 11864062)
-                        return new XmlManagedMsg.Fdef("auxtype", XmlManagedMsg.PrimitiveType.VENUM, 11864062, false, true);
+                        return new XmlManagedMsg.Fdef("auxtype", XmlManagedMsg.PrimitiveType.Enum, 11864062, false, true);
                     else if (fieldId == 4677412)
                         return new XmlManagedMsg.Fdef("primaryNode", XmlManagedMsg.PrimitiveType.VINT, 4677412, false, false);
                     else if (fieldId == 5786812)
@@ -1558,7 +1558,7 @@ namespace ValroRen
                     break;
                 case 4:
                     if (fieldId == 11198184)
-                        return new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.VENUM, 11198184, false, true);
+                        return new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Enum, 11198184, false, true);
                     else if (fieldId == 5799784)
                         return new XmlManagedMsg.Fdef("sybaseOCS", XmlManagedMsg.PrimitiveType.VCHAR, 5799784, false, false);
                     break;
@@ -1582,7 +1582,7 @@ namespace ValroRen
                     if (fieldId == 13629847)
                         return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.VECLASS, 13629847, false, false);
                     else if (fieldId == 7756807)
-                        return new XmlManagedMsg.Fdef("sybaseRecoverType", XmlManagedMsg.PrimitiveType.VENUM, 7756807, false, true);
+                        return new XmlManagedMsg.Fdef("sybaseRecoverType", XmlManagedMsg.PrimitiveType.Enum, 7756807, false, true);
                     break;
                 case 8:
                     if (fieldId == 10812928)
@@ -1592,7 +1592,7 @@ namespace ValroRen
                     if (fieldId == 13473659)
                         return new XmlManagedMsg.Fdef("auxilaryMap", XmlManagedMsg.PrimitiveType.VECLASS, 13473659, true, false);
                     else if (fieldId == 3013079)
-                        return new XmlManagedMsg.Fdef("destinationDbName", XmlManagedMsg.PrimitiveType.VSTRING, 3013079, false, false);
+                        return new XmlManagedMsg.Fdef("destinationDbName", XmlManagedMsg.PrimitiveType.String, 3013079, false, false);
                     else if (fieldId == 13897579)
                         return new XmlManagedMsg.Fdef("overWrite", XmlManagedMsg.PrimitiveType.VBOOL, 13897579, false, false);
                     break;
@@ -1608,9 +1608,9 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.VENUM, 11198184, false, true));
+            res.Add(new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.Enum, 11198184, false, true));
             res.Add(new XmlManagedMsg.Fdef("auxiliaryHomePath", XmlManagedMsg.PrimitiveType.VCHAR, 9360522, false, false));
-            res.Add(new XmlManagedMsg.Fdef("auxtype", XmlManagedMsg.PrimitiveType.VENUM, 11864062, false, true));
+            res.Add(new XmlManagedMsg.Fdef("auxtype", XmlManagedMsg.PrimitiveType.Enum, 11864062, false, true));
             res.Add(new XmlManagedMsg.Fdef("isTableLevel", XmlManagedMsg.PrimitiveType.VBOOL, 11312416, false, false));
             res.Add(new XmlManagedMsg.Fdef("includeTriggers", XmlManagedMsg.PrimitiveType.VBOOL, 9433731, false, false));
             res.Add(new XmlManagedMsg.Fdef("auxiliaryInstance", XmlManagedMsg.PrimitiveType.VBOOL, 10625915, false, false));
@@ -1624,13 +1624,13 @@ namespace ValroRen
             res.Add(new XmlManagedMsg.Fdef("renameDatabases", XmlManagedMsg.PrimitiveType.VBOOL, 1526970, false, false));
             res.Add(new XmlManagedMsg.Fdef("pointofTime", XmlManagedMsg.PrimitiveType.VBOOL, 3865300, false, false));
             res.Add(new XmlManagedMsg.Fdef("sybaseOCS", XmlManagedMsg.PrimitiveType.VCHAR, 5799784, false, false));
-            res.Add(new XmlManagedMsg.Fdef("sybaseRecoverType", XmlManagedMsg.PrimitiveType.VENUM, 7756807, false, true));
+            res.Add(new XmlManagedMsg.Fdef("sybaseRecoverType", XmlManagedMsg.PrimitiveType.Enum, 7756807, false, true));
             res.Add(new XmlManagedMsg.Fdef("instanceRestore", XmlManagedMsg.PrimitiveType.VBOOL, 13464633, false, false));
-            res.Add(new XmlManagedMsg.Fdef("destinationDbName", XmlManagedMsg.PrimitiveType.VSTRING, 3013079, false, false));
+            res.Add(new XmlManagedMsg.Fdef("destinationDbName", XmlManagedMsg.PrimitiveType.String, 3013079, false, false));
             res.Add(new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.VBOOL, 13299760, false, false));
             res.Add(new XmlManagedMsg.Fdef("clearAuxiliary", XmlManagedMsg.PrimitiveType.VBOOL, 229625, false, false));
             res.Add(new XmlManagedMsg.Fdef("includeConstraints", XmlManagedMsg.PrimitiveType.VBOOL, 1310830, false, false));
-            res.Add(new XmlManagedMsg.Fdef("importToWhere", XmlManagedMsg.PrimitiveType.VENUM, 12141511, false, true));
+            res.Add(new XmlManagedMsg.Fdef("importToWhere", XmlManagedMsg.PrimitiveType.Enum, 12141511, false, true));
             res.Add(new XmlManagedMsg.Fdef("overWrite", XmlManagedMsg.PrimitiveType.VBOOL, 13897579, false, false));
             res.Add(new XmlManagedMsg.Fdef("configuredServer", XmlManagedMsg.PrimitiveType.VECLASS, 2420513, false, false));
             res.Add(new XmlManagedMsg.Fdef("userpassword", XmlManagedMsg.PrimitiveType.VECLASS, 15313766, false, false));

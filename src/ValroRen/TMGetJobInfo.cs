@@ -17,7 +17,7 @@ namespace ValroRen
                 private System.Int32 jobIdField;
                 private GenericEntity genericEntityField;
                 private SubTaskType subTaskTypeField;
-                private TaskOperationType operationTypeField;
+                private BelriTra.TaskOperationType operationTypeField;
                 
                     [System.Xml.Serialization.XmlAttributeAttribute()]
                     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -106,7 +106,7 @@ namespace ValroRen
                     public bool subTaskTypeFieldSpecified = false;         
                     [System.Xml.Serialization.XmlAttributeAttribute()]
                     [System.Runtime.Serialization.DataMemberAttribute()]
-                    public TaskOperationType operationType
+                    public BelriTra.TaskOperationType operationType
                     {
                         get
                         {
@@ -204,7 +204,7 @@ namespace ValroRen
              case 3 :
                  switch (fieldId) {
                      case 0x7bcd41 :
-                         this.operationType = (TaskOperationType)fieldValue;
+                         this.operationType = (BelriTra.TaskOperationType)fieldValue;
                          break;
                  }
                  break;

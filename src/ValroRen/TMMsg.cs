@@ -6,7 +6,7 @@ namespace ValroRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ModifyTaskReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ModifyTaskReq : ValroRen.CSMessageBase {
+    public class ModifyTaskReq : CSMessageBase {
         /// <summary>
         /// Each Specified flag is turned on only by the matching property setter and never turned
         /// off by anything shown, so assigning null or a default value still marks the field as
@@ -209,15 +209,15 @@ namespace ValroRen {
             {
                 case (int)0:
                     if (fieldId == 3014470) //modifyFlag
-                        return new XmlManagedMsg.Fdef("modifyFlag", XmlManagedMsg.PrimitiveType.vSTR_INT32 /*2*/, /*hashcode*/ 3014470, false, false);
+                        return new XmlManagedMsg.Fdef("modifyFlag", XmlManagedMsg.PrimitiveType.UInt /*2*/, /*hashcode*/ 3014470, false, false);
                     break;
                 case (int)7:
                     if (fieldId == 8963027) //taskInfo
-                        return new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 8963027, false, false);
+                        return new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 8963027, false, false);
                     break;
                 case (int)9:
                     if (fieldId == 3465869) //header
-                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 3465869, false, false);
+                        return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 3465869, false, false);
                     break;
             }
             return null;
@@ -229,9 +229,9 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("modifyFlag", XmlManagedMsg.PrimitiveType.vSTR_INT32 /*2*/, /*hashcode*/ 3014470, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 3465869, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 8963027, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("modifyFlag", XmlManagedMsg.PrimitiveType.UInt /*2*/, /*hashcode*/ 3014470, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 3465869, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("taskInfo", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 8963027, false, false));
            return flist;
         }
 
@@ -303,7 +303,7 @@ namespace ValroRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_SvcModifyTaskReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SvcModifyTaskReq : ValroRen.CSMessageBase {
+    public class SvcModifyTaskReq : CSMessageBase {
         public bool taskModifyReqFieldSpecified = false;
         public bool localeFieldSpecified = false;
         public bool userFieldSpecified = false;
@@ -478,13 +478,13 @@ namespace ValroRen {
             {
                 case (int)4:
                     if (fieldId == 9834074) //locale
-                        return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 9834074, false, false);
+                        return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 9834074, false, false);
                     break;
                 case (int)7:
                     if (fieldId == 4629887) //taskModifyReq
-                        return new XmlManagedMsg.Fdef("taskModifyReq", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 4629887, false, false);
+                        return new XmlManagedMsg.Fdef("taskModifyReq", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 4629887, false, false);
                     if (fieldId == 3599307) //user
-                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 3599307, false, false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 3599307, false, false);
                     break;
             }
             return null;
@@ -492,9 +492,9 @@ namespace ValroRen {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("taskModifyReq", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 4629887, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 9834074, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 3599307, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("taskModifyReq", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 4629887, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 9834074, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 3599307, false, false));
            return flist;
         }
 
@@ -556,7 +556,7 @@ namespace ValroRen {
 [System.Serializable]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_OperationEntity", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class OperationEntity : ValroRen.CSMessageBase {
+public class OperationEntity : CSMessageBase {
     public bool associationsFieldSpecified = false;
     public bool jobIdFieldSpecified = false;
     public bool subTaskEntityFieldSpecified = false;
@@ -732,13 +732,13 @@ public class OperationEntity : ValroRen.CSMessageBase {
         {
             case (int)0:
                 if (fieldId == 5420050) //associations
-                    return new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 5420050, true, false);
+                    return new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 5420050, true, false);
                 if (fieldId == 317480) //subTaskEntity
-                    return new XmlManagedMsg.Fdef("subTaskEntity", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 317480, false, false);
+                    return new XmlManagedMsg.Fdef("subTaskEntity", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 317480, false, false);
                 break;
             case (int)2:
                 if (fieldId == 633272) //jobId
-                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.vSTR_DATETIMEUTC /*5*/, /*hashcode*/ 633272, false, false);
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long /*5*/, /*hashcode*/ 633272, false, false);
                 break;
         }
         return null;
@@ -746,9 +746,9 @@ public class OperationEntity : ValroRen.CSMessageBase {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        flist.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.vSTR_DATETIMEUTC /*5*/, /*hashcode*/ 633272, false, false));
-        flist.Add(new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 5420050, true, false));
-        flist.Add(new XmlManagedMsg.Fdef("subTaskEntity", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 317480, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long /*5*/, /*hashcode*/ 633272, false, false));
+        flist.Add(new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 5420050, true, false));
+        flist.Add(new XmlManagedMsg.Fdef("subTaskEntity", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 317480, false, false));
        return flist;
     }
 
@@ -816,7 +816,7 @@ public class OperationEntity : ValroRen.CSMessageBase {
 [System.Serializable]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_RunTaskOptions", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class RunTaskOptions : ValroRen.CSMessageBase {
+public class RunTaskOptions : CSMessageBase {
     public bool optionsFieldSpecified = false;
     /// <summary>
     /// The list stays null until assigned, and only assignment sets optionsFieldSpecified; adding
@@ -918,7 +918,7 @@ public class RunTaskOptions : ValroRen.CSMessageBase {
         {
             case (int)6:
                 if (fieldId == 8816286) //options
-                    return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 8816286, true, false);
+                    return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 8816286, true, false);
                 break;
         }
         return null;
@@ -926,7 +926,7 @@ public class RunTaskOptions : ValroRen.CSMessageBase {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        flist.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.vSTR_IDATACONTRACT /*13*/, /*hashcode*/ 8816286, true, false));
+        flist.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Msg /*13*/, /*hashcode*/ 8816286, true, false));
        return flist;
     }
 

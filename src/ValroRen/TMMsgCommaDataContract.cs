@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 
 namespace ValroRen
 {
-    public partial class RestoreCommonOptions : XmlManagedMsg.CSMessageBase
+    public partial class RestoreCommonOptions : CSMessageBase
     {
         /// <summary>
         /// Maps each requested kind of class-level attribute to a new instance for the messaging
@@ -250,7 +250,7 @@ namespace ValroRen
     [Serializable]
     [XmlRootAttribute("TMMsg_PrePostCloneOption", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PrePostCloneOption : XmlManagedMsg.CSMessageBase
+    public class PrePostCloneOption : CSMessageBase
     {
         /// <summary>
         /// Backing fields start null, and their "FieldSpecified" flags start false.
@@ -665,7 +665,7 @@ namespace ValroRen
     [Serializable]
     [XmlRootAttribute("TMMsg_DocumentumOption", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DocumentumOption : XmlManagedMsg.CSMessageBase
+    public class DocumentumOption : CSMessageBase
     {
         private CvEntitiesDataContract.ClientEntity sourceClientField;
 
@@ -1005,7 +1005,7 @@ namespace ValroRen
     [Serializable]
     [XmlRootAttribute("TMMsg_DocumentumSourcePath", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DocumentumSourcePath : XmlManagedMsg.CSMessageBase
+    public class DocumentumSourcePath : CSMessageBase
     {
         private string pathsField;
 

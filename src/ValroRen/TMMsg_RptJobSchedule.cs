@@ -273,17 +273,17 @@ namespace ValroRen {
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 96673:
-                    return new Fdef("all", PrimitiveType.Boolean, 96673u, false, false);
+                    return new Fdef("all", PrimitiveType.Boolean, 96673, false, false);
                 case 7082581:
-                    return new Fdef("dataRecoveryJobs", PrimitiveType.Boolean, 7082581u, false, false);
+                    return new Fdef("dataRecoveryJobs", PrimitiveType.Boolean, 7082581, false, false);
                 case 7841004:
-                    return new Fdef("srmDataCollectionJobs", PrimitiveType.Boolean, 7841004u, false, false);
+                    return new Fdef("srmDataCollectionJobs", PrimitiveType.Boolean, 7841004, false, false);
                 case 4420664:
-                    return new Fdef("srmReportJobs", PrimitiveType.Boolean, 4420664u, false, false);
+                    return new Fdef("srmReportJobs", PrimitiveType.Boolean, 4420664, false, false);
                 case 6775065:
-                    return new Fdef("dataProtectionJobs", PrimitiveType.Boolean, 6775065u, false, false);
+                    return new Fdef("dataProtectionJobs", PrimitiveType.Boolean, 6775065, false, false);
                 case 5999268:
-                    return new Fdef("administrativeJobs", PrimitiveType.Boolean, 5999268u, false, false);
+                    return new Fdef("administrativeJobs", PrimitiveType.Boolean, 5999268, false, false);
             }
             return null;
         }
@@ -294,12 +294,12 @@ namespace ValroRen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("all", PrimitiveType.Boolean, 96673u, false, false));
-            fields.Add(new Fdef("dataRecoveryJobs", PrimitiveType.Boolean, 7082581u, false, false));
-            fields.Add(new Fdef("srmDataCollectionJobs", PrimitiveType.Boolean, 7841004u, false, false));
-            fields.Add(new Fdef("srmReportJobs", PrimitiveType.Boolean, 4420664u, false, false));
-            fields.Add(new Fdef("dataProtectionJobs", PrimitiveType.Boolean, 6775065u, false, false));
-            fields.Add(new Fdef("administrativeJobs", PrimitiveType.Boolean, 5999268u, false, false));
+            fields.Add(new Fdef("all", PrimitiveType.Boolean, 96673, false, false));
+            fields.Add(new Fdef("dataRecoveryJobs", PrimitiveType.Boolean, 7082581, false, false));
+            fields.Add(new Fdef("srmDataCollectionJobs", PrimitiveType.Boolean, 7841004, false, false));
+            fields.Add(new Fdef("srmReportJobs", PrimitiveType.Boolean, 4420664, false, false));
+            fields.Add(new Fdef("dataProtectionJobs", PrimitiveType.Boolean, 6775065, false, false));
+            fields.Add(new Fdef("administrativeJobs", PrimitiveType.Boolean, 5999268, false, false));
             return fields;
         }
 
@@ -460,19 +460,19 @@ namespace ValroRen {
                 case 8215350:
                     // The final true differs from the Boolean and Object fields. It is kept in the
                     // same form in getAllFields so that both descriptions agree.
-                    return new Fdef("groupBy", PrimitiveType.Enum, 8215350u, false, true);
+                    return new Fdef("groupBy", PrimitiveType.Enum, 8215350, false, true);
                 case 9468814:
                     // Object-typed, so the generic layer handles the nested RptJobScheduleTasks as
                     // a child element rather than as an attribute.
-                    return new Fdef("tasks", PrimitiveType.Object, 9468814u, false, false);
+                    return new Fdef("tasks", PrimitiveType.Object, 9468814, false, false);
             }
             return null;
         }
 
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("groupBy", PrimitiveType.Enum, 8215350u, false, true));
-            fields.Add(new Fdef("tasks", PrimitiveType.Object, 9468814u, false, false));
+            fields.Add(new Fdef("groupBy", PrimitiveType.Enum, 8215350, false, true));
+            fields.Add(new Fdef("tasks", PrimitiveType.Object, 9468814, false, false));
             return fields;
         }
 

@@ -154,12 +154,12 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 7:
                     if ((fieldId == 10196957)) {
-                        return new Fdef("columns", PrimitiveType.Text, 10196957u, true, false);
+                        return new Fdef("columns", PrimitiveType.Text, 10196957, true, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 3506649)) {
-                        return new Fdef("rows", PrimitiveType.Text, 3506649u, true, false);
+                        return new Fdef("rows", PrimitiveType.Text, 3506649, true, false);
                     }
                     break;
             }
@@ -168,8 +168,8 @@ namespace ValroRen {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fl = new System.Collections.Generic.List<Fdef>();
-            fl.Add(new Fdef("columns", PrimitiveType.Text, 10196957u, true, false));
-            fl.Add(new Fdef("rows", PrimitiveType.Text, 3506649u, true, false));
+            fl.Add(new Fdef("columns", PrimitiveType.Text, 10196957, true, false));
+            fl.Add(new Fdef("rows", PrimitiveType.Text, 3506649, true, false));
             return fl;
         }
         

@@ -61,7 +61,7 @@ namespace ValroRen {
         /// TaskType.IMMEDIATE, InitFromType.GUI and PolicyType.DATA_PROTECTION are the values read
         /// back when the sender never set these enums.
         /// </summary>
-        private TaskType taskTypeField = TaskType.IMMEDIATE;
+        private AppDataContract.TaskType taskTypeField = AppDataContract.TaskType.IMMEDIATE;
         public bool taskTypeFieldSpecified=false;
         private string ownerNameField = "";
         public bool ownerNameFieldSpecified=false;
@@ -261,7 +261,7 @@ namespace ValroRen {
         
         [XmlAttribute]
         [DataMember]
-        public TaskType taskType {
+        public AppDataContract.TaskType taskType {
             get {
                 return this.taskTypeField;
             }
@@ -827,7 +827,7 @@ namespace ValroRen {
                     this.runUserId = (uint)fieldValue;
                 }
                 else if(fieldId == 9301599) {
-                    this.taskType = (TaskType)fieldValue;
+                    this.taskType = (AppDataContract.TaskType)fieldValue;
                 }
                 break;
             }
@@ -991,9 +991,7 @@ namespace ValroRen {
                     return new Fdef("isRecoveryGroupOwner", PrimitiveType.BOOL, 12155827, false, false);
                 }
                 else if(fieldId == 2199177) {
-                    // GUID is held as a string but declared to the framework as BINARY, so the
-                    // framework's encoding for this field differs from the other string fields.
-                    return new Fdef("GUID", PrimitiveType.BINARY, 2199177, false, false);
+                    return new Fdef("GUID", PrimitiveType.String, 2199177, false, false);
                 }
                 else if(fieldId == 326447) {
                     return new Fdef("isFromCommNetBrowserRootNode", PrimitiveType.BOOL, 326447, false, false);
@@ -1051,7 +1049,7 @@ namespace ValroRen {
             fieldDefs.Add(new Fdef("alertId",PrimitiveType.U_INT64, 5024663, false, false ));
             fieldDefs.Add(new Fdef("sequenceNumber",PrimitiveType.INT64, 4958826, false, false ));
             fieldDefs.Add(new Fdef("isEditing",PrimitiveType.BOOL, 15285518, false, false ));
-            fieldDefs.Add(new Fdef("GUID",PrimitiveType.BINARY, 2199177, false, false ));
+            fieldDefs.Add(new Fdef("GUID",PrimitiveType.String, 2199177, false, false ));
             fieldDefs.Add(new Fdef("isFromCommNetBrowserRootNode",PrimitiveType.BOOL, 326447, false, false ));
             fieldDefs.Add(new Fdef("initiatedFrom",PrimitiveType.ENUM, 14278453,false, true ));
             fieldDefs.Add(new Fdef("policyType",PrimitiveType.ENUM, 16498572,false, true ));

@@ -718,7 +718,7 @@ namespace ValroRen
                     switch(fieldId)
                     {
                         case 12335291:
-                            return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.TYPE_ENUM_REMOTE, 12335291, false, true);
+                            return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true);
                         default:
                             return null;
                     }
@@ -736,7 +736,7 @@ namespace ValroRen
                         case 16529803:
                             return new XmlManagedMsg.Fdef("newUser", XmlManagedMsg.PrimitiveType.TYPE_MSG_REMOTE, 16529803, false, false);
                         case 14278453:
-                            return new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.TYPE_ENUM_REMOTE, 14278453, false, true);
+                            return new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.Enum, 14278453, false, true);
                         default:
                             return null;
                     }
@@ -754,8 +754,8 @@ namespace ValroRen
                     switch(fieldId)
                     {
                         case 6242035:
-                            // The uint list is described as TYPE_INT.
-                            return new XmlManagedMsg.Fdef("taskIds", XmlManagedMsg.PrimitiveType.TYPE_INT, 6242035, true, false);
+                            // The uint list is described as UInt.
+                            return new XmlManagedMsg.Fdef("taskIds", XmlManagedMsg.PrimitiveType.UInt, 6242035, true, false);
                         default:
                             return null;
                     }
@@ -790,8 +790,8 @@ namespace ValroRen
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
             fdefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.TYPE_LONG, 633272, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.TYPE_ENUM_REMOTE, 12335291, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.TYPE_ENUM_REMOTE, 14278453, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.Enum, 14278453, false, true));
             fdefs.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.TYPE_MSG_REMOTE, 11814849, true, false));
             fdefs.Add(new XmlManagedMsg.Fdef("operationEntities", XmlManagedMsg.PrimitiveType.TYPE_MSG_REMOTE, 9251400, true, false));
             fdefs.Add(new XmlManagedMsg.Fdef("newUser", XmlManagedMsg.PrimitiveType.TYPE_MSG_REMOTE, 16529803, false, false));
@@ -800,7 +800,7 @@ namespace ValroRen
             fdefs.Add(new XmlManagedMsg.Fdef("oldUser", XmlManagedMsg.PrimitiveType.TYPE_MSG_REMOTE, 13148818, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("runTaskOptions", XmlManagedMsg.PrimitiveType.TYPE_MSG_REMOTE, 7606734, false, false));
             fdefs.Add(new XmlManagedMsg.Fdef("taskEntities", XmlManagedMsg.PrimitiveType.TYPE_MSG_REMOTE, 5082214, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("taskIds", XmlManagedMsg.PrimitiveType.TYPE_INT, 6242035, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("taskIds", XmlManagedMsg.PrimitiveType.UInt, 6242035, true, false));
             return fdefs;
         }
         

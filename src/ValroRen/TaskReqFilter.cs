@@ -15,7 +15,7 @@ namespace ValroRen
 
         private bool isAuxAutoCopyField;
 
-        private TaskType taskTypeField;
+        private AppDataContract.TaskType taskTypeField;
 
         private bool nonPlanSchedulesField;
 
@@ -29,7 +29,7 @@ namespace ValroRen
 
         private bool isWorkflowField;
 
-        private System.Collections.Generic.List<TaskOperationType> excludeOperationTypesField;
+        private System.Collections.Generic.List<BelriTra.TaskOperationType> excludeOperationTypesField;
 
         private bool isCalendarField;
 
@@ -43,7 +43,7 @@ namespace ValroRen
 
         private CvEntitiesDataContract.ConfigurationPolicyEntity configPolicyEntityField;
 
-        private System.Collections.Generic.List<TaskOperationType> operationTypesField;
+        private System.Collections.Generic.List<BelriTra.TaskOperationType> operationTypesField;
 
         private bool isSystemField;
 
@@ -149,7 +149,7 @@ namespace ValroRen
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public TaskType taskType {
+        public AppDataContract.TaskType taskType {
             get {
                 return this.taskTypeField;
             }
@@ -294,7 +294,7 @@ namespace ValroRen
         [System.Xml.Serialization.XmlElementAttribute("excludeOperationTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("ValroRen.TaskOperationType")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TaskOperationType> excludeOperationTypes {
+        public System.Collections.Generic.List<BelriTra.TaskOperationType> excludeOperationTypes {
             get {
                 return this.excludeOperationTypesField;
             }
@@ -437,7 +437,7 @@ namespace ValroRen
         [System.Xml.Serialization.XmlElementAttribute("operationTypes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("ValroRen.TaskOperationType")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<TaskOperationType> operationTypes {
+        public System.Collections.Generic.List<BelriTra.TaskOperationType> operationTypes {
             get {
                 return this.operationTypesField;
             }
@@ -627,7 +627,7 @@ namespace ValroRen
                         // field.
                         if ((this.excludeOperationTypes == null))
                         {
-                            fieldValue = new System.Collections.Generic.List<TaskOperationType>();
+                            fieldValue = new System.Collections.Generic.List<BelriTra.TaskOperationType>();
                             return false;
                         }
                         fieldValue = this.excludeOperationTypes;
@@ -730,7 +730,7 @@ namespace ValroRen
                         // Same null rule: an empty list is handed out and false is returned.
                         if ((this.operationTypes == null))
                         {
-                            fieldValue = new System.Collections.Generic.List<TaskOperationType>();
+                            fieldValue = new System.Collections.Generic.List<BelriTra.TaskOperationType>();
                             return false;
                         }
                         fieldValue = this.operationTypes;
@@ -837,7 +837,7 @@ namespace ValroRen
                     {
                         // A direct cast: a value of any other type throws InvalidCastException.
                         // Null is accepted for list and object fields and still raises the flag.
-                        this.excludeOperationTypes = ((System.Collections.Generic.List<TaskOperationType>)(fieldValue));
+                        this.excludeOperationTypes = ((System.Collections.Generic.List<BelriTra.TaskOperationType>)(fieldValue));
                     }
                     else
                     {
@@ -932,7 +932,7 @@ namespace ValroRen
                         {
                             if ((fieldId == 16636754))
                             {
-                                this.operationTypes = ((System.Collections.Generic.List<TaskOperationType>)(fieldValue));
+                                this.operationTypes = ((System.Collections.Generic.List<BelriTra.TaskOperationType>)(fieldValue));
                             }
                         }
                     }
@@ -999,7 +999,7 @@ namespace ValroRen
                             {
                                 // Needs a boxed TaskType. A boxed value of the enum's underlying
                                 // integer type also unboxes, while any other type throws.
-                                this.taskType = ((TaskType)(fieldValue));
+                                this.taskType = ((AppDataContract.TaskType)(fieldValue));
                             }
                             else
                             {
@@ -1028,13 +1028,13 @@ namespace ValroRen
                     {
                         // Enum elements are values, so returning a constant is enough. No shared
                         // instance can be altered by the caller.
-                        return TaskOperationType.NONE;
+                        return BelriTra.TaskOperationType.NONE;
                     }
                     return null;
                 case 4:
                     if ((fieldId == 16636754))
                     {
-                        return TaskOperationType.NONE;
+                        return BelriTra.TaskOperationType.NONE;
                     }
                     return null;
                 case 6:
@@ -1132,7 +1132,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "excludeOperationTypes", 
                             XmlManagedMsg.PrimitiveType.MWS_ENUM, 
-                            1523660u, 
+                            1523660, 
                             true,
                             true);
                     }
@@ -1141,7 +1141,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "isCalendar", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            1483400u, 
+                            1483400, 
                             false,
                             false);
                     }
@@ -1150,7 +1150,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "agentlessSRM", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            12700400u, 
+                            12700400, 
                             false,
                             false);
                     }
@@ -1161,7 +1161,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "isSystem", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            4809721u, 
+                            4809721, 
                             false,
                             false);
                     }
@@ -1170,7 +1170,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "entity", 
                             XmlManagedMsg.PrimitiveType.MWS_OBJECT, 
-                            10347491u, 
+                            10347491, 
                             false,
                             false);
                     }
@@ -1179,7 +1179,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "isSRMReports", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            8766651u, 
+                            8766651, 
                             false,
                             false);
                     }
@@ -1190,7 +1190,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "isAuxAutoCopy", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            13961502u, 
+                            13961502, 
                             false,
                             false);
                     }
@@ -1199,7 +1199,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "nonPlanSchedules", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            1379782u, 
+                            1379782, 
                             false,
                             false);
                     }
@@ -1208,7 +1208,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "schedules", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            7061692u, 
+                            7061692, 
                             false,
                             false);
                     }
@@ -1217,7 +1217,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "timeRange", 
                             XmlManagedMsg.PrimitiveType.MWS_OBJECT, 
-                            7319152u, 
+                            7319152, 
                             false,
                             false);
                     }
@@ -1228,7 +1228,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "automaticSchedules", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            13233873u, 
+                            13233873, 
                             false,
                             false);
                     }
@@ -1237,7 +1237,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "GCMSchedules", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            1346763u, 
+                            1346763, 
                             false,
                             false);
                     }
@@ -1248,7 +1248,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "savedReports", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            12281144u, 
+                            12281144, 
                             false,
                             false);
                     }
@@ -1257,7 +1257,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "policy", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            7185714u, 
+                            7185714, 
                             false,
                             false);
                     }
@@ -1266,7 +1266,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "operationTypes", 
                             XmlManagedMsg.PrimitiveType.MWS_ENUM, 
-                            16636754u, 
+                            16636754, 
                             true,
                             true);
                     }
@@ -1277,7 +1277,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "getAllDetails", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            254295u, 
+                            254295, 
                             false,
                             false);
                     }
@@ -1286,7 +1286,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "configPolicyEntity", 
                             XmlManagedMsg.PrimitiveType.MWS_OBJECT, 
-                            8277015u, 
+                            8277015, 
                             false,
                             false);
                     }
@@ -1295,7 +1295,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "EZPolicyFilter", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            15082655u, 
+                            15082655, 
                             false,
                             false);
                     }
@@ -1308,7 +1308,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "options", 
                             XmlManagedMsg.PrimitiveType.MWS_OBJECT, 
-                            8816286u, 
+                            8816286, 
                             true,
                             false);
                     }
@@ -1319,7 +1319,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "isWorkflow", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            13860617u, 
+                            13860617, 
                             false,
                             false);
                     }
@@ -1328,7 +1328,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "isEdgeDrive", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            2198467u, 
+                            2198467, 
                             false,
                             false);
                     }
@@ -1339,7 +1339,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "subTasksAsList", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            1003198u, 
+                            1003198, 
                             false,
                             false);
                     }
@@ -1350,7 +1350,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "forDDB", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            6249049u, 
+                            6249049, 
                             false,
                             false);
                     }
@@ -1359,7 +1359,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "onlyScheduleNames", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            6439589u, 
+                            6439589, 
                             false,
                             false);
                     }
@@ -1370,7 +1370,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "taskType", 
                             XmlManagedMsg.PrimitiveType.MWS_ENUM, 
-                            9301599u, 
+                            9301599, 
                             false,
                             true);
                     }
@@ -1379,7 +1379,7 @@ namespace ValroRen
                         return new XmlManagedMsg.Fdef(
                             "otherReports", 
                             XmlManagedMsg.PrimitiveType.MWS_BOOL, 
-                            3823759u, 
+                            3823759, 
                             false,
                             false);
                     }
@@ -1397,32 +1397,32 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> newList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            newList.Add(new XmlManagedMsg.Fdef("savedReports", XmlManagedMsg.PrimitiveType.MWS_BOOL, 12281144u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("forDDB", XmlManagedMsg.PrimitiveType.MWS_BOOL, 6249049u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("onlyScheduleNames", XmlManagedMsg.PrimitiveType.MWS_BOOL, 6439589u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("isAuxAutoCopy", XmlManagedMsg.PrimitiveType.MWS_BOOL, 13961502u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("taskType", XmlManagedMsg.PrimitiveType.MWS_ENUM, 9301599u, false, true));
-            newList.Add(new XmlManagedMsg.Fdef("nonPlanSchedules", XmlManagedMsg.PrimitiveType.MWS_BOOL, 1379782u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("getAllDetails", XmlManagedMsg.PrimitiveType.MWS_BOOL, 254295u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("schedules", XmlManagedMsg.PrimitiveType.MWS_BOOL, 7061692u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("automaticSchedules", XmlManagedMsg.PrimitiveType.MWS_BOOL, 13233873u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("isWorkflow", XmlManagedMsg.PrimitiveType.MWS_BOOL, 13860617u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("isCalendar", XmlManagedMsg.PrimitiveType.MWS_BOOL, 1483400u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.MWS_BOOL, 7185714u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("GCMSchedules", XmlManagedMsg.PrimitiveType.MWS_BOOL, 1346763u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("isEdgeDrive", XmlManagedMsg.PrimitiveType.MWS_BOOL, 2198467u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("isSystem", XmlManagedMsg.PrimitiveType.MWS_BOOL, 4809721u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("agentlessSRM", XmlManagedMsg.PrimitiveType.MWS_BOOL, 12700400u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("subTasksAsList", XmlManagedMsg.PrimitiveType.MWS_BOOL, 1003198u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("otherReports", XmlManagedMsg.PrimitiveType.MWS_BOOL, 3823759u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("EZPolicyFilter", XmlManagedMsg.PrimitiveType.MWS_BOOL, 15082655u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("isSRMReports", XmlManagedMsg.PrimitiveType.MWS_BOOL, 8766651u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.MWS_OBJECT, 8816286u, true, false));
-            newList.Add(new XmlManagedMsg.Fdef("excludeOperationTypes", XmlManagedMsg.PrimitiveType.MWS_ENUM, 1523660u, true, true));
-            newList.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.MWS_OBJECT, 7319152u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("configPolicyEntity", XmlManagedMsg.PrimitiveType.MWS_OBJECT, 8277015u, false, false));
-            newList.Add(new XmlManagedMsg.Fdef("operationTypes", XmlManagedMsg.PrimitiveType.MWS_ENUM, 16636754u, true, true));
-            newList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MWS_OBJECT, 10347491u, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("savedReports", XmlManagedMsg.PrimitiveType.MWS_BOOL, 12281144, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("forDDB", XmlManagedMsg.PrimitiveType.MWS_BOOL, 6249049, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("onlyScheduleNames", XmlManagedMsg.PrimitiveType.MWS_BOOL, 6439589, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("isAuxAutoCopy", XmlManagedMsg.PrimitiveType.MWS_BOOL, 13961502, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("taskType", XmlManagedMsg.PrimitiveType.MWS_ENUM, 9301599, false, true));
+            newList.Add(new XmlManagedMsg.Fdef("nonPlanSchedules", XmlManagedMsg.PrimitiveType.MWS_BOOL, 1379782, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("getAllDetails", XmlManagedMsg.PrimitiveType.MWS_BOOL, 254295, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("schedules", XmlManagedMsg.PrimitiveType.MWS_BOOL, 7061692, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("automaticSchedules", XmlManagedMsg.PrimitiveType.MWS_BOOL, 13233873, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("isWorkflow", XmlManagedMsg.PrimitiveType.MWS_BOOL, 13860617, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("isCalendar", XmlManagedMsg.PrimitiveType.MWS_BOOL, 1483400, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.MWS_BOOL, 7185714, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("GCMSchedules", XmlManagedMsg.PrimitiveType.MWS_BOOL, 1346763, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("isEdgeDrive", XmlManagedMsg.PrimitiveType.MWS_BOOL, 2198467, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("isSystem", XmlManagedMsg.PrimitiveType.MWS_BOOL, 4809721, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("agentlessSRM", XmlManagedMsg.PrimitiveType.MWS_BOOL, 12700400, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("subTasksAsList", XmlManagedMsg.PrimitiveType.MWS_BOOL, 1003198, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("otherReports", XmlManagedMsg.PrimitiveType.MWS_BOOL, 3823759, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("EZPolicyFilter", XmlManagedMsg.PrimitiveType.MWS_BOOL, 15082655, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("isSRMReports", XmlManagedMsg.PrimitiveType.MWS_BOOL, 8766651, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.MWS_OBJECT, 8816286, true, false));
+            newList.Add(new XmlManagedMsg.Fdef("excludeOperationTypes", XmlManagedMsg.PrimitiveType.MWS_ENUM, 1523660, true, true));
+            newList.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.MWS_OBJECT, 7319152, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("configPolicyEntity", XmlManagedMsg.PrimitiveType.MWS_OBJECT, 8277015, false, false));
+            newList.Add(new XmlManagedMsg.Fdef("operationTypes", XmlManagedMsg.PrimitiveType.MWS_ENUM, 16636754, true, true));
+            newList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MWS_OBJECT, 10347491, false, false));
             return newList;
         }
         

@@ -56,12 +56,12 @@ namespace ValroRen
       /// <summary>
       /// Starts at NONE rather than the enum's zero value, so an unset operationType reads as NONE.
       /// </summary>
-      private TaskOperationType operationTypeField = TaskOperationType.NONE;
+      private BelriTra.TaskOperationType operationTypeField = BelriTra.TaskOperationType.NONE;
       public bool isoperationTypeSet { get { return operationTypeFieldSpecified; } set { } }
 
       [System.Xml.Serialization.XmlAttributeAttribute()]
       [System.Runtime.Serialization.DataMemberAttribute()]
-      public  TaskOperationType operationType
+      public  BelriTra.TaskOperationType operationType
       {
           get { return this.operationTypeField;  }
           set
@@ -206,7 +206,7 @@ namespace ValroRen
                   break;
               case 3:
                   if ((fieldId == 8113473) /* operationType */) {
-                      this.operationType = ((TaskOperationType)fieldValue);
+                      this.operationType = ((BelriTra.TaskOperationType)fieldValue);
                   }
                   break;
               case 5:

@@ -179,14 +179,14 @@ namespace ValroRen {
             switch (fieldId%10) {
             case 7:
                 if (fieldId == 4772337) {
-                    return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.INT, 4772337U, false, false);
+                    return new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.INT, 4772337, false, false);
                 } else {
                     return null;
                 }
 
             case 2:
                 if (fieldId == 3112502) {
-                    return new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.SUBELEMENT, 3112502U, false, false);
+                    return new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.SUBELEMENT, 3112502, false, false);
                 } else {
                     return null;
                 }
@@ -202,8 +202,8 @@ namespace ValroRen {
             // Order follows the property declaration order, and each entry must match what
             // getFieldDef returns for the same ID.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> d = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            d.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.INT, 4772337U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.SUBELEMENT, 3112502U, false, false));
+            d.Add(new XmlManagedMsg.Fdef("actionId", XmlManagedMsg.PrimitiveType.INT, 4772337, false, false));
+            d.Add(new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.SUBELEMENT, 3112502, false, false));
             return d;
         }
 
@@ -656,16 +656,16 @@ namespace ValroRen {
             switch (fieldId%10) {
             case 0:
                 if (fieldId == 12733340) {
-                    return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340U, false, false);
+                    return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false);
                 } else {
                     return null;
                 }
 
             case 1:
                 if (fieldId == 2872941) {
-                    return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941U, false, false);
+                    return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false);
                 } else if (fieldId == 6530141) {
-                    return new XmlManagedMsg.Fdef("restorePointId", XmlManagedMsg.PrimitiveType.STRING, 6530141U, false, false);
+                    return new XmlManagedMsg.Fdef("restorePointId", XmlManagedMsg.PrimitiveType.STRING, 6530141, false, false);
                 } else {
                     return null;
                 }
@@ -674,30 +674,30 @@ namespace ValroRen {
                 if (fieldId == 11198184) {
                     // restoreType is the only descriptor here with true as the last argument. Keep
                     // it identical in getAllFields.
-                    return new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.ENUM, 11198184U, false, true);
+                    return new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.ENUM, 11198184, false, true);
                 } else {
                     return null;
                 }
 
             case 5:
                 if (fieldId == 3184265) {
-                    return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.STRING, 3184265U, false, false);
+                    return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.STRING, 3184265, false, false);
                 } else if (fieldId == 13252325) {
-                    return new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.LONG, 13252325U, false, false);
+                    return new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.LONG, 13252325, false, false);
                 } else {
                     return null;
                 }
 
             case 7:
                 if (fieldId == 7624547) {
-                    return new XmlManagedMsg.Fdef("rawId", XmlManagedMsg.PrimitiveType.STRING, 7624547U, false, false);
+                    return new XmlManagedMsg.Fdef("rawId", XmlManagedMsg.PrimitiveType.STRING, 7624547, false, false);
                 } else {
                     return null;
                 }
 
             case 8:
                 if (fieldId == 2777348) {
-                    return new XmlManagedMsg.Fdef("searchResponseId", XmlManagedMsg.PrimitiveType.STRING, 2777348U, false, false);
+                    return new XmlManagedMsg.Fdef("searchResponseId", XmlManagedMsg.PrimitiveType.STRING, 2777348, false, false);
                 } else {
                     return null;
                 }
@@ -712,14 +712,14 @@ namespace ValroRen {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> d = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Declaration order again, and each entry must agree field for field with getFieldDef.
-            d.Add(new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.ENUM, 11198184U, false, true));
-            d.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("rawId", XmlManagedMsg.PrimitiveType.STRING, 7624547U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.STRING, 3184265U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("searchResponseId", XmlManagedMsg.PrimitiveType.STRING, 2777348U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("restorePointId", XmlManagedMsg.PrimitiveType.STRING, 6530141U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.LONG, 13252325U, false, false));
+            d.Add(new XmlManagedMsg.Fdef("restoreType", XmlManagedMsg.PrimitiveType.ENUM, 11198184, false, true));
+            d.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false));
+            d.Add(new XmlManagedMsg.Fdef("rawId", XmlManagedMsg.PrimitiveType.STRING, 7624547, false, false));
+            d.Add(new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.STRING, 3184265, false, false));
+            d.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false));
+            d.Add(new XmlManagedMsg.Fdef("searchResponseId", XmlManagedMsg.PrimitiveType.STRING, 2777348, false, false));
+            d.Add(new XmlManagedMsg.Fdef("restorePointId", XmlManagedMsg.PrimitiveType.STRING, 6530141, false, false));
+            d.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.LONG, 13252325, false, false));
             return d;
         }
 
@@ -1132,30 +1132,30 @@ namespace ValroRen {
             switch (fieldId%10) {
             case 1:
                 if (fieldId == 13270811) {
-                    return new XmlManagedMsg.Fdef("licenseType", XmlManagedMsg.PrimitiveType.INT, 13270811U, false, false);
+                    return new XmlManagedMsg.Fdef("licenseType", XmlManagedMsg.PrimitiveType.INT, 13270811, false, false);
                 } else {
                     return null;
                 }
 
             case 2:
                 if (fieldId == 1990742) {
-                    return new XmlManagedMsg.Fdef("issuedQuantity", XmlManagedMsg.PrimitiveType.INT, 1990742U, false, false);
+                    return new XmlManagedMsg.Fdef("issuedQuantity", XmlManagedMsg.PrimitiveType.INT, 1990742, false, false);
                 } else {
                     return null;
                 }
 
             case 4:
                 if (fieldId == 14985064) {
-                    return new XmlManagedMsg.Fdef("usedQuantity", XmlManagedMsg.PrimitiveType.INT, 14985064U, false, false);
+                    return new XmlManagedMsg.Fdef("usedQuantity", XmlManagedMsg.PrimitiveType.INT, 14985064, false, false);
                 } else if (fieldId == 12898824) {
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.SUBELEMENT, 12898824U, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.SUBELEMENT, 12898824, false, false);
                 } else {
                     return null;
                 }
 
             case 8:
                 if (fieldId == 13068908) {
-                    return new XmlManagedMsg.Fdef("licenseName", XmlManagedMsg.PrimitiveType.STRING, 13068908U, false, false);
+                    return new XmlManagedMsg.Fdef("licenseName", XmlManagedMsg.PrimitiveType.STRING, 13068908, false, false);
                 } else {
                     return null;
                 }
@@ -1170,11 +1170,11 @@ namespace ValroRen {
         {
             // Declaration order. It must list the same IDs, names and types as getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> d = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            d.Add(new XmlManagedMsg.Fdef("licenseType", XmlManagedMsg.PrimitiveType.INT, 13270811U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("issuedQuantity", XmlManagedMsg.PrimitiveType.INT, 1990742U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("licenseName", XmlManagedMsg.PrimitiveType.STRING, 13068908U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("usedQuantity", XmlManagedMsg.PrimitiveType.INT, 14985064U, false, false));
-            d.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.SUBELEMENT, 12898824U, false, false));
+            d.Add(new XmlManagedMsg.Fdef("licenseType", XmlManagedMsg.PrimitiveType.INT, 13270811, false, false));
+            d.Add(new XmlManagedMsg.Fdef("issuedQuantity", XmlManagedMsg.PrimitiveType.INT, 1990742, false, false));
+            d.Add(new XmlManagedMsg.Fdef("licenseName", XmlManagedMsg.PrimitiveType.STRING, 13068908, false, false));
+            d.Add(new XmlManagedMsg.Fdef("usedQuantity", XmlManagedMsg.PrimitiveType.INT, 14985064, false, false));
+            d.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.SUBELEMENT, 12898824, false, false));
             return d;
         }
 

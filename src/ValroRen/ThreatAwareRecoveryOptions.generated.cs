@@ -20,12 +20,12 @@ namespace ValroRen {
         [System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
 
-        public RunbookRecoveryType runbookRecoveryType {
+        public PrireVio.RunbookRecoveryType runbookRecoveryType {
             get { return this.runbookRecoveryTypeField; }
             set { this.runbookRecoveryTypeField = value; this.runbookRecoveryTypeFieldSpecified = true;}
         }
 
-        private RunbookRecoveryType runbookRecoveryTypeField;
+        private PrireVio.RunbookRecoveryType runbookRecoveryTypeField;
 
         /// <summary>
         /// This is a read-only view of the flag. Its setter does nothing, so clear or force the
@@ -130,7 +130,7 @@ namespace ValroRen {
                     break;
                 case 5:
                     if ((fieldId == ValroRen.ThreatAwareRecoveryOptions.runbookRecoveryTypeFieldId)) {
-                        this.runbookRecoveryType = ((ValroRen.RunbookRecoveryType)fieldValue);
+                        this.runbookRecoveryType = ((PrireVio.RunbookRecoveryType)fieldValue);
 
                     }
                     else {

@@ -932,7 +932,7 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 10804220://irixos
-                      return new XmlManagedMsg.Fdef("irixos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)10804220, false, false);
+                      return new XmlManagedMsg.Fdef("irixos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 10804220, false, false);
                     default:
                         break;
                     }
@@ -941,13 +941,13 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 10945771://freeBSDosX64
-                      return new XmlManagedMsg.Fdef("freeBSDosX64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)10945771, false, false);
+                      return new XmlManagedMsg.Fdef("freeBSDosX64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 10945771, false, false);
                     case 7914571://darwinos
-                      return new XmlManagedMsg.Fdef("darwinos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)7914571, false, false);
+                      return new XmlManagedMsg.Fdef("darwinos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 7914571, false, false);
                     case 12529001://linuxosPPC64
-                      return new XmlManagedMsg.Fdef("linuxosPPC64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)12529001, false, false);
+                      return new XmlManagedMsg.Fdef("linuxosPPC64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 12529001, false, false);
                     case 1211721://darwinosx8664
-                      return new XmlManagedMsg.Fdef("darwinosx8664",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)1211721, false, false);
+                      return new XmlManagedMsg.Fdef("darwinosx8664",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 1211721, false, false);
                     default:
                         break;
                     }
@@ -956,9 +956,9 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 2027582://linuxosX64
-                      return new XmlManagedMsg.Fdef("linuxosX64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)2027582, false, false);
+                      return new XmlManagedMsg.Fdef("linuxosX64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 2027582, false, false);
                     case 3209452://hpos
-                      return new XmlManagedMsg.Fdef("hpos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)3209452, false, false);
+                      return new XmlManagedMsg.Fdef("hpos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 3209452, false, false);
                     default:
                         break;
                     }
@@ -967,9 +967,9 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 16675663://linuxs390os
-                      return new XmlManagedMsg.Fdef("linuxs390os",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)16675663, false, false);
+                      return new XmlManagedMsg.Fdef("linuxs390os",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 16675663, false, false);
                     case 14978103://aixppcos
-                      return new XmlManagedMsg.Fdef("aixppcos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)14978103, false, false);
+                      return new XmlManagedMsg.Fdef("aixppcos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 14978103, false, false);
                     default:
                         break;
                     }
@@ -978,9 +978,9 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 8955764://solos
-                      return new XmlManagedMsg.Fdef("solos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)8955764, false, false);
+                      return new XmlManagedMsg.Fdef("solos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 8955764, false, false);
                     case 5865894://linuxarm64
-                      return new XmlManagedMsg.Fdef("linuxarm64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)5865894, false, false);
+                      return new XmlManagedMsg.Fdef("linuxarm64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 5865894, false, false);
                     default:
                         break;
                     }
@@ -989,7 +989,7 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 2356455://solarisosX64
-                      return new XmlManagedMsg.Fdef("solarisosX64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)2356455, false, false);
+                      return new XmlManagedMsg.Fdef("solarisosX64",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 2356455, false, false);
                     default:
                         break;
                     }
@@ -998,11 +998,11 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 12615657://solsparcos
-                      return new XmlManagedMsg.Fdef("solsparcos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)12615657, false, false);
+                      return new XmlManagedMsg.Fdef("solsparcos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 12615657, false, false);
                     case 8512587://freeBSDos
-                      return new XmlManagedMsg.Fdef("freeBSDos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)8512587, false, false);
+                      return new XmlManagedMsg.Fdef("freeBSDos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 8512587, false, false);
                     case 6646617://tru64os
-                      return new XmlManagedMsg.Fdef("tru64os",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)6646617, false, false);
+                      return new XmlManagedMsg.Fdef("tru64os",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 6646617, false, false);
                     default:
                         break;
                     }
@@ -1011,13 +1011,13 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 9630168://linuxos
-                      return new XmlManagedMsg.Fdef("linuxos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)9630168, false, false);
+                      return new XmlManagedMsg.Fdef("linuxos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 9630168, false, false);
                     case 11109538://linuxosPPC64le
-                      return new XmlManagedMsg.Fdef("linuxosPPC64le",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)11109538, false, false);
+                      return new XmlManagedMsg.Fdef("linuxosPPC64le",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 11109538, false, false);
                     case 8942388://aixos
-                      return new XmlManagedMsg.Fdef("aixos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)8942388, false, false);
+                      return new XmlManagedMsg.Fdef("aixos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 8942388, false, false);
                     case 824048://aixos5232
-                      return new XmlManagedMsg.Fdef("aixos5232",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)824048, false, false);
+                      return new XmlManagedMsg.Fdef("aixos5232",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 824048, false, false);
                     default:
                         break;
                     }
@@ -1026,9 +1026,9 @@ namespace ValroRen
                 switch (fieldId)
                     {
                     case 8345039://solarisos
-                      return new XmlManagedMsg.Fdef("solarisos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)8345039, false, false);
+                      return new XmlManagedMsg.Fdef("solarisos",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 8345039, false, false);
                     case 12371759://linuxosS390
-                      return new XmlManagedMsg.Fdef("linuxosS390",XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)12371759, false, false);
+                      return new XmlManagedMsg.Fdef("linuxosS390",XmlManagedMsg.PrimitiveType.booleanTypeEnum, 12371759, false, false);
                     default:
                         break;
                     }
@@ -1046,27 +1046,27 @@ namespace ValroRen
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        result.Add(new XmlManagedMsg.Fdef("linuxosX64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)2027582, false, false));
-        result.Add(new XmlManagedMsg.Fdef("solarisosX64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)2356455, false, false));
-        result.Add(new XmlManagedMsg.Fdef("solsparcos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)12615657, false, false));
-        result.Add(new XmlManagedMsg.Fdef("freeBSDos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)8512587, false, false));
-        result.Add(new XmlManagedMsg.Fdef("linuxos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)9630168, false, false));
-        result.Add(new XmlManagedMsg.Fdef("linuxosPPC64le", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)11109538, false, false));
-        result.Add(new XmlManagedMsg.Fdef("freeBSDosX64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)10945771, false, false));
-        result.Add(new XmlManagedMsg.Fdef("solarisos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)8345039, false, false));
-        result.Add(new XmlManagedMsg.Fdef("linuxs390os", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)16675663, false, false));
-        result.Add(new XmlManagedMsg.Fdef("darwinos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)7914571, false, false));
-        result.Add(new XmlManagedMsg.Fdef("linuxosS390", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)12371759, false, false));
-        result.Add(new XmlManagedMsg.Fdef("aixppcos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)14978103, false, false));
-        result.Add(new XmlManagedMsg.Fdef("linuxosPPC64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)12529001, false, false));
-        result.Add(new XmlManagedMsg.Fdef("irixos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)10804220, false, false));
-        result.Add(new XmlManagedMsg.Fdef("darwinosx8664", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)1211721, false, false));
-        result.Add(new XmlManagedMsg.Fdef("aixos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)8942388, false, false));
-        result.Add(new XmlManagedMsg.Fdef("hpos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)3209452, false, false));
-        result.Add(new XmlManagedMsg.Fdef("tru64os", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)6646617, false, false));
-        result.Add(new XmlManagedMsg.Fdef("solos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)8955764, false, false));
-        result.Add(new XmlManagedMsg.Fdef("aixos5232", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)824048, false, false));
-        result.Add(new XmlManagedMsg.Fdef("linuxarm64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, (uint)5865894, false, false));
+        result.Add(new XmlManagedMsg.Fdef("linuxosX64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 2027582, false, false));
+        result.Add(new XmlManagedMsg.Fdef("solarisosX64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 2356455, false, false));
+        result.Add(new XmlManagedMsg.Fdef("solsparcos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 12615657, false, false));
+        result.Add(new XmlManagedMsg.Fdef("freeBSDos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 8512587, false, false));
+        result.Add(new XmlManagedMsg.Fdef("linuxos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 9630168, false, false));
+        result.Add(new XmlManagedMsg.Fdef("linuxosPPC64le", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 11109538, false, false));
+        result.Add(new XmlManagedMsg.Fdef("freeBSDosX64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 10945771, false, false));
+        result.Add(new XmlManagedMsg.Fdef("solarisos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 8345039, false, false));
+        result.Add(new XmlManagedMsg.Fdef("linuxs390os", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 16675663, false, false));
+        result.Add(new XmlManagedMsg.Fdef("darwinos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 7914571, false, false));
+        result.Add(new XmlManagedMsg.Fdef("linuxosS390", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 12371759, false, false));
+        result.Add(new XmlManagedMsg.Fdef("aixppcos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 14978103, false, false));
+        result.Add(new XmlManagedMsg.Fdef("linuxosPPC64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 12529001, false, false));
+        result.Add(new XmlManagedMsg.Fdef("irixos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 10804220, false, false));
+        result.Add(new XmlManagedMsg.Fdef("darwinosx8664", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 1211721, false, false));
+        result.Add(new XmlManagedMsg.Fdef("aixos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 8942388, false, false));
+        result.Add(new XmlManagedMsg.Fdef("hpos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 3209452, false, false));
+        result.Add(new XmlManagedMsg.Fdef("tru64os", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 6646617, false, false));
+        result.Add(new XmlManagedMsg.Fdef("solos", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 8955764, false, false));
+        result.Add(new XmlManagedMsg.Fdef("aixos5232", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 824048, false, false));
+        result.Add(new XmlManagedMsg.Fdef("linuxarm64", XmlManagedMsg.PrimitiveType.booleanTypeEnum, 5865894, false, false));
         return result;
     }
     /// <summary>

@@ -1953,117 +1953,117 @@ namespace ValroRen {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 9718165:
-                    return new XmlManagedMsg.Fdef("syncUpdateCaches", XmlManagedMsg.PrimitiveType.Boolean, 9718165u, false, false);
+                    return new XmlManagedMsg.Fdef("syncUpdateCaches", XmlManagedMsg.PrimitiveType.Boolean, 9718165, false, false);
                 case 11270185:
-                    return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int32, 11270185u, false, false);
+                    return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int32, 11270185, false, false);
                 case 7684983:
-                    return new XmlManagedMsg.Fdef("FRTransId", XmlManagedMsg.PrimitiveType.Int32, 7684983u, false, false);
+                    return new XmlManagedMsg.Fdef("FRTransId", XmlManagedMsg.PrimitiveType.Int32, 7684983, false, false);
                 case 9209480:
-                    return new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.String, 9209480u, false, false);
+                    return new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.String, 9209480, false, false);
                 case 1695253:
-                    return new XmlManagedMsg.Fdef("waitForDownloadJobToComplete", XmlManagedMsg.PrimitiveType.Boolean, 1695253u, false, false);
+                    return new XmlManagedMsg.Fdef("waitForDownloadJobToComplete", XmlManagedMsg.PrimitiveType.Boolean, 1695253, false, false);
                 case 3180349:
-                    return new XmlManagedMsg.Fdef("unixDownloadPackages", XmlManagedMsg.PrimitiveType.Object, 3180349u, false, false);
+                    return new XmlManagedMsg.Fdef("unixDownloadPackages", XmlManagedMsg.PrimitiveType.Object, 3180349, false, false);
                 case 14032347:
-                    return new XmlManagedMsg.Fdef("planAssociations", XmlManagedMsg.PrimitiveType.Object, 14032347u, false, false);
+                    return new XmlManagedMsg.Fdef("planAssociations", XmlManagedMsg.PrimitiveType.Object, 14032347, false, false);
                 case 8155628:
                     // The only field flagged with the final true argument, and the only one of
                     // Enum type.
-                    return new XmlManagedMsg.Fdef("invokeLevel", XmlManagedMsg.PrimitiveType.Enum, 8155628u, false, true);
+                    return new XmlManagedMsg.Fdef("invokeLevel", XmlManagedMsg.PrimitiveType.Enum, 8155628, false, true);
                 case 4608726:
-                    return new XmlManagedMsg.Fdef("autoInstallPassiveNodes", XmlManagedMsg.PrimitiveType.Boolean, 4608726u, false, false);
+                    return new XmlManagedMsg.Fdef("autoInstallPassiveNodes", XmlManagedMsg.PrimitiveType.Boolean, 4608726, false, false);
                 case 12187305:
-                    return new XmlManagedMsg.Fdef("osReboot", XmlManagedMsg.PrimitiveType.Boolean, 12187305u, false, false);
+                    return new XmlManagedMsg.Fdef("osReboot", XmlManagedMsg.PrimitiveType.Boolean, 12187305, false, false);
                 case 2049676:
-                    return new XmlManagedMsg.Fdef("autoPowerOnVM", XmlManagedMsg.PrimitiveType.Boolean, 2049676u, false, false);
+                    return new XmlManagedMsg.Fdef("autoPowerOnVM", XmlManagedMsg.PrimitiveType.Boolean, 2049676, false, false);
                 case 14739961:
-                    return new XmlManagedMsg.Fdef("isWindows", XmlManagedMsg.PrimitiveType.Boolean, 14739961u, false, false);
+                    return new XmlManagedMsg.Fdef("isWindows", XmlManagedMsg.PrimitiveType.Boolean, 14739961, false, false);
                 case 10470661:
-                    return new XmlManagedMsg.Fdef("majorOnly", XmlManagedMsg.PrimitiveType.Boolean, 10470661u, false, false);
+                    return new XmlManagedMsg.Fdef("majorOnly", XmlManagedMsg.PrimitiveType.Boolean, 10470661, false, false);
                 case 3443497:
-                    return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497u, false, false);
+                    return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false);
                 case 12047762:
-                    return new XmlManagedMsg.Fdef("sameVersion", XmlManagedMsg.PrimitiveType.Boolean, 12047762u, false, false);
+                    return new XmlManagedMsg.Fdef("sameVersion", XmlManagedMsg.PrimitiveType.Boolean, 12047762, false, false);
                 case 8689314:
-                    return new XmlManagedMsg.Fdef("updateClientAfterInstallation", XmlManagedMsg.PrimitiveType.Boolean, 8689314u, false, false);
+                    return new XmlManagedMsg.Fdef("updateClientAfterInstallation", XmlManagedMsg.PrimitiveType.Boolean, 8689314, false, false);
                 case 5421428:
                     // List of Int32: the type describes the elements, and the true argument marks
                     // it as repeated.
-                    return new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.Int32, 5421428u, true, false);
+                    return new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.Int32, 5421428, true, false);
                 case 8963744:
-                    return new XmlManagedMsg.Fdef("includeDiags", XmlManagedMsg.PrimitiveType.Boolean, 8963744u, false, false);
+                    return new XmlManagedMsg.Fdef("includeDiags", XmlManagedMsg.PrimitiveType.Boolean, 8963744, false, false);
                 case 1896372:
-                    return new XmlManagedMsg.Fdef("repaveMachine", XmlManagedMsg.PrimitiveType.Boolean, 1896372u, false, false);
+                    return new XmlManagedMsg.Fdef("repaveMachine", XmlManagedMsg.PrimitiveType.Boolean, 1896372, false, false);
                 case 2793859:
-                    return new XmlManagedMsg.Fdef("ignoreRunningJobs", XmlManagedMsg.PrimitiveType.Boolean, 2793859u, false, false);
+                    return new XmlManagedMsg.Fdef("ignoreRunningJobs", XmlManagedMsg.PrimitiveType.Boolean, 2793859, false, false);
                 case 5524606:
-                    return new XmlManagedMsg.Fdef("MRTransId", XmlManagedMsg.PrimitiveType.Int32, 5524606u, false, false);
+                    return new XmlManagedMsg.Fdef("MRTransId", XmlManagedMsg.PrimitiveType.Int32, 5524606, false, false);
                 case 5219555:
-                    return new XmlManagedMsg.Fdef("downloadUpdatesJobOptions", XmlManagedMsg.PrimitiveType.Object, 5219555u, false, false);
+                    return new XmlManagedMsg.Fdef("downloadUpdatesJobOptions", XmlManagedMsg.PrimitiveType.Object, 5219555, false, false);
                 case 5775080:
-                    return new XmlManagedMsg.Fdef("installUpdatesJobType", XmlManagedMsg.PrimitiveType.Object, 5775080u, false, false);
+                    return new XmlManagedMsg.Fdef("installUpdatesJobType", XmlManagedMsg.PrimitiveType.Object, 5775080, false, false);
                 case 11504926:
-                    return new XmlManagedMsg.Fdef("updateWithoutRebooting", XmlManagedMsg.PrimitiveType.Boolean, 11504926u, false, false);
+                    return new XmlManagedMsg.Fdef("updateWithoutRebooting", XmlManagedMsg.PrimitiveType.Boolean, 11504926, false, false);
                 case 4520817:
-                    return new XmlManagedMsg.Fdef("shutdownInternetBrowser", XmlManagedMsg.PrimitiveType.Boolean, 4520817u, false, false);
+                    return new XmlManagedMsg.Fdef("shutdownInternetBrowser", XmlManagedMsg.PrimitiveType.Boolean, 4520817, false, false);
                 case 10614295:
-                    return new XmlManagedMsg.Fdef("DomainAdminUserAccount", XmlManagedMsg.PrimitiveType.Object, 10614295u, false, false);
+                    return new XmlManagedMsg.Fdef("DomainAdminUserAccount", XmlManagedMsg.PrimitiveType.Object, 10614295, false, false);
                 case 9083186:
-                    return new XmlManagedMsg.Fdef("isSpDelayedDays", XmlManagedMsg.PrimitiveType.Boolean, 9083186u, false, false);
+                    return new XmlManagedMsg.Fdef("isSpDelayedDays", XmlManagedMsg.PrimitiveType.Boolean, 9083186, false, false);
                 case 16618694:
-                    return new XmlManagedMsg.Fdef("upgradeOrchestrator", XmlManagedMsg.PrimitiveType.Object, 16618694u, false, false);
+                    return new XmlManagedMsg.Fdef("upgradeOrchestrator", XmlManagedMsg.PrimitiveType.Object, 16618694, false, false);
                 case 8019898:
-                    return new XmlManagedMsg.Fdef("installUpdateOptions", XmlManagedMsg.PrimitiveType.Int64, 8019898u, false, false);
+                    return new XmlManagedMsg.Fdef("installUpdateOptions", XmlManagedMsg.PrimitiveType.Int64, 8019898, false, false);
                 case 1978971:
-                    return new XmlManagedMsg.Fdef("CUNumber", XmlManagedMsg.PrimitiveType.UInt32, 1978971u, false, false);
+                    return new XmlManagedMsg.Fdef("CUNumber", XmlManagedMsg.PrimitiveType.UInt32, 1978971, false, false);
                 case 16468796:
-                    return new XmlManagedMsg.Fdef("iisRestart", XmlManagedMsg.PrimitiveType.Boolean, 16468796u, false, false);
+                    return new XmlManagedMsg.Fdef("iisRestart", XmlManagedMsg.PrimitiveType.Boolean, 16468796, false, false);
                 case 4355346:
-                    return new XmlManagedMsg.Fdef("removeIntersectingDiag", XmlManagedMsg.PrimitiveType.Boolean, 4355346u, false, false);
+                    return new XmlManagedMsg.Fdef("removeIntersectingDiag", XmlManagedMsg.PrimitiveType.Boolean, 4355346, false, false);
                 case 4602910:
-                    return new XmlManagedMsg.Fdef("autoRebootPassiveNodes", XmlManagedMsg.PrimitiveType.Boolean, 4602910u, false, false);
+                    return new XmlManagedMsg.Fdef("autoRebootPassiveNodes", XmlManagedMsg.PrimitiveType.Boolean, 4602910, false, false);
                 case 10058560:
-                    return new XmlManagedMsg.Fdef("maintenanceReleaseOnly", XmlManagedMsg.PrimitiveType.Boolean, 10058560u, false, false);
+                    return new XmlManagedMsg.Fdef("maintenanceReleaseOnly", XmlManagedMsg.PrimitiveType.Boolean, 10058560, false, false);
                 case 4058215:
-                    return new XmlManagedMsg.Fdef("removeUpdatesJobOptions", XmlManagedMsg.PrimitiveType.Object, 4058215u, false, false);
+                    return new XmlManagedMsg.Fdef("removeUpdatesJobOptions", XmlManagedMsg.PrimitiveType.Object, 4058215, false, false);
                 case 5024663:
-                    return new XmlManagedMsg.Fdef("alertId", XmlManagedMsg.PrimitiveType.Int32, 5024663u, false, false);
+                    return new XmlManagedMsg.Fdef("alertId", XmlManagedMsg.PrimitiveType.Int32, 5024663, false, false);
                 case 1731649:
-                    return new XmlManagedMsg.Fdef("restartExplorerPlugin", XmlManagedMsg.PrimitiveType.Boolean, 1731649u, false, false);
+                    return new XmlManagedMsg.Fdef("restartExplorerPlugin", XmlManagedMsg.PrimitiveType.Boolean, 1731649, false, false);
                 case 9226192:
-                    return new XmlManagedMsg.Fdef("rebootClient", XmlManagedMsg.PrimitiveType.Boolean, 9226192u, false, false);
+                    return new XmlManagedMsg.Fdef("rebootClient", XmlManagedMsg.PrimitiveType.Boolean, 9226192, false, false);
                 case 6683192:
-                    return new XmlManagedMsg.Fdef("windowsDownloadPackages", XmlManagedMsg.PrimitiveType.Object, 6683192u, false, false);
+                    return new XmlManagedMsg.Fdef("windowsDownloadPackages", XmlManagedMsg.PrimitiveType.Object, 6683192, false, false);
                 case 16027051:
-                    return new XmlManagedMsg.Fdef("clientAndClientGroups", XmlManagedMsg.PrimitiveType.Object, 16027051u, true, false);
+                    return new XmlManagedMsg.Fdef("clientAndClientGroups", XmlManagedMsg.PrimitiveType.Object, 16027051, true, false);
                 case 2438726:
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726u, true, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int32, 2438726, true, false);
                 case 15841554:
-                    return new XmlManagedMsg.Fdef("addToFirewallExclusion", XmlManagedMsg.PrimitiveType.Boolean, 15841554u, false, false);
+                    return new XmlManagedMsg.Fdef("addToFirewallExclusion", XmlManagedMsg.PrimitiveType.Boolean, 15841554, false, false);
                 case 7972626:
-                    return new XmlManagedMsg.Fdef("shutDownOracleDB", XmlManagedMsg.PrimitiveType.Boolean, 7972626u, false, false);
+                    return new XmlManagedMsg.Fdef("shutDownOracleDB", XmlManagedMsg.PrimitiveType.Boolean, 7972626, false, false);
                 case 12154962:
-                    return new XmlManagedMsg.Fdef("isSpName", XmlManagedMsg.PrimitiveType.Boolean, 12154962u, false, false);
+                    return new XmlManagedMsg.Fdef("isSpName", XmlManagedMsg.PrimitiveType.Boolean, 12154962, false, false);
                 case 2504278:
-                    return new XmlManagedMsg.Fdef("revisionId", XmlManagedMsg.PrimitiveType.Int32, 2504278u, false, false);
+                    return new XmlManagedMsg.Fdef("revisionId", XmlManagedMsg.PrimitiveType.Int32, 2504278, false, false);
                 case 8124170:
-                    return new XmlManagedMsg.Fdef("runDBMaintenance", XmlManagedMsg.PrimitiveType.Boolean, 8124170u, false, false);
+                    return new XmlManagedMsg.Fdef("runDBMaintenance", XmlManagedMsg.PrimitiveType.Boolean, 8124170, false, false);
                 case 15166357:
-                    return new XmlManagedMsg.Fdef("copyUpdates", XmlManagedMsg.PrimitiveType.Boolean, 15166357u, false, false);
+                    return new XmlManagedMsg.Fdef("copyUpdates", XmlManagedMsg.PrimitiveType.Boolean, 15166357, false, false);
                 case 6943259:
-                    return new XmlManagedMsg.Fdef("isCommcellLevelOperation", XmlManagedMsg.PrimitiveType.Boolean, 6943259u, false, false);
+                    return new XmlManagedMsg.Fdef("isCommcellLevelOperation", XmlManagedMsg.PrimitiveType.Boolean, 6943259, false, false);
                 case 4932156:
-                    return new XmlManagedMsg.Fdef("spDelayedDays", XmlManagedMsg.PrimitiveType.Int32, 4932156u, false, false);
+                    return new XmlManagedMsg.Fdef("spDelayedDays", XmlManagedMsg.PrimitiveType.Int32, 4932156, false, false);
                 case 12529480:
-                    return new XmlManagedMsg.Fdef("isHotfixesDownload", XmlManagedMsg.PrimitiveType.Boolean, 12529480u, false, false);
+                    return new XmlManagedMsg.Fdef("isHotfixesDownload", XmlManagedMsg.PrimitiveType.Boolean, 12529480, false, false);
                 case 435839:
-                    return new XmlManagedMsg.Fdef("systemInitiatedInstall", XmlManagedMsg.PrimitiveType.Boolean, 435839u, false, false);
+                    return new XmlManagedMsg.Fdef("systemInitiatedInstall", XmlManagedMsg.PrimitiveType.Boolean, 435839, false, false);
                 case 3440719:
-                    return new XmlManagedMsg.Fdef("copySoftwareAndUpdates", XmlManagedMsg.PrimitiveType.Boolean, 3440719u, false, false);
+                    return new XmlManagedMsg.Fdef("copySoftwareAndUpdates", XmlManagedMsg.PrimitiveType.Boolean, 3440719, false, false);
                 case 11122130:
-                    return new XmlManagedMsg.Fdef("isUnix", XmlManagedMsg.PrimitiveType.Boolean, 11122130u, false, false);
+                    return new XmlManagedMsg.Fdef("isUnix", XmlManagedMsg.PrimitiveType.Boolean, 11122130, false, false);
                 case 15276183:
-                    return new XmlManagedMsg.Fdef("overwriteNewerContent", XmlManagedMsg.PrimitiveType.Boolean, 15276183u, false, false);
+                    return new XmlManagedMsg.Fdef("overwriteNewerContent", XmlManagedMsg.PrimitiveType.Boolean, 15276183, false, false);
                 default:
                     return null;
             }

@@ -128,7 +128,7 @@ namespace ValroRen {
                     if (fieldId == 0xACE2D2) {
                         // The id here and in getAllFields must stay equal to the one returned by
                         // getNameToFieldId. Otherwise lookups by name and by id disagree.
-                        return new XmlManagedMsg.Fdef("upgradeTasks", XmlManagedMsg.PrimitiveType.VECTOR_OF_ELEMENTS, (uint)0xACE2D2, true, false);
+                        return new XmlManagedMsg.Fdef("upgradeTasks", XmlManagedMsg.PrimitiveType.VECTOR_OF_ELEMENTS, 0xACE2D2, true, false);
                     }
                     return null;
                 }
@@ -144,7 +144,7 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {  
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();            
-            fdefs.Add(new XmlManagedMsg.Fdef("upgradeTasks", XmlManagedMsg.PrimitiveType.VECTOR_OF_ELEMENTS, (uint)0xACE2D2, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("upgradeTasks", XmlManagedMsg.PrimitiveType.VECTOR_OF_ELEMENTS, 0xACE2D2, true, false));
             return fdefs;
         }
         

@@ -43,7 +43,7 @@ namespace ValroRen
 
         private bool attachAndSwapOSDiskField;
 
-        private VMExtensionRestorePolicy extensionRestorePolicyField;
+        private PrireVio.VMExtensionRestorePolicy extensionRestorePolicyField;
 
         private System.String proximityPlacementGroupIdField;
         
@@ -480,7 +480,7 @@ namespace ValroRen
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember]
-        public VMExtensionRestorePolicy extensionRestorePolicy
+        public PrireVio.VMExtensionRestorePolicy extensionRestorePolicy
         {
             get
             {
@@ -2798,7 +2798,7 @@ namespace ValroRen
                         }
                         if (fieldId == 15790945)
                         {
-                            this.extensionRestorePolicy = (VMExtensionRestorePolicy)fieldValue;
+                            this.extensionRestorePolicy = (PrireVio.VMExtensionRestorePolicy)fieldValue;
                             return;
                         }
                         if (fieldId == 7662035)

@@ -2,7 +2,7 @@ namespace ValroRen {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_VELLATROAdvancedRestoreOptionsNic", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VELLATROAdvancedRestoreOptionsNic : XmlManagedMsg.CSMessageBase {
+    public class VELLATROAdvancedRestoreOptionsNic : CSMessageBase {
         
         private string subnetIdField;
         

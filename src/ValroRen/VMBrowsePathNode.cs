@@ -889,7 +889,7 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 7442707:
-                            return new XmlManagedMsg.Fdef("guestOperatingSystemId", XmlManagedMsg.PrimitiveType.Int32, 7442707, false, false);
+                            return new XmlManagedMsg.Fdef("guestOperatingSystemId", XmlManagedMsg.PrimitiveType.UInt, 7442707, false, false);
                         case 14193917:
                             return new XmlManagedMsg.Fdef("protectionDomain", XmlManagedMsg.PrimitiveType.String, 14193917, false, false);
                         case 5149947:
@@ -934,7 +934,7 @@ namespace ValroRen {
         {
             List<XmlManagedMsg.Fdef> c = new List<XmlManagedMsg.Fdef>();
             c.Add(new XmlManagedMsg.Fdef("esxHost", XmlManagedMsg.PrimitiveType.String, 13639250, false, false));
-            c.Add(new XmlManagedMsg.Fdef("guestOperatingSystemId", XmlManagedMsg.PrimitiveType.Int32, 7442707, false, false));
+            c.Add(new XmlManagedMsg.Fdef("guestOperatingSystemId", XmlManagedMsg.PrimitiveType.UInt, 7442707, false, false));
             c.Add(new XmlManagedMsg.Fdef("protectionDomain", XmlManagedMsg.PrimitiveType.String, 14193917, false, false));
             c.Add(new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.String, 7422839, false, false));
             c.Add(new XmlManagedMsg.Fdef("vcloudVappName", XmlManagedMsg.PrimitiveType.String, 10308533, false, false));

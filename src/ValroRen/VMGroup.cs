@@ -299,21 +299,21 @@ namespace ValroRen
                     {
                         // The id appears here both as int and as uint (4735896U). Both forms must
                         // change together.
-                        return new XmlManagedMsg.Fdef("vmSequence", XmlManagedMsg.PrimitiveType.CSObject, 4735896U, true, false);
+                        return new XmlManagedMsg.Fdef("vmSequence", XmlManagedMsg.PrimitiveType.CSObject, 4735896, true, false);
                     }
                     if (8215546 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.CSInt32, 8215546U, false, false);
+                        return new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.CSInt32, 8215546, false, false);
                     }
                     if (10318276 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.CSBool, 10318276U, false, false);
+                        return new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.CSBool, 10318276, false, false);
                     }
                     return null;
                 case 7:
                     if (11581827 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("delay", XmlManagedMsg.PrimitiveType.CSInt32, 11581827U, false, false);
+                        return new XmlManagedMsg.Fdef("delay", XmlManagedMsg.PrimitiveType.CSInt32, 11581827, false, false);
                     }
                     return null;
                 default:
@@ -328,10 +328,10 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("delay", XmlManagedMsg.PrimitiveType.CSInt32, 11581827U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.CSInt32, 8215546U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.CSBool, 10318276U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vmSequence", XmlManagedMsg.PrimitiveType.CSObject, 4735896U, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("delay", XmlManagedMsg.PrimitiveType.CSInt32, 11581827, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.CSInt32, 8215546, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("continueOnFailure", XmlManagedMsg.PrimitiveType.CSBool, 10318276, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vmSequence", XmlManagedMsg.PrimitiveType.CSObject, 4735896, true, false));
             return fieldDefs;
         }
 

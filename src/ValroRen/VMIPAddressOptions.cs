@@ -587,73 +587,73 @@ namespace ValroRen
             {
                 case 0: {
                     if (fieldId == 3665650) {
-                        Fdef fdef = new Fdef("masqueradeGateway", PrimitiveType.STRING, (uint)3665650);
+                        Fdef fdef = new Fdef("masqueradeGateway", PrimitiveType.STRING, 3665650);
                         return fdef;
                     } else if (fieldId == 2500120) {
-                        Fdef fdef = new Fdef("useDhcp", PrimitiveType.BOOL, (uint)2500120);
+                        Fdef fdef = new Fdef("useDhcp", PrimitiveType.BOOL, 2500120);
                         return fdef;
                     }
                     break;
                 }
                 case 1: {
                     if (fieldId == 5478321) {
-                        Fdef fdef = new Fdef("alternateWins", PrimitiveType.STRING, (uint)5478321);
+                        Fdef fdef = new Fdef("alternateWins", PrimitiveType.STRING, 5478321);
                         return fdef;
                     } else if (fieldId == 140231) {
-                        Fdef fdef = new Fdef("primaryDNS", PrimitiveType.STRING, (uint)140231);
+                        Fdef fdef = new Fdef("primaryDNS", PrimitiveType.STRING, 140231);
                         return fdef;
                     } else if (fieldId == 6107561) {
-                        Fdef fdef = new Fdef("sourceGateway", PrimitiveType.STRING, (uint)6107561);
+                        Fdef fdef = new Fdef("sourceGateway", PrimitiveType.STRING, 6107561);
                         return fdef;
                     }
                     break;
                 }
                 case 2: {
                     if (fieldId == 6226652) {
-                        Fdef fdef = new Fdef("masqueradeNetwork", PrimitiveType.STRING, (uint)6226652);
+                        Fdef fdef = new Fdef("masqueradeNetwork", PrimitiveType.STRING, 6226652);
                         return fdef;
                     }
                     break;
                 }
                 case 5: {
                     if (fieldId == 13618415) {
-                        Fdef fdef = new Fdef("masqueradeSubnet", PrimitiveType.STRING, (uint)13618415);
+                        Fdef fdef = new Fdef("masqueradeSubnet", PrimitiveType.STRING, 13618415);
                         return fdef;
                     } else if (fieldId == 4927385) {
-                        Fdef fdef = new Fdef("masqueradeIP", PrimitiveType.STRING, (uint)4927385);
+                        Fdef fdef = new Fdef("masqueradeIP", PrimitiveType.STRING, 4927385);
                         return fdef;
                     }
                     break;
                 }
                 case 6: {
                     if (fieldId == 2873176) {
-                        Fdef fdef = new Fdef("sourceSubnet", PrimitiveType.STRING, (uint)2873176);
+                        Fdef fdef = new Fdef("sourceSubnet", PrimitiveType.STRING, 2873176);
                         return fdef;
                     } else if (fieldId == 1496706) {
-                        Fdef fdef = new Fdef("sourceIP", PrimitiveType.STRING, (uint)1496706);
+                        Fdef fdef = new Fdef("sourceIP", PrimitiveType.STRING, 1496706);
                         return fdef;
                     } else if (fieldId == 11046486) {
-                        Fdef fdef = new Fdef("destinationGateway", PrimitiveType.STRING, (uint)11046486);
+                        Fdef fdef = new Fdef("destinationGateway", PrimitiveType.STRING, 11046486);
                         return fdef;
                     }
                     break;
                 }
                 case 7: {
                     if (fieldId == 14397707) {
-                        Fdef fdef = new Fdef("destinationSubnet", PrimitiveType.STRING, (uint)14397707);
+                        Fdef fdef = new Fdef("destinationSubnet", PrimitiveType.STRING, 14397707);
                         return fdef;
                     }
                     break;
                 }
                 case 9: {
                     if (fieldId == 4555189) {
-                        Fdef fdef = new Fdef("destinationIP", PrimitiveType.STRING, (uint)4555189);
+                        Fdef fdef = new Fdef("destinationIP", PrimitiveType.STRING, 4555189);
                         return fdef;
                     } else if (fieldId == 6110799) {
-                        Fdef fdef = new Fdef("alternateDNS", PrimitiveType.STRING, (uint)6110799);
+                        Fdef fdef = new Fdef("alternateDNS", PrimitiveType.STRING, 6110799);
                         return fdef;
                     } else if (fieldId == 4940089) {
-                        Fdef fdef = new Fdef("primaryWins", PrimitiveType.STRING, (uint)4940089);
+                        Fdef fdef = new Fdef("primaryWins", PrimitiveType.STRING, 4940089);
                         return fdef;
                     }
                     break;
@@ -671,23 +671,23 @@ namespace ValroRen
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("masqueradeSubnet", PrimitiveType.STRING, (uint)13618415));
-            fields.Add(new Fdef("alternateWins", PrimitiveType.STRING, (uint)5478321));
-            fields.Add(new Fdef("masqueradeNetwork", PrimitiveType.STRING, (uint)6226652));
-            fields.Add(new Fdef("primaryDNS", PrimitiveType.STRING, (uint)140231));
-            fields.Add(new Fdef("masqueradeGateway", PrimitiveType.STRING, (uint)3665650));
-            fields.Add(new Fdef("destinationIP", PrimitiveType.STRING, (uint)4555189));
-            fields.Add(new Fdef("destinationSubnet", PrimitiveType.STRING, (uint)14397707));
-            fields.Add(new Fdef("alternateDNS", PrimitiveType.STRING, (uint)6110799));
-            fields.Add(new Fdef("primaryWins", PrimitiveType.STRING, (uint)4940089));
-            fields.Add(new Fdef("masqueradeIP", PrimitiveType.STRING, (uint)4927385));
-            fields.Add(new Fdef("sourceSubnet", PrimitiveType.STRING, (uint)2873176));
-            fields.Add(new Fdef("sourceIP", PrimitiveType.STRING, (uint)1496706));
-            fields.Add(new Fdef("sourceGateway", PrimitiveType.STRING, (uint)6107561));
-            fields.Add(new Fdef("destinationGateway", PrimitiveType.STRING, (uint)11046486));
+            fields.Add(new Fdef("masqueradeSubnet", PrimitiveType.STRING, 13618415));
+            fields.Add(new Fdef("alternateWins", PrimitiveType.STRING, 5478321));
+            fields.Add(new Fdef("masqueradeNetwork", PrimitiveType.STRING, 6226652));
+            fields.Add(new Fdef("primaryDNS", PrimitiveType.STRING, 140231));
+            fields.Add(new Fdef("masqueradeGateway", PrimitiveType.STRING, 3665650));
+            fields.Add(new Fdef("destinationIP", PrimitiveType.STRING, 4555189));
+            fields.Add(new Fdef("destinationSubnet", PrimitiveType.STRING, 14397707));
+            fields.Add(new Fdef("alternateDNS", PrimitiveType.STRING, 6110799));
+            fields.Add(new Fdef("primaryWins", PrimitiveType.STRING, 4940089));
+            fields.Add(new Fdef("masqueradeIP", PrimitiveType.STRING, 4927385));
+            fields.Add(new Fdef("sourceSubnet", PrimitiveType.STRING, 2873176));
+            fields.Add(new Fdef("sourceIP", PrimitiveType.STRING, 1496706));
+            fields.Add(new Fdef("sourceGateway", PrimitiveType.STRING, 6107561));
+            fields.Add(new Fdef("destinationGateway", PrimitiveType.STRING, 11046486));
             // This is the only BOOL entry; every other field is STRING. This matches the bool cast
             // in setFieldValue.
-            fields.Add(new Fdef("useDhcp", PrimitiveType.BOOL, (uint)2500120));
+            fields.Add(new Fdef("useDhcp", PrimitiveType.BOOL, 2500120));
             return fields;
         }
         #endregion

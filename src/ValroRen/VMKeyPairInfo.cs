@@ -252,7 +252,7 @@ public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum a
 
    case XmlManagedMsg.AttributeEnum.serializable:
       return new System.SerializableAttribute() ;
-   case XmlManagedMsg.AttributeEnum.xml:
+   case XmlManagedMsg.AttributeEnum.XmlRoot:
       return new System.Xml.Serialization.XmlRootAttribute("TMMsg_VMKeyPairInfo") { Namespace = "", IsNullable=false} ;
    }
 return null;

@@ -28,7 +28,7 @@ namespace ValroRen {
 
         private CvEntitiesDataContract.WorkflowEntity workflowField;
 
-        private System.Collections.Generic.List<IdaDataContract.CloudDBServiceReq> cloudDBOptionField;
+        private System.Collections.Generic.List<CalviTec.CloudDBServiceReq> cloudDBOptionField;
 
         private System.Collections.Generic.List<VirtualServerRestoreOption> restoreOptionField;
 
@@ -234,9 +234,9 @@ namespace ValroRen {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cloudDBOption", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("IdaDataContract.CloudDBServiceReq")]
+        [XmlManagedMsg.ListAttribute("CalviTec.CloudDBServiceReq")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IdaDataContract.CloudDBServiceReq> cloudDBOption {
+        public System.Collections.Generic.List<CalviTec.CloudDBServiceReq> cloudDBOption {
             get {
                 return this.cloudDBOptionField;
             }
@@ -755,7 +755,7 @@ namespace ValroRen {
                     case 7176136: // cloudDBOption
                         if(this.cloudDBOption == null)
                         {
-                            fieldValue = new System.Collections.Generic.List<IdaDataContract.CloudDBServiceReq>();
+                            fieldValue = new System.Collections.Generic.List<CalviTec.CloudDBServiceReq>();
                             return false;
                         }
                         else
@@ -976,7 +976,7 @@ namespace ValroRen {
                 switch (fieldId)
                 {
                     case 7176136: // cloudDBOption
-                        this.cloudDBOption = (System.Collections.Generic.List<IdaDataContract.CloudDBServiceReq>)fieldValue;
+                        this.cloudDBOption = (System.Collections.Generic.List<CalviTec.CloudDBServiceReq>)fieldValue;
                         break;
 
                     case 10915336: // users
@@ -1067,7 +1067,7 @@ namespace ValroRen {
                 switch (fieldId)
                 {
                     case 7176136:  // cloudDBOption
-                        return new IdaDataContract.CloudDBServiceReq();
+                        return new CalviTec.CloudDBServiceReq();
                 }
                 break;
 
@@ -1177,7 +1177,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "config",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            4162370U,
+                            4162370,
                             false,
                             false
                             );
@@ -1195,7 +1195,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "archiveFileId",
                             XmlManagedMsg.PrimitiveType.UINT64,
-                            2573081U,
+                            2573081,
                             true,
                             false
                             );
@@ -1211,7 +1211,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "fbrServerMangledName",
                             XmlManagedMsg.PrimitiveType.STRING,
-                            13071472U,
+                            13071472,
                             false,
                             false
                             );
@@ -1227,7 +1227,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "invokeWorkflowperJob",
                             XmlManagedMsg.PrimitiveType.BOOL,
-                            9677943U,
+                            9677943,
                             false,
                             false
                             );
@@ -1236,7 +1236,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "workflow",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            1824703U,
+                            1824703,
                             false,
                             false
                             );
@@ -1245,7 +1245,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "vmNamePrefixSuffix",
                             XmlManagedMsg.PrimitiveType.STRING,
-                            6962053U,
+                            6962053,
                             false,
                             false
                             );
@@ -1254,7 +1254,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "operationType",
                             XmlManagedMsg.PrimitiveType.ENUM,
-                            8113473U,
+                            8113473,
                             false,
                             true
                             );
@@ -1270,7 +1270,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "delayMins",
                             XmlManagedMsg.PrimitiveType.INT32,
-                            448644U,
+                            448644,
                             false,
                             false
                             );
@@ -1279,7 +1279,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "vmSnapOption",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            11867894U,
+                            11867894,
                             true,
                             false
                             );
@@ -1288,7 +1288,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "liveMountTraditionalSnap",
                             XmlManagedMsg.PrimitiveType.BOOL,
-                            7291844U,
+                            7291844,
                             false,
                             false
                             );
@@ -1297,7 +1297,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "liveMountOption",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            3138914U,
+                            3138914,
                             true,
                             false
                             );
@@ -1306,7 +1306,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "validationEntity",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            10885564U,
+                            10885564,
                             false,
                             false
                             );
@@ -1322,7 +1322,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "cloudDBOption",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            7176136U,
+                            7176136,
                             true,
                             false
                             );
@@ -1332,8 +1332,8 @@ namespace ValroRen {
                         case 10915336: // users
                         return new XmlManagedMsg.Fdef(
                             "users",
-                            XmlManagedMsg.PrimitiveType.LIST,
-                            10915336U,
+                            XmlManagedMsg.PrimitiveType.String,
+                            10915336,
                             true,
                             false
                             );
@@ -1342,7 +1342,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "vAppEntity",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            8040846U,
+                            8040846,
                             false,
                             false
                             );
@@ -1358,7 +1358,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "networkOption",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            8647747U,
+                            8647747,
                             false,
                             false
                             );
@@ -1367,7 +1367,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "restoreOption",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            6923427U,
+                            6923427,
                             true,
                             false
                             );
@@ -1376,7 +1376,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "cachedIPsForClients",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            7939177U,
+                            7939177,
                             true,
                             false
                             );
@@ -1385,7 +1385,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "virtualMachineOption",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            10502737U,
+                            10502737,
                             true,
                             false
                             );
@@ -1394,7 +1394,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "vmNamePrefixSuffixType",
                             XmlManagedMsg.PrimitiveType.ENUM,
-                            5174367U,
+                            5174367,
                             false,
                             true
                             );
@@ -1410,7 +1410,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "parentJobId",
                             XmlManagedMsg.PrimitiveType.INT64,
-                            5802798U,
+                            5802798,
                             false,
                             false
                             );
@@ -1426,7 +1426,7 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef(
                             "vmTaskOption",
                             XmlManagedMsg.PrimitiveType.USER_TYPE,
-                            14345329U,
+                            14345329,
                             true,
                             false
                             );
@@ -1452,7 +1452,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "delayMins",
                 XmlManagedMsg.PrimitiveType.INT32,
-                448644U,
+                448644,
                 false,
                 false
                 ));
@@ -1460,7 +1460,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "invokeWorkflowperJob",
                 XmlManagedMsg.PrimitiveType.BOOL,
-                9677943U,
+                9677943,
                 false,
                 false
                 ));
@@ -1468,7 +1468,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "liveMountTraditionalSnap",
                 XmlManagedMsg.PrimitiveType.BOOL,
-                7291844U,
+                7291844,
                 false,
                 false
                 ));
@@ -1476,7 +1476,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "vmNamePrefixSuffix",
                 XmlManagedMsg.PrimitiveType.STRING,
-                6962053U,
+                6962053,
                 false,
                 false
                 ));
@@ -1484,7 +1484,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "vmNamePrefixSuffixType",
                 XmlManagedMsg.PrimitiveType.ENUM,
-                5174367U,
+                5174367,
                 false,
                 true
                 ));
@@ -1492,7 +1492,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "parentJobId",
                 XmlManagedMsg.PrimitiveType.INT64,
-                5802798U,
+                5802798,
                 false,
                 false
                 ));
@@ -1500,7 +1500,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "fbrServerMangledName",
                 XmlManagedMsg.PrimitiveType.STRING,
-                13071472U,
+                13071472,
                 false,
                 false
                 ));
@@ -1508,7 +1508,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "operationType",
                 XmlManagedMsg.PrimitiveType.ENUM,
-                8113473U,
+                8113473,
                 false,
                 true
                 ));
@@ -1516,7 +1516,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "networkOption",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                8647747U,
+                8647747,
                 false,
                 false
                 ));
@@ -1524,7 +1524,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "vmSnapOption",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                11867894U,
+                11867894,
                 true,
                 false
                 ));
@@ -1532,7 +1532,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "workflow",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                1824703U,
+                1824703,
                 false,
                 false
                 ));
@@ -1540,7 +1540,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "cloudDBOption",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                7176136U,
+                7176136,
                 true,
                 false
                 ));
@@ -1548,7 +1548,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "restoreOption",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                6923427U,
+                6923427,
                 true,
                 false
                 ));
@@ -1556,7 +1556,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "vmTaskOption",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                14345329U,
+                14345329,
                 true,
                 false
                 ));
@@ -1564,15 +1564,15 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "liveMountOption",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                3138914U,
+                3138914,
                 true,
                 false
                 ));
 
             fields.Add( new XmlManagedMsg.Fdef(
                 "users",
-                XmlManagedMsg.PrimitiveType.LIST,
-                10915336U,
+                XmlManagedMsg.PrimitiveType.String,
+                10915336,
                 true,
                 false
                 ));
@@ -1580,7 +1580,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "cachedIPsForClients",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                7939177U,
+                7939177,
                 true,
                 false
                 ));
@@ -1588,7 +1588,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "virtualMachineOption",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                10502737U,
+                10502737,
                 true,
                 false
                 ));
@@ -1596,7 +1596,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "vAppEntity",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                8040846U,
+                8040846,
                 false,
                 false
                 ));
@@ -1604,7 +1604,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "validationEntity",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                10885564U,
+                10885564,
                 false,
                 false
                 ));
@@ -1612,7 +1612,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "config",
                 XmlManagedMsg.PrimitiveType.USER_TYPE,
-                4162370U,
+                4162370,
                 false,
                 false
                 ));
@@ -1620,7 +1620,7 @@ namespace ValroRen {
             fields.Add( new XmlManagedMsg.Fdef(
                 "archiveFileId",
                 XmlManagedMsg.PrimitiveType.UINT64,
-                2573081U,
+                2573081,
                 true,
                 false
                 ));

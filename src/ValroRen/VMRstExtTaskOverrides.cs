@@ -226,7 +226,7 @@ namespace ValroRen {
                 switch ((int) fieldId)
                 {
                 case 13299760:
-                    return new XmlManagedMsg.Fdef ("restoreOptions", (XmlManagedMsg.PrimitiveType) 13, (uint) 13299760, false, false);
+                    return new XmlManagedMsg.Fdef ("restoreOptions", (XmlManagedMsg.PrimitiveType) 13, 13299760, false, false);
                 default:
                     return null;
                 }
@@ -234,7 +234,7 @@ namespace ValroRen {
                 switch ((int) fieldId)
                 {
                 case 162377:
-                    return new XmlManagedMsg.Fdef ("treatVSAasFS", (XmlManagedMsg.PrimitiveType) 11, (uint) 162377, false, false);
+                    return new XmlManagedMsg.Fdef ("treatVSAasFS", (XmlManagedMsg.PrimitiveType) 11, 162377, false, false);
                 default:
                     return null;
                 }
@@ -242,7 +242,7 @@ namespace ValroRen {
                 switch ((int) fieldId)
                 {
                 case 3334739:
-                    return new XmlManagedMsg.Fdef ("scEntity", (XmlManagedMsg.PrimitiveType) 13, (uint) 3334739, false, false);
+                    return new XmlManagedMsg.Fdef ("scEntity", (XmlManagedMsg.PrimitiveType) 13, 3334739, false, false);
                 default:
                     return null;
                 }
@@ -258,9 +258,9 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfo = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("treatVSAasFS", (XmlManagedMsg.PrimitiveType) 11, (uint) 162377, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("scEntity", (XmlManagedMsg.PrimitiveType) 13, (uint) 3334739, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("restoreOptions", (XmlManagedMsg.PrimitiveType) 13, (uint) 13299760, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("treatVSAasFS", (XmlManagedMsg.PrimitiveType) 11, 162377, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("scEntity", (XmlManagedMsg.PrimitiveType) 13, 3334739, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("restoreOptions", (XmlManagedMsg.PrimitiveType) 13, 13299760, false, false));
             return fieldInfo;
         }
 

@@ -542,7 +542,7 @@ return null;
 }
 
 /// <summary>
-/// This method mirrors the attributes on the class. The xml case has to keep the same root name,
+/// This method mirrors the attributes on the class. The XmlRoot case has to keep the same root name,
 /// namespace and IsNullable values as the declaration above the class.
 /// </summary>
 public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
@@ -553,7 +553,7 @@ public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum a
 
    case XmlManagedMsg.AttributeEnum.serializable:
       return new System.SerializableAttribute() ;
-   case XmlManagedMsg.AttributeEnum.xml:
+   case XmlManagedMsg.AttributeEnum.XmlRoot:
       return new System.Xml.Serialization.XmlRootAttribute("TMMsg_VMSecurityGroupInfo") { Namespace = "", IsNullable=false} ;
    }
 return null;

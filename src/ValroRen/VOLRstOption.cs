@@ -12,7 +12,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_VOLRstOption", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class VOLRstOption : XmlManagedMsg.CSMessageBase
+    public class VOLRstOption : CSMessageBase
     {
         private ulong differentialField;
         

@@ -19,7 +19,7 @@ namespace ValroRen {
         public bool scriptOutputFieldSpecified = false;
         private string scriptOutputField;
         public bool validationStatusFieldSpecified = false;
-        private ValidationStatus validationStatusField;
+        private PrireVio.ValidationStatus validationStatusField;
         public bool validationFailureReasonFieldSpecified = false;
         private string validationFailureReasonField;
 
@@ -115,7 +115,7 @@ namespace ValroRen {
         /// </summary>
         [System.Xml.Serialization.XmlAttribute]
         [System.Runtime.Serialization.DataMember]
-        public ValidationStatus validationStatus {
+        public PrireVio.ValidationStatus validationStatus {
             get { return validationStatusField; }
             set {
                 validationStatusField = value;

@@ -101,7 +101,7 @@ namespace ValroRen {
                     if(fieldId == 3373707)
                         this.name = ((string)(fieldValue));
                     else if(fieldId == 14026187)
-                        this.validationStatus = ((ValidationStatus)(fieldValue));
+                        this.validationStatus = ((PrireVio.ValidationStatus)(fieldValue));
                     break;
             }
         }

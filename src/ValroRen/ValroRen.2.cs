@@ -604,9 +604,7 @@ namespace ValroRen {
             switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 14566585) {
-                        // reservationTime is a long, but it is described as PrimitiveType.Int. Any
-                        // serializer reading this definition gets that type tag.
-                        return new XmlManagedMsg.Fdef("reservationTime", (XmlManagedMsg.PrimitiveType.Int) , 14566585, false, false);
+                        return new XmlManagedMsg.Fdef("reservationTime", (XmlManagedMsg.PrimitiveType.Long) , 14566585, false, false);
                     }
                     return null;
                 case 7:
@@ -632,7 +630,7 @@ namespace ValroRen {
             // The order differs from getFieldDef and the declarations: cloneMountPath comes before
             // cloneCleanupOptions.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retVal.Add(new XmlManagedMsg.Fdef("reservationTime", (XmlManagedMsg.PrimitiveType.Int) , 14566585, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("reservationTime", (XmlManagedMsg.PrimitiveType.Long) , 14566585, false, false));
             retVal.Add(new XmlManagedMsg.Fdef("overwriteExistingClone", (XmlManagedMsg.PrimitiveType.Bool) , 12484807, false, false));
             retVal.Add(new XmlManagedMsg.Fdef("cloneMountPath", (XmlManagedMsg.PrimitiveType.String) , 16734977, false, false));
             retVal.Add(new XmlManagedMsg.Fdef("cloneCleanupOptions", (XmlManagedMsg.PrimitiveType.ComplexType) , 8210967, false, false));

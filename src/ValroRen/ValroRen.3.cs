@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MessageDataContract;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace ValroRen {
@@ -276,18 +275,18 @@ namespace ValroRen {
                 case 6:
                     switch (fieldId) {
                         case 4030476:
-                            return new XmlManagedMsg.Fdef(fieldName: "volumeLeveRestore", primitiveType: XmlManagedMsg.PrimitiveType.BOOLEAN, fieldId: 4030476, repeated: false, enumType: false);
+                            return new XmlManagedMsg.Fdef("volumeLeveRestore", XmlManagedMsg.PrimitiveType.BOOLEAN, 4030476, false, false);
                         case 985086:
                             // Enum-typed fields are described as OBJECT with enumType set, rather
                             // than as a primitive type.
-                            return new XmlManagedMsg.Fdef(fieldName: "volumeLevelRestoreType", primitiveType: XmlManagedMsg.PrimitiveType.OBJECT, fieldId: 985086, repeated: false, enumType: true);
+                            return new XmlManagedMsg.Fdef("volumeLevelRestoreType", XmlManagedMsg.PrimitiveType.Enum, 985086, false, true);
                         default:
                             return null;
                     }
                 case 5:
                     switch (fieldId) {
                         case 8893605:
-                            return new XmlManagedMsg.Fdef(fieldName: "destinationDiskType", primitiveType: XmlManagedMsg.PrimitiveType.OBJECT, fieldId: 8893605, repeated: false, enumType: true);
+                            return new XmlManagedMsg.Fdef("destinationDiskType", XmlManagedMsg.PrimitiveType.Enum, 8893605, false, true);
                         default:
                             return null;
                     }
@@ -296,14 +295,14 @@ namespace ValroRen {
                         case 13823223:
                             // vmSourcePath is the only repeated field in this class. It is typed
                             // WSTRING, while the string fields in the other classes use STRING.
-                            return new XmlManagedMsg.Fdef(fieldName: "vmSourcePath", primitiveType: XmlManagedMsg.PrimitiveType.WSTRING, fieldId: 13823223, repeated: true, enumType: false);
+                            return new XmlManagedMsg.Fdef("vmSourcePath", XmlManagedMsg.PrimitiveType.WSTRING, 13823223, true, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 1970934:
-                            return new XmlManagedMsg.Fdef(fieldName: "destinationVendor", primitiveType: XmlManagedMsg.PrimitiveType.OBJECT, fieldId: 1970934, repeated: false, enumType: true);
+                            return new XmlManagedMsg.Fdef("destinationVendor", XmlManagedMsg.PrimitiveType.Enum, 1970934, false, true);
                         default:
                             return null;
                     }
@@ -318,11 +317,11 @@ namespace ValroRen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "volumeLeveRestore", primitiveType: XmlManagedMsg.PrimitiveType.BOOLEAN, fieldId: 4030476, repeated: false, enumType: false));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "volumeLevelRestoreType", primitiveType: XmlManagedMsg.PrimitiveType.OBJECT, fieldId: 985086, repeated: false, enumType: true));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "destinationDiskType", primitiveType: XmlManagedMsg.PrimitiveType.OBJECT, fieldId: 8893605, repeated: false, enumType: true));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "destinationVendor", primitiveType: XmlManagedMsg.PrimitiveType.OBJECT, fieldId: 1970934, repeated: false, enumType: true));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "vmSourcePath", primitiveType: XmlManagedMsg.PrimitiveType.WSTRING, fieldId: 13823223, repeated: true, enumType: false));
+            fdefList.Add(new XmlManagedMsg.Fdef("volumeLeveRestore", XmlManagedMsg.PrimitiveType.BOOLEAN, 4030476, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("volumeLevelRestoreType", XmlManagedMsg.PrimitiveType.Enum, 985086, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("destinationDiskType", XmlManagedMsg.PrimitiveType.Enum, 8893605, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("destinationVendor", XmlManagedMsg.PrimitiveType.Enum, 1970934, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmSourcePath", XmlManagedMsg.PrimitiveType.WSTRING, 13823223, true, false));
             return fdefList;
         }
 
@@ -612,21 +611,21 @@ namespace ValroRen {
                 case 9:
                     switch (fieldId) {
                         case 4321569:
-                            return new XmlManagedMsg.Fdef(fieldName: "totalSizeInBytes", primitiveType: XmlManagedMsg.PrimitiveType.LONG, fieldId: 4321569, repeated: false, enumType: false);
+                            return new XmlManagedMsg.Fdef("totalSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 4321569, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 323308:
-                            return new XmlManagedMsg.Fdef(fieldName: "freeSpaceInBytes", primitiveType: XmlManagedMsg.PrimitiveType.LONG, fieldId: 323308, repeated: false, enumType: false);
+                            return new XmlManagedMsg.Fdef("freeSpaceInBytes", XmlManagedMsg.PrimitiveType.LONG, 323308, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 3915394:
-                            return new XmlManagedMsg.Fdef(fieldName: "dataStoreName", primitiveType: XmlManagedMsg.PrimitiveType.STRING, fieldId: 3915394, repeated: false, enumType: false);
+                            return new XmlManagedMsg.Fdef("dataStoreName", XmlManagedMsg.PrimitiveType.STRING, 3915394, false, false);
                         default:
                             return null;
                     }
@@ -637,9 +636,9 @@ namespace ValroRen {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "totalSizeInBytes", primitiveType: XmlManagedMsg.PrimitiveType.LONG, fieldId: 4321569, repeated: false, enumType: false));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "freeSpaceInBytes", primitiveType: XmlManagedMsg.PrimitiveType.LONG, fieldId: 323308, repeated: false, enumType: false));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "dataStoreName", primitiveType: XmlManagedMsg.PrimitiveType.STRING, fieldId: 3915394, repeated: false, enumType: false));
+            fdefList.Add(new XmlManagedMsg.Fdef("totalSizeInBytes", XmlManagedMsg.PrimitiveType.LONG, 4321569, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("freeSpaceInBytes", XmlManagedMsg.PrimitiveType.LONG, 323308, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("dataStoreName", XmlManagedMsg.PrimitiveType.STRING, 3915394, false, false));
             return fdefList;
         }
 
@@ -923,28 +922,28 @@ namespace ValroRen {
                 case 9:
                     switch (fieldId) {
                         case 1372119:
-                            return new XmlManagedMsg.Fdef(fieldName: "diskEncryptionSetTypeId", primitiveType: XmlManagedMsg.PrimitiveType.STRING, fieldId: 1372119, repeated: false, enumType: false);
+                            return new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.STRING, 1372119, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 7175098:
-                            return new XmlManagedMsg.Fdef(fieldName: "isEncrypted", primitiveType: XmlManagedMsg.PrimitiveType.BOOLEAN, fieldId: 7175098, repeated: false, enumType: false);
+                            return new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.BOOLEAN, 7175098, false, false);
                         default:
                             return null;
                     }
                 case 2:
                     switch (fieldId) {
                         case 14107612:
-                            return new XmlManagedMsg.Fdef(fieldName: "encryptionKey", primitiveType: XmlManagedMsg.PrimitiveType.STRING, fieldId: 14107612, repeated: false, enumType: false);
+                            return new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.STRING, 14107612, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 12815357:
-                            return new XmlManagedMsg.Fdef(fieldName: "diskEncryptionSetId", primitiveType: XmlManagedMsg.PrimitiveType.STRING, fieldId: 12815357, repeated: false, enumType: false);
+                            return new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.STRING, 12815357, false, false);
                         default:
                             return null;
                     }
@@ -955,10 +954,10 @@ namespace ValroRen {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "diskEncryptionSetTypeId", primitiveType: XmlManagedMsg.PrimitiveType.STRING, fieldId: 1372119, repeated: false, enumType: false));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "isEncrypted", primitiveType: XmlManagedMsg.PrimitiveType.BOOLEAN, fieldId: 7175098, repeated: false, enumType: false));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "encryptionKey", primitiveType: XmlManagedMsg.PrimitiveType.STRING, fieldId: 14107612, repeated: false, enumType: false));
-            fdefList.Add(new XmlManagedMsg.Fdef(fieldName: "diskEncryptionSetId", primitiveType: XmlManagedMsg.PrimitiveType.STRING, fieldId: 12815357, repeated: false, enumType: false));
+            fdefList.Add(new XmlManagedMsg.Fdef("diskEncryptionSetTypeId", XmlManagedMsg.PrimitiveType.STRING, 1372119, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.BOOLEAN, 7175098, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.STRING, 14107612, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("diskEncryptionSetId", XmlManagedMsg.PrimitiveType.STRING, 12815357, false, false));
             return fdefList;
         }
 

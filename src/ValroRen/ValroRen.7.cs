@@ -293,8 +293,8 @@ namespace ValroRen {
                             // in this message. Both are enums, whose default 0 is
                             // indistinguishable from an explicit 0 except through the Specified
                             // flag.
-                            return new XmlManagedMsg.Fdef("subclientCacheMsgType", XmlManagedMsg.PrimitiveType.PTenum, 9204260u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("subclientCacheMsgType", XmlManagedMsg.PrimitiveType.PTenum, 9204260, 
+                                   false, 
                                        true);
                     }
 
@@ -303,8 +303,8 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 10347491:
-                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTnested, 10347491u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTnested, 10347491, 
+                                   false, 
                                        false);
                     }
 
@@ -313,8 +313,8 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 5422433:
-                            return new XmlManagedMsg.Fdef("entityLevel", XmlManagedMsg.PrimitiveType.PTenum, 5422433u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("entityLevel", XmlManagedMsg.PrimitiveType.PTenum, 5422433, 
+                                   false, 
                                        true);
                     }
 
@@ -323,8 +323,8 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 13001584:
-                            return new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.PTstring, 13001584u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.PTstring, 13001584, 
+                                   false, 
                                        false);
                     }
 
@@ -340,17 +340,17 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("entityLevel", XmlManagedMsg.PrimitiveType.PTenum, 5422433u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("entityLevel", XmlManagedMsg.PrimitiveType.PTenum, 5422433, 
+                        false, 
                             true));
-            res.Add(new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.PTstring, 13001584u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.PTstring, 13001584, 
+                        false, 
                             false));
-            res.Add(new XmlManagedMsg.Fdef("subclientCacheMsgType", XmlManagedMsg.PrimitiveType.PTenum, 9204260u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("subclientCacheMsgType", XmlManagedMsg.PrimitiveType.PTenum, 9204260, 
+                        false, 
                             true));
-            res.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTnested, 10347491u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTnested, 10347491, 
+                        false, 
                             false));
             return res;
         }
@@ -715,8 +715,8 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 11829342:
-                            return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.PTint32, 11829342u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.PTint32, 11829342, 
+                                   false, 
                                        false);
                     }
 
@@ -726,8 +726,8 @@ namespace ValroRen {
                     {
                         case 10173885:
                             // entityType is the only mandatory field of this message.
-                            return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.PTenum, 10173885u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.PTenum, 10173885, 
+                                   false, 
                                        true);
                     }
 
@@ -736,8 +736,8 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 6091538:
-                            return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.PTint32, 6091538u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.PTint32, 6091538, 
+                                   false, 
                                        false);
                     }
 
@@ -746,8 +746,8 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 14483979:
-                            return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.PTnested, 14483979u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.PTnested, 14483979, 
+                                   false, 
                                        false);
                     }
 
@@ -763,17 +763,17 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.PTenum, 10173885u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.PTenum, 10173885, 
+                        false, 
                             true));
-            res.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.PTint32, 11829342u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.PTint32, 11829342, 
+                        false, 
                             false));
-            res.Add(new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.PTint32, 6091538u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.PTint32, 6091538, 
+                        false, 
                             false));
-            res.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.PTnested, 14483979u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.PTnested, 14483979, 
+                        false, 
                             false));
             return res;
         }
@@ -1210,13 +1210,12 @@ namespace ValroRen {
                     {
                         case 525292:
                             return new XmlManagedMsg.Fdef("schedulePolicyEntity", XmlManagedMsg.PrimitiveType.PTnested
-                                                            , 525292u, isRepeatedField:
-                                   false, isMandatory:
+                                                            , 525292, 
+                                   false, 
                                        false);
                         case 11829342:
-                            return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.PTint32, 11829342u,
-                                                            isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.PTint32, 11829342,
+                                   false, 
                                        false);
                     }
 
@@ -1229,9 +1228,9 @@ namespace ValroRen {
                             // isDeleteAssociation and excludeFromParentAssociations are optional
                             // flags, and their absence means false with the Specified flag
                             // cleared.
-                            return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.PTenum, 10173885u
-                                                            , isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.PTenum, 10173885
+                                                            , 
+                                   false, 
                                        true);
                     }
 
@@ -1240,9 +1239,9 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 13582796:
-                            return new XmlManagedMsg.Fdef("isDeleteAssociation", XmlManagedMsg.PrimitiveType.PTbool, 13582796u
-                                                            , isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("isDeleteAssociation", XmlManagedMsg.PrimitiveType.PTbool, 13582796
+                                                            , 
+                                   false, 
                                        false);
                     }
 
@@ -1252,8 +1251,8 @@ namespace ValroRen {
                     {
                         case 7514528:
                             return new XmlManagedMsg.Fdef("excludeFromParentAssociations", XmlManagedMsg.PrimitiveType.PTbool
-                                                            , 7514528u, isRepeatedField:
-                                   false, isMandatory:
+                                                            , 7514528, 
+                                   false, 
                                        false);
                     }
 
@@ -1262,8 +1261,8 @@ namespace ValroRen {
                     switch (fieldId)
                     {
                         case 4974869:
-                            return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.PTint32, 4974869u, isRepeatedField:
-                                   false, isMandatory:
+                            return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.PTint32, 4974869, 
+                                   false, 
                                        false);
                     }
 
@@ -1280,26 +1279,24 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            res.Add(new XmlManagedMsg.Fdef("excludeFromParentAssociations", XmlManagedMsg.PrimitiveType.PTbool, 7514528u
-                                             , isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("excludeFromParentAssociations", XmlManagedMsg.PrimitiveType.PTbool, 7514528
+                                             , 
+                        false, 
                             false));
-            res.Add(new XmlManagedMsg.Fdef("isDeleteAssociation", XmlManagedMsg.PrimitiveType.PTbool, 13582796u,
-                                             isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("isDeleteAssociation", XmlManagedMsg.PrimitiveType.PTbool, 13582796,
+                        false, 
                             false));
-            res.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.PTenum, 10173885u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.PTenum, 10173885, 
+                        false, 
                             true));
-            res.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.PTint32, 11829342u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.PTint32, 11829342, 
+                        false, 
                             false));
-            res.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.PTint32, 4974869u, isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.PTint32, 4974869, 
+                        false, 
                             false));
-            res.Add(new XmlManagedMsg.Fdef("schedulePolicyEntity", XmlManagedMsg.PrimitiveType.PTnested, 525292u,
-                                             isRepeatedField:
-                        false, isMandatory:
+            res.Add(new XmlManagedMsg.Fdef("schedulePolicyEntity", XmlManagedMsg.PrimitiveType.PTnested, 525292,
+                        false, 
                             false));
             return res;
         }

@@ -426,41 +426,41 @@ namespace ValroRen
                     switch(fieldId)
                     {
                         case 2006670:
-                            return new Fdef("reportType", PrimitiveType.STRING, 2006670, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("reportType", PrimitiveType.STRING, 2006670, false , false );
                         case 2262830:
-                            return new Fdef("filePrefix", PrimitiveType.STRING, 2262830, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("filePrefix", PrimitiveType.STRING, 2262830, false , false );
                     }
                 break;
                 case 5:
                     switch(fieldId)
                     {
                         case 9167215:
-                            return new Fdef("reportId", PrimitiveType.STRING, 9167215, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("reportId", PrimitiveType.STRING, 9167215, false , false );
                     }
                 break;
                 case 7:
                     switch(fieldId)
                     {
                         case 14025907:
-                            return new Fdef("executiveSummaryOption", PrimitiveType.OBJECT, 14025907, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("executiveSummaryOption", PrimitiveType.OBJECT, 14025907, false , false );
                         case 1819457:
-                            return new Fdef("customDocumentOption", PrimitiveType.OBJECT, 1819457, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("customDocumentOption", PrimitiveType.OBJECT, 1819457, false , false );
                     }
                 break;
                 case 8:
                     switch(fieldId)
                     {
                         case 11447058:
-                            return new Fdef("webserverId", PrimitiveType.LONG, 11447058, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("webserverId", PrimitiveType.LONG, 11447058, false , false );
                     }
                 break;
                 case 9:
                     switch(fieldId)
                     {
                         case 15653609:
-                            return new Fdef("webconsoleClientId", PrimitiveType.LONG, 15653609, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("webconsoleClientId", PrimitiveType.LONG, 15653609, false , false );
                         case 116079:
-                            return new Fdef("url", PrimitiveType.STRING, 116079, is_array: false , partOfDeepCopy: false );
+                            return new Fdef("url", PrimitiveType.STRING, 116079, false , false );
                     }
                 break;
             }
@@ -475,14 +475,14 @@ namespace ValroRen
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
 
-            flist.Add(new Fdef("reportType", PrimitiveType.STRING, 2006670, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("reportId", PrimitiveType.STRING, 9167215, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("webconsoleClientId", PrimitiveType.LONG, 15653609, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("filePrefix", PrimitiveType.STRING, 2262830, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("webserverId", PrimitiveType.LONG, 11447058, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("url", PrimitiveType.STRING, 116079, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("executiveSummaryOption", PrimitiveType.OBJECT, 14025907, is_array: false , partOfDeepCopy: false ));
-            flist.Add(new Fdef("customDocumentOption", PrimitiveType.OBJECT, 1819457, is_array: false , partOfDeepCopy: false ));
+            flist.Add(new Fdef("reportType", PrimitiveType.STRING, 2006670, false , false ));
+            flist.Add(new Fdef("reportId", PrimitiveType.STRING, 9167215, false , false ));
+            flist.Add(new Fdef("webconsoleClientId", PrimitiveType.LONG, 15653609, false , false ));
+            flist.Add(new Fdef("filePrefix", PrimitiveType.STRING, 2262830, false , false ));
+            flist.Add(new Fdef("webserverId", PrimitiveType.LONG, 11447058, false , false ));
+            flist.Add(new Fdef("url", PrimitiveType.STRING, 116079, false , false ));
+            flist.Add(new Fdef("executiveSummaryOption", PrimitiveType.OBJECT, 14025907, false , false ));
+            flist.Add(new Fdef("customDocumentOption", PrimitiveType.OBJECT, 1819457, false , false ));
             return flist;
         }
         

@@ -3,7 +3,6 @@ namespace ValroRen {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlManagedMsg.Messages;
     using System;
     
     /// <summary>

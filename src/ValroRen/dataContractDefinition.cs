@@ -90,8 +90,8 @@ namespace ValroRen {
         /// The name, namespace and number identify this class to the generic layer. They must stay
         /// consistent with the XmlRoot name and with the other classes that share the base type.
         /// </summary>
-        public override XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("DROrchestrationAdvancedOption", "ValroRen", 204276330);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("DROrchestrationAdvancedOption", "ValroRen", 204276330);
         }
         /// <summary>
         /// The outer switch buckets ids by their last digit before matching the exact id. For
@@ -179,20 +179,20 @@ namespace ValroRen {
         /// This returns the same definitions that getAllFields lists, looked up one at a time. An
         /// id that does not match returns null.
         /// </summary>
-        public override XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) { 
                         case 5147146:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("skipDisableNetworkAdapter", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kBool, 5147146, false, false);
+                            return new XmlManagedMsg.Fdef("skipDisableNetworkAdapter", XmlManagedMsg.PrimitiveType.kBool, 5147146, false, false);
                         case 657136:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("delayTime", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kInt32, 657136, false, false);
+                            return new XmlManagedMsg.Fdef("delayTime", XmlManagedMsg.PrimitiveType.kInt32, 657136, false, false);
                     }
                     return null;
                 case 7:
                     switch (fieldId) { 
                         case 6164347:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("powerOnVM", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kBool, 6164347, false, false);
+                            return new XmlManagedMsg.Fdef("powerOnVM", XmlManagedMsg.PrimitiveType.kBool, 6164347, false, false);
                     }
                     return null;
             }
@@ -202,11 +202,11 @@ namespace ValroRen {
         /// A new list is built on every call, so callers may modify it. The entries must stay in
         /// step with getFieldDef when a field is added or renamed.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> s = new System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            s.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("skipDisableNetworkAdapter", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kBool, 5147146, false, false));
-            s.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("powerOnVM", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kBool, 6164347, false, false));
-            s.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("delayTime", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kInt32, 657136, false, false));
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> s = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            s.Add(new XmlManagedMsg.Fdef("skipDisableNetworkAdapter", XmlManagedMsg.PrimitiveType.kBool, 5147146, false, false));
+            s.Add(new XmlManagedMsg.Fdef("powerOnVM", XmlManagedMsg.PrimitiveType.kBool, 6164347, false, false));
+            s.Add(new XmlManagedMsg.Fdef("delayTime", XmlManagedMsg.PrimitiveType.kInt32, 657136, false, false));
             return s;
         }
         /// <summary>
@@ -214,25 +214,25 @@ namespace ValroRen {
         /// are XML attributes, so an element-type request returns null for them. If a property's
         /// declared attributes change, this method must change with them.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 6:
                     switch (fieldId) { 
                         case 5147146:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlAttributeType:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataMemberType:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMemberType:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 657136:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlAttributeType:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataMemberType:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMemberType:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -242,10 +242,10 @@ namespace ValroRen {
                     switch (fieldId) { 
                         case 6164347:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlAttributeType:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataMemberType:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMemberType:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -258,13 +258,13 @@ namespace ValroRen {
         /// The root name, empty namespace and IsNullable setting repeat the class-level XmlRoot
         /// declaration, so the two must be edited together.
         /// </summary>
-        public override System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataContractType:
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kSerializableType:
+                case XmlManagedMsg.AttributeEnum.kDataContractType:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.kSerializableType:
                     return new System.SerializableAttribute();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlRootType:
+                case XmlManagedMsg.AttributeEnum.kXmlRootType:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_DROrchestrationAdvancedOption") {
                         Namespace = "",
                         IsNullable = false
@@ -355,8 +355,8 @@ namespace ValroRen {
         /// The number here is this class's own identifier for the generic layer. It differs from
         /// the one used by DROrchestrationAdvancedOption.
         /// </summary>
-        public override XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("DROrchestrationApp", "ValroRen", 211137742);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("DROrchestrationApp", "ValroRen", 211137742);
         }
         /// <summary>
         /// Three buckets are used here. 5343054 % 10 = 4, 657136 % 10 = 6 and 3581387 % 10 = 7.
@@ -443,18 +443,18 @@ namespace ValroRen {
                     return 0;
             };
         }
-        public override XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) { 
                         case 5343054:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("order", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kInt32, 5343054, false, false);
+                            return new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.kInt32, 5343054, false, false);
                     }
                     return null;
                 case 6:
                     switch (fieldId) { 
                         case 657136:
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("delayTime", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kInt32, 657136, false, false);
+                            return new XmlManagedMsg.Fdef("delayTime", XmlManagedMsg.PrimitiveType.kInt32, 657136, false, false);
                     }
                     return null;
                 case 7:
@@ -462,7 +462,7 @@ namespace ValroRen {
                         case 3581387:
                             // kObject marks vApp as a nested message, unlike the primitive int
                             // fields that share this class.
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("vApp", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kObject, 3581387, false, false);
+                            return new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.kObject, 3581387, false, false);
                     }
                     return null;
             }
@@ -473,23 +473,23 @@ namespace ValroRen {
         /// bucket order. Code that needs a stable sequence should look fields up by id rather than
         /// by position.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> s = new System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
-            s.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("delayTime", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kInt32, 657136, false, false));
-            s.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("order", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kInt32, 5343054, false, false));
-            s.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("vApp", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kObject, 3581387, false, false));
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> s = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            s.Add(new XmlManagedMsg.Fdef("delayTime", XmlManagedMsg.PrimitiveType.kInt32, 657136, false, false));
+            s.Add(new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.kInt32, 5343054, false, false));
+            s.Add(new XmlManagedMsg.Fdef("vApp", XmlManagedMsg.PrimitiveType.kObject, 3581387, false, false));
             return s;
         }
-        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) { 
                         case 5343054:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlAttributeType:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataMemberType:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMemberType:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -499,10 +499,10 @@ namespace ValroRen {
                     switch (fieldId) { 
                         case 657136:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlAttributeType:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataMemberType:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMemberType:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -514,10 +514,10 @@ namespace ValroRen {
                     switch (fieldId) { 
                         case 3581387:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlElementType:
+                                case XmlManagedMsg.AttributeEnum.kXmlElementType:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataMemberType:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMemberType:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -526,13 +526,13 @@ namespace ValroRen {
             }
             return null;
         }
-        public override System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataContractType:
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kSerializableType:
+                case XmlManagedMsg.AttributeEnum.kDataContractType:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.kSerializableType:
                     return new System.SerializableAttribute();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlRootType:
+                case XmlManagedMsg.AttributeEnum.kXmlRootType:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_DROrchestrationApp") {
                         Namespace = "",
                         IsNullable = false
@@ -574,8 +574,8 @@ namespace ValroRen {
             get { return this.resultsFieldSpecified; }
             set { value = this.resultsFieldSpecified; }
         }
-        public override XmlManagedMsgBase.XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsgBase.XmlManagedMsg.Cdef("CRRThreatScan", "ValroRen", 210007514);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("CRRThreatScan", "ValroRen", 210007514);
         }
         /// <summary>
         /// The only id, 7027702, falls in bucket 2 (7027702 % 10 = 2).
@@ -619,7 +619,7 @@ namespace ValroRen {
                     return 0;
             };
         }
-        public override XmlManagedMsgBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) { 
@@ -627,28 +627,28 @@ namespace ValroRen {
                             // Unlike every other field in these classes, this definition is built
                             // with the last flag set to true alongside kEnum. getAllFields must
                             // pass the same flag.
-                            return new XmlManagedMsgBase.XmlManagedMsg.Fdef("results", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kEnum, 7027702, false, true);
+                            return new XmlManagedMsg.Fdef("results", XmlManagedMsg.PrimitiveType.kEnum, 7027702, false, true);
                     }
                     return null;
             }
             return null;
         }
-        public override System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef> s = new System.Collections.Generic.List<XmlManagedMsgBase.XmlManagedMsg.Fdef>();
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> s = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // This entry must match getFieldDef exactly, including the final true argument.
-            s.Add(new XmlManagedMsgBase.XmlManagedMsg.Fdef("results", XmlManagedMsgBase.XmlManagedMsg.PrimitiveType.kEnum, 7027702, false, true));
+            s.Add(new XmlManagedMsg.Fdef("results", XmlManagedMsg.PrimitiveType.kEnum, 7027702, false, true));
             return s;
         }
-        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 2:
                     switch (fieldId) { 
                         case 7027702:
                             switch (attributeName) {
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlAttributeType:
+                                case XmlManagedMsg.AttributeEnum.kXmlAttributeType:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataMemberType:
-                                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.kDataMemberType:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -657,13 +657,13 @@ namespace ValroRen {
             }
             return null;
         }
-        public override System.Attribute getClassAttribute(XmlManagedMsgBase.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kDataContractType:
-                    return new XmlManagedMsgBase.XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kSerializableType:
+                case XmlManagedMsg.AttributeEnum.kDataContractType:
+                    return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.kSerializableType:
                     return new System.SerializableAttribute();
-                case XmlManagedMsgBase.XmlManagedMsg.AttributeEnum.kXmlRootType:
+                case XmlManagedMsg.AttributeEnum.kXmlRootType:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_CRRThreatScan") {
                         Namespace = "",
                         IsNullable = false

@@ -213,7 +213,7 @@ namespace ValroRen {
                 switch ((int) fieldId)
                 {
                 case 1672124:
-                    return new XmlManagedMsg.Fdef ("hasOSCSchedule", (XmlManagedMsg.PrimitiveType) 11, (uint) 1672124, false, false);
+                    return new XmlManagedMsg.Fdef ("hasOSCSchedule", (XmlManagedMsg.PrimitiveType) 11, 1672124, false, false);
                 default:
                     return null;
                 }
@@ -224,9 +224,9 @@ namespace ValroRen {
                     // The subclientId type code is 2, and the two flags are 11. This type code
                     // must stay consistent with the uint property, or the uint cast in
                     // setFieldValue will fail on read.
-                    return new XmlManagedMsg.Fdef ("subclientId", (XmlManagedMsg.PrimitiveType) 2, (uint) 10794118, false, false);
+                    return new XmlManagedMsg.Fdef ("subclientId", (XmlManagedMsg.PrimitiveType) 2, 10794118, false, false);
                 case 14088158:
-                    return new XmlManagedMsg.Fdef ("hasDumpSweep", (XmlManagedMsg.PrimitiveType) 11, (uint) 14088158, false, false);
+                    return new XmlManagedMsg.Fdef ("hasDumpSweep", (XmlManagedMsg.PrimitiveType) 11, 14088158, false, false);
                 default:
                     return null;
                 }
@@ -242,9 +242,9 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfo = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("subclientId", (XmlManagedMsg.PrimitiveType) 2, (uint) 10794118, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("hasOSCSchedule", (XmlManagedMsg.PrimitiveType) 11, (uint) 1672124, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("hasDumpSweep", (XmlManagedMsg.PrimitiveType) 11, (uint) 14088158, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("subclientId", (XmlManagedMsg.PrimitiveType) 2, 10794118, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("hasOSCSchedule", (XmlManagedMsg.PrimitiveType) 11, 1672124, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("hasDumpSweep", (XmlManagedMsg.PrimitiveType) 11, 14088158, false, false));
             return fieldInfo;
         }
 
@@ -434,7 +434,7 @@ namespace ValroRen {
                 switch ((int) fieldId)
                 {
                 case 4600302:
-                    return new XmlManagedMsg.Fdef ("subClientEntity", (XmlManagedMsg.PrimitiveType) 13, (uint) 4600302, false, false);
+                    return new XmlManagedMsg.Fdef ("subClientEntity", (XmlManagedMsg.PrimitiveType) 13, 4600302, false, false);
                 default:
                     return null;
                 }
@@ -446,7 +446,7 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfo = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("subClientEntity", (XmlManagedMsg.PrimitiveType) 13, (uint) 4600302, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("subClientEntity", (XmlManagedMsg.PrimitiveType) 13, 4600302, false, false));
             return fieldInfo;
         }
 
@@ -667,7 +667,7 @@ namespace ValroRen {
                 switch ((int) fieldId)
                 {
                 case 3496912:
-                    return new XmlManagedMsg.Fdef ("resp", (XmlManagedMsg.PrimitiveType) 13, (uint) 3496912, false, false);
+                    return new XmlManagedMsg.Fdef ("resp", (XmlManagedMsg.PrimitiveType) 13, 3496912, false, false);
                 default:
                     return null;
                 }
@@ -677,7 +677,7 @@ namespace ValroRen {
                 case 14483979:
                     // The fourth argument is true only for the list field. Every scalar and
                     // single-object field in these files passes false.
-                    return new XmlManagedMsg.Fdef ("subclient", (XmlManagedMsg.PrimitiveType) 13, (uint) 14483979, true, false);
+                    return new XmlManagedMsg.Fdef ("subclient", (XmlManagedMsg.PrimitiveType) 13, 14483979, true, false);
                 default:
                     return null;
                 }
@@ -693,8 +693,8 @@ namespace ValroRen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfo = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("resp", (XmlManagedMsg.PrimitiveType) 13, (uint) 3496912, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef ("subclient", (XmlManagedMsg.PrimitiveType) 13, (uint) 14483979, true, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("resp", (XmlManagedMsg.PrimitiveType) 13, 3496912, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef ("subclient", (XmlManagedMsg.PrimitiveType) 13, 14483979, true, false));
             return fieldInfo;
         }
 
