@@ -11,6 +11,7 @@ namespace XmlMgtBase
 		public enum SourceAppId
 		{
 			GalaxyUtilities = 6,
+			GuiServer = 38,
 		}
 	}
 }

@@ -162,12 +162,12 @@ namespace GuiServerDataContract
             switch ((int)(fieldId%10)) {
             case 2:
                 if ((fieldId==5574582)) {
-                    return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582U, false, false);
+                    return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582, false, false);
                 }
                 break;
             case 8:
                 if ((fieldId==7489908)) {
-                    return new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.CustomType, 7489908U, false, false);
+                    return new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.CustomType, 7489908, false, false);
                 }
                 break;
             }
@@ -180,8 +180,8 @@ namespace GuiServerDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.CustomType, 7489908U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("externalGroup", XmlManagedMsg.PrimitiveType.CustomType, 7489908, false, false));
             return fields;
         }
         
@@ -372,12 +372,12 @@ namespace GuiServerDataContract
             switch ((int)(fieldId%10)) {
             case 2:
                 if ((fieldId==5574582)) {
-                    return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582U, false, false);
+                    return new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582, false, false);
                 }
                 break;
             case 7:
                 if ((fieldId==3599307)) {
-                    return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CustomType, 3599307U, false, false);
+                    return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CustomType, 3599307, false, false);
                 }
                 break;
             }
@@ -386,8 +386,8 @@ namespace GuiServerDataContract
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CustomType, 3599307U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("capabilities", XmlManagedMsg.PrimitiveType.LongType, 5574582, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CustomType, 3599307, false, false));
             return fields;
         }
         
@@ -769,35 +769,35 @@ namespace GuiServerDataContract
                 if ((fieldId==16571262)) {
                     // The last flag is true only for the two enum fields, certType and status;
                     // every other field here passes false.
-                    return new XmlManagedMsg.Fdef("certType", XmlManagedMsg.PrimitiveType.EnumType, 16571262U, false, true);
+                    return new XmlManagedMsg.Fdef("certType", XmlManagedMsg.PrimitiveType.EnumType, 16571262, false, true);
                 }
                 break;
             case 3:
                 if ((fieldId==15992643)) {
-                    return new XmlManagedMsg.Fdef("authority", XmlManagedMsg.PrimitiveType.IntType, 15992643U, false, false);
+                    return new XmlManagedMsg.Fdef("authority", XmlManagedMsg.PrimitiveType.IntType, 15992643, false, false);
                 }
                 break;
             case 4:
                 if ((fieldId==13488114)) {
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.EnumType, 13488114U, false, true);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.EnumType, 13488114, false, true);
                 }
                 break;
             case 5:
                 if ((fieldId==1395375)) {
-                    return new XmlManagedMsg.Fdef("expiration", XmlManagedMsg.PrimitiveType.CustomType, 1395375U, false, false);
+                    return new XmlManagedMsg.Fdef("expiration", XmlManagedMsg.PrimitiveType.CustomType, 1395375, false, false);
                 }
                 if ((fieldId==3355)) {
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.IntType, 3355U, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.IntType, 3355, false, false);
                 }
                 break;
             case 6:
                 if ((fieldId==5144296)) {
-                    return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.CustomType, 5144296U, false, false);
+                    return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.CustomType, 5144296, false, false);
                 }
                 break;
             case 9:
                 if ((fieldId==1242059)) {
-                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CustomType, 1242059U, false, false);
+                    return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CustomType, 1242059, false, false);
                 }
                 break;
             }
@@ -810,13 +810,13 @@ namespace GuiServerDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("certType", XmlManagedMsg.PrimitiveType.EnumType, 16571262U, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("authority", XmlManagedMsg.PrimitiveType.IntType, 15992643U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.IntType, 3355U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.EnumType, 13488114U, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.CustomType, 5144296U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CustomType, 1242059U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("expiration", XmlManagedMsg.PrimitiveType.CustomType, 1395375U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("certType", XmlManagedMsg.PrimitiveType.EnumType, 16571262, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("authority", XmlManagedMsg.PrimitiveType.IntType, 15992643, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.IntType, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.EnumType, 13488114, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.CustomType, 5144296, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CustomType, 1242059, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("expiration", XmlManagedMsg.PrimitiveType.CustomType, 1395375, false, false));
             return fields;
         }
         
