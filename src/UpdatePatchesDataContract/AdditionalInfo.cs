@@ -224,7 +224,7 @@ namespace UpdatePatchesDataContract {
         /// positive, so the value is unchanged.
         /// </summary>
         private static Fdef BoolField(string name, int fieldId) {
-            return new Fdef(name, PrimitiveType.Boolean, (uint)fieldId, false, false);
+            return new Fdef(name, PrimitiveType.Boolean, fieldId, false, false);
         }
 
         public override Fdef getFieldDef(int fieldId) {

@@ -5,8 +5,6 @@ using System.Xml ;
 using System.Xml.Serialization ;
 using System.Runtime.Serialization ;
 using XmlManagedMsg ;
-using ComTypes ;
-using IMWSCommon ;
 namespace UpdatePatchesDataContract {
 				/// <summary>
 				/// Request message for the update server. Every field carries a companion Specified

@@ -12,7 +12,7 @@ namespace UpdatePatchesDataContract {
     [XmlRoot("UpdatePatches_AvailableCumulativeUpdatePacks", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class AvailableCumulativeUpdatePacks :
-        XmlManagedMsg.CSMessageBase {
+        CSMessageBase {
 
         private System.Collections.Generic.List<CumulativeUpdatePacks> AvailableCUsField;
 

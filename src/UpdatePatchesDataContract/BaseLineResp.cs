@@ -17,7 +17,7 @@ namespace UpdatePatchesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("UpdatePatches_BaseLineResp", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class BaseLineResp : XmlManagedMsg.CSMessageBase
+	public class BaseLineResp : CSMessageBase
 	{
 		#region schema fields
 

@@ -13,7 +13,7 @@ namespace UpdatePatchesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_BinDepLst", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class BinDepLst : XmlManagedMsg.CSMessageBase {
+    public class BinDepLst : CSMessageBase {
         private System.Collections.Generic.List<BinDepends> binDepInfoField;
 
         /// <summary>

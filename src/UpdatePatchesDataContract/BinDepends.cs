@@ -4,9 +4,7 @@ namespace UpdatePatchesDataContract {
         using System.Xml.Schema;
         using System.Collections.Generic;
         using XmlManagedMsg;
-        using UpdatePatchesMsg;
         using System.Runtime.Serialization;
-        using IMWSDataContract;
         /// <summary>
         /// Message that pairs one bsname with a list of osname entries. It uses the same set-flag
         /// and numeric field-id scheme as the other message classes.

@@ -103,7 +103,7 @@ namespace UpdatePatchesDataContract {
 				if (fieldId == 2983468) {
 					// The fourth argument, true, marks this field as a list, matching its List
 					// type.
-					return new XmlManagedMsg.Fdef("Binary_Info", XmlManagedMsg.PrimitiveType.CLASS, 2983468u, true, false);
+					return new XmlManagedMsg.Fdef("Binary_Info", XmlManagedMsg.PrimitiveType.CLASS, 2983468, true, false);
 				}
 				break;
 			}

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using AppDataContract;
 using System.Windows;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Windows.Controls;
 using XmlManagedMsg;
 
 namespace UpdatePatchesDataContract 
@@ -131,7 +130,7 @@ namespace UpdatePatchesDataContract
       { 
             case 6:
                 if (fieldId == 12787706)
-                   return new Fdef("inclUpdateStr",PrimitiveType.Boolean,12787706u,false,false);
+                   return new Fdef("inclUpdateStr",PrimitiveType.Boolean,12787706,false,false);
 
                 return null;
          default:
@@ -144,7 +143,7 @@ namespace UpdatePatchesDataContract
     { 
           List<Fdef> fields = new List<Fdef>(); 
       
-               fields.Add(new Fdef("inclUpdateStr",PrimitiveType.Boolean,12787706u,false,false) );
+               fields.Add(new Fdef("inclUpdateStr",PrimitiveType.Boolean,12787706,false,false) );
         return fields;
     }
     

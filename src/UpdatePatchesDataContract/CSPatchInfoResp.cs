@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using AppDataContract;
 using System.Windows;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Windows.Controls;
 using XmlManagedMsg;
 
 namespace UpdatePatchesDataContract 
@@ -322,27 +321,27 @@ namespace UpdatePatchesDataContract
       { 
             case 0:
                 if (fieldId == 13724840)
-                   return new Fdef("updateStr",PrimitiveType.String,13724840u,false,false);
+                   return new Fdef("updateStr",PrimitiveType.String,13724840,false,false);
 
                 return null;
             case 3:
                 if (fieldId == 10268693)
-                   return new Fdef("errorCode",PrimitiveType.Int,10268693u,false,false);
+                   return new Fdef("errorCode",PrimitiveType.Int,10268693,false,false);
 
                 return null;
             case 5:
                 if (fieldId == 3588185)
-                   return new Fdef("errorMsg",PrimitiveType.String,3588185u,false,false);
+                   return new Fdef("errorMsg",PrimitiveType.String,3588185,false,false);
 
                 return null;
             case 6:
                 if (fieldId == 7964636)
-                   return new Fdef("SPMajorVersion",PrimitiveType.Int,7964636u,false,false);
+                   return new Fdef("SPMajorVersion",PrimitiveType.Int,7964636,false,false);
 
                 return null;
             case 8:
                 if (fieldId == 12903008)
-                   return new Fdef("SPMinorVersion",PrimitiveType.Int,12903008u,false,false);
+                   return new Fdef("SPMinorVersion",PrimitiveType.Int,12903008,false,false);
 
                 return null;
          default:
@@ -358,11 +357,11 @@ namespace UpdatePatchesDataContract
     { 
           List<Fdef> fields = new List<Fdef>(); 
       
-               fields.Add(new Fdef("SPMinorVersion",PrimitiveType.Int,12903008u,false,false) );
-               fields.Add(new Fdef("SPMajorVersion",PrimitiveType.Int,7964636u,false,false) );
-               fields.Add(new Fdef("updateStr",PrimitiveType.String,13724840u,false,false) );
-               fields.Add(new Fdef("errorCode",PrimitiveType.Int,10268693u,false,false) );
-               fields.Add(new Fdef("errorMsg",PrimitiveType.String,3588185u,false,false) );
+               fields.Add(new Fdef("SPMinorVersion",PrimitiveType.Int,12903008,false,false) );
+               fields.Add(new Fdef("SPMajorVersion",PrimitiveType.Int,7964636,false,false) );
+               fields.Add(new Fdef("updateStr",PrimitiveType.String,13724840,false,false) );
+               fields.Add(new Fdef("errorCode",PrimitiveType.Int,10268693,false,false) );
+               fields.Add(new Fdef("errorMsg",PrimitiveType.String,3588185,false,false) );
         return fields;
     }
     

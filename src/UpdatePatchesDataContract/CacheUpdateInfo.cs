@@ -11,7 +11,7 @@ namespace UpdatePatchesDataContract {
     [XmlRoot("UpdatePatches_CacheUpdateInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class CacheUpdateInfo :
-        XmlManagedMsg.CSMessageBase {
+        CSMessageBase {
 
         private System.Collections.Generic.List<MediaSet> CacheSetupField;
 

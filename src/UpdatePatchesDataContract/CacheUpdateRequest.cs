@@ -12,7 +12,7 @@ namespace UpdatePatchesDataContract {
     [XmlRoot("UpdatePatches_CacheUpdateRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class CacheUpdateRequest :
-        XmlManagedMsg.CSMessageBase {
+        CSMessageBase {
 
         private System.Collections.Generic.List<CacheUpdateInfo> CacheUpdateInfoField;
 

@@ -621,52 +621,52 @@ namespace UpdatePatchesDataContract
                  // A ulong with isArray true is the List<ulong> property, matching
                  // ListAttribute("ulong") on it.
                  if (fieldId == 1231010) { /* pkgIDsSupported ulong* */
-                   return new XmlManagedMsg.Fdef("pkgIDsSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 1231010, isArray: true, isEnum: false);
+                   return new XmlManagedMsg.Fdef("pkgIDsSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 1231010, true, false);
                  }
                  if (fieldId == 6054160) { /* pkgIDsToCheckIfSupported ulong* */
-                   return new XmlManagedMsg.Fdef("pkgIDsToCheckIfSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 6054160, isArray: true, isEnum: false);
+                   return new XmlManagedMsg.Fdef("pkgIDsToCheckIfSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 6054160, true, false);
                  }
                  break;
                case 1:
                  if (fieldId == 2168341) { /* softwareCacheAgentClient RemClientInfo */
-                   return new XmlManagedMsg.Fdef("softwareCacheAgentClient", XmlManagedMsg.PrimitiveType.T_COMPLEX, 2168341, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("softwareCacheAgentClient", XmlManagedMsg.PrimitiveType.T_COMPLEX, 2168341, false, false);
                  }
                  if (fieldId == 8388051) { /* strStdErr string */
-                   return new XmlManagedMsg.Fdef("strStdErr", XmlManagedMsg.PrimitiveType.T_STRING, 8388051, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("strStdErr", XmlManagedMsg.PrimitiveType.T_STRING, 8388051, false, false);
                  }
                  break;
                case 2:
                  if (fieldId == 633272) { /* jobId int */
-                   return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.T_INT, 633272, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.T_INT, 633272, false, false);
                  }
                  break;
                case 3:
                  if (fieldId == 814153) { /* ispkgsAllowedToInstall boolean */
-                   return new XmlManagedMsg.Fdef("ispkgsAllowedToInstall", XmlManagedMsg.PrimitiveType.T_BOOL, 814153, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("ispkgsAllowedToInstall", XmlManagedMsg.PrimitiveType.T_BOOL, 814153, false, false);
                  }
                  if (fieldId == 11460263) { /* pkgIDsNotSupported ulong* */
-                   return new XmlManagedMsg.Fdef("pkgIDsNotSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 11460263, isArray: true, isEnum: false);
+                   return new XmlManagedMsg.Fdef("pkgIDsNotSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 11460263, true, false);
                  }
                  if (fieldId == 10268693) { /* errorCode ulong */
-                   return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_ULONG, 10268693, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_ULONG, 10268693, false, false);
                  }
                  break;
                case 5:
                  if (fieldId == 7478315) { /* exitCode ulong */
-                   return new XmlManagedMsg.Fdef("exitCode", XmlManagedMsg.PrimitiveType.T_ULONG, 7478315, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("exitCode", XmlManagedMsg.PrimitiveType.T_ULONG, 7478315, false, false);
                  }
                  if (fieldId == 10292145) { /* remoteClient RemClientInfo */
-                   return new XmlManagedMsg.Fdef("remoteClient", XmlManagedMsg.PrimitiveType.T_COMPLEX, 10292145, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("remoteClient", XmlManagedMsg.PrimitiveType.T_COMPLEX, 10292145, false, false);
                  }
                  break;
                case 6:
                  if (fieldId == 8397756) { /* strStdOut string */
-                   return new XmlManagedMsg.Fdef("strStdOut", XmlManagedMsg.PrimitiveType.T_STRING, 8397756, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("strStdOut", XmlManagedMsg.PrimitiveType.T_STRING, 8397756, false, false);
                  }
                  break;
                case 7:
                  if (fieldId == 12053727) { /* errorMessage string */
-                   return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.T_STRING, 12053727, isArray: false, isEnum: false);
+                   return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.T_STRING, 12053727, false, false);
                  }
                  break;
               }
@@ -679,18 +679,18 @@ namespace UpdatePatchesDataContract
             /// </summary>
             public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
               System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-              list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.T_INT, 633272, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("ispkgsAllowedToInstall", XmlManagedMsg.PrimitiveType.T_BOOL, 814153, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.T_STRING, 12053727, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("exitCode", XmlManagedMsg.PrimitiveType.T_ULONG, 7478315, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_ULONG, 10268693, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("strStdOut", XmlManagedMsg.PrimitiveType.T_STRING, 8397756, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("strStdErr", XmlManagedMsg.PrimitiveType.T_STRING, 8388051, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("pkgIDsSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 1231010, isArray: true, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("softwareCacheAgentClient", XmlManagedMsg.PrimitiveType.T_COMPLEX, 2168341, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("pkgIDsNotSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 11460263, isArray: true, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("remoteClient", XmlManagedMsg.PrimitiveType.T_COMPLEX, 10292145, isArray: false, isEnum: false));
-              list.Add(new XmlManagedMsg.Fdef("pkgIDsToCheckIfSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 6054160, isArray: true, isEnum: false));
+              list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.T_INT, 633272, false, false));
+              list.Add(new XmlManagedMsg.Fdef("ispkgsAllowedToInstall", XmlManagedMsg.PrimitiveType.T_BOOL, 814153, false, false));
+              list.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.T_STRING, 12053727, false, false));
+              list.Add(new XmlManagedMsg.Fdef("exitCode", XmlManagedMsg.PrimitiveType.T_ULONG, 7478315, false, false));
+              list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_ULONG, 10268693, false, false));
+              list.Add(new XmlManagedMsg.Fdef("strStdOut", XmlManagedMsg.PrimitiveType.T_STRING, 8397756, false, false));
+              list.Add(new XmlManagedMsg.Fdef("strStdErr", XmlManagedMsg.PrimitiveType.T_STRING, 8388051, false, false));
+              list.Add(new XmlManagedMsg.Fdef("pkgIDsSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 1231010, true, false));
+              list.Add(new XmlManagedMsg.Fdef("softwareCacheAgentClient", XmlManagedMsg.PrimitiveType.T_COMPLEX, 2168341, false, false));
+              list.Add(new XmlManagedMsg.Fdef("pkgIDsNotSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 11460263, true, false));
+              list.Add(new XmlManagedMsg.Fdef("remoteClient", XmlManagedMsg.PrimitiveType.T_COMPLEX, 10292145, false, false));
+              list.Add(new XmlManagedMsg.Fdef("pkgIDsToCheckIfSupported", XmlManagedMsg.PrimitiveType.T_ULONG, 6054160, true, false));
               return list;
             }
       

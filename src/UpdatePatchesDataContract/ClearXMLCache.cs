@@ -123,9 +123,9 @@ namespace UpdatePatchesDataContract {
 			switch (fieldId % 10) {
 			case 6:
 				if (fieldId == 2722396) {
-					return new XmlManagedMsg.Fdef("ClearBinaryInfo", XmlManagedMsg.PrimitiveType.BOOL, 2722396u, false, false);
+					return new XmlManagedMsg.Fdef("ClearBinaryInfo", XmlManagedMsg.PrimitiveType.BOOL, 2722396, false, false);
 				} else if (fieldId == 6292026) {
-					return new XmlManagedMsg.Fdef("ClearPackages", XmlManagedMsg.PrimitiveType.BOOL, 6292026u, false, false);
+					return new XmlManagedMsg.Fdef("ClearPackages", XmlManagedMsg.PrimitiveType.BOOL, 6292026, false, false);
 				}
 				break;
 			}

@@ -278,7 +278,7 @@ namespace UpdatePatchesDataContract
                     switch(fieldId)
                     {
                         case (int)8054060:
-                            return new XmlManagedMsg.Fdef("svEntryPointName", XmlManagedMsg.PrimitiveType.TypeString, (uint)8054060, false, false);
+                            return new XmlManagedMsg.Fdef("svEntryPointName", XmlManagedMsg.PrimitiveType.TypeString, 8054060, false, false);
                         default:
                             return null;
                     }
@@ -286,9 +286,9 @@ namespace UpdatePatchesDataContract
                     switch(fieldId)
                     {
                         case (int)5735703:
-                            return new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.TypeClass, (uint)5735703, false, false);
+                            return new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.TypeClass, 5735703, false, false);
                         case (int)13503363:
-                            return new XmlManagedMsg.Fdef("svLibraryName", XmlManagedMsg.PrimitiveType.TypeString, (uint)13503363, false, false);
+                            return new XmlManagedMsg.Fdef("svLibraryName", XmlManagedMsg.PrimitiveType.TypeString, 13503363, false, false);
                         default:
                             return null;
                     }
@@ -296,7 +296,7 @@ namespace UpdatePatchesDataContract
                     switch(fieldId)
                     {
                         case (int)908978:
-                            return new XmlManagedMsg.Fdef("iniInfo", XmlManagedMsg.PrimitiveType.TypeClass, (uint)908978, false, false);
+                            return new XmlManagedMsg.Fdef("iniInfo", XmlManagedMsg.PrimitiveType.TypeClass, 908978, false, false);
                         default:
                             return null;
                     }
@@ -310,10 +310,10 @@ namespace UpdatePatchesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("svEntryPointName", XmlManagedMsg.PrimitiveType.TypeString, (uint)8054060, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("svLibraryName", XmlManagedMsg.PrimitiveType.TypeString, (uint)13503363, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.TypeClass, (uint)5735703, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("iniInfo", XmlManagedMsg.PrimitiveType.TypeClass, (uint)908978, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("svEntryPointName", XmlManagedMsg.PrimitiveType.TypeString, 8054060, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("svLibraryName", XmlManagedMsg.PrimitiveType.TypeString, 13503363, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.TypeClass, 5735703, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("iniInfo", XmlManagedMsg.PrimitiveType.TypeClass, 908978, false, false));
             return fieldList;
         }
         /// <summary>

@@ -10,7 +10,7 @@ namespace UpdatePatchesDataContract
     [XmlRoot(ElementName = "UpdatePatches_ClientOSCStatus", Namespace = "", IsNullable = false)]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientOSCStatus : global::UpdatePatchesDataContract.CSMessageBase
+    public class ClientOSCStatus : CSMessageBase
     {
         /// <summary>
         /// The value fields are unsigned. Each one has a matching public Specified flag that starts

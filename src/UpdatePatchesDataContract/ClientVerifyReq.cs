@@ -16,7 +16,7 @@ namespace UpdatePatchesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("UpdatePatches_ClientVerifyReq", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class ClientVerifyReq : XmlManagedMsg.CSMessageBase
+	public class ClientVerifyReq : CSMessageBase
 	{
 		#region schema fields
 

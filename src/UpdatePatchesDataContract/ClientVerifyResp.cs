@@ -16,7 +16,7 @@ namespace UpdatePatchesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("UpdatePatches_ClientVerifyResp", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class ClientVerifyResp : XmlManagedMsg.CSMessageBase
+	public class ClientVerifyResp : CSMessageBase
 	{
 		#region schema fields
 

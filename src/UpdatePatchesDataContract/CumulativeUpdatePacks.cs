@@ -11,7 +11,7 @@ namespace UpdatePatchesDataContract {
     [XmlRoot("UpdatePatches_CumulativeUpdatePacks", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class CumulativeUpdatePacks :
-        XmlManagedMsg.CSMessageBase {
+        CSMessageBase {
 
         private SPVersion SPVersionField;
 

@@ -1044,17 +1044,17 @@ namespace UpdatePatchesDataContract {
                     if ((fieldId == 2541944)) {
                         // The ulong fields enableDataTrace, enableTraceInLog and isProxyDisabled
                         // are all tagged UINT.
-                        return new XmlManagedMsg.Fdef("enableDataTrace", XmlManagedMsg.PrimitiveType.UINT, 2541944, false, false);
+                        return new XmlManagedMsg.Fdef("enableDataTrace", XmlManagedMsg.PrimitiveType.ULong, 2541944, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 11611005)) {
-                        return new XmlManagedMsg.Fdef("enableTraceInLog", XmlManagedMsg.PrimitiveType.UINT, 11611005, false, false);
+                        return new XmlManagedMsg.Fdef("enableTraceInLog", XmlManagedMsg.PrimitiveType.ULong, 11611005, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 10318336)) {
-                        return new XmlManagedMsg.Fdef("isProxyDisabled", XmlManagedMsg.PrimitiveType.UINT, 10318336, false, false);
+                        return new XmlManagedMsg.Fdef("isProxyDisabled", XmlManagedMsg.PrimitiveType.ULong, 10318336, false, false);
                     }
                     return null;
                 case 7:
@@ -1113,7 +1113,7 @@ namespace UpdatePatchesDataContract {
             fieldDefs.Add(new XmlManagedMsg.Fdef("protocolType", XmlManagedMsg.PrimitiveType.INT, 10061298, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("caBundleDir", XmlManagedMsg.PrimitiveType.STRING, 8786413, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("appendAkamaiToken", XmlManagedMsg.PrimitiveType.BOOL, 2984097, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("enableTraceInLog", XmlManagedMsg.PrimitiveType.UINT, 11611005, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("enableTraceInLog", XmlManagedMsg.PrimitiveType.ULong, 11611005, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.STRING, 116079, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("proxyAuth", XmlManagedMsg.PrimitiveType.LONG, 9975094, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("proxyPort", XmlManagedMsg.PrimitiveType.STRING, 10416143, false, false));
@@ -1122,8 +1122,8 @@ namespace UpdatePatchesDataContract {
             fieldDefs.Add(new XmlManagedMsg.Fdef("urlPassword", XmlManagedMsg.PrimitiveType.STRING, 8193322, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("proxyUser", XmlManagedMsg.PrimitiveType.STRING, 10568537, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.INT, 4946071, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isProxyDisabled", XmlManagedMsg.PrimitiveType.UINT, 10318336, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("enableDataTrace", XmlManagedMsg.PrimitiveType.UINT, 2541944, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isProxyDisabled", XmlManagedMsg.PrimitiveType.ULong, 10318336, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("enableDataTrace", XmlManagedMsg.PrimitiveType.ULong, 2541944, false, false));
             return fieldDefs;
             }
         

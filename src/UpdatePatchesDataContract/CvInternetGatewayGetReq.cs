@@ -168,11 +168,11 @@ namespace UpdatePatchesDataContract
       {
         // Locate the specific field by looking at the last digit 
         // to select the right "switch" statement:
-        case  2: { if( fieldId == 14241332 ) return new XmlManagedMsg.Fdef("urlPath", PrimitiveType.String, 14241332u, false, false);
+        case  2: { if( fieldId == 14241332 ) return new XmlManagedMsg.Fdef("urlPath", PrimitiveType.String, 14241332, false, false);
                    break; }
         // The fourth Fdef argument is true only for the list field. This must match the entry in
         // getAllFields.
-        case  9: { if( fieldId == 3013699 ) return new XmlManagedMsg.Fdef("vCommandInfo", PrimitiveType.Object, 3013699u, true, false);
+        case  9: { if( fieldId == 3013699 ) return new XmlManagedMsg.Fdef("vCommandInfo", PrimitiveType.Object, 3013699, true, false);
                    break; }
       } // switch on last digit of fieldId
       return null;
@@ -181,8 +181,8 @@ namespace UpdatePatchesDataContract
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
       List<XmlManagedMsg.Fdef> fArr = new List<XmlManagedMsg.Fdef>();
-      fArr.Add( new XmlManagedMsg.Fdef("urlPath", PrimitiveType.String, 14241332u, false, false) );
-      fArr.Add( new XmlManagedMsg.Fdef("vCommandInfo", PrimitiveType.Object, 3013699u, true, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("urlPath", PrimitiveType.String, 14241332, false, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("vCommandInfo", PrimitiveType.Object, 3013699, true, false) );
       return fArr;
     }
 

@@ -166,9 +166,9 @@ namespace UpdatePatchesDataContract
       {
         // Locate the specific field by looking at the last digit 
         // to select the right "switch" statement:
-        case  2: { if( fieldId == 3496912 ) return new XmlManagedMsg.Fdef("resp", PrimitiveType.Object, 3496912u, false, false);
+        case  2: { if( fieldId == 3496912 ) return new XmlManagedMsg.Fdef("resp", PrimitiveType.Object, 3496912, false, false);
                    break; }
-        case  5: { if( fieldId == 2043725 ) return new XmlManagedMsg.Fdef("responseOut", PrimitiveType.String, 2043725u, false, false);
+        case  5: { if( fieldId == 2043725 ) return new XmlManagedMsg.Fdef("responseOut", PrimitiveType.String, 2043725, false, false);
                    break; }
       } // switch on last digit of fieldId
       return null;
@@ -177,10 +177,10 @@ namespace UpdatePatchesDataContract
     public override List<XmlManagedMsg.Fdef> getAllFields()
     {
       List<XmlManagedMsg.Fdef> fArr = new List<XmlManagedMsg.Fdef>();
-      fArr.Add( new XmlManagedMsg.Fdef("responseOut", PrimitiveType.String, 2043725u, false, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("responseOut", PrimitiveType.String, 2043725, false, false) );
       // This must stay consistent with getFieldDef. resp is an object but not a list, so its list
       // flag is false.
-      fArr.Add( new XmlManagedMsg.Fdef("resp", PrimitiveType.Object, 3496912u, false, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("resp", PrimitiveType.Object, 3496912, false, false) );
       return fArr;
     }
 

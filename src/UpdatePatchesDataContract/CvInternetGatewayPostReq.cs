@@ -301,15 +301,15 @@ namespace UpdatePatchesDataContract
       {
         // Locate the specific field by looking at the last digit 
         // to select the right "switch" statement:
-        case  2: { if( fieldId == 14241332 ) return new XmlManagedMsg.Fdef("urlPath", PrimitiveType.String, 14241332u, false, false);
+        case  2: { if( fieldId == 14241332 ) return new XmlManagedMsg.Fdef("urlPath", PrimitiveType.String, 14241332, false, false);
                    break; }
-        case  3: { if( fieldId == 3530753 ) return new XmlManagedMsg.Fdef("size", PrimitiveType.Int64, 3530753u, false, false);
+        case  3: { if( fieldId == 3530753 ) return new XmlManagedMsg.Fdef("size", PrimitiveType.Int64, 3530753, false, false);
                    break; }
-        case  7: { if( fieldId == 466637 ) return new XmlManagedMsg.Fdef("isBufferMode", PrimitiveType.Bool, 466637u, false, false);
+        case  7: { if( fieldId == 466637 ) return new XmlManagedMsg.Fdef("isBufferMode", PrimitiveType.Bool, 466637, false, false);
                    break; }
         // Both digit-9 ids are tested. The order is irrelevant because each comparison is exact.
-        case  9: { if( fieldId == 8514769 ) return new XmlManagedMsg.Fdef("postString", PrimitiveType.ByteArray, 8514769u, false, false);
-                   if( fieldId == 3013699 ) return new XmlManagedMsg.Fdef("vCommandInfo", PrimitiveType.Object, 3013699u, true, false);
+        case  9: { if( fieldId == 8514769 ) return new XmlManagedMsg.Fdef("postString", PrimitiveType.ByteArray, 8514769, false, false);
+                   if( fieldId == 3013699 ) return new XmlManagedMsg.Fdef("vCommandInfo", PrimitiveType.Object, 3013699, true, false);
                    break; }
       } // switch on last digit of fieldId
       return null;
@@ -320,11 +320,11 @@ namespace UpdatePatchesDataContract
       List<XmlManagedMsg.Fdef> fArr = new List<XmlManagedMsg.Fdef>();
       // This order follows the property declarations. It differs from the digit order used in the
       // switches.
-      fArr.Add( new XmlManagedMsg.Fdef("postString", PrimitiveType.ByteArray, 8514769u, false, false) );
-      fArr.Add( new XmlManagedMsg.Fdef("size", PrimitiveType.Int64, 3530753u, false, false) );
-      fArr.Add( new XmlManagedMsg.Fdef("isBufferMode", PrimitiveType.Bool, 466637u, false, false) );
-      fArr.Add( new XmlManagedMsg.Fdef("urlPath", PrimitiveType.String, 14241332u, false, false) );
-      fArr.Add( new XmlManagedMsg.Fdef("vCommandInfo", PrimitiveType.Object, 3013699u, true, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("postString", PrimitiveType.ByteArray, 8514769, false, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("size", PrimitiveType.Int64, 3530753, false, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("isBufferMode", PrimitiveType.Bool, 466637, false, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("urlPath", PrimitiveType.String, 14241332, false, false) );
+      fArr.Add( new XmlManagedMsg.Fdef("vCommandInfo", PrimitiveType.Object, 3013699, true, false) );
       return fArr;
     }
 

@@ -254,7 +254,7 @@ namespace UpdatePatchesDataContract {
                     return null;
                 case 5:	
                     if (fieldId== 3355)
-                        return new XmlManagedMsg.Fdef ("id", PrimitiveType.U_INT_64, 3355, false, false);
+                        return new XmlManagedMsg.Fdef ("id", PrimitiveType.ULong, 3355, false, false);
                     return null;
                 case 6:	
                     if (fieldId== 1952806)
@@ -277,7 +277,7 @@ namespace UpdatePatchesDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add(new XmlManagedMsg.Fdef ("Description", PrimitiveType.STRING, 10431452, false, false));
             allFields.Add(new XmlManagedMsg.Fdef ("DisplayName", PrimitiveType.STRING, 9797197, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef ("id", PrimitiveType.U_INT_64, 3355, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef ("id", PrimitiveType.ULong, 3355, false, false));
             allFields.Add(new XmlManagedMsg.Fdef ("Package", PrimitiveType.VECTOR, 1952806, true, false));
             return allFields;
         }

@@ -307,31 +307,31 @@ namespace UpdatePatchesDataContract {
 			b = c;
             if (b == 0) {
                 if ((fieldId == 10574380)) {
-                    return new XmlManagedMsg.Fdef("folderList", XmlManagedMsg.PrimitiveType.STRING, 10574380U, true, false);
+                    return new XmlManagedMsg.Fdef("folderList", XmlManagedMsg.PrimitiveType.STRING, 10574380, true, false);
                 }
                 return null;
             }
             if (b == 2) {
                 if ((fieldId == 2522562)) {
-                    return new XmlManagedMsg.Fdef("FTPSourcePath", XmlManagedMsg.PrimitiveType.STRING, 2522562U, false, false);
+                    return new XmlManagedMsg.Fdef("FTPSourcePath", XmlManagedMsg.PrimitiveType.STRING, 2522562, false, false);
                 }
                 return null;
             }
             if (b == 3) {
                 if ((fieldId == 10268693)) {
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false);
                 }
                 return null;
             }
 			if (b == 6) {
                 if ((fieldId == 2423866)) {
-                    return new XmlManagedMsg.Fdef("fileList", XmlManagedMsg.PrimitiveType.STRING, 2423866U, true, false);
+                    return new XmlManagedMsg.Fdef("fileList", XmlManagedMsg.PrimitiveType.STRING, 2423866, true, false);
                 }
                 return null;
             }
 			if (b == 7) {
                 if ((fieldId == 12053727)) {
-                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false);
+                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
                 }
                 return null;
             }
@@ -344,11 +344,11 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List <XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-         	fieldList.Add(new XmlManagedMsg.Fdef("FTPSourcePath", XmlManagedMsg.PrimitiveType.STRING, 2522562U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("folderList", XmlManagedMsg.PrimitiveType.STRING, 10574380U, true, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("fileList", XmlManagedMsg.PrimitiveType.STRING, 2423866U, true, false));
+         	fieldList.Add(new XmlManagedMsg.Fdef("FTPSourcePath", XmlManagedMsg.PrimitiveType.STRING, 2522562, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("folderList", XmlManagedMsg.PrimitiveType.STRING, 10574380, true, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("fileList", XmlManagedMsg.PrimitiveType.STRING, 2423866, true, false));
 			
 			return fieldList;
         }

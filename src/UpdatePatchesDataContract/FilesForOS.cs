@@ -3,7 +3,7 @@ namespace UpdatePatchesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_FilesForOS", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FilesForOS : global::XmlManagedMsg.CSMessageBase {
+    public class FilesForOS : CSMessageBase {
         
         /// <summary>
         /// Each backing field pairs with a public ...FieldSpecified flag further down. Change the

@@ -444,7 +444,7 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 6239900:
-                            return new XmlManagedMsg.Fdef("Variable", XmlManagedMsg.PrimitiveType.StringType, 6239900u, false, false);
+                            return new XmlManagedMsg.Fdef("Variable", XmlManagedMsg.PrimitiveType.StringType, 6239900, false, false);
                         default:
                             return null;
                     }
@@ -453,7 +453,7 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 9675081:
-                            return new XmlManagedMsg.Fdef("checkValue", XmlManagedMsg.PrimitiveType.StringType, 9675081u, false, false);
+                            return new XmlManagedMsg.Fdef("checkValue", XmlManagedMsg.PrimitiveType.StringType, 9675081, false, false);
                         default:
                             return null;
                     }
@@ -462,7 +462,7 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 2189724:
-                            return new XmlManagedMsg.Fdef("File", XmlManagedMsg.PrimitiveType.ListType, 2189724u, true, false);
+                            return new XmlManagedMsg.Fdef("File", XmlManagedMsg.PrimitiveType.ListType, 2189724, true, false);
                         default:
                             return null;
                     }
@@ -471,7 +471,7 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 2420395:
-                            return new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.StringType, 2420395u, false, false);
+                            return new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.StringType, 2420395, false, false);
                         default:
                             return null;
                     }
@@ -480,7 +480,7 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 11022056:
-                            return new XmlManagedMsg.Fdef("formatString", XmlManagedMsg.PrimitiveType.StringType, 11022056u, false, false);
+                            return new XmlManagedMsg.Fdef("formatString", XmlManagedMsg.PrimitiveType.StringType, 11022056, false, false);
                         default:
                             return null;
                     }
@@ -489,11 +489,11 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 12591877:
-                            return new XmlManagedMsg.Fdef("CacheDirectoryType", XmlManagedMsg.PrimitiveType.ListType, 12591877u, true, false);
+                            return new XmlManagedMsg.Fdef("CacheDirectoryType", XmlManagedMsg.PrimitiveType.ListType, 12591877, true, false);
                         case 75327:
-                            return new XmlManagedMsg.Fdef("Key", XmlManagedMsg.PrimitiveType.StringType, 75327u, false, false);
+                            return new XmlManagedMsg.Fdef("Key", XmlManagedMsg.PrimitiveType.StringType, 75327, false, false);
                         case 1195597:
-                            return new XmlManagedMsg.Fdef("Directory", XmlManagedMsg.PrimitiveType.ListType, 1195597u, true, false);
+                            return new XmlManagedMsg.Fdef("Directory", XmlManagedMsg.PrimitiveType.ListType, 1195597, true, false);
                         default:
                             return null;
                     }
@@ -510,14 +510,14 @@ namespace UpdatePatchesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("formatString", XmlManagedMsg.PrimitiveType.StringType, 11022056u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("Variable", XmlManagedMsg.PrimitiveType.StringType, 6239900u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("checkValue", XmlManagedMsg.PrimitiveType.StringType, 9675081u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("Key", XmlManagedMsg.PrimitiveType.StringType, 75327u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.StringType, 2420395u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("CacheDirectoryType", XmlManagedMsg.PrimitiveType.ListType, 12591877u, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("File", XmlManagedMsg.PrimitiveType.ListType, 2189724u, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("Directory", XmlManagedMsg.PrimitiveType.ListType, 1195597u, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("formatString", XmlManagedMsg.PrimitiveType.StringType, 11022056, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("Variable", XmlManagedMsg.PrimitiveType.StringType, 6239900, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("checkValue", XmlManagedMsg.PrimitiveType.StringType, 9675081, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("Key", XmlManagedMsg.PrimitiveType.StringType, 75327, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.StringType, 2420395, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("CacheDirectoryType", XmlManagedMsg.PrimitiveType.ListType, 12591877, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("File", XmlManagedMsg.PrimitiveType.ListType, 2189724, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("Directory", XmlManagedMsg.PrimitiveType.ListType, 1195597, true, false));
             return fdefs;
         }
 

@@ -146,9 +146,9 @@ namespace UpdatePatchesDataContract {
 						case 7287739:
                             // Field metadata must match getAllFields exactly, with the same name,
                             // type and id in both places.
-                            return new XmlManagedMsg.Fdef("spVersion", XmlManagedMsg.PrimitiveType.String, 7287739, false, false);
+                            return new XmlManagedMsg.Fdef("spVersion", XmlManagedMsg.PrimitiveType.Msg, 7287739, false, false);
 						case 13457219:
-                            return new XmlManagedMsg.Fdef("cumulativeUpdatePackVersion", XmlManagedMsg.PrimitiveType.String, 13457219, false, false);
+                            return new XmlManagedMsg.Fdef("cumulativeUpdatePackVersion", XmlManagedMsg.PrimitiveType.Msg, 13457219, false, false);
 						default:
                             return null;
 					}
@@ -163,8 +163,8 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("spVersion", XmlManagedMsg.PrimitiveType.String, 7287739, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("cumulativeUpdatePackVersion", XmlManagedMsg.PrimitiveType.String, 13457219, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("spVersion", XmlManagedMsg.PrimitiveType.Msg, 7287739, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("cumulativeUpdatePackVersion", XmlManagedMsg.PrimitiveType.Msg, 13457219, false, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

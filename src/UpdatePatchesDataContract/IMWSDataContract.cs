@@ -658,73 +658,73 @@ namespace UpdatePatchesDataContract {
             switch (fieldId%10) {
                 case 0:
                     if (fieldId == 7733140) { // relId
-                        return new XmlManagedMsg.Fdef("relId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,7733140u,false,false);
+                        return new XmlManagedMsg.Fdef("relId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,7733140,false,false);
                     } else {
                         return null;
                     }
                 case 1:
                     if (fieldId == 3847271) { // applianceClientOSName
-                        return new XmlManagedMsg.Fdef("applianceClientOSName", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,3847271u,false,false);
+                        return new XmlManagedMsg.Fdef("applianceClientOSName", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,3847271,false,false);
                     } else {
                         return null;
                     }
                 case 3:
                     if (fieldId == 7927113) { // spToBeInstalledOnClient
-                        return new XmlManagedMsg.Fdef("spToBeInstalledOnClient", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,7927113u,false,false);
+                        return new XmlManagedMsg.Fdef("spToBeInstalledOnClient", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,7927113,false,false);
                     } else {
                         return null;
                     }
                 case 4:
                     if (fieldId == 10486094) { // isApplianceClient
-                        return new XmlManagedMsg.Fdef("isApplianceClient", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_BOOLEAN,10486094u,false,false);
+                        return new XmlManagedMsg.Fdef("isApplianceClient", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_BOOLEAN,10486094,false,false);
                     }
                     else if (fieldId == 6462484) { // mangledClientname
-                        return new XmlManagedMsg.Fdef("mangledClientname", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,6462484u,false,false);
+                        return new XmlManagedMsg.Fdef("mangledClientname", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,6462484,false,false);
                     }
                     else if (fieldId == 15105854) { // osType
-                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,15105854u,false,false);
+                        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,15105854,false,false);
                     } else {
                         return null;
                     }
                 case 5:
                     if (fieldId == 1669405) { // updatesCachePath
-                        return new XmlManagedMsg.Fdef("updatesCachePath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,1669405u,false,false);
+                        return new XmlManagedMsg.Fdef("updatesCachePath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,1669405,false,false);
                     } else {
                         return null;
                     }
                 case 6:
                     if (fieldId == 3032396) { // bsId
-                        return new XmlManagedMsg.Fdef("bsId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,3032396u,false,false);
+                        return new XmlManagedMsg.Fdef("bsId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,3032396,false,false);
                     }
                     else if (fieldId == 2438726) { // clientId
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,2438726u,false,false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,2438726,false,false);
                     } else {
                         return null;
                     }
                 case 7:
                     if (fieldId == 16524447) { // ApplianceOSes
-                        return new XmlManagedMsg.Fdef("ApplianceOSes", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,16524447u,false,false);
+                        return new XmlManagedMsg.Fdef("ApplianceOSes", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,16524447,false,false);
                     }
                     else if (fieldId == 3599307) { // user
-                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,3599307u,false,false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,3599307,false,false);
                     } else {
                         return null;
                     }
                 case 8:
                     if (fieldId == 5997308) { // applianceMediaPath
-                        return new XmlManagedMsg.Fdef("applianceMediaPath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,5997308u,false,false);
+                        return new XmlManagedMsg.Fdef("applianceMediaPath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,5997308,false,false);
                     } else {
                         return null;
                     }
                 case 9:
                     if (fieldId == 1479829) { // instance
-                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,1479829u,false,false);
+                        return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,1479829,false,false);
                     }
                     else if (fieldId == 16709319) { // cachePath
-                        return new XmlManagedMsg.Fdef("cachePath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,16709319u,false,false);
+                        return new XmlManagedMsg.Fdef("cachePath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,16709319,false,false);
                     }
                     else if (fieldId == 6187239) { // additionalSyncMediaPath
-                        return new XmlManagedMsg.Fdef("additionalSyncMediaPath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,6187239u,false,false);
+                        return new XmlManagedMsg.Fdef("additionalSyncMediaPath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,6187239,false,false);
                     } else {
                         return null;
                     }
@@ -740,21 +740,21 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> names = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            names.Add(new XmlManagedMsg.Fdef("relId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,7733140u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("bsId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,3032396u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,2438726u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,1479829u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("updatesCachePath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,1669405u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("applianceMediaPath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,5997308u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("isApplianceClient", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_BOOLEAN,10486094u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("mangledClientname", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,6462484u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,15105854u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("cachePath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,16709319u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("additionalSyncMediaPath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,6187239u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("applianceClientOSName", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,3847271u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("ApplianceOSes", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,16524447u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("spToBeInstalledOnClient", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,7927113u,false,false));
-            names.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,3599307u,false,false));
+            names.Add(new XmlManagedMsg.Fdef("relId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,7733140,false,false));
+            names.Add(new XmlManagedMsg.Fdef("bsId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,3032396,false,false));
+            names.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,2438726,false,false));
+            names.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,1479829,false,false));
+            names.Add(new XmlManagedMsg.Fdef("updatesCachePath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,1669405,false,false));
+            names.Add(new XmlManagedMsg.Fdef("applianceMediaPath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,5997308,false,false));
+            names.Add(new XmlManagedMsg.Fdef("isApplianceClient", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_BOOLEAN,10486094,false,false));
+            names.Add(new XmlManagedMsg.Fdef("mangledClientname", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,6462484,false,false));
+            names.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_I_32,15105854,false,false));
+            names.Add(new XmlManagedMsg.Fdef("cachePath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,16709319,false,false));
+            names.Add(new XmlManagedMsg.Fdef("additionalSyncMediaPath", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,6187239,false,false));
+            names.Add(new XmlManagedMsg.Fdef("applianceClientOSName", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_CHAR_ARRAY,3847271,false,false));
+            names.Add(new XmlManagedMsg.Fdef("ApplianceOSes", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,16524447,false,false));
+            names.Add(new XmlManagedMsg.Fdef("spToBeInstalledOnClient", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,7927113,false,false));
+            names.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,3599307,false,false));
             return names;
         }
 
@@ -1128,7 +1128,7 @@ namespace UpdatePatchesDataContract {
             switch (fieldId%10) {
                 case 1:
                     if (fieldId == 7911551) { // ApplianceOSInfo
-                        return new XmlManagedMsg.Fdef("ApplianceOSInfo", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,7911551u,true,false);
+                        return new XmlManagedMsg.Fdef("ApplianceOSInfo", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,7911551,true,false);
                     } else {
                         return null;
                     }
@@ -1142,7 +1142,7 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> names = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            names.Add(new XmlManagedMsg.Fdef("ApplianceOSInfo", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,7911551u,true,false));
+            names.Add(new XmlManagedMsg.Fdef("ApplianceOSInfo", XmlManagedMsg.PrimitiveType.f_XmlManagedMsg_PrimitiveType_COMMON_MSG,7911551,true,false));
             return names;
         }
 

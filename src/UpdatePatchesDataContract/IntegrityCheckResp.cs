@@ -10,7 +10,7 @@ namespace UpdatePatchesDataContract
     [XmlRoot(ElementName = "UpdatePatches_IntegrityCheckResp", Namespace = "", IsNullable = false)]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class IntegrityCheckResp : global::UpdatePatchesDataContract.CSMessageBase
+    public class IntegrityCheckResp : CSMessageBase
     {
         /// <summary>
         /// Each value field is paired with a public "Specified" flag below. The flag records

@@ -256,7 +256,7 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 5097501:
-                            return new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.StringType, 5097501u, false, false);
+                            return new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.StringType, 5097501, false, false);
                         default:
                             return null;
                     }
@@ -264,9 +264,9 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 15311185:
-                            return new XmlManagedMsg.Fdef("Value", XmlManagedMsg.PrimitiveType.StringType, 15311185u, false, false);
+                            return new XmlManagedMsg.Fdef("Value", XmlManagedMsg.PrimitiveType.StringType, 15311185, false, false);
                         case 2420395:
-                            return new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.StringType, 2420395u, false, false);
+                            return new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.StringType, 2420395, false, false);
                         default:
                             return null;
                     }
@@ -274,7 +274,7 @@ namespace UpdatePatchesDataContract
                     switch (fieldId)
                     {
                         case 15497177:
-                            return new XmlManagedMsg.Fdef("overrideCode", XmlManagedMsg.PrimitiveType.IntegerType, 15497177u, false, false);
+                            return new XmlManagedMsg.Fdef("overrideCode", XmlManagedMsg.PrimitiveType.IntegerType, 15497177, false, false);
                         default:
                             return null;
                     }
@@ -291,10 +291,10 @@ namespace UpdatePatchesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.StringType, 5097501u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("overrideCode", XmlManagedMsg.PrimitiveType.IntegerType, 15497177u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("Value", XmlManagedMsg.PrimitiveType.StringType, 15311185u, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.StringType, 2420395u, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("result", XmlManagedMsg.PrimitiveType.StringType, 5097501, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("overrideCode", XmlManagedMsg.PrimitiveType.IntegerType, 15497177, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("Value", XmlManagedMsg.PrimitiveType.StringType, 15311185, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.StringType, 2420395, false, false));
             return fdefs;
         }
 

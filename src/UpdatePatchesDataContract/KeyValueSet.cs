@@ -143,7 +143,7 @@ namespace UpdatePatchesDataContract
                         case 3246706:
                             // The fourth argument is true here, unlike for the scalar fields,
                             // because this field is a list.
-                            return new XmlManagedMsg.Fdef("KeyValue", XmlManagedMsg.PrimitiveType.ListType, 3246706u, true, false);
+                            return new XmlManagedMsg.Fdef("KeyValue", XmlManagedMsg.PrimitiveType.ListType, 3246706, true, false);
                         default:
                             return null;
                     }
@@ -156,7 +156,7 @@ namespace UpdatePatchesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("KeyValue", XmlManagedMsg.PrimitiveType.ListType, 3246706u, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("KeyValue", XmlManagedMsg.PrimitiveType.ListType, 3246706, true, false));
             return fdefs;
         }
 

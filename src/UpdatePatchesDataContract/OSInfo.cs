@@ -11,7 +11,7 @@ namespace UpdatePatchesDataContract {
     [XmlRoot("UpdatePatches_OSInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class OSInfo :
-        XmlManagedMsg.CSMessageBase {
+        CSMessageBase {
 
         private int updateOSIdField;
 

@@ -327,28 +327,28 @@ namespace UpdatePatchesDataContract {
 			switch (fieldId % 10) {
 			case 2:
 				if (fieldId == 5810282) {
-					return new XmlManagedMsg.Fdef("PkgList", XmlManagedMsg.PrimitiveType.CLASS, 5810282u, false, false);
+					return new XmlManagedMsg.Fdef("PkgList", XmlManagedMsg.PrimitiveType.CLASS, 5810282, false, false);
 				} else if (fieldId == 3011862) {
-					return new XmlManagedMsg.Fdef("DisplayGroups", XmlManagedMsg.PrimitiveType.CLASS, 3011862u, false, false);
+					return new XmlManagedMsg.Fdef("DisplayGroups", XmlManagedMsg.PrimitiveType.CLASS, 3011862, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 2995384) {
-					return new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.STRING, 2995384u, false, false);
+					return new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.STRING, 2995384, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 6268565) {
-					return new XmlManagedMsg.Fdef("RootFiles", XmlManagedMsg.PrimitiveType.CLASS, 6268565u, false, false);
+					return new XmlManagedMsg.Fdef("RootFiles", XmlManagedMsg.PrimitiveType.CLASS, 6268565, false, false);
 				} else if (fieldId == 8983205) {
-					return new XmlManagedMsg.Fdef("ThirdPartyPackageList", XmlManagedMsg.PrimitiveType.CLASS, 8983205u, false, false);
+					return new XmlManagedMsg.Fdef("ThirdPartyPackageList", XmlManagedMsg.PrimitiveType.CLASS, 8983205, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 15778046) {
-					return new XmlManagedMsg.Fdef("ProcessorInfoList", XmlManagedMsg.PrimitiveType.CLASS, 15778046u, false, false);
+					return new XmlManagedMsg.Fdef("ProcessorInfoList", XmlManagedMsg.PrimitiveType.CLASS, 15778046, false, false);
 				} else if (fieldId == 2895026) {
-					return new XmlManagedMsg.Fdef("PackageInfoList", XmlManagedMsg.PrimitiveType.CLASS, 2895026u, false, false);
+					return new XmlManagedMsg.Fdef("PackageInfoList", XmlManagedMsg.PrimitiveType.CLASS, 2895026, false, false);
 				}
 				break;
 			}

@@ -131,12 +131,12 @@ namespace UpdatePatchesDataContract {
             int slot = fieldId % 10;
             if ((slot == 0)) {
                 if ((fieldId == 3569840)) {
-                    return new XmlManagedMsg.Fdef("isSPUpdate", XmlManagedMsg.PrimitiveType.Bool, 3569840u, false, false);
+                    return new XmlManagedMsg.Fdef("isSPUpdate", XmlManagedMsg.PrimitiveType.Bool, 3569840, false, false);
                 }
             }
             if ((slot == 7)) {
                 if ((fieldId == 6531827)) {
-                    return new XmlManagedMsg.Fdef("patchName", XmlManagedMsg.PrimitiveType.PString, 6531827u, false, false);
+                    return new XmlManagedMsg.Fdef("patchName", XmlManagedMsg.PrimitiveType.PString, 6531827, false, false);
                 }
             }
             return null;
@@ -148,8 +148,8 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("patchName", XmlManagedMsg.PrimitiveType.PString, 6531827u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isSPUpdate", XmlManagedMsg.PrimitiveType.Bool, 3569840u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("patchName", XmlManagedMsg.PrimitiveType.PString, 6531827, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isSPUpdate", XmlManagedMsg.PrimitiveType.Bool, 3569840, false, false));
             return fields;
         }
         

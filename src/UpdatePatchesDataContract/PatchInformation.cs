@@ -421,46 +421,46 @@ namespace UpdatePatchesDataContract {
 			b = c;
             if (b == 0) {
                 if ((fieldId == 9209480)) {
-                    return new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STRING, 9209480U, false, false);
+                    return new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STRING, 9209480, false, false);
                 }
                 return null;
             }
             if (b == 1) {
                 if ((fieldId == 5954811)) {
-                    return new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.STRING, 5954811U, false, false);
+                    return new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.STRING, 5954811, false, false);
                 }
                 if ((fieldId == 4240441)) {
-                    return new XmlManagedMsg.Fdef("appTypeList", XmlManagedMsg.PrimitiveType.STRING, 4240441U, false, false);
+                    return new XmlManagedMsg.Fdef("appTypeList", XmlManagedMsg.PrimitiveType.STRING, 4240441, false, false);
                 }
                 return null;
             }
             if (b == 3) {
                 if ((fieldId == 282913)) {
-                    return new XmlManagedMsg.Fdef("hasJar", XmlManagedMsg.PrimitiveType.INT32, 282913U, false, false);
+                    return new XmlManagedMsg.Fdef("hasJar", XmlManagedMsg.PrimitiveType.INT32, 282913, false, false);
                 }
                 return null;
             }
 			if (b == 5) {
                 if ((fieldId == 13711235)) {
-                    return new XmlManagedMsg.Fdef("patchId", XmlManagedMsg.PrimitiveType.UINT64, 13711235U, false, false);
+                    return new XmlManagedMsg.Fdef("patchId", XmlManagedMsg.PrimitiveType.UINT64, 13711235, false, false);
                 }
                 if ((fieldId == 14728485)) {
-                    return new XmlManagedMsg.Fdef("rebootPkgList", XmlManagedMsg.PrimitiveType.STRING, 14728485U, false, false);
+                    return new XmlManagedMsg.Fdef("rebootPkgList", XmlManagedMsg.PrimitiveType.STRING, 14728485, false, false);
                 }
                 if ((fieldId == 13627015)) {
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015U, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015, false, false);
                 }
                 return null;
             }
             if (b == 7) {
                 if ((fieldId == 6531827)) {
-                    return new XmlManagedMsg.Fdef("patchName", XmlManagedMsg.PrimitiveType.STRING, 6531827U, false, false);
+                    return new XmlManagedMsg.Fdef("patchName", XmlManagedMsg.PrimitiveType.STRING, 6531827, false, false);
                 }
                 return null;
             }
             if (b == 8) {
                 if ((fieldId == 616888)) {
-                    return new XmlManagedMsg.Fdef("spaceReq", XmlManagedMsg.PrimitiveType.INT32, 616888U, false, false);
+                    return new XmlManagedMsg.Fdef("spaceReq", XmlManagedMsg.PrimitiveType.INT32, 616888, false, false);
                 }
                 return null;
             }
@@ -472,15 +472,15 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List <XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-         	fieldList.Add(new XmlManagedMsg.Fdef("patchName", XmlManagedMsg.PrimitiveType.STRING, 6531827U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.STRING, 5954811U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("spaceReq", XmlManagedMsg.PrimitiveType.INT32, 616888U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("patchId", XmlManagedMsg.PrimitiveType.UINT64, 13711235U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STRING, 9209480U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("rebootPkgList", XmlManagedMsg.PrimitiveType.STRING, 14728485U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("hasJar", XmlManagedMsg.PrimitiveType.INT32, 282913U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("appTypeList", XmlManagedMsg.PrimitiveType.STRING, 4240441U, false, false));
+         	fieldList.Add(new XmlManagedMsg.Fdef("patchName", XmlManagedMsg.PrimitiveType.STRING, 6531827, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.STRING, 5954811, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("spaceReq", XmlManagedMsg.PrimitiveType.INT32, 616888, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("patchId", XmlManagedMsg.PrimitiveType.UINT64, 13711235, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("spName", XmlManagedMsg.PrimitiveType.STRING, 9209480, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("rebootPkgList", XmlManagedMsg.PrimitiveType.STRING, 14728485, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("hasJar", XmlManagedMsg.PrimitiveType.INT32, 282913, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("appTypeList", XmlManagedMsg.PrimitiveType.STRING, 4240441, false, false));
 			
 			return fieldList;
         }

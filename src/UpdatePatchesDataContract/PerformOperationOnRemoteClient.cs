@@ -8,7 +8,7 @@ namespace UpdatePatchesDataContract
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_PerformOperationOnRemoteClient", Namespace = "", IsNullable = false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PerformOperationOnRemoteClient : XmlManagedMsg.CSMessageBase
+    public class PerformOperationOnRemoteClient : CSMessageBase
     {
         private UpdatePatchesDataContract.UpdateInfo updateInfoField;
 
@@ -663,50 +663,50 @@ namespace UpdatePatchesDataContract
             {
                 case 0:
                     if (fieldId == 11999340)
-                        return new XmlManagedMsg.Fdef("AkamaiDownloadParams", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(11999340)), false, false);
+                        return new XmlManagedMsg.Fdef("AkamaiDownloadParams", XmlManagedMsg.PrimitiveType.PT_EBXML, 11999340, false, false);
                     if (fieldId == 2657910)
-                        return new XmlManagedMsg.Fdef("jmToken", XmlManagedMsg.PrimitiveType.PT_STRING, ((uint)(2657910)), false, false);
+                        return new XmlManagedMsg.Fdef("jmToken", XmlManagedMsg.PrimitiveType.PT_STRING, 2657910, false, false);
                     return null;
                 case 1:
                     if (fieldId == 12335291)
-                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.PT_INT, ((uint)(12335291)), false, false);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.PT_INT, 12335291, false, false);
                     if (fieldId == 4946071)
-                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.PT_INT, ((uint)(4946071)), false, false);
+                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.PT_INT, 4946071, false, false);
                     return null;
                 case 2:
                     if (fieldId == 633272)
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, ((uint)(633272)), false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, 633272, false, false);
                     if (fieldId == 9787182)
-                        return new XmlManagedMsg.Fdef("installerParams", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(9787182)), false, false);
+                        return new XmlManagedMsg.Fdef("installerParams", XmlManagedMsg.PrimitiveType.PT_EBXML, 9787182, false, false);
                     // The fourth argument is true only for the list field. It marks this entry as
                     // repeated, so the framework handles it element by element through
                     // getElementInstance.
                     if (fieldId == 12174982)
-                        return new XmlManagedMsg.Fdef("additionalClientsOperation", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(12174982)), true, false);
+                        return new XmlManagedMsg.Fdef("additionalClientsOperation", XmlManagedMsg.PrimitiveType.PT_EBXML, 12174982, true, false);
                     return null;
                 case 3:
                     if (fieldId == 5735703)
-                        return new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(5735703)), false, false);
+                        return new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.PT_EBXML, 5735703, false, false);
                     return null;
                 case 5:
                     if (fieldId == 10212765)
-                        return new XmlManagedMsg.Fdef("attachPreInstall", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, ((uint)(10212765)), false, false);
+                        return new XmlManagedMsg.Fdef("attachPreInstall", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, 10212765, false, false);
                     return null;
                 case 7:
                     if (fieldId == 8864517)
-                        return new XmlManagedMsg.Fdef("agent", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(8864517)), false, false);
+                        return new XmlManagedMsg.Fdef("agent", XmlManagedMsg.PrimitiveType.PT_EBXML, 8864517, false, false);
                     return null;
                 case 8:
                     if (fieldId == 5487088)
-                        return new XmlManagedMsg.Fdef("installOption", XmlManagedMsg.PrimitiveType.PT_INT, ((uint)(5487088)), false, false);
+                        return new XmlManagedMsg.Fdef("installOption", XmlManagedMsg.PrimitiveType.PT_INT, 5487088, false, false);
                     if (fieldId == 1824878)
-                        return new XmlManagedMsg.Fdef("extraOptions", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(1824878)), false, false);
+                        return new XmlManagedMsg.Fdef("extraOptions", XmlManagedMsg.PrimitiveType.PT_EBXML, 1824878, false, false);
                     return null;
                 case 9:
                     if (fieldId == 195169)
-                        return new XmlManagedMsg.Fdef("UseNewDownload", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, ((uint)(195169)), false, false);
+                        return new XmlManagedMsg.Fdef("UseNewDownload", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, 195169, false, false);
                     if (fieldId == 1242059)
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(1242059)), false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.PT_EBXML, 1242059, false, false);
                     return null;
                 default:
                     return null;
@@ -721,20 +721,20 @@ namespace UpdatePatchesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("UseNewDownload", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, ((uint)(195169)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("installOption", XmlManagedMsg.PrimitiveType.PT_INT, ((uint)(5487088)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("attachPreInstall", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, ((uint)(10212765)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.PT_INT, ((uint)(12335291)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, ((uint)(633272)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.PT_INT, ((uint)(4946071)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jmToken", XmlManagedMsg.PrimitiveType.PT_STRING, ((uint)(2657910)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(5735703)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("agent", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(8864517)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("extraOptions", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(1824878)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(1242059)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("installerParams", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(9787182)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("AkamaiDownloadParams", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(11999340)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("additionalClientsOperation", XmlManagedMsg.PrimitiveType.PT_EBXML, ((uint)(12174982)), true, false));
+            fields.Add(new XmlManagedMsg.Fdef("UseNewDownload", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, 195169, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("installOption", XmlManagedMsg.PrimitiveType.PT_INT, 5487088, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("attachPreInstall", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, 10212765, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.PT_INT, 12335291, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, 633272, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.PT_INT, 4946071, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jmToken", XmlManagedMsg.PrimitiveType.PT_STRING, 2657910, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("updateInfo", XmlManagedMsg.PrimitiveType.PT_EBXML, 5735703, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("agent", XmlManagedMsg.PrimitiveType.PT_EBXML, 8864517, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("extraOptions", XmlManagedMsg.PrimitiveType.PT_EBXML, 1824878, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.PT_EBXML, 1242059, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("installerParams", XmlManagedMsg.PrimitiveType.PT_EBXML, 9787182, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("AkamaiDownloadParams", XmlManagedMsg.PrimitiveType.PT_EBXML, 11999340, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("additionalClientsOperation", XmlManagedMsg.PrimitiveType.PT_EBXML, 12174982, true, false));
             return fields;
         }
 

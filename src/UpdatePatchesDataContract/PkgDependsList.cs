@@ -4,9 +4,7 @@ namespace UpdatePatchesDataContract {
         using System.Xml.Schema;
         using System.Collections.Generic;
         using XmlManagedMsg;
-        using UpdatePatchesMsg;
         using System.Runtime.Serialization;
-        using IMWSDataContract;
         /// <summary>
         /// Holds a list of PkgDepends entries. It is used as the PackageDependsList part of
         /// UnixPackageDetails.

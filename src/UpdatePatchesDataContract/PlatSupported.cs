@@ -14,7 +14,7 @@ namespace UpdatePatchesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_PlatSupported", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class PlatSupported : XmlManagedMsg.CSMessageBase {
+    public class PlatSupported : CSMessageBase {
         
         private System.Collections.Generic.List<string> supportedPlatsField;
         

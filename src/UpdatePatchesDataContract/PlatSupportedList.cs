@@ -13,7 +13,7 @@ namespace UpdatePatchesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_PlatSupportedList", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class PlatSupportedList : XmlManagedMsg.CSMessageBase {
+    public class PlatSupportedList : CSMessageBase {
         private System.Collections.Generic.List<PlatSupported> platSuppInfoField;
 
         /// <summary>

@@ -158,9 +158,9 @@ namespace UpdatePatchesDataContract {
 				if (fieldId == 12716174) {
 					// The fourth argument is true for both fields here, matching that they are
 					// lists.
-					return new XmlManagedMsg.Fdef("Folder", XmlManagedMsg.PrimitiveType.CLASS, 12716174u, true, false);
+					return new XmlManagedMsg.Fdef("Folder", XmlManagedMsg.PrimitiveType.CLASS, 12716174, true, false);
 				} else if (fieldId == 2189724) {
-					return new XmlManagedMsg.Fdef("File", XmlManagedMsg.PrimitiveType.CLASS, 2189724u, true, false);
+					return new XmlManagedMsg.Fdef("File", XmlManagedMsg.PrimitiveType.CLASS, 2189724, true, false);
 				}
 				break;
 			}

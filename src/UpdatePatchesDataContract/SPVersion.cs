@@ -455,38 +455,38 @@ namespace UpdatePatchesDataContract
                             switch (fieldId % 10)
                 {
                 case 0: 
-                    if (fieldId == 8211900) { return new XmlManagedMsg.Fdef("LTSRelease", XmlManagedMsg.PrimitiveType.Int,8211900u, false, false); }
-                    if (fieldId == 5496310) { return new XmlManagedMsg.Fdef("FriendlyName", XmlManagedMsg.PrimitiveType.String,5496310u, false, false); }
-                    if (fieldId == 12273910) { return new XmlManagedMsg.Fdef("Timestamp", XmlManagedMsg.PrimitiveType.UInt64,12273910u, false, false); }
+                    if (fieldId == 8211900) { return new XmlManagedMsg.Fdef("LTSRelease", XmlManagedMsg.PrimitiveType.Int,8211900, false, false); }
+                    if (fieldId == 5496310) { return new XmlManagedMsg.Fdef("FriendlyName", XmlManagedMsg.PrimitiveType.String,5496310, false, false); }
+                    if (fieldId == 12273910) { return new XmlManagedMsg.Fdef("Timestamp", XmlManagedMsg.PrimitiveType.UInt64,12273910, false, false); }
                     break;
                 case 1: 
-                    if (fieldId == 13342441) { return new XmlManagedMsg.Fdef("VersionString", XmlManagedMsg.PrimitiveType.String,13342441u, false, false); }
-                    if (fieldId == 5688441) { return new XmlManagedMsg.Fdef("TransactionId", XmlManagedMsg.PrimitiveType.Int,5688441u, false, false); }
-                    if (fieldId == 6997401) { return new XmlManagedMsg.Fdef("Major", XmlManagedMsg.PrimitiveType.Int,6997401u, false, false); }
+                    if (fieldId == 13342441) { return new XmlManagedMsg.Fdef("VersionString", XmlManagedMsg.PrimitiveType.String,13342441, false, false); }
+                    if (fieldId == 5688441) { return new XmlManagedMsg.Fdef("TransactionId", XmlManagedMsg.PrimitiveType.Int,5688441, false, false); }
+                    if (fieldId == 6997401) { return new XmlManagedMsg.Fdef("Major", XmlManagedMsg.PrimitiveType.Int,6997401, false, false); }
                     break;
                 case 3: 
-                    if (fieldId == 7239573) { return new XmlManagedMsg.Fdef("Minor", XmlManagedMsg.PrimitiveType.Int,7239573u, false, false); }
+                    if (fieldId == 7239573) { return new XmlManagedMsg.Fdef("Minor", XmlManagedMsg.PrimitiveType.Int,7239573, false, false); }
                     break;
                 case 4: 
-                    if (fieldId == 16257654) { return new XmlManagedMsg.Fdef("RevisionId", XmlManagedMsg.PrimitiveType.Int,16257654u, false, false); }
-                    if (fieldId == 12712144) { return new XmlManagedMsg.Fdef("GUIDownloadDelayDaysForNonLTS", XmlManagedMsg.PrimitiveType.Int,12712144u, false, false); }
-                    if (fieldId == 2995384) { return new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.Int,2995384u, false, false); }
+                    if (fieldId == 16257654) { return new XmlManagedMsg.Fdef("RevisionId", XmlManagedMsg.PrimitiveType.Int,16257654, false, false); }
+                    if (fieldId == 12712144) { return new XmlManagedMsg.Fdef("GUIDownloadDelayDaysForNonLTS", XmlManagedMsg.PrimitiveType.Int,12712144, false, false); }
+                    if (fieldId == 2995384) { return new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.Int,2995384, false, false); }
                     break;
                 case 5: 
-                    if (fieldId == 13744375) { return new XmlManagedMsg.Fdef("GUIDownloadDelayDays", XmlManagedMsg.PrimitiveType.Int,13744375u, false, false); }
+                    if (fieldId == 13744375) { return new XmlManagedMsg.Fdef("GUIDownloadDelayDays", XmlManagedMsg.PrimitiveType.Int,13744375, false, false); }
                     break;
                 case 6: 
-                    if (fieldId == 13200226) { return new XmlManagedMsg.Fdef("ReleaseId", XmlManagedMsg.PrimitiveType.Int,13200226u, false, false); }
-                    if (fieldId == 3328446) { return new XmlManagedMsg.Fdef("VisibilityFlag", XmlManagedMsg.PrimitiveType.Long,3328446u, false, false); }
+                    if (fieldId == 13200226) { return new XmlManagedMsg.Fdef("ReleaseId", XmlManagedMsg.PrimitiveType.Int,13200226, false, false); }
+                    if (fieldId == 3328446) { return new XmlManagedMsg.Fdef("VisibilityFlag", XmlManagedMsg.PrimitiveType.Long,3328446, false, false); }
                     break;
                 case 7: 
-                    if (fieldId == 2813227) { return new XmlManagedMsg.Fdef("BootstrapperDelayDays", XmlManagedMsg.PrimitiveType.Int,2813227u, false, false); }
+                    if (fieldId == 2813227) { return new XmlManagedMsg.Fdef("BootstrapperDelayDays", XmlManagedMsg.PrimitiveType.Int,2813227, false, false); }
                     break;
                 case 8: 
-                    if (fieldId == 14210638) { return new XmlManagedMsg.Fdef("Build", XmlManagedMsg.PrimitiveType.Int,14210638u, false, false); }
+                    if (fieldId == 14210638) { return new XmlManagedMsg.Fdef("Build", XmlManagedMsg.PrimitiveType.Int,14210638, false, false); }
                     break;
                 case 9: 
-                    if (fieldId == 12000869) { return new XmlManagedMsg.Fdef("LinkedRevId", XmlManagedMsg.PrimitiveType.Int,12000869u, false, false); }
+                    if (fieldId == 12000869) { return new XmlManagedMsg.Fdef("LinkedRevId", XmlManagedMsg.PrimitiveType.Int,12000869, false, false); }
                     break;
                 }
             // Unknown ids, including those ending in 2, give null.
@@ -502,22 +502,22 @@ namespace UpdatePatchesDataContract
         // A new list is built on every call, so callers may change it without touching other
         // callers. Entries follow the order of the field declarations.
         List<XmlManagedMsg.Fdef> lc_list = new List<XmlManagedMsg.Fdef>();
-        lc_list.Add(new XmlManagedMsg.Fdef("LTSRelease", XmlManagedMsg.PrimitiveType.Int, 8211900u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("BootstrapperDelayDays", XmlManagedMsg.PrimitiveType.Int, 2813227u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("VersionString", XmlManagedMsg.PrimitiveType.String, 13342441u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("FriendlyName", XmlManagedMsg.PrimitiveType.String, 5496310u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("GUIDownloadDelayDays", XmlManagedMsg.PrimitiveType.Int, 13744375u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("ReleaseId", XmlManagedMsg.PrimitiveType.Int, 13200226u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("VisibilityFlag", XmlManagedMsg.PrimitiveType.Long, 3328446u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("Timestamp", XmlManagedMsg.PrimitiveType.UInt64, 12273910u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("RevisionId", XmlManagedMsg.PrimitiveType.Int, 16257654u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("TransactionId", XmlManagedMsg.PrimitiveType.Int, 5688441u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("GUIDownloadDelayDaysForNonLTS", XmlManagedMsg.PrimitiveType.Int, 12712144u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("LinkedRevId", XmlManagedMsg.PrimitiveType.Int, 12000869u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("Major", XmlManagedMsg.PrimitiveType.Int, 6997401u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.Int, 2995384u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("Build", XmlManagedMsg.PrimitiveType.Int, 14210638u, false, false));
-        lc_list.Add(new XmlManagedMsg.Fdef("Minor", XmlManagedMsg.PrimitiveType.Int, 7239573u, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("LTSRelease", XmlManagedMsg.PrimitiveType.Int, 8211900, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("BootstrapperDelayDays", XmlManagedMsg.PrimitiveType.Int, 2813227, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("VersionString", XmlManagedMsg.PrimitiveType.String, 13342441, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("FriendlyName", XmlManagedMsg.PrimitiveType.String, 5496310, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("GUIDownloadDelayDays", XmlManagedMsg.PrimitiveType.Int, 13744375, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("ReleaseId", XmlManagedMsg.PrimitiveType.Int, 13200226, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("VisibilityFlag", XmlManagedMsg.PrimitiveType.Long, 3328446, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("Timestamp", XmlManagedMsg.PrimitiveType.UInt64, 12273910, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("RevisionId", XmlManagedMsg.PrimitiveType.Int, 16257654, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("TransactionId", XmlManagedMsg.PrimitiveType.Int, 5688441, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("GUIDownloadDelayDaysForNonLTS", XmlManagedMsg.PrimitiveType.Int, 12712144, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("LinkedRevId", XmlManagedMsg.PrimitiveType.Int, 12000869, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("Major", XmlManagedMsg.PrimitiveType.Int, 6997401, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.Int, 2995384, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("Build", XmlManagedMsg.PrimitiveType.Int, 14210638, false, false));
+        lc_list.Add(new XmlManagedMsg.Fdef("Minor", XmlManagedMsg.PrimitiveType.Int, 7239573, false, false));
         return lc_list;
     }
 

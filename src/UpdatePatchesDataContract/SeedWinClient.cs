@@ -15,7 +15,7 @@ namespace UpdatePatchesDataContract
     [XmlRootAttribute("UpdatePatches_SeedWinClient", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
     [Serializable()]
-    public class SeedWinClient : XmlManagedMsg.CSMessageBase
+    public class SeedWinClient : CSMessageBase
     {
         private string loginUsernameField;
         /// <summary>
@@ -1110,89 +1110,89 @@ namespace UpdatePatchesDataContract
                 // Each Fdef repeats the id as a uint literal. It must equal the id being matched
                 // and the entry in getAllFields.
                 if (fieldId == 3970340) {
-                    return new XmlManagedMsg.Fdef("loginPassword", XmlManagedMsg.PrimitiveType.BINARY, 3970340u, false, false);
+                    return new XmlManagedMsg.Fdef("loginPassword", XmlManagedMsg.PrimitiveType.BINARY, 3970340, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 2186291) {
-                    return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.STRING, 2186291u, false, false);
+                    return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.STRING, 2186291, false, false);
                 }
                 break;
             case 2:
                 if (fieldId == 633272) {
-                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UINT32, 633272u, false, false);
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UINT32, 633272, false, false);
                 }
                 if (fieldId == 9787182) {
                     // COMPLEX marks a nested object. The value returned by getFieldValue for it is
                     // never null.
-                    return new XmlManagedMsg.Fdef("installerParams", XmlManagedMsg.PrimitiveType.COMPLEX, 9787182u, false, false);
+                    return new XmlManagedMsg.Fdef("installerParams", XmlManagedMsg.PrimitiveType.COMPLEX, 9787182, false, false);
                 }
                 break;
             case 3:
                 if (fieldId == 12244383) {
-                    return new XmlManagedMsg.Fdef("spToBeInstalled", XmlManagedMsg.PrimitiveType.COMPLEX, 12244383u, false, false);
+                    return new XmlManagedMsg.Fdef("spToBeInstalled", XmlManagedMsg.PrimitiveType.COMPLEX, 12244383, false, false);
                 }
                 if (fieldId == 3463023) {
                     // packageDeliveryOption is the only field whose last Fdef flag is true.
                     // getAllFields repeats the same flag, and the two must stay in step.
-                    return new XmlManagedMsg.Fdef("packageDeliveryOption", XmlManagedMsg.PrimitiveType.ENUM, 3463023u, false, true);
+                    return new XmlManagedMsg.Fdef("packageDeliveryOption", XmlManagedMsg.PrimitiveType.ENUM, 3463023, false, true);
                 }
                 break;
             case 4:
                 if (fieldId == 11189294) {
-                    return new XmlManagedMsg.Fdef("shareDir", XmlManagedMsg.PrimitiveType.STRING, 11189294u, false, false);
+                    return new XmlManagedMsg.Fdef("shareDir", XmlManagedMsg.PrimitiveType.STRING, 11189294, false, false);
                 }
                 if (fieldId == 9121454) {
-                    return new XmlManagedMsg.Fdef("bMAPIRequired", XmlManagedMsg.PrimitiveType.BOOL, 9121454u, false, false);
+                    return new XmlManagedMsg.Fdef("bMAPIRequired", XmlManagedMsg.PrimitiveType.BOOL, 9121454, false, false);
                 }
                 if (fieldId == 348784) {
-                    return new XmlManagedMsg.Fdef("forceReboot", XmlManagedMsg.PrimitiveType.BOOL, 348784u, false, false);
+                    return new XmlManagedMsg.Fdef("forceReboot", XmlManagedMsg.PrimitiveType.BOOL, 348784, false, false);
                 }
                 if (fieldId == 786034) {
-                    return new XmlManagedMsg.Fdef("cvdPort", XmlManagedMsg.PrimitiveType.INT32, 786034u, false, false);
+                    return new XmlManagedMsg.Fdef("cvdPort", XmlManagedMsg.PrimitiveType.INT32, 786034, false, false);
                 }
                 if (fieldId == 5409774) {
-                    return new XmlManagedMsg.Fdef("dvdloc", XmlManagedMsg.PrimitiveType.STRING, 5409774u, false, false);
+                    return new XmlManagedMsg.Fdef("dvdloc", XmlManagedMsg.PrimitiveType.STRING, 5409774, false, false);
                 }
                 if (fieldId == 13049754) {
                     // BINARY matches the byte[] property type. The encryption type is not
                     // described by any field definition.
-                    return new XmlManagedMsg.Fdef("sharePassword", XmlManagedMsg.PrimitiveType.BINARY, 13049754u, false, false);
+                    return new XmlManagedMsg.Fdef("sharePassword", XmlManagedMsg.PrimitiveType.BINARY, 13049754, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == 6783106) {
-                    return new XmlManagedMsg.Fdef("ansFile", XmlManagedMsg.PrimitiveType.STRING, 6783106u, false, false);
+                    return new XmlManagedMsg.Fdef("ansFile", XmlManagedMsg.PrimitiveType.STRING, 6783106, false, false);
                 }
                 if (fieldId == 15743326) {
-                    return new XmlManagedMsg.Fdef("hostNameFromGUI", XmlManagedMsg.PrimitiveType.STRING, 15743326u, false, false);
+                    return new XmlManagedMsg.Fdef("hostNameFromGUI", XmlManagedMsg.PrimitiveType.STRING, 15743326, false, false);
                 }
                 if (fieldId == 15999366) {
-                    return new XmlManagedMsg.Fdef("csClientName", XmlManagedMsg.PrimitiveType.STRING, 15999366u, false, false);
+                    return new XmlManagedMsg.Fdef("csClientName", XmlManagedMsg.PrimitiveType.STRING, 15999366, false, false);
                 }
                 if (fieldId == 3094896) {
-                    return new XmlManagedMsg.Fdef("simPkgId", XmlManagedMsg.PrimitiveType.UINT32, 3094896u, false, false);
+                    return new XmlManagedMsg.Fdef("simPkgId", XmlManagedMsg.PrimitiveType.UINT32, 3094896, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 1167587) {
-                    return new XmlManagedMsg.Fdef("csHostName", XmlManagedMsg.PrimitiveType.STRING, 1167587u, false, false);
+                    return new XmlManagedMsg.Fdef("csHostName", XmlManagedMsg.PrimitiveType.STRING, 1167587, false, false);
                 }
                 if (fieldId == 6745557) {
-                    return new XmlManagedMsg.Fdef("shareUsername", XmlManagedMsg.PrimitiveType.STRING, 6745557u, false, false);
+                    return new XmlManagedMsg.Fdef("shareUsername", XmlManagedMsg.PrimitiveType.STRING, 6745557, false, false);
                 }
                 if (fieldId == 2643997) {
-                    return new XmlManagedMsg.Fdef("evmgrcPort", XmlManagedMsg.PrimitiveType.INT32, 2643997u, false, false);
+                    return new XmlManagedMsg.Fdef("evmgrcPort", XmlManagedMsg.PrimitiveType.INT32, 2643997, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 8198418) {
-                    return new XmlManagedMsg.Fdef("InstallDir", XmlManagedMsg.PrimitiveType.STRING, 8198418u, false, false);
+                    return new XmlManagedMsg.Fdef("InstallDir", XmlManagedMsg.PrimitiveType.STRING, 8198418, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 14443359) {
-                    return new XmlManagedMsg.Fdef("loginUsername", XmlManagedMsg.PrimitiveType.STRING, 14443359u, false, false);
+                    return new XmlManagedMsg.Fdef("loginUsername", XmlManagedMsg.PrimitiveType.STRING, 14443359, false, false);
                 }
                 break;
             default:

@@ -122,7 +122,7 @@ namespace UpdatePatchesDataContract {
 			b = c;
             if (b == 8) {
                 if ((fieldId == 688068)) {
-                    return new XmlManagedMsg.Fdef("patchInformation", XmlManagedMsg.PrimitiveType.MESSAGE, 688068U, true, false);
+                    return new XmlManagedMsg.Fdef("patchInformation", XmlManagedMsg.PrimitiveType.MESSAGE, 688068, true, false);
                 }
                 return null;
             }
@@ -131,7 +131,7 @@ namespace UpdatePatchesDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List <XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-         	fieldList.Add(new XmlManagedMsg.Fdef("patchInformation", XmlManagedMsg.PrimitiveType.MESSAGE, 688068U, true, false));
+         	fieldList.Add(new XmlManagedMsg.Fdef("patchInformation", XmlManagedMsg.PrimitiveType.MESSAGE, 688068, true, false));
 			
 			return fieldList;
         }

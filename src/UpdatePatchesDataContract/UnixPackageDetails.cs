@@ -4,9 +4,7 @@ namespace UpdatePatchesDataContract {
         using System.Xml.Schema;
         using System.Collections.Generic;
         using XmlManagedMsg;
-        using UpdatePatchesMsg;
         using System.Runtime.Serialization;
-        using IMWSDataContract;
         /// <summary>
         /// Groups three optional parts of a Unix package: the dependency list, the compatible OS
         /// list and the package info list. Each part is a nested record, not a list, so it has no

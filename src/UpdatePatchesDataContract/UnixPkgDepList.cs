@@ -13,7 +13,7 @@ namespace UpdatePatchesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_UnixPkgDepList", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class UnixPkgDepList : XmlManagedMsg.CSMessageBase {
+    public class UnixPkgDepList : CSMessageBase {
         private System.Collections.Generic.List<UnixPkgDepends> pkgDepInfoField;
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace UpdatePatchesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_UnixPkgDepends", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class UnixPkgDepends : XmlManagedMsg.CSMessageBase {
+    public class UnixPkgDepends : CSMessageBase {
         
         private string pkgnameField;
         

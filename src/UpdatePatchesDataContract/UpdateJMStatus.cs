@@ -488,51 +488,51 @@ namespace UpdatePatchesDataContract {
             int slot = fieldId % 10;
             if ((slot == 0)) {
                 if ((fieldId == 12873970)) {
-                    return new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.Int, 12873970u, false, false);
+                    return new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.Int, 12873970, false, false);
                 }
             }
             if ((slot == 1)) {
                 if ((fieldId == 4946071)) {
-                    return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.Int, 4946071u, false, false);
+                    return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.Int, 4946071, false, false);
                 }
             }
             if ((slot == 2)) {
                 if ((fieldId == 423382)) {
-                    return new XmlManagedMsg.Fdef("errString", XmlManagedMsg.PrimitiveType.PString, 423382u, false, false);
+                    return new XmlManagedMsg.Fdef("errString", XmlManagedMsg.PrimitiveType.PString, 423382, false, false);
                 }
                 if ((fieldId == 633272)) {
-                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272u, false, false);
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272, false, false);
                 }
             }
             if ((slot == 3)) {
                 if ((fieldId == 7768853)) {
-                    return new XmlManagedMsg.Fdef("jmStatus", XmlManagedMsg.PrimitiveType.Int, 7768853u, false, false);
+                    return new XmlManagedMsg.Fdef("jmStatus", XmlManagedMsg.PrimitiveType.Int, 7768853, false, false);
                 }
             }
             if ((slot == 4)) {
                 if ((fieldId == 8581814)) {
-                    return new XmlManagedMsg.Fdef("evMsgParams", XmlManagedMsg.PrimitiveType.PString, 8581814u, true, false);
+                    return new XmlManagedMsg.Fdef("evMsgParams", XmlManagedMsg.PrimitiveType.PString, 8581814, true, false);
                 }
                 if ((fieldId == 11732214)) {
-                    return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PString, 11732214u, false, false);
+                    return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PString, 11732214, false, false);
                 }
             }
             if ((slot == 6)) {
                 if ((fieldId == 2438726)) {
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726u, false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
                 }
             }
             if ((slot == 8)) {
                 if ((fieldId == 10564928)) {
-                    return new XmlManagedMsg.Fdef("updateSIMtable", XmlManagedMsg.PrimitiveType.Bool, 10564928u, false, false);
+                    return new XmlManagedMsg.Fdef("updateSIMtable", XmlManagedMsg.PrimitiveType.Bool, 10564928, false, false);
                 }
             }
             if ((slot == 9)) {
                 if ((fieldId == 6060039)) {
-                    return new XmlManagedMsg.Fdef("pkgId", XmlManagedMsg.PrimitiveType.Int, 6060039u, false, false);
+                    return new XmlManagedMsg.Fdef("pkgId", XmlManagedMsg.PrimitiveType.Int, 6060039, false, false);
                 }
                 if ((fieldId == 10755659)) {
-                    return new XmlManagedMsg.Fdef("evMsgId", XmlManagedMsg.PrimitiveType.Int, 10755659u, false, false);
+                    return new XmlManagedMsg.Fdef("evMsgId", XmlManagedMsg.PrimitiveType.Int, 10755659, false, false);
                 }
             }
             return null;
@@ -545,17 +545,17 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("errString", XmlManagedMsg.PrimitiveType.PString, 423382u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("updateSIMtable", XmlManagedMsg.PrimitiveType.Bool, 10564928u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jmStatus", XmlManagedMsg.PrimitiveType.Int, 7768853u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PString, 11732214u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.Int, 12873970u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("pkgId", XmlManagedMsg.PrimitiveType.Int, 6060039u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.Int, 4946071u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("evMsgId", XmlManagedMsg.PrimitiveType.Int, 10755659u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("evMsgParams", XmlManagedMsg.PrimitiveType.PString, 8581814u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errString", XmlManagedMsg.PrimitiveType.PString, 423382, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int, 633272, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("updateSIMtable", XmlManagedMsg.PrimitiveType.Bool, 10564928, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jmStatus", XmlManagedMsg.PrimitiveType.Int, 7768853, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PString, 11732214, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.Int, 12873970, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pkgId", XmlManagedMsg.PrimitiveType.Int, 6060039, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.Int, 4946071, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("evMsgId", XmlManagedMsg.PrimitiveType.Int, 10755659, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("evMsgParams", XmlManagedMsg.PrimitiveType.PString, 8581814, true, false));
             return fields;
         }
         

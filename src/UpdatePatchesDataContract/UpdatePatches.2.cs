@@ -152,7 +152,7 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 7066139:
-                           return  new XmlManagedMsg.Fdef("SPConfigFile"/*fname*/,XmlManagedMsg.PrimitiveType.ptObject, 7066139u/*fieldid*/,true/*isArray*/, false);                       
+                           return  new XmlManagedMsg.Fdef("SPConfigFile"/*fname*/,XmlManagedMsg.PrimitiveType.ptObject, 7066139/*fieldid*/,true/*isArray*/, false);                       
                    }
                    break;
             }
@@ -165,7 +165,7 @@ namespace UpdatePatchesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("SPConfigFile"/*fname*/,XmlManagedMsg.PrimitiveType.ptObject, 7066139u/*fieldid*/,true/*isArray*/, false));
+            result.Add(new XmlManagedMsg.Fdef("SPConfigFile"/*fname*/,XmlManagedMsg.PrimitiveType.ptObject, 7066139/*fieldid*/,true/*isArray*/, false));
             return result;
         }
         /// <summary>
@@ -335,7 +335,7 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 13573337:
-                           return  new XmlManagedMsg.Fdef("UPConfigFile"/*fname*/,XmlManagedMsg.PrimitiveType.ptObject, 13573337u/*fieldid*/,true/*isArray*/, false);                       
+                           return  new XmlManagedMsg.Fdef("UPConfigFile"/*fname*/,XmlManagedMsg.PrimitiveType.ptObject, 13573337/*fieldid*/,true/*isArray*/, false);                       
                    }
                    break;
             }
@@ -344,7 +344,7 @@ namespace UpdatePatchesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("UPConfigFile"/*fname*/,XmlManagedMsg.PrimitiveType.ptObject, 13573337u/*fieldid*/,true/*isArray*/, false));
+            result.Add(new XmlManagedMsg.Fdef("UPConfigFile"/*fname*/,XmlManagedMsg.PrimitiveType.ptObject, 13573337/*fieldid*/,true/*isArray*/, false));
             return result;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -806,48 +806,48 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 9475840:
-                           return  new XmlManagedMsg.Fdef("SourcePath", XmlManagedMsg.PrimitiveType.ptString,9475840u, false, false);
+                           return  new XmlManagedMsg.Fdef("SourcePath", XmlManagedMsg.PrimitiveType.ptString,9475840, false, false);
                    }
                    break;
                 case 1: // "UpdatePatchesDataContract.Binary"
                    switch (fieldId)
                    {
                        case 7686211:
-                           return  new XmlManagedMsg.Fdef("CheckSum", XmlManagedMsg.PrimitiveType.ptString,7686211u, false, false);
+                           return  new XmlManagedMsg.Fdef("CheckSum", XmlManagedMsg.PrimitiveType.ptString,7686211, false, false);
                        case 5688441:
-                           return  new XmlManagedMsg.Fdef("TransactionId", XmlManagedMsg.PrimitiveType.ptInt,5688441u, false, false);
+                           return  new XmlManagedMsg.Fdef("TransactionId", XmlManagedMsg.PrimitiveType.ptInt,5688441, false, false);
                    }
                    break;
                 case 3: // "UpdatePatchesDataContract.Binary"
                    switch (fieldId)
                    {
                        case 6066843:
-                           return  new XmlManagedMsg.Fdef("InstallToPath", XmlManagedMsg.PrimitiveType.ptString,6066843u, false, false);
+                           return  new XmlManagedMsg.Fdef("InstallToPath", XmlManagedMsg.PrimitiveType.ptString,6066843, false, false);
                        case 15711973:
-                           return  new XmlManagedMsg.Fdef("SizeInBytes", XmlManagedMsg.PrimitiveType.ptUlong,15711973u, false, false);
+                           return  new XmlManagedMsg.Fdef("SizeInBytes", XmlManagedMsg.PrimitiveType.ptUlong,15711973, false, false);
                    }
                    break;
                 case 5: // "UpdatePatchesDataContract.Binary"
                    switch (fieldId)
                    {
                        case 2420395:
-                           return  new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.ptString,2420395u, false, false);
+                           return  new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.ptString,2420395, false, false);
                    }
                    break;
                 case 7: // "UpdatePatchesDataContract.Binary"
                    switch (fieldId)
                    {
                        case 3391567:
-                           return  new XmlManagedMsg.Fdef("CheckSum2", XmlManagedMsg.PrimitiveType.ptString,3391567u, false, false);
+                           return  new XmlManagedMsg.Fdef("CheckSum2", XmlManagedMsg.PrimitiveType.ptString,3391567, false, false);
                    }
                    break;
                 case 9: // "UpdatePatchesDataContract.Binary"
                    switch (fieldId)
                    {
                        case 2554759:
-                           return  new XmlManagedMsg.Fdef("InstallFlag", XmlManagedMsg.PrimitiveType.ptString,2554759u, false, false);
+                           return  new XmlManagedMsg.Fdef("InstallFlag", XmlManagedMsg.PrimitiveType.ptString,2554759, false, false);
                        case 3804819:
-                           return  new XmlManagedMsg.Fdef("InstallOrder", XmlManagedMsg.PrimitiveType.ptInt,3804819u, false, false);
+                           return  new XmlManagedMsg.Fdef("InstallOrder", XmlManagedMsg.PrimitiveType.ptInt,3804819, false, false);
                    }
                    break;
             }
@@ -859,15 +859,15 @@ namespace UpdatePatchesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("SourcePath", XmlManagedMsg.PrimitiveType.ptString,9475840u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("InstallFlag", XmlManagedMsg.PrimitiveType.ptString,2554759u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("CheckSum", XmlManagedMsg.PrimitiveType.ptString,7686211u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("InstallToPath", XmlManagedMsg.PrimitiveType.ptString,6066843u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("InstallOrder", XmlManagedMsg.PrimitiveType.ptInt,3804819u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("SizeInBytes", XmlManagedMsg.PrimitiveType.ptUlong,15711973u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("CheckSum2", XmlManagedMsg.PrimitiveType.ptString,3391567u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.ptString,2420395u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("TransactionId", XmlManagedMsg.PrimitiveType.ptInt,5688441u, false, false));
+            result.Add(new XmlManagedMsg.Fdef("SourcePath", XmlManagedMsg.PrimitiveType.ptString,9475840, false, false));
+            result.Add(new XmlManagedMsg.Fdef("InstallFlag", XmlManagedMsg.PrimitiveType.ptString,2554759, false, false));
+            result.Add(new XmlManagedMsg.Fdef("CheckSum", XmlManagedMsg.PrimitiveType.ptString,7686211, false, false));
+            result.Add(new XmlManagedMsg.Fdef("InstallToPath", XmlManagedMsg.PrimitiveType.ptString,6066843, false, false));
+            result.Add(new XmlManagedMsg.Fdef("InstallOrder", XmlManagedMsg.PrimitiveType.ptInt,3804819, false, false));
+            result.Add(new XmlManagedMsg.Fdef("SizeInBytes", XmlManagedMsg.PrimitiveType.ptUlong,15711973, false, false));
+            result.Add(new XmlManagedMsg.Fdef("CheckSum2", XmlManagedMsg.PrimitiveType.ptString,3391567, false, false));
+            result.Add(new XmlManagedMsg.Fdef("Name", XmlManagedMsg.PrimitiveType.ptString,2420395, false, false));
+            result.Add(new XmlManagedMsg.Fdef("TransactionId", XmlManagedMsg.PrimitiveType.ptInt,5688441, false, false));
             return result;
         }
         /// <summary>
@@ -1186,14 +1186,14 @@ namespace UpdatePatchesDataContract {
                    switch (fieldId)
                    {
                        case 2331:
-                           return  new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.ptInt,2331u, false, false);
+                           return  new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.ptInt,2331, false, false);
                    }
                    break;
                 case 8: // "UpdatePatchesDataContract.Package"
                    switch (fieldId)
                    {
                        case 13015658:
-                           return  new XmlManagedMsg.Fdef("UpdBinary", XmlManagedMsg.PrimitiveType.ptObject,13015658u, true, false);
+                           return  new XmlManagedMsg.Fdef("UpdBinary", XmlManagedMsg.PrimitiveType.ptObject,13015658, true, false);
                    }
                    break;
             }
@@ -1202,8 +1202,8 @@ namespace UpdatePatchesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.ptInt,2331u, false, false));
-            result.Add(new XmlManagedMsg.Fdef("UpdBinary", XmlManagedMsg.PrimitiveType.ptObject,13015658u, true, false));
+            result.Add(new XmlManagedMsg.Fdef("ID", XmlManagedMsg.PrimitiveType.ptInt,2331, false, false));
+            result.Add(new XmlManagedMsg.Fdef("UpdBinary", XmlManagedMsg.PrimitiveType.ptObject,13015658, true, false));
             return result;
         }
         /// <summary>

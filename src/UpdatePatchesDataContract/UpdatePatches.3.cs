@@ -786,7 +786,7 @@ namespace UpdatePatchesDataContract
         }
 
         /// <summary>
-        /// These mirror the class-level attributes. The XMLTYPE request returns the same root name,
+        /// These mirror the class-level attributes. The XmlRoot request returns the same root name,
         /// an empty namespace and a non-nullable setting as the XmlRootAttribute on the class.
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
@@ -797,7 +797,7 @@ namespace UpdatePatchesDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE :
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLTYPE :
+                case XmlManagedMsg.AttributeEnum.XmlRoot :
                     var xmlTypeAtt_UpdatePack = new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_UpdatePack");
                     xmlTypeAtt_UpdatePack.Namespace = "";
                     xmlTypeAtt_UpdatePack.IsNullable = false;
@@ -988,7 +988,7 @@ namespace UpdatePatchesDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE :
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLTYPE :
+                case XmlManagedMsg.AttributeEnum.XmlRoot :
                     var xmlTypeAtt_AdditionalSyncFilesList = new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_AdditionalSyncFilesList");
                     xmlTypeAtt_AdditionalSyncFilesList.Namespace = "";
                     xmlTypeAtt_AdditionalSyncFilesList.IsNullable = false;
@@ -1236,7 +1236,7 @@ namespace UpdatePatchesDataContract
                     return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE :
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLTYPE :
+                case XmlManagedMsg.AttributeEnum.XmlRoot :
                     var xmlTypeAtt_ApplianceFilesInfo = new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_ApplianceFilesInfo");
                     xmlTypeAtt_ApplianceFilesInfo.Namespace = "";
                     xmlTypeAtt_ApplianceFilesInfo.IsNullable = false;

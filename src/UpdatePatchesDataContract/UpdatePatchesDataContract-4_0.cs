@@ -161,7 +161,7 @@ namespace UpdatePatchesDataContract {
         /// stay unique among the types that base handles.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(cName: "LaunchCmdForMiscPkgReq", ns: "UpdatePatchesDataContract", cId: 387999680);
+            return new XmlManagedMsg.Cdef("LaunchCmdForMiscPkgReq", "UpdatePatchesDataContract", 387999680);
         }
 
         /// <summary>
@@ -298,27 +298,27 @@ namespace UpdatePatchesDataContract {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef(name: "jobId", type: XmlManagedMsg.PrimitiveType.XmlUInt, varId: ((uint)(633272)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.XmlUInt, 633272, false, false);
                     }
 
                     break;
                 case 3:
                     if ((fieldId == 9026203)) {
-                        return new XmlManagedMsg.Fdef(name: "password", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(9026203)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XmlString, 9026203, false, false);
                     }
 
                     if ((fieldId == 10870603)) {
-                        return new XmlManagedMsg.Fdef(name: "command", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(10870603)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("command", XmlManagedMsg.PrimitiveType.XmlString, 10870603, false, false);
                     }
 
                     break;
                 case 6:
                     if ((fieldId == 3315156)) {
-                        return new XmlManagedMsg.Fdef(name: "pkgLoc", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(3315156)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("pkgLoc", XmlManagedMsg.PrimitiveType.XmlString, 3315156, false, false);
                     }
 
                     if ((fieldId == 2722006)) {
-                        return new XmlManagedMsg.Fdef(name: "username", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(2722006)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.XmlString, 2722006, false, false);
                     }
 
                     break;
@@ -333,11 +333,11 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> theList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            theList.Add(new XmlManagedMsg.Fdef(name: "jobId", type: XmlManagedMsg.PrimitiveType.XmlUInt, varId: ((uint)(633272)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "password", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(9026203)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "pkgLoc", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(3315156)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "command", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(10870603)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "username", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(2722006)), bItrScalar: false, bItrUnion: false));
+            theList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.XmlUInt, 633272, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.XmlString, 9026203, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("pkgLoc", XmlManagedMsg.PrimitiveType.XmlString, 3315156, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("command", XmlManagedMsg.PrimitiveType.XmlString, 10870603, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.XmlString, 2722006, false, false));
             return theList;
         }
 
@@ -530,7 +530,7 @@ namespace UpdatePatchesDataContract {
         /// The cId must stay distinct from the request's 387999680.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(cName: "LaunchCmdForMiscPkgRsp", ns: "UpdatePatchesDataContract", cId: 388000113);
+            return new XmlManagedMsg.Cdef("LaunchCmdForMiscPkgRsp", "UpdatePatchesDataContract", 388000113);
         }
 
         /// <summary>
@@ -622,17 +622,17 @@ namespace UpdatePatchesDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 12873970)) {
-                        return new XmlManagedMsg.Fdef(name: "errCode", type: XmlManagedMsg.PrimitiveType.XmlInt, varId: ((uint)(12873970)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.XmlInt, 12873970, false, false);
                     }
 
                     break;
                 case 2:
                     if ((fieldId == 423382)) {
-                        return new XmlManagedMsg.Fdef(name: "errString", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(423382)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("errString", XmlManagedMsg.PrimitiveType.XmlString, 423382, false, false);
                     }
 
                     if ((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef(name: "jobId", type: XmlManagedMsg.PrimitiveType.XmlUInt, varId: ((uint)(633272)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.XmlUInt, 633272, false, false);
                     }
 
                     break;
@@ -646,9 +646,9 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> theList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            theList.Add(new XmlManagedMsg.Fdef(name: "errString", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(423382)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "jobId", type: XmlManagedMsg.PrimitiveType.XmlUInt, varId: ((uint)(633272)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "errCode", type: XmlManagedMsg.PrimitiveType.XmlInt, varId: ((uint)(12873970)), bItrScalar: false, bItrUnion: false));
+            theList.Add(new XmlManagedMsg.Fdef("errString", XmlManagedMsg.PrimitiveType.XmlString, 423382, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.XmlUInt, 633272, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("errCode", XmlManagedMsg.PrimitiveType.XmlInt, 12873970, false, false));
             return theList;
         }
 
@@ -864,7 +864,7 @@ namespace UpdatePatchesDataContract {
         /// The cId must stay distinct from 387999680 and 388000113 used by the other messages here.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(cName: "GenericResponse", ns: "UpdatePatchesDataContract", cId: 398291736);
+            return new XmlManagedMsg.Cdef("GenericResponse", "UpdatePatchesDataContract", 398291736);
         }
 
         /// <summary>
@@ -986,29 +986,29 @@ namespace UpdatePatchesDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 12335291)) {
-                        return new XmlManagedMsg.Fdef(name: "opType", type: XmlManagedMsg.PrimitiveType.XmlInt, varId: ((uint)(12335291)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.XmlInt, 12335291, false, false);
                     }
 
                     break;
                 case 2:
                     if ((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef(name: "jobId", type: XmlManagedMsg.PrimitiveType.XmlUInt, varId: ((uint)(633272)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.XmlUInt, 633272, false, false);
                     }
 
                     break;
                 case 3:
                     if ((fieldId == 7768853)) {
-                        return new XmlManagedMsg.Fdef(name: "jmStatus", type: XmlManagedMsg.PrimitiveType.XmlInt, varId: ((uint)(7768853)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("jmStatus", XmlManagedMsg.PrimitiveType.XmlInt, 7768853, false, false);
                     }
 
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef(name: "errorCode", type: XmlManagedMsg.PrimitiveType.XmlInt, varId: ((uint)(10268693)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XmlInt, 10268693, false, false);
                     }
 
                     break;
                 case 7:
                     if ((fieldId == 12053727)) {
-                        return new XmlManagedMsg.Fdef(name: "errorMessage", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(12053727)), bItrScalar: false, bItrUnion: false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.XmlString, 12053727, false, false);
                     }
 
                     break;
@@ -1022,11 +1022,11 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> theList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            theList.Add(new XmlManagedMsg.Fdef(name: "jobId", type: XmlManagedMsg.PrimitiveType.XmlUInt, varId: ((uint)(633272)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "jmStatus", type: XmlManagedMsg.PrimitiveType.XmlInt, varId: ((uint)(7768853)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "opType", type: XmlManagedMsg.PrimitiveType.XmlInt, varId: ((uint)(12335291)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "errorMessage", type: XmlManagedMsg.PrimitiveType.XmlString, varId: ((uint)(12053727)), bItrScalar: false, bItrUnion: false));
-            theList.Add(new XmlManagedMsg.Fdef(name: "errorCode", type: XmlManagedMsg.PrimitiveType.XmlInt, varId: ((uint)(10268693)), bItrScalar: false, bItrUnion: false));
+            theList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.XmlUInt, 633272, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("jmStatus", XmlManagedMsg.PrimitiveType.XmlInt, 7768853, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.XmlInt, 12335291, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.XmlString, 12053727, false, false));
+            theList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XmlInt, 10268693, false, false));
             return theList;
         }
 

@@ -260,28 +260,28 @@ namespace UpdatePatchesDataContract
                 case 1:
                     if (fieldId == 14903951)
                     {
-                        return new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, 14903951u, false, false);
+                        return new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, 14903951, false, false);
                     }
                     break;
 
                 case 3:
                     if (fieldId == 12829383)
                     {
-                        return new XmlManagedMsg.Fdef("repodataName", XmlManagedMsg.PrimitiveType.STRING, 12829383u, false, false);
+                        return new XmlManagedMsg.Fdef("repodataName", XmlManagedMsg.PrimitiveType.STRING, 12829383, false, false);
                     }
                     break;
 
                 case 5:
                     if (fieldId == 299575)
                     {
-                        return new XmlManagedMsg.Fdef("mainOSType", XmlManagedMsg.PrimitiveType.TYPEDENUM, 299575u, false, true);
+                        return new XmlManagedMsg.Fdef("mainOSType", XmlManagedMsg.PrimitiveType.TYPEDENUM, 299575, false, true);
                     }
                     break;
 
                 case 9:
                     if (fieldId == 11498859)
                     {
-                        return new XmlManagedMsg.Fdef("confFileName", XmlManagedMsg.PrimitiveType.STRING, 11498859u, false, false);
+                        return new XmlManagedMsg.Fdef("confFileName", XmlManagedMsg.PrimitiveType.STRING, 11498859, false, false);
                     }
                     break;
 
@@ -296,10 +296,10 @@ namespace UpdatePatchesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("mainOSType", XmlManagedMsg.PrimitiveType.TYPEDENUM, 299575u, false, true));
-            ret.Add(new XmlManagedMsg.Fdef("confFileName", XmlManagedMsg.PrimitiveType.STRING, 11498859u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("repodataName", XmlManagedMsg.PrimitiveType.STRING, 12829383u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, 14903951u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("mainOSType", XmlManagedMsg.PrimitiveType.TYPEDENUM, 299575, false, true));
+            ret.Add(new XmlManagedMsg.Fdef("confFileName", XmlManagedMsg.PrimitiveType.STRING, 11498859, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("repodataName", XmlManagedMsg.PrimitiveType.STRING, 12829383, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, 14903951, false, false));
             return ret;
         }
 
@@ -611,7 +611,7 @@ namespace UpdatePatchesDataContract
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     break;
 
@@ -620,14 +620,14 @@ namespace UpdatePatchesDataContract
                     {
                         // STRUCT with the list flag true: each element is a BinaryV11 message
                         // rather than a primitive.
-                        return new XmlManagedMsg.Fdef("patches", XmlManagedMsg.PrimitiveType.STRUCT, 13712118u, true, false);
+                        return new XmlManagedMsg.Fdef("patches", XmlManagedMsg.PrimitiveType.STRUCT, 13712118, true, false);
                     }
                     break;
 
                 case 9:
                     if (fieldId == 8286609)
                     {
-                        return new XmlManagedMsg.Fdef("target", XmlManagedMsg.PrimitiveType.STRING, 8286609u, false, false);
+                        return new XmlManagedMsg.Fdef("target", XmlManagedMsg.PrimitiveType.STRING, 8286609, false, false);
                     }
                     break;
 
@@ -638,9 +638,9 @@ namespace UpdatePatchesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("target", XmlManagedMsg.PrimitiveType.STRING, 8286609u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("patches", XmlManagedMsg.PrimitiveType.STRUCT, 13712118u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("target", XmlManagedMsg.PrimitiveType.STRING, 8286609, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("patches", XmlManagedMsg.PrimitiveType.STRUCT, 13712118, true, false));
             return ret;
         }
 
@@ -891,14 +891,14 @@ namespace UpdatePatchesDataContract
                 case 2:
                     if (fieldId == 2532)
                     {
-                        return new XmlManagedMsg.Fdef("OS", XmlManagedMsg.PrimitiveType.STRUCT, 2532u, true, false);
+                        return new XmlManagedMsg.Fdef("OS", XmlManagedMsg.PrimitiveType.STRUCT, 2532, true, false);
                     }
                     break;
 
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     break;
 
@@ -912,8 +912,8 @@ namespace UpdatePatchesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("OS", XmlManagedMsg.PrimitiveType.STRUCT, 2532u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("OS", XmlManagedMsg.PrimitiveType.STRUCT, 2532, true, false));
             return ret;
         }
 

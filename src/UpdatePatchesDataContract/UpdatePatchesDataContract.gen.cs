@@ -6,7 +6,7 @@ namespace UpdatePatchesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_SeedUnixClient", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SeedUnixClient : XmlManagedMsg.CSMessageBase {
+    public class SeedUnixClient : CSMessageBase {
         
         private byte[] SSHKeyFileContentField;
         

@@ -468,31 +468,31 @@ namespace UpdatePatchesDataContract {
             	
                 case (int)0:
                     if ((fieldId == 16502250)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.PrimTypeUlong, ((uint)(16502250)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.PrimTypeUlong, 16502250, false, false);
                         return fieldDef_res;
                         break;
                     }
                     if ((fieldId == 440700)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nOpCode", XmlManagedMsg.PrimitiveType.PrimTypeInt, ((uint)(440700)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nOpCode", XmlManagedMsg.PrimitiveType.PrimTypeInt, 440700, false, false);
                         return fieldDef_res;
                         break;
                     }
                     break;
                 case (int)3:
                     if ((fieldId == 8792643)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("ValidApplianceOSes", XmlManagedMsg.PrimitiveType.PrimTypeObject, ((uint)(8792643)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("ValidApplianceOSes", XmlManagedMsg.PrimitiveType.PrimTypeObject, 8792643, false, false);
                         return fieldDef_res;
                         break;
                     }
                     if ((fieldId == 10268693)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimTypeInt, ((uint)(10268693)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimTypeInt, 10268693, false, false);
                         return fieldDef_res;
                         break;
                     }
                     break;
                 case (int)4:
                     if ((fieldId == 8024744)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nSendFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, ((uint)(8024744)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nSendFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, 8024744, false, false);
                         return fieldDef_res;
                         break;
                     }
@@ -501,24 +501,24 @@ namespace UpdatePatchesDataContract {
                     if ((fieldId == 8819035)) {
                         // The fourth argument is true only for the list field here. Scalar fields
                         // and the single ValidApplianceOSes object pass false.
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("ValidRelList", XmlManagedMsg.PrimitiveType.PrimTypeObject, ((uint)(8819035)), true, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("ValidRelList", XmlManagedMsg.PrimitiveType.PrimTypeObject, 8819035, true, false);
                         return fieldDef_res;
                         break;
                     }
                     break;
                 case (int)7:
                     if ((fieldId == 6963817)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("IsAdditionalMediaValid", XmlManagedMsg.PrimitiveType.PrimTypeBool, ((uint)(6963817)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("IsAdditionalMediaValid", XmlManagedMsg.PrimitiveType.PrimTypeBool, 6963817, false, false);
                         return fieldDef_res;
                         break;
                     }
                     if ((fieldId == 12053727)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimTypeString, ((uint)(12053727)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimTypeString, 12053727, false, false);
                         return fieldDef_res;
                         break;
                     }
                     if ((fieldId == 6728267)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nDeleteFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, ((uint)(6728267)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("nDeleteFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, 6728267, false, false);
                         return fieldDef_res;
                         break;
                     }
@@ -533,15 +533,15 @@ namespace UpdatePatchesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields_res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields_res.Add(new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.PrimTypeUlong, ((uint)(16502250)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("nSendFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, ((uint)(8024744)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("IsAdditionalMediaValid", XmlManagedMsg.PrimitiveType.PrimTypeBool, ((uint)(6963817)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimTypeString, ((uint)(12053727)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimTypeInt, ((uint)(10268693)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("nOpCode", XmlManagedMsg.PrimitiveType.PrimTypeInt, ((uint)(440700)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("nDeleteFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, ((uint)(6728267)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("ValidApplianceOSes", XmlManagedMsg.PrimitiveType.PrimTypeObject, ((uint)(8792643)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("ValidRelList", XmlManagedMsg.PrimitiveType.PrimTypeObject, ((uint)(8819035)), true, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.PrimTypeUlong, 16502250, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("nSendFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, 8024744, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("IsAdditionalMediaValid", XmlManagedMsg.PrimitiveType.PrimTypeBool, 6963817, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimTypeString, 12053727, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimTypeInt, 10268693, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("nOpCode", XmlManagedMsg.PrimitiveType.PrimTypeInt, 440700, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("nDeleteFilesCnt", XmlManagedMsg.PrimitiveType.PrimTypeUlong, 6728267, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("ValidApplianceOSes", XmlManagedMsg.PrimitiveType.PrimTypeObject, 8792643, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("ValidRelList", XmlManagedMsg.PrimitiveType.PrimTypeObject, 8819035, true, false));
             return fields_res;
         }
         
@@ -910,12 +910,12 @@ namespace UpdatePatchesDataContract {
             	
                 case (int)2:
                     if ((fieldId == 5720962)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.PrimTypeInt, ((uint)(5720962)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.PrimTypeInt, 5720962, false, false);
                         return fieldDef_res;
                         break;
                     }
                     if ((fieldId == 11844402)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("releaseName", XmlManagedMsg.PrimitiveType.PrimTypeString, ((uint)(11844402)), false, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("releaseName", XmlManagedMsg.PrimitiveType.PrimTypeString, 11844402, false, false);
                         return fieldDef_res;
                         break;
                     }
@@ -926,8 +926,8 @@ namespace UpdatePatchesDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields_res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields_res.Add(new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.PrimTypeInt, ((uint)(5720962)), false, false));
-            fields_res.Add(new XmlManagedMsg.Fdef("releaseName", XmlManagedMsg.PrimitiveType.PrimTypeString, ((uint)(11844402)), false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("releaseId", XmlManagedMsg.PrimitiveType.PrimTypeInt, 5720962, false, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("releaseName", XmlManagedMsg.PrimitiveType.PrimTypeString, 11844402, false, false));
             return fields_res;
         }
         
@@ -1097,7 +1097,7 @@ namespace UpdatePatchesDataContract {
             	
                 case (int)4:
                     if ((fieldId == 16126114)) {
-                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("ReleasesSupported", XmlManagedMsg.PrimitiveType.PrimTypeObject, ((uint)(16126114)), true, false);
+                        XmlManagedMsg.Fdef fieldDef_res = new XmlManagedMsg.Fdef("ReleasesSupported", XmlManagedMsg.PrimitiveType.PrimTypeObject, 16126114, true, false);
                         return fieldDef_res;
                         break;
                     }
@@ -1108,7 +1108,7 @@ namespace UpdatePatchesDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields_res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields_res.Add(new XmlManagedMsg.Fdef("ReleasesSupported", XmlManagedMsg.PrimitiveType.PrimTypeObject, ((uint)(16126114)), true, false));
+            fields_res.Add(new XmlManagedMsg.Fdef("ReleasesSupported", XmlManagedMsg.PrimitiveType.PrimTypeObject, 16126114, true, false));
             return fields_res;
         }
         

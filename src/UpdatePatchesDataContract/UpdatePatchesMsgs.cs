@@ -10,7 +10,7 @@ namespace UpdatePatchesDataContract {
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_RemoveUpdatesJobRsp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RemoveUpdatesJobRsp : XmlManagedMsg.CSMessageBase {
+    public class RemoveUpdatesJobRsp : CSMessageBase {
         
         /// <summary>
         /// A value type, so it reads as the enum's default until assigned. Check
@@ -257,7 +257,7 @@ namespace UpdatePatchesDataContract {
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_UpgradeClientJobOptionsReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpgradeClientJobOptionsReq : XmlManagedMsg.CSMessageBase {
+    public class UpgradeClientJobOptionsReq : CSMessageBase {
         
         private bool bShutDownOracleDBField;
         
@@ -455,7 +455,7 @@ namespace UpdatePatchesDataContract {
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_UpgradeClientJobRsp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpgradeClientJobRsp : XmlManagedMsg.CSMessageBase {
+    public class UpgradeClientJobRsp : CSMessageBase {
         
         private string rspMsgField;
         

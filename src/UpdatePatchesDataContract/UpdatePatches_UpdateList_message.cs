@@ -878,7 +878,7 @@ namespace UpdatePatchesDataContract{
 
 				// RelId
 				if(fieldId == 11734900){
-					return new Fdef("RelId", PrimitiveType.PT_I4, 11734900, false, false);
+					return new Fdef("RelId", PrimitiveType.Int, 11734900, false, false);
 				}
 				return null;
 			case 3:		// SPInfo
@@ -914,7 +914,7 @@ namespace UpdatePatchesDataContract{
 
 				fieldDefList.Add(new Fdef("SPFolderName", PrimitiveType.PT_WString, 8682070, false, false));
 
-				fieldDefList.Add(new Fdef("RelId", PrimitiveType.PT_I4, 11734900, false, false));
+				fieldDefList.Add(new Fdef("RelId", PrimitiveType.Int, 11734900, false, false));
 
 				fieldDefList.Add(new Fdef("IsCSLevelSP", PrimitiveType.PT_Bool, 8441927, false, false));
 

@@ -17,7 +17,7 @@ namespace UpdatePatchesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("UpdatePatches_UpgradeCheckReq", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class UpgradeCheckReq : XmlManagedMsg.CSMessageBase
+	public class UpgradeCheckReq : CSMessageBase
 	{
 		#region schema fields
 

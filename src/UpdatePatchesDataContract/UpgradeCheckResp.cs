@@ -17,7 +17,7 @@ namespace UpdatePatchesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("UpdatePatches_UpgradeCheckResp", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class UpgradeCheckResp : XmlManagedMsg.CSMessageBase
+	public class UpgradeCheckResp : CSMessageBase
 	{
 		#region schema fields
 

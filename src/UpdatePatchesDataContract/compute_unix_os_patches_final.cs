@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.ServiceModel.Channels;
 using XmlManagedMsg;
-using BrimeDor.Msg.RemCli;
 
 namespace UpdatePatchesDataContract
 {
@@ -404,7 +403,7 @@ namespace UpdatePatchesDataContract
             switch(fieldId%10) {
             case 0: 
                 if (fieldId == 16502250) {
-                    return new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.PRIM_UINT64, 16502250, false, false);
+                    return new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.ULong, 16502250, false, false);
                 }
                 break;
             case 1: 
@@ -447,7 +446,7 @@ namespace UpdatePatchesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.PRIM_UINT64, 16502250, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("nJobId", XmlManagedMsg.PrimitiveType.ULong, 16502250, false, false));
             fList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PRIM_STRING, 12053727, false, false));
             fList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PRIM_INT32, 10268693, false, false));
             fList.Add(new XmlManagedMsg.Fdef("nOpcode", XmlManagedMsg.PrimitiveType.PRIM_INT32, 1394012, false, false));

@@ -223,7 +223,7 @@ namespace UpdatePatchesDataContract
                     switch(fieldId)
                     {
                         case (int)3446913:
-                            return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.TypeI4, (uint)3446913, false, false);
+                            return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.TypeI4, 3446913, false, false);
                         default:
                             return null;
                     }
@@ -231,7 +231,7 @@ namespace UpdatePatchesDataContract
                     switch(fieldId)
                     {
                         case (int)9175665:
-                            return new XmlManagedMsg.Fdef("httpProxyName", XmlManagedMsg.PrimitiveType.TypeString, (uint)9175665, false, false);
+                            return new XmlManagedMsg.Fdef("httpProxyName", XmlManagedMsg.PrimitiveType.TypeString, 9175665, false, false);
                         default:
                             return null;
                     }
@@ -239,7 +239,7 @@ namespace UpdatePatchesDataContract
                     switch(fieldId)
                     {
                         case (int)10361966:
-                            return new XmlManagedMsg.Fdef("httpByPassList", XmlManagedMsg.PrimitiveType.TypeString, (uint)10361966, false, false);
+                            return new XmlManagedMsg.Fdef("httpByPassList", XmlManagedMsg.PrimitiveType.TypeString, 10361966, false, false);
                         default:
                             return null;
                     }
@@ -252,9 +252,9 @@ namespace UpdatePatchesDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("httpByPassList", XmlManagedMsg.PrimitiveType.TypeString, (uint)10361966, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.TypeI4, (uint)3446913, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("httpProxyName", XmlManagedMsg.PrimitiveType.TypeString, (uint)9175665, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("httpByPassList", XmlManagedMsg.PrimitiveType.TypeString, 10361966, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.TypeI4, 3446913, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("httpProxyName", XmlManagedMsg.PrimitiveType.TypeString, 9175665, false, false));
             return fieldList;
         }
         /// <summary>

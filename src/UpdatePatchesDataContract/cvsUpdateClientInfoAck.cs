@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using AppDataContract;
 using System.Windows;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Windows.Controls;
 using XmlManagedMsg;
 
 namespace UpdatePatchesDataContract 
@@ -471,31 +470,31 @@ namespace UpdatePatchesDataContract
       { 
             case 0:
                 if (fieldId == 4053460)
-                   return new Fdef("groups",PrimitiveType.String,4053460u,true,false);
+                   return new Fdef("groups",PrimitiveType.String,4053460,true,false);
 
                 return null;
             case 2:
                 if (fieldId == 5991392)
-                   return new Fdef("localUserProfiles",PrimitiveType.String,5991392u,true,false);
+                   return new Fdef("localUserProfiles",PrimitiveType.String,5991392,true,false);
 
                 return null;
             case 4:
                 if (fieldId == 11732214)
-                   return new Fdef("clientName",PrimitiveType.String,11732214u,false,false);
+                   return new Fdef("clientName",PrimitiveType.String,11732214,false,false);
 
                 return null;
             case 6:
                 if (fieldId == 10915336)
-                   return new Fdef("users",PrimitiveType.String,10915336u,true,false);
+                   return new Fdef("users",PrimitiveType.String,10915336,true,false);
 
                 return null;
             case 8:
                 if (fieldId == 9063288)
-                   return new Fdef("removeGroups",PrimitiveType.String,9063288u,true,false);
+                   return new Fdef("removeGroups",PrimitiveType.String,9063288,true,false);
                 if (fieldId == 15947748)
-                   return new Fdef("removeUsers",PrimitiveType.String,15947748u,true,false);
+                   return new Fdef("removeUsers",PrimitiveType.String,15947748,true,false);
                 if (fieldId == 3744868)
-                   return new Fdef("usersADUserInfo",PrimitiveType.Class,3744868u,true,false);
+                   return new Fdef("usersADUserInfo",PrimitiveType.Class,3744868,true,false);
 
                 return null;
          default:
@@ -512,13 +511,13 @@ namespace UpdatePatchesDataContract
     { 
           List<Fdef> fields = new List<Fdef>(); 
       
-               fields.Add(new Fdef("clientName",PrimitiveType.String,11732214u,false,false) );
-               fields.Add(new Fdef("removeGroups",PrimitiveType.String,9063288u,true,false) );
-               fields.Add(new Fdef("removeUsers",PrimitiveType.String,15947748u,true,false) );
-               fields.Add(new Fdef("groups",PrimitiveType.String,4053460u,true,false) );
-               fields.Add(new Fdef("localUserProfiles",PrimitiveType.String,5991392u,true,false) );
-               fields.Add(new Fdef("usersADUserInfo",PrimitiveType.Class,3744868u,true,false) );
-               fields.Add(new Fdef("users",PrimitiveType.String,10915336u,true,false) );
+               fields.Add(new Fdef("clientName",PrimitiveType.String,11732214,false,false) );
+               fields.Add(new Fdef("removeGroups",PrimitiveType.String,9063288,true,false) );
+               fields.Add(new Fdef("removeUsers",PrimitiveType.String,15947748,true,false) );
+               fields.Add(new Fdef("groups",PrimitiveType.String,4053460,true,false) );
+               fields.Add(new Fdef("localUserProfiles",PrimitiveType.String,5991392,true,false) );
+               fields.Add(new Fdef("usersADUserInfo",PrimitiveType.Class,3744868,true,false) );
+               fields.Add(new Fdef("users",PrimitiveType.String,10915336,true,false) );
         return fields;
     }
     

@@ -949,77 +949,77 @@ public class cvsUpdateClientInfoReq : CSMessageBase
         case 0:
             switch (fieldId)
             {
-            case 15931930: /* "cvOEMReq" */  return new Fdef ("cvOEMReq", PrimitiveType.Type_Object, 15931930, simpleType: false, isList: false);
-            case 10069270: /* "VSAVMUUID" */  return new Fdef ("VSAVMUUID", PrimitiveType.Type_String, 10069270, simpleType: false, isList: false);
+            case 15931930: /* "cvOEMReq" */  return new Fdef ("cvOEMReq", PrimitiveType.Type_Object, 15931930, false, false);
+            case 10069270: /* "VSAVMUUID" */  return new Fdef ("VSAVMUUID", PrimitiveType.Type_String, 10069270, false, false);
             default: return null;
             }
         case 1:
             switch (fieldId)
             {
-            case 1400531: /* "VSAVMSubscriptionId" */  return new Fdef ("VSAVMSubscriptionId", PrimitiveType.Type_String, 1400531, simpleType: false, isList: false);
+            case 1400531: /* "VSAVMSubscriptionId" */  return new Fdef ("VSAVMSubscriptionId", PrimitiveType.Type_String, 1400531, false, false);
             default: return null;
             }
         case 2:
             switch (fieldId)
             {
-            case 8785102: /* "forceEncryption" */  return new Fdef ("forceEncryption", PrimitiveType.Type_Boolean, 8785102, simpleType: false, isList: false);
-            case 4869432: /* "requestFlags" */  return new Fdef ("requestFlags", PrimitiveType.Type_Int32, 4869432, simpleType: false, isList: false);
+            case 8785102: /* "forceEncryption" */  return new Fdef ("forceEncryption", PrimitiveType.Type_Boolean, 8785102, false, false);
+            case 4869432: /* "requestFlags" */  return new Fdef ("requestFlags", PrimitiveType.Type_Int32, 4869432, false, false);
             // activeClients is the only field with isList set to true. This matches the
             // ListAttribute and the element factory in getElementInstance.
-            case 16698402: /* "activeClients" */  return new Fdef ("activeClients", PrimitiveType.Type_Object, 16698402, simpleType: false, isList: true);
+            case 16698402: /* "activeClients" */  return new Fdef ("activeClients", PrimitiveType.Type_Object, 16698402, true, false);
             default: return null;
             }
         case 3:
             switch (fieldId)
             {
-            case 1751143: /* "clientIniInfo" */  return new Fdef ("clientIniInfo", PrimitiveType.Type_Object, 1751143, simpleType: false, isList: false);
+            case 1751143: /* "clientIniInfo" */  return new Fdef ("clientIniInfo", PrimitiveType.Type_Object, 1751143, false, false);
             default: return null;
             }
         case 4:
             switch (fieldId)
             {
-            case 12870624: /* "SecureInstallPermissions" */  return new Fdef ("SecureInstallPermissions", PrimitiveType.Type_UInt32, 12870624, simpleType: false, isList: false);
-            case 11732214: /* "clientName" */  return new Fdef ("clientName", PrimitiveType.Type_String, 11732214, simpleType: false, isList: false);
+            case 12870624: /* "SecureInstallPermissions" */  return new Fdef ("SecureInstallPermissions", PrimitiveType.Type_UInt32, 12870624, false, false);
+            case 11732214: /* "clientName" */  return new Fdef ("clientName", PrimitiveType.Type_String, 11732214, false, false);
             default: return null;
             }
         case 5:
             switch (fieldId)
             {
-            case 2029945: /* "VSAVMProjectId" */  return new Fdef ("VSAVMProjectId", PrimitiveType.Type_String, 2029945, simpleType: false, isList: false);
-            case 2121325: /* "platFormType" */  return new Fdef ("platFormType", PrimitiveType.Type_UInt64, 2121325, simpleType: false, isList: false);
-            case 5785965: /* "xmlClientRequest" */  return new Fdef ("xmlClientRequest", PrimitiveType.Type_Object, 5785965, simpleType: false, isList: false);
-            case 4079305: /* "clientOsVersion" */  return new Fdef ("clientOsVersion", PrimitiveType.Type_String, 4079305, simpleType: false, isList: false);
+            case 2029945: /* "VSAVMProjectId" */  return new Fdef ("VSAVMProjectId", PrimitiveType.Type_String, 2029945, false, false);
+            case 2121325: /* "platFormType" */  return new Fdef ("platFormType", PrimitiveType.Type_UInt64, 2121325, false, false);
+            case 5785965: /* "xmlClientRequest" */  return new Fdef ("xmlClientRequest", PrimitiveType.Type_Object, 5785965, false, false);
+            case 4079305: /* "clientOsVersion" */  return new Fdef ("clientOsVersion", PrimitiveType.Type_String, 4079305, false, false);
             default: return null;
             }
         case 6:
             switch (fieldId)
             {
-            case 9830116: /* "explorerPluginStatus" */  return new Fdef ("explorerPluginStatus", PrimitiveType.Type_UInt32, 9830116, simpleType: false, isList: false);
-            case 10703166: /* "VSAHyperVisorProp" */  return new Fdef ("VSAHyperVisorProp", PrimitiveType.Type_UInt32, 10703166, simpleType: false, isList: false);
-            case 9038996: /* "httpProxyInfo" */  return new Fdef ("httpProxyInfo", PrimitiveType.Type_Object, 9038996, simpleType: false, isList: false);
+            case 9830116: /* "explorerPluginStatus" */  return new Fdef ("explorerPluginStatus", PrimitiveType.Type_UInt32, 9830116, false, false);
+            case 10703166: /* "VSAHyperVisorProp" */  return new Fdef ("VSAHyperVisorProp", PrimitiveType.Type_UInt32, 10703166, false, false);
+            case 9038996: /* "httpProxyInfo" */  return new Fdef ("httpProxyInfo", PrimitiveType.Type_Object, 9038996, false, false);
             default: return null;
             }
         case 7:
             switch (fieldId)
             {
-            case 5069087: /* "registryTaskInf" */  return new Fdef ("registryTaskInf", PrimitiveType.Type_Object, 5069087, simpleType: false, isList: false);
-            case 15083807: /* "VMImageId" */  return new Fdef ("VMImageId", PrimitiveType.Type_String, 15083807, simpleType: false, isList: false);
-            case 3737127: /* "Readiness11SP11" */  return new Fdef ("Readiness11SP11", PrimitiveType.Type_UInt32, 3737127, simpleType: false, isList: false);
+            case 5069087: /* "registryTaskInf" */  return new Fdef ("registryTaskInf", PrimitiveType.Type_Object, 5069087, false, false);
+            case 15083807: /* "VMImageId" */  return new Fdef ("VMImageId", PrimitiveType.Type_String, 15083807, false, false);
+            case 3737127: /* "Readiness11SP11" */  return new Fdef ("Readiness11SP11", PrimitiveType.Type_UInt32, 3737127, false, false);
             default: return null;
             }
         case 8:
             switch (fieldId)
             {
-            case 6854478: /* "VSAVMNetworkId" */  return new Fdef ("VSAVMNetworkId", PrimitiveType.Type_String, 6854478, simpleType: false, isList: false);
-            case 14469198: /* "VSAVMHostName" */  return new Fdef ("VSAVMHostName", PrimitiveType.Type_String, 14469198, simpleType: false, isList: false);
+            case 6854478: /* "VSAVMNetworkId" */  return new Fdef ("VSAVMNetworkId", PrimitiveType.Type_String, 6854478, false, false);
+            case 14469198: /* "VSAVMHostName" */  return new Fdef ("VSAVMHostName", PrimitiveType.Type_String, 14469198, false, false);
             default: return null;
             }
         case 9:
             switch (fieldId)
             {
-            case 911199: /* "monoFrameworkInstalled" */  return new Fdef ("monoFrameworkInstalled", PrimitiveType.Type_Boolean, 911199, simpleType: false, isList: false);
-            case 7411589: /* "VSAVMDataCenterName" */  return new Fdef ("VSAVMDataCenterName", PrimitiveType.Type_String, 7411589, simpleType: false, isList: false);
-            case 14511009: /* "VSAVMResourceGroupName" */  return new Fdef ("VSAVMResourceGroupName", PrimitiveType.Type_String, 14511009, simpleType: false, isList: false);
+            case 911199: /* "monoFrameworkInstalled" */  return new Fdef ("monoFrameworkInstalled", PrimitiveType.Type_Boolean, 911199, false, false);
+            case 7411589: /* "VSAVMDataCenterName" */  return new Fdef ("VSAVMDataCenterName", PrimitiveType.Type_String, 7411589, false, false);
+            case 14511009: /* "VSAVMResourceGroupName" */  return new Fdef ("VSAVMResourceGroupName", PrimitiveType.Type_String, 14511009, false, false);
             default: return null;
             }
         }
@@ -1035,30 +1035,30 @@ public class cvsUpdateClientInfoReq : CSMessageBase
     {
         // A fresh list is returned on every call, with no caching.
         List<Fdef> retList = new List<Fdef>();
-        retList.Add(new Fdef("SecureInstallPermissions", PrimitiveType.Type_UInt32, 12870624, simpleType: false, isList: false));
-        retList.Add(new Fdef("clientName", PrimitiveType.Type_String, 11732214, simpleType: false, isList: false));
-        retList.Add(new Fdef("VSAVMNetworkId", PrimitiveType.Type_String, 6854478, simpleType: false, isList: false));
-        retList.Add(new Fdef("VSAVMSubscriptionId", PrimitiveType.Type_String, 1400531, simpleType: false, isList: false));
-        retList.Add(new Fdef("VSAVMProjectId", PrimitiveType.Type_String, 2029945, simpleType: false, isList: false));
-        retList.Add(new Fdef("forceEncryption", PrimitiveType.Type_Boolean, 8785102, simpleType: false, isList: false));
-        retList.Add(new Fdef("platFormType", PrimitiveType.Type_UInt64, 2121325, simpleType: false, isList: false));
-        retList.Add(new Fdef("VSAVMUUID", PrimitiveType.Type_String, 10069270, simpleType: false, isList: false));
-        retList.Add(new Fdef("explorerPluginStatus", PrimitiveType.Type_UInt32, 9830116, simpleType: false, isList: false));
-        retList.Add(new Fdef("requestFlags", PrimitiveType.Type_Int32, 4869432, simpleType: false, isList: false));
-        retList.Add(new Fdef("monoFrameworkInstalled", PrimitiveType.Type_Boolean, 911199, simpleType: false, isList: false));
-        retList.Add(new Fdef("VSAVMHostName", PrimitiveType.Type_String, 14469198, simpleType: false, isList: false));
-        retList.Add(new Fdef("VSAVMDataCenterName", PrimitiveType.Type_String, 7411589, simpleType: false, isList: false));
-        retList.Add(new Fdef("clientOsVersion", PrimitiveType.Type_String, 4079305, simpleType: false, isList: false));
-        retList.Add(new Fdef("VMImageId", PrimitiveType.Type_String, 15083807, simpleType: false, isList: false));
-        retList.Add(new Fdef("VSAVMResourceGroupName", PrimitiveType.Type_String, 14511009, simpleType: false, isList: false));
-        retList.Add(new Fdef("VSAHyperVisorProp", PrimitiveType.Type_UInt32, 10703166, simpleType: false, isList: false));
-        retList.Add(new Fdef("Readiness11SP11", PrimitiveType.Type_UInt32, 3737127, simpleType: false, isList: false));
-        retList.Add(new Fdef("cvOEMReq", PrimitiveType.Type_Object, 15931930, simpleType: false, isList: false));
-        retList.Add(new Fdef("registryTaskInf", PrimitiveType.Type_Object, 5069087, simpleType: false, isList: false));
-        retList.Add(new Fdef("xmlClientRequest", PrimitiveType.Type_Object, 5785965, simpleType: false, isList: false));
-        retList.Add(new Fdef("activeClients", PrimitiveType.Type_Object, 16698402, simpleType: false, isList: true));
-        retList.Add(new Fdef("clientIniInfo", PrimitiveType.Type_Object, 1751143, simpleType: false, isList: false));
-        retList.Add(new Fdef("httpProxyInfo", PrimitiveType.Type_Object, 9038996, simpleType: false, isList: false));
+        retList.Add(new Fdef("SecureInstallPermissions", PrimitiveType.Type_UInt32, 12870624, false, false));
+        retList.Add(new Fdef("clientName", PrimitiveType.Type_String, 11732214, false, false));
+        retList.Add(new Fdef("VSAVMNetworkId", PrimitiveType.Type_String, 6854478, false, false));
+        retList.Add(new Fdef("VSAVMSubscriptionId", PrimitiveType.Type_String, 1400531, false, false));
+        retList.Add(new Fdef("VSAVMProjectId", PrimitiveType.Type_String, 2029945, false, false));
+        retList.Add(new Fdef("forceEncryption", PrimitiveType.Type_Boolean, 8785102, false, false));
+        retList.Add(new Fdef("platFormType", PrimitiveType.Type_UInt64, 2121325, false, false));
+        retList.Add(new Fdef("VSAVMUUID", PrimitiveType.Type_String, 10069270, false, false));
+        retList.Add(new Fdef("explorerPluginStatus", PrimitiveType.Type_UInt32, 9830116, false, false));
+        retList.Add(new Fdef("requestFlags", PrimitiveType.Type_Int32, 4869432, false, false));
+        retList.Add(new Fdef("monoFrameworkInstalled", PrimitiveType.Type_Boolean, 911199, false, false));
+        retList.Add(new Fdef("VSAVMHostName", PrimitiveType.Type_String, 14469198, false, false));
+        retList.Add(new Fdef("VSAVMDataCenterName", PrimitiveType.Type_String, 7411589, false, false));
+        retList.Add(new Fdef("clientOsVersion", PrimitiveType.Type_String, 4079305, false, false));
+        retList.Add(new Fdef("VMImageId", PrimitiveType.Type_String, 15083807, false, false));
+        retList.Add(new Fdef("VSAVMResourceGroupName", PrimitiveType.Type_String, 14511009, false, false));
+        retList.Add(new Fdef("VSAHyperVisorProp", PrimitiveType.Type_UInt32, 10703166, false, false));
+        retList.Add(new Fdef("Readiness11SP11", PrimitiveType.Type_UInt32, 3737127, false, false));
+        retList.Add(new Fdef("cvOEMReq", PrimitiveType.Type_Object, 15931930, false, false));
+        retList.Add(new Fdef("registryTaskInf", PrimitiveType.Type_Object, 5069087, false, false));
+        retList.Add(new Fdef("xmlClientRequest", PrimitiveType.Type_Object, 5785965, false, false));
+        retList.Add(new Fdef("activeClients", PrimitiveType.Type_Object, 16698402, true, false));
+        retList.Add(new Fdef("clientIniInfo", PrimitiveType.Type_Object, 1751143, false, false));
+        retList.Add(new Fdef("httpProxyInfo", PrimitiveType.Type_Object, 9038996, false, false));
         return retList;
     } /* getAllFields() */
     

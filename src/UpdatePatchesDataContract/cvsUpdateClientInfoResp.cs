@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Cv.Services.ManagedMessages;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
@@ -1395,7 +1394,7 @@ switch (fieldId % 10) {
 		break;
 	case 6:
 		if (fieldId == 2438726) {
-			return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UnsignedInt, 2438726, false, false);
+			return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
 		}
 		else if (fieldId == 10245736) {
 			return new XmlManagedMsg.Fdef("VSAVMSubscriptionIdUpdated", XmlManagedMsg.PrimitiveType.Bool, 10245736, false, false);
@@ -1414,7 +1413,7 @@ switch (fieldId % 10) {
 		break;
 	case 8:
 		if (fieldId == 7007718) {
-			return new XmlManagedMsg.Fdef("networkErrorRetryFreq", XmlManagedMsg.PrimitiveType.Int, 7007718, false, false);
+			return new XmlManagedMsg.Fdef("networkErrorRetryFreq", XmlManagedMsg.PrimitiveType.UInt, 7007718, false, false);
 		}
 		else if (fieldId == 7001818) {
 			return new XmlManagedMsg.Fdef("networkErrorRetryFlag", XmlManagedMsg.PrimitiveType.Bool, 7001818, false, false);
@@ -1431,7 +1430,7 @@ switch (fieldId % 10) {
 			return new XmlManagedMsg.Fdef("bForceEncryptionUpdated", XmlManagedMsg.PrimitiveType.Bool, 9133839, false, false);
 		}
 		else if (fieldId == 13068129) {
-			return new XmlManagedMsg.Fdef("networkErrorRetryCount", XmlManagedMsg.PrimitiveType.Int, 13068129, false, false);
+			return new XmlManagedMsg.Fdef("networkErrorRetryCount", XmlManagedMsg.PrimitiveType.UInt, 13068129, false, false);
 		}
 		else if (fieldId == 9868349) {
 			return new XmlManagedMsg.Fdef("failed", XmlManagedMsg.PrimitiveType.Bool, 9868349, false, false);
@@ -1460,14 +1459,14 @@ public override List<XmlManagedMsg.Fdef> getAllFields()
 	ls.Add(new XmlManagedMsg.Fdef("VSAVMDataCenterNameUpdated", XmlManagedMsg.PrimitiveType.Bool, 11719030, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("bForceEncryptionUpdated", XmlManagedMsg.PrimitiveType.Bool, 9133839, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("VSAVMUUIDUpdated", XmlManagedMsg.PrimitiveType.Bool, 13373125, false, false));
-	ls.Add(new XmlManagedMsg.Fdef("networkErrorRetryFreq", XmlManagedMsg.PrimitiveType.Int, 7007718, false, false));
+	ls.Add(new XmlManagedMsg.Fdef("networkErrorRetryFreq", XmlManagedMsg.PrimitiveType.UInt, 7007718, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("VMImageIdUpdated", XmlManagedMsg.PrimitiveType.Bool, 892572, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("adminWhiteListedBinaries", XmlManagedMsg.PrimitiveType.String, 2420214, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("VSAHyperVisorUpdated", XmlManagedMsg.PrimitiveType.Bool, 14721280, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("httpProxyUpdated", XmlManagedMsg.PrimitiveType.Bool, 7702293, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("laptopConfigured", XmlManagedMsg.PrimitiveType.Bool, 10077112, false, false));
-	ls.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UnsignedInt, 2438726, false, false));
-	ls.Add(new XmlManagedMsg.Fdef("networkErrorRetryCount", XmlManagedMsg.PrimitiveType.Int, 13068129, false, false));
+	ls.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
+	ls.Add(new XmlManagedMsg.Fdef("networkErrorRetryCount", XmlManagedMsg.PrimitiveType.UInt, 13068129, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("SecureInstallPermissionsUpdated", XmlManagedMsg.PrimitiveType.Bool, 6092987, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("VSAVMNetworkIdUpdated", XmlManagedMsg.PrimitiveType.Bool, 15379853, false, false));
 	ls.Add(new XmlManagedMsg.Fdef("failed", XmlManagedMsg.PrimitiveType.Bool, 9868349, false, false));
