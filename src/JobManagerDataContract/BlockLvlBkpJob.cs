@@ -494,7 +494,7 @@ namespace JobManagerDataContract
 							// This is the only field typed XM_DERIVED_TYPE and the only one whose
 							// fourth argument is true. It matches the list element type returned
 							// by getElementInstance.
-							return new Fdef("volumeDetails", XmlManagedMsg.PrimitiveType.XM_DERIVED_TYPE, (uint) 8606152, true, false);
+							return new Fdef("volumeDetails", XmlManagedMsg.PrimitiveType.XM_DERIVED_TYPE, 8606152, true, false);
 						default:
 							return null;
 					}
@@ -502,7 +502,7 @@ namespace JobManagerDataContract
 					switch (fieldId)
 					{
 						case 5233173:
-							return new Fdef("volumeCount", XmlManagedMsg.PrimitiveType.XM_INT, (uint)5233173, false, false);
+							return new Fdef("volumeCount", XmlManagedMsg.PrimitiveType.XM_INT, 5233173, false, false);
 						default:
 							return null;
 					}
@@ -510,9 +510,9 @@ namespace JobManagerDataContract
 					switch (fieldId)
 					{
 						case 14569976:
-							return new Fdef("reservedString1", XmlManagedMsg.PrimitiveType.XM_STRING, (uint)14569976, false, false);
+							return new Fdef("reservedString1", XmlManagedMsg.PrimitiveType.XM_STRING, 14569976, false, false);
 						case 2982096:
-							return new Fdef("isMetadataCollected", XmlManagedMsg.PrimitiveType.XM_BOOL, (uint)2982096, false, false);
+							return new Fdef("isMetadataCollected", XmlManagedMsg.PrimitiveType.XM_BOOL, 2982096, false, false);
 						default:
 							return null;
 					}
@@ -520,7 +520,7 @@ namespace JobManagerDataContract
 					switch (fieldId)
 					{
 						case 14569977:
-							return new Fdef("reservedString2", XmlManagedMsg.PrimitiveType.XM_STRING, (uint)14569977, false, false);
+							return new Fdef("reservedString2", XmlManagedMsg.PrimitiveType.XM_STRING, 14569977, false, false);
 						default:
 							return null;
 					}
@@ -528,7 +528,7 @@ namespace JobManagerDataContract
 					switch (fieldId)
 					{
 						case 11964778:
-							return new Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.XM_INT, (uint)11964778, false, false);
+							return new Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.XM_INT, 11964778, false, false);
 						default:
 							return null;
 					}
@@ -536,7 +536,7 @@ namespace JobManagerDataContract
 					switch (fieldId)
 					{
 						case 11964779:
-							return new Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.XM_INT, (uint)11964779, false, false);
+							return new Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.XM_INT, 11964779, false, false);
 						default:
 							return null;
 					}
@@ -551,13 +551,13 @@ namespace JobManagerDataContract
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> fieldDefinitions = new System.Collections.Generic.List<Fdef>();
-			fieldDefinitions.Add(new Fdef("reservedString1", XmlManagedMsg.PrimitiveType.XM_STRING, (uint)14569976, false, false));
-			fieldDefinitions.Add(new Fdef("reservedString2", XmlManagedMsg.PrimitiveType.XM_STRING, (uint)14569977, false, false));
-			fieldDefinitions.Add(new Fdef("volumeCount", XmlManagedMsg.PrimitiveType.XM_INT, (uint)5233173, false, false));
-			fieldDefinitions.Add(new Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.XM_INT, (uint)11964778, false, false));
-			fieldDefinitions.Add(new Fdef("isMetadataCollected", XmlManagedMsg.PrimitiveType.XM_BOOL, (uint)2982096, false, false));
-			fieldDefinitions.Add(new Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.XM_INT, (uint)11964779, false, false));
-			fieldDefinitions.Add(new Fdef("volumeDetails", XmlManagedMsg.PrimitiveType.XM_DERIVED_TYPE, (uint)8606152, true, false));
+			fieldDefinitions.Add(new Fdef("reservedString1", XmlManagedMsg.PrimitiveType.XM_STRING, 14569976, false, false));
+			fieldDefinitions.Add(new Fdef("reservedString2", XmlManagedMsg.PrimitiveType.XM_STRING, 14569977, false, false));
+			fieldDefinitions.Add(new Fdef("volumeCount", XmlManagedMsg.PrimitiveType.XM_INT, 5233173, false, false));
+			fieldDefinitions.Add(new Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.XM_INT, 11964778, false, false));
+			fieldDefinitions.Add(new Fdef("isMetadataCollected", XmlManagedMsg.PrimitiveType.XM_BOOL, 2982096, false, false));
+			fieldDefinitions.Add(new Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.XM_INT, 11964779, false, false));
+			fieldDefinitions.Add(new Fdef("volumeDetails", XmlManagedMsg.PrimitiveType.XM_DERIVED_TYPE, 8606152, true, false));
 
 			return fieldDefinitions;
 		}

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Channels;
-using JobManagerMsg;
 
 
 
@@ -175,14 +174,13 @@ namespace JobManagerDataContract {
               case 6 :
                    if (fieldId != 4239216) { return null;}
                    return new Fdef ("copyId",
-                                    Fdef.TYPE_UINT32,
+                                    PrimitiveType.Int,
                                     4239216,false,false);
                 break;
               // Fd.Name : opLvl
               case 9 :
                    if (fieldId != 5260929) { return null;}
-                   // The enum field uses a numeric type code and a true fifth argument, unlike the
-                   // UINT32 field. getAllFields repeats both.
+                   // The enum field uses a numeric type code and a true fifth argument. getAllFields repeats both.
                    return new Fdef ("opLvl",
                                     (PrimitiveType) 17,
                                     5260929,false,true);
@@ -196,7 +194,7 @@ namespace JobManagerDataContract {
             public override List<Fdef> getAllFields(){
                 List<Fdef> allFields = new List<Fdef>();
                 Fdef fd;
-                fd = new Fdef( "copyId", Fdef.TYPE_UINT32, 4239216);
+                fd = new Fdef( "copyId", PrimitiveType.Int, 4239216);
                 allFields.Add(fd);
                 // This matches the getFieldDef entry argument for argument. Change the two
                 // together.

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Channels;
-using JobManagerMsg;
 
 
 
@@ -231,21 +230,21 @@ namespace JobManagerDataContract {
                    if (fieldId != 4949512) { return null;}
                    // A true fourth argument appears only on the list field.
                    return new Fdef ("clients",
-                                    Fdef.TYPE_MESSAGE,
+                                    PrimitiveType.TYPE_MESSAGE,
                                     4949512,true,false);
                 break;
               // Fd.Name : errorCode
               case 3 :
                    if (fieldId != 10268693) { return null;}
                    return new Fdef ("errorCode",
-                                    Fdef.TYPE_UINT32,
+                                    PrimitiveType.Int,
                                     10268693,false,false);
                 break;
               // Fd.Name : errorMsg
               case 5 :
                    if (fieldId != 3588185) { return null;}
                    return new Fdef ("errorMsg",
-                                    Fdef.TYPE_STRING,
+                                    PrimitiveType.TYPE_STRING,
                                     3588185,false,false);
                 break;
          } // end of switch
@@ -258,12 +257,12 @@ namespace JobManagerDataContract {
                 // The order is the attributes first, then the list. This differs from getFieldDef.
                 List<Fdef> allFields = new List<Fdef>();
                 Fdef fd;
-                fd = new Fdef( "errorCode", Fdef.TYPE_UINT32, 10268693);
+                fd = new Fdef( "errorCode", PrimitiveType.Int, 10268693);
                 allFields.Add(fd);
-                fd = new  Fdef( "errorMsg", Fdef.TYPE_STRING, 3588185);
+                fd = new  Fdef( "errorMsg", PrimitiveType.TYPE_STRING, 3588185);
                 allFields.Add(fd);
                 // The shorter constructor leaves the last argument at the Fdef default.
-                fd = new Fdef( "clients", Fdef.TYPE_MESSAGE, 4949512,true);             
+                fd = new Fdef( "clients", PrimitiveType.TYPE_MESSAGE, 4949512,true);             
                 allFields.Add(fd);
                 return allFields;
             }

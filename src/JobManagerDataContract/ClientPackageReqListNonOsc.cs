@@ -106,7 +106,7 @@ namespace JobManagerDataContract {
             switch (fieldId % 10) {
                 case 7:
                     if (fieldId == 5326817) {
-                        return new XmlManagedMsg.Fdef("clientPackageReqList", XmlManagedMsg.PrimitiveType.WRAPPER, 5326817u, false, false);
+                        return new XmlManagedMsg.Fdef("clientPackageReqList", XmlManagedMsg.PrimitiveType.WRAPPER, 5326817, false, false);
                     }
                     break;
             }
@@ -116,7 +116,7 @@ namespace JobManagerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fieldDefs.Add(new XmlManagedMsg.Fdef("clientPackageReqList", XmlManagedMsg.PrimitiveType.WRAPPER, 5326817u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("clientPackageReqList", XmlManagedMsg.PrimitiveType.WRAPPER, 5326817, false, false));
 
             return fieldDefs;
         }

@@ -8,7 +8,7 @@ namespace JobManagerDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ClientPackageStatusResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientPackageStatusResp:XmlManagedMsg.CSMessageBase {
+    public class ClientPackageStatusResp:CSMessageBase {
         
         private System.Collections.Generic.List<ClientPackageStatus> clientPackageStatusListField;
         

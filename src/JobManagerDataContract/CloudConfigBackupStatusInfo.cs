@@ -247,7 +247,7 @@ namespace JobManagerDataContract {
                     if (fieldId == 8411220){
                         // The Fdef for backupStatus must agree with the matching entry in
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.enumprim, 8411220, false, true);
+                        return new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.Enum, 8411220, false, true);
                     }
                     return null;
                 }
@@ -256,7 +256,7 @@ namespace JobManagerDataContract {
                         return new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.stringprim, 5890158, false, false);
                     }
                     if (fieldId == 1353308){
-                        return new XmlManagedMsg.Fdef("backupStage", XmlManagedMsg.PrimitiveType.enumprim, 1353308, false, true);
+                        return new XmlManagedMsg.Fdef("backupStage", XmlManagedMsg.PrimitiveType.Enum, 1353308, false, true);
                     }
                     return null;
                 }
@@ -284,13 +284,13 @@ namespace JobManagerDataContract {
             // getFieldDef, getFieldValue and setFieldValue.
             List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
 			{
-                flist.Add(new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.enumprim, 8411220, false, true));
+                flist.Add(new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.Enum, 8411220, false, true));
 			}
 			{
                 flist.Add(new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.stringprim, 5890158, false, false));
 			}
 			{
-                flist.Add(new XmlManagedMsg.Fdef("backupStage", XmlManagedMsg.PrimitiveType.enumprim, 1353308, false, true));
+                flist.Add(new XmlManagedMsg.Fdef("backupStage", XmlManagedMsg.PrimitiveType.Enum, 1353308, false, true));
 			}
 			{
                 flist.Add(new XmlManagedMsg.Fdef("totalAppDefinitionResourcesProtected", XmlManagedMsg.PrimitiveType.longprim, 9568409, false, false));

@@ -211,14 +211,14 @@ namespace JobManagerDataContract
                     if (fieldId == 7763943)
                     {
                         // recoveryStatus
-                        return new Fdef("recoveryStatus", PrimitiveType.attributeCollection_enum, (uint) 7763943, false, true);
+                        return new Fdef("recoveryStatus", PrimitiveType.Enum, 7763943, false, true);
                     }
                     break;
                 case 8:
                     if (fieldId == 5890158)
                     {
                         // failureReason
-                        return new Fdef("failureReason", PrimitiveType._string, (uint) 5890158, false, false);
+                        return new Fdef("failureReason", PrimitiveType._string, 5890158, false, false);
                     }
                     break;
             }
@@ -228,8 +228,8 @@ namespace JobManagerDataContract
         override public System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> rv = new System.Collections.Generic.List<Fdef>();
-            rv.Add(new Fdef("recoveryStatus", PrimitiveType.attributeCollection_enum, (uint) 7763943, false, true));
-            rv.Add(new Fdef("failureReason", PrimitiveType._string, (uint) 5890158, false, false));
+            rv.Add(new Fdef("recoveryStatus", PrimitiveType.Enum, 7763943, false, true));
+            rv.Add(new Fdef("failureReason", PrimitiveType._string, 5890158, false, false));
             return rv;
         }
       

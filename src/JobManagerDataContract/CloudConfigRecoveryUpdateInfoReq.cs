@@ -270,21 +270,21 @@ namespace JobManagerDataContract
                     if ( fieldId == 633240 )
                     {
                         // jobID
-                        return new Fdef( "jobID", PrimitiveType._int64, ( uint )633240, false, false );
+                        return new Fdef( "jobID", PrimitiveType._int64, 633240, false, false );
                     }
                     break;
                 case 4:
                     if ( fieldId == 9142044 )
                     {
                         // appId
-                        return new Fdef( "appId", PrimitiveType._int32, ( uint )9142044, false, false );
+                        return new Fdef( "appId", PrimitiveType.Int, 9142044, false, false );
                     }
                     break;
                 case 7:
                     if ( fieldId == 4247747 )
                     {
                         // cloudConfigRecoveryUpdateInfo
-                        return new Fdef( "cloudConfigRecoveryUpdateInfo", PrimitiveType._object, ( uint )4247747, false, false );
+                        return new Fdef( "cloudConfigRecoveryUpdateInfo", PrimitiveType._object, 4247747, false, false );
                     }
                     break;
 
@@ -299,9 +299,9 @@ namespace JobManagerDataContract
         override public System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> rv = new System.Collections.Generic.List<Fdef>();
-            rv.Add( new Fdef( "jobID", PrimitiveType._int64, ( uint )633240, false, false ) );
-            rv.Add( new Fdef( "appId", PrimitiveType._int32, ( uint )9142044, false, false ) );
-            rv.Add( new Fdef( "cloudConfigRecoveryUpdateInfo", PrimitiveType._object, ( uint )4247747, false, false ) );
+            rv.Add( new Fdef( "jobID", PrimitiveType._int64, 633240, false, false ) );
+            rv.Add( new Fdef( "appId", PrimitiveType.Int, 9142044, false, false ) );
+            rv.Add( new Fdef( "cloudConfigRecoveryUpdateInfo", PrimitiveType._object, 4247747, false, false ) );
             return rv;
         }
 

@@ -155,7 +155,7 @@ namespace JobManagerDataContract
                     if (fieldId == 12898824)
                     {
                         // error
-                        return new Fdef("error", PrimitiveType._object, (uint) 12898824, false, false);
+                        return new Fdef("error", PrimitiveType._object, 12898824, false, false);
                     }
                     break;
             }
@@ -168,7 +168,7 @@ namespace JobManagerDataContract
         override public System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> rv = new System.Collections.Generic.List<Fdef>();
-            rv.Add(new Fdef("error", PrimitiveType._object, (uint) 12898824, false, false));
+            rv.Add(new Fdef("error", PrimitiveType._object, 12898824, false, false));
             return rv;
         }
       

@@ -535,8 +535,7 @@ namespace JobManagerDataContract
                 case 4:
                     if (fieldId == 12359434)
                     {
-                        // The value must be boxed as ulong, even though getFieldDef describes this
-                        // field as UINT.
+                        // The value must be boxed as ulong.
                         this.nothingToBackup = (ulong)fieldValue;
                         break;
                     }
@@ -647,82 +646,82 @@ namespace JobManagerDataContract
                 case 0:
                     if (fieldId == 14046370)
                     {
-                        return new Fdef("lastJobID", PrimitiveType.LONG, (UInt32)14046370, false, false);
+                        return new Fdef("lastJobID", PrimitiveType.LONG, 14046370, false, false);
                     }
                     return null;
 
                 case 2:
                     if (fieldId == 9086532)
                     {
-                        return new Fdef("bFailCurrentJob", PrimitiveType.BOOLEAN, (UInt32)9086532, false, false);
+                        return new Fdef("bFailCurrentJob", PrimitiveType.BOOLEAN, 9086532, false, false);
                     }
                     if (fieldId == 1829122)
                     {
-                        return new Fdef("updateJobInfo", PrimitiveType.BOOLEAN, (UInt32)1829122, false, false);
+                        return new Fdef("updateJobInfo", PrimitiveType.BOOLEAN, 1829122, false, false);
                     }
                     return null;
 
                 case 3:
                     if (fieldId == 10526723)
                     {
-                        return new Fdef("unCompBytes", PrimitiveType.LONG, (UInt32)10526723, false, false);
+                        return new Fdef("unCompBytes", PrimitiveType.LONG, 10526723, false, false);
                     }
                     if (fieldId == 5782353)
                     {
-                        return new Fdef("filesXfered", PrimitiveType.LONG, (UInt32)5782353, false, false);
+                        return new Fdef("filesXfered", PrimitiveType.LONG, 5782353, false, false);
                     }
                     if (fieldId == 16168093)
                     {
-                        return new Fdef("bCommitCurrentJob", PrimitiveType.BOOLEAN, (UInt32)16168093, false, false);
+                        return new Fdef("bCommitCurrentJob", PrimitiveType.BOOLEAN, 16168093, false, false);
                     }
                     if (fieldId == 10407183)
                     {
-                        return new Fdef("bForceBackupLevelCheck", PrimitiveType.BOOLEAN, (UInt32)10407183, false, false);
+                        return new Fdef("bForceBackupLevelCheck", PrimitiveType.BOOLEAN, 10407183, false, false);
                     }
                     return null;
 
                 case 4:
                     if (fieldId == 12359434)
                     {
-                        return new Fdef("nothingToBackup", PrimitiveType.UINT, (UInt32)12359434, false, false);
+                        return new Fdef("nothingToBackup", PrimitiveType.ULong, 12359434, false, false);
                     }
                     if (fieldId == 3678944)
                     {
                         // This is the only field whose final Fdef argument is true, and it is also
                         // the only enum field. The other field entries pass false there.
-                        return new Fdef("jobControl", PrimitiveType.ENUM, (UInt32)3678944, false, true);
+                        return new Fdef("jobControl", PrimitiveType.ENUM, 3678944, false, true);
                     }
                     return null;
 
                 case 5:
                     if (fieldId == 5893145)
                     {
-                        return new Fdef("lastJobStatus", PrimitiveType.INT, (UInt32)5893145, false, false);
+                        return new Fdef("lastJobStatus", PrimitiveType.INT, 5893145, false, false);
                     }
                     if (fieldId == 13252325)
                     {
-                        return new Fdef("lastBackupTime", PrimitiveType.LONG, (UInt32)13252325, false, false);
+                        return new Fdef("lastBackupTime", PrimitiveType.LONG, 13252325, false, false);
                     }
                     return null;
 
                 case 6:
                     if (fieldId == 653356)
                     {
-                        return new Fdef("enableTrueUp", PrimitiveType.BOOLEAN, (UInt32)653356, false, false);
+                        return new Fdef("enableTrueUp", PrimitiveType.BOOLEAN, 653356, false, false);
                     }
                     return null;
 
                 case 7:
                     if (fieldId == 13222937)
                     {
-                        return new Fdef("lastBackupSize", PrimitiveType.LONG, (UInt32)13222937, false, false);
+                        return new Fdef("lastBackupSize", PrimitiveType.LONG, 13222937, false, false);
                     }
                     return null;
 
                 case 9:
                     if (fieldId == 1089309)
                     {
-                        return new Fdef("lastClientActivityTime", PrimitiveType.UINT, (UInt32)1089309, false, false);
+                        return new Fdef("lastClientActivityTime", PrimitiveType.ULong, 1089309, false, false);
                     }
                     return null;
             }
@@ -738,33 +737,33 @@ namespace JobManagerDataContract
             // calls. It must list the same ids and types as getFieldDef.
             List<Fdef> fld_list = new List<Fdef>();
 
-            fld_list.Add(new Fdef("lastJobStatus", PrimitiveType.INT, (UInt32)5893145, false, false));
+            fld_list.Add(new Fdef("lastJobStatus", PrimitiveType.INT, 5893145, false, false));
 
-            fld_list.Add(new Fdef("unCompBytes", PrimitiveType.LONG, (UInt32)10526723, false, false));
+            fld_list.Add(new Fdef("unCompBytes", PrimitiveType.LONG, 10526723, false, false));
 
-            fld_list.Add(new Fdef("enableTrueUp", PrimitiveType.BOOLEAN, (UInt32)653356, false, false));
+            fld_list.Add(new Fdef("enableTrueUp", PrimitiveType.BOOLEAN, 653356, false, false));
 
-            fld_list.Add(new Fdef("filesXfered", PrimitiveType.LONG, (UInt32)5782353, false, false));
+            fld_list.Add(new Fdef("filesXfered", PrimitiveType.LONG, 5782353, false, false));
 
-            fld_list.Add(new Fdef("bCommitCurrentJob", PrimitiveType.BOOLEAN, (UInt32)16168093, false, false));
+            fld_list.Add(new Fdef("bCommitCurrentJob", PrimitiveType.BOOLEAN, 16168093, false, false));
 
-            fld_list.Add(new Fdef("lastClientActivityTime", PrimitiveType.UINT, (UInt32)1089309, false, false));
+            fld_list.Add(new Fdef("lastClientActivityTime", PrimitiveType.ULong, 1089309, false, false));
 
-            fld_list.Add(new Fdef("bFailCurrentJob", PrimitiveType.BOOLEAN, (UInt32)9086532, false, false));
+            fld_list.Add(new Fdef("bFailCurrentJob", PrimitiveType.BOOLEAN, 9086532, false, false));
 
-            fld_list.Add(new Fdef("lastBackupTime", PrimitiveType.LONG, (UInt32)13252325, false, false));
+            fld_list.Add(new Fdef("lastBackupTime", PrimitiveType.LONG, 13252325, false, false));
 
-            fld_list.Add(new Fdef("lastBackupSize", PrimitiveType.LONG, (UInt32)13222937, false, false));
+            fld_list.Add(new Fdef("lastBackupSize", PrimitiveType.LONG, 13222937, false, false));
 
-            fld_list.Add(new Fdef("bForceBackupLevelCheck", PrimitiveType.BOOLEAN, (UInt32)10407183, false, false));
+            fld_list.Add(new Fdef("bForceBackupLevelCheck", PrimitiveType.BOOLEAN, 10407183, false, false));
 
-            fld_list.Add(new Fdef("lastJobID", PrimitiveType.LONG, (UInt32)14046370, false, false));
+            fld_list.Add(new Fdef("lastJobID", PrimitiveType.LONG, 14046370, false, false));
 
-            fld_list.Add(new Fdef("nothingToBackup", PrimitiveType.UINT, (UInt32)12359434, false, false));
+            fld_list.Add(new Fdef("nothingToBackup", PrimitiveType.ULong, 12359434, false, false));
 
-            fld_list.Add(new Fdef("jobControl", PrimitiveType.ENUM, (UInt32)3678944, false, true));
+            fld_list.Add(new Fdef("jobControl", PrimitiveType.ENUM, 3678944, false, true));
 
-            fld_list.Add(new Fdef("updateJobInfo", PrimitiveType.BOOLEAN, (UInt32)1829122, false, false));
+            fld_list.Add(new Fdef("updateJobInfo", PrimitiveType.BOOLEAN, 1829122, false, false));
 
             return fld_list;
         }

@@ -45,7 +45,7 @@ namespace JobManagerDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CompressionDetails", "JobManagerDataContract", (uint)361541148);
+            return new XmlManagedMsg.Cdef("CompressionDetails", "JobManagerDataContract", 361541148);
         } // getClassDef
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace JobManagerDataContract
                         // The only field in either file described as ENUM, and the only one whose
                         // fifth argument is true. getAllFields repeats this definition exactly, so
                         // keep the two in step.
-                        return new XmlManagedMsg.Fdef("hardwareCompression", XmlManagedMsg.PrimitiveType.ENUM, (uint)5823070, false, true);
+                        return new XmlManagedMsg.Fdef("hardwareCompression", XmlManagedMsg.PrimitiveType.ENUM, 5823070, false, true);
                     }
                     break;
             }
@@ -124,7 +124,7 @@ namespace JobManagerDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> _fieldList = new List<XmlManagedMsg.Fdef>();
-            _fieldList.Add(new XmlManagedMsg.Fdef("hardwareCompression", XmlManagedMsg.PrimitiveType.ENUM, (uint)5823070, false, true));
+            _fieldList.Add(new XmlManagedMsg.Fdef("hardwareCompression", XmlManagedMsg.PrimitiveType.ENUM, 5823070, false, true));
             return _fieldList;
         } // getAllFields
 

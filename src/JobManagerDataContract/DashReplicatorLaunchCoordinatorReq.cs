@@ -783,7 +783,7 @@ namespace JobManagerDataContract
                     if (fieldId == 3002573)
                         return new Fdef("argc", PrimitiveType.cUInt32, 3002573, false, false);
                     else if (fieldId == 651463)
-                        return new Fdef("dataVerfType", PrimitiveType.cEmbdEnum, 651463, false, true);
+                        return new Fdef("dataVerfType", PrimitiveType.Enum, 651463, false, true);
                     else if (fieldId == 14740893)
                         return new Fdef("sMAClientName", PrimitiveType.cString, 14740893, false, false);
                     else return null;
@@ -842,7 +842,7 @@ namespace JobManagerDataContract
             flist.Add(new Fdef("archGroupId", PrimitiveType.cUInt32, 210628, false, false));
             flist.Add(new Fdef("argv", PrimitiveType.cString, 3002592, false, false));
             // This is the only field whose second flag is true, and the only one typed cEmbdEnum.
-            flist.Add(new Fdef("dataVerfType", PrimitiveType.cEmbdEnum, 651463, false, true));
+            flist.Add(new Fdef("dataVerfType", PrimitiveType.Enum, 651463, false, true));
             flist.Add(new Fdef("SFileFragpercent", PrimitiveType.cUInt32, 15429156, false, false));
             flist.Add(new Fdef("isIncrementalDataVerf", PrimitiveType.cBool, 3331165, false, false));
             // jobId is the only 64-bit field. It is declared cInt64 here, and setFieldValue

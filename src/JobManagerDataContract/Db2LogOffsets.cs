@@ -261,7 +261,7 @@ namespace JobManagerDataContract
      return null;
     case 9:
      if (fieldId == 113759)
-      return new Fdef("seq", PrimitiveType.UInt, 113759,
+      return new Fdef("seq", PrimitiveType.ULong, 113759,
        false, false);
      return null;
    }
@@ -284,7 +284,7 @@ namespace JobManagerDataContract
     false, false));
    result.Add(new Fdef("reservedFieldInt1", PrimitiveType.Integer, 4132852,
     false, false));
-   result.Add(new Fdef("seq", PrimitiveType.UInt, 113759,
+   result.Add(new Fdef("seq", PrimitiveType.ULong, 113759,
     false, false));
    result.Add(new Fdef("reservedFieldll3", PrimitiveType.LongLong, 9367233,
     false, false));

@@ -173,12 +173,12 @@ namespace JobManagerDataContract {
                     if (fieldId == 13721810) {
                         // The fourth argument is true only for this list field, which lines up
                         // with getElementInstance returning elements only for this id.
-                        return new XmlManagedMsg.Fdef("archClients", XmlManagedMsg.PrimitiveType.WRAPPER, 13721810u, true, false);
+                        return new XmlManagedMsg.Fdef("archClients", XmlManagedMsg.PrimitiveType.WRAPPER, 13721810, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 10706424) {
-                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.WRAPPER, 10706424u, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.WRAPPER, 10706424, false, false);
                     }
                     break;
             }
@@ -191,9 +191,9 @@ namespace JobManagerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fieldDefs.Add(new XmlManagedMsg.Fdef("archClients", XmlManagedMsg.PrimitiveType.WRAPPER, 13721810u, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("archClients", XmlManagedMsg.PrimitiveType.WRAPPER, 13721810, true, false));
 
-            fieldDefs.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.WRAPPER, 10706424u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.WRAPPER, 10706424, false, false));
 
             return fieldDefs;
         }

@@ -271,7 +271,7 @@ namespace JobManagerDataContract {
         /// Both trailing flags are false for every string field of this class.
         /// </summary>
         private static XmlManagedMsg.Fdef StringFieldDef(string name, int fieldId) {
-            return new XmlManagedMsg.Fdef(name, XmlManagedMsg.PrimitiveType.STRING, (uint)fieldId, false, false);
+            return new XmlManagedMsg.Fdef(name, XmlManagedMsg.PrimitiveType.STRING, fieldId, false, false);
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsg;
 
 namespace JobManagerDataContract
 {
@@ -515,7 +514,7 @@ namespace JobManagerDataContract
                     switch(fieldId)
                     {
                         case 1411663 :  // startTime" 
-                        return new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.P_UINT64,1411663,false,false);
+                        return new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.ULong,1411663,false,false);
 
                     }
                     break; 
@@ -523,7 +522,7 @@ namespace JobManagerDataContract
                     switch(fieldId)
                     {
                         case 3369544 :  // endTime" 
-                        return new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.P_UINT64,3369544,false,false);
+                        return new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.ULong,3369544,false,false);
 
                         case 13488114 :  // status" 
                         // status is the only field created with the last flag set to true, and the
@@ -586,9 +585,9 @@ namespace JobManagerDataContract
             fieldList.Add( new XmlManagedMsg.Fdef("ExchangeServerName",XmlManagedMsg.PrimitiveType.P_STRING,8510225,false,false));
             fieldList.Add( new XmlManagedMsg.Fdef("FailureReason",XmlManagedMsg.PrimitiveType.P_STRING,16322638,false,false));
             fieldList.Add( new XmlManagedMsg.Fdef("dbName",XmlManagedMsg.PrimitiveType.P_STRING,3050537,false,false));
-            fieldList.Add( new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.P_UINT64,1411663,false,false));
+            fieldList.Add( new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.ULong,1411663,false,false));
             fieldList.Add( new XmlManagedMsg.Fdef("ApplicationSize",XmlManagedMsg.PrimitiveType.P_INT64,3860817,false,false));
-            fieldList.Add( new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.P_UINT64,3369544,false,false));
+            fieldList.Add( new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.ULong,3369544,false,false));
             fieldList.Add( new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.P_ENUM,13488114,false,true));
             fieldList.Add( new XmlManagedMsg.Fdef("backupType",XmlManagedMsg.PrimitiveType.P_STRING,5490716,false,false));
              

@@ -442,7 +442,7 @@ namespace JobManagerDataContract
                     case (2):
                         if (fieldId == 633272)
                         {
-                            return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
+                            return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
                         }
                         else if (fieldId == 5945502)
                         {
@@ -496,7 +496,7 @@ namespace JobManagerDataContract
             {
                 List<Fdef> retVal = new List<Fdef>();
 
-                retVal.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+                retVal.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false));
                 retVal.Add(new Fdef("commcellId", PrimitiveType.Int32, 11270185, false, false));
                 retVal.Add(new Fdef("includeAll", PrimitiveType.Bool, 1280985, false, false));
                 retVal.Add(new Fdef("SourceMailboxStats", PrimitiveType.CSArray, 7521318, true, false));

@@ -13,7 +13,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ExchMbStatusTab", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ExchMbStatusTab : XmlManagedMsg.CSMessageBase
+    public class ExchMbStatusTab : CSMessageBase
     {
         private IdaDataContract.PSTOwnerSelection ownerTypeField;
 

@@ -361,29 +361,29 @@ namespace JobManagerDataContract {
                     {
                         // All five fields are declared as CLASS with both flags false. Keep these
                         // arguments identical to the matching entry in getAllFields.
-                        return new Fdef("restoreJob", PrimitiveType.CLASS, (UInt32)892495 /*ExchangeOnePass_JobManager_restoreJob*/, false, false);
+                        return new Fdef("restoreJob", PrimitiveType.CLASS, 892495 /*ExchangeOnePass_JobManager_restoreJob*/, false, false);
                     }
                     else if (fieldId == 13793655)
                     {
-                        return new Fdef("CIJob", PrimitiveType.CLASS, (UInt32)13793655 /*ExchangeOnePass_JobManager_CIJob*/, false, false);
+                        return new Fdef("CIJob", PrimitiveType.CLASS, 13793655 /*ExchangeOnePass_JobManager_CIJob*/, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 1629364)
                     {
-                        return new Fdef("cleanJob", PrimitiveType.CLASS, (UInt32)1629364 /*ExchangeOnePass_JobManager_cleanJob*/, false, false);
+                        return new Fdef("cleanJob", PrimitiveType.CLASS, 1629364 /*ExchangeOnePass_JobManager_cleanJob*/, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 10803306)
                     {
-                        return new Fdef("indexOpJob", PrimitiveType.CLASS, (UInt32)10803306 /*ExchangeOnePass_JobManager_indexOpJob*/, false, false);
+                        return new Fdef("indexOpJob", PrimitiveType.CLASS, 10803306 /*ExchangeOnePass_JobManager_indexOpJob*/, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 6843271)
                     {
-                        return new Fdef("archJob", PrimitiveType.CLASS, (UInt32)6843271 /*ExchangeOnePass_JobManager_archJob*/, false, false);
+                        return new Fdef("archJob", PrimitiveType.CLASS, 6843271 /*ExchangeOnePass_JobManager_archJob*/, false, false);
                     }
                     break;
                 default:
@@ -400,11 +400,11 @@ namespace JobManagerDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("restoreJob", PrimitiveType.CLASS, (UInt32)892495 /*ExchangeOnePass_JobManager_restoreJob*/, false, false));
-            allFields.Add(new Fdef("CIJob", PrimitiveType.CLASS, (UInt32)13793655 /*ExchangeOnePass_JobManager_CIJob*/, false, false));
-            allFields.Add(new Fdef("cleanJob", PrimitiveType.CLASS, (UInt32)1629364 /*ExchangeOnePass_JobManager_cleanJob*/, false, false));
-            allFields.Add(new Fdef("indexOpJob", PrimitiveType.CLASS, (UInt32)10803306 /*ExchangeOnePass_JobManager_indexOpJob*/, false, false));
-            allFields.Add(new Fdef("archJob", PrimitiveType.CLASS, (UInt32)6843271 /*ExchangeOnePass_JobManager_archJob*/, false, false));
+            allFields.Add(new Fdef("restoreJob", PrimitiveType.CLASS, 892495 /*ExchangeOnePass_JobManager_restoreJob*/, false, false));
+            allFields.Add(new Fdef("CIJob", PrimitiveType.CLASS, 13793655 /*ExchangeOnePass_JobManager_CIJob*/, false, false));
+            allFields.Add(new Fdef("cleanJob", PrimitiveType.CLASS, 1629364 /*ExchangeOnePass_JobManager_cleanJob*/, false, false));
+            allFields.Add(new Fdef("indexOpJob", PrimitiveType.CLASS, 10803306 /*ExchangeOnePass_JobManager_indexOpJob*/, false, false));
+            allFields.Add(new Fdef("archJob", PrimitiveType.CLASS, 6843271 /*ExchangeOnePass_JobManager_archJob*/, false, false));
             return allFields;
         }
 
@@ -412,7 +412,7 @@ namespace JobManagerDataContract {
         {
             // Class id for this message type. It is separate from the field ids and is not subject
             // to the last-digit dispatch.
-            Cdef classDef = new Cdef("ExchangeOnePass", "JobManagerDataContract", (UInt32)368904148 /*ExchangeOnePass_JobManager*/);
+            Cdef classDef = new Cdef("ExchangeOnePass", "JobManagerDataContract", 368904148 /*ExchangeOnePass_JobManager*/);
             return classDef;
         }
 
@@ -431,7 +431,7 @@ namespace JobManagerDataContract {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -443,7 +443,7 @@ namespace JobManagerDataContract {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -457,7 +457,7 @@ namespace JobManagerDataContract {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -471,7 +471,7 @@ namespace JobManagerDataContract {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -485,7 +485,7 @@ namespace JobManagerDataContract {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();

@@ -311,7 +311,7 @@ namespace JobManagerDataContract {
                 }
                 case 4: {
                     if (fieldId == 13488114){
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enumprim, 13488114, false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
                     }
                     return null;
                 }
@@ -358,7 +358,7 @@ namespace JobManagerDataContract {
                 flist.Add(new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.stringprim, 8219072, false, false));
 			}
 			{
-                flist.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enumprim, 13488114, false, true));
+                flist.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
 			}
             return flist;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 namespace JobManagerDataContract
 {
-	using XmlManagedMsg = AppTypes.XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 	/// <summary>
@@ -165,7 +164,7 @@ using System.Runtime.Serialization;
                 if (fieldId == 3797832) {
                 // The job id is Int64, while the CommCell and subclient ids are Int32. This must
                 // stay in line with the property types and the casts in setFieldValue.
-                return new XmlManagedMsg.Fdef("miningJobId", XmlManagedMsg.PrimitiveType.Int64, 3797832, false, false);
+                return new XmlManagedMsg.Fdef("miningJobId", XmlManagedMsg.PrimitiveType.Long, 3797832, false, false);
                 }else if (fieldId == 3904022) {
                 return new XmlManagedMsg.Fdef("miningSubclientId", XmlManagedMsg.PrimitiveType.Int32, 3904022, false, false);
                 }                break;
@@ -175,7 +174,7 @@ using System.Runtime.Serialization;
 
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-			l.Add(new XmlManagedMsg.Fdef("miningJobId", XmlManagedMsg.PrimitiveType.Int64, 3797832, false, false));
+			l.Add(new XmlManagedMsg.Fdef("miningJobId", XmlManagedMsg.PrimitiveType.Long, 3797832, false, false));
 			l.Add(new XmlManagedMsg.Fdef("miningCommCellId", XmlManagedMsg.PrimitiveType.Int32, 6296761, false, false));
 			l.Add(new XmlManagedMsg.Fdef("miningSubclientId", XmlManagedMsg.PrimitiveType.Int32, 3904022, false, false));
 			return l;

@@ -226,9 +226,7 @@ namespace JobManagerDataContract {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 2135142)) {
-                        // genericRespObject is described as LIST, but the property is a single
-                        // string and setFieldValue casts to string.
-                        return new XmlManagedMsg.Fdef("genericRespObject", XmlManagedMsg.PrimitiveType.LIST, 2135142, false, false);
+                        return new XmlManagedMsg.Fdef("genericRespObject", XmlManagedMsg.PrimitiveType.String, 2135142, false, false);
                     }
                     return null;
                 case 3:
@@ -256,7 +254,7 @@ namespace JobManagerDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fdef = new List<XmlManagedMsg.Fdef>();
             fdef.Add(new XmlManagedMsg.Fdef("messageName", XmlManagedMsg.PrimitiveType.STRING, 15897394, false, false));
-            fdef.Add(new XmlManagedMsg.Fdef("genericRespObject", XmlManagedMsg.PrimitiveType.LIST, 2135142, false, false));
+            fdef.Add(new XmlManagedMsg.Fdef("genericRespObject", XmlManagedMsg.PrimitiveType.String, 2135142, false, false));
             fdef.Add(new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.STRING, 9878009, false, false));
             fdef.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.OBJECT, 13136803, true, false));
             return fdef;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvEntitiesMsg;
 using CvEntitiesDataContract;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -160,7 +159,7 @@ namespace JobManagerDataContract
 			{
                 case 2:
                      if (fieldId == 633272)
-                           return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
+                           return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
 					break;
                 case 9:
                      if (fieldId == 14483979)
@@ -177,7 +176,7 @@ namespace JobManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fl = new List<Fdef>();
-            fl.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+            fl.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false));
             fl.Add(new Fdef("subclient", PrimitiveType.Message, 14483979, false, false));
             return fl;
         }

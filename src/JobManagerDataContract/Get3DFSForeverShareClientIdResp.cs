@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvEntitiesMsg;
 using CvEntitiesDataContract;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -1,7 +1,5 @@
 #region Using
 using System;
-using CommonLib;
-using CommonLibDataContract;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

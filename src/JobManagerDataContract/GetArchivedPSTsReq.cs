@@ -109,7 +109,7 @@ namespace JobManagerDataContract {
                 case 2:
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", PrimitiveType.LONG, 633272u, false, false);
+                        return new Fdef("jobId", PrimitiveType.LONG, 633272, false, false);
                     }
                     break;
             }
@@ -118,7 +118,7 @@ namespace JobManagerDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("jobId", PrimitiveType.LONG, 633272u, false, false));
+            flist.Add(new Fdef("jobId", PrimitiveType.LONG, 633272, false, false));
             return flist;
         }
         

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Channels;
-using JobManagerMsg;
 
 
 
@@ -260,28 +259,28 @@ namespace JobManagerDataContract {
               case 2 :
                    if (fieldId != 633272) { return null;}
                    return new Fdef ("jobId",
-                                    Fdef.TYPE_UINT32,
+                                    PrimitiveType.Int,
                                     633272,false,false);
                 break;
               // Fd.Name : actionType
               case 4 :
                    if (fieldId != 6387344) { return null;}
                    return new Fdef ("actionType",
-                                    Fdef.TYPE_UINT32,
+                                    PrimitiveType.Int,
                                     6387344,false,false);
                 break;
               // Fd.Name : copyId
               case 6 :
                    if (fieldId != 4239216) { return null;}
                    return new Fdef ("copyId",
-                                    Fdef.TYPE_UINT32,
+                                    PrimitiveType.Int,
                                     4239216,false,false);
                 break;
               // Fd.Name : commCellId
               case 7 :
                    if (fieldId != 1107017) { return null;}
                    return new Fdef ("commCellId",
-                                    Fdef.TYPE_UINT32,
+                                    PrimitiveType.Int,
                                     1107017,false,false);
                 break;
          } // end of switch
@@ -296,13 +295,13 @@ namespace JobManagerDataContract {
                 Fdef fd;
                 // The shorter constructor leaves the trailing flags at the Fdef defaults, while
                 // getFieldDef passes false, false.
-                fd = new Fdef( "copyId", Fdef.TYPE_UINT32, 4239216);
+                fd = new Fdef( "copyId", PrimitiveType.Int, 4239216);
                 allFields.Add(fd);
-                fd = new Fdef( "jobId", Fdef.TYPE_UINT32, 633272);
+                fd = new Fdef( "jobId", PrimitiveType.Int, 633272);
                 allFields.Add(fd);
-                fd = new Fdef( "actionType", Fdef.TYPE_UINT32, 6387344);
+                fd = new Fdef( "actionType", PrimitiveType.Int, 6387344);
                 allFields.Add(fd);
-                fd = new Fdef( "commCellId", Fdef.TYPE_UINT32, 1107017);
+                fd = new Fdef( "commCellId", PrimitiveType.Int, 1107017);
                 allFields.Add(fd);
                 return allFields;
             }

@@ -279,7 +279,7 @@ namespace JobManagerDataContract
             {
                 case 10268693:
                     {
-                        return new Fdef("errorCode", PrimitiveType.UInt, 10268693, false, false);
+                        return new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false);
                     }
                 case 11896294:
                     {
@@ -310,7 +310,7 @@ namespace JobManagerDataContract
         {
             List<Fdef> res = new List<Fdef>();
             res.Add(new Fdef("isLastCycle", PrimitiveType.Bool, 11896294, false, false));
-            res.Add(new Fdef("errorCode", PrimitiveType.UInt, 10268693, false, false));
+            res.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false));
             res.Add(new Fdef("errorMsg", PrimitiveType.String, 3588185, false, false));
             res.Add(new Fdef("jobList", PrimitiveType.UncheckedElement, 4692475, true, false));
             return res;

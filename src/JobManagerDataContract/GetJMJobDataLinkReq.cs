@@ -248,7 +248,7 @@ namespace JobManagerDataContract {
         /// The numeric id passed to Cdef identifies this class to the message layer and must stay
         /// stable for peers that share it.
         /// </summary>
-        public override Cdef getClassDef() { return new Cdef("GetJMJobDataLinkReq", "JobManagerDataContract", 361528982U); }
+        public override Cdef getClassDef() { return new Cdef("GetJMJobDataLinkReq", "JobManagerDataContract", 361528982); }
         /// <summary>
         /// Returns the presence flag, not success of the lookup: a known field that was never set
         /// yields its default value with false, and an unknown id yields false with fieldValue left
@@ -394,35 +394,35 @@ namespace JobManagerDataContract {
             {
                      case 4:
                         switch (fieldId){
-                            case 5476914: return new Fdef("getRFCAfileInfo", XmlManagedMsg.PrimitiveType.BOOLEAN, 5476914U, false, false);
-                            case 1929024: return new Fdef("childAppid", XmlManagedMsg.PrimitiveType.INT, 1929024U, false, false);
+                            case 5476914: return new Fdef("getRFCAfileInfo", XmlManagedMsg.PrimitiveType.BOOLEAN, 5476914, false, false);
+                            case 1929024: return new Fdef("childAppid", XmlManagedMsg.PrimitiveType.INT, 1929024, false, false);
                             default: return null;
                         }
                      case 2:
                         switch (fieldId){
-                            case 13960192: return new Fdef("getLatestJob", XmlManagedMsg.PrimitiveType.BOOLEAN, 13960192U, false, false);
-                            case 14312562: return new Fdef("parentAppid", XmlManagedMsg.PrimitiveType.INT, 14312562U, false, false);
+                            case 13960192: return new Fdef("getLatestJob", XmlManagedMsg.PrimitiveType.BOOLEAN, 13960192, false, false);
+                            case 14312562: return new Fdef("parentAppid", XmlManagedMsg.PrimitiveType.INT, 14312562, false, false);
                             default: return null;
                         }
                      case 8:
                         switch (fieldId){
-                            case 5802798: return new Fdef("parentJobId", XmlManagedMsg.PrimitiveType.LONG, 5802798U, false, false);
-                            case 3024468: return new Fdef("linkType", XmlManagedMsg.PrimitiveType.INT, 3024468U, false, false);
+                            case 5802798: return new Fdef("parentJobId", XmlManagedMsg.PrimitiveType.LONG, 5802798, false, false);
+                            case 3024468: return new Fdef("linkType", XmlManagedMsg.PrimitiveType.INT, 3024468, false, false);
                             default: return null;
                         }
                     case 7:
                         switch (fieldId){
-                            case 1107017: return new Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017U, false, false);
+                            case 1107017: return new Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false);
                             default: return null;
                         }
                      case 9:
                         switch (fieldId){
-                            case 13080639: return new Fdef("getOnlyCompletedJobs", XmlManagedMsg.PrimitiveType.BOOLEAN, 13080639U, false, false);
+                            case 13080639: return new Fdef("getOnlyCompletedJobs", XmlManagedMsg.PrimitiveType.BOOLEAN, 13080639, false, false);
                             default: return null;
                         }
                      case 6:
                         switch (fieldId){
-                            case 10196476: return new Fdef("childJobId", XmlManagedMsg.PrimitiveType.LONG, 10196476U, false, false);
+                            case 10196476: return new Fdef("childJobId", XmlManagedMsg.PrimitiveType.LONG, 10196476, false, false);
                             default: return null;
                         }
                     default:
@@ -438,15 +438,15 @@ namespace JobManagerDataContract {
         {
             List<Fdef> fieldList= new List<Fdef>();
 
-            fieldList.Add(new Fdef("getRFCAfileInfo", XmlManagedMsg.PrimitiveType.BOOLEAN, 5476914U, false, false));
-            fieldList.Add(new Fdef("getLatestJob", XmlManagedMsg.PrimitiveType.BOOLEAN, 13960192U, false, false));
-            fieldList.Add(new Fdef("parentJobId", XmlManagedMsg.PrimitiveType.LONG, 5802798U, false, false));
-            fieldList.Add(new Fdef("childJobId", XmlManagedMsg.PrimitiveType.LONG, 10196476U, false, false));
-            fieldList.Add(new Fdef("parentAppid", XmlManagedMsg.PrimitiveType.INT, 14312562U, false, false));
-            fieldList.Add(new Fdef("getOnlyCompletedJobs", XmlManagedMsg.PrimitiveType.BOOLEAN, 13080639U, false, false));
-            fieldList.Add(new Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017U, false, false));
-            fieldList.Add(new Fdef("linkType", XmlManagedMsg.PrimitiveType.INT, 3024468U, false, false));
-            fieldList.Add(new Fdef("childAppid", XmlManagedMsg.PrimitiveType.INT, 1929024U, false, false));
+            fieldList.Add(new Fdef("getRFCAfileInfo", XmlManagedMsg.PrimitiveType.BOOLEAN, 5476914, false, false));
+            fieldList.Add(new Fdef("getLatestJob", XmlManagedMsg.PrimitiveType.BOOLEAN, 13960192, false, false));
+            fieldList.Add(new Fdef("parentJobId", XmlManagedMsg.PrimitiveType.LONG, 5802798, false, false));
+            fieldList.Add(new Fdef("childJobId", XmlManagedMsg.PrimitiveType.LONG, 10196476, false, false));
+            fieldList.Add(new Fdef("parentAppid", XmlManagedMsg.PrimitiveType.INT, 14312562, false, false));
+            fieldList.Add(new Fdef("getOnlyCompletedJobs", XmlManagedMsg.PrimitiveType.BOOLEAN, 13080639, false, false));
+            fieldList.Add(new Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false));
+            fieldList.Add(new Fdef("linkType", XmlManagedMsg.PrimitiveType.INT, 3024468, false, false));
+            fieldList.Add(new Fdef("childAppid", XmlManagedMsg.PrimitiveType.INT, 1929024, false, false));
             return fieldList;
         }
         /// <summary>

@@ -45,7 +45,7 @@ namespace JobManagerDataContract {
         public GetJMJobDataLinkResp()
         {
         }
-        public override Cdef getClassDef() { return new Cdef("GetJMJobDataLinkResp", "JobManagerDataContract", 352539864U); }
+        public override Cdef getClassDef() { return new Cdef("GetJMJobDataLinkResp", "JobManagerDataContract", 352539864); }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
            int fieldKey = fieldId % 10;
@@ -112,7 +112,7 @@ namespace JobManagerDataContract {
                         switch (fieldId){
                             // The true flag marks this field as a list, unlike the other fields in
                             // these messages.
-                            case 4692475: return new Fdef("jobList", XmlManagedMsg.PrimitiveType.CLASS, 4692475U, true, false);
+                            case 4692475: return new Fdef("jobList", XmlManagedMsg.PrimitiveType.CLASS, 4692475, true, false);
                             default: return null;
                         }
                     default:
@@ -124,7 +124,7 @@ namespace JobManagerDataContract {
         {
             List<Fdef> fieldList= new List<Fdef>();
 
-            fieldList.Add(new Fdef("jobList", XmlManagedMsg.PrimitiveType.CLASS, 4692475U, true, false));
+            fieldList.Add(new Fdef("jobList", XmlManagedMsg.PrimitiveType.CLASS, 4692475, true, false));
             return fieldList;
         }
         public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName)    {

@@ -614,7 +614,7 @@ namespace JobManagerDataContract
 
                         case 11239138:
                             {
-                                return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.K_ENUM, 11239138, false, true);
+                                return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.Enum, 11239138, false, true);
                             }
                     }
 
@@ -624,12 +624,12 @@ namespace JobManagerDataContract
                     switch (fieldId) {
                         case 5260929:
                             {
-                                return new XmlManagedMsg.Fdef("opLvl", XmlManagedMsg.PrimitiveType.K_ENUM, 5260929, false, true);
+                                return new XmlManagedMsg.Fdef("opLvl", XmlManagedMsg.PrimitiveType.Enum, 5260929, false, true);
                             }
 
                         case 10519439:
                             {
-                                return new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.K_ENUM, 10519439, false, true);
+                                return new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.Enum, 10519439, false, true);
                             }
                     }
 
@@ -648,11 +648,11 @@ namespace JobManagerDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.K_INT, 4239216, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("opLvl", XmlManagedMsg.PrimitiveType.K_ENUM, 5260929, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("opLvl", XmlManagedMsg.PrimitiveType.Enum, 5260929, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("copyStateFilter", XmlManagedMsg.PrimitiveType.K_INT, 16070836, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.K_INT, 210628, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.K_ENUM, 11239138, false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.K_ENUM, 10519439, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.Enum, 11239138, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.Enum, 10519439, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.K_CLASS, 4949512, true, false));
             fieldList.Add(new XmlManagedMsg.Fdef("appSizeRange", XmlManagedMsg.PrimitiveType.K_CLASS, 13483163, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.K_CLASS, 7319152, false, false));

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Channels;
-using JobManagerMsg;
 
 
 
@@ -250,21 +249,21 @@ namespace JobManagerDataContract {
                    // The fourth argument is true only for the list field, both here and in
                    // getAllFields.
                    return new Fdef ("jobs",
-                                    Fdef.TYPE_MESSAGE,
+                                    PrimitiveType.TYPE_MESSAGE,
                                     3267670,true,false);
                 break;
               // Fd.Name : errorCode
               case 3 :
                    if (fieldId != 10268693) { return null;}
                    return new Fdef ("errorCode",
-                                    Fdef.TYPE_UINT32,
+                                    PrimitiveType.Int,
                                     10268693,false,false);
                 break;
               // Fd.Name : errorMsg
               case 5 :
                    if (fieldId != 3588185) { return null;}
                    return new Fdef ("errorMsg",
-                                    Fdef.TYPE_STRING,
+                                    PrimitiveType.TYPE_STRING,
                                     3588185,false,false);
                 break;
          } // end of switch
@@ -278,13 +277,13 @@ namespace JobManagerDataContract {
                 // last. Callers that walk fields see this order.
                 List<Fdef> allFields = new List<Fdef>();
                 Fdef fd;
-                fd = new Fdef( "errorCode", Fdef.TYPE_UINT32, 10268693);
+                fd = new Fdef( "errorCode", PrimitiveType.Int, 10268693);
                 allFields.Add(fd);
-                fd = new  Fdef( "errorMsg", Fdef.TYPE_STRING, 3588185);
+                fd = new  Fdef( "errorMsg", PrimitiveType.TYPE_STRING, 3588185);
                 allFields.Add(fd);
                 // Built with the shorter constructor, so its trailing argument is left to the Fdef
                 // default rather than the false passed in getFieldDef.
-                fd = new Fdef( "jobs", Fdef.TYPE_MESSAGE, 3267670,true);             
+                fd = new Fdef( "jobs", PrimitiveType.TYPE_MESSAGE, 3267670,true);             
                 allFields.Add(fd);
                 return allFields;
             }

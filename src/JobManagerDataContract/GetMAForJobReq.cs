@@ -166,7 +166,7 @@ public class GetMAForJobReq : CSMessageBase
 			case (9): 
 		        
 	            if (fieldId == 14483979)
-		            return new Fdef("subclient", PrimitiveType.CustomClass, (UInt32)14483979,  false, false);
+		            return new Fdef("subclient", PrimitiveType.CustomClass, 14483979,  false, false);
 		        
 		        return null;
 			
@@ -180,7 +180,7 @@ public class GetMAForJobReq : CSMessageBase
 	{
 		List<Fdef> fields = new List<Fdef>();
 
-		fields.Add(new Fdef("subclient", PrimitiveType.CustomClass,(UInt32)14483979, false, false));
+		fields.Add(new Fdef("subclient", PrimitiveType.CustomClass,14483979, false, false));
 		return fields;
 	}
 

@@ -166,7 +166,7 @@ public class GetMAForJobResp : CSMessageBase
 			case (1): 
 		        
 	            if (fieldId == 15937921)
-		            return new Fdef("mediaAgent", PrimitiveType.CustomClass, (UInt32)15937921,  false, false);
+		            return new Fdef("mediaAgent", PrimitiveType.CustomClass, 15937921,  false, false);
 		        
 		        return null;
 			
@@ -180,7 +180,7 @@ public class GetMAForJobResp : CSMessageBase
 	{
 		List<Fdef> fields = new List<Fdef>();
 
-		fields.Add(new Fdef("mediaAgent", PrimitiveType.CustomClass,(UInt32)15937921, false, false));
+		fields.Add(new Fdef("mediaAgent", PrimitiveType.CustomClass,15937921, false, false));
 		return fields;
 	}
 

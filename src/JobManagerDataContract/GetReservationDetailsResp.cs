@@ -568,7 +568,7 @@ namespace JobManagerDataContract
                 case 2:
                     if ((fieldId == 633272))
                     {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                     }
                     if ((fieldId == 16714552))
                     {
@@ -617,7 +617,7 @@ namespace JobManagerDataContract
             // getFieldDef, so both places must be edited together.
             List<Fdef> f = new List<Fdef>();
             f.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Int32, 4239216, false, false));
-            f.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            f.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
             f.Add(new XmlManagedMsg.Fdef("mediaGroupId", XmlManagedMsg.PrimitiveType.Int32, 10984310, false, false));
             f.Add(new XmlManagedMsg.Fdef("reservationId", XmlManagedMsg.PrimitiveType.Int32, 9669127, false, false));
             f.Add(new XmlManagedMsg.Fdef("primaryRcId", XmlManagedMsg.PrimitiveType.Int32, 4784206, false, false));

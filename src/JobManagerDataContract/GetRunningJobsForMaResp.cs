@@ -125,7 +125,7 @@ namespace JobManagerDataContract {
                     {
                         // The flag true here, unlike the single-value fields, marks this as a
                         // list. CLASS means each element is itself a message type.
-                        return new Fdef("jobInfoList", PrimitiveType.CLASS, 3044681u, true, false);
+                        return new Fdef("jobInfoList", PrimitiveType.CLASS, 3044681, true, false);
                     }
                     break;
             }
@@ -134,7 +134,7 @@ namespace JobManagerDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("jobInfoList", PrimitiveType.CLASS, 3044681u, true, false));
+            flist.Add(new Fdef("jobInfoList", PrimitiveType.CLASS, 3044681, true, false));
             return flist;
         }
         

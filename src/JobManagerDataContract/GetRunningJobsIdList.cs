@@ -168,14 +168,14 @@ namespace JobManagerDataContract {
                 case 1:
                     if (fieldId == 2854331)
                     {
-                        return new Fdef("jobIds", PrimitiveType.LONG, 2854331u, true, false);
+                        return new Fdef("jobIds", PrimitiveType.LONG, 2854331, true, false);
                     }
                     break;
 
                 case 4:
                     if (fieldId == 15712564)
                     {
-                        return new Fdef("latestJobByApp", PrimitiveType.LONG, 15712564u, true, false);
+                        return new Fdef("latestJobByApp", PrimitiveType.LONG, 15712564, true, false);
                     }
                     break;
             }
@@ -184,8 +184,8 @@ namespace JobManagerDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("jobIds", PrimitiveType.LONG, 2854331u, true, false));
-            flist.Add(new Fdef("latestJobByApp", PrimitiveType.LONG, 15712564u, true, false));
+            flist.Add(new Fdef("jobIds", PrimitiveType.LONG, 2854331, true, false));
+            flist.Add(new Fdef("latestJobByApp", PrimitiveType.LONG, 15712564, true, false));
             return flist;
         }
         

@@ -145,7 +145,7 @@ namespace JobManagerDataContract
                 {
                     switch (attributeName)
                     {
-                    case AttributeEnum.XMLTYPE: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                    case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     // Any other attribute kind for this field gets null.
                     case AttributeEnum.DATAMEMBER: return new IMWSDataMember(); }
                     return null;

@@ -142,7 +142,7 @@ namespace JobManagerDataContract
                 {
                     switch (attributeName)
                     {
-                    case AttributeEnum.XMLTYPE: return new System.Xml.Serialization.XmlElementAttribute("job") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                    case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("job") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     // The type name given here differs from the ListAttribute on the property,
                     // which names JobManagerDataContract.JobInfo.
                     case AttributeEnum.LIST: return new ListAttribute("JobManagerMsg.JobInfo");

@@ -10,7 +10,7 @@ namespace JobManagerDataContract
     [XmlRootAttribute("JobManager_GetSchedAlertReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSchedAlertReq : XmlManagedMsg.CSMessageBase
+    public class GetSchedAlertReq : CSMessageBase
     {
         /// <summary>
         /// Original Type: TMMsg_SubTaskType

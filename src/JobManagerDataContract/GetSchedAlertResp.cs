@@ -10,7 +10,7 @@ namespace JobManagerDataContract
     [XmlRootAttribute("JobManager_GetSchedAlertResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSchedAlertResp : XmlManagedMsg.CSMessageBase
+    public class GetSchedAlertResp : CSMessageBase
     {
         /// <summary>
         /// Original Type: TMMsg_SubTaskType

@@ -773,54 +773,54 @@ namespace JobManagerDataContract
                    {
                        // commcellResponses is the only field whose fourth Fdef argument is true,
                        // and it is also the only List-typed field.
-                       case 10591620: return new Fdef("commcellResponses", PrimitiveType.STRUCT, (uint)10591620, true, false);
+                       case 10591620: return new Fdef("commcellResponses", PrimitiveType.STRUCT, 10591620, true, false);
                    }
                    break;
                case 1:
                    switch (fieldId)
                    {
-                       case 4767821: return new Fdef("anomalousJobs", PrimitiveType.F_32, (uint)4767821, false, false);
-                       case 9992401: return new Fdef("suspendedJobs", PrimitiveType.F_32, (uint)9992401, false, false);
-                       case 3078211: return new Fdef("waitingJobs", PrimitiveType.F_32, (uint)3078211, false, false);
+                       case 4767821: return new Fdef("anomalousJobs", PrimitiveType.F_32, 4767821, false, false);
+                       case 9992401: return new Fdef("suspendedJobs", PrimitiveType.F_32, 9992401, false, false);
+                       case 3078211: return new Fdef("waitingJobs", PrimitiveType.F_32, 3078211, false, false);
                    }
                    break;
                case 3:
                    switch (fieldId)
                    {
-                       case 14791283: return new Fdef("killedJobs", PrimitiveType.F_32, (uint)14791283, false, false);
-                       case 11238963: return new Fdef("failedJobs", PrimitiveType.F_32, (uint)11238963, false, false);
+                       case 14791283: return new Fdef("killedJobs", PrimitiveType.F_32, 14791283, false, false);
+                       case 11238963: return new Fdef("failedJobs", PrimitiveType.F_32, 11238963, false, false);
                    }
                    break;
                case 4:
                    switch (fieldId)
                    {
-                       case 5235754: return new Fdef("interruptPendingJobs", PrimitiveType.F_32, (uint)5235754, false, false);
+                       case 5235754: return new Fdef("interruptPendingJobs", PrimitiveType.F_32, 5235754, false, false);
                    }
                    break;
                case 5:
                    switch (fieldId)
                    {
-                       case 10682545: return new Fdef("suspendPendingJobs", PrimitiveType.F_32, (uint)10682545, false, false);
-                       case 12544105: return new Fdef("queuedJobs", PrimitiveType.F_32, (uint)12544105, false, false);
+                       case 10682545: return new Fdef("suspendPendingJobs", PrimitiveType.F_32, 10682545, false, false);
+                       case 12544105: return new Fdef("queuedJobs", PrimitiveType.F_32, 12544105, false, false);
                    }
                    break;
                case 7:
                    switch (fieldId)
                    {
-                       case 9493017: return new Fdef("commcellName", PrimitiveType.STR, (uint)9493017, false, false);
-                       case 8613557: return new Fdef("runningJobs", PrimitiveType.F_32, (uint)8613557, false, false);
-                       case 5715597: return new Fdef("pendingJobs", PrimitiveType.F_32, (uint)5715597, false, false);
-                       case 10959997: return new Fdef("company", PrimitiveType.STRUCT, (uint)10959997, false, false);
+                       case 9493017: return new Fdef("commcellName", PrimitiveType.STR, 9493017, false, false);
+                       case 8613557: return new Fdef("runningJobs", PrimitiveType.F_32, 8613557, false, false);
+                       case 5715597: return new Fdef("pendingJobs", PrimitiveType.F_32, 5715597, false, false);
+                       case 10959997: return new Fdef("company", PrimitiveType.STRUCT, 10959997, false, false);
                        // jobSummaryAggregationType is the only field whose fifth Fdef argument is
                        // true. Its entry here must stay identical to the one in getAllFields.
-                       case 13608147: return new Fdef("jobSummaryAggregationType", PrimitiveType.__LIST, (uint)13608147, false, true);
+                       case 13608147: return new Fdef("jobSummaryAggregationType", PrimitiveType.__LIST, 13608147, false, true);
                    }
                    break;
                case 9:
                    switch (fieldId)
                    {
-                       case 10910799: return new Fdef("killPendingJobs", PrimitiveType.F_32, (uint)10910799, false, false);
-                       case 3811649: return new Fdef("completedJobs", PrimitiveType.F_32, (uint)3811649, false, false);
+                       case 10910799: return new Fdef("killPendingJobs", PrimitiveType.F_32, 10910799, false, false);
+                       case 3811649: return new Fdef("completedJobs", PrimitiveType.F_32, 3811649, false, false);
                    }
                    break;
             }
@@ -834,23 +834,23 @@ namespace JobManagerDataContract
              // differs from declaration order: scalar fields first, then the enum, then the two
              // struct fields. Keep that order if anything depends on it.
              List<Fdef> FdefL = new List<Fdef>();
-             FdefL.Add(new Fdef("interruptPendingJobs", PrimitiveType.F_32, (uint)5235754, false, false));
-             FdefL.Add(new Fdef("anomalousJobs", PrimitiveType.F_32, (uint)4767821, false, false));
-             FdefL.Add(new Fdef("suspendedJobs", PrimitiveType.F_32, (uint)9992401, false, false));
-             FdefL.Add(new Fdef("killPendingJobs", PrimitiveType.F_32, (uint)10910799, false, false));
-             FdefL.Add(new Fdef("commcellName", PrimitiveType.STR, (uint)9493017, false, false));
-             FdefL.Add(new Fdef("waitingJobs", PrimitiveType.F_32, (uint)3078211, false, false));
-             FdefL.Add(new Fdef("killedJobs", PrimitiveType.F_32, (uint)14791283, false, false));
-             FdefL.Add(new Fdef("suspendPendingJobs", PrimitiveType.F_32, (uint)10682545, false, false));
-             FdefL.Add(new Fdef("runningJobs", PrimitiveType.F_32, (uint)8613557, false, false));
-             FdefL.Add(new Fdef("queuedJobs", PrimitiveType.F_32, (uint)12544105, false, false));
-             FdefL.Add(new Fdef("failedJobs", PrimitiveType.F_32, (uint)11238963, false, false));
-             FdefL.Add(new Fdef("pendingJobs", PrimitiveType.F_32, (uint)5715597, false, false));
-             FdefL.Add(new Fdef("completedJobs", PrimitiveType.F_32, (uint)3811649, false, false));
+             FdefL.Add(new Fdef("interruptPendingJobs", PrimitiveType.F_32, 5235754, false, false));
+             FdefL.Add(new Fdef("anomalousJobs", PrimitiveType.F_32, 4767821, false, false));
+             FdefL.Add(new Fdef("suspendedJobs", PrimitiveType.F_32, 9992401, false, false));
+             FdefL.Add(new Fdef("killPendingJobs", PrimitiveType.F_32, 10910799, false, false));
+             FdefL.Add(new Fdef("commcellName", PrimitiveType.STR, 9493017, false, false));
+             FdefL.Add(new Fdef("waitingJobs", PrimitiveType.F_32, 3078211, false, false));
+             FdefL.Add(new Fdef("killedJobs", PrimitiveType.F_32, 14791283, false, false));
+             FdefL.Add(new Fdef("suspendPendingJobs", PrimitiveType.F_32, 10682545, false, false));
+             FdefL.Add(new Fdef("runningJobs", PrimitiveType.F_32, 8613557, false, false));
+             FdefL.Add(new Fdef("queuedJobs", PrimitiveType.F_32, 12544105, false, false));
+             FdefL.Add(new Fdef("failedJobs", PrimitiveType.F_32, 11238963, false, false));
+             FdefL.Add(new Fdef("pendingJobs", PrimitiveType.F_32, 5715597, false, false));
+             FdefL.Add(new Fdef("completedJobs", PrimitiveType.F_32, 3811649, false, false));
              // These arguments must match the getFieldDef entry for 13608147 field for field.
-             FdefL.Add(new Fdef("jobSummaryAggregationType", PrimitiveType.__LIST, (uint)13608147, false, true));
-             FdefL.Add(new Fdef("commcellResponses", PrimitiveType.STRUCT, (uint)10591620, true, false));
-             FdefL.Add(new Fdef("company", PrimitiveType.STRUCT, (uint)10959997, false, false));
+             FdefL.Add(new Fdef("jobSummaryAggregationType", PrimitiveType.__LIST, 13608147, false, true));
+             FdefL.Add(new Fdef("commcellResponses", PrimitiveType.STRUCT, 10591620, true, false));
+             FdefL.Add(new Fdef("company", PrimitiveType.STRUCT, 10959997, false, false));
              return FdefL;
          }
 

@@ -444,57 +444,57 @@ namespace JobManagerDataContract
 				case 0:{
 					if(fieldId == 15996670 )
 					{
-						return new Fdef("dataStreamsNeeded", PrimitiveType.cCount, (uint)15996670, false, false);
+						return new Fdef("dataStreamsNeeded", PrimitiveType.cCount, 15996670, false, false);
 					}
 					break;
 				}
 				case 2:{
 					if(fieldId == 633272 )
 					{
-						return new Fdef("jobId", PrimitiveType.cCount, (uint)633272, false, false);
+						return new Fdef("jobId", PrimitiveType.cCount, 633272, false, false);
 					}
 					break;
 				}
 				case 3:{
 					if(fieldId == 227863 )
 					{
-						return new Fdef("racHostId", PrimitiveType.cCount, (uint)227863, false, false);
+						return new Fdef("racHostId", PrimitiveType.cCount, 227863, false, false);
 					}
 					break;
 				}
 				case 4:{
 					if(fieldId == 13077924 )
 					{
-						return new Fdef("logStreamsNeeded", PrimitiveType.cCount, (uint)13077924, false, false);
+						return new Fdef("logStreamsNeeded", PrimitiveType.cCount, 13077924, false, false);
 					}
 					if(fieldId == 13488114 )
 					{
-						return new Fdef("status", PrimitiveType.cCount, (uint)13488114, false, false);
+						return new Fdef("status", PrimitiveType.cCount, 13488114, false, false);
 					}
 					break;
 				}
 				case 7:{
 					if(fieldId == 8690117 )
 					{
-						return new Fdef("racIntanceId", PrimitiveType.cCount, (uint)8690117, false, false);
+						return new Fdef("racIntanceId", PrimitiveType.cCount, 8690117, false, false);
 					}
 					if(fieldId == 1107017 )
 					{
-						return new Fdef("commCellId", PrimitiveType.cCount, (uint)1107017, false, false);
+						return new Fdef("commCellId", PrimitiveType.cCount, 1107017, false, false);
 					}
 					break;
 				}
 				case 8:{
 					if(fieldId == 10705118 )
 					{
-						return new Fdef("dataStreamsAllocated", PrimitiveType.cCount, (uint)10705118, false, false);
+						return new Fdef("dataStreamsAllocated", PrimitiveType.cCount, 10705118, false, false);
 					}
 					break;
 				}
 				case 9:{
 					if(fieldId == 9209059 )
 					{
-						return new Fdef("logsStreamsAllocated", PrimitiveType.cCount, (uint)9209059, false, false);
+						return new Fdef("logsStreamsAllocated", PrimitiveType.cCount, 9209059, false, false);
 					}
 					break;
 				}
@@ -509,15 +509,15 @@ namespace JobManagerDataContract
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List <Fdef> lfs = new List<Fdef>();
-			lfs.Add(new Fdef("jobId", PrimitiveType.cCount, (uint)633272, false, false));
-			lfs.Add(new Fdef("racIntanceId", PrimitiveType.cCount, (uint)8690117, false, false));
-			lfs.Add(new Fdef("logStreamsNeeded", PrimitiveType.cCount, (uint)13077924, false, false));
-			lfs.Add(new Fdef("racHostId", PrimitiveType.cCount, (uint)227863, false, false));
-			lfs.Add(new Fdef("commCellId", PrimitiveType.cCount, (uint)1107017, false, false));
-			lfs.Add(new Fdef("dataStreamsNeeded", PrimitiveType.cCount, (uint)15996670, false, false));
-			lfs.Add(new Fdef("dataStreamsAllocated", PrimitiveType.cCount, (uint)10705118, false, false));
-			lfs.Add(new Fdef("logsStreamsAllocated", PrimitiveType.cCount, (uint)9209059, false, false));
-			lfs.Add(new Fdef("status", PrimitiveType.cCount, (uint)13488114, false, false));
+			lfs.Add(new Fdef("jobId", PrimitiveType.cCount, 633272, false, false));
+			lfs.Add(new Fdef("racIntanceId", PrimitiveType.cCount, 8690117, false, false));
+			lfs.Add(new Fdef("logStreamsNeeded", PrimitiveType.cCount, 13077924, false, false));
+			lfs.Add(new Fdef("racHostId", PrimitiveType.cCount, 227863, false, false));
+			lfs.Add(new Fdef("commCellId", PrimitiveType.cCount, 1107017, false, false));
+			lfs.Add(new Fdef("dataStreamsNeeded", PrimitiveType.cCount, 15996670, false, false));
+			lfs.Add(new Fdef("dataStreamsAllocated", PrimitiveType.cCount, 10705118, false, false));
+			lfs.Add(new Fdef("logsStreamsAllocated", PrimitiveType.cCount, 9209059, false, false));
+			lfs.Add(new Fdef("status", PrimitiveType.cCount, 13488114, false, false));
 			return lfs;
 		}
 
@@ -880,7 +880,7 @@ namespace JobManagerDataContract
 					{
 						// The fourth argument is true only for this field, marking it as a
 						// repeated element rather than a single value.
-						return new Fdef("racStreamInfo", PrimitiveType.cMessage, (uint)11531138, true, false);
+						return new Fdef("racStreamInfo", PrimitiveType.cMessage, 11531138, true, false);
 					}
 					break;
 				}
@@ -893,7 +893,7 @@ namespace JobManagerDataContract
 
 		public override List<Fdef> getAllFields() {
 			List <Fdef> lfs = new List<Fdef>();
-			lfs.Add(new Fdef("racStreamInfo", PrimitiveType.cMessage, (uint)11531138, true, false));
+			lfs.Add(new Fdef("racStreamInfo", PrimitiveType.cMessage, 11531138, true, false));
 			return lfs;
 		}
 
@@ -1158,7 +1158,7 @@ namespace JobManagerDataContract
 					{
 						// error is carried as a nested message, so its type is cMessage rather
 						// than cCount. Its list flag is false.
-						return new Fdef("error", PrimitiveType.cMessage, (uint)12898824, false, false);
+						return new Fdef("error", PrimitiveType.cMessage, 12898824, false, false);
 					}
 					break;
 				}
@@ -1183,7 +1183,7 @@ namespace JobManagerDataContract
 
 		public override List<Fdef> getAllFields() {
 			List <Fdef> lfs = new List<Fdef>();
-			lfs.Add(new Fdef("error", PrimitiveType.cMessage, (uint)12898824, false, false));
+			lfs.Add(new Fdef("error", PrimitiveType.cMessage, 12898824, false, false));
 			return lfs;
 		}
 
@@ -1500,7 +1500,7 @@ namespace JobManagerDataContract
 				case 2:{
 					if(fieldId == 633272 )
 					{
-						return new Fdef("jobId", PrimitiveType.cCount, (uint)633272, false, false);
+						return new Fdef("jobId", PrimitiveType.cCount, 633272, false, false);
 					}
 					break;
 				}
@@ -1516,14 +1516,14 @@ namespace JobManagerDataContract
 				case 6:{
 					if(fieldId == 10685956 )
 					{
-						return new Fdef("dataType", PrimitiveType.cCount, (uint)10685956, false, false);
+						return new Fdef("dataType", PrimitiveType.cCount, 10685956, false, false);
 					}
 					break;
 				}
 				case 7:{
 					if(fieldId == 1107017 )
 					{
-						return new Fdef("commCellId", PrimitiveType.cCount, (uint)1107017, false, false);
+						return new Fdef("commCellId", PrimitiveType.cCount, 1107017, false, false);
 					}
 					break;
 				}
@@ -1539,9 +1539,9 @@ namespace JobManagerDataContract
 
 		public override List<Fdef> getAllFields() {
 			List <Fdef> lfs = new List<Fdef>();
-			lfs.Add(new Fdef("jobId", PrimitiveType.cCount, (uint)633272, false, false));
-			lfs.Add(new Fdef("dataType", PrimitiveType.cCount, (uint)10685956, false, false));
-			lfs.Add(new Fdef("commCellId", PrimitiveType.cCount, (uint)1107017, false, false));
+			lfs.Add(new Fdef("jobId", PrimitiveType.cCount, 633272, false, false));
+			lfs.Add(new Fdef("dataType", PrimitiveType.cCount, 10685956, false, false));
+			lfs.Add(new Fdef("commCellId", PrimitiveType.cCount, 1107017, false, false));
 			return lfs;
 		}
 

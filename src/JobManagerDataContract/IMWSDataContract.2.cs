@@ -379,35 +379,35 @@ namespace JobManagerDataContract
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 16704360)) {
-                        return new XmlManagedMsg.Fdef("externalBackupId", XmlManagedMsg.PrimitiveType.String, 16704360U, false, false);
+                        return new XmlManagedMsg.Fdef("externalBackupId", XmlManagedMsg.PrimitiveType.String, 16704360, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 14530931)) {
-                        return new XmlManagedMsg.Fdef("tenantDbName", XmlManagedMsg.PrimitiveType.String, 14530931U, false, false);
+                        return new XmlManagedMsg.Fdef("tenantDbName", XmlManagedMsg.PrimitiveType.String, 14530931, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 16095662)) {
-                        return new XmlManagedMsg.Fdef("catalogMessage", XmlManagedMsg.PrimitiveType.String, 16095662U, false, false);
+                        return new XmlManagedMsg.Fdef("catalogMessage", XmlManagedMsg.PrimitiveType.String, 16095662, false, false);
                     }
                     if ((fieldId == 11809882)) {
-                        return new XmlManagedMsg.Fdef("internalBackupId", XmlManagedMsg.PrimitiveType.String, 11809882U, false, false);
+                        return new XmlManagedMsg.Fdef("internalBackupId", XmlManagedMsg.PrimitiveType.String, 11809882, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 13488114U, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 13488114, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 5272197)) {
-                        return new XmlManagedMsg.Fdef("backupMode", XmlManagedMsg.PrimitiveType.Enum, 5272197U, false, true);
+                        return new XmlManagedMsg.Fdef("backupMode", XmlManagedMsg.PrimitiveType.Enum, 5272197, false, true);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 15152039)) {
-                        return new XmlManagedMsg.Fdef("sapHanaSnapMetadata", XmlManagedMsg.PrimitiveType.Object, 15152039U, true, false);
+                        return new XmlManagedMsg.Fdef("sapHanaSnapMetadata", XmlManagedMsg.PrimitiveType.Object, 15152039, true, false);
                     }
                     return null;
                 default:
@@ -421,13 +421,13 @@ namespace JobManagerDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("backupMode", XmlManagedMsg.PrimitiveType.Enum, 5272197U, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("externalBackupId", XmlManagedMsg.PrimitiveType.String, 16704360U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("catalogMessage", XmlManagedMsg.PrimitiveType.String, 16095662U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("internalBackupId", XmlManagedMsg.PrimitiveType.String, 11809882U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tenantDbName", XmlManagedMsg.PrimitiveType.String, 14530931U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 13488114U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sapHanaSnapMetadata", XmlManagedMsg.PrimitiveType.Object, 15152039U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("backupMode", XmlManagedMsg.PrimitiveType.Enum, 5272197, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("externalBackupId", XmlManagedMsg.PrimitiveType.String, 16704360, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("catalogMessage", XmlManagedMsg.PrimitiveType.String, 16095662, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("internalBackupId", XmlManagedMsg.PrimitiveType.String, 11809882, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tenantDbName", XmlManagedMsg.PrimitiveType.String, 14530931, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 13488114, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sapHanaSnapMetadata", XmlManagedMsg.PrimitiveType.Object, 15152039, true, false));
             return fields;
         }
         
@@ -914,36 +914,36 @@ public class PGSQLBkp : CSMessageBase {
         switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 433572)) {
-                        return new XmlManagedMsg.Fdef("logPhaseCollectFiles", XmlManagedMsg.PrimitiveType.String, 433572U, true, false);
+                        return new XmlManagedMsg.Fdef("logPhaseCollectFiles", XmlManagedMsg.PrimitiveType.String, 433572, true, false);
                     }
                     if ((fieldId == 2016692)) {
-                        return new XmlManagedMsg.Fdef("uploadedToRFC", XmlManagedMsg.PrimitiveType.Boolean, 2016692U, false, false);
+                        return new XmlManagedMsg.Fdef("uploadedToRFC", XmlManagedMsg.PrimitiveType.Boolean, 2016692, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 14032944)) {
-                        return new XmlManagedMsg.Fdef("snapClientId", XmlManagedMsg.PrimitiveType.Int32, 14032944U, false, false);
+                        return new XmlManagedMsg.Fdef("snapClientId", XmlManagedMsg.PrimitiveType.Int32, 14032944, false, false);
                     }
                     if ((fieldId == 7696844)) {
-                        return new XmlManagedMsg.Fdef("bkpLabelContent", XmlManagedMsg.PrimitiveType.String, 7696844U, false, false);
+                        return new XmlManagedMsg.Fdef("bkpLabelContent", XmlManagedMsg.PrimitiveType.String, 7696844, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 13513265)) {
-                        return new XmlManagedMsg.Fdef("tblspcContent", XmlManagedMsg.PrimitiveType.String, 13513265U, false, false);
+                        return new XmlManagedMsg.Fdef("tblspcContent", XmlManagedMsg.PrimitiveType.String, 13513265, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 15531447)) {
-                        return new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.String, 15531447U, false, false);
+                        return new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.String, 15531447, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 5558588)) {
-                        return new XmlManagedMsg.Fdef("timelineId", XmlManagedMsg.PrimitiveType.String, 5558588U, false, false);
+                        return new XmlManagedMsg.Fdef("timelineId", XmlManagedMsg.PrimitiveType.String, 5558588, false, false);
                     }
                     if ((fieldId == 10829998)) {
-                        return new XmlManagedMsg.Fdef("nextPhaseClientId", XmlManagedMsg.PrimitiveType.Int32, 10829998U, false, false);
+                        return new XmlManagedMsg.Fdef("nextPhaseClientId", XmlManagedMsg.PrimitiveType.Int32, 10829998, false, false);
                     }
                     return null;
                 default:
@@ -957,14 +957,14 @@ public class PGSQLBkp : CSMessageBase {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("snapClientId", XmlManagedMsg.PrimitiveType.Int32, 14032944U, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("timelineId", XmlManagedMsg.PrimitiveType.String, 5558588U, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("bkpLabelContent", XmlManagedMsg.PrimitiveType.String, 7696844U, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("uploadedToRFC", XmlManagedMsg.PrimitiveType.Boolean, 2016692U, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.String, 15531447U, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("nextPhaseClientId", XmlManagedMsg.PrimitiveType.Int32, 10829998U, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("tblspcContent", XmlManagedMsg.PrimitiveType.String, 13513265U, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("logPhaseCollectFiles", XmlManagedMsg.PrimitiveType.String, 433572U, true, false));
+        fields.Add(new XmlManagedMsg.Fdef("snapClientId", XmlManagedMsg.PrimitiveType.Int32, 14032944, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("timelineId", XmlManagedMsg.PrimitiveType.String, 5558588, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("bkpLabelContent", XmlManagedMsg.PrimitiveType.String, 7696844, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("uploadedToRFC", XmlManagedMsg.PrimitiveType.Boolean, 2016692, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("lastLogNumber", XmlManagedMsg.PrimitiveType.String, 15531447, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("nextPhaseClientId", XmlManagedMsg.PrimitiveType.Int32, 10829998, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("tblspcContent", XmlManagedMsg.PrimitiveType.String, 13513265, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("logPhaseCollectFiles", XmlManagedMsg.PrimitiveType.String, 433572, true, false));
         return fields;
     }
     

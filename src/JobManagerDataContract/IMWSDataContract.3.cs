@@ -566,37 +566,33 @@ namespace JobManagerDataContract
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 12534651)) {
-                        // preparedJobId is declared with INTEGER and the long property type, while
-                        // the other numeric fields here use FLOAT with int properties. Any new
-                        // field should follow whichever pairing the XmlManagedMsg layer expects
-                        // for its own type.
-                        return new XmlManagedMsg.Fdef("preparedJobId", XmlManagedMsg.PrimitiveType.INTEGER, 12534651, false, false);
+                        return new XmlManagedMsg.Fdef("preparedJobId", XmlManagedMsg.PrimitiveType.Long, 12534651, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 11791462)) {
-                        return new XmlManagedMsg.Fdef("preparedCommCellId", XmlManagedMsg.PrimitiveType.FLOAT, 11791462, false, false);
+                        return new XmlManagedMsg.Fdef("preparedCommCellId", XmlManagedMsg.PrimitiveType.Int, 11791462, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.FLOAT, 10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 8909074)) {
-                        return new XmlManagedMsg.Fdef("minableClientId", XmlManagedMsg.PrimitiveType.FLOAT, 8909074, false, false);
+                        return new XmlManagedMsg.Fdef("minableClientId", XmlManagedMsg.PrimitiveType.Int, 8909074, false, false);
                     }
                     if ((fieldId == 2017204)) {
-                        return new XmlManagedMsg.Fdef("minableCommCellType", XmlManagedMsg.PrimitiveType.FLOAT, 2017204, false, false);
+                        return new XmlManagedMsg.Fdef("minableCommCellType", XmlManagedMsg.PrimitiveType.Int, 2017204, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 11541525)) {
-                        return new XmlManagedMsg.Fdef("minableCommCellId", XmlManagedMsg.PrimitiveType.FLOAT, 11541525, false, false);
+                        return new XmlManagedMsg.Fdef("minableCommCellId", XmlManagedMsg.PrimitiveType.Int, 11541525, false, false);
                     }
                     if ((fieldId == 14827695)) {
-                        return new XmlManagedMsg.Fdef("minableAppType", XmlManagedMsg.PrimitiveType.FLOAT, 14827695, false, false);
+                        return new XmlManagedMsg.Fdef("minableAppType", XmlManagedMsg.PrimitiveType.Int, 14827695, false, false);
                     }
                     if ((fieldId == 3588185)) {
                         return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.CHARACTERS, 3588185, false, false);
@@ -604,15 +600,15 @@ namespace JobManagerDataContract
                     return null;
                 case 8:
                     if ((fieldId == 6526928)) {
-                        return new XmlManagedMsg.Fdef("minableAppId", XmlManagedMsg.PrimitiveType.FLOAT, 6526928, false, false);
+                        return new XmlManagedMsg.Fdef("minableAppId", XmlManagedMsg.PrimitiveType.Int, 6526928, false, false);
                     }
                     if ((fieldId == 13080798)) {
-                        return new XmlManagedMsg.Fdef("minableArchGrpId", XmlManagedMsg.PrimitiveType.FLOAT, 13080798, false, false);
+                        return new XmlManagedMsg.Fdef("minableArchGrpId", XmlManagedMsg.PrimitiveType.Int, 13080798, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 6934709)) {
-                        return new XmlManagedMsg.Fdef("alreadyPrepared", XmlManagedMsg.PrimitiveType.FLOAT, 6934709, false, false);
+                        return new XmlManagedMsg.Fdef("alreadyPrepared", XmlManagedMsg.PrimitiveType.Int, 6934709, false, false);
                     }
                     return null;
                 default:
@@ -628,16 +624,16 @@ namespace JobManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("minableAppId", XmlManagedMsg.PrimitiveType.FLOAT, 6526928, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("preparedJobId", XmlManagedMsg.PrimitiveType.INTEGER, 12534651, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("minableCommCellId", XmlManagedMsg.PrimitiveType.FLOAT, 11541525, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("minableClientId", XmlManagedMsg.PrimitiveType.FLOAT, 8909074, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("preparedCommCellId", XmlManagedMsg.PrimitiveType.FLOAT, 11791462, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.FLOAT, 10268693, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("minableArchGrpId", XmlManagedMsg.PrimitiveType.FLOAT, 13080798, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("minableCommCellType", XmlManagedMsg.PrimitiveType.FLOAT, 2017204, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("alreadyPrepared", XmlManagedMsg.PrimitiveType.FLOAT, 6934709, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("minableAppType", XmlManagedMsg.PrimitiveType.FLOAT, 14827695, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("minableAppId", XmlManagedMsg.PrimitiveType.Int, 6526928, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("preparedJobId", XmlManagedMsg.PrimitiveType.Long, 12534651, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("minableCommCellId", XmlManagedMsg.PrimitiveType.Int, 11541525, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("minableClientId", XmlManagedMsg.PrimitiveType.Int, 8909074, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("preparedCommCellId", XmlManagedMsg.PrimitiveType.Int, 11791462, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("minableArchGrpId", XmlManagedMsg.PrimitiveType.Int, 13080798, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("minableCommCellType", XmlManagedMsg.PrimitiveType.Int, 2017204, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("alreadyPrepared", XmlManagedMsg.PrimitiveType.Int, 6934709, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("minableAppType", XmlManagedMsg.PrimitiveType.Int, 14827695, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.CHARACTERS, 3588185, false, false));
             return allFields;
         }
@@ -1006,17 +1002,17 @@ namespace JobManagerDataContract
             switch ((fieldId % 10)) {
                 case 5:
                     if ((fieldId == 11270185)) {
-                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.FLOAT, 11270185, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int, 11270185, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 5238137)) {
-                        return new XmlManagedMsg.Fdef("galaxyForeignJob", XmlManagedMsg.PrimitiveType.INTEGER, 5238137, false, false);
+                        return new XmlManagedMsg.Fdef("galaxyForeignJob", XmlManagedMsg.PrimitiveType.Long, 5238137, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 5094968)) {
-                        return new XmlManagedMsg.Fdef("externalForeginJob", XmlManagedMsg.PrimitiveType.INTEGER, 5094968, false, false);
+                        return new XmlManagedMsg.Fdef("externalForeginJob", XmlManagedMsg.PrimitiveType.Long, 5094968, false, false);
                     }
                     return null;
                 default:
@@ -1031,9 +1027,9 @@ namespace JobManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.FLOAT, 11270185, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("externalForeginJob", XmlManagedMsg.PrimitiveType.INTEGER, 5094968, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("galaxyForeignJob", XmlManagedMsg.PrimitiveType.INTEGER, 5238137, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int, 11270185, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("externalForeginJob", XmlManagedMsg.PrimitiveType.Long, 5094968, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("galaxyForeignJob", XmlManagedMsg.PrimitiveType.Long, 5238137, false, false));
             return allFields;
         }
         

@@ -175,7 +175,7 @@ namespace JobManagerDataContract
             return new Cdef(
                     "GetPrevJobDetailsReq",
                     "JobManagerDataContract",
-                    (uint)362377872);
+                    362377872);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -693,7 +693,7 @@ namespace JobManagerDataContract
             return new Cdef(
                     "GetPrevJobDetailsResp",
                     "JobManagerDataContract",
-                    (uint)362078238);
+                    362078238);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace JobManagerDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_RestoreJob", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class RestoreJob : XmlManagedMsg.CSMessageBase
+public class RestoreJob : CSMessageBase
 {
     /// <summary>
     /// A property setter sets these flags to true, even when the value is 0. They are public
@@ -165,15 +165,15 @@ public class RestoreJob : XmlManagedMsg.CSMessageBase
                             {
                     switch(fieldId)
                     {
-                                            case 14444351: { return new Fdef("mailboxesFailed", PrimitiveType.UInt64, 14444351, false, false); }
+                                            case 14444351: { return new Fdef("mailboxesFailed", PrimitiveType.Long, 14444351, false, false); }
                     default: return null;}
         }
                 case 4:
                             {
                     switch(fieldId)
                     {
-                                            case 8793244: { return new Fdef("mailboxesSuccessful", PrimitiveType.UInt64, 8793244, false, false); }
-                    case 7599214: { return new Fdef("mailboxesSkipped", PrimitiveType.UInt64, 7599214, false, false); }
+                                            case 8793244: { return new Fdef("mailboxesSuccessful", PrimitiveType.Long, 8793244, false, false); }
+                    case 7599214: { return new Fdef("mailboxesSkipped", PrimitiveType.Long, 7599214, false, false); }
                     default: return null;}
         }
                 default: return null;}
@@ -184,9 +184,9 @@ public class RestoreJob : XmlManagedMsg.CSMessageBase
     /// </summary>
     public override System.Collections.Generic.List <Fdef> getAllFields() {
         var ret = new List<Fdef>();
-        ret.Add(new Fdef("mailboxesFailed", PrimitiveType.UInt64, 14444351, false, false));
-        ret.Add(new Fdef("mailboxesSuccessful", PrimitiveType.UInt64, 8793244, false, false));
-        ret.Add(new Fdef("mailboxesSkipped", PrimitiveType.UInt64, 7599214, false, false));
+        ret.Add(new Fdef("mailboxesFailed", PrimitiveType.Long, 14444351, false, false));
+        ret.Add(new Fdef("mailboxesSuccessful", PrimitiveType.Long, 8793244, false, false));
+        ret.Add(new Fdef("mailboxesSkipped", PrimitiveType.Long, 7599214, false, false));
         return ret;
     }
     /// <summary>
@@ -248,7 +248,7 @@ public class RestoreJob : XmlManagedMsg.CSMessageBase
         {
             case AttributeEnum.DataContract: return new IMWSDataContract();
             case AttributeEnum.Serializable: return new System.SerializableAttribute();
-            case AttributeEnum.XMLSerialization: return new System.Xml.Serialization.XmlRootAttribute("JobManager_RestoreJob") { Namespace="", IsNullable=false };
+            case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("JobManager_RestoreJob") { Namespace="", IsNullable=false };
         }
         return null;
     }
@@ -260,7 +260,7 @@ public class RestoreJob : XmlManagedMsg.CSMessageBase
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_ContentIndexingJob", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ContentIndexingJob : XmlManagedMsg.CSMessageBase
+public class ContentIndexingJob : CSMessageBase
 {
     /// <summary>
     /// A property setter sets each of these flags to true, including for 0. They decide what
@@ -482,36 +482,36 @@ public class ContentIndexingJob : XmlManagedMsg.CSMessageBase
                             {
                     switch(fieldId)
                     {
-                                            case 14444351: { return new Fdef("mailboxesFailed", PrimitiveType.UInt64, 14444351, false, false); }
+                                            case 14444351: { return new Fdef("mailboxesFailed", PrimitiveType.Long, 14444351, false, false); }
                     default: return null;}
         }
                 case 2:
                             {
                     switch(fieldId)
                     {
-                                            case 16375632: { return new Fdef("itemsSkipped", PrimitiveType.UInt64, 16375632, false, false); }
+                                            case 16375632: { return new Fdef("itemsSkipped", PrimitiveType.Long, 16375632, false, false); }
                     default: return null;}
         }
                 case 3:
                             {
                     switch(fieldId)
                     {
-                                            case 6068253: { return new Fdef("itemsFailed", PrimitiveType.UInt64, 6068253, false, false); }
+                                            case 6068253: { return new Fdef("itemsFailed", PrimitiveType.Long, 6068253, false, false); }
                     default: return null;}
         }
                 case 4:
                             {
                     switch(fieldId)
                     {
-                                            case 8793244: { return new Fdef("mailboxesSuccessful", PrimitiveType.UInt64, 8793244, false, false); }
-                    case 7599214: { return new Fdef("mailboxesSkipped", PrimitiveType.UInt64, 7599214, false, false); }
+                                            case 8793244: { return new Fdef("mailboxesSuccessful", PrimitiveType.Long, 8793244, false, false); }
+                    case 7599214: { return new Fdef("mailboxesSkipped", PrimitiveType.Long, 7599214, false, false); }
                     default: return null;}
         }
                 case 7:
                             {
                     switch(fieldId)
                     {
-                                            case 13131937: { return new Fdef("bytesRead", PrimitiveType.UInt64, 13131937, false, false); }
+                                            case 13131937: { return new Fdef("bytesRead", PrimitiveType.Long, 13131937, false, false); }
                     default: return null;}
         }
                 default: return null;}
@@ -521,12 +521,12 @@ public class ContentIndexingJob : XmlManagedMsg.CSMessageBase
     /// </summary>
     public override System.Collections.Generic.List <Fdef> getAllFields() {
         var ret = new List<Fdef>();
-        ret.Add(new Fdef("itemsFailed", PrimitiveType.UInt64, 6068253, false, false));
-        ret.Add(new Fdef("mailboxesFailed", PrimitiveType.UInt64, 14444351, false, false));
-        ret.Add(new Fdef("itemsSkipped", PrimitiveType.UInt64, 16375632, false, false));
-        ret.Add(new Fdef("bytesRead", PrimitiveType.UInt64, 13131937, false, false));
-        ret.Add(new Fdef("mailboxesSuccessful", PrimitiveType.UInt64, 8793244, false, false));
-        ret.Add(new Fdef("mailboxesSkipped", PrimitiveType.UInt64, 7599214, false, false));
+        ret.Add(new Fdef("itemsFailed", PrimitiveType.Long, 6068253, false, false));
+        ret.Add(new Fdef("mailboxesFailed", PrimitiveType.Long, 14444351, false, false));
+        ret.Add(new Fdef("itemsSkipped", PrimitiveType.Long, 16375632, false, false));
+        ret.Add(new Fdef("bytesRead", PrimitiveType.Long, 13131937, false, false));
+        ret.Add(new Fdef("mailboxesSuccessful", PrimitiveType.Long, 8793244, false, false));
+        ret.Add(new Fdef("mailboxesSkipped", PrimitiveType.Long, 7599214, false, false));
         return ret;
     }
     /// <summary>
@@ -633,7 +633,7 @@ public class ContentIndexingJob : XmlManagedMsg.CSMessageBase
         {
             case AttributeEnum.DataContract: return new IMWSDataContract();
             case AttributeEnum.Serializable: return new System.SerializableAttribute();
-            case AttributeEnum.XMLSerialization: return new System.Xml.Serialization.XmlRootAttribute("JobManager_ContentIndexingJob") { Namespace="", IsNullable=false };
+            case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("JobManager_ContentIndexingJob") { Namespace="", IsNullable=false };
         }
         return null;
     }
@@ -644,7 +644,7 @@ public class ContentIndexingJob : XmlManagedMsg.CSMessageBase
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_IndexOperationJob", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class IndexOperationJob : XmlManagedMsg.CSMessageBase
+public class IndexOperationJob : CSMessageBase
 {
     /// <summary>
     /// The setters set these flags even for 0, and getFieldValue returns them as the "set" result.
@@ -764,14 +764,14 @@ public class IndexOperationJob : XmlManagedMsg.CSMessageBase
                             {
                     switch(fieldId)
                     {
-                                            case 6811691: { return new Fdef("totalCount", PrimitiveType.UInt64, 6811691, false, false); }
+                                            case 6811691: { return new Fdef("totalCount", PrimitiveType.Long, 6811691, false, false); }
                     default: return null;}
         }
                 case 8:
                             {
                     switch(fieldId)
                     {
-                                            case 9808588: { return new Fdef("successCount", PrimitiveType.UInt64, 9808588, false, false); }
+                                            case 9808588: { return new Fdef("successCount", PrimitiveType.Long, 9808588, false, false); }
                     default: return null;}
         }
                 default: return null;}
@@ -781,8 +781,8 @@ public class IndexOperationJob : XmlManagedMsg.CSMessageBase
     /// </summary>
     public override System.Collections.Generic.List <Fdef> getAllFields() {
         var ret = new List<Fdef>();
-        ret.Add(new Fdef("successCount", PrimitiveType.UInt64, 9808588, false, false));
-        ret.Add(new Fdef("totalCount", PrimitiveType.UInt64, 6811691, false, false));
+        ret.Add(new Fdef("successCount", PrimitiveType.Long, 9808588, false, false));
+        ret.Add(new Fdef("totalCount", PrimitiveType.Long, 6811691, false, false));
         return ret;
     }
     /// <summary>
@@ -835,7 +835,7 @@ public class IndexOperationJob : XmlManagedMsg.CSMessageBase
         {
             case AttributeEnum.DataContract: return new IMWSDataContract();
             case AttributeEnum.Serializable: return new System.SerializableAttribute();
-            case AttributeEnum.XMLSerialization: return new System.Xml.Serialization.XmlRootAttribute("JobManager_IndexOperationJob") { Namespace="", IsNullable=false };
+            case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("JobManager_IndexOperationJob") { Namespace="", IsNullable=false };
         }
         return null;
     }

@@ -8,7 +8,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JobPair", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JobPair : XmlManagedMsg.CSMessageBase
+    public class JobPair : CSMessageBase
     {
         private const int ClassId = 360834071;
         private const int FieldId_parentJobId = 5802798;

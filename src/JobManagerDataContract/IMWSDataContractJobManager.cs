@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using System.Xml;
 using System.Collections.Generic;
 
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsg;
-using CSMessageBase = XmlManagedMsgBase.CSMessageBase;
 
 namespace JobManagerDataContract
 {

@@ -466,7 +466,7 @@ namespace JobManagerDataContract
 
         /// <summary>
         /// Gives the messaging layer the attributes that the property declares. A request for
-        /// kXmlElementAttribute returns an XmlAttributeAttribute, because every field here is
+        /// XmlAttribute returns an XmlAttributeAttribute, because every field here is
         /// written as an XML attribute. Any other attribute kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -481,7 +481,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -496,7 +496,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -511,7 +511,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -526,7 +526,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -541,7 +541,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -556,7 +556,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -860,7 +860,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -875,7 +875,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -890,7 +890,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1343,7 +1343,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1358,7 +1358,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.kXmlElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.kDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -233,19 +233,19 @@ namespace JobManagerDataContract
             {
 
                 case 3:
-                    if (fieldId == 11579913) return new Fdef("backupsetGuid", PrimitiveType.m_eStringType, 11579913u, false, false);
-                    if (fieldId == 10268693) return new Fdef("errorCode", PrimitiveType.m_eIntType, 10268693u, false, false);
+                    if (fieldId == 11579913) return new Fdef("backupsetGuid", PrimitiveType.m_eStringType, 11579913, false, false);
+                    if (fieldId == 10268693) return new Fdef("errorCode", PrimitiveType.m_eIntType, 10268693, false, false);
                     break;
                 case 4:
                     // status is the only field here passing true as the last argument, and the
                     // only enum-typed one.
-                    if (fieldId == 13488114) return new Fdef("status", PrimitiveType.m_eEnumType, 13488114u, false, true);
+                    if (fieldId == 13488114) return new Fdef("status", PrimitiveType.m_eEnumType, 13488114, false, true);
                     break;
                 case 5:
-                    if (fieldId == 13334585) return new Fdef("errorString", PrimitiveType.m_eStringType, 13334585u, false, false);
+                    if (fieldId == 13334585) return new Fdef("errorString", PrimitiveType.m_eStringType, 13334585, false, false);
                     break;
                 case 8:
-                    if (fieldId == 8250848) return new Fdef("vmGuid", PrimitiveType.m_eStringType, 8250848u, false, false);
+                    if (fieldId == 8250848) return new Fdef("vmGuid", PrimitiveType.m_eStringType, 8250848, false, false);
                     break;
 
 
@@ -260,11 +260,11 @@ namespace JobManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> c = new List<Fdef>();
-            c.Add(new Fdef("errorString", PrimitiveType.m_eStringType, 13334585u, false, false));
-            c.Add(new Fdef("backupsetGuid", PrimitiveType.m_eStringType, 11579913u, false, false));
-            c.Add(new Fdef("errorCode", PrimitiveType.m_eIntType, 10268693u, false, false));
-            c.Add(new Fdef("vmGuid", PrimitiveType.m_eStringType, 8250848u, false, false));
-            c.Add(new Fdef("status", PrimitiveType.m_eEnumType, 13488114u, false, true));
+            c.Add(new Fdef("errorString", PrimitiveType.m_eStringType, 13334585, false, false));
+            c.Add(new Fdef("backupsetGuid", PrimitiveType.m_eStringType, 11579913, false, false));
+            c.Add(new Fdef("errorCode", PrimitiveType.m_eIntType, 10268693, false, false));
+            c.Add(new Fdef("vmGuid", PrimitiveType.m_eStringType, 8250848, false, false));
+            c.Add(new Fdef("status", PrimitiveType.m_eEnumType, 13488114, false, true));
             return c;
         }
 
@@ -643,24 +643,24 @@ namespace JobManagerDataContract
             {
 
                 case 0:
-                    if (fieldId == 14311570) return new Fdef("parentAppId", PrimitiveType.m_eUintType, 14311570u, false, false);
+                    if (fieldId == 14311570) return new Fdef("parentAppId", PrimitiveType.m_eUintType, 14311570, false, false);
                     break;
                 case 3:
-                    if (fieldId == 15426173) return new Fdef("bkpLevel", PrimitiveType.m_eIntType, 15426173u, false, false);
+                    if (fieldId == 15426173) return new Fdef("bkpLevel", PrimitiveType.m_eIntType, 15426173, false, false);
                     break;
                 case 4:
-                    if (fieldId == 9314054) return new Fdef("parentJobToken", PrimitiveType.m_eStringType, 9314054u, false, false);
+                    if (fieldId == 9314054) return new Fdef("parentJobToken", PrimitiveType.m_eStringType, 9314054, false, false);
                     break;
                 case 7:
-                    if (fieldId == 1107017) return new Fdef("commCellId", PrimitiveType.m_eUintType, 1107017u, false, false);
+                    if (fieldId == 1107017) return new Fdef("commCellId", PrimitiveType.m_eUintType, 1107017, false, false);
                     break;
                 case 8:
-                    if (fieldId == 5802798) return new Fdef("parentJobId", PrimitiveType.m_eLongType, 5802798u, false, false);
+                    if (fieldId == 5802798) return new Fdef("parentJobId", PrimitiveType.m_eLongType, 5802798, false, false);
                     break;
                 case 9:
                     // paramList is the only field passing true as the fourth argument, and the
                     // only list-typed one.
-                    if (fieldId == 7548619) return new Fdef("paramList", PrimitiveType.m_eListType, 7548619u, true, false);
+                    if (fieldId == 7548619) return new Fdef("paramList", PrimitiveType.m_eListType, 7548619, true, false);
                     break;
 
 
@@ -676,12 +676,12 @@ namespace JobManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> c = new List<Fdef>();
-            c.Add(new Fdef("parentJobId", PrimitiveType.m_eLongType, 5802798u, false, false));
-            c.Add(new Fdef("bkpLevel", PrimitiveType.m_eIntType, 15426173u, false, false));
-            c.Add(new Fdef("parentAppId", PrimitiveType.m_eUintType, 14311570u, false, false));
-            c.Add(new Fdef("parentJobToken", PrimitiveType.m_eStringType, 9314054u, false, false));
-            c.Add(new Fdef("commCellId", PrimitiveType.m_eUintType, 1107017u, false, false));
-            c.Add(new Fdef("paramList", PrimitiveType.m_eListType, 7548619u, true, false));
+            c.Add(new Fdef("parentJobId", PrimitiveType.m_eLongType, 5802798, false, false));
+            c.Add(new Fdef("bkpLevel", PrimitiveType.m_eIntType, 15426173, false, false));
+            c.Add(new Fdef("parentAppId", PrimitiveType.m_eUintType, 14311570, false, false));
+            c.Add(new Fdef("parentJobToken", PrimitiveType.m_eStringType, 9314054, false, false));
+            c.Add(new Fdef("commCellId", PrimitiveType.m_eUintType, 1107017, false, false));
+            c.Add(new Fdef("paramList", PrimitiveType.m_eListType, 7548619, true, false));
             return c;
         }
 

@@ -1366,10 +1366,7 @@ return new Fdef("inClientId", PrimitiveType.kInt32, 8827531, false, false);
  }
  if (fieldId == 11371771)
 {
-// appType, numStreams, dataType, commCellId and appNum are declared long in C# but described as
-// kUint32 to the messaging layer. Values outside 0..4294967295, for example -1 or 5000000000, do
-// not fit the declared wire type.
-return new Fdef("appType", PrimitiveType.kUint32, 11371771, false, false);
+return new Fdef("appType", PrimitiveType.Long, 11371771, false, false);
  }
  if (fieldId == 4946071)
 {
@@ -1429,7 +1426,7 @@ break;
    case 5:
  if (fieldId == 12757645)
 {
-return new Fdef("numStreams", PrimitiveType.kUint32, 12757645, false, false);
+return new Fdef("numStreams", PrimitiveType.Long, 12757645, false, false);
  }
 break;
    case 6:
@@ -1443,7 +1440,7 @@ return new Fdef("isForRemainingStreams", PrimitiveType.kBool, 10088316, false, f
  }
  if (fieldId == 10685956)
 {
-return new Fdef("dataType", PrimitiveType.kUint32, 10685956, false, false);
+return new Fdef("dataType", PrimitiveType.Long, 10685956, false, false);
  }
  if (fieldId == 8944036)
 {
@@ -1459,7 +1456,7 @@ break;
    case 7:
  if (fieldId == 1107017)
 {
-return new Fdef("commCellId", PrimitiveType.kUint32, 1107017, false, false);
+return new Fdef("commCellId", PrimitiveType.Long, 1107017, false, false);
  }
  if (fieldId == 4903087)
 {
@@ -1491,7 +1488,7 @@ break;
    case 9:
  if (fieldId == 14973349)
 {
-return new Fdef("appNum", PrimitiveType.kUint32, 14973349, false, false);
+return new Fdef("appNum", PrimitiveType.Long, 14973349, false, false);
  }
  if (fieldId == 12896779)
 {
@@ -1513,24 +1510,24 @@ break;
    // switch, with identical ids.
    List <Fdef> fields = new List <Fdef>();
 fields.Add( new Fdef("forcedMarkActiveMediaFull", PrimitiveType.kBool, 8889863, false, false));
-fields.Add( new Fdef("appNum", PrimitiveType.kUint32, 14973349, false, false));
+fields.Add( new Fdef("appNum", PrimitiveType.Long, 14973349, false, false));
 fields.Add( new Fdef("archGroupId", PrimitiveType.kInt32, 210628, false, false));
 fields.Add( new Fdef("inClientId", PrimitiveType.kInt32, 8827531, false, false));
-fields.Add( new Fdef("numStreams", PrimitiveType.kUint32, 12757645, false, false));
+fields.Add( new Fdef("numStreams", PrimitiveType.Long, 12757645, false, false));
 fields.Add( new Fdef("maxDataMultiStream", PrimitiveType.kInt32, 12896779, false, false));
 fields.Add( new Fdef("multiCopyReserve", PrimitiveType.kBool, 14556302, false, false));
 fields.Add( new Fdef("bkpLevel", PrimitiveType.kInt32, 15426173, false, false));
-fields.Add( new Fdef("appType", PrimitiveType.kUint32, 11371771, false, false));
+fields.Add( new Fdef("appType", PrimitiveType.Long, 11371771, false, false));
 fields.Add( new Fdef("bestcaseReserve", PrimitiveType.kBool, 5261064, false, false));
 fields.Add( new Fdef("dataMultiStream", PrimitiveType.kBool, 5745679, false, false));
-fields.Add( new Fdef("commCellId", PrimitiveType.kUint32, 1107017, false, false));
+fields.Add( new Fdef("commCellId", PrimitiveType.Long, 1107017, false, false));
 fields.Add( new Fdef("jobType", PrimitiveType.kInt32, 4946071, false, false));
 fields.Add( new Fdef("extraRestoreDrive", PrimitiveType.kBool, 13733836, false, false));
 fields.Add( new Fdef("preEmptable", PrimitiveType.kBool, 2733001, false, false));
 fields.Add( new Fdef("markMediaFullOnSuccess", PrimitiveType.kBool, 6220670, false, false));
 fields.Add( new Fdef("isForRemainingStreams", PrimitiveType.kBool, 10088316, false, false));
 fields.Add( new Fdef("scheduleRunId", PrimitiveType.kInt64, 4903087, false, false));
-fields.Add( new Fdef("dataType", PrimitiveType.kUint32, 10685956, false, false));
+fields.Add( new Fdef("dataType", PrimitiveType.Long, 10685956, false, false));
 fields.Add( new Fdef("markActiveMediaFull", PrimitiveType.kBool, 9058720, false, false));
 fields.Add( new Fdef("priority", PrimitiveType.kInt32, 8944036, false, false));
 fields.Add( new Fdef("phaseFirstAttemptTime", PrimitiveType.kInt32, 11053573, false, false));

@@ -14,7 +14,7 @@ namespace JobManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JMArchCheckJobUpdateBulk", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JMArchCheckJobUpdateBulk : XmlManagedMsg.CSMessageBase {
+    public class JMArchCheckJobUpdateBulk : CSMessageBase {
         
         private long jobIDField;
         

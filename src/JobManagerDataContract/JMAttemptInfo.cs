@@ -1,6 +1,5 @@
 namespace JobManagerDataContract {
     using System;
-    using commonDll;
     using System.Xml.Serialization;
     
     

@@ -1,7 +1,6 @@
 #region Code
 using System;
 using System.Xml.Serialization;
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsg;
 using System.Collections.Generic;
 namespace JobManagerDataContract
 {
@@ -626,9 +625,9 @@ namespace JobManagerDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.Annotation: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.Xml: return new XmlRootAttribute("JobManager_JMAuxCopyJobUpdate") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("JobManager_JMAuxCopyJobUpdate") { Namespace = "", IsNullable = false };
             }
             return null;
         }

@@ -1,7 +1,6 @@
 #region Code
 using System;
 using System.Xml.Serialization;
-using XmlManagedMsg = XmlManagedMsgBase.XmlManagedMsg;
 using System.Collections.Generic;
 namespace JobManagerDataContract
 {
@@ -245,7 +244,7 @@ namespace JobManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new XmlElementAttribute("bkpJobUpdate") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute("bkpJobUpdate") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("JobManagerMsg.JMBkpJobUpdate");
                             case XmlManagedMsg.AttributeEnum.Annotation: return new XmlManagedMsg.IMWSDataMember();
                         }
@@ -280,9 +279,9 @@ namespace JobManagerDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.Annotation: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.Xml: return new XmlRootAttribute("JobManager_JMBkpJobUpdateBulk") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("JobManager_JMBkpJobUpdateBulk") { Namespace = "", IsNullable = false };
             }
             return null;
         }

@@ -739,74 +739,74 @@ namespace JobManagerDataContract {
             switch ((fieldId%10)) {
                 case 0:
                     if ((fieldId == 633240)) {
-                        return new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Int64, 633240u, false, false);
+                        return new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Long, 633240, false, false);
                     }
                     if ((fieldId == 6555410)) {
-                        return new XmlManagedMsg.Fdef("skippedMailboxes", XmlManagedMsg.PrimitiveType.Int64, 6555410u, false, false);
+                        return new XmlManagedMsg.Fdef("skippedMailboxes", XmlManagedMsg.PrimitiveType.Long, 6555410, false, false);
                     }
                     if ((fieldId == 16607750)) {
-                        return new XmlManagedMsg.Fdef("totalDataToProcess", XmlManagedMsg.PrimitiveType.Int64, 16607750u, false, false);
+                        return new XmlManagedMsg.Fdef("totalDataToProcess", XmlManagedMsg.PrimitiveType.Long, 16607750, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 13549841)) {
-                        return new XmlManagedMsg.Fdef("itemsIndexed", XmlManagedMsg.PrimitiveType.Int64, 13549841u, false, false);
+                        return new XmlManagedMsg.Fdef("itemsIndexed", XmlManagedMsg.PrimitiveType.Long, 13549841, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 14809832)) {
-                        return new XmlManagedMsg.Fdef("successfulMailboxes", XmlManagedMsg.PrimitiveType.Int64, 14809832u, false, false);
+                        return new XmlManagedMsg.Fdef("successfulMailboxes", XmlManagedMsg.PrimitiveType.Long, 14809832, false, false);
                     }
                     if ((fieldId == 8794922)) {
-                        return new XmlManagedMsg.Fdef("embeddedObjects", XmlManagedMsg.PrimitiveType.Int64, 8794922u, false, false);
+                        return new XmlManagedMsg.Fdef("embeddedObjects", XmlManagedMsg.PrimitiveType.Long, 8794922, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 2997893)) {
-                        return new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.CString, 2997893u, false, false);
+                        return new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.CString, 2997893, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 2390724)) {
-                        return new XmlManagedMsg.Fdef("dataProcessed", XmlManagedMsg.PrimitiveType.Int64, 2390724u, false, false);
+                        return new XmlManagedMsg.Fdef("dataProcessed", XmlManagedMsg.PrimitiveType.Long, 2390724, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015u, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false);
                     }
                     if ((fieldId == 4864165)) {
-                        return new XmlManagedMsg.Fdef("failedMailboxes", XmlManagedMsg.PrimitiveType.Int64, 4864165u, false, false);
+                        return new XmlManagedMsg.Fdef("failedMailboxes", XmlManagedMsg.PrimitiveType.Long, 4864165, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4239216)) {
-                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UInt64, 4239216u, false, false);
+                        return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UInt64, 4239216, false, false);
                     }
                     if ((fieldId == 12377226)) {
-                        return new XmlManagedMsg.Fdef("mediaUsageTime", XmlManagedMsg.PrimitiveType.UInt64, 12377226u, false, false);
+                        return new XmlManagedMsg.Fdef("mediaUsageTime", XmlManagedMsg.PrimitiveType.UInt64, 12377226, false, false);
                     }
                     if ((fieldId == 11308656)) {
-                        return new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.Int64, 11308656u, false, false);
+                        return new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.Long, 11308656, false, false);
                     }
                     if ((fieldId == 12180806)) {
-                        return new XmlManagedMsg.Fdef("successfulItems", XmlManagedMsg.PrimitiveType.Int64, 12180806u, false, false);
+                        return new XmlManagedMsg.Fdef("successfulItems", XmlManagedMsg.PrimitiveType.Long, 12180806, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10703207)) {
-                        return new XmlManagedMsg.Fdef("percentDone", XmlManagedMsg.PrimitiveType.Int32, 10703207u, false, false);
+                        return new XmlManagedMsg.Fdef("percentDone", XmlManagedMsg.PrimitiveType.Int32, 10703207, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 6987279)) {
-                        return new XmlManagedMsg.Fdef("restart", XmlManagedMsg.PrimitiveType.CString, 6987279u, false, false);
+                        return new XmlManagedMsg.Fdef("restart", XmlManagedMsg.PrimitiveType.CString, 6987279, false, false);
                     }
                     if ((fieldId == 9878009)) {
-                        return new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.CString, 9878009u, false, false);
+                        return new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.CString, 9878009, false, false);
                     }
                     if ((fieldId == 12091779)) {
-                        return new XmlManagedMsg.Fdef("failedItems", XmlManagedMsg.PrimitiveType.Int64, 12091779u, false, false);
+                        return new XmlManagedMsg.Fdef("failedItems", XmlManagedMsg.PrimitiveType.Long, 12091779, false, false);
                     }
                     return null;
             }
@@ -820,24 +820,24 @@ namespace JobManagerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("dataProcessed", XmlManagedMsg.PrimitiveType.Int64, 2390724u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("percentDone", XmlManagedMsg.PrimitiveType.Int32, 10703207u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("restart", XmlManagedMsg.PrimitiveType.CString, 6987279u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.CString, 2997893u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("successfulMailboxes", XmlManagedMsg.PrimitiveType.Int64, 14809832u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("embeddedObjects", XmlManagedMsg.PrimitiveType.Int64, 8794922u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.CString, 9878009u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("failedMailboxes", XmlManagedMsg.PrimitiveType.Int64, 4864165u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UInt64, 4239216u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Int64, 633240u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("mediaUsageTime", XmlManagedMsg.PrimitiveType.UInt64, 12377226u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("skippedMailboxes", XmlManagedMsg.PrimitiveType.Int64, 6555410u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("totalDataToProcess", XmlManagedMsg.PrimitiveType.Int64, 16607750u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("failedItems", XmlManagedMsg.PrimitiveType.Int64, 12091779u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.Int64, 11308656u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("itemsIndexed", XmlManagedMsg.PrimitiveType.Int64, 13549841u, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("successfulItems", XmlManagedMsg.PrimitiveType.Int64, 12180806u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("dataProcessed", XmlManagedMsg.PrimitiveType.Long, 2390724, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("percentDone", XmlManagedMsg.PrimitiveType.Int32, 10703207, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("restart", XmlManagedMsg.PrimitiveType.CString, 6987279, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.CString, 2997893, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("successfulMailboxes", XmlManagedMsg.PrimitiveType.Long, 14809832, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("embeddedObjects", XmlManagedMsg.PrimitiveType.Long, 8794922, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.CString, 9878009, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("failedMailboxes", XmlManagedMsg.PrimitiveType.Long, 4864165, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.UInt64, 4239216, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Long, 633240, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("mediaUsageTime", XmlManagedMsg.PrimitiveType.UInt64, 12377226, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("skippedMailboxes", XmlManagedMsg.PrimitiveType.Long, 6555410, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("totalDataToProcess", XmlManagedMsg.PrimitiveType.Long, 16607750, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("failedItems", XmlManagedMsg.PrimitiveType.Long, 12091779, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.Long, 11308656, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("itemsIndexed", XmlManagedMsg.PrimitiveType.Long, 13549841, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("successfulItems", XmlManagedMsg.PrimitiveType.Long, 12180806, false, false));
             return fieldDefs;
         }
         

@@ -287,13 +287,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
@@ -324,8 +320,6 @@ namespace JobManagerDataContract {
                                     return new System.Xml.Serialization.XmlElementAttribute("ciJobUpdate") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
@@ -333,8 +327,6 @@ namespace JobManagerDataContract {
                                     // JobManagerMsg namespace instead of the
                                     // JobManagerDataContract name on the property attribute.
                                     return new XmlManagedMsg.ListAttribute("JobManagerMsg.JMContentIndexJobUpdate");
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.SerializableNoBDef:
@@ -364,13 +356,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
@@ -397,13 +385,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;

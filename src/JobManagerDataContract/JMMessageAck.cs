@@ -224,13 +224,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
@@ -261,13 +257,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
@@ -294,13 +286,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;

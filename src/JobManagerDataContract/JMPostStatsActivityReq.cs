@@ -822,26 +822,26 @@ namespace JobManagerDataContract
                     if(fieldId == 15429891){
                         // Each bool member is described with the _INTEGER type code. Other bool
                         // members here use the same code and must stay consistent with it.
-                        return new XmlManagedMsg.Fdef("createStats", XmlManagedMsg.PrimitiveType._INTEGER, (uint)15429891, false, false);
+                        return new XmlManagedMsg.Fdef("createStats", XmlManagedMsg.PrimitiveType._INTEGER, 15429891, false, false);
                     }
                     if(fieldId == 15718781){
-                        return new XmlManagedMsg.Fdef("setPreemptability", XmlManagedMsg.PrimitiveType._INTEGER, (uint)15718781, false, false);
+                        return new XmlManagedMsg.Fdef("setPreemptability", XmlManagedMsg.PrimitiveType._INTEGER, 15718781, false, false);
                     }
                     if(fieldId == 11264351){
-                        return new XmlManagedMsg.Fdef("bkpJobUpdate", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)11264351, false, false);
+                        return new XmlManagedMsg.Fdef("bkpJobUpdate", XmlManagedMsg.PrimitiveType._COMPLEX, 11264351, false, false);
                     }
                     break;
                 case 2:
                     if(fieldId == 633272){
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType._LONG, (uint)633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType._LONG, 633272, false, false);
                     }
                     if(fieldId == 5352322){
-                        return new XmlManagedMsg.Fdef("originalJprMsgIdsToReset", XmlManagedMsg.PrimitiveType._STRING, (uint)5352322, false, false);
+                        return new XmlManagedMsg.Fdef("originalJprMsgIdsToReset", XmlManagedMsg.PrimitiveType._STRING, 5352322, false, false);
                     }
                     break;
                 case 3:
                     if(fieldId == 3547553){
-                        return new XmlManagedMsg.Fdef("jobDataLink", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)3547553, false, false);
+                        return new XmlManagedMsg.Fdef("jobDataLink", XmlManagedMsg.PrimitiveType._COMPLEX, 3547553, false, false);
                     }
                     break;
                 case 4:
@@ -849,43 +849,43 @@ namespace JobManagerDataContract
                         // This long member is described with _DOUBLE, while jobId, which is also a
                         // long, uses _LONG. Each field keeps its own code, and that code must
                         // match in getAllFields.
-                        return new XmlManagedMsg.Fdef("lastStateChangeTime", XmlManagedMsg.PrimitiveType._DOUBLE, (uint)5261464, false, false);
+                        return new XmlManagedMsg.Fdef("lastStateChangeTime", XmlManagedMsg.PrimitiveType._DOUBLE, 5261464, false, false);
                     }
                     if(fieldId == 7657504){
-                        return new XmlManagedMsg.Fdef("keepResources", XmlManagedMsg.PrimitiveType._INTEGER, (uint)7657504, false, false);
+                        return new XmlManagedMsg.Fdef("keepResources", XmlManagedMsg.PrimitiveType._INTEGER, 7657504, false, false);
                     }
                     if(fieldId == 4220244){
-                        return new XmlManagedMsg.Fdef("bkpAttemptInfo", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)4220244, false, false);
+                        return new XmlManagedMsg.Fdef("bkpAttemptInfo", XmlManagedMsg.PrimitiveType._COMPLEX, 4220244, false, false);
                     }
                     if(fieldId == 12094404){
-                        return new XmlManagedMsg.Fdef("overlappingVmBackupCopyMaxRetryCount", XmlManagedMsg.PrimitiveType._INT, (uint)12094404, false, false);
+                        return new XmlManagedMsg.Fdef("overlappingVmBackupCopyMaxRetryCount", XmlManagedMsg.PrimitiveType._INT, 12094404, false, false);
                     }
                     break;
                 case 6:
                     if(fieldId == 526916){
-                        return new XmlManagedMsg.Fdef("qUdateStatus", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)526916, false, false);
+                        return new XmlManagedMsg.Fdef("qUdateStatus", XmlManagedMsg.PrimitiveType._COMPLEX, 526916, false, false);
                     }
                     break;
                 case 7:
                     if(fieldId == 9891877){
-                        return new XmlManagedMsg.Fdef("createAttemptStat", XmlManagedMsg.PrimitiveType._INTEGER, (uint)9891877, false, false);
+                        return new XmlManagedMsg.Fdef("createAttemptStat", XmlManagedMsg.PrimitiveType._INTEGER, 9891877, false, false);
                     }
                     if(fieldId == 13060797){
-                        return new XmlManagedMsg.Fdef("virtualServerInstanceType", XmlManagedMsg.PrimitiveType._INT, (uint)13060797, false, false);
+                        return new XmlManagedMsg.Fdef("virtualServerInstanceType", XmlManagedMsg.PrimitiveType._INT, 13060797, false, false);
                     }
                     if(fieldId == 3599307){
-                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)3599307, false, false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType._COMPLEX, 3599307, false, false);
                     }
                     break;
                 case 9:
                     if(fieldId == 12367129){
-                        return new XmlManagedMsg.Fdef("vsaSnapNotFoundMsgIdsToCheck", XmlManagedMsg.PrimitiveType._STRING, (uint)12367129, false, false);
+                        return new XmlManagedMsg.Fdef("vsaSnapNotFoundMsgIdsToCheck", XmlManagedMsg.PrimitiveType._STRING, 12367129, false, false);
                     }
                     if(fieldId == 4607499){
-                        return new XmlManagedMsg.Fdef("jobInfo", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)4607499, false, false);
+                        return new XmlManagedMsg.Fdef("jobInfo", XmlManagedMsg.PrimitiveType._COMPLEX, 4607499, false, false);
                     }
                     if(fieldId == 14483979){
-                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)14483979, false, false);
+                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType._COMPLEX, 14483979, false, false);
                     }
                     break;
                 default:
@@ -902,25 +902,25 @@ namespace JobManagerDataContract
             // All 17 fields are listed: scalar fields first, then complex ones. The list is
             // rebuilt on every call, so callers may change it without affecting later calls.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lf = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lf.Add(new XmlManagedMsg.Fdef("vsaSnapNotFoundMsgIdsToCheck", XmlManagedMsg.PrimitiveType._STRING, (uint)12367129, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("lastStateChangeTime", XmlManagedMsg.PrimitiveType._DOUBLE, (uint)5261464, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("createStats", XmlManagedMsg.PrimitiveType._INTEGER, (uint)15429891, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType._LONG, (uint)633272, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("setPreemptability", XmlManagedMsg.PrimitiveType._INTEGER, (uint)15718781, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("createAttemptStat", XmlManagedMsg.PrimitiveType._INTEGER, (uint)9891877, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("originalJprMsgIdsToReset", XmlManagedMsg.PrimitiveType._STRING, (uint)5352322, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("keepResources", XmlManagedMsg.PrimitiveType._INTEGER, (uint)7657504, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("virtualServerInstanceType", XmlManagedMsg.PrimitiveType._INT, (uint)13060797, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("overlappingVmBackupCopyMaxRetryCount", XmlManagedMsg.PrimitiveType._INT, (uint)12094404, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("qUdateStatus", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)526916, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("jobInfo", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)4607499, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("bkpAttemptInfo", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)4220244, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("bkpJobUpdate", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)11264351, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)14483979, false, false)); 
-            lf.Add(new XmlManagedMsg.Fdef("jobDataLink", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)3547553, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("vsaSnapNotFoundMsgIdsToCheck", XmlManagedMsg.PrimitiveType._STRING, 12367129, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("lastStateChangeTime", XmlManagedMsg.PrimitiveType._DOUBLE, 5261464, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("createStats", XmlManagedMsg.PrimitiveType._INTEGER, 15429891, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType._LONG, 633272, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("setPreemptability", XmlManagedMsg.PrimitiveType._INTEGER, 15718781, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("createAttemptStat", XmlManagedMsg.PrimitiveType._INTEGER, 9891877, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("originalJprMsgIdsToReset", XmlManagedMsg.PrimitiveType._STRING, 5352322, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("keepResources", XmlManagedMsg.PrimitiveType._INTEGER, 7657504, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("virtualServerInstanceType", XmlManagedMsg.PrimitiveType._INT, 13060797, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("overlappingVmBackupCopyMaxRetryCount", XmlManagedMsg.PrimitiveType._INT, 12094404, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("qUdateStatus", XmlManagedMsg.PrimitiveType._COMPLEX, 526916, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("jobInfo", XmlManagedMsg.PrimitiveType._COMPLEX, 4607499, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("bkpAttemptInfo", XmlManagedMsg.PrimitiveType._COMPLEX, 4220244, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("bkpJobUpdate", XmlManagedMsg.PrimitiveType._COMPLEX, 11264351, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType._COMPLEX, 14483979, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("jobDataLink", XmlManagedMsg.PrimitiveType._COMPLEX, 3547553, false, false)); 
             // When a field is added, it needs an entry here as well as in getFieldDef. Otherwise
             // it is described singly but left out of the full list.
-            lf.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType._COMPLEX, (uint)3599307, false, false)); 
+            lf.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType._COMPLEX, 3599307, false, false)); 
  
              return lf; 
         }

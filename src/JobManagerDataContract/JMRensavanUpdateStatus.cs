@@ -834,7 +834,7 @@ namespace JobManagerDataContract
                 case 6:
                     if (fieldId == 1278876)
                     {
-                        return new Fdef("totalVMSize", PrimitiveType.Int64, 1278876, false, false);
+                        return new Fdef("totalVMSize", PrimitiveType.Long, 1278876, false, false);
                     }
                     return null;
                 case 7:
@@ -888,7 +888,7 @@ namespace JobManagerDataContract
             fields.Add(new Fdef("clientsAlreadyUpdated", PrimitiveType.Int32, 11426155, false, false));
             fields.Add(new Fdef("partialSuccessClients", PrimitiveType.Int32, 705638, false, false));
             fields.Add(new Fdef("failedClients", PrimitiveType.Int32, 13024011, false, false));
-            fields.Add(new Fdef("totalVMSize", PrimitiveType.Int64, 1278876, false, false));
+            fields.Add(new Fdef("totalVMSize", PrimitiveType.Long, 1278876, false, false));
             fields.Add(new Fdef("skippedClients", PrimitiveType.Int32, 15417528, false, false));
             fields.Add(new Fdef("monitoringPolicyType", PrimitiveType.Int32, 493044, false, false));
             fields.Add(new Fdef("pendingClients", PrimitiveType.Int32, 584817, false, false));

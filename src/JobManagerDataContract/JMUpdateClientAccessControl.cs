@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvEntitiesMsg;
 using CvEntitiesDataContract;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -218,15 +217,15 @@ namespace JobManagerDataContract
 			{
                 case 0:
                      if (fieldId == 633240)
-                           return new Fdef("jobID", PrimitiveType.Int64, 633240, false, false);
+                           return new Fdef("jobID", PrimitiveType.Long, 633240, false, false);
 					break;
                 case 5:
                      if (fieldId == 13885545)
-                           return new Fdef("accessedClientId", PrimitiveType.Uint64, 13885545, false, false);
+                           return new Fdef("accessedClientId", PrimitiveType.Long, 13885545, false, false);
 					break;
                 case 7:
                      if (fieldId == 8124217)
-                           return new Fdef("privilegedClientId", PrimitiveType.Uint64, 8124217, false, false);
+                           return new Fdef("privilegedClientId", PrimitiveType.Long, 8124217, false, false);
 					break;
                 case 9:
                      if (fieldId == 9878009)
@@ -243,9 +242,9 @@ namespace JobManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fl = new List<Fdef>();
-            fl.Add(new Fdef("jobID", PrimitiveType.Int64, 633240, false, false));
-            fl.Add(new Fdef("privilegedClientId", PrimitiveType.Uint64, 8124217, false, false));
-            fl.Add(new Fdef("accessedClientId", PrimitiveType.Uint64, 13885545, false, false));
+            fl.Add(new Fdef("jobID", PrimitiveType.Long, 633240, false, false));
+            fl.Add(new Fdef("privilegedClientId", PrimitiveType.Long, 8124217, false, false));
+            fl.Add(new Fdef("accessedClientId", PrimitiveType.Long, 13885545, false, false));
             fl.Add(new Fdef("token", PrimitiveType.String, 9878009, false, false));
             return fl;
         }

@@ -483,13 +483,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
@@ -520,8 +516,6 @@ namespace JobManagerDataContract {
                                     return new System.Xml.Serialization.XmlElementAttribute("bkpJobUpdate") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
@@ -531,8 +525,6 @@ namespace JobManagerDataContract {
                                     // depends on whether it reads the attribute through this
                                     // method or through reflection.
                                     return new XmlManagedMsg.ListAttribute("JobManagerMsg.JMBkpJobUpdate");
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.SerializableNoBDef:
@@ -562,14 +554,10 @@ namespace JobManagerDataContract {
                                     return new System.Xml.Serialization.XmlElementAttribute("archChckJobUpdate") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
                                     return new XmlManagedMsg.ListAttribute("JobManagerMsg.JMArchCheckJobUpdate");
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.SerializableNoBDef:
@@ -599,14 +587,10 @@ namespace JobManagerDataContract {
                                     return new System.Xml.Serialization.XmlElementAttribute("auxJobUpdate") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
                                     return new XmlManagedMsg.ListAttribute("JobManagerMsg.JMAuxCopyJobUpdate");
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.SerializableNoBDef:
@@ -636,14 +620,10 @@ namespace JobManagerDataContract {
                                     return new System.Xml.Serialization.XmlElementAttribute("ciJobUpdate") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
                                     return new XmlManagedMsg.ListAttribute("JobManagerMsg.JMContentIndexJobUpdate");
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.SerializableNoBDef:
@@ -673,13 +653,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;
@@ -706,13 +682,9 @@ namespace JobManagerDataContract {
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
-                                    return null;
                                 case XmlManagedMsg.AttributeEnum.XmlIgnore:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.ImwsList:
-                                    return null;
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.Serializable:
                                     return null;

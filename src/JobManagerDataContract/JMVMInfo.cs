@@ -389,7 +389,7 @@ namespace JobManagerDataContract
             // The two size fields are 64-bit and the client and subclient ids are 32-bit. Changing
             // a width here without changing the property and the casts in setFieldValue makes the
             // casts fail at run time.
-            return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.Int64, 8597336, false, false);
+            return new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.Long, 8597336, false, false);
           }
           break;
         case 7:
@@ -399,7 +399,7 @@ namespace JobManagerDataContract
           break;
         case 8:
           if (fieldId == 3179778) {
-            return new XmlManagedMsg.Fdef("vmGuestSize", XmlManagedMsg.PrimitiveType.Int64, 3179778, false, false);
+            return new XmlManagedMsg.Fdef("vmGuestSize", XmlManagedMsg.PrimitiveType.Long, 3179778, false, false);
           }
           if (fieldId == 9722128) {
             return new XmlManagedMsg.Fdef("parentClientId", XmlManagedMsg.PrimitiveType.Sint32, 9722128, false, false);
@@ -421,7 +421,7 @@ namespace JobManagerDataContract
     {
       List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
       ret.Add(new XmlManagedMsg.Fdef("vmHost", XmlManagedMsg.PrimitiveType.Sstring, 8275199, false, false));
-      ret.Add(new XmlManagedMsg.Fdef("vmGuestSize", XmlManagedMsg.PrimitiveType.Int64, 3179778, false, false));
+      ret.Add(new XmlManagedMsg.Fdef("vmGuestSize", XmlManagedMsg.PrimitiveType.Long, 3179778, false, false));
       ret.Add(new XmlManagedMsg.Fdef("nextBackupParentClientName", XmlManagedMsg.PrimitiveType.Sstring, 8831477, false, false));
       ret.Add(new XmlManagedMsg.Fdef("parentClientId", XmlManagedMsg.PrimitiveType.Sint32, 9722128, false, false));
       ret.Add(new XmlManagedMsg.Fdef("parentClientName", XmlManagedMsg.PrimitiveType.Sstring, 14982464, false, false));
@@ -429,7 +429,7 @@ namespace JobManagerDataContract
       ret.Add(new XmlManagedMsg.Fdef("nextBackupParentClientId", XmlManagedMsg.PrimitiveType.Sint32, 7481093, false, false));
       ret.Add(new XmlManagedMsg.Fdef("parentSubclientName", XmlManagedMsg.PrimitiveType.Sstring, 11861676, false, false));
       ret.Add(new XmlManagedMsg.Fdef("parentSubclientId", XmlManagedMsg.PrimitiveType.Sint32, 10888572, false, false));
-      ret.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.Int64, 8597336, false, false));
+      ret.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.Long, 8597336, false, false));
       ret.Add(new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.Enum, 304521, false, true));
       ret.Add(new XmlManagedMsg.Fdef("nextBackupParentSubclientId", XmlManagedMsg.PrimitiveType.Sint32, 4757351, false, false));
       return ret;

@@ -8,7 +8,7 @@ namespace JobManagerDataContract
     using FDef = XmlManagedMsg.Fdef;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
     using XFlag = System.Xml.XmlNodeType;
-    using XmMsgBase = XmlManagedMsg.CSMessageBase;
+    using XmMsgBase = CSMessageBase;
 
     /// <summary>
     /// <para>Element Name: JobManager_SapLogBrowseReq</para>

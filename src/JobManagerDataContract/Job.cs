@@ -136,9 +136,9 @@ namespace JobManagerDataContract {
                 case JobDetailFieldId:
                     // Both members are described as CLASS fields; the two trailing flags stay
                     // false for each.
-                    return new XmlManagedMsg.Fdef("jobDetail", XmlManagedMsg.PrimitiveType.CLASS, (uint)JobDetailFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("jobDetail", XmlManagedMsg.PrimitiveType.CLASS, JobDetailFieldId, false, false);
                 case JobSummaryFieldId:
-                    return new XmlManagedMsg.Fdef("jobSummary", XmlManagedMsg.PrimitiveType.CLASS, (uint)JobSummaryFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("jobSummary", XmlManagedMsg.PrimitiveType.CLASS, JobSummaryFieldId, false, false);
                 default:
                     return null;
             }
@@ -148,8 +148,8 @@ namespace JobManagerDataContract {
             // Must list the same names, types and ids as getFieldDef, or whole-class enumeration
             // and single-field lookup disagree.
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                new XmlManagedMsg.Fdef("jobDetail", XmlManagedMsg.PrimitiveType.CLASS, (uint)JobDetailFieldId, false, false),
-                new XmlManagedMsg.Fdef("jobSummary", XmlManagedMsg.PrimitiveType.CLASS, (uint)JobSummaryFieldId, false, false)
+                new XmlManagedMsg.Fdef("jobDetail", XmlManagedMsg.PrimitiveType.CLASS, JobDetailFieldId, false, false),
+                new XmlManagedMsg.Fdef("jobSummary", XmlManagedMsg.PrimitiveType.CLASS, JobSummaryFieldId, false, false)
             };
         }
 

@@ -224,22 +224,22 @@ namespace JobManagerDataContract {
                     if (fieldId == 4946071) {
                         // The last argument is true only for the two enum fields, jobType and
                         // status.
-                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.ENUM, 4946071u, false, true);
+                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.ENUM, 4946071, false, true);
                     }
                     break;
                 case 2:
                     if (fieldId == 633272) {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272u, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 5773453) {
-                        return new XmlManagedMsg.Fdef("param", XmlManagedMsg.PrimitiveType.STRING, 5773453u, false, false);
+                        return new XmlManagedMsg.Fdef("param", XmlManagedMsg.PrimitiveType.STRING, 5773453, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 13488114) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114u, false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true);
                     }
                     break;
             }
@@ -253,13 +253,13 @@ namespace JobManagerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false));
 
-            fieldDefs.Add(new XmlManagedMsg.Fdef("param", XmlManagedMsg.PrimitiveType.STRING, 5773453u, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("param", XmlManagedMsg.PrimitiveType.STRING, 5773453, false, false));
 
-            fieldDefs.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.ENUM, 4946071u, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.ENUM, 4946071, false, true));
 
-            fieldDefs.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114u, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
 
             return fieldDefs;
         }

@@ -10,8 +10,6 @@ namespace JobManagerDataContract {
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using CsUtils = XmlManagedMsg.CsUtils;
-    using XmlManagedDoc = XmlManagedMsg.XmlManagedDoc;
 
 
 
@@ -622,7 +620,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F0_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo: {
-                                return new XmlManagedMsg.Fdef("generalInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo, false, false);
+                                return new XmlManagedMsg.Fdef("generalInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo, false, false);
                             }
                             default: {
                                 return null;
@@ -633,7 +631,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F1_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.clientStatusInfo: {
-                                return new XmlManagedMsg.Fdef("clientStatusInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.clientStatusInfo, false, false);
+                                return new XmlManagedMsg.Fdef("clientStatusInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.clientStatusInfo, false, false);
                             }
                             default: {
                                 return null;
@@ -644,7 +642,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F3_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.progressInfo: {
-                                return new XmlManagedMsg.Fdef("progressInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.progressInfo, false, false);
+                                return new XmlManagedMsg.Fdef("progressInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.progressInfo, false, false);
                             }
                             default: {
                                 return null;
@@ -655,7 +653,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F4_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionInfo: {
-                                return new XmlManagedMsg.Fdef("retentionInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.retentionInfo, false, false);
+                                return new XmlManagedMsg.Fdef("retentionInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionInfo, false, false);
                             }
                             default: {
                                 return null;
@@ -666,7 +664,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F6_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.attemptsInfo: {
-                                return new XmlManagedMsg.Fdef("attemptsInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.attemptsInfo, true, false);
+                                return new XmlManagedMsg.Fdef("attemptsInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.attemptsInfo, true, false);
                             }
                             default: {
                                 return null;
@@ -677,7 +675,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F7_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.streamsInfo: {
-                                return new XmlManagedMsg.Fdef("streamsInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.streamsInfo, false, false);
+                                return new XmlManagedMsg.Fdef("streamsInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.streamsInfo, false, false);
                             }
                             default: {
                                 return null;
@@ -688,7 +686,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F8_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.lmClientStatus: {
-                                return new XmlManagedMsg.Fdef("lmClientStatus", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.lmClientStatus, true, false);
+                                return new XmlManagedMsg.Fdef("lmClientStatus", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.lmClientStatus, true, false);
                             }
                             default: {
                                 return null;
@@ -699,7 +697,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F9_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.detailInfo: {
-                                return new XmlManagedMsg.Fdef("detailInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.detailInfo, false, false);
+                                return new XmlManagedMsg.Fdef("detailInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.detailInfo, false, false);
                             }
                             default: {
                                 return null;
@@ -719,14 +717,14 @@ namespace JobManagerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("lmClientStatus", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.lmClientStatus, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientStatusInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.clientStatusInfo, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("streamsInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.streamsInfo, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("detailInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.detailInfo, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("generalInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("progressInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.progressInfo, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("retentionInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.retentionInfo, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("attemptsInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.attemptsInfo, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("lmClientStatus", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.lmClientStatus, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientStatusInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.clientStatusInfo, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("streamsInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.streamsInfo, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("detailInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.detailInfo, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("generalInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.generalInfo, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("progressInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.progressInfo, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("retentionInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionInfo, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("attemptsInfo", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.attemptsInfo, true, false));
             return fields;
         }
 

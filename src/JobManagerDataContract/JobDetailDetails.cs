@@ -1846,7 +1846,7 @@ namespace JobManagerDataContract {
             case 9530211:
                return new XmlManagedMsg.Fdef("threatsHandled", XmlManagedMsg.PrimitiveType.LONG, 9530211, false, false);
             case 15350041:
-               return new XmlManagedMsg.Fdef("backupFolderFailures", XmlManagedMsg.PrimitiveType.UINT, 15350041, false, false);
+               return new XmlManagedMsg.Fdef("backupFolderFailures", XmlManagedMsg.PrimitiveType.Long, 15350041, false, false);
             default:
                return null;
             }
@@ -1854,7 +1854,7 @@ namespace JobManagerDataContract {
             switch (fieldId)
             {
             case 1713812:
-               return new XmlManagedMsg.Fdef("scanFolderFailures", XmlManagedMsg.PrimitiveType.UINT, 1713812, false, false);
+               return new XmlManagedMsg.Fdef("scanFolderFailures", XmlManagedMsg.PrimitiveType.Long, 1713812, false, false);
             case 15048522:
                return new XmlManagedMsg.Fdef("dataXferedNetwork", XmlManagedMsg.PrimitiveType.STRING, 15048522, false, false);
             case 214582:
@@ -1880,7 +1880,7 @@ namespace JobManagerDataContract {
             case 6458493:
                return new XmlManagedMsg.Fdef("dynamoDBExportMethod", XmlManagedMsg.PrimitiveType.BOOL, 6458493, false, false);
             case 8672423:
-               return new XmlManagedMsg.Fdef("backupFileFailures", XmlManagedMsg.PrimitiveType.UINT, 8672423, false, false);
+               return new XmlManagedMsg.Fdef("backupFileFailures", XmlManagedMsg.PrimitiveType.Long, 8672423, false, false);
             case 11419033:
                return new XmlManagedMsg.Fdef("stubDataSize", XmlManagedMsg.PrimitiveType.LONG, 11419033, false, false);
             case 2958063:
@@ -1934,7 +1934,7 @@ namespace JobManagerDataContract {
             switch (fieldId)
             {
             case 3630306:
-               return new XmlManagedMsg.Fdef("scanFileFailures", XmlManagedMsg.PrimitiveType.UINT, 3630306, false, false);
+               return new XmlManagedMsg.Fdef("scanFileFailures", XmlManagedMsg.PrimitiveType.Long, 3630306, false, false);
             case 11308656:
                return new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.LONG, 11308656, false, false);
             default:
@@ -2002,13 +2002,13 @@ namespace JobManagerDataContract {
          all.Add(new XmlManagedMsg.Fdef("sizeOfApplication", XmlManagedMsg.PrimitiveType.STRING, 7896184, false, false));
          all.Add(new XmlManagedMsg.Fdef("numItemsRetrievedFromPaidAPI", XmlManagedMsg.PrimitiveType.INT, 14016214, false, false));
          all.Add(new XmlManagedMsg.Fdef("taSkippedCount", XmlManagedMsg.PrimitiveType.LONG, 4595404, false, false));
-         all.Add(new XmlManagedMsg.Fdef("scanFolderFailures", XmlManagedMsg.PrimitiveType.UINT, 1713812, false, false));
+         all.Add(new XmlManagedMsg.Fdef("scanFolderFailures", XmlManagedMsg.PrimitiveType.Long, 1713812, false, false));
          all.Add(new XmlManagedMsg.Fdef("endTimeString", XmlManagedMsg.PrimitiveType.STRING, 7790713, false, false));
          all.Add(new XmlManagedMsg.Fdef("numOfObjects", XmlManagedMsg.PrimitiveType.LONG, 4352599, false, false));
          all.Add(new XmlManagedMsg.Fdef("numGraphAPICalls", XmlManagedMsg.PrimitiveType.INT, 16453987, false, false));
          all.Add(new XmlManagedMsg.Fdef("dynamoDBExportMethod", XmlManagedMsg.PrimitiveType.BOOL, 6458493, false, false));
          all.Add(new XmlManagedMsg.Fdef("workflowInputsXml", XmlManagedMsg.PrimitiveType.STRING, 5214319, false, false));
-         all.Add(new XmlManagedMsg.Fdef("backupFileFailures", XmlManagedMsg.PrimitiveType.UINT, 8672423, false, false));
+         all.Add(new XmlManagedMsg.Fdef("backupFileFailures", XmlManagedMsg.PrimitiveType.Long, 8672423, false, false));
          all.Add(new XmlManagedMsg.Fdef("scannedFiles", XmlManagedMsg.PrimitiveType.LONG, 12651111, false, false));
          all.Add(new XmlManagedMsg.Fdef("dataXferedNetwork", XmlManagedMsg.PrimitiveType.STRING, 15048522, false, false));
          all.Add(new XmlManagedMsg.Fdef("numOfStreams", XmlManagedMsg.PrimitiveType.INT, 214582, false, false));
@@ -2029,7 +2029,7 @@ namespace JobManagerDataContract {
          all.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.STRING, 4371981, false, false));
          all.Add(new XmlManagedMsg.Fdef("threatCount", XmlManagedMsg.PrimitiveType.LONG, 14291733, false, false));
          all.Add(new XmlManagedMsg.Fdef("scannedFolders", XmlManagedMsg.PrimitiveType.LONG, 14976437, false, false));
-         all.Add(new XmlManagedMsg.Fdef("scanFileFailures", XmlManagedMsg.PrimitiveType.UINT, 3630306, false, false));
+         all.Add(new XmlManagedMsg.Fdef("scanFileFailures", XmlManagedMsg.PrimitiveType.Long, 3630306, false, false));
          all.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.INT, 1411663, false, false));
          all.Add(new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.LONG, 11308656, false, false));
          all.Add(new XmlManagedMsg.Fdef("taSuccessCount", XmlManagedMsg.PrimitiveType.LONG, 8770009, false, false));
@@ -2041,7 +2041,7 @@ namespace JobManagerDataContract {
          all.Add(new XmlManagedMsg.Fdef("numPaidGraphAPICalls", XmlManagedMsg.PrimitiveType.INT, 1649911, false, false));
          all.Add(new XmlManagedMsg.Fdef("numItemsRetrievedFromAPI", XmlManagedMsg.PrimitiveType.INT, 11735362, false, false));
          all.Add(new XmlManagedMsg.Fdef("threatsHandled", XmlManagedMsg.PrimitiveType.LONG, 9530211, false, false));
-         all.Add(new XmlManagedMsg.Fdef("backupFolderFailures", XmlManagedMsg.PrimitiveType.UINT, 15350041, false, false));
+         all.Add(new XmlManagedMsg.Fdef("backupFolderFailures", XmlManagedMsg.PrimitiveType.Long, 15350041, false, false));
          all.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.INT, 3369544, false, false));
          all.Add(new XmlManagedMsg.Fdef("compressedBytes", XmlManagedMsg.PrimitiveType.LONG, 9548138, false, false));
          all.Add(new XmlManagedMsg.Fdef("oraBackupRefTimeAndLsn", XmlManagedMsg.PrimitiveType.STRING, 13442608, false, false));

@@ -87,7 +87,7 @@ namespace JobManagerDataContract
         private SnapToTapeStatus snapDeferredCatalogStatusField;
         private int hypervisorIdField;
         private CvEntitiesDataContract.MediaAgentEntity sourceMediaAgentField;
-        private DDBVerificationLevel dataVerificationTypeField;
+        private ValroRen.DDBVerificationLevel dataVerificationTypeField;
         private int destAppTypeIdField;
         private int volumeLevelRestoreTypeField;
         private CvEntitiesDataContract.MediaAgentEntity mediaAgentField;
@@ -1860,7 +1860,7 @@ namespace JobManagerDataContract
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         
-        public DDBVerificationLevel dataVerificationType
+        public ValroRen.DDBVerificationLevel dataVerificationType
         {
             get
             {
@@ -2753,7 +2753,7 @@ namespace JobManagerDataContract
                             snapToTapeStatus = (SnapToTapeStatus) fieldValue;
                     }
                     else if(fieldId == 5370815) {
-                            dataVerificationType = (DDBVerificationLevel) fieldValue;
+                            dataVerificationType = (ValroRen.DDBVerificationLevel) fieldValue;
                     }
                 break;
                 case 6:
@@ -3089,7 +3089,7 @@ namespace JobManagerDataContract
                     if(fieldId == 2668330) {
                         // The Int64 here must agree with the long backing field and with the
                         // (long) unboxing in setFieldValue.
-                        return new Fdef("vsaParentJobID", PrimitiveType.Int64, 2668330, false, false);
+                        return new Fdef("vsaParentJobID", PrimitiveType.Long, 2668330, false, false);
                     }
                     else if(fieldId == 76310) {
                         return new Fdef("totalFilesToDownload", PrimitiveType.Int32, 76310, false, false);
@@ -3100,10 +3100,7 @@ namespace JobManagerDataContract
                 break;
                 case 1:
                     if(fieldId == 12335291) {
-                        // Enum-typed members are described as PrimitiveType.Class with the last
-                        // argument true. Entity members are also Class but with false. That last
-                        // flag is the only thing that tells an enum apart from a nested entity.
-                        return new Fdef("opType", PrimitiveType.Class, 12335291, false, true);
+                        return new Fdef("opType", PrimitiveType.Enum, 12335291, false, true);
                     }
                     else if(fieldId == 4618451) {
                         return new Fdef("isSyntheticRestore", PrimitiveType.Bool, 4618451, false, false);
@@ -3112,7 +3109,7 @@ namespace JobManagerDataContract
                         return new Fdef("dataAgingOption", PrimitiveType.Class, 11502471, false, false);
                     }
                     else if(fieldId == 8196311) {
-                        return new Fdef("backupOption", PrimitiveType.Class, 8196311, false, true);
+                        return new Fdef("backupOption", PrimitiveType.Enum, 8196311, false, true);
                     }
                     else if(fieldId == 291141) {
                         return new Fdef("monitoringPolicyName", PrimitiveType.String, 291141, false, false);
@@ -3141,7 +3138,7 @@ namespace JobManagerDataContract
                         return new Fdef("isUsingStorageAccelerator", PrimitiveType.Bool, 10934282, false, false);
                     }
                     else if(fieldId == 7227102) {
-                        return new Fdef("totalNumOfFiles", PrimitiveType.Int64, 7227102, false, false);
+                        return new Fdef("totalNumOfFiles", PrimitiveType.Long, 7227102, false, false);
                     }
                     else if(fieldId == 633272) {
                         return new Fdef("jobId", PrimitiveType.Int32, 633272, false, false);
@@ -3199,7 +3196,7 @@ namespace JobManagerDataContract
                         return new Fdef("srmReportType", PrimitiveType.String, 4728604, false, false);
                     }
                     else if(fieldId == 3660524) {
-                        return new Fdef("networkThrottleLevel", PrimitiveType.Class, 3660524, false, true);
+                        return new Fdef("networkThrottleLevel", PrimitiveType.Enum, 3660524, false, true);
                     }
                     else if(fieldId == 1200124) {
                         return new Fdef("sourceMediaAgent", PrimitiveType.Class, 1200124, false, false);
@@ -3210,7 +3207,7 @@ namespace JobManagerDataContract
                 break;
                 case 5:
                     if(fieldId == 16436475) {
-                        return new Fdef("agingOn", PrimitiveType.Class, 16436475, false, true);
+                        return new Fdef("agingOn", PrimitiveType.Enum, 16436475, false, true);
                     }
                     else if(fieldId == 12205235) {
                         return new Fdef("vmGroupName", PrimitiveType.String, 12205235, false, false);
@@ -3219,13 +3216,13 @@ namespace JobManagerDataContract
                         return new Fdef("pendingArchiveJobId", PrimitiveType.Int32, 5584205, false, false);
                     }
                     else if(fieldId == 15483735) {
-                        return new Fdef("scanType", PrimitiveType.Class, 15483735, false, true);
+                        return new Fdef("scanType", PrimitiveType.Enum, 15483735, false, true);
                     }
                     else if(fieldId == 3228025) {
-                        return new Fdef("snapToTapeStatus", PrimitiveType.Class, 3228025, false, true);
+                        return new Fdef("snapToTapeStatus", PrimitiveType.Enum, 3228025, false, true);
                     }
                     else if(fieldId == 5370815) {
-                        return new Fdef("dataVerificationType", PrimitiveType.Class, 5370815, false, true);
+                        return new Fdef("dataVerificationType", PrimitiveType.Enum, 5370815, false, true);
                     }
                 break;
                 case 6:
@@ -3239,7 +3236,7 @@ namespace JobManagerDataContract
                         return new Fdef("priority", PrimitiveType.Int32, 8944036, false, false);
                     }
                     else if(fieldId == 1203546) {
-                        return new Fdef("retainedUntil", PrimitiveType.Int64, 1203546, false, false);
+                        return new Fdef("retainedUntil", PrimitiveType.Long, 1203546, false, false);
                     }
                     else if(fieldId == 3507196) {
                         return new Fdef("description", PrimitiveType.String, 3507196, false, false);
@@ -3277,7 +3274,7 @@ namespace JobManagerDataContract
                         return new Fdef("clientUsedForPhaseLaunch", PrimitiveType.Class, 8364237, false, false);
                     }
                     else if(fieldId == 5198837) {
-                        return new Fdef("verificationType", PrimitiveType.Class, 5198837, false, true);
+                        return new Fdef("verificationType", PrimitiveType.Enum, 5198837, false, true);
                     }
                     else if(fieldId == 1804767) {
                         return new Fdef("reportName", PrimitiveType.String, 1804767, false, false);
@@ -3303,7 +3300,7 @@ namespace JobManagerDataContract
                         return new Fdef("readThroughtputInMBPerSec", PrimitiveType.Int32, 544408, false, false);
                     }
                     else if(fieldId == 13850868) {
-                        return new Fdef("jobAttributes", PrimitiveType.Int64, 13850868, false, false);
+                        return new Fdef("jobAttributes", PrimitiveType.Long, 13850868, false, false);
                     }
                     else if(fieldId == 9215808) {
                         return new Fdef("startTimeString", PrimitiveType.String, 9215808, false, false);
@@ -3312,10 +3309,10 @@ namespace JobManagerDataContract
                         return new Fdef("pendingReasonErrorCode", PrimitiveType.String, 7894938, false, false);
                     }
                     else if(fieldId == 14139698) {
-                        return new Fdef("mediaInventoryType", PrimitiveType.Class, 14139698, false, true);
+                        return new Fdef("mediaInventoryType", PrimitiveType.Enum, 14139698, false, true);
                     }
                     else if(fieldId == 13177378) {
-                        return new Fdef("snapDeferredCatalogStatus", PrimitiveType.Class, 13177378, false, true);
+                        return new Fdef("snapDeferredCatalogStatus", PrimitiveType.Enum, 13177378, false, true);
                     }
                     else if(fieldId == 8376978) {
                         return new Fdef("hypervisorId", PrimitiveType.Int32, 8376978, false, false);
@@ -3332,7 +3329,7 @@ namespace JobManagerDataContract
                         return new Fdef("OpUserName", PrimitiveType.String, 9427479, false, false);
                     }
                     else if(fieldId == 6354119) {
-                        return new Fdef("jobAttributesEx", PrimitiveType.Int64, 6354119, false, false);
+                        return new Fdef("jobAttributesEx", PrimitiveType.Long, 6354119, false, false);
                     }
                     else if(fieldId == 5773539) {
                         return new Fdef("sendLogFilesOptions", PrimitiveType.Class, 5773539, false, false);
@@ -3371,9 +3368,9 @@ namespace JobManagerDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> val = new System.Collections.Generic.List<Fdef>();
             val.Add(new Fdef("scheduleName", PrimitiveType.String, 4349378, false, false));
-            val.Add(new Fdef("agingOn", PrimitiveType.Class, 16436475, false, true));
-            val.Add(new Fdef("vsaParentJobID", PrimitiveType.Int64, 2668330, false, false));
-            val.Add(new Fdef("opType", PrimitiveType.Class, 12335291, false, true));
+            val.Add(new Fdef("agingOn", PrimitiveType.Enum, 16436475, false, true));
+            val.Add(new Fdef("vsaParentJobID", PrimitiveType.Long, 2668330, false, false));
+            val.Add(new Fdef("opType", PrimitiveType.Enum, 12335291, false, true));
             val.Add(new Fdef("vmGroupName", PrimitiveType.String, 12205235, false, false));
             val.Add(new Fdef("distributedAppsClusterType", PrimitiveType.Int32, 5534047, false, false));
             val.Add(new Fdef("useScalableResourceAllocation", PrimitiveType.String, 10880426, false, false));
@@ -3386,23 +3383,23 @@ namespace JobManagerDataContract
             val.Add(new Fdef("destPartition", PrimitiveType.String, 7572072, false, false));
             val.Add(new Fdef("jobStartedBy", PrimitiveType.String, 6591867, false, false));
             val.Add(new Fdef("writeThroughtputInMBPerSec", PrimitiveType.Int32, 4737007, false, false));
-            val.Add(new Fdef("jobAttributes", PrimitiveType.Int64, 13850868, false, false));
-            val.Add(new Fdef("jobAttributesEx", PrimitiveType.Int64, 6354119, false, false));
-            val.Add(new Fdef("backupOption", PrimitiveType.Class, 8196311, false, true));
+            val.Add(new Fdef("jobAttributes", PrimitiveType.Long, 13850868, false, false));
+            val.Add(new Fdef("jobAttributesEx", PrimitiveType.Long, 6354119, false, false));
+            val.Add(new Fdef("backupOption", PrimitiveType.Enum, 8196311, false, true));
             val.Add(new Fdef("priority", PrimitiveType.Int32, 8944036, false, false));
             val.Add(new Fdef("isUsingStorageAccelerator", PrimitiveType.Bool, 10934282, false, false));
-            val.Add(new Fdef("totalNumOfFiles", PrimitiveType.Int64, 7227102, false, false));
+            val.Add(new Fdef("totalNumOfFiles", PrimitiveType.Long, 7227102, false, false));
             val.Add(new Fdef("jobId", PrimitiveType.Int32, 633272, false, false));
             val.Add(new Fdef("operationType", PrimitiveType.String, 8113473, false, false));
-            val.Add(new Fdef("verificationType", PrimitiveType.Class, 5198837, false, true));
-            val.Add(new Fdef("scanType", PrimitiveType.Class, 15483735, false, true));
+            val.Add(new Fdef("verificationType", PrimitiveType.Enum, 5198837, false, true));
+            val.Add(new Fdef("scanType", PrimitiveType.Enum, 15483735, false, true));
             val.Add(new Fdef("destinationPath", PrimitiveType.String, 15689043, false, false));
             val.Add(new Fdef("libraryName", PrimitiveType.String, 10894822, false, false));
             val.Add(new Fdef("monitoringPolicyName", PrimitiveType.String, 291141, false, false));
             val.Add(new Fdef("scanChangeReason", PrimitiveType.String, 7492913, false, false));
             val.Add(new Fdef("reportName", PrimitiveType.String, 1804767, false, false));
-            val.Add(new Fdef("snapToTapeStatus", PrimitiveType.Class, 3228025, false, true));
-            val.Add(new Fdef("retainedUntil", PrimitiveType.Int64, 1203546, false, false));
+            val.Add(new Fdef("snapToTapeStatus", PrimitiveType.Enum, 3228025, false, true));
+            val.Add(new Fdef("retainedUntil", PrimitiveType.Long, 1203546, false, false));
             val.Add(new Fdef("description", PrimitiveType.String, 3507196, false, false));
             val.Add(new Fdef("destinationLocation", PrimitiveType.String, 2775523, false, false));
             val.Add(new Fdef("driveName", PrimitiveType.String, 8368949, false, false));
@@ -3413,17 +3410,17 @@ namespace JobManagerDataContract
             val.Add(new Fdef("jobStartedFrom", PrimitiveType.String, 9889742, false, false));
             val.Add(new Fdef("DRDatabase", PrimitiveType.String, 15798313, false, false));
             val.Add(new Fdef("startTime", PrimitiveType.Int32, 1411663, false, false));
-            val.Add(new Fdef("networkThrottleLevel", PrimitiveType.Class, 3660524, false, true));
+            val.Add(new Fdef("networkThrottleLevel", PrimitiveType.Enum, 3660524, false, true));
             val.Add(new Fdef("jobType", PrimitiveType.String, 4946071, false, false));
             val.Add(new Fdef("jobIdActedOn", PrimitiveType.Int32, 4544920, false, false));
             val.Add(new Fdef("runSecurityScan", PrimitiveType.Bool, 5679112, false, false));
             val.Add(new Fdef("pendingReasonErrorCode", PrimitiveType.String, 7894938, false, false));
             val.Add(new Fdef("vmGroupId", PrimitiveType.Int32, 2177347, false, false));
-            val.Add(new Fdef("mediaInventoryType", PrimitiveType.Class, 14139698, false, true));
+            val.Add(new Fdef("mediaInventoryType", PrimitiveType.Enum, 14139698, false, true));
             val.Add(new Fdef("gacpName", PrimitiveType.String, 1342962, false, false));
-            val.Add(new Fdef("snapDeferredCatalogStatus", PrimitiveType.Class, 13177378, false, true));
+            val.Add(new Fdef("snapDeferredCatalogStatus", PrimitiveType.Enum, 13177378, false, true));
             val.Add(new Fdef("hypervisorId", PrimitiveType.Int32, 8376978, false, false));
-            val.Add(new Fdef("dataVerificationType", PrimitiveType.Class, 5370815, false, true));
+            val.Add(new Fdef("dataVerificationType", PrimitiveType.Enum, 5370815, false, true));
             val.Add(new Fdef("destAppTypeId", PrimitiveType.Int32, 1749748, false, false));
             val.Add(new Fdef("volumeLevelRestoreType", PrimitiveType.Int32, 985086, false, false));
             val.Add(new Fdef("softwareCompression", PrimitiveType.String, 13427007, false, false));
@@ -4077,7 +4074,7 @@ namespace JobManagerDataContract
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.DataContract: return new IMWSDataContract();
-                case AttributeEnum.ManagedMessage: return new System.SerializableAttribute();
+                case AttributeEnum.Serializable: return new System.SerializableAttribute();
                 // IsNullable=false: the root element is never written with xsi:nil.
                 case AttributeEnum.MessageStruct: return new System.Xml.Serialization.XmlRootAttribute("JobManager_JobDetailGeneral") { Namespace="", IsNullable=false };
                 default: return null;

@@ -1,7 +1,6 @@
 namespace JobManagerDataContract {
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using CSMessageBase = XmlManagedMsg.CSMessageBase;
     using Cdef = XmlManagedMsg.Cdef;
     using PrimitiveType = XmlManagedMsg.PrimitiveType;
     using Fdef = XmlManagedMsg.Fdef;

@@ -10,8 +10,6 @@ namespace JobManagerDataContract {
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using CsUtils = XmlManagedMsg.CsUtils;
-    using XmlManagedDoc = XmlManagedMsg.XmlManagedDoc;
 
 
 
@@ -253,7 +251,7 @@ namespace JobManagerDataContract {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails: {
                                 // The fourth argument is true here, marking the list field.
                                 // storagePolicy below passes false.
-                                return new XmlManagedMsg.Fdef("retentionDetails", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails, true, false);
+                                return new XmlManagedMsg.Fdef("retentionDetails", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails, true, false);
                             }
                             default: {
                                 return null;
@@ -264,7 +262,7 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F7_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.storagePolicy: {
-                                return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.storagePolicy, false, false);
+                                return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.storagePolicy, false, false);
                             }
                             default: {
                                 return null;
@@ -284,8 +282,8 @@ namespace JobManagerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.storagePolicy, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("retentionDetails", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.storagePolicy, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("retentionDetails", XmlManagedMsg.PrimitiveType.IMSDK_OBJECT, (int)XmlManagedMsg.Fdef.returnFieldIndex.retentionDetails, true, false));
             return fields;
         }
 

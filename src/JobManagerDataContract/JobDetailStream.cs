@@ -1,6 +1,4 @@
 using System;
-using CsWSHelper;
-using CsProxy;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;

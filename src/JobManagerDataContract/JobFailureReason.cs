@@ -486,7 +486,7 @@ namespace JobManagerDataContract
                     return null;
                 case 2: 
                     if((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                     }
                     if((fieldId == 10785122)) {
                         return new XmlManagedMsg.Fdef("errorType", XmlManagedMsg.PrimitiveType.Nat32, 10785122, false, false);
@@ -532,7 +532,7 @@ namespace JobManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lAllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lAllFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            lAllFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
             lAllFields.Add(new XmlManagedMsg.Fdef("subSystem", XmlManagedMsg.PrimitiveType.String, 4942991, false, false));
             lAllFields.Add(new XmlManagedMsg.Fdef("pendingCause", XmlManagedMsg.PrimitiveType.Nat32, 2547986, false, false));
             lAllFields.Add(new XmlManagedMsg.Fdef("errorType", XmlManagedMsg.PrimitiveType.Nat32, 10785122, false, false));

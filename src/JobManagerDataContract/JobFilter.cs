@@ -1022,67 +1022,67 @@ namespace JobManagerDataContract {
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 1510400) return new XmlManagedMsg.Fdef("searchQuery", XmlManagedMsg.PrimitiveType.PT_STRING, 1510400u, false, false);
-                    if (fieldId == 16363170) return new XmlManagedMsg.Fdef("entityNamePattern", XmlManagedMsg.PrimitiveType.PT_CDEF, 16363170u, false, false);
-                    if (fieldId == 8755620) return new XmlManagedMsg.Fdef("schedulePolicyId", XmlManagedMsg.PrimitiveType.PT_INT, 8755620u, false, false);
-                    if (fieldId == 2735960) return new XmlManagedMsg.Fdef("showAgedJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 2735960u, false, false);
+                    if (fieldId == 1510400) return new XmlManagedMsg.Fdef("searchQuery", XmlManagedMsg.PrimitiveType.PT_STRING, 1510400, false, false);
+                    if (fieldId == 16363170) return new XmlManagedMsg.Fdef("entityNamePattern", XmlManagedMsg.PrimitiveType.PT_CDEF, 16363170, false, false);
+                    if (fieldId == 8755620) return new XmlManagedMsg.Fdef("schedulePolicyId", XmlManagedMsg.PrimitiveType.PT_INT, 8755620, false, false);
+                    if (fieldId == 2735960) return new XmlManagedMsg.Fdef("showAgedJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 2735960, false, false);
                     // Unknown ids, and every id ending in 6, return null, so callers must check
                     // for null before using the definition.
                     return null;
                     
                 case 1:
-                    if (fieldId == 3009261) return new XmlManagedMsg.Fdef("clientGroupIdList", XmlManagedMsg.PrimitiveType.PT_CDEF, 3009261u, true, false);
-                    if (fieldId == 4422101) return new XmlManagedMsg.Fdef("jobTypeList", XmlManagedMsg.PrimitiveType.PT_ENUM, 4422101u, true, true);
-                    if (fieldId == 11371771) return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PT_CDEF, 11371771u, true, false);
-                    if (fieldId == 15535061) return new XmlManagedMsg.Fdef("endTimeRange", XmlManagedMsg.PrimitiveType.PT_CDEF, 15535061u, false, false);
-                    if (fieldId == 11680521) return new XmlManagedMsg.Fdef("clientList", XmlManagedMsg.PrimitiveType.PT_CDEF, 11680521u, true, false);
-                    if (fieldId == 10347491) return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PT_CDEF, 10347491u, false, false);
+                    if (fieldId == 3009261) return new XmlManagedMsg.Fdef("clientGroupIdList", XmlManagedMsg.PrimitiveType.PT_CDEF, 3009261, true, false);
+                    if (fieldId == 4422101) return new XmlManagedMsg.Fdef("jobTypeList", XmlManagedMsg.PrimitiveType.PT_ENUM, 4422101, true, true);
+                    if (fieldId == 11371771) return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PT_CDEF, 11371771, true, false);
+                    if (fieldId == 15535061) return new XmlManagedMsg.Fdef("endTimeRange", XmlManagedMsg.PrimitiveType.PT_CDEF, 15535061, false, false);
+                    if (fieldId == 11680521) return new XmlManagedMsg.Fdef("clientList", XmlManagedMsg.PrimitiveType.PT_CDEF, 11680521, true, false);
+                    if (fieldId == 10347491) return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PT_CDEF, 10347491, false, false);
                     return null;
                     
                 case 2:
-                    if (fieldId == 13845722) return new XmlManagedMsg.Fdef("showAnomalous", XmlManagedMsg.PrimitiveType.PT_BOOL, 13845722u, false, false);
-                    if (fieldId == 11473382) return new XmlManagedMsg.Fdef("showVMLevelJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 11473382u, false, false);
-                    if (fieldId == 807442) return new XmlManagedMsg.Fdef("scheduleId", XmlManagedMsg.PrimitiveType.PT_INT, 807442u, false, false);
-                    if (fieldId == 633272) return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, 633272u, true, false);
-                    if (fieldId == 5298222) return new XmlManagedMsg.Fdef("startTimeRange", XmlManagedMsg.PrimitiveType.PT_CDEF, 5298222u, false, false);
+                    if (fieldId == 13845722) return new XmlManagedMsg.Fdef("showAnomalous", XmlManagedMsg.PrimitiveType.PT_BOOL, 13845722, false, false);
+                    if (fieldId == 11473382) return new XmlManagedMsg.Fdef("showVMLevelJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 11473382, false, false);
+                    if (fieldId == 807442) return new XmlManagedMsg.Fdef("scheduleId", XmlManagedMsg.PrimitiveType.PT_INT, 807442, false, false);
+                    if (fieldId == 633272) return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, 633272, true, false);
+                    if (fieldId == 5298222) return new XmlManagedMsg.Fdef("startTimeRange", XmlManagedMsg.PrimitiveType.PT_CDEF, 5298222, false, false);
                     return null;
                     
                 case 3:
-                    if (fieldId == 5155073) return new XmlManagedMsg.Fdef("securityAssemblyId", XmlManagedMsg.PrimitiveType.PT_INT, 5155073u, false, false);
-                    if (fieldId == 3272733) return new XmlManagedMsg.Fdef("showOnlyArchiveBackupsetJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 3272733u, false, false);
+                    if (fieldId == 5155073) return new XmlManagedMsg.Fdef("securityAssemblyId", XmlManagedMsg.PrimitiveType.PT_INT, 5155073, false, false);
+                    if (fieldId == 3272733) return new XmlManagedMsg.Fdef("showOnlyArchiveBackupsetJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 3272733, false, false);
                     return null;
                     
                 case 4:
-                    if (fieldId == 3395214) return new XmlManagedMsg.Fdef("replicationGroupId", XmlManagedMsg.PrimitiveType.PT_INT, 3395214u, false, false);
+                    if (fieldId == 3395214) return new XmlManagedMsg.Fdef("replicationGroupId", XmlManagedMsg.PrimitiveType.PT_INT, 3395214, false, false);
                     return null;
                     
                 case 5:
-                    if (fieldId == 1826425) return new XmlManagedMsg.Fdef("completedJobLookupTime", XmlManagedMsg.PrimitiveType.PT_INT, 1826425u, false, false);
-                    if (fieldId == 2838495) return new XmlManagedMsg.Fdef("viewLevel", XmlManagedMsg.PrimitiveType.PT_ENUM, 2838495u, false, true);
+                    if (fieldId == 1826425) return new XmlManagedMsg.Fdef("completedJobLookupTime", XmlManagedMsg.PrimitiveType.PT_INT, 1826425, false, false);
+                    if (fieldId == 2838495) return new XmlManagedMsg.Fdef("viewLevel", XmlManagedMsg.PrimitiveType.PT_ENUM, 2838495, false, true);
                     return null;
                     
                 case 7:
-                    if (fieldId == 2236707) return new XmlManagedMsg.Fdef("hideAdminJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 2236707u, false, false);
-                    if (fieldId == 10072027) return new XmlManagedMsg.Fdef("jobCategory", XmlManagedMsg.PrimitiveType.PT_ENUM, 10072027u, false, true);
-                    if (fieldId == 14313757) return new XmlManagedMsg.Fdef("workFlowList", XmlManagedMsg.PrimitiveType.PT_CDEF, 14313757u, true, false);
-                    if (fieldId == 13075247) return new XmlManagedMsg.Fdef("hideBackupCopyJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 13075247u, false, false);
-                    if (fieldId == 3599307) return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.PT_CDEF, 3599307u, false, false);
+                    if (fieldId == 2236707) return new XmlManagedMsg.Fdef("hideAdminJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 2236707, false, false);
+                    if (fieldId == 10072027) return new XmlManagedMsg.Fdef("jobCategory", XmlManagedMsg.PrimitiveType.PT_ENUM, 10072027, false, true);
+                    if (fieldId == 14313757) return new XmlManagedMsg.Fdef("workFlowList", XmlManagedMsg.PrimitiveType.PT_CDEF, 14313757, true, false);
+                    if (fieldId == 13075247) return new XmlManagedMsg.Fdef("hideBackupCopyJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 13075247, false, false);
+                    if (fieldId == 3599307) return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.PT_CDEF, 3599307, false, false);
                     return null;
                     
                 case 8:
-                    if (fieldId == 11239138) return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.PT_ENUM, 11239138u, true, true);
-                    if (fieldId == 263368) return new XmlManagedMsg.Fdef("showSoftDeletedJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 263368u, false, false);
-                    if (fieldId == 5844678) return new XmlManagedMsg.Fdef("isThreatScanView", XmlManagedMsg.PrimitiveType.PT_BOOL, 5844678u, false, false);
-                    if (fieldId == 2827138) return new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.PT_LONG, 2827138u, false, false);
-                    if (fieldId == 12889008) return new XmlManagedMsg.Fdef("statusList", XmlManagedMsg.PrimitiveType.PT_STRING, 12889008u, true, false);
+                    if (fieldId == 11239138) return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.PT_ENUM, 11239138, true, true);
+                    if (fieldId == 263368) return new XmlManagedMsg.Fdef("showSoftDeletedJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 263368, false, false);
+                    if (fieldId == 5844678) return new XmlManagedMsg.Fdef("isThreatScanView", XmlManagedMsg.PrimitiveType.PT_BOOL, 5844678, false, false);
+                    if (fieldId == 2827138) return new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.PT_LONG, 2827138, false, false);
+                    if (fieldId == 12889008) return new XmlManagedMsg.Fdef("statusList", XmlManagedMsg.PrimitiveType.PT_STRING, 12889008, true, false);
                     return null;
                     
                 case 9:
-                    if (fieldId == 5363859) return new XmlManagedMsg.Fdef("backupJobTypeCategory", XmlManagedMsg.PrimitiveType.PT_ENUM, 5363859u, false, true);
-                    if (fieldId == 14483979) return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.PT_CDEF, 14483979u, false, false);
-                    if (fieldId == 1242059) return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.PT_CDEF, 1242059u, false, false);
-                    if (fieldId == 14304889) return new XmlManagedMsg.Fdef("showOnlyLaptopJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 14304889u, false, false);
-                    if (fieldId == 14179429) return new XmlManagedMsg.Fdef("dataSource", XmlManagedMsg.PrimitiveType.PT_CDEF, 14179429u, false, false);
+                    if (fieldId == 5363859) return new XmlManagedMsg.Fdef("backupJobTypeCategory", XmlManagedMsg.PrimitiveType.PT_ENUM, 5363859, false, true);
+                    if (fieldId == 14483979) return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.PT_CDEF, 14483979, false, false);
+                    if (fieldId == 1242059) return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.PT_CDEF, 1242059, false, false);
+                    if (fieldId == 14304889) return new XmlManagedMsg.Fdef("showOnlyLaptopJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 14304889, false, false);
+                    if (fieldId == 14179429) return new XmlManagedMsg.Fdef("dataSource", XmlManagedMsg.PrimitiveType.PT_CDEF, 14179429, false, false);
                     return null;
             }
             return null;
@@ -1098,41 +1098,41 @@ namespace JobManagerDataContract {
             // walk this list will not see it.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            flist.Add(new XmlManagedMsg.Fdef("hideAdminJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 2236707u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("jobCategory", XmlManagedMsg.PrimitiveType.PT_ENUM, 10072027u, false, true));
-            flist.Add(new XmlManagedMsg.Fdef("backupJobTypeCategory", XmlManagedMsg.PrimitiveType.PT_ENUM, 5363859u, false, true));
-            flist.Add(new XmlManagedMsg.Fdef("showAnomalous", XmlManagedMsg.PrimitiveType.PT_BOOL, 13845722u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("showVMLevelJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 11473382u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("showSoftDeletedJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 263368u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("securityAssemblyId", XmlManagedMsg.PrimitiveType.PT_INT, 5155073u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("searchQuery", XmlManagedMsg.PrimitiveType.PT_STRING, 1510400u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("scheduleId", XmlManagedMsg.PrimitiveType.PT_INT, 807442u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("isThreatScanView", XmlManagedMsg.PrimitiveType.PT_BOOL, 5844678u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("schedulePolicyId", XmlManagedMsg.PrimitiveType.PT_INT, 8755620u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("completedJobLookupTime", XmlManagedMsg.PrimitiveType.PT_INT, 1826425u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("showOnlyLaptopJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 14304889u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("hideBackupCopyJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 13075247u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.PT_LONG, 2827138u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("showOnlyArchiveBackupsetJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 3272733u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("showAgedJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 2735960u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("viewLevel", XmlManagedMsg.PrimitiveType.PT_ENUM, 2838495u, false, true));
-            flist.Add(new XmlManagedMsg.Fdef("replicationGroupId", XmlManagedMsg.PrimitiveType.PT_INT, 3395214u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("clientGroupIdList", XmlManagedMsg.PrimitiveType.PT_CDEF, 3009261u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("workFlowList", XmlManagedMsg.PrimitiveType.PT_CDEF, 14313757u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.PT_ENUM, 11239138u, true, true));
-            flist.Add(new XmlManagedMsg.Fdef("jobTypeList", XmlManagedMsg.PrimitiveType.PT_ENUM, 4422101u, true, true));
-            flist.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PT_CDEF, 11371771u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.PT_CDEF, 14483979u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.PT_CDEF, 1242059u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("entityNamePattern", XmlManagedMsg.PrimitiveType.PT_CDEF, 16363170u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, 633272u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("statusList", XmlManagedMsg.PrimitiveType.PT_STRING, 12889008u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("endTimeRange", XmlManagedMsg.PrimitiveType.PT_CDEF, 15535061u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("clientList", XmlManagedMsg.PrimitiveType.PT_CDEF, 11680521u, true, false));
-            flist.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.PT_CDEF, 3599307u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("dataSource", XmlManagedMsg.PrimitiveType.PT_CDEF, 14179429u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PT_CDEF, 10347491u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("startTimeRange", XmlManagedMsg.PrimitiveType.PT_CDEF, 5298222u, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("hideAdminJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 2236707, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("jobCategory", XmlManagedMsg.PrimitiveType.PT_ENUM, 10072027, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("backupJobTypeCategory", XmlManagedMsg.PrimitiveType.PT_ENUM, 5363859, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("showAnomalous", XmlManagedMsg.PrimitiveType.PT_BOOL, 13845722, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("showVMLevelJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 11473382, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("showSoftDeletedJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 263368, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("securityAssemblyId", XmlManagedMsg.PrimitiveType.PT_INT, 5155073, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("searchQuery", XmlManagedMsg.PrimitiveType.PT_STRING, 1510400, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("scheduleId", XmlManagedMsg.PrimitiveType.PT_INT, 807442, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("isThreatScanView", XmlManagedMsg.PrimitiveType.PT_BOOL, 5844678, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("schedulePolicyId", XmlManagedMsg.PrimitiveType.PT_INT, 8755620, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("completedJobLookupTime", XmlManagedMsg.PrimitiveType.PT_INT, 1826425, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("showOnlyLaptopJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 14304889, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("hideBackupCopyJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 13075247, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.PT_LONG, 2827138, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("showOnlyArchiveBackupsetJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 3272733, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("showAgedJobs", XmlManagedMsg.PrimitiveType.PT_BOOL, 2735960, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("viewLevel", XmlManagedMsg.PrimitiveType.PT_ENUM, 2838495, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("replicationGroupId", XmlManagedMsg.PrimitiveType.PT_INT, 3395214, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("clientGroupIdList", XmlManagedMsg.PrimitiveType.PT_CDEF, 3009261, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("workFlowList", XmlManagedMsg.PrimitiveType.PT_CDEF, 14313757, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.PT_ENUM, 11239138, true, true));
+            flist.Add(new XmlManagedMsg.Fdef("jobTypeList", XmlManagedMsg.PrimitiveType.PT_ENUM, 4422101, true, true));
+            flist.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PT_CDEF, 11371771, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.PT_CDEF, 14483979, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.PT_CDEF, 1242059, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("entityNamePattern", XmlManagedMsg.PrimitiveType.PT_CDEF, 16363170, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_INT, 633272, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("statusList", XmlManagedMsg.PrimitiveType.PT_STRING, 12889008, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("endTimeRange", XmlManagedMsg.PrimitiveType.PT_CDEF, 15535061, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("clientList", XmlManagedMsg.PrimitiveType.PT_CDEF, 11680521, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.PT_CDEF, 3599307, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("dataSource", XmlManagedMsg.PrimitiveType.PT_CDEF, 14179429, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PT_CDEF, 10347491, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("startTimeRange", XmlManagedMsg.PrimitiveType.PT_CDEF, 5298222, false, false));
 
 
             return flist;

@@ -478,7 +478,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 					if(fieldId == 633272)
 					{
 						return new XmlManagedMsg.Fdef("jobId",
-										  XmlManagedMsg.PrimitiveType.Int64,
+										  XmlManagedMsg.PrimitiveType.Long,
 										  633272,
 										  false,
 										  false);
@@ -534,7 +534,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 		{
 			List<XmlManagedMsg.Fdef> flst = new List<XmlManagedMsg.Fdef>();
 						flst.Add(new XmlManagedMsg.Fdef("jobId",
-										  XmlManagedMsg.PrimitiveType.Int64,
+										  XmlManagedMsg.PrimitiveType.Long,
 										  633272,
 										  false,
 										  false));

@@ -372,7 +372,7 @@ namespace JobManagerDataContract
                 break;
                 case 2:
                     if(fieldId ==633272)			// jobId
-                        return new Fdef("jobId", PrimitiveType.PT_UInt32, 633272, false, false);
+                        return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
                     if(fieldId ==1495662)			// commcell
                         return new Fdef("commcell", PrimitiveType.PT_Class, 1495662, false, false);
                     if(fieldId ==4835682)			// vmClient
@@ -402,7 +402,7 @@ namespace JobManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("jobId", PrimitiveType.PT_UInt32, 633272, false, false));
+            list.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false));
             list.Add(new Fdef("getBackupCopyInfo", PrimitiveType.PT_Boolean, 10259099, false, false));
             list.Add(new Fdef("archFileId", PrimitiveType.PT_Int64, 5714861, false, false));
             list.Add(new Fdef("jobTimeRange", PrimitiveType.PT_Class, 11999027, false, false));

@@ -53,7 +53,7 @@ namespace JobManagerDataContract {
             return new Cdef(
                 "JobIDs",
                 "JobManagerDataContract",
-                (uint)361788923);
+                361788923);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

@@ -710,7 +710,7 @@ namespace JobManagerDataContract {
                         return new XmlManagedMsg.Fdef
                             (
                                 "jobId"
-                                , XmlManagedMsg.PrimitiveType.Int64
+                                , XmlManagedMsg.PrimitiveType.Long
                                 , JobIndexInfo.JobManager_JobIndexInfo_jobId_Id
                                 , false
                                 , false
@@ -871,7 +871,7 @@ namespace JobManagerDataContract {
             fieldDefs.Add(new XmlManagedMsg.Fdef
                 (
                     "jobId"
-                    , XmlManagedMsg.PrimitiveType.Int64
+                    , XmlManagedMsg.PrimitiveType.Long
                     , JobIndexInfo.JobManager_JobIndexInfo_jobId_Id
                     , false
                     , false

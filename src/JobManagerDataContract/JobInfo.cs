@@ -804,7 +804,7 @@ namespace JobManagerDataContract
             // The name and namespace strings repeat the class and namespace names literally, so
             // renaming either one requires updating this line. The numeric id is a fixed literal
             // that identifies this class.
-            return new XmlManagedMsg.Cdef("JobInfo", "JobManagerDataContract", (uint)360637931);
+            return new XmlManagedMsg.Cdef("JobInfo", "JobManagerDataContract", 360637931);
         }
 
         /// <summary>
@@ -1249,15 +1249,15 @@ namespace JobManagerDataContract
                         // with long, Int32 with int, Enum with the enum-typed properties, String
                         // with jobPendingReason and Message with storagePolicy. The id argument is
                         // the same number as an unsigned literal.
-                        return new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Int64, 633240U, false, false);
+                        return new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Long, 633240, false, false);
                     }
                     if (fieldId == 4544920)
                     {
-                        return new XmlManagedMsg.Fdef("jobIdActedOn", XmlManagedMsg.PrimitiveType.Int32, 4544920U, false, false);
+                        return new XmlManagedMsg.Fdef("jobIdActedOn", XmlManagedMsg.PrimitiveType.Int32, 4544920, false, false);
                     }
                     if (fieldId == 8329350)
                     {
-                        return new XmlManagedMsg.Fdef("subClientID", XmlManagedMsg.PrimitiveType.Int32, 8329350U, false, false);
+                        return new XmlManagedMsg.Fdef("subClientID", XmlManagedMsg.PrimitiveType.Int32, 8329350, false, false);
                     }
                     break;
                 case 1:
@@ -1265,120 +1265,120 @@ namespace JobManagerDataContract
                     {
                         // The final flag is true for exactly the Enum-typed fields and false for
                         // all others. This holds in both this method and getAllFields.
-                        return new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.Enum, 5101071U, false, true);
+                        return new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.Enum, 5101071, false, true);
                     }
                     if (fieldId == 12335291)
                     {
-                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291U, false, true);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true);
                     }
                     if (fieldId == 11793061)
                     {
-                        return new XmlManagedMsg.Fdef("numberOfFolders", XmlManagedMsg.PrimitiveType.Int64, 11793061U, false, false);
+                        return new XmlManagedMsg.Fdef("numberOfFolders", XmlManagedMsg.PrimitiveType.Long, 11793061, false, false);
                     }
                     if (fieldId == 4946071)
                     {
-                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.Enum, 4946071U, false, true);
+                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.Enum, 4946071, false, true);
                     }
                     if (fieldId == 9756901)
                     {
-                        return new XmlManagedMsg.Fdef("jobQueryType", XmlManagedMsg.PrimitiveType.Enum, 9756901U, false, true);
+                        return new XmlManagedMsg.Fdef("jobQueryType", XmlManagedMsg.PrimitiveType.Enum, 9756901, false, true);
                     }
                     break;
                 case 2:
                     if (fieldId == 7755262)
                     {
-                        return new XmlManagedMsg.Fdef("bkpAttributes", XmlManagedMsg.PrimitiveType.Int64, 7755262U, false, false);
+                        return new XmlManagedMsg.Fdef("bkpAttributes", XmlManagedMsg.PrimitiveType.Long, 7755262, false, false);
                     }
                     if (fieldId == 1426492)
                     {
-                        return new XmlManagedMsg.Fdef("dataStatus", XmlManagedMsg.PrimitiveType.Int32, 1426492U, false, false);
+                        return new XmlManagedMsg.Fdef("dataStatus", XmlManagedMsg.PrimitiveType.Int32, 1426492, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 13776083)
                     {
-                        return new XmlManagedMsg.Fdef("jobSubmitError", XmlManagedMsg.PrimitiveType.Enum, 13776083U, false, true);
+                        return new XmlManagedMsg.Fdef("jobSubmitError", XmlManagedMsg.PrimitiveType.Enum, 13776083, false, true);
                     }
                     if (fieldId == 15414043)
                     {
-                        return new XmlManagedMsg.Fdef("subOpType", XmlManagedMsg.PrimitiveType.Enum, 15414043U, false, true);
+                        return new XmlManagedMsg.Fdef("subOpType", XmlManagedMsg.PrimitiveType.Enum, 15414043, false, true);
                     }
                     break;
                 case 4:
                     if (fieldId == 2438694)
                     {
-                        return new XmlManagedMsg.Fdef("clientID", XmlManagedMsg.PrimitiveType.Int32, 2438694U, false, false);
+                        return new XmlManagedMsg.Fdef("clientID", XmlManagedMsg.PrimitiveType.Int32, 2438694, false, false);
                     }
                     if (fieldId == 16262554)
                     {
-                        return new XmlManagedMsg.Fdef("sizeOfBackup", XmlManagedMsg.PrimitiveType.Int64, 16262554U, false, false);
+                        return new XmlManagedMsg.Fdef("sizeOfBackup", XmlManagedMsg.PrimitiveType.Long, 16262554, false, false);
                     }
                     if (fieldId == 16378074)
                     {
-                        return new XmlManagedMsg.Fdef("initFrom", XmlManagedMsg.PrimitiveType.Int32, 16378074U, false, false);
+                        return new XmlManagedMsg.Fdef("initFrom", XmlManagedMsg.PrimitiveType.Int32, 16378074, false, false);
                     }
                     if (fieldId == 16380174)
                     {
-                        return new XmlManagedMsg.Fdef("jobSubState", XmlManagedMsg.PrimitiveType.Enum, 16380174U, false, true);
+                        return new XmlManagedMsg.Fdef("jobSubState", XmlManagedMsg.PrimitiveType.Enum, 16380174, false, true);
                     }
                     if (fieldId == 10782424)
                     {
-                        return new XmlManagedMsg.Fdef("currentUTCTime", XmlManagedMsg.PrimitiveType.Int64, 10782424U, false, false);
+                        return new XmlManagedMsg.Fdef("currentUTCTime", XmlManagedMsg.PrimitiveType.Long, 10782424, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 10302685)
                     {
-                        return new XmlManagedMsg.Fdef("dataTransferredSize", XmlManagedMsg.PrimitiveType.Int64, 10302685U, false, false);
+                        return new XmlManagedMsg.Fdef("dataTransferredSize", XmlManagedMsg.PrimitiveType.Long, 10302685, false, false);
                     }
                     if (fieldId == 4469525)
                     {
-                        return new XmlManagedMsg.Fdef("jobSubStatus", XmlManagedMsg.PrimitiveType.Enum, 4469525U, false, true);
+                        return new XmlManagedMsg.Fdef("jobSubStatus", XmlManagedMsg.PrimitiveType.Enum, 4469525, false, true);
                     }
                     break;
                 case 6:
                     if (fieldId == 9210366)
                     {
-                        return new XmlManagedMsg.Fdef("jobPendingReason", XmlManagedMsg.PrimitiveType.String, 9210366U, false, false);
+                        return new XmlManagedMsg.Fdef("jobPendingReason", XmlManagedMsg.PrimitiveType.String, 9210366, false, false);
                     }
                     if (fieldId == 6306646)
                     {
-                        return new XmlManagedMsg.Fdef("appTypeID", XmlManagedMsg.PrimitiveType.Int32, 6306646U, false, false);
+                        return new XmlManagedMsg.Fdef("appTypeID", XmlManagedMsg.PrimitiveType.Int32, 6306646, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 793297)
                     {
-                        return new XmlManagedMsg.Fdef("jobSubDisplayStatus", XmlManagedMsg.PrimitiveType.Enum, 793297U, false, true);
+                        return new XmlManagedMsg.Fdef("jobSubDisplayStatus", XmlManagedMsg.PrimitiveType.Enum, 793297, false, true);
                     }
                     if (fieldId == 3725137)
                     {
-                        return new XmlManagedMsg.Fdef("bkpAttributesEx", XmlManagedMsg.PrimitiveType.Int64, 3725137U, false, false);
+                        return new XmlManagedMsg.Fdef("bkpAttributesEx", XmlManagedMsg.PrimitiveType.Long, 3725137, false, false);
                     }
                     if (fieldId == 6802317)
                     {
                         // storagePolicy is the only field tagged Message, which marks it as a
                         // nested message. It is also the only field serialized as an XML element
                         // rather than an attribute.
-                        return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, 6802317U, false, false);
+                        return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, 6802317, false, false);
                     }
                     if (fieldId == 6746967)
                     {
-                        return new XmlManagedMsg.Fdef("numberOfFiles", XmlManagedMsg.PrimitiveType.Int64, 6746967U, false, false);
+                        return new XmlManagedMsg.Fdef("numberOfFiles", XmlManagedMsg.PrimitiveType.Long, 6746967, false, false);
                     }
                     if (fieldId == 11806667)
                     {
-                        return new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.Int64, 11806667U, false, false);
+                        return new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.Long, 11806667, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 11239138)
                     {
-                        return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.Int32, 11239138U, false, false);
+                        return new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.Int32, 11239138, false, false);
                     }
                     if (fieldId == 6091538)
                     {
-                        return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.Int64, 6091538U, false, false);
+                        return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.Long, 6091538, false, false);
                     }
                     break;
             }
@@ -1397,34 +1397,34 @@ namespace JobManagerDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Each entry here must match the Fdef returned by getFieldDef for the same id, in
             // name, type tag, id and flags.
-            flds.Add(new XmlManagedMsg.Fdef("dataTransferredSize", XmlManagedMsg.PrimitiveType.Int64, 10302685U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("jobSubmitError", XmlManagedMsg.PrimitiveType.Enum, 13776083U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.Enum, 5101071U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("clientID", XmlManagedMsg.PrimitiveType.Int32, 2438694U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("bkpAttributes", XmlManagedMsg.PrimitiveType.Int64, 7755262U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.Int32, 11239138U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.Int64, 6091538U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Int64, 633240U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("jobSubStatus", XmlManagedMsg.PrimitiveType.Enum, 4469525U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("numberOfFolders", XmlManagedMsg.PrimitiveType.Int64, 11793061U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.Enum, 4946071U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("jobSubDisplayStatus", XmlManagedMsg.PrimitiveType.Enum, 793297U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("jobIdActedOn", XmlManagedMsg.PrimitiveType.Int32, 4544920U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("sizeOfBackup", XmlManagedMsg.PrimitiveType.Int64, 16262554U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("initFrom", XmlManagedMsg.PrimitiveType.Int32, 16378074U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("bkpAttributesEx", XmlManagedMsg.PrimitiveType.Int64, 3725137U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("dataStatus", XmlManagedMsg.PrimitiveType.Int32, 1426492U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("subOpType", XmlManagedMsg.PrimitiveType.Enum, 15414043U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("jobQueryType", XmlManagedMsg.PrimitiveType.Enum, 9756901U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("numberOfFiles", XmlManagedMsg.PrimitiveType.Int64, 6746967U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("jobPendingReason", XmlManagedMsg.PrimitiveType.String, 9210366U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("appTypeID", XmlManagedMsg.PrimitiveType.Int32, 6306646U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("jobSubState", XmlManagedMsg.PrimitiveType.Enum, 16380174U, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("subClientID", XmlManagedMsg.PrimitiveType.Int32, 8329350U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("currentUTCTime", XmlManagedMsg.PrimitiveType.Int64, 10782424U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.Int64, 11806667U, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, 6802317U, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("dataTransferredSize", XmlManagedMsg.PrimitiveType.Long, 10302685, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("jobSubmitError", XmlManagedMsg.PrimitiveType.Enum, 13776083, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.Enum, 5101071, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("clientID", XmlManagedMsg.PrimitiveType.Int32, 2438694, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("bkpAttributes", XmlManagedMsg.PrimitiveType.Long, 7755262, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.Int32, 11239138, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.Long, 6091538, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Long, 633240, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("jobSubStatus", XmlManagedMsg.PrimitiveType.Enum, 4469525, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("numberOfFolders", XmlManagedMsg.PrimitiveType.Long, 11793061, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.Enum, 4946071, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("jobSubDisplayStatus", XmlManagedMsg.PrimitiveType.Enum, 793297, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("jobIdActedOn", XmlManagedMsg.PrimitiveType.Int32, 4544920, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("sizeOfBackup", XmlManagedMsg.PrimitiveType.Long, 16262554, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("initFrom", XmlManagedMsg.PrimitiveType.Int32, 16378074, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("bkpAttributesEx", XmlManagedMsg.PrimitiveType.Long, 3725137, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("dataStatus", XmlManagedMsg.PrimitiveType.Int32, 1426492, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("subOpType", XmlManagedMsg.PrimitiveType.Enum, 15414043, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("jobQueryType", XmlManagedMsg.PrimitiveType.Enum, 9756901, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("numberOfFiles", XmlManagedMsg.PrimitiveType.Long, 6746967, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("jobPendingReason", XmlManagedMsg.PrimitiveType.String, 9210366, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("appTypeID", XmlManagedMsg.PrimitiveType.Int32, 6306646, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("jobSubState", XmlManagedMsg.PrimitiveType.Enum, 16380174, false, true));
+            flds.Add(new XmlManagedMsg.Fdef("subClientID", XmlManagedMsg.PrimitiveType.Int32, 8329350, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("currentUTCTime", XmlManagedMsg.PrimitiveType.Long, 10782424, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.Long, 11806667, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Message, 6802317, false, false));
             return flds;
         }
 

@@ -176,11 +176,11 @@ namespace JobManagerDataContract
             {
                 case 1106985:
                     {
-                        return new Fdef("commCellID", PrimitiveType.UInt, 1106985, false, false);
+                        return new Fdef("commCellID", PrimitiveType.Int, 1106985, false, false);
                     }
                 case 633240:
                     {
-                        return new Fdef("jobID", PrimitiveType.UInt, 633240, false, false);
+                        return new Fdef("jobID", PrimitiveType.Int, 633240, false, false);
                     }
                 default:
                     {
@@ -196,8 +196,8 @@ namespace JobManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> res = new List<Fdef>();
-            res.Add(new Fdef("jobID", PrimitiveType.UInt, 633240, false, false));
-            res.Add(new Fdef("commCellID", PrimitiveType.UInt, 1106985, false, false));
+            res.Add(new Fdef("jobID", PrimitiveType.Int, 633240, false, false));
+            res.Add(new Fdef("commCellID", PrimitiveType.Int, 1106985, false, false));
             return res;
         }
 

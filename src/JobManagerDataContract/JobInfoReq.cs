@@ -8,7 +8,7 @@ namespace JobManagerDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JobInfoReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JobInfoReq : XmlManagedMsg.CSMessageBase
+    public class JobInfoReq : CSMessageBase
     {
         /// <summary>
         /// Starts at 2 rather than 0, but commCellIDFieldSpecified stays false until the property

@@ -8,7 +8,7 @@ namespace JobManagerDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JobInfoResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JobInfoResp : XmlManagedMsg.CSMessageBase
+    public class JobInfoResp : CSMessageBase
     {
 
         private System.Collections.Generic.List<JobInfo> jobInfoListField;

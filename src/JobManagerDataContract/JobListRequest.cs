@@ -244,17 +244,17 @@ namespace JobManagerDataContract {
                 case ScopeFieldId:
                     // Scope and category are ENUM fields and are the only ones whose last flag is
                     // true.
-                    return new XmlManagedMsg.Fdef("scope", XmlManagedMsg.PrimitiveType.ENUM, (uint)ScopeFieldId, false, true);
+                    return new XmlManagedMsg.Fdef("scope", XmlManagedMsg.PrimitiveType.ENUM, ScopeFieldId, false, true);
                 case CategoryFieldId:
-                    return new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.ENUM, (uint)CategoryFieldId, false, true);
+                    return new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.ENUM, CategoryFieldId, false, true);
                 case PagingConfigFieldId:
-                    return new XmlManagedMsg.Fdef("pagingConfig", XmlManagedMsg.PrimitiveType.CLASS, (uint)PagingConfigFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("pagingConfig", XmlManagedMsg.PrimitiveType.CLASS, PagingConfigFieldId, false, false);
                 case IsActiveJobViewFieldId:
-                    return new XmlManagedMsg.Fdef("isActiveJobView", XmlManagedMsg.PrimitiveType.BOOL, (uint)IsActiveJobViewFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("isActiveJobView", XmlManagedMsg.PrimitiveType.BOOL, IsActiveJobViewFieldId, false, false);
                 case JobFilterFieldId:
-                    return new XmlManagedMsg.Fdef("jobFilter", XmlManagedMsg.PrimitiveType.CLASS, (uint)JobFilterFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("jobFilter", XmlManagedMsg.PrimitiveType.CLASS, JobFilterFieldId, false, false);
                 case LocaleIdFieldId:
-                    return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.INT, (uint)LocaleIdFieldId, false, false);
+                    return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.INT, LocaleIdFieldId, false, false);
                 default:
                     return null;
             }
@@ -264,12 +264,12 @@ namespace JobManagerDataContract {
             // Puts the four attribute fields before the two element fields; keep each entry
             // identical to its getFieldDef counterpart.
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                new XmlManagedMsg.Fdef("scope", XmlManagedMsg.PrimitiveType.ENUM, (uint)ScopeFieldId, false, true),
-                new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.ENUM, (uint)CategoryFieldId, false, true),
-                new XmlManagedMsg.Fdef("isActiveJobView", XmlManagedMsg.PrimitiveType.BOOL, (uint)IsActiveJobViewFieldId, false, false),
-                new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.INT, (uint)LocaleIdFieldId, false, false),
-                new XmlManagedMsg.Fdef("pagingConfig", XmlManagedMsg.PrimitiveType.CLASS, (uint)PagingConfigFieldId, false, false),
-                new XmlManagedMsg.Fdef("jobFilter", XmlManagedMsg.PrimitiveType.CLASS, (uint)JobFilterFieldId, false, false)
+                new XmlManagedMsg.Fdef("scope", XmlManagedMsg.PrimitiveType.ENUM, ScopeFieldId, false, true),
+                new XmlManagedMsg.Fdef("category", XmlManagedMsg.PrimitiveType.ENUM, CategoryFieldId, false, true),
+                new XmlManagedMsg.Fdef("isActiveJobView", XmlManagedMsg.PrimitiveType.BOOL, IsActiveJobViewFieldId, false, false),
+                new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.INT, LocaleIdFieldId, false, false),
+                new XmlManagedMsg.Fdef("pagingConfig", XmlManagedMsg.PrimitiveType.CLASS, PagingConfigFieldId, false, false),
+                new XmlManagedMsg.Fdef("jobFilter", XmlManagedMsg.PrimitiveType.CLASS, JobFilterFieldId, false, false)
             };
         }
 

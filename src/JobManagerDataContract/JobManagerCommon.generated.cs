@@ -433,7 +433,7 @@ namespace JobManagerDataContract {
                         break;
                     case 2:
                         if ((fieldId == 633272)) {
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                         }
                         if ((fieldId == 11129222)) {
                             return new XmlManagedMsg.Fdef("isUsingIndexingV2", XmlManagedMsg.PrimitiveType.Bool, 11129222, false, false);
@@ -473,7 +473,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
             ret.Add(new XmlManagedMsg.Fdef("appNumber", XmlManagedMsg.PrimitiveType.String, 15295690, false, false));
             ret.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true));
             ret.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.Enum, 9094289, false, true));
@@ -804,7 +804,7 @@ namespace JobManagerDataContract {
                         break;
                     case 2:
                         if ((fieldId == 633272)) {
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                         }
                         break;
                     case 6:
@@ -821,7 +821,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
             ret.Add(new XmlManagedMsg.Fdef("needStatsUpdate", XmlManagedMsg.PrimitiveType.Bool, 1293266, false, false));
             ret.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Message, 542350, false, false));
             return ret;

@@ -822,7 +822,7 @@ namespace JobManagerDataContract {
             case 2:
                 switch (fieldId) {
                     case 633272:
-                        return new Fdef("jobId", PrimitiveType.SInt64, 633272, false, false);
+                        return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
                     default:
                         return null;
                 }
@@ -850,7 +850,7 @@ namespace JobManagerDataContract {
         public override List<Fdef> getAllFields()
         {
             var fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("jobId", PrimitiveType.SInt64, 633272, false, false));
+            fieldList.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false));
             fieldList.Add(new Fdef("taskType", PrimitiveType.SInt, 9301599, false, false));
             fieldList.Add(new Fdef("seqNum", PrimitiveType.SInt64, 75431, false, false));
             fieldList.Add(new Fdef("subscriptionInfo", PrimitiveType.String, 4021099, false, false));

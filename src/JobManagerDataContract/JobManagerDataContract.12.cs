@@ -139,10 +139,10 @@ namespace JobManagerDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (14939700)) { return new Fdef("clientGroupNames", PrimitiveType.STRING, 14939700u, false, false);}
+                    if(fieldId == (14939700)) { return new Fdef("clientGroupNames", PrimitiveType.STRING, 14939700, false, false);}
                     return null;
                 case 1:
-                    if(fieldId == (11276971)) { return new Fdef("activityDisabled", PrimitiveType.BOOLEAN, 11276971u, false, false);}
+                    if(fieldId == (11276971)) { return new Fdef("activityDisabled", PrimitiveType.BOOLEAN, 11276971, false, false);}
                     return null;
             }
             return null;
@@ -155,8 +155,8 @@ namespace JobManagerDataContract
         
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>(); 
             
-            ret.Add(new XmlManagedMsg.Fdef("activityDisabled", PrimitiveType.BOOLEAN, 11276971u, false, false)); 
-            ret.Add(new XmlManagedMsg.Fdef("clientGroupNames", PrimitiveType.STRING, 14939700u, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("activityDisabled", PrimitiveType.BOOLEAN, 11276971, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("clientGroupNames", PrimitiveType.STRING, 14939700, false, false)); 
             return ret;
         }
 
@@ -359,13 +359,13 @@ namespace JobManagerDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (633240)) { return new Fdef("jobID", PrimitiveType.INT32, 633240u, false, false);}
+                    if(fieldId == (633240)) { return new Fdef("jobID", PrimitiveType.INT32, 633240, false, false);}
                     return null;
                 case 5:
-                    if(fieldId == (1106985)) { return new Fdef("commCellID", PrimitiveType.INT32, 1106985u, false, false);}
+                    if(fieldId == (1106985)) { return new Fdef("commCellID", PrimitiveType.INT32, 1106985, false, false);}
                     return null;
                 case 9:
-                    if(fieldId == (5043279)) { return new Fdef("displayApplicationSize", PrimitiveType.INT64, 5043279u, false, false);}
+                    if(fieldId == (5043279)) { return new Fdef("displayApplicationSize", PrimitiveType.INT64, 5043279, false, false);}
                     return null;
             }
             return null;
@@ -375,9 +375,9 @@ namespace JobManagerDataContract
         
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>(); 
             
-            ret.Add(new XmlManagedMsg.Fdef("jobID", PrimitiveType.INT32, 633240u, false, false)); 
-            ret.Add(new XmlManagedMsg.Fdef("displayApplicationSize", PrimitiveType.INT64, 5043279u, false, false)); 
-            ret.Add(new XmlManagedMsg.Fdef("commCellID", PrimitiveType.INT32, 1106985u, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("jobID", PrimitiveType.INT32, 633240, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("displayApplicationSize", PrimitiveType.INT64, 5043279, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("commCellID", PrimitiveType.INT32, 1106985, false, false)); 
             return ret;
         }
 
@@ -551,8 +551,8 @@ namespace JobManagerDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (633240)) { return new Fdef("jobID", PrimitiveType.INT64, 633240u, false, false);}
-                    if(fieldId == (542350)) { return new Fdef("commCell", PrimitiveType.ENTITY, 542350u, false, false);}
+                    if(fieldId == (633240)) { return new Fdef("jobID", PrimitiveType.Long, 633240, false, false);}
+                    if(fieldId == (542350)) { return new Fdef("commCell", PrimitiveType.ENTITY, 542350, false, false);}
                     return null;
 
             }
@@ -563,8 +563,8 @@ namespace JobManagerDataContract
         
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>(); 
             
-            ret.Add(new XmlManagedMsg.Fdef("jobID", PrimitiveType.INT64, 633240u, false, false)); 
-            ret.Add(new XmlManagedMsg.Fdef("commCell", PrimitiveType.ENTITY, 542350u, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("jobID", PrimitiveType.Long, 633240, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("commCell", PrimitiveType.ENTITY, 542350, false, false)); 
             return ret;
         }
 
@@ -816,17 +816,17 @@ namespace JobManagerDataContract
             switch (fieldId % 10)
             {
                 case 2:
-                    if(fieldId == (633272)) { return new Fdef("jobId", PrimitiveType.INT64, 633272u, false, false);}
-                    if(fieldId == (6799982)) { return new Fdef("totFiles2Xfered", PrimitiveType.INT64, 6799982u, false, false);}
+                    if(fieldId == (633272)) { return new Fdef("jobId", PrimitiveType.INT64, 633272, false, false);}
+                    if(fieldId == (6799982)) { return new Fdef("totFiles2Xfered", PrimitiveType.INT64, 6799982, false, false);}
                     return null;
                 case 4:
-                    if(fieldId == (16638904)) { return new Fdef("totalCompBytes", PrimitiveType.INT64, 16638904u, false, false);}
+                    if(fieldId == (16638904)) { return new Fdef("totalCompBytes", PrimitiveType.INT64, 16638904, false, false);}
                     return null;
                 case 7:
-                    if(fieldId == (15358527)) { return new Fdef("totalUncompBytes", PrimitiveType.INT64, 15358527u, false, false);}
+                    if(fieldId == (15358527)) { return new Fdef("totalUncompBytes", PrimitiveType.INT64, 15358527, false, false);}
                     return null;
                 case 8:
-                    if(fieldId == (15306858)) { return new Fdef("totSuccess", PrimitiveType.INT64, 15306858u, false, false);}
+                    if(fieldId == (15306858)) { return new Fdef("totSuccess", PrimitiveType.INT64, 15306858, false, false);}
                     return null;
             }
             return null;
@@ -836,11 +836,11 @@ namespace JobManagerDataContract
         
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>(); 
             
-            ret.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.INT64, 633272u, false, false)); 
-            ret.Add(new XmlManagedMsg.Fdef("totSuccess", PrimitiveType.INT64, 15306858u, false, false)); 
-            ret.Add(new XmlManagedMsg.Fdef("totalUncompBytes", PrimitiveType.INT64, 15358527u, false, false)); 
-            ret.Add(new XmlManagedMsg.Fdef("totalCompBytes", PrimitiveType.INT64, 16638904u, false, false)); 
-            ret.Add(new XmlManagedMsg.Fdef("totFiles2Xfered", PrimitiveType.INT64, 6799982u, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.INT64, 633272, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("totSuccess", PrimitiveType.INT64, 15306858, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("totalUncompBytes", PrimitiveType.INT64, 15358527, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("totalCompBytes", PrimitiveType.INT64, 16638904, false, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("totFiles2Xfered", PrimitiveType.INT64, 6799982, false, false)); 
             return ret;
         }
 
@@ -1006,7 +1006,7 @@ namespace JobManagerDataContract
                 case 2:
                     // The true flag marks this field as a list, unlike every other field in these
                     // classes.
-                    if(fieldId == (16258912)) { return new Fdef("childJobsInfo", PrimitiveType.ENTITY, 16258912u, true, false);}
+                    if(fieldId == (16258912)) { return new Fdef("childJobsInfo", PrimitiveType.ENTITY, 16258912, true, false);}
                     return null;
             }
             return null;
@@ -1015,7 +1015,7 @@ namespace JobManagerDataContract
         
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>(); 
             
-            ret.Add(new XmlManagedMsg.Fdef("childJobsInfo", PrimitiveType.ENTITY, 16258912u, true, false)); 
+            ret.Add(new XmlManagedMsg.Fdef("childJobsInfo", PrimitiveType.ENTITY, 16258912, true, false)); 
             return ret;
         }
 

@@ -494,41 +494,40 @@ return 0;}
             // so callers must check for null before using the result.
             switch (fieldId % 10) {// 10 is the bucket count
 case 0 :
- // The int id is cast to uint for Fdef. All ids here are positive, so the value does not change.
- if (fieldId == 7911570 /* operationName */) {  return new Fdef("operationName", PrimitiveType.STRING, (uint)7911570, false, false); }
+ if (fieldId == 7911570 /* operationName */) {  return new Fdef("operationName", PrimitiveType.STRING, 7911570, false, false); }
  break;
 case 1 :
- if (fieldId == 5101071 /* jobStatus */) {  return new Fdef("jobStatus", PrimitiveType.INT, (uint)5101071, false, false); }
- else if (fieldId == 9057711 /* clientGroupId */) {  return new Fdef("clientGroupId", PrimitiveType.INT, (uint)9057711, false, false); }
+ if (fieldId == 5101071 /* jobStatus */) {  return new Fdef("jobStatus", PrimitiveType.INT, 5101071, false, false); }
+ else if (fieldId == 9057711 /* clientGroupId */) {  return new Fdef("clientGroupId", PrimitiveType.INT, 9057711, false, false); }
  break;
 case 2 :
- if (fieldId == 633272 /* jobId */) {  return new Fdef("jobId", PrimitiveType.INT, (uint)633272, false, false); }
+ if (fieldId == 633272 /* jobId */) {  return new Fdef("jobId", PrimitiveType.INT, 633272, false, false); }
  break;
 case 3 :
- if (fieldId == 10268693 /* errorCode */) {  return new Fdef("errorCode", PrimitiveType.STRING, (uint)10268693, false, false); }
- else if (fieldId == 1411663 /* startTime */) {  return new Fdef("startTime", PrimitiveType.INT, (uint)1411663, false, false); }
+ if (fieldId == 10268693 /* errorCode */) {  return new Fdef("errorCode", PrimitiveType.STRING, 10268693, false, false); }
+ else if (fieldId == 1411663 /* startTime */) {  return new Fdef("startTime", PrimitiveType.INT, 1411663, false, false); }
  break;
 case 4 :
- if (fieldId == 3369544 /* endTime */) {  return new Fdef("endTime", PrimitiveType.INT, (uint)3369544, false, false); }
- else if (fieldId == 13835884 /* lastUpdateTime */) {  return new Fdef("lastUpdateTime", PrimitiveType.INT, (uint)13835884, false, false); }
+ if (fieldId == 3369544 /* endTime */) {  return new Fdef("endTime", PrimitiveType.INT, 3369544, false, false); }
+ else if (fieldId == 13835884 /* lastUpdateTime */) {  return new Fdef("lastUpdateTime", PrimitiveType.INT, 13835884, false, false); }
  break;
 case 5 :
- if (fieldId == 8207035 /* pendingReason */) {  return new Fdef("pendingReason", PrimitiveType.STRING, (uint)8207035, false, false); }
- else if (fieldId == 14011935 /* clientGroupName */) {  return new Fdef("clientGroupName", PrimitiveType.STRING, (uint)14011935, false, false); }
+ if (fieldId == 8207035 /* pendingReason */) {  return new Fdef("pendingReason", PrimitiveType.STRING, 8207035, false, false); }
+ else if (fieldId == 14011935 /* clientGroupName */) {  return new Fdef("clientGroupName", PrimitiveType.STRING, 14011935, false, false); }
  break;
 case 6 :
- if (fieldId == 3324946 /* Status */) {  return new Fdef("Status", PrimitiveType.INT, (uint)3324946, false, false); }
+ if (fieldId == 3324946 /* Status */) {  return new Fdef("Status", PrimitiveType.INT, 3324946, false, false); }
  break;
 case 7 :
- if (fieldId == 6591867 /* jobStartedBy */) {  return new Fdef("jobStartedBy", PrimitiveType.STRING, (uint)6591867, false, false); }
+ if (fieldId == 6591867 /* jobStartedBy */) {  return new Fdef("jobStartedBy", PrimitiveType.STRING, 6591867, false, false); }
  break;
 case 8 :
- if (fieldId == 7726238 /* percentComplete */) {  return new Fdef("percentComplete", PrimitiveType.INT, (uint)7726238, false, false); }
- else if (fieldId == 11853698 /* currentPhase */) {  return new Fdef("currentPhase", PrimitiveType.INT, (uint)11853698, false, false); }
+ if (fieldId == 7726238 /* percentComplete */) {  return new Fdef("percentComplete", PrimitiveType.INT, 7726238, false, false); }
+ else if (fieldId == 11853698 /* currentPhase */) {  return new Fdef("currentPhase", PrimitiveType.INT, 11853698, false, false); }
  break;
 case 9 :
- if (fieldId == 4783069 /* jMFailureReasonStatus */) {  return new Fdef("jMFailureReasonStatus", PrimitiveType.STRING, (uint)4783069, false, false); }
- else if (fieldId == 9094289 /* state */) {  return new Fdef("state", PrimitiveType.STRING, (uint)9094289, false, false); }
+ if (fieldId == 4783069 /* jMFailureReasonStatus */) {  return new Fdef("jMFailureReasonStatus", PrimitiveType.STRING, 4783069, false, false); }
+ else if (fieldId == 9094289 /* state */) {  return new Fdef("state", PrimitiveType.STRING, 9094289, false, false); }
  break;
 }
 return null;}
@@ -541,22 +540,22 @@ return null;}
             // the bucket order used in the switches. Changes the caller makes to the list do not
             // affect this message.
             List<Fdef> allfields = new List<Fdef>();
-            allfields.Add(new Fdef("Status", PrimitiveType.INT, (uint)3324946, false, false));
-            allfields.Add(new Fdef("jobStatus", PrimitiveType.INT, (uint)5101071, false, false));
-            allfields.Add(new Fdef("clientGroupId", PrimitiveType.INT, (uint)9057711, false, false));
-            allfields.Add(new Fdef("pendingReason", PrimitiveType.STRING, (uint)8207035, false, false));
-            allfields.Add(new Fdef("errorCode", PrimitiveType.STRING, (uint)10268693, false, false));
-            allfields.Add(new Fdef("clientGroupName", PrimitiveType.STRING, (uint)14011935, false, false));
-            allfields.Add(new Fdef("operationName", PrimitiveType.STRING, (uint)7911570, false, false));
-            allfields.Add(new Fdef("percentComplete", PrimitiveType.INT, (uint)7726238, false, false));
-            allfields.Add(new Fdef("jobId", PrimitiveType.INT, (uint)633272, false, false));
-            allfields.Add(new Fdef("jMFailureReasonStatus", PrimitiveType.STRING, (uint)4783069, false, false));
-            allfields.Add(new Fdef("currentPhase", PrimitiveType.INT, (uint)11853698, false, false));
-            allfields.Add(new Fdef("startTime", PrimitiveType.INT, (uint)1411663, false, false));
-            allfields.Add(new Fdef("state", PrimitiveType.STRING, (uint)9094289, false, false));
-            allfields.Add(new Fdef("endTime", PrimitiveType.INT, (uint)3369544, false, false));
-            allfields.Add(new Fdef("lastUpdateTime", PrimitiveType.INT, (uint)13835884, false, false));
-            allfields.Add(new Fdef("jobStartedBy", PrimitiveType.STRING, (uint)6591867, false, false));
+            allfields.Add(new Fdef("Status", PrimitiveType.INT, 3324946, false, false));
+            allfields.Add(new Fdef("jobStatus", PrimitiveType.INT, 5101071, false, false));
+            allfields.Add(new Fdef("clientGroupId", PrimitiveType.INT, 9057711, false, false));
+            allfields.Add(new Fdef("pendingReason", PrimitiveType.STRING, 8207035, false, false));
+            allfields.Add(new Fdef("errorCode", PrimitiveType.STRING, 10268693, false, false));
+            allfields.Add(new Fdef("clientGroupName", PrimitiveType.STRING, 14011935, false, false));
+            allfields.Add(new Fdef("operationName", PrimitiveType.STRING, 7911570, false, false));
+            allfields.Add(new Fdef("percentComplete", PrimitiveType.INT, 7726238, false, false));
+            allfields.Add(new Fdef("jobId", PrimitiveType.INT, 633272, false, false));
+            allfields.Add(new Fdef("jMFailureReasonStatus", PrimitiveType.STRING, 4783069, false, false));
+            allfields.Add(new Fdef("currentPhase", PrimitiveType.INT, 11853698, false, false));
+            allfields.Add(new Fdef("startTime", PrimitiveType.INT, 1411663, false, false));
+            allfields.Add(new Fdef("state", PrimitiveType.STRING, 9094289, false, false));
+            allfields.Add(new Fdef("endTime", PrimitiveType.INT, 3369544, false, false));
+            allfields.Add(new Fdef("lastUpdateTime", PrimitiveType.INT, 13835884, false, false));
+            allfields.Add(new Fdef("jobStartedBy", PrimitiveType.STRING, 6591867, false, false));
             return allfields;}
    
         /// <summary>
@@ -770,7 +769,7 @@ return 0;}
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {// 10 is the bucket count
 case 1 :
- if (fieldId == 12335291 /* opType */) {  return new Fdef("opType", PrimitiveType.INT, (uint)12335291, false, false); }
+ if (fieldId == 12335291 /* opType */) {  return new Fdef("opType", PrimitiveType.INT, 12335291, false, false); }
  break;
 }
 return null;}
@@ -780,7 +779,7 @@ return null;}
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> allfields = new List<Fdef>();
-            allfields.Add(new Fdef("opType", PrimitiveType.INT, (uint)12335291, false, false));
+            allfields.Add(new Fdef("opType", PrimitiveType.INT, 12335291, false, false));
             return allfields;}
    
         /// <summary>

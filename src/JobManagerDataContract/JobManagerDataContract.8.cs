@@ -162,17 +162,17 @@ public class RFCInfo : CSMessageBase
     public override Fdef getFieldDef (int fieldId)  { 
         switch (fieldId % 10) { 
             case 4: 
-                if (fieldId == 0x857464) return new Fdef("RFCRestoreSuccessUsers", PrimitiveType.PRIMITIVE_INT64, (uint) 0x857464, false, false); 
-                if (fieldId == 0xed0b4c) return new Fdef("RFCRestoreFailedUsers", PrimitiveType.PRIMITIVE_INT64, (uint) 0xed0b4c, false, false); 
+                if (fieldId == 0x857464) return new Fdef("RFCRestoreSuccessUsers", PrimitiveType.PRIMITIVE_INT64, 0x857464, false, false); 
+                if (fieldId == 0xed0b4c) return new Fdef("RFCRestoreFailedUsers", PrimitiveType.PRIMITIVE_INT64, 0xed0b4c, false, false); 
                 break;
             case 5: 
-                if (fieldId == 0xb9af87) return new Fdef("lastRFCUploadTime", PrimitiveType.PRIMITIVE_INT64, (uint) 0xb9af87, false, false); 
+                if (fieldId == 0xb9af87) return new Fdef("lastRFCUploadTime", PrimitiveType.PRIMITIVE_INT64, 0xb9af87, false, false); 
                 break;
             case 7: 
-                if (fieldId == 0xdce355) return new Fdef("RFCUploadSuccessUsers", PrimitiveType.PRIMITIVE_INT64, (uint) 0xdce355, false, false); 
+                if (fieldId == 0xdce355) return new Fdef("RFCUploadSuccessUsers", PrimitiveType.PRIMITIVE_INT64, 0xdce355, false, false); 
                 break;
             case 8: 
-                if (fieldId == 0x87b7fa) return new Fdef("RFCUploadFailUsers", PrimitiveType.PRIMITIVE_INT64, (uint) 0x87b7fa, false, false); 
+                if (fieldId == 0x87b7fa) return new Fdef("RFCUploadFailUsers", PrimitiveType.PRIMITIVE_INT64, 0x87b7fa, false, false); 
                 break;
         }
         return null;
@@ -183,11 +183,11 @@ public class RFCInfo : CSMessageBase
     /// </summary>
     public override List<Fdef> getAllFields ()  {
         List<Fdef> cdef = new List<Fdef>();
-        cdef.Add(new Fdef("RFCRestoreSuccessUsers", PrimitiveType.PRIMITIVE_INT64, (uint) 0x857464, false, false));
-        cdef.Add(new Fdef("RFCRestoreFailedUsers", PrimitiveType.PRIMITIVE_INT64, (uint) 0xed0b4c, false, false));
-        cdef.Add(new Fdef("RFCUploadSuccessUsers", PrimitiveType.PRIMITIVE_INT64, (uint) 0xdce355, false, false));
-        cdef.Add(new Fdef("RFCUploadFailUsers", PrimitiveType.PRIMITIVE_INT64, (uint) 0x87b7fa, false, false));
-        cdef.Add(new Fdef("lastRFCUploadTime", PrimitiveType.PRIMITIVE_INT64, (uint) 0xb9af87, false, false));
+        cdef.Add(new Fdef("RFCRestoreSuccessUsers", PrimitiveType.PRIMITIVE_INT64, 0x857464, false, false));
+        cdef.Add(new Fdef("RFCRestoreFailedUsers", PrimitiveType.PRIMITIVE_INT64, 0xed0b4c, false, false));
+        cdef.Add(new Fdef("RFCUploadSuccessUsers", PrimitiveType.PRIMITIVE_INT64, 0xdce355, false, false));
+        cdef.Add(new Fdef("RFCUploadFailUsers", PrimitiveType.PRIMITIVE_INT64, 0x87b7fa, false, false));
+        cdef.Add(new Fdef("lastRFCUploadTime", PrimitiveType.PRIMITIVE_INT64, 0xb9af87, false, false));
         return cdef;
     }
     /// <summary>
@@ -331,14 +331,14 @@ public class AllExchMbStatsMap : CSMessageBase
             case 8: 
                 // The field is described as PRIMITIVE_ANYTYPE because the map is a composite
                 // value, not a single scalar.
-                if (fieldId == 0x72c426) return new Fdef("SourceMailboxStats", PrimitiveType.PRIMITIVE_ANYTYPE, (uint) 0x72c426, false, false); 
+                if (fieldId == 0x72c426) return new Fdef("SourceMailboxStats", PrimitiveType.PRIMITIVE_ANYTYPE, 0x72c426, false, false); 
                 break;
         }
         return null;
     }
     public override List<Fdef> getAllFields ()  {
         List<Fdef> cdef = new List<Fdef>();
-        cdef.Add(new Fdef("SourceMailboxStats", PrimitiveType.PRIMITIVE_ANYTYPE, (uint) 0x72c426, false, false));
+        cdef.Add(new Fdef("SourceMailboxStats", PrimitiveType.PRIMITIVE_ANYTYPE, 0x72c426, false, false));
         return cdef;
     }
     public override System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName)  { 
@@ -475,16 +475,16 @@ public class GetArchiveIndexParamForJob : CSMessageBase
     public override Fdef getFieldDef (int fieldId)  { 
         switch (fieldId % 10) { 
             case 0: 
-                if (fieldId == 0x7f1886) return new Fdef("subClientID", PrimitiveType.PRIMITIVE_INT32, (uint) 0x7f1886, false, false); 
+                if (fieldId == 0x7f1886) return new Fdef("subClientID", PrimitiveType.PRIMITIVE_INT32, 0x7f1886, false, false); 
                 break;
             case 2: 
-                if (fieldId == 0x9a9b8) return new Fdef("jobId", PrimitiveType.PRIMITIVE_INT64, (uint) 0x9a9b8, false, false); 
+                if (fieldId == 0x9a9b8) return new Fdef("jobId", PrimitiveType.PRIMITIVE_INT64, 0x9a9b8, false, false); 
                 break;
             case 3: 
-                if (fieldId == 0x9ee53d) return new Fdef("archiveIndexParam", PrimitiveType.PRIMITIVE_ANYTYPE, (uint) 0x9ee53d, false, false); 
+                if (fieldId == 0x9ee53d) return new Fdef("archiveIndexParam", PrimitiveType.PRIMITIVE_ANYTYPE, 0x9ee53d, false, false); 
                 break;
             case 5: 
-                if (fieldId == 0xabf829) return new Fdef("commcellId", PrimitiveType.PRIMITIVE_INT32, (uint) 0xabf829, false, false); 
+                if (fieldId == 0xabf829) return new Fdef("commcellId", PrimitiveType.PRIMITIVE_INT32, 0xabf829, false, false); 
                 break;
         }
         return null;
@@ -495,10 +495,10 @@ public class GetArchiveIndexParamForJob : CSMessageBase
     /// </summary>
     public override List<Fdef> getAllFields ()  {
         List<Fdef> cdef = new List<Fdef>();
-        cdef.Add(new Fdef("jobId", PrimitiveType.PRIMITIVE_INT64, (uint) 0x9a9b8, false, false));
-        cdef.Add(new Fdef("commcellId", PrimitiveType.PRIMITIVE_INT32, (uint) 0xabf829, false, false));
-        cdef.Add(new Fdef("subClientID", PrimitiveType.PRIMITIVE_INT32, (uint) 0x7f1886, false, false));
-        cdef.Add(new Fdef("archiveIndexParam", PrimitiveType.PRIMITIVE_ANYTYPE, (uint) 0x9ee53d, false, false));
+        cdef.Add(new Fdef("jobId", PrimitiveType.PRIMITIVE_INT64, 0x9a9b8, false, false));
+        cdef.Add(new Fdef("commcellId", PrimitiveType.PRIMITIVE_INT32, 0xabf829, false, false));
+        cdef.Add(new Fdef("subClientID", PrimitiveType.PRIMITIVE_INT32, 0x7f1886, false, false));
+        cdef.Add(new Fdef("archiveIndexParam", PrimitiveType.PRIMITIVE_ANYTYPE, 0x9ee53d, false, false));
         return cdef;
     }
     public override System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName)  { 

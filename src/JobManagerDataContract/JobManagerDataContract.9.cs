@@ -1,10 +1,9 @@
 namespace JobManagerDataContract {
-    using XmlManagedMsg = IMWSDataContract.XmlManagedMsg;
 
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_UpdateControllerThread", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateControllerThread : IMWSDataContract.XmlManagedMsg.CSMessageBase {
+    public class UpdateControllerThread : CSMessageBase {
         private JobDetailsForMQPush mqPushDetailsField;
         private bool areSubscriptionsPresentField;
         private int subscriptionTypeField;
@@ -80,7 +79,7 @@ namespace JobManagerDataContract {
 
         public bool subscriptionTypeFieldSpecified = false;
 
-        public override IMWSDataContract.XmlManagedMsg.Cdef getClassDef(){
+        public override XmlManagedMsg.Cdef getClassDef(){
             // The numeric id passed with the class name and namespace identifies this message type
             // in the class definition. Keep it unchanged so both ends still agree on the type.
             return new XmlManagedMsg.Cdef("UpdateControllerThread", "JobManagerDataContract",368488399);
@@ -293,7 +292,7 @@ namespace JobManagerDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JobDetailsForMQPush", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JobDetailsForMQPush : IMWSDataContract.XmlManagedMsg.CSMessageBase {
+    public class JobDetailsForMQPush : CSMessageBase {
         private long jobIdField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -316,7 +315,7 @@ namespace JobManagerDataContract {
 
         public bool jobIdFieldSpecified = false;
 
-        public override IMWSDataContract.XmlManagedMsg.Cdef getClassDef(){
+        public override XmlManagedMsg.Cdef getClassDef(){
             return new XmlManagedMsg.Cdef("JobDetailsForMQPush", "JobManagerDataContract",355660418);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -428,7 +427,7 @@ namespace JobManagerDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_RefreshClientCacheRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RefreshClientCacheRequest : IMWSDataContract.XmlManagedMsg.CSMessageBase {
+    public class RefreshClientCacheRequest : CSMessageBase {
         private JMBackupLevel bkpLevelField;
         private SetJobFailureReasonReq failureReasonField;
         private CvEntitiesDataContract.UserEntity userField;
@@ -534,7 +533,7 @@ namespace JobManagerDataContract {
 
         public bool entityFieldSpecified = false;
 
-        public override IMWSDataContract.XmlManagedMsg.Cdef getClassDef(){
+        public override XmlManagedMsg.Cdef getClassDef(){
             return new XmlManagedMsg.Cdef("RefreshClientCacheRequest", "JobManagerDataContract",357204531);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)

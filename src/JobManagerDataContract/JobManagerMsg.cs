@@ -257,19 +257,19 @@ public
 				// The fourth argument is true only for the list fields in this file and false for
 				// scalars and timeRange. It lines up with the sequence-of-items shape, so keep it
 				// in step with the ListAttribute on the property.
-				return new Fdef("pendingErrorList", PrimitiveType.sequence, (uint)10363631, true, false);
+				return new Fdef("pendingErrorList", PrimitiveType.sequence, 10363631, true, false);
 			}
 			return null;
 
 		case 5:
 			if ( 590585 == fieldId ) {
-				return new Fdef("waitingErrorList", PrimitiveType.sequence, (uint)590585, true, false);
+				return new Fdef("waitingErrorList", PrimitiveType.sequence, 590585, true, false);
 			}
 			return null;
 
 		case 7:
 			if ( 2274057 == fieldId ) {
-				return new Fdef("failedErrorList", PrimitiveType.sequence, (uint)2274057, true, false);
+				return new Fdef("failedErrorList", PrimitiveType.sequence, 2274057, true, false);
 			}
 			return null;
 		}
@@ -283,9 +283,9 @@ public
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> outList = new List<Fdef>();
-		outList.Add(new Fdef("waitingErrorList", PrimitiveType.sequence, (uint)590585, true, false));
-		outList.Add(new Fdef("pendingErrorList", PrimitiveType.sequence, (uint)10363631, true, false));
-		outList.Add(new Fdef("failedErrorList", PrimitiveType.sequence, (uint)2274057, true, false));
+		outList.Add(new Fdef("waitingErrorList", PrimitiveType.sequence, 590585, true, false));
+		outList.Add(new Fdef("pendingErrorList", PrimitiveType.sequence, 10363631, true, false));
+		outList.Add(new Fdef("failedErrorList", PrimitiveType.sequence, 2274057, true, false));
 		return outList;
 	}
 
@@ -518,13 +518,13 @@ public
 			if ( 7319152 == fieldId ) {
 				// timeRange is described as a sequence, with false for the list flag. It is a
 				// single nested object, not a repeated element.
-				return new Fdef("timeRange", PrimitiveType.sequence, (uint)7319152, false, false);
+				return new Fdef("timeRange", PrimitiveType.sequence, 7319152, false, false);
 			}
 			return null;
 
 		case 4:
 			if ( 7163494 == fieldId ) {
-				return new Fdef("intervalSize", PrimitiveType.int32, (uint)7163494, false, false);
+				return new Fdef("intervalSize", PrimitiveType.int32, 7163494, false, false);
 			}
 			return null;
 		}
@@ -534,8 +534,8 @@ public
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> outList = new List<Fdef>();
-		outList.Add(new Fdef("intervalSize", PrimitiveType.int32, (uint)7163494, false, false));
-		outList.Add(new Fdef("timeRange", PrimitiveType.sequence, (uint)7319152, false, false));
+		outList.Add(new Fdef("intervalSize", PrimitiveType.int32, 7163494, false, false));
+		outList.Add(new Fdef("timeRange", PrimitiveType.sequence, 7319152, false, false));
 		return outList;
 	}
 
@@ -817,21 +817,21 @@ public
 
 		case 0:
 			if ( 16653840 == fieldId ) {
-				return new Fdef("successfulJobs", PrimitiveType.int64, (uint)16653840, false, false);
+				return new Fdef("successfulJobs", PrimitiveType.int64, 16653840, false, false);
 			}
 			return null;
 
 		case 2:
 			if ( 7319152 == fieldId ) {
-				return new Fdef("timeRange", PrimitiveType.sequence, (uint)7319152, false, false);
+				return new Fdef("timeRange", PrimitiveType.sequence, 7319152, false, false);
 			}
 			return null;
 
 		case 3:
 			if ( 14791283 == fieldId ) {
-				return new Fdef("killedJobs", PrimitiveType.int64, (uint)14791283, false, false);
+				return new Fdef("killedJobs", PrimitiveType.int64, 14791283, false, false);
 			} else if ( 11238963 == fieldId ) {
-				return new Fdef("failedJobs", PrimitiveType.int64, (uint)11238963, false, false);
+				return new Fdef("failedJobs", PrimitiveType.int64, 11238963, false, false);
 			}
 			return null;
 		}
@@ -844,10 +844,10 @@ public
 		// Three counts are XML attributes and timeRange is an element. getFieldAttribute answers
 		// xmlAttributeAttribute for the counts and xmlElementAttribute for timeRange, matching the
 		// property declarations.
-		outList.Add(new Fdef("killedJobs", PrimitiveType.int64, (uint)14791283, false, false));
-		outList.Add(new Fdef("failedJobs", PrimitiveType.int64, (uint)11238963, false, false));
-		outList.Add(new Fdef("successfulJobs", PrimitiveType.int64, (uint)16653840, false, false));
-		outList.Add(new Fdef("timeRange", PrimitiveType.sequence, (uint)7319152, false, false));
+		outList.Add(new Fdef("killedJobs", PrimitiveType.int64, 14791283, false, false));
+		outList.Add(new Fdef("failedJobs", PrimitiveType.int64, 11238963, false, false));
+		outList.Add(new Fdef("successfulJobs", PrimitiveType.int64, 16653840, false, false));
+		outList.Add(new Fdef("timeRange", PrimitiveType.sequence, 7319152, false, false));
 		return outList;
 	}
 
@@ -1042,7 +1042,7 @@ public
 
 		case 9:
 			if ( 5516799 == fieldId ) {
-				return new Fdef("successFailList", PrimitiveType.sequence, (uint)5516799, true, false);
+				return new Fdef("successFailList", PrimitiveType.sequence, 5516799, true, false);
 			}
 			return null;
 		default:
@@ -1053,7 +1053,7 @@ public
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> outList = new List<Fdef>();
-		outList.Add(new Fdef("successFailList", PrimitiveType.sequence, (uint)5516799, true, false));
+		outList.Add(new Fdef("successFailList", PrimitiveType.sequence, 5516799, true, false));
 		return outList;
 	}
 

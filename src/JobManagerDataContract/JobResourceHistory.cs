@@ -693,67 +693,67 @@ namespace JobManagerDataContract
             {
                 case 1:
                     if (fieldId == 1249311)
-                        return new XmlManagedMsg.Fdef("mediaId", PrimitiveType.INT32, (uint)1249311, false, false);
+                        return new XmlManagedMsg.Fdef("mediaId", PrimitiveType.INT32, 1249311, false, false);
                     if (fieldId == 7759941)
-                        return new XmlManagedMsg.Fdef("driveId", PrimitiveType.INT32, (uint)7759941, false, false);
+                        return new XmlManagedMsg.Fdef("driveId", PrimitiveType.INT32, 7759941, false, false);
                     break;
 
                 case 2:
                     if (fieldId == 633272)
-                        return new XmlManagedMsg.Fdef("jobId", PrimitiveType.INT64, (uint)633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", PrimitiveType.INT64, 633272, false, false);
                     break;
 
                 case 3:
                     if (fieldId == 12548283)
-                        return new XmlManagedMsg.Fdef("streamId", PrimitiveType.INT32, (uint)12548283, false, false);
+                        return new XmlManagedMsg.Fdef("streamId", PrimitiveType.INT32, 12548283, false, false);
                     if (fieldId == 1405963)
-                        return new XmlManagedMsg.Fdef("phaseNum", PrimitiveType.INT32, (uint)1405963, false, false);
+                        return new XmlManagedMsg.Fdef("phaseNum", PrimitiveType.INT32, 1405963, false, false);
                     break;
 
                 case 4:
                     if (fieldId == 16638904)
-                        return new XmlManagedMsg.Fdef("totalCompBytes", PrimitiveType.INT64, (uint)16638904, false, false);
+                        return new XmlManagedMsg.Fdef("totalCompBytes", PrimitiveType.INT64, 16638904, false, false);
                     if (fieldId == 14582054)
-                        return new XmlManagedMsg.Fdef("reservationType", PrimitiveType.INT32, (uint)14582054, false, false);
+                        return new XmlManagedMsg.Fdef("reservationType", PrimitiveType.INT32, 14582054, false, false);
                     break;
 
                 case 5:
                     if (fieldId == 11270185)
-                        return new XmlManagedMsg.Fdef("commcellId", PrimitiveType.INT32, (uint)11270185, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", PrimitiveType.INT32, 11270185, false, false);
                     if (fieldId == 14566585)
-                        return new XmlManagedMsg.Fdef("reservationTime", PrimitiveType.INT32, (uint)14566585, false, false);
+                        return new XmlManagedMsg.Fdef("reservationTime", PrimitiveType.INT32, 14566585, false, false);
                     if (fieldId == 1383675)
-                        return new XmlManagedMsg.Fdef("rmTimeStamp", PrimitiveType.UINT64, (uint)1383675, false, false);
+                        return new XmlManagedMsg.Fdef("rmTimeStamp", PrimitiveType.UINT64, 1383675, false, false);
                     break;
 
                 case 6:
                     if (fieldId == 2438726)
-                        return new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT32, (uint)2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT32, 2438726, false, false);
                     if (fieldId == 12030836)
-                        return new XmlManagedMsg.Fdef("releaseTime", PrimitiveType.UINT64, (uint)12030836, false, false);
+                        return new XmlManagedMsg.Fdef("releaseTime", PrimitiveType.UINT64, 12030836, false, false);
                     if (fieldId == 4239216)
-                        return new XmlManagedMsg.Fdef("copyId", PrimitiveType.INT32, (uint)4239216, false, false);
+                        return new XmlManagedMsg.Fdef("copyId", PrimitiveType.INT32, 4239216, false, false);
                     break;
 
                 case 7:
                     if (fieldId == 8146777)
-                        return new XmlManagedMsg.Fdef("masterPoolId", PrimitiveType.INT32, (uint)8146777, false, false);
+                        return new XmlManagedMsg.Fdef("masterPoolId", PrimitiveType.INT32, 8146777, false, false);
                     if (fieldId == 1331577)
-                        return new XmlManagedMsg.Fdef("attemptNum", PrimitiveType.INT32, (uint)1331577, false, false);
+                        return new XmlManagedMsg.Fdef("attemptNum", PrimitiveType.INT32, 1331577, false, false);
                     if (fieldId == 9669127)
-                        return new XmlManagedMsg.Fdef("reservationId", PrimitiveType.INT32, (uint)9669127, false, false);
+                        return new XmlManagedMsg.Fdef("reservationId", PrimitiveType.INT32, 9669127, false, false);
                     if (fieldId == 15358527)
-                        return new XmlManagedMsg.Fdef("totalUncompBytes", PrimitiveType.INT64, (uint)15358527, false, false);
+                        return new XmlManagedMsg.Fdef("totalUncompBytes", PrimitiveType.INT64, 15358527, false, false);
                     break;
 
                 case 8:
                     if (fieldId == 12008758)
-                        return new XmlManagedMsg.Fdef("modifiedTime", PrimitiveType.UINT64, (uint)12008758, false, false);
+                        return new XmlManagedMsg.Fdef("modifiedTime", PrimitiveType.UINT64, 12008758, false, false);
                     break;
 
                 case 9:
                     if (fieldId == 9277909)
-                        return new XmlManagedMsg.Fdef("volumeId", PrimitiveType.INT32, (uint)9277909, false, false);
+                        return new XmlManagedMsg.Fdef("volumeId", PrimitiveType.INT32, 9277909, false, false);
                     break;
 
             }
@@ -769,25 +769,25 @@ namespace JobManagerDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefinitions = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("modifiedTime", PrimitiveType.UINT64, (uint)12008758, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("commcellId", PrimitiveType.INT32, (uint)11270185, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT32, (uint)2438726, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("releaseTime", PrimitiveType.UINT64, (uint)12030836, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("streamId", PrimitiveType.INT32, (uint)12548283, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("masterPoolId", PrimitiveType.INT32, (uint)8146777, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("totalCompBytes", PrimitiveType.INT64, (uint)16638904, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("reservationTime", PrimitiveType.INT32, (uint)14566585, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("mediaId", PrimitiveType.INT32, (uint)1249311, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("attemptNum", PrimitiveType.INT32, (uint)1331577, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("rmTimeStamp", PrimitiveType.UINT64, (uint)1383675, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("copyId", PrimitiveType.INT32, (uint)4239216, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.INT64, (uint)633272, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("driveId", PrimitiveType.INT32, (uint)7759941, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("reservationId", PrimitiveType.INT32, (uint)9669127, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("totalUncompBytes", PrimitiveType.INT64, (uint)15358527, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("volumeId", PrimitiveType.INT32, (uint)9277909, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("reservationType", PrimitiveType.INT32, (uint)14582054, false, false));
-            fieldDefinitions.Add(new XmlManagedMsg.Fdef("phaseNum", PrimitiveType.INT32, (uint)1405963, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("modifiedTime", PrimitiveType.UINT64, 12008758, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("commcellId", PrimitiveType.INT32, 11270185, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT32, 2438726, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("releaseTime", PrimitiveType.UINT64, 12030836, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("streamId", PrimitiveType.INT32, 12548283, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("masterPoolId", PrimitiveType.INT32, 8146777, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("totalCompBytes", PrimitiveType.INT64, 16638904, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("reservationTime", PrimitiveType.INT32, 14566585, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("mediaId", PrimitiveType.INT32, 1249311, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("attemptNum", PrimitiveType.INT32, 1331577, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("rmTimeStamp", PrimitiveType.UINT64, 1383675, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("copyId", PrimitiveType.INT32, 4239216, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("jobId", PrimitiveType.INT64, 633272, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("driveId", PrimitiveType.INT32, 7759941, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("reservationId", PrimitiveType.INT32, 9669127, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("totalUncompBytes", PrimitiveType.INT64, 15358527, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("volumeId", PrimitiveType.INT32, 9277909, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("reservationType", PrimitiveType.INT32, 14582054, false, false));
+            fieldDefinitions.Add(new XmlManagedMsg.Fdef("phaseNum", PrimitiveType.INT32, 1405963, false, false));
             return fieldDefinitions;
         }
 

@@ -9,7 +9,7 @@ namespace JobManagerDataContract
     {
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.StoragePolicyCopyEntity copy
+        public CvEntitiesDataContract.StoragePolicyCopyEntity copy
         {
             get
             {
@@ -265,7 +265,7 @@ namespace JobManagerDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.ClientEntity destinationClient
+        public CvEntitiesDataContract.ClientEntity destinationClient
         {
             get
             {
@@ -376,7 +376,7 @@ namespace JobManagerDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.MediaAgentEntity mediaAgent
+        public CvEntitiesDataContract.MediaAgentEntity mediaAgent
         {
             get
             {
@@ -569,7 +569,7 @@ namespace JobManagerDataContract
         [System.Xml.Serialization.XmlElementAttribute("clientGroups", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
         [List("NorroFenDataContract.ClientGroupEntity")]
-        public List<NorroFenDataContract.ClientGroupEntity> clientGroups
+        public List<CvEntitiesDataContract.ClientGroupEntity> clientGroups
         {
             get
             {
@@ -955,7 +955,7 @@ namespace JobManagerDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.ReplicationGroupEntity replicationGroupEntity
+        public CvEntitiesDataContract.ReplicationGroupEntity replicationGroupEntity
         {
             get
             {
@@ -1195,7 +1195,7 @@ namespace JobManagerDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.RunbookEntity runbookTemplate
+        public CvEntitiesDataContract.RunbookEntity runbookTemplate
         {
             get
             {
@@ -1751,7 +1751,7 @@ namespace JobManagerDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.DataSourceEntity dataSource
+        public CvEntitiesDataContract.DataSourceEntity dataSource
         {
             get
             {

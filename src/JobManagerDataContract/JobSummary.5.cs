@@ -5,7 +5,7 @@ namespace JobManagerDataContract
     using CvEntitiesDataContract;
     using AppDataContract;
     
-    public partial class JobSummary : CSMessageBase
+    public partial class JobSummary
     {
         #region Methods
         /// <summary>

@@ -3,7 +3,7 @@
 namespace JobManagerDataContract {
     using System.Xml.Serialization;
     using System;
-    using CvEntitiesMsg;
+    using CvEntitiesDataContract;
     
     
     public partial class JobSummary : CSMessageBase {

@@ -5,7 +5,7 @@ using XmlManagedMsg;
 
 namespace JobManagerDataContract
 {
-  public partial class JobSummary : XmlManagedMsg.CSMessageBase
+  public partial class JobSummary : CSMessageBase
   {
     /// <summary>
     /// Returns the attribute the messaging layer asks for by kind, so serialization metadata comes

@@ -3,14 +3,9 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using XmlStreamIO;
 
 using CvEntitiesDataContract;
 using XmlManagedMsg;
-using AppMonitoringDataContract;
-using VisualMonitoringDataContract;
-using IdaMonitoringDataContract;
-using xOpDataContract;
 using AppDataContract;
 using System.Runtime.Serialization;
 

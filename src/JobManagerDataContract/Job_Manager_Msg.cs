@@ -977,7 +977,7 @@ namespace JobManagerDataContract
                     switch(fieldId)
                     {
                         case 633272:
-                            return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false);
+                            return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                         default:
                             return null;
                     }
@@ -1014,7 +1014,7 @@ namespace JobManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
             fields.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false));
             fields.Add(new XmlManagedMsg.Fdef("db", XmlManagedMsg.PrimitiveType.OBJECT, 3198, true, false));
 
@@ -1428,7 +1428,7 @@ namespace JobManagerDataContract
                     switch(fieldId)
                     {
                         case 633272:
-                            return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false);
+                            return new XmlManagedMsg.Fdef ("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                         default:
                             return null;
                     }
@@ -1451,7 +1451,7 @@ namespace JobManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
             fields.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false));
             fields.Add(new XmlManagedMsg.Fdef("SourceDatabaseCounters", XmlManagedMsg.PrimitiveType.OBJECT, 5175021, false, false));
             fields.Add(new XmlManagedMsg.Fdef("SourceDatabaseStats", XmlManagedMsg.PrimitiveType.OBJECT, 1395561, true, false));

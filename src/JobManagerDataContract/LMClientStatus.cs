@@ -310,7 +310,7 @@ public override Fdef getFieldDef(int fieldId)
 			switch (fieldId)
 			{
 				case 11732214:
-					return new Fdef("clientName", PrimitiveType.STRING, 11732214u,  false, false);
+					return new Fdef("clientName", PrimitiveType.STRING, 11732214,  false, false);
 				default:
 					return null;
 			}
@@ -318,7 +318,7 @@ public override Fdef getFieldDef(int fieldId)
 			switch (fieldId)
 			{
 				case 8908185:
-					return new Fdef("noOfLineMatch", PrimitiveType.INT, 8908185u,  false, false);
+					return new Fdef("noOfLineMatch", PrimitiveType.INT, 8908185,  false, false);
 				default:
 					return null;
 			}
@@ -329,11 +329,11 @@ public override Fdef getFieldDef(int fieldId)
 					// The final flag is true only for the two enum-typed fields, Status and
 					// Reason. The same Fdef values are repeated in getAllFields and must be kept
 					// identical to these.
-					return new Fdef("Status", PrimitiveType.ENUM, 3324946u,  false, true);
+					return new Fdef("Status", PrimitiveType.ENUM, 3324946,  false, true);
 				case 2438726:
-					return new Fdef("clientId", PrimitiveType.INT, 2438726u,  false, false);
+					return new Fdef("clientId", PrimitiveType.INT, 2438726,  false, false);
 				case 11173476:
-					return new Fdef("Reason", PrimitiveType.ENUM, 11173476u,  false, true);
+					return new Fdef("Reason", PrimitiveType.ENUM, 11173476,  false, true);
 				default:
 					return null;
 			}
@@ -348,11 +348,11 @@ public override Fdef getFieldDef(int fieldId)
 		// This list must stay in step with getFieldDef, getNameToFieldId and the get/set switches.
 		// A field added in one place but not the others becomes invisible to part of the messaging
 		// layer.
-		Fields.Add(new Fdef("Status", PrimitiveType.ENUM, 3324946u,  false, true));
-		Fields.Add(new Fdef("clientId", PrimitiveType.INT, 2438726u,  false, false));
-		Fields.Add(new Fdef("clientName", PrimitiveType.STRING, 11732214u,  false, false));
-		Fields.Add(new Fdef("Reason", PrimitiveType.ENUM, 11173476u,  false, true));
-		Fields.Add(new Fdef("noOfLineMatch", PrimitiveType.INT, 8908185u,  false, false));
+		Fields.Add(new Fdef("Status", PrimitiveType.ENUM, 3324946,  false, true));
+		Fields.Add(new Fdef("clientId", PrimitiveType.INT, 2438726,  false, false));
+		Fields.Add(new Fdef("clientName", PrimitiveType.STRING, 11732214,  false, false));
+		Fields.Add(new Fdef("Reason", PrimitiveType.ENUM, 11173476,  false, true));
+		Fields.Add(new Fdef("noOfLineMatch", PrimitiveType.INT, 8908185,  false, false));
 		return Fields;
 	}
 

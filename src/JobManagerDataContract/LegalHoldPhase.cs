@@ -397,7 +397,7 @@ namespace JobManagerDataContract
                             #region noOfItemsFailed
                             return new Fdef(
                                 "noOfItemsFailed", //name
-                                PrimitiveType.UINT64,
+                                PrimitiveType.Long,
                                 7289221,
                                 false,
                                 false);
@@ -415,7 +415,7 @@ namespace JobManagerDataContract
                             #region noOfItemsSkipped
                             return new Fdef(
                                 "noOfItemsSkipped", //name
-                                PrimitiveType.UINT64,
+                                PrimitiveType.Long,
                                 3893992,
                                 false,
                                 false);
@@ -527,7 +527,7 @@ namespace JobManagerDataContract
                             #region noOfItemsSucceeded
                             return new Fdef(
                                 "noOfItemsSucceeded", //name
-                                PrimitiveType.UINT64,
+                                PrimitiveType.Long,
                                 11057177,
                                 false,
                                 false);
@@ -572,7 +572,7 @@ namespace JobManagerDataContract
             members.Add(
                 new Fdef(
                     "noOfItemsSucceeded", //name
-                    PrimitiveType.UINT64,
+                    PrimitiveType.Long,
                     11057177,
                     false,
                     false));
@@ -580,7 +580,7 @@ namespace JobManagerDataContract
             members.Add(
                 new Fdef(
                     "noOfItemsSkipped", //name
-                    PrimitiveType.UINT64,
+                    PrimitiveType.Long,
                     3893992,
                     false,
                     false));
@@ -612,7 +612,7 @@ namespace JobManagerDataContract
             members.Add(
                 new Fdef(
                     "noOfItemsFailed", //name
-                    PrimitiveType.UINT64,
+                    PrimitiveType.Long,
                     7289221,
                     false,
                     false));

@@ -3,7 +3,6 @@ namespace JobManagerDataContract {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using BasicManagedMsg;
     using XmlManagedMsg;
 
     /// <summary>

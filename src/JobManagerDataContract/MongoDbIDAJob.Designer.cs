@@ -295,7 +295,6 @@ public class MongoDbIDAJob : CSMessageBase
         switch (attributeName)
         {
             case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.XmlTypeAttribute: break;
             case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("JobManager_MongoDbIDAJob") { Namespace = "", IsNullable = false };
         }

@@ -9,7 +9,7 @@ namespace JobManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_StatelessJobControlInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class StatelessJobControlInfo : XmlManagedMsg.CSMessageBase {
+    public class StatelessJobControlInfo : CSMessageBase {
         
         /// <summary>
         /// Backing fields start at their type defaults. Only the matching "Specified" flag shows
@@ -317,9 +317,8 @@ namespace JobManagerDataContract {
                 case 4:
                     if ((fieldId == 3678944))
                     {
-                        // jobControl is the only field here whose last flag is true, and also the
-                        // only one described as an enum list.
-                        return new XmlManagedMsg.Fdef("jobControl", XmlManagedMsg.PrimitiveType.PrimitiveType_Elist, 3678944, false, true);
+                        // jobControl is the only field here whose last flag is true.
+                        return new XmlManagedMsg.Fdef("jobControl", XmlManagedMsg.PrimitiveType.Enum, 3678944, false, true);
                     }
                     break;
             }
@@ -333,7 +332,7 @@ namespace JobManagerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("jobControl", XmlManagedMsg.PrimitiveType.PrimitiveType_Elist, 3678944, false, true));
+            l.Add(new XmlManagedMsg.Fdef("jobControl", XmlManagedMsg.PrimitiveType.Enum, 3678944, false, true));
             l.Add(new XmlManagedMsg.Fdef("resetRefTime", XmlManagedMsg.PrimitiveType.PrimitiveType_Long, 3781041, false, false));
             l.Add(new XmlManagedMsg.Fdef("opWindowRules", XmlManagedMsg.PrimitiveType.PrimitiveType_Class, 6047302, false, false));
             l.Add(new XmlManagedMsg.Fdef("activityControls", XmlManagedMsg.PrimitiveType.PrimitiveType_Class, 12263141, false, false));
@@ -455,7 +454,7 @@ namespace JobManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_OperationWindowRule", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OperationWindowRule : XmlManagedMsg.CSMessageBase {
+    public class OperationWindowRule : CSMessageBase {
         
         /// <summary>
         /// Numeric members are unsigned 64-bit values. Their units and encodings are not checked
@@ -1048,7 +1047,7 @@ namespace JobManagerDataContract {
                 case 2:
                     if ((fieldId == 5360192))
                     {
-                        return new XmlManagedMsg.Fdef("matchingEntity", XmlManagedMsg.PrimitiveType.PrimitiveType_Elist, 5360192, false, true);
+                        return new XmlManagedMsg.Fdef("matchingEntity", XmlManagedMsg.PrimitiveType.Enum, 5360192, false, true);
                     }
                     break;
                 case 3:
@@ -1121,7 +1120,7 @@ namespace JobManagerDataContract {
             l.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 3507196, false, false));
             l.Add(new XmlManagedMsg.Fdef("utilization", XmlManagedMsg.PrimitiveType.PrimitiveType_ULong, 536098, false, false));
             l.Add(new XmlManagedMsg.Fdef("daysOfWeek", XmlManagedMsg.PrimitiveType.PrimitiveType_ULong, 941474, false, false));
-            l.Add(new XmlManagedMsg.Fdef("matchingEntity", XmlManagedMsg.PrimitiveType.PrimitiveType_Elist, 5360192, false, true));
+            l.Add(new XmlManagedMsg.Fdef("matchingEntity", XmlManagedMsg.PrimitiveType.Enum, 5360192, false, true));
             l.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.PrimitiveType_ULong, 9774467, false, false));
             l.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.PrimitiveType_ULong, 1411663, false, false));
             l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.PrimitiveType_ULong, 3355, false, false));

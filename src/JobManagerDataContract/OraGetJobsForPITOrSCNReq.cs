@@ -181,7 +181,7 @@ namespace JobManagerDataContract
             switch (fieldId % 10) {
                 case 0: 
                     if((fieldId == 15389000)) {
-                        return new XmlManagedMsg.Fdef("restoreToValue", XmlManagedMsg.PrimitiveType.Int64, 15389000, false, false);
+                        return new XmlManagedMsg.Fdef("restoreToValue", XmlManagedMsg.PrimitiveType.Long, 15389000, false, false);
                     }
                     return null;
                 case 1: 
@@ -204,7 +204,7 @@ namespace JobManagerDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lAllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lAllFields.Add(new XmlManagedMsg.Fdef("restoreToValue", XmlManagedMsg.PrimitiveType.Int64, 15389000, false, false));
+            lAllFields.Add(new XmlManagedMsg.Fdef("restoreToValue", XmlManagedMsg.PrimitiveType.Long, 15389000, false, false));
             lAllFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Nat32, 12831888, false, false));
             lAllFields.Add(new XmlManagedMsg.Fdef("restoreByType", XmlManagedMsg.PrimitiveType.Enum, 11216991, false, true));
             return lAllFields;

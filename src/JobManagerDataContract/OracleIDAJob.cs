@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CommandCenter2.MessageBase;
 
 namespace JobManagerDataContract
 {
@@ -766,7 +765,7 @@ namespace JobManagerDataContract
                         if (fieldId == 9594899)
                             return new XmlManagedMsg.Fdef("controlFileBackupPiece", PrimitiveType.STRING, 9594899, false, false); //  - controlFileBackupPiece
                         else if (fieldId == 7740049)
-                            return new XmlManagedMsg.Fdef("rmanCompletionTime", PrimitiveType.TIME, 7740049, false, false); //  - rmanCompletionTime
+                            return new XmlManagedMsg.Fdef("rmanCompletionTime", PrimitiveType.ULong, 7740049, false, false); //  - rmanCompletionTime
                         else if (fieldId == 6710999)
                             return new XmlManagedMsg.Fdef("db2EncryptionOpts", PrimitiveType.STRING, 6710999, false, false); //  - db2EncryptionOpts
                         else
@@ -790,7 +789,7 @@ namespace JobManagerDataContract
             fields.Add(new XmlManagedMsg.Fdef("controlFileBackupPiece", PrimitiveType.STRING, 9594899, false, false)); // - controlFileBackupPiece
             fields.Add(new XmlManagedMsg.Fdef("maxlogSequence", PrimitiveType.STRING, 8441665, false, false)); // - maxlogSequence
             fields.Add(new XmlManagedMsg.Fdef("acsMetaData", PrimitiveType.BYTEARRAY, 12954368, false, false)); // - acsMetaData
-            fields.Add(new XmlManagedMsg.Fdef("rmanCompletionTime", PrimitiveType.TIME, 7740049, false, false)); // - rmanCompletionTime
+            fields.Add(new XmlManagedMsg.Fdef("rmanCompletionTime", PrimitiveType.ULong, 7740049, false, false)); // - rmanCompletionTime
             fields.Add(new XmlManagedMsg.Fdef("isDBEncrypted", PrimitiveType.BOOL, 14414716, false, false)); // - isDBEncrypted
             fields.Add(new XmlManagedMsg.Fdef("nextChange", PrimitiveType.STRING, 11159683, false, false)); // - nextChange
             fields.Add(new XmlManagedMsg.Fdef("reservedFieldInt2", PrimitiveType.INT, 4132853, false, false)); // - reservedFieldInt2

@@ -16,7 +16,7 @@ namespace JobManagerDataContract
     [DataContract()]
     public class PagingConfig : CSMessageBase
     {
-        private SortDir sortDirectionField;
+        private MireRel.SortDir sortDirectionField;
 
         /// <summary>
         /// The int fields start at 0. Whether 0 was sent or never set can only be told from
@@ -30,7 +30,7 @@ namespace JobManagerDataContract
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember()]
-        public SortDir sortDirection
+        public MireRel.SortDir sortDirection
         {
             get
             {
@@ -199,7 +199,7 @@ namespace JobManagerDataContract
                 case 1:
                     if ((fieldId == 1287041))
                     {
-                        this.sortDirection = ((SortDir)(fieldValue));
+                        this.sortDirection = ((MireRel.SortDir)(fieldValue));
                     }
                     break;
                 case 6:
@@ -265,10 +265,7 @@ namespace JobManagerDataContract
                 case 6:
                     if ((fieldId == 14978556))
                     {
-                        // sortField is described as LIST here, but its property is a single string
-                        // and setFieldValue casts to string. This descriptor and the property
-                        // disagree about the type.
-                        return new XmlManagedMsg.Fdef("sortField", XmlManagedMsg.PrimitiveType.LIST, 14978556, false, false);
+                        return new XmlManagedMsg.Fdef("sortField", XmlManagedMsg.PrimitiveType.String, 14978556, false, false);
                     }
                     return null;
                 case 7:
@@ -291,7 +288,7 @@ namespace JobManagerDataContract
             List<XmlManagedMsg.Fdef> fdef = new List<XmlManagedMsg.Fdef>();
             fdef.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.ENUM, 1287041, false, true));
             fdef.Add(new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.INT32, 3630227, false, false));
-            fdef.Add(new XmlManagedMsg.Fdef("sortField", XmlManagedMsg.PrimitiveType.LIST, 14978556, false, false));
+            fdef.Add(new XmlManagedMsg.Fdef("sortField", XmlManagedMsg.PrimitiveType.String, 14978556, false, false));
             fdef.Add(new XmlManagedMsg.Fdef("limit", XmlManagedMsg.PrimitiveType.INT32, 2313147, false, false));
             return fdef;
         }

@@ -2,10 +2,6 @@ namespace JobManagerDataContract
 {
     using System;
     using System.Collections.Generic;
-    using IMWS;
-    using IMWS.XmlCodec;
-    using IMWS.XmlMsg;
-    using MessageFactory = IMWS.XmlMsg.MessageFactory;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
 

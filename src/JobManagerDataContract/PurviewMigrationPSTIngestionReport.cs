@@ -458,7 +458,7 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 9853250: //Field Name TimeSpentOnApiCallInSeconds
-                            return new Fdef("TimeSpentOnApiCallInSeconds", PrimitiveType.double_, (uint)9853250, false, false);
+                            return new Fdef("TimeSpentOnApiCallInSeconds", PrimitiveType.double_, 9853250, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -468,11 +468,11 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 12698673: //Field Name AverageThrottlingTime
-                            return new Fdef("AverageThrottlingTime", PrimitiveType.int64_, (uint)12698673, false, false);
+                            return new Fdef("AverageThrottlingTime", PrimitiveType.int64_, 12698673, false, false);
                         #pragma warning restore 0162
                         #pragma warning disable 0162
                         case 11296433: //Field Name TotalTimeSpentInThrottlingInSeconds
-                            return new Fdef("TotalTimeSpentInThrottlingInSeconds", PrimitiveType.int64_, (uint)11296433, false, false);
+                            return new Fdef("TotalTimeSpentInThrottlingInSeconds", PrimitiveType.int64_, 11296433, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -482,7 +482,7 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 13842314: //Field Name ThrottlingDurationPercent
-                            return new Fdef("ThrottlingDurationPercent", PrimitiveType.double_, (uint)13842314, false, false);
+                            return new Fdef("ThrottlingDurationPercent", PrimitiveType.double_, 13842314, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -492,11 +492,11 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 16415936: //Field Name NumberOfApiThrottled
-                            return new Fdef("NumberOfApiThrottled", PrimitiveType.int64_, (uint)16415936, false, false);
+                            return new Fdef("NumberOfApiThrottled", PrimitiveType.int64_, 16415936, false, false);
                         #pragma warning restore 0162
                         #pragma warning disable 0162
                         case 3554476: //Field Name AverageTimeTakePerApiCall
-                            return new Fdef("AverageTimeTakePerApiCall", PrimitiveType.double_, (uint)3554476, false, false);
+                            return new Fdef("AverageTimeTakePerApiCall", PrimitiveType.double_, 3554476, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -506,7 +506,7 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 7770447: //Field Name TimeSpentOnDownloadsInSeconds
-                            return new Fdef("TimeSpentOnDownloadsInSeconds", PrimitiveType.double_, (uint)7770447, false, false);
+                            return new Fdef("TimeSpentOnDownloadsInSeconds", PrimitiveType.double_, 7770447, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -516,7 +516,7 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 34179: //Field Name MaxThrottledTime
-                            return new Fdef("MaxThrottledTime", PrimitiveType.int64_, (uint)34179, false, false);
+                            return new Fdef("MaxThrottledTime", PrimitiveType.int64_, 34179, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -534,14 +534,14 @@ namespace JobManagerDataContract
             List<Fdef> fieldsList = new List<Fdef>();
             // The last two arguments are false for every scalar field here; the list field in
             // PSTIngestionReport passes true as the first of them.
-            fieldsList.Add(new Fdef("AverageThrottlingTime", PrimitiveType.int64_, (uint)12698673, false, false)); 
-            fieldsList.Add(new Fdef("MaxThrottledTime", PrimitiveType.int64_, (uint)34179, false, false)); 
-            fieldsList.Add(new Fdef("TimeSpentOnApiCallInSeconds", PrimitiveType.double_, (uint)9853250, false, false)); 
-            fieldsList.Add(new Fdef("TimeSpentOnDownloadsInSeconds", PrimitiveType.double_, (uint)7770447, false, false)); 
-            fieldsList.Add(new Fdef("ThrottlingDurationPercent", PrimitiveType.double_, (uint)13842314, false, false)); 
-            fieldsList.Add(new Fdef("NumberOfApiThrottled", PrimitiveType.int64_, (uint)16415936, false, false)); 
-            fieldsList.Add(new Fdef("AverageTimeTakePerApiCall", PrimitiveType.double_, (uint)3554476, false, false)); 
-            fieldsList.Add(new Fdef("TotalTimeSpentInThrottlingInSeconds", PrimitiveType.int64_, (uint)11296433, false, false)); 
+            fieldsList.Add(new Fdef("AverageThrottlingTime", PrimitiveType.int64_, 12698673, false, false)); 
+            fieldsList.Add(new Fdef("MaxThrottledTime", PrimitiveType.int64_, 34179, false, false)); 
+            fieldsList.Add(new Fdef("TimeSpentOnApiCallInSeconds", PrimitiveType.double_, 9853250, false, false)); 
+            fieldsList.Add(new Fdef("TimeSpentOnDownloadsInSeconds", PrimitiveType.double_, 7770447, false, false)); 
+            fieldsList.Add(new Fdef("ThrottlingDurationPercent", PrimitiveType.double_, 13842314, false, false)); 
+            fieldsList.Add(new Fdef("NumberOfApiThrottled", PrimitiveType.int64_, 16415936, false, false)); 
+            fieldsList.Add(new Fdef("AverageTimeTakePerApiCall", PrimitiveType.double_, 3554476, false, false)); 
+            fieldsList.Add(new Fdef("TotalTimeSpentInThrottlingInSeconds", PrimitiveType.int64_, 11296433, false, false)); 
 
             return fieldsList;
         }
@@ -901,7 +901,7 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 12044030: //Field Name LastThrottlingOccurance
-                            return new Fdef("LastThrottlingOccurance", PrimitiveType.compField_, (uint)12044030, false, false);
+                            return new Fdef("LastThrottlingOccurance", PrimitiveType.compField_, 12044030, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -911,7 +911,7 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 14333911: //Field Name APICallTimeCounter
-                            return new Fdef("APICallTimeCounter", PrimitiveType.compField_, (uint)14333911, false, false);
+                            return new Fdef("APICallTimeCounter", PrimitiveType.compField_, 14333911, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -921,7 +921,7 @@ namespace JobManagerDataContract
                     {
                         #pragma warning disable 0162
                         case 13023076: //Field Name APICallCounter
-                            return new Fdef("APICallCounter", PrimitiveType.compField_, (uint)13023076, false, false);
+                            return new Fdef("APICallCounter", PrimitiveType.compField_, 13023076, false, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -940,9 +940,9 @@ namespace JobManagerDataContract
             List<Fdef> fieldsList = new List<Fdef>();
             // All three children are composite fields, so their type is compField_ and not a
             // primitive.
-            fieldsList.Add(new Fdef("APICallCounter", PrimitiveType.compField_, (uint)13023076, false, false)); 
-            fieldsList.Add(new Fdef("LastThrottlingOccurance", PrimitiveType.compField_, (uint)12044030, false, false)); 
-            fieldsList.Add(new Fdef("APICallTimeCounter", PrimitiveType.compField_, (uint)14333911, false, false)); 
+            fieldsList.Add(new Fdef("APICallCounter", PrimitiveType.compField_, 13023076, false, false)); 
+            fieldsList.Add(new Fdef("LastThrottlingOccurance", PrimitiveType.compField_, 12044030, false, false)); 
+            fieldsList.Add(new Fdef("APICallTimeCounter", PrimitiveType.compField_, 14333911, false, false)); 
 
             return fieldsList;
         }
@@ -1161,7 +1161,7 @@ namespace JobManagerDataContract
                             // The fourth argument is true only for this field, which is the
                             // list-valued one; every scalar and child field in this file passes
                             // false.
-                            return new Fdef("PSTFileInfo", PrimitiveType.compField_, (uint)12192283, true, false);
+                            return new Fdef("PSTFileInfo", PrimitiveType.compField_, 12192283, true, false);
                         #pragma warning restore 0162
                         default: return null;
                     }
@@ -1176,7 +1176,7 @@ namespace JobManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldsList = new List<Fdef>();
-            fieldsList.Add(new Fdef("PSTFileInfo", PrimitiveType.compField_, (uint)12192283, true, false)); 
+            fieldsList.Add(new Fdef("PSTFileInfo", PrimitiveType.compField_, 12192283, true, false)); 
 
             return fieldsList;
         }

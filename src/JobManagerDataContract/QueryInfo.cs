@@ -8,7 +8,7 @@ namespace JobManagerDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_QueryInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QueryInfo : XmlManagedMsg.CSMessageBase {
+    public class QueryInfo : CSMessageBase {
 
         /// <summary>
         /// Private backing fields. Read and write them through the properties so the matching

@@ -8,7 +8,7 @@ namespace JobManagerDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_RefCopyJobStats", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RefCopyJobStats : JobManagerDataContract.CSMessageBase {
+    public class RefCopyJobStats : CSMessageBase {
         
         private RefCoySourceSubClientCounters SourceSubClientCountersField;
         

@@ -210,14 +210,14 @@ namespace JobManagerDataContract
                     if (fieldId == 633272)
                     {
                         // jobId
-                        return new Fdef("jobId", PrimitiveType._int64, (uint) 633272, false, false);
+                        return new Fdef("jobId", PrimitiveType._int64, 633272, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3651649)
                     {
                         // JobReason
-                        return new Fdef("JobReason", PrimitiveType._string, (uint) 3651649, false, false);
+                        return new Fdef("JobReason", PrimitiveType._string, 3651649, false, false);
                     }
                     break;
             }
@@ -230,8 +230,8 @@ namespace JobManagerDataContract
         override public System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> rv = new System.Collections.Generic.List<Fdef>();
-            rv.Add(new Fdef("jobId", PrimitiveType._int64, (uint) 633272, false, false));
-            rv.Add(new Fdef("JobReason", PrimitiveType._string, (uint) 3651649, false, false));
+            rv.Add(new Fdef("jobId", PrimitiveType._int64, 633272, false, false));
+            rv.Add(new Fdef("JobReason", PrimitiveType._string, 3651649, false, false));
             return rv;
         }
       

@@ -10,7 +10,7 @@ namespace JobManagerDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_RefCoySourceSubClientCounters", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RefCoySourceSubClientCounters : JobManagerDataContract.CSMessageBase {
+    public class RefCoySourceSubClientCounters : CSMessageBase {
         
         /// <summary>
         /// Backing fields start at zero. Their FieldSpecified flags start false, and only the

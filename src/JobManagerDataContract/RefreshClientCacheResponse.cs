@@ -898,7 +898,7 @@ namespace JobManagerDataContract
 				            // Nested objects are written as child elements rather than XML
 				            // attributes, so only the child-element kind is answered here. Asking
 				            // for ATTRIB_XML_ATTR on this id returns null.
-				            case XmlManagedMsg.AttributeEnum.ATTRIB_XML_CHILD_ELEMENT:
+				            case XmlManagedMsg.AttributeEnum.XmlElement:
 				            {
 					            return new XmlElementAttribute
 					            {
@@ -973,7 +973,7 @@ namespace JobManagerDataContract
 		            {
 			            switch(attributeName)
 			            {
-				            case XmlManagedMsg.AttributeEnum.ATTRIB_XML_CHILD_ELEMENT:
+				            case XmlManagedMsg.AttributeEnum.XmlElement:
 				            {
 					            return new XmlElementAttribute
 					            {
@@ -1021,7 +1021,7 @@ namespace JobManagerDataContract
             {
                 case XmlManagedMsg.AttributeEnum.ATTRIB_IMWS_DATA_CONTRACT: return new XmlManagedMsg.IMWSDataContract();
                 case XmlManagedMsg.AttributeEnum.ATTRIB_DOTNET_SERIALIZABLE: return new SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.ATTRIB_XML_ROOT:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     return new XmlRootAttribute
                     {

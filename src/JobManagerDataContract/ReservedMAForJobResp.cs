@@ -139,7 +139,7 @@ namespace JobManagerDataContract
                 case 9: 
                     if (fieldId == 389399)
                     {
-                        return new Fdef("reservedMas", PrimitiveType.customType, Convert.ToUInt32(fieldId), true, false);
+                        return new Fdef("reservedMas", PrimitiveType.customType, fieldId, true, false);
                     }
 
                     break;

@@ -422,7 +422,7 @@ namespace JobManagerDataContract
                 case 9: 
                     if (fieldId == 1232979)
                     {
-                        return new Fdef("hostName", PrimitiveType.xdt_string, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("hostName", PrimitiveType.xdt_string, fieldId, false, false);
                     }
 
                     break;
@@ -430,7 +430,7 @@ namespace JobManagerDataContract
                 case 3: 
                     if (fieldId == 11668963)
                     {
-                        return new Fdef("offline", PrimitiveType.xs_int, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("offline", PrimitiveType.xs_int, fieldId, false, false);
                     }
 
                     break;
@@ -438,11 +438,11 @@ namespace JobManagerDataContract
                 case 4: 
                     if (fieldId == 11732214)
                     {
-                        return new Fdef("clientName", PrimitiveType.xdt_string, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("clientName", PrimitiveType.xdt_string, fieldId, false, false);
                     }
                     if (fieldId == 786034)
                     {
-                        return new Fdef("cvdPort", PrimitiveType.xs_int, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("cvdPort", PrimitiveType.xs_int, fieldId, false, false);
                     }
 
                     break;
@@ -450,7 +450,7 @@ namespace JobManagerDataContract
                 case 5: 
                     if (fieldId == 13934835)
                     {
-                        return new Fdef("streams", PrimitiveType.customType, Convert.ToUInt32(fieldId), true, false);
+                        return new Fdef("streams", PrimitiveType.customType, fieldId, true, false);
                     }
 
                     break;
@@ -458,11 +458,11 @@ namespace JobManagerDataContract
                 case 7: 
                     if (fieldId == 16464217)
                     {
-                        return new Fdef("isFullMAPackage", PrimitiveType.xs_boolean, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("isFullMAPackage", PrimitiveType.xs_boolean, fieldId, false, false);
                     }
                     if (fieldId == 2643997)
                     {
-                        return new Fdef("evmgrcPort", PrimitiveType.xs_int, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("evmgrcPort", PrimitiveType.xs_int, fieldId, false, false);
                     }
 
                     break;

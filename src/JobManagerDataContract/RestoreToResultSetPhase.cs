@@ -302,10 +302,9 @@ namespace JobManagerDataContract
                     {
                         case 7289221:
                             #region noOfItemsFailed
-                            // Declared on the wire as UINT64, while the property is Int64.
                             return new Fdef(
                                 "noOfItemsFailed", //name
-                                PrimitiveType.UINT64,
+                                PrimitiveType.Long,
                                 7289221,
                                 false,
                                 false);
@@ -323,7 +322,7 @@ namespace JobManagerDataContract
                             #region noOfItemsSkipped
                             return new Fdef(
                                 "noOfItemsSkipped", //name
-                                PrimitiveType.UINT64,
+                                PrimitiveType.Long,
                                 3893992,
                                 false,
                                 false);
@@ -400,7 +399,7 @@ namespace JobManagerDataContract
                             #region noOfItemsSucceeded
                             return new Fdef(
                                 "noOfItemsSucceeded", //name
-                                PrimitiveType.UINT64,
+                                PrimitiveType.Long,
                                 11057177,
                                 false,
                                 false);
@@ -426,7 +425,7 @@ namespace JobManagerDataContract
             members.Add(
                 new Fdef(
                     "noOfItemsSucceeded", //name
-                    PrimitiveType.UINT64,
+                    PrimitiveType.Long,
                     11057177,
                     false,
                     false));
@@ -434,7 +433,7 @@ namespace JobManagerDataContract
             members.Add(
                 new Fdef(
                     "noOfItemsSkipped", //name
-                    PrimitiveType.UINT64,
+                    PrimitiveType.Long,
                     3893992,
                     false,
                     false));
@@ -458,7 +457,7 @@ namespace JobManagerDataContract
             members.Add(
                 new Fdef(
                     "noOfItemsFailed", //name
-                    PrimitiveType.UINT64,
+                    PrimitiveType.Long,
                     7289221,
                     false,
                     false));

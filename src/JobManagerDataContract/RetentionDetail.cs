@@ -10,8 +10,6 @@ namespace JobManagerDataContract {
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using CsUtils = XmlManagedMsg.CsUtils;
-    using XmlManagedDoc = XmlManagedMsg.XmlManagedDoc;
 
 
 
@@ -272,7 +270,7 @@ namespace JobManagerDataContract {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.copyName: {
                                 // All three fields are plain strings, so the fourth argument is
                                 // false. The list fields in the other types pass true there.
-                                return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.copyName, false, false);
+                                return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (int)XmlManagedMsg.Fdef.returnFieldIndex.copyName, false, false);
                             }
                             default: {
                                 return null;
@@ -283,10 +281,10 @@ namespace JobManagerDataContract {
                     case (int)XmlManagedMsg.Fdef.returnFieldIndex.F7_INDEX: {
                         switch (fieldId) {
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.retainUntil: {
-                                return new XmlManagedMsg.Fdef("retainUntil", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.retainUntil, false, false);
+                                return new XmlManagedMsg.Fdef("retainUntil", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (int)XmlManagedMsg.Fdef.returnFieldIndex.retainUntil, false, false);
                             }
                             case (int)XmlManagedMsg.Fdef.returnFieldIndex.retainedBy: {
-                                return new XmlManagedMsg.Fdef("retainedBy", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.retainedBy, false, false);
+                                return new XmlManagedMsg.Fdef("retainedBy", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (int)XmlManagedMsg.Fdef.returnFieldIndex.retainedBy, false, false);
                             }
                             default: {
                                 return null;
@@ -306,9 +304,9 @@ namespace JobManagerDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("retainUntil", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.retainUntil, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.copyName, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("retainedBy", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (UInt32)XmlManagedMsg.Fdef.returnFieldIndex.retainedBy, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("retainUntil", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (int)XmlManagedMsg.Fdef.returnFieldIndex.retainUntil, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (int)XmlManagedMsg.Fdef.returnFieldIndex.copyName, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("retainedBy", XmlManagedMsg.PrimitiveType.IMSDK_STRING, (int)XmlManagedMsg.Fdef.returnFieldIndex.retainedBy, false, false));
             return fields;
         }
 

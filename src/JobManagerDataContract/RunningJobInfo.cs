@@ -393,50 +393,50 @@ namespace JobManagerDataContract {
                 case 1:
                     if (fieldId == 11371771)
                     {
-                        return new Fdef("appType", PrimitiveType.INT, 11371771u, false, false);
+                        return new Fdef("appType", PrimitiveType.INT, 11371771, false, false);
                     }
                     break;
 
                 case 2:
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", PrimitiveType.LONG, 633272u, false, false);
+                        return new Fdef("jobId", PrimitiveType.LONG, 633272, false, false);
                     }
                     break;
 
                 case 4:
                     if (fieldId == 5105534)
                     {
-                        return new Fdef("idxAppType", PrimitiveType.UINT, 5105534u, false, false);
+                        return new Fdef("idxAppType", PrimitiveType.UINT, 5105534, false, false);
                     }
                     if (fieldId == 12497604) 
                     {
-                        return new Fdef("bkpSetGuid", PrimitiveType.STRING, 12497604u, false, false);
+                        return new Fdef("bkpSetGuid", PrimitiveType.STRING, 12497604, false, false);
                     }
                     break;
 
                 case 5:
                     if (fieldId == 12441765) 
                     {
-                        return new Fdef("controlHost", PrimitiveType.STRING, 12441765u, false, false);
+                        return new Fdef("controlHost", PrimitiveType.STRING, 12441765, false, false);
                     }
                     if (fieldId == 11430775) 
                     {
-                        return new Fdef("commCellNumber", PrimitiveType.ULONG, 11430775u, false, false);
+                        return new Fdef("commCellNumber", PrimitiveType.ULONG, 11430775, false, false);
                     }
                     break;
 
                 case 6:
                     if (fieldId == 10980426) 
                     {
-                        return new Fdef("appGuid", PrimitiveType.STRING, 10980426u, false, false);
+                        return new Fdef("appGuid", PrimitiveType.STRING, 10980426, false, false);
                     }
                     break;
 
                 case 7:
                     if (fieldId == 754977) 
                     {
-                        return new Fdef("bkpType", PrimitiveType.ULONG, 754977u, false, false);
+                        return new Fdef("bkpType", PrimitiveType.ULONG, 754977, false, false);
                     }
                     break;
             }
@@ -449,14 +449,14 @@ namespace JobManagerDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("jobId", PrimitiveType.LONG, 633272u, false, false));
-            flist.Add(new Fdef("idxAppType", PrimitiveType.UINT, 5105534u, false, false));
-            flist.Add(new Fdef("appType", PrimitiveType.INT, 11371771u, false, false));
-            flist.Add(new Fdef("controlHost", PrimitiveType.STRING, 12441765u, false, false));
-            flist.Add(new Fdef("commCellNumber", PrimitiveType.ULONG, 11430775u, false, false));
-            flist.Add(new Fdef("bkpSetGuid", PrimitiveType.STRING, 12497604u, false, false));
-            flist.Add(new Fdef("bkpType", PrimitiveType.ULONG, 754977u, false, false));
-            flist.Add(new Fdef("appGuid", PrimitiveType.STRING, 10980426u, false, false));
+            flist.Add(new Fdef("jobId", PrimitiveType.LONG, 633272, false, false));
+            flist.Add(new Fdef("idxAppType", PrimitiveType.UINT, 5105534, false, false));
+            flist.Add(new Fdef("appType", PrimitiveType.INT, 11371771, false, false));
+            flist.Add(new Fdef("controlHost", PrimitiveType.STRING, 12441765, false, false));
+            flist.Add(new Fdef("commCellNumber", PrimitiveType.ULONG, 11430775, false, false));
+            flist.Add(new Fdef("bkpSetGuid", PrimitiveType.STRING, 12497604, false, false));
+            flist.Add(new Fdef("bkpType", PrimitiveType.ULONG, 754977, false, false));
+            flist.Add(new Fdef("appGuid", PrimitiveType.STRING, 10980426, false, false));
             return flist;
         }
         

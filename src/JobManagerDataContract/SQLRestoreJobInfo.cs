@@ -229,7 +229,7 @@ namespace JobManagerDataContract
                     case (2):
                         if (fieldId == 633272)
                         {
-                            return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
+                            return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
                         }
 
                         return null;
@@ -259,7 +259,7 @@ namespace JobManagerDataContract
             {
                 List<Fdef> retVal = new List<Fdef>();
 
-                retVal.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+                retVal.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false));
                 retVal.Add(new Fdef("commcellId", PrimitiveType.Int32, 11270185, false, false));
                 retVal.Add(new Fdef("db", PrimitiveType.CSArray, 3198, true, false));
                 return retVal;

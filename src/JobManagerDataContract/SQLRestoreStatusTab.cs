@@ -519,9 +519,8 @@ namespace JobManagerDataContract {
                 case 6:
                     switch (fieldId) { 
                         case 3324946:
-                            // Status is the only field whose last flag is true, and it is sent as
-                            // INTEGER because it is an enum.
-                            return new XmlManagedMsg.Fdef("Status", XmlManagedMsg.PrimitiveType.INTEGER, 3324946, false, true);
+                            // Status is the only field whose last flag is true.
+                            return new XmlManagedMsg.Fdef("Status", XmlManagedMsg.PrimitiveType.Enum, 3324946, false, true);
                             break;
                     }
                     break;
@@ -565,7 +564,7 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("Status", XmlManagedMsg.PrimitiveType.INTEGER, 3324946, false, true));  // PrimitiveType enum
+            fl.Add(new XmlManagedMsg.Fdef("Status", XmlManagedMsg.PrimitiveType.Enum, 3324946, false, true));  // PrimitiveType enum
             fl.Add(new XmlManagedMsg.Fdef("lastLSN", XmlManagedMsg.PrimitiveType.STRING, 3245393, false, false));
             fl.Add(new XmlManagedMsg.Fdef("ReplicaUsed", XmlManagedMsg.PrimitiveType.STRING, 506997, false, false));
             fl.Add(new XmlManagedMsg.Fdef("EndTime", XmlManagedMsg.PrimitiveType.ULONG, 7078440, false, false));

@@ -16,7 +16,7 @@ namespace JobManagerDataContract
 	/// </summary>
 	[DataContract(), Serializable()]
 	[XmlRoot("JobManager_SQLStatusTab", Namespace="", IsNullable=false)]
-	public class SQLStatusTab : global::XmlManagedMsg.CSMessageBase
+	public class SQLStatusTab : global::CSMessageBase
 	{
 	private SQLDBStatus Status_;
 	private System.String lastLSN_;

@@ -462,46 +462,46 @@ namespace JobManagerDataContract {
                 switch (fieldId % 10) {
                     case 3:
                         if (fieldId == 1351013) {
-                            return new XmlManagedMsg.Fdef("deletedRecordCount", XmlManagedMsg.PrimitiveType.Int, 1351013u, false, false);
+                            return new XmlManagedMsg.Fdef("deletedRecordCount", XmlManagedMsg.PrimitiveType.Int, 1351013, false, false);
                         }
                         if (fieldId == 14236853) {
-                            return new XmlManagedMsg.Fdef("modifiedRecordCount", XmlManagedMsg.PrimitiveType.Int, 14236853u, false, false);
+                            return new XmlManagedMsg.Fdef("modifiedRecordCount", XmlManagedMsg.PrimitiveType.Int, 14236853, false, false);
                         }
                         if (fieldId == 5403983) {
-                            return new XmlManagedMsg.Fdef("backedUpObjectCount", XmlManagedMsg.PrimitiveType.Int, 5403983u, false, false);
+                            return new XmlManagedMsg.Fdef("backedUpObjectCount", XmlManagedMsg.PrimitiveType.Int, 5403983, false, false);
                         }
                         return null;
                     case 4:
                         if (fieldId == 7406834) {
-                            return new XmlManagedMsg.Fdef("backedUpFileCount", XmlManagedMsg.PrimitiveType.Int, 7406834u, false, false);
+                            return new XmlManagedMsg.Fdef("backedUpFileCount", XmlManagedMsg.PrimitiveType.Int, 7406834, false, false);
                         }
                         return null;
                     case 9:
                         if (fieldId == 2379719) {
-                            return new XmlManagedMsg.Fdef("failedMetadataFileCount", XmlManagedMsg.PrimitiveType.Int, 2379719u, false, false);
+                            return new XmlManagedMsg.Fdef("failedMetadataFileCount", XmlManagedMsg.PrimitiveType.Int, 2379719, false, false);
                         }
                         if (fieldId == 5630099) {
-                            return new XmlManagedMsg.Fdef("failedObjectCount", XmlManagedMsg.PrimitiveType.Int, 5630099u, false, false);
+                            return new XmlManagedMsg.Fdef("failedObjectCount", XmlManagedMsg.PrimitiveType.Int, 5630099, false, false);
                         }
                         return null;
                     case 5:
                         if (fieldId == 15177635) {
-                            return new XmlManagedMsg.Fdef("backedupMetadataFileCount", XmlManagedMsg.PrimitiveType.Int, 15177635u, false, false);
+                            return new XmlManagedMsg.Fdef("backedupMetadataFileCount", XmlManagedMsg.PrimitiveType.Int, 15177635, false, false);
                         }
                         return null;
                     case 2:
                         if (fieldId == 3526592) {
-                            return new XmlManagedMsg.Fdef("skippedObjectCount", XmlManagedMsg.PrimitiveType.Int, 3526592u, false, false);
+                            return new XmlManagedMsg.Fdef("skippedObjectCount", XmlManagedMsg.PrimitiveType.Int, 3526592, false, false);
                         }
                         return null;
                     case 6:
                         if (fieldId == 1517086) {
-                            return new XmlManagedMsg.Fdef("addedRecordCount", XmlManagedMsg.PrimitiveType.Int, 1517086u, false, false);
+                            return new XmlManagedMsg.Fdef("addedRecordCount", XmlManagedMsg.PrimitiveType.Int, 1517086, false, false);
                         }
                         return null;
                     case 8:
                         if (fieldId == 8419638) {
-                            return new XmlManagedMsg.Fdef("failedFileCount", XmlManagedMsg.PrimitiveType.Int, 8419638u, false, false);
+                            return new XmlManagedMsg.Fdef("failedFileCount", XmlManagedMsg.PrimitiveType.Int, 8419638, false, false);
                         }
                         return null;
                 }
@@ -514,16 +514,16 @@ namespace JobManagerDataContract {
             /// </summary>
             public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
                 System.Collections.Generic.List<XmlManagedMsg.Fdef> allfields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                allfields.Add(new XmlManagedMsg.Fdef("deletedRecordCount", XmlManagedMsg.PrimitiveType.Int, 1351013u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("backedUpFileCount", XmlManagedMsg.PrimitiveType.Int, 7406834u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("failedMetadataFileCount", XmlManagedMsg.PrimitiveType.Int, 2379719u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("backedupMetadataFileCount", XmlManagedMsg.PrimitiveType.Int, 15177635u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("skippedObjectCount", XmlManagedMsg.PrimitiveType.Int, 3526592u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("failedObjectCount", XmlManagedMsg.PrimitiveType.Int, 5630099u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("failedFileCount", XmlManagedMsg.PrimitiveType.Int, 8419638u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("addedRecordCount", XmlManagedMsg.PrimitiveType.Int, 1517086u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("modifiedRecordCount", XmlManagedMsg.PrimitiveType.Int, 14236853u, false, false));
-                allfields.Add(new XmlManagedMsg.Fdef("backedUpObjectCount", XmlManagedMsg.PrimitiveType.Int, 5403983u, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("deletedRecordCount", XmlManagedMsg.PrimitiveType.Int, 1351013, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("backedUpFileCount", XmlManagedMsg.PrimitiveType.Int, 7406834, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("failedMetadataFileCount", XmlManagedMsg.PrimitiveType.Int, 2379719, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("backedupMetadataFileCount", XmlManagedMsg.PrimitiveType.Int, 15177635, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("skippedObjectCount", XmlManagedMsg.PrimitiveType.Int, 3526592, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("failedObjectCount", XmlManagedMsg.PrimitiveType.Int, 5630099, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("failedFileCount", XmlManagedMsg.PrimitiveType.Int, 8419638, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("addedRecordCount", XmlManagedMsg.PrimitiveType.Int, 1517086, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("modifiedRecordCount", XmlManagedMsg.PrimitiveType.Int, 14236853, false, false));
+                allfields.Add(new XmlManagedMsg.Fdef("backedUpObjectCount", XmlManagedMsg.PrimitiveType.Int, 5403983, false, false));
                 return allfields;
             }
             /// <summary>

@@ -500,10 +500,7 @@ namespace JobManagerDataContract {
                     switch (fieldId)
                     {
                         case 634264: // jobid
-                            // jobid is declared as UNSIGNEDLONG for the message layer, while the
-                            // C# property is a signed long. Values at or above 2^63 cannot be held
-                            // by the property.
-                            return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, 634264, false, false);
+                            return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.Long, 634264, false, false);
                         case 3827404: // soapAPIused
                             return new XmlManagedMsg.Fdef("soapAPIused", XmlManagedMsg.PrimitiveType.INT, 3827404, false, false);
                         case 6467074: // attemptStartTime
@@ -544,7 +541,7 @@ namespace JobManagerDataContract {
             res.Add(new XmlManagedMsg.Fdef("attemptNumber", XmlManagedMsg.PrimitiveType.INT, 7769206, false, false));
             res.Add(new XmlManagedMsg.Fdef("attemptStartTime", XmlManagedMsg.PrimitiveType.LONG, 6467074, false, false));
             res.Add(new XmlManagedMsg.Fdef("RESTAPIused", XmlManagedMsg.PrimitiveType.INT, 5493347, false, false));
-            res.Add(new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.UNSIGNEDLONG, 634264, false, false));
+            res.Add(new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.Long, 634264, false, false));
             res.Add(new XmlManagedMsg.Fdef("bulkQueryStorageUsed", XmlManagedMsg.PrimitiveType.LONG, 11788322, false, false));
             res.Add(new XmlManagedMsg.Fdef("metadataAPIused", XmlManagedMsg.PrimitiveType.INT, 5095080, false, false));
             res.Add(new XmlManagedMsg.Fdef("soapAPIused", XmlManagedMsg.PrimitiveType.INT, 3827404, false, false));

@@ -388,7 +388,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SalesforceJobDetails", "JobManagerDataContract", (uint)354868900);
+            return new XmlManagedMsg.Cdef("SalesforceJobDetails", "JobManagerDataContract", 354868900);
         } // getClassDef
 
         /// <summary>
@@ -650,67 +650,67 @@ namespace JobManagerDataContract
                 case 0:
                     if (fieldId == 5095080) // metadataAPIused
                     {
-                        return new XmlManagedMsg.Fdef("metadataAPIused", XmlManagedMsg.PrimitiveType.INT32, (uint)5095080, false, false);
+                        return new XmlManagedMsg.Fdef("metadataAPIused", XmlManagedMsg.PrimitiveType.INT32, 5095080, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 8716841) // bulkQueryJobsUsed
                     {
-                        return new XmlManagedMsg.Fdef("bulkQueryJobsUsed", XmlManagedMsg.PrimitiveType.INT32, (uint)8716841, false, false);
+                        return new XmlManagedMsg.Fdef("bulkQueryJobsUsed", XmlManagedMsg.PrimitiveType.INT32, 8716841, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 11788322) // bulkQueryStorageUsed
                     {
-                        return new XmlManagedMsg.Fdef("bulkQueryStorageUsed", XmlManagedMsg.PrimitiveType.INT64, (uint)11788322, false, false);
+                        return new XmlManagedMsg.Fdef("bulkQueryStorageUsed", XmlManagedMsg.PrimitiveType.INT64, 11788322, false, false);
                     }
                     if (fieldId == 16642512) // sfJobAttempts
                     {
-                        return new XmlManagedMsg.Fdef("sfJobAttempts", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)16642512, true, false);
+                        return new XmlManagedMsg.Fdef("sfJobAttempts", XmlManagedMsg.PrimitiveType.COMPLEX, 16642512, true, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 5116773) // bulkAPIused
                     {
-                        return new XmlManagedMsg.Fdef("bulkAPIused", XmlManagedMsg.PrimitiveType.INT32, (uint)5116773, false, false);
+                        return new XmlManagedMsg.Fdef("bulkAPIused", XmlManagedMsg.PrimitiveType.INT32, 5116773, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 3827404) // soapAPIused
                     {
-                        return new XmlManagedMsg.Fdef("soapAPIused", XmlManagedMsg.PrimitiveType.INT32, (uint)3827404, false, false);
+                        return new XmlManagedMsg.Fdef("soapAPIused", XmlManagedMsg.PrimitiveType.INT32, 3827404, false, false);
                     }
                     if (fieldId == 4686174) // remainingFilesToBackup
                     {
-                        return new XmlManagedMsg.Fdef("remainingFilesToBackup", XmlManagedMsg.PrimitiveType.INT32, (uint)4686174, false, false);
+                        return new XmlManagedMsg.Fdef("remainingFilesToBackup", XmlManagedMsg.PrimitiveType.INT32, 4686174, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 9097155) // downloadId
                     {
-                        return new XmlManagedMsg.Fdef("downloadId", XmlManagedMsg.PrimitiveType.STRING, (uint)9097155, false, false);
+                        return new XmlManagedMsg.Fdef("downloadId", XmlManagedMsg.PrimitiveType.STRING, 9097155, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 5104336) // totalFilesToBackup
                     {
-                        return new XmlManagedMsg.Fdef("totalFilesToBackup", XmlManagedMsg.PrimitiveType.INT32, (uint)5104336, false, false);
+                        return new XmlManagedMsg.Fdef("totalFilesToBackup", XmlManagedMsg.PrimitiveType.INT32, 5104336, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 5493347) // RESTAPIused
                     {
-                        return new XmlManagedMsg.Fdef("RESTAPIused", XmlManagedMsg.PrimitiveType.INT32, (uint)5493347, false, false);
+                        return new XmlManagedMsg.Fdef("RESTAPIused", XmlManagedMsg.PrimitiveType.INT32, 5493347, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 2475559) // fileName
                     {
-                        return new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.STRING, (uint)2475559, false, false);
+                        return new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.STRING, 2475559, false, false);
                     }
                     if (fieldId == 8429219) // bkpJobContent
                     {
-                        return new XmlManagedMsg.Fdef("bkpJobContent", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)8429219, false, false);
+                        return new XmlManagedMsg.Fdef("bkpJobContent", XmlManagedMsg.PrimitiveType.COMPLEX, 8429219, false, false);
                     }
                     break;
             }
@@ -724,18 +724,18 @@ namespace JobManagerDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> _fieldList = new List<XmlManagedMsg.Fdef>();
-            _fieldList.Add(new XmlManagedMsg.Fdef("RESTAPIused", XmlManagedMsg.PrimitiveType.INT32, (uint)5493347, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("bulkQueryStorageUsed", XmlManagedMsg.PrimitiveType.INT64, (uint)11788322, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.STRING, (uint)2475559, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("metadataAPIused", XmlManagedMsg.PrimitiveType.INT32, (uint)5095080, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("soapAPIused", XmlManagedMsg.PrimitiveType.INT32, (uint)3827404, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("remainingFilesToBackup", XmlManagedMsg.PrimitiveType.INT32, (uint)4686174, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("downloadId", XmlManagedMsg.PrimitiveType.STRING, (uint)9097155, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("bulkAPIused", XmlManagedMsg.PrimitiveType.INT32, (uint)5116773, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("bulkQueryJobsUsed", XmlManagedMsg.PrimitiveType.INT32, (uint)8716841, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("totalFilesToBackup", XmlManagedMsg.PrimitiveType.INT32, (uint)5104336, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("bkpJobContent", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)8429219, false, false));
-            _fieldList.Add(new XmlManagedMsg.Fdef("sfJobAttempts", XmlManagedMsg.PrimitiveType.COMPLEX, (uint)16642512, true, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("RESTAPIused", XmlManagedMsg.PrimitiveType.INT32, 5493347, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("bulkQueryStorageUsed", XmlManagedMsg.PrimitiveType.INT64, 11788322, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.STRING, 2475559, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("metadataAPIused", XmlManagedMsg.PrimitiveType.INT32, 5095080, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("soapAPIused", XmlManagedMsg.PrimitiveType.INT32, 3827404, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("remainingFilesToBackup", XmlManagedMsg.PrimitiveType.INT32, 4686174, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("downloadId", XmlManagedMsg.PrimitiveType.STRING, 9097155, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("bulkAPIused", XmlManagedMsg.PrimitiveType.INT32, 5116773, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("bulkQueryJobsUsed", XmlManagedMsg.PrimitiveType.INT32, 8716841, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("totalFilesToBackup", XmlManagedMsg.PrimitiveType.INT32, 5104336, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("bkpJobContent", XmlManagedMsg.PrimitiveType.COMPLEX, 8429219, false, false));
+            _fieldList.Add(new XmlManagedMsg.Fdef("sfJobAttempts", XmlManagedMsg.PrimitiveType.COMPLEX, 16642512, true, false));
             return _fieldList;
         } // getAllFields
 

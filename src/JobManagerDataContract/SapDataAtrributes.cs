@@ -1,12 +1,10 @@
 using System;
 using System.Net.Sockets;
-using CSDataTypes;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.CodeDom.Compiler;
-using JobManager;
 using XmlManagedMsg;
 
 namespace JobManagerDataContract

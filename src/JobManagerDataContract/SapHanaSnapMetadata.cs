@@ -286,25 +286,25 @@ namespace JobManagerDataContract {
                 case 0:
                     if (fieldId == 11516190)
                     {
-                        return new Fdef("clientHostname", PrimitiveType.STRING, (UInt32)11516190 /*SapHanaSnapMetadata_JobManager_clientHostname*/, false, false);
+                        return new Fdef("clientHostname", PrimitiveType.STRING, 11516190 /*SapHanaSnapMetadata_JobManager_clientHostname*/, false, false);
                     }
                     else if (fieldId == 9475160)
                     {
                         // The only entry whose fourth argument is true. It is also the only
                         // list-typed property, and it is typed STRING after its element type.
-                        return new Fdef("hanaDataPaths", PrimitiveType.STRING, (UInt32)9475160 /*SapHanaSnapMetadata_JobManager_hanaDataPaths*/, true, false);
+                        return new Fdef("hanaDataPaths", PrimitiveType.STRING, 9475160 /*SapHanaSnapMetadata_JobManager_hanaDataPaths*/, true, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new Fdef("clientId", PrimitiveType.INT, (UInt32)2438726 /*SapHanaSnapMetadata_JobManager_clientId*/, false, false);
+                        return new Fdef("clientId", PrimitiveType.INT, 2438726 /*SapHanaSnapMetadata_JobManager_clientId*/, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 1557561)
                     {
-                        return new Fdef("hanaNodeName", PrimitiveType.STRING, (UInt32)1557561 /*SapHanaSnapMetadata_JobManager_hanaNodeName*/, false, false);
+                        return new Fdef("hanaNodeName", PrimitiveType.STRING, 1557561 /*SapHanaSnapMetadata_JobManager_hanaNodeName*/, false, false);
                     }
                     break;
                 default:
@@ -321,17 +321,17 @@ namespace JobManagerDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("clientHostname", PrimitiveType.STRING, (UInt32)11516190 /*SapHanaSnapMetadata_JobManager_clientHostname*/, false, false));
-            allFields.Add(new Fdef("clientId", PrimitiveType.INT, (UInt32)2438726 /*SapHanaSnapMetadata_JobManager_clientId*/, false, false));
-            allFields.Add(new Fdef("hanaNodeName", PrimitiveType.STRING, (UInt32)1557561 /*SapHanaSnapMetadata_JobManager_hanaNodeName*/, false, false));
-            allFields.Add(new Fdef("hanaDataPaths", PrimitiveType.STRING, (UInt32)9475160 /*SapHanaSnapMetadata_JobManager_hanaDataPaths*/, true, false));
+            allFields.Add(new Fdef("clientHostname", PrimitiveType.STRING, 11516190 /*SapHanaSnapMetadata_JobManager_clientHostname*/, false, false));
+            allFields.Add(new Fdef("clientId", PrimitiveType.INT, 2438726 /*SapHanaSnapMetadata_JobManager_clientId*/, false, false));
+            allFields.Add(new Fdef("hanaNodeName", PrimitiveType.STRING, 1557561 /*SapHanaSnapMetadata_JobManager_hanaNodeName*/, false, false));
+            allFields.Add(new Fdef("hanaDataPaths", PrimitiveType.STRING, 9475160 /*SapHanaSnapMetadata_JobManager_hanaDataPaths*/, true, false));
             return allFields;
         }
 
         public override Cdef getClassDef()
         {
             // Class id for this message type, distinct from the four field ids.
-            Cdef classDef = new Cdef("SapHanaSnapMetadata", "JobManagerDataContract", (UInt32)362478471 /*SapHanaSnapMetadata_JobManager*/);
+            Cdef classDef = new Cdef("SapHanaSnapMetadata", "JobManagerDataContract", 362478471 /*SapHanaSnapMetadata_JobManager*/);
             return classDef;
         }
 
@@ -362,7 +362,7 @@ namespace JobManagerDataContract {
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // The element name is given explicitly here, matching the name in
                                 // the XmlElement declared on the property.
                                 return new System.Xml.Serialization.XmlElementAttribute("hanaDataPaths") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

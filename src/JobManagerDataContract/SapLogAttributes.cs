@@ -629,39 +629,39 @@ namespace JobManagerDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 12106392:
-                    return new XmlManagedMsg.Fdef("backupdevice", XmlManagedMsg.PrimitiveType.Enum, 12106392u, false, true);
+                    return new XmlManagedMsg.Fdef("backupdevice", XmlManagedMsg.PrimitiveType.Enum, 12106392, false, true);
                 case 7954840:
-                    return new XmlManagedMsg.Fdef("detailFileName", XmlManagedMsg.PrimitiveType.String, 7954840u, false, false);
+                    return new XmlManagedMsg.Fdef("detailFileName", XmlManagedMsg.PrimitiveType.String, 7954840, false, false);
                 case 1035245:
-                    return new XmlManagedMsg.Fdef("summaryFileName", XmlManagedMsg.PrimitiveType.String, 1035245u, false, false);
+                    return new XmlManagedMsg.Fdef("summaryFileName", XmlManagedMsg.PrimitiveType.String, 1035245, false, false);
                 case 4781163:
-                    return new XmlManagedMsg.Fdef("logReset", XmlManagedMsg.PrimitiveType.Int, 4781163u, false, false);
+                    return new XmlManagedMsg.Fdef("logReset", XmlManagedMsg.PrimitiveType.Int, 4781163, false, false);
                 case 8001149:
-                    return new XmlManagedMsg.Fdef("backupId", XmlManagedMsg.PrimitiveType.String, 8001149u, false, false);
+                    return new XmlManagedMsg.Fdef("backupId", XmlManagedMsg.PrimitiveType.String, 8001149, false, false);
                 case 6534157:
-                    return new XmlManagedMsg.Fdef("otherRange", XmlManagedMsg.PrimitiveType.String, 6534157u, false, false);
+                    return new XmlManagedMsg.Fdef("otherRange", XmlManagedMsg.PrimitiveType.String, 6534157, false, false);
                 case 6319030:
-                    return new XmlManagedMsg.Fdef("runName", XmlManagedMsg.PrimitiveType.String, 6319030u, false, false);
+                    return new XmlManagedMsg.Fdef("runName", XmlManagedMsg.PrimitiveType.String, 6319030, false, false);
                 case 1411663:
-                    return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.String, 1411663u, false, false);
+                    return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.String, 1411663, false, false);
                 case 13402550:
-                    return new XmlManagedMsg.Fdef("restartCtrlFile", XmlManagedMsg.PrimitiveType.String, 13402550u, false, false);
+                    return new XmlManagedMsg.Fdef("restartCtrlFile", XmlManagedMsg.PrimitiveType.String, 13402550, false, false);
                 case 3369544:
-                    return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.String, 3369544u, false, false);
+                    return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.String, 3369544, false, false);
                 case 4488760:
-                    return new XmlManagedMsg.Fdef("clockSkew", XmlManagedMsg.PrimitiveType.Int, 4488760u, false, false);
+                    return new XmlManagedMsg.Fdef("clockSkew", XmlManagedMsg.PrimitiveType.Int, 4488760, false, false);
                 case 4657241:
-                    return new XmlManagedMsg.Fdef("logRange", XmlManagedMsg.PrimitiveType.String, 4657241u, false, false);
+                    return new XmlManagedMsg.Fdef("logRange", XmlManagedMsg.PrimitiveType.String, 4657241, false, false);
                 case 4097824:
-                    return new XmlManagedMsg.Fdef("restartDetFile", XmlManagedMsg.PrimitiveType.String, 4097824u, false, false);
+                    return new XmlManagedMsg.Fdef("restartDetFile", XmlManagedMsg.PrimitiveType.String, 4097824, false, false);
                 case 10937688:
-                    return new XmlManagedMsg.Fdef("restartSumFile", XmlManagedMsg.PrimitiveType.String, 10937688u, false, false);
+                    return new XmlManagedMsg.Fdef("restartSumFile", XmlManagedMsg.PrimitiveType.String, 10937688, false, false);
                 case 8164834:
-                    return new XmlManagedMsg.Fdef("startUtc", XmlManagedMsg.PrimitiveType.ULong, 8164834u, false, false);
+                    return new XmlManagedMsg.Fdef("startUtc", XmlManagedMsg.PrimitiveType.ULong, 8164834, false, false);
                 case 1442377:
-                    return new XmlManagedMsg.Fdef("foreignJob", XmlManagedMsg.PrimitiveType.String, 1442377u, false, false);
+                    return new XmlManagedMsg.Fdef("foreignJob", XmlManagedMsg.PrimitiveType.String, 1442377, false, false);
                 case 9851593:
-                    return new XmlManagedMsg.Fdef("endUtc", XmlManagedMsg.PrimitiveType.ULong, 9851593u, false, false);
+                    return new XmlManagedMsg.Fdef("endUtc", XmlManagedMsg.PrimitiveType.ULong, 9851593, false, false);
                 default:
                     return null;
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvEntitiesMsg;
 using CvEntitiesDataContract;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -187,7 +186,7 @@ namespace JobManagerDataContract
 			{
                 case 2:
                      if (fieldId == 633272)
-                           return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
+                           return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
 					break;
                 case 7:
                      if (fieldId == 6802317)
@@ -207,7 +206,7 @@ namespace JobManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fl = new List<Fdef>();
-            fl.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+            fl.Add(new Fdef("jobId", PrimitiveType.Long, 633272, false, false));
             fl.Add(new Fdef("subclient", PrimitiveType.Message, 14483979, false, false));
             fl.Add(new Fdef("storagePolicy", PrimitiveType.Message, 6802317, false, false));
             return fl;

@@ -173,7 +173,7 @@ namespace JobManagerDataContract
                 return null;
             case 4:
                 if (fieldId == 3678944)
-                    return new Fdef("jobControl", PrimitiveType.ENUM_SCALAR, 3678944, false, true);
+                    return new Fdef("jobControl", PrimitiveType.Enum, 3678944, false, true);
                 return null;
             case 6:
                 if (fieldId == 2268286)
@@ -189,7 +189,7 @@ namespace JobManagerDataContract
             Fdef fdef;
             // The list order here differs from the order in the getFieldValue switch. It follows
             // declaration order.
-            fdef = new Fdef("jobControl", PrimitiveType.ENUM_SCALAR, 3678944, false, true);
+            fdef = new Fdef("jobControl", PrimitiveType.Enum, 3678944, false, true);
             allFdef.Add(fdef);
             fdef = new Fdef("resetRefTime", PrimitiveType.INT64, 3781041, false, false);
             allFdef.Add(fdef);

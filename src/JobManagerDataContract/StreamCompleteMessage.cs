@@ -80,7 +80,7 @@ namespace JobManagerDataContract {
             return new Cdef(
                 "StreamCompleteMessage",
                 "JobManagerDataContract",
-                (uint)358485198);
+                358485198);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

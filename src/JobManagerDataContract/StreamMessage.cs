@@ -141,7 +141,7 @@ namespace JobManagerDataContract {
             return new Cdef(
                 "StreamMessage",
                 "JobManagerDataContract",
-                (uint)364709959);
+                364709959);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

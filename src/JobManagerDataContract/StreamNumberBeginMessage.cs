@@ -86,7 +86,7 @@ namespace JobManagerDataContract {
             return new Cdef(
                 "StreamNumberBeginMessage",
                 "JobManagerDataContract",
-                (uint)357669063);
+                357669063);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

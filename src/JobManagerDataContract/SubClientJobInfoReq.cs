@@ -164,7 +164,7 @@ namespace JobManagerDataContract
                 case 0: 
                     if (fieldId == 10948650)
                     {
-                        return new Fdef("appGUID", PrimitiveType.xdt_string, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("appGUID", PrimitiveType.xdt_string, fieldId, false, false);
                     }
 
                     break;
@@ -172,7 +172,7 @@ namespace JobManagerDataContract
                 case 2: 
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", PrimitiveType.xs_long, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("jobId", PrimitiveType.xs_long, fieldId, false, false);
                     }
 
                     break;

@@ -176,12 +176,12 @@ namespace JobManagerDataContract
                 case 0: 
                     if (fieldId == 5386870)
                     {
-                        return new Fdef("jobIdList", PrimitiveType.xs_long, Convert.ToUInt32(fieldId), true, false);
+                        return new Fdef("jobIdList", PrimitiveType.xs_long, fieldId, true, false);
                     }
 
                     if (fieldId == 10948650)
                     {
-                        return new Fdef("appGUID", PrimitiveType.xdt_string, Convert.ToUInt32(fieldId), false, false);
+                        return new Fdef("appGUID", PrimitiveType.xdt_string, fieldId, false, false);
                     }
 
                     break;

@@ -10,7 +10,7 @@ namespace JobManagerDataContract
     [XmlRootAttribute("JobManager_JMPreviousSucessfullJobInfoReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JMPreviousSucessfullJobInfoReq : XmlManagedMsg.CSMessageBase
+    public class JMPreviousSucessfullJobInfoReq : CSMessageBase
     {
         /// <summary>
         /// Original Type: xs_long
@@ -295,7 +295,7 @@ namespace JobManagerDataContract
                     // Property Name: subclientId
                     if (fieldId == 10794118)
                     {
-                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.String, 10794118, false, false);
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Long, 10794118, false, false);
                     }
                     return null;
                 default:
@@ -312,7 +312,7 @@ namespace JobManagerDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.String, 10794118, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Long, 10794118, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("bkpLevel", XmlManagedMsg.PrimitiveType.Int, 15426173, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Int, 12335291, false, false));
             return fieldList;
@@ -415,7 +415,7 @@ namespace JobManagerDataContract
     [XmlRootAttribute("JobManager_JMPreviousSucessfullJobInfoResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JMPreviousSucessfullJobInfoResp : XmlManagedMsg.CSMessageBase
+    public class JMPreviousSucessfullJobInfoResp : CSMessageBase
     {
         /// <summary>
         /// Original Type: xs_int

@@ -222,9 +222,9 @@ public class UpdateActiveJobsInfoReq : CSMessageBase
 			case (5): 
 		        
 	            if (fieldId == 10292145)
-		            return new Fdef("remoteClient", PrimitiveType.CustomClass, (UInt32)10292145,  false, false);
+		            return new Fdef("remoteClient", PrimitiveType.CustomClass, 10292145,  false, false);
 		        else if (fieldId == 4005475)
-		            return new Fdef("activeJobInfoList", PrimitiveType.CustomClass, (UInt32)4005475,  true, false);
+		            return new Fdef("activeJobInfoList", PrimitiveType.CustomClass, 4005475,  true, false);
 		        
 		        return null;
 			
@@ -242,8 +242,8 @@ public class UpdateActiveJobsInfoReq : CSMessageBase
 	{
 		List<Fdef> fields = new List<Fdef>();
 
-		fields.Add(new Fdef("remoteClient", PrimitiveType.CustomClass,(UInt32)10292145, false, false));
-		fields.Add(new Fdef("activeJobInfoList", PrimitiveType.CustomClass,(UInt32)4005475, true, false));
+		fields.Add(new Fdef("remoteClient", PrimitiveType.CustomClass,10292145, false, false));
+		fields.Add(new Fdef("activeJobInfoList", PrimitiveType.CustomClass,4005475, true, false));
 		return fields;
 	}
 

@@ -391,7 +391,7 @@ namespace JobManagerDataContract {
                     return null;
                 case 5:
                     if ((fieldId == 9946045)) {
-                        return new XmlManagedMsg.Fdef("groupList", XmlManagedMsg.PrimitiveType.LIST, 9946045, true, false);
+                        return new XmlManagedMsg.Fdef("groupList", XmlManagedMsg.PrimitiveType.String, 9946045, true, false);
                     }
                     return null;
                 case 6:
@@ -416,7 +416,7 @@ namespace JobManagerDataContract {
             fdef.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.STRING, 1579252, false, false));
             fdef.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
             fdef.Add(new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.OBJECT, 15979716, false, false));
-            fdef.Add(new XmlManagedMsg.Fdef("groupList", XmlManagedMsg.PrimitiveType.LIST, 9946045, true, false));
+            fdef.Add(new XmlManagedMsg.Fdef("groupList", XmlManagedMsg.PrimitiveType.String, 9946045, true, false));
             return fdef;
         }
 

@@ -326,8 +326,8 @@ namespace JobManagerDataContract
                        switch(attributeName)
                        {
 
-                           case AttributeEnum.XmlField:
-                               // A list field has XmlField and List attributes instead of
+                           case AttributeEnum.XmlElement:
+                               // A list field has XmlElement and List attributes instead of
                                // XmlAttribute. Any other attribute kind falls through to the null
                                // at the end.
                                return new System.Xml.Serialization.XmlElementAttribute("vmClientIdList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified } ;

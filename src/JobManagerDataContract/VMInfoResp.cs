@@ -272,7 +272,7 @@ namespace JobManagerDataContract
                        switch(attributeName)
                        {
 
-                           case AttributeEnum.XmlField:
+                           case AttributeEnum.XmlElement:
                                return new System.Xml.Serialization.XmlElementAttribute("vmUpdateInfoList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified } ;
                            case AttributeEnum.List:
                                // The type name given here is not the same as the one in the

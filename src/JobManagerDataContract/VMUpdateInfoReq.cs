@@ -8,7 +8,7 @@ namespace JobManagerDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_VMUpdateInfoReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMUpdateInfoReq : XmlManagedMsg.CSMessageBase
+    public class VMUpdateInfoReq : CSMessageBase
     {
 
         /// <summary>

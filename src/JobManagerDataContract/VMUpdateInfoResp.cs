@@ -8,7 +8,7 @@ namespace JobManagerDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_VMUpdateInfoResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMUpdateInfoResp : XmlManagedMsg.CSMessageBase
+    public class VMUpdateInfoResp : CSMessageBase
     {
 
         private System.Collections.Generic.List<VMUpdateInfo> vmUpdateInfoListField;

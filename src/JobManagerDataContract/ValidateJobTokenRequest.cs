@@ -71,7 +71,7 @@ namespace JobManagerDataContract {
         /// <summary>
         /// Class id reported to the message layer; keep it stable.
         /// </summary>
-        public override Cdef getClassDef() { return new Cdef("ValidateJobTokenRequest", "JobManagerDataContract", 365296285U); }
+        public override Cdef getClassDef() { return new Cdef("ValidateJobTokenRequest", "JobManagerDataContract", 365296285); }
         /// <summary>
         /// Field 633240 ends in 0 and 2030652 ends in 2, which decides the outer case each lives
         /// under. The result is the presence flag; an unknown id returns false and leaves
@@ -149,12 +149,12 @@ namespace JobManagerDataContract {
             {
                      case 0:
                         switch (fieldId){
-                            case 633240: return new Fdef("jobID", XmlManagedMsg.PrimitiveType.LONG, 633240U, false, false);
+                            case 633240: return new Fdef("jobID", XmlManagedMsg.PrimitiveType.LONG, 633240, false, false);
                             default: return null;
                         }
                      case 2:
                         switch (fieldId){
-                            case 2030652: return new Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652U, false, false);
+                            case 2030652: return new Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652, false, false);
                             default: return null;
                         }
                     default:
@@ -169,8 +169,8 @@ namespace JobManagerDataContract {
         {
             List<Fdef> fieldList= new List<Fdef>();
 
-            fieldList.Add(new Fdef("jobID", XmlManagedMsg.PrimitiveType.LONG, 633240U, false, false));
-            fieldList.Add(new Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652U, false, false));
+            fieldList.Add(new Fdef("jobID", XmlManagedMsg.PrimitiveType.LONG, 633240, false, false));
+            fieldList.Add(new Fdef("jobToken", XmlManagedMsg.PrimitiveType.STRING, 2030652, false, false));
             return fieldList;
         }
         public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName)    {

@@ -71,7 +71,7 @@ namespace JobManagerDataContract {
         /// <summary>
         /// Class id reported to the message layer; keep it stable.
         /// </summary>
-        public override Cdef getClassDef() { return new Cdef("ValidateJobTokenResponse", "JobManagerDataContract", 354487795U); }
+        public override Cdef getClassDef() { return new Cdef("ValidateJobTokenResponse", "JobManagerDataContract", 354487795); }
         /// <summary>
         /// Returns the presence flag. A null error yields a new empty GenericResp with false, so
         /// callers always receive a non-null object but must check the return value to know whether
@@ -150,12 +150,12 @@ namespace JobManagerDataContract {
             {
                      case 1:
                         switch (fieldId){
-                            case 15742541: return new Fdef("isTokenValid", XmlManagedMsg.PrimitiveType.BOOLEAN, 15742541U, false, false);
+                            case 15742541: return new Fdef("isTokenValid", XmlManagedMsg.PrimitiveType.BOOLEAN, 15742541, false, false);
                             default: return null;
                         }
                      case 4:
                         switch (fieldId){
-                            case 12898824: return new Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824U, false, false);
+                            case 12898824: return new Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false);
                             default: return null;
                         }
                     default:
@@ -167,8 +167,8 @@ namespace JobManagerDataContract {
         {
             List<Fdef> fieldList= new List<Fdef>();
 
-            fieldList.Add(new Fdef("isTokenValid", XmlManagedMsg.PrimitiveType.BOOLEAN, 15742541U, false, false));
-            fieldList.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824U, false, false));
+            fieldList.Add(new Fdef("isTokenValid", XmlManagedMsg.PrimitiveType.BOOLEAN, 15742541, false, false));
+            fieldList.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false));
             return fieldList;
         }
         public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName)    {

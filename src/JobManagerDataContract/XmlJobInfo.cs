@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 namespace JobManagerDataContract
 {
-	using XmlManagedMsg = AppTypes.XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 	/// <summary>

@@ -9,7 +9,7 @@ namespace JobManagerDataContract {
 	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="JobManager_EDiscoveryArchClientInfo")]
 	[System.Serializable]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class EDiscoveryArchClientInfo : XmlManagedMsg.CSMessageBase {
+	public class EDiscoveryArchClientInfo : CSMessageBase {
 		private string hostNameField;
 		private long documentCountField;
 		private int clientIdField;

@@ -319,10 +319,6 @@ namespace JobManagerDataContract
         #endregion
 
         #region GetClassAttribute
-        /// <summary>
-        /// BaseClass breaks out of the switch and ends up returning null, just like an unrequested
-        /// kind.
-        /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             switch (attributeName)
@@ -330,8 +326,6 @@ namespace JobManagerDataContract
                 case AttributeEnum.IMWSDataContract:
                     // Mark this as an IMWSDataContract
                     return new IMWSDataContract();
-                case AttributeEnum.BaseClass:
-                    break;
                 // Classes do not have XML-related Attributes.  The base class sets all of these
                 // as "none" by default
                 case AttributeEnum.XmlSerializable:
@@ -666,9 +660,6 @@ namespace JobManagerDataContract
         #endregion
 
         #region GetClassAttribute
-        /// <summary>
-        /// BaseClass ends up returning null.
-        /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             switch (attributeName)
@@ -676,8 +667,6 @@ namespace JobManagerDataContract
                 case AttributeEnum.IMWSDataContract:
                     // Mark this as an IMWSDataContract
                     return new IMWSDataContract();
-                case AttributeEnum.BaseClass:
-                    break;
                 // Classes do not have XML-related Attributes.  The base class sets all of these
                 // as "none" by default
                 case AttributeEnum.XmlSerializable:
@@ -1167,9 +1156,6 @@ namespace JobManagerDataContract
         #endregion
 
         #region GetClassAttribute
-        /// <summary>
-        /// BaseClass ends up returning null.
-        /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             switch (attributeName)
@@ -1177,8 +1163,6 @@ namespace JobManagerDataContract
                 case AttributeEnum.IMWSDataContract:
                     // Mark this as an IMWSDataContract
                     return new IMWSDataContract();
-                case AttributeEnum.BaseClass:
-                    break;
                 // Classes do not have XML-related Attributes.  The base class sets all of these
                 // as "none" by default
                 case AttributeEnum.XmlSerializable:
@@ -1644,9 +1628,6 @@ namespace JobManagerDataContract
         #endregion
 
         #region GetClassAttribute
-        /// <summary>
-        /// BaseClass ends up returning null.
-        /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {
             switch (attributeName)
@@ -1654,8 +1635,6 @@ namespace JobManagerDataContract
                 case AttributeEnum.IMWSDataContract:
                     // Mark this as an IMWSDataContract
                     return new IMWSDataContract();
-                case AttributeEnum.BaseClass:
-                    break;
                 // Classes do not have XML-related Attributes.  The base class sets all of these
                 // as "none" by default
                 case AttributeEnum.XmlSerializable:

@@ -356,14 +356,14 @@ namespace JobManagerDataContract {
             switch (fieldId % 10){
                case 0:{
                   switch (fieldId){
-                     case (int)14046370: return new XmlManagedMsg.Fdef("lastJobID",XmlManagedMsg.PrimitiveType.Int64,14046370,false,false);
+                     case (int)14046370: return new XmlManagedMsg.Fdef("lastJobID",XmlManagedMsg.PrimitiveType.Long,14046370,false,false);
                      default: return null;
                   }
                } 
 
                case 1:{
                   switch (fieldId){
-                     case (int)4168731: return new XmlManagedMsg.Fdef("lastDataProtectedTime",XmlManagedMsg.PrimitiveType.Int64,4168731,false,false);
+                     case (int)4168731: return new XmlManagedMsg.Fdef("lastDataProtectedTime",XmlManagedMsg.PrimitiveType.Long,4168731,false,false);
                      default: return null;
                   }
                } 
@@ -371,7 +371,7 @@ namespace JobManagerDataContract {
                case 5:{
                   switch (fieldId){
                      case (int)5893145: return new XmlManagedMsg.Fdef("lastJobStatus",XmlManagedMsg.PrimitiveType.Int32,5893145,false,false);
-                     case (int)13252325: return new XmlManagedMsg.Fdef("lastBackupTime",XmlManagedMsg.PrimitiveType.Int64,13252325,false,false);
+                     case (int)13252325: return new XmlManagedMsg.Fdef("lastBackupTime",XmlManagedMsg.PrimitiveType.Long,13252325,false,false);
                      default: return null;
                   }
                } 
@@ -406,10 +406,10 @@ namespace JobManagerDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> reply = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             reply.Add(new XmlManagedMsg.Fdef("lastJobStatus",XmlManagedMsg.PrimitiveType.Int32,5893145,false,false));
             reply.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false));
-            reply.Add(new XmlManagedMsg.Fdef("lastDataProtectedTime",XmlManagedMsg.PrimitiveType.Int64,4168731,false,false));
-            reply.Add(new XmlManagedMsg.Fdef("lastJobID",XmlManagedMsg.PrimitiveType.Int64,14046370,false,false));
+            reply.Add(new XmlManagedMsg.Fdef("lastDataProtectedTime",XmlManagedMsg.PrimitiveType.Long,4168731,false,false));
+            reply.Add(new XmlManagedMsg.Fdef("lastJobID",XmlManagedMsg.PrimitiveType.Long,14046370,false,false));
             reply.Add(new XmlManagedMsg.Fdef("failureReasonMessageEnglish",XmlManagedMsg.PrimitiveType.Text,10403959,false,false));
-            reply.Add(new XmlManagedMsg.Fdef("lastBackupTime",XmlManagedMsg.PrimitiveType.Int64,13252325,false,false));
+            reply.Add(new XmlManagedMsg.Fdef("lastBackupTime",XmlManagedMsg.PrimitiveType.Long,13252325,false,false));
             return reply;
          }
          

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace JobManagerDataContract
+{
+
+    [XmlType]
+    [DataContract]
+    public enum DataVerfType
+    {
+    };
+
+}

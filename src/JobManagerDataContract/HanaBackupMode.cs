@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+namespace JobManagerDataContract
+{
+
+    [XmlType]
+    [DataContract]
+    public enum HanaBackupMode
+    {
+        [EnumMember]FULL
+    };
+
+}
