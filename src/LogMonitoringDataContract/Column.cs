@@ -603,7 +603,7 @@ namespace LogMonitoringDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
             XmlManagedMsg.Cdef t_1;
-            t_1 = new XmlManagedMsg.Cdef("Column", "LogMonitoringDataContract", 597933942U);
+            t_1 = new XmlManagedMsg.Cdef("Column", "LogMonitoringDataContract", 597933942);
             return t_1;
         }
         
@@ -1008,17 +1008,17 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 0)) {
                 if ((fieldId == 8743970)) {
                     XmlManagedMsg.Fdef t_48;
-                    t_48 = new XmlManagedMsg.Fdef("isMultiValued", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8743970U, false, false);
+                    t_48 = new XmlManagedMsg.Fdef("isMultiValued", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8743970, false, false);
                     return t_48;
                 }
                 if ((fieldId == 6939360)) {
                     XmlManagedMsg.Fdef t_50;
-                    t_50 = new XmlManagedMsg.Fdef("useThousandSeparator", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 6939360U, false, false);
+                    t_50 = new XmlManagedMsg.Fdef("useThousandSeparator", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 6939360, false, false);
                     return t_50;
                 }
                 if ((fieldId == 1714950)) {
                     XmlManagedMsg.Fdef t_52;
-                    t_52 = new XmlManagedMsg.Fdef("dataExtractionOption", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 1714950U, false, false);
+                    t_52 = new XmlManagedMsg.Fdef("dataExtractionOption", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 1714950, false, false);
                     return t_52;
                 }
                 return null;
@@ -1026,17 +1026,17 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 1)) {
                 if ((fieldId == 5954811)) {
                     XmlManagedMsg.Fdef t_54;
-                    t_54 = new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.PSTRING_TYPE, 5954811U, false, false);
+                    t_54 = new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.PSTRING_TYPE, 5954811, false, false);
                     return t_54;
                 }
                 if ((fieldId == 4558951)) {
                     XmlManagedMsg.Fdef t_56;
-                    t_56 = new XmlManagedMsg.Fdef("isIndexed", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 4558951U, false, false);
+                    t_56 = new XmlManagedMsg.Fdef("isIndexed", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 4558951, false, false);
                     return t_56;
                 }
                 if ((fieldId == 71021)) {
                     XmlManagedMsg.Fdef t_58;
-                    t_58 = new XmlManagedMsg.Fdef("isStored", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 71021U, false, false);
+                    t_58 = new XmlManagedMsg.Fdef("isStored", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 71021, false, false);
                     return t_58;
                 }
                 return null;
@@ -1046,12 +1046,12 @@ namespace LogMonitoringDataContract {
                     XmlManagedMsg.Fdef t_60;
                     // Enum fields pass true as the last argument. supportedOpTypes is the only
                     // field that also passes true as the fourth argument.
-                    t_60 = new XmlManagedMsg.Fdef("defaultOpType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 15828572U, false, true);
+                    t_60 = new XmlManagedMsg.Fdef("defaultOpType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 15828572, false, true);
                     return t_60;
                 }
                 if ((fieldId == 5594662)) {
                     XmlManagedMsg.Fdef t_62;
-                    t_62 = new XmlManagedMsg.Fdef("primaryDataType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 5594662U, false, true);
+                    t_62 = new XmlManagedMsg.Fdef("primaryDataType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 5594662, false, true);
                     return t_62;
                 }
                 return null;
@@ -1059,17 +1059,17 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 3)) {
                 if ((fieldId == 15404003)) {
                     XmlManagedMsg.Fdef t_64;
-                    t_64 = new XmlManagedMsg.Fdef("solrFieldName", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 15404003U, false, false);
+                    t_64 = new XmlManagedMsg.Fdef("solrFieldName", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 15404003, false, false);
                     return t_64;
                 }
                 if ((fieldId == 11921663)) {
                     XmlManagedMsg.Fdef t_66;
-                    t_66 = new XmlManagedMsg.Fdef("isTokenized", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 11921663U, false, false);
+                    t_66 = new XmlManagedMsg.Fdef("isTokenized", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 11921663, false, false);
                     return t_66;
                 }
                 if ((fieldId == 10113093)) {
                     XmlManagedMsg.Fdef t_68;
-                    t_68 = new XmlManagedMsg.Fdef("showAsColumn", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 10113093U, false, false);
+                    t_68 = new XmlManagedMsg.Fdef("showAsColumn", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 10113093, false, false);
                     return t_68;
                 }
                 return null;
@@ -1077,17 +1077,17 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 4)) {
                 if ((fieldId == 7146154)) {
                     XmlManagedMsg.Fdef t_70;
-                    t_70 = new XmlManagedMsg.Fdef("valueCondition", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 7146154U, false, false);
+                    t_70 = new XmlManagedMsg.Fdef("valueCondition", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 7146154, false, false);
                     return t_70;
                 }
                 if ((fieldId == 4117334)) {
                     XmlManagedMsg.Fdef t_72;
-                    t_72 = new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 4117334U, false, false);
+                    t_72 = new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 4117334, false, false);
                     return t_72;
                 }
                 if ((fieldId == 12791704)) {
                     XmlManagedMsg.Fdef t_74;
-                    t_74 = new XmlManagedMsg.Fdef("secondaryDataType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 12791704U, false, true);
+                    t_74 = new XmlManagedMsg.Fdef("secondaryDataType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 12791704, false, true);
                     return t_74;
                 }
                 return null;
@@ -1095,7 +1095,7 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 5)) {
                 if ((fieldId == 968445)) {
                     XmlManagedMsg.Fdef t_76;
-                    t_76 = new XmlManagedMsg.Fdef("decimalPlaces", XmlManagedMsg.PrimitiveType.PEINT32_TYPE, 968445U, false, false);
+                    t_76 = new XmlManagedMsg.Fdef("decimalPlaces", XmlManagedMsg.PrimitiveType.PEINT32_TYPE, 968445, false, false);
                     return t_76;
                 }
                 return null;
@@ -1103,17 +1103,17 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 6)) {
                 if ((fieldId == 16459986)) {
                     XmlManagedMsg.Fdef t_78;
-                    t_78 = new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 16459986U, false, false);
+                    t_78 = new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 16459986, false, false);
                     return t_78;
                 }
                 if ((fieldId == 4694666)) {
                     XmlManagedMsg.Fdef t_80;
-                    t_80 = new XmlManagedMsg.Fdef("supportedOpTypes", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 4694666U, true, true);
+                    t_80 = new XmlManagedMsg.Fdef("supportedOpTypes", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 4694666, true, true);
                     return t_80;
                 }
                 if ((fieldId == 8222796)) {
                     XmlManagedMsg.Fdef t_82;
-                    t_82 = new XmlManagedMsg.Fdef("convertInUTC", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8222796U, false, false);
+                    t_82 = new XmlManagedMsg.Fdef("convertInUTC", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8222796, false, false);
                     return t_82;
                 }
                 return null;
@@ -1121,7 +1121,7 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 8)) {
                 if ((fieldId == 12463558)) {
                     XmlManagedMsg.Fdef t_84;
-                    t_84 = new XmlManagedMsg.Fdef("width", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 12463558U, false, false);
+                    t_84 = new XmlManagedMsg.Fdef("width", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 12463558, false, false);
                     return t_84;
                 }
                 return null;
@@ -1129,22 +1129,22 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 9)) {
                 if ((fieldId == 6289399)) {
                     XmlManagedMsg.Fdef t_86;
-                    t_86 = new XmlManagedMsg.Fdef("format", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 6289399U, false, false);
+                    t_86 = new XmlManagedMsg.Fdef("format", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 6289399, false, false);
                     return t_86;
                 }
                 if ((fieldId == 1863539)) {
                     XmlManagedMsg.Fdef t_88;
-                    t_88 = new XmlManagedMsg.Fdef("primaryTypeFormat", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 1863539U, false, true);
+                    t_88 = new XmlManagedMsg.Fdef("primaryTypeFormat", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 1863539, false, true);
                     return t_88;
                 }
                 if ((fieldId == 6007909)) {
                     XmlManagedMsg.Fdef t_90;
-                    t_90 = new XmlManagedMsg.Fdef("secondaryTypeFormat", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 6007909U, false, true);
+                    t_90 = new XmlManagedMsg.Fdef("secondaryTypeFormat", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 6007909, false, true);
                     return t_90;
                 }
                 if ((fieldId == 11772589)) {
                     XmlManagedMsg.Fdef t_92;
-                    t_92 = new XmlManagedMsg.Fdef("isFacet", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 11772589U, false, false);
+                    t_92 = new XmlManagedMsg.Fdef("isFacet", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 11772589, false, false);
                     return t_92;
                 }
                 return null;
@@ -1161,73 +1161,73 @@ namespace LogMonitoringDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> t_94;
             t_94 = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             XmlManagedMsg.Fdef t_95;
-            t_95 = new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.PSTRING_TYPE, 5954811U, false, false);
+            t_95 = new XmlManagedMsg.Fdef("aliasName", XmlManagedMsg.PrimitiveType.PSTRING_TYPE, 5954811, false, false);
             t_94.Add(t_95);
             XmlManagedMsg.Fdef t_96;
-            t_96 = new XmlManagedMsg.Fdef("isIndexed", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 4558951U, false, false);
+            t_96 = new XmlManagedMsg.Fdef("isIndexed", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 4558951, false, false);
             t_94.Add(t_96);
             XmlManagedMsg.Fdef t_97;
-            t_97 = new XmlManagedMsg.Fdef("isMultiValued", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8743970U, false, false);
+            t_97 = new XmlManagedMsg.Fdef("isMultiValued", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8743970, false, false);
             t_94.Add(t_97);
             XmlManagedMsg.Fdef t_98;
-            t_98 = new XmlManagedMsg.Fdef("format", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 6289399U, false, false);
+            t_98 = new XmlManagedMsg.Fdef("format", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 6289399, false, false);
             t_94.Add(t_98);
             XmlManagedMsg.Fdef t_99;
-            t_99 = new XmlManagedMsg.Fdef("solrFieldName", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 15404003U, false, false);
+            t_99 = new XmlManagedMsg.Fdef("solrFieldName", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 15404003, false, false);
             t_94.Add(t_99);
             XmlManagedMsg.Fdef t_100;
-            t_100 = new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 16459986U, false, false);
+            t_100 = new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 16459986, false, false);
             t_94.Add(t_100);
             XmlManagedMsg.Fdef t_101;
-            t_101 = new XmlManagedMsg.Fdef("useThousandSeparator", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 6939360U, false, false);
+            t_101 = new XmlManagedMsg.Fdef("useThousandSeparator", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 6939360, false, false);
             t_94.Add(t_101);
             XmlManagedMsg.Fdef t_102;
-            t_102 = new XmlManagedMsg.Fdef("isTokenized", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 11921663U, false, false);
+            t_102 = new XmlManagedMsg.Fdef("isTokenized", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 11921663, false, false);
             t_94.Add(t_102);
             XmlManagedMsg.Fdef t_103;
-            t_103 = new XmlManagedMsg.Fdef("isStored", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 71021U, false, false);
+            t_103 = new XmlManagedMsg.Fdef("isStored", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 71021, false, false);
             t_94.Add(t_103);
             XmlManagedMsg.Fdef t_104;
-            t_104 = new XmlManagedMsg.Fdef("defaultOpType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 15828572U, false, true);
+            t_104 = new XmlManagedMsg.Fdef("defaultOpType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 15828572, false, true);
             t_94.Add(t_104);
             XmlManagedMsg.Fdef t_105;
-            t_105 = new XmlManagedMsg.Fdef("primaryTypeFormat", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 1863539U, false, true);
+            t_105 = new XmlManagedMsg.Fdef("primaryTypeFormat", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 1863539, false, true);
             t_94.Add(t_105);
             XmlManagedMsg.Fdef t_106;
-            t_106 = new XmlManagedMsg.Fdef("convertInUTC", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8222796U, false, false);
+            t_106 = new XmlManagedMsg.Fdef("convertInUTC", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8222796, false, false);
             t_94.Add(t_106);
             XmlManagedMsg.Fdef t_107;
-            t_107 = new XmlManagedMsg.Fdef("primaryDataType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 5594662U, false, true);
+            t_107 = new XmlManagedMsg.Fdef("primaryDataType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 5594662, false, true);
             t_94.Add(t_107);
             XmlManagedMsg.Fdef t_108;
-            t_108 = new XmlManagedMsg.Fdef("decimalPlaces", XmlManagedMsg.PrimitiveType.PEINT32_TYPE, 968445U, false, false);
+            t_108 = new XmlManagedMsg.Fdef("decimalPlaces", XmlManagedMsg.PrimitiveType.PEINT32_TYPE, 968445, false, false);
             t_94.Add(t_108);
             XmlManagedMsg.Fdef t_109;
-            t_109 = new XmlManagedMsg.Fdef("width", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 12463558U, false, false);
+            t_109 = new XmlManagedMsg.Fdef("width", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 12463558, false, false);
             t_94.Add(t_109);
             XmlManagedMsg.Fdef t_110;
-            t_110 = new XmlManagedMsg.Fdef("secondaryDataType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 12791704U, false, true);
+            t_110 = new XmlManagedMsg.Fdef("secondaryDataType", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 12791704, false, true);
             t_94.Add(t_110);
             XmlManagedMsg.Fdef t_111;
-            t_111 = new XmlManagedMsg.Fdef("secondaryTypeFormat", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 6007909U, false, true);
+            t_111 = new XmlManagedMsg.Fdef("secondaryTypeFormat", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 6007909, false, true);
             t_94.Add(t_111);
             XmlManagedMsg.Fdef t_112;
-            t_112 = new XmlManagedMsg.Fdef("isFacet", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 11772589U, false, false);
+            t_112 = new XmlManagedMsg.Fdef("isFacet", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 11772589, false, false);
             t_94.Add(t_112);
             XmlManagedMsg.Fdef t_113;
-            t_113 = new XmlManagedMsg.Fdef("showAsColumn", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 10113093U, false, false);
+            t_113 = new XmlManagedMsg.Fdef("showAsColumn", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 10113093, false, false);
             t_94.Add(t_113);
             XmlManagedMsg.Fdef t_114;
-            t_114 = new XmlManagedMsg.Fdef("valueCondition", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 7146154U, false, false);
+            t_114 = new XmlManagedMsg.Fdef("valueCondition", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 7146154, false, false);
             t_94.Add(t_114);
             XmlManagedMsg.Fdef t_115;
-            t_115 = new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 4117334U, false, false);
+            t_115 = new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 4117334, false, false);
             t_94.Add(t_115);
             XmlManagedMsg.Fdef t_116;
-            t_116 = new XmlManagedMsg.Fdef("supportedOpTypes", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 4694666U, true, true);
+            t_116 = new XmlManagedMsg.Fdef("supportedOpTypes", XmlManagedMsg.PrimitiveType.PENUM_TYPE, 4694666, true, true);
             t_94.Add(t_116);
             XmlManagedMsg.Fdef t_117;
-            t_117 = new XmlManagedMsg.Fdef("dataExtractionOption", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 1714950U, false, false);
+            t_117 = new XmlManagedMsg.Fdef("dataExtractionOption", XmlManagedMsg.PrimitiveType.PCOMPLEX_TYPE, 1714950, false, false);
             t_94.Add(t_117);
             return t_94;
         }

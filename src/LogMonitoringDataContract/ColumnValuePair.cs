@@ -136,12 +136,12 @@ namespace LogMonitoringDataContract {
             switch (fieldId % 10) {
             case 4: // column 
                 if (fieldId == 4117334) {
-                        return new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.CLASS, 4117334u, false, false);
+                        return new XmlManagedMsg.Fdef("column", XmlManagedMsg.PrimitiveType.CLASS, 4117334, false, false);
                 }
                 break;
             case 5: // columnValue 
                 if (fieldId == 12022715) {
-                        return new XmlManagedMsg.Fdef("columnValue", XmlManagedMsg.PrimitiveType.STRING, 12022715u, false, false);
+                        return new XmlManagedMsg.Fdef("columnValue", XmlManagedMsg.PrimitiveType.STRING, 12022715, false, false);
                 }
                 break;
             }
@@ -154,8 +154,8 @@ namespace LogMonitoringDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            ret.Add(new XmlManagedMsg.Fdef("columnValue",  XmlManagedMsg.PrimitiveType.STRING, 12022715u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("column",  XmlManagedMsg.PrimitiveType.CLASS, 4117334u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("columnValue",  XmlManagedMsg.PrimitiveType.STRING, 12022715, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("column",  XmlManagedMsg.PrimitiveType.CLASS, 4117334, false, false));
             return ret;
         }
 

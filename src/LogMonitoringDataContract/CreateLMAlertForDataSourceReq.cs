@@ -181,7 +181,7 @@ namespace LogMonitoringDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-          return new XmlManagedMsg.Cdef("CreateLMAlertForDataSourceReq", "LogMonitoringDataContract", (uint)597408143);
+          return new XmlManagedMsg.Cdef("CreateLMAlertForDataSourceReq", "LogMonitoringDataContract", 597408143);
         }
 
         /// <summary>
@@ -369,14 +369,14 @@ namespace LogMonitoringDataContract
                 case 0:
                     if (fieldId == 14437260)
                     {
-                        return new Fdef("exclusionList", PrimitiveType.str, (uint)fieldId, true, false);
+                        return new Fdef("exclusionList", PrimitiveType.str, fieldId, true, false);
                     }
 
                     return null;
                 case 5:
                     if (fieldId == 4121695)
                     {
-                        return new Fdef("alertEntity", PrimitiveType.ClassInstance, (uint)fieldId, false, false);
+                        return new Fdef("alertEntity", PrimitiveType.ClassInstance, fieldId, false, false);
                     }
 
                     return null;
@@ -385,28 +385,28 @@ namespace LogMonitoringDataContract
                     {
                         // alertType is the only field here with the last flag set to true, and it
                         // is also the only field stored as an XML attribute.
-                        return new Fdef("alertType", PrimitiveType.Enum, (uint)fieldId, false, true);
+                        return new Fdef("alertType", PrimitiveType.Enum, fieldId, false, true);
                     }
 
                     return null;
                 case 7:
                     if (fieldId == 10692757)
                     {
-                        return new Fdef("receipients", PrimitiveType.str, (uint)fieldId, true, false);
+                        return new Fdef("receipients", PrimitiveType.str, fieldId, true, false);
                     }
 
                     return null;
                 case 8:
                     if (fieldId == 4718728)
                     {
-                        return new Fdef("valuesToMatch", PrimitiveType.str, (uint)fieldId, true, false);
+                        return new Fdef("valuesToMatch", PrimitiveType.str, fieldId, true, false);
                     }
 
                     return null;
                 case 9:
                     if (fieldId == 14179429)
                     {
-                        return new Fdef("dataSource", PrimitiveType.ClassInstance, (uint)fieldId, false, false);
+                        return new Fdef("dataSource", PrimitiveType.ClassInstance, fieldId, false, false);
                     }
 
                     return null;
@@ -419,12 +419,12 @@ namespace LogMonitoringDataContract
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
             // This order differs from the order of the properties. Callers that depend on field
             // order get alertType first.
-            fieldDefs.Add(new Fdef("alertType", PrimitiveType.Enum, (uint)13991606, false, true));
-            fieldDefs.Add(new Fdef("valuesToMatch", PrimitiveType.str, (uint)4718728, true, false));
-            fieldDefs.Add(new Fdef("exclusionList", PrimitiveType.str, (uint)14437260, true, false));
-            fieldDefs.Add(new Fdef("alertEntity", PrimitiveType.ClassInstance, (uint)4121695, false, false));
-            fieldDefs.Add(new Fdef("receipients", PrimitiveType.str, (uint)10692757, true, false));
-            fieldDefs.Add(new Fdef("dataSource", PrimitiveType.ClassInstance, (uint)14179429, false, false));
+            fieldDefs.Add(new Fdef("alertType", PrimitiveType.Enum, 13991606, false, true));
+            fieldDefs.Add(new Fdef("valuesToMatch", PrimitiveType.str, 4718728, true, false));
+            fieldDefs.Add(new Fdef("exclusionList", PrimitiveType.str, 14437260, true, false));
+            fieldDefs.Add(new Fdef("alertEntity", PrimitiveType.ClassInstance, 4121695, false, false));
+            fieldDefs.Add(new Fdef("receipients", PrimitiveType.str, 10692757, true, false));
+            fieldDefs.Add(new Fdef("dataSource", PrimitiveType.ClassInstance, 14179429, false, false));
             return fieldDefs;
         }
 

@@ -12,7 +12,7 @@ namespace LogMonitoringDataContract
     [System.Xml.Serialization.XmlRootAttribute("LogMonitoring_Criteria", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()] 
     
-    public class Criteria : XmlManagedMsg.CSMessageBase
+    public class Criteria : CSMessageBase
     {
 
         /// <summary>
@@ -534,7 +534,7 @@ namespace LogMonitoringDataContract
 
                         if (fieldId == 14484031) {
 
-                                return new XmlManagedMsg.Fdef ("conditionsXML", XmlManagedMsg.PrimitiveType.DT_STRING, 14484031u, false, false);
+                                return new XmlManagedMsg.Fdef ("conditionsXML", XmlManagedMsg.PrimitiveType.DT_STRING, 14484031, false, false);
 
 
 
@@ -550,7 +550,7 @@ namespace LogMonitoringDataContract
 
                         if (fieldId == 11667082) {
 
-                                return new XmlManagedMsg.Fdef ("criteriaName", XmlManagedMsg.PrimitiveType.DT_STRING, 11667082u, false, false);
+                                return new XmlManagedMsg.Fdef ("criteriaName", XmlManagedMsg.PrimitiveType.DT_STRING, 11667082, false, false);
 
 
 
@@ -569,7 +569,7 @@ namespace LogMonitoringDataContract
                                 // The wire type is DT_INT64 while the property is a ulong, so
                                 // values above long.MaxValue rely on the messaging layer for their
                                 // handling.
-                                return new XmlManagedMsg.Fdef ("lastMatchedTime", XmlManagedMsg.PrimitiveType.DT_INT64, 3398043u, false, false);
+                                return new XmlManagedMsg.Fdef ("lastMatchedTime", XmlManagedMsg.PrimitiveType.DT_INT64, 3398043, false, false);
 
 
 
@@ -587,7 +587,7 @@ namespace LogMonitoringDataContract
 
                                 // matchedData is declared as a string property, but its wire type
                                 // here is DT_DOUBLE.
-                                return new XmlManagedMsg.Fdef ("matchedData", XmlManagedMsg.PrimitiveType.DT_DOUBLE, 13482734u, false, false);
+                                return new XmlManagedMsg.Fdef ("matchedData", XmlManagedMsg.PrimitiveType.DT_DOUBLE, 13482734, false, false);
 
 
 
@@ -605,7 +605,7 @@ namespace LogMonitoringDataContract
 
                                 // severity is the only field whose last Fdef flag is true, and it
                                 // is also the only enum-typed field.
-                                return new XmlManagedMsg.Fdef ("severity", XmlManagedMsg.PrimitiveType.DT_ENUM, 1905405u, false, true);
+                                return new XmlManagedMsg.Fdef ("severity", XmlManagedMsg.PrimitiveType.DT_ENUM, 1905405, false, true);
 
 
 
@@ -621,7 +621,7 @@ namespace LogMonitoringDataContract
 
                         if (fieldId == 12164917) {
 
-                                return new XmlManagedMsg.Fdef ("templateId", XmlManagedMsg.PrimitiveType.DT_INT64, 12164917u, false, false);
+                                return new XmlManagedMsg.Fdef ("templateId", XmlManagedMsg.PrimitiveType.DT_INT64, 12164917, false, false);
 
 
 
@@ -637,7 +637,7 @@ namespace LogMonitoringDataContract
 
                         if (fieldId == 6261978) {
 
-                                return new XmlManagedMsg.Fdef ("criteriaId", XmlManagedMsg.PrimitiveType.DT_INT64, 6261978u, false, false);
+                                return new XmlManagedMsg.Fdef ("criteriaId", XmlManagedMsg.PrimitiveType.DT_INT64, 6261978, false, false);
 
 
 
@@ -670,30 +670,30 @@ namespace LogMonitoringDataContract
 
                 List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef> ();
 
-                result.Add (new XmlManagedMsg.Fdef ("severity", XmlManagedMsg.PrimitiveType.DT_ENUM, 1905405u, false, true));
+                result.Add (new XmlManagedMsg.Fdef ("severity", XmlManagedMsg.PrimitiveType.DT_ENUM, 1905405, false, true));
 
 
-                result.Add (new XmlManagedMsg.Fdef ("conditionsXML", XmlManagedMsg.PrimitiveType.DT_STRING, 14484031u, false, false));
-
-
-
-                result.Add (new XmlManagedMsg.Fdef ("matchedData", XmlManagedMsg.PrimitiveType.DT_DOUBLE, 13482734u, false, false));
+                result.Add (new XmlManagedMsg.Fdef ("conditionsXML", XmlManagedMsg.PrimitiveType.DT_STRING, 14484031, false, false));
 
 
 
-                result.Add (new XmlManagedMsg.Fdef ("criteriaId", XmlManagedMsg.PrimitiveType.DT_INT64, 6261978u, false, false));
+                result.Add (new XmlManagedMsg.Fdef ("matchedData", XmlManagedMsg.PrimitiveType.DT_DOUBLE, 13482734, false, false));
 
 
 
-                result.Add (new XmlManagedMsg.Fdef ("criteriaName", XmlManagedMsg.PrimitiveType.DT_STRING, 11667082u, false, false));
+                result.Add (new XmlManagedMsg.Fdef ("criteriaId", XmlManagedMsg.PrimitiveType.DT_INT64, 6261978, false, false));
 
 
 
-                result.Add (new XmlManagedMsg.Fdef ("lastMatchedTime", XmlManagedMsg.PrimitiveType.DT_INT64, 3398043u, false, false));
+                result.Add (new XmlManagedMsg.Fdef ("criteriaName", XmlManagedMsg.PrimitiveType.DT_STRING, 11667082, false, false));
 
 
 
-                result.Add (new XmlManagedMsg.Fdef ("templateId", XmlManagedMsg.PrimitiveType.DT_INT64, 12164917u, false, false));
+                result.Add (new XmlManagedMsg.Fdef ("lastMatchedTime", XmlManagedMsg.PrimitiveType.DT_INT64, 3398043, false, false));
+
+
+
+                result.Add (new XmlManagedMsg.Fdef ("templateId", XmlManagedMsg.PrimitiveType.DT_INT64, 12164917, false, false));
 
 
 

@@ -167,8 +167,7 @@ namespace LogMonitoringDataContract
 		return null; 
 	}
 	case 8 : { // LogMonitoring.CriteriaOperationResp.criteriaId
-				// The definition says UINT_32 while the property is a UInt64.
-				if(fieldId == 6261978) return( new Fdef("criteriaId", PrimitiveType.UINT_32, 6261978, false) );
+				if(fieldId == 6261978) return( new Fdef("criteriaId", PrimitiveType.ULong, 6261978, false) );
 		return null; 
 	}
 	}

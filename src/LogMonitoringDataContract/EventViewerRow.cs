@@ -11,7 +11,7 @@ namespace LogMonitoringDataContract
 	[System.Xml.Serialization.XmlRootAttribute("LogMonitoring_EventViewerRow", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[DataContract()]
-	public class EventViewerRow : XmlManagedMsg.CSMessageBase
+	public class EventViewerRow : CSMessageBase
 	{
 		private string dateField;
 		
@@ -1010,7 +1010,7 @@ namespace LogMonitoringDataContract
 		/// <summary>
 		/// This builds a new Fdef on every call. Name, type and id must stay identical to the
 		/// entries in getAllFields and getNameToFieldId. Strings map to dt_string and ulong fields
-		/// map to dt_ui8_.
+		/// map to ULong.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
@@ -1020,13 +1020,13 @@ namespace LogMonitoringDataContract
 				switch(fieldId)
 				{
 				case 1249311:
-					return new XmlManagedMsg.Fdef(@"mediaId",XmlManagedMsg.PrimitiveType.dt_ui8_,1249311,false,false);
+					return new XmlManagedMsg.Fdef(@"mediaId",XmlManagedMsg.PrimitiveType.ULong,1249311,false,false);
 				case 7028281:
 					return new XmlManagedMsg.Fdef(@"commCellName",XmlManagedMsg.PrimitiveType.dt_string,7028281,false,false);
 				case 7759941:
-					return new XmlManagedMsg.Fdef(@"driveId",XmlManagedMsg.PrimitiveType.dt_ui8_,7759941,false,false);
+					return new XmlManagedMsg.Fdef(@"driveId",XmlManagedMsg.PrimitiveType.ULong,7759941,false,false);
 				case 3560141:
-					return new XmlManagedMsg.Fdef(@"time",XmlManagedMsg.PrimitiveType.dt_ui8_,3560141,false,false);
+					return new XmlManagedMsg.Fdef(@"time",XmlManagedMsg.PrimitiveType.ULong,3560141,false,false);
 				default: return null;
 				}
 				case 2:
@@ -1035,7 +1035,7 @@ namespace LogMonitoringDataContract
 				case 10894822:
 					return new XmlManagedMsg.Fdef(@"libraryName",XmlManagedMsg.PrimitiveType.dt_string,10894822,false,false);
 				case 7465782:
-					return new XmlManagedMsg.Fdef(@"libraryId",XmlManagedMsg.PrimitiveType.dt_ui8_,7465782,false,false);
+					return new XmlManagedMsg.Fdef(@"libraryId",XmlManagedMsg.PrimitiveType.ULong,7465782,false,false);
 				case 633272:
 					return new XmlManagedMsg.Fdef(@"jobId",XmlManagedMsg.PrimitiveType.dt_string,633272,false,false);
 				default: return null;
@@ -1050,7 +1050,7 @@ namespace LogMonitoringDataContract
 				case 1768694:
 					return new XmlManagedMsg.Fdef(@"userName",XmlManagedMsg.PrimitiveType.dt_string,1768694,false,false);
 				case 2829894:
-					return new XmlManagedMsg.Fdef(@"userId",XmlManagedMsg.PrimitiveType.dt_ui8_,2829894,false,false);
+					return new XmlManagedMsg.Fdef(@"userId",XmlManagedMsg.PrimitiveType.ULong,2829894,false,false);
 				default: return null;
 				}
 				case 5:
@@ -1059,7 +1059,7 @@ namespace LogMonitoringDataContract
 				case 1905405:
 					return new XmlManagedMsg.Fdef(@"severity",XmlManagedMsg.PrimitiveType.dt_string,1905405,false,false);
 				case 16006485:
-					return new XmlManagedMsg.Fdef(@"eventId",XmlManagedMsg.PrimitiveType.dt_ui8_,16006485,false,false);
+					return new XmlManagedMsg.Fdef(@"eventId",XmlManagedMsg.PrimitiveType.ULong,16006485,false,false);
 				case 14137255:
 					return new XmlManagedMsg.Fdef(@"eventCode",XmlManagedMsg.PrimitiveType.dt_string,14137255,false,false);
 				default: return null;
@@ -1068,11 +1068,11 @@ namespace LogMonitoringDataContract
 				switch(fieldId)
 				{
 				case 2438726:
-					return new XmlManagedMsg.Fdef(@"clientId",XmlManagedMsg.PrimitiveType.dt_ui8_,2438726,false,false);
+					return new XmlManagedMsg.Fdef(@"clientId",XmlManagedMsg.PrimitiveType.ULong,2438726,false,false);
 				case 3775516:
 					return new XmlManagedMsg.Fdef(@"mediaBarCode",XmlManagedMsg.PrimitiveType.dt_string,3775516,false,false);
 				case 3331066:
-					return new XmlManagedMsg.Fdef(@"maClientId",XmlManagedMsg.PrimitiveType.dt_ui8_,3331066,false,false);
+					return new XmlManagedMsg.Fdef(@"maClientId",XmlManagedMsg.PrimitiveType.ULong,3331066,false,false);
 				default: return null;
 				}
 				case 7:
@@ -1081,7 +1081,7 @@ namespace LogMonitoringDataContract
 				case 14634727:
 					return new XmlManagedMsg.Fdef(@"eventText",XmlManagedMsg.PrimitiveType.dt_string,14634727,false,false);
 				case 1107017:
-					return new XmlManagedMsg.Fdef(@"commCellId",XmlManagedMsg.PrimitiveType.dt_ui8_,1107017,false,false);
+					return new XmlManagedMsg.Fdef(@"commCellId",XmlManagedMsg.PrimitiveType.ULong,1107017,false,false);
 				default: return null;
 				}
 				case 8:
@@ -1099,7 +1099,7 @@ namespace LogMonitoringDataContract
 				case 8368949:
 					return new XmlManagedMsg.Fdef(@"driveName",XmlManagedMsg.PrimitiveType.dt_string,8368949,false,false);
 				case 4974869:
-					return new XmlManagedMsg.Fdef(@"localeId",XmlManagedMsg.PrimitiveType.dt_ui8_,4974869,false,false);
+					return new XmlManagedMsg.Fdef(@"localeId",XmlManagedMsg.PrimitiveType.ULong,4974869,false,false);
 				default: return null;
 				}
 				default:
@@ -1118,26 +1118,26 @@ namespace LogMonitoringDataContract
 			newList.Add(new XmlManagedMsg.Fdef(@"date",XmlManagedMsg.PrimitiveType.dt_string,3076014,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"severity",XmlManagedMsg.PrimitiveType.dt_string,1905405,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"libraryName",XmlManagedMsg.PrimitiveType.dt_string,10894822,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"eventId",XmlManagedMsg.PrimitiveType.dt_ui8_,16006485,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"clientId",XmlManagedMsg.PrimitiveType.dt_ui8_,2438726,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"eventId",XmlManagedMsg.PrimitiveType.ULong,16006485,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"clientId",XmlManagedMsg.PrimitiveType.ULong,2438726,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"clientName",XmlManagedMsg.PrimitiveType.dt_string,11732214,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"mediaBarCode",XmlManagedMsg.PrimitiveType.dt_string,3775516,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"libraryId",XmlManagedMsg.PrimitiveType.dt_ui8_,7465782,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"maClientId",XmlManagedMsg.PrimitiveType.dt_ui8_,3331066,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"libraryId",XmlManagedMsg.PrimitiveType.ULong,7465782,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"maClientId",XmlManagedMsg.PrimitiveType.ULong,3331066,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"subsystem",XmlManagedMsg.PrimitiveType.dt_string,15106159,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"driveName",XmlManagedMsg.PrimitiveType.dt_string,8368949,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"userName",XmlManagedMsg.PrimitiveType.dt_string,1768694,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"mediaId",XmlManagedMsg.PrimitiveType.dt_ui8_,1249311,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"userId",XmlManagedMsg.PrimitiveType.dt_ui8_,2829894,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"mediaId",XmlManagedMsg.PrimitiveType.ULong,1249311,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"userId",XmlManagedMsg.PrimitiveType.ULong,2829894,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"eventCode",XmlManagedMsg.PrimitiveType.dt_string,14137255,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"jobId",XmlManagedMsg.PrimitiveType.dt_string,633272,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"commCellName",XmlManagedMsg.PrimitiveType.dt_string,7028281,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"driveId",XmlManagedMsg.PrimitiveType.dt_ui8_,7759941,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"driveId",XmlManagedMsg.PrimitiveType.ULong,7759941,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"eventText",XmlManagedMsg.PrimitiveType.dt_string,14634727,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"commCellId",XmlManagedMsg.PrimitiveType.dt_ui8_,1107017,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"commCellId",XmlManagedMsg.PrimitiveType.ULong,1107017,false,false));
 			newList.Add(new XmlManagedMsg.Fdef(@"maClientName",XmlManagedMsg.PrimitiveType.dt_string,13632938,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"time",XmlManagedMsg.PrimitiveType.dt_ui8_,3560141,false,false));
-			newList.Add(new XmlManagedMsg.Fdef(@"localeId",XmlManagedMsg.PrimitiveType.dt_ui8_,4974869,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"time",XmlManagedMsg.PrimitiveType.ULong,3560141,false,false));
+			newList.Add(new XmlManagedMsg.Fdef(@"localeId",XmlManagedMsg.PrimitiveType.ULong,4974869,false,false));
 			return newList;
 		}
 		

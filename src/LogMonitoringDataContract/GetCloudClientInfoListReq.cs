@@ -6,8 +6,7 @@ namespace LogMonitoringDataContract {
     using System;
 
     using XmlManagedMsg;
-    using NorroFenDataContract;
-    using LogonDataContract;
+    using CvEntitiesDataContract;
     using ValroRen;
     using LogMonitoringDataContract;
 

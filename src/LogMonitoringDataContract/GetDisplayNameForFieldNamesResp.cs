@@ -182,17 +182,17 @@ namespace LogMonitoringDataContract {
             switch (fieldId % 10) {
             case 3: // errorCode 
                 if (fieldId == 10268693) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ULONG, 10268693u, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ULONG, 10268693, false, false);
                 }
                 break;
             case 6: // displayNames 
                 if (fieldId == 5175206) {
-                        return new XmlManagedMsg.Fdef("displayNames", XmlManagedMsg.PrimitiveType.CLASS, 5175206u, true, false);
+                        return new XmlManagedMsg.Fdef("displayNames", XmlManagedMsg.PrimitiveType.CLASS, 5175206, true, false);
                 }
                 break;
             case 7: // errorMessage 
                 if (fieldId == 12053727) {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727u, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
                 }
                 break;
             }
@@ -206,9 +206,9 @@ namespace LogMonitoringDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            ret.Add(new XmlManagedMsg.Fdef("errorMessage",  XmlManagedMsg.PrimitiveType.STRING, 12053727u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("errorCode",  XmlManagedMsg.PrimitiveType.ULONG, 10268693u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("displayNames",  XmlManagedMsg.PrimitiveType.CLASS, 5175206u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("errorMessage",  XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("errorCode",  XmlManagedMsg.PrimitiveType.ULONG, 10268693, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("displayNames",  XmlManagedMsg.PrimitiveType.CLASS, 5175206, true, false));
             return ret;
         }
 

@@ -104,7 +104,7 @@ namespace LogMonitoringDataContract {
                 if (fieldId == 4102211) {
                         // The type is ULONG with the list flag set, which describes a list of
                         // primitives rather than of objects.
-                        return new XmlManagedMsg.Fdef("cloudIds", XmlManagedMsg.PrimitiveType.ULONG, 4102211u, true, false);
+                        return new XmlManagedMsg.Fdef("cloudIds", XmlManagedMsg.PrimitiveType.ULONG, 4102211, true, false);
                 }
                 break;
             }
@@ -114,7 +114,7 @@ namespace LogMonitoringDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            ret.Add(new XmlManagedMsg.Fdef("cloudIds",  XmlManagedMsg.PrimitiveType.ULONG, 4102211u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("cloudIds",  XmlManagedMsg.PrimitiveType.ULONG, 4102211, true, false));
             return ret;
         }
 

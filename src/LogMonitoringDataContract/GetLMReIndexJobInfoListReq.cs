@@ -1,10 +1,6 @@
 #pragma warning disable 1591
 namespace LogMonitoringDataContract {
     using System;
-    using Alvavan.XmlManagedMsgBase;
-    using Alvavan.Messaging;
-    using CVIIPIdAppEntitiesDataContract;
-    using TransactionExecutionMessage;
 
 
 /// <summary>

@@ -131,12 +131,11 @@ namespace LogMonitoringDataContract
 		public override Fdef getFieldDef(int fieldId) { 
       switch( fieldId % 10 ) {
 	case 7 : { // LogMonitoring.GetListOfTemplatesReq.monitoringPolicyId
-				// This is described as UINT_32 although the property is a ulong.
-				if(fieldId == 3369557) return( new Fdef("monitoringPolicyId", PrimitiveType.UINT_32, 3369557, false) );
+				if(fieldId == 3369557) return( new Fdef("monitoringPolicyId", PrimitiveType.ULong, 3369557, false) );
 		return null; 
 	}
 	case 9 : { // LogMonitoring.GetListOfTemplatesReq.monitoringPolicyTypeId
-				if(fieldId == 4055599) return( new Fdef("monitoringPolicyTypeId", PrimitiveType.UINT_32, 4055599, false) );
+				if(fieldId == 4055599) return( new Fdef("monitoringPolicyTypeId", PrimitiveType.ULong, 4055599, false) );
 		return null; 
 	}
 	}

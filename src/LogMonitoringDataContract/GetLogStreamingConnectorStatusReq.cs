@@ -322,11 +322,11 @@ namespace LogMonitoringDataContract
                 case 0:
                     if (fieldId == 13246040)
                     {
-                        return new Fdef("companyid", PrimitiveType.ctype_int, 13246040u, false, false);
+                        return new Fdef("companyid", PrimitiveType.ctype_int, 13246040, false, false);
                     }
                     if (fieldId == 13509160)
                     {
-                        return new Fdef("connectorid", PrimitiveType.ctype_int, 13509160u, false, false);
+                        return new Fdef("connectorid", PrimitiveType.ctype_int, 13509160, false, false);
                     }
                     return null;
                 case 2:
@@ -334,17 +334,17 @@ namespace LogMonitoringDataContract
                     {
                         // The only field here marked ctype_enum, and the only one whose last flag
                         // is true.
-                        return new Fdef("reqType", PrimitiveType.ctype_enum, 4209912u, false, true);
+                        return new Fdef("reqType", PrimitiveType.ctype_enum, 4209912, false, true);
                     }
                     return null;
                 case 6:
                     if (fieldId == 10685956)
                     {
-                        return new Fdef("dataType", PrimitiveType.ctype_int, 10685956u, false, false);
+                        return new Fdef("dataType", PrimitiveType.ctype_int, 10685956, false, false);
                     }
                     if (fieldId == 2830886)
                     {
-                        return new Fdef("userid", PrimitiveType.ctype_int, 2830886u, false, false);
+                        return new Fdef("userid", PrimitiveType.ctype_int, 2830886, false, false);
                     }
                     return null;
                 default:
@@ -359,11 +359,11 @@ namespace LogMonitoringDataContract
         {
             // This order follows the declaration order of the fields.
             List<Fdef> retVal = new List<Fdef>();
-            retVal.Add(new Fdef("companyid", PrimitiveType.ctype_int, 13246040u, false, false));
-            retVal.Add(new Fdef("connectorid", PrimitiveType.ctype_int, 13509160u, false, false));
-            retVal.Add(new Fdef("dataType", PrimitiveType.ctype_int, 10685956u, false, false));
-            retVal.Add(new Fdef("reqType", PrimitiveType.ctype_enum, 4209912u, false, true));
-            retVal.Add(new Fdef("userid", PrimitiveType.ctype_int, 2830886u, false, false));
+            retVal.Add(new Fdef("companyid", PrimitiveType.ctype_int, 13246040, false, false));
+            retVal.Add(new Fdef("connectorid", PrimitiveType.ctype_int, 13509160, false, false));
+            retVal.Add(new Fdef("dataType", PrimitiveType.ctype_int, 10685956, false, false));
+            retVal.Add(new Fdef("reqType", PrimitiveType.ctype_enum, 4209912, false, true));
+            retVal.Add(new Fdef("userid", PrimitiveType.ctype_int, 2830886, false, false));
             return retVal;
         }
 

@@ -164,7 +164,7 @@ namespace LogMonitoringDataContract
                         case 10794118: // subclientId
                             {
                                 return new XmlManagedMsg.Fdef("subclientId", //field name
-                                            XmlManagedMsg.PrimitiveType.IMInt32, // Cdef
+                                            XmlManagedMsg.PrimitiveType.Int, // Cdef
                                             10794118, // fieldId
                                             false, // isCollection
                                             false); // Key field
@@ -185,7 +185,7 @@ namespace LogMonitoringDataContract
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
             fields.Add(new XmlManagedMsg.Fdef("subclientId", //field name
-                                                    XmlManagedMsg.PrimitiveType.IMInt32,//cdef
+                                                    XmlManagedMsg.PrimitiveType.Int,//cdef
                                                     10794118, //fieldId
                                                     false, //is Collection
                                                     false)); //is Key

@@ -193,13 +193,13 @@ namespace LogMonitoringDataContract
                 case 0:
                     if (fieldId == 13246040)
                     {
-                        return new Fdef("companyid", PrimitiveType.ctype_int, 13246040u, false, false);
+                        return new Fdef("companyid", PrimitiveType.ctype_int, 13246040, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 2830886)
                     {
-                        return new Fdef("userid", PrimitiveType.ctype_int, 2830886u, false, false);
+                        return new Fdef("userid", PrimitiveType.ctype_int, 2830886, false, false);
                     }
                     return null;
                 default:
@@ -213,8 +213,8 @@ namespace LogMonitoringDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retVal = new List<Fdef>();
-            retVal.Add(new Fdef("companyid", PrimitiveType.ctype_int, 13246040u, false, false));
-            retVal.Add(new Fdef("userid", PrimitiveType.ctype_int, 2830886u, false, false));
+            retVal.Add(new Fdef("companyid", PrimitiveType.ctype_int, 13246040, false, false));
+            retVal.Add(new Fdef("userid", PrimitiveType.ctype_int, 2830886, false, false));
             return retVal;
         }
 

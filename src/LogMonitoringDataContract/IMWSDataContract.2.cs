@@ -216,7 +216,7 @@ namespace LogMonitoringDataContract {
             if ((subId == 6)) {
                 if ((fieldId == 2438726)) {
                     // The last argument is false because this is a single value, not a list.
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT, 2438726, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false);
                 }
                 return null;
             }
@@ -248,7 +248,7 @@ namespace LogMonitoringDataContract {
             // getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("commcellid", XmlManagedMsg.PrimitiveType.INT, 11271177, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT, 2438726, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULong, 2438726, false));
             fields.Add(new XmlManagedMsg.Fdef("isLogMonitoringType", XmlManagedMsg.PrimitiveType.BOOLEAN, 3643388, false));
             return fields;
         }

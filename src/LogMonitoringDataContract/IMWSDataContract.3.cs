@@ -39,7 +39,7 @@ namespace LogMonitoringDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("Associations", "LogMonitoringDataContract", (uint)589170738 );
+            return new XmlManagedMsg.Cdef("Associations", "LogMonitoringDataContract", 589170738 );
         }
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // Dispatch goes on the last decimal digit of the id first, then on the exact id. For
@@ -110,7 +110,7 @@ namespace LogMonitoringDataContract {
                     if (fieldId == 10347491) {
                         // The fourth argument is true for the list-typed field in every class here
                         // and false for the rest.
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, (uint)10347491, true, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491, true, false);
                     }
                     break;
             }
@@ -124,7 +124,7 @@ namespace LogMonitoringDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, (uint)10347491, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491, true, false));
             return retList;
         }
 
@@ -220,7 +220,7 @@ namespace LogMonitoringDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetMonitoringPolicyRequest", "LogMonitoringDataContract", (uint)595381631 );
+            return new XmlManagedMsg.Cdef("GetMonitoringPolicyRequest", "LogMonitoringDataContract", 595381631 );
         }
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
@@ -289,10 +289,10 @@ namespace LogMonitoringDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 9712994) {
-                        return new XmlManagedMsg.Fdef("monitoringPolicyReqList", XmlManagedMsg.PrimitiveType.Class, (uint)9712994, false, false);
+                        return new XmlManagedMsg.Fdef("monitoringPolicyReqList", XmlManagedMsg.PrimitiveType.Class, 9712994, false, false);
                     }
                     else if (fieldId == 14220294) {
-                        return new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Class, (uint)14220294, false, false);
+                        return new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Class, 14220294, false, false);
                     }
                     break;
             }
@@ -303,8 +303,8 @@ namespace LogMonitoringDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order follows the property declarations: monitoringPolicyReqList, then
             // filterOptions.
-            retList.Add(new XmlManagedMsg.Fdef("monitoringPolicyReqList", XmlManagedMsg.PrimitiveType.Class, (uint)9712994, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Class, (uint)14220294, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("monitoringPolicyReqList", XmlManagedMsg.PrimitiveType.Class, 9712994, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("filterOptions", XmlManagedMsg.PrimitiveType.Class, 14220294, false, false));
             return retList;
         }
 
@@ -438,7 +438,7 @@ namespace LogMonitoringDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetCloudClientInfoListResp", "LogMonitoringDataContract", (uint)588875462 );
+            return new XmlManagedMsg.Cdef("GetCloudClientInfoListResp", "LogMonitoringDataContract", 588875462 );
         }
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             // The three ids end in different digits: 10268693 in 3, 12053727 in 7 and 4552478 in
@@ -535,17 +535,17 @@ namespace LogMonitoringDataContract {
                     if (fieldId == 10268693) {
                         // PrimitiveType.UInt64 matches the ulong property. Changing one without
                         // the other breaks the cast in setFieldValue.
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt64, (uint)10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt64, 10268693, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 12053727) {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, (uint)12053727, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 4552478) {
-                        return new XmlManagedMsg.Fdef("cloudClientList", XmlManagedMsg.PrimitiveType.Class, (uint)4552478, true, false);
+                        return new XmlManagedMsg.Fdef("cloudClientList", XmlManagedMsg.PrimitiveType.Class, 4552478, true, false);
                     }
                     break;
             }
@@ -556,9 +556,9 @@ namespace LogMonitoringDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order follows the property declarations: errorMessage, errorCode,
             // cloudClientList.
-            retList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, (uint)12053727, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt64, (uint)10268693, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("cloudClientList", XmlManagedMsg.PrimitiveType.Class, (uint)4552478, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt64, 10268693, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("cloudClientList", XmlManagedMsg.PrimitiveType.Class, 4552478, true, false));
             return retList;
         }
 

@@ -164,12 +164,12 @@ namespace LogMonitoringDataContract
                     if ((fieldId == 13334585)) {
                         // The two trailing flags are false for this scalar field. They match the
                         // values in getAllFields, and the two must be kept the same.
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.pString, ((uint)(13334585)), false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.pString, 13334585, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 10749746)) {
-                        return new XmlManagedMsg.Fdef("dInfo", XmlManagedMsg.PrimitiveType.pClass, ((uint)(10749746)), false, false);
+                        return new XmlManagedMsg.Fdef("dInfo", XmlManagedMsg.PrimitiveType.pClass, 10749746, false, false);
                     }
                     break;
             }
@@ -183,8 +183,8 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpList = new List<XmlManagedMsg.Fdef>();
-            tmpList.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.pString, ((uint)(13334585)), false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("dInfo", XmlManagedMsg.PrimitiveType.pClass, ((uint)(10749746)), false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.pString, 13334585, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("dInfo", XmlManagedMsg.PrimitiveType.pClass, 10749746, false, false));
             return tmpList;
         }
         
@@ -378,14 +378,14 @@ namespace LogMonitoringDataContract
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 13223651)) {
-                        return new XmlManagedMsg.Fdef("totalDashBoards", XmlManagedMsg.PrimitiveType.pUint64, ((uint)(13223651)), false, false);
+                        return new XmlManagedMsg.Fdef("totalDashBoards", XmlManagedMsg.PrimitiveType.pUint64, 13223651, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 10628352)) {
                         // The fourth argument is true only for list fields. It agrees with the
                         // List attribute and getElementInstance for this id.
-                        return new XmlManagedMsg.Fdef("dashBoardInfoList", XmlManagedMsg.PrimitiveType.pClass, ((uint)(10628352)), true, false);
+                        return new XmlManagedMsg.Fdef("dashBoardInfoList", XmlManagedMsg.PrimitiveType.pClass, 10628352, true, false);
                     }
                     break;
             }
@@ -394,8 +394,8 @@ namespace LogMonitoringDataContract
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpList = new List<XmlManagedMsg.Fdef>();
-            tmpList.Add(new XmlManagedMsg.Fdef("totalDashBoards", XmlManagedMsg.PrimitiveType.pUint64, ((uint)(13223651)), false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("dashBoardInfoList", XmlManagedMsg.PrimitiveType.pClass, ((uint)(10628352)), true, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("totalDashBoards", XmlManagedMsg.PrimitiveType.pUint64, 13223651, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("dashBoardInfoList", XmlManagedMsg.PrimitiveType.pClass, 10628352, true, false));
             return tmpList;
         }
         
@@ -618,17 +618,17 @@ namespace LogMonitoringDataContract
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 2106420)) {
-                        return new XmlManagedMsg.Fdef("searchInfoList", XmlManagedMsg.PrimitiveType.pClass, ((uint)(2106420)), true, false);
+                        return new XmlManagedMsg.Fdef("searchInfoList", XmlManagedMsg.PrimitiveType.pClass, 2106420, true, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.pClass, ((uint)(12898824)), false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.pClass, 12898824, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 6789095)) {
-                        return new XmlManagedMsg.Fdef("totalSearchs", XmlManagedMsg.PrimitiveType.pUint64, ((uint)(6789095)), false, false);
+                        return new XmlManagedMsg.Fdef("totalSearchs", XmlManagedMsg.PrimitiveType.pUint64, 6789095, false, false);
                     }
                     break;
             }
@@ -641,9 +641,9 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpList = new List<XmlManagedMsg.Fdef>();
-            tmpList.Add(new XmlManagedMsg.Fdef("totalSearchs", XmlManagedMsg.PrimitiveType.pUint64, ((uint)(6789095)), false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("searchInfoList", XmlManagedMsg.PrimitiveType.pClass, ((uint)(2106420)), true, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.pClass, ((uint)(12898824)), false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("totalSearchs", XmlManagedMsg.PrimitiveType.pUint64, 6789095, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("searchInfoList", XmlManagedMsg.PrimitiveType.pClass, 2106420, true, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.pClass, 12898824, false, false));
             return tmpList;
         }
         
@@ -840,15 +840,15 @@ namespace LogMonitoringDataContract
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 8113473)) {
-                        // The enum is described as pInt, and its last flag is true, unlike every
+                        // The enum's last flag is true, unlike every
                         // other field here. That true sets the enum field apart for the messaging
                         // layer.
-                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.pInt, ((uint)(8113473)), false, true);
+                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12613954)) {
-                        return new XmlManagedMsg.Fdef("dashBoardInfo", XmlManagedMsg.PrimitiveType.pClass, ((uint)(12613954)), true, false);
+                        return new XmlManagedMsg.Fdef("dashBoardInfo", XmlManagedMsg.PrimitiveType.pClass, 12613954, true, false);
                     }
                     break;
             }
@@ -860,8 +860,8 @@ namespace LogMonitoringDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> tmpList = new List<XmlManagedMsg.Fdef>();
-            tmpList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.pInt, ((uint)(8113473)), false, true));
-            tmpList.Add(new XmlManagedMsg.Fdef("dashBoardInfo", XmlManagedMsg.PrimitiveType.pClass, ((uint)(12613954)), true, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
+            tmpList.Add(new XmlManagedMsg.Fdef("dashBoardInfo", XmlManagedMsg.PrimitiveType.pClass, 12613954, true, false));
             return tmpList;
         }
         

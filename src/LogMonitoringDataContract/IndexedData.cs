@@ -1,10 +1,6 @@
 #pragma warning disable 1591
 namespace LogMonitoringDataContract {
     using System;
-    using Alvavan.XmlManagedMsgBase;
-    using Alvavan.Messaging;
-    using CVIIPIdAppEntitiesDataContract;
-    using TransactionExecutionMessage;
 
 /// <summary>
 /// Query for indexed data. It holds a list of name/value filters, an optional policy and a row

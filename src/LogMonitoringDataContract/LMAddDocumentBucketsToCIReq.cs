@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using IMWSConfigDataContract;
 using System.Collections.Generic;
 
 namespace LogMonitoringDataContract {

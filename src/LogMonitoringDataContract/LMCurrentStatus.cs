@@ -15,7 +15,7 @@ namespace LogMonitoringDataContract
     [System.Xml.Serialization.XmlRoot("LogMonitoring_LMCurrentStatus", Namespace="", IsNullable=false)]
     [DataContract]
 
-    public class LMCurrentStatus : XmlManagedMsg.CSMessageBase
+    public class LMCurrentStatus : CSMessageBase
     {
         /// <summary>
         /// Backing fields hold the values. The flags further down record whether each value was

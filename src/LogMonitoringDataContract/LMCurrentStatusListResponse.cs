@@ -13,7 +13,7 @@ namespace LogMonitoringDataContract
     [System.Xml.Serialization.XmlRoot("LogMonitoring_LMCurrentStatusListResponse", Namespace="", IsNullable=false)]
     [DataContract]
 
-    public class LMCurrentStatusListResponse : XmlManagedMsg.CSMessageBase
+    public class LMCurrentStatusListResponse : CSMessageBase
     {
         /// <summary>
         /// May be null until assigned. Assigning null through the property still marks the field as

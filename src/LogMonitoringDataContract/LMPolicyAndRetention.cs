@@ -322,7 +322,7 @@ namespace LogMonitoringDataContract {
         }
         
         /// <summary>
-        /// factor is the only CUSTOM field, and the only one whose fifth Fdef argument is true. The
+        /// factor is the only enum field, and the only one whose fifth Fdef argument is true. The
         /// list fields are the only ones whose fourth argument is true.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -342,7 +342,7 @@ namespace LogMonitoringDataContract {
                     break;
                 case 5:
                     if ((fieldId == 9697615)) {
-                        return new XmlManagedMsg.Fdef("factor", XmlManagedMsg.PrimitiveType.CUSTOM, 9697615, false, true);
+                        return new XmlManagedMsg.Fdef("factor", XmlManagedMsg.PrimitiveType.Enum, 9697615, false, true);
                     }
                     break;
                 case 6:
@@ -367,7 +367,7 @@ namespace LogMonitoringDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> res = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             res.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.UINT8, 10037741, false, false));
             res.Add(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.UINT8, 8422549, false, false));
-            res.Add(new XmlManagedMsg.Fdef("factor", XmlManagedMsg.PrimitiveType.CUSTOM, 9697615, false, true));
+            res.Add(new XmlManagedMsg.Fdef("factor", XmlManagedMsg.PrimitiveType.Enum, 9697615, false, true));
             res.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT8, 13488114, false, false));
             res.Add(new XmlManagedMsg.Fdef("requestedTimeInterval", XmlManagedMsg.PrimitiveType.CSTLCONTAINER, 11908416, true, false));
             res.Add(new XmlManagedMsg.Fdef("coreInfo", XmlManagedMsg.PrimitiveType.CSTLCONTAINER, 2269421, true, false));

@@ -15,7 +15,7 @@ namespace LogMonitoringDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("LogMonitoring_LMReIndexDumpedDataReq", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class LMReIndexDumpedDataReq : XmlManagedMsg.CSMessageBase
+    public class LMReIndexDumpedDataReq : CSMessageBase
     {
 
         /// <summary>
@@ -621,7 +621,7 @@ namespace LogMonitoringDataContract
                 case 1:
                     if (fieldId == 10037741)
                     {
-                        return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.INT, 10037741u, false, false);
+                        return new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.INT, 10037741, false, false);
                     }
                     break;
                 case 2:
@@ -629,61 +629,61 @@ namespace LogMonitoringDataContract
                     {
                         case 5092002:
                             // The fourth argument is true for the one list field in this message.
-                            return new XmlManagedMsg.Fdef("requestedTimeRange", XmlManagedMsg.PrimitiveType.RECORD, 5092002u, true, false);
+                            return new XmlManagedMsg.Fdef("requestedTimeRange", XmlManagedMsg.PrimitiveType.RECORD, 5092002, true, false);
                         case 633272:
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UINT64, 633272u, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UINT64, 633272, false, false);
                         case 8329382:
-                            return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.UINT64, 8329382u, false, false);
+                            return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.UINT64, 8329382, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 2829894)
                     {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894u, false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false);
                     }
                     else if (fieldId == 3879724)
                     {
-                        return new XmlManagedMsg.Fdef("serverUrl", XmlManagedMsg.PrimitiveType.STRING, 3879724u, false, false);
+                        return new XmlManagedMsg.Fdef("serverUrl", XmlManagedMsg.PrimitiveType.STRING, 3879724, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13727245)
                     {
-                        return new XmlManagedMsg.Fdef("retentionFactor", XmlManagedMsg.PrimitiveType.ENUM, 13727245u, false, true);
+                        return new XmlManagedMsg.Fdef("retentionFactor", XmlManagedMsg.PrimitiveType.ENUM, 13727245, false, true);
                     }
                     break;
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726u, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false);
                     }
                     else if (fieldId == 16292476)
                     {
-                        return new XmlManagedMsg.Fdef("endPeriod", XmlManagedMsg.PrimitiveType.UINT64, 16292476u, false, false);
+                        return new XmlManagedMsg.Fdef("endPeriod", XmlManagedMsg.PrimitiveType.UINT64, 16292476, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13817027)
                     {
-                        return new XmlManagedMsg.Fdef("startPeriod", XmlManagedMsg.PrimitiveType.UINT64, 13817027u, false, false);
+                        return new XmlManagedMsg.Fdef("startPeriod", XmlManagedMsg.PrimitiveType.UINT64, 13817027, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 4476308)
                     {
-                        return new XmlManagedMsg.Fdef("duration", XmlManagedMsg.PrimitiveType.INT, 4476308u, false, false);
+                        return new XmlManagedMsg.Fdef("duration", XmlManagedMsg.PrimitiveType.INT, 4476308, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 4852169)
                     {
-                        return new XmlManagedMsg.Fdef("dumpLocation", XmlManagedMsg.PrimitiveType.STRING, 4852169u, false, false);
+                        return new XmlManagedMsg.Fdef("dumpLocation", XmlManagedMsg.PrimitiveType.STRING, 4852169, false, false);
                     }
                     else if (fieldId == 16709329)
                     {
                         // The fifth argument is true for the enum-typed fields (reIndexTimeRange,
                         // retentionFactor).
-                        return new XmlManagedMsg.Fdef("reIndexTimeRange", XmlManagedMsg.PrimitiveType.ENUM, 16709329u, false, true);
+                        return new XmlManagedMsg.Fdef("reIndexTimeRange", XmlManagedMsg.PrimitiveType.ENUM, 16709329, false, true);
                     }
                     break;
             }
@@ -698,19 +698,19 @@ namespace LogMonitoringDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfo = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            fieldInfo.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("dumpLocation", XmlManagedMsg.PrimitiveType.STRING, 4852169u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("endPeriod", XmlManagedMsg.PrimitiveType.UINT64, 16292476u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("reIndexTimeRange", XmlManagedMsg.PrimitiveType.ENUM, 16709329u, false, true));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("duration", XmlManagedMsg.PrimitiveType.INT, 4476308u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UINT64, 633272u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("startPeriod", XmlManagedMsg.PrimitiveType.UINT64, 13817027u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.INT, 10037741u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("serverUrl", XmlManagedMsg.PrimitiveType.STRING, 3879724u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.UINT64, 8329382u, false, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("retentionFactor", XmlManagedMsg.PrimitiveType.ENUM, 13727245u, false, true));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("requestedTimeRange", XmlManagedMsg.PrimitiveType.RECORD, 5092002u, true, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("dumpLocation", XmlManagedMsg.PrimitiveType.STRING, 4852169, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("endPeriod", XmlManagedMsg.PrimitiveType.UINT64, 16292476, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.INT, 2829894, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("reIndexTimeRange", XmlManagedMsg.PrimitiveType.ENUM, 16709329, false, true));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("duration", XmlManagedMsg.PrimitiveType.INT, 4476308, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UINT64, 633272, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("startPeriod", XmlManagedMsg.PrimitiveType.UINT64, 13817027, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("policyId", XmlManagedMsg.PrimitiveType.INT, 10037741, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("serverUrl", XmlManagedMsg.PrimitiveType.STRING, 3879724, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.UINT64, 8329382, false, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("retentionFactor", XmlManagedMsg.PrimitiveType.ENUM, 13727245, false, true));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("requestedTimeRange", XmlManagedMsg.PrimitiveType.RECORD, 5092002, true, false));
             return fieldInfo;
         }
 

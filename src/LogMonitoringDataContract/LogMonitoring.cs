@@ -9,7 +9,7 @@ namespace LogMonitoringDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LogMonitoring_SearchOperationReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SearchOperationReq : XmlManagedMsg.CSMessageBase {
+    public class SearchOperationReq : CSMessageBase {
         
         private System.Collections.Generic.List<SearchInfo> searchInfoField;
         
@@ -347,7 +347,7 @@ namespace LogMonitoringDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LogMonitoring_LogMonitoringODPFileUploadInfoExtendedProp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LogMonitoringODPFileUploadInfoExtendedProp : XmlManagedMsg.CSMessageBase {
+    public class LogMonitoringODPFileUploadInfoExtendedProp : CSMessageBase {
         
         private CommonDataContract.UserPassword userPasswordForUNCField;
 
@@ -444,7 +444,7 @@ namespace LogMonitoringDataContract {
             {
             	case 7:
                 if(fieldId==8673927)
-                    return new XmlManagedMsg.Fdef("userPasswordForUNC",XmlManagedMsg.PrimitiveType.cstm,8673927,false,false);
+                    return new XmlManagedMsg.Fdef("userPasswordForUNC",XmlManagedMsg.PrimitiveType.Msg,8673927,false,false);
                 else
               	    return null;
             	default:
@@ -454,7 +454,7 @@ namespace LogMonitoringDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("userPasswordForUNC",XmlManagedMsg.PrimitiveType.cstm,8673927,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("userPasswordForUNC",XmlManagedMsg.PrimitiveType.Msg,8673927,false,false));
             return fields;
         }
         
@@ -501,7 +501,7 @@ namespace LogMonitoringDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LogMonitoring_LMUploadedFileStatus", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LMUploadedFileStatus : XmlManagedMsg.CSMessageBase {
+    public class LMUploadedFileStatus : CSMessageBase {
         
         /// <summary>
         /// errorCode and userId default to 0 when unset, so check the matching flag before treating
@@ -950,7 +950,7 @@ namespace LogMonitoringDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("LogMonitoring_LMUploadTagStatus", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LMUploadTagStatus : XmlManagedMsg.CSMessageBase {
+    public class LMUploadTagStatus : CSMessageBase {
         
         private string uploadTagField;
         

@@ -147,7 +147,7 @@ namespace LogMonitoringDataContract {
                             // The two boolean arguments differ per field: policiesList passes true
                             // then false, op passes false then true. They must match the entries
                             // in getAllFields for the same field.
-                            return new XmlManagedMsg.Fdef ("policiesList", XmlManagedMsg.PrimitiveType.message, (uint)fieldId, true, false);
+                            return new XmlManagedMsg.Fdef ("policiesList", XmlManagedMsg.PrimitiveType.message, fieldId, true, false);
                         }
                         default: return null;
                     }
@@ -155,7 +155,7 @@ namespace LogMonitoringDataContract {
                 case 3: {
                     switch (fieldId) {
                         case 3553: {
-                            return new XmlManagedMsg.Fdef ("op", XmlManagedMsg.PrimitiveType.enumeration, (uint)fieldId, false, true);
+                            return new XmlManagedMsg.Fdef ("op", XmlManagedMsg.PrimitiveType.enumeration, fieldId, false, true);
                         }
                         default: return null;
                     }
@@ -167,8 +167,8 @@ namespace LogMonitoringDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Keep this list in step with getFieldDef; name, type, id and both flags must be the
             // same.
-            ret.Add(new XmlManagedMsg.Fdef("op", XmlManagedMsg.PrimitiveType.enumeration, 3553u, false, true));
-            ret.Add(new XmlManagedMsg.Fdef("policiesList", XmlManagedMsg.PrimitiveType.message, 4451854u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("op", XmlManagedMsg.PrimitiveType.enumeration, 3553, false, true));
+            ret.Add(new XmlManagedMsg.Fdef("policiesList", XmlManagedMsg.PrimitiveType.message, 4451854, true, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -323,7 +323,7 @@ namespace LogMonitoringDataContract {
                 case 0: {
                     switch (fieldId) {
                         case 13787360: {
-                            return new XmlManagedMsg.Fdef ("valuesList", XmlManagedMsg.PrimitiveType.uint32, (uint)fieldId, true, false);
+                            return new XmlManagedMsg.Fdef ("valuesList", XmlManagedMsg.PrimitiveType.uint32, fieldId, true, false);
                         }
                         default: return null;
                     }
@@ -333,7 +333,7 @@ namespace LogMonitoringDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("valuesList", XmlManagedMsg.PrimitiveType.uint32, 13787360u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("valuesList", XmlManagedMsg.PrimitiveType.uint32, 13787360, true, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -451,7 +451,7 @@ namespace LogMonitoringDataContract {
                 case 6: {
                     switch (fieldId) {
                         case 2438726: {
-                            return new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.uint32, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef ("clientId", XmlManagedMsg.PrimitiveType.uint32, fieldId, false, false);
                         }
                         default: return null;
                     }
@@ -461,7 +461,7 @@ namespace LogMonitoringDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint32, 2438726u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.uint32, 2438726, false, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -580,7 +580,7 @@ namespace LogMonitoringDataContract {
                 case 7: {
                     switch (fieldId) {
                         case 14364237: {
-                            return new XmlManagedMsg.Fdef ("eventLogFiles", XmlManagedMsg.PrimitiveType.str, (uint)fieldId, true, false);
+                            return new XmlManagedMsg.Fdef ("eventLogFiles", XmlManagedMsg.PrimitiveType.str, fieldId, true, false);
                         }
                         default: return null;
                     }
@@ -590,7 +590,7 @@ namespace LogMonitoringDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("eventLogFiles", XmlManagedMsg.PrimitiveType.str, 14364237u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("eventLogFiles", XmlManagedMsg.PrimitiveType.str, 14364237, true, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -746,7 +746,7 @@ namespace LogMonitoringDataContract {
                 case 1: {
                     switch (fieldId) {
                         case 6402141: {
-                            return new XmlManagedMsg.Fdef ("lineNumber", XmlManagedMsg.PrimitiveType.int32, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef ("lineNumber", XmlManagedMsg.PrimitiveType.int32, fieldId, false, false);
                         }
                         default: return null;
                     }
@@ -754,7 +754,7 @@ namespace LogMonitoringDataContract {
                 case 3: {
                     switch (fieldId) {
                         case 3556653: {
-                            return new XmlManagedMsg.Fdef ("text", XmlManagedMsg.PrimitiveType.str, (uint)fieldId, false, false);
+                            return new XmlManagedMsg.Fdef ("text", XmlManagedMsg.PrimitiveType.str, fieldId, false, false);
                         }
                         default: return null;
                     }
@@ -766,8 +766,8 @@ namespace LogMonitoringDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Entries are listed text first and lineNumber second, the same order as the class
             // declares them.
-            ret.Add(new XmlManagedMsg.Fdef("text", XmlManagedMsg.PrimitiveType.str, 3556653u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.int32, 6402141u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("text", XmlManagedMsg.PrimitiveType.str, 3556653, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.int32, 6402141, false, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -913,7 +913,7 @@ namespace LogMonitoringDataContract {
                 case 5: {
                     switch (fieldId) {
                         case 728155: {
-                            return new XmlManagedMsg.Fdef ("linesAfterList", XmlManagedMsg.PrimitiveType.message, (uint)fieldId, true, false);
+                            return new XmlManagedMsg.Fdef ("linesAfterList", XmlManagedMsg.PrimitiveType.message, fieldId, true, false);
                         }
                         default: return null;
                     }
@@ -923,7 +923,7 @@ namespace LogMonitoringDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("linesAfterList", XmlManagedMsg.PrimitiveType.message, 728155u, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("linesAfterList", XmlManagedMsg.PrimitiveType.message, 728155, true, false));
             return ret;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -930,7 +930,7 @@ namespace LogMonitoringDataContract {
                     if (fieldId == 5171315) {
                         // The fourth argument is true only for this list field, which marks it as
                         // repeated.
-                        return new Fdef("monitoringPolicyIdlist", PrimitiveType.Int, 5171315, true, false);
+                        return new Fdef("monitoringPolicyIdlist", PrimitiveType.ULong, 5171315, true, false);
                     }
                     return null;
                 }
@@ -943,17 +943,14 @@ namespace LogMonitoringDataContract {
                     }
 
                     if (fieldId == 2438726) {
-                        return new Fdef("clientId", PrimitiveType.Int, 2438726, false, false);
+                        return new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false);
                     }
                     return null;
                 }
             case 7:
                 {
                     if (fieldId == 11271177) {
-                        // commcellid is an int property, but it is declared to the framework as
-                        // PrimitiveType.Byte. Any change to this type needs to keep the property
-                        // and this definition in step.
-                        return new Fdef("commcellid", PrimitiveType.Byte, 11271177, false, false);
+                        return new Fdef("commcellid", PrimitiveType.Int, 11271177, false, false);
                     }
                     return null;
                 }
@@ -968,10 +965,10 @@ namespace LogMonitoringDataContract {
             List<Fdef> fields = new List<Fdef>();
         // The order of entries follows the property declarations. Keep it in step with getFieldDef
         // when adding fields.
-        fields.Add(new Fdef("commcellid", PrimitiveType.Byte, 11271177, false, false));
+        fields.Add(new Fdef("commcellid", PrimitiveType.Int, 11271177, false, false));
         fields.Add(new Fdef("syncAllPolicies", PrimitiveType.Boolean, 12848246, false, false));
-        fields.Add(new Fdef("clientId", PrimitiveType.Int, 2438726, false, false));
-        fields.Add(new Fdef("monitoringPolicyIdlist", PrimitiveType.Int, 5171315, true, false));
+        fields.Add(new Fdef("clientId", PrimitiveType.ULong, 2438726, false, false));
+        fields.Add(new Fdef("monitoringPolicyIdlist", PrimitiveType.ULong, 5171315, true, false));
             return fields;
         }
 

@@ -9,7 +9,7 @@ namespace LogMonitoringDataContract
 [Serializable]
 [XmlRootAttribute("LogMonitoring_EventViewerRowSet", Namespace="", IsNullable=false)]
 [DataContractAttribute]
-public class EventViewerRowSet : XmlManagedMsg.CSMessageBase 
+public class EventViewerRowSet : CSMessageBase 
 {
     private List<EventViewerRow> eventViewerRowSetField;
 
@@ -187,7 +187,7 @@ public class EventViewerRowSet : XmlManagedMsg.CSMessageBase
 [Serializable]
 [XmlRootAttribute("LogMonitoring_GuiAuditRow", Namespace="", IsNullable=false)]
 [DataContractAttribute]
-public class GuiAuditRow : XmlManagedMsg.CSMessageBase 
+public class GuiAuditRow : CSMessageBase 
 {
     private string dateField;
     private string severityField;
@@ -837,7 +837,7 @@ public class GuiAuditRow : XmlManagedMsg.CSMessageBase
 [Serializable]
 [XmlRootAttribute("LogMonitoring_GuiAuditRowSet", Namespace="", IsNullable=false)]
 [DataContractAttribute]
-public class GuiAuditRowSet : XmlManagedMsg.CSMessageBase 
+public class GuiAuditRowSet : CSMessageBase 
 {
     private List<GuiAuditRow> guiAuditRowSetField;
 

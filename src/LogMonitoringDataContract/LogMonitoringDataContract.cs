@@ -586,10 +586,6 @@ namespace LogMonitoringDataContract
             }
         }
 
-        /// <summary>
-        /// The field is declared with PrimitiveType.LONG while the property is a ulong. Any
-        /// conversion between the two is left to the generic layer.
-        /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
@@ -597,7 +593,7 @@ namespace LogMonitoringDataContract
                 case  7:
                     if (fieldId == 3369557)
                     {
-                        return new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.LONG, 3369557, false, false);
+                        return new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.ULong, 3369557, false, false);
                     }
                     else
                     {
@@ -611,7 +607,7 @@ namespace LogMonitoringDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.LONG, 3369557, false, false));
+            result.Add(new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.ULong, 3369557, false, false));
             return result;
         }
 
@@ -1160,7 +1156,7 @@ namespace LogMonitoringDataContract
                 case  7:
                     if (fieldId == 3369557)
                     {
-                        return new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.LONG, 3369557, false, false);
+                        return new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.ULong, 3369557, false, false);
                     }
                     else
                     {
@@ -1174,7 +1170,7 @@ namespace LogMonitoringDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.LONG, 3369557, false, false));
+            result.Add(new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.ULong, 3369557, false, false));
             return result;
         }
 

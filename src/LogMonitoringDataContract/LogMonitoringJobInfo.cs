@@ -553,9 +553,6 @@ namespace LogMonitoringDataContract {
                 case 9:
                 {
                     if ((fieldId==930639)) {
-                        // The declared type here is float, while the field definition below
-                        // reports DOUBLE. A caller building the value from that definition has to
-                        // box a float, or this cast throws.
                         this.jobCompletePercent = ((float)(fieldValue));
                     }
                     break;
@@ -664,7 +661,7 @@ namespace LogMonitoringDataContract {
                 }
                 case 930639:
                 {
-                    return new XmlManagedMsg.Fdef("jobCompletePercent", XmlManagedMsg.PrimitiveType.DOUBLE, 930639, false, false);
+                    return new XmlManagedMsg.Fdef("jobCompletePercent", XmlManagedMsg.PrimitiveType.Float, 930639, false, false);
                 }
                 case 5101071:
                 {
@@ -678,11 +675,9 @@ namespace LogMonitoringDataContract {
                 {
                     return new XmlManagedMsg.Fdef("criteriaId", XmlManagedMsg.PrimitiveType.UINT64, 6261978, false, false);
                 }
-                // The declared type of NoOfFilesMonitored, NoOfLineMatched and jmLMStatusReason is
-                // int, but they are described here as UINT32.
                 case 16767098:
                 {
-                    return new XmlManagedMsg.Fdef("NoOfFilesMonitored", XmlManagedMsg.PrimitiveType.UINT32, 16767098, false, false);
+                    return new XmlManagedMsg.Fdef("NoOfFilesMonitored", XmlManagedMsg.PrimitiveType.Int, 16767098, false, false);
                 }
                 case 3369557:
                 {
@@ -698,7 +693,7 @@ namespace LogMonitoringDataContract {
                 }
                 case 14004184:
                 {
-                    return new XmlManagedMsg.Fdef("NoOfLineMatched", XmlManagedMsg.PrimitiveType.UINT32, 14004184, false, false);
+                    return new XmlManagedMsg.Fdef("NoOfLineMatched", XmlManagedMsg.PrimitiveType.Int, 14004184, false, false);
                 }
                 case 634264:
                 {
@@ -706,7 +701,7 @@ namespace LogMonitoringDataContract {
                 }
                 case 2314490:
                 {
-                    return new XmlManagedMsg.Fdef("jmLMStatusReason", XmlManagedMsg.PrimitiveType.UINT32, 2314490, false, false);
+                    return new XmlManagedMsg.Fdef("jmLMStatusReason", XmlManagedMsg.PrimitiveType.Int, 2314490, false, false);
                 }
                 case 12622590:
                 {
@@ -726,18 +721,18 @@ namespace LogMonitoringDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("monitoringPolicyName", XmlManagedMsg.PrimitiveType.STRING, 291141, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("jobCompletePercent", XmlManagedMsg.PrimitiveType.DOUBLE, 930639, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("jobCompletePercent", XmlManagedMsg.PrimitiveType.Float, 930639, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.ENUM, 5101071, false, true));
             fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("criteriaId", XmlManagedMsg.PrimitiveType.UINT64, 6261978, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("NoOfFilesMonitored", XmlManagedMsg.PrimitiveType.UINT32, 16767098, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("NoOfFilesMonitored", XmlManagedMsg.PrimitiveType.Int, 16767098, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.UINT64, 3369557, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("xmlString", XmlManagedMsg.PrimitiveType.STRING, 5205768, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UINT64, 3575610, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("clientFileId", XmlManagedMsg.PrimitiveType.UINT64, 13577058, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("NoOfLineMatched", XmlManagedMsg.PrimitiveType.UINT32, 14004184, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("NoOfLineMatched", XmlManagedMsg.PrimitiveType.Int, 14004184, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.UINT64, 634264, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("jmLMStatusReason", XmlManagedMsg.PrimitiveType.UINT32, 2314490, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("jmLMStatusReason", XmlManagedMsg.PrimitiveType.Int, 2314490, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("updateMessage", XmlManagedMsg.PrimitiveType.STRING, 12622590, false, false));
             return fieldList;
         }

@@ -529,15 +529,15 @@ namespace LogMonitoringDataContract
           break;
         case 3:
           if ((fieldId == 10268693)) {
-            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32Type, 10268693);
+            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ULong, 10268693);
           }
           if ((fieldId == 5243593)) {
-            return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.UInt32Type, 5243593);
+            return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.ULong, 5243593);
           }
           break;
         case 5:
           if ((fieldId == 3599475)) {
-            return new XmlManagedMsg.Fdef("offSet", XmlManagedMsg.PrimitiveType.UInt32Type, 3599475);
+            return new XmlManagedMsg.Fdef("offSet", XmlManagedMsg.PrimitiveType.ULong, 3599475);
           }
           if ((fieldId == 1003845)) {
             return new XmlManagedMsg.Fdef("xmlinfo", XmlManagedMsg.PrimitiveType.StringType, 1003845);
@@ -551,7 +551,7 @@ namespace LogMonitoringDataContract
           break;
         case 6:
           if ((fieldId == 5144296)) {
-            return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.UInt32Type, 5144296);
+            return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.ULong, 5144296);
           }
           break;
         case 7:
@@ -562,7 +562,7 @@ namespace LogMonitoringDataContract
             return new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.Int32Type, 3369557);
           }
           if ((fieldId == 12636877)) {
-            return new XmlManagedMsg.Fdef("attempt", XmlManagedMsg.PrimitiveType.UInt32Type, 12636877);
+            return new XmlManagedMsg.Fdef("attempt", XmlManagedMsg.PrimitiveType.ULong, 12636877);
           }
           if ((fieldId == 3599307)) {
             return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.ElementType, 3599307);
@@ -584,16 +584,16 @@ namespace LogMonitoringDataContract
       System.Collections.Generic.List<XmlManagedMsg.Fdef> AllFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
       AllFields.Add(new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.Int32Type, 3145580));
       AllFields.Add(new XmlManagedMsg.Fdef("uploadTag", XmlManagedMsg.PrimitiveType.StringType, 14347737));
-      AllFields.Add(new XmlManagedMsg.Fdef("offSet", XmlManagedMsg.PrimitiveType.UInt32Type, 3599475));
+      AllFields.Add(new XmlManagedMsg.Fdef("offSet", XmlManagedMsg.PrimitiveType.ULong, 3599475));
       AllFields.Add(new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.Int32Type, 3369557));
-      AllFields.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.UInt32Type, 5144296));
-      AllFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32Type, 10268693));
+      AllFields.Add(new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.ULong, 5144296));
+      AllFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ULong, 10268693));
       AllFields.Add(new XmlManagedMsg.Fdef("xmlinfo", XmlManagedMsg.PrimitiveType.StringType, 1003845));
-      AllFields.Add(new XmlManagedMsg.Fdef("attempt", XmlManagedMsg.PrimitiveType.UInt32Type, 12636877));
+      AllFields.Add(new XmlManagedMsg.Fdef("attempt", XmlManagedMsg.PrimitiveType.ULong, 12636877));
       AllFields.Add(new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.Int64Type, 2632605));
       AllFields.Add(new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.StringType, 6067210));
       AllFields.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.StringType, 9483751));
-      AllFields.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.UInt32Type, 5243593));
+      AllFields.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.ULong, 5243593));
       AllFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32Type, 3355));
       AllFields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ElementType, 1242059));
       AllFields.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.ElementType, 3599307));

@@ -4,7 +4,6 @@ namespace LogMonitoringDataContract
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using CoreServicesProtocolStackLib.Managed;
     using XmlManagedMsg;
     
     
@@ -276,25 +275,25 @@ namespace LogMonitoringDataContract
                 case 2:
                     if ((fieldId == 11219392))
                     {
-                        return new XmlManagedMsg.Fdef("sharedTo", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(11219392)), true, false);
+                        return new XmlManagedMsg.Fdef("sharedTo", XmlManagedMsg.PrimitiveType.CLASS, 11219392, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 2579317))
                     {
-                        return new XmlManagedMsg.Fdef("mailSubject", XmlManagedMsg.PrimitiveType.STRING, ((uint)(2579317)), false, false);
+                        return new XmlManagedMsg.Fdef("mailSubject", XmlManagedMsg.PrimitiveType.STRING, 2579317, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 6072678))
                     {
-                        return new XmlManagedMsg.Fdef("emailFrom", XmlManagedMsg.PrimitiveType.STRING, ((uint)(6072678)), false, false);
+                        return new XmlManagedMsg.Fdef("emailFrom", XmlManagedMsg.PrimitiveType.STRING, 6072678, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 5963769))
                     {
-                        return new XmlManagedMsg.Fdef("mailBody", XmlManagedMsg.PrimitiveType.STRING, ((uint)(5963769)), false, false);
+                        return new XmlManagedMsg.Fdef("mailBody", XmlManagedMsg.PrimitiveType.STRING, 5963769, false, false);
                     }
                     return null;
             }
@@ -309,10 +308,10 @@ namespace LogMonitoringDataContract
             // Fields are listed in declaration order, not id order; keep this list in step with
             // getFieldDef and getNameToFieldId when a field is added.
             List<XmlManagedMsg.Fdef> xmlList = new List<XmlManagedMsg.Fdef>();
-            xmlList.Add(new XmlManagedMsg.Fdef("mailSubject", XmlManagedMsg.PrimitiveType.STRING, ((uint)(2579317)), false, false));
-            xmlList.Add(new XmlManagedMsg.Fdef("mailBody", XmlManagedMsg.PrimitiveType.STRING, ((uint)(5963769)), false, false));
-            xmlList.Add(new XmlManagedMsg.Fdef("emailFrom", XmlManagedMsg.PrimitiveType.STRING, ((uint)(6072678)), false, false));
-            xmlList.Add(new XmlManagedMsg.Fdef("sharedTo", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(11219392)), true, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("mailSubject", XmlManagedMsg.PrimitiveType.STRING, 2579317, false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("mailBody", XmlManagedMsg.PrimitiveType.STRING, 5963769, false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("emailFrom", XmlManagedMsg.PrimitiveType.STRING, 6072678, false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("sharedTo", XmlManagedMsg.PrimitiveType.CLASS, 11219392, true, false));
             return xmlList;
         }
         
@@ -576,13 +575,13 @@ namespace LogMonitoringDataContract
                 case 2:
                     if ((fieldId == 10627702))
                     {
-                        return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(10627702)), false, false);
+                        return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CLASS, 10627702, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 4901188))
                     {
-                        return new XmlManagedMsg.Fdef("entityResponse", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(4901188)), false, false);
+                        return new XmlManagedMsg.Fdef("entityResponse", XmlManagedMsg.PrimitiveType.CLASS, 4901188, false, false);
                     }
                     return null;
             }
@@ -595,8 +594,8 @@ namespace LogMonitoringDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> xmlList = new List<XmlManagedMsg.Fdef>();
-            xmlList.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(10627702)), false, false));
-            xmlList.Add(new XmlManagedMsg.Fdef("entityResponse", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(4901188)), false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CLASS, 10627702, false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("entityResponse", XmlManagedMsg.PrimitiveType.CLASS, 4901188, false, false));
             return xmlList;
         }
         
@@ -820,13 +819,13 @@ namespace LogMonitoringDataContract
                 case 0:
                     if ((fieldId == 11486660))
                     {
-                        return new XmlManagedMsg.Fdef("createSearch", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(11486660)), false, false);
+                        return new XmlManagedMsg.Fdef("createSearch", XmlManagedMsg.PrimitiveType.CLASS, 11486660, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 15072323))
                     {
-                        return new XmlManagedMsg.Fdef("createShare", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(15072323)), false, false);
+                        return new XmlManagedMsg.Fdef("createShare", XmlManagedMsg.PrimitiveType.CLASS, 15072323, false, false);
                     }
                     return null;
             }
@@ -839,8 +838,8 @@ namespace LogMonitoringDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> xmlList = new List<XmlManagedMsg.Fdef>();
-            xmlList.Add(new XmlManagedMsg.Fdef("createShare", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(15072323)), false, false));
-            xmlList.Add(new XmlManagedMsg.Fdef("createSearch", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(11486660)), false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("createShare", XmlManagedMsg.PrimitiveType.CLASS, 15072323, false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("createSearch", XmlManagedMsg.PrimitiveType.CLASS, 11486660, false, false));
             return xmlList;
         }
         
@@ -1064,13 +1063,13 @@ namespace LogMonitoringDataContract
                 case 2:
                     if ((fieldId == 10627702))
                     {
-                        return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(10627702)), false, false);
+                        return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CLASS, 10627702, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 10797525))
                     {
-                        return new XmlManagedMsg.Fdef("sharedResp", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(10797525)), false, false);
+                        return new XmlManagedMsg.Fdef("sharedResp", XmlManagedMsg.PrimitiveType.CLASS, 10797525, false, false);
                     }
                     return null;
             }
@@ -1084,8 +1083,8 @@ namespace LogMonitoringDataContract
         {
             List<XmlManagedMsg.Fdef> xmlList = new List<XmlManagedMsg.Fdef>();
             // Listed in declaration order, with sharedResp first even though its id is larger.
-            xmlList.Add(new XmlManagedMsg.Fdef("sharedResp", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(10797525)), false, false));
-            xmlList.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CLASS, ((uint)(10627702)), false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("sharedResp", XmlManagedMsg.PrimitiveType.CLASS, 10797525, false, false));
+            xmlList.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CLASS, 10627702, false, false));
             return xmlList;
         }
         

@@ -715,7 +715,7 @@ namespace LogMonitoringDataContract {
                     }
 
                     if (fieldId == 6402141) {
-                        return new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.Uint, 6402141, false, false);
+                        return new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.Int, 6402141, false, false);
                     }
                     break;
             case 2:
@@ -731,13 +731,13 @@ namespace LogMonitoringDataContract {
             case 6:
 
                     if (fieldId == 2438726) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Uint, 2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
                     }
                     break;
             case 7:
 
                     if (fieldId == 4138747) {
-                        return new XmlManagedMsg.Fdef("monitoringPoilcyId", XmlManagedMsg.PrimitiveType.Uint, 4138747, false, false);
+                        return new XmlManagedMsg.Fdef("monitoringPoilcyId", XmlManagedMsg.PrimitiveType.Int, 4138747, false, false);
                     }
 
                     if (fieldId == 13963377) {
@@ -747,7 +747,7 @@ namespace LogMonitoringDataContract {
             case 8:
 
                     if (fieldId == 6261978) {
-                        return new XmlManagedMsg.Fdef("criteriaId", XmlManagedMsg.PrimitiveType.Uint, 6261978, false, false);
+                        return new XmlManagedMsg.Fdef("criteriaId", XmlManagedMsg.PrimitiveType.Int, 6261978, false, false);
                     }
                     break;
             case 9:
@@ -767,15 +767,15 @@ namespace LogMonitoringDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("monitoringPolicyName", XmlManagedMsg.PrimitiveType.String, 291141, false, false));
             fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Uint, 2438726, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("monitoringPoilcyId", XmlManagedMsg.PrimitiveType.Uint, 4138747, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("monitoringPoilcyId", XmlManagedMsg.PrimitiveType.Int, 4138747, false, false));
             fields.Add(new XmlManagedMsg.Fdef("matchedText", XmlManagedMsg.PrimitiveType.String, 13963377, false, false));
             fields.Add(new XmlManagedMsg.Fdef("linesAfterXML", XmlManagedMsg.PrimitiveType.String, 12481722, false, false));
             fields.Add(new XmlManagedMsg.Fdef("attachment", XmlManagedMsg.PrimitiveType.String, 16210211, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("criteriaId", XmlManagedMsg.PrimitiveType.Uint, 6261978, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("criteriaId", XmlManagedMsg.PrimitiveType.Int, 6261978, false, false));
             fields.Add(new XmlManagedMsg.Fdef("filePath", XmlManagedMsg.PrimitiveType.String, 2535361, false, false));
             fields.Add(new XmlManagedMsg.Fdef("linesBeforeXML", XmlManagedMsg.PrimitiveType.String, 15904729, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.Uint, 6402141, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.Int, 6402141, false, false));
             return fields;
         }
 

@@ -290,16 +290,13 @@ namespace LogMonitoringDataContract {
                     case 3:
                         if (fieldId == 1411663)
                         {
-                            // startTime is declared as ulong but described here as DATETIME. How
-                            // the number maps to a time is left to the code that reads this
-                            // descriptor.
-                            return new Fdef("startTime", PrimitiveType.DATETIME, 1411663, false, false); 
+                            return new Fdef("startTime", PrimitiveType.ULong, 1411663, false, false); 
                         }
                         return null;
                     case 4:
                         if (fieldId == 3369544)
                         {
-                            return new Fdef("endTime", PrimitiveType.DATETIME, 3369544, false, false); 
+                            return new Fdef("endTime", PrimitiveType.ULong, 3369544, false, false); 
                         }
                         if (fieldId == 3357214)
                         {
@@ -325,8 +322,8 @@ namespace LogMonitoringDataContract {
             {
                 System.Collections.Generic.List<Fdef> fieldDefList = new System.Collections.Generic.List<Fdef>();
                 fieldDefList.Add(new Fdef("duration", PrimitiveType.INT, 4476308, false, false)); 
-                fieldDefList.Add(new Fdef("startTime", PrimitiveType.DATETIME, 1411663, false, false)); 
-                fieldDefList.Add(new Fdef("endTime", PrimitiveType.DATETIME, 3369544, false, false)); 
+                fieldDefList.Add(new Fdef("startTime", PrimitiveType.ULong, 1411663, false, false)); 
+                fieldDefList.Add(new Fdef("endTime", PrimitiveType.ULong, 3369544, false, false)); 
                 fieldDefList.Add(new Fdef("mpId", PrimitiveType.INT, 3357214, true, false)); 
                 return fieldDefList;
             }
@@ -1139,7 +1136,7 @@ namespace LogMonitoringDataContract {
             
             /// <summary>
             /// The descriptor types follow the declared CLR types. userId is UINT here, and the two
-            /// period fields are ulong values described as DATETIME.
+            /// period fields are ulong values.
             /// </summary>
             public override Fdef getFieldDef(int fieldId)
             {
@@ -1168,13 +1165,13 @@ namespace LogMonitoringDataContract {
                     case 6:
                         if (fieldId == 16292476)
                         {
-                            return new Fdef("endPeriod", PrimitiveType.DATETIME, 16292476, false, false); 
+                            return new Fdef("endPeriod", PrimitiveType.ULong, 16292476, false, false); 
                         }
                         return null;
                     case 7:
                         if (fieldId == 13817027)
                         {
-                            return new Fdef("startPeriod", PrimitiveType.DATETIME, 13817027, false, false); 
+                            return new Fdef("startPeriod", PrimitiveType.ULong, 13817027, false, false); 
                         }
                         return null;
                     default:
@@ -1189,8 +1186,8 @@ namespace LogMonitoringDataContract {
             public override System.Collections.Generic.List<Fdef> getAllFields()
             {
                 System.Collections.Generic.List<Fdef> fieldDefList = new System.Collections.Generic.List<Fdef>();
-                fieldDefList.Add(new Fdef("startPeriod", PrimitiveType.DATETIME, 13817027, false, false)); 
-                fieldDefList.Add(new Fdef("endPeriod", PrimitiveType.DATETIME, 16292476, false, false)); 
+                fieldDefList.Add(new Fdef("startPeriod", PrimitiveType.ULong, 13817027, false, false)); 
+                fieldDefList.Add(new Fdef("endPeriod", PrimitiveType.ULong, 16292476, false, false)); 
                 fieldDefList.Add(new Fdef("loginName", PrimitiveType.STRING, 8585620, false, false)); 
                 fieldDefList.Add(new Fdef("userId", PrimitiveType.UINT, 2829894, false, false)); 
                 fieldDefList.Add(new Fdef("reIndexTimeRangeInfoList", PrimitiveType.CLASS, 16350301, true, false)); 

@@ -346,7 +346,7 @@ namespace LogMonitoringDataContract
                         case 3405963: // storeagePolicyId
                             {
                                 return new XmlManagedMsg.Fdef("storeagePolicyId", //field name
-                                            XmlManagedMsg.PrimitiveType.IMInt32, // Cdef
+                                            XmlManagedMsg.PrimitiveType.Int, // Cdef
                                             3405963, // fieldId
                                             false, // isCollection
                                             false); // Key field
@@ -377,7 +377,7 @@ namespace LogMonitoringDataContract
                         case 10956336: // cloudId
                             {
                                 return new XmlManagedMsg.Fdef("cloudId", //field name
-                                            XmlManagedMsg.PrimitiveType.IMInt32, // Cdef
+                                            XmlManagedMsg.PrimitiveType.Int, // Cdef
                                             10956336, // fieldId
                                             false, // isCollection
                                             false); // Key field
@@ -418,14 +418,14 @@ namespace LogMonitoringDataContract
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
             fields.Add(new XmlManagedMsg.Fdef("cloudId", //field name
-                                                    XmlManagedMsg.PrimitiveType.IMInt32,//cdef
+                                                    XmlManagedMsg.PrimitiveType.Int,//cdef
                                                     10956336, //fieldId
                                                     false, //is Collection
                                                     false)); //is Key
 
 
             fields.Add(new XmlManagedMsg.Fdef("storeagePolicyId", //field name
-                                                    XmlManagedMsg.PrimitiveType.IMInt32,//cdef
+                                                    XmlManagedMsg.PrimitiveType.Int,//cdef
                                                     3405963, //fieldId
                                                     false, //is Collection
                                                     false)); //is Key

@@ -19,7 +19,7 @@ namespace LogMonitoringDataContract
         
         private SharedEntityInfo sharedEntityField;
         
-        private GalteRen.ListOperationType sharedToOperationTypeField;
+        private AppDataContract.ListOperationType sharedToOperationTypeField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
@@ -53,7 +53,7 @@ namespace LogMonitoringDataContract
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember]
-        public GalteRen.ListOperationType sharedToOperationType
+        public AppDataContract.ListOperationType sharedToOperationType
         {
             get
             {
@@ -150,7 +150,7 @@ namespace LogMonitoringDataContract
                         case 4105057:
                             // Unboxing to the enum type throws when the boxed value is a different
                             // type, such as a plain int from another enum.
-                            this.sharedToOperationType = (GalteRen.ListOperationType)fieldValue;
+                            this.sharedToOperationType = (AppDataContract.ListOperationType)fieldValue;
                         break;
                     }
                 break;

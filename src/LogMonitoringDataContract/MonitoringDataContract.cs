@@ -14,7 +14,7 @@ namespace LogMonitoringDataContract
     [Serializable()]
     [XmlRoot("LogMonitoring_DashBoardInfo", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class DashBoardInfo : XmlManagedMsg.CSMessageBase
+    public class DashBoardInfo : CSMessageBase
     {
         /// <summary>
         /// Each backing field is paired with a public FieldSpecified flag further down. The flag,
@@ -377,40 +377,40 @@ namespace LogMonitoringDataContract
             {
                 case 0:
                     if (fieldId == 5144620)
-                        return new Fdef("creator", PrimitiveType.PT_MANAGED_TYPE, 5144620u, false, false);
+                        return new Fdef("creator", PrimitiveType.PT_MANAGED_TYPE, 5144620, false, false);
                     else if (fieldId == 14688630)
-                        return new Fdef("sharedEntityInfo", PrimitiveType.PT_MANAGED_TYPE, 14688630u, false, false);
+                        return new Fdef("sharedEntityInfo", PrimitiveType.PT_MANAGED_TYPE, 14688630, false, false);
                     else
                         return null;
                 case 1:
                     if (fieldId == 11371771)
-                        return new Fdef("appType", PrimitiveType.PT_ENUM, 11371771u, false, true);
+                        return new Fdef("appType", PrimitiveType.PT_ENUM, 11371771, false, true);
                     else
                         return null;
                 case 3:
                     if (fieldId == 11744943)
-                        return new Fdef("dashBoardId", PrimitiveType.PT_UINT64, 11744943u, false, false);
+                        return new Fdef("dashBoardId", PrimitiveType.PT_UINT64, 11744943, false, false);
                     else if (fieldId == 12750623)
-                        return new Fdef("dashBoardName", PrimitiveType.PT_STRING, 12750623u, false, false);
+                        return new Fdef("dashBoardName", PrimitiveType.PT_STRING, 12750623, false, false);
                     else
                         return null;
                 case 4:
                     if (fieldId == 13488114)
-                        return new Fdef("status", PrimitiveType.PT_UINT64, 13488114u, false, false);
+                        return new Fdef("status", PrimitiveType.PT_UINT64, 13488114, false, false);
                     else
                         return null;
                 case 5:
                     if (fieldId == 12826615)
-                        return new Fdef("dashBoardProp", PrimitiveType.PT_STRING, 12826615u, false, false);
+                        return new Fdef("dashBoardProp", PrimitiveType.PT_STRING, 12826615, false, false);
                     else if (fieldId == 11693305)
-                        return new Fdef("isPrivate", PrimitiveType.PT_INT, 11693305u, false, false);
+                        return new Fdef("isPrivate", PrimitiveType.PT_INT, 11693305, false, false);
                     else if (fieldId == 2870485)
-                        return new Fdef("sharedPolicies", PrimitiveType.PT_MANAGED_TYPE, 2870485u, true, false);
+                        return new Fdef("sharedPolicies", PrimitiveType.PT_MANAGED_TYPE, 2870485, true, false);
                     else
                         return null;
                 case 7:
                     if (fieldId == 14340867)
-                        return new Fdef("secAssociations", PrimitiveType.PT_MANAGED_TYPE, 14340867u, true, false);
+                        return new Fdef("secAssociations", PrimitiveType.PT_MANAGED_TYPE, 14340867, true, false);
                     else
                         return null;
                 default:
@@ -425,16 +425,16 @@ namespace LogMonitoringDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> returnValue = new List<Fdef>();
-            returnValue.Add(new Fdef("dashBoardProp", PrimitiveType.PT_STRING, 12826615u, false, false));
-            returnValue.Add(new Fdef("appType", PrimitiveType.PT_ENUM, 11371771u, false, true));
-            returnValue.Add(new Fdef("isPrivate", PrimitiveType.PT_INT, 11693305u, false, false));
-            returnValue.Add(new Fdef("dashBoardId", PrimitiveType.PT_UINT64, 11744943u, false, false));
-            returnValue.Add(new Fdef("dashBoardName", PrimitiveType.PT_STRING, 12750623u, false, false));
-            returnValue.Add(new Fdef("status", PrimitiveType.PT_UINT64, 13488114u, false, false));
-            returnValue.Add(new Fdef("creator", PrimitiveType.PT_MANAGED_TYPE, 5144620u, false, false));
-            returnValue.Add(new Fdef("sharedEntityInfo", PrimitiveType.PT_MANAGED_TYPE, 14688630u, false, false));
-            returnValue.Add(new Fdef("secAssociations", PrimitiveType.PT_MANAGED_TYPE, 14340867u, true, false));
-            returnValue.Add(new Fdef("sharedPolicies", PrimitiveType.PT_MANAGED_TYPE, 2870485u, true, false));
+            returnValue.Add(new Fdef("dashBoardProp", PrimitiveType.PT_STRING, 12826615, false, false));
+            returnValue.Add(new Fdef("appType", PrimitiveType.PT_ENUM, 11371771, false, true));
+            returnValue.Add(new Fdef("isPrivate", PrimitiveType.PT_INT, 11693305, false, false));
+            returnValue.Add(new Fdef("dashBoardId", PrimitiveType.PT_UINT64, 11744943, false, false));
+            returnValue.Add(new Fdef("dashBoardName", PrimitiveType.PT_STRING, 12750623, false, false));
+            returnValue.Add(new Fdef("status", PrimitiveType.PT_UINT64, 13488114, false, false));
+            returnValue.Add(new Fdef("creator", PrimitiveType.PT_MANAGED_TYPE, 5144620, false, false));
+            returnValue.Add(new Fdef("sharedEntityInfo", PrimitiveType.PT_MANAGED_TYPE, 14688630, false, false));
+            returnValue.Add(new Fdef("secAssociations", PrimitiveType.PT_MANAGED_TYPE, 14340867, true, false));
+            returnValue.Add(new Fdef("sharedPolicies", PrimitiveType.PT_MANAGED_TYPE, 2870485, true, false));
             return returnValue;
         }
         /// <summary>
@@ -620,7 +620,7 @@ namespace LogMonitoringDataContract
     [Serializable()]
     [XmlRoot("LogMonitoring_SecCapabilities", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class SecCapabilities : XmlManagedMsg.CSMessageBase
+    public class SecCapabilities : CSMessageBase
     {
         /// <summary>
         /// The capabilities value is kept exactly as an Int64, and the code here gives no meaning
@@ -730,12 +730,12 @@ namespace LogMonitoringDataContract
             {
                 case 1:
                     if (fieldId == 10347491)
-                        return new Fdef("entity", PrimitiveType.PT_MANAGED_TYPE, 10347491u, false, false);
+                        return new Fdef("entity", PrimitiveType.PT_MANAGED_TYPE, 10347491, false, false);
                     else
                         return null;
                 case 2:
                     if (fieldId == 5574582)
-                        return new Fdef("capabilities", PrimitiveType.PT_INT64, 5574582u, false, false);
+                        return new Fdef("capabilities", PrimitiveType.PT_INT64, 5574582, false, false);
                     else
                         return null;
                 default:
@@ -749,8 +749,8 @@ namespace LogMonitoringDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> returnValue = new List<Fdef>();
-            returnValue.Add(new Fdef("capabilities", PrimitiveType.PT_INT64, 5574582u, false, false));
-            returnValue.Add(new Fdef("entity", PrimitiveType.PT_MANAGED_TYPE, 10347491u, false, false));
+            returnValue.Add(new Fdef("capabilities", PrimitiveType.PT_INT64, 5574582, false, false));
+            returnValue.Add(new Fdef("entity", PrimitiveType.PT_MANAGED_TYPE, 10347491, false, false));
             return returnValue;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -814,7 +814,7 @@ namespace LogMonitoringDataContract
     [Serializable()]
     [XmlRoot("LogMonitoring_SharedPolicyInfo", Namespace = "", IsNullable = false)]
     [DataContractAttribute]
-    public class SharedPolicyInfo : XmlManagedMsg.CSMessageBase
+    public class SharedPolicyInfo : CSMessageBase
     {
         /// <summary>
         /// The list holds enum values, so each item is written as a repeated monitoringTypes
@@ -923,9 +923,9 @@ namespace LogMonitoringDataContract
                 case 7:
                     // This field is both a list and an enum, so both trailing Fdef flags are true.
                     if (fieldId == 9908497)
-                        return new Fdef("monitoringTypes", PrimitiveType.PT_ENUM, 9908497u, true, true);
+                        return new Fdef("monitoringTypes", PrimitiveType.PT_ENUM, 9908497, true, true);
                     else if (fieldId == 3369557)
-                        return new Fdef("monitoringPolicyId", PrimitiveType.PT_UINT64, 3369557u, false, false);
+                        return new Fdef("monitoringPolicyId", PrimitiveType.PT_UINT64, 3369557, false, false);
                     else
                         return null;
                 default:
@@ -935,8 +935,8 @@ namespace LogMonitoringDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> returnValue = new List<Fdef>();
-            returnValue.Add(new Fdef("monitoringPolicyId", PrimitiveType.PT_UINT64, 3369557u, false, false));
-            returnValue.Add(new Fdef("monitoringTypes", PrimitiveType.PT_ENUM, 9908497u, true, true));
+            returnValue.Add(new Fdef("monitoringPolicyId", PrimitiveType.PT_UINT64, 3369557, false, false));
+            returnValue.Add(new Fdef("monitoringTypes", PrimitiveType.PT_ENUM, 9908497, true, true));
             return returnValue;
         }
         /// <summary>

@@ -782,7 +782,7 @@ namespace LogMonitoringDataContract {
 
 		/// <summary>
 		/// The ListAttribute names the element type as "String". getFieldDef reports this field as
-		/// SimpleType with the list flag set.
+		/// String with the list flag set.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("contentList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.List("String")]
@@ -1175,8 +1175,7 @@ namespace LogMonitoringDataContract {
 					}
 					if (fieldId == 3743090){
 						// Unboxing a null fieldValue into a value type throws. A value boxed as
-						// another numeric type, such as long or uint, also fails the unboxing,
-						// even though getFieldDef describes this field as UInt32.
+						// another numeric type, such as long or uint, also fails the unboxing.
 						policyExpiryTime = (int) fieldValue;
 						break;
 					}
@@ -1474,8 +1473,7 @@ namespace LogMonitoringDataContract {
 		/// <summary>
 		/// The last two constructor arguments follow a fixed pattern here. The first is true for
 		/// exactly the List-typed fields. The second is true for exactly the enum-typed fields:
-		/// osType, factor and monitoringTypes. The primitive type given for int fields is UInt32,
-		/// so a negative value for one of these is outside the declared wire type.
+		/// osType, factor and monitoringTypes.
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef (int fieldId){
 			switch (fieldId % 10){
@@ -1483,7 +1481,7 @@ namespace LogMonitoringDataContract {
 					if (fieldId == 5420050)
 						return new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.MsgObject, 5420050, true, false);
 					if (fieldId == 3743090)
-						return new XmlManagedMsg.Fdef("policyExpiryTime", XmlManagedMsg.PrimitiveType.UInt32, 3743090, false, false);
+						return new XmlManagedMsg.Fdef("policyExpiryTime", XmlManagedMsg.PrimitiveType.Int, 3743090, false, false);
 					if (fieldId == 2505340)
 						return new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.Boolean, 2505340, false, false);
 					if (fieldId == 5144620)
@@ -1501,13 +1499,13 @@ namespace LogMonitoringDataContract {
 					if (fieldId == 14502501)
 						return new XmlManagedMsg.Fdef("dalriLinturingOptions", XmlManagedMsg.PrimitiveType.MsgObject, 14502501, false, false);
 					if (fieldId == 13268151)
-						return new XmlManagedMsg.Fdef("contentList", XmlManagedMsg.PrimitiveType.SimpleType, 13268151, true, false);
+						return new XmlManagedMsg.Fdef("contentList", XmlManagedMsg.PrimitiveType.String, 13268151, true, false);
 				break;
 				case 2:
 					if (fieldId == 3981362)
 						return new XmlManagedMsg.Fdef("searchInSubFolders", XmlManagedMsg.PrimitiveType.Boolean, 3981362, false, false);
 					if (fieldId == 8329382)
-						return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.UInt32, 8329382, false, false);
+						return new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.Int, 8329382, false, false);
 					if (fieldId == 5092002)
 						return new XmlManagedMsg.Fdef("requestedTimeRange", XmlManagedMsg.PrimitiveType.MsgObject, 5092002, true, false);
 				break;
@@ -1517,7 +1515,7 @@ namespace LogMonitoringDataContract {
 				break;
 				case 4:
 					if (fieldId == 11111784)
-						return new XmlManagedMsg.Fdef("timeIntervalInMinutes", XmlManagedMsg.PrimitiveType.UInt32, 11111784, false, false);
+						return new XmlManagedMsg.Fdef("timeIntervalInMinutes", XmlManagedMsg.PrimitiveType.Int, 11111784, false, false);
 					// osType and factor are enums written as XML attributes, which the fifth
 					// argument marks as enum-typed.
 					if (fieldId == 15105854)
@@ -1527,13 +1525,13 @@ namespace LogMonitoringDataContract {
 					if (fieldId == 4418214)
 						return new XmlManagedMsg.Fdef("isOnDemandPolicy", XmlManagedMsg.PrimitiveType.Boolean, 4418214, false, false);
 					if (fieldId == 1768694)
-						return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.SimpleType, 1768694, false, false);
+						return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false);
 					if (fieldId == 5793014)
-						return new XmlManagedMsg.Fdef("extendedMonitoringPolicyProp", XmlManagedMsg.PrimitiveType.SimpleType, 5793014, false, false);
+						return new XmlManagedMsg.Fdef("extendedMonitoringPolicyProp", XmlManagedMsg.PrimitiveType.String, 5793014, false, false);
 					if (fieldId == 9239224)
 						return new XmlManagedMsg.Fdef("LMTemplates", XmlManagedMsg.PrimitiveType.MsgObject, 9239224, true, false);
 					if (fieldId == 13488114)
-						return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UInt32, 13488114, false, false);
+						return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false);
 				break;
 				case 5:
 					if (fieldId == 8778945)
@@ -1571,13 +1569,13 @@ namespace LogMonitoringDataContract {
 				break;
 				case 9:
 					if (fieldId == 4852169)
-						return new XmlManagedMsg.Fdef("dumpLocation", XmlManagedMsg.PrimitiveType.SimpleType, 4852169, false, false);
+						return new XmlManagedMsg.Fdef("dumpLocation", XmlManagedMsg.PrimitiveType.String, 4852169, false, false);
 					if (fieldId == 3370549)
 						return new XmlManagedMsg.Fdef("monitoringPolicyid", XmlManagedMsg.PrimitiveType.UInt64, 3370549, false, false);
 					if (fieldId == 15581759)
 						return new XmlManagedMsg.Fdef("LMTemplatesXml", XmlManagedMsg.PrimitiveType.MsgObject, 15581759, true, false);
 					if (fieldId == 8686639)
-						return new XmlManagedMsg.Fdef("noOfFilesProcessed", XmlManagedMsg.PrimitiveType.UInt32, 8686639, false, false);
+						return new XmlManagedMsg.Fdef("noOfFilesProcessed", XmlManagedMsg.PrimitiveType.Int, 8686639, false, false);
 					if (fieldId == 4755299)
 						return new XmlManagedMsg.Fdef("isContentNetAppFiller", XmlManagedMsg.PrimitiveType.Boolean, 4755299, false, false);
 				break;
@@ -1598,29 +1596,29 @@ namespace LogMonitoringDataContract {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			allFields.Add(new XmlManagedMsg.Fdef("monitoringPolicyName", XmlManagedMsg.PrimitiveType.String, 291141, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("exceptFilters", XmlManagedMsg.PrimitiveType.String, 10746018, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("timeIntervalInMinutes", XmlManagedMsg.PrimitiveType.UInt32, 11111784, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("dumpLocation", XmlManagedMsg.PrimitiveType.SimpleType, 4852169, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("timeIntervalInMinutes", XmlManagedMsg.PrimitiveType.Int, 11111784, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("dumpLocation", XmlManagedMsg.PrimitiveType.String, 4852169, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("excludeFilters", XmlManagedMsg.PrimitiveType.String, 8778945, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("monitoringPolicyid", XmlManagedMsg.PrimitiveType.UInt64, 3370549, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("policyExpiryTime", XmlManagedMsg.PrimitiveType.UInt32, 3743090, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("policyExpiryTime", XmlManagedMsg.PrimitiveType.Int, 3743090, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, 12006521, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("searchInSubFolders", XmlManagedMsg.PrimitiveType.Boolean, 3981362, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("avoidDuplicateLogLines", XmlManagedMsg.PrimitiveType.Boolean, 12589905, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.BinaryData, 9026203, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, 15105854, false, true));
-			allFields.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.UInt32, 8329382, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.Int, 8329382, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.Boolean, 2505340, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("factor", XmlManagedMsg.PrimitiveType.Enum, 9697615, false, true));
 			allFields.Add(new XmlManagedMsg.Fdef("isOnDemandPolicy", XmlManagedMsg.PrimitiveType.Boolean, 4418214, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("isRemoteMonitoringSelected", XmlManagedMsg.PrimitiveType.Boolean, 1799475, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("noOfFilesProcessed", XmlManagedMsg.PrimitiveType.UInt32, 8686639, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("noOfFilesProcessed", XmlManagedMsg.PrimitiveType.Int, 8686639, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("isContentNetAppFiller", XmlManagedMsg.PrimitiveType.Boolean, 4755299, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.SimpleType, 1768694, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("extendedMonitoringPolicyProp", XmlManagedMsg.PrimitiveType.SimpleType, 5793014, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("extendedMonitoringPolicyProp", XmlManagedMsg.PrimitiveType.String, 5793014, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("continuousMode", XmlManagedMsg.PrimitiveType.Boolean, 15688018, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("indexAllLines", XmlManagedMsg.PrimitiveType.Boolean, 7298256, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UInt32, 13488114, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.MsgObject, 5420050, true, false));
 			allFields.Add(new XmlManagedMsg.Fdef("monitoringTypes", XmlManagedMsg.PrimitiveType.Enum, 9908497, true, true));
 			allFields.Add(new XmlManagedMsg.Fdef("criteria", XmlManagedMsg.PrimitiveType.MsgObject, 5889887, true, false));
@@ -1635,7 +1633,7 @@ namespace LogMonitoringDataContract {
 			allFields.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.MsgObject, 10986135, true, false));
 			allFields.Add(new XmlManagedMsg.Fdef("LMTemplates", XmlManagedMsg.PrimitiveType.MsgObject, 9239224, true, false));
 			allFields.Add(new XmlManagedMsg.Fdef("dalriLinturingOptions", XmlManagedMsg.PrimitiveType.MsgObject, 14502501, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("contentList", XmlManagedMsg.PrimitiveType.SimpleType, 13268151, true, false));
+			allFields.Add(new XmlManagedMsg.Fdef("contentList", XmlManagedMsg.PrimitiveType.String, 13268151, true, false));
 			return allFields;
 		}
 

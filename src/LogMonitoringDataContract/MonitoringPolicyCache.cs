@@ -53,7 +53,7 @@ namespace LogMonitoringDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-          return new XmlManagedMsg.Cdef("MonitoringPolicyCache", "LogMonitoringDataContract", (uint)600825832);
+          return new XmlManagedMsg.Cdef("MonitoringPolicyCache", "LogMonitoringDataContract", 600825832);
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace LogMonitoringDataContract
                     {
                         // The fourth argument is true for list fields and false for single values
                         // in every class here.
-                        return new Fdef("monitoringPolicyList", PrimitiveType.ClassInstance, (uint)fieldId, true, false);
+                        return new Fdef("monitoringPolicyList", PrimitiveType.ClassInstance, fieldId, true, false);
                     }
 
                     return null;
@@ -159,7 +159,7 @@ namespace LogMonitoringDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("monitoringPolicyList", PrimitiveType.ClassInstance, (uint)239448, true, false));
+            fieldDefs.Add(new Fdef("monitoringPolicyList", PrimitiveType.ClassInstance, 239448, true, false));
 
             return fieldDefs;
         }

@@ -49,7 +49,7 @@ namespace LogMonitoringDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-          return new XmlManagedMsg.Cdef("MonitoringPolicyEntityListResp", "LogMonitoringDataContract", (uint)603035883);
+          return new XmlManagedMsg.Cdef("MonitoringPolicyEntityListResp", "LogMonitoringDataContract", 603035883);
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace LogMonitoringDataContract
                 case 1:
                     if (fieldId == 791581)
                     {
-                        return new Fdef("monitoringPolicyEntity", PrimitiveType.ClassInstance, (uint)fieldId, true, false);
+                        return new Fdef("monitoringPolicyEntity", PrimitiveType.ClassInstance, fieldId, true, false);
                     }
 
                     return null;
@@ -146,7 +146,7 @@ namespace LogMonitoringDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("monitoringPolicyEntity", PrimitiveType.ClassInstance, (uint)791581, true, false));
+            fieldDefs.Add(new Fdef("monitoringPolicyEntity", PrimitiveType.ClassInstance, 791581, true, false));
 
             return fieldDefs;
         }

@@ -266,9 +266,9 @@ namespace LogMonitoringDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
             return new XmlManagedMsg.Cdef(
-        		type :  "SearchInfo",
-        		space: "LogMonitoringDataContract",
-        		id : 594806422
+        		"SearchInfo",
+        		"LogMonitoringDataContract",
+        		594806422
             	);
         }
         
@@ -541,55 +541,55 @@ namespace LogMonitoringDataContract {
             switch(fieldId % 10) {
                case 0:
                     if(fieldId == 5144620) { // creator
-                        return new XmlManagedMsg.Fdef(name : "creator", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 5144620, isList : false, isEnum : false); // creator
+                        return new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.COMPLEX, 5144620, false, false); // creator
                     } else if(fieldId == 14688630) { // sharedEntityInfo
-                        return new XmlManagedMsg.Fdef(name : "sharedEntityInfo", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 14688630, isList : false, isEnum : false); // sharedEntityInfo
+                        return new XmlManagedMsg.Fdef("sharedEntityInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 14688630, false, false); // sharedEntityInfo
                     }
                     break;
                case 1:
                     if(fieldId == 14044861) { // urlInfo
-                        return new XmlManagedMsg.Fdef(name : "urlInfo", type : XmlManagedMsg.PrimitiveType.STRING, fieldId : 14044861, isList : false, isEnum : false); // urlInfo
+                        return new XmlManagedMsg.Fdef("urlInfo", XmlManagedMsg.PrimitiveType.STRING, 14044861, false, false); // urlInfo
                     } else if(fieldId == 11371771) { // appType
                         // appType is the only field flagged as an enum. Its values travel as the
                         // enum type, matching the cast in setFieldValue.
-                        return new XmlManagedMsg.Fdef(name : "appType", type : XmlManagedMsg.PrimitiveType.Enum, fieldId : 11371771, isList : false, isEnum : true); // appType
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true); // appType
                     } else if(fieldId == 10764371) { // searchName
-                        return new XmlManagedMsg.Fdef(name : "searchName", type : XmlManagedMsg.PrimitiveType.STRING, fieldId : 10764371, isList : false, isEnum : false); // searchName
+                        return new XmlManagedMsg.Fdef("searchName", XmlManagedMsg.PrimitiveType.STRING, 10764371, false, false); // searchName
                     }
                     break;
                case 3:
                     if(fieldId == 16229603) { // searchId
-                        return new XmlManagedMsg.Fdef(name : "searchId", type : XmlManagedMsg.PrimitiveType.ULONG, fieldId : 16229603, isList : false, isEnum : false); // searchId
+                        return new XmlManagedMsg.Fdef("searchId", XmlManagedMsg.PrimitiveType.ULONG, 16229603, false, false); // searchId
                     }
                     break;
                case 4:
                     if(fieldId == 16419874) { // policyResp
-                        return new XmlManagedMsg.Fdef(name : "policyResp", type : XmlManagedMsg.PrimitiveType.STRING, fieldId : 16419874, isList : false, isEnum : false); // policyResp
+                        return new XmlManagedMsg.Fdef("policyResp", XmlManagedMsg.PrimitiveType.STRING, 16419874, false, false); // policyResp
                     } else if(fieldId == 13488114) { // status
-                        return new XmlManagedMsg.Fdef(name : "status", type : XmlManagedMsg.PrimitiveType.ULONG, fieldId : 13488114, isList : false, isEnum : false); // status
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ULONG, 13488114, false, false); // status
                     }
                     break;
                case 5:
                     if(fieldId == 11693305) { // isPrivate
-                        return new XmlManagedMsg.Fdef(name : "isPrivate", type : XmlManagedMsg.PrimitiveType.INT, fieldId : 11693305, isList : false, isEnum : false); // isPrivate
+                        return new XmlManagedMsg.Fdef("isPrivate", XmlManagedMsg.PrimitiveType.INT, 11693305, false, false); // isPrivate
                     } else if(fieldId == 3123075) { // policiesForAlert
                         // policiesForAlert is a list whose element type is INT. isList marks the
                         // collection, and the primitive type describes each item.
-                        return new XmlManagedMsg.Fdef(name : "policiesForAlert", type : XmlManagedMsg.PrimitiveType.INT, fieldId : 3123075, isList : true, isEnum : false); // policiesForAlert
+                        return new XmlManagedMsg.Fdef("policiesForAlert", XmlManagedMsg.PrimitiveType.INT, 3123075, true, false); // policiesForAlert
                     } else if(fieldId == 2870485) { // sharedPolicies
-                        return new XmlManagedMsg.Fdef(name : "sharedPolicies", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 2870485, isList : true, isEnum : false); // sharedPolicies
+                        return new XmlManagedMsg.Fdef("sharedPolicies", XmlManagedMsg.PrimitiveType.COMPLEX, 2870485, true, false); // sharedPolicies
                     }
                     break;
                case 6:
                     if(fieldId == 2776136) { // shareClientList
-                        return new XmlManagedMsg.Fdef(name : "shareClientList", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 2776136, isList : true, isEnum : false); // shareClientList
+                        return new XmlManagedMsg.Fdef("shareClientList", XmlManagedMsg.PrimitiveType.COMPLEX, 2776136, true, false); // shareClientList
                     } else if(fieldId == 4960096) { // dashInfo
-                        return new XmlManagedMsg.Fdef(name : "dashInfo", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 4960096, isList : true, isEnum : false); // dashInfo
+                        return new XmlManagedMsg.Fdef("dashInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 4960096, true, false); // dashInfo
                     }
                     break;
                case 7:
                     if(fieldId == 14340867) { // secAssociations
-                        return new XmlManagedMsg.Fdef(name : "secAssociations", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 14340867, isList : true, isEnum : false); // secAssociations
+                        return new XmlManagedMsg.Fdef("secAssociations", XmlManagedMsg.PrimitiveType.COMPLEX, 14340867, true, false); // secAssociations
                     }
                     break;
                default:
@@ -608,23 +608,20 @@ namespace LogMonitoringDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            // The u suffix passes each id as an unsigned literal here, while the switch methods
-            // take signed ints. Every id is below int.MaxValue, so both forms hold the same
-            // number.
-            fields.Add(new XmlManagedMsg.Fdef(name : "isPrivate", type : XmlManagedMsg.PrimitiveType.INT, fieldId : 11693305u, isList : false, isEnum : false)); // isPrivate
-            fields.Add(new XmlManagedMsg.Fdef(name : "urlInfo", type : XmlManagedMsg.PrimitiveType.STRING, fieldId : 14044861u, isList : false, isEnum : false)); // urlInfo
-            fields.Add(new XmlManagedMsg.Fdef(name : "searchId", type : XmlManagedMsg.PrimitiveType.ULONG, fieldId : 16229603u, isList : false, isEnum : false)); // searchId
-            fields.Add(new XmlManagedMsg.Fdef(name : "appType", type : XmlManagedMsg.PrimitiveType.Enum, fieldId : 11371771u, isList : false, isEnum : true)); // appType
-            fields.Add(new XmlManagedMsg.Fdef(name : "searchName", type : XmlManagedMsg.PrimitiveType.STRING, fieldId : 10764371u, isList : false, isEnum : false)); // searchName
-            fields.Add(new XmlManagedMsg.Fdef(name : "policyResp", type : XmlManagedMsg.PrimitiveType.STRING, fieldId : 16419874u, isList : false, isEnum : false)); // policyResp
-            fields.Add(new XmlManagedMsg.Fdef(name : "status", type : XmlManagedMsg.PrimitiveType.ULONG, fieldId : 13488114u, isList : false, isEnum : false)); // status
-            fields.Add(new XmlManagedMsg.Fdef(name : "creator", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 5144620u, isList : false, isEnum : false)); // creator
-            fields.Add(new XmlManagedMsg.Fdef(name : "shareClientList", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 2776136u, isList : true, isEnum : false)); // shareClientList
-            fields.Add(new XmlManagedMsg.Fdef(name : "dashInfo", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 4960096u, isList : true, isEnum : false)); // dashInfo
-            fields.Add(new XmlManagedMsg.Fdef(name : "policiesForAlert", type : XmlManagedMsg.PrimitiveType.INT, fieldId : 3123075u, isList : true, isEnum : false)); // policiesForAlert
-            fields.Add(new XmlManagedMsg.Fdef(name : "sharedEntityInfo", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 14688630u, isList : false, isEnum : false)); // sharedEntityInfo
-            fields.Add(new XmlManagedMsg.Fdef(name : "secAssociations", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 14340867u, isList : true, isEnum : false)); // secAssociations
-            fields.Add(new XmlManagedMsg.Fdef(name : "sharedPolicies", type : XmlManagedMsg.PrimitiveType.COMPLEX, fieldId : 2870485u, isList : true, isEnum : false)); // sharedPolicies
+            fields.Add(new XmlManagedMsg.Fdef("isPrivate", XmlManagedMsg.PrimitiveType.INT, 11693305, false, false)); // isPrivate
+            fields.Add(new XmlManagedMsg.Fdef("urlInfo", XmlManagedMsg.PrimitiveType.STRING, 14044861, false, false)); // urlInfo
+            fields.Add(new XmlManagedMsg.Fdef("searchId", XmlManagedMsg.PrimitiveType.ULONG, 16229603, false, false)); // searchId
+            fields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true)); // appType
+            fields.Add(new XmlManagedMsg.Fdef("searchName", XmlManagedMsg.PrimitiveType.STRING, 10764371, false, false)); // searchName
+            fields.Add(new XmlManagedMsg.Fdef("policyResp", XmlManagedMsg.PrimitiveType.STRING, 16419874, false, false)); // policyResp
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ULONG, 13488114, false, false)); // status
+            fields.Add(new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.COMPLEX, 5144620, false, false)); // creator
+            fields.Add(new XmlManagedMsg.Fdef("shareClientList", XmlManagedMsg.PrimitiveType.COMPLEX, 2776136, true, false)); // shareClientList
+            fields.Add(new XmlManagedMsg.Fdef("dashInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 4960096, true, false)); // dashInfo
+            fields.Add(new XmlManagedMsg.Fdef("policiesForAlert", XmlManagedMsg.PrimitiveType.INT, 3123075, true, false)); // policiesForAlert
+            fields.Add(new XmlManagedMsg.Fdef("sharedEntityInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 14688630, false, false)); // sharedEntityInfo
+            fields.Add(new XmlManagedMsg.Fdef("secAssociations", XmlManagedMsg.PrimitiveType.COMPLEX, 14340867, true, false)); // secAssociations
+            fields.Add(new XmlManagedMsg.Fdef("sharedPolicies", XmlManagedMsg.PrimitiveType.COMPLEX, 2870485, true, false)); // sharedPolicies
             return fields;
         }
         

@@ -857,14 +857,12 @@ namespace LogMonitoringDataContract
             case 7:
                 if( fieldId == 5324777 )
                 {
-                    // The three int timing fields are described with PrimitiveType.Unsigned, while
-                    // the property type is int.
-                    return new XmlManagedMsg.Fdef( "flushInterval",XmlManagedMsg.PrimitiveType.Unsigned, 
+                    return new XmlManagedMsg.Fdef( "flushInterval",XmlManagedMsg.PrimitiveType.Int, 
                     5324777, false, false );
                 }
                 if( fieldId == 12482947 )
                 {
-                    return new XmlManagedMsg.Fdef( "collectionInterval",XmlManagedMsg.PrimitiveType.Unsigned, 
+                    return new XmlManagedMsg.Fdef( "collectionInterval",XmlManagedMsg.PrimitiveType.Int, 
                     12482947, false, false );
                 }
                 break;
@@ -883,7 +881,7 @@ namespace LogMonitoringDataContract
                 }
                 if( fieldId == 8822969 )
                 {
-                    return new XmlManagedMsg.Fdef( "flushEventCount",XmlManagedMsg.PrimitiveType.Unsigned, 
+                    return new XmlManagedMsg.Fdef( "flushEventCount",XmlManagedMsg.PrimitiveType.Int, 
                     8822969, false, false );
                 }
                 break;
@@ -901,11 +899,11 @@ namespace LogMonitoringDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             allFields.Add( new XmlManagedMsg.Fdef( "isWindowsPath",XmlManagedMsg.PrimitiveType.Bool, 
             2039230, false, false ) );
-            allFields.Add( new XmlManagedMsg.Fdef( "flushInterval",XmlManagedMsg.PrimitiveType.Unsigned, 
+            allFields.Add( new XmlManagedMsg.Fdef( "flushInterval",XmlManagedMsg.PrimitiveType.Int, 
             5324777, false, false ) );
-            allFields.Add( new XmlManagedMsg.Fdef( "collectionInterval",XmlManagedMsg.PrimitiveType.Unsigned, 
+            allFields.Add( new XmlManagedMsg.Fdef( "collectionInterval",XmlManagedMsg.PrimitiveType.Int, 
             12482947, false, false ) );
-            allFields.Add( new XmlManagedMsg.Fdef( "flushEventCount",XmlManagedMsg.PrimitiveType.Unsigned, 
+            allFields.Add( new XmlManagedMsg.Fdef( "flushEventCount",XmlManagedMsg.PrimitiveType.Int, 
             8822969, false, false ) );
             allFields.Add( new XmlManagedMsg.Fdef( "fsFilterExceptions",XmlManagedMsg.PrimitiveType.String, 
             11141769, true , false) );

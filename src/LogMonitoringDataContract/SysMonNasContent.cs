@@ -287,13 +287,13 @@ public class SysMonNasContent : CSMessageBase{
             case 3:
                 if (fieldId == 4670683)
                 { // Case 'protocols'
-                    return SysMonProtocols.SysMonNFS;
+                    return SysMonProtocols.LM_SM_NFS;
                 }
                 break;
             case 4:
                 if (fieldId == 4184044)
                 { // Case 'operations'
-                    return SysMonOperations.SysMonOpenNasFile;
+                    return SysMonOperations.LM_SM_OPEN;
                 }
                 if (fieldId == 2617544)
                 { // Case 'nasClients'
@@ -328,7 +328,7 @@ public class SysMonNasContent : CSMessageBase{
         }
 
         /// <summary>
-        /// nasClients is described as PTY_INT with isListType false, while the enum lists use
+        /// nasClients is described as Msg with isListType false, while the enum lists use
         /// PTY_ENUM with isListType true; the descriptor values must match between getFieldDef and
         /// getAllFields.
         /// </summary>
@@ -359,7 +359,7 @@ public class SysMonNasContent : CSMessageBase{
                 if (fieldId == 2617544)
                 {// Case 'nasClients'
                     return new Fdef("nasClients", //name
-                                   XmlManagedMsg.PrimitiveType.PTY_INT, //prim elm type
+                                   XmlManagedMsg.PrimitiveType.Msg, //prim elm type
                2617544,  // FieldId
                                    true, //isList
                                    false); //isListType
@@ -418,7 +418,7 @@ public class SysMonNasContent : CSMessageBase{
                                    true, // isList
                                    true));// isListType
             _fdefList.Add(new Fdef("nasClients", // name
-                                   XmlManagedMsg.PrimitiveType.PTY_INT, // prim elm type
+                                   XmlManagedMsg.PrimitiveType.Msg, // prim elm type
                2617544,  // FieldId
                                    true, // isList
                                    false));// isListType

@@ -458,43 +458,43 @@ namespace LogMonitoringDataContract
                     {
                         // The two trailing flags are true only for the list field in this class.
                         // Keep them the same as the entries in getAllFields.
-                        return new Fdef("lastSentid", PrimitiveType.ctype_int, 13176041u, false, false);
+                        return new Fdef("lastSentid", PrimitiveType.ctype_int, 13176041, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 12711032)
                     {
-                        return new Fdef("connectorName", PrimitiveType.ctype_string, 12711032u, false, false);
+                        return new Fdef("connectorName", PrimitiveType.ctype_string, 12711032, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 2952443)
                     {
-                        return new Fdef("unsentData", PrimitiveType.ctype_list, 2952443u, true, false);
+                        return new Fdef("unsentData", PrimitiveType.ctype_list, 2952443, true, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 9380355)
                     {
-                        return new Fdef("insertData", PrimitiveType.ctype_bool, 9380355u, false, false);
+                        return new Fdef("insertData", PrimitiveType.ctype_bool, 9380355, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 10685956)
                     {
-                        return new Fdef("dataType", PrimitiveType.ctype_int, 10685956u, false, false);
+                        return new Fdef("dataType", PrimitiveType.ctype_int, 10685956, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 13508168)
                     {
-                        return new Fdef("connectorId", PrimitiveType.ctype_int, 13508168u, false, false);
+                        return new Fdef("connectorId", PrimitiveType.ctype_int, 13508168, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6458699)
                     {
-                        return new Fdef("lastPrunedid", PrimitiveType.ctype_int, 6458699u, false, false);
+                        return new Fdef("lastPrunedid", PrimitiveType.ctype_int, 6458699, false, false);
                     }
                     return null;
                 default:
@@ -510,13 +510,13 @@ namespace LogMonitoringDataContract
             // This order differs from the declaration order, with the list last. Anything that
             // walks fields in order sees this sequence.
             List<Fdef> retVal = new List<Fdef>();
-            retVal.Add(new Fdef("lastSentid", PrimitiveType.ctype_int, 13176041u, false, false));
-            retVal.Add(new Fdef("connectorId", PrimitiveType.ctype_int, 13508168u, false, false));
-            retVal.Add(new Fdef("dataType", PrimitiveType.ctype_int, 10685956u, false, false));
-            retVal.Add(new Fdef("connectorName", PrimitiveType.ctype_string, 12711032u, false, false));
-            retVal.Add(new Fdef("lastPrunedid", PrimitiveType.ctype_int, 6458699u, false, false));
-            retVal.Add(new Fdef("insertData", PrimitiveType.ctype_bool, 9380355u, false, false));
-            retVal.Add(new Fdef("unsentData", PrimitiveType.ctype_list, 2952443u, true, false));
+            retVal.Add(new Fdef("lastSentid", PrimitiveType.ctype_int, 13176041, false, false));
+            retVal.Add(new Fdef("connectorId", PrimitiveType.ctype_int, 13508168, false, false));
+            retVal.Add(new Fdef("dataType", PrimitiveType.ctype_int, 10685956, false, false));
+            retVal.Add(new Fdef("connectorName", PrimitiveType.ctype_string, 12711032, false, false));
+            retVal.Add(new Fdef("lastPrunedid", PrimitiveType.ctype_int, 6458699, false, false));
+            retVal.Add(new Fdef("insertData", PrimitiveType.ctype_bool, 9380355, false, false));
+            retVal.Add(new Fdef("unsentData", PrimitiveType.ctype_list, 2952443, true, false));
             return retVal;
         }
 

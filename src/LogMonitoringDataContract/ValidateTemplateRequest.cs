@@ -137,12 +137,12 @@ namespace LogMonitoringDataContract {
             switch (fieldId % 10) {
             case 0: // testTemplate 
                 if (fieldId == 13550380) {
-                        return new XmlManagedMsg.Fdef("testTemplate", XmlManagedMsg.PrimitiveType.CLASS, 13550380u, false, false);
+                        return new XmlManagedMsg.Fdef("testTemplate", XmlManagedMsg.PrimitiveType.CLASS, 13550380, false, false);
                 }
                 break;
             case 6: // validateInputLine 
                 if (fieldId == 6252136) {
-                        return new XmlManagedMsg.Fdef("validateInputLine", XmlManagedMsg.PrimitiveType.STRING, 6252136u, false, false);
+                        return new XmlManagedMsg.Fdef("validateInputLine", XmlManagedMsg.PrimitiveType.STRING, 6252136, false, false);
                 }
                 break;
             }
@@ -155,8 +155,8 @@ namespace LogMonitoringDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            ret.Add(new XmlManagedMsg.Fdef("validateInputLine",  XmlManagedMsg.PrimitiveType.STRING, 6252136u, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("testTemplate",  XmlManagedMsg.PrimitiveType.CLASS, 13550380u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("validateInputLine",  XmlManagedMsg.PrimitiveType.STRING, 6252136, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("testTemplate",  XmlManagedMsg.PrimitiveType.CLASS, 13550380, false, false));
             return ret;
         }
 

@@ -147,12 +147,12 @@ namespace LogMonitoringDataContract {
             switch (fieldId % 10) {
             case 3: // columnValueList 
                 if (fieldId == 3490553) {
-                        return new XmlManagedMsg.Fdef("columnValueList", XmlManagedMsg.PrimitiveType.CLASS, 3490553u, true, false);
+                        return new XmlManagedMsg.Fdef("columnValueList", XmlManagedMsg.PrimitiveType.CLASS, 3490553, true, false);
                 }
                 break;
             case 9: // errorResponse 
                 if (fieldId == 8897129) {
-                        return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.CLASS, 8897129u, false, false);
+                        return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.CLASS, 8897129, false, false);
                 }
                 break;
             }
@@ -162,8 +162,8 @@ namespace LogMonitoringDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-            ret.Add(new XmlManagedMsg.Fdef("columnValueList",  XmlManagedMsg.PrimitiveType.CLASS, 3490553u, true, false));
-            ret.Add(new XmlManagedMsg.Fdef("errorResponse",  XmlManagedMsg.PrimitiveType.CLASS, 8897129u, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("columnValueList",  XmlManagedMsg.PrimitiveType.CLASS, 3490553, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("errorResponse",  XmlManagedMsg.PrimitiveType.CLASS, 8897129, false, false));
             return ret;
         }
 

@@ -120,7 +120,7 @@ namespace LogMonitoringDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-          return new XmlManagedMsg.Cdef("WebServiceRequest", "LogMonitoringDataContract", (uint)593113710);
+          return new XmlManagedMsg.Cdef("WebServiceRequest", "LogMonitoringDataContract", 593113710);
         }
 
         /// <summary>
@@ -236,25 +236,25 @@ namespace LogMonitoringDataContract
                 case 1:
                     if (fieldId == 273781)
                     {
-                        return new Fdef("endPoint", PrimitiveType.str, (uint)fieldId, false, false);
+                        return new Fdef("endPoint", PrimitiveType.str, fieldId, false, false);
                     }
                     if (fieldId == 10659001)
                     {
-                        return new Fdef("urlParameters", PrimitiveType.str, (uint)fieldId, false, false);
+                        return new Fdef("urlParameters", PrimitiveType.str, fieldId, false, false);
                     }
 
                     return null;
                 case 3:
                     if (fieldId == 9246313)
                     {
-                        return new Fdef("requestType", PrimitiveType.int32, (uint)fieldId, false, false);
+                        return new Fdef("requestType", PrimitiveType.int32, fieldId, false, false);
                     }
 
                     return null;
                 case 5:
                     if (fieldId == 7528985)
                     {
-                        return new Fdef("postRequestData", PrimitiveType.str, (uint)fieldId, false, false);
+                        return new Fdef("postRequestData", PrimitiveType.str, fieldId, false, false);
                     }
 
                     return null;
@@ -265,10 +265,10 @@ namespace LogMonitoringDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("endPoint", PrimitiveType.str, (uint)273781, false, false));
-            fieldDefs.Add(new Fdef("requestType", PrimitiveType.int32, (uint)9246313, false, false));
-            fieldDefs.Add(new Fdef("urlParameters", PrimitiveType.str, (uint)10659001, false, false));
-            fieldDefs.Add(new Fdef("postRequestData", PrimitiveType.str, (uint)7528985, false, false));
+            fieldDefs.Add(new Fdef("endPoint", PrimitiveType.str, 273781, false, false));
+            fieldDefs.Add(new Fdef("requestType", PrimitiveType.int32, 9246313, false, false));
+            fieldDefs.Add(new Fdef("urlParameters", PrimitiveType.str, 10659001, false, false));
+            fieldDefs.Add(new Fdef("postRequestData", PrimitiveType.str, 7528985, false, false));
             return fieldDefs;
         }
 

@@ -413,27 +413,23 @@ namespace LogMonitoringDataContract
 			return 0;
 		}
 
-		/// <summary>
-		/// Several ulong properties are described as INT32 and the long fields as INT64. Fdef
-		/// reports this declared type, which is not the same as the C# property type.
-		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId){
 			switch(fieldId%10){
 				case 0: if (fieldId == 8326650){
 					return new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.INT64, 8326650, false, false);
 				}if (fieldId == 3575610){
-					return new XmlManagedMsg.Fdef("type", PrimitiveType.INT32, 3575610, false, false);
+					return new XmlManagedMsg.Fdef("type", PrimitiveType.ULong, 3575610, false, false);
 				}return null;
 				case 1: if (fieldId == 8309951){
-					return new XmlManagedMsg.Fdef("isAvailable", PrimitiveType.INT32, 8309951, false, false);
+					return new XmlManagedMsg.Fdef("isAvailable", PrimitiveType.ULong, 8309951, false, false);
 				}if (fieldId == 2186291){
 					return new XmlManagedMsg.Fdef("hostname", PrimitiveType.STRING, 2186291, false, false);
 				}return null;
 				case 3: if (fieldId == 9602873){
-					return new XmlManagedMsg.Fdef("numberOfRecordsPresent", PrimitiveType.INT32, 9602873, false, false);
+					return new XmlManagedMsg.Fdef("numberOfRecordsPresent", PrimitiveType.ULong, 9602873, false, false);
 				}return null;
 				case 6: if (fieldId == 2438726){
-					return new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT32, 2438726, false, false);
+					return new XmlManagedMsg.Fdef("clientId", PrimitiveType.ULong, 2438726, false, false);
 				}if (fieldId == 414346){
 					return new XmlManagedMsg.Fdef("monitoringPolicyResp", PrimitiveType.CLASS_OBJECT, 414346, false, false);
 				}return null;
@@ -452,13 +448,13 @@ namespace LogMonitoringDataContract
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields(){
 			List<XmlManagedMsg.Fdef> flist = new List<XmlManagedMsg.Fdef>();
-flist.Add(new XmlManagedMsg.Fdef("isAvailable", PrimitiveType.INT32, 8309951, false, false));
+flist.Add(new XmlManagedMsg.Fdef("isAvailable", PrimitiveType.ULong, 8309951, false, false));
 flist.Add(new XmlManagedMsg.Fdef("hostname", PrimitiveType.STRING, 2186291, false, false));
 flist.Add(new XmlManagedMsg.Fdef("baseport", PrimitiveType.STRING, 7392978, false, false));
-flist.Add(new XmlManagedMsg.Fdef("clientId", PrimitiveType.INT32, 2438726, false, false));
+flist.Add(new XmlManagedMsg.Fdef("clientId", PrimitiveType.ULong, 2438726, false, false));
 flist.Add(new XmlManagedMsg.Fdef("freeSpace", PrimitiveType.INT64, 8326650, false, false));
-flist.Add(new XmlManagedMsg.Fdef("numberOfRecordsPresent", PrimitiveType.INT32, 9602873, false, false));
-flist.Add(new XmlManagedMsg.Fdef("type", PrimitiveType.INT32, 3575610, false, false));
+flist.Add(new XmlManagedMsg.Fdef("numberOfRecordsPresent", PrimitiveType.ULong, 9602873, false, false));
+flist.Add(new XmlManagedMsg.Fdef("type", PrimitiveType.ULong, 3575610, false, false));
 flist.Add(new XmlManagedMsg.Fdef("indexSize", PrimitiveType.INT64, 14533619, false, false));
 flist.Add(new XmlManagedMsg.Fdef("monitoringPolicyResp", PrimitiveType.CLASS_OBJECT, 414346, false, false));
 			return flist;

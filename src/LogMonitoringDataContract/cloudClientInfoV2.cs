@@ -6,8 +6,6 @@ namespace LogMonitoringDataContract {
     using System;
 
     using XmlManagedMsg;
-    using NorroFenDataContract;
-    using LogonDataContract;
     using ValroRen;
     using LogMonitoringDataContract;
 

@@ -12,7 +12,7 @@ namespace LogMonitoringDataContract{
     [System.SerializableAttribute()]
     [XmlRootAttribute("LogMonitoring_unActiveCoresResp", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class unActiveCoresResp : XmlManagedMsg.CSMessageBase {
+    public class unActiveCoresResp : CSMessageBase {
         
         private System.Collections.Generic.List<string>  unActiveCoreNameField;
         
@@ -186,13 +186,13 @@ namespace LogMonitoringDataContract{
                 case 1:
                     if (fieldId == 1249001)
                     {
-                        return new XmlManagedMsg.Fdef("unActiveCoreName", XmlManagedMsg.PrimitiveType.STRING, 1249001u, true, false);
+                        return new XmlManagedMsg.Fdef("unActiveCoreName", XmlManagedMsg.PrimitiveType.STRING, 1249001, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.RECORD, 12898824u, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.RECORD, 12898824, false, false);
                     }
                     break;
             }
@@ -203,8 +203,8 @@ namespace LogMonitoringDataContract{
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldInfo = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fieldInfo.Add(new XmlManagedMsg.Fdef("unActiveCoreName", XmlManagedMsg.PrimitiveType.STRING, 1249001u, true, false));
-            fieldInfo.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.RECORD, 12898824u, false, false));           
+            fieldInfo.Add(new XmlManagedMsg.Fdef("unActiveCoreName", XmlManagedMsg.PrimitiveType.STRING, 1249001, true, false));
+            fieldInfo.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.RECORD, 12898824, false, false));           
             return fieldInfo;
         }
 
