@@ -9,7 +9,7 @@ namespace ReportPlusDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_ComputedColumnsInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class ComputedColumnsInfo : XmlManagedMsg.CSMessageBase {
+    public  class ComputedColumnsInfo : CSMessageBase {
         
         private string scriptNameField;
 
@@ -244,7 +244,7 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==13591030)
                     {
-                        return(new XmlManagedMsg.Fdef("scriptName", XmlManagedMsg.PrimitiveType.StringType, 13591030u, false, false));
+                        return(new XmlManagedMsg.Fdef("scriptName", XmlManagedMsg.PrimitiveType.StringType, 13591030, false, false));
                     }
                     else
                     {
@@ -255,7 +255,7 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==15061195)
                     {
-                        return(new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.StringType, 15061195u, false, false));
+                        return(new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.StringType, 15061195, false, false));
                     }
                     else
                     {
@@ -266,7 +266,7 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==8215828)
                     {
-                        return(new XmlManagedMsg.Fdef("columnList", XmlManagedMsg.PrimitiveType.StringType, 8215828u, true, false));
+                        return(new XmlManagedMsg.Fdef("columnList", XmlManagedMsg.PrimitiveType.StringType, 8215828, true, false));
                     }
                     else
                     {
@@ -287,9 +287,9 @@ namespace ReportPlusDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()        //generated code
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("scriptName", XmlManagedMsg.PrimitiveType.StringType, 13591030u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.StringType, 15061195u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("columnList", XmlManagedMsg.PrimitiveType.StringType, 8215828u, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("scriptName", XmlManagedMsg.PrimitiveType.StringType, 13591030, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("script", XmlManagedMsg.PrimitiveType.StringType, 15061195, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("columnList", XmlManagedMsg.PrimitiveType.StringType, 8215828, true, false));
             return(flist);
         }
 

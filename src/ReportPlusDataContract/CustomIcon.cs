@@ -160,10 +160,10 @@ namespace ReportPlusDataContract
 				case 0:
 					if(3575610 == fieldId)
 					{
-						// Unlike the string fields, this one is declared with the CustomIconType
+						// Unlike the string fields, this one is declared with the Enum
 						// primitive and a true final flag. getAllFields must declare it the same
 						// way.
-						return new XmlManagedMsg.Fdef(@"type", XmlManagedMsg.PrimitiveType.CustomIconType,3575610,false,true);
+						return new XmlManagedMsg.Fdef(@"type", XmlManagedMsg.PrimitiveType.Enum,3575610,false,true);
 					}
 					return null;	
 				case 1:
@@ -180,7 +180,7 @@ namespace ReportPlusDataContract
     public override  List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> alist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			alist.Add(new XmlManagedMsg.Fdef(@"type", XmlManagedMsg.PrimitiveType.CustomIconType, 3575610, false, true));
+			alist.Add(new XmlManagedMsg.Fdef(@"type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
 			alist.Add(new XmlManagedMsg.Fdef(@"content", XmlManagedMsg.PrimitiveType.String, 12006521, false, false));
 			return alist;
 		}

@@ -6,7 +6,7 @@ namespace ReportPlusDataContract {
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_DataSet", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class DataSet : XmlManagedMsg.CSMessageBase {
+    public class DataSet : CSMessageBase {
         
         private bool sharedField;
         private OperationProperties GetOperationField;

@@ -402,13 +402,13 @@ namespace ReportPlusDataContract
                     {
                         if (fieldId == 12964370)
                         {
-                            return new XmlManagedMsg.Fdef("includeThisDataSet", XmlManagedMsg.PrimitiveType.Bool, 12964370u, false, false);
+                            return new XmlManagedMsg.Fdef("includeThisDataSet", XmlManagedMsg.PrimitiveType.Bool, 12964370, false, false);
                         }
                         else
                         {
                             if (fieldId == 10309060)
                             {
-                                return new XmlManagedMsg.Fdef("includeAllColumns", XmlManagedMsg.PrimitiveType.Bool, 10309060u, false, false);
+                                return new XmlManagedMsg.Fdef("includeAllColumns", XmlManagedMsg.PrimitiveType.Bool, 10309060, false, false);
                             }
                             else
                             {
@@ -420,7 +420,7 @@ namespace ReportPlusDataContract
                     {
                         if (fieldId == 360121)
                         {
-                            return new XmlManagedMsg.Fdef("fields", XmlManagedMsg.PrimitiveType.Class, 360121u, true, false);
+                            return new XmlManagedMsg.Fdef("fields", XmlManagedMsg.PrimitiveType.Class, 360121, true, false);
                         }
                         else
                         {
@@ -431,7 +431,7 @@ namespace ReportPlusDataContract
                     {
                         if (fieldId == 14698766)
                         {
-                            return new XmlManagedMsg.Fdef("dataFrameName", XmlManagedMsg.PrimitiveType.SmallString, 14698766u, false, false);
+                            return new XmlManagedMsg.Fdef("dataFrameName", XmlManagedMsg.PrimitiveType.SmallString, 14698766, false, false);
                         }
                         else
                         {
@@ -442,7 +442,7 @@ namespace ReportPlusDataContract
                     {
                         if (fieldId == 343128)
                         {
-                            return new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.Class, 343128u, false, false);
+                            return new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.Class, 343128, false, false);
                         }
                         else
                         {
@@ -463,11 +463,11 @@ namespace ReportPlusDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("includeThisDataSet", XmlManagedMsg.PrimitiveType.Bool, 12964370u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeAllColumns", XmlManagedMsg.PrimitiveType.Bool, 10309060u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("dataFrameName", XmlManagedMsg.PrimitiveType.SmallString, 14698766u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fields", XmlManagedMsg.PrimitiveType.Class, 360121u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.Class, 343128u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeThisDataSet", XmlManagedMsg.PrimitiveType.Bool, 12964370, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeAllColumns", XmlManagedMsg.PrimitiveType.Bool, 10309060, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("dataFrameName", XmlManagedMsg.PrimitiveType.SmallString, 14698766, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fields", XmlManagedMsg.PrimitiveType.Class, 360121, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.Class, 343128, false, false));
             return allFields;
         }
 
@@ -853,7 +853,7 @@ IsNullable = false
                     {
                         if (fieldId == 13705181)
                         {
-                            return new XmlManagedMsg.Fdef("rScript", XmlManagedMsg.PrimitiveType.SmallString, 13705181u, false, false);
+                            return new XmlManagedMsg.Fdef("rScript", XmlManagedMsg.PrimitiveType.SmallString, 13705181, false, false);
                         }
                         else
                         {
@@ -864,7 +864,7 @@ IsNullable = false
                     {
                         if (fieldId == 2140978)
                         {
-                            return new XmlManagedMsg.Fdef("pYTHON3DataSets", XmlManagedMsg.PrimitiveType.Class, 2140978u, true, false);
+                            return new XmlManagedMsg.Fdef("pYTHON3DataSets", XmlManagedMsg.PrimitiveType.Class, 2140978, true, false);
                         }
                         else
                         {
@@ -881,8 +881,8 @@ IsNullable = false
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("rScript", XmlManagedMsg.PrimitiveType.SmallString, 13705181u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("pYTHON3DataSets", XmlManagedMsg.PrimitiveType.Class, 2140978u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("rScript", XmlManagedMsg.PrimitiveType.SmallString, 13705181, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("pYTHON3DataSets", XmlManagedMsg.PrimitiveType.Class, 2140978, true, false));
             return allFields;
         }
 
@@ -1174,7 +1174,7 @@ IsNullable = false
                     {
                         if (fieldId == 10637083)
                         {
-                            return new XmlManagedMsg.Fdef("dataSets", XmlManagedMsg.PrimitiveType.Class, 10637083u, false, false);
+                            return new XmlManagedMsg.Fdef("dataSets", XmlManagedMsg.PrimitiveType.Class, 10637083, false, false);
                         }
                         else
                         {
@@ -1185,7 +1185,7 @@ IsNullable = false
                     {
                         if (fieldId == 11032788)
                         {
-                            return new XmlManagedMsg.Fdef("pYTHON3DataSetMetaInfo", XmlManagedMsg.PrimitiveType.Class, 11032788u, false, false);
+                            return new XmlManagedMsg.Fdef("pYTHON3DataSetMetaInfo", XmlManagedMsg.PrimitiveType.Class, 11032788, false, false);
                         }
                         else
                         {
@@ -1202,8 +1202,8 @@ IsNullable = false
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("dataSets", XmlManagedMsg.PrimitiveType.Class, 10637083u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("pYTHON3DataSetMetaInfo", XmlManagedMsg.PrimitiveType.Class, 11032788u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("dataSets", XmlManagedMsg.PrimitiveType.Class, 10637083, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("pYTHON3DataSetMetaInfo", XmlManagedMsg.PrimitiveType.Class, 11032788, false, false));
             return allFields;
         }
 

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using CSMessage;
 using System.Collections.Generic;
 namespace ReportPlusDataContract
 {

@@ -421,9 +421,9 @@ namespace ReportPlusDataContract {
                     switch (fieldId)
                     {
                         case 15047970: // values
-                            return new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.String, 15047970u, /*list = */true, /*enum = */false);
+                            return new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.String, 15047970, /*list = */true, /*enum = */false);
                         case 4731490: // readOnly
-                            return new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.Bool, 4731490u, /*list = */false, /*enum = */false);
+                            return new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.Bool, 4731490, /*list = */false, /*enum = */false);
                         default:
                             return null;
                     }
@@ -431,9 +431,9 @@ namespace ReportPlusDataContract {
                     switch (fieldId)
                     {
                         case 3806682: // apiParameterName
-                            return new XmlManagedMsg.Fdef("apiParameterName", XmlManagedMsg.PrimitiveType.String, 3806682u, /*list = */false, /*enum = */false);
+                            return new XmlManagedMsg.Fdef("apiParameterName", XmlManagedMsg.PrimitiveType.String, 3806682, /*list = */false, /*enum = */false);
                         case 10849512: // isList
-                            return new XmlManagedMsg.Fdef("isList", XmlManagedMsg.PrimitiveType.Bool, 10849512u, /*list = */false, /*enum = */false);
+                            return new XmlManagedMsg.Fdef("isList", XmlManagedMsg.PrimitiveType.Bool, 10849512, /*list = */false, /*enum = */false);
                         default:
                             return null;
                     }
@@ -441,7 +441,7 @@ namespace ReportPlusDataContract {
                     switch (fieldId)
                     {
                         case 10870613: // databaseType
-                            return new XmlManagedMsg.Fdef("databaseType", XmlManagedMsg.PrimitiveType.String, 10870613u, /*list = */false, /*enum = */false);
+                            return new XmlManagedMsg.Fdef("databaseType", XmlManagedMsg.PrimitiveType.String, 10870613, /*list = */false, /*enum = */false);
                         default:
                             return null;
                     }
@@ -451,7 +451,7 @@ namespace ReportPlusDataContract {
                         case 10685956: // dataType
                             // dataType is the only field marked as an enum. Its values are sent as
                             // the DataType enumeration.
-                            return new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.Enum, 10685956u, /*list = */false, /*enum = */true);
+                            return new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.Enum, 10685956, /*list = */false, /*enum = */true);
                         default:
                             return null;
                     }
@@ -459,9 +459,9 @@ namespace ReportPlusDataContract {
                     switch (fieldId)
                     {
                         case 3373707: // name
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, /*list = */false, /*enum = */false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, /*list = */false, /*enum = */false);
                         case 9513887: // required
-                            return new XmlManagedMsg.Fdef("required", XmlManagedMsg.PrimitiveType.Bool, 9513887u, /*list = */false, /*enum = */false);
+                            return new XmlManagedMsg.Fdef("required", XmlManagedMsg.PrimitiveType.Bool, 9513887, /*list = */false, /*enum = */false);
                         default:
                             return null;
                     }
@@ -478,21 +478,21 @@ namespace ReportPlusDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            result.Add(new XmlManagedMsg.Fdef("databaseType", XmlManagedMsg.PrimitiveType.String, 10870613u, /*list = */false, /*enum = */false));
+            result.Add(new XmlManagedMsg.Fdef("databaseType", XmlManagedMsg.PrimitiveType.String, 10870613, /*list = */false, /*enum = */false));
             
-            result.Add(new XmlManagedMsg.Fdef("apiParameterName", XmlManagedMsg.PrimitiveType.String, 3806682u, /*list = */false, /*enum = */false));
+            result.Add(new XmlManagedMsg.Fdef("apiParameterName", XmlManagedMsg.PrimitiveType.String, 3806682, /*list = */false, /*enum = */false));
             
-            result.Add(new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.Enum, 10685956u, /*list = */false, /*enum = */true));
+            result.Add(new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.Enum, 10685956, /*list = */false, /*enum = */true));
             
-            result.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, /*list = */false, /*enum = */false));
+            result.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, /*list = */false, /*enum = */false));
             
-            result.Add(new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.Bool, 4731490u, /*list = */false, /*enum = */false));
+            result.Add(new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.Bool, 4731490, /*list = */false, /*enum = */false));
             
-            result.Add(new XmlManagedMsg.Fdef("isList", XmlManagedMsg.PrimitiveType.Bool, 10849512u, /*list = */false, /*enum = */false));
+            result.Add(new XmlManagedMsg.Fdef("isList", XmlManagedMsg.PrimitiveType.Bool, 10849512, /*list = */false, /*enum = */false));
             
-            result.Add(new XmlManagedMsg.Fdef("required", XmlManagedMsg.PrimitiveType.Bool, 9513887u, /*list = */false, /*enum = */false));
+            result.Add(new XmlManagedMsg.Fdef("required", XmlManagedMsg.PrimitiveType.Bool, 9513887, /*list = */false, /*enum = */false));
             
-            result.Add(new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.String, 15047970u, /*list = */true, /*enum = */false));
+            result.Add(new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.String, 15047970, /*list = */true, /*enum = */false));
             
             return result;
         }

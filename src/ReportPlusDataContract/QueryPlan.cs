@@ -9,7 +9,7 @@ namespace ReportPlusDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_QueryPlan", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class QueryPlan : XmlManagedMsg.CSMessageBase {
+    public  class QueryPlan : CSMessageBase {
         
         private bool offlineField;
         
@@ -602,11 +602,11 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==8991480)
                     {
-                        return(new XmlManagedMsg.Fdef("collectionType", XmlManagedMsg.PrimitiveType.EType, 8991480u, false, true));
+                        return(new XmlManagedMsg.Fdef("collectionType", XmlManagedMsg.PrimitiveType.Enum, 8991480, false, true));
                     }
                     else if(fieldId==1411700)
                     {
-                        return(new XmlManagedMsg.Fdef("useCacheOnlyForCommcellAdmins", XmlManagedMsg.PrimitiveType.BoolType, 1411700u, false, false));
+                        return(new XmlManagedMsg.Fdef("useCacheOnlyForCommcellAdmins", XmlManagedMsg.PrimitiveType.BoolType, 1411700, false, false));
                     }
                     else
                     {
@@ -617,11 +617,11 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==12380221)
                     {
-                        return(new XmlManagedMsg.Fdef("dynamicCollection", XmlManagedMsg.PrimitiveType.BoolType, 12380221u, false, false));
+                        return(new XmlManagedMsg.Fdef("dynamicCollection", XmlManagedMsg.PrimitiveType.BoolType, 12380221, false, false));
                     }
                     else if(fieldId==790531)
                     {
-                        return(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.IntType, 790531u, false, false));
+                        return(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.IntType, 790531, false, false));
                     }
                     else
                     {
@@ -632,7 +632,7 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==11668963)
                     {
-                        return(new XmlManagedMsg.Fdef("offline", XmlManagedMsg.PrimitiveType.BoolType, 11668963u, false, false));
+                        return(new XmlManagedMsg.Fdef("offline", XmlManagedMsg.PrimitiveType.BoolType, 11668963, false, false));
                     }
                     else
                     {
@@ -643,7 +643,7 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==11435675)
                     {
-                        return(new XmlManagedMsg.Fdef("versions", XmlManagedMsg.PrimitiveType.EType, 11435675u, true, true));
+                        return(new XmlManagedMsg.Fdef("versions", XmlManagedMsg.PrimitiveType.Enum, 11435675, true, true));
                     }
                     else
                     {
@@ -654,11 +654,11 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==7976106)
                     {
-                        return(new XmlManagedMsg.Fdef("liveFeed", XmlManagedMsg.PrimitiveType.BoolType, 7976106u, false, false));
+                        return(new XmlManagedMsg.Fdef("liveFeed", XmlManagedMsg.PrimitiveType.BoolType, 7976106, false, false));
                     }
                     else if(fieldId==13862236)
                     {
-                        return(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.IntType, 13862236u, false, false));
+                        return(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.IntType, 13862236, false, false));
                     }
                     else
                     {
@@ -669,15 +669,15 @@ namespace ReportPlusDataContract {
                 {
                     if(fieldId==6722199)
                     {
-                        return(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.CMType, 6722199u, false, false));
+                        return(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.CMType, 6722199, false, false));
                     }
                     else if(fieldId==8422549)
                     {
-                        return(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.IntType, 8422549u, false, false));
+                        return(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.IntType, 8422549, false, false));
                     }
                     else if(fieldId==10591209)
                     {
-                        return(new XmlManagedMsg.Fdef("direct", XmlManagedMsg.PrimitiveType.BoolType, 10591209u, false, false));
+                        return(new XmlManagedMsg.Fdef("direct", XmlManagedMsg.PrimitiveType.BoolType, 10591209, false, false));
                     }
                     else
                     {
@@ -698,17 +698,17 @@ namespace ReportPlusDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()        //generated code
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist= new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("offline", XmlManagedMsg.PrimitiveType.BoolType, 11668963u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("collectionType", XmlManagedMsg.PrimitiveType.EType, 8991480u, false, true));
-            flist.Add(new XmlManagedMsg.Fdef("dynamicCollection", XmlManagedMsg.PrimitiveType.BoolType, 12380221u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("useCacheOnlyForCommcellAdmins", XmlManagedMsg.PrimitiveType.BoolType, 1411700u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("liveFeed", XmlManagedMsg.PrimitiveType.BoolType, 7976106u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.IntType, 8422549u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("direct", XmlManagedMsg.PrimitiveType.BoolType, 10591209u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.IntType, 790531u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.IntType, 13862236u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.CMType, 6722199u, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("versions", XmlManagedMsg.PrimitiveType.EType, 11435675u, true, true));
+            flist.Add(new XmlManagedMsg.Fdef("offline", XmlManagedMsg.PrimitiveType.BoolType, 11668963, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("collectionType", XmlManagedMsg.PrimitiveType.Enum, 8991480, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("dynamicCollection", XmlManagedMsg.PrimitiveType.BoolType, 12380221, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("useCacheOnlyForCommcellAdmins", XmlManagedMsg.PrimitiveType.BoolType, 1411700, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("liveFeed", XmlManagedMsg.PrimitiveType.BoolType, 7976106, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.IntType, 8422549, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("direct", XmlManagedMsg.PrimitiveType.BoolType, 10591209, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.IntType, 790531, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.IntType, 13862236, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.CMType, 6722199, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("versions", XmlManagedMsg.PrimitiveType.Enum, 11435675, true, true));
             return(flist);
         }
 

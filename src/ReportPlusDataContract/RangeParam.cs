@@ -1,7 +1,5 @@
 using XmlManagedMsg;
-using ReportPlusMsg;
 using CvEntitiesDataContract;
-using ERS;
 using System;
 using System.Runtime.Serialization;
 using System.Xml;

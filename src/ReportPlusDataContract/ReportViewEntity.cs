@@ -14,7 +14,7 @@ namespace ReportPlusDataContract {
     [System.Serializable()]
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_ReportViewEntity", Namespace="", IsNullable=false)]
-    public class ReportViewEntity : CvManagedMsg.CSMessageBase {
+    public class ReportViewEntity : CSMessageBase {
         
         /// <summary>
         /// Unlike the other fields, the tags backing field is declared without its Specified flag

@@ -940,85 +940,85 @@ namespace ReportPlusDataContract {
             
             case 0:
                 if (fieldId == 10021180) {
-                    return new Fdef("seriesFormatting", PrimitiveType.typeClassDef, 10021180u, true, false);
+                    return new Fdef("seriesFormatting", PrimitiveType.typeClassDef, 10021180, true, false);
                 }
                 if (fieldId == 9708120) {
-                    return new Fdef("title", PrimitiveType.typeClassDef, 9708120u, false, false);
+                    return new Fdef("title", PrimitiveType.typeClassDef, 9708120, false, false);
                 }
                 if (fieldId == 3575610) {
-                    return new Fdef("type", PrimitiveType.typeEnum, 3575610u, false, true);
+                    return new Fdef("type", PrimitiveType.typeEnum, 3575610, false, true);
                 }
                 if (fieldId == 5461380) {
-                    return new Fdef("sorting", PrimitiveType.typeClassDef, 5461380u, true, false);
+                    return new Fdef("sorting", PrimitiveType.typeClassDef, 5461380, true, false);
                 }
                 return null;
             
             case 2:
                 if (fieldId == 8962372) {
-                    return new Fdef("rDataSetList", PrimitiveType.typeClassDef, 8962372u, false, false);
+                    return new Fdef("rDataSetList", PrimitiveType.typeClassDef, 8962372, false, false);
                 }
                 if (fieldId == 13554622) {
-                    return new Fdef("numPointsToDisplay", PrimitiveType.typeClassDef, 13554622u, false, false);
+                    return new Fdef("numPointsToDisplay", PrimitiveType.typeClassDef, 13554622, false, false);
                 }
                 return null;
             
             case 3:
                 if (fieldId == 15947123) {
-                    return new Fdef("barWidth", PrimitiveType.typeInt, 15947123u, false, false);
+                    return new Fdef("barWidth", PrimitiveType.typeInt, 15947123, false, false);
                 }
                 return null;
             
             case 4:
                 if (fieldId == 16228274) {
-                    return new Fdef("measureDataField", PrimitiveType.typeClassDef, 16228274u, true, false);
+                    return new Fdef("measureDataField", PrimitiveType.typeClassDef, 16228274, true, false);
                 }
                 if (fieldId == 7757994) {
-                    return new Fdef("dimensionDataField", PrimitiveType.typeClassDef, 7757994u, true, false);
+                    return new Fdef("dimensionDataField", PrimitiveType.typeClassDef, 7757994, true, false);
                 }
                 return null;
             
             case 5:
                 if (fieldId == 3355) {
-                    return new Fdef("id", PrimitiveType.typeString, 3355u, false, false);
+                    return new Fdef("id", PrimitiveType.typeString, 3355, false, false);
                 }
                 return null;
             
             case 6:
                 if (fieldId == 15640276) {
-                    return new Fdef("isGrouped", PrimitiveType.typeBool, 15640276u, false, false);
+                    return new Fdef("isGrouped", PrimitiveType.typeBool, 15640276, false, false);
                 }
                 return null;
             
             case 7:
                 if (fieldId == 774147) {
-                    return new Fdef("tooltip", PrimitiveType.typeString, 774147u, false, false);
+                    return new Fdef("tooltip", PrimitiveType.typeString, 774147, false, false);
                 }
                 if (fieldId == 14093727) {
-                    return new Fdef("xAxisTitle", PrimitiveType.typeClassDef, 14093727u, false, false);
+                    return new Fdef("xAxisTitle", PrimitiveType.typeClassDef, 14093727, false, false);
                 }
                 return null;
             
             case 8:
                 if (fieldId == 4242488) {
-                    return new Fdef("chartType", PrimitiveType.typeEnum, 4242488u, false, true);
+                    return new Fdef("chartType", PrimitiveType.typeEnum, 4242488, false, true);
                 }
                 if (fieldId == 6584728) {
-                    return new Fdef("colorPalette", PrimitiveType.typeString, 6584728u, false, false);
+                    return new Fdef("colorPalette", PrimitiveType.typeString, 6584728, false, false);
                 }
                 if (fieldId == 343128) {
-                    return new Fdef("dataSet", PrimitiveType.typeClassDef, 343128u, false, false);
+                    return new Fdef("dataSet", PrimitiveType.typeClassDef, 343128, false, false);
                 }
                 if (fieldId == 2129598) {
-                    return new Fdef("yAxisTitle", PrimitiveType.typeClassDef, 2129598u, false, false);
+                    return new Fdef("yAxisTitle", PrimitiveType.typeClassDef, 2129598, false, false);
                 }
                 return null;
             
             case 9:
                 if (fieldId == 98819) {
-                    return new Fdef("css", PrimitiveType.typeClassDef, 98819u, false, false);
+                    return new Fdef("css", PrimitiveType.typeClassDef, 98819, false, false);
                 }
                 if (fieldId == 16040049) {
-                    return new Fdef("defaultBarColor", PrimitiveType.typeString, 16040049u, false, false);
+                    return new Fdef("defaultBarColor", PrimitiveType.typeString, 16040049, false, false);
                 }
                 return null;
             
@@ -1033,26 +1033,26 @@ namespace ReportPlusDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> result = new List<Fdef>();
-            result.Add(new Fdef("barWidth", PrimitiveType.typeInt, 15947123u, false, false));
-            result.Add(new Fdef("defaultBarColor", PrimitiveType.typeString, 16040049u, false, false));
-            result.Add(new Fdef("tooltip", PrimitiveType.typeString, 774147u, false, false));
-            result.Add(new Fdef("type", PrimitiveType.typeEnum, 3575610u, false, true));
-            result.Add(new Fdef("chartType", PrimitiveType.typeEnum, 4242488u, false, true));
-            result.Add(new Fdef("isGrouped", PrimitiveType.typeBool, 15640276u, false, false));
-            result.Add(new Fdef("id", PrimitiveType.typeString, 3355u, false, false));
-            result.Add(new Fdef("colorPalette", PrimitiveType.typeString, 6584728u, false, false));
+            result.Add(new Fdef("barWidth", PrimitiveType.typeInt, 15947123, false, false));
+            result.Add(new Fdef("defaultBarColor", PrimitiveType.typeString, 16040049, false, false));
+            result.Add(new Fdef("tooltip", PrimitiveType.typeString, 774147, false, false));
+            result.Add(new Fdef("type", PrimitiveType.typeEnum, 3575610, false, true));
+            result.Add(new Fdef("chartType", PrimitiveType.typeEnum, 4242488, false, true));
+            result.Add(new Fdef("isGrouped", PrimitiveType.typeBool, 15640276, false, false));
+            result.Add(new Fdef("id", PrimitiveType.typeString, 3355, false, false));
+            result.Add(new Fdef("colorPalette", PrimitiveType.typeString, 6584728, false, false));
             // Element-form fields start here.
-            result.Add(new Fdef("css", PrimitiveType.typeClassDef, 98819u, false, false));
-            result.Add(new Fdef("seriesFormatting", PrimitiveType.typeClassDef, 10021180u, true, false));
-            result.Add(new Fdef("measureDataField", PrimitiveType.typeClassDef, 16228274u, true, false));
-            result.Add(new Fdef("xAxisTitle", PrimitiveType.typeClassDef, 14093727u, false, false));
-            result.Add(new Fdef("title", PrimitiveType.typeClassDef, 9708120u, false, false));
-            result.Add(new Fdef("rDataSetList", PrimitiveType.typeClassDef, 8962372u, false, false));
-            result.Add(new Fdef("numPointsToDisplay", PrimitiveType.typeClassDef, 13554622u, false, false));
-            result.Add(new Fdef("sorting", PrimitiveType.typeClassDef, 5461380u, true, false));
-            result.Add(new Fdef("dimensionDataField", PrimitiveType.typeClassDef, 7757994u, true, false));
-            result.Add(new Fdef("dataSet", PrimitiveType.typeClassDef, 343128u, false, false));
-            result.Add(new Fdef("yAxisTitle", PrimitiveType.typeClassDef, 2129598u, false, false));
+            result.Add(new Fdef("css", PrimitiveType.typeClassDef, 98819, false, false));
+            result.Add(new Fdef("seriesFormatting", PrimitiveType.typeClassDef, 10021180, true, false));
+            result.Add(new Fdef("measureDataField", PrimitiveType.typeClassDef, 16228274, true, false));
+            result.Add(new Fdef("xAxisTitle", PrimitiveType.typeClassDef, 14093727, false, false));
+            result.Add(new Fdef("title", PrimitiveType.typeClassDef, 9708120, false, false));
+            result.Add(new Fdef("rDataSetList", PrimitiveType.typeClassDef, 8962372, false, false));
+            result.Add(new Fdef("numPointsToDisplay", PrimitiveType.typeClassDef, 13554622, false, false));
+            result.Add(new Fdef("sorting", PrimitiveType.typeClassDef, 5461380, true, false));
+            result.Add(new Fdef("dimensionDataField", PrimitiveType.typeClassDef, 7757994, true, false));
+            result.Add(new Fdef("dataSet", PrimitiveType.typeClassDef, 343128, false, false));
+            result.Add(new Fdef("yAxisTitle", PrimitiveType.typeClassDef, 2129598, false, false));
             return result;
         }
         

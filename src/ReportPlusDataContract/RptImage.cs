@@ -794,7 +794,7 @@ namespace ReportPlusDataContract
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
-            if (attributeName == XmlManagedMsg.AttributeEnum.IMWSAttribute)
+            if (attributeName == XmlManagedMsg.AttributeEnum.DataContract)
             {
                 return new XmlManagedMsg.IMWSDataContract();
             }

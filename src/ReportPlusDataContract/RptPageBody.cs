@@ -7,7 +7,7 @@ namespace ReportPlusDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("ReportPlus_RptPageBody", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RptPageBody : XmlManagedMsg.CSMessageBase
+    public class RptPageBody : CSMessageBase
     {
         
         private System.Collections.Generic.List<RptImage> imageField;
@@ -348,11 +348,11 @@ namespace ReportPlusDataContract
                         {
                         if (fieldId == 8197470)
                         {
-                            return new XmlManagedMsg.Fdef("textBox", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)8197470, true, false); 
+                            return new XmlManagedMsg.Fdef("textBox", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 8197470, true, false); 
                         }
                         else if (fieldId == 4244330)
                         {
-                            return new XmlManagedMsg.Fdef("reportComponents", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)4244330, true, false); 
+                            return new XmlManagedMsg.Fdef("reportComponents", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 4244330, true, false); 
                         }
                         return null;
                         }
@@ -361,7 +361,7 @@ namespace ReportPlusDataContract
                         {
                         if (fieldId == 16427355)
                         {
-                            return new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)16427355, true, false); 
+                            return new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 16427355, true, false); 
                         }
                         return null;
                         }
@@ -370,7 +370,7 @@ namespace ReportPlusDataContract
                         {
                         if (fieldId == 98819)
                         {
-                            return new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)98819, false, false); 
+                            return new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 98819, false, false); 
                         }
                         return null;
                         }
@@ -385,10 +385,10 @@ namespace ReportPlusDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)16427355, true, false));
-            list.Add(new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)98819, false, false));
-            list.Add(new XmlManagedMsg.Fdef("textBox", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)8197470, true, false));
-            list.Add(new XmlManagedMsg.Fdef("reportComponents", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)4244330, true, false));
+            list.Add(new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 16427355, true, false));
+            list.Add(new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 98819, false, false));
+            list.Add(new XmlManagedMsg.Fdef("textBox", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 8197470, true, false));
+            list.Add(new XmlManagedMsg.Fdef("reportComponents", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 4244330, true, false));
             return list;
         }
 

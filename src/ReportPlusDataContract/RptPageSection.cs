@@ -8,7 +8,7 @@ namespace ReportPlusDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("ReportPlus_RptPageSection", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RptPageSection : XmlManagedMsg.CSMessageBase
+    public class RptPageSection : CSMessageBase
     {
         
         private System.Collections.Generic.List<RptImage> imageField;
@@ -305,7 +305,7 @@ namespace ReportPlusDataContract
                         {
                         if (fieldId == 8197470)
                         {
-                            return new XmlManagedMsg.Fdef("textBox", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)8197470, true, false); 
+                            return new XmlManagedMsg.Fdef("textBox", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 8197470, true, false); 
                         }
                         return null;
                         }
@@ -314,7 +314,7 @@ namespace ReportPlusDataContract
                         {
                         if (fieldId == 16427355)
                         {
-                            return new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)16427355, true, false); 
+                            return new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 16427355, true, false); 
                         }
                         return null;
                         }
@@ -323,7 +323,7 @@ namespace ReportPlusDataContract
                         {
                         if (fieldId == 98819)
                         {
-                            return new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)98819, false, false); 
+                            return new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 98819, false, false); 
                         }
                         return null;
                         }
@@ -338,9 +338,9 @@ namespace ReportPlusDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)16427355, true, false));
-            list.Add(new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)98819, false, false));
-            list.Add(new XmlManagedMsg.Fdef("textBox", XmlManagedMsg.PrimitiveType.EMD_POC_BO, (uint)8197470, true, false));
+            list.Add(new XmlManagedMsg.Fdef("image", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 16427355, true, false));
+            list.Add(new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 98819, false, false));
+            list.Add(new XmlManagedMsg.Fdef("textBox", XmlManagedMsg.PrimitiveType.EMD_POC_BO, 8197470, true, false));
             return list;
         }
 

@@ -384,37 +384,37 @@ namespace ReportPlusDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
             case 0:
-                if(fieldId == 3790640) return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640u, false, false);
-                else if(fieldId == 9708120) return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.Message, 9708120u, false, false);
-                else if(fieldId == 3575610) return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610u, false, true);
-                else if(fieldId == 5461380) return new XmlManagedMsg.Fdef("sorting", XmlManagedMsg.PrimitiveType.Message, 5461380u, true, false);
+                if(fieldId == 3790640) return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640, false, false);
+                else if(fieldId == 9708120) return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.Message, 9708120, false, false);
+                else if(fieldId == 3575610) return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
+                else if(fieldId == 5461380) return new XmlManagedMsg.Fdef("sorting", XmlManagedMsg.PrimitiveType.Message, 5461380, true, false);
                 break;
             case 2:
-                if(fieldId == 4991332) return new XmlManagedMsg.Fdef("selectedRowColor", XmlManagedMsg.PrimitiveType.String, 4991332u, false, false);
-                else if(fieldId == 5362232) return new XmlManagedMsg.Fdef("pivotColumn", XmlManagedMsg.PrimitiveType.Message, 5362232u, false, false);
-                else if(fieldId == 8962372) return new XmlManagedMsg.Fdef("rDataSetList", XmlManagedMsg.PrimitiveType.Message, 8962372u, false, false);
+                if(fieldId == 4991332) return new XmlManagedMsg.Fdef("selectedRowColor", XmlManagedMsg.PrimitiveType.String, 4991332, false, false);
+                else if(fieldId == 5362232) return new XmlManagedMsg.Fdef("pivotColumn", XmlManagedMsg.PrimitiveType.Message, 5362232, false, false);
+                else if(fieldId == 8962372) return new XmlManagedMsg.Fdef("rDataSetList", XmlManagedMsg.PrimitiveType.Message, 8962372, false, false);
                 break;
             case 4:
-                if(fieldId == 8261624) return new XmlManagedMsg.Fdef("oddRowColor", XmlManagedMsg.PrimitiveType.String, 8261624u, false, false);
-                else if(fieldId == 5757124) return new XmlManagedMsg.Fdef("pivotCell", XmlManagedMsg.PrimitiveType.Message, 5757124u, false, false);
+                if(fieldId == 8261624) return new XmlManagedMsg.Fdef("oddRowColor", XmlManagedMsg.PrimitiveType.String, 8261624, false, false);
+                else if(fieldId == 5757124) return new XmlManagedMsg.Fdef("pivotCell", XmlManagedMsg.PrimitiveType.Message, 5757124, false, false);
                 break;
             case 5:
-                if(fieldId == 3355) return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.String, 3355u, false, false);
+                if(fieldId == 3355) return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.String, 3355, false, false);
                 break;
             case 6:
-                if(fieldId == 10483256) return new XmlManagedMsg.Fdef("pivotRow", XmlManagedMsg.PrimitiveType.Message, 10483256u, false, false);
-                else if(fieldId == 8769276) return new XmlManagedMsg.Fdef("allColumns", XmlManagedMsg.PrimitiveType.Bool, 8769276u, false, false);
+                if(fieldId == 10483256) return new XmlManagedMsg.Fdef("pivotRow", XmlManagedMsg.PrimitiveType.Message, 10483256, false, false);
+                else if(fieldId == 8769276) return new XmlManagedMsg.Fdef("allColumns", XmlManagedMsg.PrimitiveType.Bool, 8769276, false, false);
                 break;
             case 7:
-                if(fieldId == 10196957) return new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.Message, 10196957u, true, false);
-                else if(fieldId == 774147) return new XmlManagedMsg.Fdef("tooltip", XmlManagedMsg.PrimitiveType.String, 774147u, false, false);
-                else if(fieldId == 13301987) return new XmlManagedMsg.Fdef("evenRowColor", XmlManagedMsg.PrimitiveType.String, 13301987u, false, false);
+                if(fieldId == 10196957) return new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.Message, 10196957, true, false);
+                else if(fieldId == 774147) return new XmlManagedMsg.Fdef("tooltip", XmlManagedMsg.PrimitiveType.String, 774147, false, false);
+                else if(fieldId == 13301987) return new XmlManagedMsg.Fdef("evenRowColor", XmlManagedMsg.PrimitiveType.String, 13301987, false, false);
                 break;
             case 8:
-                if(fieldId == 343128) return new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.Message, 343128u, false, false);
+                if(fieldId == 343128) return new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.Message, 343128, false, false);
                 break;
             case 9:
-                if(fieldId == 98819) return new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.Message, 98819u, false, false);
+                if(fieldId == 98819) return new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.Message, 98819, false, false);
                 break;
             }
             // Callers must handle null, because this method never throws for a bad id.
@@ -427,23 +427,23 @@ namespace ReportPlusDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("oddRowColor", XmlManagedMsg.PrimitiveType.String, 8261624u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("tooltip", XmlManagedMsg.PrimitiveType.String, 774147u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("selectedRowColor", XmlManagedMsg.PrimitiveType.String, 4991332u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("evenRowColor", XmlManagedMsg.PrimitiveType.String, 13301987u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610u, false, true));
-            l.Add(new XmlManagedMsg.Fdef("allColumns", XmlManagedMsg.PrimitiveType.Bool, 8769276u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.String, 3355u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.Message, 98819u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.Message, 10196957u, true, false));
-            l.Add(new XmlManagedMsg.Fdef("pivotRow", XmlManagedMsg.PrimitiveType.Message, 10483256u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("pivotColumn", XmlManagedMsg.PrimitiveType.Message, 5362232u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.Message, 9708120u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("rDataSetList", XmlManagedMsg.PrimitiveType.Message, 8962372u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("pivotCell", XmlManagedMsg.PrimitiveType.Message, 5757124u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("sorting", XmlManagedMsg.PrimitiveType.Message, 5461380u, true, false));
-            l.Add(new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.Message, 343128u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("oddRowColor", XmlManagedMsg.PrimitiveType.String, 8261624, false, false));
+            l.Add(new XmlManagedMsg.Fdef("tooltip", XmlManagedMsg.PrimitiveType.String, 774147, false, false));
+            l.Add(new XmlManagedMsg.Fdef("selectedRowColor", XmlManagedMsg.PrimitiveType.String, 4991332, false, false));
+            l.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640, false, false));
+            l.Add(new XmlManagedMsg.Fdef("evenRowColor", XmlManagedMsg.PrimitiveType.String, 13301987, false, false));
+            l.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+            l.Add(new XmlManagedMsg.Fdef("allColumns", XmlManagedMsg.PrimitiveType.Bool, 8769276, false, false));
+            l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.String, 3355, false, false));
+            l.Add(new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.Message, 98819, false, false));
+            l.Add(new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.Message, 10196957, true, false));
+            l.Add(new XmlManagedMsg.Fdef("pivotRow", XmlManagedMsg.PrimitiveType.Message, 10483256, false, false));
+            l.Add(new XmlManagedMsg.Fdef("pivotColumn", XmlManagedMsg.PrimitiveType.Message, 5362232, false, false));
+            l.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.Message, 9708120, false, false));
+            l.Add(new XmlManagedMsg.Fdef("rDataSetList", XmlManagedMsg.PrimitiveType.Message, 8962372, false, false));
+            l.Add(new XmlManagedMsg.Fdef("pivotCell", XmlManagedMsg.PrimitiveType.Message, 5757124, false, false));
+            l.Add(new XmlManagedMsg.Fdef("sorting", XmlManagedMsg.PrimitiveType.Message, 5461380, true, false));
+            l.Add(new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.Message, 343128, false, false));
             return l;
         }
         /// <summary>
@@ -628,7 +628,7 @@ namespace ReportPlusDataContract {
                 return new XmlManagedMsg.IMWSDataContract();
             case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case XmlManagedMsg.AttributeEnum.XmlSerializer:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("ReportPlus_RptPivotTable") { Namespace = "", IsNullable = false };
             }
             // Any kind other than these three gets null.

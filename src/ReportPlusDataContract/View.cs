@@ -13,7 +13,7 @@ namespace ReportPlusDataContract {
     [System.Serializable()]
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_View", Namespace="", IsNullable=false)]
-    public class View : CvManagedMsg.CSMessageBase {
+    public class View : CSMessageBase {
         
         private ReportViewEntity viewField;
         
