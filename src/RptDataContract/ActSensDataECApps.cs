@@ -114,7 +114,7 @@ namespace RptDataContract {
             switch (fieldId%10) {
                 case 5:
                     if (fieldId==1541025) {
-                        return new global::XmlManagedMsg.Fdef("ActSensDataECAppsList", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)1541025, true, false);
+                        return new global::XmlManagedMsg.Fdef("ActSensDataECAppsList", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 1541025, true, false);
                     }
                     return null;
                 default: return null;
@@ -123,7 +123,7 @@ namespace RptDataContract {
 
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> temp = new List<global::XmlManagedMsg.Fdef>();
-            temp.Add(new global::XmlManagedMsg.Fdef("ActSensDataECAppsList", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)1541025, true, false));
+            temp.Add(new global::XmlManagedMsg.Fdef("ActSensDataECAppsList", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 1541025, true, false));
             return temp;
         }
         

@@ -14,7 +14,7 @@ namespace RptDataContract
     [System.SerializableAttribute()]
     [XmlRootAttribute("Rpt_AssociatedEvent", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class AssociatedEvent : XmlManagedMsg.CSMessageBase
+    public class AssociatedEvent : CSMessageBase
     {
         /// <summary>
         /// The backing fields hold the default values (0 or null) until a setter runs. Read them
@@ -286,7 +286,7 @@ namespace RptDataContract
                     {
                         if (fieldId == 3560141)
                         {
-                            Fdef fdef = new Fdef("time", XmlManagedMsg.PrimitiveType.STRING, 3560141u, false, false);
+                            Fdef fdef = new Fdef("time", XmlManagedMsg.PrimitiveType.STRING, 3560141, false, false);
                             return fdef;
                         }
                         break;
@@ -295,7 +295,7 @@ namespace RptDataContract
                     {
                         if (fieldId == 16006485)
                         {
-                            Fdef fdef = new Fdef("eventId", XmlManagedMsg.PrimitiveType.LINT, 16006485u, false, false);
+                            Fdef fdef = new Fdef("eventId", XmlManagedMsg.PrimitiveType.LINT, 16006485, false, false);
                             return fdef;
                         }
                         break;
@@ -304,7 +304,7 @@ namespace RptDataContract
                     {
                         if (fieldId == 3507196)
                         {
-                            Fdef fdef = new Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196u, false, false);
+                            Fdef fdef = new Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                             return fdef;
                         }
                         break;
@@ -313,13 +313,13 @@ namespace RptDataContract
                     {
                         if (fieldId == 1242059)
                         {
-                            Fdef fdef = new Fdef("client", XmlManagedMsg.PrimitiveType.STRING, 1242059u, false, false);
+                            Fdef fdef = new Fdef("client", XmlManagedMsg.PrimitiveType.STRING, 1242059, false, false);
                             return fdef;
                         }
                         if (fieldId == 15106159)
                         {
                             Fdef fdef = new Fdef("subsystem", XmlManagedMsg.PrimitiveType.STRING, 
-                                15106159u, false, false);
+                                15106159, false, false);
                             return fdef;
                         }
                         break;
@@ -335,23 +335,23 @@ namespace RptDataContract
         {
             List<Fdef> list = new List<Fdef>();
             {
-                Fdef fdef2 = new Fdef("eventId", XmlManagedMsg.PrimitiveType.LINT, 16006485u, false, false);
+                Fdef fdef2 = new Fdef("eventId", XmlManagedMsg.PrimitiveType.LINT, 16006485, false, false);
                 list.Add(fdef2);
             }
             {
-                Fdef fdef2 = new Fdef("client", XmlManagedMsg.PrimitiveType.STRING, 1242059u, false, false);
+                Fdef fdef2 = new Fdef("client", XmlManagedMsg.PrimitiveType.STRING, 1242059, false, false);
                 list.Add(fdef2);
             }
             {
-                Fdef fdef2 = new Fdef("subsystem", XmlManagedMsg.PrimitiveType.STRING, 15106159u, false, false);
+                Fdef fdef2 = new Fdef("subsystem", XmlManagedMsg.PrimitiveType.STRING, 15106159, false, false);
                 list.Add(fdef2);
             }
             {
-                Fdef fdef2 = new Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196u, false, false);
+                Fdef fdef2 = new Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                 list.Add(fdef2);
             }
             {
-                Fdef fdef2 = new Fdef("time", XmlManagedMsg.PrimitiveType.STRING, 3560141u, false, false);
+                Fdef fdef2 = new Fdef("time", XmlManagedMsg.PrimitiveType.STRING, 3560141, false, false);
                 list.Add(fdef2);
             }
             return list;

@@ -250,9 +250,8 @@ namespace RptDataContract {
                     {
                         
                         case 10268693:
-                            // errorCode is described as UnsignedInt even though the property is a
-                            // signed int. The fourth argument is true only for the list field.
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false);
+                            // The fourth argument is true only for the list field.
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                         
                         
                         case 3593993:
@@ -283,7 +282,7 @@ namespace RptDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
 
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorStr", XmlManagedMsg.PrimitiveType.String, 3593993, false, false));
 

@@ -1,7 +1,6 @@
 using System;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CVNameValueEntitiesDataContract;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

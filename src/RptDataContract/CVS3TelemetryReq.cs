@@ -252,18 +252,18 @@ namespace RptDataContract {
             switch (fieldId%10) {
                 case 1:
                     if (fieldId==3720121) {
-                        return new global::XmlManagedMsg.Fdef("storeFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)3720121, true, false);
+                        return new global::XmlManagedMsg.Fdef("storeFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 3720121, true, false);
                     }
                     return null;
                 case 5:
                     if (fieldId==1190695) {
-                        return new global::XmlManagedMsg.Fdef("rangeUTC", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)1190695, false, false);
+                        return new global::XmlManagedMsg.Fdef("rangeUTC", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 1190695, false, false);
                     }
                     else if (fieldId==11243885) {
-                        return new global::XmlManagedMsg.Fdef("endpointFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)11243885, true, false);
+                        return new global::XmlManagedMsg.Fdef("endpointFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 11243885, true, false);
                     }
                     else if (fieldId==1662755) {
-                        return new global::XmlManagedMsg.Fdef("userFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)1662755, true, false);
+                        return new global::XmlManagedMsg.Fdef("userFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 1662755, true, false);
                     }
                     return null;
                 default: return null;
@@ -275,10 +275,10 @@ namespace RptDataContract {
         /// </summary>
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> temp = new List<global::XmlManagedMsg.Fdef>();
-            temp.Add(new global::XmlManagedMsg.Fdef("storeFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)3720121, true, false));
-            temp.Add(new global::XmlManagedMsg.Fdef("rangeUTC", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)1190695, false, false));
-            temp.Add(new global::XmlManagedMsg.Fdef("endpointFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)11243885, true, false));
-            temp.Add(new global::XmlManagedMsg.Fdef("userFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)1662755, true, false));
+            temp.Add(new global::XmlManagedMsg.Fdef("storeFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 3720121, true, false));
+            temp.Add(new global::XmlManagedMsg.Fdef("rangeUTC", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 1190695, false, false));
+            temp.Add(new global::XmlManagedMsg.Fdef("endpointFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 11243885, true, false));
+            temp.Add(new global::XmlManagedMsg.Fdef("userFilter", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 1662755, true, false));
             return temp;
         }
         

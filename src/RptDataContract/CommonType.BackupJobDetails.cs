@@ -3553,17 +3553,17 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 8353020 :
-                            return new XmlManagedMsg.Fdef("genericJobDetails", XmlManagedMsg.PrimitiveType.O, 8353020u, false, false);
+                            return new XmlManagedMsg.Fdef("genericJobDetails", XmlManagedMsg.PrimitiveType.Msg, 8353020, false, false);
                         case 10037040 :
-                            return new XmlManagedMsg.Fdef("agentName", XmlManagedMsg.PrimitiveType.S, 10037040u, false, false);
+                            return new XmlManagedMsg.Fdef("agentName", XmlManagedMsg.PrimitiveType.S, 10037040, false, false);
                         case 340160 :
-                            return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.S, 340160u, false, false);
+                            return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.S, 340160, false, false);
                         case 10133840 :
-                            return new XmlManagedMsg.Fdef("bkpTypeStr", XmlManagedMsg.PrimitiveType.S, 10133840u, false, false);
+                            return new XmlManagedMsg.Fdef("bkpTypeStr", XmlManagedMsg.PrimitiveType.S, 10133840, false, false);
                         case 5333250 :
-                            return new XmlManagedMsg.Fdef("backupOpts", XmlManagedMsg.PrimitiveType.O, 5333250u, false, false);
+                            return new XmlManagedMsg.Fdef("backupOpts", XmlManagedMsg.PrimitiveType.Msg, 5333250, false, false);
                         case 11545050 :
-                            return new XmlManagedMsg.Fdef("isSysRecoveryBackup", XmlManagedMsg.PrimitiveType.B, 11545050u, false, false);
+                            return new XmlManagedMsg.Fdef("isSysRecoveryBackup", XmlManagedMsg.PrimitiveType.B, 11545050, false, false);
                         default : break;
                     }
                     break;
@@ -3571,31 +3571,31 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 15478251 :
-                            return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.S, 15478251u, false, false);
+                            return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.S, 15478251, false, false);
                         case 9417861 :
-                            return new XmlManagedMsg.Fdef("spaceSavingPercent", XmlManagedMsg.PrimitiveType.S, 9417861u, false, false);
+                            return new XmlManagedMsg.Fdef("spaceSavingPercent", XmlManagedMsg.PrimitiveType.S, 9417861, false, false);
                         case 10473491 :
                             // List members are typed by their item. A string list is S with the
-                            // list flag true; a list of objects is O with the list flag true.
-                            return new XmlManagedMsg.Fdef("backupFilesList", XmlManagedMsg.PrimitiveType.S, 10473491u, true, false);
+                            // list flag true; a list of objects is Msg with the list flag true.
+                            return new XmlManagedMsg.Fdef("backupFilesList", XmlManagedMsg.PrimitiveType.S, 10473491, true, false);
                         case 2738611 :
-                            return new XmlManagedMsg.Fdef("currentSizeOfBackup", XmlManagedMsg.PrimitiveType.S, 2738611u, false, false);
+                            return new XmlManagedMsg.Fdef("currentSizeOfBackup", XmlManagedMsg.PrimitiveType.S, 2738611, false, false);
                         case 5877701 :
-                            return new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.O, 5877701u, false, false);
+                            return new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.Msg, 5877701, false, false);
                         case 7222641 :
-                            return new XmlManagedMsg.Fdef("currentTransferTime", XmlManagedMsg.PrimitiveType.S, 7222641u, false, false);
+                            return new XmlManagedMsg.Fdef("currentTransferTime", XmlManagedMsg.PrimitiveType.S, 7222641, false, false);
                         case 7296201 :
-                            return new XmlManagedMsg.Fdef("trueUp", XmlManagedMsg.PrimitiveType.S, 7296201u, false, false);
+                            return new XmlManagedMsg.Fdef("trueUp", XmlManagedMsg.PrimitiveType.S, 7296201, false, false);
                         case 4371981 :
-                            return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.S, 4371981u, false, false);
+                            return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.S, 4371981, false, false);
                         case 11878241 :
-                            return new XmlManagedMsg.Fdef("bkpSetDescription", XmlManagedMsg.PrimitiveType.S, 11878241u, false, false);
+                            return new XmlManagedMsg.Fdef("bkpSetDescription", XmlManagedMsg.PrimitiveType.S, 11878241, false, false);
                         case 2159231 :
-                            return new XmlManagedMsg.Fdef("retentionPeriod", XmlManagedMsg.PrimitiveType.S, 2159231u, false, false);
+                            return new XmlManagedMsg.Fdef("retentionPeriod", XmlManagedMsg.PrimitiveType.S, 2159231, false, false);
                         case 3367391 :
-                            return new XmlManagedMsg.Fdef("isMediaDeleted", XmlManagedMsg.PrimitiveType.B, 3367391u, false, false);
+                            return new XmlManagedMsg.Fdef("isMediaDeleted", XmlManagedMsg.PrimitiveType.B, 3367391, false, false);
                         case 15937921 :
-                            return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.S, 15937921u, false, false);
+                            return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.S, 15937921, false, false);
                         default : break;
                     }
                     break;
@@ -3603,17 +3603,17 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 9194262 :
-                            return new XmlManagedMsg.Fdef("backupSuccessFiles", XmlManagedMsg.PrimitiveType.S, 9194262u, true, false);
+                            return new XmlManagedMsg.Fdef("backupSuccessFiles", XmlManagedMsg.PrimitiveType.S, 9194262, true, false);
                         case 11630122 :
-                            return new XmlManagedMsg.Fdef("throughput", XmlManagedMsg.PrimitiveType.S, 11630122u, false, false);
+                            return new XmlManagedMsg.Fdef("throughput", XmlManagedMsg.PrimitiveType.S, 11630122, false, false);
                         case 4847462 :
-                            return new XmlManagedMsg.Fdef("compressionRate", XmlManagedMsg.PrimitiveType.S, 4847462u, false, false);
+                            return new XmlManagedMsg.Fdef("compressionRate", XmlManagedMsg.PrimitiveType.S, 4847462, false, false);
                         case 633272 :
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LN, 633272u, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LN, 633272, false, false);
                         case 1953622 :
-                            return new XmlManagedMsg.Fdef("subClientName", XmlManagedMsg.PrimitiveType.S, 1953622u, false, false);
+                            return new XmlManagedMsg.Fdef("subClientName", XmlManagedMsg.PrimitiveType.S, 1953622, false, false);
                         case 16769182 :
-                            return new XmlManagedMsg.Fdef("lastSeenTime", XmlManagedMsg.PrimitiveType.S, 16769182u, false, false);
+                            return new XmlManagedMsg.Fdef("lastSeenTime", XmlManagedMsg.PrimitiveType.S, 16769182, false, false);
                         default : break;
                     }
                     break;
@@ -3621,23 +3621,23 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 7822193 :
-                            return new XmlManagedMsg.Fdef("isSnapToTape", XmlManagedMsg.PrimitiveType.B, 7822193u, false, false);
+                            return new XmlManagedMsg.Fdef("isSnapToTape", XmlManagedMsg.PrimitiveType.B, 7822193, false, false);
                         case 2390833 :
-                            return new XmlManagedMsg.Fdef("clientDescription", XmlManagedMsg.PrimitiveType.S, 2390833u, false, false);
+                            return new XmlManagedMsg.Fdef("clientDescription", XmlManagedMsg.PrimitiveType.S, 2390833, false, false);
                         case 12192283 :
-                            return new XmlManagedMsg.Fdef("PSTFileInfo", XmlManagedMsg.PrimitiveType.O, 12192283u, false, false);
+                            return new XmlManagedMsg.Fdef("PSTFileInfo", XmlManagedMsg.PrimitiveType.Msg, 12192283, false, false);
                         case 4573183 :
-                            return new XmlManagedMsg.Fdef("jobDescription", XmlManagedMsg.PrimitiveType.S, 4573183u, false, false);
+                            return new XmlManagedMsg.Fdef("jobDescription", XmlManagedMsg.PrimitiveType.S, 4573183, false, false);
                         case 1411663 :
-                            return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.S, 1411663u, false, false);
+                            return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.S, 1411663, false, false);
                         case 14834443 :
-                            return new XmlManagedMsg.Fdef("scanTypeChangeReason", XmlManagedMsg.PrimitiveType.S, 14834443u, false, false);
+                            return new XmlManagedMsg.Fdef("scanTypeChangeReason", XmlManagedMsg.PrimitiveType.S, 14834443, false, false);
                         case 13195303 :
-                            return new XmlManagedMsg.Fdef("instanceDescription", XmlManagedMsg.PrimitiveType.S, 13195303u, false, false);
+                            return new XmlManagedMsg.Fdef("instanceDescription", XmlManagedMsg.PrimitiveType.S, 13195303, false, false);
                         case 13649343 :
-                            return new XmlManagedMsg.Fdef("associatedEvents", XmlManagedMsg.PrimitiveType.O, 13649343u, true, false);
+                            return new XmlManagedMsg.Fdef("associatedEvents", XmlManagedMsg.PrimitiveType.Msg, 13649343, true, false);
                         case 292223 :
-                            return new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.S, 292223u, false, false);
+                            return new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.S, 292223, false, false);
                         default : break;
                     }
                     break;
@@ -3645,25 +3645,25 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 7896184 :
-                            return new XmlManagedMsg.Fdef("sizeOfApplication", XmlManagedMsg.PrimitiveType.S, 7896184u, false, false);
+                            return new XmlManagedMsg.Fdef("sizeOfApplication", XmlManagedMsg.PrimitiveType.S, 7896184, false, false);
                         case 12691144 :
-                            return new XmlManagedMsg.Fdef("failedFolders", XmlManagedMsg.PrimitiveType.S, 12691144u, false, false);
+                            return new XmlManagedMsg.Fdef("failedFolders", XmlManagedMsg.PrimitiveType.S, 12691144, false, false);
                         case 13488114 :
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.I, 13488114u, false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.I, 13488114, false, false);
                         case 7388464 :
-                            return new XmlManagedMsg.Fdef("writeStartTime", XmlManagedMsg.PrimitiveType.S, 7388464u, false, false);
+                            return new XmlManagedMsg.Fdef("writeStartTime", XmlManagedMsg.PrimitiveType.S, 7388464, false, false);
                         case 11732214 :
-                            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.S, 11732214u, false, false);
+                            return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.S, 11732214, false, false);
                         case 3106894 :
-                            return new XmlManagedMsg.Fdef("isContentIdx", XmlManagedMsg.PrimitiveType.B, 3106894u, false, false);
+                            return new XmlManagedMsg.Fdef("isContentIdx", XmlManagedMsg.PrimitiveType.B, 3106894, false, false);
                         case 8349854 :
-                            return new XmlManagedMsg.Fdef("nbuStatusStr", XmlManagedMsg.PrimitiveType.S, 8349854u, false, false);
+                            return new XmlManagedMsg.Fdef("nbuStatusStr", XmlManagedMsg.PrimitiveType.S, 8349854, false, false);
                         case 16262554 :
-                            return new XmlManagedMsg.Fdef("sizeOfBackup", XmlManagedMsg.PrimitiveType.S, 16262554u, false, false);
+                            return new XmlManagedMsg.Fdef("sizeOfBackup", XmlManagedMsg.PrimitiveType.S, 16262554, false, false);
                         case 11695814 :
-                            return new XmlManagedMsg.Fdef("logGroupName", XmlManagedMsg.PrimitiveType.S, 11695814u, false, false);
+                            return new XmlManagedMsg.Fdef("logGroupName", XmlManagedMsg.PrimitiveType.S, 11695814, false, false);
                         case 3369544 :
-                            return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.S, 3369544u, false, false);
+                            return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.S, 3369544, false, false);
                         default : break;
                     }
                     break;
@@ -3671,25 +3671,25 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 5457105 :
-                            return new XmlManagedMsg.Fdef("subClientDescription", XmlManagedMsg.PrimitiveType.S, 5457105u, false, false);
+                            return new XmlManagedMsg.Fdef("subClientDescription", XmlManagedMsg.PrimitiveType.S, 5457105, false, false);
                         case 9370135 :
-                            return new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.S, 9370135u, false, false);
+                            return new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.S, 9370135, false, false);
                         case 3056385 :
-                            return new XmlManagedMsg.Fdef("referenceCopyAssociation", XmlManagedMsg.PrimitiveType.O, 3056385u, true, false);
+                            return new XmlManagedMsg.Fdef("referenceCopyAssociation", XmlManagedMsg.PrimitiveType.Msg, 3056385, true, false);
                         case 12925045 :
-                            return new XmlManagedMsg.Fdef("backupTypeStr", XmlManagedMsg.PrimitiveType.S, 12925045u, false, false);
+                            return new XmlManagedMsg.Fdef("backupTypeStr", XmlManagedMsg.PrimitiveType.S, 12925045, false, false);
                         case 9484715 :
-                            return new XmlManagedMsg.Fdef("failureErrorCode", XmlManagedMsg.PrimitiveType.I, 9484715u, false, false);
+                            return new XmlManagedMsg.Fdef("failureErrorCode", XmlManagedMsg.PrimitiveType.I, 9484715, false, false);
                         case 15483735 :
-                            return new XmlManagedMsg.Fdef("scanType", XmlManagedMsg.PrimitiveType.S, 15483735u, false, false);
+                            return new XmlManagedMsg.Fdef("scanType", XmlManagedMsg.PrimitiveType.S, 15483735, false, false);
                         case 13586945 :
-                            return new XmlManagedMsg.Fdef("initiatingUser", XmlManagedMsg.PrimitiveType.S, 13586945u, false, false);
+                            return new XmlManagedMsg.Fdef("initiatingUser", XmlManagedMsg.PrimitiveType.S, 13586945, false, false);
                         case 8144165 :
-                            return new XmlManagedMsg.Fdef("sizeUnit", XmlManagedMsg.PrimitiveType.S, 8144165u, false, false);
+                            return new XmlManagedMsg.Fdef("sizeUnit", XmlManagedMsg.PrimitiveType.S, 8144165, false, false);
                         case 11359695 :
-                            return new XmlManagedMsg.Fdef("stubSize", XmlManagedMsg.PrimitiveType.LN, 11359695u, false, false);
+                            return new XmlManagedMsg.Fdef("stubSize", XmlManagedMsg.PrimitiveType.LN, 11359695, false, false);
                         case 11590235 :
-                            return new XmlManagedMsg.Fdef("dataSizeChange", XmlManagedMsg.PrimitiveType.S, 11590235u, false, false);
+                            return new XmlManagedMsg.Fdef("dataSizeChange", XmlManagedMsg.PrimitiveType.S, 11590235, false, false);
                         default : break;
                     }
                     break;
@@ -3697,13 +3697,13 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 13304856 :
-                            return new XmlManagedMsg.Fdef("isSystemState", XmlManagedMsg.PrimitiveType.B, 13304856u, false, false);
+                            return new XmlManagedMsg.Fdef("isSystemState", XmlManagedMsg.PrimitiveType.B, 13304856, false, false);
                         case 1380726 :
-                            return new XmlManagedMsg.Fdef("idaDescription", XmlManagedMsg.PrimitiveType.S, 1380726u, false, false);
+                            return new XmlManagedMsg.Fdef("idaDescription", XmlManagedMsg.PrimitiveType.S, 1380726, false, false);
                         case 8921976 :
-                            return new XmlManagedMsg.Fdef("retentionType", XmlManagedMsg.PrimitiveType.S, 8921976u, false, false);
+                            return new XmlManagedMsg.Fdef("retentionType", XmlManagedMsg.PrimitiveType.S, 8921976, false, false);
                         case 6732056 :
-                            return new XmlManagedMsg.Fdef("backupFailedFiles", XmlManagedMsg.PrimitiveType.S, 6732056u, true, false);
+                            return new XmlManagedMsg.Fdef("backupFailedFiles", XmlManagedMsg.PrimitiveType.S, 6732056, true, false);
                         default : break;
                     }
                     break;
@@ -3711,25 +3711,25 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 9493017 :
-                            return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.S, 9493017u, false, false);
+                            return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.S, 9493017, false, false);
                         case 13623657 :
-                            return new XmlManagedMsg.Fdef("writeEndTime", XmlManagedMsg.PrimitiveType.S, 13623657u, false, false);
+                            return new XmlManagedMsg.Fdef("writeEndTime", XmlManagedMsg.PrimitiveType.S, 13623657, false, false);
                         case 10164447 :
-                            return new XmlManagedMsg.Fdef("statusStr", XmlManagedMsg.PrimitiveType.S, 10164447u, false, false);
+                            return new XmlManagedMsg.Fdef("statusStr", XmlManagedMsg.PrimitiveType.S, 10164447, false, false);
                         case 12715017 :
-                            return new XmlManagedMsg.Fdef("scContent", XmlManagedMsg.PrimitiveType.O, 12715017u, false, false);
+                            return new XmlManagedMsg.Fdef("scContent", XmlManagedMsg.PrimitiveType.Msg, 12715017, false, false);
                         case 15759907 :
-                            return new XmlManagedMsg.Fdef("jobAttempts", XmlManagedMsg.PrimitiveType.O, 15759907u, true, false);
+                            return new XmlManagedMsg.Fdef("jobAttempts", XmlManagedMsg.PrimitiveType.Msg, 15759907, true, false);
                         case 2946297 :
-                            return new XmlManagedMsg.Fdef("isSWClientCompEnabled", XmlManagedMsg.PrimitiveType.B, 2946297u, false, false);
+                            return new XmlManagedMsg.Fdef("isSWClientCompEnabled", XmlManagedMsg.PrimitiveType.B, 2946297, false, false);
                         case 6802317 :
-                            return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.S, 6802317u, false, false);
+                            return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.S, 6802317, false, false);
                         case 4312757 :
-                            return new XmlManagedMsg.Fdef("transferedDataSize", XmlManagedMsg.PrimitiveType.S, 4312757u, false, false);
+                            return new XmlManagedMsg.Fdef("transferedDataSize", XmlManagedMsg.PrimitiveType.S, 4312757, false, false);
                         case 15490967 :
-                            return new XmlManagedMsg.Fdef("protectedDatabaseInfo", XmlManagedMsg.PrimitiveType.O, 15490967u, false, false);
+                            return new XmlManagedMsg.Fdef("protectedDatabaseInfo", XmlManagedMsg.PrimitiveType.Msg, 15490967, false, false);
                         case 16731267 :
-                            return new XmlManagedMsg.Fdef("currentThroughput", XmlManagedMsg.PrimitiveType.S, 16731267u, false, false);
+                            return new XmlManagedMsg.Fdef("currentThroughput", XmlManagedMsg.PrimitiveType.S, 16731267, false, false);
                         default : break;
                     }
                     break;
@@ -3737,29 +3737,29 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 16716018 :
-                            return new XmlManagedMsg.Fdef("db2LogDetails", XmlManagedMsg.PrimitiveType.O, 16716018u, false, false);
+                            return new XmlManagedMsg.Fdef("db2LogDetails", XmlManagedMsg.PrimitiveType.Msg, 16716018, false, false);
                         case 11101118 :
-                            return new XmlManagedMsg.Fdef("isSchedInitiated", XmlManagedMsg.PrimitiveType.B, 11101118u, false, false);
+                            return new XmlManagedMsg.Fdef("isSchedInitiated", XmlManagedMsg.PrimitiveType.B, 11101118, false, false);
                         case 7703248 :
-                            return new XmlManagedMsg.Fdef("vmSpecDetails", XmlManagedMsg.PrimitiveType.O, 7703248u, false, false);
+                            return new XmlManagedMsg.Fdef("vmSpecDetails", XmlManagedMsg.PrimitiveType.Msg, 7703248, false, false);
                         case 2101638 :
-                            return new XmlManagedMsg.Fdef("protectedObjects", XmlManagedMsg.PrimitiveType.S, 2101638u, false, false);
+                            return new XmlManagedMsg.Fdef("protectedObjects", XmlManagedMsg.PrimitiveType.S, 2101638, false, false);
                         case 11853698 :
-                            return new XmlManagedMsg.Fdef("currentPhase", XmlManagedMsg.PrimitiveType.S, 11853698u, false, false);
+                            return new XmlManagedMsg.Fdef("currentPhase", XmlManagedMsg.PrimitiveType.S, 11853698, false, false);
                         case 5890158 :
-                            return new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.S, 5890158u, false, false);
+                            return new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.S, 5890158, false, false);
                         case 11966858 :
-                            return new XmlManagedMsg.Fdef("drive", XmlManagedMsg.PrimitiveType.S, 11966858u, false, false);
+                            return new XmlManagedMsg.Fdef("drive", XmlManagedMsg.PrimitiveType.S, 11966858, false, false);
                         case 3969368 :
-                            return new XmlManagedMsg.Fdef("transferTime", XmlManagedMsg.PrimitiveType.S, 3969368u, false, false);
+                            return new XmlManagedMsg.Fdef("transferTime", XmlManagedMsg.PrimitiveType.S, 3969368, false, false);
                         case 1367678 :
-                            return new XmlManagedMsg.Fdef("associatedMedia", XmlManagedMsg.PrimitiveType.S, 1367678u, true, false);
+                            return new XmlManagedMsg.Fdef("associatedMedia", XmlManagedMsg.PrimitiveType.S, 1367678, true, false);
                         case 14385328 :
-                            return new XmlManagedMsg.Fdef("isSWMACompEnabled", XmlManagedMsg.PrimitiveType.B, 14385328u, false, false);
+                            return new XmlManagedMsg.Fdef("isSWMACompEnabled", XmlManagedMsg.PrimitiveType.B, 14385328, false, false);
                         case 5180348 :
-                            return new XmlManagedMsg.Fdef("cellType", XmlManagedMsg.PrimitiveType.UI, 5180348u, false, false);
+                            return new XmlManagedMsg.Fdef("cellType", XmlManagedMsg.PrimitiveType.UI, 5180348, false, false);
                         case 118518 :
-                            return new XmlManagedMsg.Fdef("isSnapBackup", XmlManagedMsg.PrimitiveType.B, 118518u, false, false);
+                            return new XmlManagedMsg.Fdef("isSnapBackup", XmlManagedMsg.PrimitiveType.B, 118518, false, false);
                         default : break;
                     }
                     break;
@@ -3767,23 +3767,23 @@ namespace RptDataContract
                     switch (fieldId)
                     {
                         case 2191149 :
-                            return new XmlManagedMsg.Fdef("qrDestination", XmlManagedMsg.PrimitiveType.S, 2191149u, false, false);
+                            return new XmlManagedMsg.Fdef("qrDestination", XmlManagedMsg.PrimitiveType.S, 2191149, false, false);
                         case 9094289 :
-                            return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.I, 9094289u, false, false);
+                            return new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.I, 9094289, false, false);
                         case 10519439 :
-                            return new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.B, 10519439u, false, false);
+                            return new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.B, 10519439, false, false);
                         case 5445859 :
-                            return new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.S, 5445859u, false, false);
+                            return new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.S, 5445859, false, false);
                         case 2105119 :
-                            return new XmlManagedMsg.Fdef("estMediaSize", XmlManagedMsg.PrimitiveType.S, 2105119u, false, false);
+                            return new XmlManagedMsg.Fdef("estMediaSize", XmlManagedMsg.PrimitiveType.S, 2105119, false, false);
                         case 2402789 :
-                            return new XmlManagedMsg.Fdef("systemStateSkipReason", XmlManagedMsg.PrimitiveType.S, 2402789u, false, false);
+                            return new XmlManagedMsg.Fdef("systemStateSkipReason", XmlManagedMsg.PrimitiveType.S, 2402789, false, false);
                         case 16586679 :
-                            return new XmlManagedMsg.Fdef("isNBU", XmlManagedMsg.PrimitiveType.B, 16586679u, false, false);
+                            return new XmlManagedMsg.Fdef("isNBU", XmlManagedMsg.PrimitiveType.B, 16586679, false, false);
                         case 6208829 :
-                            return new XmlManagedMsg.Fdef("idxFailedFiles", XmlManagedMsg.PrimitiveType.S, 6208829u, true, false);
+                            return new XmlManagedMsg.Fdef("idxFailedFiles", XmlManagedMsg.PrimitiveType.S, 6208829, true, false);
                         case 11380959 :
-                            return new XmlManagedMsg.Fdef("referenceCopyCriteria", XmlManagedMsg.PrimitiveType.S, 11380959u, true, false);
+                            return new XmlManagedMsg.Fdef("referenceCopyCriteria", XmlManagedMsg.PrimitiveType.S, 11380959, true, false);
                         default : break;
                     }
                     break;
@@ -3799,94 +3799,94 @@ namespace RptDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> reflList = new List<XmlManagedMsg.Fdef>();
-            reflList.Add(new XmlManagedMsg.Fdef("sizeOfApplication", XmlManagedMsg.PrimitiveType.S, 7896184u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("subClientDescription", XmlManagedMsg.PrimitiveType.S, 5457105u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isSnapToTape", XmlManagedMsg.PrimitiveType.B, 7822193u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.S, 15478251u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.S, 9493017u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("failedFolders", XmlManagedMsg.PrimitiveType.S, 12691144u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("spaceSavingPercent", XmlManagedMsg.PrimitiveType.S, 9417861u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("qrDestination", XmlManagedMsg.PrimitiveType.S, 2191149u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("clientDescription", XmlManagedMsg.PrimitiveType.S, 2390833u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isSchedInitiated", XmlManagedMsg.PrimitiveType.B, 11101118u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.S, 9370135u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("currentSizeOfBackup", XmlManagedMsg.PrimitiveType.S, 2738611u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.I, 9094289u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("throughput", XmlManagedMsg.PrimitiveType.S, 11630122u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("currentTransferTime", XmlManagedMsg.PrimitiveType.S, 7222641u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("writeEndTime", XmlManagedMsg.PrimitiveType.S, 13623657u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("trueUp", XmlManagedMsg.PrimitiveType.S, 7296201u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("protectedObjects", XmlManagedMsg.PrimitiveType.S, 2101638u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("agentName", XmlManagedMsg.PrimitiveType.S, 10037040u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.B, 10519439u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("compressionRate", XmlManagedMsg.PrimitiveType.S, 4847462u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("backupTypeStr", XmlManagedMsg.PrimitiveType.S, 12925045u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.S, 5445859u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LN, 633272u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("currentPhase", XmlManagedMsg.PrimitiveType.S, 11853698u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.S, 5890158u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("jobDescription", XmlManagedMsg.PrimitiveType.S, 4573183u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("failureErrorCode", XmlManagedMsg.PrimitiveType.I, 9484715u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("scanType", XmlManagedMsg.PrimitiveType.S, 15483735u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("drive", XmlManagedMsg.PrimitiveType.S, 11966858u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.I, 13488114u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("estMediaSize", XmlManagedMsg.PrimitiveType.S, 2105119u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("writeStartTime", XmlManagedMsg.PrimitiveType.S, 7388464u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("systemStateSkipReason", XmlManagedMsg.PrimitiveType.S, 2402789u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("statusStr", XmlManagedMsg.PrimitiveType.S, 10164447u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.S, 11732214u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.S, 340160u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isNBU", XmlManagedMsg.PrimitiveType.B, 16586679u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("bkpTypeStr", XmlManagedMsg.PrimitiveType.S, 10133840u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("subClientName", XmlManagedMsg.PrimitiveType.S, 1953622u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("initiatingUser", XmlManagedMsg.PrimitiveType.S, 13586945u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.S, 4371981u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isSystemState", XmlManagedMsg.PrimitiveType.B, 13304856u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("bkpSetDescription", XmlManagedMsg.PrimitiveType.S, 11878241u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isSWClientCompEnabled", XmlManagedMsg.PrimitiveType.B, 2946297u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("sizeUnit", XmlManagedMsg.PrimitiveType.S, 8144165u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.S, 1411663u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("retentionPeriod", XmlManagedMsg.PrimitiveType.S, 2159231u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isContentIdx", XmlManagedMsg.PrimitiveType.B, 3106894u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("nbuStatusStr", XmlManagedMsg.PrimitiveType.S, 8349854u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("lastSeenTime", XmlManagedMsg.PrimitiveType.S, 16769182u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("sizeOfBackup", XmlManagedMsg.PrimitiveType.S, 16262554u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("stubSize", XmlManagedMsg.PrimitiveType.LN, 11359695u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("idaDescription", XmlManagedMsg.PrimitiveType.S, 1380726u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("transferTime", XmlManagedMsg.PrimitiveType.S, 3969368u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("scanTypeChangeReason", XmlManagedMsg.PrimitiveType.S, 14834443u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.S, 6802317u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isSysRecoveryBackup", XmlManagedMsg.PrimitiveType.B, 11545050u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isSWMACompEnabled", XmlManagedMsg.PrimitiveType.B, 14385328u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("dataSizeChange", XmlManagedMsg.PrimitiveType.S, 11590235u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isMediaDeleted", XmlManagedMsg.PrimitiveType.B, 3367391u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("instanceDescription", XmlManagedMsg.PrimitiveType.S, 13195303u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("retentionType", XmlManagedMsg.PrimitiveType.S, 8921976u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.S, 15937921u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("cellType", XmlManagedMsg.PrimitiveType.UI, 5180348u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("logGroupName", XmlManagedMsg.PrimitiveType.S, 11695814u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("transferedDataSize", XmlManagedMsg.PrimitiveType.S, 4312757u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("isSnapBackup", XmlManagedMsg.PrimitiveType.B, 118518u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.S, 3369544u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.S, 292223u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("currentThroughput", XmlManagedMsg.PrimitiveType.S, 16731267u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("genericJobDetails", XmlManagedMsg.PrimitiveType.O, 8353020u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("backupFilesList", XmlManagedMsg.PrimitiveType.S, 10473491u, true, false));
-            reflList.Add(new XmlManagedMsg.Fdef("db2LogDetails", XmlManagedMsg.PrimitiveType.O, 16716018u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("backupSuccessFiles", XmlManagedMsg.PrimitiveType.S, 9194262u, true, false));
-            reflList.Add(new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.O, 5877701u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("PSTFileInfo", XmlManagedMsg.PrimitiveType.O, 12192283u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("vmSpecDetails", XmlManagedMsg.PrimitiveType.O, 7703248u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("referenceCopyAssociation", XmlManagedMsg.PrimitiveType.O, 3056385u, true, false));
-            reflList.Add(new XmlManagedMsg.Fdef("scContent", XmlManagedMsg.PrimitiveType.O, 12715017u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("jobAttempts", XmlManagedMsg.PrimitiveType.O, 15759907u, true, false));
-            reflList.Add(new XmlManagedMsg.Fdef("backupOpts", XmlManagedMsg.PrimitiveType.O, 5333250u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("idxFailedFiles", XmlManagedMsg.PrimitiveType.S, 6208829u, true, false));
-            reflList.Add(new XmlManagedMsg.Fdef("associatedMedia", XmlManagedMsg.PrimitiveType.S, 1367678u, true, false));
-            reflList.Add(new XmlManagedMsg.Fdef("associatedEvents", XmlManagedMsg.PrimitiveType.O, 13649343u, true, false));
-            reflList.Add(new XmlManagedMsg.Fdef("referenceCopyCriteria", XmlManagedMsg.PrimitiveType.S, 11380959u, true, false));
-            reflList.Add(new XmlManagedMsg.Fdef("protectedDatabaseInfo", XmlManagedMsg.PrimitiveType.O, 15490967u, false, false));
-            reflList.Add(new XmlManagedMsg.Fdef("backupFailedFiles", XmlManagedMsg.PrimitiveType.S, 6732056u, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("sizeOfApplication", XmlManagedMsg.PrimitiveType.S, 7896184, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("subClientDescription", XmlManagedMsg.PrimitiveType.S, 5457105, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isSnapToTape", XmlManagedMsg.PrimitiveType.B, 7822193, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.S, 15478251, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.S, 9493017, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("failedFolders", XmlManagedMsg.PrimitiveType.S, 12691144, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("spaceSavingPercent", XmlManagedMsg.PrimitiveType.S, 9417861, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("qrDestination", XmlManagedMsg.PrimitiveType.S, 2191149, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("clientDescription", XmlManagedMsg.PrimitiveType.S, 2390833, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isSchedInitiated", XmlManagedMsg.PrimitiveType.B, 11101118, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.S, 9370135, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("currentSizeOfBackup", XmlManagedMsg.PrimitiveType.S, 2738611, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.I, 9094289, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("throughput", XmlManagedMsg.PrimitiveType.S, 11630122, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("currentTransferTime", XmlManagedMsg.PrimitiveType.S, 7222641, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("writeEndTime", XmlManagedMsg.PrimitiveType.S, 13623657, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("trueUp", XmlManagedMsg.PrimitiveType.S, 7296201, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("protectedObjects", XmlManagedMsg.PrimitiveType.S, 2101638, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("agentName", XmlManagedMsg.PrimitiveType.S, 10037040, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isAged", XmlManagedMsg.PrimitiveType.B, 10519439, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("compressionRate", XmlManagedMsg.PrimitiveType.S, 4847462, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("backupTypeStr", XmlManagedMsg.PrimitiveType.S, 12925045, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.S, 5445859, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LN, 633272, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("currentPhase", XmlManagedMsg.PrimitiveType.S, 11853698, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.S, 5890158, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("jobDescription", XmlManagedMsg.PrimitiveType.S, 4573183, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("failureErrorCode", XmlManagedMsg.PrimitiveType.I, 9484715, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("scanType", XmlManagedMsg.PrimitiveType.S, 15483735, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("drive", XmlManagedMsg.PrimitiveType.S, 11966858, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.I, 13488114, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("estMediaSize", XmlManagedMsg.PrimitiveType.S, 2105119, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("writeStartTime", XmlManagedMsg.PrimitiveType.S, 7388464, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("systemStateSkipReason", XmlManagedMsg.PrimitiveType.S, 2402789, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("statusStr", XmlManagedMsg.PrimitiveType.S, 10164447, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.S, 11732214, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.S, 340160, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isNBU", XmlManagedMsg.PrimitiveType.B, 16586679, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("bkpTypeStr", XmlManagedMsg.PrimitiveType.S, 10133840, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("subClientName", XmlManagedMsg.PrimitiveType.S, 1953622, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("initiatingUser", XmlManagedMsg.PrimitiveType.S, 13586945, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.S, 4371981, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isSystemState", XmlManagedMsg.PrimitiveType.B, 13304856, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("bkpSetDescription", XmlManagedMsg.PrimitiveType.S, 11878241, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isSWClientCompEnabled", XmlManagedMsg.PrimitiveType.B, 2946297, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("sizeUnit", XmlManagedMsg.PrimitiveType.S, 8144165, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.S, 1411663, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("retentionPeriod", XmlManagedMsg.PrimitiveType.S, 2159231, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isContentIdx", XmlManagedMsg.PrimitiveType.B, 3106894, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("nbuStatusStr", XmlManagedMsg.PrimitiveType.S, 8349854, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("lastSeenTime", XmlManagedMsg.PrimitiveType.S, 16769182, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("sizeOfBackup", XmlManagedMsg.PrimitiveType.S, 16262554, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("stubSize", XmlManagedMsg.PrimitiveType.LN, 11359695, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("idaDescription", XmlManagedMsg.PrimitiveType.S, 1380726, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("transferTime", XmlManagedMsg.PrimitiveType.S, 3969368, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("scanTypeChangeReason", XmlManagedMsg.PrimitiveType.S, 14834443, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.S, 6802317, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isSysRecoveryBackup", XmlManagedMsg.PrimitiveType.B, 11545050, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isSWMACompEnabled", XmlManagedMsg.PrimitiveType.B, 14385328, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("dataSizeChange", XmlManagedMsg.PrimitiveType.S, 11590235, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isMediaDeleted", XmlManagedMsg.PrimitiveType.B, 3367391, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("instanceDescription", XmlManagedMsg.PrimitiveType.S, 13195303, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("retentionType", XmlManagedMsg.PrimitiveType.S, 8921976, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.S, 15937921, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("cellType", XmlManagedMsg.PrimitiveType.UI, 5180348, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("logGroupName", XmlManagedMsg.PrimitiveType.S, 11695814, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("transferedDataSize", XmlManagedMsg.PrimitiveType.S, 4312757, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("isSnapBackup", XmlManagedMsg.PrimitiveType.B, 118518, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.S, 3369544, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.S, 292223, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("currentThroughput", XmlManagedMsg.PrimitiveType.S, 16731267, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("genericJobDetails", XmlManagedMsg.PrimitiveType.Msg, 8353020, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("backupFilesList", XmlManagedMsg.PrimitiveType.S, 10473491, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("db2LogDetails", XmlManagedMsg.PrimitiveType.Msg, 16716018, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("backupSuccessFiles", XmlManagedMsg.PrimitiveType.S, 9194262, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.Msg, 5877701, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("PSTFileInfo", XmlManagedMsg.PrimitiveType.Msg, 12192283, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("vmSpecDetails", XmlManagedMsg.PrimitiveType.Msg, 7703248, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("referenceCopyAssociation", XmlManagedMsg.PrimitiveType.Msg, 3056385, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("scContent", XmlManagedMsg.PrimitiveType.Msg, 12715017, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("jobAttempts", XmlManagedMsg.PrimitiveType.Msg, 15759907, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("backupOpts", XmlManagedMsg.PrimitiveType.Msg, 5333250, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("idxFailedFiles", XmlManagedMsg.PrimitiveType.S, 6208829, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("associatedMedia", XmlManagedMsg.PrimitiveType.S, 1367678, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("associatedEvents", XmlManagedMsg.PrimitiveType.Msg, 13649343, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("referenceCopyCriteria", XmlManagedMsg.PrimitiveType.S, 11380959, true, false));
+            reflList.Add(new XmlManagedMsg.Fdef("protectedDatabaseInfo", XmlManagedMsg.PrimitiveType.Msg, 15490967, false, false));
+            reflList.Add(new XmlManagedMsg.Fdef("backupFailedFiles", XmlManagedMsg.PrimitiveType.S, 6732056, true, false));
             return reflList;
         }
 

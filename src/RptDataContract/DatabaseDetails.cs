@@ -7,7 +7,7 @@ namespace RptDataContract
     [System.Xml.Serialization.XmlRootAttribute("Rpt_DatabaseDetails", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class DatabaseDetails : XmlManagedMsg.CSMessageBase
+    public class DatabaseDetails : CSMessageBase
     {
         /// <summary>
         /// All fields are strings, including the log sequence numbers, times and size, so no
@@ -650,11 +650,11 @@ namespace RptDataContract
                 case 0:
                     if (fieldId == 10668710)
                     {
-                        return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10668710u, false, false);
+                        return new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10668710, false, false);
                     }
                     if (fieldId == 2606190)
                     {
-                        return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2606190u, false, false);
+                        return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2606190, false, false);
                     }
                     // Unknown ids return null rather than throwing, so callers must check the
                     // result.
@@ -662,65 +662,65 @@ namespace RptDataContract
                 case 1:
                     if (fieldId == 3741431)
                     {
-                        return new XmlManagedMsg.Fdef("firstLSN", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3741431u, false, false);
+                        return new XmlManagedMsg.Fdef("firstLSN", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3741431, false, false);
                     }
                     if (fieldId == 12392611)
                     {
-                        return new XmlManagedMsg.Fdef("tablespaceName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12392611u, false, false);
+                        return new XmlManagedMsg.Fdef("tablespaceName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12392611, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 3245393)
                     {
-                        return new XmlManagedMsg.Fdef("lastLSN", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3245393u, false, false);
+                        return new XmlManagedMsg.Fdef("lastLSN", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3245393, false, false);
                     }
                     if (fieldId == 14278453)
                     {
-                        return new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14278453u, false, false);
+                        return new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14278453, false, false);
                     }
                     if (fieldId == 2808093)
                     {
-                        return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2808093u, false, false);
+                        return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2808093, false, false);
                     }
                     if (fieldId == 1411663)
                     {
-                        return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1411663u, false, false);
+                        return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1411663, false, false);
                     }
                     if (fieldId == 12782713)
                     {
-                        return new XmlManagedMsg.Fdef("PDBName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12782713u, false, false);
+                        return new XmlManagedMsg.Fdef("PDBName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12782713, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 3369544)
                     {
-                        return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3369544u, false, false);
+                        return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3369544, false, false);
                     }
                     if (fieldId == 13488114)
                     {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING_TYPE, 13488114u, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING_TYPE, 13488114, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11022705)
                     {
-                        return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11022705u, false, false);
+                        return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11022705, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 4559428)
                     {
-                        return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4559428u, false, false);
+                        return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4559428, false, false);
                     }
                     if (fieldId == 5890158)
                     {
-                        return new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5890158u, false, false);
+                        return new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5890158, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6777809)
                     {
-                        return new XmlManagedMsg.Fdef("datafileName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 6777809u, false, false);
+                        return new XmlManagedMsg.Fdef("datafileName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 6777809, false, false);
                     }
                     return null;
                 default:
@@ -736,21 +736,21 @@ namespace RptDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("lastLSN", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3245393u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4559428u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10668710u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2606190u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14278453u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("firstLSN", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3741431u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("datafileName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 6777809u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2808093u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5890158u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11022705u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1411663u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("PDBName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12782713u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3369544u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("tablespaceName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12392611u, false, false));
-            l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING_TYPE, 13488114u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("lastLSN", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3245393, false, false));
+            l.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING_TYPE, 4559428, false, false));
+            l.Add(new XmlManagedMsg.Fdef("databaseName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10668710, false, false));
+            l.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2606190, false, false));
+            l.Add(new XmlManagedMsg.Fdef("initiatedFrom", XmlManagedMsg.PrimitiveType.STRING_TYPE, 14278453, false, false));
+            l.Add(new XmlManagedMsg.Fdef("firstLSN", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3741431, false, false));
+            l.Add(new XmlManagedMsg.Fdef("datafileName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 6777809, false, false));
+            l.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 2808093, false, false));
+            l.Add(new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.STRING_TYPE, 5890158, false, false));
+            l.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11022705, false, false));
+            l.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1411663, false, false));
+            l.Add(new XmlManagedMsg.Fdef("PDBName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12782713, false, false));
+            l.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.STRING_TYPE, 3369544, false, false));
+            l.Add(new XmlManagedMsg.Fdef("tablespaceName", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12392611, false, false));
+            l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING_TYPE, 13488114, false, false));
             return l;
         }
 

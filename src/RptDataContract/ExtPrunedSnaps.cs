@@ -680,7 +680,7 @@ namespace RptDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.DCM:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     XmlManagedMsg.IMWSDataContract x21 = new XmlManagedMsg.IMWSDataContract();
                     return x21;
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:

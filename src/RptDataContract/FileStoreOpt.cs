@@ -117,7 +117,7 @@ namespace RptDataContract {
             switch (fieldId%10) {
                 case 8:
                     if (fieldId==3638668) {
-                        return new global::XmlManagedMsg.Fdef("FileStoreOptList", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)3638668, true, false);
+                        return new global::XmlManagedMsg.Fdef("FileStoreOptList", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 3638668, true, false);
                     }
                     return null;
                 default: return null;
@@ -126,7 +126,7 @@ namespace RptDataContract {
 
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> temp = new List<global::XmlManagedMsg.Fdef>();
-            temp.Add(new global::XmlManagedMsg.Fdef("FileStoreOptList", global::XmlManagedMsg.PrimitiveType.CSMessageBase, (uint)3638668, true, false));
+            temp.Add(new global::XmlManagedMsg.Fdef("FileStoreOptList", global::XmlManagedMsg.PrimitiveType.CSMessageBase, 3638668, true, false));
             return temp;
         }
         

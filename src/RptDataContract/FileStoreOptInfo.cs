@@ -162,12 +162,12 @@ namespace RptDataContract {
             switch (fieldId%10) {
                 case 1:
                     if (fieldId==3690361) {
-                        return new global::XmlManagedMsg.Fdef("FileStoreOptName", global::XmlManagedMsg.PrimitiveType.String, (uint)3690361, false, false);
+                        return new global::XmlManagedMsg.Fdef("FileStoreOptName", global::XmlManagedMsg.PrimitiveType.String, 3690361, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId==6693554) {
-                        return new global::XmlManagedMsg.Fdef("FileStoreOptCounts", global::XmlManagedMsg.PrimitiveType.Int64, (uint)6693554, false, false);
+                        return new global::XmlManagedMsg.Fdef("FileStoreOptCounts", global::XmlManagedMsg.PrimitiveType.Int64, 6693554, false, false);
                     }
                     return null;
                 default: return null;
@@ -179,8 +179,8 @@ namespace RptDataContract {
         /// </summary>
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> temp = new List<global::XmlManagedMsg.Fdef>();
-            temp.Add(new global::XmlManagedMsg.Fdef("FileStoreOptName", global::XmlManagedMsg.PrimitiveType.String, (uint)3690361, false, false));
-            temp.Add(new global::XmlManagedMsg.Fdef("FileStoreOptCounts", global::XmlManagedMsg.PrimitiveType.Int64, (uint)6693554, false, false));
+            temp.Add(new global::XmlManagedMsg.Fdef("FileStoreOptName", global::XmlManagedMsg.PrimitiveType.String, 3690361, false, false));
+            temp.Add(new global::XmlManagedMsg.Fdef("FileStoreOptCounts", global::XmlManagedMsg.PrimitiveType.Int64, 6693554, false, false));
             return temp;
         }
         

@@ -2,7 +2,6 @@
 
 namespace RptDataContract {
     using System.Xml.Serialization;
-    using RptXmlManagedUtils;
     using System.Collections.Generic;
     
     

@@ -413,14 +413,14 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "progress",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                5554733u, /* isArray = */ false,
+                                5554733, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     else if (fieldId == 1411663) {
                         return new XmlManagedMsg.Fdef(
                                 "startTime",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                1411663u, /* isArray = */ false,
+                                1411663, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -430,7 +430,7 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "endTime",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                3369544u, /* isArray = */ false,
+                                3369544, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -440,14 +440,14 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "succeededItems",
                                 XmlManagedMsg.PrimitiveType.UINT64,
-                                4950495u, /* isArray = */ false,
+                                4950495, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     else if (fieldId == 2976195) {
                         return new XmlManagedMsg.Fdef(
                                 "legalHoldName",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                2976195u, /* isArray = */ false,
+                                2976195, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -457,14 +457,14 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "retainedUntil",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                1203546u, /* isArray = */ false,
+                                1203546, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     else if (fieldId == 11308656) {
                         return new XmlManagedMsg.Fdef(
                                 "skippedItems",
                                 XmlManagedMsg.PrimitiveType.UINT64,
-                                11308656u, /* isArray = */ false,
+                                11308656, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -474,7 +474,7 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "storagePolicy",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                6802317u, /* isArray = */ false,
+                                6802317, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -484,7 +484,7 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "failedItems",
                                 XmlManagedMsg.PrimitiveType.UINT64,
-                                12091779u, /* isArray = */ false,
+                                12091779, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -502,49 +502,49 @@ using System;
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "succeededItems",
                                     XmlManagedMsg.PrimitiveType.UINT64,
-                                    4950495u, /* isArray = */ false,
+                                    4950495, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "retainedUntil",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    1203546u, /* isArray = */ false,
+                                    1203546, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "progress",
                                     XmlManagedMsg.PrimitiveType.INT,
-                                    5554733u, /* isArray = */ false,
+                                    5554733, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "storagePolicy",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    6802317u, /* isArray = */ false,
+                                    6802317, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "startTime",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    1411663u, /* isArray = */ false,
+                                    1411663, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "failedItems",
                                     XmlManagedMsg.PrimitiveType.UINT64,
-                                    12091779u, /* isArray = */ false,
+                                    12091779, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "endTime",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    3369544u, /* isArray = */ false,
+                                    3369544, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "skippedItems",
                                     XmlManagedMsg.PrimitiveType.UINT64,
-                                    11308656u, /* isArray = */ false,
+                                    11308656, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             // legalHoldName comes last here because it is declared last. This order, not the id
             // order, is what the list keeps.
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "legalHoldName",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    2976195u, /* isArray = */ false,
+                                    2976195, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             return fdefList;
         } // getAllFields

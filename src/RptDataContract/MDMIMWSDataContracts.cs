@@ -8,7 +8,7 @@ namespace RptDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Rpt_RptDDBMAInformation", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class RptDDBMAInformation : RptDataContract.CSMessageBase
+	public class RptDDBMAInformation : CSMessageBase
 	{
 		/// <summary>
 		/// Each field below has a Specified flag declared at the end of the class. A property
@@ -588,7 +588,7 @@ namespace RptDataContract
 					if(fieldId  == 11216541 )
 					{
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlManagedFieldAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								// The element name must match the XmlElementAttribute on the
 								// DataPathInformation property.
 								return new System.Xml.Serialization.XmlElementAttribute("DataPathInformation") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -744,7 +744,7 @@ namespace RptDataContract
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Rpt_RptDDBMAResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class RptDDBMAResp : RptDataContract.CSMessageBase
+	public class RptDDBMAResp : CSMessageBase
 	{
 		private System.Collections.Generic.List<RptDataContract.RptDDBMAInformation> DDBMAInfoField;
 		
@@ -884,7 +884,7 @@ namespace RptDataContract
 					if(fieldId  == 7644836 )
 					{
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XmlManagedFieldAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("DDBMAInfo") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 							case XmlManagedMsg.AttributeEnum.XmlManagedListAttribute:
 								// This list type name is also under RptMsg, while the property

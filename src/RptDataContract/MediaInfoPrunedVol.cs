@@ -374,74 +374,74 @@ case 0:
  if (fieldId == (int)0xD2B43C){
 	// Type code 8 is used for every string field, 5 for the Int64 size, and 1 for the two Int32
 	// fields.
-	Fdef fdef = new Fdef("pruneStatus",(PrimitiveType)8,(UInt32)0xD2B43C,false,false);
+	Fdef fdef = new Fdef("pruneStatus",(PrimitiveType)8,0xD2B43C,false,false);
 	return fdef;
 
 }
 break;
 case 2:
  if (fieldId == (int)0x72FF12){
-	Fdef fdef = new Fdef("mediaAgents",(PrimitiveType)8,(UInt32)0x72FF12,false,false);
+	Fdef fdef = new Fdef("mediaAgents",(PrimitiveType)8,0x72FF12,false,false);
 	return fdef;
 
 }
  if (fieldId == (int)0x3C5FDE){
-	Fdef fdef = new Fdef("mountPath",(PrimitiveType)8,(UInt32)0x3C5FDE,false,false);
+	Fdef fdef = new Fdef("mountPath",(PrimitiveType)8,0x3C5FDE,false,false);
 	return fdef;
 
 }
 break;
 case 3:
  if (fieldId == (int)0x35E001){
-	Fdef fdef = new Fdef("size",(PrimitiveType)5,(UInt32)0x35E001,false,false);
+	Fdef fdef = new Fdef("size",(PrimitiveType)5,0x35E001,false,false);
 	return fdef;
 
 }
  if (fieldId == (int)0x765203){
-	Fdef fdef = new Fdef("numOfChunks",(PrimitiveType)8,(UInt32)0x765203,false,false);
+	Fdef fdef = new Fdef("numOfChunks",(PrimitiveType)8,0x765203,false,false);
 	return fdef;
 
 }
  if (fieldId == (int)0xF176BD){
-	Fdef fdef = new Fdef("reconDate",(PrimitiveType)8,(UInt32)0xF176BD,false,false);
+	Fdef fdef = new Fdef("reconDate",(PrimitiveType)8,0xF176BD,false,false);
 	return fdef;
 
 }
 break;
 case 5:
  if (fieldId == (int)0xE824BB){
-	Fdef fdef = new Fdef("library",(PrimitiveType)8,(UInt32)0xE824BB,false,false);
+	Fdef fdef = new Fdef("library",(PrimitiveType)8,0xE824BB,false,false);
 	return fdef;
 
 }
 break;
 case 6:
  if (fieldId == (int)0x87BB72){
-	Fdef fdef = new Fdef("spCopy",(PrimitiveType)8,(UInt32)0x87BB72,false,false);
+	Fdef fdef = new Fdef("spCopy",(PrimitiveType)8,0x87BB72,false,false);
 	return fdef;
 
 }
  if (fieldId == (int)0xD45E78){
-	Fdef fdef = new Fdef("pruneDate",(PrimitiveType)8,(UInt32)0xD45E78,false,false);
+	Fdef fdef = new Fdef("pruneDate",(PrimitiveType)8,0xD45E78,false,false);
 	return fdef;
 
 }
 break;
 case 7:
  if (fieldId == (int)0xD96FA9){
-	Fdef fdef = new Fdef("adminJobId",(PrimitiveType)1,(UInt32)0xD96FA9,false,false);
+	Fdef fdef = new Fdef("adminJobId",(PrimitiveType)1,0xD96FA9,false,false);
 	return fdef;
 
 }
  if (fieldId == (int)0x67CB8D){
-	Fdef fdef = new Fdef("storagePolicy",(PrimitiveType)8,(UInt32)0x67CB8D,false,false);
+	Fdef fdef = new Fdef("storagePolicy",(PrimitiveType)8,0x67CB8D,false,false);
 	return fdef;
 
 }
 break;
 case 9:
  if (fieldId == (int)0x8D91D5){
-	Fdef fdef = new Fdef("volumeId",(PrimitiveType)1,(UInt32)0x8D91D5,false,false);
+	Fdef fdef = new Fdef("volumeId",(PrimitiveType)1,0x8D91D5,false,false);
 	return fdef;
 
 }
@@ -456,18 +456,18 @@ return null;
 public override List<XmlManagedMsg.Fdef> getAllFields()
 {
  List<XmlManagedMsg.Fdef> _allFields = new List<XmlManagedMsg.Fdef>();
- _allFields.Add(new Fdef("mediaAgents",(PrimitiveType)8,(UInt32)0x72FF12,false,false));
- _allFields.Add(new Fdef("adminJobId",(PrimitiveType)1,(UInt32)0xD96FA9,false,false));
- _allFields.Add(new Fdef("mountPath",(PrimitiveType)8,(UInt32)0x3C5FDE,false,false));
- _allFields.Add(new Fdef("library",(PrimitiveType)8,(UInt32)0xE824BB,false,false));
- _allFields.Add(new Fdef("size",(PrimitiveType)5,(UInt32)0x35E001,false,false));
- _allFields.Add(new Fdef("spCopy",(PrimitiveType)8,(UInt32)0x87BB72,false,false));
- _allFields.Add(new Fdef("numOfChunks",(PrimitiveType)8,(UInt32)0x765203,false,false));
- _allFields.Add(new Fdef("volumeId",(PrimitiveType)1,(UInt32)0x8D91D5,false,false));
- _allFields.Add(new Fdef("storagePolicy",(PrimitiveType)8,(UInt32)0x67CB8D,false,false));
- _allFields.Add(new Fdef("reconDate",(PrimitiveType)8,(UInt32)0xF176BD,false,false));
- _allFields.Add(new Fdef("pruneDate",(PrimitiveType)8,(UInt32)0xD45E78,false,false));
- _allFields.Add(new Fdef("pruneStatus",(PrimitiveType)8,(UInt32)0xD2B43C,false,false));
+ _allFields.Add(new Fdef("mediaAgents",(PrimitiveType)8,0x72FF12,false,false));
+ _allFields.Add(new Fdef("adminJobId",(PrimitiveType)1,0xD96FA9,false,false));
+ _allFields.Add(new Fdef("mountPath",(PrimitiveType)8,0x3C5FDE,false,false));
+ _allFields.Add(new Fdef("library",(PrimitiveType)8,0xE824BB,false,false));
+ _allFields.Add(new Fdef("size",(PrimitiveType)5,0x35E001,false,false));
+ _allFields.Add(new Fdef("spCopy",(PrimitiveType)8,0x87BB72,false,false));
+ _allFields.Add(new Fdef("numOfChunks",(PrimitiveType)8,0x765203,false,false));
+ _allFields.Add(new Fdef("volumeId",(PrimitiveType)1,0x8D91D5,false,false));
+ _allFields.Add(new Fdef("storagePolicy",(PrimitiveType)8,0x67CB8D,false,false));
+ _allFields.Add(new Fdef("reconDate",(PrimitiveType)8,0xF176BD,false,false));
+ _allFields.Add(new Fdef("pruneDate",(PrimitiveType)8,0xD45E78,false,false));
+ _allFields.Add(new Fdef("pruneStatus",(PrimitiveType)8,0xD2B43C,false,false));
  return _allFields;
 }
 

@@ -261,7 +261,7 @@ namespace RptDataContract {
                     {
                         
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                         
                         
                         case 3593993:
@@ -281,7 +281,7 @@ namespace RptDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
 
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorStr", XmlManagedMsg.PrimitiveType.String, 3593993, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("listproxyReadiness", XmlManagedMsg.PrimitiveType.Complex, 1759162, true, false));

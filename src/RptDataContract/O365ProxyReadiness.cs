@@ -333,8 +333,7 @@ namespace RptDataContract {
         }
     
         /// <summary>
-        /// Every complex field is marked non-list (fourth argument false). errorCode is declared
-        /// UnsignedInt, while the property is a signed int.
+        /// Every complex field is marked non-list (fourth argument false).
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
@@ -349,7 +348,7 @@ namespace RptDataContract {
                         
                         
                         case 10268693:
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                         
                         
                         case 3593993:
@@ -391,7 +390,7 @@ namespace RptDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
-            fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
 
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorStr", XmlManagedMsg.PrimitiveType.String, 3593993, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("proxyclientGroup", XmlManagedMsg.PrimitiveType.Complex, 6667846, false, false));

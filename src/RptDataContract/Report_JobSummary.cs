@@ -5,7 +5,7 @@ namespace RptDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Rpt_Report_JobSummary", Namespace = "", IsNullable = false)]
     [System.Serializable()]
-    public class Report_JobSummary : XmlManagedMsg.CSMessageBase {
+    public class Report_JobSummary : CSMessageBase {
 
         private Report_Criteria reportCriteriaField;
 

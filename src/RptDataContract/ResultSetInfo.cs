@@ -353,7 +353,7 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "resultSetName",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                2723632u, /* isArray = */ false,
+                                2723632, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -363,14 +363,14 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "progress",
                                 XmlManagedMsg.PrimitiveType.INT,
-                                5554733u, /* isArray = */ false,
+                                5554733, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     else if (fieldId == 1411663) {
                         return new XmlManagedMsg.Fdef(
                                 "startTime",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                1411663u, /* isArray = */ false,
+                                1411663, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -380,7 +380,7 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "endTime",
                                 XmlManagedMsg.PrimitiveType.STRING,
-                                3369544u, /* isArray = */ false,
+                                3369544, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -390,7 +390,7 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "succeededItems",
                                 XmlManagedMsg.PrimitiveType.UINT64,
-                                4950495u, /* isArray = */ false,
+                                4950495, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -400,7 +400,7 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "skippedItems",
                                 XmlManagedMsg.PrimitiveType.UINT64,
-                                11308656u, /* isArray = */ false,
+                                11308656, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -410,7 +410,7 @@ using System;
                         return new XmlManagedMsg.Fdef(
                                 "failedItems",
                                 XmlManagedMsg.PrimitiveType.UINT64,
-                                12091779u, /* isArray = */ false,
+                                12091779, /* isArray = */ false,
                                             /* useWhitespace = */ false);
                     }
                     break;
@@ -429,37 +429,37 @@ using System;
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "succeededItems",
                                     XmlManagedMsg.PrimitiveType.UINT64,
-                                    4950495u, /* isArray = */ false,
+                                    4950495, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "resultSetName",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    2723632u, /* isArray = */ false,
+                                    2723632, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "progress",
                                     XmlManagedMsg.PrimitiveType.INT,
-                                    5554733u, /* isArray = */ false,
+                                    5554733, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "startTime",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    1411663u, /* isArray = */ false,
+                                    1411663, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "failedItems",
                                     XmlManagedMsg.PrimitiveType.UINT64,
-                                    12091779u, /* isArray = */ false,
+                                    12091779, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "endTime",
                                     XmlManagedMsg.PrimitiveType.STRING,
-                                    3369544u, /* isArray = */ false,
+                                    3369544, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             fdefList.Add(new XmlManagedMsg.Fdef(
                                     "skippedItems",
                                     XmlManagedMsg.PrimitiveType.UINT64,
-                                    11308656u, /* isArray = */ false,
+                                    11308656, /* isArray = */ false,
                                                   /* useWhitespace = */ false));
             return fdefList;
         } // getAllFields

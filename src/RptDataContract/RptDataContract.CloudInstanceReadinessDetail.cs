@@ -243,7 +243,7 @@ namespace RptDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { 
             switch (fieldId % 10) {
                 case 1: if (fieldId == 12642741) {
-                            return new XmlManagedMsg.Fdef("entityStatus", XmlManagedMsg.PrimitiveType.UINT, 12642741, false, false);
+                            return new XmlManagedMsg.Fdef("entityStatus", XmlManagedMsg.PrimitiveType.Int, 12642741, false, false);
                         }
                         break;
 
@@ -277,7 +277,7 @@ namespace RptDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
             System.Collections.Generic.List<XmlManagedMsg.Fdef>  lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("entityStatus", XmlManagedMsg.PrimitiveType.UINT, 12642741, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("entityStatus", XmlManagedMsg.PrimitiveType.Int, 12642741, false, false));
             lst.Add(new XmlManagedMsg.Fdef("ReadinessStatus", XmlManagedMsg.PrimitiveType.STRING, 16047836, false, false));
             lst.Add(new XmlManagedMsg.Fdef("MissingPermissions", XmlManagedMsg.PrimitiveType.STRING, 6232926, true, false));
             lst.Add(new XmlManagedMsg.Fdef("Instance", XmlManagedMsg.PrimitiveType.COMPLEX, 15792309, false, false));

@@ -367,21 +367,21 @@ namespace RptDataContract
 				case 5:
 					switch (fieldId) {
 						case 4950495:
-							return new XmlManagedMsg.Fdef("succeededItems", XmlManagedMsg.PrimitiveType.UInt, 4950495, false, false);
+							return new XmlManagedMsg.Fdef("succeededItems", XmlManagedMsg.PrimitiveType.ULong, 4950495, false, false);
 						default:
 							return null;
 					}
 				case 6:
 					switch (fieldId) {
 						case 11308656:
-							return new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.UInt, 11308656, false, false);
+							return new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.ULong, 11308656, false, false);
 						default:
 							return null;
 					}
 				case 9:
 					switch (fieldId) {
 						case 12091779:
-							return new XmlManagedMsg.Fdef("failedItems", XmlManagedMsg.PrimitiveType.UInt, 12091779, false, false);
+							return new XmlManagedMsg.Fdef("failedItems", XmlManagedMsg.PrimitiveType.ULong, 12091779, false, false);
 						default:
 							return null;
 					}
@@ -395,13 +395,13 @@ namespace RptDataContract
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-			result.Add(new XmlManagedMsg.Fdef("succeededItems", XmlManagedMsg.PrimitiveType.UInt, 4950495, false, false));
+			result.Add(new XmlManagedMsg.Fdef("succeededItems", XmlManagedMsg.PrimitiveType.ULong, 4950495, false, false));
 			result.Add(new XmlManagedMsg.Fdef("ermName", XmlManagedMsg.PrimitiveType.String, 8570891, false, false));
 			result.Add(new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.Int, 5554733, false, false));
 			result.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.String, 1411663, false, false));
-			result.Add(new XmlManagedMsg.Fdef("failedItems", XmlManagedMsg.PrimitiveType.UInt, 12091779, false, false));
+			result.Add(new XmlManagedMsg.Fdef("failedItems", XmlManagedMsg.PrimitiveType.ULong, 12091779, false, false));
 			result.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.String, 3369544, false, false));
-			result.Add(new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.UInt, 11308656, false, false));
+			result.Add(new XmlManagedMsg.Fdef("skippedItems", XmlManagedMsg.PrimitiveType.ULong, 11308656, false, false));
 			return result;
 		}
 

@@ -278,14 +278,14 @@ namespace RptDataContract {
         }
 
         /// <summary>
-        /// List fields are described with BYTE_ARRAY and a true flag, unlike the scalar fields in
+        /// List fields are described with Msg and a true flag, unlike the scalar fields in
         /// the other messages. Keep that pairing consistent with getAllFields.
         /// </summary>
         public override global::XmlManagedMsg.Fdef getFieldDef( int fieldId ) {
             switch( fieldId % 10 ) {
             case 1: { // List
                 if ((fieldId == 2238211)) {
-                    return new global::XmlManagedMsg.Fdef( "OIUserList", global::XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 2238211, true, false );
+                    return new global::XmlManagedMsg.Fdef( "OIUserList", global::XmlManagedMsg.PrimitiveType.Msg, 2238211, true, false );
                 }
                 else { return null; }
             }
@@ -295,7 +295,7 @@ namespace RptDataContract {
         
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> list = new List<global::XmlManagedMsg.Fdef>();
-            list.Add( new global::XmlManagedMsg.Fdef( "OIUserList", global::XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 2238211, true, false ) );
+            list.Add( new global::XmlManagedMsg.Fdef( "OIUserList", global::XmlManagedMsg.PrimitiveType.Msg, 2238211, true, false ) );
             return list;
         }
         
@@ -578,7 +578,7 @@ namespace RptDataContract {
             switch( fieldId % 10 ) {
             case 9: { // List
                 if ((fieldId == 16135129)) {
-                    return new global::XmlManagedMsg.Fdef( "VOIUserList", global::XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 16135129, true, false );
+                    return new global::XmlManagedMsg.Fdef( "VOIUserList", global::XmlManagedMsg.PrimitiveType.Msg, 16135129, true, false );
                 }
                 else { return null; }
             }
@@ -588,7 +588,7 @@ namespace RptDataContract {
         
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> list = new List<global::XmlManagedMsg.Fdef>();
-            list.Add( new global::XmlManagedMsg.Fdef( "VOIUserList", global::XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 16135129, true, false ) );
+            list.Add( new global::XmlManagedMsg.Fdef( "VOIUserList", global::XmlManagedMsg.PrimitiveType.Msg, 16135129, true, false ) );
             return list;
         }
         
@@ -855,7 +855,7 @@ namespace RptDataContract {
             switch( fieldId % 10 ) {
             case 5: { // List
                 if ((fieldId == 11592195)) {
-                    return new global::XmlManagedMsg.Fdef( "DRVMList", global::XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 11592195, true, false );
+                    return new global::XmlManagedMsg.Fdef( "DRVMList", global::XmlManagedMsg.PrimitiveType.Msg, 11592195, true, false );
                 }
                 else { return null; }
             }
@@ -865,7 +865,7 @@ namespace RptDataContract {
         
         public override List<global::XmlManagedMsg.Fdef> getAllFields() {
             List<global::XmlManagedMsg.Fdef> list = new List<global::XmlManagedMsg.Fdef>();
-            list.Add( new global::XmlManagedMsg.Fdef( "DRVMList", global::XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 11592195, true, false ) );
+            list.Add( new global::XmlManagedMsg.Fdef( "DRVMList", global::XmlManagedMsg.PrimitiveType.Msg, 11592195, true, false ) );
             return list;
         }
         

@@ -15,7 +15,7 @@ namespace RptDataContract
     [Serializable()]
     [XmlRootAttribute("Rpt_ScContent", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class ScContent : XmlManagedMsg.CSMessageBase
+    public class ScContent : CSMessageBase
     {
         /// <summary>
         /// The lists stay null until they are assigned. Nothing here creates them up front.
@@ -277,7 +277,7 @@ namespace RptDataContract
                     {
                         if (fieldId == 12006521)
                         {
-                            Fdef fdef = new Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521u, 
+                            Fdef fdef = new Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521, 
                                 true, false);
                             return fdef;
                         }
@@ -287,7 +287,7 @@ namespace RptDataContract
                     {
                         if (fieldId == 14322615)
                         {
-                            Fdef fdef = new Fdef("filterException", XmlManagedMsg.PrimitiveType.STRING, 14322615u, 
+                            Fdef fdef = new Fdef("filterException", XmlManagedMsg.PrimitiveType.STRING, 14322615, 
                                 true, false);
                             return fdef;
                         }
@@ -297,7 +297,7 @@ namespace RptDataContract
                     {
                         if (fieldId == 576376)
                         {
-                            Fdef fdef = new Fdef("filter", XmlManagedMsg.PrimitiveType.STRING, 576376u, true, false);
+                            Fdef fdef = new Fdef("filter", XmlManagedMsg.PrimitiveType.STRING, 576376, true, false);
                             return fdef;
                         }
                         break;
@@ -306,7 +306,7 @@ namespace RptDataContract
                     {
                         if (fieldId == 14693627)
                         {
-                            Fdef fdef = new Fdef("globalFilter", XmlManagedMsg.PrimitiveType.STRING, 14693627u, true, false);
+                            Fdef fdef = new Fdef("globalFilter", XmlManagedMsg.PrimitiveType.STRING, 14693627, true, false);
                             return fdef;
                         }
                         break;
@@ -322,20 +322,20 @@ namespace RptDataContract
         {
             List<Fdef> list = new List<Fdef>();
             {
-                Fdef fdef2 = new Fdef("filter", XmlManagedMsg.PrimitiveType.STRING, 576376u, true, false);
+                Fdef fdef2 = new Fdef("filter", XmlManagedMsg.PrimitiveType.STRING, 576376, true, false);
                 list.Add(fdef2);
             }
             {
-                Fdef fdef2 = new Fdef("globalFilter", XmlManagedMsg.PrimitiveType.STRING, 14693627u, true, false);
+                Fdef fdef2 = new Fdef("globalFilter", XmlManagedMsg.PrimitiveType.STRING, 14693627, true, false);
                 list.Add(fdef2);
             }
             {
-                Fdef fdef2 = new Fdef("filterException", XmlManagedMsg.PrimitiveType.STRING, 14322615u, 
+                Fdef fdef2 = new Fdef("filterException", XmlManagedMsg.PrimitiveType.STRING, 14322615, 
                     true, false);
                 list.Add(fdef2);
             }
             {
-                Fdef fdef2 = new Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521u, 
+                Fdef fdef2 = new Fdef("content", XmlManagedMsg.PrimitiveType.STRING, 12006521, 
                     true, false);
                 list.Add(fdef2);
             }

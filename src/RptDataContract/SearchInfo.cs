@@ -239,8 +239,7 @@ namespace RptDataContract
                     if (fieldId == 12521788)
                     {
                         // hitCount is a ulong, so the object must hold a boxed ulong. A boxed long
-                        // (matching the PT_long in its Fdef) or an int throws InvalidCastException
-                        // on unboxing.
+                        // or an int throws InvalidCastException on unboxing.
                         this.hitCount = (ulong)fieldValue;
                     }
                     break;
@@ -310,10 +309,9 @@ namespace RptDataContract
                 case 8:
                     if (fieldId == 12521788)
                     {
-                        // hitCount is declared ulong but described as PT_long. A consumer that
-                        // builds values from this type must box a ulong, because setFieldValue
-                        // unboxes to ulong.
-                        return new Fdef("hitCount",  PrimitiveType.PT_long, 12521788, false, false);
+                        // A consumer that builds values from this type must box a ulong, because
+                        // setFieldValue unboxes to ulong.
+                        return new Fdef("hitCount",  PrimitiveType.ULong, 12521788, false, false);
                     }
                     return null;
                 default :
@@ -330,7 +328,7 @@ namespace RptDataContract
             // A new list is built on each call, so callers may change it freely. The order here
             // follows the property declaration order, not the id order.
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("hitCount", PrimitiveType.PT_long, 12521788, false, false));
+            fieldList.Add(new Fdef("hitCount", PrimitiveType.ULong, 12521788, false, false));
             fieldList.Add(new Fdef("progress", PrimitiveType.PT_int, 5554733, false, false));
             fieldList.Add(new Fdef("startTime", PrimitiveType.PT_string, 1411663, false, false));
             fieldList.Add(new Fdef("endTime", PrimitiveType.PT_string, 3369544, false, false));
@@ -707,8 +705,7 @@ namespace RptDataContract
                     }
                     if (fieldId == 11308656)
                     {
-                        // skippedItems returns a boxed ulong; the Fdef below reports it as
-                        // PT_long.
+                        // skippedItems returns a boxed ulong.
                         fieldValue = this.skippedItems;
                         return skippedItemsFieldSpecified;
                     }
@@ -757,7 +754,7 @@ namespace RptDataContract
                     if (fieldId == 4950495)
                     {
                         // The object must be a boxed ulong. A boxed long throws
-                        // InvalidCastException even though the Fdef says PT_long.
+                        // InvalidCastException.
                         this.succeededItems = (ulong)fieldValue;
                     }
                     break;
@@ -849,7 +846,7 @@ namespace RptDataContract
                 case 5:
                     if (fieldId == 4950495)
                     {
-                        return new Fdef("succeededItems",  PrimitiveType.PT_long, 4950495, false, false);
+                        return new Fdef("succeededItems",  PrimitiveType.ULong, 4950495, false, false);
                     }
                     return null;
                 case 6:
@@ -859,13 +856,13 @@ namespace RptDataContract
                     }
                     if (fieldId == 11308656)
                     {
-                        return new Fdef("skippedItems",  PrimitiveType.PT_long, 11308656, false, false);
+                        return new Fdef("skippedItems",  PrimitiveType.ULong, 11308656, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12091779)
                     {
-                        return new Fdef("failedItems",  PrimitiveType.PT_long, 12091779, false, false);
+                        return new Fdef("failedItems",  PrimitiveType.ULong, 12091779, false, false);
                     }
                     return null;
                 default :
@@ -881,13 +878,13 @@ namespace RptDataContract
         {
             // A fresh list is built on each call, in property declaration order.
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("succeededItems", PrimitiveType.PT_long, 4950495, false, false));
+            fieldList.Add(new Fdef("succeededItems", PrimitiveType.ULong, 4950495, false, false));
             fieldList.Add(new Fdef("cloudName", PrimitiveType.PT_string, 9874016, false, false));
             fieldList.Add(new Fdef("progress", PrimitiveType.PT_int, 5554733, false, false));
             fieldList.Add(new Fdef("startTime", PrimitiveType.PT_string, 1411663, false, false));
-            fieldList.Add(new Fdef("failedItems", PrimitiveType.PT_long, 12091779, false, false));
+            fieldList.Add(new Fdef("failedItems", PrimitiveType.ULong, 12091779, false, false));
             fieldList.Add(new Fdef("endTime", PrimitiveType.PT_string, 3369544, false, false));
-            fieldList.Add(new Fdef("skippedItems", PrimitiveType.PT_long, 11308656, false, false));
+            fieldList.Add(new Fdef("skippedItems", PrimitiveType.ULong, 11308656, false, false));
             return fieldList;
         }
 

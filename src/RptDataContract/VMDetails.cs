@@ -810,13 +810,13 @@ namespace RptDataContract {
                     // Every field is declared as a String primitive, and the ID is passed again as
                     // an unsigned value. The two boolean arguments are false for every field in
                     // this class.
-                    return(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, 8440290u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, 8440290, false, false));
                 } else if (fieldId==13603410)
                 {
-                    return(new XmlManagedMsg.Fdef("vmUsedSpace", XmlManagedMsg.PrimitiveType.String, 13603410u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmUsedSpace", XmlManagedMsg.PrimitiveType.String, 13603410, false, false));
                 } else if (fieldId==9423670)
                 {
-                    return(new XmlManagedMsg.Fdef("vmPoweredOffByCurJob", XmlManagedMsg.PrimitiveType.String, 9423670u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmPoweredOffByCurJob", XmlManagedMsg.PrimitiveType.String, 9423670, false, false));
                 }
                 // Reached when the ID ends in 0 but matches none of the three IDs in this bucket.
                 return(null);}
@@ -824,76 +824,76 @@ namespace RptDataContract {
             case 1:{
                 if (fieldId==16186471)
                 {
-                    return(new XmlManagedMsg.Fdef("evteToTools", XmlManagedMsg.PrimitiveType.String, 16186471u, false, false));
+                    return(new XmlManagedMsg.Fdef("evteToTools", XmlManagedMsg.PrimitiveType.String, 16186471, false, false));
                 } else if (fieldId==3622651)
                 {
-                    return(new XmlManagedMsg.Fdef("vmOs", XmlManagedMsg.PrimitiveType.String, 3622651u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmOs", XmlManagedMsg.PrimitiveType.String, 3622651, false, false));
                 } else if (fieldId==6702401)
                 {
-                    return(new XmlManagedMsg.Fdef("vmJobId", XmlManagedMsg.PrimitiveType.String, 6702401u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmJobId", XmlManagedMsg.PrimitiveType.String, 6702401, false, false));
                 } else if (fieldId==304521)
                 {
-                    return(new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.String, 304521u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.String, 304521, false, false));
                 } else if (fieldId==12346871)
                 {
-                    return(new XmlManagedMsg.Fdef("vmProxy", XmlManagedMsg.PrimitiveType.String, 12346871u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmProxy", XmlManagedMsg.PrimitiveType.String, 12346871, false, false));
                 } else if (fieldId==9102071)
                 {
-                    return(new XmlManagedMsg.Fdef("vmFailureReason", XmlManagedMsg.PrimitiveType.String, 9102071u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmFailureReason", XmlManagedMsg.PrimitiveType.String, 9102071, false, false));
                 }
                 return(null);}
 
             case 4:{
                 if (fieldId==4271304)
                 {
-                    return(new XmlManagedMsg.Fdef("bkpStartTime", XmlManagedMsg.PrimitiveType.String, 4271304u, false, false));
+                    return(new XmlManagedMsg.Fdef("bkpStartTime", XmlManagedMsg.PrimitiveType.String, 4271304, false, false));
                 }
                 return(null);}
 
             case 5:{
                 if (fieldId==453365)
                 {
-                    return(new XmlManagedMsg.Fdef("vmTransportMode", XmlManagedMsg.PrimitiveType.String, 453365u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmTransportMode", XmlManagedMsg.PrimitiveType.String, 453365, false, false));
                 } else if (fieldId==10966785)
                 {
-                    return(new XmlManagedMsg.Fdef("bkpEndTime", XmlManagedMsg.PrimitiveType.String, 10966785u, false, false));
+                    return(new XmlManagedMsg.Fdef("bkpEndTime", XmlManagedMsg.PrimitiveType.String, 10966785, false, false));
                 }
                 return(null);}
 
             case 6:{
                 if (fieldId==10664946)
                 {
-                    return(new XmlManagedMsg.Fdef("vmHWVersion", XmlManagedMsg.PrimitiveType.String, 10664946u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmHWVersion", XmlManagedMsg.PrimitiveType.String, 10664946, false, false));
                 } else if (fieldId==5332586)
                 {
-                    return(new XmlManagedMsg.Fdef("vmBKPType", XmlManagedMsg.PrimitiveType.String, 5332586u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmBKPType", XmlManagedMsg.PrimitiveType.String, 5332586, false, false));
                 } else if (fieldId==8597336)
                 {
-                    return(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.String, 8597336u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.String, 8597336, false, false));
                 } else if (fieldId==6576976)
                 {
-                    return(new XmlManagedMsg.Fdef("vmCBTStatus", XmlManagedMsg.PrimitiveType.String, 6576976u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmCBTStatus", XmlManagedMsg.PrimitiveType.String, 6576976, false, false));
                 }
                 return(null);}
 
             case 7:{
                 if (fieldId==6371767)
                 {
-                    return(new XmlManagedMsg.Fdef("vmOwners", XmlManagedMsg.PrimitiveType.String, 6371767u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmOwners", XmlManagedMsg.PrimitiveType.String, 6371767, false, false));
                 }
                 return(null);}
 
             case 8:{
                 if (fieldId==3179778)
                 {
-                    return(new XmlManagedMsg.Fdef("vmGuestSize", XmlManagedMsg.PrimitiveType.String, 3179778u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmGuestSize", XmlManagedMsg.PrimitiveType.String, 3179778, false, false));
                 }
                 return(null);}
 
             case 9:{
                 if (fieldId==8275199)
                 {
-                    return(new XmlManagedMsg.Fdef("vmHost", XmlManagedMsg.PrimitiveType.String, 8275199u, false, false));
+                    return(new XmlManagedMsg.Fdef("vmHost", XmlManagedMsg.PrimitiveType.String, 8275199, false, false));
                 }
                 return(null);}
 
@@ -911,25 +911,25 @@ namespace RptDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields(){
             // The list has exactly nineteen entries, one per property, with no duplicates.
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("vmHost", XmlManagedMsg.PrimitiveType.String, 8275199u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, 8440290u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("bkpEndTime", XmlManagedMsg.PrimitiveType.String, 10966785u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmJobId", XmlManagedMsg.PrimitiveType.String, 6702401u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("bkpStartTime", XmlManagedMsg.PrimitiveType.String, 4271304u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmProxy", XmlManagedMsg.PrimitiveType.String, 12346871u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmOs", XmlManagedMsg.PrimitiveType.String, 3622651u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.String, 304521u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmHWVersion", XmlManagedMsg.PrimitiveType.String, 10664946u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("evteToTools", XmlManagedMsg.PrimitiveType.String, 16186471u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmGuestSize", XmlManagedMsg.PrimitiveType.String, 3179778u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmTransportMode", XmlManagedMsg.PrimitiveType.String, 453365u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmCBTStatus", XmlManagedMsg.PrimitiveType.String, 6576976u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmOwners", XmlManagedMsg.PrimitiveType.String, 6371767u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmPoweredOffByCurJob", XmlManagedMsg.PrimitiveType.String, 9423670u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.String, 8597336u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmBKPType", XmlManagedMsg.PrimitiveType.String, 5332586u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmUsedSpace", XmlManagedMsg.PrimitiveType.String, 13603410u, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("vmFailureReason", XmlManagedMsg.PrimitiveType.String, 9102071u, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmHost", XmlManagedMsg.PrimitiveType.String, 8275199, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.String, 8440290, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("bkpEndTime", XmlManagedMsg.PrimitiveType.String, 10966785, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmJobId", XmlManagedMsg.PrimitiveType.String, 6702401, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("bkpStartTime", XmlManagedMsg.PrimitiveType.String, 4271304, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmProxy", XmlManagedMsg.PrimitiveType.String, 12346871, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmOs", XmlManagedMsg.PrimitiveType.String, 3622651, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmStatus", XmlManagedMsg.PrimitiveType.String, 304521, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmHWVersion", XmlManagedMsg.PrimitiveType.String, 10664946, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("evteToTools", XmlManagedMsg.PrimitiveType.String, 16186471, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmGuestSize", XmlManagedMsg.PrimitiveType.String, 3179778, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmTransportMode", XmlManagedMsg.PrimitiveType.String, 453365, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmCBTStatus", XmlManagedMsg.PrimitiveType.String, 6576976, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmOwners", XmlManagedMsg.PrimitiveType.String, 6371767, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmPoweredOffByCurJob", XmlManagedMsg.PrimitiveType.String, 9423670, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmSize", XmlManagedMsg.PrimitiveType.String, 8597336, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmBKPType", XmlManagedMsg.PrimitiveType.String, 5332586, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmUsedSpace", XmlManagedMsg.PrimitiveType.String, 13603410, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("vmFailureReason", XmlManagedMsg.PrimitiveType.String, 9102071, false, false));
             return(fdefList);
         }
         /// <summary>
