@@ -140,7 +140,7 @@ using System.Collections.Generic;
                 case 5:
                     if(fieldId == 6731395)
                     {
-                        return new Fdef("functionName", PrimitiveType.STRING, (uint)6731395, false, false);
+                        return new Fdef("functionName", PrimitiveType.STRING, 6731395, false, false);
                     }
                     else
                     {
@@ -157,7 +157,7 @@ using System.Collections.Generic;
             List<Fdef> retVal= new List<Fdef>();
              // This list must match the id and type used in getFieldDef, getFieldValue and
              // getNameToFieldId; a field added in one place only will be invisible to the others.
-             retVal.Add(new Fdef("functionName", PrimitiveType.STRING, (uint)6731395, false, false));
+             retVal.Add(new Fdef("functionName", PrimitiveType.STRING, 6731395, false, false));
             return retVal;
         }
 
@@ -828,7 +828,7 @@ using System.Collections.Generic;
                 case 5:
                     if(fieldId == 4596255)
                     {
-                        return new Fdef("auditParentLevel", PrimitiveType.INT, (uint)4596255, false, false);
+                        return new Fdef("auditParentLevel", PrimitiveType.INT, 4596255, false, false);
                     }
                     else
                     {
@@ -837,7 +837,7 @@ using System.Collections.Generic;
                 case 4:
                     if(fieldId == 3194944)
                     {
-                        return new Fdef("auditNaturalDefaults", PrimitiveType.BOOLEAN, (uint)3194944, false, false);
+                        return new Fdef("auditNaturalDefaults", PrimitiveType.BOOLEAN, 3194944, false, false);
                     }
                     else
                     {
@@ -846,7 +846,7 @@ using System.Collections.Generic;
                 case 9:
                     if(fieldId == 11665509)
                     {
-                        return new Fdef("auditParent", PrimitiveType.BOOLEAN, (uint)11665509, false, false);
+                        return new Fdef("auditParent", PrimitiveType.BOOLEAN, 11665509, false, false);
                     }
                     else
                     {
@@ -863,9 +863,9 @@ using System.Collections.Generic;
             // Order here is declaration order, not the bucket order used by the switches; callers
             // relying on order see naturalDefaults, parent, parentLevel.
             List<Fdef> retVal= new List<Fdef>();
-             retVal.Add(new Fdef("auditNaturalDefaults", PrimitiveType.BOOLEAN, (uint)3194944, false, false));
-             retVal.Add(new Fdef("auditParent", PrimitiveType.BOOLEAN, (uint)11665509, false, false));
-             retVal.Add(new Fdef("auditParentLevel", PrimitiveType.INT, (uint)4596255, false, false));
+             retVal.Add(new Fdef("auditNaturalDefaults", PrimitiveType.BOOLEAN, 3194944, false, false));
+             retVal.Add(new Fdef("auditParent", PrimitiveType.BOOLEAN, 11665509, false, false));
+             retVal.Add(new Fdef("auditParentLevel", PrimitiveType.INT, 4596255, false, false));
             return retVal;
         }
 

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using XmlManagedMsgBase;
 using System.Runtime.Serialization;
 using ApiDataContract;
 namespace AnnotationDataContract

@@ -6,7 +6,7 @@ namespace AnnotationDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Annotation_Bitwise", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Bitwise : XmlManagedMsg.CSMessageBase {
+    public class Bitwise : CSMessageBase {
         
         /// <summary>
         /// This message carries no fields; only the class definition and the class-level attributes

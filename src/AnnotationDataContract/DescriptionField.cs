@@ -6,7 +6,7 @@ namespace AnnotationDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Annotation_DescriptionField", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DescriptionField : XmlManagedMsg.CSMessageBase {
+    public class DescriptionField : CSMessageBase {
         
         /// <summary>
         /// This starts as null and unspecified, so an untouched message omits functionName

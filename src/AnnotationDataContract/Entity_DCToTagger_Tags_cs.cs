@@ -10,20 +10,6 @@ namespace AnnotationDataContract {
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public enum ApplicationMode {
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NONE,
-        
-        /// <remarks/>
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        FULL_SCREEN,
-    }
-
-    /// <remarks/>
-    [System.Xml.Serialization.XmlTypeAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute()]
     public enum ComponentType {
         
         /// <remarks/>

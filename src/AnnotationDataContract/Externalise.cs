@@ -6,7 +6,7 @@ namespace AnnotationDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Annotation_Externalise", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Externalise : XmlManagedMsg.CSMessageBase {
+    public class Externalise : CSMessageBase {
         
         /// <summary>
         /// The default of false is not sent on its own; only assigning through the expandAll setter

@@ -6,7 +6,7 @@ namespace AnnotationDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Annotation_Response", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Response : XmlManagedMsg.CSMessageBase {
+    public class Response : CSMessageBase {
         
         /// <summary>
         /// The name starts as an empty string rather than null but is unspecified. It is reported

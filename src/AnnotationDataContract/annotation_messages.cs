@@ -206,7 +206,7 @@ namespace AnnotationDataContract
                         // The last two Fdef arguments are true only for the enum-typed fields in
                         // this file (type here, source in Generate), and false for the primitive
                         // fields in Text and CommandParam.
-                        return new Fdef("type",PrimitiveType.PrimEnum, (uint)3575610, false, true);
+                        return new Fdef("type",PrimitiveType.PrimEnum, 3575610, false, true);
                     }
                     break;
             }
@@ -216,7 +216,7 @@ namespace AnnotationDataContract
         {
             List<Fdef> fdefs = new List<Fdef>(); 
             // type
-            fdefs.Add(new Fdef("type",PrimitiveType.PrimEnum, (uint)3575610, false, true));
+            fdefs.Add(new Fdef("type",PrimitiveType.PrimEnum, 3575610, false, true));
             return fdefs; 
         }
         public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName)
@@ -615,27 +615,27 @@ namespace AnnotationDataContract
                     if (fieldId == 14932922) //commentID
                     {
                         // Every Text field passes false for the final two Fdef flags.
-                        return new Fdef("commentID",PrimitiveType.PrimUint64, (uint)14932922, false, false);
+                        return new Fdef("commentID",PrimitiveType.PrimUint64, 14932922, false, false);
                     }
                     if (fieldId == 11241712) //falseText
                     {
-                        return new Fdef("falseText",PrimitiveType.PrimString, (uint)11241712, false, false);
+                        return new Fdef("falseText",PrimitiveType.PrimString, 11241712, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 10874463) //comment
                     {
-                        return new Fdef("comment",PrimitiveType.PrimString, (uint)10874463, false, false);
+                        return new Fdef("comment",PrimitiveType.PrimString, 10874463, false, false);
                     }
                     if (fieldId == 3556653) //text
                     {
-                        return new Fdef("text",PrimitiveType.PrimString, (uint)3556653, false, false);
+                        return new Fdef("text",PrimitiveType.PrimString, 3556653, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 4980016) //localise
                     {
-                        return new Fdef("localise",PrimitiveType.PrimBoolean, (uint)4980016, false, false);
+                        return new Fdef("localise",PrimitiveType.PrimBoolean, 4980016, false, false);
                     }
                     break;
             }
@@ -645,15 +645,15 @@ namespace AnnotationDataContract
         {
             List<Fdef> fdefs = new List<Fdef>(); 
             // commentID
-            fdefs.Add(new Fdef("commentID",PrimitiveType.PrimUint64, (uint)14932922, false, false));
+            fdefs.Add(new Fdef("commentID",PrimitiveType.PrimUint64, 14932922, false, false));
             // comment
-            fdefs.Add(new Fdef("comment",PrimitiveType.PrimString, (uint)10874463, false, false));
+            fdefs.Add(new Fdef("comment",PrimitiveType.PrimString, 10874463, false, false));
             // text
-            fdefs.Add(new Fdef("text",PrimitiveType.PrimString, (uint)3556653, false, false));
+            fdefs.Add(new Fdef("text",PrimitiveType.PrimString, 3556653, false, false));
             // falseText
-            fdefs.Add(new Fdef("falseText",PrimitiveType.PrimString, (uint)11241712, false, false));
+            fdefs.Add(new Fdef("falseText",PrimitiveType.PrimString, 11241712, false, false));
             // localise
-            fdefs.Add(new Fdef("localise",PrimitiveType.PrimBoolean, (uint)4980016, false, false));
+            fdefs.Add(new Fdef("localise",PrimitiveType.PrimBoolean, 4980016, false, false));
             return fdefs; 
         }
         public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName)
@@ -846,7 +846,7 @@ namespace AnnotationDataContract
                     {
                         // source is the enum field, so like XDate.type it uses PrimEnum with the
                         // final flag true.
-                        return new Fdef("source",PrimitiveType.PrimEnum, (uint)9463835, false, true);
+                        return new Fdef("source",PrimitiveType.PrimEnum, 9463835, false, true);
                     }
                     break;
             }
@@ -856,7 +856,7 @@ namespace AnnotationDataContract
         {
             List<Fdef> fdefs = new List<Fdef>(); 
             // source
-            fdefs.Add(new Fdef("source",PrimitiveType.PrimEnum, (uint)9463835, false, true));
+            fdefs.Add(new Fdef("source",PrimitiveType.PrimEnum, 9463835, false, true));
             return fdefs; 
         }
         public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName)
@@ -1088,19 +1088,19 @@ namespace AnnotationDataContract
                 case 2:
                     if (fieldId == 7451322) //useDefault
                     {
-                        return new Fdef("useDefault",PrimitiveType.PrimBoolean, (uint)7451322, false, false);
+                        return new Fdef("useDefault",PrimitiveType.PrimBoolean, 7451322, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 1670274) //ignoreReplace
                     {
-                        return new Fdef("ignoreReplace",PrimitiveType.PrimBoolean, (uint)1670274, false, false);
+                        return new Fdef("ignoreReplace",PrimitiveType.PrimBoolean, 1670274, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3373707) //name
                     {
-                        return new Fdef("name",PrimitiveType.PrimString, (uint)3373707, false, false);
+                        return new Fdef("name",PrimitiveType.PrimString, 3373707, false, false);
                     }
                     break;
             }
@@ -1110,11 +1110,11 @@ namespace AnnotationDataContract
         {
             List<Fdef> fdefs = new List<Fdef>(); 
             // name
-            fdefs.Add(new Fdef("name",PrimitiveType.PrimString, (uint)3373707, false, false));
+            fdefs.Add(new Fdef("name",PrimitiveType.PrimString, 3373707, false, false));
             // useDefault
-            fdefs.Add(new Fdef("useDefault",PrimitiveType.PrimBoolean, (uint)7451322, false, false));
+            fdefs.Add(new Fdef("useDefault",PrimitiveType.PrimBoolean, 7451322, false, false));
             // ignoreReplace
-            fdefs.Add(new Fdef("ignoreReplace",PrimitiveType.PrimBoolean, (uint)1670274, false, false));
+            fdefs.Add(new Fdef("ignoreReplace",PrimitiveType.PrimBoolean, 1670274, false, false));
             return fdefs; 
         }
         public override Attribute getFieldAttribute(int fieldId,AttributeEnum attributeName)

@@ -26,7 +26,7 @@ namespace ApiDataContract {
 					// When the object field is null, a fresh empty instance is handed back with
 					// false, so callers never receive null. The false return means "not
 					// specified", even though fieldValue is filled.
-					if ( operatingSystem == null ) { fieldValue = new NorroFenDataContract.OperatingSystemEntity(); return false; }
+					if ( operatingSystem == null ) { fieldValue = new CvEntitiesDataContract.OperatingSystemEntity(); return false; }
 					else { fieldValue = operatingSystem; return operatingSystemFieldSpecified; }					
 				}
 				
@@ -59,7 +59,7 @@ namespace ApiDataContract {
 				break;
 			case 4:
 				if ( fieldId == 4728564 ) {
-					if ( region == null ) { fieldValue = new NorroFenDataContract.RegionEntity(); return false; }
+					if ( region == null ) { fieldValue = new CvEntitiesDataContract.RegionEntity(); return false; }
 					else { fieldValue = region; return regionFieldSpecified; }					
 				}
 				
@@ -73,7 +73,7 @@ namespace ApiDataContract {
 				break;
 			case 9:
 				if ( fieldId == 1242059 ) {
-					if ( client == null ) { fieldValue = new NorroFenDataContract.ClientEntity(); return false; }
+					if ( client == null ) { fieldValue = new CvEntitiesDataContract.ClientEntity(); return false; }
 					else { fieldValue = client; return clientFieldSpecified; }					
 				}
 				
@@ -99,7 +99,7 @@ namespace ApiDataContract {
 			case 0:
 				// The ids in a case are distinct, so at most one branch matches even without else.
 				if ( fieldId == 14515920 ) {
-					operatingSystem = (NorroFenDataContract.OperatingSystemEntity)fieldValue;				
+					operatingSystem = (CvEntitiesDataContract.OperatingSystemEntity)fieldValue;				
 				}
 				
 				if ( fieldId == 8319360 ) {
@@ -125,7 +125,7 @@ namespace ApiDataContract {
 				break;
 			case 4:
 				if ( fieldId == 4728564 ) {
-					region = (NorroFenDataContract.RegionEntity)fieldValue;				
+					region = (CvEntitiesDataContract.RegionEntity)fieldValue;				
 				}
 				
 				break;
@@ -137,7 +137,7 @@ namespace ApiDataContract {
 				break;
 			case 9:
 				if ( fieldId == 1242059 ) {
-					client = (NorroFenDataContract.ClientEntity)fieldValue;				
+					client = (CvEntitiesDataContract.ClientEntity)fieldValue;				
 				}
 				
 				if ( fieldId == 5218229 ) {
@@ -382,10 +382,10 @@ namespace ApiDataContract {
 			 private int rankField;
 		[System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMember]
-		public NorroFenDataContract.ClientEntity client { get { return clientField; } set { clientField = value; clientFieldSpecified = true; } }
+		public CvEntitiesDataContract.ClientEntity client { get { return clientField; } set { clientField = value; clientFieldSpecified = true; } }
 		public bool isclientSet { get {return clientFieldSpecified;} set {} }
 		
-			 private NorroFenDataContract.ClientEntity clientField;
+			 private CvEntitiesDataContract.ClientEntity clientField;
 		[System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMember]
 		public AppDataContract.GeoLocation location { get { return locationField; } set { locationField = value; locationFieldSpecified = true; } }
@@ -394,10 +394,10 @@ namespace ApiDataContract {
 			 private AppDataContract.GeoLocation locationField;
 		[System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMember]
-		public NorroFenDataContract.RegionEntity region { get { return regionField; } set { regionField = value; regionFieldSpecified = true; } }
+		public CvEntitiesDataContract.RegionEntity region { get { return regionField; } set { regionField = value; regionFieldSpecified = true; } }
 		public bool isregionSet { get {return regionFieldSpecified;} set {} }
 		
-			 private NorroFenDataContract.RegionEntity regionField;
+			 private CvEntitiesDataContract.RegionEntity regionField;
 		[System.Xml.Serialization.XmlAttribute]
 		[System.Runtime.Serialization.DataMember]
 		public bool pushInstall { get { return pushInstallField; } set { pushInstallField = value; pushInstallFieldSpecified = true; } }
@@ -406,10 +406,10 @@ namespace ApiDataContract {
 			 private bool pushInstallField;
 		[System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMember]
-		public NorroFenDataContract.OperatingSystemEntity operatingSystem { get { return operatingSystemField; } set { operatingSystemField = value; operatingSystemFieldSpecified = true; } }
+		public CvEntitiesDataContract.OperatingSystemEntity operatingSystem { get { return operatingSystemField; } set { operatingSystemField = value; operatingSystemFieldSpecified = true; } }
 		public bool isoperatingSystemSet { get {return operatingSystemFieldSpecified;} set {} }
 		
-			 private NorroFenDataContract.OperatingSystemEntity operatingSystemField;
+			 private CvEntitiesDataContract.OperatingSystemEntity operatingSystemField;
 		[System.Xml.Serialization.XmlAttribute]
 		[System.Runtime.Serialization.DataMember]
 		public int taskId { get { return taskIdField; } set { taskIdField = value; taskIdFieldSpecified = true; } }

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using XmlManagedMsgBase;
 
 namespace ApiDataContract {
     [System.Serializable()]
@@ -743,7 +742,7 @@ namespace ApiDataContract {
 						case 7280851:
 		                    // tokenType is the only field whose last flag is true. The two list
 		                    // fields are the only ones whose fourth argument is true.
-		                    return new XmlManagedMsg.Fdef("tokenType",(XmlManagedMsg.PrimitiveType)17, (UInt32)7280851, false, true);
+		                    return new XmlManagedMsg.Fdef("tokenType",(XmlManagedMsg.PrimitiveType)17, 7280851, false, true);
 					}
 					break;
 				}
@@ -752,9 +751,9 @@ namespace ApiDataContract {
 					switch (fieldId)
 					{
 						case 5495172:
-		                    return new XmlManagedMsg.Fdef("allowedIPs",(XmlManagedMsg.PrimitiveType)8, (UInt32)5495172, true, false);
+		                    return new XmlManagedMsg.Fdef("allowedIPs",(XmlManagedMsg.PrimitiveType)8, 5495172, true, false);
 						case 10602462:
-		                    return new XmlManagedMsg.Fdef("refreshToken",(XmlManagedMsg.PrimitiveType)8, (UInt32)10602462, false, false);
+		                    return new XmlManagedMsg.Fdef("refreshToken",(XmlManagedMsg.PrimitiveType)8, 10602462, false, false);
 					}
 					break;
 				}
@@ -763,7 +762,7 @@ namespace ApiDataContract {
 					switch (fieldId)
 					{
 						case 13167973:
-		                    return new XmlManagedMsg.Fdef("refreshTokenExpiryTimestamp",(XmlManagedMsg.PrimitiveType)1, (UInt32)13167973, false, false);
+		                    return new XmlManagedMsg.Fdef("refreshTokenExpiryTimestamp",(XmlManagedMsg.PrimitiveType)1, 13167973, false, false);
 					}
 					break;
 				}
@@ -772,9 +771,9 @@ namespace ApiDataContract {
 					switch (fieldId)
 					{
 						case 1768694:
-		                    return new XmlManagedMsg.Fdef("userName",(XmlManagedMsg.PrimitiveType)8, (UInt32)1768694, false, false);
+		                    return new XmlManagedMsg.Fdef("userName",(XmlManagedMsg.PrimitiveType)8, 1768694, false, false);
 						case 2829894:
-		                    return new XmlManagedMsg.Fdef("userId",(XmlManagedMsg.PrimitiveType)1, (UInt32)2829894, false, false);
+		                    return new XmlManagedMsg.Fdef("userId",(XmlManagedMsg.PrimitiveType)1, 2829894, false, false);
 					}
 					break;
 				}
@@ -783,7 +782,7 @@ namespace ApiDataContract {
 					switch (fieldId)
 					{
 						case 9005945:
-		                    return new XmlManagedMsg.Fdef("enableIPAllowListFeature",(XmlManagedMsg.PrimitiveType)11, (UInt32)9005945, false, false);
+		                    return new XmlManagedMsg.Fdef("enableIPAllowListFeature",(XmlManagedMsg.PrimitiveType)11, 9005945, false, false);
 					}
 					break;
 				}
@@ -792,7 +791,7 @@ namespace ApiDataContract {
 					switch (fieldId)
 					{
 						case 784516:
-		                    return new XmlManagedMsg.Fdef("apiEndpoints",(XmlManagedMsg.PrimitiveType)8, (UInt32)784516, true, false);
+		                    return new XmlManagedMsg.Fdef("apiEndpoints",(XmlManagedMsg.PrimitiveType)8, 784516, true, false);
 					}
 					break;
 				}
@@ -801,9 +800,9 @@ namespace ApiDataContract {
 					switch (fieldId)
 					{
 						case 14275317:
-		                    return new XmlManagedMsg.Fdef("accessToken",(XmlManagedMsg.PrimitiveType)8, (UInt32)14275317, false, false);
+		                    return new XmlManagedMsg.Fdef("accessToken",(XmlManagedMsg.PrimitiveType)8, 14275317, false, false);
 						case 13406677:
-		                    return new XmlManagedMsg.Fdef("createdTime",(XmlManagedMsg.PrimitiveType)1, (UInt32)13406677, false, false);
+		                    return new XmlManagedMsg.Fdef("createdTime",(XmlManagedMsg.PrimitiveType)1, 13406677, false, false);
 					}
 					break;
 				}
@@ -812,15 +811,15 @@ namespace ApiDataContract {
 					switch (fieldId)
 					{
 						case 11596528:
-		                    return new XmlManagedMsg.Fdef("accessTokenId",(XmlManagedMsg.PrimitiveType)1, (UInt32)11596528, false, false);
+		                    return new XmlManagedMsg.Fdef("accessTokenId",(XmlManagedMsg.PrimitiveType)1, 11596528, false, false);
 						case 7078948:
-		                    return new XmlManagedMsg.Fdef("tokenName",(XmlManagedMsg.PrimitiveType)8, (UInt32)7078948, false, false);
+		                    return new XmlManagedMsg.Fdef("tokenName",(XmlManagedMsg.PrimitiveType)8, 7078948, false, false);
 						case 13405408:
-		                    return new XmlManagedMsg.Fdef("lastUsedTime",(XmlManagedMsg.PrimitiveType)1, (UInt32)13405408, false, false);
+		                    return new XmlManagedMsg.Fdef("lastUsedTime",(XmlManagedMsg.PrimitiveType)1, 13405408, false, false);
 						case 14941458:
-		                    return new XmlManagedMsg.Fdef("renewableUntilTimestampStr",(XmlManagedMsg.PrimitiveType)8, (UInt32)14941458, false, false);
+		                    return new XmlManagedMsg.Fdef("renewableUntilTimestampStr",(XmlManagedMsg.PrimitiveType)8, 14941458, false, false);
 						case 7610858:
-		                    return new XmlManagedMsg.Fdef("tokenExpiryTimestamp",(XmlManagedMsg.PrimitiveType)1, (UInt32)7610858, false, false);
+		                    return new XmlManagedMsg.Fdef("tokenExpiryTimestamp",(XmlManagedMsg.PrimitiveType)1, 7610858, false, false);
 					}
 					break;
 				}
@@ -829,7 +828,7 @@ namespace ApiDataContract {
 					switch (fieldId)
 					{
 						case 16486559:
-		                    return new XmlManagedMsg.Fdef("renewableUntilTimestamp",(XmlManagedMsg.PrimitiveType)1, (UInt32)16486559, false, false);
+		                    return new XmlManagedMsg.Fdef("renewableUntilTimestamp",(XmlManagedMsg.PrimitiveType)1, 16486559, false, false);
 					}
 					break;
 				}
@@ -845,24 +844,24 @@ namespace ApiDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fdefs.Add(new XmlManagedMsg.Fdef("accessTokenId",(XmlManagedMsg.PrimitiveType)1, (UInt32)11596528, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("renewableUntilTimestamp",(XmlManagedMsg.PrimitiveType)1, (UInt32)16486559, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("tokenName",(XmlManagedMsg.PrimitiveType)8, (UInt32)7078948, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("accessToken",(XmlManagedMsg.PrimitiveType)8, (UInt32)14275317, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("lastUsedTime",(XmlManagedMsg.PrimitiveType)1, (UInt32)13405408, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("userName",(XmlManagedMsg.PrimitiveType)8, (UInt32)1768694, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("userId",(XmlManagedMsg.PrimitiveType)1, (UInt32)2829894, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("refreshTokenExpiryTimestamp",(XmlManagedMsg.PrimitiveType)1, (UInt32)13167973, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("enableIPAllowListFeature",(XmlManagedMsg.PrimitiveType)11, (UInt32)9005945, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("renewableUntilTimestampStr",(XmlManagedMsg.PrimitiveType)8, (UInt32)14941458, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("createdTime",(XmlManagedMsg.PrimitiveType)1, (UInt32)13406677, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("accessTokenId",(XmlManagedMsg.PrimitiveType)1, 11596528, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("renewableUntilTimestamp",(XmlManagedMsg.PrimitiveType)1, 16486559, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("tokenName",(XmlManagedMsg.PrimitiveType)8, 7078948, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("accessToken",(XmlManagedMsg.PrimitiveType)8, 14275317, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("lastUsedTime",(XmlManagedMsg.PrimitiveType)1, 13405408, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("userName",(XmlManagedMsg.PrimitiveType)8, 1768694, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("userId",(XmlManagedMsg.PrimitiveType)1, 2829894, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("refreshTokenExpiryTimestamp",(XmlManagedMsg.PrimitiveType)1, 13167973, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("enableIPAllowListFeature",(XmlManagedMsg.PrimitiveType)11, 9005945, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("renewableUntilTimestampStr",(XmlManagedMsg.PrimitiveType)8, 14941458, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("createdTime",(XmlManagedMsg.PrimitiveType)1, 13406677, false, false));
 		    // This descriptor must match the one in getFieldDef for 7280851, including both flags.
-		    fdefs.Add(new XmlManagedMsg.Fdef("tokenType",(XmlManagedMsg.PrimitiveType)17, (UInt32)7280851, false, true));
-		    fdefs.Add(new XmlManagedMsg.Fdef("tokenExpiryTimestamp",(XmlManagedMsg.PrimitiveType)1, (UInt32)7610858, false, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("refreshToken",(XmlManagedMsg.PrimitiveType)8, (UInt32)10602462, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("tokenType",(XmlManagedMsg.PrimitiveType)17, 7280851, false, true));
+		    fdefs.Add(new XmlManagedMsg.Fdef("tokenExpiryTimestamp",(XmlManagedMsg.PrimitiveType)1, 7610858, false, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("refreshToken",(XmlManagedMsg.PrimitiveType)8, 10602462, false, false));
 		    // The list fields carry true in the fourth argument, consistent with getFieldDef.
-		    fdefs.Add(new XmlManagedMsg.Fdef("apiEndpoints",(XmlManagedMsg.PrimitiveType)8, (UInt32)784516, true, false));
-		    fdefs.Add(new XmlManagedMsg.Fdef("allowedIPs",(XmlManagedMsg.PrimitiveType)8, (UInt32)5495172, true, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("apiEndpoints",(XmlManagedMsg.PrimitiveType)8, 784516, true, false));
+		    fdefs.Add(new XmlManagedMsg.Fdef("allowedIPs",(XmlManagedMsg.PrimitiveType)8, 5495172, true, false));
 		    return fdefs;
 		}
 

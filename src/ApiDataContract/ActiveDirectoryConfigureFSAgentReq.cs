@@ -10,7 +10,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_ActiveDirectoryConfigureFSAgentReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ActiveDirectoryConfigureFSAgentReq : XmlManagedMsg.CSMessageBase {
+public class ActiveDirectoryConfigureFSAgentReq : CSMessageBase {
     
     private ValroRen.ClientInstallRequest clientInstallRequestField;
     
@@ -198,19 +198,19 @@ public class ActiveDirectoryConfigureFSAgentReq : XmlManagedMsg.CSMessageBase {
         switch (MIWS_SwitchVar_Expression) {
             case 2: {
                 if (fieldId == 9925192) {
-                        return new XmlManagedMsg.Fdef("forestClient", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 9925192, false, false);
+                        return new XmlManagedMsg.Fdef("forestClient", XmlManagedMsg.PrimitiveType.IT_STRUCT, 9925192, false, false);
                 }
                 return null;
             }
             case 3: {
                 if (fieldId == 15881493) {
-                        return new XmlManagedMsg.Fdef("overridePlan", XmlManagedMsg.PrimitiveType.IT_BOOL, (System.UInt32) 15881493, false, false);
+                        return new XmlManagedMsg.Fdef("overridePlan", XmlManagedMsg.PrimitiveType.IT_BOOL, 15881493, false, false);
                 }
                 return null;
             }
             case 5: {
                 if (fieldId == 10334495) {
-                        return new XmlManagedMsg.Fdef("clientInstallRequest", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 10334495, false, false);
+                        return new XmlManagedMsg.Fdef("clientInstallRequest", XmlManagedMsg.PrimitiveType.IT_STRUCT, 10334495, false, false);
                 }
                 return null;
             }
@@ -224,9 +224,9 @@ public class ActiveDirectoryConfigureFSAgentReq : XmlManagedMsg.CSMessageBase {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> MIWS_List = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         // Lists overridePlan first even though it is declared second; callers that rely on this
         // order see the attribute ahead of the elements.
-        MIWS_List.Add(new XmlManagedMsg.Fdef("overridePlan", XmlManagedMsg.PrimitiveType.IT_BOOL, (System.UInt32) 15881493, false, false));
-        MIWS_List.Add(new XmlManagedMsg.Fdef("clientInstallRequest", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 10334495, false, false));
-        MIWS_List.Add(new XmlManagedMsg.Fdef("forestClient", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 9925192, false, false));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("overridePlan", XmlManagedMsg.PrimitiveType.IT_BOOL, 15881493, false, false));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("clientInstallRequest", XmlManagedMsg.PrimitiveType.IT_STRUCT, 10334495, false, false));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("forestClient", XmlManagedMsg.PrimitiveType.IT_STRUCT, 9925192, false, false));
         return MIWS_List;
     }
 

@@ -229,14 +229,14 @@ namespace ApiDataContract
 			case 1: // opType
 				if (fieldId == 12335291)
 				{
-					return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.EnumType, 12335291u, false, true);
+					return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.EnumType, 12335291, false, true);
 				}
 				return null;
 
 			case 2: // permissions
 				if (fieldId == 9630852)
 				{
-					return new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.ClassType, 9630852u, true, false);
+					return new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.ClassType, 9630852, true, false);
 				}
 				return null;
 
@@ -254,8 +254,8 @@ namespace ApiDataContract
 			// Each entry must repeat exactly what getFieldDef returns for the same id, or lookups
 			// by id and by enumeration will disagree.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> resultFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			resultFdefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.EnumType, 12335291u, false, true));
-			resultFdefs.Add(new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.ClassType, 9630852u, true, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.EnumType, 12335291, false, true));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.ClassType, 9630852, true, false));
 
 			return resultFdefs;
 		}

@@ -99,7 +99,7 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
             case 1:
                 if(10347491 == fieldId) {
-                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.ENUM, 10347491, false, false);
+                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Msg, 10347491, false, false);
                 }
                 break;
             }
@@ -109,7 +109,7 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.ENUM, 10347491, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Msg, 10347491, false, false));
             return ret;
         }
         

@@ -329,31 +329,31 @@ namespace ApiDataContract
 					/* 12898824 : error */
 					if (fieldId == 12898824)
 					{
-						return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824U, false, false);
+						return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
 					}
 					break;
 				case 7:
 					/* 4251317 : indexServer */
 					if (fieldId == 4251317)
 					{
-						return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Object, 4251317U, false, false);
+						return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Object, 4251317, false, false);
 					}
 					/* 15828167 : isIndexingEnabled */
 					if (fieldId == 15828167)
 					{
-						return new XmlManagedMsg.Fdef("isIndexingEnabled", XmlManagedMsg.PrimitiveType.Boolean, 15828167U, false, false);
+						return new XmlManagedMsg.Fdef("isIndexingEnabled", XmlManagedMsg.PrimitiveType.Boolean, 15828167, false, false);
 					}
 					/* 3443497 : plan */
 					if (fieldId == 3443497)
 					{
-						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497U, false, false);
+						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false);
 					}
 					break;
 				case 8:
 					/* 5585208 : ciPolicy */
 					if (fieldId == 5585208)
 					{
-						return new XmlManagedMsg.Fdef("ciPolicy", XmlManagedMsg.PrimitiveType.Object, 5585208U, false, false);
+						return new XmlManagedMsg.Fdef("ciPolicy", XmlManagedMsg.PrimitiveType.Object, 5585208, false, false);
 					}
 					break;
 			}
@@ -368,11 +368,11 @@ namespace ApiDataContract
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
 			// The order here follows its own listing and not the order of the property
 			// declarations.
-			allFields.Add (new XmlManagedMsg.Fdef("isIndexingEnabled", XmlManagedMsg.PrimitiveType.Boolean, 15828167U, false, false));
-			allFields.Add (new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Object, 4251317U, false, false));
-			allFields.Add (new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824U, false, false));
-			allFields.Add (new XmlManagedMsg.Fdef("ciPolicy", XmlManagedMsg.PrimitiveType.Object, 5585208U, false, false));
-			allFields.Add (new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497U, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("isIndexingEnabled", XmlManagedMsg.PrimitiveType.Boolean, 15828167, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Object, 4251317, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("ciPolicy", XmlManagedMsg.PrimitiveType.Object, 5585208, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false));
 			return allFields;
 		}
 

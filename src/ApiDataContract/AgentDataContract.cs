@@ -242,23 +242,23 @@ namespace ApiDataContract {
                 case 1:
                     switch (fieldId) {
                         case 12006521: 
-                            return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, 12006521U, false, false);
+                            return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, 12006521, false, false);
                         default: 
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 1626366: 
-                            return new XmlManagedMsg.Fdef("conversationId", XmlManagedMsg.PrimitiveType.String, 1626366U, false, false);
+                            return new XmlManagedMsg.Fdef("conversationId", XmlManagedMsg.PrimitiveType.String, 1626366, false, false);
                         case 8816286: 
-                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.String, 8816286U, true, false);
+                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.String, 8816286, true, false);
                         default: 
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 4630438: 
-                            return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.Class, 4630438U, false, false);
+                            return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.Class, 4630438, false, false);
                         default: 
                             return null;
                     }
@@ -272,10 +272,10 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("conversationId", XmlManagedMsg.PrimitiveType.String, 1626366U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, 12006521U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.Class, 4630438U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.String, 8816286U, true, false));
+            result.Add(new XmlManagedMsg.Fdef("conversationId", XmlManagedMsg.PrimitiveType.String, 1626366, false, false));
+            result.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.String, 12006521, false, false));
+            result.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.Class, 4630438, false, false));
+            result.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.String, 8816286, true, false));
             return result;
         }
         /// <summary>
@@ -868,41 +868,41 @@ namespace ApiDataContract {
                 case 0:
                     switch (fieldId) {
                         case 7856310: 
-                            return new XmlManagedMsg.Fdef("totalRecordsWithoutPaging", XmlManagedMsg.PrimitiveType.Int, 7856310U, false, false);
+                            return new XmlManagedMsg.Fdef("totalRecordsWithoutPaging", XmlManagedMsg.PrimitiveType.Int, 7856310, false, false);
                         case 3763420: 
-                            return new XmlManagedMsg.Fdef("hasNextPage", XmlManagedMsg.PrimitiveType.Bool, 3763420U, false, false);
+                            return new XmlManagedMsg.Fdef("hasNextPage", XmlManagedMsg.PrimitiveType.Bool, 3763420, false, false);
                         case 10037040: 
-                            return new XmlManagedMsg.Fdef("agentName", XmlManagedMsg.PrimitiveType.String, 10037040U, false, false);
+                            return new XmlManagedMsg.Fdef("agentName", XmlManagedMsg.PrimitiveType.String, 10037040, false, false);
                         default: 
                             return null;
                     }
                 case 2:
                     switch (fieldId) {
                         case 14581212: 
-                            return new XmlManagedMsg.Fdef("nextFireAt", XmlManagedMsg.PrimitiveType.String, 14581212U, false, false);
+                            return new XmlManagedMsg.Fdef("nextFireAt", XmlManagedMsg.PrimitiveType.String, 14581212, false, false);
                         default: 
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 11169083: 
-                            return new XmlManagedMsg.Fdef("createdAt", XmlManagedMsg.PrimitiveType.String, 11169083U, false, false);
+                            return new XmlManagedMsg.Fdef("createdAt", XmlManagedMsg.PrimitiveType.String, 11169083, false, false);
                         default: 
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 12898824: 
-                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824U, false, false);
+                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false);
                         case 13488114: 
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114U, false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false);
                         default: 
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 13862236: 
-                            return new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.String, 13862236U, false, false);
+                            return new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.String, 13862236, false, false);
                         default: 
                             return null;
                     }
@@ -911,23 +911,23 @@ namespace ApiDataContract {
                         case 4240297: 
                             // threads is the only list field in this message, so it alone has the
                             // list flag set to true.
-                            return new XmlManagedMsg.Fdef("threads", XmlManagedMsg.PrimitiveType.Class, 4240297U, true, false);
+                            return new XmlManagedMsg.Fdef("threads", XmlManagedMsg.PrimitiveType.Class, 4240297, true, false);
                         default: 
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 12754688: 
-                            return new XmlManagedMsg.Fdef("agentId", XmlManagedMsg.PrimitiveType.Int, 12754688U, false, false);
+                            return new XmlManagedMsg.Fdef("agentId", XmlManagedMsg.PrimitiveType.Int, 12754688, false, false);
                         default: 
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 12241599: 
-                            return new XmlManagedMsg.Fdef("totalExecutions", XmlManagedMsg.PrimitiveType.Int, 12241599U, false, false);
+                            return new XmlManagedMsg.Fdef("totalExecutions", XmlManagedMsg.PrimitiveType.Int, 12241599, false, false);
                         case 11298379: 
-                            return new XmlManagedMsg.Fdef("lastFiredAt", XmlManagedMsg.PrimitiveType.String, 11298379U, false, false);
+                            return new XmlManagedMsg.Fdef("lastFiredAt", XmlManagedMsg.PrimitiveType.String, 11298379, false, false);
                         default: 
                             return null;
                     }
@@ -941,18 +941,18 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("createdAt", XmlManagedMsg.PrimitiveType.String, 11169083U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("totalRecordsWithoutPaging", XmlManagedMsg.PrimitiveType.Int, 7856310U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("agentId", XmlManagedMsg.PrimitiveType.Int, 12754688U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("nextFireAt", XmlManagedMsg.PrimitiveType.String, 14581212U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("totalExecutions", XmlManagedMsg.PrimitiveType.Int, 12241599U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("hasNextPage", XmlManagedMsg.PrimitiveType.Bool, 3763420U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("lastFiredAt", XmlManagedMsg.PrimitiveType.String, 11298379U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("agentName", XmlManagedMsg.PrimitiveType.String, 10037040U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.String, 13862236U, false, false));
-            result.Add(new XmlManagedMsg.Fdef("threads", XmlManagedMsg.PrimitiveType.Class, 4240297U, true, false));
-            result.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824U, false, false));
+            result.Add(new XmlManagedMsg.Fdef("createdAt", XmlManagedMsg.PrimitiveType.String, 11169083, false, false));
+            result.Add(new XmlManagedMsg.Fdef("totalRecordsWithoutPaging", XmlManagedMsg.PrimitiveType.Int, 7856310, false, false));
+            result.Add(new XmlManagedMsg.Fdef("agentId", XmlManagedMsg.PrimitiveType.Int, 12754688, false, false));
+            result.Add(new XmlManagedMsg.Fdef("nextFireAt", XmlManagedMsg.PrimitiveType.String, 14581212, false, false));
+            result.Add(new XmlManagedMsg.Fdef("totalExecutions", XmlManagedMsg.PrimitiveType.Int, 12241599, false, false));
+            result.Add(new XmlManagedMsg.Fdef("hasNextPage", XmlManagedMsg.PrimitiveType.Bool, 3763420, false, false));
+            result.Add(new XmlManagedMsg.Fdef("lastFiredAt", XmlManagedMsg.PrimitiveType.String, 11298379, false, false));
+            result.Add(new XmlManagedMsg.Fdef("agentName", XmlManagedMsg.PrimitiveType.String, 10037040, false, false));
+            result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false));
+            result.Add(new XmlManagedMsg.Fdef("frequency", XmlManagedMsg.PrimitiveType.String, 13862236, false, false));
+            result.Add(new XmlManagedMsg.Fdef("threads", XmlManagedMsg.PrimitiveType.Class, 4240297, true, false));
+            result.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false));
             return result;
         }
         /// <summary>

@@ -223,22 +223,22 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10) {
             case 1:
                 if (fieldId == 10347491) {
-                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491u, false, false);
+                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491, false, false);
                 }
                 return null;
             case 2:
                 if (fieldId == 9243152) {
-                    return new XmlManagedMsg.Fdef("aggregatedHyperScaleStoragePoolHealth", XmlManagedMsg.PrimitiveType.Class, 9243152u, false, false);
+                    return new XmlManagedMsg.Fdef("aggregatedHyperScaleStoragePoolHealth", XmlManagedMsg.PrimitiveType.Class, 9243152, false, false);
                 }
                 return null;
             case 3:
                 if (fieldId == 10268693) {
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693u, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693, false, false);
                 }
                 return null;
             case 7:
                 if (fieldId == 12053727) {
-                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false);
+                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                 }
                 return null;
             default:
@@ -251,10 +251,10 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("aggregatedHyperScaleStoragePoolHealth", XmlManagedMsg.PrimitiveType.Class, 9243152u, false, false));
-        fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Integer, 10268693, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("aggregatedHyperScaleStoragePoolHealth", XmlManagedMsg.PrimitiveType.Class, 9243152, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491, false, false));
         return fields;
     }
 /// <summary>

@@ -340,7 +340,7 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.XmlField):
+					case (AttributeEnum.XmlElement):
 					return new XmlElementAttribute("vmGuids") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case (AttributeEnum.Collection):
 					return new XmlManagedMsg.ListAttribute("String");

@@ -355,7 +355,7 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.XmlField):
+					case (AttributeEnum.XmlElement):
 					return new XmlElementAttribute("children") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case (AttributeEnum.Collection):
 					// This type name differs from the one on the children property above, so the

@@ -260,24 +260,24 @@ namespace ApiDataContract
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == 13631601) return new XmlManagedMsg.Fdef("renameCount", XmlManagedMsg.PrimitiveType.Int64, 13631601U, false, false);
-                    else if (fieldId == 6811691) return new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int64, 6811691U, false, false);
+                    if (fieldId == 13631601) return new XmlManagedMsg.Fdef("renameCount", XmlManagedMsg.PrimitiveType.Int64, 13631601, false, false);
+                    else if (fieldId == 6811691) return new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int64, 6811691, false, false);
                     else return null;
 
                 case 2:
-                    if (fieldId == 2677462) return new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.String, 2677462U, false, false);
+                    if (fieldId == 2677462) return new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.String, 2677462, false, false);
                     else return null;
 
                 case 3:
-                    if (fieldId == 3984173) return new XmlManagedMsg.Fdef("modCount", XmlManagedMsg.PrimitiveType.Int64, 3984173U, false, false);
+                    if (fieldId == 3984173) return new XmlManagedMsg.Fdef("modCount", XmlManagedMsg.PrimitiveType.Int64, 3984173, false, false);
                     else return null;
 
                 case 4:
-                    if (fieldId == 9809444) return new XmlManagedMsg.Fdef("deleteCount", XmlManagedMsg.PrimitiveType.Int64, 9809444U, false, false);
+                    if (fieldId == 9809444) return new XmlManagedMsg.Fdef("deleteCount", XmlManagedMsg.PrimitiveType.Int64, 9809444, false, false);
                     else return null;
 
                 case 5:
-                    if (fieldId == 523635) return new XmlManagedMsg.Fdef("createCount", XmlManagedMsg.PrimitiveType.Int64, 523635U, false, false);
+                    if (fieldId == 523635) return new XmlManagedMsg.Fdef("createCount", XmlManagedMsg.PrimitiveType.Int64, 523635, false, false);
                     else return null;
 
                 default:
@@ -291,12 +291,12 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("deleteCount", XmlManagedMsg.PrimitiveType.Int64, 9809444U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("modCount", XmlManagedMsg.PrimitiveType.Int64, 3984173U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("renameCount", XmlManagedMsg.PrimitiveType.Int64, 13631601U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("createCount", XmlManagedMsg.PrimitiveType.Int64, 523635U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int64, 6811691U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.String, 2677462U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("deleteCount", XmlManagedMsg.PrimitiveType.Int64, 9809444, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("modCount", XmlManagedMsg.PrimitiveType.Int64, 3984173, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("renameCount", XmlManagedMsg.PrimitiveType.Int64, 13631601, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("createCount", XmlManagedMsg.PrimitiveType.Int64, 523635, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int64, 6811691, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fileType", XmlManagedMsg.PrimitiveType.String, 2677462, false, false));
             return fields;
         }
 

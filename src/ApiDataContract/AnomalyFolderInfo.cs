@@ -456,51 +456,51 @@ namespace ApiDataContract
 			case 0: 
 				if (3073900 == fieldId)
 				{
-					return new Fdef("infectedFilesCount", PrimitiveType.int64, 3073900u, false, false);
+					return new Fdef("infectedFilesCount", PrimitiveType.int64, 3073900, false, false);
 				}
 				return null;
 			case 1: 
 				if (13631601 == fieldId)
 				{
-					return new Fdef("renameCount", PrimitiveType.int64, 13631601u, false, false);
+					return new Fdef("renameCount", PrimitiveType.int64, 13631601, false, false);
 				}
 				return null;
 			case 2: 
 				if (633272 == fieldId)
 				{
-					return new Fdef("jobId", PrimitiveType.uint64, 633272u, false, false);
+					return new Fdef("jobId", PrimitiveType.uint64, 633272, false, false);
 				}
 				return null;
 			case 3: 
 				if (3984173 == fieldId)
 				{
-					return new Fdef("modCount", PrimitiveType.int64, 3984173u, false, false);
+					return new Fdef("modCount", PrimitiveType.int64, 3984173, false, false);
 				}
 				return null;
 			case 4: 
 				if (9809444 == fieldId)
 				{
-					return new Fdef("deleteCount", PrimitiveType.int64, 9809444u, false, false);
+					return new Fdef("deleteCount", PrimitiveType.int64, 9809444, false, false);
 				}
 				return null;
 			case 5: 
 				if (10685875 == fieldId)
 				{
-					return new Fdef("folderPath", PrimitiveType.string_pt, 10685875u, false, false);
+					return new Fdef("folderPath", PrimitiveType.string_pt, 10685875, false, false);
 				}
 				else if (523635 == fieldId)
 				{
-					return new Fdef("createCount", PrimitiveType.int64, 523635u, false, false);
+					return new Fdef("createCount", PrimitiveType.int64, 523635, false, false);
 				}
 				else if (12009485 == fieldId)
 				{
-					return new Fdef("mimeMismatchCount", PrimitiveType.int64, 12009485u, false, false);
+					return new Fdef("mimeMismatchCount", PrimitiveType.int64, 12009485, false, false);
 				}
 				return null;
 			case 8: 
 				if (10812928 == fieldId)
 				{
-					return new Fdef("refTime", PrimitiveType.uint64, 10812928u, false, false);
+					return new Fdef("refTime", PrimitiveType.uint64, 10812928, false, false);
 				}
 				return null;
 			default: 
@@ -515,15 +515,15 @@ namespace ApiDataContract
 			// This list must mirror getFieldDef entry for entry. Its order follows the property
 			// declarations, not the id switch.
 			System.Collections.Generic.List<Fdef> fdl = new System.Collections.Generic.List<Fdef>();
-			fdl.Add(new Fdef("folderPath", PrimitiveType.string_pt, 10685875u, false, false));
-			fdl.Add(new Fdef("deleteCount", PrimitiveType.int64, 9809444u, false, false));
-			fdl.Add(new Fdef("modCount", PrimitiveType.int64, 3984173u, false, false));
-			fdl.Add(new Fdef("renameCount", PrimitiveType.int64, 13631601u, false, false));
-			fdl.Add(new Fdef("jobId", PrimitiveType.uint64, 633272u, false, false));
-			fdl.Add(new Fdef("infectedFilesCount", PrimitiveType.int64, 3073900u, false, false));
-			fdl.Add(new Fdef("createCount", PrimitiveType.int64, 523635u, false, false));
-			fdl.Add(new Fdef("refTime", PrimitiveType.uint64, 10812928u, false, false));
-			fdl.Add(new Fdef("mimeMismatchCount", PrimitiveType.int64, 12009485u, false, false));
+			fdl.Add(new Fdef("folderPath", PrimitiveType.string_pt, 10685875, false, false));
+			fdl.Add(new Fdef("deleteCount", PrimitiveType.int64, 9809444, false, false));
+			fdl.Add(new Fdef("modCount", PrimitiveType.int64, 3984173, false, false));
+			fdl.Add(new Fdef("renameCount", PrimitiveType.int64, 13631601, false, false));
+			fdl.Add(new Fdef("jobId", PrimitiveType.uint64, 633272, false, false));
+			fdl.Add(new Fdef("infectedFilesCount", PrimitiveType.int64, 3073900, false, false));
+			fdl.Add(new Fdef("createCount", PrimitiveType.int64, 523635, false, false));
+			fdl.Add(new Fdef("refTime", PrimitiveType.uint64, 10812928, false, false));
+			fdl.Add(new Fdef("mimeMismatchCount", PrimitiveType.int64, 12009485, false, false));
 			return fdl;
 		}
 		/** Get the specified Attribute associated with the specified field in the message class

@@ -196,7 +196,7 @@ namespace ApiDataContract {
 
         public override Cdef getClassDef() {            
             // Fixed class id sent with the class name. Both sides must agree on it.
-            return new Cdef("AnomalyThresholds", "ApiDataContract", (uint)1983700139); 
+            return new Cdef("AnomalyThresholds", "ApiDataContract", 1983700139); 
         }
 
         /// <summary>

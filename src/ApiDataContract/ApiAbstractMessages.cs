@@ -246,7 +246,7 @@ public class SSOEncryptedMessage : CSMessageBase
             if (fieldId == 4794646) {
                 return new Fdef(
                     "timestamp",
-                    XmlManagedMsg.PrimitiveType.Date,
+                    XmlManagedMsg.PrimitiveType.Long,
                     4794646,
                     false, false);
             }
@@ -279,7 +279,7 @@ public class SSOEncryptedMessage : CSMessageBase
             false, false));
         flds.Add( new Fdef(
             "timestamp",
-            XmlManagedMsg.PrimitiveType.Date,
+            XmlManagedMsg.PrimitiveType.Long,
             4794646,
             false, false));
         return flds;

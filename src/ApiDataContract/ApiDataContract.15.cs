@@ -595,7 +595,7 @@ namespace ApiDataContract {
                     break;
                 case 7:
                     if ((fieldId == 5475247)) { // backupTime
-                        return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.UInt32, 5475247, false, false) ; // backupTime
+                        return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.Long, 5475247, false, false) ; // backupTime
                     }
                     if ((fieldId == 3443497)) { // plan
                         return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false) ; // plan
@@ -631,7 +631,7 @@ namespace ApiDataContract {
             flist.Add(new XmlManagedMsg.Fdef("isArchiving" , XmlManagedMsg.PrimitiveType.Boolean , 15800053 , false , false)); // isArchiving
             flist.Add(new XmlManagedMsg.Fdef("sfOrgId" , XmlManagedMsg.PrimitiveType.String , 625804 , false , false)); // sfOrgId
             flist.Add(new XmlManagedMsg.Fdef("sfOrgType" , XmlManagedMsg.PrimitiveType.Enum , 14546539 , false , true)); // sfOrgType
-            flist.Add(new XmlManagedMsg.Fdef("backupTime" , XmlManagedMsg.PrimitiveType.UInt32 , 5475247 , false , false)); // backupTime
+            flist.Add(new XmlManagedMsg.Fdef("backupTime" , XmlManagedMsg.PrimitiveType.Long , 5475247 , false , false)); // backupTime
             flist.Add(new XmlManagedMsg.Fdef("status" , XmlManagedMsg.PrimitiveType.Int32 , 13488114 , false , false)); // status
             flist.Add(new XmlManagedMsg.Fdef("syncDB" , XmlManagedMsg.PrimitiveType.Object , 1697881 , false , false)); // syncDB
             flist.Add(new XmlManagedMsg.Fdef("sfSubclient" , XmlManagedMsg.PrimitiveType.Object , 5144824 , false , false)); // sfSubclient

@@ -533,7 +533,7 @@ namespace ApiDataContract
                     switch(fieldId)
                     {
                         case 15176031:
-                            return new Fdef("firstFull", PrimitiveType.PrimitiveBool, 15176031U, false, false);
+                            return new Fdef("firstFull", PrimitiveType.PrimitiveBool, 15176031, false, false);
                     }
                     break;
                 case 6:
@@ -542,37 +542,37 @@ namespace ApiDataContract
                         case 4239216:
                             // Ids and counts are described to the serializer as unsigned 32-bit,
                             // though the property is a signed int.
-                            return new Fdef("copyId", PrimitiveType.PrimitiveU32, 4239216U, false, false);
+                            return new Fdef("copyId", PrimitiveType.PrimitiveU32, 4239216, false, false);
                         case 14739536:
-                            return new Fdef("criteriaString", PrimitiveType.PrimitiveString, 14739536U, false, false);
+                            return new Fdef("criteriaString", PrimitiveType.PrimitiveString, 14739536, false, false);
                         case 13949856:
-                            return new Fdef("copyName", PrimitiveType.PrimitiveString, 13949856U, false, false);
+                            return new Fdef("copyName", PrimitiveType.PrimitiveString, 13949856, false, false);
                         case 14290126:
                             // Enum fields pass true for the last flag, unlike every other field
                             // type in this class.
-                            return new Fdef("weekStart", PrimitiveType.PrimitiveEnum, 14290126U, false, true);
+                            return new Fdef("weekStart", PrimitiveType.PrimitiveEnum, 14290126, false, true);
                         case 7482296:
-                            return new Fdef("storagePolicyName", PrimitiveType.PrimitiveString, 7482296U, false, false);
+                            return new Fdef("storagePolicyName", PrimitiveType.PrimitiveString, 7482296, false, false);
                         case 10691976:
-                            return new Fdef("storagePolicyId", PrimitiveType.PrimitiveU32, 10691976U, false, false);
+                            return new Fdef("storagePolicyId", PrimitiveType.PrimitiveU32, 10691976, false, false);
                         case 9442716:
-                            return new Fdef("configType", PrimitiveType.PrimitiveEnum, 9442716U, false, true);
+                            return new Fdef("configType", PrimitiveType.PrimitiveEnum, 9442716, false, true);
                         case 6745976:
-                            return new Fdef("selectiveRule", PrimitiveType.PrimitiveEnum, 6745976U, false, true);
+                            return new Fdef("selectiveRule", PrimitiveType.PrimitiveEnum, 6745976, false, true);
                     }
                     break;
                 case 9:
                     switch(fieldId)
                     {
                         case 9252089:
-                            return new Fdef("calendarId", PrimitiveType.PrimitiveU32, 9252089U, false, false);
+                            return new Fdef("calendarId", PrimitiveType.PrimitiveU32, 9252089, false, false);
                     }
                     break;
                 case 8:
                     switch(fieldId)
                     {
                         case 4538818:
-                            return new Fdef("monthStart", PrimitiveType.PrimitiveU32, 4538818U, false, false);
+                            return new Fdef("monthStart", PrimitiveType.PrimitiveU32, 4538818, false, false);
                     }
                     break;
             }
@@ -586,17 +586,17 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             var list = new List<Fdef>();
-            list.Add(new Fdef("copyId", PrimitiveType.PrimitiveU32, 4239216U, false, false));
-            list.Add(new Fdef("criteriaString", PrimitiveType.PrimitiveString, 14739536U, false, false));
-            list.Add(new Fdef("copyName", PrimitiveType.PrimitiveString, 13949856U, false, false));
-            list.Add(new Fdef("weekStart", PrimitiveType.PrimitiveEnum, 14290126U, false, true));
-            list.Add(new Fdef("calendarId", PrimitiveType.PrimitiveU32, 9252089U, false, false));
-            list.Add(new Fdef("monthStart", PrimitiveType.PrimitiveU32, 4538818U, false, false));
-            list.Add(new Fdef("firstFull", PrimitiveType.PrimitiveBool, 15176031U, false, false));
-            list.Add(new Fdef("storagePolicyName", PrimitiveType.PrimitiveString, 7482296U, false, false));
-            list.Add(new Fdef("storagePolicyId", PrimitiveType.PrimitiveU32, 10691976U, false, false));
-            list.Add(new Fdef("configType", PrimitiveType.PrimitiveEnum, 9442716U, false, true));
-            list.Add(new Fdef("selectiveRule", PrimitiveType.PrimitiveEnum, 6745976U, false, true));
+            list.Add(new Fdef("copyId", PrimitiveType.PrimitiveU32, 4239216, false, false));
+            list.Add(new Fdef("criteriaString", PrimitiveType.PrimitiveString, 14739536, false, false));
+            list.Add(new Fdef("copyName", PrimitiveType.PrimitiveString, 13949856, false, false));
+            list.Add(new Fdef("weekStart", PrimitiveType.PrimitiveEnum, 14290126, false, true));
+            list.Add(new Fdef("calendarId", PrimitiveType.PrimitiveU32, 9252089, false, false));
+            list.Add(new Fdef("monthStart", PrimitiveType.PrimitiveU32, 4538818, false, false));
+            list.Add(new Fdef("firstFull", PrimitiveType.PrimitiveBool, 15176031, false, false));
+            list.Add(new Fdef("storagePolicyName", PrimitiveType.PrimitiveString, 7482296, false, false));
+            list.Add(new Fdef("storagePolicyId", PrimitiveType.PrimitiveU32, 10691976, false, false));
+            list.Add(new Fdef("configType", PrimitiveType.PrimitiveEnum, 9442716, false, true));
+            list.Add(new Fdef("selectiveRule", PrimitiveType.PrimitiveEnum, 6745976, false, true));
             return list;
         }
 
@@ -905,7 +905,7 @@ namespace ApiDataContract
                         case 11530413:
                             // The true flag marks this field as a list of linked messages, unlike
                             // the scalar fields of FixedSynthfullCriteria.
-                            return new Fdef("criteriaInfo", PrimitiveType.PrimitiveLink, 11530413U, true, false);
+                            return new Fdef("criteriaInfo", PrimitiveType.PrimitiveLink, 11530413, true, false);
                     }
                     break;
             }
@@ -915,7 +915,7 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             var list = new List<Fdef>();
-            list.Add(new Fdef("criteriaInfo", PrimitiveType.PrimitiveLink, 11530413U, true, false));
+            list.Add(new Fdef("criteriaInfo", PrimitiveType.PrimitiveLink, 11530413, true, false));
             return list;
         }
 

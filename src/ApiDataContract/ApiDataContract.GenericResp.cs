@@ -221,21 +221,21 @@ namespace ApiDataContract
                         case 10347491:
                             // The last two Fdef arguments are false for every field in this type.
                             // DMElement marks entity as a nested message rather than a primitive.
-                            return new Fdef("entity", XmlManagedMsg.PrimitiveType.DMElement, 10347491U, false, false);
+                            return new Fdef("entity", XmlManagedMsg.PrimitiveType.DMElement, 10347491, false, false);
                     }
                     return null;
                 case 3:
                     switch (fieldId)
                     {
                         case 10268693:
-                            return new Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693U, false, false);
+                            return new Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                     }
                     return null;
                 case 7:
                     switch (fieldId)
                     {
                         case 12053727:
-                            return new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727U, false, false);
+                            return new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                     }
                     return null;
             }
@@ -249,9 +249,9 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727U, false, false));
-            fields.Add(new Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693U, false, false));
-            fields.Add(new Fdef("entity", XmlManagedMsg.PrimitiveType.DMElement, 10347491U, false, false));
+            fields.Add(new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
+            fields.Add(new Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
+            fields.Add(new Fdef("entity", XmlManagedMsg.PrimitiveType.DMElement, 10347491, false, false));
             return fields; 
         }
         

@@ -163,14 +163,14 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 3355:
-                            return new Fdef("id", XmlManagedMsg.PrimitiveType.Uint, 3355U, false, false);
+                            return new Fdef("id", XmlManagedMsg.PrimitiveType.Uint, 3355, false, false);
                     }
                     return null;
                 case 7:
                     switch (fieldId)
                     {
                         case 3373707:
-                            return new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false);
+                            return new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
             }
@@ -183,8 +183,8 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707U, false, false));
-            fields.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.Uint, 3355U, false, false));
+            fields.Add(new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new Fdef("id", XmlManagedMsg.PrimitiveType.Uint, 3355, false, false));
             return fields; 
         }
         

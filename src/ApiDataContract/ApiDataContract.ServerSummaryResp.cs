@@ -245,25 +245,25 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 14562850:
-                            return new Fdef("numUsers", XmlManagedMsg.PrimitiveType.Long, 14562850U, false, false);
+                            return new Fdef("numUsers", XmlManagedMsg.PrimitiveType.Long, 14562850, false, false);
                     }
                     return null;
                 case 1:
                     switch (fieldId)
                     {
                         case 15119991:
-                            return new Fdef("numDevices", XmlManagedMsg.PrimitiveType.Long, 15119991U, false, false);
+                            return new Fdef("numDevices", XmlManagedMsg.PrimitiveType.Long, 15119991, false, false);
                         // This entry and the one in getAllFields must match each other, including
                         // the primitive type given here.
                         case 10341931:
-                            return new Fdef("defaultWebconsoleURL", XmlManagedMsg.PrimitiveType.StringList, 10341931U, false, false);
+                            return new Fdef("defaultWebconsoleURL", XmlManagedMsg.PrimitiveType.StringList, 10341931, false, false);
                     }
                     return null;
                 case 8:
                     switch (fieldId)
                     {
                         case 5585378:
-                            return new Fdef("slaPercentage", XmlManagedMsg.PrimitiveType.Float, 5585378U, false, false);
+                            return new Fdef("slaPercentage", XmlManagedMsg.PrimitiveType.Float, 5585378, false, false);
                     }
                     return null;
             }
@@ -276,10 +276,10 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("numDevices", XmlManagedMsg.PrimitiveType.Long, 15119991U, false, false));
-            fields.Add(new Fdef("defaultWebconsoleURL", XmlManagedMsg.PrimitiveType.StringList, 10341931U, false, false));
-            fields.Add(new Fdef("slaPercentage", XmlManagedMsg.PrimitiveType.Float, 5585378U, false, false));
-            fields.Add(new Fdef("numUsers", XmlManagedMsg.PrimitiveType.Long, 14562850U, false, false));
+            fields.Add(new Fdef("numDevices", XmlManagedMsg.PrimitiveType.Long, 15119991, false, false));
+            fields.Add(new Fdef("defaultWebconsoleURL", XmlManagedMsg.PrimitiveType.StringList, 10341931, false, false));
+            fields.Add(new Fdef("slaPercentage", XmlManagedMsg.PrimitiveType.Float, 5585378, false, false));
+            fields.Add(new Fdef("numUsers", XmlManagedMsg.PrimitiveType.Long, 14562850, false, false));
             return fields; 
         }
         

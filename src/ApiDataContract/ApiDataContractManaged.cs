@@ -1,4 +1,3 @@
-using AppSpecificXMLMsgBase;
 using XmlManagedMsg;
 
 namespace ApiDataContract

@@ -6,7 +6,7 @@ namespace ApiDataContract
 	[Serializable()]
 	[XmlRoot("Api_EntitiesByTagNameReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class EntitiesByTagNameReq : XmlManagedMsg.CSMessageBase {
+	public class EntitiesByTagNameReq : CSMessageBase {
 
 
 		private CvEntitiesDataContract.EntityType entityTypeField;
@@ -284,7 +284,7 @@ namespace ApiDataContract
 	[Serializable()]
 	[XmlRoot("Api_EntityTags", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class EntityTags : XmlManagedMsg.CSMessageBase {
+	public class EntityTags : CSMessageBase {
 
 
 		private CvEntitiesDataContract.GenericEntity entityField;
@@ -512,7 +512,7 @@ namespace ApiDataContract
 	[Serializable()]
 	[XmlRoot("Api_EntitiesByTagNameResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class EntitiesByTagNameResp : XmlManagedMsg.CSMessageBase {
+	public class EntitiesByTagNameResp : CSMessageBase {
 
 
 		private System.Collections.Generic.List<EntityTags> entitiesField;
@@ -764,7 +764,7 @@ namespace ApiDataContract
 	[Serializable()]
 	[XmlRoot("Api_EntityTagNameValueSuggestionsResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class EntityTagNameValueSuggestionsResp : XmlManagedMsg.CSMessageBase {
+	public class EntityTagNameValueSuggestionsResp : CSMessageBase {
 
 
 		private GenericResp errorField;
@@ -1041,7 +1041,7 @@ namespace ApiDataContract
 	[Serializable()]
 	[XmlRoot("Api_MQPushMessage", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class MQPushMessage : XmlManagedMsg.CSMessageBase {
+	public class MQPushMessage : CSMessageBase {
 
 
 		private PushMessage pushMessageField;

@@ -411,27 +411,27 @@ namespace ApiDataContract
             switch (fieldId)
             {
                 case 12006831:
-                    return new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.Object, 12006831u, false, false);
+                    return new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.Object, 12006831, false, false);
                 case 4913992:
-                    return new XmlManagedMsg.Fdef("agentEntity", XmlManagedMsg.PrimitiveType.Object, 4913992u, false, false);
+                    return new XmlManagedMsg.Fdef("agentEntity", XmlManagedMsg.PrimitiveType.Object, 4913992, false, false);
                 case 5554733:
-                    return new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.Int32, 5554733u, false, false);
+                    return new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.Int32, 5554733, false, false);
                 case 778423:
-                    return new XmlManagedMsg.Fdef("runAsUserOrGroupEntity", XmlManagedMsg.PrimitiveType.Object, 778423u, false, false);
+                    return new XmlManagedMsg.Fdef("runAsUserOrGroupEntity", XmlManagedMsg.PrimitiveType.Object, 778423, false, false);
                 case 13488114:
                     // This definition must stay identical to the status entry built in
                     // getAllFields.
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114u, false, true);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
                 case 3507196:
-                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false);
+                    return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                 case 4039097:
-                    return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.Boolean, 4039097u, false, false);
+                    return new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.Boolean, 4039097, false, false);
                 case 7061677:
-                    return new XmlManagedMsg.Fdef("scheduled", XmlManagedMsg.PrimitiveType.Boolean, 7061677u, false, false);
+                    return new XmlManagedMsg.Fdef("scheduled", XmlManagedMsg.PrimitiveType.Boolean, 7061677, false, false);
                 case 12323478:
-                    return new XmlManagedMsg.Fdef("mcpServers", XmlManagedMsg.PrimitiveType.Object, 12323478u, false, false);
+                    return new XmlManagedMsg.Fdef("mcpServers", XmlManagedMsg.PrimitiveType.Object, 12323478, false, false);
                 case 1018689:
-                    return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689u, false, false);
+                    return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689, false, false);
                 default:
                     return null;
             }
@@ -445,16 +445,16 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.Boolean, 4039097u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("scheduled", XmlManagedMsg.PrimitiveType.Boolean, 7061677u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.Int32, 5554733u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("agentEntity", XmlManagedMsg.PrimitiveType.Object, 4913992u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.Object, 12006831u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mcpServers", XmlManagedMsg.PrimitiveType.Object, 12323478u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("runAsUserOrGroupEntity", XmlManagedMsg.PrimitiveType.Object, 778423u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("systemCreated", XmlManagedMsg.PrimitiveType.Boolean, 4039097, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("scheduled", XmlManagedMsg.PrimitiveType.Boolean, 7061677, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.Int32, 5554733, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.Boolean, 1018689, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("agentEntity", XmlManagedMsg.PrimitiveType.Object, 4913992, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.Object, 12006831, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mcpServers", XmlManagedMsg.PrimitiveType.Object, 12323478, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("runAsUserOrGroupEntity", XmlManagedMsg.PrimitiveType.Object, 778423, false, false));
             return fields;
         }
 
@@ -609,14 +609,14 @@ namespace ApiDataContract
             // The fourth argument is true here, as it is for every list-valued field in these
             // classes.
             if (fieldId == 12323478)
-                return new XmlManagedMsg.Fdef("mcpServers", XmlManagedMsg.PrimitiveType.Object, 12323478u, true, false);
+                return new XmlManagedMsg.Fdef("mcpServers", XmlManagedMsg.PrimitiveType.Object, 12323478, true, false);
             return null;
         }
 
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("mcpServers", XmlManagedMsg.PrimitiveType.Object, 12323478u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("mcpServers", XmlManagedMsg.PrimitiveType.Object, 12323478, true, false));
             return fields;
         }
 
@@ -734,14 +734,14 @@ namespace ApiDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             if (fieldId == 16011977)
-                return new XmlManagedMsg.Fdef("agentContexts", XmlManagedMsg.PrimitiveType.Object, 16011977u, true, false);
+                return new XmlManagedMsg.Fdef("agentContexts", XmlManagedMsg.PrimitiveType.Object, 16011977, true, false);
             return null;
         }
 
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("agentContexts", XmlManagedMsg.PrimitiveType.Object, 16011977u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("agentContexts", XmlManagedMsg.PrimitiveType.Object, 16011977, true, false));
             return fields;
         }
 

@@ -115,7 +115,7 @@ public class FailbackInfo : CSMessageBase {
         switch((fieldId % 10)) {
                 case 8:
             if ((fieldId == 10261018)) {
-                return new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.Message, 10261018u, false, false);
+                return new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.Message, 10261018, false, false);
             }
             return null;
         }
@@ -129,7 +129,7 @@ public class FailbackInfo : CSMessageBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> embededFieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		embededFieldList.Add(new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.Message, 10261018u, false, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("virtualServerRstOption", XmlManagedMsg.PrimitiveType.Message, 10261018, false, false));
 		return embededFieldList;
 	}
     
@@ -473,30 +473,30 @@ public class VSFailoverInputs : CSMessageBase {
         switch((fieldId % 10)) {
                 case 2:
             if ((fieldId == 633272)) {
-                return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.i64, 633272u, true, false);
+                return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.i64, 633272, true, false);
             }
             return null;
                 case 4:
             if ((fieldId == 11410074)) {
-                return new XmlManagedMsg.Fdef("replicationInfo", XmlManagedMsg.PrimitiveType.String, 11410074u, true, false);
+                return new XmlManagedMsg.Fdef("replicationInfo", XmlManagedMsg.PrimitiveType.String, 11410074, true, false);
             }
             if ((fieldId == 16063704)) {
-                return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, true, false);
+                return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, true, false);
             }
             return null;
                 case 6:
             if ((fieldId == 15161446)) {
-                return new XmlManagedMsg.Fdef("vappId", XmlManagedMsg.PrimitiveType.i32, 15161446u, true, false);
+                return new XmlManagedMsg.Fdef("vappId", XmlManagedMsg.PrimitiveType.i32, 15161446, true, false);
             }
             return null;
                 case 8:
             if ((fieldId == 5332178)) {
-                return new XmlManagedMsg.Fdef("failbackXML", XmlManagedMsg.PrimitiveType.Message, 5332178u, false, false);
+                return new XmlManagedMsg.Fdef("failbackXML", XmlManagedMsg.PrimitiveType.Message, 5332178, false, false);
             }
             return null;
                 case 9:
             if ((fieldId == 10805349)) {
-                return new XmlManagedMsg.Fdef("initiatedFromMonitor", XmlManagedMsg.PrimitiveType.i32, 10805349u, true, false);
+                return new XmlManagedMsg.Fdef("initiatedFromMonitor", XmlManagedMsg.PrimitiveType.i32, 10805349, true, false);
             }
             return null;
         }
@@ -509,12 +509,12 @@ public class VSFailoverInputs : CSMessageBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> embededFieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		embededFieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.i64, 633272u, true, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("initiatedFromMonitor", XmlManagedMsg.PrimitiveType.i32, 10805349u, true, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("vappId", XmlManagedMsg.PrimitiveType.i32, 15161446u, true, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("failbackXML", XmlManagedMsg.PrimitiveType.Message, 5332178u, false, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("replicationInfo", XmlManagedMsg.PrimitiveType.String, 11410074u, true, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, true, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.i64, 633272, true, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("initiatedFromMonitor", XmlManagedMsg.PrimitiveType.i32, 10805349, true, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("vappId", XmlManagedMsg.PrimitiveType.i32, 15161446, true, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("failbackXML", XmlManagedMsg.PrimitiveType.Message, 5332178, false, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("replicationInfo", XmlManagedMsg.PrimitiveType.String, 11410074, true, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, true, false));
 		return embededFieldList;
 	}
     
@@ -901,37 +901,37 @@ public class DeviceProps : CSMessageBase {
         switch((fieldId % 10)) {
                 case 1:
             if ((fieldId == 2186291)) {
-                return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.String, 2186291u, false, false);
+                return new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.String, 2186291, false, false);
             }
             return null;
                 case 2:
             if ((fieldId == 2235182)) {
-                return new XmlManagedMsg.Fdef("ownerId", XmlManagedMsg.PrimitiveType.i32, 2235182u, false, false);
+                return new XmlManagedMsg.Fdef("ownerId", XmlManagedMsg.PrimitiveType.i32, 2235182, false, false);
             }
             return null;
                 case 3:
             if ((fieldId == 4147193)) {
-                return new XmlManagedMsg.Fdef("timezone", XmlManagedMsg.PrimitiveType.String, 4147193u, false, false);
+                return new XmlManagedMsg.Fdef("timezone", XmlManagedMsg.PrimitiveType.String, 4147193, false, false);
             }
             return null;
                 case 4:
             if ((fieldId == 9142044)) {
-                return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.String, 9142044u, false, false);
+                return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.String, 9142044, false, false);
             }
             return null;
                 case 6:
             if ((fieldId == 9438896)) {
-                return new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.Enum, 9438896u, false, true);
+                return new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.Enum, 9438896, false, true);
             }
             return null;
                 case 7:
             if ((fieldId == 3373707)) {
-                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
             }
             return null;
                 case 9:
             if ((fieldId == 1894929)) {
-                return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.String, 1894929u, false, false);
+                return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.String, 1894929, false, false);
             }
             return null;
         }
@@ -944,13 +944,13 @@ public class DeviceProps : CSMessageBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> embededFieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		embededFieldList.Add(new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.Enum, 9438896u, false, true));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.String, 2186291u, false, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("timezone", XmlManagedMsg.PrimitiveType.String, 4147193u, false, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.String, 9142044u, false, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("ownerId", XmlManagedMsg.PrimitiveType.i32, 2235182u, false, false));
-		embededFieldList.Add(new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.String, 1894929u, false, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.Enum, 9438896, false, true));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.String, 2186291, false, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("timezone", XmlManagedMsg.PrimitiveType.String, 4147193, false, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.String, 9142044, false, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("ownerId", XmlManagedMsg.PrimitiveType.i32, 2235182, false, false));
+		embededFieldList.Add(new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.String, 1894929, false, false));
 		return embededFieldList;
 	}
     

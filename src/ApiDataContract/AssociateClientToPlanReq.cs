@@ -11,7 +11,7 @@ namespace ApiDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("Api_AssociateClientToPlanReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AssociateClientToPlanReq : XmlManagedMsg.CSMessageBase
+    public class AssociateClientToPlanReq : CSMessageBase
     {
         
         private long jobIdField;

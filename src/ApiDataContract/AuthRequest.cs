@@ -374,33 +374,33 @@ namespace ApiDataContract {
 			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 1009551) {
-						return new Fdef("serviceType", (XmlManagedMsg.PrimitiveType) 1, (uint) 1009551, false, false);
+						return new Fdef("serviceType", (XmlManagedMsg.PrimitiveType) 1, 1009551, false, false);
 					}
 					if (fieldId == 1144801) {
-						return new Fdef("includeUserInfo", (XmlManagedMsg.PrimitiveType) 11, (uint) 1144801, false, false);
+						return new Fdef("includeUserInfo", (XmlManagedMsg.PrimitiveType) 11, 1144801, false, false);
 					}
 					return null;
 				case 2:
 					if (fieldId == 14362972) {
-						return new Fdef("useSecureConnection", (XmlManagedMsg.PrimitiveType) 11, (uint) 14362972, false, false);
+						return new Fdef("useSecureConnection", (XmlManagedMsg.PrimitiveType) 11, 14362972, false, false);
 					}
 					return null;
 				case 3:
 					if (fieldId == 9026203) {
-						return new Fdef("password", (XmlManagedMsg.PrimitiveType) 12, (uint) 9026203, false, false);
+						return new Fdef("password", (XmlManagedMsg.PrimitiveType) 12, 9026203, false, false);
 					}
 					return null;
 				case 6:
 					if (fieldId == 14068626) {
-						return new Fdef("domainInfo", (XmlManagedMsg.PrimitiveType) 13, (uint) 14068626, false, false);
+						return new Fdef("domainInfo", (XmlManagedMsg.PrimitiveType) 13, 14068626, false, false);
 					}
 					if (fieldId == 15979716) {
-						return new Fdef("domain", (XmlManagedMsg.PrimitiveType) 9, (uint) 15979716, false, false);
+						return new Fdef("domain", (XmlManagedMsg.PrimitiveType) 9, 15979716, false, false);
 					}
 					return null;
 				case 7:
 					if (fieldId == 3599307) {
-						return new Fdef("user", (XmlManagedMsg.PrimitiveType) 9, (uint) 3599307, false, false);
+						return new Fdef("user", (XmlManagedMsg.PrimitiveType) 9, 3599307, false, false);
 					}
 					return null;
 			}
@@ -413,13 +413,13 @@ namespace ApiDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("serviceType", (XmlManagedMsg.PrimitiveType) 1, (uint) 1009551, false, false));
-			allFields.Add(new Fdef("includeUserInfo", (XmlManagedMsg.PrimitiveType) 11, (uint) 1144801, false, false));
-			allFields.Add(new Fdef("password", (XmlManagedMsg.PrimitiveType) 12, (uint) 9026203, false, false));
-			allFields.Add(new Fdef("domain", (XmlManagedMsg.PrimitiveType) 9, (uint) 15979716, false, false));
-			allFields.Add(new Fdef("useSecureConnection", (XmlManagedMsg.PrimitiveType) 11, (uint) 14362972, false, false));
-			allFields.Add(new Fdef("user", (XmlManagedMsg.PrimitiveType) 9, (uint) 3599307, false, false));
-			allFields.Add(new Fdef("domainInfo", (XmlManagedMsg.PrimitiveType) 13, (uint) 14068626, false, false));
+			allFields.Add(new Fdef("serviceType", (XmlManagedMsg.PrimitiveType) 1, 1009551, false, false));
+			allFields.Add(new Fdef("includeUserInfo", (XmlManagedMsg.PrimitiveType) 11, 1144801, false, false));
+			allFields.Add(new Fdef("password", (XmlManagedMsg.PrimitiveType) 12, 9026203, false, false));
+			allFields.Add(new Fdef("domain", (XmlManagedMsg.PrimitiveType) 9, 15979716, false, false));
+			allFields.Add(new Fdef("useSecureConnection", (XmlManagedMsg.PrimitiveType) 11, 14362972, false, false));
+			allFields.Add(new Fdef("user", (XmlManagedMsg.PrimitiveType) 9, 3599307, false, false));
+			allFields.Add(new Fdef("domainInfo", (XmlManagedMsg.PrimitiveType) 13, 14068626, false, false));
 			return allFields;
 		}
 

@@ -53,7 +53,7 @@ namespace ApiDataContract
         
         private string newNameField;
         
-        private List<NorroFenDataContract.NameValue> vmTagsField;
+        private List<CvEntitiesDataContract.NameValue> vmTagsField;
         
         private bool createPublicIPField;
         
@@ -658,7 +658,7 @@ namespace ApiDataContract
         [System.Xml.Serialization.XmlElementAttribute("vmTags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("NorroFenDataContract.NameValue")]
         [System.Runtime.Serialization.DataMember]
-        public List<NorroFenDataContract.NameValue> vmTags
+        public List<CvEntitiesDataContract.NameValue> vmTags
         {
             get
             {
@@ -848,7 +848,7 @@ namespace ApiDataContract
                         case 8618864:
                             if(this.vmTags==null)
                             {
-                                fieldValue = new List<NorroFenDataContract.NameValue>();
+                                fieldValue = new List<CvEntitiesDataContract.NameValue>();
                                 return false;
                             }
                             fieldValue = this.vmTags;
@@ -1012,7 +1012,7 @@ namespace ApiDataContract
                             this.attachAndSwapOSDisk = (bool)fieldValue;
                             break;
                         case 8618864:
-                            this.vmTags = (List<NorroFenDataContract.NameValue>)fieldValue;
+                            this.vmTags = (List<CvEntitiesDataContract.NameValue>)fieldValue;
                             break;
                         case 4728564:
                             this.region = (string)fieldValue;
@@ -1123,7 +1123,7 @@ namespace ApiDataContract
               switch (fieldId)
               {
                 case 8618864:
-                  return (NorroFenDataContract.NameValue)(new NorroFenDataContract.NameValue());
+                  return (CvEntitiesDataContract.NameValue)(new CvEntitiesDataContract.NameValue());
                 default:
                   break;
               }

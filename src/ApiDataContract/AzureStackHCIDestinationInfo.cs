@@ -593,7 +593,7 @@ namespace ApiDataContract {
 													{
 															Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
 													};
-									case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.List("IdaMsg.AzureStackHCIVMDiskInfo");
+									case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("IdaMsg.AzureStackHCIVMDiskInfo");
 						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;	
 					}
@@ -618,7 +618,7 @@ namespace ApiDataContract {
 													{
 															Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
 													};
-									case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.List("IdaMsg.AzureStackHCIVMNicInfo");
+									case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("IdaMsg.AzureStackHCIVMNicInfo");
 						case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
 						default: return null;	
 					}

@@ -206,17 +206,17 @@ namespace ApiDataContract {
          switch (fieldId%10) {
            case 4:
              if (fieldId==2829894) {
-               return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,2829894u,false,false);
+               return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,2829894,false,false);
               }
              break;
            case 6:
              if (fieldId==2064116) {
-               return new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.String,2064116u,false,false);
+               return new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.String,2064116,false,false);
               }
              break;
            case 9:
              if (fieldId==8291509) {
-               return new XmlManagedMsg.Fdef("clusterId",XmlManagedMsg.PrimitiveType.Int32,8291509u,false,false);
+               return new XmlManagedMsg.Fdef("clusterId",XmlManagedMsg.PrimitiveType.Int32,8291509,false,false);
               }
              break;
          } // end switch
@@ -229,9 +229,9 @@ namespace ApiDataContract {
        /// </summary>
        public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> fieldList= new List<XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("clusterId",XmlManagedMsg.PrimitiveType.Int32,8291509u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.String,2064116u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,2829894u,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clusterId",XmlManagedMsg.PrimitiveType.Int32,8291509,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.String,2064116,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,2829894,false,false));
           return fieldList;
         }  
 
@@ -394,7 +394,7 @@ namespace ApiDataContract {
            case 7:
              if (fieldId==15230577) {
                // complex marks a nested message type, not a primitive.
-               return new XmlManagedMsg.Fdef("genericError",XmlManagedMsg.PrimitiveType.complex,15230577u,false,false);
+               return new XmlManagedMsg.Fdef("genericError",XmlManagedMsg.PrimitiveType.complex,15230577,false,false);
               }
              break;
          } // end switch
@@ -403,7 +403,7 @@ namespace ApiDataContract {
        
        public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> fieldList= new List<XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("genericError",XmlManagedMsg.PrimitiveType.complex,15230577u,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("genericError",XmlManagedMsg.PrimitiveType.complex,15230577,false,false));
           return fieldList;
         }  
 
@@ -753,31 +753,31 @@ namespace ApiDataContract {
          switch (fieldId%10) {
            case 0:
              if (fieldId==8961970) {
-               return new XmlManagedMsg.Fdef("imagePreviewPath",XmlManagedMsg.PrimitiveType.String,8961970u,false,false);
+               return new XmlManagedMsg.Fdef("imagePreviewPath",XmlManagedMsg.PrimitiveType.String,8961970,false,false);
               } else if (fieldId==7144310) {
-               return new XmlManagedMsg.Fdef("documentid",XmlManagedMsg.PrimitiveType.String,7144310u,false,false);
+               return new XmlManagedMsg.Fdef("documentid",XmlManagedMsg.PrimitiveType.String,7144310,false,false);
               }
              break;
            case 2:
              if (fieldId==4058392) {
-               return new XmlManagedMsg.Fdef("sizeKB",XmlManagedMsg.PrimitiveType.Int64,4058392u,false,false);
+               return new XmlManagedMsg.Fdef("sizeKB",XmlManagedMsg.PrimitiveType.Int64,4058392,false,false);
               }
              break;
            case 6:
              if (fieldId==10685956) {
-               return new XmlManagedMsg.Fdef("dataType",XmlManagedMsg.PrimitiveType.Int32,10685956u,false,false);
+               return new XmlManagedMsg.Fdef("dataType",XmlManagedMsg.PrimitiveType.Int32,10685956,false,false);
               }
              break;
            case 8:
              if (fieldId==12008758) {
-               return new XmlManagedMsg.Fdef("modifiedTime",XmlManagedMsg.PrimitiveType.Int32,12008758u,false,false);
+               return new XmlManagedMsg.Fdef("modifiedTime",XmlManagedMsg.PrimitiveType.Int32,12008758,false,false);
               } else if (fieldId==16107478) {
-               return new XmlManagedMsg.Fdef("imageId",XmlManagedMsg.PrimitiveType.Int32,16107478u,false,false);
+               return new XmlManagedMsg.Fdef("imageId",XmlManagedMsg.PrimitiveType.Int32,16107478,false,false);
               }
              break;
            case 9:
              if (fieldId==2475559) {
-               return new XmlManagedMsg.Fdef("fileName",XmlManagedMsg.PrimitiveType.String,2475559u,false,false);
+               return new XmlManagedMsg.Fdef("fileName",XmlManagedMsg.PrimitiveType.String,2475559,false,false);
               }
              break;
          } // end switch
@@ -790,13 +790,13 @@ namespace ApiDataContract {
        /// </summary>
        public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> fieldList= new List<XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("modifiedTime",XmlManagedMsg.PrimitiveType.Int32,12008758u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("fileName",XmlManagedMsg.PrimitiveType.String,2475559u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("imageId",XmlManagedMsg.PrimitiveType.Int32,16107478u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("sizeKB",XmlManagedMsg.PrimitiveType.Int64,4058392u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("dataType",XmlManagedMsg.PrimitiveType.Int32,10685956u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("imagePreviewPath",XmlManagedMsg.PrimitiveType.String,8961970u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("documentid",XmlManagedMsg.PrimitiveType.String,7144310u,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("modifiedTime",XmlManagedMsg.PrimitiveType.Int32,12008758,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("fileName",XmlManagedMsg.PrimitiveType.String,2475559,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("imageId",XmlManagedMsg.PrimitiveType.Int32,16107478,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("sizeKB",XmlManagedMsg.PrimitiveType.Int64,4058392,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("dataType",XmlManagedMsg.PrimitiveType.Int32,10685956,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("imagePreviewPath",XmlManagedMsg.PrimitiveType.String,8961970,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("documentid",XmlManagedMsg.PrimitiveType.String,7144310,false,false));
           return fieldList;
         }  
 
@@ -1021,12 +1021,12 @@ namespace ApiDataContract {
          switch (fieldId%10) {
            case 4:
              if (fieldId==2829894) {
-               return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,2829894u,false,false);
+               return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,2829894,false,false);
               }
              break;
            case 9:
              if (fieldId==8291509) {
-               return new XmlManagedMsg.Fdef("clusterId",XmlManagedMsg.PrimitiveType.Int32,8291509u,false,false);
+               return new XmlManagedMsg.Fdef("clusterId",XmlManagedMsg.PrimitiveType.Int32,8291509,false,false);
               }
              break;
          } // end switch
@@ -1035,8 +1035,8 @@ namespace ApiDataContract {
        
        public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> fieldList= new List<XmlManagedMsg.Fdef> ();
-            fieldList.Add(new XmlManagedMsg.Fdef("clusterId",XmlManagedMsg.PrimitiveType.Int32,8291509u,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,2829894u,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clusterId",XmlManagedMsg.PrimitiveType.Int32,8291509,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,2829894,false,false));
           return fieldList;
         }  
 

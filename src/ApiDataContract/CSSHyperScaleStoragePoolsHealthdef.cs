@@ -339,9 +339,7 @@ public HyperScaleStoragePoolHealth() {}
              return null;
              case 1:
              if( fieldId == 383521) {
-                // The C# property is a signed int while the definition declares Uint32. Negative
-                // values therefore do not map directly onto this type.
-                return new Fdef("totalNosOfStoragePools",PrimitiveType.Uint32,383521,false, false);
+                return new Fdef("totalNosOfStoragePools",PrimitiveType.Int,383521,false, false);
              }
              return null;
              case 2:
@@ -356,7 +354,7 @@ public HyperScaleStoragePoolHealth() {}
              return null;
              case 6:
              if( fieldId == 9310796) {
-                return new Fdef("totalNosOfNodes",PrimitiveType.Uint32,9310796,false, false);
+                return new Fdef("totalNosOfNodes",PrimitiveType.Int,9310796,false, false);
              }
              return null;
              case 7:
@@ -375,8 +373,8 @@ public HyperScaleStoragePoolHealth() {}
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> FieldList = new List<Fdef>();
-            FieldList.Add(new Fdef("totalNosOfNodes",PrimitiveType.Uint32,9310796,false, false));
-            FieldList.Add(new Fdef("totalNosOfStoragePools",PrimitiveType.Uint32,383521,false, false));
+            FieldList.Add(new Fdef("totalNosOfNodes",PrimitiveType.Int,9310796,false, false));
+            FieldList.Add(new Fdef("totalNosOfStoragePools",PrimitiveType.Int,383521,false, false));
             FieldList.Add(new Fdef("softwareHealth",PrimitiveType.CMO,10565347,false, false));
             FieldList.Add(new Fdef("hardwareHealth",PrimitiveType.CMO,16238180,false, false));
             FieldList.Add(new Fdef("securityHealth",PrimitiveType.CMO,12973500,false, false));
@@ -737,10 +735,10 @@ public GetHyperScaleStoragePoolsHealthResp() {}
              return null;
              case 3:
              if( fieldId == 3815103) {
-                return new Fdef("filterQueryCount",PrimitiveType.Uint32,3815103,false, false);
+                return new Fdef("filterQueryCount",PrimitiveType.Int,3815103,false, false);
              }
              if( fieldId == 10268693) {
-                return new Fdef("errorCode",PrimitiveType.Uint32,10268693,false, false);
+                return new Fdef("errorCode",PrimitiveType.Int,10268693,false, false);
              }
              return null;
              case 7:
@@ -757,9 +755,9 @@ public GetHyperScaleStoragePoolsHealthResp() {}
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> FieldList = new List<Fdef>();
-            FieldList.Add(new Fdef("filterQueryCount",PrimitiveType.Uint32,3815103,false, false));
+            FieldList.Add(new Fdef("filterQueryCount",PrimitiveType.Int,3815103,false, false));
             FieldList.Add(new Fdef("errorMessage",PrimitiveType.Utf8String,12053727,false, false));
-            FieldList.Add(new Fdef("errorCode",PrimitiveType.Uint32,10268693,false, false));
+            FieldList.Add(new Fdef("errorCode",PrimitiveType.Int,10268693,false, false));
             FieldList.Add(new Fdef("hyperScaleStoragePoolsHealth",PrimitiveType.CMO,6446710,true, false));
             FieldList.Add(new Fdef("entity",PrimitiveType.CMO,10347491,false, false));
             return FieldList;

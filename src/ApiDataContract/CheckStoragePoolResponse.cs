@@ -9,7 +9,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_CheckStoragePoolResponse", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class CheckStoragePoolResponse : XmlManagedMsg.CSMessageBase {
+public class CheckStoragePoolResponse : CSMessageBase {
     
     /// <summary>
     /// An enum defaults to its zero value, so without the flag an unset reply is indistinguishable
@@ -107,7 +107,7 @@ public class CheckStoragePoolResponse : XmlManagedMsg.CSMessageBase {
                 if (fieldId == 11998273) {
                         // The last argument is true here, unlike the struct fields elsewhere,
                         // matching this field being an attribute of enum type.
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.IT_ENUM, (System.UInt32) 11998273, false, true);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.IT_ENUM, 11998273, false, true);
                 }
                 return null;
             }
@@ -119,7 +119,7 @@ public class CheckStoragePoolResponse : XmlManagedMsg.CSMessageBase {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> MIWS_List = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        MIWS_List.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.IT_ENUM, (System.UInt32) 11998273, false, true));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.IT_ENUM, 11998273, false, true));
         return MIWS_List;
     }
 

@@ -125,14 +125,14 @@ namespace ApiDataContract {
             switch(fieldId)
             {
                 case 3201518:
-                    return new Fdef("serviceCommcellClient", PrimitiveType.CustomObject,3201518U,false,false);
+                    return new Fdef("serviceCommcellClient", PrimitiveType.CustomObject,3201518,false,false);
             }
             return null;
         }
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
             // Each entry must match the Fdef built in getFieldDefCase8.
-            list.Add(new Fdef("serviceCommcellClient", PrimitiveType.CustomObject,3201518U,false,false));
+            list.Add(new Fdef("serviceCommcellClient", PrimitiveType.CustomObject,3201518,false,false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -121,9 +121,7 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
                 case 4:
-                    // The type is INTEGER here, while the signed isCompanyLocked in the other
-                    // reply uses INT. This tells the unsigned field apart from the signed one.
-                    if (fieldId == 5343054) {return new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.INTEGER, 5343054, false, false);}
+                    if (fieldId == 5343054) {return new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.UInt, 5343054, false, false);}
                     break;
                 case 9:
                     if (fieldId == 1242059) {return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CLASS_OBJ, 1242059, false, false);}
@@ -133,7 +131,7 @@ namespace ApiDataContract {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> a = new List<XmlManagedMsg.Fdef>();
-            a.Add(new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.INTEGER, 5343054, false, false));
+            a.Add(new XmlManagedMsg.Fdef("order", XmlManagedMsg.PrimitiveType.UInt, 5343054, false, false));
             a.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CLASS_OBJ, 1242059, false, false));
             return a;}
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -377,7 +377,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==14903951)
                     {
-                        return(new XmlManagedMsg.Fdef("osName",XmlManagedMsg.PrimitiveType.String,14903951U,false,false));
+                        return(new XmlManagedMsg.Fdef("osName",XmlManagedMsg.PrimitiveType.String,14903951,false,false));
                     }
                     return(null);
                 }
@@ -385,7 +385,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==1233822)
                     {
-                        return(new XmlManagedMsg.Fdef("reasonType",XmlManagedMsg.PrimitiveType.Int32,1233822U,false,false));
+                        return(new XmlManagedMsg.Fdef("reasonType",XmlManagedMsg.PrimitiveType.Int32,1233822,false,false));
                     }
                     return(null);
                 }
@@ -393,7 +393,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==11732214)
                     {
-                        return(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.String,11732214U,false,false));
+                        return(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.String,11732214,false,false));
                     }
                     return(null);
                 }
@@ -401,7 +401,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==1014065)
                     {
-                        return(new XmlManagedMsg.Fdef("softwareVersion",XmlManagedMsg.PrimitiveType.String,1014065U,false,false));
+                        return(new XmlManagedMsg.Fdef("softwareVersion",XmlManagedMsg.PrimitiveType.String,1014065,false,false));
                     }
                     return(null);
                 }
@@ -409,7 +409,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==2438726)
                     {
-                        return(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726U,false,false));
+                        return(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false));
                     }
                     return(null);
                 }
@@ -417,7 +417,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==4559428)
                     {
-                        return(new XmlManagedMsg.Fdef("reason",XmlManagedMsg.PrimitiveType.String,4559428U,false,false));
+                        return(new XmlManagedMsg.Fdef("reason",XmlManagedMsg.PrimitiveType.String,4559428,false,false));
                     }
                     return(null);
                 }
@@ -425,7 +425,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==1232979)
                     {
-                        return(new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String,1232979U,false,false));
+                        return(new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String,1232979,false,false));
                     }
                     return(null);
                 }
@@ -443,13 +443,13 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields=new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String,1232979U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("reason",XmlManagedMsg.PrimitiveType.String,4559428U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.String,11732214U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("osName",XmlManagedMsg.PrimitiveType.String,14903951U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("reasonType",XmlManagedMsg.PrimitiveType.Int32,1233822U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("softwareVersion",XmlManagedMsg.PrimitiveType.String,1014065U,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String,1232979,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("reason",XmlManagedMsg.PrimitiveType.String,4559428,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.String,11732214,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("osName",XmlManagedMsg.PrimitiveType.String,14903951,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("reasonType",XmlManagedMsg.PrimitiveType.Int32,1233822,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("softwareVersion",XmlManagedMsg.PrimitiveType.String,1014065,false,false));
             return(fields);
         }
 

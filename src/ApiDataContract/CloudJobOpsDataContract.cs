@@ -6,9 +6,7 @@ namespace ApiDataContract
     using System.Xml;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Microsoft.Xml.Serialization;
     using System.Runtime.Serialization;
-    using SDKDataContract;
     using XmlManagedMsg;
 
 
@@ -16,7 +14,7 @@ namespace ApiDataContract
 [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_JobOperationOnCopyReq", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-public class JobOperationOnCopyReq : XmlManagedMsg.CSMessageBase
+public class JobOperationOnCopyReq : CSMessageBase
 {
         
         private long RetainUntilTimeField;
@@ -440,7 +438,7 @@ public class JobOperationOnCopyReq : XmlManagedMsg.CSMessageBase
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CometCommcellHeaderInfo", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-public class CometCommcellHeaderInfo : XmlManagedMsg.CSMessageBase
+public class CometCommcellHeaderInfo : CSMessageBase
 {
         
         private CvEntitiesDataContract.CommCellEntity commcellField;
@@ -631,7 +629,7 @@ public class CometCommcellHeaderInfo : XmlManagedMsg.CSMessageBase
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CometHeaderResponse", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-public class CometHeaderResponse : XmlManagedMsg.CSMessageBase
+public class CometHeaderResponse : CSMessageBase
 {
         
         private System.Collections.Generic.List<ApiDataContract.CometCommcellHeaderInfo> commcellInfoField;
@@ -791,7 +789,7 @@ public class CometHeaderResponse : XmlManagedMsg.CSMessageBase
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_IdNameGUID", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-public class IdNameGUID : XmlManagedMsg.CSMessageBase
+public class IdNameGUID : CSMessageBase
 {
         
         private string nameField;

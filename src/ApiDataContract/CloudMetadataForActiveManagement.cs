@@ -219,17 +219,17 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 9831240:
-                    return new XmlManagedMsg.Fdef("GCMHubServerURL", XmlManagedMsg.PrimitiveType.String, 9831240u, false, false);
+                    return new XmlManagedMsg.Fdef("GCMHubServerURL", XmlManagedMsg.PrimitiveType.String, 9831240, false, false);
                 case 3772311:
                     // Both object fields are single values, not lists, unlike clients in the
                     // timezone reply.
-                    return new XmlManagedMsg.Fdef("IdPCompanyMetadata", XmlManagedMsg.PrimitiveType.Object, 3772311u, false, false);
+                    return new XmlManagedMsg.Fdef("IdPCompanyMetadata", XmlManagedMsg.PrimitiveType.Object, 3772311, false, false);
                 case 16536384:
-                    return new XmlManagedMsg.Fdef("commcellTrackingId", XmlManagedMsg.PrimitiveType.String, 16536384u, false, false);
+                    return new XmlManagedMsg.Fdef("commcellTrackingId", XmlManagedMsg.PrimitiveType.String, 16536384, false, false);
                 case 15711556:
-                    return new XmlManagedMsg.Fdef("doesCompanyHaveCompanyIdP", XmlManagedMsg.PrimitiveType.Int, 15711556u, false, false);
+                    return new XmlManagedMsg.Fdef("doesCompanyHaveCompanyIdP", XmlManagedMsg.PrimitiveType.Int, 15711556, false, false);
                 case 8897129:
-                    return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.Object, 8897129u, false, false);
+                    return new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.Object, 8897129, false, false);
                 default:
                     return null;
             }
@@ -237,11 +237,11 @@ namespace ApiDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("doesCompanyHaveCompanyIdP", XmlManagedMsg.PrimitiveType.Int, 15711556u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("commcellTrackingId", XmlManagedMsg.PrimitiveType.String, 16536384u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GCMHubServerURL", XmlManagedMsg.PrimitiveType.String, 9831240u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("IdPCompanyMetadata", XmlManagedMsg.PrimitiveType.Object, 3772311u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.Object, 8897129u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("doesCompanyHaveCompanyIdP", XmlManagedMsg.PrimitiveType.Int, 15711556, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commcellTrackingId", XmlManagedMsg.PrimitiveType.String, 16536384, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GCMHubServerURL", XmlManagedMsg.PrimitiveType.String, 9831240, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("IdPCompanyMetadata", XmlManagedMsg.PrimitiveType.Object, 3772311, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.Object, 8897129, false, false));
             return fields;
         }
 

@@ -10,7 +10,7 @@ namespace ApiDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Api_CloudSEKThreatRecord", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CloudSEKThreatRecord : XmlManagedMsg.CSMessageBase
+    public class CloudSEKThreatRecord : CSMessageBase
     {
         
         private string author_nameField;

@@ -386,8 +386,7 @@ public class CloudSEKIntegrationDetails : CSMessageBase {
         }
     
         /// <summary>
-        /// The int members are described as LONG, and report_time is described as DATE. These are
-        /// the message layer's own kinds and do not have to match the C# type. Only consent_status
+        /// report_time is described as DATE. Only consent_status
         /// passes the two trailing flags. The other members use the shorter constructor.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
@@ -396,14 +395,14 @@ public class CloudSEKIntegrationDetails : CSMessageBase {
                 case 1:
                     switch (fieldId) {
                         case  3862031:
-                              return new Fdef ("user_id",PrimitiveType.LONG, 3862031);
+                              return new Fdef ("user_id",PrimitiveType.Int, 3862031);
                         default :
                               return null;
                      }
                 case 3:
                     switch (fieldId) {
                         case  14409463:
-                              return new Fdef ("entity_id",PrimitiveType.LONG, 14409463);
+                              return new Fdef ("entity_id",PrimitiveType.Int, 14409463);
                         default :
                               return null;
                      }
@@ -426,7 +425,7 @@ public class CloudSEKIntegrationDetails : CSMessageBase {
                 case 8:
                     switch (fieldId) {
                         case  6642198:
-                              return new Fdef ("entity_type",PrimitiveType.LONG, 6642198);
+                              return new Fdef ("entity_type",PrimitiveType.Int, 6642198);
                         default :
                               return null;
                      }
@@ -449,11 +448,11 @@ public class CloudSEKIntegrationDetails : CSMessageBase {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
                 List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-                fields.Add(new Fdef("entity_type",PrimitiveType.LONG,  6642198));
-                fields.Add(new Fdef("user_id",PrimitiveType.LONG,  3862031));
+                fields.Add(new Fdef("entity_type",PrimitiveType.Int,  6642198));
+                fields.Add(new Fdef("user_id",PrimitiveType.Int,  3862031));
                 fields.Add(new Fdef("report_time",PrimitiveType.DATE,  5101304));
                 fields.Add(new Fdef("consent_status",PrimitiveType.ENUM,  5086135, false,true));
-                fields.Add(new Fdef("entity_id",PrimitiveType.LONG,  14409463));
+                fields.Add(new Fdef("entity_id",PrimitiveType.Int,  14409463));
                 fields.Add(new Fdef("security_summary",PrimitiveType.COMPLEX,  1934759));
                 fields.Add(new Fdef("error",PrimitiveType.COMPLEX,  12898824));
                 return fields;

@@ -1018,9 +1018,7 @@ namespace ApiDataContract
         }
         if (fieldId == 5283455)
         {
-          // firstBackupTime is declared Int here even though the property is a long. backupTime
-          // below is also declared Int. Both are left as they stand.
-          return new XmlManagedMsg.Fdef("firstBackupTime", XmlManagedMsg.PrimitiveType.Int, 5283455, false, false);
+          return new XmlManagedMsg.Fdef("firstBackupTime", XmlManagedMsg.PrimitiveType.Long, 5283455, false, false);
         }
         break;
       }
@@ -1029,7 +1027,7 @@ namespace ApiDataContract
         
         if (fieldId == 2882362)
         {
-          return new XmlManagedMsg.Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Enum, 2882362, false, false);
+          return new XmlManagedMsg.Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Int, 2882362, false, false);
         }
         if (fieldId == 14241382)
         {
@@ -1055,7 +1053,7 @@ namespace ApiDataContract
         }
         if (fieldId == 13488114)
         {
-          return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, false);
+          return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false);
         }
         break;
       }
@@ -1064,7 +1062,7 @@ namespace ApiDataContract
         
         if (fieldId == 5475247)
         {
-          return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.Int, 5475247, false, false);
+          return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.Long, 5475247, false, false);
         }
         if (fieldId == 3443497)
         {
@@ -1093,13 +1091,13 @@ namespace ApiDataContract
      f.Add(new XmlManagedMsg.Fdef("vendorDisplayName", XmlManagedMsg.PrimitiveType.String, 4471813, false, false));
      f.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Long, 15043399, false, false));
      f.Add(new XmlManagedMsg.Fdef("slaCategoryDescription", XmlManagedMsg.PrimitiveType.String, 11627990, false, false));
-     f.Add(new XmlManagedMsg.Fdef("firstBackupTime", XmlManagedMsg.PrimitiveType.Int, 5283455, false, false));
+     f.Add(new XmlManagedMsg.Fdef("firstBackupTime", XmlManagedMsg.PrimitiveType.Long, 5283455, false, false));
      f.Add(new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.Long, 5445859, false, false));
-     f.Add(new XmlManagedMsg.Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Enum, 2882362, false, false));
+     f.Add(new XmlManagedMsg.Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Int, 2882362, false, false));
      f.Add(new XmlManagedMsg.Fdef("deduperatio", XmlManagedMsg.PrimitiveType.Double, 8128036, false, false));
      f.Add(new XmlManagedMsg.Fdef("sizeOnMedia", XmlManagedMsg.PrimitiveType.Ulong, 8202756, false, false));
-     f.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.Int, 5475247, false, false));
-     f.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, false));
+     f.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.Long, 5475247, false, false));
+     f.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int, 13488114, false, false));
      f.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829, false, false));
      f.Add(new XmlManagedMsg.Fdef("crdInstanceType", XmlManagedMsg.PrimitiveType.Object, 10486756, false, false));
      f.Add(new XmlManagedMsg.Fdef("parentDiscoveryInstanceInfo", XmlManagedMsg.PrimitiveType.Object, 12788265, false, false));

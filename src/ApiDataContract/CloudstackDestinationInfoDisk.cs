@@ -20,7 +20,7 @@ namespace ApiDataContract
 		private bool isOsDiskField;
 		private string newNameField;
 		private string DatastoreField;
-		private ApiDataContract.CvEntitiesDataContract.NameValue diskOfferingField;
+		private CvEntitiesDataContract.NameValue diskOfferingField;
 		private string nameField;
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
@@ -105,7 +105,7 @@ namespace ApiDataContract
 		/// </summary>
 		[System.Xml.Serialization.XmlElement(Form = XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		public ApiDataContract.CvEntitiesDataContract.NameValue diskOffering
+		public CvEntitiesDataContract.NameValue diskOffering
 		{
 			get
 			{
@@ -171,7 +171,7 @@ namespace ApiDataContract
 					// is set.
 					if (fieldId == 13997251) {
 						if (this.diskOffering == null) {
-							fieldValue = new ApiDataContract.CvEntitiesDataContract.NameValue();
+							fieldValue = new CvEntitiesDataContract.NameValue();
 							return false;
 						}
 						fieldValue = this.diskOffering;
@@ -213,7 +213,7 @@ namespace ApiDataContract
 					if (fieldId == 13997251) {
 						// Going through the property rather than the backing field is what marks
 						// the field as specified.
-						this.diskOffering = (ApiDataContract.CvEntitiesDataContract.NameValue)(fieldValue);
+						this.diskOffering = (CvEntitiesDataContract.NameValue)(fieldValue);
 					}
 					break;
 				case 3:

@@ -149,12 +149,12 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
                 if (fieldId == 10591620) {
                     // The first true flag marks this field as a list. It must agree with
                     // getAllFields and getElementInstance.
-                    return new XmlManagedMsg.Fdef("commcellResponses", XmlManagedMsg.PrimitiveType.Class, 10591620u, true, false);
+                    return new XmlManagedMsg.Fdef("commcellResponses", XmlManagedMsg.PrimitiveType.Class, 10591620, true, false);
                 }
                 return null;
             case 1:
                 if (fieldId == 4902821) {
-                    return new XmlManagedMsg.Fdef("totalResponse", XmlManagedMsg.PrimitiveType.Class, 4902821u, false, false);
+                    return new XmlManagedMsg.Fdef("totalResponse", XmlManagedMsg.PrimitiveType.Class, 4902821, false, false);
                 }
                 return null;
         }
@@ -166,8 +166,8 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("commcellResponses", XmlManagedMsg.PrimitiveType.Class, 10591620u, true, false));
-        fields.Add(new XmlManagedMsg.Fdef("totalResponse", XmlManagedMsg.PrimitiveType.Class, 4902821u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("commcellResponses", XmlManagedMsg.PrimitiveType.Class, 10591620, true, false));
+        fields.Add(new XmlManagedMsg.Fdef("totalResponse", XmlManagedMsg.PrimitiveType.Class, 4902821, false, false));
         return fields;
     }
 /// <summary>

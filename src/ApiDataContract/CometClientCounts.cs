@@ -200,13 +200,13 @@ namespace ApiDataContract
 				{
 					// The fourth argument is true only for the list field. It must agree with the
 					// entry in getAllFields.
-					return new Fdef("cometClientCount", PrimitiveType.reference_pt, 11400180u, true, false);
+					return new Fdef("cometClientCount", PrimitiveType.reference_pt, 11400180, true, false);
 				}
 				return null;
 			case 1: 
 				if (6811691 == fieldId)
 				{
-					return new Fdef("totalCount", PrimitiveType.reference_pt, 6811691u, false, false);
+					return new Fdef("totalCount", PrimitiveType.reference_pt, 6811691, false, false);
 				}
 				return null;
 			default: 
@@ -221,8 +221,8 @@ namespace ApiDataContract
 			System.Collections.Generic.List<Fdef> fdl = new System.Collections.Generic.List<Fdef>();
 			// These entries must stay identical to the ones returned by getFieldDef for the same
 			// ids.
-			fdl.Add(new Fdef("cometClientCount", PrimitiveType.reference_pt, 11400180u, true, false));
-			fdl.Add(new Fdef("totalCount", PrimitiveType.reference_pt, 6811691u, false, false));
+			fdl.Add(new Fdef("cometClientCount", PrimitiveType.reference_pt, 11400180, true, false));
+			fdl.Add(new Fdef("totalCount", PrimitiveType.reference_pt, 6811691, false, false));
 			return fdl;
 		}
 		/** Get the specified Attribute associated with the specified field in the message class

@@ -704,79 +704,79 @@ namespace ApiDataContract
                 case 0:
                     if (fieldId == 7453960)
                     {
-                        return new Fdef("isGlobalMongoRequest", PrimitiveType.BooleanType, 7453960u, false, false);
+                        return new Fdef("isGlobalMongoRequest", PrimitiveType.BooleanType, 7453960, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 14793501)
                     {
-                        return new Fdef("sortCriteria", PrimitiveType.MessageType, 14793501u, false, false);
+                        return new Fdef("sortCriteria", PrimitiveType.MessageType, 14793501, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 13716572)
                     {
-                        return new Fdef("luceneQueryStrings", PrimitiveType.StringType, 13716572u, true, false);
+                        return new Fdef("luceneQueryStrings", PrimitiveType.StringType, 13716572, true, false);
                     }
                     else if (fieldId == 11016472)
                     {
-                        return new Fdef("colFilter", PrimitiveType.MessageType, 11016472u, false, false);
+                        return new Fdef("colFilter", PrimitiveType.MessageType, 11016472, false, false);
                     }
                     else if (fieldId == 9381362)
                     {
-                        return new Fdef("rowFilter", PrimitiveType.MessageType, 9381362u, false, false);
+                        return new Fdef("rowFilter", PrimitiveType.MessageType, 9381362, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 1451553)
                     {
-                        return new Fdef("refreshCommcellGuids", PrimitiveType.StringType, 1451553u, true, false);
+                        return new Fdef("refreshCommcellGuids", PrimitiveType.StringType, 1451553, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 1481584)
                     {
-                        return new Fdef("hardRefresh", PrimitiveType.BooleanType, 1481584u, false, false);
+                        return new Fdef("hardRefresh", PrimitiveType.BooleanType, 1481584, false, false);
                     }
                     else if (fieldId == 14775314)
                     {
-                        return new Fdef("skipCommcellGuidSecurityCheck", PrimitiveType.BooleanType, 14775314u, false, false);
+                        return new Fdef("skipCommcellGuidSecurityCheck", PrimitiveType.BooleanType, 14775314, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 2828975)
                     {
-                        return new Fdef("propertyLevel", PrimitiveType.Integer, 2828975u, false, false);
+                        return new Fdef("propertyLevel", PrimitiveType.Integer, 2828975, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3630227)
                     {
-                        return new Fdef("offset", PrimitiveType.Integer, 3630227u, false, false);
+                        return new Fdef("offset", PrimitiveType.Integer, 3630227, false, false);
                     }
                     else if (fieldId == 6838127)
                     {
-                        return new Fdef("fullSearchFilter", PrimitiveType.MessageType, 6838127u, false, false);
+                        return new Fdef("fullSearchFilter", PrimitiveType.MessageType, 6838127, false, false);
                     }
                     else if (fieldId == 2313147)
                     {
-                        return new Fdef("limit", PrimitiveType.Integer, 2313147u, false, false);
+                        return new Fdef("limit", PrimitiveType.Integer, 2313147, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 3198268)
                     {
-                        return new Fdef("commcellGuids", PrimitiveType.StringType, 3198268u, true, false);
+                        return new Fdef("commcellGuids", PrimitiveType.StringType, 3198268, true, false);
                     }
                     else if (fieldId == 8023168)
                     {
-                        return new Fdef("isGlobalConfigRequest", PrimitiveType.BooleanType, 8023168u, false, false);
+                        return new Fdef("isGlobalConfigRequest", PrimitiveType.BooleanType, 8023168, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 9832629)
                     {
-                        return new Fdef("groupByCriteria", PrimitiveType.MessageType, 9832629u, false, false);
+                        return new Fdef("groupByCriteria", PrimitiveType.MessageType, 9832629, false, false);
                     }
                     break;
             }
@@ -791,21 +791,21 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("offset", PrimitiveType.Integer, 3630227u, false, false));
-            l.Add(new Fdef("propertyLevel", PrimitiveType.Integer, 2828975u, false, false));
-            l.Add(new Fdef("hardRefresh", PrimitiveType.BooleanType, 1481584u, false, false));
-            l.Add(new Fdef("skipCommcellGuidSecurityCheck", PrimitiveType.BooleanType, 14775314u, false, false));
-            l.Add(new Fdef("limit", PrimitiveType.Integer, 2313147u, false, false));
-            l.Add(new Fdef("isGlobalMongoRequest", PrimitiveType.BooleanType, 7453960u, false, false));
-            l.Add(new Fdef("isGlobalConfigRequest", PrimitiveType.BooleanType, 8023168u, false, false));
-            l.Add(new Fdef("groupByCriteria", PrimitiveType.MessageType, 9832629u, false, false));
-            l.Add(new Fdef("fullSearchFilter", PrimitiveType.MessageType, 6838127u, false, false));
-            l.Add(new Fdef("commcellGuids", PrimitiveType.StringType, 3198268u, true, false));
-            l.Add(new Fdef("luceneQueryStrings", PrimitiveType.StringType, 13716572u, true, false));
-            l.Add(new Fdef("colFilter", PrimitiveType.MessageType, 11016472u, false, false));
-            l.Add(new Fdef("refreshCommcellGuids", PrimitiveType.StringType, 1451553u, true, false));
-            l.Add(new Fdef("sortCriteria", PrimitiveType.MessageType, 14793501u, false, false));
-            l.Add(new Fdef("rowFilter", PrimitiveType.MessageType, 9381362u, false, false));
+            l.Add(new Fdef("offset", PrimitiveType.Integer, 3630227, false, false));
+            l.Add(new Fdef("propertyLevel", PrimitiveType.Integer, 2828975, false, false));
+            l.Add(new Fdef("hardRefresh", PrimitiveType.BooleanType, 1481584, false, false));
+            l.Add(new Fdef("skipCommcellGuidSecurityCheck", PrimitiveType.BooleanType, 14775314, false, false));
+            l.Add(new Fdef("limit", PrimitiveType.Integer, 2313147, false, false));
+            l.Add(new Fdef("isGlobalMongoRequest", PrimitiveType.BooleanType, 7453960, false, false));
+            l.Add(new Fdef("isGlobalConfigRequest", PrimitiveType.BooleanType, 8023168, false, false));
+            l.Add(new Fdef("groupByCriteria", PrimitiveType.MessageType, 9832629, false, false));
+            l.Add(new Fdef("fullSearchFilter", PrimitiveType.MessageType, 6838127, false, false));
+            l.Add(new Fdef("commcellGuids", PrimitiveType.StringType, 3198268, true, false));
+            l.Add(new Fdef("luceneQueryStrings", PrimitiveType.StringType, 13716572, true, false));
+            l.Add(new Fdef("colFilter", PrimitiveType.MessageType, 11016472, false, false));
+            l.Add(new Fdef("refreshCommcellGuids", PrimitiveType.StringType, 1451553, true, false));
+            l.Add(new Fdef("sortCriteria", PrimitiveType.MessageType, 14793501, false, false));
+            l.Add(new Fdef("rowFilter", PrimitiveType.MessageType, 9381362, false, false));
 
             return l;
         }

@@ -14,7 +14,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CommentsOperationResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CommentsOperationResp : XmlManagedMsg.CSMessageBase
+    public class CommentsOperationResp : CSMessageBase
     {
         /// XmlElement is always generated for bool and enum fields to check for occurance of the field
         public bool commentsFieldSpecified = false;

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [XmlRoot("Api_TenantSupportedCountryDetails", Namespace = "", IsNullable = false)]
     [DataContract]
     public partial class TenantSupportedCountryDetails:
-        XmlManagedMsg.CSMessageBase
+        CSMessageBase
     {
         /// <summary>
         /// Every field pairs a private value with a public Specified flag. The flag starts false
@@ -484,7 +484,7 @@ namespace ApiDataContract
     [XmlRoot("Api_TenantGetSupportedCountriesResp", Namespace = "", IsNullable = false)]
     [DataContract]
     public partial class TenantGetSupportedCountriesResp:
-        XmlManagedMsg.CSMessageBase
+        CSMessageBase
     {
         /// <summary>
         /// Set only by the countries setter. A null assigned to countries still counts as specified

@@ -8,7 +8,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CompanyAddress", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class CompanyAddress: XmlManagedMsg.CSMessageBase
+    public class CompanyAddress: CSMessageBase
     {
         private string countryField;
         private string addressField;

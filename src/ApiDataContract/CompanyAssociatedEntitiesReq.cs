@@ -3,9 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CvEntitiesMsg;
-using AppMsg;
-using ApiMsg;
 
 namespace ApiDataContract {
   /// <summary>

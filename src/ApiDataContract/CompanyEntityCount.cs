@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CvEntitiesMsg;
-using AppMsg;
 
 namespace ApiDataContract {
   /// <summary>

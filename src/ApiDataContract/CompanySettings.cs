@@ -155,7 +155,7 @@ namespace ApiDataContract
                         case 1971905:
                             // ptMSG with the first flag true marks the field as a list of
                             // messages. The other message fields here pass false.
-                            return new XmlManagedMsg.Fdef(@"settingDetail", XmlManagedMsg.PrimitiveType.ptMSG, (uint)1971905, true, false);
+                            return new XmlManagedMsg.Fdef(@"settingDetail", XmlManagedMsg.PrimitiveType.ptMSG, 1971905, true, false);
                     }
                     break;
 
@@ -169,7 +169,7 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-                fields.Add(new XmlManagedMsg.Fdef(@"settingDetail", XmlManagedMsg.PrimitiveType.ptMSG, (uint)1971905, true, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"settingDetail", XmlManagedMsg.PrimitiveType.ptMSG, 1971905, true, false));
             return fields;
         } // getAllFields
 

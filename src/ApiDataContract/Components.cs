@@ -203,7 +203,7 @@ namespace ApiDataContract
                         case 11309425:
                             // Same definition as the matching entry in getAllFields. Change both
                             // together.
-                            return new XmlManagedMsg.Fdef(@"value", XmlManagedMsg.PrimitiveType.ptSTRING, (uint)11309425, false, false);
+                            return new XmlManagedMsg.Fdef(@"value", XmlManagedMsg.PrimitiveType.ptSTRING, 11309425, false, false);
                     }
                     break;
 
@@ -211,7 +211,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 3373707:
-                            return new XmlManagedMsg.Fdef(@"name", XmlManagedMsg.PrimitiveType.ptSTRING, (uint)3373707, false, false);
+                            return new XmlManagedMsg.Fdef(@"name", XmlManagedMsg.PrimitiveType.ptSTRING, 3373707, false, false);
                     }
                     break;
 
@@ -225,8 +225,8 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-                fields.Add(new XmlManagedMsg.Fdef(@"name", XmlManagedMsg.PrimitiveType.ptSTRING, (uint)3373707, false, false));
-                fields.Add(new XmlManagedMsg.Fdef(@"value", XmlManagedMsg.PrimitiveType.ptSTRING, (uint)11309425, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"name", XmlManagedMsg.PrimitiveType.ptSTRING, 3373707, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"value", XmlManagedMsg.PrimitiveType.ptSTRING, 11309425, false, false));
             return fields;
         } // getAllFields
 

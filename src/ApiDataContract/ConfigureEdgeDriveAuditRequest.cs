@@ -5,7 +5,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ConfigureEdgeDriveAuditRequest", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-    public class ConfigureEdgeDriveAuditRequest : ApiDataContract.CSMessageBase {
+    public class ConfigureEdgeDriveAuditRequest : CSMessageBase {
         
         private CvEntitiesDataContract.ClientEntity edgeClientField;
         

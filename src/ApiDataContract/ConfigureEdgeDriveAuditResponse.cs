@@ -173,7 +173,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ConfigureEdgeDriveAuditResponse", "ApiDataContract", (uint)1995061973);
+            return new XmlManagedMsg.Cdef("ConfigureEdgeDriveAuditResponse", "ApiDataContract", 1995061973);
         }
 
         /// <summary>
@@ -321,31 +321,31 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
             case 0:
                 if (fieldId == 12776070) {
-                    return new XmlManagedMsg.Fdef("pushWorkQueue", XmlManagedMsg.PrimitiveType.Boolean, (uint)12776070, false, false);
+                    return new XmlManagedMsg.Fdef("pushWorkQueue", XmlManagedMsg.PrimitiveType.Boolean, 12776070, false, false);
                 }
                 return null;
             case 4:
                 if (fieldId == 653064) {
-                    return new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.Boolean, (uint)653064, false, false);
+                    return new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.Boolean, 653064, false, false);
                 }
                 if (fieldId == 12898824) {
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, (uint)12898824, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 9874016) {
-                    return new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.String, (uint)9874016, false, false);
+                    return new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.String, 9874016, false, false);
                 }
                 if (fieldId == 10956336) {
-                    return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Long, (uint)10956336, false, false);
+                    return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Long, 10956336, false, false);
                 }
                 if (fieldId == 10723916) {
-                    return new XmlManagedMsg.Fdef("associatedWebServerId", XmlManagedMsg.PrimitiveType.Long, (uint)10723916, false, false);
+                    return new XmlManagedMsg.Fdef("associatedWebServerId", XmlManagedMsg.PrimitiveType.Long, 10723916, false, false);
                 }
                 return null;
             case 7:
                 if (fieldId == 3369557) {
-                    return new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.Long, (uint)3369557, false, false);
+                    return new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.Long, 3369557, false, false);
                 }
                 return null;
             }
@@ -358,13 +358,13 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.Boolean, (uint)653064, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("pushWorkQueue", XmlManagedMsg.PrimitiveType.Boolean, (uint)12776070, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.Long, (uint)3369557, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.String, (uint)9874016, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Long, (uint)10956336, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("associatedWebServerId", XmlManagedMsg.PrimitiveType.Long, (uint)10723916, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, (uint)12898824, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.Boolean, 653064, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("pushWorkQueue", XmlManagedMsg.PrimitiveType.Boolean, 12776070, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("monitoringPolicyId", XmlManagedMsg.PrimitiveType.Long, 3369557, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudName", XmlManagedMsg.PrimitiveType.String, 9874016, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Long, 10956336, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("associatedWebServerId", XmlManagedMsg.PrimitiveType.Long, 10723916, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
             return fieldDefs;
         }
 

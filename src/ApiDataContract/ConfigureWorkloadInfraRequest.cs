@@ -223,7 +223,7 @@ namespace ApiDataContract {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.CDefAttribute: return new XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsg.AttributeEnum.DataContract: return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootElement: return new System.Xml.Serialization.XmlRootAttribute("Api_ConfigureWorkloadInfraRequest") { Namespace="", IsNullable=false};
             }
             return null;

@@ -227,9 +227,7 @@ namespace ApiDataContract {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.CDefAttribute: return new XmlManagedMsg.IMWSDataContract();
-                // As in the other messages, the DataContract kind is answered with
-                // SerializableAttribute.
-                case XmlManagedMsg.AttributeEnum.DataContract: return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootElement: return new System.Xml.Serialization.XmlRootAttribute("Api_ConfigureWorkloadInfraResponse") { Namespace="", IsNullable=false};
             }
             return null;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IMWSManagedMsg;
-using IMWSProxy;
 using System.Xml;
 using System.Xml.Serialization;
 using ApiDataContract;

@@ -9,7 +9,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CreateReplicationGroupReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CreateReplicationGroupReq : ApiDataContract.CSMessageBase
+    public class CreateReplicationGroupReq : CSMessageBase
     {   
         
         /// <summary>

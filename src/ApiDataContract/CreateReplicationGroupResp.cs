@@ -8,7 +8,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CreateReplicationGroupResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class CreateReplicationGroupResp : ApiDataContract.CSMessageBase
+    public class CreateReplicationGroupResp : CSMessageBase
     {
         
         public bool   replicationGroupFieldSpecified = false;

@@ -126,7 +126,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 251571:
-							return new XmlManagedMsg.Fdef("filterId", XmlManagedMsg.PrimitiveType.Int32, 251571U, false, false);
+							return new XmlManagedMsg.Fdef("filterId", XmlManagedMsg.PrimitiveType.Int32, 251571, false, false);
 
 						default:
 							return null;
@@ -142,7 +142,7 @@ namespace ApiDataContract
 			var defs = new List<Fdef>();
 			// Must list the same name, type and id as getFieldDef, or generic handling by name and
 			// by id will disagree.
-			defs.Add(new XmlManagedMsg.Fdef("filterId", XmlManagedMsg.PrimitiveType.Int32, 251571U, false, false));
+			defs.Add(new XmlManagedMsg.Fdef("filterId", XmlManagedMsg.PrimitiveType.Int32, 251571, false, false));
 			return defs;
 		}
 

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CreateVaultTrackerPolicyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateVaultTrackerPolicyReq : ApiDataContract.CSMessageBase {
+    public class CreateVaultTrackerPolicyReq : CSMessageBase {
         
         private ApiDataContract.VaultTrackerPolicy vaultTrackerPolicyField;
         

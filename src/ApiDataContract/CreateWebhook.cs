@@ -9,7 +9,7 @@ namespace ApiDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Api_CreateWebhook", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateWebhook : XmlManagedMsg.CSMessageBase {
+    public class CreateWebhook : CSMessageBase {
     #region Fields
         
         private string headersField;

@@ -10,7 +10,7 @@ namespace ApiDataContract {
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CrmArchiveStats", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CrmArchiveStats : XmlManagedMsg.CSMessageBase {
+    public class CrmArchiveStats : CSMessageBase {
         #region Fields
         /// <summary>
         /// Default is 0, and this stays indistinguishable from a real zero unless
@@ -468,7 +468,7 @@ namespace ApiDataContract {
                     {
                         case 13548151:
                             {
-                                return new Fdef("files", PrimitiveType.Class, (uint)13548151, true,  false);
+                                return new Fdef("files", PrimitiveType.Class, 13548151, true,  false);
                             }
                         default:
                             return null;
@@ -478,7 +478,7 @@ namespace ApiDataContract {
                     {
                         case 10654403:
                             {
-                                return new Fdef("entitiesArchived", PrimitiveType.Int, (uint)10654403, false,  false);
+                                return new Fdef("entitiesArchived", PrimitiveType.Int, 10654403, false,  false);
                             }
                         default:
                             return null;
@@ -488,7 +488,7 @@ namespace ApiDataContract {
                     {
                         case 11551355:
                             {
-                                return new Fdef("storage", PrimitiveType.Class, (uint)11551355, false,  false);
+                                return new Fdef("storage", PrimitiveType.Class, 11551355, false,  false);
                             }
                         default:
                             return null;
@@ -498,7 +498,7 @@ namespace ApiDataContract {
                     {
                         case 1295636:
                             {
-                                return new Fdef("objects", PrimitiveType.Class, (uint)1295636, true,  false);
+                                return new Fdef("objects", PrimitiveType.Class, 1295636, true,  false);
                             }
                         default:
                             return null;
@@ -508,7 +508,7 @@ namespace ApiDataContract {
                     {
                         case 12277828:
                             {
-                                return new Fdef("recordsArchived", PrimitiveType.Int, (uint)12277828, false,  false);
+                                return new Fdef("recordsArchived", PrimitiveType.Int, 12277828, false,  false);
                             }
                         default:
                             return null;
@@ -518,7 +518,7 @@ namespace ApiDataContract {
                     {
                         case 13758329:
                             {
-                                return new Fdef("filesArchived", PrimitiveType.Int, (uint)13758329, false,  false);
+                                return new Fdef("filesArchived", PrimitiveType.Int, 13758329, false,  false);
                             }
                         default:
                             return null;
@@ -534,12 +534,12 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("entitiesArchived", PrimitiveType.Int, (uint)10654403, false,  false));
-            list.Add(new Fdef("filesArchived", PrimitiveType.Int, (uint)13758329, false,  false));
-            list.Add(new Fdef("recordsArchived", PrimitiveType.Int, (uint)12277828, false,  false));
-            list.Add(new Fdef("objects", PrimitiveType.Class, (uint)1295636, true,  false));
-            list.Add(new Fdef("files", PrimitiveType.Class, (uint)13548151, true,  false));
-            list.Add(new Fdef("storage", PrimitiveType.Class, (uint)11551355, false,  false));
+            list.Add(new Fdef("entitiesArchived", PrimitiveType.Int, 10654403, false,  false));
+            list.Add(new Fdef("filesArchived", PrimitiveType.Int, 13758329, false,  false));
+            list.Add(new Fdef("recordsArchived", PrimitiveType.Int, 12277828, false,  false));
+            list.Add(new Fdef("objects", PrimitiveType.Class, 1295636, true,  false));
+            list.Add(new Fdef("files", PrimitiveType.Class, 13548151, true,  false));
+            list.Add(new Fdef("storage", PrimitiveType.Class, 11551355, false,  false));
             return list;
         }
         /// <summary>

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using AppDataContract;
-using CoreDataContract;
 namespace ApiDataContract {
 	/// <summary>
 	/// Bulk request carrying lists of custom properties, serialized as repeated "properties"
@@ -138,7 +137,7 @@ namespace ApiDataContract {
 			if(fieldId == 13471027)
 			{
 			// The first true flag marks a list field, matching the List attribute on the property.
-			return(new XmlManagedMsg.Fdef("properties",XmlManagedMsg.PrimitiveType.T_STRUCTURE_REF,(uint)13471027, true, false) );
+			return(new XmlManagedMsg.Fdef("properties",XmlManagedMsg.PrimitiveType.T_STRUCTURE_REF,13471027, true, false) );
 			}
 			break;
 			}

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using AppDataContract;
-using CoreDataContract;
 namespace ApiDataContract {
 	/// <summary>
 	/// Response for one item: the file or folder details and an error text. Each field keeps a
@@ -192,13 +191,13 @@ namespace ApiDataContract {
 			{
 			// The trailing false, false match the list entry in getAllFields; errorMessage uses
 			// the same flags.
-			return(new XmlManagedMsg.Fdef("fileFolderInfo",XmlManagedMsg.PrimitiveType.T_STRUCTURE_REF,(uint)12203224, false, false) );
+			return(new XmlManagedMsg.Fdef("fileFolderInfo",XmlManagedMsg.PrimitiveType.T_STRUCTURE_REF,12203224, false, false) );
 			}
 			break;
 			case 7:		//errorMessage
 			if(fieldId == 12053727)
 			{
-			return(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.T_STRING,(uint)12053727, false, false) );
+			return(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.T_STRING,12053727, false, false) );
 			}
 			break;
 			}

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using AppDataContract;
-using CoreDataContract;
 namespace ApiDataContract {
 	/// <summary>
 	/// List of per-item responses, serialized as repeated "response" elements under the
@@ -140,7 +139,7 @@ namespace ApiDataContract {
 			{
 			// The first true flag, absent in the single-value fields, goes with the list-typed
 			// field.
-			return(new XmlManagedMsg.Fdef("response",XmlManagedMsg.PrimitiveType.T_STRUCTURE_REF,(uint)11998273, true, false) );
+			return(new XmlManagedMsg.Fdef("response",XmlManagedMsg.PrimitiveType.T_STRUCTURE_REF,11998273, true, false) );
 			}
 			break;
 			}

@@ -801,13 +801,13 @@ namespace ApiDataContract
 						}
 						if (fieldId == 14835631)
 						{	// "cloneStatus";
-							return new XmlManagedMsg.Fdef("cloneStatus", XmlManagedMsg.PrimitiveType.STRING, 14835631, false, false);
+							return new XmlManagedMsg.Fdef("cloneStatus", XmlManagedMsg.PrimitiveType.Msg, 14835631, false, false);
 						}
 						break;
 					case 2:
 						if (fieldId == 3230022)
 						{	// "targetInstance";
-							return new XmlManagedMsg.Fdef("targetInstance", XmlManagedMsg.PrimitiveType.STRING, 3230022, false, false);
+							return new XmlManagedMsg.Fdef("targetInstance", XmlManagedMsg.PrimitiveType.Msg, 3230022, false, false);
 						}
 						break;
 					case 3:
@@ -819,7 +819,7 @@ namespace ApiDataContract
 					case 4:
 						if (fieldId == 11748604)
 						{	// "tgtDatabase";
-							return new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.STRING, 11748604, false, false);
+							return new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.Msg, 11748604, false, false);
 						}
 						if (fieldId == 4875184)
 						{	// "destInstVersion";
@@ -849,7 +849,7 @@ namespace ApiDataContract
 						}
 						if (fieldId == 13702608)
 						{	// "sourceInstance";
-							return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.STRING, 13702608, false, false);
+							return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.Msg, 13702608, false, false);
 						}
 						if (fieldId == 5253118)
 						{	// "sqlRecoveryId";
@@ -859,7 +859,7 @@ namespace ApiDataContract
 					case 9:
 						if (fieldId == 7016319)
 						{	// "srcDatabase";
-							return new XmlManagedMsg.Fdef("srcDatabase", XmlManagedMsg.PrimitiveType.STRING, 7016319, false, false);
+							return new XmlManagedMsg.Fdef("srcDatabase", XmlManagedMsg.PrimitiveType.Msg, 7016319, false, false);
 						}
 						break;
 					default:
@@ -888,11 +888,11 @@ namespace ApiDataContract
 			    result.Add(new XmlManagedMsg.Fdef("sqlRecoveryId", XmlManagedMsg.PrimitiveType.U_INT_32, 5253118, false, false));
 			    result.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.INT_32, 2168846, false, false));
 			    result.Add(new XmlManagedMsg.Fdef("destInstVersion", XmlManagedMsg.PrimitiveType.WSTRING, 4875184, false, false));
-			    result.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.STRING, 13702608, false, false));
-			    result.Add(new XmlManagedMsg.Fdef("cloneStatus", XmlManagedMsg.PrimitiveType.STRING, 14835631, false, false));
-			    result.Add(new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.STRING, 11748604, false, false));
-			    result.Add(new XmlManagedMsg.Fdef("srcDatabase", XmlManagedMsg.PrimitiveType.STRING, 7016319, false, false));
-			    result.Add(new XmlManagedMsg.Fdef("targetInstance", XmlManagedMsg.PrimitiveType.STRING, 3230022, false, false));
+			    result.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.Msg, 13702608, false, false));
+			    result.Add(new XmlManagedMsg.Fdef("cloneStatus", XmlManagedMsg.PrimitiveType.Msg, 14835631, false, false));
+			    result.Add(new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.Msg, 11748604, false, false));
+			    result.Add(new XmlManagedMsg.Fdef("srcDatabase", XmlManagedMsg.PrimitiveType.Msg, 7016319, false, false));
+			    result.Add(new XmlManagedMsg.Fdef("targetInstance", XmlManagedMsg.PrimitiveType.Msg, 3230022, false, false));
 				return result;
 			}
 			

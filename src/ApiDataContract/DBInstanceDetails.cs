@@ -1117,13 +1117,11 @@ namespace ApiDataContract {
 				}
 				if (fieldId == 11022705) {
 					// The box must hold a long. A boxed int or ulong here throws
-					// InvalidCastException, even though getFieldDef describes this field as
-					// UInt64.
+					// InvalidCastException.
 					applicationSize = (long) fieldValue;
 					return;
 				}
 				if (fieldId == 7783955) {
-					// The box must hold a long, although getFieldDef lists this field as UInt32.
 					logBackupTime = (long) fieldValue;
 					return;
 				}
@@ -1148,7 +1146,6 @@ namespace ApiDataContract {
 					return;
 				}
 				if (fieldId == 5475247) {
-					// The box must hold a long, although getFieldDef lists this field as UInt32.
 					backupTime = (long) fieldValue;
 					return;
 				}
@@ -1169,7 +1166,6 @@ namespace ApiDataContract {
 					return;
 				}
 				if (fieldId == 5445859) {
-					// The box must hold a long, although getFieldDef lists this field as UInt64.
 					backupSize = (long) fieldValue;
 					return;
 				}
@@ -1275,124 +1271,118 @@ namespace ApiDataContract {
 			switch (fieldId % 10) {
 			case 0:
 				if (fieldId == 3562740) {
-					return new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.String, 3562740u, false, false);
+					return new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.String, 3562740, false, false);
 				}
 				if (fieldId == 7397140) {
-					return new XmlManagedMsg.Fdef("dbInstanceFlags", XmlManagedMsg.PrimitiveType.Int32, 7397140u, false, false);
+					return new XmlManagedMsg.Fdef("dbInstanceFlags", XmlManagedMsg.PrimitiveType.Int32, 7397140, false, false);
 				}
 				if (fieldId == 11627990) {
-					return new XmlManagedMsg.Fdef("slaCategoryDescription", XmlManagedMsg.PrimitiveType.String, 11627990u, false, false);
+					return new XmlManagedMsg.Fdef("slaCategoryDescription", XmlManagedMsg.PrimitiveType.String, 11627990, false, false);
 				}
 				if (fieldId == 113960) {
-					return new XmlManagedMsg.Fdef("sla", XmlManagedMsg.PrimitiveType.String, 113960u, false, false);
+					return new XmlManagedMsg.Fdef("sla", XmlManagedMsg.PrimitiveType.String, 113960, false, false);
 				}
 				break;
 			case 2:
 				if (fieldId == 2882362) {
 					// Enum fields are the only ones whose last flag is true. getAllFields repeats
 					// this entry, and the two must agree.
-					return new XmlManagedMsg.Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Enum, 2882362u, false, true);
+					return new XmlManagedMsg.Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Enum, 2882362, false, true);
 				}
 				if (fieldId == 11018812) {
-					return new XmlManagedMsg.Fdef("isPartOfLatestFullCycle", XmlManagedMsg.PrimitiveType.Boolean, 11018812u, false, false);
+					return new XmlManagedMsg.Fdef("isPartOfLatestFullCycle", XmlManagedMsg.PrimitiveType.Boolean, 11018812, false, false);
 				}
 				if (fieldId == 8219072) {
-					return new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.String, 8219072u, false, false);
+					return new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.String, 8219072, false, false);
 				}
 				if (fieldId == 14241382) {
-					return new XmlManagedMsg.Fdef("slaMissReasonList", XmlManagedMsg.PrimitiveType.Object, 14241382u, false, false);
+					return new XmlManagedMsg.Fdef("slaMissReasonList", XmlManagedMsg.PrimitiveType.Object, 14241382, false, false);
 				}
 				break;
 			case 3:
 				if (fieldId == 75313) {
-					return new XmlManagedMsg.Fdef("sqlBackupMethod", XmlManagedMsg.PrimitiveType.Enum, 75313u, false, true);
+					return new XmlManagedMsg.Fdef("sqlBackupMethod", XmlManagedMsg.PrimitiveType.Enum, 75313, false, true);
 				}
 				if (fieldId == 1602793) {
-					return new XmlManagedMsg.Fdef("isCloudDB", XmlManagedMsg.PrimitiveType.Boolean, 1602793u, false, false);
+					return new XmlManagedMsg.Fdef("isCloudDB", XmlManagedMsg.PrimitiveType.Boolean, 1602793, false, false);
 				}
 				if (fieldId == 8573683) {
-					return new XmlManagedMsg.Fdef("lastBackupJobInfo", XmlManagedMsg.PrimitiveType.Object, 8573683u, false, false);
+					return new XmlManagedMsg.Fdef("lastBackupJobInfo", XmlManagedMsg.PrimitiveType.Object, 8573683, false, false);
 				}
 				if (fieldId == 16341133) {
-					return new XmlManagedMsg.Fdef("isSnapEnabled", XmlManagedMsg.PrimitiveType.Int32, 16341133u, false, false);
+					return new XmlManagedMsg.Fdef("isSnapEnabled", XmlManagedMsg.PrimitiveType.Int32, 16341133, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 11631024) {
-					return new XmlManagedMsg.Fdef("azNative", XmlManagedMsg.PrimitiveType.Object, 11631024u, false, false);
+					return new XmlManagedMsg.Fdef("azNative", XmlManagedMsg.PrimitiveType.Object, 11631024, false, false);
 				}
 				if (fieldId == 4298324) {
-					return new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.Int32, 4298324u, false, false);
+					return new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.Int32, 4298324, false, false);
 				}
 				if (fieldId == 5187114) {
-					return new XmlManagedMsg.Fdef("dbInstanceARN", XmlManagedMsg.PrimitiveType.String, 5187114u, false, false);
+					return new XmlManagedMsg.Fdef("dbInstanceARN", XmlManagedMsg.PrimitiveType.String, 5187114, false, false);
 				}
 				if (fieldId == 13195104) {
-					return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.Object, 13195104u, false, false);
+					return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.Object, 13195104, false, false);
 				}
 				if (fieldId == 16063704) {
-					return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, false, false);
+					return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false);
 				}
 				if (fieldId == 1888614) {
-					return new XmlManagedMsg.Fdef("sqlRecoveryModel", XmlManagedMsg.PrimitiveType.String, 1888614u, false, false);
+					return new XmlManagedMsg.Fdef("sqlRecoveryModel", XmlManagedMsg.PrimitiveType.String, 1888614, false, false);
 				}
 				if (fieldId == 13488114) {
-					return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114u, false, false);
+					return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 13627015) {
-					return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015u, false, false);
+					return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false);
 				}
 				if (fieldId == 11022705) {
-					// The declared wire type is unsigned 64-bit, while the property is a signed
-					// long.
-					return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.UInt64, 11022705u, false, false);
+					return new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.Long, 11022705, false, false);
 				}
 				if (fieldId == 7783955) {
-					// The declared wire type is UInt32, while the property holds a long. Values
-					// outside the UInt32 range cannot be described by this type.
-					return new XmlManagedMsg.Fdef("logBackupTime", XmlManagedMsg.PrimitiveType.UInt32, 7783955u, false, false);
+					return new XmlManagedMsg.Fdef("logBackupTime", XmlManagedMsg.PrimitiveType.Long, 7783955, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 3507196) {
-					return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false);
+					return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
 				}
 				if (fieldId == 12213936) {
-					return new XmlManagedMsg.Fdef("clientAppType", XmlManagedMsg.PrimitiveType.Int32, 12213936u, false, false);
+					return new XmlManagedMsg.Fdef("clientAppType", XmlManagedMsg.PrimitiveType.Int32, 12213936, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 11934117) {
-					return new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.Int32, 11934117u, false, false);
+					return new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.Int32, 11934117, false, false);
 				}
 				if (fieldId == 3443497) {
-					return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497u, false, false);
+					return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false);
 				}
 				if (fieldId == 5475247) {
-					// Same as logBackupTime: the declared type is UInt32 and the property is a
-					// long.
-					return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.UInt32, 5475247u, false, false);
+					return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.Long, 5475247, false, false);
 				}
 				break;
 			case 8:
 				if (fieldId == 16293538) {
-					return new XmlManagedMsg.Fdef("vmHypType", XmlManagedMsg.PrimitiveType.Int32, 16293538u, false, false);
+					return new XmlManagedMsg.Fdef("vmHypType", XmlManagedMsg.PrimitiveType.Int32, 16293538, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 16122039) {
-					return new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.Int32, 16122039u, false, false);
+					return new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.Int32, 16122039, false, false);
 				}
 				if (fieldId == 1479829) {
-					return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829u, false, false);
+					return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829, false, false);
 				}
 				if (fieldId == 5445859) {
-					return new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.UInt64, 5445859u, false, false);
+					return new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.Long, 5445859, false, false);
 				}
 				if (fieldId == 13272439) {
-					return new XmlManagedMsg.Fdef("isPartOfSubclient", XmlManagedMsg.PrimitiveType.Boolean, 13272439u, false, false);
+					return new XmlManagedMsg.Fdef("isPartOfSubclient", XmlManagedMsg.PrimitiveType.Boolean, 13272439, false, false);
 				}
 				break;
 			}
@@ -1410,70 +1400,70 @@ namespace ApiDataContract {
 			// for performace get all fields in one call
                         System.Collections.Generic.List<XmlManagedMsg.Fdef> fld_list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-			fld_list.Add(new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.Int32, 16122039u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.Int32, 16122039, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.String, 3562740u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.String, 3562740, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("clientAppType", XmlManagedMsg.PrimitiveType.Int32, 12213936u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("clientAppType", XmlManagedMsg.PrimitiveType.Int32, 12213936, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Enum, 2882362u, false, true));
+			fld_list.Add(new XmlManagedMsg.Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Enum, 2882362, false, true));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.Int32, 11934117u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("clientType", XmlManagedMsg.PrimitiveType.Int32, 11934117, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("isPartOfLatestFullCycle", XmlManagedMsg.PrimitiveType.Boolean, 11018812u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("isPartOfLatestFullCycle", XmlManagedMsg.PrimitiveType.Boolean, 11018812, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.Int32, 4298324u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.Int32, 4298324, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.UInt64, 11022705u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.Long, 11022705, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("vmHypType", XmlManagedMsg.PrimitiveType.Int32, 16293538u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("vmHypType", XmlManagedMsg.PrimitiveType.Int32, 16293538, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("dbInstanceFlags", XmlManagedMsg.PrimitiveType.Int32, 7397140u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("dbInstanceFlags", XmlManagedMsg.PrimitiveType.Int32, 7397140, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("dbInstanceARN", XmlManagedMsg.PrimitiveType.String, 5187114u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("dbInstanceARN", XmlManagedMsg.PrimitiveType.String, 5187114, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("logBackupTime", XmlManagedMsg.PrimitiveType.UInt32, 7783955u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("logBackupTime", XmlManagedMsg.PrimitiveType.Long, 7783955, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("slaCategoryDescription", XmlManagedMsg.PrimitiveType.String, 11627990u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("slaCategoryDescription", XmlManagedMsg.PrimitiveType.String, 11627990, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("sla", XmlManagedMsg.PrimitiveType.String, 113960u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("sla", XmlManagedMsg.PrimitiveType.String, 113960, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.UInt64, 5445859u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("backupSize", XmlManagedMsg.PrimitiveType.Long, 5445859, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("sqlBackupMethod", XmlManagedMsg.PrimitiveType.Enum, 75313u, false, true));
+			fld_list.Add(new XmlManagedMsg.Fdef("sqlBackupMethod", XmlManagedMsg.PrimitiveType.Enum, 75313, false, true));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("isCloudDB", XmlManagedMsg.PrimitiveType.Boolean, 1602793u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("isCloudDB", XmlManagedMsg.PrimitiveType.Boolean, 1602793, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("isSnapEnabled", XmlManagedMsg.PrimitiveType.Int32, 16341133u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("isSnapEnabled", XmlManagedMsg.PrimitiveType.Int32, 16341133, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("sqlRecoveryModel", XmlManagedMsg.PrimitiveType.String, 1888614u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("sqlRecoveryModel", XmlManagedMsg.PrimitiveType.String, 1888614, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.UInt32, 5475247u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.Long, 5475247, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.String, 8219072u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("vmGUID", XmlManagedMsg.PrimitiveType.String, 8219072, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("isPartOfSubclient", XmlManagedMsg.PrimitiveType.Boolean, 13272439u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("isPartOfSubclient", XmlManagedMsg.PrimitiveType.Boolean, 13272439, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false));
 
 			// The object-valued fields are grouped at the end of the list.
-			fld_list.Add(new XmlManagedMsg.Fdef("azNative", XmlManagedMsg.PrimitiveType.Object, 11631024u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("azNative", XmlManagedMsg.PrimitiveType.Object, 11631024, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.Object, 1479829, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.Object, 13195104u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.Object, 13195104, false, false));
 				
-			fld_list.Add(new XmlManagedMsg.Fdef("lastBackupJobInfo", XmlManagedMsg.PrimitiveType.Object, 8573683u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("lastBackupJobInfo", XmlManagedMsg.PrimitiveType.Object, 8573683, false, false));
 
-			fld_list.Add(new XmlManagedMsg.Fdef("slaMissReasonList", XmlManagedMsg.PrimitiveType.Object, 14241382u, false, false));
+			fld_list.Add(new XmlManagedMsg.Fdef("slaMissReasonList", XmlManagedMsg.PrimitiveType.Object, 14241382, false, false));
 
 			return fld_list;
 		}

@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using ApiMsgBase;
-using ApiMsg;
 
 namespace ApiDataContract
 {
@@ -220,21 +218,21 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case version_FID:
-                            return new Fdef("version", PrimitiveType.VARCHAR, (uint)16063704, false, false);
+                            return new Fdef("version", PrimitiveType.VARCHAR, 16063704, false, false);
                     }
                     return null;
                 case 7:
                     switch (fieldId)
                     {
                         case createdTime_FID:
-			    return new Fdef("createdTime", PrimitiveType.ULONGLONG, (uint)13406677, false, false);
+			    return new Fdef("createdTime", PrimitiveType.ULONGLONG, 13406677, false, false);
 			}
 		    return null;
 	        case 8:
 		    switch (fieldId)
 		    {
 		        case modifiedTime_FID:
-			    return new Fdef("modifiedTime", PrimitiveType.ULONGLONG, (uint)12008758, false, false);
+			    return new Fdef("modifiedTime", PrimitiveType.ULONGLONG, 12008758, false, false);
                     }
 		    return null;
 			
@@ -249,9 +247,9 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("modifiedTime", PrimitiveType.ULONGLONG, (uint)12008758, false, false));
-            flist.Add(new Fdef("createdTime", PrimitiveType.ULONGLONG, (uint)13406677, false, false));
-            flist.Add(new Fdef("version", PrimitiveType.VARCHAR, (uint)16063704, false, false));
+            flist.Add(new Fdef("modifiedTime", PrimitiveType.ULONGLONG, 12008758, false, false));
+            flist.Add(new Fdef("createdTime", PrimitiveType.ULONGLONG, 13406677, false, false));
+            flist.Add(new Fdef("version", PrimitiveType.VARCHAR, 16063704, false, false));
             return flist;
         }
 

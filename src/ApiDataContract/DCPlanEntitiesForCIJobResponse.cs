@@ -299,14 +299,14 @@ namespace ApiDataContract
 					/* 12898824 : error */
 					if (fieldId == 12898824)
 					{
-						return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824U, false, false);
+						return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
 					}
 					break;
 				case 7:
 					/* 3443497 : plan */
 					if (fieldId == 3443497)
 					{
-						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497U, false, false);
+						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false);
 					}
 					break;
 				case 8:
@@ -315,14 +315,14 @@ namespace ApiDataContract
 					{
 						// The fourth argument is true only for the two list fields here and false
 						// for single objects.
-						return new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.Object, 12795848U, true, false);
+						return new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.Object, 12795848, true, false);
 					}
 					break;
 				case 9:
 					/* 8727469 : accessNodes */
 					if (fieldId == 8727469)
 					{
-						return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469U, true, false);
+						return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469, true, false);
 					}
 					break;
 			}
@@ -337,10 +337,10 @@ namespace ApiDataContract
 			// The list flags here must match getFieldDef, or a lookup by id and a full listing
 			// will disagree.
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-			allFields.Add (new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469U, true, false));
-			allFields.Add (new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.Object, 12795848U, true, false));
-			allFields.Add (new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824U, false, false));
-			allFields.Add (new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497U, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469, true, false));
+			allFields.Add (new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.Object, 12795848, true, false));
+			allFields.Add (new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false));
 			return allFields;
 		}
 

@@ -94,14 +94,14 @@ namespace ApiDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if (fieldId == 14573788) {
-                return new XmlManagedMsg.Fdef("MediaAgentDDBCountInfo", XmlManagedMsg.PrimitiveType.Object, 14573788u, true, false);
+                return new XmlManagedMsg.Fdef("MediaAgentDDBCountInfo", XmlManagedMsg.PrimitiveType.Object, 14573788, true, false);
             }
             return null;
         }
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("MediaAgentDDBCountInfo", XmlManagedMsg.PrimitiveType.Object, 14573788u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("MediaAgentDDBCountInfo", XmlManagedMsg.PrimitiveType.Object, 14573788, true, false));
             return fields;
         }
 

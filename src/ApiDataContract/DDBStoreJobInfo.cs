@@ -267,7 +267,7 @@ namespace ApiDataContract {
                                 System.Xml.Serialization.XmlElementAttribute attrib = new System.Xml.Serialization.XmlElementAttribute("jobIds");
                                 attrib.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attrib;
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("long");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

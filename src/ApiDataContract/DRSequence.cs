@@ -249,7 +249,7 @@ public override Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
             case 0:
                 if ((fieldId==3575610)) {
-                    return new Fdef("type", PrimitiveType.Obj, 3575610, false, true);
+                    return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
                 }
                 break;
             case 4:
@@ -281,7 +281,7 @@ public override Fdef getFieldDef(int fieldId) {
             List<Fdef> fset = new List<Fdef>();
             fset.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
             fset.Add(new Fdef("guid", PrimitiveType.String, 3184265, false, false));
-            fset.Add(new Fdef("type", PrimitiveType.Obj, 3575610, false, true));
+            fset.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
             fset.Add(new Fdef("step", PrimitiveType.CSMessageBase, 3540684, true, false));
             return fset;
         }

@@ -370,7 +370,7 @@ public override int getNameToFieldId(string fieldName) {
 
 /// <summary>
 /// The sub-steps are described as CSMessageBase, so callers recurse into them. site and phaseType
-/// are Obj with the last flag set to true, the same as in DRSubStep.
+/// are Enum with the last flag set to true, the same as in DRSubStep.
 /// </summary>
 public override Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
@@ -395,13 +395,13 @@ public override Fdef getFieldDef(int fieldId) {
                 }
                 else {
                     if ((fieldId==10213205)) {
-                        return new Fdef("phaseType", PrimitiveType.Obj, 10213205, false, true);
+                        return new Fdef("phaseType", PrimitiveType.Enum, 10213205, false, true);
                     }
                 }
                 break;
             case 7:
                 if ((fieldId==3530567)) {
-                    return new Fdef("site", PrimitiveType.Obj, 3530567, false, true);
+                    return new Fdef("site", PrimitiveType.Enum, 3530567, false, true);
                 }
                 break;
             case 8:
@@ -420,10 +420,10 @@ public override Fdef getFieldDef(int fieldId) {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fset = new List<Fdef>();
-            fset.Add(new Fdef("site", PrimitiveType.Obj, 3530567, false, true));
+            fset.Add(new Fdef("site", PrimitiveType.Enum, 3530567, false, true));
             fset.Add(new Fdef("visible", PrimitiveType.Bool, 13758578, false, false));
             fset.Add(new Fdef("disabled", PrimitiveType.Bool, 2505340, false, false));
-            fset.Add(new Fdef("phaseType", PrimitiveType.Obj, 10213205, false, true));
+            fset.Add(new Fdef("phaseType", PrimitiveType.Enum, 10213205, false, true));
             fset.Add(new Fdef("order", PrimitiveType.Int, 5343054, false, false));
             fset.Add(new Fdef("postStep", PrimitiveType.CSMessageBase, 2016140, false, false));
             fset.Add(new Fdef("preStep", PrimitiveType.CSMessageBase, 16327695, false, false));

@@ -298,12 +298,12 @@ public override Fdef getFieldDef(int fieldId) {
                 break;
             case 5:
                 if ((fieldId==10213205)) {
-                    return new Fdef("phaseType", PrimitiveType.Obj, 10213205, false, true);
+                    return new Fdef("phaseType", PrimitiveType.Enum, 10213205, false, true);
                 }
                 break;
             case 7:
                 if ((fieldId==3530567)) {
-                    return new Fdef("site", PrimitiveType.Obj, 3530567, false, true);
+                    return new Fdef("site", PrimitiveType.Enum, 3530567, false, true);
                 }
                 break;
             case 8:
@@ -321,10 +321,10 @@ public override Fdef getFieldDef(int fieldId) {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fset = new List<Fdef>();
-            fset.Add(new Fdef("site", PrimitiveType.Obj, 3530567, false, true));
+            fset.Add(new Fdef("site", PrimitiveType.Enum, 3530567, false, true));
             fset.Add(new Fdef("visible", PrimitiveType.Bool, 13758578, false, false));
             fset.Add(new Fdef("disabled", PrimitiveType.Bool, 2505340, false, false));
-            fset.Add(new Fdef("phaseType", PrimitiveType.Obj, 10213205, false, true));
+            fset.Add(new Fdef("phaseType", PrimitiveType.Enum, 10213205, false, true));
             fset.Add(new Fdef("order", PrimitiveType.Int, 5343054, false, false));
             return fset;
         }

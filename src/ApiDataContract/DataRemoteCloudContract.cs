@@ -784,7 +784,7 @@ namespace ApiDataContract
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
-        // For every field, the XmlElement request gets an XmlAttributeAttribute. This mirrors the
+        // For every field, the XmlAttribute request gets an XmlAttributeAttribute. This mirrors the
         // [XmlAttribute] on the properties, so every value is written as an XML attribute, not as
         // a child element.
         switch (fieldId % 10)
@@ -795,11 +795,11 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
-                        // Any attribute kind other than XmlElement or DataMember returns null for
+                        // Any attribute kind other than XmlAttribute or DataMember returns null for
                         // this field.
                         default:
                             return null;
@@ -809,7 +809,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -821,7 +821,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -833,7 +833,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -845,7 +845,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -861,7 +861,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -877,7 +877,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -893,7 +893,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -909,7 +909,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -921,7 +921,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -937,7 +937,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -949,7 +949,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -961,7 +961,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1347,7 +1347,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1363,7 +1363,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1379,7 +1379,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -1395,7 +1395,7 @@ namespace ApiDataContract
                 { 
                     switch (attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case XmlManagedMsg.AttributeEnum.DataMember:
                             return new XmlManagedMsg.IMWSDataMember();

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_DeleteVaultTrackerPolicyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DeleteVaultTrackerPolicyReq : ApiDataContract.CSMessageBase {
+    public class DeleteVaultTrackerPolicyReq : CSMessageBase {
         
         private bool forceDeleteField;
         

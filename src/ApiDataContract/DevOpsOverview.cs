@@ -303,7 +303,7 @@ public class DevOpsOverviewInfo : CSMessageBase
             case 1:
                 switch(fieldId) {
                     case 6399171:
-                        return new Fdef("backupsize", PrimitiveType.Uint64, 6399171, false, false);
+                        return new Fdef("backupsize", PrimitiveType.Long, 6399171, false, false);
                     default:
                         return null;
                 }
@@ -349,7 +349,7 @@ public class DevOpsOverviewInfo : CSMessageBase
     override public System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
         allFields.Add(new Fdef("vendorType", PrimitiveType.Int32, 6472866, false, false));
-        allFields.Add(new Fdef("backupsize", PrimitiveType.Uint64, 6399171, false, false));
+        allFields.Add(new Fdef("backupsize", PrimitiveType.Long, 6399171, false, false));
         allFields.Add(new Fdef("repos", PrimitiveType.Int64, 7738177, false, false));
         allFields.Add(new Fdef("orgs", PrimitiveType.Int64, 3419663, false, false));
         allFields.Add(new Fdef("users", PrimitiveType.Int64, 10915336, false, false));

@@ -17,7 +17,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_Discussion", Namespace="", IsNullable=false)]
     [DataContract]
-    public class Discussion : XmlManagedMsg.CSMessageBase
+    public class Discussion : CSMessageBase
     {
         /// XmlElement is always generated for bool and enum fields to check for occurance of the field
         public bool ownerFieldSpecified = false;

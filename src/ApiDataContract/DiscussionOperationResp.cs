@@ -16,7 +16,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_DiscussionOperationResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class DiscussionOperationResp : XmlManagedMsg.CSMessageBase
+    public class DiscussionOperationResp : CSMessageBase
     {
         /// XmlElement is always generated for bool and enum fields to check for occurance of the field
         public bool discussionFieldSpecified = false;

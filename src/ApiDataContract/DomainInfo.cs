@@ -658,15 +658,15 @@ namespace ApiDataContract {
                     {
                         case 3823340:
                         {
-                            return new Fdef("providerId", PrimitiveType.INT, 3823340u, false, false);
+                            return new Fdef("providerId", PrimitiveType.INT, 3823340, false, false);
                         }
                         case 2606190:
                         {
-                            return new Fdef("serverName", PrimitiveType.WSTRING, 2606190u, false, false);
+                            return new Fdef("serverName", PrimitiveType.WSTRING, 2606190, false, false);
                         }
                         case 867430:
                         {
-                            return new Fdef("servicePass", PrimitiveType.BASE64BINARY, 867430u, false, false);
+                            return new Fdef("servicePass", PrimitiveType.BASE64BINARY, 867430, false, false);
                         }
                     }
                     return null;
@@ -675,7 +675,7 @@ namespace ApiDataContract {
                     {
                         case 1009551:
                         {
-                            return new Fdef("serviceType", PrimitiveType.INT, 1009551u, false, false);
+                            return new Fdef("serviceType", PrimitiveType.INT, 1009551, false, false);
                         }
                     }
                     return null;
@@ -684,7 +684,7 @@ namespace ApiDataContract {
                     {
                         case 4357285:
                         {
-                            return new Fdef("useSecureLdap", PrimitiveType.INT, 4357285u, false, false);
+                            return new Fdef("useSecureLdap", PrimitiveType.INT, 4357285, false, false);
                         }
                     }
                     return null;
@@ -693,19 +693,19 @@ namespace ApiDataContract {
                     {
                         case 15979716:
                         {
-                            return new Fdef("domain", PrimitiveType.WSTRING, 15979716u, false, false);
+                            return new Fdef("domain", PrimitiveType.WSTRING, 15979716, false, false);
                         }
                         case 6827296:
                         {
-                            return new Fdef("attributeMap", PrimitiveType.STRUCT, 6827296u, false, false);
+                            return new Fdef("attributeMap", PrimitiveType.STRUCT, 6827296, false, false);
                         }
                         case 16313346:
                         {
-                            return new Fdef("setDomainController", PrimitiveType.INT, 16313346u, false, false);
+                            return new Fdef("setDomainController", PrimitiveType.INT, 16313346, false, false);
                         }
                         case 2679396:
                         {
-                            return new Fdef("serverPort", PrimitiveType.INT, 2679396u, false, false);
+                            return new Fdef("serverPort", PrimitiveType.INT, 2679396, false, false);
                         }
                     }
                     return null;
@@ -714,11 +714,11 @@ namespace ApiDataContract {
                     {
                         case 2192268:
                         {
-                            return new Fdef("Flag", PrimitiveType.INT, 2192268u, false, false);
+                            return new Fdef("Flag", PrimitiveType.INT, 2192268, false, false);
                         }
                         case 1033248:
                         {
-                            return new Fdef("serviceUser", PrimitiveType.WSTRING, 1033248u, false, false);
+                            return new Fdef("serviceUser", PrimitiveType.WSTRING, 1033248, false, false);
                         }
                     }
                     return null;
@@ -727,7 +727,7 @@ namespace ApiDataContract {
                     {
                         case 2441099:
                         {
-                            return new Fdef("serverHost", PrimitiveType.WSTRING, 2441099u, false, false);
+                            return new Fdef("serverHost", PrimitiveType.WSTRING, 2441099, false, false);
                         }
                     }
                     return null;
@@ -743,18 +743,18 @@ namespace ApiDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
 
-            flist.Add(new Fdef("serviceType", PrimitiveType.INT, 1009551u, false, false));
-            flist.Add(new Fdef("providerId", PrimitiveType.INT, 3823340u, false, false));
-            flist.Add(new Fdef("domain", PrimitiveType.WSTRING, 15979716u, false, false));
-            flist.Add(new Fdef("useSecureLdap", PrimitiveType.INT, 4357285u, false, false));
-            flist.Add(new Fdef("serverName", PrimitiveType.WSTRING, 2606190u, false, false));
-            flist.Add(new Fdef("setDomainController", PrimitiveType.INT, 16313346u, false, false));
-            flist.Add(new Fdef("servicePass", PrimitiveType.BASE64BINARY, 867430u, false, false));
-            flist.Add(new Fdef("serverPort", PrimitiveType.INT, 2679396u, false, false));
-            flist.Add(new Fdef("Flag", PrimitiveType.INT, 2192268u, false, false));
-            flist.Add(new Fdef("serverHost", PrimitiveType.WSTRING, 2441099u, false, false));
-            flist.Add(new Fdef("serviceUser", PrimitiveType.WSTRING, 1033248u, false, false));
-            flist.Add(new Fdef("attributeMap", PrimitiveType.STRUCT, 6827296u, false, false));
+            flist.Add(new Fdef("serviceType", PrimitiveType.INT, 1009551, false, false));
+            flist.Add(new Fdef("providerId", PrimitiveType.INT, 3823340, false, false));
+            flist.Add(new Fdef("domain", PrimitiveType.WSTRING, 15979716, false, false));
+            flist.Add(new Fdef("useSecureLdap", PrimitiveType.INT, 4357285, false, false));
+            flist.Add(new Fdef("serverName", PrimitiveType.WSTRING, 2606190, false, false));
+            flist.Add(new Fdef("setDomainController", PrimitiveType.INT, 16313346, false, false));
+            flist.Add(new Fdef("servicePass", PrimitiveType.BASE64BINARY, 867430, false, false));
+            flist.Add(new Fdef("serverPort", PrimitiveType.INT, 2679396, false, false));
+            flist.Add(new Fdef("Flag", PrimitiveType.INT, 2192268, false, false));
+            flist.Add(new Fdef("serverHost", PrimitiveType.WSTRING, 2441099, false, false));
+            flist.Add(new Fdef("serviceUser", PrimitiveType.WSTRING, 1033248, false, false));
+            flist.Add(new Fdef("attributeMap", PrimitiveType.STRUCT, 6827296, false, false));
 
             return flist;
         }

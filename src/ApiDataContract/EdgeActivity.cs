@@ -1757,7 +1757,7 @@ namespace ApiDataContract {
             switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                 return new XmlManagedMsg.IMWSDataContract();
-            case XmlManagedMsg.AttributeEnum.DataContractAttrib:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRootAttrib:
                 return new System.Xml.Serialization.XmlRootAttribute("Api_EdgeActivity"){ Namespace = "", IsNullable=false};

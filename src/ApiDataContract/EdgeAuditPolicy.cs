@@ -80,7 +80,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("EdgeAuditPolicy", "ApiDataContract", (uint)1987217104);
+            return new XmlManagedMsg.Cdef("EdgeAuditPolicy", "ApiDataContract", 1987217104);
         }
 
         /// <summary>
@@ -171,17 +171,17 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
             case 1:
                 if (fieldId == 8442551) {
-                    return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Boolean, (uint)8442551, false, false);
+                    return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Boolean, 8442551, false, false);
                 }
                 return null;
             case 3:
                 if (fieldId == 14714893) {
-                    return new XmlManagedMsg.Fdef("isBasepolicy", XmlManagedMsg.PrimitiveType.Boolean, (uint)14714893, false, false);
+                    return new XmlManagedMsg.Fdef("isBasepolicy", XmlManagedMsg.PrimitiveType.Boolean, 14714893, false, false);
                 }
                 return null;
             case 4:
                 if (fieldId == 7185714) {
-                    return new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.Object, (uint)7185714, false, false);
+                    return new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.Object, 7185714, false, false);
                 }
                 return null;
             default:
@@ -191,9 +191,9 @@ namespace ApiDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Boolean, (uint)8442551, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isBasepolicy", XmlManagedMsg.PrimitiveType.Boolean, (uint)14714893, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.Object, (uint)7185714, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Boolean, 8442551, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isBasepolicy", XmlManagedMsg.PrimitiveType.Boolean, 14714893, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.Object, 7185714, false, false));
             return fieldDefs;
         }
 

@@ -5,7 +5,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_EdgeAuditRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class EdgeAuditRequest : ApiDataContract.CSMessageBase {
+    public partial class EdgeAuditRequest : CSMessageBase {
         /// <summary>
         /// Each public flag records whether its property has been assigned since construction. The
         /// setters raise it even when the value assigned is null or the type's default, so a set

@@ -322,41 +322,41 @@ namespace ApiDataContract {
                 case 0:
                     if (fieldId == 4899650)
                     {
-                        return new Fdef("trashCanRetentionInDays", PrimitiveType.kInt, 4899650u, false, false);
+                        return new Fdef("trashCanRetentionInDays", PrimitiveType.kInt, 4899650, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 15606754)
                     {
-                        return new Fdef("versionRetentionInDays", PrimitiveType.kInt, 15606754u, false, false);
+                        return new Fdef("versionRetentionInDays", PrimitiveType.kInt, 15606754, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 10027576)
                     {
-                        return new Fdef("webServerURL", PrimitiveType.kText, 10027576u, false, false);
+                        return new Fdef("webServerURL", PrimitiveType.kText, 10027576, false, false);
                     }
                     break;
                 case 7:
                     if (2556607 == fieldId)
                     {
-                        return new Fdef("expiredItemsRetentionInDays", PrimitiveType.kInt, 2556607u, false, false);
+                        return new Fdef("expiredItemsRetentionInDays", PrimitiveType.kInt, 2556607, false, false);
                     }
                     else if (13567077 == fieldId)
                     {
-                        return new Fdef("pruneExpiredItems", PrimitiveType.kBool, 13567077u, false, false);
+                        return new Fdef("pruneExpiredItems", PrimitiveType.kBool, 13567077, false, false);
                     }
                     break;
                 case 8:
                     if (12795848 == fieldId)
                     {
-                        return new Fdef("subclients", PrimitiveType.kComplex, 12795848u, true, false);
+                        return new Fdef("subclients", PrimitiveType.kComplex, 12795848, true, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 2603839)
                     {
-                        return new Fdef("maxNumberOfVersions", PrimitiveType.kInt, 2603839u, false, false);
+                        return new Fdef("maxNumberOfVersions", PrimitiveType.kInt, 2603839, false, false);
                     }
                     break;
             }
@@ -370,13 +370,13 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("webServerURL", PrimitiveType.kText, 10027576u, false, false));
-            fieldList.Add(new Fdef("trashCanRetentionInDays", PrimitiveType.kInt, 4899650u, false, false));
-            fieldList.Add(new Fdef("maxNumberOfVersions", PrimitiveType.kInt, 2603839u, false, false));
-            fieldList.Add(new Fdef("expiredItemsRetentionInDays", PrimitiveType.kInt, 2556607u, false, false));
-            fieldList.Add(new Fdef("pruneExpiredItems", PrimitiveType.kBool, 13567077u, false, false));
-            fieldList.Add(new Fdef("versionRetentionInDays", PrimitiveType.kInt, 15606754u, false, false));
-            fieldList.Add(new Fdef("subclients", PrimitiveType.kComplex, 12795848u, true, false));
+            fieldList.Add(new Fdef("webServerURL", PrimitiveType.kText, 10027576, false, false));
+            fieldList.Add(new Fdef("trashCanRetentionInDays", PrimitiveType.kInt, 4899650, false, false));
+            fieldList.Add(new Fdef("maxNumberOfVersions", PrimitiveType.kInt, 2603839, false, false));
+            fieldList.Add(new Fdef("expiredItemsRetentionInDays", PrimitiveType.kInt, 2556607, false, false));
+            fieldList.Add(new Fdef("pruneExpiredItems", PrimitiveType.kBool, 13567077, false, false));
+            fieldList.Add(new Fdef("versionRetentionInDays", PrimitiveType.kInt, 15606754, false, false));
+            fieldList.Add(new Fdef("subclients", PrimitiveType.kComplex, 12795848, true, false));
             return fieldList;
         }
 
@@ -390,7 +390,7 @@ namespace ApiDataContract {
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -402,7 +402,7 @@ namespace ApiDataContract {
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -414,7 +414,7 @@ namespace ApiDataContract {
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -426,7 +426,7 @@ namespace ApiDataContract {
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -436,7 +436,7 @@ namespace ApiDataContract {
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -469,7 +469,7 @@ namespace ApiDataContract {
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();

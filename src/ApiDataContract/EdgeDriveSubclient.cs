@@ -163,13 +163,13 @@ namespace ApiDataContract {
                 case 6:
                     if (fieldId == 10956336)
                     {
-                        return new Fdef("cloudId", PrimitiveType.kInt, 10956336u, false, false);
+                        return new Fdef("cloudId", PrimitiveType.kInt, 10956336, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 14483979)
                     {
-                        return new Fdef("subclient", PrimitiveType.kComplex, 14483979u, false, false);
+                        return new Fdef("subclient", PrimitiveType.kComplex, 14483979, false, false);
                     }
                     break;
             }
@@ -183,13 +183,13 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("cloudId", PrimitiveType.kInt, 10956336u, false, false));
-            fieldList.Add(new Fdef("subclient", PrimitiveType.kComplex, 14483979u, false, false));
+            fieldList.Add(new Fdef("cloudId", PrimitiveType.kInt, 10956336, false, false));
+            fieldList.Add(new Fdef("subclient", PrimitiveType.kComplex, 14483979, false, false));
             return fieldList;
         }
 
         /// <summary>
-        /// cloudId is declared as an XML attribute, so it only answers XmlType. subclient is an XML
+        /// cloudId is declared as an XML attribute, so it only answers XmlAttribute. subclient is an XML
         /// element, so it only answers XmlElement. Any other attribute kind yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,
@@ -202,7 +202,7 @@ namespace ApiDataContract {
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlType:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();

@@ -347,45 +347,45 @@ namespace ApiDataContract
 
         /// <summary>
         /// The fourth constructor argument is true only for the two list members, matching
-        /// getAllFields. All members are described as BINARY, that is, as nested messages rather
+        /// getAllFields. All members are described as nested messages rather
         /// than primitives.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
                 case 1:
                     if(fieldId == 13250951) {
-                        return new XmlManagedMsg.Fdef("definesAnalyticsIndexServer", XmlManagedMsg.PrimitiveType.BINARY, 13250951, false, false);
+                        return new XmlManagedMsg.Fdef("definesAnalyticsIndexServer", XmlManagedMsg.PrimitiveType.Msg, 13250951, false, false);
                     }
                     break;
                 case 2:
                     if(fieldId == 9920822) {
-                        return new XmlManagedMsg.Fdef("contentAnalyzerCloud", XmlManagedMsg.PrimitiveType.BINARY, 9920822, true, false);
+                        return new XmlManagedMsg.Fdef("contentAnalyzerCloud", XmlManagedMsg.PrimitiveType.Msg, 9920822, true, false);
                     }
                     break;
                 case 4:
                     if(fieldId == 9175474) {
-                        return new XmlManagedMsg.Fdef("definesContentAnalyzerClient", XmlManagedMsg.PrimitiveType.BINARY, 9175474, false, false);
+                        return new XmlManagedMsg.Fdef("definesContentAnalyzerClient", XmlManagedMsg.PrimitiveType.Msg, 9175474, false, false);
                     }
                     break;
                 case 5:
                     if(fieldId == 6316005) {
-                        return new XmlManagedMsg.Fdef("definesAnalyticsEngineCloud", XmlManagedMsg.PrimitiveType.BINARY, 6316005, false, false);
+                        return new XmlManagedMsg.Fdef("definesAnalyticsEngineCloud", XmlManagedMsg.PrimitiveType.Msg, 6316005, false, false);
                     }
                     else if(fieldId == 15833935) {
-                        return new XmlManagedMsg.Fdef("analyticsIndexServer", XmlManagedMsg.PrimitiveType.BINARY, 15833935, false, false);
+                        return new XmlManagedMsg.Fdef("analyticsIndexServer", XmlManagedMsg.PrimitiveType.Msg, 15833935, false, false);
                     }
                     break;
                 case 8:
                     if(fieldId == 7337838) {
-                        return new XmlManagedMsg.Fdef("definesContentAnalyzerCloud", XmlManagedMsg.PrimitiveType.BINARY, 7337838, false, false);
+                        return new XmlManagedMsg.Fdef("definesContentAnalyzerCloud", XmlManagedMsg.PrimitiveType.Msg, 7337838, false, false);
                     }
                     else if(fieldId == 5361898) {
-                        return new XmlManagedMsg.Fdef("contentAnalyzerClient", XmlManagedMsg.PrimitiveType.BINARY, 5361898, true, false);
+                        return new XmlManagedMsg.Fdef("contentAnalyzerClient", XmlManagedMsg.PrimitiveType.Msg, 5361898, true, false);
                     }
                     break;
                 case 9:
                     if(fieldId == 8898989) {
-                        return new XmlManagedMsg.Fdef("analyticsEngineCloud", XmlManagedMsg.PrimitiveType.BINARY, 8898989, false, false);
+                        return new XmlManagedMsg.Fdef("analyticsEngineCloud", XmlManagedMsg.PrimitiveType.Msg, 8898989, false, false);
                     }
                     break;
                 default: break;
@@ -400,14 +400,14 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("contentAnalyzerCloud", XmlManagedMsg.PrimitiveType.BINARY, 9920822, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("definesContentAnalyzerCloud", XmlManagedMsg.PrimitiveType.BINARY, 7337838, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("definesAnalyticsEngineCloud", XmlManagedMsg.PrimitiveType.BINARY, 6316005, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("analyticsEngineCloud", XmlManagedMsg.PrimitiveType.BINARY, 8898989, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("contentAnalyzerClient", XmlManagedMsg.PrimitiveType.BINARY, 5361898, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("definesAnalyticsIndexServer", XmlManagedMsg.PrimitiveType.BINARY, 13250951, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("definesContentAnalyzerClient", XmlManagedMsg.PrimitiveType.BINARY, 9175474, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("analyticsIndexServer", XmlManagedMsg.PrimitiveType.BINARY, 15833935, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("contentAnalyzerCloud", XmlManagedMsg.PrimitiveType.Msg, 9920822, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("definesContentAnalyzerCloud", XmlManagedMsg.PrimitiveType.Msg, 7337838, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("definesAnalyticsEngineCloud", XmlManagedMsg.PrimitiveType.Msg, 6316005, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("analyticsEngineCloud", XmlManagedMsg.PrimitiveType.Msg, 8898989, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("contentAnalyzerClient", XmlManagedMsg.PrimitiveType.Msg, 5361898, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("definesAnalyticsIndexServer", XmlManagedMsg.PrimitiveType.Msg, 13250951, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("definesContentAnalyzerClient", XmlManagedMsg.PrimitiveType.Msg, 9175474, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("analyticsIndexServer", XmlManagedMsg.PrimitiveType.Msg, 15833935, false, false));
             return fields;
         }
 

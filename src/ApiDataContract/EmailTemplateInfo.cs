@@ -647,17 +647,14 @@ namespace ApiDataContract {
         
         /// <summary>
         /// The second argument is the same id the lookup matched on. The two false flags are
-        /// identical for every field of this type. Nested object fields are declared with
-        /// PrimitiveType.ENUM.
+        /// identical for every field of this type.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
             case 0:
                 if(5144620 == fieldId) {
-                    // creator is a nested UserEntity but is described here as ENUM, like every
-                    // other nested object field in this type.
-                    return new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.ENUM, 5144620, false, false);
+                    return new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.Msg, 5144620, false, false);
                 }
                 break;
             case 2:
@@ -673,12 +670,12 @@ namespace ApiDataContract {
                     return new XmlManagedMsg.Fdef("localizedTypeName", XmlManagedMsg.PrimitiveType.STRING, 2739584, false, false);
                 }
                 if(9834074 == fieldId) {
-                    return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.ENUM, 9834074, false, false);
+                    return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Msg, 9834074, false, false);
                 }
                 break;
             case 5:
                 if(12311315 == fieldId) {
-                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.ENUM, 12311315, false, false);
+                    return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.Msg, 12311315, false, false);
                 }
                 if(8723895 == fieldId) {
                     return new XmlManagedMsg.Fdef("isDefault", XmlManagedMsg.PrimitiveType.BOOL, 8723895, false, false);
@@ -692,7 +689,7 @@ namespace ApiDataContract {
                 break;
             case 6:
                 if(655946 == fieldId) {
-                    return new XmlManagedMsg.Fdef("ownerCompany", XmlManagedMsg.PrimitiveType.ENUM, 655946, false, false);
+                    return new XmlManagedMsg.Fdef("ownerCompany", XmlManagedMsg.PrimitiveType.Msg, 655946, false, false);
                 }
                 if(97346 == fieldId) {
                     return new XmlManagedMsg.Fdef("bcc", XmlManagedMsg.PrimitiveType.STRING, 97346, false, false);
@@ -701,7 +698,7 @@ namespace ApiDataContract {
                     return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                 }
                 if(3151786 == fieldId) {
-                    return new XmlManagedMsg.Fdef("from", XmlManagedMsg.PrimitiveType.ENUM, 3151786, false, false);
+                    return new XmlManagedMsg.Fdef("from", XmlManagedMsg.PrimitiveType.Msg, 3151786, false, false);
                 }
                 break;
             case 7:
@@ -743,11 +740,11 @@ namespace ApiDataContract {
             ret.Add(new XmlManagedMsg.Fdef("emailTemplateTypeId", XmlManagedMsg.PrimitiveType.INT, 4013515, false, false));
             ret.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
             ret.Add(new XmlManagedMsg.Fdef("emailTemplateId", XmlManagedMsg.PrimitiveType.INT, 8975345, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("ownerCompany", XmlManagedMsg.PrimitiveType.ENUM, 655946, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.ENUM, 5144620, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.ENUM, 12311315, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.ENUM, 9834074, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("from", XmlManagedMsg.PrimitiveType.ENUM, 3151786, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("ownerCompany", XmlManagedMsg.PrimitiveType.Msg, 655946, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("creator", XmlManagedMsg.PrimitiveType.Msg, 5144620, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.Msg, 12311315, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.Msg, 9834074, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("from", XmlManagedMsg.PrimitiveType.Msg, 3151786, false, false));
             return ret;
         }
         

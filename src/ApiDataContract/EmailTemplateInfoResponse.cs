@@ -132,13 +132,13 @@ namespace ApiDataContract
                 case 7: // emailTemplateEntity
                     switch (fieldId)
                     {
-                        case 0xB6FB9: return new Fdef(@"emailTemplateEntity", PrimitiveType.ptComplex, 0xB6FB9, vector:false, fixedList:false);
+                        case 0xB6FB9: return new Fdef(@"emailTemplateEntity", PrimitiveType.ptComplex, 0xB6FB9, false, false);
                     }
                     break;
                 case 4: // error
                     switch (fieldId)
                     {
-                        case 0xC4D208: return new Fdef(@"error", PrimitiveType.ptComplex, 0xC4D208, vector:false, fixedList:false);
+                        case 0xC4D208: return new Fdef(@"error", PrimitiveType.ptComplex, 0xC4D208, false, false);
                     }
                     break;
             }
@@ -151,8 +151,8 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef(@"emailTemplateEntity", PrimitiveType.ptComplex, 0xB6FB9, vector:false, fixedList:false));
-            fields.Add(new XmlManagedMsg.Fdef(@"error", PrimitiveType.ptComplex, 0xC4D208, vector:false, fixedList:false));
+            fields.Add(new XmlManagedMsg.Fdef(@"emailTemplateEntity", PrimitiveType.ptComplex, 0xB6FB9, false, false));
+            fields.Add(new XmlManagedMsg.Fdef(@"error", PrimitiveType.ptComplex, 0xC4D208, false, false));
             return fields;
         }
     

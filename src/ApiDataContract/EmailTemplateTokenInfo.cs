@@ -124,13 +124,13 @@ namespace ApiDataContract
                 case 2: // tokenId
                     switch (fieldId)
                     {
-                        case 0xD028F4: return new Fdef(@"tokenId", PrimitiveType.ptInt32, 0xD028F4, vector:false, fixedList:false);
+                        case 0xD028F4: return new Fdef(@"tokenId", PrimitiveType.ptInt32, 0xD028F4, false, false);
                     }
                     break;
                 case 7: // name
                     switch (fieldId)
                     {
-                        case 0x337A8B: return new Fdef(@"name", PrimitiveType.ptString, 0x337A8B, vector:false, fixedList:false);
+                        case 0x337A8B: return new Fdef(@"name", PrimitiveType.ptString, 0x337A8B, false, false);
                     }
                     break;
             }
@@ -143,8 +143,8 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef(@"tokenId", PrimitiveType.ptInt32, 0xD028F4, vector:false, fixedList:false));
-            fields.Add(new XmlManagedMsg.Fdef(@"name", PrimitiveType.ptString, 0x337A8B, vector:false, fixedList:false));
+            fields.Add(new XmlManagedMsg.Fdef(@"tokenId", PrimitiveType.ptInt32, 0xD028F4, false, false));
+            fields.Add(new XmlManagedMsg.Fdef(@"name", PrimitiveType.ptString, 0x337A8B, false, false));
             return fields;
         }
     

@@ -158,12 +158,12 @@ namespace ApiDataContract {
                     if (fieldId == 12898824) {
                         // The fourth argument marks a list: false for the single error and true
                         // for entities.
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824u, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 11814849) {
-                        return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Class, 11814849u, true, false);
+                        return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Class, 11814849, true, false);
                     }
                     return null;
             }
@@ -173,8 +173,8 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Same ids and flags as getFieldDef returns. Keep both in step when adding a field.
-            fields.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Class, 11814849u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Class, 11814849, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, false, false));
             return fields;
         }
         

@@ -273,7 +273,7 @@ namespace ApiDataContract {
             case 2:
                 switch(fieldId){
                 case 11829342:
-                    return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, (uint)11829342, false, false);
+                    return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, 11829342, false, false);
                 }
                 return null;
             case 4:
@@ -282,23 +282,23 @@ namespace ApiDataContract {
                     // The enum fields pass true as the last Fdef argument and all others pass
                     // false. Keep this consistent wherever the same field's definition is
                     // repeated.
-                    return new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.Enum, (uint)12213304, false, true);
+                    return new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.Enum, 12213304, false, true);
                 case 4728564:
-                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, (uint)4728564, false, false);
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564, false, false);
                 }
                 return null;
             case 5:
                 switch(fieldId){
                 case 10173885:
-                    return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, (uint)10173885, false, true);
+                    return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true);
                 case 7274905:
-                    return new XmlManagedMsg.Fdef("sourceEntityId", XmlManagedMsg.PrimitiveType.Int, (uint)7274905, false, false);
+                    return new XmlManagedMsg.Fdef("sourceEntityId", XmlManagedMsg.PrimitiveType.Int, 7274905, false, false);
                 }
                 return null;
             case 8:
                 switch(fieldId){
                 case 6000718:
-                    return new XmlManagedMsg.Fdef("regionType", XmlManagedMsg.PrimitiveType.Enum, (uint)6000718, false, true);
+                    return new XmlManagedMsg.Fdef("regionType", XmlManagedMsg.PrimitiveType.Enum, 6000718, false, true);
                 }
                 return null;
             }
@@ -308,12 +308,12 @@ namespace ApiDataContract {
             // This list gives the same definitions as getFieldDef, in declaration order. Both must
             // be changed together when a field is added or renamed.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.Enum, (uint)12213304, false, true));
-            list.Add(new XmlManagedMsg.Fdef("regionType", XmlManagedMsg.PrimitiveType.Enum, (uint)6000718, false, true));
-            list.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, (uint)10173885, false, true));
-            list.Add(new XmlManagedMsg.Fdef("sourceEntityId", XmlManagedMsg.PrimitiveType.Int, (uint)7274905, false, false));
-            list.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, (uint)11829342, false, false));
-            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, (uint)4728564, false, false));
+            list.Add(new XmlManagedMsg.Fdef("sourceEntityType", XmlManagedMsg.PrimitiveType.Enum, 12213304, false, true));
+            list.Add(new XmlManagedMsg.Fdef("regionType", XmlManagedMsg.PrimitiveType.Enum, 6000718, false, true));
+            list.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
+            list.Add(new XmlManagedMsg.Fdef("sourceEntityId", XmlManagedMsg.PrimitiveType.Int, 7274905, false, false));
+            list.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, 11829342, false, false));
+            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564, false, false));
             return list;
         }
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)

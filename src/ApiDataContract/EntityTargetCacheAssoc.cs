@@ -1716,13 +1716,13 @@ namespace ApiDataContract
               switch(fieldId % 10) {
                 case 0:
                   if(fieldId == (int)16726590) {  //isCloudConfigSubclient
-                    return new XmlManagedMsg.Fdef("isCloudConfigSubclient", XmlManagedMsg.PrimitiveType.XINT, (uint)16726590, false, false);
+                    return new XmlManagedMsg.Fdef("isCloudConfigSubclient", XmlManagedMsg.PrimitiveType.XINT, 16726590, false, false);
                   }
                   else if(fieldId == (int)7485010) {  //isAlert
-                    return new XmlManagedMsg.Fdef("isAlert", XmlManagedMsg.PrimitiveType.XINT, (uint)7485010, false, false);
+                    return new XmlManagedMsg.Fdef("isAlert", XmlManagedMsg.PrimitiveType.XINT, 7485010, false, false);
                   }
                   else if(fieldId == (int)10678480) {  //isDiskStoragePool
-                    return new XmlManagedMsg.Fdef("isDiskStoragePool", XmlManagedMsg.PrimitiveType.XINT, (uint)10678480, false, false);
+                    return new XmlManagedMsg.Fdef("isDiskStoragePool", XmlManagedMsg.PrimitiveType.XINT, 10678480, false, false);
                   }
                   else {
                     return null;
@@ -1730,10 +1730,10 @@ namespace ApiDataContract
 
                 case 1:
                   if(fieldId == (int)16572361) {  //isWebAuthenticator
-                    return new XmlManagedMsg.Fdef("isWebAuthenticator", XmlManagedMsg.PrimitiveType.XINT, (uint)16572361, false, false);
+                    return new XmlManagedMsg.Fdef("isWebAuthenticator", XmlManagedMsg.PrimitiveType.XINT, 16572361, false, false);
                   }
                   else if(fieldId == (int)10347491) {  //entity
-                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.XSTRUCT, (uint)10347491, false, false);
+                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.XSTRUCT, 10347491, false, false);
                   }
                   else {
                     return null;
@@ -1741,7 +1741,7 @@ namespace ApiDataContract
 
                 case 2:
                   if(fieldId == (int)11033792) {  //isRole
-                    return new XmlManagedMsg.Fdef("isRole", XmlManagedMsg.PrimitiveType.XINT, (uint)11033792, false, false);
+                    return new XmlManagedMsg.Fdef("isRole", XmlManagedMsg.PrimitiveType.XINT, 11033792, false, false);
                   }
                   else {
                     return null;
@@ -1749,28 +1749,28 @@ namespace ApiDataContract
 
                 case 3:
                   if(fieldId == (int)6407663) {  //isAIApp
-                    return new XmlManagedMsg.Fdef("isAIApp", XmlManagedMsg.PrimitiveType.XINT, (uint)6407663, false, false);
+                    return new XmlManagedMsg.Fdef("isAIApp", XmlManagedMsg.PrimitiveType.XINT, 6407663, false, false);
                   }
                   else if(fieldId == (int)3241313) {  //isVM
-                    return new XmlManagedMsg.Fdef("isVM", XmlManagedMsg.PrimitiveType.XINT, (uint)3241313, false, false);
+                    return new XmlManagedMsg.Fdef("isVM", XmlManagedMsg.PrimitiveType.XINT, 3241313, false, false);
                   }
                   else if(fieldId == (int)15389233) {  //isCloudAssembly
-                    return new XmlManagedMsg.Fdef("isCloudAssembly", XmlManagedMsg.PrimitiveType.XINT, (uint)15389233, false, false);
+                    return new XmlManagedMsg.Fdef("isCloudAssembly", XmlManagedMsg.PrimitiveType.XINT, 15389233, false, false);
                   }
                   else if(fieldId == (int)3088653) {  //isServer
-                    return new XmlManagedMsg.Fdef("isServer", XmlManagedMsg.PrimitiveType.XINT, (uint)3088653, false, false);
+                    return new XmlManagedMsg.Fdef("isServer", XmlManagedMsg.PrimitiveType.XINT, 3088653, false, false);
                   }
                   else if(fieldId == (int)1606643) {  //isCompany
-                    return new XmlManagedMsg.Fdef("isCompany", XmlManagedMsg.PrimitiveType.XINT, (uint)1606643, false, false);
+                    return new XmlManagedMsg.Fdef("isCompany", XmlManagedMsg.PrimitiveType.XINT, 1606643, false, false);
                   }
                   else if(fieldId == (int)7369153) {  //isBigDataApp
-                    return new XmlManagedMsg.Fdef("isBigDataApp", XmlManagedMsg.PrimitiveType.XINT, (uint)7369153, false, false);
+                    return new XmlManagedMsg.Fdef("isBigDataApp", XmlManagedMsg.PrimitiveType.XINT, 7369153, false, false);
                   }
                   else if(fieldId == (int)1911913) {  //isCloudConnection
-                    return new XmlManagedMsg.Fdef("isCloudConnection", XmlManagedMsg.PrimitiveType.XINT, (uint)1911913, false, false);
+                    return new XmlManagedMsg.Fdef("isCloudConnection", XmlManagedMsg.PrimitiveType.XINT, 1911913, false, false);
                   }
                   else if(fieldId == (int)6306203) {  //isArchiveServer
-                    return new XmlManagedMsg.Fdef("isArchiveServer", XmlManagedMsg.PrimitiveType.XINT, (uint)6306203, false, false);
+                    return new XmlManagedMsg.Fdef("isArchiveServer", XmlManagedMsg.PrimitiveType.XINT, 6306203, false, false);
                   }
                   else {
                     return null;
@@ -1778,10 +1778,10 @@ namespace ApiDataContract
 
                 case 4:
                   if(fieldId == (int)3235834) {  //isEpicClient
-                    return new XmlManagedMsg.Fdef("isEpicClient", XmlManagedMsg.PrimitiveType.XINT, (uint)3235834, false, false);
+                    return new XmlManagedMsg.Fdef("isEpicClient", XmlManagedMsg.PrimitiveType.XINT, 3235834, false, false);
                   }
                   else if(fieldId == (int)1295774) {  //isVMGroup
-                    return new XmlManagedMsg.Fdef("isVMGroup", XmlManagedMsg.PrimitiveType.XINT, (uint)1295774, false, false);
+                    return new XmlManagedMsg.Fdef("isVMGroup", XmlManagedMsg.PrimitiveType.XINT, 1295774, false, false);
                   }
                   else {
                     return null;
@@ -1789,34 +1789,34 @@ namespace ApiDataContract
 
                 case 5:
                   if(fieldId == (int)4952335) {  //isHyperScaleStoragePool
-                    return new XmlManagedMsg.Fdef("isHyperScaleStoragePool", XmlManagedMsg.PrimitiveType.XINT, (uint)4952335, false, false);
+                    return new XmlManagedMsg.Fdef("isHyperScaleStoragePool", XmlManagedMsg.PrimitiveType.XINT, 4952335, false, false);
                   }
                   else if(fieldId == (int)2830305) {  //isHypervisor
-                    return new XmlManagedMsg.Fdef("isHypervisor", XmlManagedMsg.PrimitiveType.XINT, (uint)2830305, false, false);
+                    return new XmlManagedMsg.Fdef("isHypervisor", XmlManagedMsg.PrimitiveType.XINT, 2830305, false, false);
                   }
                   else if(fieldId == (int)3713525) {  //isK8AppGroup
-                    return new XmlManagedMsg.Fdef("isK8AppGroup", XmlManagedMsg.PrimitiveType.XINT, (uint)3713525, false, false);
+                    return new XmlManagedMsg.Fdef("isK8AppGroup", XmlManagedMsg.PrimitiveType.XINT, 3713525, false, false);
                   }
                   else if(fieldId == (int)16449705) {  //isFileServer
-                    return new XmlManagedMsg.Fdef("isFileServer", XmlManagedMsg.PrimitiveType.XINT, (uint)16449705, false, false);
+                    return new XmlManagedMsg.Fdef("isFileServer", XmlManagedMsg.PrimitiveType.XINT, 16449705, false, false);
                   }
                   else if(fieldId == (int)3802665) {  //isSalesforce
-                    return new XmlManagedMsg.Fdef("isSalesforce", XmlManagedMsg.PrimitiveType.XINT, (uint)3802665, false, false);
+                    return new XmlManagedMsg.Fdef("isSalesforce", XmlManagedMsg.PrimitiveType.XINT, 3802665, false, false);
                   }
                   else if(fieldId == (int)10970995) {  //isPlan
-                    return new XmlManagedMsg.Fdef("isPlan", XmlManagedMsg.PrimitiveType.XINT, (uint)10970995, false, false);
+                    return new XmlManagedMsg.Fdef("isPlan", XmlManagedMsg.PrimitiveType.XINT, 10970995, false, false);
                   }
                   else if(fieldId == (int)6172235) {  //isMediaAgent
-                    return new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.XINT, (uint)6172235, false, false);
+                    return new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.XINT, 6172235, false, false);
                   }
                   else if(fieldId == (int)1721345) {  //isSubclient
-                    return new XmlManagedMsg.Fdef("isSubclient", XmlManagedMsg.PrimitiveType.XINT, (uint)1721345, false, false);
+                    return new XmlManagedMsg.Fdef("isSubclient", XmlManagedMsg.PrimitiveType.XINT, 1721345, false, false);
                   }
                   else if(fieldId == (int)11126805) {  //isUser
-                    return new XmlManagedMsg.Fdef("isUser", XmlManagedMsg.PrimitiveType.XINT, (uint)11126805, false, false);
+                    return new XmlManagedMsg.Fdef("isUser", XmlManagedMsg.PrimitiveType.XINT, 11126805, false, false);
                   }
                   else if(fieldId == (int)13814445) {  //isWebAuthenticatorRequests
-                    return new XmlManagedMsg.Fdef("isWebAuthenticatorRequests", XmlManagedMsg.PrimitiveType.XINT, (uint)13814445, false, false);
+                    return new XmlManagedMsg.Fdef("isWebAuthenticatorRequests", XmlManagedMsg.PrimitiveType.XINT, 13814445, false, false);
                   }
                   else {
                     return null;
@@ -1824,10 +1824,10 @@ namespace ApiDataContract
 
                 case 6:
                   if(fieldId == (int)15136426) {  //isK8App
-                    return new XmlManagedMsg.Fdef("isK8App", XmlManagedMsg.PrimitiveType.XINT, (uint)15136426, false, false);
+                    return new XmlManagedMsg.Fdef("isK8App", XmlManagedMsg.PrimitiveType.XINT, 15136426, false, false);
                   }
                   else if(fieldId == (int)13574426) {  //isUsersPreferences
-                    return new XmlManagedMsg.Fdef("isUsersPreferences", XmlManagedMsg.PrimitiveType.XINT, (uint)13574426, false, false);
+                    return new XmlManagedMsg.Fdef("isUsersPreferences", XmlManagedMsg.PrimitiveType.XINT, 13574426, false, false);
                   }
                   else {
                     return null;
@@ -1835,13 +1835,13 @@ namespace ApiDataContract
 
                 case 7:
                   if(fieldId == (int)6338757) {  //isDatabase
-                    return new XmlManagedMsg.Fdef("isDatabase", XmlManagedMsg.PrimitiveType.XINT, (uint)6338757, false, false);
+                    return new XmlManagedMsg.Fdef("isDatabase", XmlManagedMsg.PrimitiveType.XINT, 6338757, false, false);
                   }
                   else if(fieldId == (int)13556517) {  //isThreatIndicatorAsset
-                    return new XmlManagedMsg.Fdef("isThreatIndicatorAsset", XmlManagedMsg.PrimitiveType.XINT, (uint)13556517, false, false);
+                    return new XmlManagedMsg.Fdef("isThreatIndicatorAsset", XmlManagedMsg.PrimitiveType.XINT, 13556517, false, false);
                   }
                   else if(fieldId == (int)11584477) {  //isDBInstance
-                    return new XmlManagedMsg.Fdef("isDBInstance", XmlManagedMsg.PrimitiveType.XINT, (uint)11584477, false, false);
+                    return new XmlManagedMsg.Fdef("isDBInstance", XmlManagedMsg.PrimitiveType.XINT, 11584477, false, false);
                   }
                   else {
                     return null;
@@ -1849,16 +1849,16 @@ namespace ApiDataContract
 
                 case 8:
                   if(fieldId == (int)2556778) {  //isUserGroup
-                    return new XmlManagedMsg.Fdef("isUserGroup", XmlManagedMsg.PrimitiveType.XINT, (uint)2556778, false, false);
+                    return new XmlManagedMsg.Fdef("isUserGroup", XmlManagedMsg.PrimitiveType.XINT, 2556778, false, false);
                   }
                   else if(fieldId == (int)6980978) {  //isServerGroup
-                    return new XmlManagedMsg.Fdef("isServerGroup", XmlManagedMsg.PrimitiveType.XINT, (uint)6980978, false, false);
+                    return new XmlManagedMsg.Fdef("isServerGroup", XmlManagedMsg.PrimitiveType.XINT, 6980978, false, false);
                   }
                   else if(fieldId == (int)255908) {  //isLaptop
-                    return new XmlManagedMsg.Fdef("isLaptop", XmlManagedMsg.PrimitiveType.XINT, (uint)255908, false, false);
+                    return new XmlManagedMsg.Fdef("isLaptop", XmlManagedMsg.PrimitiveType.XINT, 255908, false, false);
                   }
                   else if(fieldId == (int)7076948) {  //isUserLogin
-                    return new XmlManagedMsg.Fdef("isUserLogin", XmlManagedMsg.PrimitiveType.XINT, (uint)7076948, false, false);
+                    return new XmlManagedMsg.Fdef("isUserLogin", XmlManagedMsg.PrimitiveType.XINT, 7076948, false, false);
                   }
                   else {
                     return null;
@@ -1866,19 +1866,19 @@ namespace ApiDataContract
 
                 case 9:
                   if(fieldId == (int)5054979) {  //isK8Cluster
-                    return new XmlManagedMsg.Fdef("isK8Cluster", XmlManagedMsg.PrimitiveType.XINT, (uint)5054979, false, false);
+                    return new XmlManagedMsg.Fdef("isK8Cluster", XmlManagedMsg.PrimitiveType.XINT, 5054979, false, false);
                   }
                   else if(fieldId == (int)287399) {  //isRiskAnalysisPolicy
-                    return new XmlManagedMsg.Fdef("isRiskAnalysisPolicy", XmlManagedMsg.PrimitiveType.XINT, (uint)287399, false, false);
+                    return new XmlManagedMsg.Fdef("isRiskAnalysisPolicy", XmlManagedMsg.PrimitiveType.XINT, 287399, false, false);
                   }
                   else if(fieldId == (int)13045099) {  //isIdentityServer
-                    return new XmlManagedMsg.Fdef("isIdentityServer", XmlManagedMsg.PrimitiveType.XINT, (uint)13045099, false, false);
+                    return new XmlManagedMsg.Fdef("isIdentityServer", XmlManagedMsg.PrimitiveType.XINT, 13045099, false, false);
                   }
                   else if(fieldId == (int)14889749) {  //isDBClone
-                    return new XmlManagedMsg.Fdef("isDBClone", XmlManagedMsg.PrimitiveType.XINT, (uint)14889749, false, false);
+                    return new XmlManagedMsg.Fdef("isDBClone", XmlManagedMsg.PrimitiveType.XINT, 14889749, false, false);
                   }
                   else if(fieldId == (int)14786199) {  //isSaaSApp
-                    return new XmlManagedMsg.Fdef("isSaaSApp", XmlManagedMsg.PrimitiveType.XINT, (uint)14786199, false, false);
+                    return new XmlManagedMsg.Fdef("isSaaSApp", XmlManagedMsg.PrimitiveType.XINT, 14786199, false, false);
                   }
                   else {
                     return null;
@@ -1896,46 +1896,46 @@ namespace ApiDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
                 System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                fieldList.Add(new XmlManagedMsg.Fdef("isCloudConfigSubclient", XmlManagedMsg.PrimitiveType.XINT, (uint)16726590, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isHyperScaleStoragePool", XmlManagedMsg.PrimitiveType.XINT, (uint)4952335, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isHypervisor", XmlManagedMsg.PrimitiveType.XINT, (uint)2830305, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isEpicClient", XmlManagedMsg.PrimitiveType.XINT, (uint)3235834, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isK8App", XmlManagedMsg.PrimitiveType.XINT, (uint)15136426, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isVMGroup", XmlManagedMsg.PrimitiveType.XINT, (uint)1295774, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isUserGroup", XmlManagedMsg.PrimitiveType.XINT, (uint)2556778, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isK8AppGroup", XmlManagedMsg.PrimitiveType.XINT, (uint)3713525, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isK8Cluster", XmlManagedMsg.PrimitiveType.XINT, (uint)5054979, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isAIApp", XmlManagedMsg.PrimitiveType.XINT, (uint)6407663, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isVM", XmlManagedMsg.PrimitiveType.XINT, (uint)3241313, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isFileServer", XmlManagedMsg.PrimitiveType.XINT, (uint)16449705, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isSalesforce", XmlManagedMsg.PrimitiveType.XINT, (uint)3802665, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isPlan", XmlManagedMsg.PrimitiveType.XINT, (uint)10970995, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isUsersPreferences", XmlManagedMsg.PrimitiveType.XINT, (uint)13574426, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.XINT, (uint)6172235, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isServerGroup", XmlManagedMsg.PrimitiveType.XINT, (uint)6980978, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isSubclient", XmlManagedMsg.PrimitiveType.XINT, (uint)1721345, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isCloudAssembly", XmlManagedMsg.PrimitiveType.XINT, (uint)15389233, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isAlert", XmlManagedMsg.PrimitiveType.XINT, (uint)7485010, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isServer", XmlManagedMsg.PrimitiveType.XINT, (uint)3088653, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isRiskAnalysisPolicy", XmlManagedMsg.PrimitiveType.XINT, (uint)287399, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isDatabase", XmlManagedMsg.PrimitiveType.XINT, (uint)6338757, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isLaptop", XmlManagedMsg.PrimitiveType.XINT, (uint)255908, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isRole", XmlManagedMsg.PrimitiveType.XINT, (uint)11033792, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isCompany", XmlManagedMsg.PrimitiveType.XINT, (uint)1606643, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isThreatIndicatorAsset", XmlManagedMsg.PrimitiveType.XINT, (uint)13556517, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isIdentityServer", XmlManagedMsg.PrimitiveType.XINT, (uint)13045099, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isDBInstance", XmlManagedMsg.PrimitiveType.XINT, (uint)11584477, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isBigDataApp", XmlManagedMsg.PrimitiveType.XINT, (uint)7369153, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isDiskStoragePool", XmlManagedMsg.PrimitiveType.XINT, (uint)10678480, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isCloudConnection", XmlManagedMsg.PrimitiveType.XINT, (uint)1911913, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isWebAuthenticator", XmlManagedMsg.PrimitiveType.XINT, (uint)16572361, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isDBClone", XmlManagedMsg.PrimitiveType.XINT, (uint)14889749, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isSaaSApp", XmlManagedMsg.PrimitiveType.XINT, (uint)14786199, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isArchiveServer", XmlManagedMsg.PrimitiveType.XINT, (uint)6306203, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isUser", XmlManagedMsg.PrimitiveType.XINT, (uint)11126805, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isWebAuthenticatorRequests", XmlManagedMsg.PrimitiveType.XINT, (uint)13814445, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("isUserLogin", XmlManagedMsg.PrimitiveType.XINT, (uint)7076948, false, false));
-                fieldList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.XSTRUCT, (uint)10347491, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isCloudConfigSubclient", XmlManagedMsg.PrimitiveType.XINT, 16726590, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isHyperScaleStoragePool", XmlManagedMsg.PrimitiveType.XINT, 4952335, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isHypervisor", XmlManagedMsg.PrimitiveType.XINT, 2830305, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isEpicClient", XmlManagedMsg.PrimitiveType.XINT, 3235834, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isK8App", XmlManagedMsg.PrimitiveType.XINT, 15136426, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isVMGroup", XmlManagedMsg.PrimitiveType.XINT, 1295774, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isUserGroup", XmlManagedMsg.PrimitiveType.XINT, 2556778, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isK8AppGroup", XmlManagedMsg.PrimitiveType.XINT, 3713525, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isK8Cluster", XmlManagedMsg.PrimitiveType.XINT, 5054979, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isAIApp", XmlManagedMsg.PrimitiveType.XINT, 6407663, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isVM", XmlManagedMsg.PrimitiveType.XINT, 3241313, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isFileServer", XmlManagedMsg.PrimitiveType.XINT, 16449705, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isSalesforce", XmlManagedMsg.PrimitiveType.XINT, 3802665, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isPlan", XmlManagedMsg.PrimitiveType.XINT, 10970995, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isUsersPreferences", XmlManagedMsg.PrimitiveType.XINT, 13574426, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.XINT, 6172235, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isServerGroup", XmlManagedMsg.PrimitiveType.XINT, 6980978, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isSubclient", XmlManagedMsg.PrimitiveType.XINT, 1721345, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isCloudAssembly", XmlManagedMsg.PrimitiveType.XINT, 15389233, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isAlert", XmlManagedMsg.PrimitiveType.XINT, 7485010, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isServer", XmlManagedMsg.PrimitiveType.XINT, 3088653, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isRiskAnalysisPolicy", XmlManagedMsg.PrimitiveType.XINT, 287399, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isDatabase", XmlManagedMsg.PrimitiveType.XINT, 6338757, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isLaptop", XmlManagedMsg.PrimitiveType.XINT, 255908, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isRole", XmlManagedMsg.PrimitiveType.XINT, 11033792, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isCompany", XmlManagedMsg.PrimitiveType.XINT, 1606643, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isThreatIndicatorAsset", XmlManagedMsg.PrimitiveType.XINT, 13556517, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isIdentityServer", XmlManagedMsg.PrimitiveType.XINT, 13045099, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isDBInstance", XmlManagedMsg.PrimitiveType.XINT, 11584477, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isBigDataApp", XmlManagedMsg.PrimitiveType.XINT, 7369153, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isDiskStoragePool", XmlManagedMsg.PrimitiveType.XINT, 10678480, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isCloudConnection", XmlManagedMsg.PrimitiveType.XINT, 1911913, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isWebAuthenticator", XmlManagedMsg.PrimitiveType.XINT, 16572361, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isDBClone", XmlManagedMsg.PrimitiveType.XINT, 14889749, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isSaaSApp", XmlManagedMsg.PrimitiveType.XINT, 14786199, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isArchiveServer", XmlManagedMsg.PrimitiveType.XINT, 6306203, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isUser", XmlManagedMsg.PrimitiveType.XINT, 11126805, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isWebAuthenticatorRequests", XmlManagedMsg.PrimitiveType.XINT, 13814445, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("isUserLogin", XmlManagedMsg.PrimitiveType.XINT, 7076948, false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.XSTRUCT, 10347491, false, false));
                 return fieldList;
             }
 

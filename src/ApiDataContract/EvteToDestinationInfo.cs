@@ -708,25 +708,25 @@ namespace ApiDataContract {
         {
           switch (fieldId)
           { 
-            case 6270846: return new XmlManagedMsg.Fdef("restoreVMTags", XmlManagedMsg.PrimitiveType.Bool, 6270846u, false, false);
-            case 9464945: return new XmlManagedMsg.Fdef("networkSettings", XmlManagedMsg.PrimitiveType.Object, 9464945u, false, false);
-            case 7002120: return new XmlManagedMsg.Fdef("destComputerName", XmlManagedMsg.PrimitiveType.String, 7002120u, false, false);
-            case 13639250: return new XmlManagedMsg.Fdef("esxHost", XmlManagedMsg.PrimitiveType.String, 13639250u, false, false);
-            case 7561232: return new XmlManagedMsg.Fdef("ipAddressSettings", XmlManagedMsg.PrimitiveType.Object, 7561232u, false, false);
-            case 11708022: return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.Object, 11708022u, true, false);
-            case 13171918: return new XmlManagedMsg.Fdef("ipAddressSettingsList", XmlManagedMsg.PrimitiveType.Object, 13171918u, true, false);
-            case 3081701: return new XmlManagedMsg.Fdef("vmfolder", XmlManagedMsg.PrimitiveType.String, 3081701u, false, false);
-            case 6802317: return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Object, 6802317u, false, false);
-            case 844419: return new XmlManagedMsg.Fdef("datastoreCluster", XmlManagedMsg.PrimitiveType.Object, 844419u, false, false);
-            case 690619: return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619u, false, false);
-            case 7158911: return new XmlManagedMsg.Fdef("vmCustomAttributes", XmlManagedMsg.PrimitiveType.Object, 7158911u, true, false);
-            case 16304203: return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false);
-            case 8618864: return new XmlManagedMsg.Fdef("vmTags", XmlManagedMsg.PrimitiveType.Object, 8618864u, true, false);
-            case 3381099: return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.Object, 3381099u, true, false);
-            case 15105854: return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Object, 15105854u, false, false);
-            case 11424599: return new XmlManagedMsg.Fdef("dataStore", XmlManagedMsg.PrimitiveType.String, 11424599u, false, false);
-            case 14467521: return new XmlManagedMsg.Fdef("vmStoragePolicyName", XmlManagedMsg.PrimitiveType.String, 14467521u, false, false);
-            case 1382730: return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.String, 1382730u, false, false);
+            case 6270846: return new XmlManagedMsg.Fdef("restoreVMTags", XmlManagedMsg.PrimitiveType.Bool, 6270846, false, false);
+            case 9464945: return new XmlManagedMsg.Fdef("networkSettings", XmlManagedMsg.PrimitiveType.Object, 9464945, false, false);
+            case 7002120: return new XmlManagedMsg.Fdef("destComputerName", XmlManagedMsg.PrimitiveType.String, 7002120, false, false);
+            case 13639250: return new XmlManagedMsg.Fdef("esxHost", XmlManagedMsg.PrimitiveType.String, 13639250, false, false);
+            case 7561232: return new XmlManagedMsg.Fdef("ipAddressSettings", XmlManagedMsg.PrimitiveType.Object, 7561232, false, false);
+            case 11708022: return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.Object, 11708022, true, false);
+            case 13171918: return new XmlManagedMsg.Fdef("ipAddressSettingsList", XmlManagedMsg.PrimitiveType.Object, 13171918, true, false);
+            case 3081701: return new XmlManagedMsg.Fdef("vmfolder", XmlManagedMsg.PrimitiveType.String, 3081701, false, false);
+            case 6802317: return new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.Object, 6802317, false, false);
+            case 844419: return new XmlManagedMsg.Fdef("datastoreCluster", XmlManagedMsg.PrimitiveType.Object, 844419, false, false);
+            case 690619: return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619, false, false);
+            case 7158911: return new XmlManagedMsg.Fdef("vmCustomAttributes", XmlManagedMsg.PrimitiveType.Object, 7158911, true, false);
+            case 16304203: return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
+            case 8618864: return new XmlManagedMsg.Fdef("vmTags", XmlManagedMsg.PrimitiveType.Object, 8618864, true, false);
+            case 3381099: return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.Object, 3381099, true, false);
+            case 15105854: return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Object, 15105854, false, false);
+            case 11424599: return new XmlManagedMsg.Fdef("dataStore", XmlManagedMsg.PrimitiveType.String, 11424599, false, false);
+            case 14467521: return new XmlManagedMsg.Fdef("vmStoragePolicyName", XmlManagedMsg.PrimitiveType.String, 14467521, false, false);
+            case 1382730: return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.String, 1382730, false, false);
             default: return null;
           }  // end switch
         }  // end getFieldDef
@@ -738,25 +738,25 @@ namespace ApiDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
           List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-          fdefList.Add(new XmlManagedMsg.Fdef("restoreVMTags" , XmlManagedMsg.PrimitiveType.Bool , 6270846u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("destComputerName" , XmlManagedMsg.PrimitiveType.String , 7002120u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("esxHost" , XmlManagedMsg.PrimitiveType.String , 13639250u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("vmfolder" , XmlManagedMsg.PrimitiveType.String , 3081701u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("sourceVMGuid" , XmlManagedMsg.PrimitiveType.String , 690619u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("newName" , XmlManagedMsg.PrimitiveType.String , 16304203u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("dataStore" , XmlManagedMsg.PrimitiveType.String , 11424599u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("vmStoragePolicyName" , XmlManagedMsg.PrimitiveType.String , 14467521u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("resourcePool" , XmlManagedMsg.PrimitiveType.String , 1382730u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("networkSettings" , XmlManagedMsg.PrimitiveType.Object , 9464945u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("ipAddressSettings" , XmlManagedMsg.PrimitiveType.Object , 7561232u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("disks" , XmlManagedMsg.PrimitiveType.Object , 11708022u, true, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("ipAddressSettingsList" , XmlManagedMsg.PrimitiveType.Object , 13171918u, true, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("storagePolicy" , XmlManagedMsg.PrimitiveType.Object , 6802317u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("datastoreCluster" , XmlManagedMsg.PrimitiveType.Object , 844419u, false, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("vmCustomAttributes" , XmlManagedMsg.PrimitiveType.Object , 7158911u, true, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("vmTags" , XmlManagedMsg.PrimitiveType.Object , 8618864u, true, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("nics" , XmlManagedMsg.PrimitiveType.Object , 3381099u, true, false));
-          fdefList.Add(new XmlManagedMsg.Fdef("osType" , XmlManagedMsg.PrimitiveType.Object , 15105854u, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("restoreVMTags" , XmlManagedMsg.PrimitiveType.Bool , 6270846, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("destComputerName" , XmlManagedMsg.PrimitiveType.String , 7002120, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("esxHost" , XmlManagedMsg.PrimitiveType.String , 13639250, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("vmfolder" , XmlManagedMsg.PrimitiveType.String , 3081701, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("sourceVMGuid" , XmlManagedMsg.PrimitiveType.String , 690619, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("newName" , XmlManagedMsg.PrimitiveType.String , 16304203, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("dataStore" , XmlManagedMsg.PrimitiveType.String , 11424599, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("vmStoragePolicyName" , XmlManagedMsg.PrimitiveType.String , 14467521, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("resourcePool" , XmlManagedMsg.PrimitiveType.String , 1382730, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("networkSettings" , XmlManagedMsg.PrimitiveType.Object , 9464945, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("ipAddressSettings" , XmlManagedMsg.PrimitiveType.Object , 7561232, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("disks" , XmlManagedMsg.PrimitiveType.Object , 11708022, true, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("ipAddressSettingsList" , XmlManagedMsg.PrimitiveType.Object , 13171918, true, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("storagePolicy" , XmlManagedMsg.PrimitiveType.Object , 6802317, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("datastoreCluster" , XmlManagedMsg.PrimitiveType.Object , 844419, false, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("vmCustomAttributes" , XmlManagedMsg.PrimitiveType.Object , 7158911, true, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("vmTags" , XmlManagedMsg.PrimitiveType.Object , 8618864, true, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("nics" , XmlManagedMsg.PrimitiveType.Object , 3381099, true, false));
+          fdefList.Add(new XmlManagedMsg.Fdef("osType" , XmlManagedMsg.PrimitiveType.Object , 15105854, false, false));
           return fdefList;
         }  // end GetAllFields
 

@@ -5,7 +5,7 @@ namespace ApiDataContract {
     [global::System.Xml.Serialization.XmlRootAttribute("Api_ExecutePlanRuleRequest", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class ExecutePlanRuleRequest : XmlManagedMsg.CSMessageBase  {
+    public class ExecutePlanRuleRequest : CSMessageBase  {
         
         /// <summary>
         /// Carries the rule-evaluation request.

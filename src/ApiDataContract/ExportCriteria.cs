@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ExportCriteria", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public partial class ExportCriteria : XmlManagedMsg.CSMessageBase {
+    public partial class ExportCriteria : CSMessageBase {
         /// <summary>
         /// Class-typed fields start null, and their Specified flag stays false until the setter is
         /// called. Assigning null through the setter still marks the field as specified.

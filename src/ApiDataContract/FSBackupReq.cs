@@ -224,20 +224,20 @@ namespace ApiDataContract {
                 case 1:
                     if (10347491 == fieldId)
                     {
-                        return new Fdef("entity", (PrimitiveType)13, 10347491u, false, false);
+                        return new Fdef("entity", (PrimitiveType)13, 10347491, false, false);
                     }
                     return null;
                 case 2:
                     if (12770192 == fieldId)
                     {
-                        return new Fdef ( "incrLevel", (PrimitiveType) 8, 12770192u, false, false);
+                        return new Fdef ( "incrLevel", (PrimitiveType) 8, 12770192, false, false);
                     }
 
                     return null;
                 case 8:
                     if (7237378 == fieldId)
                     {
-                        return new Fdef ( "backuplevel", (PrimitiveType) 8, 7237378u, false, false);
+                        return new Fdef ( "backuplevel", (PrimitiveType) 8, 7237378, false, false);
                     }
                     return null;
             }
@@ -249,9 +249,9 @@ namespace ApiDataContract {
         public override List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("incrLevel", (PrimitiveType)8, 12770192u, false, false));
-            fieldDefs.Add(new Fdef("backuplevel", (PrimitiveType)8, 7237378u, false, false));
-            fieldDefs.Add(new Fdef("entity", (PrimitiveType)13, 10347491u, false, false));
+            fieldDefs.Add(new Fdef("incrLevel", (PrimitiveType)8, 12770192, false, false));
+            fieldDefs.Add(new Fdef("backuplevel", (PrimitiveType)8, 7237378, false, false));
+            fieldDefs.Add(new Fdef("entity", (PrimitiveType)13, 10347491, false, false));
             return fieldDefs;
         }
 

@@ -15,10 +15,6 @@ namespace ApiDataContract
     [DataContractAttribute()]
     public class FaceCluster : CSMessageBase
     {
-        /// <summary>
-        /// Held as a signed int although the field definition reports UInt32, so the declared wire
-        /// type and the CLR type differ.
-        /// </summary>
         private int countField;
 
         private int clusterIdField;
@@ -169,8 +165,6 @@ namespace ApiDataContract
                 case 3:
                     if ((fieldId == 10965263)) 
                     {
-                        // count boxes as an int, so a reader expecting uint from the UInt32
-                        // definition has to convert it.
                         fieldValue = this.count;
                         return this.countFieldSpecified;
                     }
@@ -213,8 +207,7 @@ namespace ApiDataContract
                 case 3:
                     if ((fieldId == 10965263)) 
                     {
-                        // The cast needs a boxed int; a boxed uint matching the declared UInt32
-                        // type throws InvalidCastException.
+                        // The cast needs a boxed int; a boxed uint throws InvalidCastException.
                         count = ((int)(fieldValue));
                     }
                     break;
@@ -281,9 +274,7 @@ namespace ApiDataContract
                 case 3:
                     if ((fieldId == 10965263)) 
                     {
-                        // UInt32 describes the wire type while the property is int, so values
-                        // above int.MaxValue cannot be held.
-                        return new Fdef("count", PrimitiveType.UInt32, 10965263, false, false);
+                        return new Fdef("count", PrimitiveType.Int, 10965263, false, false);
                     }
                     return null;
                 case 4:
@@ -301,7 +292,7 @@ namespace ApiDataContract
                 case 9:
                     if ((fieldId == 8291509)) 
                     {
-                        return new Fdef("clusterId", PrimitiveType.UInt32, 8291509, false, false);
+                        return new Fdef("clusterId", PrimitiveType.Int, 8291509, false, false);
                     }
                     return null;
             }
@@ -313,8 +304,8 @@ namespace ApiDataContract
             List<Fdef> fieldDefs = new List<Fdef>();
             // Lists fields in declaration order, which differs from the digit order used by the
             // switch lookups.
-            fieldDefs.Add(new Fdef("count", PrimitiveType.UInt32, 10965263, false, false));
-            fieldDefs.Add(new Fdef("clusterId", PrimitiveType.UInt32, 8291509, false, false));
+            fieldDefs.Add(new Fdef("count", PrimitiveType.Int, 10965263, false, false));
+            fieldDefs.Add(new Fdef("clusterId", PrimitiveType.Int, 8291509, false, false));
             fieldDefs.Add(new Fdef("label", PrimitiveType.String, 2064116, false, false));
             fieldDefs.Add(new Fdef("faceDocId", PrimitiveType.String, 15387670, false, false));
             fieldDefs.Add(new Fdef("representFacePreviewPath", PrimitiveType.String, 2434344, false, false));

@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
     public class FileSearchExport
-        : ApiDataContract.CSMessageBase
+        : CSMessageBase
     {
         /// <summary>
         /// Backing fields for the public properties. Writing one of these directly does not raise
@@ -536,10 +536,10 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 2872281: // searchString
-                            return new XmlManagedMsg.Fdef("searchString", XmlManagedMsg.PrimitiveType.CkString, 2872281u, false, false);
+                            return new XmlManagedMsg.Fdef("searchString", XmlManagedMsg.PrimitiveType.CkString, 2872281, false, false);
 
                         case 8669691: // exportFileName
-                            return new XmlManagedMsg.Fdef("exportFileName", XmlManagedMsg.PrimitiveType.CkString, 8669691u, false, false);
+                            return new XmlManagedMsg.Fdef("exportFileName", XmlManagedMsg.PrimitiveType.CkString, 8669691, false, false);
 
                         default:
                             break;
@@ -550,7 +550,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 633272: // jobId
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.CkUint64, 633272u, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.CkUint64, 633272, false, false);
 
                         default:
                             break;
@@ -561,7 +561,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 2632605: // fileSize
-                            return new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.CkInt32, 2632605u, false, true);
+                            return new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.CkInt32, 2632605, false, true);
                             
                         default:
                             break;
@@ -572,7 +572,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 8816286: // options
-                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.CkInt32, 8816286u, true, true);
+                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.CkInt32, 8816286, true, true);
                             
                         default:
                             break;
@@ -583,7 +583,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 7729657: // exportPath
-                            return new XmlManagedMsg.Fdef("exportPath", XmlManagedMsg.PrimitiveType.CkString, 7729657u, false, false);
+                            return new XmlManagedMsg.Fdef("exportPath", XmlManagedMsg.PrimitiveType.CkString, 7729657, false, false);
                             
                         default:
                             break;
@@ -594,10 +594,10 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 8172238: // backupTimeRange
-                            return new XmlManagedMsg.Fdef("backupTimeRange", XmlManagedMsg.PrimitiveType.CkMessage, 8172238u, false, false);
+                            return new XmlManagedMsg.Fdef("backupTimeRange", XmlManagedMsg.PrimitiveType.CkMessage, 8172238, false, false);
 
                         case 4159668: // fileModDate
-                            return new XmlManagedMsg.Fdef("fileModDate", XmlManagedMsg.PrimitiveType.CkInt32, 4159668u, false, true);
+                            return new XmlManagedMsg.Fdef("fileModDate", XmlManagedMsg.PrimitiveType.CkInt32, 4159668, false, true);
 
                         default:
                             break;
@@ -608,7 +608,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 11814849: // entities
-                            return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CkMessage, 11814849u, true, false);
+                            return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CkMessage, 11814849, true, false);
 
                         default:
                             break;
@@ -625,15 +625,15 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.CkUint64, 633272u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("searchString", XmlManagedMsg.PrimitiveType.CkString, 2872281u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.CkInt32, 2632605u, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("fileModDate", XmlManagedMsg.PrimitiveType.CkInt32, 4159668u, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("exportPath", XmlManagedMsg.PrimitiveType.CkString, 7729657u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("exportFileName", XmlManagedMsg.PrimitiveType.CkString, 8669691u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("backupTimeRange", XmlManagedMsg.PrimitiveType.CkMessage, 8172238u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CkMessage, 11814849u, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.CkInt32, 8816286u, true, true));
+            allFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.CkUint64, 633272, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("searchString", XmlManagedMsg.PrimitiveType.CkString, 2872281, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fileSize", XmlManagedMsg.PrimitiveType.CkInt32, 2632605, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("fileModDate", XmlManagedMsg.PrimitiveType.CkInt32, 4159668, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("exportPath", XmlManagedMsg.PrimitiveType.CkString, 7729657, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("exportFileName", XmlManagedMsg.PrimitiveType.CkString, 8669691, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupTimeRange", XmlManagedMsg.PrimitiveType.CkMessage, 8172238, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CkMessage, 11814849, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.CkInt32, 8816286, true, true));
             return allFields;
         }
         

@@ -124,7 +124,7 @@ namespace ApiDataContract
                 case 4:
                     if  (fieldId == 6099034)
                     {
-                        return new XmlManagedMsg.Fdef("migrationFlag", XmlManagedMsg.PrimitiveType.Bool, 6099034U, false, false);
+                        return new XmlManagedMsg.Fdef("migrationFlag", XmlManagedMsg.PrimitiveType.Bool, 6099034, false, false);
                     }
                     return null;
                 default:
@@ -135,7 +135,7 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("migrationFlag", XmlManagedMsg.PrimitiveType.Bool, 6099034U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("migrationFlag", XmlManagedMsg.PrimitiveType.Bool, 6099034, false, false));
             return fieldList;
         }
 

@@ -241,7 +241,7 @@ public class GenericTopicPushResponse: CSMessageBase
                 switch(fieldId)
                 {
                     case 4359671:
-                        return new Fdef("subscriptionType", PrimitiveType.Enum, 4359671u, false, true);
+                        return new Fdef("subscriptionType", PrimitiveType.Enum, 4359671, false, true);
                     default:
                         return null;
                 }
@@ -249,7 +249,7 @@ public class GenericTopicPushResponse: CSMessageBase
                 switch(fieldId)
                 {
                     case 12898824:
-                        return new Fdef("error", PrimitiveType.Class, 12898824u, false, false);
+                        return new Fdef("error", PrimitiveType.Class, 12898824, false, false);
                     default:
                         return null;
                 }
@@ -257,7 +257,7 @@ public class GenericTopicPushResponse: CSMessageBase
                 switch(fieldId)
                 {
                     case 15400967:
-                        return new Fdef("message", PrimitiveType.String, 15400967u, false, false);
+                        return new Fdef("message", PrimitiveType.String, 15400967, false, false);
                     default:
                         return null;
                 }
@@ -265,7 +265,7 @@ public class GenericTopicPushResponse: CSMessageBase
                 switch(fieldId)
                 {
                     case 14603709:
-                        return new Fdef("subscriptionSubType", PrimitiveType.Enum, 14603709u, false, true);
+                        return new Fdef("subscriptionSubType", PrimitiveType.Enum, 14603709, false, true);
                     default:
                         return null;
                 }
@@ -279,10 +279,10 @@ public class GenericTopicPushResponse: CSMessageBase
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
 		System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
-		result.Add(new Fdef("subscriptionSubType", PrimitiveType.Enum, 14603709u, false, true));
-		result.Add(new Fdef("subscriptionType", PrimitiveType.Enum, 4359671u, false, true));
-		result.Add(new Fdef("message", PrimitiveType.String, 15400967u, false, false));
-		result.Add(new Fdef("error", PrimitiveType.Class, 12898824u, false, false));
+		result.Add(new Fdef("subscriptionSubType", PrimitiveType.Enum, 14603709, false, true));
+		result.Add(new Fdef("subscriptionType", PrimitiveType.Enum, 4359671, false, true));
+		result.Add(new Fdef("message", PrimitiveType.String, 15400967, false, false));
+		result.Add(new Fdef("error", PrimitiveType.Class, 12898824, false, false));
         return result;
     }
     /// <summary>

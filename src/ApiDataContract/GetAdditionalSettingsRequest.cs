@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using AdminConsoleConfIntfDataContract;
 using CvEntitiesDataContract;
 using XmlManagedMsg;
 using System.Xml.Schema;
@@ -282,7 +281,7 @@ namespace ApiDataContract
                   // instance is returned together with false.
                   if (this.filter == null)
                   {
-                    fieldValue = new AdminConsoleConfIntfDataContract.AdditionalSettingsFilter();
+                    fieldValue = new AdditionalSettingsFilter();
                     return false;
                   }
                   else
@@ -346,7 +345,7 @@ namespace ApiDataContract
               case 6 :
                 if (fieldId == 576376)
                 {
-                  this.filter = (( AdminConsoleConfIntfDataContract.AdditionalSettingsFilter ) fieldValue);
+                  this.filter = (( AdditionalSettingsFilter ) fieldValue);
                 }
                 break;
               default :
@@ -398,33 +397,33 @@ namespace ApiDataContract
               case 0:
                 if (fieldId == 15233260)
                 {
-                  return new XmlManagedMsg.Fdef("getAllCommservDBConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 15233260u, false, false);
+                  return new XmlManagedMsg.Fdef("getAllCommservDBConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 15233260, false, false);
                 }
                 else if (fieldId == 11906990)
                 {
-                  return new XmlManagedMsg.Fdef("getAllSettings", XmlManagedMsg.PrimitiveType.PTBOOL, 11906990u, false, false);
+                  return new XmlManagedMsg.Fdef("getAllSettings", XmlManagedMsg.PrimitiveType.PTBOOL, 11906990, false, false);
                 }
                 else if (fieldId == 5353550)
                 {
-                  return new XmlManagedMsg.Fdef("getAllWebconsole", XmlManagedMsg.PrimitiveType.PTBOOL, 5353550u, false, false);
+                  return new XmlManagedMsg.Fdef("getAllWebconsole", XmlManagedMsg.PrimitiveType.PTBOOL, 5353550, false, false);
                 }
                 else
                   return null;
               case 1:
                 if (fieldId == 10347491)
                 {
-                  return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTCLAS, 10347491u, false, false);
+                  return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTCLAS, 10347491, false, false);
                 }
                 else if (fieldId == 16538771)
                 {
-                  return new XmlManagedMsg.Fdef("getAllCommservDBAdminConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 16538771u, false, false);
+                  return new XmlManagedMsg.Fdef("getAllCommservDBAdminConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 16538771, false, false);
                 }
                 else
                   return null;
               case 2:
                 if (fieldId == 15227822)
                 {
-                  return new XmlManagedMsg.Fdef("getAllCommservDBWebConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 15227822u, false, false);
+                  return new XmlManagedMsg.Fdef("getAllCommservDBWebConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 15227822, false, false);
                 }
                 else
                   return null;
@@ -437,7 +436,7 @@ namespace ApiDataContract
               case 6:
                 if (fieldId == 576376)
                 {
-                  return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.PTCLAS, 576376u, false, false);
+                  return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.PTCLAS, 576376, false, false);
                 }
                 else
                   return null;
@@ -452,13 +451,13 @@ namespace ApiDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("getAllCommservDBConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 15233260u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("getAllCommservDBWebConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 15227822u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("getAllSettings", XmlManagedMsg.PrimitiveType.PTBOOL, 11906990u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("getAllCommservDBAdminConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 16538771u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("getAllWebconsole", XmlManagedMsg.PrimitiveType.PTBOOL, 5353550u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.PTCLAS, 576376u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTCLAS, 10347491u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("getAllCommservDBConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 15233260, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("getAllCommservDBWebConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 15227822, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("getAllSettings", XmlManagedMsg.PrimitiveType.PTBOOL, 11906990, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("getAllCommservDBAdminConsole", XmlManagedMsg.PrimitiveType.PTBOOL, 16538771, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("getAllWebconsole", XmlManagedMsg.PrimitiveType.PTBOOL, 5353550, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.PTCLAS, 576376, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.PTCLAS, 10347491, false, false));
             return fList;
         }
         /// <summary>

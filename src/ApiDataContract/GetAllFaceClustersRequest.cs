@@ -14,9 +14,6 @@ namespace ApiDataContract
     [DataContractAttribute()]
     public class GetAllFaceClustersRequest : CSMessageBase
     {
-        /// <summary>
-        /// Declared int while the field definition reports UInt32.
-        /// </summary>
         private int userIdField;
 
         [XmlAttributeAttribute()]
@@ -109,7 +106,7 @@ namespace ApiDataContract
                     {
                         // Must use the same id and type as getAllFields so both report the same
                         // definition.
-                        return new Fdef("userId", PrimitiveType.UInt32, 2829894, false, false);
+                        return new Fdef("userId", PrimitiveType.Int, 2829894, false, false);
                     }
                     return null;
             }
@@ -119,7 +116,7 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields() 
         {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("userId", PrimitiveType.UInt32, 2829894, false, false));
+            fieldDefs.Add(new Fdef("userId", PrimitiveType.Int, 2829894, false, false));
             return fieldDefs; 
         }
         

@@ -120,7 +120,7 @@ namespace ApiDataContract
 			case 3:
 				if (fieldId == 292223)
 				{
-					return new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.Object, 292223u, true, false);
+					return new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.Object, 292223, true, false);
 				}
 				return null;
 			}
@@ -129,7 +129,7 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.Object, 292223u, true, false));
+			list.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.Object, 292223, true, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

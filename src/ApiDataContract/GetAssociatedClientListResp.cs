@@ -120,7 +120,7 @@ namespace ApiDataContract
 			case 2:
 				if (fieldId == 4949512)
 				{
-					return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512u, true, false);
+					return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512, true, false);
 				}
 				return null;
 			}
@@ -129,7 +129,7 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512u, true, false));
+			list.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512, true, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

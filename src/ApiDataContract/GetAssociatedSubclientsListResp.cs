@@ -126,7 +126,7 @@ namespace ApiDataContract
 				{
 					// The true flag appears on list fields here and false on single values, so it
 					// is taken to mark a repeated field.
-					return new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.Object, 12795848u, true, false);
+					return new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.Object, 12795848, true, false);
 				}
 				return null;
 			}
@@ -135,7 +135,7 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.Object, 12795848u, true, false));
+			list.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.Object, 12795848, true, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -226,11 +226,11 @@ namespace ApiDataContract
                 {
                     if(fieldId==9721934)
                     {
-                        return(new XmlManagedMsg.Fdef("upgradeAssociations",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,9721934U,true,false));
+                        return(new XmlManagedMsg.Fdef("upgradeAssociations",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,9721934,true,false));
                     }
                     if(fieldId==12898824)
                     {
-                        return(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,12898824U,false,false));
+                        return(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,12898824,false,false));
                     }
                     return(null);
                 }
@@ -238,7 +238,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==2438726)
                     {
-                        return(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726U,false,false));
+                        return(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false));
                     }
                     return(null);
                 }
@@ -255,9 +255,9 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields=new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("upgradeAssociations",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,9721934U,true,false));
-            fields.Add(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,12898824U,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("upgradeAssociations",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,9721934,true,false));
+            fields.Add(new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,12898824,false,false));
             return(fields);
         }
 

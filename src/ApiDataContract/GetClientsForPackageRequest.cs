@@ -107,7 +107,7 @@ namespace ApiDataContract
           if (fieldId == 6898689)
           {
             // eInteger with both flags false, matching getAllFields.
-            return new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.eInteger, (uint)fieldId, false, false);
+            return new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.eInteger, fieldId, false, false);
           }
           break;
       }
@@ -117,7 +117,7 @@ namespace ApiDataContract
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> attributes = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      attributes.Add(new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.eInteger, (uint)6898689, false, false));
+      attributes.Add(new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.eInteger, 6898689, false, false));
       return attributes;
     }
 

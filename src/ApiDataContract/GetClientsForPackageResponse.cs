@@ -124,7 +124,7 @@ namespace ApiDataContract
           if (fieldId == 4949512)
           {
             // The fourth argument is true only for list fields; it must agree with getAllFields.
-            return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)fieldId, true, false);
+            return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, fieldId, true, false);
           }
           break;
       }
@@ -134,7 +134,7 @@ namespace ApiDataContract
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> attributes = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      attributes.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)4949512, true, false));
+      attributes.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, 4949512, true, false));
       return attributes;
     }
 

@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CS.AnyMsgCommon;
-using CS.XmlMsg;
 using System.Runtime.Serialization;
 using XmlManagedMsg;	
  namespace ApiDataContract

@@ -260,7 +260,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 13945713:
-                            return new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, (uint)13945713, false, false);
+                            return new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, 13945713, false, false);
                     }
                     break;
 
@@ -268,7 +268,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 12898824:
-                            return new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ptMSG, (uint)12898824, false, false);
+                            return new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ptMSG, 12898824, false, false);
                     }
                     break;
 
@@ -276,7 +276,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 3355:
-                            return new XmlManagedMsg.Fdef(@"id", XmlManagedMsg.PrimitiveType.ptINT, (uint)3355, false, false);
+                            return new XmlManagedMsg.Fdef(@"id", XmlManagedMsg.PrimitiveType.ptINT, 3355, false, false);
                     }
                     break;
 
@@ -291,9 +291,9 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-                fields.Add(new XmlManagedMsg.Fdef(@"id", XmlManagedMsg.PrimitiveType.ptINT, (uint)3355, false, false));
-                fields.Add(new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, (uint)13945713, false, false));
-                fields.Add(new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ptMSG, (uint)12898824, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"id", XmlManagedMsg.PrimitiveType.ptINT, 3355, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, 13945713, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ptMSG, 12898824, false, false));
             return fields;
         } // getAllFields
 

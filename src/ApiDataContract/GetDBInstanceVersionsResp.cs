@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using ApiMsgBase;
-using ApiMsg;
 
 namespace ApiDataContract
 {
@@ -141,7 +139,7 @@ namespace ApiDataContract
                             // The true flag is what sets this field apart from the scalar fields
                             // of DBVersionInfo, which all pass false. This definition has to match
                             // the one in getAllFields.
-                            return new Fdef("versionInfo", PrimitiveType.CLASS, (uint)903590, true, false);
+                            return new Fdef("versionInfo", PrimitiveType.CLASS, 903590, true, false);
                     }
                     return null;
             }
@@ -151,7 +149,7 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("versionInfo", PrimitiveType.CLASS, (uint)903590, true, false));
+            flist.Add(new Fdef("versionInfo", PrimitiveType.CLASS, 903590, true, false));
             return flist;
         }
 

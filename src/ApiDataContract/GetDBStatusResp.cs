@@ -163,7 +163,7 @@ namespace ApiDataContract
                 case 2:
                     if (6155792 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("DBStatus", XmlManagedMsg.PrimitiveType.E_INT, 6155792, false, false);
+                        return new XmlManagedMsg.Fdef("DBStatus", XmlManagedMsg.PrimitiveType.Int, 6155792, false, false);
                     }
                     break;
                 case 4:
@@ -178,7 +178,7 @@ namespace ApiDataContract
         public override  List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("DBStatus", XmlManagedMsg.PrimitiveType.E_INT, 6155792, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("DBStatus", XmlManagedMsg.PrimitiveType.Int, 6155792, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.E_OBJECT, 12898824, false, false));
             return fdefList;
         }

@@ -183,14 +183,14 @@ namespace ApiDataContract
 					/* 5519423 : includePlanInfo */
 					if (fieldId == 5519423)
 					{
-						return new XmlManagedMsg.Fdef("includePlanInfo", XmlManagedMsg.PrimitiveType.Boolean, 5519423U, false, false);
+						return new XmlManagedMsg.Fdef("includePlanInfo", XmlManagedMsg.PrimitiveType.Boolean, 5519423, false, false);
 					}
 					break;
 				case 7:
 					/* 3443497 : plan */
 					if (fieldId == 3443497)
 					{
-						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497U, false, false);
+						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false);
 					}
 					break;
 			}
@@ -203,8 +203,8 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields ()
 		{
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-			allFields.Add (new XmlManagedMsg.Fdef("includePlanInfo", XmlManagedMsg.PrimitiveType.Boolean, 5519423U, false, false));
-			allFields.Add (new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497U, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("includePlanInfo", XmlManagedMsg.PrimitiveType.Boolean, 5519423, false, false));
+			allFields.Add (new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Object, 3443497, false, false));
 			return allFields;
 		}
 

@@ -36,7 +36,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetEdgeAuditPolicyRequest", "ApiDataContract", (uint)1992483925);
+            return new XmlManagedMsg.Cdef("GetEdgeAuditPolicyRequest", "ApiDataContract", 1992483925);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
             case 2:
                 if (fieldId == 10177512) {
-                    return new XmlManagedMsg.Fdef("edgeClient", XmlManagedMsg.PrimitiveType.Object, (uint)10177512, false, false);
+                    return new XmlManagedMsg.Fdef("edgeClient", XmlManagedMsg.PrimitiveType.Object, 10177512, false, false);
                 }
                 return null;
             }
@@ -105,7 +105,7 @@ namespace ApiDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("edgeClient", XmlManagedMsg.PrimitiveType.Object, (uint)10177512, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("edgeClient", XmlManagedMsg.PrimitiveType.Object, 10177512, false, false));
             return fieldDefs;
         }
 

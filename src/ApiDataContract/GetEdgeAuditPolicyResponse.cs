@@ -60,7 +60,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetEdgeAuditPolicyResponse", "ApiDataContract", (uint)1992383291);
+            return new XmlManagedMsg.Cdef("GetEdgeAuditPolicyResponse", "ApiDataContract", 1992383291);
         }
 
         /// <summary>
@@ -140,14 +140,14 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
             case 4:
                 if (fieldId == 12898824) {
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, (uint)12898824, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                 }
                 return null;
             case 6:
                 if (fieldId == 16244976) {
                     // The fourth argument is true here and false for every other field in these
                     // files, which marks policyList as a list.
-                    return new XmlManagedMsg.Fdef("policyList", XmlManagedMsg.PrimitiveType.Object, (uint)16244976, true, false);
+                    return new XmlManagedMsg.Fdef("policyList", XmlManagedMsg.PrimitiveType.Object, 16244976, true, false);
                 }
                 return null;
             }
@@ -156,8 +156,8 @@ namespace ApiDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("policyList", XmlManagedMsg.PrimitiveType.Object, (uint)16244976, true, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, (uint)12898824, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("policyList", XmlManagedMsg.PrimitiveType.Object, 16244976, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
             return fieldDefs;
         }
 

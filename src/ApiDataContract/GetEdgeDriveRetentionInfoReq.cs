@@ -120,7 +120,7 @@ namespace ApiDataContract {
                 case 7:
                     if (fieldId == 4251317)
                     {
-                        return new Fdef("indexServer", PrimitiveType.kComplex, 4251317u, false, false);
+                        return new Fdef("indexServer", PrimitiveType.kComplex, 4251317, false, false);
                     }
                     break;
             }
@@ -130,7 +130,7 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("indexServer", PrimitiveType.kComplex, 4251317u, false, false));
+            fieldList.Add(new Fdef("indexServer", PrimitiveType.kComplex, 4251317, false, false));
             return fieldList;
         }
 

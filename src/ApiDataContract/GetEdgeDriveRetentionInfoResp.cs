@@ -161,7 +161,7 @@ namespace ApiDataContract {
                 case 7:
                     if (fieldId == 11228817)
                     {
-                        return new Fdef("genericerror", PrimitiveType.kComplex, 11228817u, false, false);
+                        return new Fdef("genericerror", PrimitiveType.kComplex, 11228817, false, false);
                     }
                     break;
                 case 8:
@@ -169,7 +169,7 @@ namespace ApiDataContract {
                     {
                         // The true in the fourth argument marks retentionInfoList as the one
                         // repeated field, matching its entry in getAllFields.
-                        return new Fdef("retentionInfoList", PrimitiveType.kComplex, 6866858u, true, false);
+                        return new Fdef("retentionInfoList", PrimitiveType.kComplex, 6866858, true, false);
                     }
                     break;
             }
@@ -179,8 +179,8 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fieldList = new List<Fdef>();
-            fieldList.Add(new Fdef("retentionInfoList", PrimitiveType.kComplex, 6866858u, true, false));
-            fieldList.Add(new Fdef("genericerror", PrimitiveType.kComplex, 11228817u, false, false));
+            fieldList.Add(new Fdef("retentionInfoList", PrimitiveType.kComplex, 6866858, true, false));
+            fieldList.Add(new Fdef("genericerror", PrimitiveType.kComplex, 11228817, false, false));
             return fieldList;
         }
 

@@ -529,7 +529,7 @@ namespace ApiDataContract
         /// <summary>
         /// A new Fdef is built on each call, so callers may keep or change the result without
         /// affecting later calls. The type tags follow the property types: SINT for int, BOOLEAN
-        /// for bool, BINARY_STRING for string, OBJECT for enums and MANAGED_OBJECT for region. The
+        /// for bool, BINARY_STRING for string, Enum for enums and MANAGED_OBJECT for region. The
         /// last flag is true only for the three enum fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -555,9 +555,9 @@ namespace ApiDataContract
                     return null;
                 case 3:
                     if (10553873 == fieldId)
-                        return new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.OBJECT, 10553873, false, true);
+                        return new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.Enum, 10553873, false, true);
                     if (5237843 == fieldId)
-                        return new XmlManagedMsg.Fdef("solutionType", XmlManagedMsg.PrimitiveType.OBJECT, 5237843, false, true);
+                        return new XmlManagedMsg.Fdef("solutionType", XmlManagedMsg.PrimitiveType.Enum, 5237843, false, true);
                     return null;
                 case 4:
                     if (4728564 == fieldId)
@@ -585,7 +585,7 @@ namespace ApiDataContract
                     return null;
                 case 9:
                     if (7680989 == fieldId)
-                        return new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.OBJECT, 7680989, false, true);
+                        return new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.Enum, 7680989, false, true);
                     if (3419679 == fieldId)
                         return new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.SINT, 3419679, false, false);
                     return null;
@@ -604,19 +604,19 @@ namespace ApiDataContract
             fieldDefList.Add(new XmlManagedMsg.Fdef("workloadSolutionId", XmlManagedMsg.PrimitiveType.SINT, 13216587, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.BINARY_STRING, 5696437, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.SINT, 2438726, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.OBJECT, 7680989, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.Enum, 7680989, false, true));
             fieldDefList.Add(new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.SINT, 3419679, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("isArchiverClient", XmlManagedMsg.PrimitiveType.BOOLEAN, 2681765, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.OBJECT, 10553873, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.Enum, 10553873, false, true));
             fieldDefList.Add(new XmlManagedMsg.Fdef("workloadTypeId", XmlManagedMsg.PrimitiveType.SINT, 12092492, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.SINT, 923771, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.SINT, 11371771, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("useCache", XmlManagedMsg.PrimitiveType.BOOLEAN, 9262651, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.SINT, 15049458, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("subClientId", XmlManagedMsg.PrimitiveType.SINT, 8329382, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("solutionType", XmlManagedMsg.PrimitiveType.OBJECT, 5237843, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("solutionType", XmlManagedMsg.PrimitiveType.Enum, 5237843, false, true));
             // region is listed as MANAGED_OBJECT with a last flag of false, unlike the enum
-            // fields, which are OBJECT with true.
+            // fields, which are Enum with true.
             fieldDefList.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.MANAGED_OBJECT, 4728564, false, false));
             return fieldDefList;
         }

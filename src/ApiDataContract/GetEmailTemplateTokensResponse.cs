@@ -110,7 +110,7 @@ namespace ApiDataContract
                 case 4: // emailTemplateTokensList
                     switch (fieldId)
                     {
-                        case 0x8BFE2E: return new Fdef(@"emailTemplateTokensList", PrimitiveType.ptComplex, 0x8BFE2E, vector:true, fixedList:false);
+                        case 0x8BFE2E: return new Fdef(@"emailTemplateTokensList", PrimitiveType.ptComplex, 0x8BFE2E, true, false);
                     }
                     break;
             }
@@ -120,7 +120,7 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef(@"emailTemplateTokensList", PrimitiveType.ptComplex, 0x8BFE2E, vector:true, fixedList:false));
+            fields.Add(new XmlManagedMsg.Fdef(@"emailTemplateTokensList", PrimitiveType.ptComplex, 0x8BFE2E, true, false));
             return fields;
         }
     

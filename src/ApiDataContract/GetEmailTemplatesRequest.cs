@@ -100,7 +100,7 @@ namespace ApiDataContract
                 case 8: // isGlobalConfigRequest
                     switch (fieldId)
                     {
-                        case 0x7A6C80: return new Fdef(@"isGlobalConfigRequest", PrimitiveType.ptBoolean, 0x7A6C80, vector:false, fixedList:false);
+                        case 0x7A6C80: return new Fdef(@"isGlobalConfigRequest", PrimitiveType.ptBoolean, 0x7A6C80, false, false);
                     }
                     break;
             }
@@ -110,7 +110,7 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef(@"isGlobalConfigRequest", PrimitiveType.ptBoolean, 0x7A6C80, vector:false, fixedList:false));
+            fields.Add(new XmlManagedMsg.Fdef(@"isGlobalConfigRequest", PrimitiveType.ptBoolean, 0x7A6C80, false, false));
             return fields;
         }
     

@@ -148,13 +148,13 @@ namespace ApiDataContract
                 case 5: // emailTemplatesList
                     switch (fieldId)
                     {
-                        case 0xA2453B: return new Fdef(@"emailTemplatesList", PrimitiveType.ptComplex, 0xA2453B, vector:true, fixedList:false);
+                        case 0xA2453B: return new Fdef(@"emailTemplatesList", PrimitiveType.ptComplex, 0xA2453B, true, false);
                     }
                     break;
                 case 4: // error
                     switch (fieldId)
                     {
-                        case 0xC4D208: return new Fdef(@"error", PrimitiveType.ptComplex, 0xC4D208, vector:false, fixedList:false);
+                        case 0xC4D208: return new Fdef(@"error", PrimitiveType.ptComplex, 0xC4D208, false, false);
                     }
                     break;
             }
@@ -168,8 +168,8 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef(@"emailTemplatesList", PrimitiveType.ptComplex, 0xA2453B, vector:true, fixedList:false));
-            fields.Add(new XmlManagedMsg.Fdef(@"error", PrimitiveType.ptComplex, 0xC4D208, vector:false, fixedList:false));
+            fields.Add(new XmlManagedMsg.Fdef(@"emailTemplatesList", PrimitiveType.ptComplex, 0xA2453B, true, false));
+            fields.Add(new XmlManagedMsg.Fdef(@"error", PrimitiveType.ptComplex, 0xC4D208, false, false));
             return fields;
         }
     

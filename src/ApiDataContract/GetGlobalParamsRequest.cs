@@ -167,7 +167,7 @@ namespace ApiDataContract
                 {
                   // The field is described as a PTSTRING list, which must match both the
                   // List<string> property and the "String" ListAttribute.
-                  return new XmlManagedMsg.Fdef("globalParamsRequestList", XmlManagedMsg.PrimitiveType.PTSTRING, 6515972u, true, false);
+                  return new XmlManagedMsg.Fdef("globalParamsRequestList", XmlManagedMsg.PrimitiveType.PTSTRING, 6515972, true, false);
                 }
                 else
                   return null;
@@ -192,7 +192,7 @@ namespace ApiDataContract
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("globalParamsRequestList", XmlManagedMsg.PrimitiveType.PTSTRING, 6515972u, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("globalParamsRequestList", XmlManagedMsg.PrimitiveType.PTSTRING, 6515972, true, false));
             return fList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -179,7 +179,7 @@ namespace ApiDataContract
               case 6:
                 if (fieldId == 15031876)
                 {
-                  return new XmlManagedMsg.Fdef("globalParamsResultList", XmlManagedMsg.PrimitiveType.PTCLAS, 15031876u, true, false);
+                  return new XmlManagedMsg.Fdef("globalParamsResultList", XmlManagedMsg.PrimitiveType.PTCLAS, 15031876, true, false);
                 }
                 else
                   return null;
@@ -194,7 +194,7 @@ namespace ApiDataContract
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("globalParamsResultList", XmlManagedMsg.PrimitiveType.PTCLAS, 15031876u, true, false));
+            fList.Add(new XmlManagedMsg.Fdef("globalParamsResultList", XmlManagedMsg.PrimitiveType.PTCLAS, 15031876, true, false));
             return fList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -93,7 +93,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % 10) {
             case 5:
                 if (fieldId == 5219155) {
-                    return new XmlManagedMsg.Fdef("genEntity", XmlManagedMsg.PrimitiveType.Class, 5219155u, false, false);
+                    return new XmlManagedMsg.Fdef("genEntity", XmlManagedMsg.PrimitiveType.Class, 5219155, false, false);
                 }
                 return null;
         }
@@ -101,7 +101,7 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
     }
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("genEntity", XmlManagedMsg.PrimitiveType.Class, 5219155u, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("genEntity", XmlManagedMsg.PrimitiveType.Class, 5219155, false, false));
         return fields;
     }
 /// <summary>

@@ -6,7 +6,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetImageFileRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetImageFileRequest :  ApiDataContract.CSMessageBase {
+    public class GetImageFileRequest :  CSMessageBase {
         
         private string filePathField;
 

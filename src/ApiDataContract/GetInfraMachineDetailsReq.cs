@@ -9,7 +9,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_GetInfraMachineDetailsReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class GetInfraMachineDetailsReq : XmlManagedMsg.CSMessageBase {
+public class GetInfraMachineDetailsReq : CSMessageBase {
     
     private CvEntitiesDataContract.ClientEntity clientField;
 
@@ -109,7 +109,7 @@ public class GetInfraMachineDetailsReq : XmlManagedMsg.CSMessageBase {
         switch (MIWS_SwitchVar_Expression) {
             case 9: {
                 if (fieldId == 1242059) {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 1242059, false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.IT_STRUCT, 1242059, false, false);
                 }
                 return null;
             }
@@ -121,7 +121,7 @@ public class GetInfraMachineDetailsReq : XmlManagedMsg.CSMessageBase {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> MIWS_List = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        MIWS_List.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 1242059, false, false));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.IT_STRUCT, 1242059, false, false));
         return MIWS_List;
     }
 

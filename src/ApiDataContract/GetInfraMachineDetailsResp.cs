@@ -9,7 +9,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_GetInfraMachineDetailsResp", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class GetInfraMachineDetailsResp : XmlManagedMsg.CSMessageBase {
+public class GetInfraMachineDetailsResp : CSMessageBase {
     
     private CvEntitiesDataContract.ClientEntity webServerField;
     
@@ -156,13 +156,13 @@ public class GetInfraMachineDetailsResp : XmlManagedMsg.CSMessageBase {
         switch (MIWS_SwitchVar_Expression) {
             case 0: {
                 if (fieldId == 897920) {
-                        return new XmlManagedMsg.Fdef("commandCenter", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 897920, false, false);
+                        return new XmlManagedMsg.Fdef("commandCenter", XmlManagedMsg.PrimitiveType.IT_STRUCT, 897920, false, false);
                 }
                 return null;
             }
             case 9: {
                 if (fieldId == 3151799) {
-                        return new XmlManagedMsg.Fdef("webServer", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 3151799, false, false);
+                        return new XmlManagedMsg.Fdef("webServer", XmlManagedMsg.PrimitiveType.IT_STRUCT, 3151799, false, false);
                 }
                 return null;
             }
@@ -176,8 +176,8 @@ public class GetInfraMachineDetailsResp : XmlManagedMsg.CSMessageBase {
         // Lists webServer before commandCenter, the declaration order, not the order of the switch
         // buckets.
         System.Collections.Generic.List<XmlManagedMsg.Fdef> MIWS_List = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        MIWS_List.Add(new XmlManagedMsg.Fdef("webServer", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 3151799, false, false));
-        MIWS_List.Add(new XmlManagedMsg.Fdef("commandCenter", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 897920, false, false));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("webServer", XmlManagedMsg.PrimitiveType.IT_STRUCT, 3151799, false, false));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("commandCenter", XmlManagedMsg.PrimitiveType.IT_STRUCT, 897920, false, false));
         return MIWS_List;
     }
 

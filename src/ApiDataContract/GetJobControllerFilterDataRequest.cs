@@ -169,7 +169,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 6478410:
-							return new XmlManagedMsg.Fdef("includeNdmpVendors", XmlManagedMsg.PrimitiveType.Bool, 6478410U, false, false);
+							return new XmlManagedMsg.Fdef("includeNdmpVendors", XmlManagedMsg.PrimitiveType.Bool, 6478410, false, false);
 
 						default:
 							return null;
@@ -178,7 +178,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 7460349:
-							return new XmlManagedMsg.Fdef("hideExtendedOpTypes", XmlManagedMsg.PrimitiveType.Bool, 7460349U, false, false);
+							return new XmlManagedMsg.Fdef("hideExtendedOpTypes", XmlManagedMsg.PrimitiveType.Bool, 7460349, false, false);
 
 						default:
 							return null;
@@ -193,8 +193,8 @@ namespace ApiDataContract
 		{
 			var defs = new List<Fdef>();
 			// The order here is the declaration order, not the order of the id switch.
-			defs.Add(new XmlManagedMsg.Fdef("includeNdmpVendors", XmlManagedMsg.PrimitiveType.Bool, 6478410U, false, false));
-			defs.Add(new XmlManagedMsg.Fdef("hideExtendedOpTypes", XmlManagedMsg.PrimitiveType.Bool, 7460349U, false, false));
+			defs.Add(new XmlManagedMsg.Fdef("includeNdmpVendors", XmlManagedMsg.PrimitiveType.Bool, 6478410, false, false));
+			defs.Add(new XmlManagedMsg.Fdef("hideExtendedOpTypes", XmlManagedMsg.PrimitiveType.Bool, 7460349, false, false));
 			return defs;
 		}
 

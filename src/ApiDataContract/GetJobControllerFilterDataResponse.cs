@@ -243,7 +243,7 @@ namespace ApiDataContract
 						case 15417460:
 							// The first true marks a list field; the element type is given by
 							// getElementInstance and the list attribute.
-							return new XmlManagedMsg.Fdef("agentTypes", XmlManagedMsg.PrimitiveType.Object, 15417460U, true, false);
+							return new XmlManagedMsg.Fdef("agentTypes", XmlManagedMsg.PrimitiveType.Object, 15417460, true, false);
 
 						default:
 							return null;
@@ -252,7 +252,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 13295384:
-							return new XmlManagedMsg.Fdef("opTypes", XmlManagedMsg.PrimitiveType.Object, 13295384U, true, false);
+							return new XmlManagedMsg.Fdef("opTypes", XmlManagedMsg.PrimitiveType.Object, 13295384, true, false);
 
 						default:
 							return null;
@@ -261,7 +261,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 8793205:
-							return new XmlManagedMsg.Fdef("jobPhases", XmlManagedMsg.PrimitiveType.String, 8793205U, true, false);
+							return new XmlManagedMsg.Fdef("jobPhases", XmlManagedMsg.PrimitiveType.String, 8793205, true, false);
 
 						default:
 							return null;
@@ -277,9 +277,9 @@ namespace ApiDataContract
 			var defs = new List<Fdef>();
 			// The declaration order opTypes, jobPhases, agentTypes is kept here, unlike the id
 			// switch.
-			defs.Add(new XmlManagedMsg.Fdef("opTypes", XmlManagedMsg.PrimitiveType.Object, 13295384U, true, false));
-			defs.Add(new XmlManagedMsg.Fdef("jobPhases", XmlManagedMsg.PrimitiveType.String, 8793205U, true, false));
-			defs.Add(new XmlManagedMsg.Fdef("agentTypes", XmlManagedMsg.PrimitiveType.Object, 15417460U, true, false));
+			defs.Add(new XmlManagedMsg.Fdef("opTypes", XmlManagedMsg.PrimitiveType.Object, 13295384, true, false));
+			defs.Add(new XmlManagedMsg.Fdef("jobPhases", XmlManagedMsg.PrimitiveType.String, 8793205, true, false));
+			defs.Add(new XmlManagedMsg.Fdef("agentTypes", XmlManagedMsg.PrimitiveType.Object, 15417460, true, false));
 			return defs;
 		}
 

@@ -122,9 +122,8 @@ namespace ApiDataContract
                     {
                         case 4786129:
                         {
-                            // The field is described as Number, not Object, because it is a
-                            // scalar. It matches the XmlAttribute mapping below.
-                            return new Fdef("vCenterClientId", PrimitiveType.Number, 4786129, false, false);
+                            // The field is described as a scalar, not Object. It matches the XmlAttribute mapping below.
+                            return new Fdef("vCenterClientId", PrimitiveType.ULong, 4786129, false, false);
                         }
                     }
                     break;
@@ -135,7 +134,7 @@ namespace ApiDataContract
         public override List<Fdef>getAllFields()
         {
             List<Fdef> fields= new List<Fdef>();
-            fields.Add( new Fdef("vCenterClientId", PrimitiveType.Number, 4786129, false, false));
+            fields.Add( new Fdef("vCenterClientId", PrimitiveType.ULong, 4786129, false, false));
             return fields;
         }
 

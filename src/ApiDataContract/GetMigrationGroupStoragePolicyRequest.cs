@@ -118,7 +118,7 @@ namespace ApiDataContract
 		{
 			// The numeric id in this descriptor identifies the class to the field-by-id messaging;
 			// the field ids below belong with it and should not change on their own.
-			return new Cdef("GetMigrationGroupStoragePolicyRequest", "ApiDataContract", (uint)1995948297);
+			return new Cdef("GetMigrationGroupStoragePolicyRequest", "ApiDataContract", 1995948297);
 		}
 
 		///<summary>
@@ -280,29 +280,29 @@ namespace ApiDataContract
 			{
                 case 3:
                     if (fieldId == 6907243)
-                    { return new Fdef("sourceSubclientId", PrimitiveType.INT32_T, 6907243u, false, false); }
+                    { return new Fdef("sourceSubclientId", PrimitiveType.INT32_T, 6907243, false, false); }
                     return null;
 
                 case 8:
                     if (fieldId == 3596668)
-                    { return new Fdef("migrationGroupName", PrimitiveType.STL_STRING, 3596668u, false, false); }
+                    { return new Fdef("migrationGroupName", PrimitiveType.STL_STRING, 3596668, false, false); }
                     return null;
 
                 case 4:
                     if (fieldId == 4840594)
-                    { return new Fdef("sourceAccessNodes", PrimitiveType.INT32_T, 4840594u, true, false); }
+                    { return new Fdef("sourceAccessNodes", PrimitiveType.INT32_T, 4840594, true, false); }
                     if (fieldId == 2829894)
-                    { return new Fdef("userId", PrimitiveType.INT32_T, 2829894u, false, false); }
+                    { return new Fdef("userId", PrimitiveType.INT32_T, 2829894, false, false); }
                     return null;
 
                 case 7:
                     if (fieldId == 14304047)
-                    { return new Fdef("regionId", PrimitiveType.INT32_T, 14304047u, false, false); }
+                    { return new Fdef("regionId", PrimitiveType.INT32_T, 14304047, false, false); }
                     return null;
 
                 case 5:
                     if (fieldId == 858815)
-                    { return new Fdef("destinationAccessNodes", PrimitiveType.INT32_T, 858815u, true, false); }
+                    { return new Fdef("destinationAccessNodes", PrimitiveType.INT32_T, 858815, true, false); }
                     return null;
 			}
 			return null;
@@ -316,12 +316,12 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-                allFields.Add(new Fdef("sourceSubclientId", PrimitiveType.INT32_T, 6907243u, false, false)); 
-                allFields.Add(new Fdef("regionId", PrimitiveType.INT32_T, 14304047u, false, false)); 
-                allFields.Add(new Fdef("migrationGroupName", PrimitiveType.STL_STRING, 3596668u, false, false)); 
-                allFields.Add(new Fdef("userId", PrimitiveType.INT32_T, 2829894u, false, false)); 
-                allFields.Add(new Fdef("destinationAccessNodes", PrimitiveType.INT32_T, 858815u, true, false)); 
-                allFields.Add(new Fdef("sourceAccessNodes", PrimitiveType.INT32_T, 4840594u, true, false)); 
+                allFields.Add(new Fdef("sourceSubclientId", PrimitiveType.INT32_T, 6907243, false, false)); 
+                allFields.Add(new Fdef("regionId", PrimitiveType.INT32_T, 14304047, false, false)); 
+                allFields.Add(new Fdef("migrationGroupName", PrimitiveType.STL_STRING, 3596668, false, false)); 
+                allFields.Add(new Fdef("userId", PrimitiveType.INT32_T, 2829894, false, false)); 
+                allFields.Add(new Fdef("destinationAccessNodes", PrimitiveType.INT32_T, 858815, true, false)); 
+                allFields.Add(new Fdef("sourceAccessNodes", PrimitiveType.INT32_T, 4840594, true, false)); 
 			return allFields;
 		}
 

@@ -86,7 +86,7 @@ namespace ApiDataContract
 		///</returns>
 		public override Cdef getClassDef()
 		{
-			return new Cdef("GetMigrationGroupStoragePolicyResponse", "ApiDataContract", (uint)1982338311);
+			return new Cdef("GetMigrationGroupStoragePolicyResponse", "ApiDataContract", 1982338311);
 		}
 
 		///<summary>
@@ -221,24 +221,24 @@ namespace ApiDataContract
 			{
                 case 1:
                     if (fieldId == 4128121)
-                    { return new Fdef("mountpathId", PrimitiveType.INT32_T, 4128121u, false, false); }
+                    { return new Fdef("mountpathId", PrimitiveType.INT32_T, 4128121, false, false); }
                     return null;
 
                 case 2:
                     if (fieldId == 15092002)
-                    { return new Fdef("existingAccessNodes", PrimitiveType.INT32_T, 15092002u, true, false); }
+                    { return new Fdef("existingAccessNodes", PrimitiveType.INT32_T, 15092002, true, false); }
                     return null;
 
                 case 7:
                     // storagePolicy is the only OBJECT-typed field here. All other fields are
                     // primitives or int lists.
                     if (fieldId == 6802317)
-                    { return new Fdef("storagePolicy", PrimitiveType.OBJECT, 6802317u, false, false); }
+                    { return new Fdef("storagePolicy", PrimitiveType.OBJECT, 6802317, false, false); }
                     return null;
 
                 case 9:
                     if (fieldId == 1894929)
-                    { return new Fdef("deviceId", PrimitiveType.INT64_T, 1894929u, false, false); }
+                    { return new Fdef("deviceId", PrimitiveType.ULong, 1894929, false, false); }
                     return null;
 			}
 			return null;
@@ -250,10 +250,10 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-                allFields.Add(new Fdef("mountpathId", PrimitiveType.INT32_T, 4128121u, false, false)); 
-                allFields.Add(new Fdef("deviceId", PrimitiveType.INT64_T, 1894929u, false, false)); 
-                allFields.Add(new Fdef("existingAccessNodes", PrimitiveType.INT32_T, 15092002u, true, false)); 
-                allFields.Add(new Fdef("storagePolicy", PrimitiveType.OBJECT, 6802317u, false, false)); 
+                allFields.Add(new Fdef("mountpathId", PrimitiveType.INT32_T, 4128121, false, false)); 
+                allFields.Add(new Fdef("deviceId", PrimitiveType.ULong, 1894929, false, false)); 
+                allFields.Add(new Fdef("existingAccessNodes", PrimitiveType.INT32_T, 15092002, true, false)); 
+                allFields.Add(new Fdef("storagePolicy", PrimitiveType.OBJECT, 6802317, false, false)); 
 			return allFields;
 		}
 

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetOrganizationDetailsResponse", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetOrganizationDetailsResponse : XmlManagedMsg.CSMessageBase
+    public class GetOrganizationDetailsResponse : CSMessageBase
     {
         public bool organizationsFieldSpecified = false;
         public bool errorFieldSpecified = false;

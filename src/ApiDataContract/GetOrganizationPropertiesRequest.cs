@@ -10,7 +10,7 @@ namespace ApiDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetOrganizationPropertiesRequest", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetOrganizationPropertiesRequest : XmlManagedMsg.CSMessageBase
+    public class GetOrganizationPropertiesRequest : CSMessageBase
     {
         public bool organizationIdFieldSpecified = false;
         public bool propertyLevelFieldSpecified = false;

@@ -10,7 +10,7 @@ namespace ApiDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetOrganizationPropertiesResponse", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetOrganizationPropertiesResponse : XmlManagedMsg.CSMessageBase
+    public class GetOrganizationPropertiesResponse : CSMessageBase
     {
         public bool organizationInfoFieldSpecified = false;
         public bool errorFieldSpecified = false;

@@ -326,28 +326,28 @@ namespace ApiDataContract
 			case 1: // isPermissionSet
 				if (fieldId == 15126281)
 				{
-					return new XmlManagedMsg.Fdef("isPermissionSet", XmlManagedMsg.PrimitiveType.BoolType, 15126281u, false, false);
+					return new XmlManagedMsg.Fdef("isPermissionSet", XmlManagedMsg.PrimitiveType.BoolType, 15126281, false, false);
 				}
 				return null;
 
 			case 2: // permissions
 				if (fieldId == 9630852)
 				{
-					return new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.ClassType, 9630852u, true, false);
+					return new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.ClassType, 9630852, true, false);
 				}
 				return null;
 
 			case 3: // inheritFromParent
 				if (fieldId == 1823823)
 				{
-					return new XmlManagedMsg.Fdef("inheritFromParent", XmlManagedMsg.PrimitiveType.BoolType, 1823823u, false, false);
+					return new XmlManagedMsg.Fdef("inheritFromParent", XmlManagedMsg.PrimitiveType.BoolType, 1823823, false, false);
 				}
 				return null;
 
 			case 4: // error
 				if (fieldId == 12898824)
 				{
-					return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824u, false, false);
+					return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824, false, false);
 				}
 				return null;
 
@@ -365,10 +365,10 @@ namespace ApiDataContract
 			// The entries must agree with getFieldDef for each id. This order is the one
 			// enumeration yields.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> resultFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			resultFdefs.Add(new XmlManagedMsg.Fdef("inheritFromParent", XmlManagedMsg.PrimitiveType.BoolType, 1823823u, false, false));
-			resultFdefs.Add(new XmlManagedMsg.Fdef("isPermissionSet", XmlManagedMsg.PrimitiveType.BoolType, 15126281u, false, false));
-			resultFdefs.Add(new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.ClassType, 9630852u, true, false));
-			resultFdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824u, false, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("inheritFromParent", XmlManagedMsg.PrimitiveType.BoolType, 1823823, false, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("isPermissionSet", XmlManagedMsg.PrimitiveType.BoolType, 15126281, false, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("permissions", XmlManagedMsg.PrimitiveType.ClassType, 9630852, true, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824, false, false));
 
 			return resultFdefs;
 		}

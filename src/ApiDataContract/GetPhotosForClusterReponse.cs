@@ -6,7 +6,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetPhotosForClusterReponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetPhotosForClusterReponse :  ApiDataContract.CSMessageBase {
+    public class GetPhotosForClusterReponse :  CSMessageBase {
         
         private System.Collections.Generic.List<ApiDataContract.FaceDetectionImage> imagesField;
 

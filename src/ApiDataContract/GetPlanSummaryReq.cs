@@ -433,45 +433,45 @@ namespace ApiDataContract {
             case 0:
               if (fieldId == 14927910)
               {
-                return new XmlManagedMsg.Fdef("includeIncomplete", XmlManagedMsg.PrimitiveType.BOOLEAN, 14927910u, false, false);
+                return new XmlManagedMsg.Fdef("includeIncomplete", XmlManagedMsg.PrimitiveType.BOOLEAN, 14927910, false, false);
               }
               break;
             case 1:
               if (fieldId == 4047361)
               {
-                return new XmlManagedMsg.Fdef("includeComplete", XmlManagedMsg.PrimitiveType.BOOLEAN, 4047361U, false, false);
+                return new XmlManagedMsg.Fdef("includeComplete", XmlManagedMsg.PrimitiveType.BOOLEAN, 4047361, false, false);
               }
               break;
             case 3:
               if (fieldId == 10553873)
               {
-                return new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.ENUM_OBJECT, 10553873U, false, true);
+                return new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.ENUM_OBJECT, 10553873, false, true);
               }
               break;
             case 4:
               if (fieldId == 3280694)
               {
-                return new XmlManagedMsg.Fdef("forGroup", XmlManagedMsg.PrimitiveType.CLASS, 3280694U, false, false);
+                return new XmlManagedMsg.Fdef("forGroup", XmlManagedMsg.PrimitiveType.CLASS, 3280694, false, false);
               }
               break;
             case 6:
               if (fieldId == 9723956)
               {
-                return new XmlManagedMsg.Fdef("forUser", XmlManagedMsg.PrimitiveType.CLASS, 9723956U, false, false);
+                return new XmlManagedMsg.Fdef("forUser", XmlManagedMsg.PrimitiveType.CLASS, 9723956, false, false);
               }
               break;
             case 9:
               if (fieldId == 5501619)
               {
-                return new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.CLASS, 5501619U, false, false);
+                return new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.CLASS, 5501619, false, false);
               }
               else if (fieldId == 6345219)
               {
-                return new XmlManagedMsg.Fdef("planType", XmlManagedMsg.PrimitiveType.ENUM_OBJECT, 6345219U, false, true);
+                return new XmlManagedMsg.Fdef("planType", XmlManagedMsg.PrimitiveType.ENUM_OBJECT, 6345219, false, true);
               }
               else if (fieldId == 3696209)
               {
-                return new XmlManagedMsg.Fdef("includeDeleted", XmlManagedMsg.PrimitiveType.BOOLEAN, 3696209U, false, false);
+                return new XmlManagedMsg.Fdef("includeDeleted", XmlManagedMsg.PrimitiveType.BOOLEAN, 3696209, false, false);
               }
               break;  
             // Ids whose last digit has no case (2, 5, 7, 8) return null right away. Other ids that
@@ -489,14 +489,14 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.ENUM_OBJECT, 10553873U, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("planType", XmlManagedMsg.PrimitiveType.ENUM_OBJECT, 6345219U, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("includeIncomplete", XmlManagedMsg.PrimitiveType.BOOLEAN, 14927910U, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeDeleted", XmlManagedMsg.PrimitiveType.BOOLEAN, 3696209U, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeComplete", XmlManagedMsg.PrimitiveType.BOOLEAN, 4047361U, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.CLASS, 5501619U, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("forUser", XmlManagedMsg.PrimitiveType.CLASS, 9723956U, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("forGroup", XmlManagedMsg.PrimitiveType.CLASS, 3280694U, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("planSubtype", XmlManagedMsg.PrimitiveType.ENUM_OBJECT, 10553873, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("planType", XmlManagedMsg.PrimitiveType.ENUM_OBJECT, 6345219, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("includeIncomplete", XmlManagedMsg.PrimitiveType.BOOLEAN, 14927910, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeDeleted", XmlManagedMsg.PrimitiveType.BOOLEAN, 3696209, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeComplete", XmlManagedMsg.PrimitiveType.BOOLEAN, 4047361, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("owner", XmlManagedMsg.PrimitiveType.CLASS, 5501619, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("forUser", XmlManagedMsg.PrimitiveType.CLASS, 9723956, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("forGroup", XmlManagedMsg.PrimitiveType.CLASS, 3280694, false, false));
             return allFields;
         }
 

@@ -209,13 +209,13 @@ namespace ApiDataContract {
             case 3:
               if (fieldId == 3815103)
               {
-                return new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.INTEGER, 3815103u, false, false);
+                return new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.INTEGER, 3815103, false, false);
               }
               break;
             case 4:
               if (fieldId == 12898824)
               {
-                return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824u, false, false);
+                return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false);
               }
               break;
             case 6:
@@ -223,7 +223,7 @@ namespace ApiDataContract {
               {
                 // The fourth argument is true here, which marks plans as the only list field in
                 // this message.
-                return new XmlManagedMsg.Fdef("plans", XmlManagedMsg.PrimitiveType.CLASS, 6085226u, true, false);
+                return new XmlManagedMsg.Fdef("plans", XmlManagedMsg.PrimitiveType.CLASS, 6085226, true, false);
               }
               break;
             default:
@@ -235,9 +235,9 @@ namespace ApiDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.INTEGER, 3815103U, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("plans", XmlManagedMsg.PrimitiveType.CLASS, 6085226U, true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824U, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("filterQueryCount", XmlManagedMsg.PrimitiveType.INTEGER, 3815103, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("plans", XmlManagedMsg.PrimitiveType.CLASS, 6085226, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false));
             return allFields;
         }
 

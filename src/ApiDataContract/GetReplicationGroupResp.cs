@@ -8,7 +8,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetReplicationGroupResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class GetReplicationGroupResp : ApiDataContract.CSMessageBase
+    public class GetReplicationGroupResp : CSMessageBase
     {
         
         public bool   replicationInfoFieldSpecified = false;

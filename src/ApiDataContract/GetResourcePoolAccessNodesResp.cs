@@ -352,21 +352,21 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
             case 4251317:
-                return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Object, 4251317u, false, false);
+                return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Object, 4251317, false, false);
             case 8727469:
-                return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469u, false, false);
+                return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469, false, false);
             case 10959997:
-                return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Object, 10959997u, false, false);
+                return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Object, 10959997, false, false);
             case 4728564:
-                return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564u, false, false);
+                return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564, false, false);
             case 10657150:
-                return new XmlManagedMsg.Fdef("mediaAgentGroup", XmlManagedMsg.PrimitiveType.Object, 10657150u, false, false);
+                return new XmlManagedMsg.Fdef("mediaAgentGroup", XmlManagedMsg.PrimitiveType.Object, 10657150, false, false);
             case 12898824:
-                return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false);
+                return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
             case 4341820:
-                return new XmlManagedMsg.Fdef("extendedProp", XmlManagedMsg.PrimitiveType.Object, 4341820u, false, false);
+                return new XmlManagedMsg.Fdef("extendedProp", XmlManagedMsg.PrimitiveType.Object, 4341820, false, false);
             case 1382730:
-                return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.Object, 1382730u, false, false);
+                return new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.Object, 1382730, false, false);
             }
             return null;
         }
@@ -377,14 +377,14 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Object, 4251317u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Object, 10959997u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgentGroup", XmlManagedMsg.PrimitiveType.Object, 10657150u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("extendedProp", XmlManagedMsg.PrimitiveType.Object, 4341820u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.Object, 1382730u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.Object, 4251317, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.Object, 8727469, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Object, 10959997, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgentGroup", XmlManagedMsg.PrimitiveType.Object, 10657150, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("extendedProp", XmlManagedMsg.PrimitiveType.Object, 4341820, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resourcePool", XmlManagedMsg.PrimitiveType.Object, 1382730, false, false));
             return fields;
         }
         

@@ -257,28 +257,28 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
-                        return new Fdef("entity", PrimitiveType.CLASS, 10347491u, false, false);
+                        return new Fdef("entity", PrimitiveType.CLASS, 10347491, false, false);
                     }
                     else {
                         return null;
                     }
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false);
+                        return new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 7185714)) {
-                        return new Fdef("policy", PrimitiveType.CLASS, 7185714u, false, false);
+                        return new Fdef("policy", PrimitiveType.CLASS, 7185714, false, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 12053727)) {
-                        return new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false);
+                        return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
                     }
                     else {
                         return null;
@@ -293,10 +293,10 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false));
-            allFields.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false));
-            allFields.Add(new Fdef("entity", PrimitiveType.CLASS, 10347491u, false, false));
-            allFields.Add(new Fdef("policy", PrimitiveType.CLASS, 7185714u, false, false));
+            allFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+            allFields.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
+            allFields.Add(new Fdef("entity", PrimitiveType.CLASS, 10347491, false, false));
+            allFields.Add(new Fdef("policy", PrimitiveType.CLASS, 7185714, false, false));
             return allFields;
         }
         

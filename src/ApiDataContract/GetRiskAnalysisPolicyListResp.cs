@@ -383,42 +383,42 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
-                        return new Fdef("entity", PrimitiveType.CLASS, 10347491u, false, false);
+                        return new Fdef("entity", PrimitiveType.CLASS, 10347491, false, false);
                     }
                     else {
                         return null;
                     }
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false);
+                        return new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 16067504)) {
-                        return new Fdef("RAPoliciesCount", PrimitiveType.INT, 16067504u, false, false);
+                        return new Fdef("RAPoliciesCount", PrimitiveType.INT, 16067504, false, false);
                     }
                     else {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 16244976)) {
-                        return new Fdef("policyList", PrimitiveType.CLASS, 16244976u, true, false);
+                        return new Fdef("policyList", PrimitiveType.CLASS, 16244976, true, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 12053727)) {
-                        return new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false);
+                        return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 10111578)) {
-                        return new Fdef("pagingInfo", PrimitiveType.CLASS, 10111578u, false, false);
+                        return new Fdef("pagingInfo", PrimitiveType.CLASS, 10111578, false, false);
                     }
                     else {
                         return null;
@@ -434,12 +434,12 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("RAPoliciesCount", PrimitiveType.INT, 16067504u, false, false));
-            allFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727u, false, false));
-            allFields.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false));
-            allFields.Add(new Fdef("pagingInfo", PrimitiveType.CLASS, 10111578u, false, false));
-            allFields.Add(new Fdef("policyList", PrimitiveType.CLASS, 16244976u, true, false));
-            allFields.Add(new Fdef("entity", PrimitiveType.CLASS, 10347491u, false, false));
+            allFields.Add(new Fdef("RAPoliciesCount", PrimitiveType.INT, 16067504, false, false));
+            allFields.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
+            allFields.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
+            allFields.Add(new Fdef("pagingInfo", PrimitiveType.CLASS, 10111578, false, false));
+            allFields.Add(new Fdef("policyList", PrimitiveType.CLASS, 16244976, true, false));
+            allFields.Add(new Fdef("entity", PrimitiveType.CLASS, 10347491, false, false));
             return allFields;
         }
         

@@ -286,7 +286,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==12532882)
                     {
-                        return(new XmlManagedMsg.Fdef("packageIds",XmlManagedMsg.PrimitiveType.String,12532882U,false,false));
+                        return(new XmlManagedMsg.Fdef("packageIds",XmlManagedMsg.PrimitiveType.String,12532882,false,false));
                     }
                     return(null);
                 }
@@ -294,11 +294,11 @@ namespace ApiDataContract
                 {
                     if(fieldId==10207543)
                     {
-                        return(new XmlManagedMsg.Fdef("ifIncludeOnlyPackageInstalledMachines",XmlManagedMsg.PrimitiveType.Int32,10207543U,false,false));
+                        return(new XmlManagedMsg.Fdef("ifIncludeOnlyPackageInstalledMachines",XmlManagedMsg.PrimitiveType.Int32,10207543,false,false));
                     }
                     if(fieldId==3001443)
                     {
-                        return(new XmlManagedMsg.Fdef("ifIncludeProxy",XmlManagedMsg.PrimitiveType.Int32,3001443U,false,false));
+                        return(new XmlManagedMsg.Fdef("ifIncludeProxy",XmlManagedMsg.PrimitiveType.Int32,3001443,false,false));
                     }
                     return(null);
                 }
@@ -306,7 +306,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==2438726)
                     {
-                        return(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726U,false,false));
+                        return(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false));
                     }
                     return(null);
                 }
@@ -314,7 +314,7 @@ namespace ApiDataContract
                 {
                     if(fieldId==3599307)
                     {
-                        return(new XmlManagedMsg.Fdef("user",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,3599307U,false,false));
+                        return(new XmlManagedMsg.Fdef("user",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,3599307,false,false));
                     }
                     return(null);
                 }
@@ -332,11 +332,11 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields=new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("ifIncludeOnlyPackageInstalledMachines",XmlManagedMsg.PrimitiveType.Int32,10207543U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("packageIds",XmlManagedMsg.PrimitiveType.String,12532882U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("ifIncludeProxy",XmlManagedMsg.PrimitiveType.Int32,3001443U,false,false));
-            fields.Add(new XmlManagedMsg.Fdef("user",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,3599307U,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("ifIncludeOnlyPackageInstalledMachines",XmlManagedMsg.PrimitiveType.Int32,10207543,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("packageIds",XmlManagedMsg.PrimitiveType.String,12532882,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("ifIncludeProxy",XmlManagedMsg.PrimitiveType.Int32,3001443,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("user",XmlManagedMsg.PrimitiveType.GenericCsMessageBase,3599307,false,false));
             return(fields);
         }
 

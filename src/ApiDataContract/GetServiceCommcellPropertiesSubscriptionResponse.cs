@@ -163,7 +163,7 @@ namespace ApiDataContract {
             switch(fieldId)
             {
                 case 12898824:
-                    return new Fdef("error", PrimitiveType.CustomObject,12898824U,false,false);
+                    return new Fdef("error", PrimitiveType.CustomObject,12898824,false,false);
             }
             return null;
         }
@@ -175,7 +175,7 @@ namespace ApiDataContract {
             switch(fieldId)
             {
                 case 3799829:
-                    return new Fdef("qClientIdList", PrimitiveType.Int, 3799829U, true, false);
+                    return new Fdef("qClientIdList", PrimitiveType.Int, 3799829, true, false);
             }
             return null;
         }
@@ -185,8 +185,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("qClientIdList", PrimitiveType.Int, 3799829U, true, false));
-            list.Add(new Fdef("error", PrimitiveType.CustomObject,12898824U,false,false));
+            list.Add(new Fdef("qClientIdList", PrimitiveType.Int, 3799829, true, false));
+            list.Add(new Fdef("error", PrimitiveType.CustomObject,12898824,false,false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -81,7 +81,7 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 3:
                     if ((fieldId == 10703423)) {
-                        return new XmlManagedMsg.Fdef("sessionGuid", XmlManagedMsg.PrimitiveType.PtString, ((uint)(10703423)), false, false);
+                        return new XmlManagedMsg.Fdef("sessionGuid", XmlManagedMsg.PrimitiveType.PtString, ((10703423)), false, false);
                     }
                     return null;
             }
@@ -89,7 +89,7 @@ namespace ApiDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldDefsLocal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("sessionGuid", XmlManagedMsg.PrimitiveType.PtString, ((uint)(10703423)), false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("sessionGuid", XmlManagedMsg.PrimitiveType.PtString, ((10703423)), false, false));
             return FieldDefsLocal;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -307,23 +307,23 @@ namespace ApiDataContract
                         case 13192711:
                         // The fourth argument is true only for the list field, and the fifth is
                         // true only for the field carried as an XML attribute (propertyLevel).
-                        return new XmlManagedMsg.Fdef( "replicationId", PrimitiveType.PrimitiveINT32, 13192711u, true, false);
+                        return new XmlManagedMsg.Fdef( "replicationId", PrimitiveType.PrimitiveINT32, 13192711, true, false);
                     }
                     break;
                 case 5:
                     switch (fieldId)
                     {
                         case 2828975:
-                        return new XmlManagedMsg.Fdef( "propertyLevel", PrimitiveType.OtEsxListPropertyLevels, 2828975u, false, true);
+                        return new XmlManagedMsg.Fdef( "propertyLevel", PrimitiveType.OtEsxListPropertyLevels, 2828975, false, true);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
                         case 3581387:
-                        return new XmlManagedMsg.Fdef( "vApp", PrimitiveType.OtComplex, 3581387u, false, false);
+                        return new XmlManagedMsg.Fdef( "vApp", PrimitiveType.OtComplex, 3581387, false, false);
                         case 3599307:
-                        return new XmlManagedMsg.Fdef( "user", PrimitiveType.OtComplex, 3599307u, false, false);
+                        return new XmlManagedMsg.Fdef( "user", PrimitiveType.OtComplex, 3599307, false, false);
                     }
                     break;
             }
@@ -336,10 +336,10 @@ namespace ApiDataContract
 
             // This list must agree with getFieldDef and getNameToFieldId in name, type and id,
             // because the id-based and name-based paths rely on the same values.
-            fdefs.Add( new XmlManagedMsg.Fdef( "propertyLevel", PrimitiveType.OtEsxListPropertyLevels, 2828975u, false, true));
-            fdefs.Add( new XmlManagedMsg.Fdef( "vApp", PrimitiveType.OtComplex, 3581387u, false, false));
-            fdefs.Add( new XmlManagedMsg.Fdef( "user", PrimitiveType.OtComplex, 3599307u, false, false));
-            fdefs.Add( new XmlManagedMsg.Fdef( "replicationId", PrimitiveType.PrimitiveINT32, 13192711u, true, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "propertyLevel", PrimitiveType.OtEsxListPropertyLevels, 2828975, false, true));
+            fdefs.Add( new XmlManagedMsg.Fdef( "vApp", PrimitiveType.OtComplex, 3581387, false, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "user", PrimitiveType.OtComplex, 3599307, false, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "replicationId", PrimitiveType.PrimitiveINT32, 13192711, true, false));
 
             return fdefs;
         }

@@ -198,14 +198,14 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 3783829:
-                        return new XmlManagedMsg.Fdef( "siteInfo", PrimitiveType.OtComplex, 3783829u, true, false);
+                        return new XmlManagedMsg.Fdef( "siteInfo", PrimitiveType.OtComplex, 3783829, true, false);
                     }
                     break;
                 case 4:
                     switch (fieldId)
                     {
                         case 10706424:
-                        return new XmlManagedMsg.Fdef( "errorResp", PrimitiveType.OtComplex, 10706424u, false, false);
+                        return new XmlManagedMsg.Fdef( "errorResp", PrimitiveType.OtComplex, 10706424, false, false);
                     }
                     break;
             }
@@ -216,8 +216,8 @@ namespace ApiDataContract
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
 
-            fdefs.Add( new XmlManagedMsg.Fdef( "errorResp", PrimitiveType.OtComplex, 10706424u, false, false));
-            fdefs.Add( new XmlManagedMsg.Fdef( "siteInfo", PrimitiveType.OtComplex, 3783829u, true, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "errorResp", PrimitiveType.OtComplex, 10706424, false, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "siteInfo", PrimitiveType.OtComplex, 3783829, true, false));
 
             return fdefs;
         }

@@ -887,75 +887,75 @@ namespace ApiDataContract
                     {
                         // The two booleans follow the field's shape: only the list field passes
                         // true first, and only enum fields pass true second.
-                        return new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.IMWSEnum, 11309141u, false, true);
+                        return new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.IMWSEnum, 11309141, false, true);
                     }
                     if ((fieldId == 920401))
                     {
-                        return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.IMWSMsg, 920401u, false, false);
+                        return new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.IMWSMsg, 920401, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 7536402))
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.IMWSMsg, 7536402u, true, false);
+                        return new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.IMWSMsg, 7536402, true, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 8113473))
                     {
-                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.IMWSEnum, 8113473u, false, true);
+                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.IMWSEnum, 8113473, false, true);
                     }
                     break;
                 case 4:
                     if ((fieldId == 5060684))
                     {
-                        return new XmlManagedMsg.Fdef("workloadLocation", XmlManagedMsg.PrimitiveType.IMWSEnum, 5060684u, false, true);
+                        return new XmlManagedMsg.Fdef("workloadLocation", XmlManagedMsg.PrimitiveType.IMWSEnum, 5060684, false, true);
                     }
                     else if ((fieldId == 11173384))
                     {
-                        return new XmlManagedMsg.Fdef("deploymentMode", XmlManagedMsg.PrimitiveType.IMWSEnum, 11173384u, false, true);
+                        return new XmlManagedMsg.Fdef("deploymentMode", XmlManagedMsg.PrimitiveType.IMWSEnum, 11173384, false, true);
                     }
                     else if ((fieldId == 4728564))
                     {
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.IMWSMsg, 4728564u, false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.IMWSMsg, 4728564, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 2828975))
                     {
-                        return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.IMWSEnum, 2828975u, false, true);
+                        return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.IMWSEnum, 2828975, false, true);
                     }
                     break;
                 case 6:
                     if ((fieldId == 6472866))
                     {
-                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.IMWSEnum, 6472866u, false, true);
+                        return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.IMWSEnum, 6472866, false, true);
                     }
                     break;
                 case 7:
                     if ((fieldId == 2255537))
                     {
-                        return new XmlManagedMsg.Fdef("pageConfig", XmlManagedMsg.PrimitiveType.IMWSMsg, 2255537u, false, false);
+                        return new XmlManagedMsg.Fdef("pageConfig", XmlManagedMsg.PrimitiveType.IMWSMsg, 2255537, false, false);
                     }
                     else if ((fieldId == 15018257))
                     {
-                        return new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.IMWSEnum, 15018257u, false, true);
+                        return new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.IMWSEnum, 15018257, false, true);
                     }
                     else if ((fieldId == 10959997))
                     {
-                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.IMWSMsg, 10959997u, false, false);
+                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.IMWSMsg, 10959997, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 7293468))
                     {
-                        return new XmlManagedMsg.Fdef("sourceStoragePool", XmlManagedMsg.PrimitiveType.IMWSMsg, 7293468u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceStoragePool", XmlManagedMsg.PrimitiveType.IMWSMsg, 7293468, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 15419039))
                     {
-                        return new XmlManagedMsg.Fdef("storageSubType", XmlManagedMsg.PrimitiveType.IMWSEnum, 15419039u, false, true);
+                        return new XmlManagedMsg.Fdef("storageSubType", XmlManagedMsg.PrimitiveType.IMWSEnum, 15419039, false, true);
                     }
                     break;
             }
@@ -970,21 +970,21 @@ namespace ApiDataContract
             // Enum fields are listed first and message fields after; this order differs from the
             // order the fields are declared.
             List<XmlManagedMsg.Fdef> allfields = new List<XmlManagedMsg.Fdef>();
-            allfields.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.IMWSEnum, 6472866u, false, true));
-            allfields.Add(new XmlManagedMsg.Fdef("workloadLocation", XmlManagedMsg.PrimitiveType.IMWSEnum, 5060684u, false, true));
-            allfields.Add(new XmlManagedMsg.Fdef("deploymentMode", XmlManagedMsg.PrimitiveType.IMWSEnum, 11173384u, false, true));
-            allfields.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.IMWSEnum, 2828975u, false, true));
-            allfields.Add(new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.IMWSEnum, 15018257u, false, true));
-            allfields.Add(new XmlManagedMsg.Fdef("storageSubType", XmlManagedMsg.PrimitiveType.IMWSEnum, 15419039u, false, true));
-            allfields.Add(new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.IMWSEnum, 11309141u, false, true));
-            allfields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.IMWSEnum, 8113473u, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.IMWSEnum, 6472866, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("workloadLocation", XmlManagedMsg.PrimitiveType.IMWSEnum, 5060684, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("deploymentMode", XmlManagedMsg.PrimitiveType.IMWSEnum, 11173384, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.IMWSEnum, 2828975, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.IMWSEnum, 15018257, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("storageSubType", XmlManagedMsg.PrimitiveType.IMWSEnum, 15419039, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("storageType", XmlManagedMsg.PrimitiveType.IMWSEnum, 11309141, false, true));
+            allfields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.IMWSEnum, 8113473, false, true));
             // mediaAgents is the one entry flagged as a list.
-            allfields.Add(new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.IMWSMsg, 7536402u, true, false));
-            allfields.Add(new XmlManagedMsg.Fdef("sourceStoragePool", XmlManagedMsg.PrimitiveType.IMWSMsg, 7293468u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("pageConfig", XmlManagedMsg.PrimitiveType.IMWSMsg, 2255537u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.IMWSMsg, 10959997u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.IMWSMsg, 4728564u, false, false));
-            allfields.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.IMWSMsg, 920401u, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.IMWSMsg, 7536402, true, false));
+            allfields.Add(new XmlManagedMsg.Fdef("sourceStoragePool", XmlManagedMsg.PrimitiveType.IMWSMsg, 7293468, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("pageConfig", XmlManagedMsg.PrimitiveType.IMWSMsg, 2255537, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.IMWSMsg, 10959997, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.IMWSMsg, 4728564, false, false));
+            allfields.Add(new XmlManagedMsg.Fdef("workloadType", XmlManagedMsg.PrimitiveType.IMWSMsg, 920401, false, false));
             return allfields;
         }
 

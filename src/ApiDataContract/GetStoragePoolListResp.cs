@@ -164,7 +164,7 @@ namespace ApiDataContract
                 case 1:
                     if ((fieldId == 14764661))
                     {
-                        return new XmlManagedMsg.Fdef("storagePoolList", XmlManagedMsg.PrimitiveType.IMWSMsg, 14764661u, true, false);
+                        return new XmlManagedMsg.Fdef("storagePoolList", XmlManagedMsg.PrimitiveType.IMWSMsg, 14764661, true, false);
                     }
                     break;
             }
@@ -177,7 +177,7 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> allfields = new List<XmlManagedMsg.Fdef>();
-            allfields.Add(new XmlManagedMsg.Fdef("storagePoolList", XmlManagedMsg.PrimitiveType.IMWSMsg, 14764661u, true, false));
+            allfields.Add(new XmlManagedMsg.Fdef("storagePoolList", XmlManagedMsg.PrimitiveType.IMWSMsg, 14764661, true, false));
             return allfields;
         }
 

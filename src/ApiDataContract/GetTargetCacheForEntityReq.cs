@@ -65,7 +65,7 @@ namespace ApiDataContract
         {
             // The name, namespace and numeric id identify this message type. The id is fixed and
             // must not be changed on one side only.
-            return new Cdef("GetTargetCacheForEntityReq", "ApiDataContract", 1990683117U);
+            return new Cdef("GetTargetCacheForEntityReq", "ApiDataContract", 1990683117);
         }
         #region IML
 

@@ -60,7 +60,7 @@ namespace ApiDataContract
         public override Cdef getClassDef()
         {
             // The fixed type id for this reply, which differs from the request's id 1990683117.
-            return new Cdef("GetTargetCacheForEntityResp", "ApiDataContract", 1984287841U);
+            return new Cdef("GetTargetCacheForEntityResp", "ApiDataContract", 1984287841);
         }
         #region IML
 

@@ -257,21 +257,21 @@ namespace ApiDataContract
 			case 0: // userCapabilityReportUrl
 				if (fieldId == 7383960)
 				{
-					return new XmlManagedMsg.Fdef("userCapabilityReportUrl", XmlManagedMsg.PrimitiveType.StringType, 7383960u, false, false);
+					return new XmlManagedMsg.Fdef("userCapabilityReportUrl", XmlManagedMsg.PrimitiveType.StringType, 7383960, false, false);
 				}
 				return null;
 
 			case 4: // error
 				if (fieldId == 12898824)
 				{
-					return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824u, false, false);
+					return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824, false, false);
 				}
 				return null;
 
 			case 7: // reportName
 				if (fieldId == 1804767)
 				{
-					return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.DateTimeType, 1804767u, false, false);
+					return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.DateTimeType, 1804767, false, false);
 				}
 				return null;
 
@@ -288,9 +288,9 @@ namespace ApiDataContract
 		{
 			// The entries must match what getFieldDef returns for each id.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> resultFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			resultFdefs.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.DateTimeType, 1804767u, false, false));
-			resultFdefs.Add(new XmlManagedMsg.Fdef("userCapabilityReportUrl", XmlManagedMsg.PrimitiveType.StringType, 7383960u, false, false));
-			resultFdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824u, false, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.DateTimeType, 1804767, false, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("userCapabilityReportUrl", XmlManagedMsg.PrimitiveType.StringType, 7383960, false, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824, false, false));
 
 			return resultFdefs;
 		}

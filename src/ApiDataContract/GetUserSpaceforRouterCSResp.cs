@@ -344,7 +344,7 @@ namespace ApiDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("GetUserSpaceforRouterCSResp", "ApiDataContract", 1984774221U);
+            return new Cdef("GetUserSpaceforRouterCSResp", "ApiDataContract", 1984774221);
         }
         #region IML
 

@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetVaultTrackerPolicyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetVaultTrackerPolicyReq : ApiDataContract.CSMessageBase {
+    public class GetVaultTrackerPolicyReq : CSMessageBase {
         
         private CvEntitiesDataContract.TrackingPolicyEntity trackingPolicyField;
         

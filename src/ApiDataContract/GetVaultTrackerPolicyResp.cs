@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetVaultTrackerPolicyResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetVaultTrackerPolicyResp : ApiDataContract.CSMessageBase {
+    public class GetVaultTrackerPolicyResp : CSMessageBase {
         
         private System.Collections.Generic.List<ApiDataContract.VaultTrackerPolicy> vaultTrackerPoliciesField;
         

@@ -12,7 +12,7 @@ namespace ApiDataContract
 	[Serializable]
 	[XmlRootAttribute("Api_GetVolumesOfSnapCloneEntry", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class GetVolumesOfSnapCloneEntry : XmlManagedMsg.CSMessageBase
+	public class GetVolumesOfSnapCloneEntry : CSMessageBase
 	{
 		/// <summary>
 		/// Each Specified flag starts false and is raised only by the matching setter. Nothing in
@@ -840,65 +840,65 @@ namespace ApiDataContract
 			{
 				case (int)XmlManagedMsg.Cdef.FieldIdLastDigit.NumericAttributes:
 					if (fieldId == 12336991) {
-						return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.t_uint32, (uint)12336991, false, false) ;
+						return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.t_uint32, 12336991, false, false) ;
 					} else if (fieldId == 14835631) {
-						return new XmlManagedMsg.Fdef("cloneStatus", XmlManagedMsg.PrimitiveType.t_class, (uint)14835631, false, false) ;
+						return new XmlManagedMsg.Fdef("cloneStatus", XmlManagedMsg.PrimitiveType.t_class, 14835631, false, false) ;
 					} else if (fieldId == 11371771) {
-						return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.t_class, (uint)11371771, false, false) ;
+						return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.t_class, 11371771, false, false) ;
 					} else if (fieldId == 2897111) {
-						return new XmlManagedMsg.Fdef("creationTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, (uint)2897111, false, false) ;
+						return new XmlManagedMsg.Fdef("creationTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, 2897111, false, false) ;
 					} else {
 						return null;
 					}
 				case (int)XmlManagedMsg.Cdef.FieldIdLastDigit.ClassParameters:
 					if (fieldId == 3230022) {
-						return new XmlManagedMsg.Fdef("targetInstance", XmlManagedMsg.PrimitiveType.t_class, (uint)3230022, false, false) ;
+						return new XmlManagedMsg.Fdef("targetInstance", XmlManagedMsg.PrimitiveType.t_class, 3230022, false, false) ;
 					} else {
 						return null;
 					}
 				case (int)XmlManagedMsg.Cdef.FieldIdLastDigit.ApiListParameters:
 					if (fieldId == 5659173) {
-						return new XmlManagedMsg.Fdef("cloneDetails", XmlManagedMsg.PrimitiveType.t_class, (uint)5659173, true, false) ;
+						return new XmlManagedMsg.Fdef("cloneDetails", XmlManagedMsg.PrimitiveType.t_class, 5659173, true, false) ;
 					} else {
 						return null;
 					}
 				case (int)XmlManagedMsg.Cdef.FieldIdLastDigit.ClassObject:
 					if (fieldId == 11748604) {
-						return new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.t_class, (uint)11748604, false, false) ;
+						return new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.t_class, 11748604, false, false) ;
 					} else {
 						return null;
 					}
 				case (int)XmlManagedMsg.Cdef.FieldIdLastDigit.StringAttributes:
 					if (fieldId == 7482296) {
-						return new XmlManagedMsg.Fdef("storagePolicyName", XmlManagedMsg.PrimitiveType.t_class, (uint)7482296, false, false) ;
+						return new XmlManagedMsg.Fdef("storagePolicyName", XmlManagedMsg.PrimitiveType.t_class, 7482296, false, false) ;
 					} else if (fieldId == 2168846) {
-						return new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.t_uint32, (uint)2168846, false, false) ;
+						return new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.t_uint32, 2168846, false, false) ;
 					} else if (fieldId == 13949856) {
-						return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.t_class, (uint)13949856, false, false) ;
+						return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.t_class, 13949856, false, false) ;
 					} else {
 						return null;
 					}
 				case (int)XmlManagedMsg.Cdef.FieldIdLastDigit.IdParameters:
 					if (fieldId == 12813987) {
-						return new XmlManagedMsg.Fdef("snapJobTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, (uint)12813987, false, false) ;
+						return new XmlManagedMsg.Fdef("snapJobTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, 12813987, false, false) ;
 					} else if (fieldId == 7712347) {
-						return new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.t_uint32, (uint)7712347, false, false) ;
+						return new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.t_uint32, 7712347, false, false) ;
 					} else if (fieldId == 1107017) {
-						return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.t_uint32, (uint)1107017, false, false) ;
+						return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.t_uint32, 1107017, false, false) ;
 					} else if (fieldId == 4031747) {
-						return new XmlManagedMsg.Fdef("expiryTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, (uint)4031747, false, false) ;
+						return new XmlManagedMsg.Fdef("expiryTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, 4031747, false, false) ;
 					} else {
 						return null;
 					}
 				case (int)XmlManagedMsg.Cdef.FieldIdLastDigit.ResultParameters:
 					if (fieldId == 13702608) {
-						return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.t_class, (uint)13702608, false, false) ;
+						return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.t_class, 13702608, false, false) ;
 					} else {
 						return null;
 					}
 				case (int)XmlManagedMsg.Cdef.FieldIdLastDigit.InitialValues:
 					if (fieldId == 7016319) {
-						return new XmlManagedMsg.Fdef("srcDatabase", XmlManagedMsg.PrimitiveType.t_class, (uint)7016319, false, false) ;
+						return new XmlManagedMsg.Fdef("srcDatabase", XmlManagedMsg.PrimitiveType.t_class, 7016319, false, false) ;
 					} else {
 						return null;
 					}
@@ -914,22 +914,22 @@ namespace ApiDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>() ;
-			retList.Add(new XmlManagedMsg.Fdef("snapJobTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, (uint)12813987, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.t_uint32, (uint)12336991, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.t_uint32, (uint)7712347, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.t_uint32, (uint)2168846, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.t_uint32, (uint)1107017, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("creationTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, (uint)2897111, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("expiryTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, (uint)4031747, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.t_class, (uint)13702608, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("storagePolicyName", XmlManagedMsg.PrimitiveType.t_class, (uint)7482296, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("cloneStatus", XmlManagedMsg.PrimitiveType.t_class, (uint)14835631, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.t_class, (uint)11748604, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("cloneDetails", XmlManagedMsg.PrimitiveType.t_class, (uint)5659173, true, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("srcDatabase", XmlManagedMsg.PrimitiveType.t_class, (uint)7016319, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.t_class, (uint)13949856, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.t_class, (uint)11371771, false, false)) ;
-			retList.Add(new XmlManagedMsg.Fdef("targetInstance", XmlManagedMsg.PrimitiveType.t_class, (uint)3230022, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("snapJobTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, 12813987, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.t_uint32, 12336991, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("cloneJobId", XmlManagedMsg.PrimitiveType.t_uint32, 7712347, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.t_uint32, 2168846, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.t_uint32, 1107017, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("creationTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, 2897111, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("expiryTimeStamp", XmlManagedMsg.PrimitiveType.t_uint32, 4031747, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.t_class, 13702608, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("storagePolicyName", XmlManagedMsg.PrimitiveType.t_class, 7482296, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("cloneStatus", XmlManagedMsg.PrimitiveType.t_class, 14835631, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.t_class, 11748604, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("cloneDetails", XmlManagedMsg.PrimitiveType.t_class, 5659173, true, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("srcDatabase", XmlManagedMsg.PrimitiveType.t_class, 7016319, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.t_class, 13949856, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.t_class, 11371771, false, false)) ;
+			retList.Add(new XmlManagedMsg.Fdef("targetInstance", XmlManagedMsg.PrimitiveType.t_class, 3230022, false, false)) ;
 			return retList;
 		}
 		

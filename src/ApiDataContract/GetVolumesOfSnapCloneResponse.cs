@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_GetVolumesOfSnapCloneResponse", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Serializable()]
-    public class GetVolumesOfSnapCloneResponse : XmlManagedMsg.CSMessageBase
+    public class GetVolumesOfSnapCloneResponse : CSMessageBase
     {
         /// <summary>
         /// Only the property setter raises flagsFieldSpecified, so writing this backing field

@@ -121,7 +121,7 @@ namespace ApiDataContract
           {
             // The fourth argument is true, as for the other list fields; it must match
             // getAllFields.
-            return new XmlManagedMsg.Fdef("propertyList", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)fieldId, true, false);
+            return new XmlManagedMsg.Fdef("propertyList", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, fieldId, true, false);
           }
           break;
       }
@@ -131,7 +131,7 @@ namespace ApiDataContract
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> attributes = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      attributes.Add(new XmlManagedMsg.Fdef("propertyList", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)7671827, true, false));
+      attributes.Add(new XmlManagedMsg.Fdef("propertyList", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, 7671827, true, false));
       return attributes;
     }
 

@@ -145,14 +145,14 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, ((uint)(12898824)), false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, ((12898824)), false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 11644117)) {
                         // The fourth argument is true only for webserverList, which matches its
                         // role as the single list field.
-                        return new XmlManagedMsg.Fdef("webserverList", XmlManagedMsg.PrimitiveType.TClass, ((uint)(11644117)), true, false);
+                        return new XmlManagedMsg.Fdef("webserverList", XmlManagedMsg.PrimitiveType.TClass, ((11644117)), true, false);
                     }
                     return null;
             }
@@ -164,8 +164,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldDefsLocal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("webserverList", XmlManagedMsg.PrimitiveType.TClass, ((uint)(11644117)), true, false));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, ((uint)(12898824)), false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("webserverList", XmlManagedMsg.PrimitiveType.TClass, ((11644117)), true, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, ((12898824)), false, false));
             return FieldDefsLocal;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -626,11 +626,11 @@ namespace ApiDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.XmlAttributeType:
+                case AttributeEnum.DataContract:
                 {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case AttributeEnum.XmlType:
+                case AttributeEnum.Serializable:
                 {
                     return new System.SerializableAttribute();
                 }

@@ -163,13 +163,13 @@ namespace ApiDataContract
         case 7:
           if (fieldId == 4213197)
           {
-            return new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.eInteger, (uint)fieldId, false, false);
+            return new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.eInteger, fieldId, false, false);
           }
           break;
         case 9:
           if (fieldId == 1242059)
           {
-            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)fieldId, false, false);
+            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, fieldId, false, false);
           }
           break;
       }
@@ -181,8 +181,8 @@ namespace ApiDataContract
       System.Collections.Generic.List<XmlManagedMsg.Fdef> attributes = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
       // The order is port first, then client, following the id switch rather than the declaration
       // order.
-      attributes.Add(new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.eInteger, (uint)4213197, false, false));
-      attributes.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)1242059, false, false));
+      attributes.Add(new XmlManagedMsg.Fdef("clinicalArchivingPort", XmlManagedMsg.PrimitiveType.eInteger, 4213197, false, false));
+      attributes.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, 1242059, false, false));
       return attributes;
     }
 

@@ -769,10 +769,10 @@ namespace ApiDataContract {
                 if ((fieldId == 15202501))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                         {
                                 // Every property is decorated with XmlAttributeAttribute, so that
-                                // is returned here even for the XMLELEMENT kind. This keeps the
+                                // is returned here. This keeps the
                                 // metadata consistent with how the properties actually serialize.
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
@@ -797,7 +797,7 @@ namespace ApiDataContract {
                 if ((fieldId == 16404382))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
@@ -816,7 +816,7 @@ namespace ApiDataContract {
                         if ((fieldId == 10675162))
                         {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                             {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
@@ -835,7 +835,7 @@ namespace ApiDataContract {
                             if ((fieldId == 15416432))
                             {
                                 switch (attributeName) {
-                                    case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                                    case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                                 {
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
@@ -854,7 +854,7 @@ namespace ApiDataContract {
                                 if ((fieldId == 13052252))
                                 {
                                     switch (attributeName) {
-                                        case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                                        case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                                     {
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
@@ -873,7 +873,7 @@ namespace ApiDataContract {
                                     if ((fieldId == 4598872))
                                     {
                                         switch (attributeName) {
-                                            case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                                         {
                                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                                             }
@@ -899,7 +899,7 @@ namespace ApiDataContract {
                 if ((fieldId == 16618313))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
@@ -918,7 +918,7 @@ namespace ApiDataContract {
                         if ((fieldId == 15187583))
                         {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                             {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
@@ -940,7 +940,7 @@ namespace ApiDataContract {
                 if ((fieldId == 13705965))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
@@ -959,7 +959,7 @@ namespace ApiDataContract {
                         if ((fieldId == 14542595))
                         {
                             switch (attributeName) {
-                                case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                                case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                             {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
@@ -981,7 +981,7 @@ namespace ApiDataContract {
                 if ((fieldId == 12965516))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
@@ -1002,7 +1002,7 @@ namespace ApiDataContract {
                 if ((fieldId == 9184819))
                     {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                         {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }

@@ -427,7 +427,7 @@ namespace ApiDataContract {
                         case 10512032: {
                             // The descriptor's id is the same number as the switch case, written
                             // as an unsigned literal.
-                            return new XmlManagedMsg.Fdef("totalNosOfCvServiceUnderMaint", XmlManagedMsg.PrimitiveType.PT_U_INT, 10512032U, false, false);
+                            return new XmlManagedMsg.Fdef("totalNosOfCvServiceUnderMaint", XmlManagedMsg.PrimitiveType.PT_U_INT, 10512032, false, false);
                         }
                         default:
                             break;
@@ -437,10 +437,10 @@ namespace ApiDataContract {
                 case 4: {
                     switch(fieldId)            {
                         case 13262154: {
-                            return new XmlManagedMsg.Fdef("totalNosOfUnderMaintNode", XmlManagedMsg.PrimitiveType.PT_U_INT, 13262154U, false, false);
+                            return new XmlManagedMsg.Fdef("totalNosOfUnderMaintNode", XmlManagedMsg.PrimitiveType.PT_U_INT, 13262154, false, false);
                         }
                         case 2174534: {
-                            return new XmlManagedMsg.Fdef("totalNosOfCvServiceOffline", XmlManagedMsg.PrimitiveType.PT_U_INT, 2174534U, false, false);
+                            return new XmlManagedMsg.Fdef("totalNosOfCvServiceOffline", XmlManagedMsg.PrimitiveType.PT_U_INT, 2174534, false, false);
                         }
                         default:
                             break;
@@ -450,13 +450,13 @@ namespace ApiDataContract {
                 case 5: {
                     switch(fieldId)            {
                         case 13014675: {
-                            return new XmlManagedMsg.Fdef("totalNosOfOfflineNodes", XmlManagedMsg.PrimitiveType.PT_U_INT, 13014675U, false, false);
+                            return new XmlManagedMsg.Fdef("totalNosOfOfflineNodes", XmlManagedMsg.PrimitiveType.PT_U_INT, 13014675, false, false);
                         }
                         case 12348825: {
-                            return new XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceLow", XmlManagedMsg.PrimitiveType.PT_U_INT, 12348825U, false, false);
+                            return new XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceLow", XmlManagedMsg.PrimitiveType.PT_U_INT, 12348825, false, false);
                         }
                         case 5588595: {
-                            return new XmlManagedMsg.Fdef("totalNosOfCvFsServiceOffline", XmlManagedMsg.PrimitiveType.PT_U_INT, 5588595U, false, false);
+                            return new XmlManagedMsg.Fdef("totalNosOfCvFsServiceOffline", XmlManagedMsg.PrimitiveType.PT_U_INT, 5588595, false, false);
                         }
                         default:
                             break;
@@ -466,7 +466,7 @@ namespace ApiDataContract {
                 case 0: {
                     switch(fieldId)            {
                         case 13541610: {
-                            return new XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceFull", XmlManagedMsg.PrimitiveType.PT_U_INT, 13541610U, false, false);
+                            return new XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceFull", XmlManagedMsg.PrimitiveType.PT_U_INT, 13541610, false, false);
                         }
                         default:
                             break;
@@ -476,7 +476,7 @@ namespace ApiDataContract {
                 case 1: {
                     switch(fieldId)            {
                         case 15319891: {
-                            return new XmlManagedMsg.Fdef("totalNosOfCvFsServiceUnderMaint", XmlManagedMsg.PrimitiveType.PT_U_INT, 15319891U, false, false);
+                            return new XmlManagedMsg.Fdef("totalNosOfCvFsServiceUnderMaint", XmlManagedMsg.PrimitiveType.PT_U_INT, 15319891, false, false);
                         }
                         default:
                             break;
@@ -493,14 +493,14 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List< XmlManagedMsg.Fdef > getAllFields()
         {
             System.Collections.Generic.List< XmlManagedMsg.Fdef > f__ = new System.Collections.Generic.List< XmlManagedMsg.Fdef >();
-            f__.Add(new XmlManagedMsg.Fdef("totalNosOfUnderMaintNode", XmlManagedMsg.PrimitiveType.PT_U_INT, 13262154U, false, false));
-            f__.Add(new XmlManagedMsg.Fdef("totalNosOfCvServiceUnderMaint", XmlManagedMsg.PrimitiveType.PT_U_INT, 10512032U, false, false));
-            f__.Add(new XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceFull", XmlManagedMsg.PrimitiveType.PT_U_INT, 13541610U, false, false));
-            f__.Add(new XmlManagedMsg.Fdef("totalNosOfOfflineNodes", XmlManagedMsg.PrimitiveType.PT_U_INT, 13014675U, false, false));
-            f__.Add(new XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceLow", XmlManagedMsg.PrimitiveType.PT_U_INT, 12348825U, false, false));
-            f__.Add(new XmlManagedMsg.Fdef("totalNosOfCvFsServiceOffline", XmlManagedMsg.PrimitiveType.PT_U_INT, 5588595U, false, false));
-            f__.Add(new XmlManagedMsg.Fdef("totalNosOfCvServiceOffline", XmlManagedMsg.PrimitiveType.PT_U_INT, 2174534U, false, false));
-            f__.Add(new XmlManagedMsg.Fdef("totalNosOfCvFsServiceUnderMaint", XmlManagedMsg.PrimitiveType.PT_U_INT, 15319891U, false, false));
+            f__.Add(new XmlManagedMsg.Fdef("totalNosOfUnderMaintNode", XmlManagedMsg.PrimitiveType.PT_U_INT, 13262154, false, false));
+            f__.Add(new XmlManagedMsg.Fdef("totalNosOfCvServiceUnderMaint", XmlManagedMsg.PrimitiveType.PT_U_INT, 10512032, false, false));
+            f__.Add(new XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceFull", XmlManagedMsg.PrimitiveType.PT_U_INT, 13541610, false, false));
+            f__.Add(new XmlManagedMsg.Fdef("totalNosOfOfflineNodes", XmlManagedMsg.PrimitiveType.PT_U_INT, 13014675, false, false));
+            f__.Add(new XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceLow", XmlManagedMsg.PrimitiveType.PT_U_INT, 12348825, false, false));
+            f__.Add(new XmlManagedMsg.Fdef("totalNosOfCvFsServiceOffline", XmlManagedMsg.PrimitiveType.PT_U_INT, 5588595, false, false));
+            f__.Add(new XmlManagedMsg.Fdef("totalNosOfCvServiceOffline", XmlManagedMsg.PrimitiveType.PT_U_INT, 2174534, false, false));
+            f__.Add(new XmlManagedMsg.Fdef("totalNosOfCvFsServiceUnderMaint", XmlManagedMsg.PrimitiveType.PT_U_INT, 15319891, false, false));
             return f__;
         }
         /// <summary>

@@ -147,7 +147,7 @@ namespace ApiDataContract
         {
             string clsName = "CloudSEKAssetsDiscovered";
             string nmSpace = "ApiDataContract";
-            uint clsHash = 1992888399;
+            int clsHash = 1992888399;
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef(clsName, nmSpace, clsHash);
             return cdef;
         }
@@ -579,7 +579,7 @@ namespace ApiDataContract
         {
             string clsName = "CloudSEKAnomalyInfo";
             string nmSpace = "ApiDataContract";
-            uint clsHash = 1995357613;
+            int clsHash = 1995357613;
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef(clsName, nmSpace, clsHash);
             return cdef;
         }
@@ -1005,7 +1005,7 @@ namespace ApiDataContract
         {
             string clsName = "CloudSEKThreatDetail";
             string nmSpace = "ApiDataContract";
-            uint clsHash = 1992500015;
+            int clsHash = 1992500015;
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef(clsName, nmSpace, clsHash);
             return cdef;
         }
@@ -1379,7 +1379,7 @@ namespace ApiDataContract
         {
             string clsName = "CloudSEKThreatSeverity";
             string nmSpace = "ApiDataContract";
-            uint clsHash = 1985928795;
+            int clsHash = 1985928795;
             XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef(clsName, nmSpace, clsHash);
             return cdef;
         }

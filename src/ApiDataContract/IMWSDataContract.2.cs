@@ -247,21 +247,21 @@ case 2:
 if ( fieldId == 11829342 ) { // entityId 
 // Enum fields differ from Int32 fields only in the type code and the last flag, which is true for
 // the two enums here.
-return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int32_Type, 11829342u, false, false);
+return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int32_Type, 11829342, false, false);
 } else
 return null;
 }
 case 3: 
 {
 if ( fieldId == 8113473 ) { // operationType 
-return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.enum_Type, 8113473u, false, true); // Enumeration
+return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.enum_Type, 8113473, false, true); // Enumeration
 } else
 return null;
 }
 case 5: 
 {
 if ( fieldId == 10173885 ) { // entityType 
-return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.enum_Type, 10173885u, false, true); // Enumeration
+return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.enum_Type, 10173885, false, true); // Enumeration
 } else
 return null;
 }
@@ -276,9 +276,9 @@ return null;
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 System.Collections.Generic.List<XmlManagedMsg.Fdef> classList = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
 // The list follows the property order, not the order of the ids.
-classList.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.enum_Type, 10173885u, false, true)); // Enumeration
-classList.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int32_Type, 11829342u, false, false));
-classList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.enum_Type, 8113473u, false, true)); // Enumeration
+classList.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.enum_Type, 10173885, false, true)); // Enumeration
+classList.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int32_Type, 11829342, false, false));
+classList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.enum_Type, 8113473, false, true)); // Enumeration
 return classList;
 }
 
@@ -602,21 +602,21 @@ case 1:
 if ( fieldId == 10347491 ) { // entity 
 // Complex fields carry false for the last flag, unlike the enum fields of the encryption-settings
 // request.
-return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.complex_Type, 10347491u, false, false); // Complex Type
+return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.complex_Type, 10347491, false, false); // Complex Type
 } else
 return null;
 }
 case 5: 
 {
 if ( fieldId == 1076945 ) { // encryptionInfo 
-return new XmlManagedMsg.Fdef("encryptionInfo", XmlManagedMsg.PrimitiveType.complex_Type, 1076945u, false, false); // Complex Type
+return new XmlManagedMsg.Fdef("encryptionInfo", XmlManagedMsg.PrimitiveType.complex_Type, 1076945, false, false); // Complex Type
 } else
 return null;
 }
 case 6: 
 {
 if ( fieldId == 4364396 ) { // planEntity 
-return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.complex_Type, 4364396u, false, false); // Complex Type
+return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.complex_Type, 4364396, false, false); // Complex Type
 } else
 return null;
 }
@@ -630,9 +630,9 @@ return null;
 
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 System.Collections.Generic.List<XmlManagedMsg.Fdef> classList = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-classList.Add(new XmlManagedMsg.Fdef("encryptionInfo", XmlManagedMsg.PrimitiveType.complex_Type, 1076945u, false, false)); // Complex Type
-classList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.complex_Type, 10347491u, false, false)); // Complex Type
-classList.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.complex_Type, 4364396u, false, false)); // Complex Type
+classList.Add(new XmlManagedMsg.Fdef("encryptionInfo", XmlManagedMsg.PrimitiveType.complex_Type, 1076945, false, false)); // Complex Type
+classList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.complex_Type, 10347491, false, false)); // Complex Type
+classList.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.complex_Type, 4364396, false, false)); // Complex Type
 return classList;
 }
 
@@ -941,21 +941,21 @@ switch (localId) {
 case 1: 
 {
 if ( fieldId == 4517171 ) { // organization 
-return new XmlManagedMsg.Fdef("organization", XmlManagedMsg.PrimitiveType.complex_Type, 4517171u, false, false); // Complex Type
+return new XmlManagedMsg.Fdef("organization", XmlManagedMsg.PrimitiveType.complex_Type, 4517171, false, false); // Complex Type
 } else
 return null;
 }
 case 2: 
 {
 if ( fieldId == 7012832 ) { // validateData 
-return new XmlManagedMsg.Fdef("validateData", XmlManagedMsg.PrimitiveType.complex_Type, 7012832u, false, false); // Complex Type
+return new XmlManagedMsg.Fdef("validateData", XmlManagedMsg.PrimitiveType.complex_Type, 7012832, false, false); // Complex Type
 } else
 return null;
 }
 case 6: 
 {
 if ( fieldId == 4268936 ) { // privacy 
-return new XmlManagedMsg.Fdef("privacy", XmlManagedMsg.PrimitiveType.complex_Type, 4268936u, false, false); // Complex Type
+return new XmlManagedMsg.Fdef("privacy", XmlManagedMsg.PrimitiveType.complex_Type, 4268936, false, false); // Complex Type
 } else
 return null;
 }
@@ -969,9 +969,9 @@ return null;
 
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 System.Collections.Generic.List<XmlManagedMsg.Fdef> classList = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-classList.Add(new XmlManagedMsg.Fdef("organization", XmlManagedMsg.PrimitiveType.complex_Type, 4517171u, false, false)); // Complex Type
-classList.Add(new XmlManagedMsg.Fdef("privacy", XmlManagedMsg.PrimitiveType.complex_Type, 4268936u, false, false)); // Complex Type
-classList.Add(new XmlManagedMsg.Fdef("validateData", XmlManagedMsg.PrimitiveType.complex_Type, 7012832u, false, false)); // Complex Type
+classList.Add(new XmlManagedMsg.Fdef("organization", XmlManagedMsg.PrimitiveType.complex_Type, 4517171, false, false)); // Complex Type
+classList.Add(new XmlManagedMsg.Fdef("privacy", XmlManagedMsg.PrimitiveType.complex_Type, 4268936, false, false)); // Complex Type
+classList.Add(new XmlManagedMsg.Fdef("validateData", XmlManagedMsg.PrimitiveType.complex_Type, 7012832, false, false)); // Complex Type
 return classList;
 }
 
@@ -1232,9 +1232,9 @@ case 7:
 
  // Any other id ending in 7 gets null, the same as ids in buckets that do not exist.
  if ( fieldId == 12689637 ) { // planActivityControl 
- return new XmlManagedMsg.Fdef("planActivityControl", XmlManagedMsg.PrimitiveType.complex_Type, 12689637u, false, false); // Complex Type
+ return new XmlManagedMsg.Fdef("planActivityControl", XmlManagedMsg.PrimitiveType.complex_Type, 12689637, false, false); // Complex Type
 } else if ( fieldId == 3443497 ) { // plan 
- return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.complex_Type, 3443497u, false, false); // Complex Type
+ return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.complex_Type, 3443497, false, false); // Complex Type
 } else
  return null;
 }
@@ -1248,8 +1248,8 @@ return null;
 
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 System.Collections.Generic.List<XmlManagedMsg.Fdef> classList = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-classList.Add(new XmlManagedMsg.Fdef("planActivityControl", XmlManagedMsg.PrimitiveType.complex_Type, 12689637u, false, false)); // Complex Type
-classList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.complex_Type, 3443497u, false, false)); // Complex Type
+classList.Add(new XmlManagedMsg.Fdef("planActivityControl", XmlManagedMsg.PrimitiveType.complex_Type, 12689637, false, false)); // Complex Type
+classList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.complex_Type, 3443497, false, false)); // Complex Type
 return classList;
 }
 

@@ -280,23 +280,23 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 16304203) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 16454138) {
-                        return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.String, 16454138u, false, false);
+                        return new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.String, 16454138, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 690619) {
-                        return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619, false, false);
                     }
                     if (fieldId == 15596319) {
-                        return new XmlManagedMsg.Fdef("storageDomain", XmlManagedMsg.PrimitiveType.String, 15596319u, false, false);
+                        return new XmlManagedMsg.Fdef("storageDomain", XmlManagedMsg.PrimitiveType.String, 15596319, false, false);
                     }
                     if (fieldId == 3381099) {
-                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099u, true, false);
+                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099, true, false);
                     }
                     break;
             }
@@ -309,11 +309,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.String, 16454138u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storageDomain", XmlManagedMsg.PrimitiveType.String, 15596319u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cluster", XmlManagedMsg.PrimitiveType.String, 16454138, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storageDomain", XmlManagedMsg.PrimitiveType.String, 15596319, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099, true, false));
             return fields;
         }
         
@@ -562,17 +562,17 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 8992270) {
-                        return new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 8668563) {
-                        return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.String, 8668563u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.String, 8668563, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 13607488) {
-                        return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488u, false, false);
+                        return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488, false, false);
                     }
                     break;
             }
@@ -584,9 +584,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.String, 8668563u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceNetwork", XmlManagedMsg.PrimitiveType.String, 8668563, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceNetworkId", XmlManagedMsg.PrimitiveType.String, 8992270, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488, false, false));
             return fields;
         }
         
@@ -906,25 +906,25 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 15464150) {
-                        return new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150u, false, false);
+                        return new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 12606501) {
-                        return new XmlManagedMsg.Fdef("storageRepository", XmlManagedMsg.PrimitiveType.String, 12606501u, false, false);
+                        return new XmlManagedMsg.Fdef("storageRepository", XmlManagedMsg.PrimitiveType.String, 12606501, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 16304203) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 690619) {
-                        return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619, false, false);
                     }
                     if (fieldId == 3381099) {
-                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099u, true, false);
+                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099, true, false);
                     }
                     break;
             }
@@ -937,11 +937,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("storageRepository", XmlManagedMsg.PrimitiveType.String, 12606501u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.String, 690619, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("storageRepository", XmlManagedMsg.PrimitiveType.String, 12606501, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.String, 15464150, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.List, 3381099, true, false));
             return fields;
         }
         

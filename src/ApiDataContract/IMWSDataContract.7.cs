@@ -204,7 +204,7 @@ namespace ApiDataContract {
                     return null;
                 case (2):
                     if ((fieldId == 633272)) {
-                        return new Fdef("jobId",PrimitiveType.UInt,633272,false,false);
+                        return new Fdef("jobId",PrimitiveType.Int,633272,false,false);
                     }
                     if ((fieldId == 2030652)) {
                         return new Fdef("jobToken",PrimitiveType.String,2030652,false,false);
@@ -221,7 +221,7 @@ namespace ApiDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> listOfFields = new List<Fdef>();
-            listOfFields.Add(new Fdef("jobId",PrimitiveType.UInt,633272,false,false));
+            listOfFields.Add(new Fdef("jobId",PrimitiveType.Int,633272,false,false));
             listOfFields.Add(new Fdef("jobToken",PrimitiveType.String,2030652,false,false));
             listOfFields.Add(new Fdef("userNames",PrimitiveType.String,4497981,false,false));
             return listOfFields;

@@ -13,7 +13,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetEncryptedStringReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetEncryptedStringReq : XmlManagedMsg.CSMessageBase
+    public class GetEncryptedStringReq : CSMessageBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -228,7 +228,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetEncryptedStringResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetEncryptedStringResp : XmlManagedMsg.CSMessageBase
+    public class GetEncryptedStringResp : CSMessageBase
     {
         /// <summary>
         /// This flag is public and writable, so outside code can set or clear presence without
@@ -561,7 +561,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetSchedulerServiceNodeReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSchedulerServiceNodeReq : XmlManagedMsg.CSMessageBase
+    public class GetSchedulerServiceNodeReq : CSMessageBase
     {
         public override XmlManagedMsg.Cdef getClassDef()
 		{
@@ -672,7 +672,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_SchedulerServiceConnectionInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SchedulerServiceConnectionInfo : XmlManagedMsg.CSMessageBase
+    public class SchedulerServiceConnectionInfo : CSMessageBase
     {
         /// <summary>
         /// This member is written as an XML attribute, while the two complex members below are
@@ -1004,7 +1004,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CommcellCloudStackEnabledStatus", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CommcellCloudStackEnabledStatus : XmlManagedMsg.CSMessageBase
+    public class CommcellCloudStackEnabledStatus : CSMessageBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]

@@ -188,7 +188,7 @@ namespace ApiDataContract
                 if (fieldId == 4866357) {
                     switch (attributeName) {
 
-                    case XmlManagedMsg.AttributeEnum.xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("tfaAccounts") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                     case XmlManagedMsg.AttributeEnum.list:
@@ -414,7 +414,7 @@ namespace ApiDataContract
                 if (fieldId == 12898824) {
                     switch (attributeName) {
 
-                    case XmlManagedMsg.AttributeEnum.xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
                     case XmlManagedMsg.AttributeEnum.datamember:
@@ -428,7 +428,7 @@ namespace ApiDataContract
                 if (fieldId == 4866357) {
                     switch (attributeName) {
 
-                    case XmlManagedMsg.AttributeEnum.xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("tfaAccounts") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                     case XmlManagedMsg.AttributeEnum.list:
@@ -906,7 +906,7 @@ namespace ApiDataContract
                 if (fieldId == 15534589) {
                     switch (attributeName) {
 
-                    case XmlManagedMsg.AttributeEnum.xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("selectedDatabases") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
                     case XmlManagedMsg.AttributeEnum.list:

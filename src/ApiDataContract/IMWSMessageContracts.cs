@@ -11,7 +11,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_AssociateDCPlanSubclientRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AssociateDCPlanSubclientRequest : XmlManagedMsg.CSMessageBase {
+    public class AssociateDCPlanSubclientRequest : CSMessageBase {
         
         private System.Collections.Generic.List<AssociatedPlanEntity> entitiesField;
         
@@ -309,7 +309,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_AssociatePlanReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AssociatePlanReq : XmlManagedMsg.CSMessageBase {
+    public class AssociatePlanReq : CSMessageBase {
         
         private CvEntitiesDataContract.PlanEntity newPlanField;
         

@@ -9,7 +9,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_VirtualAppReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VirtualAppReq : global::XmlManagedMsg.CSMessageBase {
+    public class VirtualAppReq : CSMessageBase {
         
         private VirtualAppAction actionField;
         
@@ -249,7 +249,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_VirtualAppResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VirtualAppResp : global::XmlManagedMsg.CSMessageBase {
+    public class VirtualAppResp : CSMessageBase {
         
         private GenericResp respField;
         
@@ -462,7 +462,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_VirtualAppFilters", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VirtualAppFilters : global::XmlManagedMsg.CSMessageBase {
+    public class VirtualAppFilters : CSMessageBase {
         
         /// <summary>
         /// The value 0 is only the starting value. Assigning 0 explicitly still marks the field as
@@ -731,7 +731,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetVirtualAppReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetVirtualAppReq : global::XmlManagedMsg.CSMessageBase {
+    public class GetVirtualAppReq : CSMessageBase {
         
         /// <summary>
         /// A vappId of 0 is indistinguishable by value from an unassigned one. Check isvappIdSet to

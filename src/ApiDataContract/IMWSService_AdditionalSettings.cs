@@ -8,8 +8,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using AppDataContract;
 using CvEntitiesDataContract;
-using CvEnumsDataContract;
-using AdSecDataContract;
 
 namespace ApiDataContract
 

@@ -70,7 +70,7 @@ namespace ApiDataContract {
         /// the same as the class and namespace declared here.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMRestoreStatsInfo", "ApiDataContract", ((uint)(1984162402U)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMRestoreStatsInfo", "ApiDataContract", ((1984162402)));
             return c;
         }
         
@@ -303,7 +303,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMBkpStatsInfo", "ApiDataContract", ((uint)(1994942793U)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMBkpStatsInfo", "ApiDataContract", ((1994942793)));
             return c;
         }
         
@@ -506,7 +506,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMJobStatsInfo", "ApiDataContract", ((uint)(1979985811U)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMJobStatsInfo", "ApiDataContract", ((1979985811)));
             return c;
         }
         
@@ -707,7 +707,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("AppClientPropInfo", "ApiDataContract", ((uint)(1988569085U)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("AppClientPropInfo", "ApiDataContract", ((1988569085)));
             return c;
         }
         
@@ -889,7 +889,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("UMGroupsInfo", "ApiDataContract", ((uint)(1980707162U)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("UMGroupsInfo", "ApiDataContract", ((1980707162)));
             return c;
         }
         
@@ -1030,7 +1030,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("UMRolesInfo", "ApiDataContract", ((uint)(1988510035U)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("UMRolesInfo", "ApiDataContract", ((1988510035)));
             return c;
         }
         

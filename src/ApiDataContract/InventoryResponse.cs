@@ -182,13 +182,13 @@ namespace ApiDataContract
         case 0:
           if (fieldId == 1060890)
           {
-            return new XmlManagedMsg.Fdef("inventoryList", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)fieldId, true, false);
+            return new XmlManagedMsg.Fdef("inventoryList", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, fieldId, true, false);
           }
           break;
         case 4:
           if (fieldId == 10706424)
           {
-            return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)fieldId, false, false);
+            return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, fieldId, false, false);
           }
           break;
       }
@@ -198,8 +198,8 @@ namespace ApiDataContract
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> attributes = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      attributes.Add(new XmlManagedMsg.Fdef("inventoryList", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)1060890, true, false));
-      attributes.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, (uint)10706424, false, false));
+      attributes.Add(new XmlManagedMsg.Fdef("inventoryList", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, 1060890, true, false));
+      attributes.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.eCompositeTypeReference, 10706424, false, false));
       return attributes;
     }
 

@@ -431,7 +431,7 @@ namespace ApiDataContract {
                     {
                         case 273781:
                         {
-                            return new Fdef("endPoint", PrimitiveType.STRING, 273781u, false, false);
+                            return new Fdef("endPoint", PrimitiveType.STRING, 273781, false, false);
                         }
                     }
                     return null;
@@ -440,7 +440,7 @@ namespace ApiDataContract {
                     {
                         case 7952383:
                         {
-                            return new Fdef("requestPayload", PrimitiveType.STRING, 7952383u, false, false);
+                            return new Fdef("requestPayload", PrimitiveType.STRING, 7952383, false, false);
                         }
                     }
                     return null;
@@ -449,11 +449,11 @@ namespace ApiDataContract {
                     {
                         case 11732214:
                         {
-                            return new Fdef("clientName", PrimitiveType.STRING, 11732214u, true, false);
+                            return new Fdef("clientName", PrimitiveType.STRING, 11732214, true, false);
                         }
                         case 12898824:
                         {
-                            return new Fdef("error", PrimitiveType.STRUCT, 12898824u, false, false);
+                            return new Fdef("error", PrimitiveType.STRUCT, 12898824, false, false);
                         }
                     }
                     return null;
@@ -462,11 +462,11 @@ namespace ApiDataContract {
                     {
                         case 7031309:
                         {
-                            return new Fdef("responsePayload", PrimitiveType.STRING, 7031309u, false, false);
+                            return new Fdef("responsePayload", PrimitiveType.STRING, 7031309, false, false);
                         }
                         case 3465869:
                         {
-                            return new Fdef("header", PrimitiveType.STRUCT, 3465869u, true, false);
+                            return new Fdef("header", PrimitiveType.STRUCT, 3465869, true, false);
                         }
                     }
                     return null;
@@ -482,12 +482,12 @@ namespace ApiDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> flist = new List<Fdef>();
 
-            flist.Add(new Fdef("endPoint", PrimitiveType.STRING, 273781u, false, false));
-            flist.Add(new Fdef("requestPayload", PrimitiveType.STRING, 7952383u, false, false));
-            flist.Add(new Fdef("responsePayload", PrimitiveType.STRING, 7031309u, false, false));
-            flist.Add(new Fdef("clientName", PrimitiveType.STRING, 11732214u, true, false));
-            flist.Add(new Fdef("header", PrimitiveType.STRUCT, 3465869u, true, false));
-            flist.Add(new Fdef("error", PrimitiveType.STRUCT, 12898824u, false, false));
+            flist.Add(new Fdef("endPoint", PrimitiveType.STRING, 273781, false, false));
+            flist.Add(new Fdef("requestPayload", PrimitiveType.STRING, 7952383, false, false));
+            flist.Add(new Fdef("responsePayload", PrimitiveType.STRING, 7031309, false, false));
+            flist.Add(new Fdef("clientName", PrimitiveType.STRING, 11732214, true, false));
+            flist.Add(new Fdef("header", PrimitiveType.STRUCT, 3465869, true, false));
+            flist.Add(new Fdef("error", PrimitiveType.STRUCT, 12898824, false, false));
 
             return flist;
         }

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_JMAdminJobStatsTableInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public partial class JMAdminJobStatsTableInfo : XmlManagedMsg.CSMessageBase {
+    public partial class JMAdminJobStatsTableInfo : CSMessageBase {
         /// <summary>
         /// jobId and commCellId are plain ints with no range check. Their Specified flags are the
         /// only way to tell a value set to 0 from one never set.

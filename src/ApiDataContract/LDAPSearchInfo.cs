@@ -514,51 +514,51 @@ namespace ApiDataContract {
 			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 3210) {
-						return new Fdef("dn", (XmlManagedMsg.PrimitiveType) 9, (uint) 3210, false, false);
+						return new Fdef("dn", (XmlManagedMsg.PrimitiveType) 9, 3210, false, false);
 					}
 					if (fieldId == 867430) {
-						return new Fdef("servicePass", (XmlManagedMsg.PrimitiveType) 12, (uint) 867430, false, false);
+						return new Fdef("servicePass", (XmlManagedMsg.PrimitiveType) 12, 867430, false, false);
 					}
 					return null;
 				case 1:
 					if (fieldId == 1009551) {
-						return new Fdef("serviceType", (XmlManagedMsg.PrimitiveType) 1, (uint) 1009551, false, false);
+						return new Fdef("serviceType", (XmlManagedMsg.PrimitiveType) 1, 1009551, false, false);
 					}
 					if (fieldId == 143171) {
-						return new Fdef("server", (XmlManagedMsg.PrimitiveType) 9, (uint) 143171, false, false);
+						return new Fdef("server", (XmlManagedMsg.PrimitiveType) 9, 143171, false, false);
 					}
 					if (fieldId == 16472951) {
-						return new Fdef("secure", (XmlManagedMsg.PrimitiveType) 11, (uint) 16472951, false, false);
+						return new Fdef("secure", (XmlManagedMsg.PrimitiveType) 11, 16472951, false, false);
 					}
 					return null;
 				case 2:
 					if (fieldId == 8601172) {
 						// scope is the only field with the last flag set, and type code 17 is used
 						// only here.
-						return new Fdef("scope", (XmlManagedMsg.PrimitiveType) 17, (uint) 8601172, false, true);
+						return new Fdef("scope", (XmlManagedMsg.PrimitiveType) 17, 8601172, false, true);
 					}
 					return null;
 				case 3:
 					if (fieldId == 8334703) {
 						// propsToFetch is the only field with the fourth argument true. Its type
 						// code 9 is the one the single-string fields use.
-						return new Fdef("propsToFetch", (XmlManagedMsg.PrimitiveType) 9, (uint) 8334703, true, false);
+						return new Fdef("propsToFetch", (XmlManagedMsg.PrimitiveType) 9, 8334703, true, false);
 					}
 					return null;
 				case 6:
 					if (fieldId == 576376) {
-						return new Fdef("filter", (XmlManagedMsg.PrimitiveType) 9, (uint) 576376, false, false);
+						return new Fdef("filter", (XmlManagedMsg.PrimitiveType) 9, 576376, false, false);
 					}
 					if (fieldId == 15979716) {
-						return new Fdef("domain", (XmlManagedMsg.PrimitiveType) 9, (uint) 15979716, false, false);
+						return new Fdef("domain", (XmlManagedMsg.PrimitiveType) 9, 15979716, false, false);
 					}
 					if (fieldId == 6827296) {
-						return new Fdef("attributeMap", (XmlManagedMsg.PrimitiveType) 13, (uint) 6827296, false, false);
+						return new Fdef("attributeMap", (XmlManagedMsg.PrimitiveType) 13, 6827296, false, false);
 					}
 					return null;
 				case 8:
 					if (fieldId == 1033248) {
-						return new Fdef("serviceUser", (XmlManagedMsg.PrimitiveType) 9, (uint) 1033248, false, false);
+						return new Fdef("serviceUser", (XmlManagedMsg.PrimitiveType) 9, 1033248, false, false);
 					}
 					return null;
 			}
@@ -571,17 +571,17 @@ namespace ApiDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = new List<Fdef>();
-			allFields.Add(new Fdef("serviceType", (XmlManagedMsg.PrimitiveType) 1, (uint) 1009551, false, false));
-			allFields.Add(new Fdef("filter", (XmlManagedMsg.PrimitiveType) 9, (uint) 576376, false, false));
-			allFields.Add(new Fdef("server", (XmlManagedMsg.PrimitiveType) 9, (uint) 143171, false, false));
-			allFields.Add(new Fdef("domain", (XmlManagedMsg.PrimitiveType) 9, (uint) 15979716, false, false));
-			allFields.Add(new Fdef("scope", (XmlManagedMsg.PrimitiveType) 17, (uint) 8601172, false, true));
-			allFields.Add(new Fdef("dn", (XmlManagedMsg.PrimitiveType) 9, (uint) 3210, false, false));
-			allFields.Add(new Fdef("servicePass", (XmlManagedMsg.PrimitiveType) 12, (uint) 867430, false, false));
-			allFields.Add(new Fdef("secure", (XmlManagedMsg.PrimitiveType) 11, (uint) 16472951, false, false));
-			allFields.Add(new Fdef("serviceUser", (XmlManagedMsg.PrimitiveType) 9, (uint) 1033248, false, false));
-			allFields.Add(new Fdef("propsToFetch", (XmlManagedMsg.PrimitiveType) 9, (uint) 8334703, true, false));
-			allFields.Add(new Fdef("attributeMap", (XmlManagedMsg.PrimitiveType) 13, (uint) 6827296, false, false));
+			allFields.Add(new Fdef("serviceType", (XmlManagedMsg.PrimitiveType) 1, 1009551, false, false));
+			allFields.Add(new Fdef("filter", (XmlManagedMsg.PrimitiveType) 9, 576376, false, false));
+			allFields.Add(new Fdef("server", (XmlManagedMsg.PrimitiveType) 9, 143171, false, false));
+			allFields.Add(new Fdef("domain", (XmlManagedMsg.PrimitiveType) 9, 15979716, false, false));
+			allFields.Add(new Fdef("scope", (XmlManagedMsg.PrimitiveType) 17, 8601172, false, true));
+			allFields.Add(new Fdef("dn", (XmlManagedMsg.PrimitiveType) 9, 3210, false, false));
+			allFields.Add(new Fdef("servicePass", (XmlManagedMsg.PrimitiveType) 12, 867430, false, false));
+			allFields.Add(new Fdef("secure", (XmlManagedMsg.PrimitiveType) 11, 16472951, false, false));
+			allFields.Add(new Fdef("serviceUser", (XmlManagedMsg.PrimitiveType) 9, 1033248, false, false));
+			allFields.Add(new Fdef("propsToFetch", (XmlManagedMsg.PrimitiveType) 9, 8334703, true, false));
+			allFields.Add(new Fdef("attributeMap", (XmlManagedMsg.PrimitiveType) 13, 6827296, false, false));
 			return allFields;
 		}
 

@@ -153,11 +153,11 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
             case 4016873:
-                return new XmlManagedMsg.Fdef("liftrProps", XmlManagedMsg.PrimitiveType.Object, 4016873u, false, false);
+                return new XmlManagedMsg.Fdef("liftrProps", XmlManagedMsg.PrimitiveType.Object, 4016873, false, false);
             case 4722704:
-                return new XmlManagedMsg.Fdef("IsMPADisabled", XmlManagedMsg.PrimitiveType.Bool, 4722704u, false, false);
+                return new XmlManagedMsg.Fdef("IsMPADisabled", XmlManagedMsg.PrimitiveType.Bool, 4722704, false, false);
             case 1961798:
-                return new XmlManagedMsg.Fdef("IsLiftrAggregator", XmlManagedMsg.PrimitiveType.Bool, 1961798u, false, false);
+                return new XmlManagedMsg.Fdef("IsLiftrAggregator", XmlManagedMsg.PrimitiveType.Bool, 1961798, false, false);
             }
             return null;
         }
@@ -168,9 +168,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("IsMPADisabled", XmlManagedMsg.PrimitiveType.Bool, 4722704u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("IsLiftrAggregator", XmlManagedMsg.PrimitiveType.Bool, 1961798u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("liftrProps", XmlManagedMsg.PrimitiveType.Object, 4016873u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("IsMPADisabled", XmlManagedMsg.PrimitiveType.Bool, 4722704, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("IsLiftrAggregator", XmlManagedMsg.PrimitiveType.Bool, 1961798, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("liftrProps", XmlManagedMsg.PrimitiveType.Object, 4016873, false, false));
             return fields;
         }
         

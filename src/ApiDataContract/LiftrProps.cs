@@ -96,14 +96,14 @@ namespace ApiDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if (fieldId == 8171405) {
-                return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.Object, 8171405u, true, false);
+                return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.Object, 8171405, true, false);
             }
             return null;
         }
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.Object, 8171405u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.Object, 8171405, true, false));
             return fields;
         }
         

@@ -204,7 +204,7 @@ namespace ApiDataContract {
                                 System.Xml.Serialization.XmlElementAttribute attrib = new System.Xml.Serialization.XmlElementAttribute("tokens");
                                 attrib.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attrib;
-                            case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 // This type string differs in namespace from the one on the
                                 // property's ListAttribute; the two are returned on separate
                                 // paths.

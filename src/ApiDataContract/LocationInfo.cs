@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_LocationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LocationInfo : ApiDataContract.CSMessageBase {
+    public class LocationInfo : CSMessageBase {
         
         private CvEntitiesDataContract.LocationEntity locationField;
         

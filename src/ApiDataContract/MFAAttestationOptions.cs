@@ -370,7 +370,7 @@ namespace ApiDataContract {
         /// The id must stay as is for peers that rely on it.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("MFAAttestationOptions", "ApiDataContract", (uint)1986976150u);
+            return new XmlManagedMsg.Cdef("MFAAttestationOptions", "ApiDataContract", 1986976150);
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace ApiDataContract {
                 case 0: {
                     switch (fieldId) {
                         case 6067210: {
-                            return new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.pString, (uint)6067210u, false, false);
+                            return new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.pString, 6067210, false, false);
                         }
                         default: {
                             return null;
@@ -421,7 +421,7 @@ namespace ApiDataContract {
                 case 1: {
                     switch (fieldId) {
                         case 14134761: {
-                            return new XmlManagedMsg.Fdef("rpName", XmlManagedMsg.PrimitiveType.pString, (uint)14134761u, false, false);
+                            return new XmlManagedMsg.Fdef("rpName", XmlManagedMsg.PrimitiveType.pString, 14134761, false, false);
                         }
                         default: {
                             return null;
@@ -433,7 +433,7 @@ namespace ApiDataContract {
                         case 7119042: {
                             // The two list fields pass true as the fourth argument, while every
                             // scalar field passes false. Keep this the same in getAllFields.
-                            return new XmlManagedMsg.Fdef("excludeCredentials", XmlManagedMsg.PrimitiveType.pList, (uint)7119042u, true, false);
+                            return new XmlManagedMsg.Fdef("excludeCredentials", XmlManagedMsg.PrimitiveType.pList, 7119042, true, false);
                         }
                         default: {
                             return null;
@@ -443,13 +443,13 @@ namespace ApiDataContract {
                 case 4: {
                     switch (fieldId) {
                         case 6667654: {
-                            return new XmlManagedMsg.Fdef("userVerification", XmlManagedMsg.PrimitiveType.pString, (uint)6667654u, false, false);
+                            return new XmlManagedMsg.Fdef("userVerification", XmlManagedMsg.PrimitiveType.pString, 6667654, false, false);
                         }
                         case 1768694: {
-                            return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.pString, (uint)1768694u, false, false);
+                            return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.pString, 1768694, false, false);
                         }
                         case 1653814: {
-                            return new XmlManagedMsg.Fdef("pubKeyCredParams", XmlManagedMsg.PrimitiveType.pList, (uint)1653814u, true, false);
+                            return new XmlManagedMsg.Fdef("pubKeyCredParams", XmlManagedMsg.PrimitiveType.pList, 1653814, true, false);
                         }
                         default: {
                             return null;
@@ -459,13 +459,13 @@ namespace ApiDataContract {
                 case 6: {
                     switch (fieldId) {
                         case 11796176: {
-                            return new XmlManagedMsg.Fdef("attestation", XmlManagedMsg.PrimitiveType.pString, (uint)11796176u, false, false);
+                            return new XmlManagedMsg.Fdef("attestation", XmlManagedMsg.PrimitiveType.pString, 11796176, false, false);
                         }
                         case 9828086: {
-                            return new XmlManagedMsg.Fdef("authenticatorAttachment", XmlManagedMsg.PrimitiveType.pString, (uint)9828086u, false, false);
+                            return new XmlManagedMsg.Fdef("authenticatorAttachment", XmlManagedMsg.PrimitiveType.pString, 9828086, false, false);
                         }
                         case 8483816: {
-                            return new XmlManagedMsg.Fdef("userIdEncoded", XmlManagedMsg.PrimitiveType.pString, (uint)8483816u, false, false);
+                            return new XmlManagedMsg.Fdef("userIdEncoded", XmlManagedMsg.PrimitiveType.pString, 8483816, false, false);
                         }
                         default: {
                             return null;
@@ -475,10 +475,10 @@ namespace ApiDataContract {
                 case 7: {
                     switch (fieldId) {
                         case 10124387: {
-                            return new XmlManagedMsg.Fdef("challenge", XmlManagedMsg.PrimitiveType.pString, (uint)10124387u, false, false);
+                            return new XmlManagedMsg.Fdef("challenge", XmlManagedMsg.PrimitiveType.pString, 10124387, false, false);
                         }
                         case 2829717: {
-                            return new XmlManagedMsg.Fdef("userDN", XmlManagedMsg.PrimitiveType.pString, (uint)2829717u, false, false);
+                            return new XmlManagedMsg.Fdef("userDN", XmlManagedMsg.PrimitiveType.pString, 2829717, false, false);
                         }
                         default: {
                             return null;
@@ -488,7 +488,7 @@ namespace ApiDataContract {
                 case 8: {
                     switch (fieldId) {
                         case 15555658: {
-                            return new XmlManagedMsg.Fdef("requireResidentKey", XmlManagedMsg.PrimitiveType.pBool, (uint)15555658u, false, false);
+                            return new XmlManagedMsg.Fdef("requireResidentKey", XmlManagedMsg.PrimitiveType.pBool, 15555658, false, false);
                         }
                         default: {
                             return null;
@@ -498,10 +498,10 @@ namespace ApiDataContract {
                 case 9: {
                     switch (fieldId) {
                         case 3506169: {
-                            return new XmlManagedMsg.Fdef("rpId", XmlManagedMsg.PrimitiveType.pString, (uint)3506169u, false, false);
+                            return new XmlManagedMsg.Fdef("rpId", XmlManagedMsg.PrimitiveType.pString, 3506169, false, false);
                         }
                         case 11488609: {
-                            return new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.pInt, (uint)11488609u, false, false);
+                            return new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.pInt, 11488609, false, false);
                         }
                         default: {
                             return null;
@@ -520,20 +520,20 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> f = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            f.Add(new XmlManagedMsg.Fdef("attestation", XmlManagedMsg.PrimitiveType.pString, (uint)11796176u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("authenticatorAttachment", XmlManagedMsg.PrimitiveType.pString, (uint)9828086u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("userVerification", XmlManagedMsg.PrimitiveType.pString, (uint)6667654u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("requireResidentKey", XmlManagedMsg.PrimitiveType.pBool, (uint)15555658u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("userIdEncoded", XmlManagedMsg.PrimitiveType.pString, (uint)8483816u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("rpId", XmlManagedMsg.PrimitiveType.pString, (uint)3506169u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.pString, (uint)1768694u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.pInt, (uint)11488609u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.pString, (uint)6067210u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("challenge", XmlManagedMsg.PrimitiveType.pString, (uint)10124387u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("rpName", XmlManagedMsg.PrimitiveType.pString, (uint)14134761u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("userDN", XmlManagedMsg.PrimitiveType.pString, (uint)2829717u, false, false));
-            f.Add(new XmlManagedMsg.Fdef("excludeCredentials", XmlManagedMsg.PrimitiveType.pList, (uint)7119042u, true, false));
-            f.Add(new XmlManagedMsg.Fdef("pubKeyCredParams", XmlManagedMsg.PrimitiveType.pList, (uint)1653814u, true, false));
+            f.Add(new XmlManagedMsg.Fdef("attestation", XmlManagedMsg.PrimitiveType.pString, 11796176, false, false));
+            f.Add(new XmlManagedMsg.Fdef("authenticatorAttachment", XmlManagedMsg.PrimitiveType.pString, 9828086, false, false));
+            f.Add(new XmlManagedMsg.Fdef("userVerification", XmlManagedMsg.PrimitiveType.pString, 6667654, false, false));
+            f.Add(new XmlManagedMsg.Fdef("requireResidentKey", XmlManagedMsg.PrimitiveType.pBool, 15555658, false, false));
+            f.Add(new XmlManagedMsg.Fdef("userIdEncoded", XmlManagedMsg.PrimitiveType.pString, 8483816, false, false));
+            f.Add(new XmlManagedMsg.Fdef("rpId", XmlManagedMsg.PrimitiveType.pString, 3506169, false, false));
+            f.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.pString, 1768694, false, false));
+            f.Add(new XmlManagedMsg.Fdef("timeout", XmlManagedMsg.PrimitiveType.pInt, 11488609, false, false));
+            f.Add(new XmlManagedMsg.Fdef("requestId", XmlManagedMsg.PrimitiveType.pString, 6067210, false, false));
+            f.Add(new XmlManagedMsg.Fdef("challenge", XmlManagedMsg.PrimitiveType.pString, 10124387, false, false));
+            f.Add(new XmlManagedMsg.Fdef("rpName", XmlManagedMsg.PrimitiveType.pString, 14134761, false, false));
+            f.Add(new XmlManagedMsg.Fdef("userDN", XmlManagedMsg.PrimitiveType.pString, 2829717, false, false));
+            f.Add(new XmlManagedMsg.Fdef("excludeCredentials", XmlManagedMsg.PrimitiveType.pList, 7119042, true, false));
+            f.Add(new XmlManagedMsg.Fdef("pubKeyCredParams", XmlManagedMsg.PrimitiveType.pList, 1653814, true, false));
             return f;
         }
 

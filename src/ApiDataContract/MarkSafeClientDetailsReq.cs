@@ -13,7 +13,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_MarkSafeClientDetailsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MarkSafeClientDetailsReq : XmlManagedMsg.CSMessageBase
+    public class MarkSafeClientDetailsReq : CSMessageBase
     {
     
         private CvEntitiesDataContract.ClientEntity clientField;

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_MediaGroups", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public partial class MediaGroups : XmlManagedMsg.CSMessageBase {
+    public partial class MediaGroups : CSMessageBase {
         /// <summary>
         /// Each value has a public "Specified" flag that starts false and is set only by the
         /// property setter, so a field counts as sent only after it has been assigned, even when it

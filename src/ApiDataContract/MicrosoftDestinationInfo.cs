@@ -603,12 +603,12 @@ namespace ApiDataContract {
 
                     // vmName
                     if (fieldId == 8440290) {
-                        return new XmlManagedMsg.Fdef(FieldName: "vmName", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 8440290, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.ItString,8440290, false, false);
                     }
 
                     // esxHost
                     if (fieldId == 13639250) {
-                        return new XmlManagedMsg.Fdef(FieldName: "esxHost", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 13639250, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("esxHost", XmlManagedMsg.PrimitiveType.ItString,13639250, false, false);
                     }
 
                 break;
@@ -616,7 +616,7 @@ namespace ApiDataContract {
 
                     // registerwithFailover
                     if (fieldId == 759291) {
-                        return new XmlManagedMsg.Fdef(FieldName: "registerwithFailover", Type: XmlManagedMsg.PrimitiveType.ItBool,FieldId: 759291, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("registerwithFailover", XmlManagedMsg.PrimitiveType.ItBool,759291, false, false);
                     }
 
                 break;
@@ -624,7 +624,7 @@ namespace ApiDataContract {
 
                     // disks
                     if (fieldId == 11708022) {
-                        return new XmlManagedMsg.Fdef(FieldName: "disks", Type: XmlManagedMsg.PrimitiveType.ItClass,FieldId: 11708022, IsList: true, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.ItClass,11708022, true, false);
                     }
 
                 break;
@@ -632,12 +632,12 @@ namespace ApiDataContract {
 
                     // newName
                     if (fieldId == 16304203) {
-                        return new XmlManagedMsg.Fdef(FieldName: "newName", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 16304203, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.ItString,16304203, false, false);
                     }
 
                     // destinationPath
                     if (fieldId == 15689043) {
-                        return new XmlManagedMsg.Fdef(FieldName: "destinationPath", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 15689043, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("destinationPath", XmlManagedMsg.PrimitiveType.ItString,15689043, false, false);
                     }
 
                 break;
@@ -645,7 +645,7 @@ namespace ApiDataContract {
 
                     // vmNewName
                     if (fieldId == 10266004) {
-                        return new XmlManagedMsg.Fdef(FieldName: "vmNewName", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 10266004, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("vmNewName", XmlManagedMsg.PrimitiveType.ItString,10266004, false, false);
                     }
 
                 break;
@@ -653,7 +653,7 @@ namespace ApiDataContract {
 
                     // vmGuid
                     if (fieldId == 8250848) {
-                        return new XmlManagedMsg.Fdef(FieldName: "vmGuid", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 8250848, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.ItString,8250848, false, false);
                     }
 
                 break;
@@ -661,17 +661,17 @@ namespace ApiDataContract {
 
                     // Server
                     if (fieldId == 6757219) {
-                        return new XmlManagedMsg.Fdef(FieldName: "Server", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 6757219, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("Server", XmlManagedMsg.PrimitiveType.ItString,6757219, false, false);
                     }
 
                     // datastore
                     if (fieldId == 7422839) {
-                        return new XmlManagedMsg.Fdef(FieldName: "datastore", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 7422839, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.ItString,7422839, false, false);
                     }
 
                     // nics
                     if (fieldId == 3381099) {
-                        return new XmlManagedMsg.Fdef(FieldName: "nics", Type: XmlManagedMsg.PrimitiveType.ItClass,FieldId: 3381099, IsList: true, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.ItClass,3381099, true, false);
                     }
 
                 break;
@@ -684,27 +684,27 @@ namespace ApiDataContract {
             // builds a new list, so callers may change it without affecting the class.
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "registerwithFailover", Type: XmlManagedMsg.PrimitiveType.ItBool, FieldId: 759291, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("registerwithFailover", XmlManagedMsg.PrimitiveType.ItBool, 759291, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "vmName", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 8440290, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("vmName", XmlManagedMsg.PrimitiveType.ItString, 8440290, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "esxHost", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 13639250, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("esxHost", XmlManagedMsg.PrimitiveType.ItString, 13639250, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "newName", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 16304203, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.ItString, 16304203, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "Server", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 6757219, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("Server", XmlManagedMsg.PrimitiveType.ItString, 6757219, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "datastore", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 7422839, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.ItString, 7422839, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "vmNewName", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 10266004, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("vmNewName", XmlManagedMsg.PrimitiveType.ItString, 10266004, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "destinationPath", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 15689043, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("destinationPath", XmlManagedMsg.PrimitiveType.ItString, 15689043, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "vmGuid", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 8250848, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("vmGuid", XmlManagedMsg.PrimitiveType.ItString, 8250848, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "disks", Type: XmlManagedMsg.PrimitiveType.ItClass, FieldId: 11708022, IsList: true, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("disks", XmlManagedMsg.PrimitiveType.ItClass, 11708022, true, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "nics", Type: XmlManagedMsg.PrimitiveType.ItClass, FieldId: 3381099, IsList: true, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("nics", XmlManagedMsg.PrimitiveType.ItClass, 3381099, true, false));
 
             return fields;
         }
@@ -776,7 +776,7 @@ namespace ApiDataContract {
                             case XmlManagedMsg.AttributeEnum.List :
                                 // This list type name uses the "ApiMsg" namespace, while the
                                 // attribute on the property names "ApiDataContract".
-                                return new XmlManagedMsg.ListAttribute(ListTypeName: "ApiMsg.MicrosoftVMDiskInfo");
+                                return new XmlManagedMsg.ListAttribute("ApiMsg.MicrosoftVMDiskInfo");
 
                             case XmlManagedMsg.AttributeEnum.DORMENODataMember :
                                 return new XmlManagedMsg.DORMENODataMember();
@@ -889,7 +889,7 @@ namespace ApiDataContract {
                                 return new System.Xml.Serialization.XmlElementAttribute("nics") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                             case XmlManagedMsg.AttributeEnum.List :
-                                return new XmlManagedMsg.ListAttribute(ListTypeName: "ApiMsg.MicrosoftVMNicInfo");
+                                return new XmlManagedMsg.ListAttribute("ApiMsg.MicrosoftVMNicInfo");
 
                             case XmlManagedMsg.AttributeEnum.DORMENODataMember :
                                 return new XmlManagedMsg.DORMENODataMember();

@@ -156,7 +156,7 @@ namespace ApiDataContract {
 
                     // diskDestinationPath
                     if (fieldId == 2916854) {
-                        return new XmlManagedMsg.Fdef(FieldName: "diskDestinationPath", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 2916854, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("diskDestinationPath", XmlManagedMsg.PrimitiveType.ItString,2916854, false, false);
                     }
 
                 break;
@@ -164,7 +164,7 @@ namespace ApiDataContract {
 
                     // diskName
                     if (fieldId == 11134408) {
-                        return new XmlManagedMsg.Fdef(FieldName: "diskName", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 11134408, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("diskName", XmlManagedMsg.PrimitiveType.ItString,11134408, false, false);
                     }
 
                 break;
@@ -176,9 +176,9 @@ namespace ApiDataContract {
             // The list follows declaration order. Each call returns a new list.
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "diskName", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 11134408, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("diskName", XmlManagedMsg.PrimitiveType.ItString, 11134408, false, false));
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "diskDestinationPath", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 2916854, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("diskDestinationPath", XmlManagedMsg.PrimitiveType.ItString, 2916854, false, false));
 
             return fields;
         }

@@ -109,7 +109,7 @@ namespace ApiDataContract {
 
                     // networkName
                     if (fieldId == 5341657) {
-                        return new XmlManagedMsg.Fdef(FieldName: "networkName", Type: XmlManagedMsg.PrimitiveType.ItString,FieldId: 5341657, IsList: false, IsEnum:false);
+                        return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.ItString,5341657, false, false);
                     }
 
                 break;
@@ -120,7 +120,7 @@ namespace ApiDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
 
-            fields.Add(new XmlManagedMsg.Fdef(FieldName: "networkName", Type: XmlManagedMsg.PrimitiveType.ItString, FieldId: 5341657, IsList: false, IsEnum: false));
+            fields.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.ItString, 5341657, false, false));
 
             return fields;
         }

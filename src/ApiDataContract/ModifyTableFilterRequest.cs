@@ -128,7 +128,7 @@ namespace ApiDataContract
 						case 576376:
 							// The first false marks the field as not a list, unlike the list
 							// fields of the job controller response.
-							return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.Object, 576376U, false, false);
+							return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.Object, 576376, false, false);
 
 						default:
 							return null;
@@ -142,7 +142,7 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			var defs = new List<Fdef>();
-			defs.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.Object, 576376U, false, false));
+			defs.Add(new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.Object, 576376, false, false));
 			return defs;
 		}
 

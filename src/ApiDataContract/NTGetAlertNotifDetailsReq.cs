@@ -169,12 +169,12 @@ switch ((fieldId % 10))
                     if ((fieldId == (int)0x70b271)) {
                         // Both fields use primitive type 1; the fourth argument is true only for
                         // the shareIds list.
-                        return new Fdef("alertTypeId", ((PrimitiveType)(1)), ((uint)(0x70b271)), false, false);
+                        return new Fdef("alertTypeId", ((PrimitiveType)(1)), ((0x70b271)), false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == (int)0xaace59)) {
-                        return new Fdef("shareIds", ((PrimitiveType)(1)), ((uint)(0xaace59)), true, false);
+                        return new Fdef("shareIds", ((PrimitiveType)(1)), ((0xaace59)), true, false);
                     }
                     break;
             }
@@ -185,8 +185,8 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("alertTypeId", ((PrimitiveType)(1)), ((uint)(0x70b271)), false, false));
-            list.Add(new Fdef("shareIds", ((PrimitiveType)(1)), ((uint)(0xaace59)), true, false));
+            list.Add(new Fdef("alertTypeId", ((PrimitiveType)(1)), ((0x70b271)), false, false));
+            list.Add(new Fdef("shareIds", ((PrimitiveType)(1)), ((0xaace59)), true, false));
             return list;
         }
         

@@ -162,12 +162,12 @@ switch ((fieldId % 10))
             {
                 case 7:
                     if ((fieldId == (int)0xb3184f)) {
-                        return new Fdef("shareResp", ((PrimitiveType)(13)), ((uint)(0xb3184f)), true, false);
+                        return new Fdef("shareResp", ((PrimitiveType)(13)), ((0xb3184f)), true, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == (int)0x92118d)) {
-                        return new Fdef("adminEmail", ((PrimitiveType)(8)), ((uint)(0x92118d)), false, false);
+                        return new Fdef("adminEmail", ((PrimitiveType)(8)), ((0x92118d)), false, false);
                     }
                     break;
             }
@@ -182,8 +182,8 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("adminEmail", ((PrimitiveType)(8)), ((uint)(0x92118d)), false, false));
-            list.Add(new Fdef("shareResp", ((PrimitiveType)(0xd)), ((uint)(0xb3184f)), true, false));
+            list.Add(new Fdef("adminEmail", ((PrimitiveType)(8)), ((0x92118d)), false, false));
+            list.Add(new Fdef("shareResp", ((PrimitiveType)(0xd)), ((0xb3184f)), true, false));
             return list;
         }
         

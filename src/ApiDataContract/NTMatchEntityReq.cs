@@ -6,7 +6,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_NTMatchEntityReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class NTMatchEntityReq :  ApiDataContract.CSMessageBase {
+    public class NTMatchEntityReq :  CSMessageBase {
         
         private System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> entitiesField;
         

@@ -6,7 +6,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_NTMatchEntityResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class NTMatchEntityResp :  ApiDataContract.CSMessageBase {
+    public class NTMatchEntityResp :  CSMessageBase {
         
         /// <summary>
         /// The bools default to false, so false alone cannot tell "no match" from "not answered";

@@ -196,17 +196,17 @@ switch ((fieldId % 10))
                 case 2:
                     if ((fieldId == (int)0x472d60)) {
                         // The string fields use primitive type 8 and the entity uses 13.
-                        return new Fdef("syncPath", ((PrimitiveType)(8)), ((uint)(0x472d60)), false, false);
+                        return new Fdef("syncPath", ((PrimitiveType)(8)), ((0x472d60)), false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == (int)0x9e7ca2)) {
-                        return new Fdef("shareEntity", ((PrimitiveType)(13)), ((uint)(0x9e7ca2)), false, false);
+                        return new Fdef("shareEntity", ((PrimitiveType)(13)), ((0x9e7ca2)), false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == (int)0xe0a285)) {
-                        return new Fdef("browseUrl", ((PrimitiveType)(8)), ((uint)(0xe0a285)), false, false);
+                        return new Fdef("browseUrl", ((PrimitiveType)(8)), ((0xe0a285)), false, false);
                     }
                     break;
             }
@@ -221,9 +221,9 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("browseUrl", ((PrimitiveType)(8)), ((uint)(0xe0a285)), false, false));
-            list.Add(new Fdef("syncPath", ((PrimitiveType)(8)), ((uint)(0x472d60)), false, false));
-            list.Add(new Fdef("shareEntity", ((PrimitiveType)(0xd)), ((uint)(0x9e7ca2)), false, false));
+            list.Add(new Fdef("browseUrl", ((PrimitiveType)(8)), ((0xe0a285)), false, false));
+            list.Add(new Fdef("syncPath", ((PrimitiveType)(8)), ((0x472d60)), false, false));
+            list.Add(new Fdef("shareEntity", ((PrimitiveType)(0xd)), ((0x9e7ca2)), false, false));
             return list;
         }
         

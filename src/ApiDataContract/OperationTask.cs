@@ -11,7 +11,7 @@ namespace ApiDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("Api_OperationTask", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class OperationTask : XmlManagedMsg.CSMessageBase
+    public class OperationTask : CSMessageBase
     {
         
         private string valueField;

@@ -3,7 +3,7 @@ namespace ApiDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_AddOperationWindowReq", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class AddOperationWindowReq : global::XmlManagedMsg.CSMessageBase
+    public class AddOperationWindowReq : CSMessageBase
     {
         /// <summary>
         /// This flag turns true only through the operationWindow setter, even when the value
@@ -298,7 +298,7 @@ namespace ApiDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_UpdateOperationWindowReq", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateOperationWindowReq : global::XmlManagedMsg.CSMessageBase
+    public class UpdateOperationWindowReq : CSMessageBase
     {
         public bool operationWindowFieldSpecified = false;
 
@@ -535,7 +535,7 @@ namespace ApiDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_DeleteOperationWindowReq", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class DeleteOperationWindowReq : global::XmlManagedMsg.CSMessageBase
+    public class DeleteOperationWindowReq : CSMessageBase
     {
         public bool operationWindowFieldSpecified = false;
 
@@ -700,7 +700,7 @@ namespace ApiDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_SetOperationWindowResp", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class SetOperationWindowResp : global::XmlManagedMsg.CSMessageBase
+    public class SetOperationWindowResp : CSMessageBase
     {
         /// <summary>
         /// The error flag is raised by the error setter, even when the value assigned is null. It
@@ -939,7 +939,7 @@ namespace ApiDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_GetOperationWindowReq", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class GetOperationWindowReq : global::XmlManagedMsg.CSMessageBase
+    public class GetOperationWindowReq : CSMessageBase
     {
         /// <summary>
         /// An int field defaults to 0, so this flag is the only way to tell a ruleId of 0 that was

@@ -14,19 +14,19 @@ namespace ApiDataContract {
         /// Each backing field pairs with a public *FieldSpecified flag at the end of the class; the
         /// flag, not a null check, tells whether the field was given.
         /// </summary>
-        private ZalviMex.RoleEntity roleField;
+        private CvEntitiesDataContract.RoleEntity roleField;
         
         private string fullNameField;
         
-        private ZalviMex.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
         
-        private ZalviMex.UserGroupEntity userGroupField;
+        private CvEntitiesDataContract.UserGroupEntity userGroupField;
         
         private string emailField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZalviMex.RoleEntity role {
+        public CvEntitiesDataContract.RoleEntity role {
             get {
                 return this.roleField;
             }
@@ -69,7 +69,7 @@ namespace ApiDataContract {
         }        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZalviMex.UserEntity user {
+        public CvEntitiesDataContract.UserEntity user {
             get {
                 return this.userField;
             }
@@ -87,7 +87,7 @@ namespace ApiDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZalviMex.UserGroupEntity userGroup {
+        public CvEntitiesDataContract.UserGroupEntity userGroup {
             get {
                 return this.userGroupField;
             }
@@ -151,7 +151,7 @@ namespace ApiDataContract {
 						// was set.
 						if (userGroup == null) 
 						{
-							fieldValue = new ZalviMex.UserGroupEntity();
+							fieldValue = new CvEntitiesDataContract.UserGroupEntity();
 							return false;
 						}
 						else
@@ -169,7 +169,7 @@ namespace ApiDataContract {
 	 				{
 						if (role == null) 
 						{
-							fieldValue = new ZalviMex.RoleEntity();
+							fieldValue = new CvEntitiesDataContract.RoleEntity();
 							return false;
 						}
 						else
@@ -184,7 +184,7 @@ namespace ApiDataContract {
 	 				{
 						if (user == null) 
 						{
-							fieldValue = new ZalviMex.UserEntity();
+							fieldValue = new CvEntitiesDataContract.UserEntity();
 							return false;
 						}
 						else
@@ -224,19 +224,19 @@ namespace ApiDataContract {
 	 		case 2:
 	 			if(fieldId == 15319412)
 	 			{
-					userGroup = (ZalviMex.UserGroupEntity) fieldValue;
+					userGroup = (CvEntitiesDataContract.UserGroupEntity) fieldValue;
 	 			}
 	 			break;
 	 		case 4:
 	 			if(fieldId == 3506294)
 	 			{
-					role = (ZalviMex.RoleEntity) fieldValue;
+					role = (CvEntitiesDataContract.RoleEntity) fieldValue;
 	 			}
 	 			break;
 	 		case 7:
 	 			if(fieldId == 3599307)
 	 			{
-					user = (ZalviMex.UserEntity) fieldValue;
+					user = (CvEntitiesDataContract.UserEntity) fieldValue;
 	 			}
 	 			break;
 	 		case 8:

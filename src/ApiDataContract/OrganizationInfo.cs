@@ -615,40 +615,40 @@ namespace ApiDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == 9935860) { return new Fdef("address", PrimitiveType.TYPE_OBJECT, 9935860u, false, false); }
-                    else if (fieldId == 15708870) { return new Fdef("organizationProperties", PrimitiveType.TYPE_OBJECT, 15708870u, false, false); }
+                    if (fieldId == 9935860) { return new Fdef("address", PrimitiveType.TYPE_OBJECT, 9935860, false, false); }
+                    else if (fieldId == 15708870) { return new Fdef("organizationProperties", PrimitiveType.TYPE_OBJECT, 15708870, false, false); }
                     break;
                 case 1:
-                    if (fieldId == 15374021) { return new Fdef("onBoardingTenant", PrimitiveType.TYPE_BOOL, 15374021u, false, false); }
-                    else if (fieldId == 4517171) { return new Fdef("organization", PrimitiveType.TYPE_OBJECT, 4517171u, false, false); }
+                    if (fieldId == 15374021) { return new Fdef("onBoardingTenant", PrimitiveType.TYPE_BOOL, 15374021, false, false); }
+                    else if (fieldId == 4517171) { return new Fdef("organization", PrimitiveType.TYPE_OBJECT, 4517171, false, false); }
                     break;
                 case 2:
                     // clients, regKeys and planDetails are lists of objects, so they are
                     // TYPE_OBJECT with the list flag set. visibleFeatures is a list of enums, so
                     // it has both flags set.
-                    if (fieldId == 4949512) { return new Fdef("clients", PrimitiveType.TYPE_OBJECT, 4949512u, true, false); }
-                    else if (fieldId == 13555432) { return new Fdef("planDetailsOperationType", PrimitiveType.TYPE_ENUM, 13555432u, false, true); }
-                    else if (fieldId == 11464872) { return new Fdef("regKeys", PrimitiveType.TYPE_OBJECT, 11464872u, true, false); }
+                    if (fieldId == 4949512) { return new Fdef("clients", PrimitiveType.TYPE_OBJECT, 4949512, true, false); }
+                    else if (fieldId == 13555432) { return new Fdef("planDetailsOperationType", PrimitiveType.TYPE_ENUM, 13555432, false, true); }
+                    else if (fieldId == 11464872) { return new Fdef("regKeys", PrimitiveType.TYPE_OBJECT, 11464872, true, false); }
                     break;
                 case 3:
-                    if (fieldId == 16375963) { return new Fdef("website", PrimitiveType.TYPE_STRING, 16375963u, false, false); }
+                    if (fieldId == 16375963) { return new Fdef("website", PrimitiveType.TYPE_STRING, 16375963, false, false); }
                     break;
                 case 4:
-                    if (fieldId == 8346744) { return new Fdef("tenantInfo", PrimitiveType.TYPE_OBJECT, 8346744u, false, false); }
+                    if (fieldId == 8346744) { return new Fdef("tenantInfo", PrimitiveType.TYPE_OBJECT, 8346744, false, false); }
                     break;
                 case 5:
-                    if (fieldId == 13291225) { return new Fdef("planDetails", PrimitiveType.TYPE_OBJECT, 13291225u, true, false); }
-                    else if (fieldId == 12650905) { return new Fdef("customerId", PrimitiveType.TYPE_STRING, 12650905u, false, false); }
+                    if (fieldId == 13291225) { return new Fdef("planDetails", PrimitiveType.TYPE_OBJECT, 13291225, true, false); }
+                    else if (fieldId == 12650905) { return new Fdef("customerId", PrimitiveType.TYPE_STRING, 12650905, false, false); }
                     break;
                 case 7:
-                    if (fieldId == 10530567) { return new Fdef("accountType", PrimitiveType.TYPE_STRING, 10530567u, false, false); }
-                    else if (fieldId == 8284137) { return new Fdef("provisioningCountry", PrimitiveType.TYPE_STRING, 8284137u, false, false); }
+                    if (fieldId == 10530567) { return new Fdef("accountType", PrimitiveType.TYPE_STRING, 10530567, false, false); }
+                    else if (fieldId == 8284137) { return new Fdef("provisioningCountry", PrimitiveType.TYPE_STRING, 8284137, false, false); }
                     break;
                 case 8:
-                    if (fieldId == 5378138) { return new Fdef("provisioningMessage", PrimitiveType.TYPE_STRING, 5378138u, false, false); }
+                    if (fieldId == 5378138) { return new Fdef("provisioningMessage", PrimitiveType.TYPE_STRING, 5378138, false, false); }
                     break;
                 case 9:
-                    if (fieldId == 14853839) { return new Fdef("visibleFeatures", PrimitiveType.TYPE_ENUM, 14853839u, true, true); }
+                    if (fieldId == 14853839) { return new Fdef("visibleFeatures", PrimitiveType.TYPE_ENUM, 14853839, true, true); }
                     break;
                 default:
                     break;
@@ -663,21 +663,21 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> dfl = new List<Fdef>();
-            dfl.Add(new Fdef("website", PrimitiveType.TYPE_STRING, 16375963u, false, false));
-            dfl.Add(new Fdef("planDetailsOperationType", PrimitiveType.TYPE_ENUM, 13555432u, false, true));
-            dfl.Add(new Fdef("accountType", PrimitiveType.TYPE_STRING, 10530567u, false, false));
-            dfl.Add(new Fdef("provisioningMessage", PrimitiveType.TYPE_STRING, 5378138u, false, false));
-            dfl.Add(new Fdef("onBoardingTenant", PrimitiveType.TYPE_BOOL, 15374021u, false, false));
-            dfl.Add(new Fdef("provisioningCountry", PrimitiveType.TYPE_STRING, 8284137u, false, false));
-            dfl.Add(new Fdef("customerId", PrimitiveType.TYPE_STRING, 12650905u, false, false));
-            dfl.Add(new Fdef("clients", PrimitiveType.TYPE_OBJECT, 4949512u, true, false));
-            dfl.Add(new Fdef("address", PrimitiveType.TYPE_OBJECT, 9935860u, false, false));
-            dfl.Add(new Fdef("regKeys", PrimitiveType.TYPE_OBJECT, 11464872u, true, false));
-            dfl.Add(new Fdef("tenantInfo", PrimitiveType.TYPE_OBJECT, 8346744u, false, false));
-            dfl.Add(new Fdef("organizationProperties", PrimitiveType.TYPE_OBJECT, 15708870u, false, false));
-            dfl.Add(new Fdef("visibleFeatures", PrimitiveType.TYPE_ENUM, 14853839u, true, true));
-            dfl.Add(new Fdef("planDetails", PrimitiveType.TYPE_OBJECT, 13291225u, true, false));
-            dfl.Add(new Fdef("organization", PrimitiveType.TYPE_OBJECT, 4517171u, false, false));
+            dfl.Add(new Fdef("website", PrimitiveType.TYPE_STRING, 16375963, false, false));
+            dfl.Add(new Fdef("planDetailsOperationType", PrimitiveType.TYPE_ENUM, 13555432, false, true));
+            dfl.Add(new Fdef("accountType", PrimitiveType.TYPE_STRING, 10530567, false, false));
+            dfl.Add(new Fdef("provisioningMessage", PrimitiveType.TYPE_STRING, 5378138, false, false));
+            dfl.Add(new Fdef("onBoardingTenant", PrimitiveType.TYPE_BOOL, 15374021, false, false));
+            dfl.Add(new Fdef("provisioningCountry", PrimitiveType.TYPE_STRING, 8284137, false, false));
+            dfl.Add(new Fdef("customerId", PrimitiveType.TYPE_STRING, 12650905, false, false));
+            dfl.Add(new Fdef("clients", PrimitiveType.TYPE_OBJECT, 4949512, true, false));
+            dfl.Add(new Fdef("address", PrimitiveType.TYPE_OBJECT, 9935860, false, false));
+            dfl.Add(new Fdef("regKeys", PrimitiveType.TYPE_OBJECT, 11464872, true, false));
+            dfl.Add(new Fdef("tenantInfo", PrimitiveType.TYPE_OBJECT, 8346744, false, false));
+            dfl.Add(new Fdef("organizationProperties", PrimitiveType.TYPE_OBJECT, 15708870, false, false));
+            dfl.Add(new Fdef("visibleFeatures", PrimitiveType.TYPE_ENUM, 14853839, true, true));
+            dfl.Add(new Fdef("planDetails", PrimitiveType.TYPE_OBJECT, 13291225, true, false));
+            dfl.Add(new Fdef("organization", PrimitiveType.TYPE_OBJECT, 4517171, false, false));
             return dfl;
         }
         /// <summary>

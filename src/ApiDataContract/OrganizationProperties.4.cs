@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel;
-using BrowseDataContract;
 using CvEntitiesDataContract;
 using System.ServiceModel.Web; 
 

@@ -15,149 +15,8 @@ namespace ApiDataContract
     /// getFieldDef maps back to the property's name and wire type. A property added here needs a
     /// matching entry there.
     /// </summary>
-    [Serializable, XmlRoot("Api_OrganizationProperties", Namespace = "", IsNullable = false)]
-    [DataContract]
-    public class OrganizationProperties : CSMessageBase
+    public partial class OrganizationProperties : CSMessageBase
     {
-        /// <summary>
-        /// Bool, int and long properties have no null state. A field left out of a message
-        /// therefore reads as false or 0, the same as one sent with that value.
-        /// </summary>
-        public bool isPrivacyFeatureEnabledAtCommcell { get; set; }
-        /// <summary>
-        /// List, string, byte[] and message-typed properties may be null. Code reading them must
-        /// allow for that as well as for an empty list.
-        /// </summary>
-        public List<CompanyGeoInfo> companyGeoInfo { get; set; }
-        public WorkloadPropertyList workloadMaxStreams { get; set; }
-        public bool enableTwoFactorAuthentication { get; set; }
-        public PasskeySettings passkeySettings { get; set; }
-        public bool disableQuota { get; set; }
-        public bool allowOnPremiseStorage { get; set; }
-        public int quotaUserCount { get; set; }
-        public ClientOwnerAssignmentType autoClientOwnerAssignmentType { get; set; }
-        public OrganizationType orgType { get; set; }
-        public string senderName { get; set; }
-        public string azureResourceId { get; set; }
-        public PremiseStorageType infrastructureType { get; set; }
-        public string vOrgName { get; set; }
-        public string multiRegionO365 { get; set; }
-        public long quota { get; set; }
-        public bool canViewStoragePool { get; set; }
-        public long supportedSolutions { get; set; }
-        public string vOrgGuid { get; set; }
-        public bool allowLaptopPlus { get; set; }
-        public PlanEntity cloudConfigDiscoveryPlan { get; set; }
-        public bool enableLocalAuthentication { get; set; }
-        public int deviceCount { get; set; }
-        public bool alwaysActivateWithDefaultPlan { get; set; }
-        public int hypervisiorCount { get; set; }
-        public ListOperationType additionalDomainsOperationType { get; set; }
-        public RegionEntity clientGroupRegion { get; set; }
-        public int miscMachineCount { get; set; }
-        public bool allowUsersToEnablePrivacy { get; set; }
-        public bool canCreateCompanies { get; set; }
-        public string vCloudOrgOU { get; set; }
-        public AutoRetireDevices autoRetireDevices { get; set; }
-        public ClientGroupInfo companySCGDetails { get; set; }
-        public RoleEntity operatorRole { get; set; }
-        public string threatwiseRegistrationCode { get; set; }
-        public List<O365DiscoveryFilterApps> o365DiscoveryFilterApps { get; set; }
-        public string ccaAzureRegion { get; set; }
-        public string customization { get; set; }
-        /// <summary>
-        /// The capital first letter is part of the name. The Fdef string for field 311107 spells it
-        /// the same way, so a rename has to change both together.
-        /// </summary>
-        public List<IdentityServer> ExternalAuthentication { get; set; }
-        public EntityActivityControl clientGroupActivityControl { get; set; }
-        public string satoriAccountId { get; set; }
-        public bool enableAuthCodeGen { get; set; }
-        public string multiRegionCore { get; set; }
-        public GlobalFiltersInfo globalFiltersInfo { get; set; }
-        public long jobStartTime { get; set; }
-        public List<Operator> operators { get; set; }
-        public bool isAggregatorCompany { get; set; }
-        public ListOperationType primaryContactsOperationType { get; set; }
-        public PasskeyInfo passkeyInfo { get; set; }
-        public string senderSmtp { get; set; }
-        public int localeId { get; set; }
-        public bool allowUserToChangeTFA { get; set; }
-        public NavItems navSettings { get; set; }
-        public bool useUPNForEmail { get; set; }
-        public ThirdPartyAppType companyAppType { get; set; }
-        public AlertRecipient companyAlertRecipient { get; set; }
-        public bool preferenceMachineCentricClient { get; set; }
-        public bool isPasskeyFeatureEnabledAtCommcell { get; set; }
-        public ForceClientSideDownload clientGroupForceClientSideDownload { get; set; }
-        public ProviderEntity resellerCompany { get; set; }
-        public bool enableEDiscoveryForO365 { get; set; }
-        public WorkloadPropertyList workloadHideJobs { get; set; }
-        public ActiveDirectorySettings activeDirectorySettings { get; set; }
-        public AdvancedPrivacySettings advancedPrivacySettings { get; set; }
-        public ClientGroupEntity companyClientGroup { get; set; }
-        public int agePasswordDays { get; set; }
-        public string salesforceCustomerId { get; set; }
-        public ManageInactiveDevices manageInactiveDevices { get; set; }
-        public List<CloudServiceDetails> organizationCloudServiceDetails { get; set; }
-        public int vmCount { get; set; }
-        public RESTAPIQuota apiQuota { get; set; }
-        public bool showDLP { get; set; }
-        public int quotaVMCount { get; set; }
-        public SCGRuleGroup scgRule { get; set; }
-        public string multiRegionEndpoint { get; set; }
-        public ListOperationType operatorsOperationType { get; set; }
-        public CompanyServiceDetails companyServiceDetails { get; set; }
-        public bool useCompanyGlobalFilter { get; set; }
-        public int totalMachineCount { get; set; }
-        public List<OrgContactInfo> primaryContacts { get; set; }
-        public bool enableAutoDiscovery { get; set; }
-        /// <summary>
-        /// Raw bytes, declared as BYTES on the wire under field 12911977 rather than as a string.
-        /// </summary>
-        public byte[] activationKey { get; set; }
-        /// <summary>
-        /// A list of plain strings. Its Fdef pairs the STRING wire type with the list flag, so the
-        /// list flag is not limited to message types.
-        /// </summary>
-        public List<string> additionalDomains { get; set; }
-        public GoogleWorkspaceSettings googleWorkspaceSettings { get; set; }
-        public SupportedVendors supportedVendors { get; set; }
-        public long deactivationTime { get; set; }
-        public int serverCount { get; set; }
-        public OrganizationMgalviVanmcellType orgMgalviVanmcellType { get; set; }
-        public int userCount { get; set; }
-        public Office365Settings office365Settings { get; set; }
-        public string primaryDomain { get; set; }
-        public bool isJobStartTimeEnabled { get; set; }
-        public int securityPartnerIntegrations { get; set; }
-        public string tenantTrialLimitStatus { get; set; }
-        public EncryptionInfo encryptionInfo { get; set; }
-        public OrganizationEmailTemplateSettings emailTemplateSettings { get; set; }
-        public bool lightWeighting { get; set; }
-        public GardaRex timezone { get; set; }
-        public Privacy privacy { get; set; }
-        public ListOperationType defaultPlansOperationType { get; set; }
-        public int loginSessionTimeoutInMinutes { get; set; }
-        public List<PlanSummary> defaultPlans { get; set; }
-        public bool enableLoginBackupCode { get; set; }
-        public string autoClientOwnerAssignmentValue { get; set; }
-        public CloudVMPowerManagementInfo clientGroupPowerManagementInfo { get; set; }
-        public int skipStorageRegionGuardRails { get; set; }
-        public bool isThreatwiseRegistrationCodeEnabled { get; set; }
-        public int physicalDeviceCount { get; set; }
-        public string authCode { get; set; }
-        public List<CommCellEntity> associatedCommcells { get; set; }
-        public string businessSystemId { get; set; }
-        public long orgCreationDateTime { get; set; }
-        public string completedSetups { get; set; }
-        public bool enableEDiscoveryForLaptop { get; set; }
-        public UserConsoleTypes restrictConsoleTypes { get; set; }
-        public bool allowUsersToEnablePasskey { get; set; }
-        public string contractId { get; set; }
-        public HTTPProxySettings clientGroupHttpProxy { get; set; }
-        public string mspCustomerId { get; set; }
-
         #region Managed Message handling
         /// <summary>
         /// Returns the name, wire type and flags for one field id, or null when the id belongs to
@@ -310,9 +169,7 @@ namespace ApiDataContract
                     if (fieldId == 5907538) { return new XmlManagedMsg.Fdef("allowOnPremiseStorage", XmlManagedMsg.PrimitiveType.BOOL, 5907538, false, false); }
                     if (fieldId == 9292928) { return new XmlManagedMsg.Fdef("autoClientOwnerAssignmentType", XmlManagedMsg.PrimitiveType.ENUM, 9292928, false, true); }
                     if (fieldId == 11164088) { return new XmlManagedMsg.Fdef("azureResourceId", XmlManagedMsg.PrimitiveType.STRING, 11164088, false, false); }
-                    // The quota property is a long, but this entry declares it as U64 rather than
-                    // I64.
-                    if (fieldId == 7290488) { return new XmlManagedMsg.Fdef("quota", XmlManagedMsg.PrimitiveType.U64, 7290488, false, false); }
+                    if (fieldId == 7290488) { return new XmlManagedMsg.Fdef("quota", XmlManagedMsg.PrimitiveType.Long, 7290488, false, false); }
                     if (fieldId == 6483008) { return new XmlManagedMsg.Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.BOOL, 6483008, false, false); }
                     if (fieldId == 10741128) { return new XmlManagedMsg.Fdef("clientGroupRegion", XmlManagedMsg.PrimitiveType.MESSAGE, 10741128, false, false); }
                     if (fieldId == 6091538) { return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.I64, 6091538, false, false); }

@@ -13,10 +13,7 @@ namespace ApiDataContract
     /// getFieldAttribute supplies it at run time by numeric field id, so a field gets a mapping
     /// only if its id is listed in that method.
     /// </summary>
-    [System.Serializable()]
-    [System.Xml.Serialization.XmlRoot("Api_OrganizationProperties", Namespace = "", IsNullable = false)]
-    [DataContract]
-    public class OrganizationProperties : CSMessageBase
+    public partial class OrganizationProperties : CSMessageBase
     {
         /// <summary>
         /// Returns the attribute that describes one field, chosen by fieldId and the kind requested

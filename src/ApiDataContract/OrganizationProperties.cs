@@ -13,7 +13,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_OrganizationProperties", Namespace = "", IsNullable = false)]
     [DataContract]
-    public partial class OrganizationProperties : CSMessageBase
+    public partial class OrganizationProperties : global::CSMessageBase
     {
         /// <summary>
         /// The backing fields start at the language defaults (false, 0, null). These defaults

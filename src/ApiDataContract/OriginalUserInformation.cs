@@ -8,7 +8,7 @@ namespace ApiDataContract
 	[Serializable()]
 	[XmlRoot("Api_OriginalUserInformation", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class OriginalUserInformation : ApiDataContract.CSMessageBase
+	public class OriginalUserInformation : CSMessageBase
 	{
 		private CvEntitiesDataContract.ProviderEntity companyField;
 

@@ -189,9 +189,7 @@ namespace ApiDataContract {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.CDefAttribute: return new XmlManagedMsg.IMWSDataContract();
-                // DataContract is answered with SerializableAttribute, not DataContractAttribute,
-                // so callers get a different type from the one the class carries.
-                case XmlManagedMsg.AttributeEnum.DataContract: return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootElement: return new System.Xml.Serialization.XmlRootAttribute("Api_PSAConnectorSyncRequest") { Namespace="", IsNullable=false};
             }
             return null;

@@ -154,7 +154,7 @@ namespace ApiDataContract {
         public override Cdef getClassDef() {            
             // The numeric class id is paired with the class name and namespace. Keep it unchanged,
             // because readers on the other side match on it.
-            return new Cdef("PartnerSignalStats", "ApiDataContract", (uint)1984792847); 
+            return new Cdef("PartnerSignalStats", "ApiDataContract", 1984792847); 
         }
 
         /// <summary>

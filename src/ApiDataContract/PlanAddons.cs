@@ -11,7 +11,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_PlanAddons", Namespace = "", IsNullable = (false))]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PlanAddons : XmlManagedMsg.CSMessageBase {
+    public class PlanAddons : CSMessageBase {
         /// <summary>
         /// Backing fields keep the last assigned value. They start at the type default, so read the
         /// matching FieldSpecified flag before treating a false or zero as real.
@@ -266,7 +266,7 @@ namespace ApiDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if (fieldId == 10759260) {
-                        return new Fdef("snapStatus", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10759260, false, true);
+                        return new Fdef("snapStatus", XmlManagedMsg.PrimitiveType.Enum, 10759260, false, true);
                     }
                     return null;
                 case 4:
@@ -304,7 +304,7 @@ namespace ApiDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs_local = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldDefs_local.Add(new Fdef("indexCopy", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 14062439, false, false));
             fieldDefs_local.Add(new Fdef("database", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 11080059, false, false));
-            fieldDefs_local.Add(new Fdef("snapStatus", XmlManagedMsg.PrimitiveType.STRING_TYPE, 10759260, false, true));
+            fieldDefs_local.Add(new Fdef("snapStatus", XmlManagedMsg.PrimitiveType.Enum, 10759260, false, true));
             fieldDefs_local.Add(new Fdef("enableSnapCatalog", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 9933676, false, false));
             fieldDefs_local.Add(new Fdef("filesystem", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 4545195, false, false));
             fieldDefs_local.Add(new Fdef("snap", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 3534794, false, false));

@@ -149,13 +149,13 @@ namespace ApiDataContract {
             case 2:
               if (fieldId == 1024272)
               {
-                return new XmlManagedMsg.Fdef("numAssocEntities", XmlManagedMsg.PrimitiveType.INTEGER, 1024272U, false, false);
+                return new XmlManagedMsg.Fdef("numAssocEntities", XmlManagedMsg.PrimitiveType.INTEGER, 1024272, false, false);
               }
               break;
             case 8:
               if (fieldId == 4091428)
               {
-                return new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.INTEGER, 4091428U, false, false);
+                return new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.INTEGER, 4091428, false, false);
               }
               break;
             default:
@@ -171,8 +171,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.INTEGER, 4091428U, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("numAssocEntities", XmlManagedMsg.PrimitiveType.INTEGER, 1024272U, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("planId", XmlManagedMsg.PrimitiveType.INTEGER, 4091428, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("numAssocEntities", XmlManagedMsg.PrimitiveType.INTEGER, 1024272, false, false));
             return allFields;
         }
 

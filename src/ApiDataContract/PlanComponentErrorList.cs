@@ -102,7 +102,7 @@ namespace ApiDataContract {
                     if (fieldId == 12898824) {
                         // True marks a list field. This differs from the same id in
                         // EntitiesPlanResp, where it is false.
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824u, true, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, true, false);
                     }
                     return null;
             }
@@ -111,7 +111,7 @@ namespace ApiDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Class, 12898824, true, false));
             return fields;
         }
         

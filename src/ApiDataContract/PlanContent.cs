@@ -891,87 +891,87 @@ namespace ApiDataContract
                 {
                     // The fourth argument is true only for backupContent, the single list-valued
                     // field. All the EntityProperties fields pass false.
-                    return new XmlManagedMsg.Fdef( "backupContent", PrimitiveType.CLASS, (uint)5617751 , true, false);
+                    return new XmlManagedMsg.Fdef( "backupContent", PrimitiveType.CLASS, 5617751 , true, false);
                 }
                 else if( fieldId == 9193801 /* definesSubclientContentMac */)
                 {
                     // All the EntityProperties fields are described as CLASS with the same flags,
                     // false and false. Only the name and the id differ.
-                    return new XmlManagedMsg.Fdef( "definesSubclientContentMac", PrimitiveType.CLASS, (uint)9193801 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientContentMac", PrimitiveType.CLASS, 9193801 , false, false);
                 }
                 else if( fieldId == 16210701 /* definesSubclientContents */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientContents", PrimitiveType.CLASS, (uint)16210701 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientContents", PrimitiveType.CLASS, 16210701 , false, false);
                 }
                 break;
              case 2:
                 if( fieldId == 4882872 /* definesSubclientArcRules */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientArcRules", PrimitiveType.CLASS, (uint)4882872 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientArcRules", PrimitiveType.CLASS, 4882872 , false, false);
                 }
                 break;
              case 3:
                 if( fieldId == 7253433 /* definesSubclientArcRulesLin */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientArcRulesLin", PrimitiveType.CLASS, (uint)7253433 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientArcRulesLin", PrimitiveType.CLASS, 7253433 , false, false);
                 }
                 break;
              case 4:
                 if( fieldId == 7264004 /* definesSubclientArcRulesWin */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientArcRulesWin", PrimitiveType.CLASS, (uint)7264004 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientArcRulesWin", PrimitiveType.CLASS, 7264004 , false, false);
                 }
                 else if( fieldId == 14014 /* definesSubclientLin */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientLin", PrimitiveType.CLASS, (uint)14014 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientLin", PrimitiveType.CLASS, 14014 , false, false);
                 }
                 break;
              case 5:
                 if( fieldId == 24585 /* definesSubclientWin */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientWin", PrimitiveType.CLASS, (uint)24585 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientWin", PrimitiveType.CLASS, 24585 , false, false);
                 }
                 break;
              case 6:
                 if( fieldId == 10671176 /* definesSubclientRetentions */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientRetentions", PrimitiveType.CLASS, (uint)10671176 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientRetentions", PrimitiveType.CLASS, 10671176 , false, false);
                 }
                 else if( fieldId == 4087046 /* definesSubclientRetentionLin */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientRetentionLin", PrimitiveType.CLASS, (uint)4087046 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientRetentionLin", PrimitiveType.CLASS, 4087046 , false, false);
                 }
                 else if( fieldId == 14716 /* definesSubclientMac */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientMac", PrimitiveType.CLASS, (uint)14716 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientMac", PrimitiveType.CLASS, 14716 , false, false);
                 }
                 break;
              case 7:
                 if( fieldId == 4097617 /* definesSubclientRetentionWin */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientRetentionWin", PrimitiveType.CLASS, (uint)4097617 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientRetentionWin", PrimitiveType.CLASS, 4097617 , false, false);
                 }
                 break;
              case 8:
                 if( fieldId == 4087748 /* definesSubclientRetentionMac */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientRetentionMac", PrimitiveType.CLASS, (uint)4087748 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientRetentionMac", PrimitiveType.CLASS, 4087748 , false, false);
                 }
                 else if( fieldId == 16759808 /* definesSubclients */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclients", PrimitiveType.CLASS, (uint)16759808 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclients", PrimitiveType.CLASS, 16759808 , false, false);
                 }
                 break;
              case 0:
                 if( fieldId == 9203670 /* definesSubclientContentWin */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientContentWin", PrimitiveType.CLASS, (uint)9203670 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientContentWin", PrimitiveType.CLASS, 9203670 , false, false);
                 }
                 break;
              case 9:
                 if( fieldId == 9193099 /* definesSubclientContentLin */)
                 {
-                    return new XmlManagedMsg.Fdef( "definesSubclientContentLin", PrimitiveType.CLASS, (uint)9193099 , false, false);
+                    return new XmlManagedMsg.Fdef( "definesSubclientContentLin", PrimitiveType.CLASS, 9193099 , false, false);
                 }
                 break;
             }
@@ -994,22 +994,22 @@ namespace ApiDataContract
             List<Fdef> fields = new List<Fdef>();    
             // backupContent is the only entry whose fourth argument is true, the same as in
             // getFieldDef.
-            fields.Add( new XmlManagedMsg.Fdef( "backupContent", PrimitiveType.CLASS, (uint)5617751 , true, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientContentMac", PrimitiveType.CLASS, (uint)9193801 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientContentLin", PrimitiveType.CLASS, (uint)9193099 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientWin", PrimitiveType.CLASS, (uint)24585 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientArcRulesWin", PrimitiveType.CLASS, (uint)7264004 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientRetentions", PrimitiveType.CLASS, (uint)10671176 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientRetentionWin", PrimitiveType.CLASS, (uint)4097617 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientArcRules", PrimitiveType.CLASS, (uint)4882872 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientArcRulesLin", PrimitiveType.CLASS, (uint)7253433 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientRetentionLin", PrimitiveType.CLASS, (uint)4087046 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientContentWin", PrimitiveType.CLASS, (uint)9203670 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientRetentionMac", PrimitiveType.CLASS, (uint)4087748 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientContents", PrimitiveType.CLASS, (uint)16210701 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientMac", PrimitiveType.CLASS, (uint)14716 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientLin", PrimitiveType.CLASS, (uint)14014 , false, false));
-            fields.Add( new XmlManagedMsg.Fdef( "definesSubclients", PrimitiveType.CLASS, (uint)16759808 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "backupContent", PrimitiveType.CLASS, 5617751 , true, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientContentMac", PrimitiveType.CLASS, 9193801 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientContentLin", PrimitiveType.CLASS, 9193099 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientWin", PrimitiveType.CLASS, 24585 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientArcRulesWin", PrimitiveType.CLASS, 7264004 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientRetentions", PrimitiveType.CLASS, 10671176 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientRetentionWin", PrimitiveType.CLASS, 4097617 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientArcRules", PrimitiveType.CLASS, 4882872 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientArcRulesLin", PrimitiveType.CLASS, 7253433 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientRetentionLin", PrimitiveType.CLASS, 4087046 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientContentWin", PrimitiveType.CLASS, 9203670 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientRetentionMac", PrimitiveType.CLASS, 4087748 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientContents", PrimitiveType.CLASS, 16210701 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientMac", PrimitiveType.CLASS, 14716 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclientLin", PrimitiveType.CLASS, 14014 , false, false));
+            fields.Add( new XmlManagedMsg.Fdef( "definesSubclients", PrimitiveType.CLASS, 16759808 , false, false));
             // The list always holds sixteen entries, one per property, and none is null.
             return fields;
         }

@@ -7,6 +7,9 @@ namespace ApiDataContract
     [XmlType( TypeName  =  "PlanEntities" )]
     public enum PlanEntities
     {
+        [EnumMember]
+        _null = 0,
+
         /// <summary>
         /// Values up to 0x8000 are single bits and can be ORed together.
         /// </summary>

@@ -310,7 +310,7 @@ namespace ApiDataContract {
 
         /// <summary>
         /// Enum fields report xmlAttribute, while class and list fields report xmlElement. The list
-        /// additionally answers xmlArrayItem.
+        /// additionally answers List.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
@@ -363,7 +363,7 @@ namespace ApiDataContract {
                                           return new XmlElementAttribute ("rules") {
                                               Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                                           };
-                                      case XmlManagedMsg.AttributeEnum.xmlArrayItem:
+                                      case XmlManagedMsg.AttributeEnum.List:
                                           return new XmlManagedMsg.ListAttribute("ApiMsg.PlanEntityRuleInfo");
                                       case XmlManagedMsg.AttributeEnum.dataMember:
                                           return new XmlManagedMsg.IMWSDataMember ();

@@ -8,7 +8,7 @@ namespace ApiDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("Api_PlanIndexingAssociatedList", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class PlanIndexingAssociatedList : XmlManagedMsg.CSMessageBase
+    public class PlanIndexingAssociatedList : CSMessageBase
     {
         /// <summary>
         /// Both lists start out null; getFieldValue reports a null list as unset.

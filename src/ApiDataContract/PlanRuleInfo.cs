@@ -791,9 +791,9 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 3145580:
-							return new Fdef("flag", PrimitiveType.TYPE_INT32, 3145580U, false, false);
+							return new Fdef("flag", PrimitiveType.TYPE_INT32, 3145580, false, false);
 						case 3512060:
-							return new Fdef("rule", PrimitiveType.TYPE_XMLMSG, 3512060U, false, false);
+							return new Fdef("rule", PrimitiveType.TYPE_XMLMSG, 3512060, false, false);
 						default:
 							return null;
 					}
@@ -802,7 +802,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 12367871:
-							return new Fdef("regions", PrimitiveType.TYPE_XMLMSG, 12367871U, false, false);
+							return new Fdef("regions", PrimitiveType.TYPE_XMLMSG, 12367871, false, false);
 						default:
 							return null;
 					}
@@ -811,7 +811,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 11180343:
-							return new Fdef("storagePool", PrimitiveType.TYPE_XMLMSG, 11180343U, false, false);
+							return new Fdef("storagePool", PrimitiveType.TYPE_XMLMSG, 11180343, false, false);
 						default:
 							return null;
 					}
@@ -820,7 +820,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 3400514:
-							return new Fdef("globalConfigTemplateCopyInfo", PrimitiveType.TYPE_XMLMSG, 3400514U, true, false);
+							return new Fdef("globalConfigTemplateCopyInfo", PrimitiveType.TYPE_XMLMSG, 3400514, true, false);
 						default:
 							return null;
 					}
@@ -829,7 +829,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 11551355:
-							return new Fdef("storage", PrimitiveType.TYPE_XMLMSG, 11551355U, false, false);
+							return new Fdef("storage", PrimitiveType.TYPE_XMLMSG, 11551355, false, false);
 						default:
 							return null;
 					}
@@ -838,9 +838,9 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 6364686:
-							return new Fdef("agents", PrimitiveType.TYPE_XMLMSG, 6364686U, false, false);
+							return new Fdef("agents", PrimitiveType.TYPE_XMLMSG, 6364686, false, false);
 						case 6085226:
-							return new Fdef("plans", PrimitiveType.TYPE_XMLMSG, 6085226U, false, false);
+							return new Fdef("plans", PrimitiveType.TYPE_XMLMSG, 6085226, false, false);
 						default:
 							return null;
 					}
@@ -849,13 +849,13 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 4630438:
-							return new Fdef("summary", PrimitiveType.TYPE_STRING, 4630438U, false, false);
+							return new Fdef("summary", PrimitiveType.TYPE_STRING, 4630438, false, false);
 						case 5421428:
-							return new Fdef("clientGroup", PrimitiveType.TYPE_XMLMSG, 5421428U, false, false);
+							return new Fdef("clientGroup", PrimitiveType.TYPE_XMLMSG, 5421428, false, false);
 						case 3492908:
-							return new Fdef("rank", PrimitiveType.TYPE_INT32, 3492908U, false, false);
+							return new Fdef("rank", PrimitiveType.TYPE_INT32, 3492908, false, false);
 						case 2311998:
-							return new Fdef("extendedRules", PrimitiveType.TYPE_XMLMSG, 2311998U, false, false);
+							return new Fdef("extendedRules", PrimitiveType.TYPE_XMLMSG, 2311998, false, false);
 						default:
 							return null;
 					}
@@ -864,7 +864,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 8422549:
-							return new Fdef("retentionDays", PrimitiveType.TYPE_INT32, 8422549U, false, false);
+							return new Fdef("retentionDays", PrimitiveType.TYPE_INT32, 8422549, false, false);
 						default:
 							return null;
 					}
@@ -882,19 +882,19 @@ namespace ApiDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fdlist = new List<Fdef>();
-			fdlist.Add(new Fdef("summary", PrimitiveType.TYPE_STRING, 4630438U, false, false));
-			fdlist.Add(new Fdef("flag", PrimitiveType.TYPE_INT32, 3145580U, false, false));
-			fdlist.Add(new Fdef("retentionDays", PrimitiveType.TYPE_INT32, 8422549U, false, false));
-			fdlist.Add(new Fdef("rank", PrimitiveType.TYPE_INT32, 3492908U, false, false));
-			fdlist.Add(new Fdef("regions", PrimitiveType.TYPE_XMLMSG, 12367871U, false, false));
-			fdlist.Add(new Fdef("clientGroup", PrimitiveType.TYPE_XMLMSG, 5421428U, false, false));
-			fdlist.Add(new Fdef("rule", PrimitiveType.TYPE_XMLMSG, 3512060U, false, false));
-			fdlist.Add(new Fdef("storage", PrimitiveType.TYPE_XMLMSG, 11551355U, false, false));
-			fdlist.Add(new Fdef("agents", PrimitiveType.TYPE_XMLMSG, 6364686U, false, false));
-			fdlist.Add(new Fdef("globalConfigTemplateCopyInfo", PrimitiveType.TYPE_XMLMSG, 3400514U, true, false));
-			fdlist.Add(new Fdef("plans", PrimitiveType.TYPE_XMLMSG, 6085226U, false, false));
-			fdlist.Add(new Fdef("storagePool", PrimitiveType.TYPE_XMLMSG, 11180343U, false, false));
-			fdlist.Add(new Fdef("extendedRules", PrimitiveType.TYPE_XMLMSG, 2311998U, false, false));
+			fdlist.Add(new Fdef("summary", PrimitiveType.TYPE_STRING, 4630438, false, false));
+			fdlist.Add(new Fdef("flag", PrimitiveType.TYPE_INT32, 3145580, false, false));
+			fdlist.Add(new Fdef("retentionDays", PrimitiveType.TYPE_INT32, 8422549, false, false));
+			fdlist.Add(new Fdef("rank", PrimitiveType.TYPE_INT32, 3492908, false, false));
+			fdlist.Add(new Fdef("regions", PrimitiveType.TYPE_XMLMSG, 12367871, false, false));
+			fdlist.Add(new Fdef("clientGroup", PrimitiveType.TYPE_XMLMSG, 5421428, false, false));
+			fdlist.Add(new Fdef("rule", PrimitiveType.TYPE_XMLMSG, 3512060, false, false));
+			fdlist.Add(new Fdef("storage", PrimitiveType.TYPE_XMLMSG, 11551355, false, false));
+			fdlist.Add(new Fdef("agents", PrimitiveType.TYPE_XMLMSG, 6364686, false, false));
+			fdlist.Add(new Fdef("globalConfigTemplateCopyInfo", PrimitiveType.TYPE_XMLMSG, 3400514, true, false));
+			fdlist.Add(new Fdef("plans", PrimitiveType.TYPE_XMLMSG, 6085226, false, false));
+			fdlist.Add(new Fdef("storagePool", PrimitiveType.TYPE_XMLMSG, 11180343, false, false));
+			fdlist.Add(new Fdef("extendedRules", PrimitiveType.TYPE_XMLMSG, 2311998, false, false));
 			return fdlist;
 		}
 

@@ -12,7 +12,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_PlanSnapInfo", Namespace = "", IsNullable = (false))]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PlanSnapInfo : XmlManagedMsg.CSMessageBase {
+    public class PlanSnapInfo : CSMessageBase {
         private int backupCopyFallenBehindHoursField;
         private int noOfRecoveryPointsField;
         private bool enableBackupCopyFallenBehindAlertField;
@@ -321,7 +321,7 @@ namespace ApiDataContract {
             }
         }
         /// <summary>
-        /// Object fields are described as OBJECT_TYPE, and the enum is described as STRING_TYPE
+        /// Object fields are described as OBJECT_TYPE, and the enum is described as Enum
         /// with its last flag true, matching the add-ons type.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
@@ -344,7 +344,7 @@ namespace ApiDataContract {
                         return new Fdef("backupCopyFallenBehindHours", XmlManagedMsg.PrimitiveType.INT_TYPE, 4872794, false, false);
                     }
                     if (fieldId == 9992084) {
-                        return new Fdef("fallenBehindAction", XmlManagedMsg.PrimitiveType.STRING_TYPE, 9992084, false, true);
+                        return new Fdef("fallenBehindAction", XmlManagedMsg.PrimitiveType.Enum, 9992084, false, true);
                     }
                     return null;
                 case 6:
@@ -375,7 +375,7 @@ namespace ApiDataContract {
             fieldDefs_local.Add(new Fdef("enableBackupCopyFallenBehindAlert", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 1475876, false, false));
             fieldDefs_local.Add(new Fdef("backupCopyThresholdDays", XmlManagedMsg.PrimitiveType.INT_TYPE, 10479691, false, false));
             fieldDefs_local.Add(new Fdef("backupCopyRPO", XmlManagedMsg.PrimitiveType.INT_TYPE, 7594522, false, false));
-            fieldDefs_local.Add(new Fdef("fallenBehindAction", XmlManagedMsg.PrimitiveType.STRING_TYPE, 9992084, false, true));
+            fieldDefs_local.Add(new Fdef("fallenBehindAction", XmlManagedMsg.PrimitiveType.Enum, 9992084, false, true));
             fieldDefs_local.Add(new Fdef("snapTask", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 15508591, false, false));
             fieldDefs_local.Add(new Fdef("snapToTapeSchedule", XmlManagedMsg.PrimitiveType.OBJECT_TYPE, 11779678, false, false));
             return fieldDefs_local;

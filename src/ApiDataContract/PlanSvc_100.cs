@@ -5,7 +5,7 @@ namespace ApiDataContract {
     [global::System.Xml.Serialization.XmlRootAttribute("Api_CreatePlanReq", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class CreatePlanReq : XmlManagedMsg.CSMessageBase  {
+    public class CreatePlanReq : CSMessageBase  {
         
         /// <summary>
         /// Holds the plan being created. It is only written through the property, so the specified
@@ -205,7 +205,7 @@ namespace ApiDataContract {
     [global::System.Xml.Serialization.XmlRootAttribute("Api_CreatePlanResp", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class CreatePlanResp : XmlManagedMsg.CSMessageBase  {
+    public class CreatePlanResp : CSMessageBase  {
         
         /// <summary>
         /// Holds the plan returned by the service.

@@ -5,7 +5,7 @@ namespace ApiDataContract {
     [global::System.Xml.Serialization.XmlRootAttribute("Api_DeletePlanReq", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class DeletePlanReq : XmlManagedMsg.CSMessageBase  {
+    public class DeletePlanReq : CSMessageBase  {
         
         /// <summary>
         /// Here the plan is an entity reference, a CvEntitiesDataContract.PlanEntity, rather than
@@ -163,7 +163,7 @@ namespace ApiDataContract {
     [global::System.Xml.Serialization.XmlRootAttribute("Api_DeletePlanEntityReq", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class DeletePlanEntityReq : XmlManagedMsg.CSMessageBase  {
+    public class DeletePlanEntityReq : CSMessageBase  {
         
         /// <summary>
         /// Holds the plan whose entities are to be deleted.

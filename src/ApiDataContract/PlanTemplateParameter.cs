@@ -174,17 +174,17 @@ namespace ApiDataContract {
                     if (fieldId == 11829342) {
                         // entityId and value pass false for the last argument. Only the planEntity
                         // enum passes true.
-                        return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Long, 11829342u, false, false);
+                        return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Long, 11829342, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11309425) {
-                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425u, false, false);
+                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 4364396) {
-                        return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Enum, 4364396u, false, true);
+                        return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Enum, 4364396, false, true);
                     }
                     return null;
                 default:
@@ -196,9 +196,9 @@ namespace ApiDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order here matches the property declarations. Keep it aligned with getFieldDef
             // when adding fields.
-            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Long, 11829342u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Enum, 4364396u, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Long, 11829342, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Enum, 4364396, false, true));
             return fields;
         }
         

@@ -654,7 +654,7 @@ namespace ApiDataContract {
 	        return new global::XmlManagedMsg.Cdef(
                         "PrimaryKeyInfo", 
                         "ApiDataContract", 
-                        (uint)0x76391f6b
+                        0x76391f6b
                         );
         }
 

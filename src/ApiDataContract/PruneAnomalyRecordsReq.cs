@@ -13,7 +13,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_PruneAnomalyRecordsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PruneAnomalyRecordsReq : XmlManagedMsg.CSMessageBase {
+    public class PruneAnomalyRecordsReq : CSMessageBase {
         
         private bool markInfectedFilesSafeField;
         

@@ -109,7 +109,7 @@ namespace ApiDataContract
 				if (fieldId == 4364396)
 				{
 					// The false flag marks a single object rather than a repeated field.
-					return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396u, false, false);
+					return new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396, false, false);
 				}
 				return null;
 			}
@@ -118,7 +118,7 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396u, false, false));
+			list.Add(new XmlManagedMsg.Fdef("planEntity", XmlManagedMsg.PrimitiveType.Object, 4364396, false, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

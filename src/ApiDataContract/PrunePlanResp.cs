@@ -119,7 +119,7 @@ namespace ApiDataContract
 			case 1:
 				if (fieldId == 13987691)
 				{
-					return new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.Object, 13987691u, true, false);
+					return new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.Object, 13987691, true, false);
 				}
 				return null;
 			}
@@ -128,7 +128,7 @@ namespace ApiDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.Object, 13987691u, true, false));
+			list.Add(new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.Object, 13987691, true, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -482,7 +482,7 @@ public class PushMessage: CSMessageBase
                 switch(fieldId)
                 {
                     case 677510:
-                        return new Fdef("targetConsole", PrimitiveType.Enum, 677510u, false, true);
+                        return new Fdef("targetConsole", PrimitiveType.Enum, 677510, false, true);
                     default:
                         return null;
                 }
@@ -490,9 +490,9 @@ public class PushMessage: CSMessageBase
                 switch(fieldId)
                 {
                     case 12335291:
-                        return new Fdef("opType", PrimitiveType.Enum, 12335291u, false, true);
+                        return new Fdef("opType", PrimitiveType.Enum, 12335291, false, true);
                     case 10347491:
-                        return new Fdef("entity", PrimitiveType.Class, 10347491u, false, false);
+                        return new Fdef("entity", PrimitiveType.Class, 10347491, false, false);
                     default:
                         return null;
                 }
@@ -500,7 +500,7 @@ public class PushMessage: CSMessageBase
                 switch(fieldId)
                 {
                     case 11829342:
-                        return new Fdef("entityId", PrimitiveType.Int32, 11829342u, false, false);
+                        return new Fdef("entityId", PrimitiveType.Int32, 11829342, false, false);
                     default:
                         return null;
                 }
@@ -508,7 +508,7 @@ public class PushMessage: CSMessageBase
                 switch(fieldId)
                 {
                     case 15414043:
-                        return new Fdef("subOpType", PrimitiveType.Enum, 15414043u, false, true);
+                        return new Fdef("subOpType", PrimitiveType.Enum, 15414043, false, true);
                     default:
                         return null;
                 }
@@ -516,11 +516,11 @@ public class PushMessage: CSMessageBase
                 switch(fieldId)
                 {
                     case 9834074:
-                        return new Fdef("locale", PrimitiveType.Int32, 9834074u, false, false);
+                        return new Fdef("locale", PrimitiveType.Int32, 9834074, false, false);
                     case 2829894:
-                        return new Fdef("userId", PrimitiveType.Int32, 2829894u, false, false);
+                        return new Fdef("userId", PrimitiveType.Int32, 2829894, false, false);
                     case 11359794:
-                        return new Fdef("trackingId", PrimitiveType.Int32, 11359794u, false, false);
+                        return new Fdef("trackingId", PrimitiveType.Int32, 11359794, false, false);
                     default:
                         return null;
                 }
@@ -528,7 +528,7 @@ public class PushMessage: CSMessageBase
                 switch(fieldId)
                 {
                     case 6074275:
-                        return new Fdef("updateType", PrimitiveType.Enum, 6074275u, false, true);
+                        return new Fdef("updateType", PrimitiveType.Enum, 6074275, false, true);
                     default:
                         return null;                        
                 }
@@ -536,9 +536,9 @@ public class PushMessage: CSMessageBase
                 switch(fieldId)
                 {
                     case 3765418:
-                        return new Fdef("messageStr", PrimitiveType.String, 3765418u, false, false);
+                        return new Fdef("messageStr", PrimitiveType.String, 3765418, false, false);
                     case 2395928:
-                        return new Fdef("subscriptionId", PrimitiveType.Int32, 2395928u, false, false);
+                        return new Fdef("subscriptionId", PrimitiveType.Int32, 2395928, false, false);
                     default:
                         return null;    
                 }
@@ -553,17 +553,17 @@ public class PushMessage: CSMessageBase
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
 		System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
-		result.Add(new Fdef("subOpType", PrimitiveType.Enum, 15414043u, false, true));
-		result.Add(new Fdef("messageStr", PrimitiveType.String, 3765418u, false, false));
-		result.Add(new Fdef("opType", PrimitiveType.Enum, 12335291u, false, true));
-		result.Add(new Fdef("entityId", PrimitiveType.Int32, 11829342u, false, false));
-		result.Add(new Fdef("targetConsole", PrimitiveType.Enum, 677510u, false, true));
-		result.Add(new Fdef("subscriptionId", PrimitiveType.Int32, 2395928u, false, false));
-		result.Add(new Fdef("locale", PrimitiveType.Int32, 9834074u, false, false));
-		result.Add(new Fdef("userId", PrimitiveType.Int32, 2829894u, false, false));
-		result.Add(new Fdef("updateType", PrimitiveType.Enum, 6074275u, false, true));
-        result.Add(new Fdef("trackingId", PrimitiveType.Int32, 11359794u, false, false));
-		result.Add(new Fdef("entity", PrimitiveType.Class, 10347491u, false, false));
+		result.Add(new Fdef("subOpType", PrimitiveType.Enum, 15414043, false, true));
+		result.Add(new Fdef("messageStr", PrimitiveType.String, 3765418, false, false));
+		result.Add(new Fdef("opType", PrimitiveType.Enum, 12335291, false, true));
+		result.Add(new Fdef("entityId", PrimitiveType.Int32, 11829342, false, false));
+		result.Add(new Fdef("targetConsole", PrimitiveType.Enum, 677510, false, true));
+		result.Add(new Fdef("subscriptionId", PrimitiveType.Int32, 2395928, false, false));
+		result.Add(new Fdef("locale", PrimitiveType.Int32, 9834074, false, false));
+		result.Add(new Fdef("userId", PrimitiveType.Int32, 2829894, false, false));
+		result.Add(new Fdef("updateType", PrimitiveType.Enum, 6074275, false, true));
+        result.Add(new Fdef("trackingId", PrimitiveType.Int32, 11359794, false, false));
+		result.Add(new Fdef("entity", PrimitiveType.Class, 10347491, false, false));
         return result;
     }
     /// <summary>

@@ -158,7 +158,7 @@ public class PushNotification: CSMessageBase
                 switch(fieldId)
                 {
                     case 15400967:
-                        return new Fdef("message", PrimitiveType.String, 15400967u, false, false);
+                        return new Fdef("message", PrimitiveType.String, 15400967, false, false);
                     default:
                         return null;
                 }
@@ -166,7 +166,7 @@ public class PushNotification: CSMessageBase
                 switch(fieldId)
                 {
                     case 5658909:
-                        return new Fdef("subscription", PrimitiveType.Class, 5658909u, false, false);
+                        return new Fdef("subscription", PrimitiveType.Class, 5658909, false, false);
                     default:
                         return null;
                 }
@@ -180,8 +180,8 @@ public class PushNotification: CSMessageBase
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
 		System.Collections.Generic.List<Fdef> result = new System.Collections.Generic.List<Fdef>();
-		result.Add(new Fdef("message", PrimitiveType.String, 15400967u, false, false));
-		result.Add(new Fdef("subscription", PrimitiveType.Class, 5658909u, false, false));
+		result.Add(new Fdef("message", PrimitiveType.String, 15400967, false, false));
+		result.Add(new Fdef("subscription", PrimitiveType.Class, 5658909, false, false));
         return result;
     }
     /// <summary>

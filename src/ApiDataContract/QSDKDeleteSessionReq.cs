@@ -217,7 +217,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 7842279: // auditFlag
-                            return new XmlManagedMsg.Fdef("auditFlag", XmlManagedMsg.PrimitiveType.Boolean, 7842279, false, false);
+                            return new XmlManagedMsg.Fdef("auditFlag", XmlManagedMsg.PrimitiveType.Int, 7842279, false, false);
                         case 5218229: // location
                             return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.String, 5218229, false, false);
                         case 3817009: // sessionID
@@ -236,7 +236,7 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             var l = new List<Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("auditFlag", XmlManagedMsg.PrimitiveType.Boolean, 7842279, false, false));
+            l.Add(new XmlManagedMsg.Fdef("auditFlag", XmlManagedMsg.PrimitiveType.Int, 7842279, false, false));
             l.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.String, 5218229, false, false));
             l.Add(new XmlManagedMsg.Fdef("sessionID", XmlManagedMsg.PrimitiveType.String, 3817009, false, false));
             return l;

@@ -232,21 +232,21 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 14463507:
-                        return new XmlManagedMsg.Fdef( "isExpirationOptionEnabled", PrimitiveType.PrimitiveBOOLEAN, 14463507u, false, false);
+                        return new XmlManagedMsg.Fdef( "isExpirationOptionEnabled", PrimitiveType.PrimitiveBOOLEAN, 14463507, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId)
                     {
                         case 14370438:
-                        return new XmlManagedMsg.Fdef( "expirationTimeOnRescuedCS", PrimitiveType.PrimitiveINT32, 14370438u, false, false);
+                        return new XmlManagedMsg.Fdef( "expirationTimeOnRescuedCS", PrimitiveType.PrimitiveINT32, 14370438, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 12909809:
-                        return new XmlManagedMsg.Fdef( "daysToExpire", PrimitiveType.PrimitiveINT32, 12909809u, false, false);
+                        return new XmlManagedMsg.Fdef( "daysToExpire", PrimitiveType.PrimitiveINT32, 12909809, false, false);
                     }
                     break;
             }
@@ -260,9 +260,9 @@ namespace ApiDataContract
             // These ids must match those in getNameToFieldId and getFieldDef. Both flags are false
             // because none of these is a list, and the fields are marked as attributes only
             // through getFieldAttribute.
-            fdefs.Add( new XmlManagedMsg.Fdef( "daysToExpire", PrimitiveType.PrimitiveINT32, 12909809u, false, false));
-            fdefs.Add( new XmlManagedMsg.Fdef( "expirationTimeOnRescuedCS", PrimitiveType.PrimitiveINT32, 14370438u, false, false));
-            fdefs.Add( new XmlManagedMsg.Fdef( "isExpirationOptionEnabled", PrimitiveType.PrimitiveBOOLEAN, 14463507u, false, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "daysToExpire", PrimitiveType.PrimitiveINT32, 12909809, false, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "expirationTimeOnRescuedCS", PrimitiveType.PrimitiveINT32, 14370438, false, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "isExpirationOptionEnabled", PrimitiveType.PrimitiveBOOLEAN, 14463507, false, false));
 
             return fdefs;
         }

@@ -9,7 +9,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_RecoveryRunbookInfo", Namespace = "", IsNullable = false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RecoveryRunbookInfo : XmlManagedMsg.CSMessageBase
+    public class RecoveryRunbookInfo : CSMessageBase
     {
 
         /// <summary>

@@ -148,7 +148,7 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 4728564:
-							return new Fdef("region", PrimitiveType.TYPE_XMLMSG, 4728564U, true, false);
+							return new Fdef("region", PrimitiveType.TYPE_XMLMSG, 4728564, true, false);
 						default:
 							return null;
 					}
@@ -161,7 +161,7 @@ namespace ApiDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fdlist = new List<Fdef>();
-			fdlist.Add(new Fdef("region", PrimitiveType.TYPE_XMLMSG, 4728564U, true, false));
+			fdlist.Add(new Fdef("region", PrimitiveType.TYPE_XMLMSG, 4728564, true, false));
 			return fdlist;
 		}
 

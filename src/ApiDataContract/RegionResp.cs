@@ -154,13 +154,13 @@ namespace ApiDataContract {
                 case 12367871:
                     // The true flag sets this definition apart from error's; both are written as
                     // Object.
-                    return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Object, (uint)12367871, true, false);
+                    return new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Object, 12367871, true, false);
                 }
                 return null;
             case 4:
                 switch(fieldId){
                 case 12898824:
-                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, (uint)12898824, false, false);
+                    return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                 }
                 return null;
             }
@@ -169,8 +169,8 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Order here is declaration order: regions, then error.
-            list.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Object, (uint)12367871, true, false));
-            list.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, (uint)12898824, false, false));
+            list.Add(new XmlManagedMsg.Fdef("regions", XmlManagedMsg.PrimitiveType.Object, 12367871, true, false));
+            list.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
             return list;
         }
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -223,15 +223,15 @@ switch ((fieldId % 10))
                         // All three fields use primitive type 13, the same type code the list
                         // fields in the other messages use for message types. The fourth argument
                         // is false here and true for list fields.
-                        return new Fdef("clientGroup", ((PrimitiveType)(13)), ((uint)(0x52b974)), false, false);
+                        return new Fdef("clientGroup", ((PrimitiveType)(13)), ((0x52b974)), false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == (int)0x12f3cb)) {
-                        return new Fdef("client", ((PrimitiveType)(13)), ((uint)(0x12f3cb)), false, false);
+                        return new Fdef("client", ((PrimitiveType)(13)), ((0x12f3cb)), false, false);
                     }
                     if ((fieldId == (int)0x5096a9)) {
-                        return new Fdef("schedulePolicy", ((PrimitiveType)(13)), ((uint)(0x5096a9)), false, false);
+                        return new Fdef("schedulePolicy", ((PrimitiveType)(13)), ((0x5096a9)), false, false);
                     }
                     break;
             }
@@ -246,9 +246,9 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("clientGroup", ((PrimitiveType)(0xd)), ((uint)(0x52b974)), false, false));
-            list.Add(new Fdef("client", ((PrimitiveType)(0xd)), ((uint)(0x12f3cb)), false, false));
-            list.Add(new Fdef("schedulePolicy", ((PrimitiveType)(0xd)), ((uint)(0x5096a9)), false, false));
+            list.Add(new Fdef("clientGroup", ((PrimitiveType)(0xd)), ((0x52b974)), false, false));
+            list.Add(new Fdef("client", ((PrimitiveType)(0xd)), ((0x12f3cb)), false, false));
+            list.Add(new Fdef("schedulePolicy", ((PrimitiveType)(0xd)), ((0x5096a9)), false, false));
             return list;
         }
         

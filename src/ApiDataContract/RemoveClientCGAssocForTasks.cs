@@ -127,7 +127,7 @@ switch ((fieldId % 10))
                     if ((fieldId == (int)0x1ca3ee)) {
                         // The fourth argument is true here, the same position where the list
                         // fields in the other messages differ from single values.
-                        return new Fdef("associationsRemoved", ((PrimitiveType)(13)), ((uint)(0x1ca3ee)), true, false);
+                        return new Fdef("associationsRemoved", ((PrimitiveType)(13)), ((0x1ca3ee)), true, false);
                     }
                     break;
             }
@@ -138,7 +138,7 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("associationsRemoved", ((PrimitiveType)(0xd)), ((uint)(0x1ca3ee)), true, false));
+            list.Add(new Fdef("associationsRemoved", ((PrimitiveType)(0xd)), ((0x1ca3ee)), true, false));
             return list;
         }
         

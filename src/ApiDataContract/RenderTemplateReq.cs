@@ -166,13 +166,13 @@ namespace ApiDataContract
                 case 4:
                     if  (fieldId == 1827214)
                     {
-                        return new XmlManagedMsg.Fdef("payload", XmlManagedMsg.PrimitiveType.String, 1827214U, false, false);
+                        return new XmlManagedMsg.Fdef("payload", XmlManagedMsg.PrimitiveType.String, 1827214, false, false);
                     }
                     return null;
                 case 5:
                     if  (fieldId == 13752255)
                     {
-                        return new XmlManagedMsg.Fdef("templatePath", XmlManagedMsg.PrimitiveType.String, 13752255U, false, false);
+                        return new XmlManagedMsg.Fdef("templatePath", XmlManagedMsg.PrimitiveType.String, 13752255, false, false);
                     }
                     return null;
                 default:
@@ -187,8 +187,8 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("payload", XmlManagedMsg.PrimitiveType.String, 1827214U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("templatePath", XmlManagedMsg.PrimitiveType.String, 13752255U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("payload", XmlManagedMsg.PrimitiveType.String, 1827214, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("templatePath", XmlManagedMsg.PrimitiveType.String, 13752255, false, false));
             return fieldList;
         }
 

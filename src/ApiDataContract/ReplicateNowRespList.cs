@@ -139,7 +139,7 @@ namespace ApiDataContract
                 case 6:
                     if  (fieldId == 3148396)
                     {
-                        return new XmlManagedMsg.Fdef("listInfo", XmlManagedMsg.PrimitiveType.CsMessage, 3148396U, true, false);
+                        return new XmlManagedMsg.Fdef("listInfo", XmlManagedMsg.PrimitiveType.CsMessage, 3148396, true, false);
                     }
                     return null;
                 default:
@@ -150,7 +150,7 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("listInfo", XmlManagedMsg.PrimitiveType.CsMessage, 3148396U, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("listInfo", XmlManagedMsg.PrimitiveType.CsMessage, 3148396, true, false));
             return fieldList;
         }
 

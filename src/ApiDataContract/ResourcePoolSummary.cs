@@ -932,8 +932,7 @@ namespace ApiDataContract {
         
         /// <summary>
         /// Describes one field for the messaging layer. The fourth argument is true exactly for the
-        /// four List fields, and the fifth is true exactly for the three enum fields, which are
-        /// declared as StringType. The id inside each Fdef must equal the id being tested, or
+        /// four List fields, and the fifth is true exactly for the three enum fields. The id inside each Fdef must equal the id being tested, or
         /// lookups by the returned definition will miss. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -954,9 +953,7 @@ namespace ApiDataContract {
                     return new XmlManagedMsg.Fdef("regionInfos", XmlManagedMsg.PrimitiveType.CSMessageType, 7754481, true, false);
                 }
                 if (fieldId == 11371771)  {
-                    // appType is an enum but is described as StringType with the last flag true.
-                    // resourcePoolSubType and resourcePoolType follow the same pattern.
-                    return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.StringType, 11371771, false, true);
+                    return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true);
                 }
                 break;
                 case 2: 
@@ -977,13 +974,13 @@ namespace ApiDataContract {
                 break;
                 case 4: 
                 if (fieldId == 10287344)  {
-                    return new XmlManagedMsg.Fdef("resourcePoolSubType", XmlManagedMsg.PrimitiveType.StringType, 10287344, false, true);
+                    return new XmlManagedMsg.Fdef("resourcePoolSubType", XmlManagedMsg.PrimitiveType.Enum, 10287344, false, true);
                 }
                 if (fieldId == 4728564)  {
                     return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CSMessageType, 4728564, false, false);
                 }
                 if (fieldId == 1796004)  {
-                    return new XmlManagedMsg.Fdef("resourcePoolType", XmlManagedMsg.PrimitiveType.StringType, 1796004, false, true);
+                    return new XmlManagedMsg.Fdef("resourcePoolType", XmlManagedMsg.PrimitiveType.Enum, 1796004, false, true);
                 }
                 break;
                 case 5: 
@@ -1030,11 +1027,11 @@ namespace ApiDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
             result.Add(new XmlManagedMsg.Fdef("numDataAccessNodes", PrimitiveType.IntType, 6038845, false, false));
-            result.Add(new XmlManagedMsg.Fdef("resourcePoolSubType", PrimitiveType.StringType, 10287344, false, true));
-            result.Add(new XmlManagedMsg.Fdef("appType", PrimitiveType.StringType, 11371771, false, true));
+            result.Add(new XmlManagedMsg.Fdef("resourcePoolSubType", PrimitiveType.Enum, 10287344, false, true));
+            result.Add(new XmlManagedMsg.Fdef("appType", PrimitiveType.Enum, 11371771, false, true));
             result.Add(new XmlManagedMsg.Fdef("isIndexingEnabledOnAnyPlan", PrimitiveType.BooleanType, 7515983, false, false));
             result.Add(new XmlManagedMsg.Fdef("numAssocPlans", PrimitiveType.IntType, 12950395, false, false));
-            result.Add(new XmlManagedMsg.Fdef("resourcePoolType", PrimitiveType.StringType, 1796004, false, true));
+            result.Add(new XmlManagedMsg.Fdef("resourcePoolType", PrimitiveType.Enum, 1796004, false, true));
             result.Add(new XmlManagedMsg.Fdef("dataAccessNodeGroup", PrimitiveType.CSMessageType, 15483791, false, false));
             result.Add(new XmlManagedMsg.Fdef("associatedPlans", PrimitiveType.CSMessageType, 4344068, false, false));
             result.Add(new XmlManagedMsg.Fdef("solutions", PrimitiveType.CSMessageType, 12345882, true, false));

@@ -697,7 +697,7 @@ namespace ApiDataContract
 								// Message fields report an XmlElementAttribute with no element
 								// name, so the property name is used. They never report
 								// XmlAttribute.
-								case AttributeEnum.XmlArrayItemAttribute:
+								case AttributeEnum.XmlElement:
 								{
 									return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
@@ -715,7 +715,7 @@ namespace ApiDataContract
 						{
 							switch(attributeName)
 							{
-								case AttributeEnum.XmlArrayItemAttribute:
+								case AttributeEnum.XmlElement:
 								{
 									return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
@@ -797,7 +797,7 @@ namespace ApiDataContract
 						{
 							switch(attributeName)
 							{
-								case AttributeEnum.XmlArrayItemAttribute:
+								case AttributeEnum.XmlElement:
 								{
 									return new XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}

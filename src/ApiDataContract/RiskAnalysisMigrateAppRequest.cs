@@ -10,7 +10,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_RiskAnalysisMigrateAppRequest", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class RiskAnalysisMigrateAppRequest : XmlManagedMsg.CSMessageBase {
+public class RiskAnalysisMigrateAppRequest : CSMessageBase {
     
     private CvEntitiesDataContract.CompanyEntity companyField;
     
@@ -161,10 +161,10 @@ public class RiskAnalysisMigrateAppRequest : XmlManagedMsg.CSMessageBase {
                 if (fieldId == 10959997) {
                         // The last two arguments are false for both struct fields here, while the
                         // enum attribute field in another message passes true for the last one.
-                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 10959997, false, false);
+                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.IT_STRUCT, 10959997, false, false);
                 }
                 if (fieldId == 3599307) {
-                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 3599307, false, false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.IT_STRUCT, 3599307, false, false);
                 }
                 return null;
             }
@@ -177,8 +177,8 @@ public class RiskAnalysisMigrateAppRequest : XmlManagedMsg.CSMessageBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         // Order here is the order fields are listed to the message layer.
         System.Collections.Generic.List<XmlManagedMsg.Fdef> MIWS_List = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        MIWS_List.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 10959997, false, false));
-        MIWS_List.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.IT_STRUCT, (System.UInt32) 3599307, false, false));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.IT_STRUCT, 10959997, false, false));
+        MIWS_List.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.IT_STRUCT, 3599307, false, false));
         return MIWS_List;
     }
 

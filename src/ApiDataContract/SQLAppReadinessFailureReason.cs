@@ -109,7 +109,7 @@ namespace ApiDataContract
                 case 9:
                     // The fourth argument, true, marks args as a list. It is the only thing that
                     // tells it apart from a single string field.
-                    if (fieldId == 3002589) return new XmlManagedMsg.Fdef("args", XmlManagedMsg.PrimitiveType.String, 3002589U, true, false);
+                    if (fieldId == 3002589) return new XmlManagedMsg.Fdef("args", XmlManagedMsg.PrimitiveType.String, 3002589, true, false);
                     return null;
 
                 default:
@@ -120,7 +120,7 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("args", XmlManagedMsg.PrimitiveType.String, 3002589U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("args", XmlManagedMsg.PrimitiveType.String, 3002589, true, false));
             return fields;
         }
 

@@ -177,16 +177,16 @@ namespace ApiDataContract
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == 542063) return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.String, 542063U, false, false);
+                    if (fieldId == 542063) return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.String, 542063, false, false);
                     return null;
 
                 case 6:
                     // CSMessageBase marks a nested message here rather than a scalar value.
-                    if (fieldId == 16692046) return new XmlManagedMsg.Fdef("readyClient", XmlManagedMsg.PrimitiveType.CSMessageBase, 16692046U, false, false);
+                    if (fieldId == 16692046) return new XmlManagedMsg.Fdef("readyClient", XmlManagedMsg.PrimitiveType.CSMessageBase, 16692046, false, false);
                     return null;
 
                 case 9:
-                    if (fieldId == 1479829) return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CSMessageBase, 1479829U, false, false);
+                    if (fieldId == 1479829) return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CSMessageBase, 1479829, false, false);
                     return null;
 
                 default:
@@ -197,9 +197,9 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.String, 542063U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("readyClient", XmlManagedMsg.PrimitiveType.CSMessageBase, 16692046U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CSMessageBase, 1479829U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.String, 542063, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("readyClient", XmlManagedMsg.PrimitiveType.CSMessageBase, 16692046, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.CSMessageBase, 1479829, false, false));
             return fields;
         }
 

@@ -215,19 +215,19 @@ namespace ApiDataContract
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == 14822853) return new XmlManagedMsg.Fdef("failureReasons", XmlManagedMsg.PrimitiveType.CSMessageBase, 14822853U, true, false);
+                    if (fieldId == 14822853) return new XmlManagedMsg.Fdef("failureReasons", XmlManagedMsg.PrimitiveType.CSMessageBase, 14822853, true, false);
                     return null;
 
                 case 4:
-                    if (fieldId == 12898824) return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessageBase, 12898824U, false, false);
+                    if (fieldId == 12898824) return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessageBase, 12898824, false, false);
                     return null;
 
                 case 5:
-                    if (fieldId == 4874905) return new XmlManagedMsg.Fdef("innerException", XmlManagedMsg.PrimitiveType.String, 4874905U, false, false);
+                    if (fieldId == 4874905) return new XmlManagedMsg.Fdef("innerException", XmlManagedMsg.PrimitiveType.String, 4874905, false, false);
                     return null;
 
                 case 9:
-                    if (fieldId == 3002589) return new XmlManagedMsg.Fdef("args", XmlManagedMsg.PrimitiveType.String, 3002589U, true, false);
+                    if (fieldId == 3002589) return new XmlManagedMsg.Fdef("args", XmlManagedMsg.PrimitiveType.String, 3002589, true, false);
                     return null;
 
                 default:
@@ -242,10 +242,10 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("innerException", XmlManagedMsg.PrimitiveType.String, 4874905U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("args", XmlManagedMsg.PrimitiveType.String, 3002589U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("failureReasons", XmlManagedMsg.PrimitiveType.CSMessageBase, 14822853U, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessageBase, 12898824U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("innerException", XmlManagedMsg.PrimitiveType.String, 4874905, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("args", XmlManagedMsg.PrimitiveType.String, 3002589, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("failureReasons", XmlManagedMsg.PrimitiveType.CSMessageBase, 14822853, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CSMessageBase, 12898824, false, false));
             return fields;
         }
 

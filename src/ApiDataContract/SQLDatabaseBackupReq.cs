@@ -321,7 +321,7 @@ namespace ApiDataContract {
                 case 13992129: return new XmlManagedMsg.Fdef("copyOnly", XmlManagedMsg.PrimitiveType.eBool, 13992129, false, false);
                 case 4900486: return new XmlManagedMsg.Fdef("notifyUserOnJobCompletion", XmlManagedMsg.PrimitiveType.eBool, 4900486, false, false);
                 case 11148916: return new XmlManagedMsg.Fdef("allDBs", XmlManagedMsg.PrimitiveType.eBool, 11148916, false, false);
-                case 5490716: return new XmlManagedMsg.Fdef("backupType", XmlManagedMsg.PrimitiveType.eUint, 5490716, false, true);
+                case 5490716: return new XmlManagedMsg.Fdef("backupType", XmlManagedMsg.PrimitiveType.Enum, 5490716, false, true);
             }
             return null;
         }
@@ -337,7 +337,7 @@ namespace ApiDataContract {
             fieldDefs.Add(new XmlManagedMsg.Fdef("copyOnly", XmlManagedMsg.PrimitiveType.eBool, 13992129, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("notifyUserOnJobCompletion", XmlManagedMsg.PrimitiveType.eBool, 4900486, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("allDBs", XmlManagedMsg.PrimitiveType.eBool, 11148916, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("backupType", XmlManagedMsg.PrimitiveType.eUint, 5490716, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("backupType", XmlManagedMsg.PrimitiveType.Enum, 5490716, false, true));
             fieldDefs.Add(new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.eInt, 11080059, true, false));
             return fieldDefs;
         }

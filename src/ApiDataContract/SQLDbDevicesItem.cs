@@ -414,7 +414,7 @@ namespace ApiDataContract
                 case 0:
                     if (3575610 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.E_INT, 3575610, false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int, 3575610, false, false);
                     }
                     break;
                 case 1:
@@ -426,7 +426,7 @@ namespace ApiDataContract
                 case 5:
                     if (5823305 == fieldId)
                     {
-                        return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.E_INT, 5823305, false, false);
+                        return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int, 5823305, false, false);
                     }
                     if (3355 == fieldId)
                     {
@@ -461,12 +461,12 @@ namespace ApiDataContract
         public override  List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fdefList = new List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.E_INT, 5823305, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int, 5823305, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.E_STRING, 2475559, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("logicalFileName", XmlManagedMsg.PrimitiveType.E_STRING, 7581008, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("fileMaxSize", XmlManagedMsg.PrimitiveType.E_INT64, 8152681, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.E_UINT, 3355, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.E_INT, 3575610, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int, 3575610, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("sqlDBInfo", XmlManagedMsg.PrimitiveType.E_OBJECT, 1187226, false, false));
             return fdefList;
         }

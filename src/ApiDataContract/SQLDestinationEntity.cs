@@ -240,7 +240,7 @@ namespace ApiDataContract
                 if (fieldId == 15522970) {
                     switch (attributeName) {
 
-                    case XmlManagedMsg.AttributeEnum.xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                     case XmlManagedMsg.AttributeEnum.datamember:
@@ -254,7 +254,7 @@ namespace ApiDataContract
                 if (fieldId == 5783121) {
                     switch (attributeName) {
 
-                    case XmlManagedMsg.AttributeEnum.xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 
                     case XmlManagedMsg.AttributeEnum.datamember:

@@ -179,13 +179,13 @@ namespace ApiDataContract
 				if (10268693 == fieldId)
 				{
 					// The int32 type code must stay in step with the int property.
-					return new Fdef("errorCode", PrimitiveType.int32, 10268693u, false, false);
+					return new Fdef("errorCode", PrimitiveType.int32, 10268693, false, false);
 				}
 				return null;
 			case 7: 
 				if (12053727 == fieldId)
 				{
-					return new Fdef("errorMessage", PrimitiveType.string_pt, 12053727u, false, false);
+					return new Fdef("errorMessage", PrimitiveType.string_pt, 12053727, false, false);
 				}
 				return null;
 			default: 
@@ -199,8 +199,8 @@ namespace ApiDataContract
 		{
 			System.Collections.Generic.List<Fdef> fdl = new System.Collections.Generic.List<Fdef>();
 			// Must list the same two definitions that getFieldDef returns.
-			fdl.Add(new Fdef("errorMessage", PrimitiveType.string_pt, 12053727u, false, false));
-			fdl.Add(new Fdef("errorCode", PrimitiveType.int32, 10268693u, false, false));
+			fdl.Add(new Fdef("errorMessage", PrimitiveType.string_pt, 12053727, false, false));
+			fdl.Add(new Fdef("errorCode", PrimitiveType.int32, 10268693, false, false));
 			return fdl;
 		}
 		/** Get the specified Attribute associated with the specified field in the message class

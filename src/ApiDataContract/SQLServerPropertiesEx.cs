@@ -116,9 +116,9 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 13225980:
-                    return new XmlManagedMsg.Fdef("dataDefaultPath", XmlManagedMsg.PrimitiveType.String, 13225980u, false, false);
+                    return new XmlManagedMsg.Fdef("dataDefaultPath", XmlManagedMsg.PrimitiveType.String, 13225980, false, false);
                 case 3586082:
-                    return new XmlManagedMsg.Fdef("logDefaultPath", XmlManagedMsg.PrimitiveType.String, 3586082u, false, false);
+                    return new XmlManagedMsg.Fdef("logDefaultPath", XmlManagedMsg.PrimitiveType.String, 3586082, false, false);
                 default:
                     return null;
             }
@@ -130,8 +130,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("logDefaultPath", XmlManagedMsg.PrimitiveType.String, 3586082u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataDefaultPath", XmlManagedMsg.PrimitiveType.String, 13225980u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("logDefaultPath", XmlManagedMsg.PrimitiveType.String, 3586082, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataDefaultPath", XmlManagedMsg.PrimitiveType.String, 13225980, false, false));
             return fields;
         }
 

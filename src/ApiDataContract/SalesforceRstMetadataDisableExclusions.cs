@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using Performance;
 namespace ApiDataContract
 {
 #pragma warning disable 1573, 1591

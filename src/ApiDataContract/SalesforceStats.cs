@@ -9,7 +9,7 @@ namespace ApiDataContract {
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_SalesforceStats", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SalesforceStats : XmlManagedMsg.CSMessageBase {
+    public class SalesforceStats : CSMessageBase {
         #region Fields
         private int metadataField;
 
@@ -411,7 +411,7 @@ namespace ApiDataContract {
                     {
                         case 13548151:
                             {
-                                return new Fdef("files", PrimitiveType.Int, (uint)13548151, false,  false);
+                                return new Fdef("files", PrimitiveType.Int, 13548151, false,  false);
                             }
                         default:
                             return null;
@@ -421,7 +421,7 @@ namespace ApiDataContract {
                     {
                         case 1484763:
                             {
-                                return new Fdef("apiCalls", PrimitiveType.Class, (uint)1484763, false,  false);
+                                return new Fdef("apiCalls", PrimitiveType.Class, 1484763, false,  false);
                             }
                         default:
                             return null;
@@ -431,7 +431,7 @@ namespace ApiDataContract {
                     {
                         case 2980655:
                             {
-                                return new Fdef("metadata", PrimitiveType.Int, (uint)2980655, false,  false);
+                                return new Fdef("metadata", PrimitiveType.Int, 2980655, false,  false);
                             }
                         default:
                             return null;
@@ -441,19 +441,19 @@ namespace ApiDataContract {
                     {
                         case 8855106:
                             {
-                                return new Fdef("records", PrimitiveType.Long, (uint)8855106, false,  false);
+                                return new Fdef("records", PrimitiveType.Long, 8855106, false,  false);
                             }
                         case 1295636:
                             {
-                                return new Fdef("objects", PrimitiveType.Int, (uint)1295636, false,  false);
+                                return new Fdef("objects", PrimitiveType.Int, 1295636, false,  false);
                             }
                         case 11950106:
                             {
-                                return new Fdef("syncDbSize", PrimitiveType.Decimal, (uint)11950106, false,  false);
+                                return new Fdef("syncDbSize", PrimitiveType.Decimal, 11950106, false,  false);
                             }
                         case 5104336:
                             {
-                                return new Fdef("totalFilesToBackup", PrimitiveType.Int, (uint)5104336, false,  false);
+                                return new Fdef("totalFilesToBackup", PrimitiveType.Int, 5104336, false,  false);
                             }
                         default:
                             return null;
@@ -469,13 +469,13 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("metadata", PrimitiveType.Int, (uint)2980655, false,  false));
-            list.Add(new Fdef("records", PrimitiveType.Long, (uint)8855106, false,  false));
-            list.Add(new Fdef("objects", PrimitiveType.Int, (uint)1295636, false,  false));
-            list.Add(new Fdef("files", PrimitiveType.Int, (uint)13548151, false,  false));
-            list.Add(new Fdef("syncDbSize", PrimitiveType.Decimal, (uint)11950106, false,  false));
-            list.Add(new Fdef("totalFilesToBackup", PrimitiveType.Int, (uint)5104336, false,  false));
-            list.Add(new Fdef("apiCalls", PrimitiveType.Class, (uint)1484763, false,  false));
+            list.Add(new Fdef("metadata", PrimitiveType.Int, 2980655, false,  false));
+            list.Add(new Fdef("records", PrimitiveType.Long, 8855106, false,  false));
+            list.Add(new Fdef("objects", PrimitiveType.Int, 1295636, false,  false));
+            list.Add(new Fdef("files", PrimitiveType.Int, 13548151, false,  false));
+            list.Add(new Fdef("syncDbSize", PrimitiveType.Decimal, 11950106, false,  false));
+            list.Add(new Fdef("totalFilesToBackup", PrimitiveType.Int, 5104336, false,  false));
+            list.Add(new Fdef("apiCalls", PrimitiveType.Class, 1484763, false,  false));
             return list;
         }
         /// <summary>

@@ -197,17 +197,17 @@ namespace ApiDataContract
                 case 0:
                     if  (fieldId == 3408710)
                     {
-                        return new XmlManagedMsg.Fdef("endUser", XmlManagedMsg.PrimitiveType.Bool, 3408710U, false, false);
+                        return new XmlManagedMsg.Fdef("endUser", XmlManagedMsg.PrimitiveType.Bool, 3408710, false, false);
                     }
                     if  (fieldId == 3836550)
                     {
-                        return new XmlManagedMsg.Fdef("complianceUser", XmlManagedMsg.PrimitiveType.Bool, 3836550U, false, false);
+                        return new XmlManagedMsg.Fdef("complianceUser", XmlManagedMsg.PrimitiveType.Bool, 3836550, false, false);
                     }
                     return null;
                 case 8:
                     if  (fieldId == 8534598)
                     {
-                        return new XmlManagedMsg.Fdef("O365SelfService", XmlManagedMsg.PrimitiveType.Bool, 8534598U, false, false);
+                        return new XmlManagedMsg.Fdef("O365SelfService", XmlManagedMsg.PrimitiveType.Bool, 8534598, false, false);
                     }
                     return null;
                 default:
@@ -222,9 +222,9 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("endUser", XmlManagedMsg.PrimitiveType.Bool, 3408710U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("O365SelfService", XmlManagedMsg.PrimitiveType.Bool, 8534598U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("complianceUser", XmlManagedMsg.PrimitiveType.Bool, 3836550U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("endUser", XmlManagedMsg.PrimitiveType.Bool, 3408710, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("O365SelfService", XmlManagedMsg.PrimitiveType.Bool, 8534598, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("complianceUser", XmlManagedMsg.PrimitiveType.Bool, 3836550, false, false));
             return fieldList;
         }
 

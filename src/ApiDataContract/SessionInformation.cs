@@ -5,7 +5,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_SessionInformation", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class SessionInformation : ApiDataContract.CSMessageBase {
+    public partial class SessionInformation : CSMessageBase {
         /// <summary>
         /// Same pattern as the other messages: each setter raises its flag, even for null or a
         /// default value, and no member here clears it.

@@ -145,7 +145,7 @@ namespace ApiDataContract
                         case 13945713:
                             // The first flag is false because this is one nested message, unlike
                             // the list in CompanySettings.
-                            return new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, (uint)13945713, false, false);
+                            return new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, 13945713, false, false);
                     }
                     break;
 
@@ -156,7 +156,7 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-                fields.Add(new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, (uint)13945713, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, 13945713, false, false));
             return fields;
         } // getAllFields
 

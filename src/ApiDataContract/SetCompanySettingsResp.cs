@@ -265,7 +265,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 13945713:
-                            return new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, (uint)13945713, false, false);
+                            return new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, 13945713, false, false);
                     }
                     break;
 
@@ -273,7 +273,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 12898824:
-                            return new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ptMSG, (uint)12898824, false, false);
+                            return new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ptMSG, 12898824, false, false);
                     }
                     break;
 
@@ -282,7 +282,7 @@ namespace ApiDataContract
                     {
                         case 3355:
                             // ptINT is used for the id attribute. The other two fields are ptMSG.
-                            return new XmlManagedMsg.Fdef(@"id", XmlManagedMsg.PrimitiveType.ptINT, (uint)3355, false, false);
+                            return new XmlManagedMsg.Fdef(@"id", XmlManagedMsg.PrimitiveType.ptINT, 3355, false, false);
                     }
                     break;
 
@@ -297,9 +297,9 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-                fields.Add(new XmlManagedMsg.Fdef(@"id", XmlManagedMsg.PrimitiveType.ptINT, (uint)3355, false, false));
-                fields.Add(new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, (uint)13945713, false, false));
-                fields.Add(new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ptMSG, (uint)12898824, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"id", XmlManagedMsg.PrimitiveType.ptINT, 3355, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"settingsInfo", XmlManagedMsg.PrimitiveType.ptMSG, 13945713, false, false));
+                fields.Add(new XmlManagedMsg.Fdef(@"error", XmlManagedMsg.PrimitiveType.ptMSG, 12898824, false, false));
             return fields;
         } // getAllFields
 

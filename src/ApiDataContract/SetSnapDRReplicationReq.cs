@@ -197,7 +197,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 3581387:
-                        return new XmlManagedMsg.Fdef( "vApp", PrimitiveType.OtComplex, 3581387u, false, false);
+                        return new XmlManagedMsg.Fdef( "vApp", PrimitiveType.OtComplex, 3581387, false, false);
                     }
                     break;
                 case 9:
@@ -205,7 +205,7 @@ namespace ApiDataContract
                     {
                         case 3783829:
                         // The fourth argument being true marks siteInfo as a repeated element.
-                        return new XmlManagedMsg.Fdef( "siteInfo", PrimitiveType.OtComplex, 3783829u, true, false);
+                        return new XmlManagedMsg.Fdef( "siteInfo", PrimitiveType.OtComplex, 3783829, true, false);
                     }
                     break;
             }
@@ -216,8 +216,8 @@ namespace ApiDataContract
         {
             List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
 
-            fdefs.Add( new XmlManagedMsg.Fdef( "siteInfo", PrimitiveType.OtComplex, 3783829u, true, false));
-            fdefs.Add( new XmlManagedMsg.Fdef( "vApp", PrimitiveType.OtComplex, 3581387u, false, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "siteInfo", PrimitiveType.OtComplex, 3783829, true, false));
+            fdefs.Add( new XmlManagedMsg.Fdef( "vApp", PrimitiveType.OtComplex, 3581387, false, false));
 
             return fdefs;
         }

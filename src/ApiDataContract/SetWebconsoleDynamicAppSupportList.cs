@@ -120,13 +120,13 @@ namespace ApiDataContract {
             {
                 case 10550608:
                     // The true flag marks this field as a list of custom objects.
-                    return new Fdef("webconsoles",PrimitiveType.CustomObject, 10550608U, true, false);
+                    return new Fdef("webconsoles",PrimitiveType.CustomObject, 10550608, true, false);
             }
             return null;
         }
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("webconsoles",PrimitiveType.CustomObject, 10550608U, true, false));
+            list.Add(new Fdef("webconsoles",PrimitiveType.CustomObject, 10550608, true, false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -230,25 +230,25 @@ namespace ApiDataContract
 				{
 					// The Int32 and String types tell the framework how to write each attribute
 					// value; the false flag marks each as a single value.
-					return new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.Int32, 9057711u, false, false);
+					return new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.Int32, 9057711, false, false);
 				}
 				return null;
 			case 5:
 				if (fieldId == 14011935)
 				{
-					return new XmlManagedMsg.Fdef("clientGroupName", XmlManagedMsg.PrimitiveType.String, 14011935u, false, false);
+					return new XmlManagedMsg.Fdef("clientGroupName", XmlManagedMsg.PrimitiveType.String, 14011935, false, false);
 				}
 				return null;
 			case 6:
 				if (fieldId == 13121636)
 				{
-					return new XmlManagedMsg.Fdef("deletedClientNames", XmlManagedMsg.PrimitiveType.String, 13121636u, false, false);
+					return new XmlManagedMsg.Fdef("deletedClientNames", XmlManagedMsg.PrimitiveType.String, 13121636, false, false);
 				}
 				return null;
 			case 9:
 				if (fieldId == 13287709)
 				{
-					return new XmlManagedMsg.Fdef("addedClientNames", XmlManagedMsg.PrimitiveType.String, 13287709u, false, false);
+					return new XmlManagedMsg.Fdef("addedClientNames", XmlManagedMsg.PrimitiveType.String, 13287709, false, false);
 				}
 				return null;
 			}
@@ -258,10 +258,10 @@ namespace ApiDataContract
 		{
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
 			// The list order follows the property order, not the order of the ids.
-			list.Add(new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.Int32, 9057711u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("addedClientNames", XmlManagedMsg.PrimitiveType.String, 13287709u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("clientGroupName", XmlManagedMsg.PrimitiveType.String, 14011935u, false, false));
-			list.Add(new XmlManagedMsg.Fdef("deletedClientNames", XmlManagedMsg.PrimitiveType.String, 13121636u, false, false));
+			list.Add(new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.Int32, 9057711, false, false));
+			list.Add(new XmlManagedMsg.Fdef("addedClientNames", XmlManagedMsg.PrimitiveType.String, 13287709, false, false));
+			list.Add(new XmlManagedMsg.Fdef("clientGroupName", XmlManagedMsg.PrimitiveType.String, 14011935, false, false));
+			list.Add(new XmlManagedMsg.Fdef("deletedClientNames", XmlManagedMsg.PrimitiveType.String, 13121636, false, false));
 			return list;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

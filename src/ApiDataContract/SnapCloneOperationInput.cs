@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_SnapCloneOperationInput", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Serializable()]
-    public class SnapCloneOperationInput : XmlManagedMsg.CSMessageBase
+    public class SnapCloneOperationInput : CSMessageBase
     {
         private int jobIdField;
 

@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_SnapCloneOperationRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Serializable()]
-    public class SnapCloneOperationRequest : XmlManagedMsg.CSMessageBase
+    public class SnapCloneOperationRequest : CSMessageBase
     {
         /// <summary>
         /// Each entry in inputs carries its own job id and expiry, so one request can set different

@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_SnapCloneOperationResponse", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Serializable()]
-    public class SnapCloneOperationResponse : XmlManagedMsg.CSMessageBase
+    public class SnapCloneOperationResponse : CSMessageBase
     {
         private int flagsField;
 

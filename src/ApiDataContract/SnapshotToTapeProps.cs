@@ -689,27 +689,27 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("fallenBehindActionDays", XmlManagedMsg.PrimitiveType.UInt, 13300235u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isBackupCopyAlertEnabled", XmlManagedMsg.PrimitiveType.UInt, 12921350u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numPeriod", XmlManagedMsg.PrimitiveType.UInt, 10539239u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("numOfReaders", XmlManagedMsg.PrimitiveType.UInt, 9725267u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("alertTimeIntervalInDays", XmlManagedMsg.PrimitiveType.UInt, 12753642u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UInt, 3575610u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fallenBehindAction", XmlManagedMsg.PrimitiveType.Enum, 9992084u, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("alertTimeIntervalInHours", XmlManagedMsg.PrimitiveType.UInt, 13594332u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.UInt, 9252089u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.UInt, 9774467u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("updatedProp", XmlManagedMsg.PrimitiveType.UInt, 533182u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dayNumber", XmlManagedMsg.PrimitiveType.UInt, 10298885u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int, 1411663u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sourceCopyId", XmlManagedMsg.PrimitiveType.UInt, 9454443u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("infoFlags", XmlManagedMsg.PrimitiveType.UInt, 349817u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("deferredDays", XmlManagedMsg.PrimitiveType.UInt, 11101398u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fallenBehindActionDays", XmlManagedMsg.PrimitiveType.UInt, 13300235, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isBackupCopyAlertEnabled", XmlManagedMsg.PrimitiveType.UInt, 12921350, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numPeriod", XmlManagedMsg.PrimitiveType.UInt, 10539239, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numOfReaders", XmlManagedMsg.PrimitiveType.UInt, 9725267, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt, 13627015, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("alertTimeIntervalInDays", XmlManagedMsg.PrimitiveType.UInt, 12753642, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UInt, 3575610, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fallenBehindAction", XmlManagedMsg.PrimitiveType.Enum, 9992084, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("alertTimeIntervalInHours", XmlManagedMsg.PrimitiveType.UInt, 13594332, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.UInt, 9252089, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("enable", XmlManagedMsg.PrimitiveType.UInt, 9774467, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("updatedProp", XmlManagedMsg.PrimitiveType.UInt, 533182, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dayNumber", XmlManagedMsg.PrimitiveType.UInt, 10298885, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int, 1411663, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceCopyId", XmlManagedMsg.PrimitiveType.UInt, 9454443, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("infoFlags", XmlManagedMsg.PrimitiveType.UInt, 349817, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("deferredDays", XmlManagedMsg.PrimitiveType.UInt, 11101398, false, false));
             // The two list fields are added last, after all the attribute-style scalars.
-            fields.Add(new XmlManagedMsg.Fdef("archGroupToAppIncludes", XmlManagedMsg.PrimitiveType.Object, 10755912u, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("archGroupToAppListWithExclude", XmlManagedMsg.PrimitiveType.Object, 773529u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("archGroupToAppIncludes", XmlManagedMsg.PrimitiveType.Object, 10755912, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("archGroupToAppListWithExclude", XmlManagedMsg.PrimitiveType.Object, 773529, true, false));
             return fields;
         }
 

@@ -280,7 +280,7 @@ namespace ApiDataContract
         {
             // classId must stay stable across sides that exchange this message; changing it or the
             // class name changes how the message is identified.
-            return new Cdef(className: "StartDownloadJobReq", ns: "ApiDataContract", classId: 1981932331);
+            return new Cdef("StartDownloadJobReq", "ApiDataContract", 1981932331);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -470,27 +470,27 @@ namespace ApiDataContract
                 case 0:
                     if (fieldId == 12962070)
                     {
-                        return new Fdef(name: "modifiedtime", type: PrimitiveType.llong, id: 12962070, isList: false, isEnum: false);
+                        return new Fdef("modifiedtime", PrimitiveType.llong, 12962070, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 12336991)
                     {
-                        return new Fdef(name: "copyPrecedence", type: PrimitiveType.integer, id: 12336991, isList: false, isEnum: false);
+                        return new Fdef("copyPrecedence", PrimitiveType.integer, 12336991, false, false);
                     }
                     if (fieldId == 5714861)
                     {
-                        return new Fdef(name: "archFileId", type: PrimitiveType.llong, id: 5714861, isList: false, isEnum: false);
+                        return new Fdef("archFileId", PrimitiveType.llong, 5714861, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 4116592)
                     {
-                        return new Fdef(name: "aFileOffset", type: PrimitiveType.llong, id: 4116592, isList: false, isEnum: false);
+                        return new Fdef("aFileOffset", PrimitiveType.llong, 4116592, false, false);
                     }
                     if (fieldId == 7319152)
                     {
-                        return new Fdef(name: "timeRange", type: PrimitiveType.cls, id: 7319152, isList: false, isEnum: false);
+                        return new Fdef("timeRange", PrimitiveType.cls, 7319152, false, false);
                     }
                     return null;
                 case 3:
@@ -498,19 +498,19 @@ namespace ApiDataContract
                     {
                         // turboGuid is held as a string but described to the serializer with the
                         // guid type.
-                        return new Fdef(name: "turboGuid", type: PrimitiveType.guid, id: 15423943, isList: false, isEnum: false);
+                        return new Fdef("turboGuid", PrimitiveType.guid, 15423943, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11595545)
                     {
-                        return new Fdef(name: "clientInfo", type: PrimitiveType.cls, id: 11595545, isList: false, isEnum: false);
+                        return new Fdef("clientInfo", PrimitiveType.cls, 11595545, false, false);
                     }
                     if (fieldId == 12478565)
                     {
                         // sourceItems is the only list field here; isList is true and the element
                         // type is str, matching the ListAttribute("String") on the property.
-                        return new Fdef(name: "sourceItems", type: PrimitiveType.str, id: 12478565, isList: true, isEnum: false);
+                        return new Fdef("sourceItems", PrimitiveType.str, 12478565, true, false);
                     }
                     return null;
                 default:
@@ -525,14 +525,14 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef(name: "copyPrecedence", type: PrimitiveType.integer, id: 12336991, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "modifiedtime", type: PrimitiveType.llong, id: 12962070, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "archFileId", type: PrimitiveType.llong, id: 5714861, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "turboGuid", type: PrimitiveType.guid, id: 15423943, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "aFileOffset", type: PrimitiveType.llong, id: 4116592, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "clientInfo", type: PrimitiveType.cls, id: 11595545, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "sourceItems", type: PrimitiveType.str, id: 12478565, isList: true, isEnum: false));
-            l.Add(new Fdef(name: "timeRange", type: PrimitiveType.cls, id: 7319152, isList: false, isEnum: false));
+            l.Add(new Fdef("copyPrecedence", PrimitiveType.integer, 12336991, false, false));
+            l.Add(new Fdef("modifiedtime", PrimitiveType.llong, 12962070, false, false));
+            l.Add(new Fdef("archFileId", PrimitiveType.llong, 5714861, false, false));
+            l.Add(new Fdef("turboGuid", PrimitiveType.guid, 15423943, false, false));
+            l.Add(new Fdef("aFileOffset", PrimitiveType.llong, 4116592, false, false));
+            l.Add(new Fdef("clientInfo", PrimitiveType.cls, 11595545, false, false));
+            l.Add(new Fdef("sourceItems", PrimitiveType.str, 12478565, true, false));
+            l.Add(new Fdef("timeRange", PrimitiveType.cls, 7319152, false, false));
             return l;
         }
 
@@ -639,7 +639,7 @@ namespace ApiDataContract
                                 // The element name is given here as on the property, so each list
                                 // item is written under "sourceItems".
                                 return new XmlElementAttribute("sourceItems") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case AttributeEnum.Attribute:
+                            case AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("String");
                             case AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -877,7 +877,7 @@ namespace ApiDataContract
         public override Cdef getClassDef()
         {
             // Stable id for the reply message; must not be changed on one side only.
-            return new Cdef(className: "StartDownloadJobResp", ns: "ApiDataContract", classId: 1981448931);
+            return new Cdef("StartDownloadJobResp", "ApiDataContract", 1981448931);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -1025,36 +1025,36 @@ namespace ApiDataContract
                 case 2:
                     if (fieldId == 633272)
                     {
-                        return new Fdef(name: "jobId", type: PrimitiveType.integer, id: 633272, isList: false, isEnum: false);
+                        return new Fdef("jobId", PrimitiveType.integer, 633272, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 13588423)
                     {
-                        return new Fdef(name: "downloadUrl", type: PrimitiveType.str, id: 13588423, isList: false, isEnum: false);
+                        return new Fdef("downloadUrl", PrimitiveType.str, 13588423, false, false);
                     }
                     if (fieldId == 10268693)
                     {
-                        return new Fdef(name: "errorCode", type: PrimitiveType.integer, id: 10268693, isList: false, isEnum: false);
+                        return new Fdef("errorCode", PrimitiveType.integer, 10268693, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 13488114)
                     {
                         // status is the only enum field: isEnum is true and the wire type is sint.
-                        return new Fdef(name: "status", type: PrimitiveType.sint, id: 13488114, isList: false, isEnum: true);
+                        return new Fdef("status", PrimitiveType.Enum, 13488114, false, true);
                     }
                     return null;
                 case 5:
                     if (fieldId == 9097155)
                     {
-                        return new Fdef(name: "downloadId", type: PrimitiveType.str, id: 9097155, isList: false, isEnum: false);
+                        return new Fdef("downloadId", PrimitiveType.str, 9097155, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 12053727)
                     {
-                        return new Fdef(name: "errorMessage", type: PrimitiveType.str, id: 12053727, isList: false, isEnum: false);
+                        return new Fdef("errorMessage", PrimitiveType.str, 12053727, false, false);
                     }
                     return null;
                 default:
@@ -1068,12 +1068,12 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef(name: "jobId", type: PrimitiveType.integer, id: 633272, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "errorMessage", type: PrimitiveType.str, id: 12053727, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "downloadUrl", type: PrimitiveType.str, id: 13588423, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "downloadId", type: PrimitiveType.str, id: 9097155, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "errorCode", type: PrimitiveType.integer, id: 10268693, isList: false, isEnum: false));
-            l.Add(new Fdef(name: "status", type: PrimitiveType.sint, id: 13488114, isList: false, isEnum: true));
+            l.Add(new Fdef("jobId", PrimitiveType.integer, 633272, false, false));
+            l.Add(new Fdef("errorMessage", PrimitiveType.str, 12053727, false, false));
+            l.Add(new Fdef("downloadUrl", PrimitiveType.str, 13588423, false, false));
+            l.Add(new Fdef("downloadId", PrimitiveType.str, 9097155, false, false));
+            l.Add(new Fdef("errorCode", PrimitiveType.integer, 10268693, false, false));
+            l.Add(new Fdef("status", PrimitiveType.Enum, 13488114, false, true));
             return l;
         }
 

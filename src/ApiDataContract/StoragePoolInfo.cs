@@ -14,7 +14,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_StoragePoolInfo", Namespace = "", IsNullable = false)]
    
     [System.Runtime.Serialization.DataContractAttribute]
-public class StoragePoolInfo : XmlManagedMsg.CSMessageBase
+public class StoragePoolInfo : CSMessageBase
     {
 
         /// <summary>

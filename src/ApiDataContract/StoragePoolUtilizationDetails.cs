@@ -780,8 +780,7 @@ namespace ApiDataContract {
                         numMediaAgents = (int)fieldValue;
                     }
                     if (fieldId == 13394322) {
-                        // A boxed long is rejected here even though the Fdef lists this field as
-                        // INT64; the object must be a boxed ulong.
+                        // A boxed long is rejected here; the object must be a boxed ulong.
                         sizeondiskmb = (ulong)fieldValue;
                     }
                     break;
@@ -909,7 +908,7 @@ namespace ApiDataContract {
         }
         /// <summary>
         /// Returns null for an id this class does not define. Every ulong field is described as
-        /// INT64, int fields as INT32, deduperatio as DOUBLE, and the nested message types as
+        /// ULong, int fields as INT32, deduperatio as DOUBLE, and the nested message types as
         /// STRUCTURE.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -931,7 +930,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.Fdef("numMediaAgents", XmlManagedMsg.PrimitiveType.INT32, 11447212, false, false);
                     }
                     if (fieldId == 13394322) {
-                        return new XmlManagedMsg.Fdef("sizeondiskmb", XmlManagedMsg.PrimitiveType.INT64, 13394322, false, false);
+                        return new XmlManagedMsg.Fdef("sizeondiskmb", XmlManagedMsg.PrimitiveType.ULong, 13394322, false, false);
                     }
                     break;
                 }
@@ -943,10 +942,10 @@ namespace ApiDataContract {
                 }
                 case 4: {
                     if (fieldId == 4648994) {
-                        return new XmlManagedMsg.Fdef("usablefreespace", XmlManagedMsg.PrimitiveType.INT64, 4648994, false, false);
+                        return new XmlManagedMsg.Fdef("usablefreespace", XmlManagedMsg.PrimitiveType.ULong, 4648994, false, false);
                     }
                     if (fieldId == 2907814) {
-                        return new XmlManagedMsg.Fdef("totaldiskcapmb", XmlManagedMsg.PrimitiveType.INT64, 2907814, false, false);
+                        return new XmlManagedMsg.Fdef("totaldiskcapmb", XmlManagedMsg.PrimitiveType.ULong, 2907814, false, false);
                     }
                     if (fieldId == 5588024) {
                         return new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.INT32, 5588024, false, false);
@@ -961,7 +960,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.Fdef("storagepool", XmlManagedMsg.PrimitiveType.STRUCTURE, 12133655, false, false);
                     }
                     if (fieldId == 12250415) {
-                        return new XmlManagedMsg.Fdef("freespacemb", XmlManagedMsg.PrimitiveType.INT64, 12250415, false, false);
+                        return new XmlManagedMsg.Fdef("freespacemb", XmlManagedMsg.PrimitiveType.ULong, 12250415, false, false);
                     }
                     if (fieldId == 11096725) {
                         return new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.INT32, 11096725, false, false);
@@ -976,7 +975,7 @@ namespace ApiDataContract {
                 }
                 case 7: {
                     if (fieldId == 14675187) {
-                        return new XmlManagedMsg.Fdef("reservedspacemb", XmlManagedMsg.PrimitiveType.INT64, 14675187, false, false);
+                        return new XmlManagedMsg.Fdef("reservedspacemb", XmlManagedMsg.PrimitiveType.ULong, 14675187, false, false);
                     }
                     if (fieldId == 15018257) {
                         return new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.INT32, 15018257, false, false);
@@ -988,13 +987,13 @@ namespace ApiDataContract {
                 }
                 case 8: {
                     if (fieldId == 11994618) {
-                        return new XmlManagedMsg.Fdef("logcacheszmb", XmlManagedMsg.PrimitiveType.INT64, 11994618, false, false);
+                        return new XmlManagedMsg.Fdef("logcacheszmb", XmlManagedMsg.PrimitiveType.ULong, 11994618, false, false);
                     }
                     break;
                 }
                 case 9: {
                     if (fieldId == 12830369) {
-                        return new XmlManagedMsg.Fdef("appDataSizemb", XmlManagedMsg.PrimitiveType.INT64, 12830369, false, false);
+                        return new XmlManagedMsg.Fdef("appDataSizemb", XmlManagedMsg.PrimitiveType.ULong, 12830369, false, false);
                     }
                     if (fieldId == 11084779) {
                         return new XmlManagedMsg.Fdef("deviceTypeId", XmlManagedMsg.PrimitiveType.INT32, 11084779, false, false);
@@ -1021,20 +1020,20 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = 
               new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("appDataSizemb", XmlManagedMsg.PrimitiveType.INT64, 12830369, false, false));
+            list.Add(new XmlManagedMsg.Fdef("appDataSizemb", XmlManagedMsg.PrimitiveType.ULong, 12830369, false, false));
             list.Add(new XmlManagedMsg.Fdef("numMediaAgents", XmlManagedMsg.PrimitiveType.INT32, 11447212, false, false));
             list.Add(new XmlManagedMsg.Fdef("deviceTypeId", XmlManagedMsg.PrimitiveType.INT32, 11084779, false, false));
-            list.Add(new XmlManagedMsg.Fdef("usablefreespace", XmlManagedMsg.PrimitiveType.INT64, 4648994, false, false));
-            list.Add(new XmlManagedMsg.Fdef("totaldiskcapmb", XmlManagedMsg.PrimitiveType.INT64, 2907814, false, false));
-            list.Add(new XmlManagedMsg.Fdef("reservedspacemb", XmlManagedMsg.PrimitiveType.INT64, 14675187, false, false));
-            list.Add(new XmlManagedMsg.Fdef("logcacheszmb", XmlManagedMsg.PrimitiveType.INT64, 11994618, false, false));
+            list.Add(new XmlManagedMsg.Fdef("usablefreespace", XmlManagedMsg.PrimitiveType.ULong, 4648994, false, false));
+            list.Add(new XmlManagedMsg.Fdef("totaldiskcapmb", XmlManagedMsg.PrimitiveType.ULong, 2907814, false, false));
+            list.Add(new XmlManagedMsg.Fdef("reservedspacemb", XmlManagedMsg.PrimitiveType.ULong, 14675187, false, false));
+            list.Add(new XmlManagedMsg.Fdef("logcacheszmb", XmlManagedMsg.PrimitiveType.ULong, 11994618, false, false));
             list.Add(new XmlManagedMsg.Fdef("mountPathType", XmlManagedMsg.PrimitiveType.INT32, 5588024, false, false));
             list.Add(new XmlManagedMsg.Fdef("lastUpdated", XmlManagedMsg.PrimitiveType.INT32, 5566789, false, false));
             list.Add(new XmlManagedMsg.Fdef("storagePoolType", XmlManagedMsg.PrimitiveType.INT32, 15018257, false, false));
-            list.Add(new XmlManagedMsg.Fdef("freespacemb", XmlManagedMsg.PrimitiveType.INT64, 12250415, false, false));
+            list.Add(new XmlManagedMsg.Fdef("freespacemb", XmlManagedMsg.PrimitiveType.ULong, 12250415, false, false));
             list.Add(new XmlManagedMsg.Fdef("deduperatio", XmlManagedMsg.PrimitiveType.DOUBLE, 8128036, false, false));
             list.Add(new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.INT32, 11096725, false, false));
-            list.Add(new XmlManagedMsg.Fdef("sizeondiskmb", XmlManagedMsg.PrimitiveType.INT64, 13394322, false, false));
+            list.Add(new XmlManagedMsg.Fdef("sizeondiskmb", XmlManagedMsg.PrimitiveType.ULong, 13394322, false, false));
             list.Add(new XmlManagedMsg.Fdef("growthtrend", XmlManagedMsg.PrimitiveType.STRUCTURE, 7545910, false, false));
             list.Add(new XmlManagedMsg.Fdef("plandetails", XmlManagedMsg.PrimitiveType.STRUCTURE, 9582329, false, false));
             list.Add(new XmlManagedMsg.Fdef("storagepool", XmlManagedMsg.PrimitiveType.STRUCTURE, 12133655, false, false));

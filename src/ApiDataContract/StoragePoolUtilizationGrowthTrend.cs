@@ -231,17 +231,17 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 2545957:
-                    return new XmlManagedMsg.Fdef("rangeStart", XmlManagedMsg.PrimitiveType.ULong, 2545957u, false, false);
+                    return new XmlManagedMsg.Fdef("rangeStart", XmlManagedMsg.PrimitiveType.ULong, 2545957, false, false);
                 case 13530839:
-                    return new XmlManagedMsg.Fdef("appSizeMB", XmlManagedMsg.PrimitiveType.ULong, 13530839u, false, false);
+                    return new XmlManagedMsg.Fdef("appSizeMB", XmlManagedMsg.PrimitiveType.ULong, 13530839, false, false);
                 case 12730014:
-                    return new XmlManagedMsg.Fdef("usedSpaceMB", XmlManagedMsg.PrimitiveType.ULong, 12730014u, false, false);
+                    return new XmlManagedMsg.Fdef("usedSpaceMB", XmlManagedMsg.PrimitiveType.ULong, 12730014, false, false);
                 case 15958287:
-                    return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.ULong, 15958287u, false, false);
+                    return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.ULong, 15958287, false, false);
                 case 1176158:
-                    return new XmlManagedMsg.Fdef("rangeEnd", XmlManagedMsg.PrimitiveType.ULong, 1176158u, false, false);
+                    return new XmlManagedMsg.Fdef("rangeEnd", XmlManagedMsg.PrimitiveType.ULong, 1176158, false, false);
                 case 7172194:
-                    return new XmlManagedMsg.Fdef("dataWrittenMB", XmlManagedMsg.PrimitiveType.ULong, 7172194u, false, false);
+                    return new XmlManagedMsg.Fdef("dataWrittenMB", XmlManagedMsg.PrimitiveType.ULong, 7172194, false, false);
                 default:
                     return null;
             }
@@ -253,12 +253,12 @@ namespace ApiDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("rangeStart", XmlManagedMsg.PrimitiveType.ULong, 2545957u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("appSizeMB", XmlManagedMsg.PrimitiveType.ULong, 13530839u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("usedSpaceMB", XmlManagedMsg.PrimitiveType.ULong, 12730014u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.ULong, 15958287u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("rangeEnd", XmlManagedMsg.PrimitiveType.ULong, 1176158u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataWrittenMB", XmlManagedMsg.PrimitiveType.ULong, 7172194u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rangeStart", XmlManagedMsg.PrimitiveType.ULong, 2545957, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("appSizeMB", XmlManagedMsg.PrimitiveType.ULong, 13530839, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("usedSpaceMB", XmlManagedMsg.PrimitiveType.ULong, 12730014, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.ULong, 15958287, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rangeEnd", XmlManagedMsg.PrimitiveType.ULong, 1176158, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataWrittenMB", XmlManagedMsg.PrimitiveType.ULong, 7172194, false, false));
             return fields;
         }
 
@@ -468,15 +468,15 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 14488761:
-                    return new XmlManagedMsg.Fdef("estimatedFullTimeStr", XmlManagedMsg.PrimitiveType.String, 14488761u, false, false);
+                    return new XmlManagedMsg.Fdef("estimatedFullTimeStr", XmlManagedMsg.PrimitiveType.String, 14488761, false, false);
                 case 9368152:
-                    return new XmlManagedMsg.Fdef("estimatedFullTime", XmlManagedMsg.PrimitiveType.Long, 9368152u, false, false);
+                    return new XmlManagedMsg.Fdef("estimatedFullTime", XmlManagedMsg.PrimitiveType.Long, 9368152, false, false);
                 case 14217794:
                     // Details is the only field whose definition passes true in the fourth
                     // argument, and it is also the only list-valued field.
-                    return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794u, true, false);
+                    return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794, true, false);
                 case 1298607:
-                    return new XmlManagedMsg.Fdef("spStatus", XmlManagedMsg.PrimitiveType.Int, 1298607u, false, false);
+                    return new XmlManagedMsg.Fdef("spStatus", XmlManagedMsg.PrimitiveType.Int, 1298607, false, false);
                 default:
                     return null;
             }
@@ -488,10 +488,10 @@ namespace ApiDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("estimatedFullTimeStr", XmlManagedMsg.PrimitiveType.String, 14488761u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("estimatedFullTime", XmlManagedMsg.PrimitiveType.Long, 9368152u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("spStatus", XmlManagedMsg.PrimitiveType.Int, 1298607u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("estimatedFullTimeStr", XmlManagedMsg.PrimitiveType.String, 14488761, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("estimatedFullTime", XmlManagedMsg.PrimitiveType.Long, 9368152, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("spStatus", XmlManagedMsg.PrimitiveType.Int, 1298607, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794, true, false));
             return fields;
         }
 

@@ -122,7 +122,7 @@ namespace ApiDataContract
             {
                 // The true here marks details as a list field, paired with getElementInstance
                 // returning the item type.
-                return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794u, true, false);
+                return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794, true, false);
             }
             return null;
         }
@@ -130,7 +130,7 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794, true, false));
             return fields;
         }
 

@@ -332,17 +332,17 @@ namespace ApiDataContract
                     // The last two arguments are false for every scalar field, while the list
                     // fields in other classes pass true for the first of them. So that flag goes
                     // with list-valued fields.
-                    return new XmlManagedMsg.Fdef("rangeStart", XmlManagedMsg.PrimitiveType.ULong, 2545957u, false, false);
+                    return new XmlManagedMsg.Fdef("rangeStart", XmlManagedMsg.PrimitiveType.ULong, 2545957, false, false);
                 case 9259509:
-                    return new XmlManagedMsg.Fdef("dataReadMB", XmlManagedMsg.PrimitiveType.ULong, 9259509u, false, false);
+                    return new XmlManagedMsg.Fdef("dataReadMB", XmlManagedMsg.PrimitiveType.ULong, 9259509, false, false);
                 case 7838013:
-                    return new XmlManagedMsg.Fdef("throughputGBPH", XmlManagedMsg.PrimitiveType.Double, 7838013u, false, false);
+                    return new XmlManagedMsg.Fdef("throughputGBPH", XmlManagedMsg.PrimitiveType.Double, 7838013, false, false);
                 case 2013186:
-                    return new XmlManagedMsg.Fdef("usedSeconds", XmlManagedMsg.PrimitiveType.ULong, 2013186u, false, false);
+                    return new XmlManagedMsg.Fdef("usedSeconds", XmlManagedMsg.PrimitiveType.ULong, 2013186, false, false);
                 case 1176158:
-                    return new XmlManagedMsg.Fdef("rangeEnd", XmlManagedMsg.PrimitiveType.ULong, 1176158u, false, false);
+                    return new XmlManagedMsg.Fdef("rangeEnd", XmlManagedMsg.PrimitiveType.ULong, 1176158, false, false);
                 case 7172194:
-                    return new XmlManagedMsg.Fdef("dataWrittenMB", XmlManagedMsg.PrimitiveType.ULong, 7172194u, false, false);
+                    return new XmlManagedMsg.Fdef("dataWrittenMB", XmlManagedMsg.PrimitiveType.ULong, 7172194, false, false);
                 default:
                     return null;
             }
@@ -355,12 +355,12 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("rangeStart", XmlManagedMsg.PrimitiveType.ULong, 2545957u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataReadMB", XmlManagedMsg.PrimitiveType.ULong, 9259509u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("throughputGBPH", XmlManagedMsg.PrimitiveType.Double, 7838013u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("usedSeconds", XmlManagedMsg.PrimitiveType.ULong, 2013186u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("rangeEnd", XmlManagedMsg.PrimitiveType.ULong, 1176158u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataWrittenMB", XmlManagedMsg.PrimitiveType.ULong, 7172194u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rangeStart", XmlManagedMsg.PrimitiveType.ULong, 2545957, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataReadMB", XmlManagedMsg.PrimitiveType.ULong, 9259509, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("throughputGBPH", XmlManagedMsg.PrimitiveType.Double, 7838013, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("usedSeconds", XmlManagedMsg.PrimitiveType.ULong, 2013186, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rangeEnd", XmlManagedMsg.PrimitiveType.ULong, 1176158, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataWrittenMB", XmlManagedMsg.PrimitiveType.ULong, 7172194, false, false));
             return fields;
         }
 

@@ -185,16 +185,16 @@ namespace ApiDataContract {
                             // datasizes is a single object, but it is described here with ARRAY
                             // and a false fourth argument. Any change must keep this in step with
                             // getAllFields below.
-                            return new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.ARRAY, 7105320U, false, false);
+                            return new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.ARRAY, 7105320, false, false);
 						case 4092420:
-							return new XmlManagedMsg.Fdef("planid", XmlManagedMsg.PrimitiveType.INT, 4092420U, false, false);
+							return new XmlManagedMsg.Fdef("planid", XmlManagedMsg.PrimitiveType.INT, 4092420, false, false);
 						default:
 							return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 7096628:
-							return new XmlManagedMsg.Fdef("planname", XmlManagedMsg.PrimitiveType.STRING, 7096628U, false, false);
+							return new XmlManagedMsg.Fdef("planname", XmlManagedMsg.PrimitiveType.STRING, 7096628, false, false);
 						default:
 							return null;
                     }
@@ -206,9 +206,9 @@ namespace ApiDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order of this list differs from the property order: planname comes first, then
             // planid, then datasizes. Consumers that rely on field order see it in this sequence.
-            fields.Add(new XmlManagedMsg.Fdef("planname", XmlManagedMsg.PrimitiveType.STRING, 7096628U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("planid", XmlManagedMsg.PrimitiveType.INT, 4092420U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.ARRAY, 7105320U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("planname", XmlManagedMsg.PrimitiveType.STRING, 7096628, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("planid", XmlManagedMsg.PrimitiveType.INT, 4092420, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.ARRAY, 7105320, false, false));
             return fields;
         }
         

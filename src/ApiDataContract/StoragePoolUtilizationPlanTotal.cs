@@ -146,7 +146,7 @@ namespace ApiDataContract {
                 case 1:
                     switch (fieldId) {
                         case 10538071:
-                            return new XmlManagedMsg.Fdef("highlightedPlanId", XmlManagedMsg.PrimitiveType.INT, 10538071U, false, false);
+                            return new XmlManagedMsg.Fdef("highlightedPlanId", XmlManagedMsg.PrimitiveType.INT, 10538071, false, false);
 						default:
 							return null;
                     }
@@ -155,7 +155,7 @@ namespace ApiDataContract {
                         case 14217794:
 							// The fourth argument is true only for the details list, unlike the
 							// single size object that is also marked ARRAY.
-							return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.ARRAY, 14217794U, true, false);
+							return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.ARRAY, 14217794, true, false);
 						default:
 							return null;
                     }
@@ -165,8 +165,8 @@ namespace ApiDataContract {
                 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("highlightedPlanId", XmlManagedMsg.PrimitiveType.INT, 10538071U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.ARRAY, 14217794U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("highlightedPlanId", XmlManagedMsg.PrimitiveType.INT, 10538071, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.ARRAY, 14217794, true, false));
             return fields;
         }
         

@@ -142,14 +142,14 @@ namespace ApiDataContract {
                 case 0:
                     switch (fieldId) {
                         case 7105320:
-							return new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.ARRAY, 7105320U, false, false);
+							return new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.ARRAY, 7105320, false, false);
 						default:
 							return null;
                     }
                 case 5:
                     switch (fieldId) {
                         case 1580255:
-							return new XmlManagedMsg.Fdef("retentionrange", XmlManagedMsg.PrimitiveType.INT, 1580255U, false, false);
+							return new XmlManagedMsg.Fdef("retentionrange", XmlManagedMsg.PrimitiveType.INT, 1580255, false, false);
 						default:
 							return null;
                     }
@@ -161,8 +161,8 @@ namespace ApiDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order here puts retentionrange first and then datasizes, which is the reverse of
             // the declaration order.
-            fields.Add(new XmlManagedMsg.Fdef("retentionrange", XmlManagedMsg.PrimitiveType.INT, 1580255U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.ARRAY, 7105320U, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("retentionrange", XmlManagedMsg.PrimitiveType.INT, 1580255, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.ARRAY, 7105320, false, false));
             return fields;
         }
         

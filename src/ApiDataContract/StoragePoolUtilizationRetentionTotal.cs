@@ -146,14 +146,14 @@ namespace ApiDataContract {
                         case 14217794:
 							// The true fourth argument is set only for the list field. It must
 							// stay the same as in getAllFields.
-							return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.ARRAY, 14217794U, true, false);
+							return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.ARRAY, 14217794, true, false);
 						default:
 							return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 1812466:
-							return new XmlManagedMsg.Fdef("highlightedRetentionRange", XmlManagedMsg.PrimitiveType.INT, 1812466U, false, false);
+							return new XmlManagedMsg.Fdef("highlightedRetentionRange", XmlManagedMsg.PrimitiveType.INT, 1812466, false, false);
 						default:
 							return null;
                     }
@@ -163,8 +163,8 @@ namespace ApiDataContract {
                 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("highlightedRetentionRange", XmlManagedMsg.PrimitiveType.INT, 1812466U, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.ARRAY, 14217794U, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("highlightedRetentionRange", XmlManagedMsg.PrimitiveType.INT, 1812466, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.ARRAY, 14217794, true, false));
             return fields;
         }
         

@@ -197,11 +197,11 @@ namespace ApiDataContract
             switch (fieldId)
             {
                 case 7105320:
-                    return new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.Object, 7105320u, false, false);
+                    return new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.Object, 7105320, false, false);
                 case 15050450:
-                    return new XmlManagedMsg.Fdef("workloadid", XmlManagedMsg.PrimitiveType.Int, 15050450u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadid", XmlManagedMsg.PrimitiveType.Int, 15050450, false, false);
                 case 1671810:
-                    return new XmlManagedMsg.Fdef("workloadname", XmlManagedMsg.PrimitiveType.String, 1671810u, false, false);
+                    return new XmlManagedMsg.Fdef("workloadname", XmlManagedMsg.PrimitiveType.String, 1671810, false, false);
                 default:
                     return null;
             }
@@ -214,9 +214,9 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("workloadid", XmlManagedMsg.PrimitiveType.Int, 15050450u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("workloadname", XmlManagedMsg.PrimitiveType.String, 1671810u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.Object, 7105320u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadid", XmlManagedMsg.PrimitiveType.Int, 15050450, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadname", XmlManagedMsg.PrimitiveType.String, 1671810, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("datasizes", XmlManagedMsg.PrimitiveType.Object, 7105320, false, false));
             return fields;
         }
 

@@ -158,9 +158,9 @@ namespace ApiDataContract
             switch (fieldId)
             {
                 case 12038053:
-                    return new XmlManagedMsg.Fdef("highlightedWorkloadId", XmlManagedMsg.PrimitiveType.Int, 12038053u, false, false);
+                    return new XmlManagedMsg.Fdef("highlightedWorkloadId", XmlManagedMsg.PrimitiveType.Int, 12038053, false, false);
                 case 14217794:
-                    return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794u, true, false);
+                    return new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794, true, false);
                 default:
                     return null;
             }
@@ -172,8 +172,8 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("highlightedWorkloadId", XmlManagedMsg.PrimitiveType.Int, 12038053u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("highlightedWorkloadId", XmlManagedMsg.PrimitiveType.Int, 12038053, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("details", XmlManagedMsg.PrimitiveType.Object, 14217794, true, false));
             return fields;
         }
 

@@ -342,7 +342,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 9846294: // encode
-                            return new XmlManagedMsg.Fdef("encode", XmlManagedMsg.PrimitiveType.Boolean, 9846294, false, false);
+                            return new XmlManagedMsg.Fdef("encode", XmlManagedMsg.PrimitiveType.Int, 9846294, false, false);
                         default:
                             return null;
                     }
@@ -350,7 +350,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 3355: // id
-                            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Boolean, 3355, false, false);
+                            return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false);
                         default:
                             return null;
                     }
@@ -358,7 +358,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 359627: // attrType
-                            return new XmlManagedMsg.Fdef("attrType", XmlManagedMsg.PrimitiveType.Boolean, 359627, false, false);
+                            return new XmlManagedMsg.Fdef("attrType", XmlManagedMsg.PrimitiveType.Int, 359627, false, false);
                         default:
                             return null;
                     }
@@ -374,10 +374,10 @@ namespace ApiDataContract
         {
             var l = new List<Fdef>();
             l.Add(new XmlManagedMsg.Fdef("val", XmlManagedMsg.PrimitiveType.String, 116513, false, false));
-            l.Add(new XmlManagedMsg.Fdef("encode", XmlManagedMsg.PrimitiveType.Boolean, 9846294, false, false));
-            l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Boolean, 3355, false, false));
+            l.Add(new XmlManagedMsg.Fdef("encode", XmlManagedMsg.PrimitiveType.Int, 9846294, false, false));
+            l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, 3355, false, false));
             l.Add(new XmlManagedMsg.Fdef("attr", XmlManagedMsg.PrimitiveType.String, 3004913, false, false));
-            l.Add(new XmlManagedMsg.Fdef("attrType", XmlManagedMsg.PrimitiveType.Boolean, 359627, false, false));
+            l.Add(new XmlManagedMsg.Fdef("attrType", XmlManagedMsg.PrimitiveType.Int, 359627, false, false));
             return l;
         }
 

@@ -191,7 +191,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 5097152: // retVal
-                            return new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.Boolean, 5097152, false, false);
+                            return new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.Int, 5097152, false, false);
                         default:
                             return null;
                     }
@@ -214,7 +214,7 @@ namespace ApiDataContract
         {
             var l = new List<Fdef>();
             l.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false));
-            l.Add(new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.Boolean, 5097152, false, false));
+            l.Add(new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.Int, 5097152, false, false));
             return l;
         }
 

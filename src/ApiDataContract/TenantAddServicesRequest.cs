@@ -11,7 +11,7 @@ namespace ApiDataContract
     [XmlRoot("Api_TenantAddServicesRequest", Namespace = "", IsNullable = false)]
     [DataContract]
     public partial class TenantAddServicesRequest:
-        XmlManagedMsg.CSMessageBase
+        CSMessageBase
     {
         /// <summary>
         /// Set only by the sku setter, including when null is assigned. The flag is never reset

@@ -8,7 +8,7 @@ namespace ApiDataContract
 
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TenantContractDetails : XmlManagedMsg.CSMessageBase {
+    public class TenantContractDetails : CSMessageBase {
         private TenantContractHeader headerField;
 
         private System.Collections.Generic.List<TenantContracts> contractsField;

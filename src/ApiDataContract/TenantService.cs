@@ -8,7 +8,7 @@ namespace ApiDataContract
 
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TenantService : XmlManagedMsg.CSMessageBase {
+    public class TenantService : CSMessageBase {
         private string nameField;
 
         private string idField;

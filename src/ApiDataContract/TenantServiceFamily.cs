@@ -8,7 +8,7 @@ namespace ApiDataContract
 
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TenantServiceFamily : XmlManagedMsg.CSMessageBase {
+    public class TenantServiceFamily : CSMessageBase {
         private string nameField;
 
         private string idField;

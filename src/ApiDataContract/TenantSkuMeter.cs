@@ -8,7 +8,7 @@ namespace ApiDataContract
 
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TenantSkuMeter : XmlManagedMsg.CSMessageBase {
+    public class TenantSkuMeter : CSMessageBase {
         private string durationField;
 
         private string subCategoryField;

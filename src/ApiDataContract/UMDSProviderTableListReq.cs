@@ -148,7 +148,7 @@ namespace ApiDataContract
                             // The id in the descriptor must equal the case label and the value
                             // returned by getNameToFieldId. Otherwise lookups by name and by id
                             // disagree.
-                            return new XmlManagedMsg.Fdef("filterFlags", XmlManagedMsg.PrimitiveType.Boolean, 9477615, false, false);
+                            return new XmlManagedMsg.Fdef("filterFlags", XmlManagedMsg.PrimitiveType.Int, 9477615, false, false);
                         default:
                             return null;
                     }
@@ -163,7 +163,7 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             var l = new List<Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("filterFlags", XmlManagedMsg.PrimitiveType.Boolean, 9477615, false, false));
+            l.Add(new XmlManagedMsg.Fdef("filterFlags", XmlManagedMsg.PrimitiveType.Int, 9477615, false, false));
             return l;
         }
 

@@ -120,7 +120,7 @@ namespace ApiDataContract {
                 if ((fieldId == 8727469)) {
                     // The fourth argument is true only for this list field and false for the
                     // single-valued fields in the other classes.
-                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469U, true, false);
+                    return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469, true, false);
                 }
                 return null;
             }
@@ -130,7 +130,7 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsList;
             allFieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldsList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469U, true, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.CLASS, 8727469, true, false));
             return allFieldsList;
         }
         
@@ -356,19 +356,19 @@ namespace ApiDataContract {
             switch (token) {
             case 0:
                 if ((fieldId == 11737980)) {
-                    return new XmlManagedMsg.Fdef("qclient", XmlManagedMsg.PrimitiveType.CLASS, 11737980U, false, false);
+                    return new XmlManagedMsg.Fdef("qclient", XmlManagedMsg.PrimitiveType.CLASS, 11737980, false, false);
                 }
                 return null;
             case 1:
                 if ((fieldId == 12335291)) {
                     // opType is the only field whose last flag is true. It is also the only enum
                     // field shown.
-                    return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291U, false, true);
+                    return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291, false, true);
                 }
                 return null;
             case 7:
                 if ((fieldId == 15400967)) {
-                    return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.STRING, 15400967U, false, false);
+                    return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.STRING, 15400967, false, false);
                 }
                 return null;
             }
@@ -380,9 +380,9 @@ namespace ApiDataContract {
             allFieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Order here follows the property declaration order, not the id-dispatch order used in
             // the switches.
-            allFieldsList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291U, false, true));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.STRING, 15400967U, false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("qclient", XmlManagedMsg.PrimitiveType.CLASS, 11737980U, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291, false, true));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.STRING, 15400967, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("qclient", XmlManagedMsg.PrimitiveType.CLASS, 11737980, false, false));
             return allFieldsList;
         }
         
@@ -544,7 +544,7 @@ namespace ApiDataContract {
             switch (token) {
             case 3:
                 if ((fieldId == 11998273)) {
-                    return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.CLASS, 11998273U, false, false);
+                    return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.CLASS, 11998273, false, false);
                 }
                 return null;
             }
@@ -554,7 +554,7 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsList;
             allFieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldsList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.CLASS, 11998273U, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.CLASS, 11998273, false, false));
             return allFieldsList;
         }
         
@@ -766,17 +766,17 @@ namespace ApiDataContract {
             switch (token) {
             case 0:
                 if ((fieldId == 2547630)) {
-                    return new XmlManagedMsg.Fdef("isDeletedObject", XmlManagedMsg.PrimitiveType.BOOLEAN, 2547630U, false, false);
+                    return new XmlManagedMsg.Fdef("isDeletedObject", XmlManagedMsg.PrimitiveType.BOOLEAN, 2547630, false, false);
                 }
                 return null;
             case 8:
                 if ((fieldId == 9468488)) {
-                    return new XmlManagedMsg.Fdef("objectGUID", XmlManagedMsg.PrimitiveType.STRING, 9468488U, false, false);
+                    return new XmlManagedMsg.Fdef("objectGUID", XmlManagedMsg.PrimitiveType.STRING, 9468488, false, false);
                 }
                 return null;
             case 9:
                 if ((fieldId == 9891609)) {
-                    return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609U, false, false);
+                    return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609, false, false);
                 }
                 return null;
             }
@@ -788,9 +788,9 @@ namespace ApiDataContract {
             allFieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The listed order is objectGUID, isDeletedObject, objectType, which is the
             // declaration order and differs from the id-switch order.
-            allFieldsList.Add(new XmlManagedMsg.Fdef("objectGUID", XmlManagedMsg.PrimitiveType.STRING, 9468488U, false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("isDeletedObject", XmlManagedMsg.PrimitiveType.BOOLEAN, 2547630U, false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609U, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("objectGUID", XmlManagedMsg.PrimitiveType.STRING, 9468488, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("isDeletedObject", XmlManagedMsg.PrimitiveType.BOOLEAN, 2547630, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.INT, 9891609, false, false));
             return allFieldsList;
         }
         
@@ -990,12 +990,12 @@ namespace ApiDataContract {
             switch (token) {
             case 0:
                 if ((fieldId == 12853330)) {
-                    return new XmlManagedMsg.Fdef("isDeletedEntity", XmlManagedMsg.PrimitiveType.BOOLEAN, 12853330U, false, false);
+                    return new XmlManagedMsg.Fdef("isDeletedEntity", XmlManagedMsg.PrimitiveType.BOOLEAN, 12853330, false, false);
                 }
                 return null;
             case 4:
                 if ((fieldId == 9750764)) {
-                    return new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, 9750764U, false, false);
+                    return new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, 9750764, false, false);
                 }
                 return null;
             }
@@ -1007,8 +1007,8 @@ namespace ApiDataContract {
             allFieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Unlike the switches, this list is rebuilt on every call, so callers may modify the
             // list they receive.
-            allFieldsList.Add(new XmlManagedMsg.Fdef("isDeletedEntity", XmlManagedMsg.PrimitiveType.BOOLEAN, 12853330U, false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, 9750764U, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("isDeletedEntity", XmlManagedMsg.PrimitiveType.BOOLEAN, 12853330, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, 9750764, false, false));
             return allFieldsList;
         }
         

@@ -189,15 +189,15 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 4949512:
-                    return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512u, true, false);
+                    return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512, true, false);
                 case 10268693:
-                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
                 case 1937956:
-                    return new XmlManagedMsg.Fdef("timezoneName", XmlManagedMsg.PrimitiveType.String, 1937956u, false, false);
+                    return new XmlManagedMsg.Fdef("timezoneName", XmlManagedMsg.PrimitiveType.String, 1937956, false, false);
                 case 12053727:
                     // errorMessage is marked WString while timezoneName is String, even though
                     // both are C# strings; keep these kinds as declared.
-                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727u, false, false);
+                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727, false, false);
                 default:
                     return null;
             }
@@ -208,10 +208,10 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("timezoneName", XmlManagedMsg.PrimitiveType.String, 1937956u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.WString, 12053727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("timezoneName", XmlManagedMsg.PrimitiveType.String, 1937956, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Object, 4949512, true, false));
             return fields;
         }
 

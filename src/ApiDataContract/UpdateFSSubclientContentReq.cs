@@ -414,7 +414,7 @@ namespace ApiDataContract
 		}
 
 		/// <summary>
-		/// List fields answer to XmlArrayItemAttribute with an XmlElementAttribute. Scalar fields
+		/// List fields answer to XmlElement with an XmlElementAttribute. Scalar fields
 		/// answer to XmlAttribute. Any other attribute kind returns null.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -428,7 +428,7 @@ namespace ApiDataContract
 						{
 							switch(attributeName)
 							{
-								case AttributeEnum.XmlArrayItemAttribute:
+								case AttributeEnum.XmlElement:
 								{
 									return new XmlElementAttribute(){ ElementName = "content", Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
@@ -450,7 +450,7 @@ namespace ApiDataContract
 						{
 							switch(attributeName)
 							{
-								case AttributeEnum.XmlArrayItemAttribute:
+								case AttributeEnum.XmlElement:
 								{
 									return new XmlElementAttribute(){ ElementName = "exceptions", Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
@@ -504,7 +504,7 @@ namespace ApiDataContract
 						{
 							switch(attributeName)
 							{
-								case AttributeEnum.XmlArrayItemAttribute:
+								case AttributeEnum.XmlElement:
 								{
 									return new XmlElementAttribute(){ ElementName = "exclusions", Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}

@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Api_UpdateOrganizationPropertiesRequest", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class UpdateOrganizationPropertiesRequest : XmlManagedMsg.CSMessageBase
+    public class UpdateOrganizationPropertiesRequest : CSMessageBase
     {
         /// <summary>
         /// These flags start false and only the property setters raise them; nothing here ever

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Api_UpdateOrganizationPropertiesResponse", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class UpdateOrganizationPropertiesResponse : XmlManagedMsg.CSMessageBase
+    public class UpdateOrganizationPropertiesResponse : CSMessageBase
     {
         public bool errorFieldSpecified = false;
 

@@ -165,7 +165,7 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case    5:
                     if (fieldId == 13404485) {
-                        return new Fdef("alertOperationType", PrimitiveType.customType,    13404485,  false,  true);
+                        return new Fdef("alertOperationType", PrimitiveType.Enum,    13404485,  false,  true);
                     }
                     return null;
                 case    6:
@@ -182,7 +182,7 @@ namespace ApiDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("alertOperationType", PrimitiveType.customType,    13404485,  false,  true));
+            fieldDefs.Add(new Fdef("alertOperationType", PrimitiveType.Enum,    13404485,  false,  true));
             fieldDefs.Add(new Fdef("alert",    PrimitiveType.classType,    9013596,  true,  false));
             return fieldDefs;
         }

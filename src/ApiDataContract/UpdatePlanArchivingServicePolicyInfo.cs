@@ -151,11 +151,11 @@ namespace ApiDataContract
             {
                 case 2:
                     if (fieldId == 2971072)
-                        return new XmlManagedMsg.Fdef("definesArchivingServicePolicy", XmlManagedMsg.PrimitiveType.Binary, 2971072, false, false);
+                        return new XmlManagedMsg.Fdef("definesArchivingServicePolicy", XmlManagedMsg.PrimitiveType.Msg, 2971072, false, false);
                     break;
                 case 8:
                     if (fieldId == 2190728)
-                        return new XmlManagedMsg.Fdef("archivingServicePolicy", XmlManagedMsg.PrimitiveType.Binary, 2190728, false, false);
+                        return new XmlManagedMsg.Fdef("archivingServicePolicy", XmlManagedMsg.PrimitiveType.Msg, 2190728, false, false);
                     break;
             }
             return null;
@@ -167,8 +167,8 @@ namespace ApiDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The list order here follows the field declaration order, not the order of the ids.
-            result.Add(new XmlManagedMsg.Fdef("archivingServicePolicy", XmlManagedMsg.PrimitiveType.Binary, 2190728, false, false));
-            result.Add(new XmlManagedMsg.Fdef("definesArchivingServicePolicy", XmlManagedMsg.PrimitiveType.Binary, 2971072, false, false));
+            result.Add(new XmlManagedMsg.Fdef("archivingServicePolicy", XmlManagedMsg.PrimitiveType.Msg, 2190728, false, false));
+            result.Add(new XmlManagedMsg.Fdef("definesArchivingServicePolicy", XmlManagedMsg.PrimitiveType.Msg, 2971072, false, false));
             return result;
         }
         /// <summary>

@@ -150,11 +150,11 @@ namespace ApiDataContract
             {
                 case 2:
                     if (fieldId == 11270992)
-                        return new XmlManagedMsg.Fdef("definesCIPolicy", XmlManagedMsg.PrimitiveType.Binary, 11270992, false, false);
+                        return new XmlManagedMsg.Fdef("definesCIPolicy", XmlManagedMsg.PrimitiveType.Msg, 11270992, false, false);
                     break;
                 case 8:
                     if (fieldId == 5585208)
-                        return new XmlManagedMsg.Fdef("ciPolicy", XmlManagedMsg.PrimitiveType.Binary, 5585208, false, false);
+                        return new XmlManagedMsg.Fdef("ciPolicy", XmlManagedMsg.PrimitiveType.Msg, 5585208, false, false);
                     break;
             }
             return null;
@@ -165,8 +165,8 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("definesCIPolicy", XmlManagedMsg.PrimitiveType.Binary, 11270992, false, false));
-            result.Add(new XmlManagedMsg.Fdef("ciPolicy", XmlManagedMsg.PrimitiveType.Binary, 5585208, false, false));
+            result.Add(new XmlManagedMsg.Fdef("definesCIPolicy", XmlManagedMsg.PrimitiveType.Msg, 11270992, false, false));
+            result.Add(new XmlManagedMsg.Fdef("ciPolicy", XmlManagedMsg.PrimitiveType.Msg, 5585208, false, false));
             return result;
         }
         /// <summary>

@@ -879,7 +879,7 @@ namespace ApiDataContract {
                     if (fieldId == 3131946) {
                         // The operation type is described as a 64-bit integer, so the message
                         // layer moves it as a number and not as an enum name.
-                        return new Fdef("backupContentOperationType", PrimitiveType.TYPE_INT64, 3131946, false, true);
+                        return new Fdef("backupContentOperationType", PrimitiveType.Enum, 3131946, false, true);
                     } else if (fieldId == 10671176) {
                         return new Fdef("definesSubclientRetentions", PrimitiveType.TYPE_OBJECT, 10671176, false, false);
                     } else if (fieldId == 4087046) {
@@ -919,7 +919,7 @@ namespace ApiDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
             fields.Add(new Fdef("forceUpdateSubclientProps", PrimitiveType.TYPE_BOOLEAN, 16315097, false, false));
-            fields.Add(new Fdef("backupContentOperationType", PrimitiveType.TYPE_INT64, 3131946, false, true));
+            fields.Add(new Fdef("backupContentOperationType", PrimitiveType.Enum, 3131946, false, true));
             fields.Add(new Fdef("backupContent", PrimitiveType.TYPE_OBJECT, 5617751, true, false));
             fields.Add(new Fdef("definesSubclientContentMac", PrimitiveType.TYPE_OBJECT, 9193801, false, false));
             fields.Add(new Fdef("definesSubclientContentLin", PrimitiveType.TYPE_OBJECT, 9193099, false, false));

@@ -140,7 +140,7 @@ namespace ApiDataContract {
         }
 
         /// <summary>
-        /// The nested object is classType with both flags false. The operation type is customType
+        /// The nested object is classType with both flags false. The operation type is Enum
         /// marked as an attribute, with the last flag true.
         /// </summary>
         public override Fdef getFieldDef (int fieldId) {
@@ -152,7 +152,7 @@ namespace ApiDataContract {
                     return null;
                 case    4:
                     if (fieldId == 5673924) {
-                        return new Fdef("replicationTargetOperationType", PrimitiveType.customType,    5673924,  false,  true);
+                        return new Fdef("replicationTargetOperationType", PrimitiveType.Enum,    5673924,  false,  true);
                     }
                     return null;
             }
@@ -163,7 +163,7 @@ namespace ApiDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("replicationTargetOperationType", PrimitiveType.customType,    5673924,  false,  true));
+            fieldDefs.Add(new Fdef("replicationTargetOperationType", PrimitiveType.Enum,    5673924,  false,  true));
             fieldDefs.Add(new Fdef("planReplicationTargets",    PrimitiveType.classType,    5989023,  false,  false));
             return fieldDefs;
         }

@@ -1539,54 +1539,54 @@ namespace ApiDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 4765190)) {
-                        return new XmlManagedMsg.Fdef("ciPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4765190U, false, false);
+                        return new XmlManagedMsg.Fdef("ciPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4765190, false, false);
                     }
                     else {
                         if ((fieldId == 1652160)) {
-                            return new XmlManagedMsg.Fdef("eePolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 1652160U, false, false);
+                            return new XmlManagedMsg.Fdef("eePolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 1652160, false, false);
                         }
                         else {
                             if ((fieldId == 5175720)) {
-                                return new XmlManagedMsg.Fdef("fullOperationWindow", XmlManagedMsg.PrimitiveType.PtCompObject, 5175720U, false, false);
+                                return new XmlManagedMsg.Fdef("fullOperationWindow", XmlManagedMsg.PrimitiveType.PtCompObject, 5175720, false, false);
                             }
                         }
                     }
                     break;
                 case 1:
                     if ((fieldId == 3552281)) {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PtCompObject, 3552281U, false, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PtCompObject, 3552281, false, false);
                     }
                     else {
                         if ((fieldId == 13987691)) {
                             // The only entry with the list flag set, matching the
                             // List<PlanComponentError> property and getElementInstance.
-                            return new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.PtCompObject, 13987691U, true, false);
+                            return new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.PtCompObject, 13987691, true, false);
                         }
                     }
                     break;
                 case 2:
                     if ((fieldId == 14087642)) {
-                        return new XmlManagedMsg.Fdef("laptop", XmlManagedMsg.PrimitiveType.PtCompObject, 14087642U, false, false);
+                        return new XmlManagedMsg.Fdef("laptop", XmlManagedMsg.PrimitiveType.PtCompObject, 14087642, false, false);
                     }
                     else {
                         if ((fieldId == 406422)) {
-                            return new XmlManagedMsg.Fdef("replicationTargets", XmlManagedMsg.PrimitiveType.PtCompObject, 406422U, false, false);
+                            return new XmlManagedMsg.Fdef("replicationTargets", XmlManagedMsg.PrimitiveType.PtCompObject, 406422, false, false);
                         }
                         else {
                             if ((fieldId == 9021722)) {
-                                return new XmlManagedMsg.Fdef("autoCreatedEntities", XmlManagedMsg.PrimitiveType.PtCompObject, 9021722U, false, false);
+                                return new XmlManagedMsg.Fdef("autoCreatedEntities", XmlManagedMsg.PrimitiveType.PtCompObject, 9021722, false, false);
                             }
                             else {
                                 if ((fieldId == 16709582)) {
-                                    return new XmlManagedMsg.Fdef("definesReplicationTargets", XmlManagedMsg.PrimitiveType.PtCompObject, 16709582U, false, false);
+                                    return new XmlManagedMsg.Fdef("definesReplicationTargets", XmlManagedMsg.PrimitiveType.PtCompObject, 16709582, false, false);
                                 }
                                 else {
                                     if ((fieldId == 3484612)) {
-                                        return new XmlManagedMsg.Fdef("office365Info", XmlManagedMsg.PrimitiveType.PtCompObject, 3484612U, false, false);
+                                        return new XmlManagedMsg.Fdef("office365Info", XmlManagedMsg.PrimitiveType.PtCompObject, 3484612, false, false);
                                     }
                                     else {
                                         if ((fieldId == 11430612)) {
-                                            return new XmlManagedMsg.Fdef("entityRules", XmlManagedMsg.PrimitiveType.PtCompObject, 11430612U, false, false);
+                                            return new XmlManagedMsg.Fdef("entityRules", XmlManagedMsg.PrimitiveType.PtCompObject, 11430612, false, false);
                                         }
                                     }
                                 }
@@ -1596,34 +1596,34 @@ namespace ApiDataContract {
                     break;
                 case 3:
                     if ((fieldId == 8909123)) {
-                        return new XmlManagedMsg.Fdef("definesStorage", XmlManagedMsg.PrimitiveType.PtCompObject, 8909123U, false, false);
+                        return new XmlManagedMsg.Fdef("definesStorage", XmlManagedMsg.PrimitiveType.PtCompObject, 8909123, false, false);
                     }
                     else {
                         if ((fieldId == 8992083)) {
-                            return new XmlManagedMsg.Fdef("definition", XmlManagedMsg.PrimitiveType.PtCompObject, 8992083U, false, false);
+                            return new XmlManagedMsg.Fdef("definition", XmlManagedMsg.PrimitiveType.PtCompObject, 8992083, false, false);
                         }
                     }
                     break;
                 case 4:
                     if ((fieldId == 15192984)) {
-                        return new XmlManagedMsg.Fdef("snapInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 15192984U, false, false);
+                        return new XmlManagedMsg.Fdef("snapInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 15192984, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11551355)) {
-                        return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.PtCompObject, 11551355U, false, false);
+                        return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.PtCompObject, 11551355, false, false);
                     }
                     else {
                         if ((fieldId == 11135925)) {
-                            return new XmlManagedMsg.Fdef("storageProps", XmlManagedMsg.PrimitiveType.PtCompObject, 11135925U, false, false);
+                            return new XmlManagedMsg.Fdef("storageProps", XmlManagedMsg.PrimitiveType.PtCompObject, 11135925, false, false);
                         }
                         else {
                             if ((fieldId == 10986135)) {
-                                return new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.PtCompObject, 10986135U, false, false);
+                                return new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.PtCompObject, 10986135, false, false);
                             }
                             else {
                                 if ((fieldId == 10063395)) {
-                                    return new XmlManagedMsg.Fdef("exchange", XmlManagedMsg.PrimitiveType.PtCompObject, 10063395U, false, false);
+                                    return new XmlManagedMsg.Fdef("exchange", XmlManagedMsg.PrimitiveType.PtCompObject, 10063395, false, false);
                                 }
                             }
                         }
@@ -1631,34 +1631,34 @@ namespace ApiDataContract {
                     break;
                 case 6:
                     if ((fieldId == 4414666)) {
-                        return new XmlManagedMsg.Fdef("inheritance", XmlManagedMsg.PrimitiveType.PtCompObject, 4414666U, false, false);
+                        return new XmlManagedMsg.Fdef("inheritance", XmlManagedMsg.PrimitiveType.PtCompObject, 4414666, false, false);
                     }
                     else {
                         if ((fieldId == 8816286)) {
-                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.PtCompObject, 8816286U, false, false);
+                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.PtCompObject, 8816286, false, false);
                         }
                         else {
                             if ((fieldId == 13069116)) {
-                                return new XmlManagedMsg.Fdef("storageRules", XmlManagedMsg.PrimitiveType.PtCompObject, 13069116U, false, false);
+                                return new XmlManagedMsg.Fdef("storageRules", XmlManagedMsg.PrimitiveType.PtCompObject, 13069116, false, false);
                             }
                         }
                     }
                     break;
                 case 7:
                     if ((fieldId == 1356117)) {
-                        return new XmlManagedMsg.Fdef("tiPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 1356117U, false, false);
+                        return new XmlManagedMsg.Fdef("tiPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 1356117, false, false);
                     }
                     else {
                         if ((fieldId == 8699087)) {
-                            return new XmlManagedMsg.Fdef("definesSchedule", XmlManagedMsg.PrimitiveType.PtCompObject, 8699087U, false, false);
+                            return new XmlManagedMsg.Fdef("definesSchedule", XmlManagedMsg.PrimitiveType.PtCompObject, 8699087, false, false);
                         }
                         else {
                             if ((fieldId == 4454947)) {
-                                return new XmlManagedMsg.Fdef("incrementalPlan", XmlManagedMsg.PrimitiveType.PtCompObject, 4454947U, false, false);
+                                return new XmlManagedMsg.Fdef("incrementalPlan", XmlManagedMsg.PrimitiveType.PtCompObject, 4454947, false, false);
                             }
                             else {
                                 if ((fieldId == 15647257)) {
-                                    return new XmlManagedMsg.Fdef("eDiscoveryInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 15647257U, false, false);
+                                    return new XmlManagedMsg.Fdef("eDiscoveryInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 15647257, false, false);
                                 }
                             }
                         }
@@ -1666,38 +1666,38 @@ namespace ApiDataContract {
                     break;
                 case 8:
                     if ((fieldId == 8579268)) {
-                        return new XmlManagedMsg.Fdef("featureInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 8579268U, false, false);
+                        return new XmlManagedMsg.Fdef("featureInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 8579268, false, false);
                     }
                     else {
                         if ((fieldId == 4342358)) {
-                            return new XmlManagedMsg.Fdef("archivingServicePolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4342358U, false, false);
+                            return new XmlManagedMsg.Fdef("archivingServicePolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4342358, false, false);
                         }
                         else {
                             if ((fieldId == 4630438)) {
-                                return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.PtCompObject, 4630438U, false, false);
+                                return new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.PtCompObject, 4630438, false, false);
                             }
                         }
                     }
                     break;
                 case 9:
                     if ((fieldId == 16364599)) {
-                        return new XmlManagedMsg.Fdef("operationWindow", XmlManagedMsg.PrimitiveType.PtCompObject, 16364599U, false, false);
+                        return new XmlManagedMsg.Fdef("operationWindow", XmlManagedMsg.PrimitiveType.PtCompObject, 16364599, false, false);
                     }
                     else {
                         if ((fieldId == 6054029)) {
-                            return new XmlManagedMsg.Fdef("logPlan", XmlManagedMsg.PrimitiveType.PtCompObject, 6054029U, false, false);
+                            return new XmlManagedMsg.Fdef("logPlan", XmlManagedMsg.PrimitiveType.PtCompObject, 6054029, false, false);
                         }
                         else {
                             if ((fieldId == 11080059)) {
-                                return new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.PtCompObject, 11080059U, false, false);
+                                return new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.PtCompObject, 11080059, false, false);
                             }
                             else {
                                 if ((fieldId == 6722199)) {
-                                    return new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.PtCompObject, 6722199U, false, false);
+                                    return new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.PtCompObject, 6722199, false, false);
                                 }
                                 else {
                                     if ((fieldId == 14062439)) {
-                                        return new XmlManagedMsg.Fdef("indexCopy", XmlManagedMsg.PrimitiveType.PtCompObject, 14062439U, false, false);
+                                        return new XmlManagedMsg.Fdef("indexCopy", XmlManagedMsg.PrimitiveType.PtCompObject, 14062439, false, false);
                                     }
                                 }
                             }
@@ -1716,39 +1716,39 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("tiPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 1356117U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("definesStorage", XmlManagedMsg.PrimitiveType.PtCompObject, 8909123U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("featureInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 8579268U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("inheritance", XmlManagedMsg.PrimitiveType.PtCompObject, 4414666U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.PtCompObject, 11551355U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("definesSchedule", XmlManagedMsg.PrimitiveType.PtCompObject, 8699087U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("laptop", XmlManagedMsg.PrimitiveType.PtCompObject, 14087642U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("ciPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4765190U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("operationWindow", XmlManagedMsg.PrimitiveType.PtCompObject, 16364599U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("replicationTargets", XmlManagedMsg.PrimitiveType.PtCompObject, 406422U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("logPlan", XmlManagedMsg.PrimitiveType.PtCompObject, 6054029U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.PtCompObject, 11080059U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("autoCreatedEntities", XmlManagedMsg.PrimitiveType.PtCompObject, 9021722U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("archivingServicePolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4342358U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.PtCompObject, 8816286U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("eePolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 1652160U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("definition", XmlManagedMsg.PrimitiveType.PtCompObject, 8992083U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("storageProps", XmlManagedMsg.PrimitiveType.PtCompObject, 11135925U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.PtCompObject, 4630438U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("incrementalPlan", XmlManagedMsg.PrimitiveType.PtCompObject, 4454947U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("fullOperationWindow", XmlManagedMsg.PrimitiveType.PtCompObject, 5175720U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PtCompObject, 3552281U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.PtCompObject, 10986135U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("definesReplicationTargets", XmlManagedMsg.PrimitiveType.PtCompObject, 16709582U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.PtCompObject, 6722199U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("indexCopy", XmlManagedMsg.PrimitiveType.PtCompObject, 14062439U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("office365Info", XmlManagedMsg.PrimitiveType.PtCompObject, 3484612U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("eDiscoveryInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 15647257U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("exchange", XmlManagedMsg.PrimitiveType.PtCompObject, 10063395U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("entityRules", XmlManagedMsg.PrimitiveType.PtCompObject, 11430612U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("storageRules", XmlManagedMsg.PrimitiveType.PtCompObject, 13069116U, false, false));
-            l.Add(new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.PtCompObject, 13987691U, true, false));
-            l.Add(new XmlManagedMsg.Fdef("snapInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 15192984U, false, false));
+            l.Add(new XmlManagedMsg.Fdef("tiPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 1356117, false, false));
+            l.Add(new XmlManagedMsg.Fdef("definesStorage", XmlManagedMsg.PrimitiveType.PtCompObject, 8909123, false, false));
+            l.Add(new XmlManagedMsg.Fdef("featureInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 8579268, false, false));
+            l.Add(new XmlManagedMsg.Fdef("inheritance", XmlManagedMsg.PrimitiveType.PtCompObject, 4414666, false, false));
+            l.Add(new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.PtCompObject, 11551355, false, false));
+            l.Add(new XmlManagedMsg.Fdef("definesSchedule", XmlManagedMsg.PrimitiveType.PtCompObject, 8699087, false, false));
+            l.Add(new XmlManagedMsg.Fdef("laptop", XmlManagedMsg.PrimitiveType.PtCompObject, 14087642, false, false));
+            l.Add(new XmlManagedMsg.Fdef("ciPolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4765190, false, false));
+            l.Add(new XmlManagedMsg.Fdef("operationWindow", XmlManagedMsg.PrimitiveType.PtCompObject, 16364599, false, false));
+            l.Add(new XmlManagedMsg.Fdef("replicationTargets", XmlManagedMsg.PrimitiveType.PtCompObject, 406422, false, false));
+            l.Add(new XmlManagedMsg.Fdef("logPlan", XmlManagedMsg.PrimitiveType.PtCompObject, 6054029, false, false));
+            l.Add(new XmlManagedMsg.Fdef("database", XmlManagedMsg.PrimitiveType.PtCompObject, 11080059, false, false));
+            l.Add(new XmlManagedMsg.Fdef("autoCreatedEntities", XmlManagedMsg.PrimitiveType.PtCompObject, 9021722, false, false));
+            l.Add(new XmlManagedMsg.Fdef("archivingServicePolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 4342358, false, false));
+            l.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.PtCompObject, 8816286, false, false));
+            l.Add(new XmlManagedMsg.Fdef("eePolicyInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 1652160, false, false));
+            l.Add(new XmlManagedMsg.Fdef("definition", XmlManagedMsg.PrimitiveType.PtCompObject, 8992083, false, false));
+            l.Add(new XmlManagedMsg.Fdef("storageProps", XmlManagedMsg.PrimitiveType.PtCompObject, 11135925, false, false));
+            l.Add(new XmlManagedMsg.Fdef("summary", XmlManagedMsg.PrimitiveType.PtCompObject, 4630438, false, false));
+            l.Add(new XmlManagedMsg.Fdef("incrementalPlan", XmlManagedMsg.PrimitiveType.PtCompObject, 4454947, false, false));
+            l.Add(new XmlManagedMsg.Fdef("fullOperationWindow", XmlManagedMsg.PrimitiveType.PtCompObject, 5175720, false, false));
+            l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.PtCompObject, 3552281, false, false));
+            l.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.PtCompObject, 10986135, false, false));
+            l.Add(new XmlManagedMsg.Fdef("definesReplicationTargets", XmlManagedMsg.PrimitiveType.PtCompObject, 16709582, false, false));
+            l.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.PtCompObject, 6722199, false, false));
+            l.Add(new XmlManagedMsg.Fdef("indexCopy", XmlManagedMsg.PrimitiveType.PtCompObject, 14062439, false, false));
+            l.Add(new XmlManagedMsg.Fdef("office365Info", XmlManagedMsg.PrimitiveType.PtCompObject, 3484612, false, false));
+            l.Add(new XmlManagedMsg.Fdef("eDiscoveryInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 15647257, false, false));
+            l.Add(new XmlManagedMsg.Fdef("exchange", XmlManagedMsg.PrimitiveType.PtCompObject, 10063395, false, false));
+            l.Add(new XmlManagedMsg.Fdef("entityRules", XmlManagedMsg.PrimitiveType.PtCompObject, 11430612, false, false));
+            l.Add(new XmlManagedMsg.Fdef("storageRules", XmlManagedMsg.PrimitiveType.PtCompObject, 13069116, false, false));
+            l.Add(new XmlManagedMsg.Fdef("errors", XmlManagedMsg.PrimitiveType.PtCompObject, 13987691, true, false));
+            l.Add(new XmlManagedMsg.Fdef("snapInfo", XmlManagedMsg.PrimitiveType.PtCompObject, 15192984, false, false));
             return l;
         }
         

@@ -100,7 +100,7 @@ namespace ApiDataContract {
                     if (fieldId == 11814849) {
                         // The list flag is true, which is why getElementInstance must return an
                         // element for this id.
-                        return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Class, 11814849u, true, false);
+                        return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Class, 11814849, true, false);
                     }
                     return null;
             }
@@ -109,7 +109,7 @@ namespace ApiDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Class, 11814849u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.Class, 11814849, true, false));
             return fields;
         }
         

@@ -147,11 +147,11 @@ namespace ApiDataContract
             {
                 case 1:
                     if (fieldId == 10483231)
-                        return new XmlManagedMsg.Fdef("definesTIPolicy", XmlManagedMsg.PrimitiveType.Binary, 10483231, false, false);
+                        return new XmlManagedMsg.Fdef("definesTIPolicy", XmlManagedMsg.PrimitiveType.Msg, 10483231, false, false);
                     break;
                 case 7:
                     if (fieldId == 1948327)
-                        return new XmlManagedMsg.Fdef("threatIndicatorPolicy", XmlManagedMsg.PrimitiveType.Binary, 1948327, false, false);
+                        return new XmlManagedMsg.Fdef("threatIndicatorPolicy", XmlManagedMsg.PrimitiveType.Msg, 1948327, false, false);
                     break;
             }
             return null;
@@ -162,8 +162,8 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("definesTIPolicy", XmlManagedMsg.PrimitiveType.Binary, 10483231, false, false));
-            result.Add(new XmlManagedMsg.Fdef("threatIndicatorPolicy", XmlManagedMsg.PrimitiveType.Binary, 1948327, false, false));
+            result.Add(new XmlManagedMsg.Fdef("definesTIPolicy", XmlManagedMsg.PrimitiveType.Msg, 10483231, false, false));
+            result.Add(new XmlManagedMsg.Fdef("threatIndicatorPolicy", XmlManagedMsg.PrimitiveType.Msg, 1948327, false, false));
             return result;
         }
         /// <summary>

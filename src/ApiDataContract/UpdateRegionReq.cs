@@ -99,14 +99,14 @@ namespace ApiDataContract {
             }else{
                 switch(fieldId){
                 case 4728564:
-                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, (uint)4728564, false, false);
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564, false, false);
                 }
                 return null;
             }
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, (uint)4728564, false, false));
+            list.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Object, 4728564, false, false));
             return list;
         }
         public override System.Attribute getFieldAttribute( int fieldId, XmlManagedMsg.AttributeEnum attributeName)

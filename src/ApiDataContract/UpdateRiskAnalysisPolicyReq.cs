@@ -116,7 +116,7 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7185714)) {
-                        return new Fdef("policy", PrimitiveType.CLASS, 7185714u, false, false);
+                        return new Fdef("policy", PrimitiveType.CLASS, 7185714, false, false);
                     }
                     else {
                         return null;
@@ -131,7 +131,7 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("policy", PrimitiveType.CLASS, 7185714u, false, false));
+            allFields.Add(new Fdef("policy", PrimitiveType.CLASS, 7185714, false, false));
             return allFields;
         }
         

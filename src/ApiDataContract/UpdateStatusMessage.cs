@@ -292,15 +292,15 @@ namespace ApiDataContract
               case 0:
                 if (fieldId == 5276310)
                 {
-                  return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.PTCLAS, 5276310u, false, false);
+                  return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.PTCLAS, 5276310, false, false);
                 }
                 else if (fieldId == 10527130)
                 {
-                  return new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.PTENUM, 10527130u, false, true);
+                  return new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.PTENUM, 10527130, false, true);
                 }
                 else if (fieldId == 3575610)
                 {
-                  return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PTENUM, 3575610u, false, true);
+                  return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PTENUM, 3575610, false, true);
                 }
                 break;
               case 2 :
@@ -316,7 +316,7 @@ namespace ApiDataContract
               case 7 :
                 if (fieldId == 15400967)
                 {
-                  return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.PTSTRING, 15400967u, false, false);
+                  return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.PTSTRING, 15400967, false, false);
                 }
                 break;
               case 8 :
@@ -333,10 +333,10 @@ namespace ApiDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fList = new List<XmlManagedMsg.Fdef>();
-            fList.Add(new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.PTENUM, 10527130u, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.PTSTRING, 15400967u, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PTENUM, 3575610u, false, true));
-            fList.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.PTCLAS, 5276310u, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.PTENUM, 10527130, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.PTSTRING, 15400967, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PTENUM, 3575610, false, true));
+            fList.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.PTCLAS, 5276310, false, false));
             return fList;
         }
         /// <summary>

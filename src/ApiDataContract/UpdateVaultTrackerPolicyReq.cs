@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_UpdateVaultTrackerPolicyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateVaultTrackerPolicyReq : ApiDataContract.CSMessageBase {
+    public class UpdateVaultTrackerPolicyReq : CSMessageBase {
         
         private ApiDataContract.VaultTrackerPolicy trackingPolicyField;
         

@@ -10,7 +10,7 @@ namespace ApiDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("Api_UserPlanInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class UserPlanInfo : XmlManagedMsg.CSMessageBase
+    public class UserPlanInfo : CSMessageBase
     {
         
         /// <summary>

@@ -1015,79 +1015,79 @@ public bool iswelrotraPrismCentralSet {
                     // The id appears twice in each Fdef, once as the int being matched and once as
                     // the unsigned value passed in. Both must be changed together.
                     if (fieldId == 118561)
-                            return new XmlManagedMsg.Fdef("xen", XmlManagedMsg.PrimitiveType.OBJECT, 118561U, false, false);
+                            return new XmlManagedMsg.Fdef("xen", XmlManagedMsg.PrimitiveType.OBJECT, 118561, false, false);
 
                     if (fieldId == 97021)
-                            return new XmlManagedMsg.Fdef("aws", XmlManagedMsg.PrimitiveType.OBJECT, 97021U, false, false);
+                            return new XmlManagedMsg.Fdef("aws", XmlManagedMsg.PrimitiveType.OBJECT, 97021, false, false);
 
                     if (fieldId == 112511)
-                            return new XmlManagedMsg.Fdef("vcloud", XmlManagedMsg.PrimitiveType.OBJECT, 112511U, false, false);
+                            return new XmlManagedMsg.Fdef("vcloud", XmlManagedMsg.PrimitiveType.OBJECT, 112511, false, false);
 
                     if (fieldId == 9446031)
-                            return new XmlManagedMsg.Fdef("azure", XmlManagedMsg.PrimitiveType.OBJECT, 9446031U, false, false);
+                            return new XmlManagedMsg.Fdef("azure", XmlManagedMsg.PrimitiveType.OBJECT, 9446031, false, false);
 
                     if (fieldId == 12752061)
-                            return new XmlManagedMsg.Fdef("welrotraPrismCentral", XmlManagedMsg.PrimitiveType.OBJECT, 12752061U, false, false);
+                            return new XmlManagedMsg.Fdef("welrotraPrismCentral", XmlManagedMsg.PrimitiveType.OBJECT, 12752061, false, false);
                     break;
 
                 case 4:
 
                     if (fieldId == 8224604)
-                            return new XmlManagedMsg.Fdef("alibaba", XmlManagedMsg.PrimitiveType.OBJECT, 8224604U, false, false);
+                            return new XmlManagedMsg.Fdef("alibaba", XmlManagedMsg.PrimitiveType.OBJECT, 8224604, false, false);
 
                     if (fieldId == 8293244)
-                            return new XmlManagedMsg.Fdef("googleCloud", XmlManagedMsg.PrimitiveType.OBJECT, 8293244U, false, false);
+                            return new XmlManagedMsg.Fdef("googleCloud", XmlManagedMsg.PrimitiveType.OBJECT, 8293244, false, false);
 
                     if (fieldId == 4520574)
-                            return new XmlManagedMsg.Fdef("openstack", XmlManagedMsg.PrimitiveType.OBJECT, 4520574U, false, false);
+                            return new XmlManagedMsg.Fdef("openstack", XmlManagedMsg.PrimitiveType.OBJECT, 4520574, false, false);
                     break;
 
                 case 5:
 
                     if (fieldId == 5274995)
-                            return new XmlManagedMsg.Fdef("cloudstack", XmlManagedMsg.PrimitiveType.OBJECT, 5274995U, false, false);
+                            return new XmlManagedMsg.Fdef("cloudstack", XmlManagedMsg.PrimitiveType.OBJECT, 5274995, false, false);
 
                     if (fieldId == 2416425)
-                            return new XmlManagedMsg.Fdef("welrotra", XmlManagedMsg.PrimitiveType.OBJECT, 2416425U, false, false);
+                            return new XmlManagedMsg.Fdef("welrotra", XmlManagedMsg.PrimitiveType.OBJECT, 2416425, false, false);
 
                     if (fieldId == 487125)
-                            return new XmlManagedMsg.Fdef("azureStackHCI", XmlManagedMsg.PrimitiveType.OBJECT, 487125U, false, false);
+                            return new XmlManagedMsg.Fdef("azureStackHCI", XmlManagedMsg.PrimitiveType.OBJECT, 487125, false, false);
 
                     if (fieldId == 109845)
-                            return new XmlManagedMsg.Fdef("oci", XmlManagedMsg.PrimitiveType.OBJECT, 109845U, false, false);
+                            return new XmlManagedMsg.Fdef("oci", XmlManagedMsg.PrimitiveType.OBJECT, 109845, false, false);
                     break;
 
                 case 6:
 
                     if (fieldId == 9661876)
-                            return new XmlManagedMsg.Fdef("evteto", XmlManagedMsg.PrimitiveType.OBJECT, 9661876U, false, false);
+                            return new XmlManagedMsg.Fdef("evteto", XmlManagedMsg.PrimitiveType.OBJECT, 9661876, false, false);
 
                     if (fieldId == 5607306)
-                            return new XmlManagedMsg.Fdef("hyperv", XmlManagedMsg.PrimitiveType.OBJECT, 5607306U, false, false);
+                            return new XmlManagedMsg.Fdef("hyperv", XmlManagedMsg.PrimitiveType.OBJECT, 5607306, false, false);
                     break;
 
                 case 7:
 
                     if (fieldId == 3499367)
-                            return new XmlManagedMsg.Fdef("rhev", XmlManagedMsg.PrimitiveType.OBJECT, 3499367U, false, false);
+                            return new XmlManagedMsg.Fdef("rhev", XmlManagedMsg.PrimitiveType.OBJECT, 3499367, false, false);
 
                     if (fieldId == 9332627)
-                            return new XmlManagedMsg.Fdef("fusionCompute", XmlManagedMsg.PrimitiveType.OBJECT, 9332627U, false, false);
+                            return new XmlManagedMsg.Fdef("fusionCompute", XmlManagedMsg.PrimitiveType.OBJECT, 9332627, false, false);
 
                     if (fieldId == 9881547)
-                            return new XmlManagedMsg.Fdef("proxmox", XmlManagedMsg.PrimitiveType.OBJECT, 9881547U, false, false);
+                            return new XmlManagedMsg.Fdef("proxmox", XmlManagedMsg.PrimitiveType.OBJECT, 9881547, false, false);
                     break;
 
                 case 9:
 
                     if (fieldId == 5547189)
-                            return new XmlManagedMsg.Fdef("oraclevm", XmlManagedMsg.PrimitiveType.OBJECT, 5547189U, false, false);
+                            return new XmlManagedMsg.Fdef("oraclevm", XmlManagedMsg.PrimitiveType.OBJECT, 5547189, false, false);
 
                     if (fieldId == 9919419)
-                            return new XmlManagedMsg.Fdef("morpheus", XmlManagedMsg.PrimitiveType.OBJECT, 9919419U, false, false);
+                            return new XmlManagedMsg.Fdef("morpheus", XmlManagedMsg.PrimitiveType.OBJECT, 9919419, false, false);
 
                     if (fieldId == 127289)
-                            return new XmlManagedMsg.Fdef("azureStack", XmlManagedMsg.PrimitiveType.OBJECT, 127289U, false, false);
+                            return new XmlManagedMsg.Fdef("azureStack", XmlManagedMsg.PrimitiveType.OBJECT, 127289, false, false);
                     break;
             }
 
@@ -1103,26 +1103,26 @@ public bool iswelrotraPrismCentralSet {
         {
             List<Fdef> fields = new List<Fdef>();
 
-                fields.Add(new XmlManagedMsg.Fdef("xen", XmlManagedMsg.PrimitiveType.OBJECT, 118561U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("alibaba", XmlManagedMsg.PrimitiveType.OBJECT, 8224604U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("oraclevm", XmlManagedMsg.PrimitiveType.OBJECT, 5547189U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("googleCloud", XmlManagedMsg.PrimitiveType.OBJECT, 8293244U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("cloudstack", XmlManagedMsg.PrimitiveType.OBJECT, 5274995U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("evteto", XmlManagedMsg.PrimitiveType.OBJECT, 9661876U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("morpheus", XmlManagedMsg.PrimitiveType.OBJECT, 9919419U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("welrotra", XmlManagedMsg.PrimitiveType.OBJECT, 2416425U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("rhev", XmlManagedMsg.PrimitiveType.OBJECT, 3499367U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("azureStackHCI", XmlManagedMsg.PrimitiveType.OBJECT, 487125U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("oci", XmlManagedMsg.PrimitiveType.OBJECT, 109845U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("azureStack", XmlManagedMsg.PrimitiveType.OBJECT, 127289U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("openstack", XmlManagedMsg.PrimitiveType.OBJECT, 4520574U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("aws", XmlManagedMsg.PrimitiveType.OBJECT, 97021U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("fusionCompute", XmlManagedMsg.PrimitiveType.OBJECT, 9332627U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("proxmox", XmlManagedMsg.PrimitiveType.OBJECT, 9881547U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("vcloud", XmlManagedMsg.PrimitiveType.OBJECT, 112511U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("hyperv", XmlManagedMsg.PrimitiveType.OBJECT, 5607306U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("azure", XmlManagedMsg.PrimitiveType.OBJECT, 9446031U, false, false));
-                fields.Add(new XmlManagedMsg.Fdef("welrotraPrismCentral", XmlManagedMsg.PrimitiveType.OBJECT, 12752061U, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("xen", XmlManagedMsg.PrimitiveType.OBJECT, 118561, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("alibaba", XmlManagedMsg.PrimitiveType.OBJECT, 8224604, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("oraclevm", XmlManagedMsg.PrimitiveType.OBJECT, 5547189, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("googleCloud", XmlManagedMsg.PrimitiveType.OBJECT, 8293244, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("cloudstack", XmlManagedMsg.PrimitiveType.OBJECT, 5274995, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("evteto", XmlManagedMsg.PrimitiveType.OBJECT, 9661876, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("morpheus", XmlManagedMsg.PrimitiveType.OBJECT, 9919419, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("welrotra", XmlManagedMsg.PrimitiveType.OBJECT, 2416425, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("rhev", XmlManagedMsg.PrimitiveType.OBJECT, 3499367, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("azureStackHCI", XmlManagedMsg.PrimitiveType.OBJECT, 487125, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("oci", XmlManagedMsg.PrimitiveType.OBJECT, 109845, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("azureStack", XmlManagedMsg.PrimitiveType.OBJECT, 127289, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("openstack", XmlManagedMsg.PrimitiveType.OBJECT, 4520574, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("aws", XmlManagedMsg.PrimitiveType.OBJECT, 97021, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("fusionCompute", XmlManagedMsg.PrimitiveType.OBJECT, 9332627, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("proxmox", XmlManagedMsg.PrimitiveType.OBJECT, 9881547, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("vcloud", XmlManagedMsg.PrimitiveType.OBJECT, 112511, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("hyperv", XmlManagedMsg.PrimitiveType.OBJECT, 5607306, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("azure", XmlManagedMsg.PrimitiveType.OBJECT, 9446031, false, false));
+                fields.Add(new XmlManagedMsg.Fdef("welrotraPrismCentral", XmlManagedMsg.PrimitiveType.OBJECT, 12752061, false, false));
             return fields;
         }
 

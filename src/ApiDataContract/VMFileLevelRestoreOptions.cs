@@ -301,24 +301,24 @@ namespace ApiDataContract {
                 case 0:
                     if (12215150 == fieldId)
                     {
-                        return new Fdef ( "destinationVMGuid", (PrimitiveType) 8, 12215150u, false, false);
+                        return new Fdef ( "destinationVMGuid", (PrimitiveType) 8, 12215150, false, false);
                     }
                     else if (12499680 == fieldId)
                     {
-                        return new Fdef("sourcePath", (PrimitiveType)9, 12499680u, true, false);
+                        return new Fdef("sourcePath", (PrimitiveType)9, 12499680, true, false);
                     }
 
                     return null;
                 case 1:
                     if (9483751 == fieldId)
                     {
-                        return new Fdef("destPath", (PrimitiveType)9, 9483751u, true, false);
+                        return new Fdef("destPath", (PrimitiveType)9, 9483751, true, false);
                     }
                     return null;
                 case 8:
                     if (7734788 == fieldId)
                     {
-                        return new Fdef("guestCredentials", (PrimitiveType)13, 7734788u, false, false);
+                        return new Fdef("guestCredentials", (PrimitiveType)13, 7734788, false, false);
                     }
                     return null;
             }
@@ -330,10 +330,10 @@ namespace ApiDataContract {
         public override List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("destinationVMGuid", (PrimitiveType)8, 12215150u, false, false));
-            fieldDefs.Add(new Fdef("guestCredentials", (PrimitiveType)13, 7734788u, false, false));
-            fieldDefs.Add(new Fdef("destPath", (PrimitiveType)9, 9483751u, true, false));
-            fieldDefs.Add(new Fdef("sourcePath", (PrimitiveType)9, 12499680u, true, false));
+            fieldDefs.Add(new Fdef("destinationVMGuid", (PrimitiveType)8, 12215150, false, false));
+            fieldDefs.Add(new Fdef("guestCredentials", (PrimitiveType)13, 7734788, false, false));
+            fieldDefs.Add(new Fdef("destPath", (PrimitiveType)9, 9483751, true, false));
+            fieldDefs.Add(new Fdef("sourcePath", (PrimitiveType)9, 12499680, true, false));
             return fieldDefs;
         }
 

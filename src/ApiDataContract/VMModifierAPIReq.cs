@@ -433,7 +433,7 @@ namespace ApiDataContract
 				{
 				switch(attributeName)
 				{
-					case (AttributeEnum.XmlField):
+					case (AttributeEnum.XmlElement):
 					// No element name is given, matching the property attribute, so the serializer
 					// falls back to the property name.
 					return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};

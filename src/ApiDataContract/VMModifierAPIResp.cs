@@ -180,13 +180,13 @@ namespace ApiDataContract
                 case 2:
                     if (fieldId == 3496912)
                     {
-                        return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CsMessage, 3496912U, false, false);
+                        return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CsMessage, 3496912, false, false);
                     }
                     return null;
                 case 3:
                     if  (fieldId == 1120513)
                     {
-                        return new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.String, 1120513U, false, false);
+                        return new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.String, 1120513, false, false);
                     }
                     return null;
                 default:
@@ -200,8 +200,8 @@ namespace ApiDataContract
             // Fields are listed in declaration order. The last two Fdef arguments are false for
             // both fields; in this file only ReplicateNowRespList sets the fourth to true, for its
             // list field.
-            fieldList.Add(new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.String, 1120513U, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CsMessage, 3496912U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("output", XmlManagedMsg.PrimitiveType.String, 1120513, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CsMessage, 3496912, false, false));
             return fieldList;
         }
 

@@ -37,7 +37,7 @@ namespace ApiDataContract
         /// </summary>
         [XmlAttribute]
         [System.Runtime.Serialization.DataMemberAttribute]
-        public ApiDataContract.ValroRen.DiskOption diskOption
+        public ValroRen.DiskOption diskOption
         {
             get
             {
@@ -178,7 +178,7 @@ namespace ApiDataContract
         /// </summary>
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute]
-        public ApiDataContract.ValroRen.Pattern pattern
+        public ValroRen.Pattern pattern
         {
             get
             {
@@ -209,7 +209,7 @@ namespace ApiDataContract
         /// </summary>
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute]
-        public ApiDataContract.CvEntitiesDataContract.GenericEntity destinationClient
+        public CvEntitiesDataContract.GenericEntity destinationClient
         {
             get
             {
@@ -403,7 +403,7 @@ namespace ApiDataContract
         /// </summary>
         [XmlAttribute]
         [System.Runtime.Serialization.DataMemberAttribute]
-        public ApiDataContract.ValroRen.VolumeLevelRestoreType volumeLevelRestoreType
+        public ValroRen.VolumeLevelRestoreType volumeLevelRestoreType
         {
             get
             {
@@ -565,7 +565,7 @@ namespace ApiDataContract
         /// </summary>
         [XmlAttribute]
         [System.Runtime.Serialization.DataMemberAttribute]
-        public ApiDataContract.ValroRen.EvteToTransportMode transportMode
+        public ValroRen.EvteToTransportMode transportMode
         {
             get
             {
@@ -628,7 +628,7 @@ namespace ApiDataContract
         /// </summary>
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute]
-        public ApiDataContract.AppDataContract.InstanceInformation vCenterInstance
+        public AppDataContract.InstanceInformation vCenterInstance
         {
             get
             {
@@ -773,7 +773,7 @@ namespace ApiDataContract
                         // This keeps callers from having to null-check fieldValue.
                         if (this.pattern == null)
                         {
-                            fieldValue = new ApiDataContract.ValroRen.Pattern();
+                            fieldValue = new ValroRen.Pattern();
                             return false;
                         }
                         else
@@ -800,7 +800,7 @@ namespace ApiDataContract
                     {
                         if (this.destinationClient == null)
                         {
-                            fieldValue = new ApiDataContract.CvEntitiesDataContract.GenericEntity();
+                            fieldValue = new CvEntitiesDataContract.GenericEntity();
                             return false;
                         }
                         else
@@ -863,7 +863,7 @@ namespace ApiDataContract
                     {
                         if (this.vCenterInstance == null)
                         {
-                            fieldValue = new ApiDataContract.AppDataContract.InstanceInformation();
+                            fieldValue = new AppDataContract.InstanceInformation();
                             return false;
                         }
                         else
@@ -939,7 +939,7 @@ namespace ApiDataContract
                     {
                         if (this.guestCredentials == null)
                         {
-                            fieldValue = new ApiDataContract.CommonDataContract.UserPassword();
+                            fieldValue = new CommonDataContract.UserPassword();
                             return false;
                         }
                         else
@@ -994,7 +994,7 @@ namespace ApiDataContract
                         // Assigning through the property rather than the backing field also sets
                         // the matching FieldSpecified flag. Every field written by this method is
                         // therefore marked as set, even when fieldValue is null.
-                        this.pattern = (ApiDataContract.ValroRen.Pattern)fieldValue;
+                        this.pattern = (ValroRen.Pattern)fieldValue;
                         break;
                     }
                     break;
@@ -1009,7 +1009,7 @@ namespace ApiDataContract
                     }
                     if (fieldId == 1204601)
                     {
-                        this.destinationClient = (ApiDataContract.CvEntitiesDataContract.GenericEntity)fieldValue;
+                        this.destinationClient = (CvEntitiesDataContract.GenericEntity)fieldValue;
                         break;
                     }
                     if (fieldId == 6320621)
@@ -1038,7 +1038,7 @@ namespace ApiDataContract
                     }
                     if (fieldId == 3827232)
                     {
-                        this.vCenterInstance = (ApiDataContract.AppDataContract.InstanceInformation)fieldValue;
+                        this.vCenterInstance = (AppDataContract.InstanceInformation)fieldValue;
                         break;
                     }
                     if (fieldId == 5679112)
@@ -1062,7 +1062,7 @@ namespace ApiDataContract
                 case 6:
                     if (fieldId == 5445746)
                     {
-                        this.diskOption = (ApiDataContract.ValroRen.DiskOption)fieldValue;
+                        this.diskOption = (ValroRen.DiskOption)fieldValue;
                         break;
                     }
                     if (fieldId == 4900486)
@@ -1072,7 +1072,7 @@ namespace ApiDataContract
                     }
                     if (fieldId == 985086)
                     {
-                        this.volumeLevelRestoreType = (ApiDataContract.ValroRen.VolumeLevelRestoreType)fieldValue;
+                        this.volumeLevelRestoreType = (ValroRen.VolumeLevelRestoreType)fieldValue;
                         break;
                     }
                     if (fieldId == 2785776)
@@ -1096,12 +1096,12 @@ namespace ApiDataContract
                 case 8:
                     if (fieldId == 7734788)
                     {
-                        this.guestCredentials = (ApiDataContract.CommonDataContract.UserPassword)fieldValue;
+                        this.guestCredentials = (CommonDataContract.UserPassword)fieldValue;
                         break;
                     }
                     if (fieldId == 14018668)
                     {
-                        this.transportMode = (ApiDataContract.ValroRen.EvteToTransportMode)fieldValue;
+                        this.transportMode = (ValroRen.EvteToTransportMode)fieldValue;
                         break;
                     }
                     if (fieldId == 5191638)
@@ -1210,25 +1210,25 @@ namespace ApiDataContract
                 case 0:
                     if (fieldId == 14216080)
                     {
-                        return new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.Mystruct, 14216080U, false, false);
+                        return new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.Mystruct, 14216080, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 12336991)
                     {
-                        return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.XmU4, 12336991U, false, false);
+                        return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.XmU4, 12336991, false, false);
                     }
                     if (fieldId == 1204601)
                     {
-                        return new XmlManagedMsg.Fdef("destinationClient", XmlManagedMsg.PrimitiveType.Mystruct, 1204601U, false, false);
+                        return new XmlManagedMsg.Fdef("destinationClient", XmlManagedMsg.PrimitiveType.Mystruct, 1204601, false, false);
                     }
                     if (fieldId == 6320621)
                     {
-                        return new XmlManagedMsg.Fdef("destinationClientOrTarget", XmlManagedMsg.PrimitiveType.Mystruct, 6320621U, false, false);
+                        return new XmlManagedMsg.Fdef("destinationClientOrTarget", XmlManagedMsg.PrimitiveType.Mystruct, 6320621, false, false);
                     }
                     if (fieldId == 5674241)
                     {
-                        return new XmlManagedMsg.Fdef("vmFileLevelRestoreOptions", XmlManagedMsg.PrimitiveType.Mystruct, 5674241U, false, false);
+                        return new XmlManagedMsg.Fdef("vmFileLevelRestoreOptions", XmlManagedMsg.PrimitiveType.Mystruct, 5674241, false, false);
                     }
                     break;
                 case 2:
@@ -1236,31 +1236,31 @@ namespace ApiDataContract
                     {
                         // The fourth argument is true only for destinationInfo, matching its List
                         // type and the ListAttribute on the property.
-                        return new XmlManagedMsg.Fdef("destinationInfo", XmlManagedMsg.PrimitiveType.Mystruct, 15492572U, true, false);
+                        return new XmlManagedMsg.Fdef("destinationInfo", XmlManagedMsg.PrimitiveType.Mystruct, 15492572, true, false);
                     }
                     if (fieldId == 633272)
                     {
                         // jobId is a long, yet its definition uses S4 while copyPrecedence uses
                         // XmU4. Any change to the type here must stay the same in getAllFields.
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.S4, 633272U, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.S4, 633272, false, false);
                     }
                     if (fieldId == 3827232)
                     {
-                        return new XmlManagedMsg.Fdef("vCenterInstance", XmlManagedMsg.PrimitiveType.Mystruct, 3827232U, false, false);
+                        return new XmlManagedMsg.Fdef("vCenterInstance", XmlManagedMsg.PrimitiveType.Mystruct, 3827232, false, false);
                     }
                     if (fieldId == 5679112)
                     {
-                        return new XmlManagedMsg.Fdef("runSecurityScan", XmlManagedMsg.PrimitiveType.Bool, 5679112U, false, false);
+                        return new XmlManagedMsg.Fdef("runSecurityScan", XmlManagedMsg.PrimitiveType.Bool, 5679112, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 556364)
                     {
-                        return new XmlManagedMsg.Fdef("inPlaceRestore", XmlManagedMsg.PrimitiveType.Bool, 556364U, false, false);
+                        return new XmlManagedMsg.Fdef("inPlaceRestore", XmlManagedMsg.PrimitiveType.Bool, 556364, false, false);
                     }
                     if (fieldId == 3103144)
                     {
-                        return new XmlManagedMsg.Fdef("passUnconditionalOverride", XmlManagedMsg.PrimitiveType.Bool, 3103144U, false, false);
+                        return new XmlManagedMsg.Fdef("passUnconditionalOverride", XmlManagedMsg.PrimitiveType.Bool, 3103144, false, false);
                     }
                     break;
                 case 6:
@@ -1269,53 +1269,53 @@ namespace ApiDataContract
                         // The three enum fields, diskOption, volumeLevelRestoreType and
                         // transportMode, are the only ones declared as Mystruct1. They are also
                         // the only ones whose last argument is true.
-                        return new XmlManagedMsg.Fdef("diskOption", XmlManagedMsg.PrimitiveType.Mystruct1, 5445746U, false, true);
+                        return new XmlManagedMsg.Fdef("diskOption", XmlManagedMsg.PrimitiveType.Mystruct1, 5445746, false, true);
                     }
                     if (fieldId == 4900486)
                     {
-                        return new XmlManagedMsg.Fdef("notifyUserOnJobCompletion", XmlManagedMsg.PrimitiveType.Bool, 4900486U, false, false);
+                        return new XmlManagedMsg.Fdef("notifyUserOnJobCompletion", XmlManagedMsg.PrimitiveType.Bool, 4900486, false, false);
                     }
                     if (fieldId == 985086)
                     {
-                        return new XmlManagedMsg.Fdef("volumeLevelRestoreType", XmlManagedMsg.PrimitiveType.Mystruct1, 985086U, false, true);
+                        return new XmlManagedMsg.Fdef("volumeLevelRestoreType", XmlManagedMsg.PrimitiveType.Mystruct1, 985086, false, true);
                     }
                     if (fieldId == 2785776)
                     {
-                        return new XmlManagedMsg.Fdef("recreateFilteredDisks", XmlManagedMsg.PrimitiveType.Bool, 2785776U, false, false);
+                        return new XmlManagedMsg.Fdef("recreateFilteredDisks", XmlManagedMsg.PrimitiveType.Bool, 2785776, false, false);
                     }
                     if (fieldId == 1158636)
                     {
-                        return new XmlManagedMsg.Fdef("hardwareRevert", XmlManagedMsg.PrimitiveType.Bool, 1158636U, false, false);
+                        return new XmlManagedMsg.Fdef("hardwareRevert", XmlManagedMsg.PrimitiveType.Bool, 1158636, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13756577)
                     {
-                        return new XmlManagedMsg.Fdef("liveRecovery", XmlManagedMsg.PrimitiveType.Mystruct, 13756577U, false, false);
+                        return new XmlManagedMsg.Fdef("liveRecovery", XmlManagedMsg.PrimitiveType.Mystruct, 13756577, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 7734788)
                     {
-                        return new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.Mystruct, 7734788U, false, false);
+                        return new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.Mystruct, 7734788, false, false);
                     }
                     if (fieldId == 14018668)
                     {
-                        return new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.Mystruct1, 14018668U, false, true);
+                        return new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.Mystruct1, 14018668, false, true);
                     }
                     if (fieldId == 5191638)
                     {
-                        return new XmlManagedMsg.Fdef("reuseVMClient", XmlManagedMsg.PrimitiveType.Bool, 5191638U, false, false);
+                        return new XmlManagedMsg.Fdef("reuseVMClient", XmlManagedMsg.PrimitiveType.Bool, 5191638, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 8333389)
                     {
-                        return new XmlManagedMsg.Fdef("powerOnVmAfterRestore", XmlManagedMsg.PrimitiveType.Bool, 8333389U, false, false);
+                        return new XmlManagedMsg.Fdef("powerOnVmAfterRestore", XmlManagedMsg.PrimitiveType.Bool, 8333389, false, false);
                     }
                     if (fieldId == 3799949)
                     {
-                        return new XmlManagedMsg.Fdef("isAttachToNewVM", XmlManagedMsg.PrimitiveType.Bool, 3799949U, false, false);
+                        return new XmlManagedMsg.Fdef("isAttachToNewVM", XmlManagedMsg.PrimitiveType.Bool, 3799949, false, false);
                     }
                     break;
                 default:
@@ -1331,33 +1331,33 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("diskOption", XmlManagedMsg.PrimitiveType.Mystruct1, 5445746U, false, true));
-            list.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.XmU4, 12336991U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("inPlaceRestore", XmlManagedMsg.PrimitiveType.Bool, 556364U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("passUnconditionalOverride", XmlManagedMsg.PrimitiveType.Bool, 3103144U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("notifyUserOnJobCompletion", XmlManagedMsg.PrimitiveType.Bool, 4900486U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.S4, 633272U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("volumeLevelRestoreType", XmlManagedMsg.PrimitiveType.Mystruct1, 985086U, false, true));
-            list.Add(new XmlManagedMsg.Fdef("powerOnVmAfterRestore", XmlManagedMsg.PrimitiveType.Bool, 8333389U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("isAttachToNewVM", XmlManagedMsg.PrimitiveType.Bool, 3799949U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.Mystruct1, 14018668U, false, true));
-            list.Add(new XmlManagedMsg.Fdef("reuseVMClient", XmlManagedMsg.PrimitiveType.Bool, 5191638U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("recreateFilteredDisks", XmlManagedMsg.PrimitiveType.Bool, 2785776U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("hardwareRevert", XmlManagedMsg.PrimitiveType.Bool, 1158636U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("runSecurityScan", XmlManagedMsg.PrimitiveType.Bool, 5679112U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.Mystruct, 14216080U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("destinationClient", XmlManagedMsg.PrimitiveType.Mystruct, 1204601U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("destinationClientOrTarget", XmlManagedMsg.PrimitiveType.Mystruct, 6320621U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("destinationInfo", XmlManagedMsg.PrimitiveType.Mystruct, 15492572U, true, false));
-            list.Add(new XmlManagedMsg.Fdef("liveRecovery", XmlManagedMsg.PrimitiveType.Mystruct, 13756577U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.Mystruct, 7734788U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("vmFileLevelRestoreOptions", XmlManagedMsg.PrimitiveType.Mystruct, 5674241U, false, false));
-            list.Add(new XmlManagedMsg.Fdef("vCenterInstance", XmlManagedMsg.PrimitiveType.Mystruct, 3827232U, false, false));
+            list.Add(new XmlManagedMsg.Fdef("diskOption", XmlManagedMsg.PrimitiveType.Mystruct1, 5445746, false, true));
+            list.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.XmU4, 12336991, false, false));
+            list.Add(new XmlManagedMsg.Fdef("inPlaceRestore", XmlManagedMsg.PrimitiveType.Bool, 556364, false, false));
+            list.Add(new XmlManagedMsg.Fdef("passUnconditionalOverride", XmlManagedMsg.PrimitiveType.Bool, 3103144, false, false));
+            list.Add(new XmlManagedMsg.Fdef("notifyUserOnJobCompletion", XmlManagedMsg.PrimitiveType.Bool, 4900486, false, false));
+            list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.S4, 633272, false, false));
+            list.Add(new XmlManagedMsg.Fdef("volumeLevelRestoreType", XmlManagedMsg.PrimitiveType.Mystruct1, 985086, false, true));
+            list.Add(new XmlManagedMsg.Fdef("powerOnVmAfterRestore", XmlManagedMsg.PrimitiveType.Bool, 8333389, false, false));
+            list.Add(new XmlManagedMsg.Fdef("isAttachToNewVM", XmlManagedMsg.PrimitiveType.Bool, 3799949, false, false));
+            list.Add(new XmlManagedMsg.Fdef("transportMode", XmlManagedMsg.PrimitiveType.Mystruct1, 14018668, false, true));
+            list.Add(new XmlManagedMsg.Fdef("reuseVMClient", XmlManagedMsg.PrimitiveType.Bool, 5191638, false, false));
+            list.Add(new XmlManagedMsg.Fdef("recreateFilteredDisks", XmlManagedMsg.PrimitiveType.Bool, 2785776, false, false));
+            list.Add(new XmlManagedMsg.Fdef("hardwareRevert", XmlManagedMsg.PrimitiveType.Bool, 1158636, false, false));
+            list.Add(new XmlManagedMsg.Fdef("runSecurityScan", XmlManagedMsg.PrimitiveType.Bool, 5679112, false, false));
+            list.Add(new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.Mystruct, 14216080, false, false));
+            list.Add(new XmlManagedMsg.Fdef("destinationClient", XmlManagedMsg.PrimitiveType.Mystruct, 1204601, false, false));
+            list.Add(new XmlManagedMsg.Fdef("destinationClientOrTarget", XmlManagedMsg.PrimitiveType.Mystruct, 6320621, false, false));
+            list.Add(new XmlManagedMsg.Fdef("destinationInfo", XmlManagedMsg.PrimitiveType.Mystruct, 15492572, true, false));
+            list.Add(new XmlManagedMsg.Fdef("liveRecovery", XmlManagedMsg.PrimitiveType.Mystruct, 13756577, false, false));
+            list.Add(new XmlManagedMsg.Fdef("guestCredentials", XmlManagedMsg.PrimitiveType.Mystruct, 7734788, false, false));
+            list.Add(new XmlManagedMsg.Fdef("vmFileLevelRestoreOptions", XmlManagedMsg.PrimitiveType.Mystruct, 5674241, false, false));
+            list.Add(new XmlManagedMsg.Fdef("vCenterInstance", XmlManagedMsg.PrimitiveType.Mystruct, 3827232, false, false));
             return list;
         }
         /// <summary>
         /// For each id this gives back an attribute that mirrors the one on the property. Attribute
-        /// fields answer XmlManagedAttribute, and element fields answer XmlManagedElementAttribute.
+        /// fields answer XmlAttribute, and element fields answer XmlElement.
         /// Asking a field for the other kind returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -1369,7 +1369,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute
                                 {
                                     Form = XmlSchemaForm.Unqualified
@@ -1386,7 +1386,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1400,7 +1400,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute
                                     {
                                         Form = XmlSchemaForm.Unqualified
@@ -1415,7 +1415,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute
                                     {
                                         Form = XmlSchemaForm.Unqualified
@@ -1430,7 +1430,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute
                                     {
                                         Form = XmlSchemaForm.Unqualified
@@ -1448,7 +1448,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // The element name is given explicitly here, just as in the
                                 // XmlElement attribute on destinationInfo, so each list item is
                                 // written as its own destinationInfo element.
@@ -1473,7 +1473,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1485,7 +1485,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedElementAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new XmlElementAttribute
                                     {
                                         Form = XmlSchemaForm.Unqualified
@@ -1500,7 +1500,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1515,7 +1515,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1529,7 +1529,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1544,7 +1544,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1558,7 +1558,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1570,7 +1570,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1582,7 +1582,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1594,7 +1594,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1610,7 +1610,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute
                                 {
                                     Form = XmlSchemaForm.Unqualified
@@ -1627,7 +1627,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlManagedElementAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute
                                 {
                                     Form = XmlSchemaForm.Unqualified
@@ -1644,7 +1644,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1656,7 +1656,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1671,7 +1671,7 @@ namespace ApiDataContract
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -1685,7 +1685,7 @@ namespace ApiDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMsg.AttributeEnum.XmlManagedAttribute:
+                                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.AiDataMemberAttribute:
                                         return new XmlManagedMsg.IMWSDataMember();

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
     public class VSACreateVulnerabilitiesReportReq
-        : ApiDataContract.CSMessageBase
+        : CSMessageBase
     {
         private long fromTimeField;
         private System.Collections.Generic.List<string> vmGuidsField;
@@ -182,7 +182,7 @@ namespace ApiDataContract
                         case 4118163: // vmGuids
                             // The first flag is true, so this is the list field. Its items are
                             // typed CkString.
-                            return new XmlManagedMsg.Fdef("vmGuids", XmlManagedMsg.PrimitiveType.CkString, 4118163u, true, false);
+                            return new XmlManagedMsg.Fdef("vmGuids", XmlManagedMsg.PrimitiveType.CkString, 4118163, true, false);
                             
                         default:
                             break;
@@ -193,7 +193,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 13629847: // fromTime
-                            return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.CkInt64, 13629847u, false, false);
+                            return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.CkInt64, 13629847, false, false);
                             
                         default:
                             break;
@@ -206,8 +206,8 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.CkInt64, 13629847u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vmGuids", XmlManagedMsg.PrimitiveType.CkString, 4118163u, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.CkInt64, 13629847, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vmGuids", XmlManagedMsg.PrimitiveType.CkString, 4118163, true, false));
             return allFields;
         }
         

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
     public class VSACreateVulnerabilitiesReportResp
-        : ApiDataContract.CSMessageBase
+        : CSMessageBase
     {
         private int errorCodeField;
         private string reportUrlField;
@@ -202,10 +202,10 @@ namespace ApiDataContract
                             // The property is an int, but its descriptor lists the type as CkBool.
                             // getAllFields repeats the same descriptor, so the two must be changed
                             // together.
-                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.CkBool, 10268693u, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.CkBool, 10268693, false, false);
                             
                         case 15760283: // reportUrl
-                            return new XmlManagedMsg.Fdef("reportUrl", XmlManagedMsg.PrimitiveType.CkString, 15760283u, false, false);
+                            return new XmlManagedMsg.Fdef("reportUrl", XmlManagedMsg.PrimitiveType.CkString, 15760283, false, false);
                             
                         default:
                             break;
@@ -216,7 +216,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 3588185: // errorMsg
-                            return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.CkString, 3588185u, false, false);
+                            return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.CkString, 3588185, false, false);
                             
                         default:
                             break;
@@ -229,9 +229,9 @@ namespace ApiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.CkBool, 10268693u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("reportUrl", XmlManagedMsg.PrimitiveType.CkString, 15760283u, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.CkString, 3588185u, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.CkBool, 10268693, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("reportUrl", XmlManagedMsg.PrimitiveType.CkString, 15760283, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.CkString, 3588185, false, false));
             return allFields;
         }
         

@@ -19,7 +19,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_VirtualApp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-public class VirtualApp : global::XmlManagedMsg.CSMessageBase {
+public class VirtualApp : CSMessageBase {
     
     /// <summary>
     /// Reference-typed backing fields start as null. getFieldValue substitutes an empty instance
@@ -120,7 +120,7 @@ public class VirtualApp : global::XmlManagedMsg.CSMessageBase {
             return this.sourceField;
         }
         // source is an enum written as an XML attribute. It is reported to the field-id layer as
-        // INT with the enum marker set.
+        // Enum with the enum marker set.
         set {
             this.sourceField = value;
             this.sourceFieldSpecified = true;
@@ -887,8 +887,8 @@ case "config": return 4162370;
 		} return 0; }
 	/// <summary>
 	/// Builds a field definition: name, wire type, id, then two flags. The fourth argument is true
-	/// exactly for the six list fields, and the fifth is true exactly for the four enum fields that
-	/// are typed INT. Returns null for an unknown id.
+	/// exactly for the six list fields, and the fifth is true exactly for the four enum fields.
+	/// Returns null for an unknown id.
 	/// </summary>
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) { 
 		switch (fieldId%10) {
@@ -912,17 +912,17 @@ case 3: switch (fieldId) {
 case 5243593: return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.CMessage, 5243593, false, false);
 case 2595323: return new XmlManagedMsg.Fdef("discoverApps", XmlManagedMsg.PrimitiveType.BOOL, 2595323, false, false);
 case 1824703: return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.CMessage, 1824703, true, false);
-// operationType is an enum reported as INT with the last flag true, like source, version and
+// operationType is an enum reported as Enum with the last flag true, like source, version and
 // replicationType.
-case 8113473: return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.INT, 8113473, false, true);
+case 8113473: return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
 								} break;
 case 4: switch (fieldId) { 
 case 2074444: return new XmlManagedMsg.Fdef("isVirtualLab", XmlManagedMsg.PrimitiveType.BOOL, 2074444, false, false);
 case 7185714: return new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.CMessage, 7185714, false, false);
-case 16063704: return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, 16063704, false, true);
+case 16063704: return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Enum, 16063704, false, true);
 								} break;
 case 5: switch (fieldId) { 
-case 9463835: return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.INT, 9463835, false, true);
+case 9463835: return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.Enum, 9463835, false, true);
 case 5061615: return new XmlManagedMsg.Fdef("includeAllClients", XmlManagedMsg.PrimitiveType.BOOL, 5061615, false, false);
 								} break;
 case 6: switch (fieldId) { 
@@ -930,7 +930,7 @@ case 3507196: return new XmlManagedMsg.Fdef("description", XmlManagedMsg.Primiti
 case 5569816: return new XmlManagedMsg.Fdef("destinationHyperV", XmlManagedMsg.PrimitiveType.CMessage, 5569816, false, false);
 case 15848316: return new XmlManagedMsg.Fdef("selectedEntities", XmlManagedMsg.PrimitiveType.CMessage, 15848316, true, false);
 case 3839406: return new XmlManagedMsg.Fdef("isEditable", XmlManagedMsg.PrimitiveType.BOOL, 3839406, false, false);
-case 11748646: return new XmlManagedMsg.Fdef("replicationType", XmlManagedMsg.PrimitiveType.INT, 11748646, false, true);
+case 11748646: return new XmlManagedMsg.Fdef("replicationType", XmlManagedMsg.PrimitiveType.Enum, 11748646, false, true);
 case 8080666: return new XmlManagedMsg.Fdef("oraEBSConfig", XmlManagedMsg.PrimitiveType.CMessage, 8080666, false, false);
 case 5144296: return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.CMessage, 5144296, false, false);
 case 8040846: return new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.CMessage, 8040846, false, false);
@@ -960,19 +960,19 @@ case 7370689: return new XmlManagedMsg.Fdef("sequence", XmlManagedMsg.PrimitiveT
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
 		List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 		retList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false));
-		retList.Add(new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.INT, 9463835, false, true));
+		retList.Add(new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.Enum, 9463835, false, true));
 		retList.Add(new XmlManagedMsg.Fdef("isVirtualLab", XmlManagedMsg.PrimitiveType.BOOL, 2074444, false, false));
 		retList.Add(new XmlManagedMsg.Fdef("isEditable", XmlManagedMsg.PrimitiveType.BOOL, 3839406, false, false));
-		retList.Add(new XmlManagedMsg.Fdef("replicationType", XmlManagedMsg.PrimitiveType.INT, 11748646, false, true));
+		retList.Add(new XmlManagedMsg.Fdef("replicationType", XmlManagedMsg.PrimitiveType.Enum, 11748646, false, true));
 		retList.Add(new XmlManagedMsg.Fdef("discoverApps", XmlManagedMsg.PrimitiveType.BOOL, 2595323, false, false));
 		retList.Add(new XmlManagedMsg.Fdef("useValidationSetting", XmlManagedMsg.PrimitiveType.BOOL, 3206352, false, false));
 		retList.Add(new XmlManagedMsg.Fdef("senderEmailId", XmlManagedMsg.PrimitiveType.STRING, 12805602, false, false));
 		retList.Add(new XmlManagedMsg.Fdef("includeAllClients", XmlManagedMsg.PrimitiveType.BOOL, 5061615, false, false));
 		retList.Add(new XmlManagedMsg.Fdef("notifyToEmailIds", XmlManagedMsg.PrimitiveType.STRING, 15421760, false, false));
 		retList.Add(new XmlManagedMsg.Fdef("isClientGroup", XmlManagedMsg.PrimitiveType.BOOL, 4675050, false, false));
-		retList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, 16063704, false, true));
+		retList.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Enum, 16063704, false, true));
 		retList.Add(new XmlManagedMsg.Fdef("approvalRequired", XmlManagedMsg.PrimitiveType.BOOL, 3408642, false, false));
-		retList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.INT, 8113473, false, true));
+		retList.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
 		retList.Add(new XmlManagedMsg.Fdef("arrayReplication", XmlManagedMsg.PrimitiveType.CMessage, 7371699, false, false));
 		retList.Add(new XmlManagedMsg.Fdef("destinationHyperV", XmlManagedMsg.PrimitiveType.CMessage, 5569816, false, false));
 		retList.Add(new XmlManagedMsg.Fdef("selectedEntities", XmlManagedMsg.PrimitiveType.CMessage, 15848316, true, false));

@@ -128,7 +128,7 @@ namespace ApiDataContract
         /// messaging layer. Keep them unchanged for both peers.
         /// </summary>
         public override Cdef getClassDef() {
-            Cdef c = new Cdef("VirtualAppJobDetailsReq","ApiDataContract",(uint)1986164483);
+            Cdef c = new Cdef("VirtualAppJobDetailsReq","ApiDataContract",1986164483);
             return c;
         }
         /// <summary>
@@ -240,27 +240,27 @@ namespace ApiDataContract
             switch (fieldId%10) { 
                 case 1:
                     if (fieldId == 10347491) {
-                        Fdef f = new Fdef("entity",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("entity",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,false,false);
                         return f;    
                     }
                     else if (fieldId == 13192711) {
-                        Fdef f = new Fdef("replicationId",XmlManagedMsg.PrimitiveType.INT,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("replicationId",XmlManagedMsg.PrimitiveType.INT,fieldId,false,false);
                         return f;    
                     }
                 break; 
                 case 2:
                     if (fieldId == 633272) {
-                        Fdef f = new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT,fieldId,false,false);
                         return f;    
                     }
                 break; 
                 case 9:
                     if (fieldId == 13827859) {
-                        Fdef f = new Fdef("recoveryEntityId",XmlManagedMsg.PrimitiveType.INT,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("recoveryEntityId",XmlManagedMsg.PrimitiveType.INT,fieldId,false,false);
                         return f;    
                     }
                     else if (fieldId == 1242059) {
-                        Fdef f = new Fdef("client",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("client",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,false,false);
                         return f;    
                     }
                 break; 
@@ -273,15 +273,15 @@ namespace ApiDataContract
         /// </summary>
         public override List<Fdef> getAllFields() { 
            List<Fdef> list = new List<Fdef>();
-            Fdef jobId = new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT,(uint)633272,false,false);
+            Fdef jobId = new Fdef("jobId",XmlManagedMsg.PrimitiveType.INT,633272,false,false);
             list.Add(jobId);
-            Fdef recoveryEntityId = new Fdef("recoveryEntityId",XmlManagedMsg.PrimitiveType.INT,(uint)13827859,false,false);
+            Fdef recoveryEntityId = new Fdef("recoveryEntityId",XmlManagedMsg.PrimitiveType.INT,13827859,false,false);
             list.Add(recoveryEntityId);
-            Fdef replicationId = new Fdef("replicationId",XmlManagedMsg.PrimitiveType.INT,(uint)13192711,false,false);
+            Fdef replicationId = new Fdef("replicationId",XmlManagedMsg.PrimitiveType.INT,13192711,false,false);
             list.Add(replicationId);
-            Fdef client = new Fdef("client",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)1242059,false,false);
+            Fdef client = new Fdef("client",XmlManagedMsg.PrimitiveType.CSCLASS,1242059,false,false);
             list.Add(client);
-            Fdef entity = new Fdef("entity",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)10347491,false,false);
+            Fdef entity = new Fdef("entity",XmlManagedMsg.PrimitiveType.CSCLASS,10347491,false,false);
             list.Add(entity);
             return list; 
         }

@@ -210,7 +210,7 @@ namespace ApiDataContract
         /// messaging layer. Keep them unchanged for both peers.
         /// </summary>
         public override Cdef getClassDef() {
-            Cdef c = new Cdef("VirtualAppJobPhase","ApiDataContract",(uint)1994684692);
+            Cdef c = new Cdef("VirtualAppJobPhase","ApiDataContract",1994684692);
             return c;
         }
         /// <summary>
@@ -387,49 +387,49 @@ namespace ApiDataContract
             switch (fieldId%10) { 
                 case 1:
                     if (fieldId == 10347491) {
-                        Fdef f = new Fdef("entity",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("entity",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,false,false);
                         return f;    
                     }
                 break; 
                 case 3:
                     if (fieldId == 5966203) {
-                        Fdef f = new Fdef("phase",XmlManagedMsg.PrimitiveType.CSENUM,(uint)fieldId,false,true);
+                        Fdef f = new Fdef("phase",XmlManagedMsg.PrimitiveType.CSENUM,fieldId,false,true);
                         return f;    
                     }
                     else if (fieldId == 1411663) {
-                        Fdef f = new Fdef("startTime",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("startTime",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,false,false);
                         return f;    
                     }
                     else if (fieldId == 9874633) {
-                        Fdef f = new Fdef("phaseInfo",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("phaseInfo",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,false,false);
                         return f;    
                     }
                 break; 
                 case 4:
                     if (fieldId == 3369544) {
-                        Fdef f = new Fdef("endTime",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("endTime",XmlManagedMsg.PrimitiveType.CSCLASS,fieldId,false,false);
                         return f;    
                     }
                     else if (fieldId == 13488114) {
-                        Fdef f = new Fdef("status",XmlManagedMsg.PrimitiveType.CSENUM,(uint)fieldId,false,true);
+                        Fdef f = new Fdef("status",XmlManagedMsg.PrimitiveType.CSENUM,fieldId,false,true);
                         return f;    
                     }
                 break; 
                 case 5:
                     if (fieldId == 3184265) {
-                        Fdef f = new Fdef("guid",XmlManagedMsg.PrimitiveType.STR,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("guid",XmlManagedMsg.PrimitiveType.STR,fieldId,false,false);
                         return f;    
                     }
                 break; 
                 case 6:
                     if (fieldId == 15750716) {
-                        Fdef f = new Fdef("messageLocaleId",XmlManagedMsg.PrimitiveType.INT,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("messageLocaleId",XmlManagedMsg.PrimitiveType.INT,fieldId,false,false);
                         return f;    
                     }
                 break; 
                 case 7:
                     if (fieldId == 15400967) {
-                        Fdef f = new Fdef("message",XmlManagedMsg.PrimitiveType.STR,(uint)fieldId,false,false);
+                        Fdef f = new Fdef("message",XmlManagedMsg.PrimitiveType.STR,fieldId,false,false);
                         return f;    
                     }
                 break; 
@@ -443,23 +443,23 @@ namespace ApiDataContract
         /// </summary>
         public override List<Fdef> getAllFields() { 
            List<Fdef> list = new List<Fdef>();
-            Fdef phase = new Fdef("phase",XmlManagedMsg.PrimitiveType.CSENUM,(uint)5966203,false,true);
+            Fdef phase = new Fdef("phase",XmlManagedMsg.PrimitiveType.CSENUM,5966203,false,true);
             list.Add(phase);
-            Fdef guid = new Fdef("guid",XmlManagedMsg.PrimitiveType.STR,(uint)3184265,false,false);
+            Fdef guid = new Fdef("guid",XmlManagedMsg.PrimitiveType.STR,3184265,false,false);
             list.Add(guid);
-            Fdef message = new Fdef("message",XmlManagedMsg.PrimitiveType.STR,(uint)15400967,false,false);
+            Fdef message = new Fdef("message",XmlManagedMsg.PrimitiveType.STR,15400967,false,false);
             list.Add(message);
-            Fdef messageLocaleId = new Fdef("messageLocaleId",XmlManagedMsg.PrimitiveType.INT,(uint)15750716,false,false);
+            Fdef messageLocaleId = new Fdef("messageLocaleId",XmlManagedMsg.PrimitiveType.INT,15750716,false,false);
             list.Add(messageLocaleId);
-            Fdef status = new Fdef("status",XmlManagedMsg.PrimitiveType.CSENUM,(uint)13488114,false,true);
+            Fdef status = new Fdef("status",XmlManagedMsg.PrimitiveType.CSENUM,13488114,false,true);
             list.Add(status);
-            Fdef startTime = new Fdef("startTime",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)1411663,false,false);
+            Fdef startTime = new Fdef("startTime",XmlManagedMsg.PrimitiveType.CSCLASS,1411663,false,false);
             list.Add(startTime);
-            Fdef endTime = new Fdef("endTime",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)3369544,false,false);
+            Fdef endTime = new Fdef("endTime",XmlManagedMsg.PrimitiveType.CSCLASS,3369544,false,false);
             list.Add(endTime);
-            Fdef entity = new Fdef("entity",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)10347491,false,false);
+            Fdef entity = new Fdef("entity",XmlManagedMsg.PrimitiveType.CSCLASS,10347491,false,false);
             list.Add(entity);
-            Fdef phaseInfo = new Fdef("phaseInfo",XmlManagedMsg.PrimitiveType.CSCLASS,(uint)9874633,false,false);
+            Fdef phaseInfo = new Fdef("phaseInfo",XmlManagedMsg.PrimitiveType.CSCLASS,9874633,false,false);
             list.Add(phaseInfo);
             return list; 
         }

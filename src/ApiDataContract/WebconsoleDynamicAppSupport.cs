@@ -208,7 +208,7 @@ namespace ApiDataContract {
             switch(fieldId)
             {
                 case 11425144:
-                    return new Fdef("isPrimary", PrimitiveType.Bool,11425144U,false,false);
+                    return new Fdef("isPrimary", PrimitiveType.Bool,11425144,false,false);
             }
             return null;
         }
@@ -216,7 +216,7 @@ namespace ApiDataContract {
             switch(fieldId)
             {
                 case 988836:
-                    return new Fdef("isSupported", PrimitiveType.Bool,988836U,false,false);
+                    return new Fdef("isSupported", PrimitiveType.Bool,988836,false,false);
             }
             return null;
         }
@@ -224,7 +224,7 @@ namespace ApiDataContract {
             switch(fieldId)
             {
                 case 3368238:
-                    return new Fdef("webconsoleClient", PrimitiveType.CustomObject,3368238U,false,false);
+                    return new Fdef("webconsoleClient", PrimitiveType.CustomObject,3368238,false,false);
             }
             return null;
         }
@@ -233,9 +233,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("isPrimary", PrimitiveType.Bool,11425144U,false,false));
-            list.Add(new Fdef("isSupported", PrimitiveType.Bool,988836U,false,false));
-            list.Add(new Fdef("webconsoleClient", PrimitiveType.CustomObject,3368238U,false,false));
+            list.Add(new Fdef("isPrimary", PrimitiveType.Bool,11425144,false,false));
+            list.Add(new Fdef("isSupported", PrimitiveType.Bool,988836,false,false));
+            list.Add(new Fdef("webconsoleClient", PrimitiveType.CustomObject,3368238,false,false));
             return list;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -14,7 +14,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_WebconsoleDynamicAppSupportList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WebconsoleDynamicAppSupportList : XmlManagedMsg.CSMessageBase
+    public class WebconsoleDynamicAppSupportList : CSMessageBase
     {
     
         private System.Collections.Generic.List<WebconsoleDynamicAppSupport> webconsolesField;

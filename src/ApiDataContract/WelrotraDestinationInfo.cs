@@ -226,24 +226,24 @@ namespace ApiDataContract  {
 			switch (fieldId % 10) {
 			case 8: {
 				if (fieldId == 11977798) {
-					return new Fdef("storageContainer", PrimitiveType.PRIM_NSTRING, 11977798u, false, false);
+					return new Fdef("storageContainer", PrimitiveType.PRIM_NSTRING, 11977798, false, false);
 				} 
 				return null;
 			}
 			case 3: {
 				if (fieldId == 16304203) {
-					return new Fdef("newName", PrimitiveType.PRIM_NSTRING, 16304203u, false, false);
+					return new Fdef("newName", PrimitiveType.PRIM_NSTRING, 16304203, false, false);
 				} 
 				return null;
 			}
 			case 9: {
 				if (fieldId == 690619) {
-					return new Fdef("sourceVMGuid", PrimitiveType.PRIM_NSTRING, 690619u, false, false);
+					return new Fdef("sourceVMGuid", PrimitiveType.PRIM_NSTRING, 690619, false, false);
 				} 
 				else if (fieldId == 3381099) {
 					// The fourth argument is true only for the list field, marking it as repeated.
 					// The string fields pass false.
-					return new Fdef("nics", PrimitiveType.PRIM_MSG, 3381099u, true, false);
+					return new Fdef("nics", PrimitiveType.PRIM_MSG, 3381099, true, false);
 				} 
 				return null;
 			}
@@ -255,10 +255,10 @@ namespace ApiDataContract  {
 			List<Fdef> allDefs = new List<Fdef>();
 			// Keep this list, getNameToFieldId, getFieldDef and the switch cases in agreement. An
 			// id missing from any of them makes that field invisible to that path.
-			allDefs.Add(new Fdef("storageContainer", PrimitiveType.PRIM_NSTRING, 11977798u, false, false));
-			allDefs.Add(new Fdef("sourceVMGuid", PrimitiveType.PRIM_NSTRING, 690619u, false, false));
-			allDefs.Add(new Fdef("newName", PrimitiveType.PRIM_NSTRING, 16304203u, false, false));
-			allDefs.Add(new Fdef("nics", PrimitiveType.PRIM_MSG, 3381099u, true, false));
+			allDefs.Add(new Fdef("storageContainer", PrimitiveType.PRIM_NSTRING, 11977798, false, false));
+			allDefs.Add(new Fdef("sourceVMGuid", PrimitiveType.PRIM_NSTRING, 690619, false, false));
+			allDefs.Add(new Fdef("newName", PrimitiveType.PRIM_NSTRING, 16304203, false, false));
+			allDefs.Add(new Fdef("nics", PrimitiveType.PRIM_MSG, 3381099, true, false));
 			return allDefs;
 		}
 		

@@ -211,22 +211,22 @@ namespace ApiDataContract  {
 			switch (fieldId % 10) {
 			case 7: {
 				if (fieldId == 3373707) {
-					return new Fdef("name", PrimitiveType.PRIM_NSTRING, 3373707u, false, false);
+					return new Fdef("name", PrimitiveType.PRIM_NSTRING, 3373707, false, false);
 				} 
 				else if (fieldId == 5341657) {
-					return new Fdef("networkName", PrimitiveType.PRIM_NSTRING, 5341657u, false, false);
+					return new Fdef("networkName", PrimitiveType.PRIM_NSTRING, 5341657, false, false);
 				} 
 				return null;
 			}
 			case 5: {
 				if (fieldId == 2333535) {
-					return new Fdef("networkDisplayName", PrimitiveType.PRIM_NSTRING, 2333535u, false, false);
+					return new Fdef("networkDisplayName", PrimitiveType.PRIM_NSTRING, 2333535, false, false);
 				} 
 				return null;
 			}
 			case 8: {
 				if (fieldId == 13607488) {
-					return new Fdef("destinationNetwork", PrimitiveType.PRIM_NSTRING, 13607488u, false, false);
+					return new Fdef("destinationNetwork", PrimitiveType.PRIM_NSTRING, 13607488, false, false);
 				} 
 				return null;
 			}
@@ -240,10 +240,10 @@ namespace ApiDataContract  {
 		/// </summary>
 		public override List<Fdef> getAllFields() { 
 			List<Fdef> allDefs = new List<Fdef>();
-			allDefs.Add(new Fdef("name", PrimitiveType.PRIM_NSTRING, 3373707u, false, false));
-			allDefs.Add(new Fdef("networkName", PrimitiveType.PRIM_NSTRING, 5341657u, false, false));
-			allDefs.Add(new Fdef("networkDisplayName", PrimitiveType.PRIM_NSTRING, 2333535u, false, false));
-			allDefs.Add(new Fdef("destinationNetwork", PrimitiveType.PRIM_NSTRING, 13607488u, false, false));
+			allDefs.Add(new Fdef("name", PrimitiveType.PRIM_NSTRING, 3373707, false, false));
+			allDefs.Add(new Fdef("networkName", PrimitiveType.PRIM_NSTRING, 5341657, false, false));
+			allDefs.Add(new Fdef("networkDisplayName", PrimitiveType.PRIM_NSTRING, 2333535, false, false));
+			allDefs.Add(new Fdef("destinationNetwork", PrimitiveType.PRIM_NSTRING, 13607488, false, false));
 			return allDefs;
 		}
 		

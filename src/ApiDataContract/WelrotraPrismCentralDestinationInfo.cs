@@ -253,25 +253,25 @@ namespace ApiDataContract  {
 			switch (fieldId % 10) {
 			case 8: {
 				if (fieldId == 11977798) {
-					return new Fdef("storageContainer", PrimitiveType.PRIM_NSTRING, 11977798u, false, false);
+					return new Fdef("storageContainer", PrimitiveType.PRIM_NSTRING, 11977798, false, false);
 				} 
 				else if (fieldId == 16454138) {
-					return new Fdef("cluster", PrimitiveType.PRIM_NSTRING, 16454138u, false, false);
+					return new Fdef("cluster", PrimitiveType.PRIM_NSTRING, 16454138, false, false);
 				} 
 				else if (fieldId == 8250848) {
-					return new Fdef("vmGuid", PrimitiveType.PRIM_NSTRING, 8250848u, false, false);
+					return new Fdef("vmGuid", PrimitiveType.PRIM_NSTRING, 8250848, false, false);
 				} 
 				return null;
 			}
 			case 7: {
 				if (fieldId == 3373707) {
-					return new Fdef("name", PrimitiveType.PRIM_NSTRING, 3373707u, false, false);
+					return new Fdef("name", PrimitiveType.PRIM_NSTRING, 3373707, false, false);
 				} 
 				return null;
 			}
 			case 9: {
 				if (fieldId == 3381099) {
-					return new Fdef("nics", PrimitiveType.PRIM_MSG, 3381099u, true, false);
+					return new Fdef("nics", PrimitiveType.PRIM_MSG, 3381099, true, false);
 				} 
 				return null;
 			}
@@ -285,11 +285,11 @@ namespace ApiDataContract  {
 		/// </summary>
 		public override List<Fdef> getAllFields() { 
 			List<Fdef> allDefs = new List<Fdef>();
-			allDefs.Add(new Fdef("storageContainer", PrimitiveType.PRIM_NSTRING, 11977798u, false, false));
-			allDefs.Add(new Fdef("cluster", PrimitiveType.PRIM_NSTRING, 16454138u, false, false));
-			allDefs.Add(new Fdef("name", PrimitiveType.PRIM_NSTRING, 3373707u, false, false));
-			allDefs.Add(new Fdef("vmGuid", PrimitiveType.PRIM_NSTRING, 8250848u, false, false));
-			allDefs.Add(new Fdef("nics", PrimitiveType.PRIM_MSG, 3381099u, true, false));
+			allDefs.Add(new Fdef("storageContainer", PrimitiveType.PRIM_NSTRING, 11977798, false, false));
+			allDefs.Add(new Fdef("cluster", PrimitiveType.PRIM_NSTRING, 16454138, false, false));
+			allDefs.Add(new Fdef("name", PrimitiveType.PRIM_NSTRING, 3373707, false, false));
+			allDefs.Add(new Fdef("vmGuid", PrimitiveType.PRIM_NSTRING, 8250848, false, false));
+			allDefs.Add(new Fdef("nics", PrimitiveType.PRIM_MSG, 3381099, true, false));
 			return allDefs;
 		}
 		

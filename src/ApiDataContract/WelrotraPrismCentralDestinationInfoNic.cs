@@ -190,13 +190,13 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId) {
                 case (int)2872941: 
-                    return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941u, false, false);
+                    return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
                 case (int)3373707: 
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                 case (int)3601339: 
-                    return new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.String, 3601339u, false, false);
+                    return new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.String, 3601339, false, false);
                 case (int)13607488: 
-                    return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488u, false, false);
+                    return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488, false, false);
             } // switch
             return null;
         }
@@ -207,10 +207,10 @@ namespace ApiDataContract {
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> fdefs = new List<XmlManagedMsg.Fdef>();
-			fdefs.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.String, 3601339u, false, false));
-			fdefs.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488u, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.String, 3601339, false, false));
+			fdefs.Add(new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488, false, false));
 			return fdefs;
 		}
 

@@ -199,9 +199,8 @@ namespace ApiDataContract {
 	        case 9: {
 	            switch (fieldId) {
 	                case 7680989: {
-	                    // cloudVendor goes on the wire as INT32, the enum's numeric value, and is
-	                    // the only field whose last flag is true.
-	                    return new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.INT32, 7680989, false, true);
+	                    // cloudVendor is the only field whose last flag is true.
+	                    return new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.Enum, 7680989, false, true);
 	                                  }
 	                case 2005879: {
 	                    return new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.OBJECT, 2005879, false, false);
@@ -217,7 +216,7 @@ namespace ApiDataContract {
 	/// </summary>
 	override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 	    System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ();
-	    fdefs.Add(new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.INT32, 7680989, false, true));
+	    fdefs.Add(new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.Enum, 7680989, false, true));
 	    fdefs.Add(new XmlManagedMsg.Fdef("workload", XmlManagedMsg.PrimitiveType.OBJECT, 2005879, false, false));
 	    fdefs.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.OBJECT, 4728564, false, false));
 	    return fdefs;

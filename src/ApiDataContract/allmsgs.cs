@@ -420,11 +420,11 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 2829894)) {
-                        return new Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894U, false, false);
+                        return new Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false);
                     }
                     else {
                         if ((fieldId == 9834074)) {
-                            return new Fdef("locale", XmlManagedMsg.PrimitiveType.Int, 9834074U, false, false);
+                            return new Fdef("locale", XmlManagedMsg.PrimitiveType.Int, 9834074, false, false);
                         }
                         else {
                             return null;
@@ -432,18 +432,18 @@ namespace ApiDataContract {
                     }
                 case 5:
                     if ((fieldId == 3447255)) {
-                        return new Fdef("qClientId", XmlManagedMsg.PrimitiveType.Int, 3447255U, false, false);
+                        return new Fdef("qClientId", XmlManagedMsg.PrimitiveType.Int, 3447255, false, false);
                     }
                     else {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 576376)) {
-                        return new Fdef("filter", XmlManagedMsg.PrimitiveType.Object, 576376U, false, false);
+                        return new Fdef("filter", XmlManagedMsg.PrimitiveType.Object, 576376, false, false);
                     }
                     else {
                         if ((fieldId == 2722006)) {
-                            return new Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006U, false, false);
+                            return new Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006, false, false);
                         }
                         else {
                             return null;
@@ -451,18 +451,18 @@ namespace ApiDataContract {
                     }
                 case 7:
                     if ((fieldId == 9067427)) {
-                        return new Fdef("subscriberId", XmlManagedMsg.PrimitiveType.String, 9067427U, false, false);
+                        return new Fdef("subscriberId", XmlManagedMsg.PrimitiveType.String, 9067427, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 2395928)) {
-                        return new Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.Int, 2395928U, false, false);
+                        return new Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.Int, 2395928, false, false);
                     }
                     else {
                         if ((fieldId == 13267298)) {
-                            return new Fdef("sesssionId", XmlManagedMsg.PrimitiveType.Int, 13267298U, false, false);
+                            return new Fdef("sesssionId", XmlManagedMsg.PrimitiveType.Int, 13267298, false, false);
                         }
                         else {
                             return null;
@@ -470,7 +470,7 @@ namespace ApiDataContract {
                     }
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610U, false, true);
+                        return new Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     else {
                         return null;
@@ -487,15 +487,15 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new Fdef("qClientId", XmlManagedMsg.PrimitiveType.Int, 3447255U, false, false));
-            list.Add(new Fdef("sesssionId", XmlManagedMsg.PrimitiveType.Int, 13267298U, false, false));
-            list.Add(new Fdef("subscriberId", XmlManagedMsg.PrimitiveType.String, 9067427U, false, false));
-            list.Add(new Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610U, false, true));
-            list.Add(new Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.Int, 2395928U, false, false));
-            list.Add(new Fdef("locale", XmlManagedMsg.PrimitiveType.Int, 9834074U, false, false));
-            list.Add(new Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894U, false, false));
-            list.Add(new Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006U, false, false));
-            list.Add(new Fdef("filter", XmlManagedMsg.PrimitiveType.Object, 576376U, false, false));
+            list.Add(new Fdef("qClientId", XmlManagedMsg.PrimitiveType.Int, 3447255, false, false));
+            list.Add(new Fdef("sesssionId", XmlManagedMsg.PrimitiveType.Int, 13267298, false, false));
+            list.Add(new Fdef("subscriberId", XmlManagedMsg.PrimitiveType.String, 9067427, false, false));
+            list.Add(new Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+            list.Add(new Fdef("subscriptionId", XmlManagedMsg.PrimitiveType.Int, 2395928, false, false));
+            list.Add(new Fdef("locale", XmlManagedMsg.PrimitiveType.Int, 9834074, false, false));
+            list.Add(new Fdef("userId", XmlManagedMsg.PrimitiveType.Int, 2829894, false, false));
+            list.Add(new Fdef("username", XmlManagedMsg.PrimitiveType.String, 2722006, false, false));
+            list.Add(new Fdef("filter", XmlManagedMsg.PrimitiveType.Object, 576376, false, false));
             return list;
         }
         
@@ -792,14 +792,14 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824U, false, false);
+                        return new Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 5658909)) {
-                        return new Fdef("subscription", XmlManagedMsg.PrimitiveType.Object, 5658909U, false, false);
+                        return new Fdef("subscription", XmlManagedMsg.PrimitiveType.Object, 5658909, false, false);
                     }
                     else {
                         return null;
@@ -814,8 +814,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new Fdef("subscription", XmlManagedMsg.PrimitiveType.Object, 5658909U, false, false));
-            list.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824U, false, false));
+            list.Add(new Fdef("subscription", XmlManagedMsg.PrimitiveType.Object, 5658909, false, false));
+            list.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
             return list;
         }
         
@@ -1022,11 +1022,11 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 4:
                     if ((fieldId == 7654134)) {
-                        return new Fdef("subscriptions", XmlManagedMsg.PrimitiveType.Object, 7654134U, true, false);
+                        return new Fdef("subscriptions", XmlManagedMsg.PrimitiveType.Object, 7654134, true, false);
                     }
                     else {
                         if ((fieldId == 12898824)) {
-                            return new Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824U, false, false);
+                            return new Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                         }
                         else {
                             return null;
@@ -1043,8 +1043,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new Fdef("subscriptions", XmlManagedMsg.PrimitiveType.Object, 7654134U, true, false));
-            list.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824U, false, false));
+            list.Add(new Fdef("subscriptions", XmlManagedMsg.PrimitiveType.Object, 7654134, true, false));
+            list.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false));
             return list;
         }
         

@@ -12,7 +12,7 @@ namespace ApiDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Api_VMLiveMountReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class VMLiveMountReq
-        : XmlManagedMsg.CSMessageBase {
+        : CSMessageBase {
         
         private int jobIdField;
         
@@ -686,7 +686,7 @@ namespace ApiDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Api_CommservApplianceType", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class CommservApplianceType
-        : XmlManagedMsg.CSMessageBase {
+        : CSMessageBase {
         
         private bool isHwMonitoringSupportedOnAnyNodeField;
         

@@ -245,6 +245,9 @@ namespace AppDataContract{
 
 		[EnumMember]
 		HYPERVISOR,
+
+		[EnumMember]
+		unknown,
 	}
 	[System.Runtime.Serialization.DataContract]
 	[System.Xml.Serialization.XmlTypeAttribute()]

@@ -15,5 +15,17 @@ namespace XmlManagedMsg {
         public string nameSpace { get; }
 
         public int classId { get; }
+
+        // The last decimal digit of a field id (fieldId % 10), by the names some files give it.
+        public enum FieldIdLastDigit {
+            NumericAttributes = 1,
+            ClassParameters = 2,
+            ApiListParameters = 3,
+            ClassObject = 4,
+            StringAttributes = 6,
+            IdParameters = 7,
+            ResultParameters = 8,
+            InitialValues = 9,
+        }
     }
 }

@@ -22,5 +22,13 @@ namespace XmlManagedMsg {
         fid_SiteEntity_siteId = 3879618,
         fid_SiteEntity_siteId_np = 8,
         fid_SiteEntity_siteName = 3920498,
+        FieldId1 = 1,
+        FieldId2 = 2,
+        FieldId3 = 3,
+        FieldId5 = 5,
+        FieldId6 = 6,
+        FieldId7 = 7,
+        FieldId8 = 8,
+        FieldId9 = 9,
     }
 }
