@@ -13,7 +13,7 @@ namespace ValroRen
     [System.Runtime.Serialization.DataContractAttribute()]
     public class VMModifierInfo : CSMessageBase 
     {
-                private VMResourceKind resourceKindField;
+                private ApiDataContract.VMResourceKind resourceKindField;
                 private System.String modifierField;
                 private System.String nameField;
                 
@@ -23,7 +23,7 @@ namespace ValroRen
                     /// </summary>
                     [System.Xml.Serialization.XmlAttributeAttribute()]
                     [System.Runtime.Serialization.DataMemberAttribute()]
-                    public VMResourceKind resourceKind
+                    public ApiDataContract.VMResourceKind resourceKind
                     {
                         get
                         {
@@ -144,7 +144,7 @@ namespace ValroRen
              case 0 :
                  switch (fieldId) {
                      case 0x12bcc2 :
-                         this.resourceKind = (VMResourceKind)fieldValue;
+                         this.resourceKind = (ApiDataContract.VMResourceKind)fieldValue;
                          break;
                  }
                  break;

@@ -296,10 +296,4 @@ namespace ValroRen
         [EnumMember()]
         NONE,
     }
-
-    [XmlTypeAttribute()]
-    [DataContractAttribute()]
-    public enum VMResourceKind
-    {
-    }
 }
