@@ -665,7 +665,7 @@ namespace IdaDataContract
 					}; 
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute(); 
-                case AttributeEnum.IMWS:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract(); 
 			}
 			return null;

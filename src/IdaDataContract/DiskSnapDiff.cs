@@ -555,7 +555,7 @@ namespace IdaDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.IMWSData : return new XmlManagedMsg.IMWSDataContract();
+                case AttributeEnum.DataContract : return new XmlManagedMsg.IMWSDataContract();
                 case AttributeEnum.SerializableAttribute : return new System.SerializableAttribute();
                 case AttributeEnum.XMLRootAttribute : return new System.Xml.Serialization.XmlRootAttribute("Ida_DiskSnapDiff") {Namespace="", IsNullable=false};
                 default:

@@ -205,7 +205,7 @@ namespace IdaDataContract
 					}; 
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute(); 
-                case AttributeEnum.IMWS:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract(); 
 			}
 			return null;

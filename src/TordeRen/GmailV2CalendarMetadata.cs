@@ -324,7 +324,7 @@ namespace TordeRen {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.imwsContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsg.AttributeEnum.xmlType:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.xmlRoot:
                     // Namespace "" and IsNullable false copy the declaration: the root element has
@@ -833,7 +833,7 @@ namespace TordeRen {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.imwsContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsg.AttributeEnum.xmlType:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.xmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GmailV2EventMetadata");
@@ -1065,7 +1065,7 @@ namespace TordeRen {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.imwsContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsg.AttributeEnum.xmlType:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.xmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GmailV2ContactGroupMetadata");
@@ -1486,7 +1486,7 @@ namespace TordeRen {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.imwsContract:
                     return new XmlManagedMsg.IMWSDataContract();
-                case XmlManagedMsg.AttributeEnum.xmlType:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.xmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GmailV2ContactMetadata");

@@ -371,7 +371,7 @@ namespace ValroRen {
                     {
                         return new XmlManagedMsg.IMWSDataContract();
                     }
-                case (XmlManagedMsg.AttributeEnum.Type):
+                case (XmlManagedMsg.AttributeEnum.Serializable):
                     {
                         return new System.SerializableAttribute();
                     }

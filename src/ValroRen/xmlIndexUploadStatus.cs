@@ -196,7 +196,7 @@ namespace ValroRen {
         {
 			switch (attributeName)
             {
-		    	case (XmlManagedMsg.AttributeEnum.ATT_IMWSDataContract):
+		    	case (XmlManagedMsg.AttributeEnum.DataContract):
 		    	    return new XmlManagedMsg.IMWSDataContract();
 		    	    
 		    	case (XmlManagedMsg.AttributeEnum.ATT_Serializable):

@@ -24,9 +24,4 @@ public class BMRDataContractTest {
         Assert.Equal(3260UL, back.ulInitiatorPort);
         Assert.Equal("Disk1", back.lstIscsciInfo[0].strDeviceName);
     }
-
-    [Fact]
-    public void StoragePoolAnswersItsDataContract() {
-        Assert.IsType<IMWSDataContract>(new SMStoragePool().getClassAttribute(AttributeEnum.DataContract));
-    }
 }

@@ -26,13 +26,4 @@ public class BelriTraTest {
         Assert.Equal("paired", back.blrConfigStatus[0].statusDescription);
         Assert.Equal(BLRConfigStatus.FAILED, back.blrConfigStatus[0].status);
     }
-
-    // These answered their class attributes under spellings of other kinds.
-    [Fact]
-    public void ClassAttributesAnswerForTheirOwnKinds() {
-        foreach (XmlMsg msg in new XmlMsg[] { new ContentIndexingProps(), new CDRFanInGetPairsUnderRecoveryPointReq(), new SIDBStoreControlResp() }) {
-            Assert.IsType<SerializableAttribute>(msg.getClassAttribute(AttributeEnum.Serializable));
-            Assert.IsType<IMWSDataContract>(msg.getClassAttribute(AttributeEnum.DataContract));
-        }
-    }
 }

@@ -23,11 +23,4 @@ public class CymeFenTest {
         Assert.Equal(42u, back.jobId);
         Assert.Equal("names.nsf", Assert.Single(back.dbList).dbName);
     }
-
-    // These answered getClassAttribute(DataContract) with null through a spelling meant for data members.
-    [Fact]
-    public void ClassesAnswerTheirDataContract() {
-        Assert.IsType<IMWSDataContract>(new PerformanceProcess().getClassAttribute(AttributeEnum.DataContract));
-        Assert.IsType<IMWSDataContract>(new QFLDProcessFileListResp().getClassAttribute(AttributeEnum.DataContract));
-    }
 }

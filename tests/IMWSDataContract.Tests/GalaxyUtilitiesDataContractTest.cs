@@ -22,9 +22,4 @@ public class GalaxyUtilitiesDataContractTest {
         Assert.Equal(12, back.backupSets[0].backupSetId);
         Assert.Equal("defaultBackupSet", back.backupSets[0].backupSetName);
     }
-
-    [Fact]
-    public void InstancesResponseAnswersItsDataContract() {
-        Assert.IsType<IMWSDataContract>(new QGetInstancesRespMsg().getClassAttribute(AttributeEnum.DataContract));
-    }
 }

@@ -26,13 +26,4 @@ public class GalteRenTest {
         Assert.Equal("Job failed", back.alertTypeName);
         Assert.Equal(3u, back.availCriteriaList[0].criteriaId);
     }
-
-    // These messages answered their Serializable and data-contract attributes under spellings that ask for other kinds.
-    [Fact]
-    public void UploadAndDownloadMessagesAnswerTheirClassAttributes() {
-        foreach (XmlMsg msg in new XmlMsg[] { new UploadRequest(), new UploadResponse(), new DownloadResponse() }) {
-            Assert.IsType<System.SerializableAttribute>(msg.getClassAttribute(AttributeEnum.Serializable));
-            Assert.IsType<IMWSDataContract>(msg.getClassAttribute(AttributeEnum.DataContract));
-        }
-    }
 }

@@ -29,12 +29,4 @@ public class JobManagerDataContractTest {
         Assert.Equal("alpha", back.clients[0].clientName);
         Assert.Equal(2, back.clients[0].clientId);
     }
-
-    // These answered their class attributes under spellings of other kinds.
-    [Fact]
-    public void ClassAttributesAnswerForTheirOwnKinds() {
-        foreach (XmlMsg msg in new XmlMsg[] { new JMAuxCopyJobUpdate(), new JMBkpJobUpdateBulk() })
-            Assert.IsType<XmlManagedMsg.IMWSDataContract>(msg.getClassAttribute(AttributeEnum.DataContract));
-        Assert.IsType<System.SerializableAttribute>(new JobDetailGeneral().getClassAttribute(AttributeEnum.Serializable));
-    }
 }

@@ -13,7 +13,8 @@ using XmlManagedMsg;
 // Over every message class of a part: each field of getAllFields has one id and name in
 // getNameToFieldId and getFieldDef, is of the kind of its property's C# type, takes a value of that
 // type through setFieldValue and gives it back through getFieldValue, and getFieldAttribute answers
-// as the property's own XML attribute says; getClassAttribute(XmlRoot) names the class's own [XmlRoot].
+// as the property's own XML attribute says; getClassAttribute(XmlRoot) names the class's own [XmlRoot],
+// and a class marked [Serializable] or [DataContract] answers getClassAttribute for them.
 public class MessageSweep {
 
     public static IEnumerable<object[]> Parts() {
@@ -47,6 +48,11 @@ public class MessageSweep {
         var root = (XmlRootAttribute)Attribute.GetCustomAttribute(type, typeof(XmlRootAttribute), false);
         if (root != null && (msg.getClassAttribute(AttributeEnum.XmlRoot) as XmlRootAttribute)?.ElementName != root.ElementName)
             return "getClassAttribute(XmlRoot) is not " + root.ElementName;
+        if (type.IsSerializable && !(msg.getClassAttribute(AttributeEnum.Serializable) is SerializableAttribute))
+            return "getClassAttribute(Serializable) gives no SerializableAttribute";
+        if (Attribute.IsDefined(type, typeof(System.Runtime.Serialization.DataContractAttribute), false)
+            && !(msg.getClassAttribute(AttributeEnum.DataContract) is XmlManagedMsg.IMWSDataContract || msg.getClassAttribute(AttributeEnum.DataContract) is MiraTo))
+            return "getClassAttribute(DataContract) gives no data-contract attribute";
         foreach (Fdef fdef in msg.getAllFields()) {
             string field = fdef.name + " (" + fdef.fieldId + ")";
             if (msg.getNameToFieldId(fdef.name) != fdef.fieldId)

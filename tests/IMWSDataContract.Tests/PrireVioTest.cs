@@ -21,11 +21,4 @@ public class PrireVioTest {
         Assert.Equal(VaultTrackerOperationType.PICKED_UP, back.opType);
         Assert.Equal(42, back.vtActionList[0].actionId);
     }
-
-    // Classes whose getClassAttribute asked for Serializable or DataContract under another kind's spelling.
-    [Fact]
-    public void ClassAttributesAnswerTheirOwnKind() {
-        Assert.IsType<System.SerializableAttribute>(new TeamsContentReq().getClassAttribute(AttributeEnum.Serializable));
-        Assert.IsType<IMWSDataContract>(new CreateReplicationGroupEvteTo().getClassAttribute(AttributeEnum.DataContract));
-    }
 }

@@ -30,10 +30,4 @@ public class ReportPlusDataContractTest {
         Assert.Equal("Backup summary", back.pageTitle.text);
         Assert.Equal("/reports/backup", back.views[0].url);
     }
-
-    // RptImage's class answers DataContract with its data-contract attribute, as the other classes of the part do.
-    [Fact]
-    public void RptImageAnswersItsDataContract() {
-        Assert.IsType<XmlManagedMsg.IMWSDataContract>(new RptImage().getClassAttribute(AttributeEnum.DataContract));
-    }
 }

@@ -21,12 +21,4 @@ public class WeldaBexTest {
         Assert.Equal("SOFTWARE\\Sample", back.registryKeys[0].RegistryPath);
         Assert.Equal(WeldaBex.RegDataType.REG_DWORD, back.registryKeys[0].RegistryDataType);
     }
-
-    // These classes asked for their data-contract attribute with a data-member spelling.
-    [Fact]
-    public void ClassesAnswerTheirDataContract() {
-        foreach (XmlMsg msg in new XmlMsg[] { new WeldaBex.AddOnComponents(), new WeldaBex.OracleSAP(), new WeldaBex.SapHana(), new WeldaBex.TaskManagerService(),
-                new WeldaBex.TestAutomation(), new WeldaBex.Sybase(), new WeldaBex.DM2WebService(), new WeldaBex.SAPMaxDB() })
-            Assert.IsType<IMWSDataContract>(msg.getClassAttribute(AttributeEnum.DataContract));
-    }
 }
