@@ -238,7 +238,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
           default:break;
@@ -250,7 +250,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
                                     case +12041062:switch (attributeName) {
@@ -259,7 +259,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
           default:break;
@@ -271,7 +271,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
                                     case +9835313:switch (attributeName) {
@@ -280,7 +280,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
           default:break;
@@ -292,7 +292,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
           default:break;
@@ -304,7 +304,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
                                     case +12311315:switch (attributeName) {
@@ -313,7 +313,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
           default:break;
@@ -325,7 +325,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
           default:break;
@@ -337,7 +337,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
           default:break;
@@ -349,7 +349,7 @@ namespace CvEntitiesDataContract
       case XmlManagedMsg.AttributeEnum.DM2CD:  return null;
       case XmlManagedMsg.AttributeEnum.Extensions:  return null;
       case XmlManagedMsg.AttributeEnum.Dictionary:  return null;
-      case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataMember();
+      case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
       default: return null;
       }
           default:break;

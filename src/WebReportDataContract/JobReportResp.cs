@@ -822,13 +822,13 @@ namespace WebReportDataContract {
                     break;
     
                 case 5 :
-                    // filters is the only field that also answers XmlArray, and its element name
-                    // "filters" matches the one on the property.
+                    // filters is the only list field, and its element name "filters" matches the
+                    // one on the property.
                     if (fieldId == 1090555) {
                       switch (attributeName) {
                         case AttributeEnum.XmlElement :
                             return new global::System.Xml.Serialization.XmlElementAttribute("filters") { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified};
-                        case AttributeEnum.XmlArray :
+                        case AttributeEnum.List :
                             return new ListAttribute("WebReportMsg.ReportFilters");
                         case AttributeEnum.IMWSDataMember :
                             return new IMWSDataMember();

@@ -27,11 +27,4 @@ public class CalviTecTest {
         Assert.Equal(new List<int> { 11, 12 }, back.activeJob);
         Assert.Single(back.zoneAgentInfo);
     }
-
-    // The list field of EmailCleanupAdditionalSettings answers the List kind.
-    [Fact]
-    public void InclusionListAnswersItsListAttribute() {
-        var settings = new EmailCleanupAdditionalSettings();
-        Assert.IsType<ListAttribute>(settings.getFieldAttribute(settings.getNameToFieldId("msgClassInclusionList"), AttributeEnum.List));
-    }
 }

@@ -20,11 +20,4 @@ public class ElleRixTest {
         Assert.Equal("EUR", back.currency);
         Assert.Equal(30u, back.pruneList[0].retentionDays);
     }
-
-    // A data member answers as one.
-    [Fact]
-    public void TablespaceNameAnswersAsADataMember() {
-        var usage = new ElleRix.OrclTableSpaceStorageUsage();
-        Assert.IsType<IMWSDataMember>(usage.getFieldAttribute(usage.getNameToFieldId("tablespaceName"), AttributeEnum.DataMember));
-    }
 }

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Xunit;
 using XmlManagedMsg;
@@ -13,7 +14,8 @@ using XmlManagedMsg;
 // Over every message class of a part: each field of getAllFields has one id and name in
 // getNameToFieldId and getFieldDef, is of the kind of its property's C# type, takes a value of that
 // type through setFieldValue and gives it back through getFieldValue, and getFieldAttribute answers
-// as the property's own XML attribute says; getClassAttribute(XmlRoot) names the class's own [XmlRoot],
+// as the property's own XmlAttribute, XmlElement, List and DataMember attributes say;
+// getClassAttribute(XmlRoot) names the class's own [XmlRoot],
 // and a class marked [Serializable] or [DataContract] answers getClassAttribute for them.
 public class MessageSweep {
 
@@ -73,9 +75,13 @@ public class MessageSweep {
                 return field + ": not set after setFieldValue";
             if (!Same(value, back))
                 return field + ": gave back " + back + " for " + value;
-            foreach (var kind in new[] { (AttributeEnum.XmlAttribute, typeof(XmlAttributeAttribute)), (AttributeEnum.XmlElement, typeof(XmlElementAttribute)) }) {
+            foreach (var kind in new[] { (AttributeEnum.XmlAttribute, typeof(XmlAttributeAttribute), new[] { typeof(XmlAttributeAttribute) }),
+                    (AttributeEnum.XmlElement, typeof(XmlElementAttribute), new[] { typeof(XmlElementAttribute) }),
+                    (AttributeEnum.List, typeof(ListAttribute), new[] { typeof(ListAttribute) }),
+                    (AttributeEnum.DataMember, typeof(DataMemberAttribute), new[] { typeof(IMWSDataMember), typeof(DORMENODataMember) }) }) {
                 bool own = Attribute.IsDefined(property, kind.Item2);
-                bool answered = kind.Item2.IsInstanceOfType(msg.getFieldAttribute(fdef.fieldId, kind.Item1));
+                object answer = msg.getFieldAttribute(fdef.fieldId, kind.Item1);
+                bool answered = kind.Item3.Any(answerType => answerType.IsInstanceOfType(answer));
                 if (own != answered)
                     return field + ": getFieldAttribute(" + kind.Item1 + ") " + (own ? "misses" : "gives") + " its " + kind.Item2.Name;
             }

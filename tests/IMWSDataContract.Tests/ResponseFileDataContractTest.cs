@@ -23,13 +23,4 @@ public class ResponseFileDataContractTest {
         Assert.Equal(NetworkPersistenceType.PERSIST_ALL, back.persistence);
         Assert.Equal("client01.example.local", back.hosts[0].fqdn);
     }
-
-    // The hosts list answers its List attribute when asked by the List kind.
-    [Fact]
-    public void NetworkConfigHostsAnswerTheirListAttribute() {
-        var msg = new NetworkConfig();
-        var list = msg.getFieldAttribute(msg.getNameToFieldId("hosts"), AttributeEnum.List) as ListAttribute;
-        Assert.NotNull(list);
-        Assert.Null(msg.getFieldAttribute(msg.getNameToFieldId("hosts"), AttributeEnum.XmlRoot));
-    }
 }

@@ -24,17 +24,4 @@ public class TBLDataContractTest {
         Assert.Equal(1700000000UL, back.timeStamp);
         Assert.Equal(12UL, back.UpdateRowList[0].ClientGroupAssocRow.clientId);
     }
-
-
-    // GXGlobalParamTableRow and IDAPropTableRow answer the data-member kind with IMWSDataMember,
-    // and the XmlElement kind with nothing, as their attribute properties have no XmlElement.
-    [Fact]
-    public void FieldsAnswerDataMemberNotXmlElement() {
-        foreach (XmlMsg row in new XmlMsg[] { new GXGlobalParamTableRow(), new IDAPropTableRow() }) {
-            foreach (Fdef fdef in row.getAllFields()) {
-                Assert.IsType<IMWSDataMember>(row.getFieldAttribute(fdef.fieldId, AttributeEnum.DataMember));
-                Assert.Null(row.getFieldAttribute(fdef.fieldId, AttributeEnum.XmlElement));
-            }
-        }
-    }
 }

@@ -23,16 +23,4 @@ public class VirtualServerDataContractTest {
         Assert.Equal("vm01", back.VMName);
         Assert.Equal(3, back.Applications[0].Type);
     }
-
-    // The list fields of the cloud connection messages answer their List attribute.
-    [Fact]
-    public void CloudConnectionListsAnswerTheirListAttribute() {
-        var contents = new CloudConnectionContents();
-        var list = contents.getFieldAttribute(contents.getNameToFieldId("cloudAccounts"), AttributeEnum.List) as ListAttribute;
-        Assert.NotNull(list);
-        var tags = new CloudConnectionTagContents();
-        Assert.IsType<ListAttribute>(tags.getFieldAttribute(tags.getNameToFieldId("tags"), AttributeEnum.List));
-        var failed = new DiscoveryFailedCloudAccount();
-        Assert.IsType<ListAttribute>(failed.getFieldAttribute(failed.getNameToFieldId("ownerInfoList"), AttributeEnum.List));
-    }
 }
