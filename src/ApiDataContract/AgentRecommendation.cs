@@ -6,6 +6,7 @@ namespace ApiDataContract
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using AppDataContract;
+    using MireRel;
     using CvEntitiesDataContract;
     using ValroRen;
     

@@ -16,7 +16,7 @@ namespace ApiDataContract {
 	[DataContractAttribute()]
 	public class GroupByAggregationValue : CSMessageBase {
 
-		private System.Collections.Generic.List<AppDataContract.NameValueMap> groupByAttrField;
+		private System.Collections.Generic.List<MireRel.NameValueMap> groupByAttrField;
 		private string aggrFuncResultField;
 		/// <summary>
 		/// Set only by the property setter, so it tells "never assigned" apart from "assigned
@@ -27,7 +27,7 @@ namespace ApiDataContract {
 		[System.Xml.Serialization.XmlElementAttribute("groupByAttr", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("AppDataContract.NameValueMap")]
 		[DataMemberAttribute()]
-		public System.Collections.Generic.List<AppDataContract.NameValueMap> groupByAttr {
+		public System.Collections.Generic.List<MireRel.NameValueMap> groupByAttr {
 			get {
 				return this.groupByAttrField;
 			}
@@ -85,7 +85,7 @@ namespace ApiDataContract {
 					// A null list yields an empty list so callers can iterate, but false reports
 					// it as absent.
 					if ( null == this.groupByAttr) {
-						fieldValue = (object) new List<AppDataContract.NameValueMap>();
+						fieldValue = (object) new List<MireRel.NameValueMap>();
 						return false;
 					}else
 						fieldValue = (object)this.groupByAttr;
@@ -110,7 +110,7 @@ namespace ApiDataContract {
 			}
 			case 3: { 
 				if( fieldId == 7347783) { 
-					 groupByAttr = (List<AppDataContract.NameValueMap>) fieldValue;
+					 groupByAttr = (List<MireRel.NameValueMap>) fieldValue;
 				}
 				break;
 			}
@@ -124,7 +124,7 @@ namespace ApiDataContract {
 			switch(fieldId % 10) {
 				case 3:
 					if( fieldId == 7347783) {
-						return new AppDataContract.NameValueMap();
+						return new MireRel.NameValueMap();
 					}
 				break;
 			}

@@ -1,3 +1,4 @@
+using MireRel;
 namespace AppDataContract {
     using System.Runtime.Serialization;
     using System;

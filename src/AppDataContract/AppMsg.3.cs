@@ -1,3 +1,4 @@
+using MireRel;
 namespace AppDataContract
 {
 

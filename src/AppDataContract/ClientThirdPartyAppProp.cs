@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using MireRel;
 
 namespace AppDataContract {
     
@@ -1164,7 +1165,7 @@ namespace AppDataContract {
                     if (fieldId == 10662945) { /*attributeMappings*/
                         if (this.attributeMappings == null)
                         {
-                            fieldValue = new System.Collections.Generic.List<AppDataContract.NameValueMap>();
+                            fieldValue = new System.Collections.Generic.List<MireRel.NameValueMap>();
                             return false;
                         }
                         fieldValue = this.attributeMappings;
@@ -1381,7 +1382,7 @@ namespace AppDataContract {
                 /* index = 5 */
                 case 5:
                     if (fieldId == 10662945) { /*attributeMappings*/
-                        this.attributeMappings = (List<AppDataContract.NameValueMap>)fieldValue;
+                        this.attributeMappings = (List<MireRel.NameValueMap>)fieldValue;
                     }
                     else if (fieldId == 13627015) { /*flags*/
                         this.flags = (Int32)fieldValue;
@@ -1482,7 +1483,7 @@ namespace AppDataContract {
                 /* index = 5 */
                 case 5:
                     if (fieldId == 10662945) { /*attributeMappings*/
-                        return new AppDataContract.NameValueMap();
+                        return new MireRel.NameValueMap();
                     }
                     if (fieldId == 8831315) { /*assocTree*/
                         return new CvEntitiesDataContract.GenericEntity();

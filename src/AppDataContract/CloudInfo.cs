@@ -1,3 +1,4 @@
+using MireRel;
 namespace AppDataContract {
   using System;
   using System.Xml.Serialization;

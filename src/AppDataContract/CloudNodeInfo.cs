@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
+using MireRel;
 
 namespace AppDataContract {
     /// <summary>

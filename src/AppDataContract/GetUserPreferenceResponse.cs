@@ -1,3 +1,4 @@
+using MireRel;
 namespace AppDataContract
 {
     using XmlManagedMsg;
@@ -161,7 +162,7 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 949718)  // nameValueMap 
                     {
-                        this.nameValueMap = (AppDataContract.NameValueMap)fieldValue;
+                        this.nameValueMap = (MireRel.NameValueMap)fieldValue;
                     }
 
                     break;

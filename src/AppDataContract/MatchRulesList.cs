@@ -1,3 +1,4 @@
+using MireRel;
 namespace AppDataContract {
     using System;
     
@@ -24,7 +25,7 @@ namespace AppDataContract {
         /// </summary>
         private bool matchAllItemsField;
         
-        private System.Collections.Generic.List<AppDataContract.NameValueMap> rulesField;
+        private System.Collections.Generic.List<MireRel.NameValueMap> rulesField;
         
         private System.Collections.Generic.List<AppDataContract.TagRuleItem> ruleItemsField;
         
@@ -85,7 +86,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlElementAttribute("rules", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppDataContract.NameValueMap")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<AppDataContract.NameValueMap> rules {
+        public System.Collections.Generic.List<MireRel.NameValueMap> rules {
             get {
                 return this.rulesField;
             }
@@ -291,7 +292,7 @@ namespace AppDataContract {
                 case 9:
                 	switch (fieldId)
                 	{
-                        case 8210679: return new AppDataContract.NameValueMap();
+                        case 8210679: return new MireRel.NameValueMap();
                         default: return null;
                     }
                 default: return null;

@@ -5,6 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
+using MireRel;
 
 namespace AppDataContract
 {

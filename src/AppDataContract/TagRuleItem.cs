@@ -1,3 +1,4 @@
+using MireRel;
 namespace AppDataContract {
     
     
@@ -79,7 +80,7 @@ namespace AppDataContract {
                         // A null item yields a new empty NameValueMap and false. Changes to that
                         // placeholder are not stored back on this object.
                         if ((this.item == null)) {
-                            fieldValue = new AppDataContract.NameValueMap();
+                            fieldValue = new MireRel.NameValueMap();
                             return false;
                         }
                         else {
@@ -111,7 +112,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 3242771)) {
-                        this.item = ((AppDataContract.NameValueMap)(fieldValue));
+                        this.item = ((MireRel.NameValueMap)(fieldValue));
                     }
                     break;
                 case 2:

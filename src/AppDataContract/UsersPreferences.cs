@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
+using MireRel;
 
 namespace AppDataContract
 {

@@ -1,3 +1,4 @@
+using IdaDataContract;
 namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Zentarix_AutoScaleRegionInfo", Namespace="", IsNullable=false)]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
+using IdaDataContract;
 
 namespace CalviTec{
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using IdaDataContract;
 
 namespace CalviTec
 {
@@ -532,7 +533,7 @@ namespace CalviTec
             case 0:
                 // An enum cast from a boxed object needs that exact enum type or its underlying
                 // integral type. A value outside the defined members is stored without any check.
-                if (fieldId == 3575610) this.type = (CalviTec.DataType)fieldValue;
+                if (fieldId == 3575610) this.type = (IdaDataContract.DataType)fieldValue;
                 else if (fieldId == 12148800) this.reservedBool2 = (bool)fieldValue;
                 break;
             case 1:
@@ -546,15 +547,15 @@ namespace CalviTec
                 if (fieldId == 12268393) this.reservedStr2 = (string)fieldValue;
                 break;
             case 4:
-                if (fieldId == 6387344) this.actionType = (CalviTec.InvocationType)fieldValue;
+                if (fieldId == 6387344) this.actionType = (IdaDataContract.InvocationType)fieldValue;
                 else if (fieldId == 6057984) this.isAction = (bool)fieldValue;
                 break;
             case 5:
-                if (fieldId == 11719775) this.customVMParamType = (CalviTec.CustomVMParamType)fieldValue;
+                if (fieldId == 11719775) this.customVMParamType = (IdaDataContract.CustomVMParamType)fieldValue;
                 else if (fieldId == 11309425) this.value = (string)fieldValue;
                 break;
             case 6:
-                if (fieldId == 10178846) this.invocateExec = (CalviTec.InvocateExecution)fieldValue;
+                if (fieldId == 10178846) this.invocateExec = (IdaDataContract.InvocateExecution)fieldValue;
                 break;
             case 7:
                 if (fieldId == 3373707) this.name = (string)fieldValue;

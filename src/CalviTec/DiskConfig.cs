@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using XmlManagedMsg;
 using CommonDataContract;
+using IdaDataContract;
 
 namespace CalviTec
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CymeFen;
+using IdaDataContract;
 
 namespace CalviTec {
     //////////////////////////////////////////////////////////////////////
@@ -22,7 +23,7 @@ namespace CalviTec {
 
         private GenericEnterpriseApp genericAppField;
 
-        private GenericResp errorField;
+        private CymeFen.GenericResp errorField;
 
         /// <summary>
         /// These flags are public fields and start false. Once set through a property, nothing in
@@ -90,7 +91,7 @@ namespace CalviTec {
                 case 4: {
                     if(fieldId == 12898824) {
                         if((this.error == null)) {
-                            fieldValue = new GenericResp();
+                            fieldValue = new CymeFen.GenericResp();
                             return false;
                         }
                         fieldValue = this.error;
@@ -151,7 +152,7 @@ namespace CalviTec {
                 }
                 case 4: {
                     if(fieldId == 12898824) {
-                        this.error = ((GenericResp)(fieldValue));
+                        this.error = ((CymeFen.GenericResp)(fieldValue));
                     }
                     break;
                 }
@@ -531,7 +532,7 @@ namespace CalviTec {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public GenericResp error {
+        public CymeFen.GenericResp error {
             get {
                 return this.errorField;
             }

@@ -1,3 +1,4 @@
+using IdaDataContract;
 namespace CalviTec {
     using System.Xml.Serialization;
     
@@ -299,7 +300,7 @@ namespace CalviTec {
                             // still sets the flag. Callers therefore never receive null, and they
                             // must go by the return value, not by fieldValue.
                             if ((sourcePrefixList == null)) {
-                                fieldValue = new CalviTec.PrefixListResource();
+                                fieldValue = new IdaDataContract.PrefixListResource();
                                 return false;
                             }
                             fieldValue = sourcePrefixList;
@@ -352,7 +353,7 @@ namespace CalviTec {
                     switch (fieldId) {
                         case 3024126:
                             if ((destinationPrefixList == null)) {
-                                fieldValue = new CalviTec.PrefixListResource();
+                                fieldValue = new IdaDataContract.PrefixListResource();
                                 return false;
                             }
                             fieldValue = destinationPrefixList;
@@ -403,7 +404,7 @@ namespace CalviTec {
                 case 0:
                     switch (fieldId) {
                         case 2602340:
-                            access = ((CalviTec.NSGRuleAccess)(fieldValue));
+                            access = ((IdaDataContract.NSGRuleAccess)(fieldValue));
                             break;
                         default:
                             break;
@@ -412,7 +413,7 @@ namespace CalviTec {
                 case 1:
                     switch (fieldId) {
                         case 3693771:
-                            sourcePrefixList = ((CalviTec.PrefixListResource)(fieldValue));
+                            sourcePrefixList = ((IdaDataContract.PrefixListResource)(fieldValue));
                             break;
                         default:
                             break;
@@ -448,7 +449,7 @@ namespace CalviTec {
                 case 6:
                     switch (fieldId) {
                         case 3024126:
-                            destinationPrefixList = ((CalviTec.PrefixListResource)(fieldValue));
+                            destinationPrefixList = ((IdaDataContract.PrefixListResource)(fieldValue));
                             break;
                         case 8944036:
                             priority = ((int)(fieldValue));
@@ -472,7 +473,7 @@ namespace CalviTec {
                 case 9:
                     switch (fieldId) {
                         case 10487679:
-                            direction = ((CalviTec.NSGRuleDirection)(fieldValue));
+                            direction = ((IdaDataContract.NSGRuleDirection)(fieldValue));
                             break;
                         default:
                             break;

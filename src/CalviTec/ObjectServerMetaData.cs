@@ -1,3 +1,4 @@
+using IdaDataContract;
 namespace CalviTec {
     using System;
     using System.Collections.Generic;

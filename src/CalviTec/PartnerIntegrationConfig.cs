@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
+using IdaDataContract;
 
 namespace CalviTec {
 /// <summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
+using ValroRen;
 
 namespace ExchangeVirtualAgentDataContract
 {
@@ -1333,7 +1334,7 @@ namespace ExchangeVirtualAgentDataContract
                         case 9972268// ExchangeVirtualAgentDataContract.RestoreOptions.addRecallLink:bool
                             : fieldValue =  this.addRecallLink;
                             return this.addRecallLinkFieldSpecified;
-                        case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ExchangeVirtualAgentDataContract.PSTRestoreOption
+                        case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ValroRen.PSTRestoreOption
                             : fieldValue =  this.pstRestoreOption;
                             return this.pstRestoreOptionFieldSpecified;
                         case 5193908// ExchangeVirtualAgentDataContract.RestoreOptions.blobDestLocation:string
@@ -1482,7 +1483,7 @@ namespace ExchangeVirtualAgentDataContract
                             : this.truncateBodyToBytes = (long) fieldValue; break;
                         case 9972268// ExchangeVirtualAgentDataContract.RestoreOptions.addRecallLink:bool
                             : this.addRecallLink = (bool) fieldValue; break;
-                        case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ExchangeVirtualAgentDataContract.PSTRestoreOption
+                        case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ValroRen.PSTRestoreOption
                             : this.pstRestoreOption =  ((PSTRestoreOption) fieldValue); break;
                         case 5193908// ExchangeVirtualAgentDataContract.RestoreOptions.blobDestLocation:string
                             : this.blobDestLocation = (string) fieldValue; break;
@@ -1693,7 +1694,7 @@ namespace ExchangeVirtualAgentDataContract
                             : return new XmlManagedMsg.Fdef("truncateBodyToBytes", XmlManagedMsg.PrimitiveType.LONG, 10180968, false, false);
                         case 9972268// ExchangeVirtualAgentDataContract.RestoreOptions.addRecallLink:bool
                             : return new XmlManagedMsg.Fdef("addRecallLink", XmlManagedMsg.PrimitiveType.BOOLEAN, 9972268, false, false);
-                        case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ExchangeVirtualAgentDataContract.PSTRestoreOption
+                        case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ValroRen.PSTRestoreOption
                             : return new XmlManagedMsg.Fdef("pstRestoreOption", XmlManagedMsg.PrimitiveType.Enum, 15334738, false, true);
                         case 5193908// ExchangeVirtualAgentDataContract.RestoreOptions.blobDestLocation:string
                             : return new XmlManagedMsg.Fdef("blobDestLocation", XmlManagedMsg.PrimitiveType.STRING, 5193908, false, false);
@@ -2084,7 +2085,7 @@ namespace ExchangeVirtualAgentDataContract
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                                 default: return null;
                             }
-                        case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ExchangeVirtualAgentDataContract.PSTRestoreOption
+                        case 15334738// ExchangeVirtualAgentDataContract.RestoreOptions.pstRestoreOption:ValroRen.PSTRestoreOption
                             :
                             switch (attributeName)
                             {

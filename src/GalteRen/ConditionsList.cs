@@ -1,3 +1,4 @@
+using LogMonitoringDataContract;
 namespace GalteRen {
 
     [System.SerializableAttribute()]

@@ -1,3 +1,4 @@
+using AppDataContract;
 namespace PrireVio {
     using System.Xml.Serialization;
 

@@ -1,3 +1,4 @@
+using AppDataContract;
 namespace PrireVio {
 	using System.Xml.Serialization;
 	
@@ -1018,7 +1019,7 @@ namespace PrireVio {
 							break;
 						case 13488114 :
 							// status
-							this.status = (PrireVio.SLAStatus)fieldValue;
+							this.status = (AppDataContract.SLAStatus)fieldValue;
 							break;
 					}
 					break;

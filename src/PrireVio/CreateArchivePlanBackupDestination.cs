@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Runtime.Serialization;
+using AppDataContract;
 
 namespace PrireVio
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
+using AppDataContract;
 
 namespace PrireVio
 {
@@ -599,7 +600,7 @@ namespace PrireVio
                     this.retentionPeriodDays = (int)fieldValue;
                     break;
                 case 11309141:
-                    this.storageType = (PrireVio.StorageType)fieldValue;
+                    this.storageType = (AppDataContract.StorageType)fieldValue;
                     break;
                 case 6681313:
                     this.backupsToCopy = (PrireVio.PlanFullBackupType)fieldValue;

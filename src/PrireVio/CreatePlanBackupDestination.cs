@@ -58,7 +58,7 @@ namespace PrireVio {
 
         private bool isSnapCopyField;
 
-        private PrireVio.StorageType storageTypeField;
+        private AppDataContract.StorageType storageTypeField;
 
         private PrireVio.IdNameGUID regionField;
 
@@ -468,7 +468,7 @@ namespace PrireVio {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute]
-        public PrireVio.StorageType storageType {
+        public AppDataContract.StorageType storageType {
             get {
                 return this.storageTypeField;
             }
@@ -764,7 +764,7 @@ namespace PrireVio {
                             crossAccountReplication = ((PrireVio.CrossAccountReplication)fieldValue);
                             break;
                         case 11309141: //storageType
-                            storageType = ((PrireVio.StorageType)fieldValue);
+                            storageType = ((AppDataContract.StorageType)fieldValue);
                             break;
                     }
                     break;

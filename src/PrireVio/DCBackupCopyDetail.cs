@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
 using PrireVio;
+using AppDataContract;
 
 namespace PrireVio
 {

@@ -1,3 +1,4 @@
+using AppDataContract;
 namespace PrireVio
 {
 	using System.Xml.Serialization;
@@ -1011,7 +1012,7 @@ namespace PrireVio
                 else if (fieldId==7512649)
                 	this.manageSnapshot = (PrireVio.IdName) fieldValue;
                 else if (fieldId==13488114)
-                	this.status = (PrireVio.SLAStatus) fieldValue;
+                	this.status = (AppDataContract.SLAStatus) fieldValue;
                 else if (fieldId==7647083)
                 	this.vmGroups = (List<PrireVio.IdNameStatus>) fieldValue;
         }

@@ -4,6 +4,7 @@ using XmlManagedMsg;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
+using AppDataContract;
 namespace PrireVio
 {
 	#region LaptopsWebConsole Class

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
+using AppDataContract;
 
 namespace PrireVio
 {

@@ -1,3 +1,4 @@
+using BelriTra;
 namespace PrireVio {
     using System;
     using System.Runtime.Serialization;

@@ -1,3 +1,4 @@
+using IdaDataContract;
 #pragma warning disable 1591
 
 namespace PrireVio

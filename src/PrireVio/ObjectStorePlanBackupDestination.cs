@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using PrireVio;
+using AppDataContract;
 
 namespace PrireVio {
     /// <summary>

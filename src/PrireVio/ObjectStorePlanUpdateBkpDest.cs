@@ -1,3 +1,4 @@
+using AppDataContract;
 namespace PrireVio
 {
     #pragma warning disable 1591

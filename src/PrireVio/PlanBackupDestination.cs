@@ -4,6 +4,7 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System;
 using System.Xml;
+using AppDataContract;
 namespace PrireVio
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using AppDataContract;
 namespace PrireVio {
     /// <summary>
     /// Wire contract for one backup destination of an object-store plan. Each value pairs with a

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
+using AppDataContract;
 namespace PrireVio {
     /// <summary>
     /// Message class for one recovery group. Every property setter also raises a matching

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
+using AppDataContract;
 
 namespace PrireVio
 {
@@ -22,7 +23,7 @@ namespace PrireVio
         /// Backing fields are written only through the matching property setters, or directly by
         /// code inside this class. The setters are what raise the FieldSpecified flags.
         /// </summary>
-        private PrireVio.RunbookType runbookTypeField;
+        private AppDataContract.RunbookType runbookTypeField;
         private PrireVio.RecoveryStatusPartialReadyCategory recoveryStatusPartialReadyCategoryField;
         private PrireVio.CRRThreatScanAtGroup threatScanField;
         private int recoveryPointField;
@@ -55,7 +56,7 @@ namespace PrireVio
         /// </summary>
         [XmlAttributeAttribute()]
         [DataMemberAttribute]
-        public PrireVio.RunbookType runbookType
+        public AppDataContract.RunbookType runbookType
         {
             get
             {

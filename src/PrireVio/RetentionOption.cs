@@ -4,6 +4,7 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System;
 using XmlManagedMsg;
+using IdaDataContract;
 
 namespace PrireVio
 {

@@ -1,3 +1,4 @@
+using AppDataContract;
 #pragma warning disable 1591
 
 namespace PrireVio {

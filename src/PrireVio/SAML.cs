@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
+using AppDataContract;
 
 namespace PrireVio {
 	/// <summary>

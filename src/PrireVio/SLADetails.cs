@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using XmlManagedMsg;
+using AppDataContract;
 
 namespace PrireVio
 {
@@ -159,7 +160,7 @@ namespace PrireVio
             case 4:
                 // This is an unboxing cast: a value that is not an SLAStatus, including null,
                 // throws. Assigning through the property also marks status as set.
-                if (fieldId == 13488114) { status = (PrireVio.SLAStatus) fieldValue; }
+                if (fieldId == 13488114) { status = (AppDataContract.SLAStatus) fieldValue; }
                 break;
             case 6:
                 // The cast accepts null. That leaves the list null but marked specified.

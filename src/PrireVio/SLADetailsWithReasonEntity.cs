@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
+using AppDataContract;
 
 namespace PrireVio {
     /// <summary>

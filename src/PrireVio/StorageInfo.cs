@@ -1,3 +1,4 @@
+using AppDataContract;
 namespace PrireVio {
     using System.Xml.Serialization;
     using XmlManagedMsg;
@@ -122,7 +123,7 @@ namespace PrireVio {
             switch(fieldId % 10) {
                 case 1:
                     if (fieldId == 11309141) { 
-                        storageType = (PrireVio.StorageType)fieldValue; 
+                        storageType = (AppDataContract.StorageType)fieldValue; 
                     }
                     break;
                 case 6:
@@ -132,7 +133,7 @@ namespace PrireVio {
                     break;
                 case 7:
                     if (fieldId == 15018257) { 
-                        storagePoolType = (PrireVio.StoragePoolType)fieldValue; 
+                        storagePoolType = (AppDataContract.StoragePoolType)fieldValue; 
                     }
                     break;
             }

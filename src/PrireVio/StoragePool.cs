@@ -4,6 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
+using AppDataContract;
 
 namespace PrireVio
 {

@@ -6,7 +6,7 @@ namespace PrireVio {
 
         private int credentialAssocIdField;
 
-        private PrireVio.SemanticModelType modelTypeField;
+        private IdaDataContract.SemanticModelType modelTypeField;
 
         private CredentialEntityObject credentialEntityField;
 
@@ -35,7 +35,7 @@ namespace PrireVio {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public PrireVio.SemanticModelType modelType {
+        public IdaDataContract.SemanticModelType modelType {
             get {
                 return this.modelTypeField;
             }
@@ -142,7 +142,7 @@ namespace PrireVio {
             }
             else if (typeId == 2638339 )
             {
-                this.modelType = (PrireVio.SemanticModelType)fieldValue;
+                this.modelType = (IdaDataContract.SemanticModelType)fieldValue;
             }
             else if (typeId == 16177946 )
             {

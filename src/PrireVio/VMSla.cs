@@ -25,7 +25,7 @@ namespace PrireVio {
 
         private string slaMayMissReasonField;
 
-        private PrireVio.SLAStatus statusField;
+        private AppDataContract.SLAStatus statusField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string reason {
@@ -60,7 +60,7 @@ namespace PrireVio {
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public PrireVio.SLAStatus status {
+        public AppDataContract.SLAStatus status {
             get {
                 return this.statusField;
             }
@@ -105,7 +105,7 @@ namespace PrireVio {
         public override void setFieldValue(Int32 fieldId, object fieldValue) {
             switch (fieldId) {
 	case 13488114:
-		this.status = (PrireVio.SLAStatus)fieldValue;
+		this.status = (AppDataContract.SLAStatus)fieldValue;
 		return ;
 	case 5820765:
 		this.slaMayMissReason = (System.String)fieldValue;

@@ -15,15 +15,15 @@ namespace TordeRen
         /// Null until a caller assigns the list; getFieldValue reports an unset or null list as not
         /// serialized.
         /// </summary>
-        private System.Collections.Generic.List<AppDataContract.NameValueMap> userDefinedMetadataField;
+        private System.Collections.Generic.List<MireRel.NameValueMap> userDefinedMetadataField;
 
-        private System.Collections.Generic.List<AppDataContract.NameValueMap> userDefinedTagsField;
+        private System.Collections.Generic.List<MireRel.NameValueMap> userDefinedTagsField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("userDefinedMetadata", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppDataContract.NameValueMap")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<AppDataContract.NameValueMap> userDefinedMetadata
+        public System.Collections.Generic.List<MireRel.NameValueMap> userDefinedMetadata
         {
             // Returns the stored list itself, so callers that add to it change this message
             // directly.
@@ -61,7 +61,7 @@ namespace TordeRen
         [System.Xml.Serialization.XmlElementAttribute("userDefinedTags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppDataContract.NameValueMap")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<AppDataContract.NameValueMap> userDefinedTags
+        public System.Collections.Generic.List<MireRel.NameValueMap> userDefinedTags
         {
             get
             {
@@ -135,22 +135,22 @@ namespace TordeRen
                         // so the field is left out even if its specified flag is set.
                         if (this.userDefinedMetadata == null)
                         {
-                            fieldValue = new System.Collections.Generic.List<AppDataContract.NameValueMap>();
+                            fieldValue = new System.Collections.Generic.List<MireRel.NameValueMap>();
                             return false;
                         }
                         tmpValue = this.userDefinedMetadata;
-                        fieldValue = ((System.Collections.Generic.List<AppDataContract.NameValueMap>)(tmpValue));
+                        fieldValue = ((System.Collections.Generic.List<MireRel.NameValueMap>)(tmpValue));
                         return this.userDefinedMetadataFieldSpecified;
                     }
                     if (fieldId == 16701687)
                     {
                         if (this.userDefinedTags == null)
                         {
-                            fieldValue = new System.Collections.Generic.List<AppDataContract.NameValueMap>();
+                            fieldValue = new System.Collections.Generic.List<MireRel.NameValueMap>();
                             return false;
                         }
                         tmpValue = this.userDefinedTags;
-                        fieldValue = ((System.Collections.Generic.List<AppDataContract.NameValueMap>)(tmpValue));
+                        fieldValue = ((System.Collections.Generic.List<MireRel.NameValueMap>)(tmpValue));
                         return this.userDefinedTagsFieldSpecified;
                     }
                     break;              
@@ -179,13 +179,13 @@ namespace TordeRen
                         // The cast throws InvalidCastException when the value is not a List of
                         // NameValueMap; a null value is accepted and still marks the field
                         // specified.
-                        this.userDefinedMetadata = ((System.Collections.Generic.List<AppDataContract.NameValueMap>)(tmpValue));
+                        this.userDefinedMetadata = ((System.Collections.Generic.List<MireRel.NameValueMap>)(tmpValue));
                         break;
                     }
                     if (fieldId == 16701687)
                     {
                         tmpValue = fieldValue;
-                        this.userDefinedTags = ((System.Collections.Generic.List<AppDataContract.NameValueMap>)(tmpValue));
+                        this.userDefinedTags = ((System.Collections.Generic.List<MireRel.NameValueMap>)(tmpValue));
                         break;
                     }
                     // Unknown ids are ignored without error.
@@ -208,11 +208,11 @@ namespace TordeRen
                     {
                         // Both list fields hold NameValueMap, so a reader gets a fresh element of
                         // that type to fill for each list entry.
-                        return new AppDataContract.NameValueMap();
+                        return new MireRel.NameValueMap();
                     }
                     if (fieldId == 16701687)
                     {
-                        return new AppDataContract.NameValueMap();
+                        return new MireRel.NameValueMap();
                     }
                     break;               
             }
@@ -255,11 +255,11 @@ namespace TordeRen
                     {
                         // The fourth argument is true for the two list fields here, false for the
                         // scalar fields in the other classes.
-                        return new XmlManagedMsg.Fdef("userDefinedMetadata", XmlManagedMsg.PrimitiveType.Complex, 3965197, true, false); // type is AppDataContract.NameValueMap
+                        return new XmlManagedMsg.Fdef("userDefinedMetadata", XmlManagedMsg.PrimitiveType.Complex, 3965197, true, false); // type is MireRel.NameValueMap
                     }
                     if (fieldId == 16701687)
                     {
-                        return new XmlManagedMsg.Fdef("userDefinedTags", XmlManagedMsg.PrimitiveType.Complex, 16701687, true, false); // type is AppDataContract.NameValueMap
+                        return new XmlManagedMsg.Fdef("userDefinedTags", XmlManagedMsg.PrimitiveType.Complex, 16701687, true, false); // type is MireRel.NameValueMap
                     }
                     break;               
             }
@@ -275,8 +275,8 @@ namespace TordeRen
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ThisReturnValue = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // These entries must agree with getFieldDef for each id.
-            ThisReturnValue.Add(new XmlManagedMsg.Fdef("userDefinedMetadata", XmlManagedMsg.PrimitiveType.Complex, 3965197, true, false)); // type is AppDataContract.NameValueMap 
-            ThisReturnValue.Add(new XmlManagedMsg.Fdef("userDefinedTags", XmlManagedMsg.PrimitiveType.Complex, 16701687, true, false)); // type is AppDataContract.NameValueMap 
+            ThisReturnValue.Add(new XmlManagedMsg.Fdef("userDefinedMetadata", XmlManagedMsg.PrimitiveType.Complex, 3965197, true, false)); // type is MireRel.NameValueMap 
+            ThisReturnValue.Add(new XmlManagedMsg.Fdef("userDefinedTags", XmlManagedMsg.PrimitiveType.Complex, 16701687, true, false)); // type is MireRel.NameValueMap 
             return ThisReturnValue;
         }
 

@@ -1,30 +1,31 @@
-using System.Collections.Generic;
 using Xunit;
 using XmlManagedMsg;
 using CalviTec;
+using IdaDataContract;
 
 public class CalviTecTest {
 
     [Fact]
-    public void AutoScaleRegionInfoCarriesItsFieldsAndZones() {
-        var msg = new AutoScaleRegionInfo();
-        int region = msg.getNameToFieldId("region"), agents = msg.getNameToFieldId("existingAgents");
-        int jobs = msg.getNameToFieldId("activeJob"), zones = msg.getNameToFieldId("zoneAgentInfo");
-        msg.setFieldValue(region, "westus");
-        msg.setFieldValue(agents, 3);
-        msg.setFieldValue(jobs, new List<int> { 11, 12 });
-        var zone = (AutoScaleZoneInfo)msg.getElementInstance(zones);
-        msg.setFieldValue(zones, new List<AutoScaleZoneInfo> { zone });
+    public void DiskConfigCarriesItsDiskLimitsFields() {
+        var msg = new DiskConfig();
+        int limitsId = msg.getNameToFieldId("diskLimits"), volumes = msg.getNameToFieldId("amzLinuxVolumeLimit");
         object value = null;
-        Assert.True(msg.getFieldValue(region, ref value));
-        Assert.Equal("westus", value);
-        Assert.True(msg.getFieldValue(zones, ref value));
-        Assert.Same(zone, ((List<AutoScaleZoneInfo>)value)[0]);
+        Assert.False(msg.getFieldValue(limitsId, ref value));
+        var limits = (DiskLimits)value;
+        limits.setFieldValue(limits.getNameToFieldId("maxDataDiskCount"), 8);
+        limits.setFieldValue(limits.getNameToFieldId("maxDataDiskSize"), 1024);
+        msg.setFieldValue(limitsId, limits);
+        msg.setFieldValue(volumes, 26);
+        Assert.True(msg.getFieldValue(limitsId, ref value));
+        var read = (DiskLimits)value;
+        Assert.True(read.getFieldValue(read.getNameToFieldId("maxDataDiskCount"), ref value));
+        Assert.Equal(8, value);
+        Assert.True(read.getFieldValue(read.getNameToFieldId("maxDataDiskSize"), ref value));
+        Assert.Equal(1024, value);
 
         var back = Xml.RoundTrip(msg);
-        Assert.Equal("westus", back.region);
-        Assert.Equal(3, back.existingAgents);
-        Assert.Equal(new List<int> { 11, 12 }, back.activeJob);
-        Assert.Single(back.zoneAgentInfo);
+        Assert.Equal(26, back.amzLinuxVolumeLimit);
+        Assert.Equal(8, back.diskLimits.maxDataDiskCount);
+        Assert.Equal(1024, back.diskLimits.maxDataDiskSize);
     }
 }
