@@ -10,6 +10,8 @@ namespace IdaDataContract
     [XmlType]
     public enum VAppOperation
     {
+        [EnumMember]
+        NONE = 0
     }
 
     /// <summary>

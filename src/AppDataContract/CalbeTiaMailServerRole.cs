@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum CalbeTiaMailServerRole
     {
+        [EnumMember]
+        NONE = 0
     }
 }

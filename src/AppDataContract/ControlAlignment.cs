@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum ControlAlignment
     {
+        [EnumMember]
+        NONE = 0
     }
 }

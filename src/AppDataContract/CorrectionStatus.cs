@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum CorrectionStatus
     {
+        [EnumMember]
+        NONE = 0
     }
 }

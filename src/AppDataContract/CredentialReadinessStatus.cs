@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum CredentialReadinessStatus
     {
+        [EnumMember]
+        NONE = 0
     }
 }

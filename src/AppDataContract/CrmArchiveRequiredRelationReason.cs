@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum CrmArchiveRequiredRelationReason
     {
+        [EnumMember]
+        NONE = 0
     }
 }

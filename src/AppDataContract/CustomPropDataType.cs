@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum CustomPropDataType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

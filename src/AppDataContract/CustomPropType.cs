@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum CustomPropType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

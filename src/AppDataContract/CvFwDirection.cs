@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum CvFwDirection
     {
+        [EnumMember]
+        NONE = 0
     }
 }

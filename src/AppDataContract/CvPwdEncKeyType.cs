@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum CvPwdEncKeyType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

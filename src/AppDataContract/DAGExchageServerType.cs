@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DAGExchageServerType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DB2BackupMode
     {
+        [EnumMember]
+        NONE = 0
     }
 }

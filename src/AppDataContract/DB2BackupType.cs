@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DB2BackupType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

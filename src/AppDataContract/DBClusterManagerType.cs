@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DBClusterManagerType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DBClusterNodeType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DBDMType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

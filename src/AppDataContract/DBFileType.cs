@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DBFileType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DBSyncMode
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DCEntityType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

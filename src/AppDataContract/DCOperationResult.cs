@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DCOperationResult
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -10,5 +10,7 @@ namespace AppDataContract
     [DataContract]
     public enum DDBDiskOpType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

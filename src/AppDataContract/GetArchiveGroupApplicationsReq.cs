@@ -25,7 +25,7 @@ namespace AppDataContract {
         
         private string workloadRegionDisplayNameField;
         
-        private CvEntitiesDataContract.StorageTypes storageTypeField;
+        private AppDataContract.StorageType storageTypeField;
         
         private string storagePolicyNameField;
         
@@ -218,7 +218,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CvEntitiesDataContract.StorageTypes storageType {
+        public AppDataContract.StorageType storageType {
             get {
                 return this.storageTypeField;
             }
@@ -363,7 +363,7 @@ namespace AppDataContract {
               // Assigning through the property rather than the backing field is what raises the
               // Specified flag, so a value written here counts as set even when it equals the
               // default.
-              if (fieldId == 11309141) { this.storageType = (CvEntitiesDataContract.StorageTypes)fieldValue; }
+              if (fieldId == 11309141) { this.storageType = (AppDataContract.StorageType)fieldValue; }
               else if (fieldId == 3552281) { this.tags = (System.Collections.Generic.List<CvEntitiesDataContract.Tag>)fieldValue; }
               break;
             case 2:

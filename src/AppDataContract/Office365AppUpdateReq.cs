@@ -21,7 +21,7 @@ namespace AppDataContract
         
         private AzureAdOperationType appTypeField;
         
-        private BrivilorEnvironmentType environmentTypeField;
+        private CommcellEnvironmentType environmentTypeField;
         
         private CvEntitiesDataContract.SubClientEntity subClientField;
         
@@ -73,7 +73,7 @@ namespace AppDataContract
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember]
-        public BrivilorEnvironmentType environmentType {
+        public CommcellEnvironmentType environmentType {
             get {
                 return this.environmentTypeField;
             }
@@ -238,7 +238,7 @@ namespace AppDataContract
 			{
 				if (fieldId == 2880493)
 				{
-					environmentType = (BrivilorEnvironmentType) fieldValue;
+					environmentType = (CommcellEnvironmentType) fieldValue;
 					return; 
 				}
 				break;

@@ -5,5 +5,7 @@ namespace CommonDataContract {
     [System.Xml.Serialization.XmlType()]
     [System.Runtime.Serialization.DataContract()]
     public enum WorkloadObjectType {
+        [System.Runtime.Serialization.EnumMember()]
+        NONE = 0
     }
 }

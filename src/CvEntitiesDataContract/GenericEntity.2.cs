@@ -1577,12 +1577,12 @@ namespace CvEntitiesDataContract
         }
 
 		/// <summary>
-		/// Assigning an undefined StorageTypes value compiles and raises the flag. Reading the
+		/// Assigning an undefined StorageType value compiles and raises the flag. Reading the
 		/// property returns that raw value.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember()]
-		public StorageTypes storageType
+		public AppDataContract.StorageType storageType
 		{
 			get
 			{

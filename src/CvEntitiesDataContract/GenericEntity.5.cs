@@ -181,7 +181,7 @@ namespace CvEntitiesDataContract
                     }
                     else if (fieldId == 11309141)
                     {
-                        this.storageType = ((StorageTypes)(fieldValue));
+                        this.storageType = ((AppDataContract.StorageType)(fieldValue));
                     }
                     else if (fieldId == 6235301)
                     {

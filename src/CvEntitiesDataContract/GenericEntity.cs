@@ -987,9 +987,9 @@ namespace CvEntitiesDataContract {
         private string tagNameField;
         private int runbookIdField;
         /// <summary>
-        /// storageType is of enum type StorageTypes. It starts at that enum's zero value.
+        /// storageType is of enum type StorageType. It starts at that enum's zero value.
         /// </summary>
-        private StorageTypes storageTypeField;
+        private AppDataContract.StorageType storageTypeField;
         private int reviewSetIdField;
         private int cdPolicyIdField;
         private int seaDataSourceIdField;

@@ -433,11 +433,11 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public bool storageTypeFieldSpecified = false;
 
-        private StorageTypes storageTypeField;
+        private AppDataContract.StorageType storageTypeField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public StorageTypes storageType {
+        public AppDataContract.StorageType storageType {
             get {
                 return this.storageTypeField;
             }
@@ -623,7 +623,7 @@ namespace CvEntitiesDataContract {
                         case 11309141:
                             // Unboxing into an enum needs a boxed value of the enum or of its
                             // underlying type. A null or a boxed value of another type throws.
-                            this.storageType = (CvEntitiesDataContract.StorageTypes)fieldValue;
+                            this.storageType = (AppDataContract.StorageType)fieldValue;
                             return;
                         // Unknown ids are ignored without an error and leave the object unchanged.
                         default:

@@ -153,7 +153,7 @@ namespace CvEntitiesDataContract
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMember()]
-    public StorageTypes  storageType 
+    public AppDataContract.StorageType  storageType 
     {
       get{return storageTypeField;}
       set{
@@ -161,7 +161,7 @@ namespace CvEntitiesDataContract
         this.storageTypeFieldSpecified = true;
       }
     }
-    private StorageTypes storageTypeField;
+    private AppDataContract.StorageType storageTypeField;
     public bool storageTypeFieldSpecified=false;
     public bool isstorageTypeSet{get{return storageTypeFieldSpecified;}set{}}
 
@@ -351,7 +351,7 @@ namespace CvEntitiesDataContract
           switch (fieldId)
           {
             case 11309141:
-              storageType = (StorageTypes)fieldValue; 
+              storageType = (AppDataContract.StorageType)fieldValue; 
               break;
             case 3552281:
               tags = (System.Collections.Generic.List<Tag>)fieldValue; 

@@ -6,5 +6,7 @@ namespace CymeFen
     [DataContract]
     public enum HostConnectionState
     {
+        [EnumMember]
+        NONE = 0
     }
 }

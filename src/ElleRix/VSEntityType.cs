@@ -12,5 +12,7 @@ namespace ElleRix
     [System.Runtime.Serialization.DataContractAttribute(Name="VSEntityType", Namespace="")]
     public enum VSEntityType
     {
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NONE = 0
     }
 }

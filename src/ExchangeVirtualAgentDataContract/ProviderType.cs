@@ -7,5 +7,7 @@ namespace ExchangeVirtualAgentDataContract
     [DataContract]
     public enum ProviderType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

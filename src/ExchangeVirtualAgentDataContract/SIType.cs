@@ -7,5 +7,7 @@ namespace ExchangeVirtualAgentDataContract
     [DataContract]
     public enum SIType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace ExchangeVirtualAgentDataContract
     [DataContract]
     public enum VirtualOffsetQueryType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -10,5 +10,7 @@ namespace FBRDataContract
     [DataContract]
     public enum FBRReqType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

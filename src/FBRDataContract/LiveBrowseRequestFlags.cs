@@ -10,5 +10,7 @@ namespace FBRDataContract
     [DataContract]
     public enum LiveBrowseRequestFlags
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -10,5 +10,7 @@ namespace FBRDataContract
     [DataContract]
     public enum MountPurpose
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -9,5 +9,7 @@ namespace GalaxyOperationsDataContract
     [DataContract]
     public enum QDataFormat
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -9,5 +9,7 @@ namespace GalaxyOperationsDataContract
     [DataContract]
     public enum QHELPTYPE
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -29,7 +29,7 @@ namespace GalteRen {
         
         private bool reservedBool1Field;
         
-        private CVAlertSeverity alertSeverityField;
+        private PrireVio.AlertSeverity alertSeverityField;
         
         /// <summary>
         /// The explicit 0 matches the default for int. flags still counts as unset until the setter
@@ -250,11 +250,11 @@ namespace GalteRen {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CVAlertSeverity alertSeverity {
+        public PrireVio.AlertSeverity alertSeverity {
             get {
                 return this.alertSeverityField;
             }
-            // alertSeverity has the same rule: it reads as the zero value of CVAlertSeverity until
+            // alertSeverity has the same rule: it reads as the zero value of AlertSeverity until
             // it is assigned.
             set {
                 this.alertSeverityField = value;
@@ -1314,7 +1314,7 @@ namespace GalteRen {
                     break;
                 case 1:
                     if ((fieldId == 8381561)) {
-                        this.alertSeverity = ((CVAlertSeverity)(fieldValue));
+                        this.alertSeverity = ((PrireVio.AlertSeverity)(fieldValue));
                         break;
                     }
                     break;

@@ -4,6 +4,7 @@ namespace GalteRen {
     using System.Collections.Generic;
     using XmlManagedMsg;
     using System.Runtime.Serialization;
+    using PrireVio;
     
     
     /// <summary>
@@ -34,7 +35,7 @@ namespace GalteRen {
         
         private uint selCriteriaIdField;
         
-        private CVAlertSeverity criteriaSeverityField;
+        private AlertSeverity criteriaSeverityField;
         
         private uint alertIdField;
         
@@ -201,7 +202,7 @@ namespace GalteRen {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CVAlertSeverity criteriaSeverity {
+        public AlertSeverity criteriaSeverity {
             get {
                 return this.criteriaSeverityField;
             }
@@ -429,7 +430,7 @@ namespace GalteRen {
         /// <summary>
         /// Sets a field by ID through the property setter, which also marks the field as specified.
         /// The casts are unboxing conversions, so the boxed type must be exactly uint,
-        /// CVAlertSeverity, string or List&lt;AlertCriteriaParam&gt;. Anything else, including a
+        /// AlertSeverity, string or List&lt;AlertCriteriaParam&gt;. Anything else, including a
         /// boxed int or a null uint, throws an InvalidCastException. Unknown IDs are silently
         /// ignored.
         /// </summary>
@@ -451,7 +452,7 @@ namespace GalteRen {
                         return;
                     }
                     if ((fieldId == 6784892)) {
-                        this.criteriaSeverity = ((CVAlertSeverity)(fieldValue));
+                        this.criteriaSeverity = ((AlertSeverity)(fieldValue));
                         return;
                     }
                     break;

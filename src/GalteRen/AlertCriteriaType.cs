@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum AlertCriteriaType
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

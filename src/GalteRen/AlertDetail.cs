@@ -2,6 +2,7 @@ namespace GalteRen {
     using System.Runtime.Serialization;
     using System;
     using System.Xml.Serialization;
+    using PrireVio;
     
     
     /// <summary>
@@ -24,13 +25,13 @@ namespace GalteRen {
         
         private System.Collections.Generic.List<GalteRen.AlertCriteria> criteriaField;
         
-        private CVAlertSeverity alertSeverityField;
+        private AlertSeverity alertSeverityField;
         
         private System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> associationListField;
         
         private int queryIdField;
         
-        private CVAlertSeverity escalationSeverityField;
+        private AlertSeverity escalationSeverityField;
         
         private System.Collections.Generic.List<GalteRen.IdIdName> userListCcField;
         
@@ -194,7 +195,7 @@ namespace GalteRen {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMemberAttribute()]
-        public CVAlertSeverity alertSeverity {
+        public AlertSeverity alertSeverity {
             get {
                 return this.alertSeverityField;
             }
@@ -258,7 +259,7 @@ namespace GalteRen {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMemberAttribute()]
-        public CVAlertSeverity escalationSeverity {
+        public AlertSeverity escalationSeverity {
             get {
                 return this.escalationSeverityField;
             }
@@ -1571,7 +1572,7 @@ namespace GalteRen {
                     return;
                 case 1:
                     if ((fieldId == 8381561)) {
-                        this.alertSeverity = ((CVAlertSeverity)(fieldValue));
+                        this.alertSeverity = ((AlertSeverity)(fieldValue));
                         return;
                     }
                     if ((fieldId == 790531)) {
@@ -1645,7 +1646,7 @@ namespace GalteRen {
                     return;
                 case 4:
                     if ((fieldId == 2292914)) {
-                        this.escalationSeverity = ((CVAlertSeverity)(fieldValue));
+                        this.escalationSeverity = ((AlertSeverity)(fieldValue));
                         return;
                     }
                     if ((fieldId == 9834074)) {

@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum AlertOperationType
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

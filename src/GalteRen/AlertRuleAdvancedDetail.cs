@@ -23,7 +23,7 @@ namespace GalteRen
         /// Escalation severity; it is sent as an XML attribute and described to the messaging layer
         /// as Enum.
         /// </summary>
-        private CVAlertSeverity escalationSeverityField;
+        private PrireVio.AlertSeverity escalationSeverityField;
         
         private List<AlertNotifMsg> escNotifMsgContentListField;
 
@@ -51,7 +51,7 @@ namespace GalteRen
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMemberAttribute()]
-        public CVAlertSeverity escalationSeverity {
+        public PrireVio.AlertSeverity escalationSeverity {
             get {
                 return this.escalationSeverityField;
             }
@@ -474,7 +474,7 @@ namespace GalteRen
             case  4 :
             if (fieldId == 2292914)
             {
-                this.escalationSeverity = (CVAlertSeverity)fieldValue;
+                this.escalationSeverity = (PrireVio.AlertSeverity)fieldValue;
                 break;
             }
             break;

@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum AlertRuleAdvancedModifiedInfo
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

@@ -37,7 +37,7 @@ namespace GalteRen
         private AlertCriteriaEntity criteriaField;
         public bool criteriaFieldSpecified = false;
 
-        private CVAlertSeverity alertSeverityField;
+        private PrireVio.AlertSeverity alertSeverityField;
         public bool alertSeverityFieldSpecified = false;
 
         private ConditionsList conditionsListField;
@@ -310,7 +310,7 @@ namespace GalteRen
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CVAlertSeverity alertSeverity
+        public PrireVio.AlertSeverity alertSeverity
         {
             get
             {
@@ -1472,7 +1472,7 @@ namespace GalteRen
                         // The unboxing casts require the exact boxed type. A value of another
                         // type, or null for a value-typed field, throws InvalidCastException or
                         // NullReferenceException rather than being ignored.
-                        this.alertSeverity = (CVAlertSeverity)fieldValue;
+                        this.alertSeverity = (PrireVio.AlertSeverity)fieldValue;
                     }
                     else if (fieldId == 3556221) // "alertContent"
                     {

@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum AlertRuleModifiedInfo
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

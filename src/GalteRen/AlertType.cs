@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum AlertType
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

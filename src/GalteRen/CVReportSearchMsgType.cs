@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum CVReportSearchMsgType
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

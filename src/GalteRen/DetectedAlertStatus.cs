@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum DetectedAlertStatus
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

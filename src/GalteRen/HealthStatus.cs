@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum HealthStatus
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum MessageFormatType
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

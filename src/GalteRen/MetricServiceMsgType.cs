@@ -7,5 +7,7 @@ namespace GalteRen
 	[DataContract]
 	public enum MetricServiceMsgType
 	{
+		[EnumMember]
+		NONE = 0
 	}
 }

@@ -12,9 +12,10 @@ namespace databrowseDataContract
 	}
 
 	/// <summary>
-	/// The object type of CvEntities.cs's message; its callers give no members.
+	/// The object type of CvEntities.cs's message; its callers name no member, so it holds NONE at zero.
 	/// </summary>
 	public enum ObjectType
 	{
+		NONE = 0,
 	}
 }

@@ -9,30 +9,40 @@ namespace IdaDataContract
     [DataContractAttribute()]
     public enum VAppSource
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum TeamsVisbilty
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum TeamsCategoryType
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum VMAction
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum VMPolicyFeatureType
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -48,6 +58,8 @@ namespace IdaDataContract
     [DataContractAttribute()]
     public enum OracleInstanceStatus
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -63,12 +75,16 @@ namespace IdaDataContract
     [DataContractAttribute()]
     public enum TerminateReason
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum VMQuotaType
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -84,6 +100,8 @@ namespace IdaDataContract
     [DataContractAttribute()]
     public enum VMPolicyAction
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -99,18 +117,24 @@ namespace IdaDataContract
     [DataContractAttribute()]
     public enum VirtualizeMeRestoreType
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum VMOpTaskState
     {
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum VMResource
     {
+        [EnumMember()]
+        NONE = 0,
     }
     #endregion
 }

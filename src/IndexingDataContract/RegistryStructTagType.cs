@@ -7,5 +7,7 @@ namespace IndexingDataContract
     [DataContract]
     public enum RegistryStructTagType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

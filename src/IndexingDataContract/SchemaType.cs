@@ -7,5 +7,7 @@ namespace IndexingDataContract
     [DataContract]
     public enum SchemaType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace IndexingDataContract
     [DataContract]
     public enum SendIdxLogStatus
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace IndexingDataContract
     [DataContract]
     public enum SendIdxLogsReqOpType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace IndexingDataContract
     [DataContract]
     public enum StreamType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace IndexingDataContract
     [DataContract]
     public enum SuperSearchOpType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace IndexingDataContract
     [DataContract]
     public enum ValidateDbOp
     {
+        [EnumMember]
+        NONE = 0
     }
 }

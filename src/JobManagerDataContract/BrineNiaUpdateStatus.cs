@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum BrineNiaUpdateStatus
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum CleanupTaskType
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum ClientStatus
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum CloudConfigRestoreStatus
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum DataCollectionOptions
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum DataVerfType
     {
+        [EnumMember]NONE = 0
     };
 
 }

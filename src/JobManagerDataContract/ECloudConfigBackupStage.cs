@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum ECloudConfigBackupStage
     {
+        [EnumMember]NONE = 0
     };
 
 }

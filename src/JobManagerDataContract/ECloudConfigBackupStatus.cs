@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum ECloudConfigBackupStatus
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum ErrorListType
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum ExchDatabaseStatusFlags
     {
+        [EnumMember]NONE = 0
     };
 
 }

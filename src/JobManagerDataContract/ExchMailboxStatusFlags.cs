@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum ExchMailboxStatusFlags
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum ExtendedJobType
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum FilterType
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum GetJobsOption
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum InventoryTypes
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum IsAgedFilter
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum SapBackupType
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum ScanType
     {
+        [EnumMember]NONE = 0
     };
 
 }

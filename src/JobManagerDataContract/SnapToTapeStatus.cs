@@ -8,6 +8,7 @@ namespace JobManagerDataContract
     [DataContract]
     public enum SnapToTapeStatus
     {
+        [EnumMember]NONE = 0
     };
 
 }

@@ -10,6 +10,7 @@ namespace PrireVio {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
+    using IdaDataContract;
     
     
     /// <remarks/>
@@ -28,7 +29,7 @@ namespace PrireVio {
         
         private string provisioningTypeField;
         
-        private SourceDiskType sourceHardDiskTypeField;
+        private SourceHardDiskType sourceHardDiskTypeField;
         
         private string nameField;
         
@@ -116,11 +117,11 @@ namespace PrireVio {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember()]
-        public SourceDiskType sourceHardDiskType {
+        public SourceHardDiskType sourceHardDiskType {
             get {
                 return this.sourceHardDiskTypeField;
             }
-            // SourceDiskType is an enum, so the field holds its default until assigned. Only the
+            // SourceHardDiskType is an enum, so the field holds its default until assigned. Only the
             // flag distinguishes an explicit default.
             set {
                 this.sourceHardDiskTypeField = value;
@@ -301,7 +302,7 @@ namespace PrireVio {
                     if ((fieldId == 10186813)) {
                         // Unboxing to the enum throws on null and on any boxed type other than the
                         // enum or its underlying integer type.
-                        this.sourceHardDiskType = ((PrireVio.SourceDiskType)(fieldValue));
+                        this.sourceHardDiskType = ((IdaDataContract.SourceHardDiskType)(fieldValue));
                     }
                     break;
                 case 4:

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum ResourceTypes
     {
+        [EnumMember]
+        NONE = 0
     }
 }

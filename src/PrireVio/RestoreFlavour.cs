@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum RestoreFlavour
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum RetentionRuleTypes
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum RetentionScope
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum RoleStatus
     {
+        [EnumMember]
+        NONE = 0
     }
 }

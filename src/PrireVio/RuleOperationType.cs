@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum RuleOperationType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum SAMLCustomAttributes
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum SMTPServerEncryptionAlgorithm
     {
+        [EnumMember]
+        NONE = 0
     }
 }

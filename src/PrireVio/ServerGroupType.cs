@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum ServerGroupType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -5,6 +5,7 @@ using System.Xml;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
+using IdaDataContract;
 
 namespace PrireVio{
     // schema's root node
@@ -17,7 +18,7 @@ namespace PrireVio{
             }
 
         // backing fields
-        private SecurityGroupRuleAccess accessField;
+        private NSGRuleAccess accessField;
         private System.Collections.Generic.List<string> destinationIPRangesField;
         private int priorityField;
         private System.Collections.Generic.List<string> sourcePortRangesField;
@@ -29,13 +30,13 @@ namespace PrireVio{
         private System.Collections.Generic.List<string> sourceIPRangesField;
         private string destinationIPRangeField;
         private string sourceIPRangeField;
-        private SecurityGroupRuleDirection directionField;
+        private NSGRuleDirection directionField;
 
         // attribute member elements
         // member properties from attributes [accessFieldSpecified]
         [XmlAttribute()]
         [DataMemberAttribute]
-        public SecurityGroupRuleAccess access {
+        public NSGRuleAccess access {
             get { return this.accessField; }
             // Setting the value is the only way the Specified flag becomes true. Assigning the
             // property, even to the default value, marks the field as present.
@@ -237,7 +238,7 @@ namespace PrireVio{
         // member properties from attributes [directionFieldSpecified]
         [XmlAttribute()]
         [DataMemberAttribute]
-        public SecurityGroupRuleDirection direction {
+        public NSGRuleDirection direction {
             get { return this.directionField; }
             set { this.directionField = value; this.directionFieldSpecified = true;}
         }
@@ -353,7 +354,7 @@ namespace PrireVio{
             //code to set access and destinationIPRange element values
             case 0:
                 // code for name access
-                if (fieldId == 2602340){this.access = (SecurityGroupRuleAccess) fieldValue;}
+                if (fieldId == 2602340){this.access = (NSGRuleAccess) fieldValue;}
                 // code for name destinationIPRange
                 if (fieldId == 9539720){this.destinationIPRange = (string) fieldValue;}
             break;
@@ -409,7 +410,7 @@ namespace PrireVio{
             //code to set direction element value
             case 9:
                 // code for name direction
-                if (fieldId == 10487679){this.direction = (SecurityGroupRuleDirection) fieldValue;}
+                if (fieldId == 10487679){this.direction = (NSGRuleDirection) fieldValue;}
             break;
 
             } // switch (i)

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum SmartProtectSolutionType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

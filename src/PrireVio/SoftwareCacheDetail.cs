@@ -37,7 +37,7 @@ namespace PrireVio {
         
         private bool configurableField;
         
-        private SyncStatusTypes statusField;
+        private AppDataContract.SyncStatusType statusField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("associations", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -128,7 +128,7 @@ namespace PrireVio {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public SyncStatusTypes status {
+        public AppDataContract.SyncStatusType status {
             get {return this.statusField;}
             set {this.statusField = value;  this.statusFieldSpecified = true;}
         }
@@ -297,7 +297,7 @@ namespace PrireVio {
                     }
                     else if (fieldId == 13488114) {
                         //status
-                        status = (SyncStatusTypes) fieldValue;
+                        status = (AppDataContract.SyncStatusType) fieldValue;
                     }
                     break;
                 }

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum StorageUpdateType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum SubTypes
     {
+        [EnumMember]
+        NONE = 0
     }
 }

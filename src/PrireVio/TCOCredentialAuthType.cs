@@ -7,5 +7,7 @@ namespace PrireVio
     [DataContract]
     public enum TCOCredentialAuthType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

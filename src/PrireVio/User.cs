@@ -15,7 +15,7 @@ namespace PrireVio {
         /// This is the backing store for serviceType. Its presence is tracked separately in
         /// serviceTypeFieldSpecified.
         /// </summary>
-        private ServiceTypes serviceTypeField;
+        private AppDataContract.DomainServiceType serviceTypeField;
         
         private string GUIDField;
         
@@ -49,7 +49,7 @@ namespace PrireVio {
         
         [System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ServiceTypes serviceType
+        public AppDataContract.DomainServiceType serviceType
         {
             get
             {
@@ -622,10 +622,10 @@ namespace PrireVio {
                     break;
                 case 1: 
                     if (fieldId == 1009551) {
-                        // Unboxing casts to ServiceTypes, int, long and bool throw when fieldValue
+                        // Unboxing casts to DomainServiceType, int, long and bool throw when fieldValue
                         // is null or holds a different boxed type. An int is not converted to
                         // long, for example.
-                        this.serviceType = (ServiceTypes)fieldValue;
+                        this.serviceType = (AppDataContract.DomainServiceType)fieldValue;
                         break;
                     }
                     if (fieldId == 6819621) {

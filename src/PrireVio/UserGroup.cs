@@ -15,7 +15,7 @@ namespace PrireVio {
         /// The specified flags are public and can be reset directly. The value stays in place; only
         /// whether it counts as set changes.
         /// </summary>
-        private ServiceTypes serviceTypeField;
+        private AppDataContract.DomainServiceType serviceTypeField;
         public bool serviceTypeFieldSpecified = false;
         private System.Collections.Generic.List<RestrictedConsoleTypes> restrictedConsoleTypesField;
         public bool restrictedConsoleTypesFieldSpecified = false;
@@ -81,7 +81,7 @@ namespace PrireVio {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ServiceTypes serviceType {
+        public AppDataContract.DomainServiceType serviceType {
             get {
                 return this.serviceTypeField;
             }
@@ -826,7 +826,7 @@ namespace PrireVio {
                         // Unboxing casts throw NullReferenceException for a null fieldValue and
                         // InvalidCastException for a boxed value of another type. For example, a
                         // long where int is expected fails for quotaLimitInGB.
-                        this.serviceType = (ServiceTypes)fieldValue;
+                        this.serviceType = (AppDataContract.DomainServiceType)fieldValue;
                     }
                     else if (fieldId == 14544221) {
                         // The list reference is stored as given, so later changes made by the

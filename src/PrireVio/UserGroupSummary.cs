@@ -20,7 +20,7 @@ namespace PrireVio {
         /// Backing stores for the public properties. Read and write them through the properties,
         /// because only the property setters raise the matching …FieldSpecified flag.
         /// </summary>
-        private ServiceTypes serviceTypeField;
+        private AppDataContract.DomainServiceType serviceTypeField;
         private string GUIDField;
         private bool allowMultipleCompanyMembersField;
         private GlobalConfigInfo globalConfigInfoField;
@@ -40,7 +40,7 @@ namespace PrireVio {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ServiceTypes serviceType {
+        public AppDataContract.DomainServiceType serviceType {
             get {
                 return this.serviceTypeField;
             }
@@ -446,10 +446,10 @@ namespace PrireVio {
                 case 1:
                     switch (fieldId) {
                         case 1009551: {
-                            // The value must already be a boxed ServiceTypes or a boxed value of
+                            // The value must already be a boxed DomainServiceType or a boxed value of
                             // its underlying integer type. Any other boxed type fails the unboxing
                             // cast.
-                            this.serviceType = ((ServiceTypes)(fieldValue));
+                            this.serviceType = ((AppDataContract.DomainServiceType)(fieldValue));
                             return;
                         }
                     }

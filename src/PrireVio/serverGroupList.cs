@@ -25,7 +25,7 @@ namespace PrireVio {
 
         private CommcellInfo commcellField;
 
-        private ServerGroupAssociation associationField;
+        private AppDataContract.ServerGroupAssocType associationField;
 
         private IdName companyField;
 
@@ -213,7 +213,7 @@ namespace PrireVio {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ServerGroupAssociation association {
+        public AppDataContract.ServerGroupAssocType association {
             get {
                 return associationField;
             }
@@ -594,7 +594,7 @@ namespace PrireVio {
             case 9:
                 if (fieldId == 13163649)
                 {
-                    this.association = (ServerGroupAssociation)fieldValue;
+                    this.association = (AppDataContract.ServerGroupAssocType)fieldValue;
                 }
                 break;
             }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum AzureADObjectType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum AzureADSourceType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

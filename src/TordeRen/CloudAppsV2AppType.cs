@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum CloudAppsV2AppType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum CloudAppsV2NodeType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

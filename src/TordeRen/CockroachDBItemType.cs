@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum CockroachDBItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum D365Flags
     {
+        [EnumMember]
+        NONE = 0
     }
 }

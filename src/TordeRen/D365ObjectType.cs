@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum D365ObjectType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum DatabricksItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum DatabricksTableFormat
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum DatabricksTableType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum ExchBackupOption
     {
+        [EnumMember]
+        NONE = 0
     }
 }

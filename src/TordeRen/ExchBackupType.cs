@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum ExchBackupType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

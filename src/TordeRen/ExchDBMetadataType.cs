@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum ExchDBMetadataType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum ExchMigrated
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum GDriveItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

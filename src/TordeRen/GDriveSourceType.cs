@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum GDriveSourceType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum GmailItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

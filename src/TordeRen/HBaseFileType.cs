@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum HBaseFileType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum HiveItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum IBMiVTLCommandType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

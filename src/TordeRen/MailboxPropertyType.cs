@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum MailboxPropertyType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum MimeType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum MongoFileType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum ObjectBackupType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum ObjectStorageObjectType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum OktaAppSignOnMode
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum OktaGroupType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

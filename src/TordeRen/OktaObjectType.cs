@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum OktaObjectType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum OktaPolicyType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum OktaStatus
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum PostgresBackupDumpType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum PowerBIReportExportType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

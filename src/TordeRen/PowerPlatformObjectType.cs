@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum PowerPlatformObjectType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum RalnovanBucketStage
     {
+        [EnumMember]
+        NONE = 0
     }
 }

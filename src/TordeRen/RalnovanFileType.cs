@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum RalnovanFileType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

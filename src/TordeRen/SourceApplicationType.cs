@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum SourceApplicationType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

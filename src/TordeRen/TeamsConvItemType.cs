@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum TeamsConvItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum TeamsDriveFolderType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

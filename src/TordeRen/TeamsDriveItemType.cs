@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum TeamsDriveItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

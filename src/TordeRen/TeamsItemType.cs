@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum TeamsItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum TeamsPlanItemType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum TeamsSourceType
     {
+        [EnumMember]
+        NONE = 0
     }
 }

@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum TeamsUserChatBackupMode
     {
+        [EnumMember]
+        NONE = 0
     }
 }

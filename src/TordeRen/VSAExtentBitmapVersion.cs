@@ -7,5 +7,7 @@ namespace TordeRen
     [DataContract]
     public enum VSAExtentBitmapVersion
     {
+        [EnumMember]
+        NONE = 0
     }
 }

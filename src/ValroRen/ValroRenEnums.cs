@@ -4,18 +4,24 @@ namespace ValroRen
     using System.Xml.Serialization;
 
     // The enums that ValroRen's messages use and no part of the build holds; only the members that
-    // their callers name stand here.
+    // their callers name stand here, or NONE = 0 where nothing names one.
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum TimeType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SAPMaxDBBackupType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -31,6 +37,9 @@ namespace ValroRen
     [DataContractAttribute()]
     public enum RunbookJobType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -46,12 +55,18 @@ namespace ValroRen
     [DataContractAttribute()]
     public enum SapValidationOption
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SysVolOptionsType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -67,6 +82,9 @@ namespace ValroRen
     [DataContractAttribute()]
     public enum RptProtocolType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -82,6 +100,9 @@ namespace ValroRen
     [DataContractAttribute()]
     public enum RvelteZaByOption
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -115,60 +136,90 @@ namespace ValroRen
     [DataContractAttribute()]
     public enum RptOrderOption
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum TMUpdateMsgType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SecurityScanTarget
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SecurityScanVMCleanupPolicy
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SecurityScanLevel
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum ShareCommCellCommunicationType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SP_DB_RESTORE_OPT
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SharepointDBRestoreType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SharePointDocRstOptionType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum SharePointMetaDataType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -202,6 +253,9 @@ namespace ValroRen
     [DataContractAttribute()]
     public enum SubTaskType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -244,6 +298,9 @@ namespace ValroRen
     [DataContractAttribute()]
     public enum TaskOpType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
@@ -259,24 +316,36 @@ namespace ValroRen
     [DataContractAttribute()]
     public enum VMResourcesOrchOpType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum VMValidationType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum ValidationScriptType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
     public enum TMSubclientCacheMsgType
     {
+
+        [EnumMember()]
+        NONE = 0,
     }
 
     [XmlTypeAttribute()]

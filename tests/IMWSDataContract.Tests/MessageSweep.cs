@@ -13,7 +13,8 @@ using XmlManagedMsg;
 
 // Over every message class of a part: each field of getAllFields has one id and name in
 // getNameToFieldId and getFieldDef, is of the kind of its property's C# type, takes a value of that
-// type through setFieldValue and gives it back through getFieldValue, and getFieldAttribute answers
+// type through setFieldValue and gives it back through getFieldValue (an enum it is typed by has a
+// member, as XmlSerializer needs), and getFieldAttribute answers
 // as the property's own XmlAttribute, XmlElement, List and DataMember attributes say;
 // getClassAttribute(XmlRoot) names the class's own [XmlRoot],
 // and a class marked [Serializable] or [DataContract] answers getClassAttribute for them.
@@ -65,6 +66,9 @@ public class MessageSweep {
             PropertyInfo property = Property(type, fdef.name);
             if (property == null)
                 return field + ": no property of that name";
+            Type item = Item(property.PropertyType);
+            if (item.IsEnum && Enum.GetValues(item).Length == 0)
+                return field + ": its enum " + item.FullName + " has no member";
             PrimitiveType? fieldKind = Kind(property.PropertyType);
             if (fieldKind != null && Canonical(byId.primitiveType) != fieldKind)
                 return field + ": getFieldDef gives the kind " + byId.primitiveType + " (" + (int)byId.primitiveType + ") for a " + property.PropertyType.Name;
@@ -89,11 +93,16 @@ public class MessageSweep {
         return null;
     }
 
-    // The kind of field that a property's C# type is, or of its items for a list.
-    static PrimitiveType? Kind(Type type) {
+    // A property's C# type, or its items' for a list, without Nullable.
+    static Type Item(Type type) {
         if (type.IsGenericType && typeof(IList).IsAssignableFrom(type))
             type = type.GetGenericArguments()[0];
-        type = Nullable.GetUnderlyingType(type) ?? type;
+        return Nullable.GetUnderlyingType(type) ?? type;
+    }
+
+    // The kind of field that a property's C# type is, or of its items for a list.
+    static PrimitiveType? Kind(Type type) {
+        type = Item(type);
         if (type.IsEnum) return PrimitiveType.Enum;
         if (typeof(XmlMsg).IsAssignableFrom(type)) return PrimitiveType.Msg;
         switch (Type.GetTypeCode(type)) {
