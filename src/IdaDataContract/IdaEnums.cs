@@ -56,14 +56,6 @@ namespace IdaDataContract
 
     [XmlTypeAttribute()]
     [DataContractAttribute()]
-    public enum OracleInstanceStatus
-    {
-        [EnumMember()]
-        NONE = 0,
-    }
-
-    [XmlTypeAttribute()]
-    [DataContractAttribute()]
     public enum VMNameEditType
     {
 

@@ -216,7 +216,7 @@ namespace IdaDataContract {
                 case 4 :
                     switch( fieldId ) {
                         case 15162404 :
-		                    return new XmlManagedMsg.Fdef( "InstList", XmlManagedMsg.PrimitiveType.Enum, 15162404, true, false ) ;
+		                    return new XmlManagedMsg.Fdef( "InstList", XmlManagedMsg.PrimitiveType.Object, 15162404, true, false ) ;
                     }
                     break ;
                 case 5 :
@@ -243,7 +243,7 @@ namespace IdaDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>() ;
             allFields.Add( new XmlManagedMsg.Fdef( "reserved1", XmlManagedMsg.PrimitiveType.String, 9689609, false, false ) ) ;
             allFields.Add( new XmlManagedMsg.Fdef( "statusCode", XmlManagedMsg.PrimitiveType.UInt32, 12626175, false, false ) ) ;
-            allFields.Add( new XmlManagedMsg.Fdef( "InstList", XmlManagedMsg.PrimitiveType.Enum, 15162404, true, false ) ) ;
+            allFields.Add( new XmlManagedMsg.Fdef( "InstList", XmlManagedMsg.PrimitiveType.Object, 15162404, true, false ) ) ;
             return allFields ;
         }
 

@@ -6,24 +6,28 @@ using IdaDataContract;
 public class IdaDataContractTest {
 
     [Fact]
-    public void IntegrationNodeCarriesItsMetaDataThroughFieldIds() {
-        var msg = new IntegrationNode();
-        int script = msg.getNameToFieldId("srcPreCloneScript"), metaData = msg.getNameToFieldId("metaData_list");
-        var item = (AppMetaData)msg.getElementInstance(metaData);
-        item.setFieldValue(item.getNameToFieldId("name"), "ORACLE_HOME");
-        item.setFieldValue(item.getNameToFieldId("type"), 2);
-        msg.setFieldValue(script, "/opt/pre.sh");
-        msg.setFieldValue(metaData, new List<AppMetaData> { item });
+    public void OracleAgentReadinessCarriesItsInstanceStatusesThroughFieldIds() {
+        var msg = new OracleAgentReadiness();
+        int instList = msg.getNameToFieldId("InstList");
+        Assert.Equal(PrimitiveType.Msg, msg.getFieldDef(instList).primitiveType);
+        var items = new List<OracleInstanceStatus>();
+        foreach (var sid in new[] { "ORCL", "TEST" }) {
+            var item = (OracleInstanceStatus)msg.getElementInstance(instList);
+            item.setFieldValue(item.getNameToFieldId("sid"), sid);
+            item.setFieldValue(item.getNameToFieldId("dbHome"), "/u01/" + sid);
+            item.setFieldValue(item.getNameToFieldId("statusCode"), 5u);
+            items.Add(item);
+        }
+        msg.setFieldValue(instList, items);
         object value = null;
-        Assert.True(msg.getFieldValue(script, ref value));
-        Assert.Equal("/opt/pre.sh", value);
-        Assert.True(msg.getFieldValue(metaData, ref value));
-        Assert.Same(item, ((List<AppMetaData>)value)[0]);
+        Assert.True(msg.getFieldValue(instList, ref value));
+        Assert.Same(items[1], ((List<OracleInstanceStatus>)value)[1]);
 
         var back = Xml.RoundTrip(msg);
-        Assert.Equal("/opt/pre.sh", back.srcPreCloneScript);
-        Assert.Equal("ORACLE_HOME", back.metaData_list[0].name);
-        Assert.Equal(2, back.metaData_list[0].type);
+        Assert.Equal(2, back.InstList.Count);
+        Assert.Equal("TEST", back.InstList[1].sid);
+        Assert.Equal("/u01/TEST", back.InstList[1].dbHome);
+        Assert.Equal(5u, back.InstList[1].statusCode);
     }
 
     // The testResults list answers, asked by the List kind, the item type of its own List attribute.
