@@ -185,7 +185,7 @@ namespace ActiveDirectoryDataContract {
                 case 3:
                     switch (fieldId) {
                         case 8011253:
-            return new global::XmlManagedMsg.Fdef("executableName", global::XmlManagedMsg.PrimitiveType.DateTime, 8011253, false, false);
+            return new global::XmlManagedMsg.Fdef("executableName", global::XmlManagedMsg.PrimitiveType.String, 8011253, false, false);
                         default:
                             return null;
                     }
@@ -193,7 +193,7 @@ namespace ActiveDirectoryDataContract {
                 case 4:
                     switch (fieldId) {
                         case 11303254:
-            return new global::XmlManagedMsg.Fdef("arguments", global::XmlManagedMsg.PrimitiveType.DateTime, 11303254, false, false);
+            return new global::XmlManagedMsg.Fdef("arguments", global::XmlManagedMsg.PrimitiveType.String, 11303254, false, false);
                         default:
                             return null;
                     }
@@ -201,7 +201,7 @@ namespace ActiveDirectoryDataContract {
                 case 9:
                     switch (fieldId) {
                         case 3433509:
-            return new global::XmlManagedMsg.Fdef("path", global::XmlManagedMsg.PrimitiveType.DateTime, 3433509, false, false);
+            return new global::XmlManagedMsg.Fdef("path", global::XmlManagedMsg.PrimitiveType.String, 3433509, false, false);
                         default:
                             return null;
                     }
@@ -215,9 +215,9 @@ namespace ActiveDirectoryDataContract {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             var fields = new System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fields.Add(new global::XmlManagedMsg.Fdef("path", global::XmlManagedMsg.PrimitiveType.DateTime, 3433509, false, false));
-            fields.Add(new global::XmlManagedMsg.Fdef("arguments", global::XmlManagedMsg.PrimitiveType.DateTime, 11303254, false, false));
-            fields.Add(new global::XmlManagedMsg.Fdef("executableName", global::XmlManagedMsg.PrimitiveType.DateTime, 8011253, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("path", global::XmlManagedMsg.PrimitiveType.String, 3433509, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("arguments", global::XmlManagedMsg.PrimitiveType.String, 11303254, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("executableName", global::XmlManagedMsg.PrimitiveType.String, 8011253, false, false));
             return fields;
               }
 
