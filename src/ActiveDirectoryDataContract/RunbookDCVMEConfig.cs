@@ -315,7 +315,7 @@ namespace ActiveDirectoryDataContract
           {
             // The Fdef type given here is the type the generic XML layer uses. The C# property
             // type is separate.
-            return new Fdef("domainControllerId", PrimitiveType.SignedShort, 15079611, false, false);
+            return new Fdef("domainControllerId", PrimitiveType.Int32, 15079611, false, false);
           }
           break;
         case 7:
@@ -355,7 +355,7 @@ namespace ActiveDirectoryDataContract
       // not rely on property order.
       fields.Add(new Fdef("cleanOSRestoreTaskRequest", PrimitiveType.String, 565929, false, false));
       fields.Add(new Fdef("vmNameAddtionalName", PrimitiveType.String, 2001417, false, false));
-      fields.Add(new Fdef("domainControllerId", PrimitiveType.SignedShort, 15079611, false, false));
+      fields.Add(new Fdef("domainControllerId", PrimitiveType.Int32, 15079611, false, false));
       fields.Add(new Fdef("vmNameEditType", PrimitiveType.Enum, 6916198, false, true));
       fields.Add(new Fdef("virtualMachineOption", PrimitiveType.MessageObject, 10502737, false, false));
       return fields;
