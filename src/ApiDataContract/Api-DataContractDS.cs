@@ -477,7 +477,7 @@ namespace ApiDataContract {
                 case 6:
                     if ((fieldId == 11205066))
                     {
-                        return new Fdef("uploadDeleteList", PrimitiveType.binaryType, 11205066, true, false);
+                        return new Fdef("uploadDeleteList", PrimitiveType.stringType, 11205066, true, false);
                     }
                     return null;
                 case 7:
@@ -497,7 +497,7 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> ret = new System.Collections.Generic.List<Fdef>();
-            ret.Add(new Fdef("uploadDeleteList", PrimitiveType.binaryType, 11205066, true, false));
+            ret.Add(new Fdef("uploadDeleteList", PrimitiveType.stringType, 11205066, true, false));
             ret.Add(new Fdef("turboGuidList", PrimitiveType.stringType, 11485957, true, false));
             ret.Add(new Fdef("error", PrimitiveType.CSMessageType, 12898824, false, false));
             return ret;
