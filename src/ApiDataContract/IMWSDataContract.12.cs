@@ -796,10 +796,10 @@ namespace ApiDataContract
 			case 7:
 							if ((fieldId == 12053727))
 							{
-								// errorMessage is described here as DateTime, while the property
-								// and the XmlAttribute mapping use string. Metadata readers get
+								// errorMessage is described here as String, matching the property
+								// and the XmlAttribute mapping. Metadata readers get
 								// whatever this type says.
-								return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DateTime, 12053727, false, false);
+								return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
 							}
 							if ((fieldId == 9795817))
 							{
@@ -814,7 +814,7 @@ namespace ApiDataContract
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// The order here puts httpStatusCode before entity, which differs from the property
 			// declaration order. Consumers that enumerate fields see them in this order.
-			allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DateTime, 12053727, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("httpResponse", XmlManagedMsg.PrimitiveType.String, 9795817, false, false));
 			allFields.Add(new XmlManagedMsg.Fdef("httpStatusCode", XmlManagedMsg.PrimitiveType.Int, 9995175, false, false));
