@@ -7,6 +7,7 @@ namespace ApiDataContract
     /// Each value is a distinct power of two, so values can be combined bitwise. For example, 1 | 8
     /// = 9 means full protection plus recovery.
     /// </summary>
+    [System.Flags]
     [DataContract( Name  =  "OpType" )]
     [XmlType( TypeName  =  "OpType" )]
     public enum OpType
