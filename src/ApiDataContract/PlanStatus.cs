@@ -7,6 +7,7 @@ namespace ApiDataContract
     /// Enabled is 0, meaning no flags are set. The other members are single bits and may be
     /// combined. For example, Disabled | Backup_Disabled = 0x41.
     /// </summary>
+    [System.Flags]
     [DataContract( Name  =  "PlanStatus" )]
     [XmlType( TypeName  =  "PlanStatus" )]
     public enum PlanStatus

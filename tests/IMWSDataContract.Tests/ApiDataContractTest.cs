@@ -28,4 +28,14 @@ public class ApiDataContractTest {
         Assert.Equal(32, back.csFRVersion);
         Assert.Equal("admin", back.csCredentials.userName);
     }
+
+    // PlanStatus's members are single bits that a plan's planStatusFlag combines.
+    [Fact]
+    public void ACombinedPlanStatusGoesThroughItsDataContract() {
+        var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(PlanStatus));
+        var stream = new System.IO.MemoryStream();
+        serializer.WriteObject(stream, PlanStatus.Disabled | PlanStatus.Backup_Disabled);
+        stream.Position = 0;
+        Assert.Equal(PlanStatus.Disabled | PlanStatus.Backup_Disabled, serializer.ReadObject(stream));
+    }
 }
