@@ -283,11 +283,11 @@ namespace AppDataContract {
 					
 			case 7: 	// Check for fields with IDs ending in 7
 				{
-				    // errorMessage is declared as a string property but described here as
-				    // DateTime. getAllFields uses the same type, so any change must be made in
+				    // errorMessage is declared as a string property and described here as
+				    // String. getAllFields uses the same type, so any change must be made in
 				    // both places.
 				    if (fieldId == 12053727)  // errorMessage
-				    { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DateTime, 12053727, false, false);}
+				    { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);}
 				    	
 				    if (fieldId == 6447307)  // warningMessage
 				    { return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false);}
@@ -305,7 +305,7 @@ namespace AppDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			retFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false));
-			retFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DateTime, 12053727, false, false));
+			retFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
 			retFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
 			retFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false));
 			retFields.Add(new XmlManagedMsg.Fdef("credentialInfoList", XmlManagedMsg.PrimitiveType.Object, 9406435, true, false));

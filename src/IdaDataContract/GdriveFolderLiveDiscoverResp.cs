@@ -298,7 +298,7 @@ namespace IdaDataContract {
                         {
                             // The declared type here must stay in step with the one in
                             // getAllFields.
-                            return new Fdef("errorMessage", PrimitiveType.DateTime, Keys.errorMessage, false, false);
+                            return new Fdef("errorMessage", PrimitiveType.String, Keys.errorMessage, false, false);
                         }
                         break;
                     }
@@ -312,7 +312,7 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("errorMessage", PrimitiveType.DateTime, Keys.errorMessage, false, false));
+            fields.Add(new Fdef("errorMessage", PrimitiveType.String, Keys.errorMessage, false, false));
             fields.Add(new Fdef("count", PrimitiveType.Int64, Keys.count, false, false));
             fields.Add(new Fdef("errorCode", PrimitiveType.Int, Keys.errorCode, false, false));
             fields.Add(new Fdef("folders", PrimitiveType.CustomType, Keys.folders, false, false));

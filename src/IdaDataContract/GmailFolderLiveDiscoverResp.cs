@@ -332,7 +332,7 @@ namespace IdaDataContract {
                             // The declared PrimitiveType here is what the messaging layer uses for
                             // this field, and getAllFields repeats it. Both places must stay the
                             // same.
-                            return new Fdef("errorMessage", PrimitiveType.DateTime, Keys.errorMessage, false, false);
+                            return new Fdef("errorMessage", PrimitiveType.String, Keys.errorMessage, false, false);
                         }
                         break;
                     }
@@ -347,7 +347,7 @@ namespace IdaDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("errorMessage", PrimitiveType.DateTime, Keys.errorMessage, false, false));
+            fields.Add(new Fdef("errorMessage", PrimitiveType.String, Keys.errorMessage, false, false));
             fields.Add(new Fdef("count", PrimitiveType.Int64, Keys.count, false, false));
             fields.Add(new Fdef("errorCode", PrimitiveType.Int, Keys.errorCode, false, false));
             fields.Add(new Fdef("folders", PrimitiveType.CustomType, Keys.folders, false, false));
