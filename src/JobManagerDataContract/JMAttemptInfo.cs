@@ -915,7 +915,7 @@ namespace JobManagerDataContract {
                 switch(fieldId)
                 {
                     case 1331577: return new XmlManagedMsg.Fdef("attemptNum", XmlManagedMsg.PrimitiveType.baseSint32, 1331577, false, false);
-                    case 1505897: return new XmlManagedMsg.Fdef("elapsedTime", XmlManagedMsg.PrimitiveType.basePointer, 1505897, false, false);
+                    case 1505897: return new XmlManagedMsg.Fdef("elapsedTime", XmlManagedMsg.PrimitiveType.baseSint64, 1505897, false, false);
                     default: return null; 
                 } 
                 
@@ -967,7 +967,7 @@ namespace JobManagerDataContract {
             fl.Add(new XmlManagedMsg.Fdef("phaseNum", XmlManagedMsg.PrimitiveType.baseSint32, 1405963, false, false));
             fl.Add(new XmlManagedMsg.Fdef("phaseName", XmlManagedMsg.PrimitiveType.baseString, 10011302, false, false));
             fl.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.baseSint32, 13488114, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("elapsedTime", XmlManagedMsg.PrimitiveType.basePointer, 1505897, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("elapsedTime", XmlManagedMsg.PrimitiveType.baseSint64, 1505897, false, false));
             return fl;
         } // end of GetAllFields()
 
