@@ -303,7 +303,7 @@ namespace LogMonitoringDataContract {
                 case 5:
                     switch (fieldId) {
                         case  13334585 :
-                            return new Fdef("errorString", PrimitiveType.PTDATETIME, 13334585, false, false);
+                            return new Fdef("errorString", PrimitiveType.PTSTRING, 13334585, false, false);
                     }
                     break;
                 case 7:
@@ -322,7 +322,7 @@ namespace LogMonitoringDataContract {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = new List<Fdef>();
-            allFields.Add(new Fdef("errorString", PrimitiveType.PTDATETIME, 13334585, false, false));
+            allFields.Add(new Fdef("errorString", PrimitiveType.PTSTRING, 13334585, false, false));
             allFields.Add(new Fdef("warningCode", PrimitiveType.PTINT32, 5022633, false, false));
             allFields.Add(new Fdef("errorCode", PrimitiveType.PTINT64, 10268693, false, false));
             allFields.Add(new Fdef("warningMessage", PrimitiveType.PTSTRING, 6447307, false, false));
