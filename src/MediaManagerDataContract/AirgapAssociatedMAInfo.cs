@@ -197,10 +197,10 @@ namespace MediaManagerDataContract {
                 switch(fieldId)
                 {
                     case 3241900:
-                        // mediaAgentName is declared with TypeStringValVect, while netHostName
-                        // uses TypeStringValSca. getAllFields repeats the same types, so change
+                        // mediaAgentName is declared with TypeStringValSca, as is netHostName.
+                        // getAllFields repeats the same types, so change
                         // both places together.
-                        return new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.TypeStringValVect, 3241900, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.TypeStringValSca, 3241900, false, false);
                 }
                 break;
                 case 2:
@@ -222,7 +222,7 @@ namespace MediaManagerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // The order follows the property declarations: mediaAgentName, then netHostName.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.TypeStringValVect, 3241900, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.TypeStringValSca, 3241900, false, false));
             fields.Add(new XmlManagedMsg.Fdef("netHostName", XmlManagedMsg.PrimitiveType.TypeStringValSca, 3010832, false, false));
             return fields;
         }
