@@ -1064,7 +1064,7 @@ namespace MediaManagerDataContract {
                 case 9:
                     if (fieldId == 1933369)
                     {
-                        return new XmlManagedMsg.Fdef("sizeOfDataToBeCopiedMB", XmlManagedMsg.PrimitiveType.UInt64Array, 1933369, false, false);
+                        return new XmlManagedMsg.Fdef("sizeOfDataToBeCopiedMB", XmlManagedMsg.PrimitiveType.Long, 1933369, false, false);
                     }
                     else
                     {
@@ -1086,7 +1086,7 @@ namespace MediaManagerDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flds = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             flds.Add(new XmlManagedMsg.Fdef("removePendingFlags", XmlManagedMsg.PrimitiveType.Int, 4686292, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("sizeOfDataToBeCopiedMB", XmlManagedMsg.PrimitiveType.UInt64Array, 1933369, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("sizeOfDataToBeCopiedMB", XmlManagedMsg.PrimitiveType.Long, 1933369, false, false));
             flds.Add(new XmlManagedMsg.Fdef("pendingFlags", XmlManagedMsg.PrimitiveType.Int, 5626672, false, false));
             flds.Add(new XmlManagedMsg.Fdef("avgAuxcopyThroughput", XmlManagedMsg.PrimitiveType.Int, 1821329, false, false));
             flds.Add(new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.Int, 6893746, false, false));
