@@ -1360,7 +1360,7 @@ namespace MediaManagerDataContract {
                     {
                     // This entry and the matching one in getAllFields are kept equal; change both
                     // or neither.
-                    return new XmlManagedMsg.Fdef("mediaSideName", XmlManagedMsg.PrimitiveType.PtDateTime, 784518, false, false);
+                    return new XmlManagedMsg.Fdef("mediaSideName", XmlManagedMsg.PrimitiveType.PtString, 784518, false, false);
                     }
                     if ((fieldId == 3805868)) // containerName
                     {
@@ -1404,7 +1404,7 @@ namespace MediaManagerDataContract {
             fieldList.Add(new XmlManagedMsg.Fdef("mediaAttrId", XmlManagedMsg.PrimitiveType.PtInt, 3214320, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.PtInt, 7465782, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("DestscratchPoolId", XmlManagedMsg.PrimitiveType.PtInt, 6856303, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("mediaSideName", XmlManagedMsg.PrimitiveType.PtDateTime, 784518, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("mediaSideName", XmlManagedMsg.PrimitiveType.PtString, 784518, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("vtDestinationLocationName", XmlManagedMsg.PrimitiveType.PtString, 12497520, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("drivePoolId", XmlManagedMsg.PrimitiveType.PtInt, 9420929, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.PtInt, 15523452, false, false));
