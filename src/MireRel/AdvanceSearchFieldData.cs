@@ -559,9 +559,8 @@ namespace MireRel {
                     break;
                 case 9:     // container, uiControlType, monikerType
                     if (fieldId == 8473729) {return new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.cString, 8473729, false, false) ; } 
-                    // uiControlType is described as cByte here even though the property holds a
-                    // string. Readers that go by this definition see it as cByte.
-                    if (fieldId == 15460099) {return new XmlManagedMsg.Fdef("uiControlType", XmlManagedMsg.PrimitiveType.cByte, 15460099, false, false) ; } 
+                    // uiControlType is described as cString here, matching the string property.
+                    if (fieldId == 15460099) {return new XmlManagedMsg.Fdef("uiControlType", XmlManagedMsg.PrimitiveType.cString, 15460099, false, false) ; } 
                     if (fieldId == 16644149) {return new XmlManagedMsg.Fdef("monikerType", XmlManagedMsg.PrimitiveType.cEnum, 16644149, false, true); }
                     break;
             }
@@ -580,7 +579,7 @@ namespace MireRel {
             fields.Add(new XmlManagedMsg.Fdef("fieldName", XmlManagedMsg.PrimitiveType.cString, 6718117, false, false));
             fields.Add(new XmlManagedMsg.Fdef("recordType", XmlManagedMsg.PrimitiveType.cEnum, 13492011, false, true));
             fields.Add(new XmlManagedMsg.Fdef("dataType", XmlManagedMsg.PrimitiveType.cString, 10685956, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("uiControlType", XmlManagedMsg.PrimitiveType.cByte, 15460099, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("uiControlType", XmlManagedMsg.PrimitiveType.cString, 15460099, false, false));
             fields.Add(new XmlManagedMsg.Fdef("monikerType", XmlManagedMsg.PrimitiveType.cEnum, 16644149, false, true));
             fields.Add(new XmlManagedMsg.Fdef("recordId", XmlManagedMsg.PrimitiveType.cInt32, 6071628, false, false));
             fields.Add(new XmlManagedMsg.Fdef("fieldLabel", XmlManagedMsg.PrimitiveType.cString, 5077530, false, false));
