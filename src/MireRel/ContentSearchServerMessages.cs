@@ -329,7 +329,7 @@ namespace MireRel {
 
 				case 5: {
 					if (fieldId == 8551165) { // field:engineId
-						return new XmlManagedMsg.Fdef("engineId", XmlManagedMsg.PrimitiveType.DATETIME, 8551165, false, false);
+						return new XmlManagedMsg.Fdef("engineId", XmlManagedMsg.PrimitiveType.STRING, 8551165, false, false);
 					}
 					return null; // invalid fieldId
 				}
@@ -355,7 +355,7 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.STRING, 1579252, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("engineId", XmlManagedMsg.PrimitiveType.DATETIME, 8551165, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("engineId", XmlManagedMsg.PrimitiveType.STRING, 8551165, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("input", XmlManagedMsg.PrimitiveType.COMPOSITE, 16472010, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("sharedEntities", XmlManagedMsg.PrimitiveType.COMPOSITE, 4662086, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("currentContainer", XmlManagedMsg.PrimitiveType.COMPOSITE, 6473480, false, false));
