@@ -9,6 +9,7 @@ namespace MireRel
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema = false)]
     [DataContract]
+    [System.Flags]
     public enum CvEventModifiedType {
         [EnumMember]
         NONE = 0,
