@@ -6,6 +6,7 @@ namespace MireRel
     /// <summary>
     /// Values are powers of two, so they can be combined, for example PUBLIC with SURVEY gives 17.
     /// </summary>
+    [System.Flags]
     [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema = false)]
     [DataContract]
     public enum CvEventType {

@@ -25,4 +25,14 @@ public class MireRelTest {
         Assert.Equal(42, back.userId);
         Assert.Equal("client7", back.clients[0].name);
     }
+
+    // CvEventType's members are single bits that an event group's visibilityType combines.
+    [Fact]
+    public void ACombinedCvEventTypeGoesThroughItsDataContract() {
+        var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(CvEventType));
+        var stream = new System.IO.MemoryStream();
+        serializer.WriteObject(stream, CvEventType.PUBLIC | CvEventType.SURVEY);
+        stream.Position = 0;
+        Assert.Equal(CvEventType.PUBLIC | CvEventType.SURVEY, serializer.ReadObject(stream));
+    }
 }
