@@ -127,9 +127,9 @@ namespace MireRel
         /// must not clash with an existing one.
         /// </summary>
         [EnumMember]
-        INTERESTED = 1301072,
+        INTERESTED = 131072,
         [EnumMember]
-        GROUP = 2602144,
+        GROUP = 262144,
         /// <summary>
         /// 0x80000 is 524288, and the sequence continues doubling up to NON_WEBCONSOLE at
         /// 0x1000000, which is 16777216.
