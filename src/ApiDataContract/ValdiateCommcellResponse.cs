@@ -238,7 +238,7 @@ namespace ApiDataContract
                 case 5:
                     if (fieldId == 13334585)
                     {
-                        return new Fdef("errorString", PrimitiveType.CsDateTime, 13334585, false, false);
+                        return new Fdef("errorString", PrimitiveType.String, 13334585, false, false);
                     }
                     if (fieldId == 16249985)
                     {
@@ -255,7 +255,7 @@ namespace ApiDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fields= new List<Fdef>();
-            fields.Add(new Fdef("errorString", PrimitiveType.CsDateTime, 13334585, false, false));
+            fields.Add(new Fdef("errorString", PrimitiveType.String, 13334585, false, false));
             fields.Add(new Fdef("errorCode", PrimitiveType.Enumeration, 10268693, false, true));
             fields.Add(new Fdef("organizationInfo", PrimitiveType.ComplexType, 16249985, false, false));
             return fields;
