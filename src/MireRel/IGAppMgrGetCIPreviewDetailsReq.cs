@@ -190,7 +190,7 @@ namespace MireRel
 				case 2:
 				{
 					if(fieldId == 1579252)
-						return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.DateTime, 1579252, false, false);
+						return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.String, 1579252, false, false);
 					else return null;
 				}
 				case 4:
@@ -210,7 +210,7 @@ namespace MireRel
 		{
 			List<XmlManagedMsg.Fdef> list= new List<XmlManagedMsg.Fdef>();
 			list.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.Int32, 9142044, false, false));
-			list.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.DateTime, 1579252, false, false));
+			list.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.String, 1579252, false, false));
 			return list;
 		}
 		/// <summary>
