@@ -254,7 +254,7 @@ namespace MireRel
 				case 0:
 				{
 					if(fieldId == 9703950)
-						return new XmlManagedMsg.Fdef("mailboxType", XmlManagedMsg.PrimitiveType.DateTime, 9703950, false, false);
+						return new XmlManagedMsg.Fdef("mailboxType", XmlManagedMsg.PrimitiveType.String, 9703950, false, false);
 					else return null;
 				}
 				case 3:
@@ -281,7 +281,7 @@ namespace MireRel
 			List<XmlManagedMsg.Fdef> list= new List<XmlManagedMsg.Fdef>();
 			list.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false));
 			list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Uint32, 10268693, false, false));
-			list.Add(new XmlManagedMsg.Fdef("mailboxType", XmlManagedMsg.PrimitiveType.DateTime, 9703950, false, false));
+			list.Add(new XmlManagedMsg.Fdef("mailboxType", XmlManagedMsg.PrimitiveType.String, 9703950, false, false));
 			return list;
 		}
 		/// <summary>
