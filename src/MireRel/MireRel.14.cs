@@ -842,7 +842,7 @@ namespace MireRel {
     			case 5:if(fieldId==3355) {return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.eInt32, 3355, false, false);}
     		return  null;
     
-    			case 7:if(fieldId==3373707) {return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.eUUid, 3373707, false, false);}
+    			case 7:if(fieldId==3373707) {return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.eString, 3373707, false, false);}
     		return  null;
     		}
     		return null;
@@ -853,7 +853,7 @@ namespace MireRel {
     	/// </summary>
     	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
     		System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-    		allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.eUUid, 3373707, false, false));
+    		allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.eString, 3373707, false, false));
     		allFields.Add(new XmlManagedMsg.Fdef("nameGUID", XmlManagedMsg.PrimitiveType.eUUid, 11455380, false, false));
     		allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.eInt32, 3355, false, false));
     		return allFields;
