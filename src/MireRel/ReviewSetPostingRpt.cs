@@ -526,7 +526,7 @@ namespace MireRel
                         return new XmlManagedMsg.Fdef("ClientId", XmlManagedMsg.PrimitiveType.FInt, 16751206, false, false);;
                     }
                     if (fieldId == 14048906) {
-                        return new XmlManagedMsg.Fdef("ContainerGuid", XmlManagedMsg.PrimitiveType.FDouble, 14048906, false, false);;
+                        return new XmlManagedMsg.Fdef("ContainerGuid", XmlManagedMsg.PrimitiveType.FString, 14048906, false, false);;
                     }
                     if (fieldId == 7138336) {
                         return new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.FInt, 7138336, false, false);;
@@ -542,7 +542,7 @@ namespace MireRel
                     break;
                 case 9:
                     if (fieldId == 2475559) {
-                        return new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.FDouble, 2475559, false, false);;
+                        return new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.FString, 2475559, false, false);;
                     }
                     break;
             }
@@ -556,13 +556,13 @@ namespace MireRel
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("legalHoldStatus", XmlManagedMsg.PrimitiveType.FInt, 577834, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.FDouble, 2475559, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.FString, 2475559, false, false));
             fields.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.FInt, 9669910, false, false));
             fields.Add(new XmlManagedMsg.Fdef("FileType", XmlManagedMsg.PrimitiveType.FString, 212726, false, false));
             fields.Add(new XmlManagedMsg.Fdef("ERMStatus", XmlManagedMsg.PrimitiveType.FInt, 317778, false, false));
             fields.Add(new XmlManagedMsg.Fdef("postedOn", XmlManagedMsg.PrimitiveType.FString, 2536318, false, false));
             fields.Add(new XmlManagedMsg.Fdef("ClientId", XmlManagedMsg.PrimitiveType.FInt, 16751206, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ContainerGuid", XmlManagedMsg.PrimitiveType.FDouble, 14048906, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ContainerGuid", XmlManagedMsg.PrimitiveType.FString, 14048906, false, false));
             fields.Add(new XmlManagedMsg.Fdef("restoreStatus", XmlManagedMsg.PrimitiveType.FInt, 7138336, false, false));
             fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.FString, 1768694, false, false));
             return fields;
