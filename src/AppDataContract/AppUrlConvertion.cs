@@ -257,8 +257,8 @@ namespace AppDataContract
             return 0;
         }
         /// <summary>
-        /// shortURL and longURL are described here with the DateTime type, although their
-        /// properties are strings. The type used by the serializer comes from these definitions,
+        /// shortURL and longURL are described here with the String type, as their properties
+        /// are. The type used by the serializer comes from these definitions,
         /// not from the property type.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
@@ -290,14 +290,14 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                             case 9806675:
-                                return new Fdef("shortURL", PrimitiveType.DateTime, 9806675, false, false);
+                                return new Fdef("shortURL", PrimitiveType.String, 9806675, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId)
                     {
                             case 13181267:
-                                return new Fdef("longURL", PrimitiveType.DateTime, 13181267, false, false);
+                                return new Fdef("longURL", PrimitiveType.String, 13181267, false, false);
                     }
                     break;
             }
@@ -305,15 +305,15 @@ namespace AppDataContract
         }
         /// <summary>
         /// Lists the fields in declaration order. This list must agree with getFieldDef, including
-        /// the DateTime type given to both link fields.
+        /// the String type given to both link fields.
         /// </summary>
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefs = new List<Fdef>();
             fieldDefs.Add(new Fdef("flag", PrimitiveType.Int, 3145580, false, false));
-            fieldDefs.Add(new Fdef("shortURL", PrimitiveType.DateTime, 9806675, false, false));
+            fieldDefs.Add(new Fdef("shortURL", PrimitiveType.String, 9806675, false, false));
             fieldDefs.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false));
-            fieldDefs.Add(new Fdef("longURL", PrimitiveType.DateTime, 13181267, false, false));
+            fieldDefs.Add(new Fdef("longURL", PrimitiveType.String, 13181267, false, false));
             fieldDefs.Add(new Fdef("userId", PrimitiveType.Int, 2829894, false, false));
             return fieldDefs;
         }

@@ -439,7 +439,7 @@ public class BoxConnection : CSMessageBase {
             case 2:
                     if (fieldId == 3760442)
                         {
-                    return new XmlManagedMsg.Fdef("boxConfigJsonPath", XmlManagedMsg.PrimitiveType.DateTime, 3760442, false, false);
+                    return new XmlManagedMsg.Fdef("boxConfigJsonPath", XmlManagedMsg.PrimitiveType.String, 3760442, false, false);
                         }
                     break;
                 }
@@ -454,7 +454,7 @@ public class BoxConnection : CSMessageBase {
             // NOTE: these have been ordered alphabetically below for easier identification 
             // of duplicates and to help with the compiler's switch tables
 
-            aList.Add(new XmlManagedMsg.Fdef("boxConfigJsonPath", XmlManagedMsg.PrimitiveType.DateTime, 3760442, false, false));
+            aList.Add(new XmlManagedMsg.Fdef("boxConfigJsonPath", XmlManagedMsg.PrimitiveType.String, 3760442, false, false));
 
             return aList;
             }

@@ -790,7 +790,7 @@ namespace BelriTra {
                     return new Fdef("mediaId", PrimitiveType.Int, 1249311, false, false);
                 }
                 else if (fieldId == 2854331) {
-                    return new Fdef("jobIds", PrimitiveType.DateTime, 2854331, false, false);
+                    return new Fdef("jobIds", PrimitiveType.String, 2854331, false, false);
                 }
                 else if (fieldId == 7759941) {
                     return new Fdef("driveId", PrimitiveType.Int, 7759941, false, false);
@@ -885,7 +885,7 @@ namespace BelriTra {
             fields.Add(new Fdef("drivePoolId", PrimitiveType.Int, 9420929, false, false));
             fields.Add(new Fdef("mountStatus", PrimitiveType.String, 12960107, false, false));
             fields.Add(new Fdef("driveTypeId", PrimitiveType.Int, 15755295, false, false));
-            fields.Add(new Fdef("jobIds", PrimitiveType.DateTime, 2854331, false, false));
+            fields.Add(new Fdef("jobIds", PrimitiveType.String, 2854331, false, false));
             fields.Add(new Fdef("drivePoolName", PrimitiveType.String, 10742897, false, false));
             fields.Add(new Fdef("driveAttributes", PrimitiveType.Int, 5454465, false, false));
             fields.Add(new Fdef("driveId", PrimitiveType.Int, 7759941, false, false));

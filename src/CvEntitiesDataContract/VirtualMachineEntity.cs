@@ -1040,7 +1040,7 @@ public class VirtualMachineEntity : CSMessageBase {
             return null;
         case 6:
             if (fieldId == 10005056) {
-                return new Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.DateTime, 10005056, false, false);
+                return new Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.String, 10005056, false, false);
             }
             if (fieldId == 2438726) {
                 return new Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
@@ -1094,7 +1094,7 @@ public class VirtualMachineEntity : CSMessageBase {
         fdefs.Add(new Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
         fdefs.Add(new Fdef("commCellName", XmlManagedMsg.PrimitiveType.String, 7028281, false, false));
         fdefs.Add(new Fdef("providerId", XmlManagedMsg.PrimitiveType.Int, 3823340, false, false));
-        fdefs.Add(new Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.DateTime, 10005056, false, false));
+        fdefs.Add(new Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.String, 10005056, false, false));
         fdefs.Add(new Fdef("commCellId", XmlManagedMsg.PrimitiveType.Int, 1107017, false, false));
         fdefs.Add(new Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.Int, 11430775, false, false));
         fdefs.Add(new Fdef("csGUID", XmlManagedMsg.PrimitiveType.String, 6677241, false, false));

@@ -499,11 +499,11 @@
           case 1:
             if (fieldId == 6235301) // field reviewSetId
             {
-              return new Fdef("reviewSetId", PrimitiveType.DateTime, 6235301, false, false); 
+              return new Fdef("reviewSetId", PrimitiveType.String, 6235301, false, false); 
             }
             else if (fieldId == 2807701) // field reviewSetName
             {
-              return new Fdef("reviewSetName", PrimitiveType.DateTime, 2807701, false, false); 
+              return new Fdef("reviewSetName", PrimitiveType.String, 2807701, false, false); 
             }
             break;
           case 3:
@@ -515,7 +515,7 @@
           case 4:
             if (fieldId == 2532564) // field userguid
             {
-              return new Fdef("userguid", PrimitiveType.DateTime, 2532564, false, false); 
+              return new Fdef("userguid", PrimitiveType.String, 2532564, false, false); 
             }
             break;
           case 6:
@@ -553,12 +553,12 @@
       public override List<Fdef> getAllFields()  
       {
         List<Fdef> fieldList = new List<Fdef> (); 
-        fieldList.Add(new Fdef("userguid", PrimitiveType.DateTime, 2532564, false, false)); 
+        fieldList.Add(new Fdef("userguid", PrimitiveType.String, 2532564, false, false)); 
         fieldList.Add(new Fdef("downloadURL", PrimitiveType.String, 13587399, false, false)); 
-        fieldList.Add(new Fdef("reviewSetId", PrimitiveType.DateTime, 6235301, false, false)); 
+        fieldList.Add(new Fdef("reviewSetId", PrimitiveType.String, 6235301, false, false)); 
         fieldList.Add(new Fdef("type", PrimitiveType.Int, 3575610, false, false)); 
         fieldList.Add(new Fdef("emailShareMessage", PrimitiveType.String, 4887780, false, false)); 
-        fieldList.Add(new Fdef("reviewSetName", PrimitiveType.DateTime, 2807701, false, false)); 
+        fieldList.Add(new Fdef("reviewSetName", PrimitiveType.String, 2807701, false, false)); 
         fieldList.Add(new Fdef("container", PrimitiveType.ComplexObj, 8473729, false, false)); 
         fieldList.Add(new Fdef("commCellInfoList", PrimitiveType.ComplexObj, 13221658, false, false)); 
         fieldList.Add(new Fdef("emailList", PrimitiveType.ComplexObj, 6242906, true, false)); 

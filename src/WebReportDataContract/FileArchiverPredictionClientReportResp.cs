@@ -811,7 +811,7 @@ namespace WebReportDataContract
 
                     case 7:
                           if (fieldId == 0x4bf011) //currency
-                              return new Fdef("currency", PrimitiveType.DateTime, 0x4bf011, false, false);
+                              return new Fdef("currency", PrimitiveType.String, 0x4bf011, false, false);
                           else if (fieldId == 0xae7a15) //clientData
                               return new Fdef("clientData", PrimitiveType.ComplexType, 0xae7a15, true, false);
                           return null;
@@ -843,7 +843,7 @@ namespace WebReportDataContract
                           flist.Add(new Fdef("sortDirection", PrimitiveType.Enum, 0x13a381, false, true));
                           flist.Add(new Fdef("pagingOn", PrimitiveType.Int, 0x7e6e8b, false, false));
                           flist.Add(new Fdef("maxPageRows", PrimitiveType.Int, 0x5bde8c, false, false));
-                          flist.Add(new Fdef("currency", PrimitiveType.DateTime, 0x4bf011, false, false));
+                          flist.Add(new Fdef("currency", PrimitiveType.String, 0x4bf011, false, false));
                           flist.Add(new Fdef("lastUpdateTime", PrimitiveType.Long, 0xd31e6c, false, false));
                           flist.Add(new Fdef("reportPaging", PrimitiveType.ComplexType, 0xc7a1e0, false, false));
                           flist.Add(new Fdef("filters", PrimitiveType.ComplexType, 0x10a3fb, true, false));
