@@ -1228,7 +1228,6 @@ namespace XmlManagedMsg {
         FDEF_TYPE_INT32 = Int,
         FDEF_TYPE_STRING = String,
         FDEF_TYPE_UINT32 = ULong,
-        FDouble = String,
         FENUM = Enum,
         FIELDTYPE_BOOLEAN = Bool,
         FIELDTYPE_ENUMERATION = Enum,
