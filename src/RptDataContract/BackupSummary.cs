@@ -658,7 +658,7 @@ namespace RptDataContract
                     else if (fieldId == 9628090)
                     {
                         // totalJobs, failedFolders, failedObjects and protectedObjects need a
-                        // boxed long here, whatever PrimitiveType their Fdef lists.
+                        // boxed long here, the t_i64 that their Fdef lists.
                         totalJobs = (long)fieldValue;
                     }
                     break;
@@ -963,8 +963,8 @@ namespace RptDataContract
                     }
                     else if (fieldId == 9628090)
                     {
-                        // totalJobs is the only field described as t_i64. The other long-typed
-                        // properties are listed as t_i32.
+                        // totalJobs and the other long-typed properties are all described as
+                        // t_i64.
                         return new XmlManagedMsg.Fdef("totalJobs", XmlManagedMsg.PrimitiveType.t_i64, 9628090, false, false);
                     }
                     break;
@@ -1013,7 +1013,7 @@ namespace RptDataContract
                 case 4:
                     if (fieldId == 12691144)
                     {
-                        return new XmlManagedMsg.Fdef("failedFolders", XmlManagedMsg.PrimitiveType.t_i32, 12691144, false, false);
+                        return new XmlManagedMsg.Fdef("failedFolders", XmlManagedMsg.PrimitiveType.t_i64, 12691144, false, false);
                     }
                     else if (fieldId == 4313354)
                     {
@@ -1031,7 +1031,7 @@ namespace RptDataContract
                     }
                     else if (fieldId == 9370135)
                     {
-                        return new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.t_i32, 9370135, false, false);
+                        return new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.t_i64, 9370135, false, false);
                     }
                     break;
                 case 6:
@@ -1053,7 +1053,7 @@ namespace RptDataContract
                 case 8:
                     if (fieldId == 2101638)
                     {
-                        return new XmlManagedMsg.Fdef("protectedObjects", XmlManagedMsg.PrimitiveType.t_i32, 2101638, false, false);
+                        return new XmlManagedMsg.Fdef("protectedObjects", XmlManagedMsg.PrimitiveType.t_i64, 2101638, false, false);
                     }
                     break;
                 case 9:
@@ -1083,7 +1083,7 @@ namespace RptDataContract
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("noSchedule", XmlManagedMsg.PrimitiveType.t_string, 8106872, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("failedFolders", XmlManagedMsg.PrimitiveType.t_i32, 12691144, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("failedFolders", XmlManagedMsg.PrimitiveType.t_i64, 12691144, false, false));
             fields.Add(new XmlManagedMsg.Fdef("delayed", XmlManagedMsg.PrimitiveType.t_u32, 6844770, false, false));
             fields.Add(new XmlManagedMsg.Fdef("spaceSavingPercent", XmlManagedMsg.PrimitiveType.t_string, 9417861, false, false));
             fields.Add(new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.t_string, 8215350, false, false));
@@ -1095,11 +1095,11 @@ namespace RptDataContract
             fields.Add(new XmlManagedMsg.Fdef("unCompressedSize", XmlManagedMsg.PrimitiveType.t_string, 13184539, false, false));
             fields.Add(new XmlManagedMsg.Fdef("hostname", XmlManagedMsg.PrimitiveType.t_string, 2186291, false, false));
             fields.Add(new XmlManagedMsg.Fdef("sizeUnit", XmlManagedMsg.PrimitiveType.t_string, 8144165, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.t_i32, 9370135, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("failedObjects", XmlManagedMsg.PrimitiveType.t_i64, 9370135, false, false));
             fields.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.t_string, 1411663, false, false));
             fields.Add(new XmlManagedMsg.Fdef("committed", XmlManagedMsg.PrimitiveType.t_u32, 2029436, false, false));
             fields.Add(new XmlManagedMsg.Fdef("completedWithWarnings", XmlManagedMsg.PrimitiveType.t_u32, 13526312, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("protectedObjects", XmlManagedMsg.PrimitiveType.t_i32, 2101638, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("protectedObjects", XmlManagedMsg.PrimitiveType.t_i64, 2101638, false, false));
             fields.Add(new XmlManagedMsg.Fdef("totalJobs", XmlManagedMsg.PrimitiveType.t_i64, 9628090, false, false));
             fields.Add(new XmlManagedMsg.Fdef("completed", XmlManagedMsg.PrimitiveType.t_u32, 6354507, false, false));
             fields.Add(new XmlManagedMsg.Fdef("killed", XmlManagedMsg.PrimitiveType.t_u32, 9496701, false, false));
