@@ -5916,7 +5916,6 @@ namespace XmlManagedMsg {
         t_enum_global = Enum,
         t_enumeration = Enum,
         t_float = Float,
-        t_i32 = Long,
         t_i4 = Int,
         t_i64 = Long,
         t_instance = Msg,
