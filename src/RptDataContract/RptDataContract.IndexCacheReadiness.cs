@@ -178,7 +178,7 @@ namespace RptDataContract {
                         break;
 
                 case 8: if (fieldId == 4559428) {
-                            return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.DATETIME, 4559428, false, false);
+                            return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING, 4559428, false, false);
                         }
                         break;
 
@@ -194,7 +194,7 @@ namespace RptDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { 
             System.Collections.Generic.List<XmlManagedMsg.Fdef>  lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.DATETIME, 4559428, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.STRING, 4559428, false, false));
             lst.Add(new XmlManagedMsg.Fdef("ReadinessStatus", XmlManagedMsg.PrimitiveType.STRING, 16047836, false, false));
             lst.Add(new XmlManagedMsg.Fdef("IndexCachePath", XmlManagedMsg.PrimitiveType.STRING, 558645, false, false));
             return lst;
