@@ -856,7 +856,7 @@ namespace ValroRen {
                     return null ;
                 case 6:
                     if (fieldId == 764956){
-                        return new XmlManagedMsg.Fdef("siteLocation" , XmlManagedMsg.PrimitiveType.PrimitiveTypeGuid , 764956 , false , false ) ;
+                        return new XmlManagedMsg.Fdef("siteLocation" , XmlManagedMsg.PrimitiveType.PrimitiveTypeString , 764956 , false , false ) ;
                     }
                     return null ;
             }
@@ -868,7 +868,7 @@ namespace ValroRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef> ( ) ;
-            result.Add(new XmlManagedMsg.Fdef("siteLocation" , XmlManagedMsg.PrimitiveType.PrimitiveTypeGuid , 764956 , false , false )) ;
+            result.Add(new XmlManagedMsg.Fdef("siteLocation" , XmlManagedMsg.PrimitiveType.PrimitiveTypeString , 764956 , false , false )) ;
             result.Add(new XmlManagedMsg.Fdef("userPassword" , XmlManagedMsg.PrimitiveType.PrimitiveTypeFieldIDIsRef , 12849030 , false , false )) ;
             return result ;
         }
