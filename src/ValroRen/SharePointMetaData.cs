@@ -506,9 +506,9 @@ public class SharePointMetaData : CSMessageBase {
             switch(fieldId)
             {
             case 12308942:
-                // sourceItem is a string property, yet its definition declares a decimal primitive
+                // sourceItem is a string property, and its definition declares a string primitive
                 // type. The same type appears in getAllFields.
-                return new XmlManagedMsg.Fdef("sourceItem", XmlManagedMsg.PrimitiveType.PrimitiveType_Decimal, 12308942, false, false);
+                return new XmlManagedMsg.Fdef("sourceItem", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12308942, false, false);
             default:
                 return null;
             }
@@ -574,7 +574,7 @@ public class SharePointMetaData : CSMessageBase {
         fList.Add(new XmlManagedMsg.Fdef("newDirectoryName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 8141016, false, false));
         fList.Add(new XmlManagedMsg.Fdef("newDatabaseServerName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 11375113, false, false));
         fList.Add(new XmlManagedMsg.Fdef("newRBSLocation", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 1867608, false, false));
-        fList.Add(new XmlManagedMsg.Fdef("sourceItem", XmlManagedMsg.PrimitiveType.PrimitiveType_Decimal, 12308942, false, false));
+        fList.Add(new XmlManagedMsg.Fdef("sourceItem", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 12308942, false, false));
         fList.Add(new XmlManagedMsg.Fdef("newWebApplicationURL", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 6734003, false, false));
         fList.Add(new XmlManagedMsg.Fdef("newDatabaseName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 1988710, false, false));
         fList.Add(new XmlManagedMsg.Fdef("newServiceName", XmlManagedMsg.PrimitiveType.PrimitiveType_String, 527648, false, false));
