@@ -1349,11 +1349,11 @@ namespace ValroRen
           switch (fieldId) {
             case 5114628:
                {
-                   // The field definition gives DATETIME, while the property itself is declared as
-                   // a string.
+                   // The field definition gives STRING, matching the property declared as a
+                   // string.
                    return new XmlManagedMsg.Fdef(
                     "reasonForSkip",
-                    XmlManagedMsg.PrimitiveType.DATETIME,
+                    XmlManagedMsg.PrimitiveType.STRING,
                     5114628,
                     false,
                     false);
@@ -1389,7 +1389,7 @@ namespace ValroRen
         new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
       v.Add(new XmlManagedMsg.Fdef(
         "reasonForSkip",
-        XmlManagedMsg.PrimitiveType.DATETIME,
+        XmlManagedMsg.PrimitiveType.STRING,
         5114628,
         false,
         false
