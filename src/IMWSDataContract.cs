@@ -256,7 +256,7 @@ public class RunbookManageResp : CSMessageBase {
             return new Fdef("errorMessage", PrimitiveType.STRING, fieldId, false, false);
           }
           if (fieldId == 6447307) {
-            return new Fdef("warningMessage", PrimitiveType.DATETIME, fieldId, false, false);
+            return new Fdef("warningMessage", PrimitiveType.STRING, fieldId, false, false);
           }
           break;
         case 8:
@@ -276,7 +276,7 @@ public class RunbookManageResp : CSMessageBase {
       flist.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false));
       flist.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
       flist.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
-      flist.Add(new Fdef("warningMessage", PrimitiveType.DATETIME, 6447307, false, false));
+      flist.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false));
       flist.Add(new Fdef("runbookInfo", PrimitiveType.OBJECT, 4683458, false, false));
       return flist;
     }
@@ -832,7 +832,7 @@ public class RunbookGetResp : CSMessageBase {
             return new Fdef("errorMessage", PrimitiveType.STRING, fieldId, false, false);
           }
           if (fieldId == 6447307) {
-            return new Fdef("warningMessage", PrimitiveType.DATETIME, fieldId, false, false);
+            return new Fdef("warningMessage", PrimitiveType.STRING, fieldId, false, false);
           }
           break;
         case 8:
@@ -852,7 +852,7 @@ public class RunbookGetResp : CSMessageBase {
       flist.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false));
       flist.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
       flist.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
-      flist.Add(new Fdef("warningMessage", PrimitiveType.DATETIME, 6447307, false, false));
+      flist.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false));
       flist.Add(new Fdef("runbookInfo", PrimitiveType.OBJECT, 4683458, false, false));
       flist.Add(new Fdef("runbookStepsInfo", PrimitiveType.OBJECT, 3660513, true, false));
       return flist;

@@ -1065,7 +1065,7 @@ namespace ApiDataContract
 					break;
 				case 2:
 					if ((fieldId == 11510952)) {
-						return new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.DATETIME, 11510952, false, false);
+						return new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.STRING, 11510952, false, false);
 					}
 					break;
 				case 0:
@@ -1082,7 +1082,7 @@ namespace ApiDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> All_Fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			All_Fields.Add(new XmlManagedMsg.Fdef("companyId", XmlManagedMsg.PrimitiveType.INT, 13245048, false, false));
-			All_Fields.Add(new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.DATETIME, 11510952, false, false));
+			All_Fields.Add(new XmlManagedMsg.Fdef("companyName", XmlManagedMsg.PrimitiveType.STRING, 11510952, false, false));
 			All_Fields.Add(new XmlManagedMsg.Fdef("isReseller", XmlManagedMsg.PrimitiveType.BOOL, 13783740, false, false));
 			All_Fields.Add(new XmlManagedMsg.Fdef("operatorCompaniesNew", XmlManagedMsg.PrimitiveType.COMPLEX, 2942089, false, false));
 			return All_Fields;

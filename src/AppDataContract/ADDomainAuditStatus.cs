@@ -338,7 +338,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
                     }
                     if ((fieldId == 6447307)) {
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.DATETIME, 6447307, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false);
                     }
                     break;
                 }
@@ -356,7 +356,7 @@ namespace AppDataContract {
             fieldDefs.Add(new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 8442551, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.DATETIME, 6447307, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("primaryDCId", XmlManagedMsg.PrimitiveType.INT, 4336380, false, false));
             return fieldDefs;
         }

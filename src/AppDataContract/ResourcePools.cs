@@ -231,7 +231,7 @@ namespace AppDataContract
 					case 1: 
 							if(fieldId == 1594101)
 							{
-								return new XmlManagedMsg.Fdef("resourcePoolName", XmlManagedMsg.PrimitiveType.DATETIME, 1594101, false, false);
+								return new XmlManagedMsg.Fdef("resourcePoolName", XmlManagedMsg.PrimitiveType.STRING, 1594101, false, false);
 							}
 							return null;
 
@@ -265,7 +265,7 @@ namespace AppDataContract
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 					allFields.Add( new XmlManagedMsg.Fdef("resourcePoolId", XmlManagedMsg.PrimitiveType.INT32, 3405829, false, false));
 					allFields.Add( new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.COMMONDATACONTRACT_OPERATIONTYPE, 1758567, false, true));
-					allFields.Add( new XmlManagedMsg.Fdef("resourcePoolName", XmlManagedMsg.PrimitiveType.DATETIME, 1594101, false, false));
+					allFields.Add( new XmlManagedMsg.Fdef("resourcePoolName", XmlManagedMsg.PrimitiveType.STRING, 1594101, false, false));
 					allFields.Add( new XmlManagedMsg.Fdef("resourcePoolSID", XmlManagedMsg.PrimitiveType.STRING, 4926244, false, false));
 				return allFields;
 			}

@@ -67,8 +67,8 @@ namespace MireRel {
         /// </summary>
         private string searchRequestIDField;
         /// <summary>
-        /// Set by the searchRequestID setter. The field is a string here, while getFieldDef and
-        /// getAllFields describe it as DATETIME.
+        /// Set by the searchRequestID setter. The field is a string here, as getFieldDef and
+        /// getAllFields describe it.
         /// </summary>
         public bool searchRequestIDFieldSpecified = false;
 
@@ -1047,9 +1047,7 @@ namespace MireRel {
                 case 4:
                     switch (fieldId) {
                         case 15215394:
-                            // searchRequestID is declared DATETIME here even though the property
-                            // is a string. Any consumer of this descriptor sees DATETIME.
-                            return new Fdef("searchRequestID", PrimitiveType.DATETIME, 15215394, false, false);
+                            return new Fdef("searchRequestID", PrimitiveType.STRING, 15215394, false, false);
                     }
                     break;
                 case 5:
@@ -1092,7 +1090,7 @@ namespace MireRel {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> l = new System.Collections.Generic.List<Fdef>();
             l.Add(new Fdef("includeDefaultFacets", PrimitiveType.BOOLEAN, 15973237, false, false));
-            l.Add(new Fdef("searchRequestID", PrimitiveType.DATETIME, 15215394, false, false));
+            l.Add(new Fdef("searchRequestID", PrimitiveType.STRING, 15215394, false, false));
             l.Add(new Fdef("sessionId", PrimitiveType.STRING, 3817041, false, false));
             l.Add(new Fdef("queryId", PrimitiveType.STRING, 790531, false, false));
             l.Add(new Fdef("mode", PrimitiveType.ENUM, 3357091, false, true));

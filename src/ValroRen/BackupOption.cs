@@ -2927,10 +2927,10 @@ namespace ValroRen
                     return new XmlManagedMsg.Fdef("runSRMBackup", XmlManagedMsg.PrimitiveType.BOOLEAN, 15041285, false, false);
                 } else
                      if (fieldId == 10517185) {
-                    return new XmlManagedMsg.Fdef("srcToDest", XmlManagedMsg.PrimitiveType.DATETIME, 10517185, false, false);
+                    return new XmlManagedMsg.Fdef("srcToDest", XmlManagedMsg.PrimitiveType.STRING, 10517185, false, false);
                 } else
                      if (fieldId == 10506945) {
-                    return new XmlManagedMsg.Fdef("vssImportMap", XmlManagedMsg.PrimitiveType.DATETIME, 10506945, false, false);
+                    return new XmlManagedMsg.Fdef("vssImportMap", XmlManagedMsg.PrimitiveType.STRING, 10506945, false, false);
                 }
             }
             break;
@@ -2951,7 +2951,7 @@ namespace ValroRen
                     return new XmlManagedMsg.Fdef("bkpAllSubclients", XmlManagedMsg.PrimitiveType.BOOLEAN, 14384706, false, false);
                 } else
                      if (fieldId == 5617276) {
-                    return new XmlManagedMsg.Fdef("onDemandInputFile", XmlManagedMsg.PrimitiveType.DATETIME, 5617276, false, false);
+                    return new XmlManagedMsg.Fdef("onDemandInputFile", XmlManagedMsg.PrimitiveType.STRING, 5617276, false, false);
                 } else
                      if (fieldId == 16480336) {
                     return new XmlManagedMsg.Fdef("mining", XmlManagedMsg.PrimitiveType.BOOLEAN, 16480336, false, false);
@@ -2972,7 +2972,7 @@ namespace ValroRen
                     return new XmlManagedMsg.Fdef("cdrOptions", XmlManagedMsg.PrimitiveType.MESSAGE, 2569517, false, false);
                 } else
                      if (fieldId == 3498047) {
-                    return new XmlManagedMsg.Fdef("vssImportExecHostName", XmlManagedMsg.PrimitiveType.DATETIME, 3498047, false, false);
+                    return new XmlManagedMsg.Fdef("vssImportExecHostName", XmlManagedMsg.PrimitiveType.STRING, 3498047, false, false);
                 } else
                      if (fieldId == 6056907) {
                     return new XmlManagedMsg.Fdef("notSynthesizeFullFromPrevBackup", XmlManagedMsg.PrimitiveType.BOOLEAN, 6056907, false, false);
@@ -3041,7 +3041,7 @@ namespace ValroRen
                     return new XmlManagedMsg.Fdef("laptopBkpOptions", XmlManagedMsg.PrimitiveType.MESSAGE, 16071889, false, false);
                 } else
                      if (fieldId == 7141669) {
-                    return new XmlManagedMsg.Fdef("entityNames", XmlManagedMsg.PrimitiveType.DATETIME, 7141669, false, false);
+                    return new XmlManagedMsg.Fdef("entityNames", XmlManagedMsg.PrimitiveType.STRING, 7141669, false, false);
                 } else
                      if (fieldId == 11951079) {
                     return new XmlManagedMsg.Fdef("volRecoveryPointCreation", XmlManagedMsg.PrimitiveType.BOOLEAN, 11951079, false, false);
@@ -3073,7 +3073,7 @@ namespace ValroRen
             flds.Add(new XmlManagedMsg.Fdef("spaceReclamationJob", XmlManagedMsg.PrimitiveType.BOOLEAN, 11950646, false, false));
             flds.Add(new XmlManagedMsg.Fdef("sweepJobClientId", XmlManagedMsg.PrimitiveType.INT, 9787031, false, false));
             flds.Add(new XmlManagedMsg.Fdef("truncateLogsOnSource", XmlManagedMsg.PrimitiveType.BOOLEAN, 2884143, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("vssImportExecHostName", XmlManagedMsg.PrimitiveType.DATETIME, 3498047, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("vssImportExecHostName", XmlManagedMsg.PrimitiveType.STRING, 3498047, false, false));
             flds.Add(new XmlManagedMsg.Fdef("sybaseSkipFullafterLogBkp", XmlManagedMsg.PrimitiveType.BOOLEAN, 3600186, false, false));
             flds.Add(new XmlManagedMsg.Fdef("bkpLatestVersion", XmlManagedMsg.PrimitiveType.BOOLEAN, 5811530, false, false));
             flds.Add(new XmlManagedMsg.Fdef("notSynthesizeFullFromPrevBackup", XmlManagedMsg.PrimitiveType.BOOLEAN, 6056907, false, false));
@@ -3083,7 +3083,7 @@ namespace ValroRen
             flds.Add(new XmlManagedMsg.Fdef("archiveToTime", XmlManagedMsg.PrimitiveType.INT, 5559114, false, false));
             flds.Add(new XmlManagedMsg.Fdef("daysBetweenAutoConvert", XmlManagedMsg.PrimitiveType.INT, 11579539, false, false));
             flds.Add(new XmlManagedMsg.Fdef("srmBackupLevel", XmlManagedMsg.PrimitiveType.ENUM, 11733012, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("onDemandInputFile", XmlManagedMsg.PrimitiveType.DATETIME, 5617276, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("onDemandInputFile", XmlManagedMsg.PrimitiveType.STRING, 5617276, false, false));
             flds.Add(new XmlManagedMsg.Fdef("mining", XmlManagedMsg.PrimitiveType.BOOLEAN, 16480336, false, false));
             flds.Add(new XmlManagedMsg.Fdef("DataBaseName", XmlManagedMsg.PrimitiveType.STRING, 4752102, false, false));
             flds.Add(new XmlManagedMsg.Fdef("noMultiplexStream", XmlManagedMsg.PrimitiveType.BOOLEAN, 2669063, false, false));
@@ -3095,7 +3095,7 @@ namespace ValroRen
             flds.Add(new XmlManagedMsg.Fdef("collectMetaInfo", XmlManagedMsg.PrimitiveType.BOOLEAN, 14442397, false, false));
             flds.Add(new XmlManagedMsg.Fdef("incrementalDataWithLogs", XmlManagedMsg.PrimitiveType.BOOLEAN, 10221145, false, false));
             flds.Add(new XmlManagedMsg.Fdef("backupLevel", XmlManagedMsg.PrimitiveType.ENUM, 11239138, false, true));
-            flds.Add(new XmlManagedMsg.Fdef("entityNames", XmlManagedMsg.PrimitiveType.DATETIME, 7141669, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("entityNames", XmlManagedMsg.PrimitiveType.STRING, 7141669, false, false));
             flds.Add(new XmlManagedMsg.Fdef("runAsIncremental", XmlManagedMsg.PrimitiveType.BOOLEAN, 11931517, false, false));
             flds.Add(new XmlManagedMsg.Fdef("incLevel", XmlManagedMsg.PrimitiveType.ENUM, 9915974, false, true));
             flds.Add(new XmlManagedMsg.Fdef("volRecoveryPointCreation", XmlManagedMsg.PrimitiveType.BOOLEAN, 11951079, false, false));
@@ -3103,8 +3103,8 @@ namespace ValroRen
             flds.Add(new XmlManagedMsg.Fdef("dataStream", XmlManagedMsg.PrimitiveType.DECIMAL, 1917898, false, false));
             flds.Add(new XmlManagedMsg.Fdef("adHocBackup", XmlManagedMsg.PrimitiveType.BOOLEAN, 6808635, false, false));
             flds.Add(new XmlManagedMsg.Fdef("runSRMBackup", XmlManagedMsg.PrimitiveType.BOOLEAN, 15041285, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("srcToDest", XmlManagedMsg.PrimitiveType.DATETIME, 10517185, false, false));
-            flds.Add(new XmlManagedMsg.Fdef("vssImportMap", XmlManagedMsg.PrimitiveType.DATETIME, 10506945, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("srcToDest", XmlManagedMsg.PrimitiveType.STRING, 10517185, false, false));
+            flds.Add(new XmlManagedMsg.Fdef("vssImportMap", XmlManagedMsg.PrimitiveType.STRING, 10506945, false, false));
             flds.Add(new XmlManagedMsg.Fdef("runAutoScalingIndexJob", XmlManagedMsg.PrimitiveType.BOOLEAN, 1668088, false, false));
             flds.Add(new XmlManagedMsg.Fdef("runIncrementalBackup", XmlManagedMsg.PrimitiveType.BOOLEAN, 1284849, false, false));
             flds.Add(new XmlManagedMsg.Fdef("autoConvertBackupLevel", XmlManagedMsg.PrimitiveType.BOOLEAN, 14464830, false, false));
