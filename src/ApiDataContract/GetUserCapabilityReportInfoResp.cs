@@ -271,7 +271,7 @@ namespace ApiDataContract
 			case 7: // reportName
 				if (fieldId == 1804767)
 				{
-					return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.DateTimeType, 1804767, false, false);
+					return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, 1804767, false, false);
 				}
 				return null;
 
@@ -288,7 +288,7 @@ namespace ApiDataContract
 		{
 			// The entries must match what getFieldDef returns for each id.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> resultFdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			resultFdefs.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.DateTimeType, 1804767, false, false));
+			resultFdefs.Add(new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, 1804767, false, false));
 			resultFdefs.Add(new XmlManagedMsg.Fdef("userCapabilityReportUrl", XmlManagedMsg.PrimitiveType.StringType, 7383960, false, false));
 			resultFdefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ClassType, 12898824, false, false));
 

@@ -301,7 +301,7 @@ namespace AppDataContract{
                     }
                 case 7:
                     if((fieldId == 12053727)) {
-                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.Datetime,12053727,false,false);
+                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.String,12053727,false,false);
                     }
                     else {
                         if((fieldId == 6447307)) {
@@ -323,7 +323,7 @@ namespace AppDataContract{
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdeflist = new System.Collections.Generic.List<Fdef>();
             fdeflist.Add(new XmlManagedMsg.Fdef("warningCode",XmlManagedMsg.PrimitiveType.Int32,5022633,false,false));
-            fdeflist.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.Datetime,12053727,false,false));
+            fdeflist.Add(new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.String,12053727,false,false));
             fdeflist.Add(new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int32,10268693,false,false));
             fdeflist.Add(new XmlManagedMsg.Fdef("warningMessage",XmlManagedMsg.PrimitiveType.String,6447307,false,false));
             fdeflist.Add(new XmlManagedMsg.Fdef("exchangeClientList",XmlManagedMsg.PrimitiveType.Object,4756876,true,false));

@@ -835,7 +835,7 @@ namespace AppDataContract {
                 case 3:
                     if (fieldId == 4067183)
                     {
-                        return new XmlManagedMsg.Fdef("funcName", XmlManagedMsg.PrimitiveType.PDateTime, 4067183, false, false);
+                        return new XmlManagedMsg.Fdef("funcName", XmlManagedMsg.PrimitiveType.String, 4067183, false, false);
                     }
                     break;
                 case 4:
@@ -859,13 +859,13 @@ namespace AppDataContract {
                 case 6:
                     if (fieldId == 2064116)
                     {
-                        return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.PDateTime, 2064116, false, false);
+                        return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 2064116, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PDateTime, 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     break;
             }
@@ -879,12 +879,12 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("funcName", XmlManagedMsg.PrimitiveType.PDateTime, 4067183, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("funcName", XmlManagedMsg.PrimitiveType.String, 4067183, false, false));
             fields.Add(new XmlManagedMsg.Fdef("cv_defined", XmlManagedMsg.PrimitiveType.PBool, 10022461, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PDateTime, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
             fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.PInt, 3355, false, false));
             fields.Add(new XmlManagedMsg.Fdef("propType", XmlManagedMsg.PrimitiveType.Enum, 12991805, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.PDateTime, 2064116, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.String, 2064116, false, false));
             fields.Add(new XmlManagedMsg.Fdef("isComplex", XmlManagedMsg.PrimitiveType.PBool, 1616934, false, false));
             return fields;
         }

@@ -530,7 +530,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 10802507: // .tagDesc
-                        return new Fdef("tagDesc", PrimitiveType._Guid, 10802507, false, false); // .tagDesc
+                        return new Fdef("tagDesc", PrimitiveType._String, 10802507, false, false); // .tagDesc
                     default:
                         return null;
                 }
@@ -550,7 +550,7 @@ namespace AppDataContract
                     switch(fieldId)
                 {
                     case 11169119: // .createdBy
-                        return new Fdef("createdBy", PrimitiveType._Guid, 11169119, false, false); // .createdBy
+                        return new Fdef("createdBy", PrimitiveType._String, 11169119, false, false); // .createdBy
                     default:
                         return null;
                 }
@@ -568,13 +568,13 @@ namespace AppDataContract
         {
             var list = new List<Fdef>();
             list.Add(new Fdef("idxTagGUID", PrimitiveType._Guid, 4608934, false, false)); // .idxTagGUID
-            list.Add(new Fdef("createdBy", PrimitiveType._Guid, 11169119, false, false)); // .createdBy
+            list.Add(new Fdef("createdBy", PrimitiveType._String, 11169119, false, false)); // .createdBy
             list.Add(new Fdef("tagValue", PrimitiveType._String, 15831543, false, false)); // .tagValue
             list.Add(new Fdef("ownerUserId", PrimitiveType._Int, 10615513, false, false));
             list.Add(new Fdef("operationType", PrimitiveType._Enum, 8113473, false, true));
             list.Add(new Fdef("containerGuid", PrimitiveType._Guid, 3616426, false, false)); // .containerGuid
             list.Add(new Fdef("tagAttribute", PrimitiveType._Int, 15530018, false, false)); // .tagAttribute
-            list.Add(new Fdef("tagDesc", PrimitiveType._Guid, 10802507, false, false)); // .tagDesc
+            list.Add(new Fdef("tagDesc", PrimitiveType._String, 10802507, false, false)); // .tagDesc
             return list;
         }
 

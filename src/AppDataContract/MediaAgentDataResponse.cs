@@ -1414,7 +1414,7 @@ namespace AppDataContract
                     {
                         if (l_fieldId == 5890158)
                         {
-                            return new XmlManagedMsg.Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_DateTime, 5890158, false, false);
+                            return new XmlManagedMsg.Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 5890158, false, false);
                         }
                         return null;
                         // Never go here
@@ -1439,7 +1439,7 @@ namespace AppDataContract
                  fieldList.Add(new Fdef("jobId",  XmlManagedMsg.PrimitiveType.PrimitiveType_Long, 633272, false, false));
              }
                         {
-                 fieldList.Add(new Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_DateTime, 5890158, false, false));
+                 fieldList.Add(new Fdef("failureReason",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 5890158, false, false));
              }
                         {
                  fieldList.Add(new Fdef("errorCode",  XmlManagedMsg.PrimitiveType.PrimitiveType_String, 10268693, false, false));

@@ -533,11 +533,9 @@ namespace BMRDataContract
         case 4:
           switch (fieldID)
           {
-            // clientID is a string property, yet it is described here to the messaging layer as
-            // T_DATETIME. getAllFields uses the same type code.
             case 2438694:            
               return new Fdef("clientID",
-                               PrimitiveType.T_DATETIME,
+                               PrimitiveType.T_STRING,
                                2438694,
                                false, 
                                false);
@@ -616,7 +614,7 @@ namespace BMRDataContract
                                    false,
                                    false));
       l_fields.Add(new Fdef("clientID",
-                                   PrimitiveType.T_DATETIME,
+                                   PrimitiveType.T_STRING,
                                    2438694,
                                    false,
                                    false));

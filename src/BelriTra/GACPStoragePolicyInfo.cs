@@ -228,7 +228,7 @@ namespace BelriTra
                     if (fieldId == 9661480) { return new XmlManagedMsg.Fdef("gacpStreamCount", XmlManagedMsg.PrimitiveType.UInt, 9661480, false, false); }
                     break;
                 case 7:
-                    if (fieldId == 3373707) { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kDateTime, 3373707, false, false); }
+                    if (fieldId == 3373707) { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false); }
                     if (fieldId == 327947) { return new XmlManagedMsg.Fdef("retentionCycles", XmlManagedMsg.PrimitiveType.kInt32, 327947, false, false); }
                     break;
                 case 8:
@@ -250,7 +250,7 @@ namespace BelriTra
             List<XmlManagedMsg.Fdef> fieldDefs = new List<XmlManagedMsg.Fdef>();
             fieldDefs.Add(new XmlManagedMsg.Fdef("retentionDays", XmlManagedMsg.PrimitiveType.kInt32, 8422549, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.UInt, 210628, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kDateTime, 3373707, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("gacpStreamCount", XmlManagedMsg.PrimitiveType.UInt, 9661480, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("retentionCycles", XmlManagedMsg.PrimitiveType.kInt32, 327947, false, false));
             return fieldDefs;

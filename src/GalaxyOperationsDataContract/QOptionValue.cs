@@ -141,9 +141,9 @@ namespace GalaxyOperationsDataContract {
                 case 5:
                     switch(fieldId) {
                         case 11309425:
-                            return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.EnumPrimitiveDateTime, 11309425, false, false);
+                            return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false);
                         case 13273205:
-                            return new XmlManagedMsg.Fdef("option", XmlManagedMsg.PrimitiveType.EnumPrimitiveDateTime, 13273205, false, false);
+                            return new XmlManagedMsg.Fdef("option", XmlManagedMsg.PrimitiveType.String, 13273205, false, false);
                         default:
                             return null;
                     }
@@ -157,8 +157,8 @@ namespace GalaxyOperationsDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.EnumPrimitiveDateTime, 11309425, false, false));
-            lst.Add(new XmlManagedMsg.Fdef("option", XmlManagedMsg.PrimitiveType.EnumPrimitiveDateTime, 13273205, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("option", XmlManagedMsg.PrimitiveType.String, 13273205, false, false));
             return lst;
         }
 

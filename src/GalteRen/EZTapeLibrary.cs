@@ -620,7 +620,7 @@ namespace GalteRen {
 					return null;
 				case 3:
 					if(fieldId == 16678493){
-						return new Fdef("serialNumber", PrimitiveType.SafeDateTime, 16678493, false, false);
+						return new Fdef("serialNumber", PrimitiveType.String_, 16678493, false, false);
 					}
 					return null;
 				case 4:
@@ -660,7 +660,7 @@ namespace GalteRen {
 			System.Collections.Generic.List<Fdef> retval = new System.Collections.Generic.List<Fdef>();
 			retval.Add(new Fdef("iconId", PrimitiveType.integer, 13896564, false, false));
 			retval.Add(new Fdef("libraryName", PrimitiveType.String_, 10894822, false, false));
-			retval.Add(new Fdef("serialNumber", PrimitiveType.SafeDateTime, 16678493, false, false));
+			retval.Add(new Fdef("serialNumber", PrimitiveType.String_, 16678493, false, false));
 			retval.Add(new Fdef("archGroupName", PrimitiveType.String_, 1236468, false, false));
 			retval.Add(new Fdef("libraryId", PrimitiveType.integer, 7465782, false, false));
 			retval.Add(new Fdef("archGroupId", PrimitiveType.integer, 210628, false, false));

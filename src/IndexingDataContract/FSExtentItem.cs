@@ -534,9 +534,7 @@ namespace IndexingDataContract
 
                     if ((fieldId == 3865670))
                     {
-                        // containerPath is declared with the same PrimitiveType as the guid
-                        // members, while the property is a plain string.
-                        return new Fdef("containerPath", PrimitiveType.GuidType, 3865670, false, false);
+                        return new Fdef("containerPath", PrimitiveType.String, 3865670, false, false);
                     }
 
                     return null;
@@ -609,7 +607,7 @@ namespace IndexingDataContract
             _localList.Add(new Fdef("containerObjectGuid", PrimitiveType.GuidType, 15937993, false, false));
             _localList.Add(new Fdef("id", PrimitiveType.UInt, 3355, false, false));
             _localList.Add(new Fdef("backupTime", PrimitiveType.SLongType, 5475247, false, false));
-            _localList.Add(new Fdef("containerPath", PrimitiveType.GuidType, 3865670, false, false));
+            _localList.Add(new Fdef("containerPath", PrimitiveType.String, 3865670, false, false));
             return _localList;
         }
 
