@@ -32,8 +32,7 @@ namespace ApiDataContract {
         public bool filesFieldSpecified = false;
 
         /// <summary>
-        /// Held as a long, while getFieldDef and getAllFields describe it as PrimitiveType.Decimal.
-        /// setFieldValue still unboxes it as a long, so the boxed value must be a long.
+        /// Held as a long, and getFieldDef and getAllFields describe it as PrimitiveType.Long.
         /// </summary>
         private long syncDbSizeField;
 
@@ -449,7 +448,7 @@ namespace ApiDataContract {
                             }
                         case 11950106:
                             {
-                                return new Fdef("syncDbSize", PrimitiveType.Decimal, 11950106, false,  false);
+                                return new Fdef("syncDbSize", PrimitiveType.Long, 11950106, false,  false);
                             }
                         case 5104336:
                             {
@@ -473,7 +472,7 @@ namespace ApiDataContract {
             list.Add(new Fdef("records", PrimitiveType.Long, 8855106, false,  false));
             list.Add(new Fdef("objects", PrimitiveType.Int, 1295636, false,  false));
             list.Add(new Fdef("files", PrimitiveType.Int, 13548151, false,  false));
-            list.Add(new Fdef("syncDbSize", PrimitiveType.Decimal, 11950106, false,  false));
+            list.Add(new Fdef("syncDbSize", PrimitiveType.Long, 11950106, false,  false));
             list.Add(new Fdef("totalFilesToBackup", PrimitiveType.Int, 5104336, false,  false));
             list.Add(new Fdef("apiCalls", PrimitiveType.Class, 1484763, false,  false));
             return list;
