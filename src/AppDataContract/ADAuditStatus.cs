@@ -344,9 +344,9 @@ namespace AppDataContract {
                     return null;
                 case 7:
                     if (fieldId == 12053727) {
-                        // errorMessage is described as type_binary here while warningMessage is
-                        // type_string, although both properties are strings.
-                        return new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.type_binary, 12053727, false, false);
+                        // errorMessage and warningMessage are both described as type_string, as
+                        // both properties are strings.
+                        return new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.type_string, 12053727, false, false);
                     } 
                     if (fieldId == 6447307) {
                         return new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.type_string, 6447307, false, false);
@@ -372,7 +372,7 @@ namespace AppDataContract {
             List<Fdef> allFields = new List<Fdef>();
             allFields.Add( new Fdef("lastStatusCheckTime", XmlManagedMsg.PrimitiveType.type_int64, 913069, false, false));
             allFields.Add( new Fdef("warningCode", XmlManagedMsg.PrimitiveType.type_int32, 5022633, false, false));
-            allFields.Add( new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.type_binary, 12053727, false, false));
+            allFields.Add( new Fdef("errorMessage", XmlManagedMsg.PrimitiveType.type_string, 12053727, false, false));
             allFields.Add( new Fdef("errorCode", XmlManagedMsg.PrimitiveType.type_int32, 10268693, false, false));
             allFields.Add( new Fdef("warningMessage", XmlManagedMsg.PrimitiveType.type_string, 6447307, false, false));
             allFields.Add( new Fdef("isPrimaryDC", XmlManagedMsg.PrimitiveType.type_bool, 7266295, false, false));
