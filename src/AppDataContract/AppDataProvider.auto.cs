@@ -878,7 +878,7 @@ namespace AppDataContract
                     else if (fieldId == 12053727)
                         return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                     else if (fieldId == 6447307)
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.StringArray, 6447307, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false);
                     break;
                 default:
                     break;
@@ -897,7 +897,7 @@ namespace AppDataContract
             allFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.StringArray, 6447307, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("office365ClientInfo", XmlManagedMsg.PrimitiveType.Element, 5017007, false, false));
 
             return allFields;
