@@ -682,10 +682,10 @@ namespace AppDataContract {
                switch (fieldId % 10) {
                    case 5:
                        if (fieldId == 14205295) { // domainName
-                        return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.x9_UINT32, 14205295, false, false);
+                        return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.x8_STRING, 14205295, false, false);
                        }
                        if (fieldId == 3355) { // id
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.x2_BOOL, 3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.x9_UINT32, 3355, false, false);
                        }
                        break;
                }
@@ -693,8 +693,8 @@ namespace AppDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.x9_UINT32, 14205295, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.x2_BOOL, 3355, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.x8_STRING, 14205295, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.x9_UINT32, 3355, false, false));
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
