@@ -305,7 +305,7 @@ namespace AppDataContract {
               }
               else if (fieldId == 6447307)                    
               {
-                return new Fdef("warningMessage", PrimitiveType.@dictionaryString, 6447307);
+                return new Fdef("warningMessage", PrimitiveType.@xsd_string, 6447307);
               }
               break;         
           } // switch (fieldId % 10) 
@@ -323,7 +323,7 @@ namespace AppDataContract {
           fieldList.Add(new Fdef("warningCode", PrimitiveType.@xsd_int, 5022633));   
           fieldList.Add(new Fdef("errorMessage", PrimitiveType.@xsd_string, 12053727));   
           fieldList.Add(new Fdef("errorCode", PrimitiveType.@xsd_int, 10268693));   
-          fieldList.Add(new Fdef("warningMessage", PrimitiveType.@dictionaryString, 6447307));   
+          fieldList.Add(new Fdef("warningMessage", PrimitiveType.@xsd_string, 6447307));   
           fieldList.Add(new Fdef("failedAppsErrorMsgMap", PrimitiveType.@xfrmsg, 7579252));   
                               
           return fieldList;         
