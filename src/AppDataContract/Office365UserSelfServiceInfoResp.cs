@@ -697,7 +697,7 @@ namespace AppDataContract
                     if (fieldId == 9267235) { return new XmlManagedMsg.Fdef("quotaLimit", XmlManagedMsg.PrimitiveType.TypeI8, 9267235, false, false); }
                     return null;
                 case 7:
-                    if (fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TypeStringArray, 12053727, false, false); }
+                    if (fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TypeString, 12053727, false, false); }
                     if (fieldId == 6447307) { return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TypeString, 6447307, false, false); }
                     if (fieldId == 3373707) { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TypeString, 3373707, false, false); }
                     return null;
@@ -719,7 +719,7 @@ namespace AppDataContract
             list.Add(new XmlManagedMsg.Fdef("selfServiceEnabled", XmlManagedMsg.PrimitiveType.TypeBool, 5782840, false, false));
             list.Add(new XmlManagedMsg.Fdef("showAdminView", XmlManagedMsg.PrimitiveType.TypeBool, 1360919, false, false));
             list.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.TypeI4, 5022633, false, false));
-            list.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TypeStringArray, 12053727, false, false));
+            list.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TypeString, 12053727, false, false));
             list.Add(new XmlManagedMsg.Fdef("azureGuid", XmlManagedMsg.PrimitiveType.TypeString, 11554232, false, false));
             list.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TypeI4, 10268693, false, false));
             list.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TypeString, 6447307, false, false));

@@ -236,9 +236,7 @@ namespace ExchangeVirtualAgentDataContract
                 case 9:
                     if (fieldId == 9891609)
                     {
-                        // objectType is described as Decimal here, while the property itself is a
-                        // long.
-                        return new Fdef("objectType", PrimitiveType.Decimal, 9891609, false, false);
+                        return new Fdef("objectType", PrimitiveType.Long, 9891609, false, false);
                     }
                     else
                         return null;
@@ -254,7 +252,7 @@ namespace ExchangeVirtualAgentDataContract
         {
             List<Fdef> rlist = new List<Fdef>();
             rlist.Add(new Fdef("objectName", PrimitiveType.String, 9689706, false, false));
-            rlist.Add(new Fdef("objectType", PrimitiveType.Decimal, 9891609, false, false));
+            rlist.Add(new Fdef("objectType", PrimitiveType.Long, 9891609, false, false));
             rlist.Add(new Fdef("entryID", PrimitiveType.String, 2276621, false, false));
             return rlist;
         }

@@ -396,9 +396,7 @@ switch (Int32.Parse(fieldId.ToString().Substring(fieldId.ToString().Length -1)))
 break;
      case 2:
      if (fieldId == 633272) {
-     // jobId is described as Decimal although the property is a long, so consumers driven by this
-     // Fdef see the Decimal type.
-     return new Fdef("jobId", PrimitiveType.Decimal, 633272, false, false);
+     return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
 }
 break;
      case 4:

@@ -264,7 +264,7 @@ public class IGAppMgrCheckPermissionOnEntity : CSMessageBase
             switch (fieldId)
             {
             case 6227720:
-                return new XmlManagedMsg.Fdef("permissionIdList", XmlManagedMsg.PrimitiveType.StringArray, 6227720, false, false);
+                return new XmlManagedMsg.Fdef("permissionIdList", XmlManagedMsg.PrimitiveType.String, 6227720, false, false);
             default:
                 return null;
             }
@@ -303,7 +303,7 @@ public class IGAppMgrCheckPermissionOnEntity : CSMessageBase
     {
         // Built anew on each call; the order matches the field declarations.
         List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-        allFields.Add(new XmlManagedMsg.Fdef("permissionIdList", XmlManagedMsg.PrimitiveType.StringArray, 6227720, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("permissionIdList", XmlManagedMsg.PrimitiveType.String, 6227720, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("entityType1", XmlManagedMsg.PrimitiveType.Int32, 13400596, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("entityId1", XmlManagedMsg.PrimitiveType.Int32, 14388115, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894, false, false));

@@ -1212,9 +1212,7 @@ namespace ValroRen {
                             Fdef cd8506104 = new Fdef("externalRestoreEndpoint", PrimitiveType.String, 8506104, false, false);
                             return cd8506104;                       
                         case 1009074:
-                            // pstFilePath, diskFilePath and targetMailBox are declared StringArray
-                            // here but are single strings on the property and in XML.
-                            Fdef cd1009074 = new Fdef("pstFilePath", PrimitiveType.StringArray, 1009074, false, false);
+                            Fdef cd1009074 = new Fdef("pstFilePath", PrimitiveType.String, 1009074, false, false);
                             return cd1009074;                       
                         case 4193154:
                             Fdef cd4193154 = new Fdef("restoreTimeRange", PrimitiveType.Class, 4193154, false, false);
@@ -1244,7 +1242,7 @@ namespace ValroRen {
                             Fdef cd4942956 = new Fdef("exchangeRestoreChoice", PrimitiveType.Enum, 4942956, false, true);
                             return cd4942956;                       
                         case 13317246:
-                            Fdef cd13317246 = new Fdef("diskFilePath", PrimitiveType.StringArray, 13317246, false, false);
+                            Fdef cd13317246 = new Fdef("diskFilePath", PrimitiveType.String, 13317246, false, false);
                             return cd13317246;                       
                         default:
                             return null;
@@ -1253,7 +1251,7 @@ namespace ValroRen {
                 case 7:
                     switch (fieldId){
                         case 14320067:
-                            Fdef cd14320067 = new Fdef("targetMailBox", PrimitiveType.StringArray, 14320067, false, false);
+                            Fdef cd14320067 = new Fdef("targetMailBox", PrimitiveType.String, 14320067, false, false);
                             return cd14320067;                       
                         case 1107017:
                             Fdef cd1107017 = new Fdef("commCellId", PrimitiveType.UInt, 1107017, false, false);
@@ -1311,7 +1309,7 @@ namespace ValroRen {
             fdeflist.Add(new Fdef( "isJournalReport", PrimitiveType.Bool, 5030465, false, false));
             fdeflist.Add(new Fdef( "externalRestoreTarget", PrimitiveType.Enum, 12262324, false, true));
             fdeflist.Add(new Fdef( "restoreAllMatching", PrimitiveType.Bool, 43344, false, false));
-            fdeflist.Add(new Fdef( "targetMailBox", PrimitiveType.StringArray, 14320067, false, false));
+            fdeflist.Add(new Fdef( "targetMailBox", PrimitiveType.String, 14320067, false, false));
             fdeflist.Add(new Fdef( "commCellId", PrimitiveType.UInt, 1107017, false, false));
             fdeflist.Add(new Fdef( "restoreStubInsteadOfData", PrimitiveType.Bool, 1843463, false, false));
             fdeflist.Add(new Fdef( "blobCredentialID", PrimitiveType.Int, 7419887, false, false));
@@ -1322,12 +1320,12 @@ namespace ValroRen {
             fdeflist.Add(new Fdef( "jobId", PrimitiveType.Long, 633272, false, false));
             fdeflist.Add(new Fdef( "pstSize", PrimitiveType.Int, 8468082, false, false));
             fdeflist.Add(new Fdef( "restoreDestinationfornonVSSRestores", PrimitiveType.Bool, 12736119, false, false));
-            fdeflist.Add(new Fdef( "diskFilePath", PrimitiveType.StringArray, 13317246, false, false));
+            fdeflist.Add(new Fdef( "diskFilePath", PrimitiveType.String, 13317246, false, false));
             fdeflist.Add(new Fdef( "emailDomainOverride", PrimitiveType.String, 1369964, false, false));
             fdeflist.Add(new Fdef( "externalRestoreEndpoint", PrimitiveType.String, 8506104, false, false));
             fdeflist.Add(new Fdef( "pstRestoreOption", PrimitiveType.Enum, 15334738, false, true));
             fdeflist.Add(new Fdef( "blobDestLocation", PrimitiveType.String, 5193908, false, false));
-            fdeflist.Add(new Fdef( "pstFilePath", PrimitiveType.StringArray, 1009074, false, false));
+            fdeflist.Add(new Fdef( "pstFilePath", PrimitiveType.String, 1009074, false, false));
             fdeflist.Add(new Fdef( "recoveryPointId", PrimitiveType.Long, 9146742, false, false));
             fdeflist.Add(new Fdef( "option", PrimitiveType.Long, 13273205, false, false));
             fdeflist.Add(new Fdef( "dagClient", PrimitiveType.Class, 2561013, false, false));
