@@ -291,7 +291,7 @@
                         if(fieldId == 4239216)
                             return new Fdef("copyId", PrimitiveType.Int, 4239216, false, false);
                         else if(fieldId == 13949856)
-                            return new Fdef("copyName", PrimitiveType.TIMESTAMP, 13949856, false, false);
+                            return new Fdef("copyName", PrimitiveType.STRING, 13949856, false, false);
                         else if(fieldId == 10691976)
                             return new Fdef("storagePolicyId", PrimitiveType.Int, 10691976, false, false);
                         else
@@ -314,7 +314,7 @@
             {
                 List<Fdef> allFdefs = new List<Fdef>();
                 allFdefs.Add(new Fdef("copyId", PrimitiveType.Int, 4239216, false, false));
-                allFdefs.Add(new Fdef("copyName", PrimitiveType.TIMESTAMP, 13949856, false, false));
+                allFdefs.Add(new Fdef("copyName", PrimitiveType.STRING, 13949856, false, false));
                 allFdefs.Add(new Fdef("retentionDays", PrimitiveType.Int, 8422549, false, false));
                 allFdefs.Add(new Fdef("cycles", PrimitiveType.Int, 13075533, false, false));
                 allFdefs.Add(new Fdef("storagePolicyId", PrimitiveType.Int, 10691976, false, false));
