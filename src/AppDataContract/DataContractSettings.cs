@@ -743,10 +743,10 @@ namespace AppDataContract
     public enum SqlJobHistoryType
     {
         /// <summary>
-        /// ALL carries an EnumMember Value of "", so its data contract text is not "ALL".
-        /// XmlSerializer still writes "ALL".
+        /// ALL carries an EnumMember Value of "ALL", so its data contract text matches the
+        /// "ALL" that XmlSerializer writes.
         /// </summary>
-        [EnumMember(Value = "")]
+        [EnumMember(Value = "ALL")]
         ALL = 0,
         [EnumMember(Value = "BACKUP")]
         BACKUP = 1,

@@ -34,4 +34,17 @@ public class AppDataContractTest {
         Assert.True(msg.getFieldValue(keyStore, ref value));
         Assert.Contains(msg.getAllFields(), f => f.name == "keyVaultCredential");
     }
+
+    // SqlJobHistoryType's ALL once had an empty data contract text, which no DataContractSerializer takes.
+    [Fact]
+    public void AJobHistoryRequestGoesThroughItsDataContract() {
+        var msg = new GetSQLJobHistoryRequest();
+        msg.setFieldValue(msg.getNameToFieldId("jobType"), SqlJobHistoryType.RESTORE);
+        msg.setFieldValue(msg.getNameToFieldId("propertyLevel"), ListPropertyLevels.ListOnly);
+        var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(GetSQLJobHistoryRequest));
+        var stream = new System.IO.MemoryStream();
+        serializer.WriteObject(stream, msg);
+        stream.Position = 0;
+        Assert.Equal(SqlJobHistoryType.RESTORE, ((GetSQLJobHistoryRequest)serializer.ReadObject(stream)).jobType);
+    }
 }
