@@ -301,7 +301,7 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 1768694)
                     {
-                        return new Fdef("userName", PrimitiveType.XsDecimal, 1768694, false, false);
+                        return new Fdef("userName", PrimitiveType.XsString, 1768694, false, false);
                     }
                     if (fieldId == 2829894)
                     {
@@ -334,7 +334,7 @@ namespace AppDataContract
             List<Fdef> ret = new List<Fdef>();
             ret.Add(new Fdef("userGUID", PrimitiveType.XsString, 1547476, false, false));
             ret.Add(new Fdef("userPswd", PrimitiveType.XsString, 1845883, false, false));
-            ret.Add(new Fdef("userName", PrimitiveType.XsDecimal, 1768694, false, false));
+            ret.Add(new Fdef("userName", PrimitiveType.XsString, 1768694, false, false));
             ret.Add(new Fdef("userId", PrimitiveType.XsInt, 2829894, false, false));
             ret.Add(new Fdef("localeId", PrimitiveType.XsInt, 4974869, false, false));
             return ret;
