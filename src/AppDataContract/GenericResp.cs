@@ -167,9 +167,9 @@ namespace AppDataContract {
                     return new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);
                 }
                 if (fieldId == 6447307) {
-                    // warningMessage is described with the Char type tag although the property is
-                    // a string; anything that reads these descriptors sees Char.
-                    return new Fdef("warningMessage", PrimitiveType.Char, 6447307, false, false);
+                    // warningMessage is described with the String type tag, matching the property;
+                    // anything that reads these descriptors sees String.
+                    return new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false);
                 }
                 return null;
                 default: return null;}
@@ -183,7 +183,7 @@ namespace AppDataContract {
             fieldList.Add(new Fdef("warningCode", PrimitiveType.I32, 5022633, false, false));
             fieldList.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
             fieldList.Add(new Fdef("errorCode", PrimitiveType.I32, 10268693, false, false));
-            fieldList.Add(new Fdef("warningMessage", PrimitiveType.Char, 6447307, false, false));
+            fieldList.Add(new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false));
             return fieldList;
         }
         /// <summary>
