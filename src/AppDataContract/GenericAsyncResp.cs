@@ -212,7 +212,7 @@ namespace AppDataContract {
                     return new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false);
                 }
                 if (fieldId == 6447307) {
-                    return new Fdef("warningMessage", PrimitiveType.Char, 6447307, false, false);
+                    return new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false);
                 }
                 return null;
                 case 4: if (fieldId == 13488114) {
@@ -222,9 +222,7 @@ namespace AppDataContract {
                 }
                 return null;
                 case 9: if (fieldId == 9878009) {
-                    // token and warningMessage both use the Char type tag, whereas errorMessage
-                    // uses String.
-                    return new Fdef("token", PrimitiveType.Char, 9878009, false, false);
+                    return new Fdef("token", PrimitiveType.String, 9878009, false, false);
                 }
                 return null;
                 default: return null;}
@@ -238,9 +236,9 @@ namespace AppDataContract {
             fieldList.Add(new Fdef("warningCode", PrimitiveType.I32, 5022633, false, false));
             fieldList.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
             fieldList.Add(new Fdef("errorCode", PrimitiveType.I32, 10268693, false, false));
-            fieldList.Add(new Fdef("warningMessage", PrimitiveType.Char, 6447307, false, false));
+            fieldList.Add(new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false));
             fieldList.Add(new Fdef("status", PrimitiveType.ProcessingStatus, 13488114, false, true));
-            fieldList.Add(new Fdef("token", PrimitiveType.Char, 9878009, false, false));
+            fieldList.Add(new Fdef("token", PrimitiveType.String, 9878009, false, false));
             return fieldList;
         }
         /// <summary>

@@ -289,7 +289,7 @@ namespace GalteRen
            case 9: if(fieldId == 9168799){
            return new XmlManagedMsg.Fdef("swRev", XmlManagedMsg.PrimitiveType.STRING, 9168799, false, false);}
            if(fieldId == 8899339){
-           return new XmlManagedMsg.Fdef("ccName", XmlManagedMsg.PrimitiveType.TIMESTAMP, 8899339, false, false);}
+           return new XmlManagedMsg.Fdef("ccName", XmlManagedMsg.PrimitiveType.STRING, 8899339, false, false);}
            return null;
            case 8: if(fieldId == 16601498){
            return new XmlManagedMsg.Fdef("lastCommCellUpdateTime", XmlManagedMsg.PrimitiveType.ULONG, 16601498, false, false);}
@@ -319,7 +319,7 @@ namespace GalteRen
         l.Add(new XmlManagedMsg.Fdef("lastCommCellUpdateTime", XmlManagedMsg.PrimitiveType.ULONG, 16601498, false, false));
         l.Add(new XmlManagedMsg.Fdef("lastHistMediaMgrUpdateTime", XmlManagedMsg.PrimitiveType.ULONG, 3820258, false, false));
         l.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.STRING, 3193881, false, false));
-        l.Add(new XmlManagedMsg.Fdef("ccName", XmlManagedMsg.PrimitiveType.TIMESTAMP, 8899339, false, false));
+        l.Add(new XmlManagedMsg.Fdef("ccName", XmlManagedMsg.PrimitiveType.STRING, 8899339, false, false));
         l.Add(new XmlManagedMsg.Fdef("reachable", XmlManagedMsg.PrimitiveType.UINT, 6520141, false, false));
         l.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.UINT, 13488114, false, false));
 
@@ -595,7 +595,7 @@ namespace GalteRen
            return new XmlManagedMsg.Fdef("errorInfo", XmlManagedMsg.PrimitiveType.INSTANCE, 10446550, false, false);}
            return null;
            case 4: if(fieldId == 11732214){
-           return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.TIMESTAMP, 11732214, false, false);}
+           return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);}
            return null;
            case 6: if(fieldId == 2438726){
            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULONG, 2438726, false, false);}
@@ -607,7 +607,7 @@ namespace GalteRen
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
         System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         l.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ULONG, 2438726, false, false));
-        l.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.TIMESTAMP, 11732214, false, false));
+        l.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
         l.Add(new XmlManagedMsg.Fdef("errorInfo", XmlManagedMsg.PrimitiveType.INSTANCE, 10446550, false, false));
 
         return l;
