@@ -286,9 +286,9 @@ namespace AppDataContract
 		switch (fieldId % 10) {
 
 			case 2:
-				// jobId is declared as a long property but described with the dtime primitive
-				// type. Callers that use this definition see that type, not int64.
-				if (633272==fieldId) { return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.dtime,633272,false,false); }
+				// jobId is declared as a long property and described with the int64 primitive
+				// type. Callers that use this definition see that type.
+				if (633272==fieldId) { return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.int64,633272,false,false); }
 				if (8329382==fieldId) { return new XmlManagedMsg.Fdef("subClientId",XmlManagedMsg.PrimitiveType.int64,8329382,false,false); }
 				break;
 
@@ -312,7 +312,7 @@ namespace AppDataContract
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 		var result=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			result.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.dtime,633272,false,false));
+			result.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.int64,633272,false,false));
 			result.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.int64,2438726,false,false));
 			result.Add(new XmlManagedMsg.Fdef("userGUID",XmlManagedMsg.PrimitiveType.sstring,1547476,false,false));
 			result.Add(new XmlManagedMsg.Fdef("appTypeId",XmlManagedMsg.PrimitiveType.int32,6306678,false,false));
