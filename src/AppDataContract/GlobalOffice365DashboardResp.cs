@@ -598,10 +598,10 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.StringType, 12053727, false, false);
                     }
                     if ((fieldId == 6447307)) {
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TimeType, 6447307, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.StringType, 6447307, false, false);
                     }
                     if ((fieldId == 9493017)) {
-                        return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.TimeType, 9493017, false, false);
+                        return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.StringType, 9493017, false, false);
                     }
                     return null;
                 case (8):
@@ -634,8 +634,8 @@ namespace AppDataContract {
             tmp.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.IntType, 5022633, false, false));
             tmp.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.StringType, 12053727, false, false));
             tmp.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.IntType, 10268693, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TimeType, 6447307, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.TimeType, 9493017, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.StringType, 6447307, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.StringType, 9493017, false, false));
             tmp.Add(new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.MType, 4084159, false, false));
             tmp.Add(new XmlManagedMsg.Fdef("solutionSummary", XmlManagedMsg.PrimitiveType.MType, 14649325, false, false));
             // The three list entries carry true in the fourth argument, as they do in getFieldDef.
