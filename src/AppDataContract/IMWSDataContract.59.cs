@@ -1353,7 +1353,7 @@ namespace AppDataContract
                         }
                         if (fieldId == 6447307)
                         {
-                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.ByteArrayType, 6447307, false, false);
+                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.StringType, 6447307, false, false);
                         }
                         break;
                     }
@@ -1382,7 +1382,7 @@ namespace AppDataContract
             fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.SInt32Type, 5022633, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.StringType, 12053727, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.SInt32Type, 10268693, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.ByteArrayType, 6447307, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.StringType, 6447307, false, false));
             fields.Add(new XmlManagedMsg.Fdef("subclients", XmlManagedMsg.PrimitiveType.ClassType, 12795848, true, false));
             return fields;
         }
