@@ -348,9 +348,9 @@ namespace AppDataContract {
                     break;
                 case  9:  // volumeTypeFlags(Long), partitionStyle(PartitionStyle)
                     if (fieldId == 2193779) {
-                        // The field is described as kINT, even though the property is declared as
-                        // long.
-                        return new XmlManagedMsg.Fdef("volumeTypeFlags",XmlManagedMsg.PrimitiveType.kINT,2193779,false,false);
+                        // The field is described as kLONG, matching the property, which is declared
+                        // as long.
+                        return new XmlManagedMsg.Fdef("volumeTypeFlags",XmlManagedMsg.PrimitiveType.kLONG,2193779,false,false);
                     } else if (fieldId == 3693799) {
                         return new XmlManagedMsg.Fdef("partitionStyle",XmlManagedMsg.PrimitiveType.kENUM,3693799,false,true);
                     }
@@ -365,7 +365,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("volumeTypeFlags",XmlManagedMsg.PrimitiveType.kINT,2193779,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("volumeTypeFlags",XmlManagedMsg.PrimitiveType.kLONG,2193779,false,false));
             fields.Add(new XmlManagedMsg.Fdef("freeSize",XmlManagedMsg.PrimitiveType.kLONG,5133453,false,false));
             fields.Add(new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType.kLONG,3530753,false,false));
             fields.Add(new XmlManagedMsg.Fdef("guid",XmlManagedMsg.PrimitiveType.kSTRING,3184265,false,false));
