@@ -307,7 +307,7 @@ namespace AppDataContract
                     }
                     if (fieldId == 9791102)
                     {
-                        return new XmlManagedMsg.Fdef("resourceUri", XmlManagedMsg.PrimitiveType.Date, 9791102, false, false);
+                        return new XmlManagedMsg.Fdef("resourceUri", XmlManagedMsg.PrimitiveType.String, 9791102, false, false);
                     }
                     return null;
                 case 4:
@@ -332,7 +332,7 @@ namespace AppDataContract
             var fields = new List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("actualLength", XmlManagedMsg.PrimitiveType.Int, 3468820, false, false));
             fields.Add(new XmlManagedMsg.Fdef("generatedTime", XmlManagedMsg.PrimitiveType.Uint64, 2949372, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("resourceUri", XmlManagedMsg.PrimitiveType.Date, 9791102, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("resourceUri", XmlManagedMsg.PrimitiveType.String, 9791102, false, false));
             fields.Add(new XmlManagedMsg.Fdef("tokenValue", XmlManagedMsg.PrimitiveType.Msg, 8731384, true, false));
             return fields;
         }
