@@ -347,13 +347,13 @@ namespace AppDataContract
                 }
                 if (fieldId == 6447307)
                 {
-                    return new Fdef("warningMessage", PrimitiveType.Date, 6447307, false, false);
+                    return new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false);
                 }
                 return null;
             case 9:
                 if (fieldId == 3433509)
                 {
-                    return new Fdef("path", PrimitiveType.Date, 3433509, false, false);
+                    return new Fdef("path", PrimitiveType.String, 3433509, false, false);
                 }
                 if (fieldId == 10783119)
                 {
@@ -374,11 +374,11 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> l = new List<Fdef>();
-            l.Add(new Fdef("path", PrimitiveType.Date, 3433509, false, false));
+            l.Add(new Fdef("path", PrimitiveType.String, 3433509, false, false));
             l.Add(new Fdef("warningCode", PrimitiveType.Int, 5022633, false, false));
             l.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
             l.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false));
-            l.Add(new Fdef("warningMessage", PrimitiveType.Date, 6447307, false, false));
+            l.Add(new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false));
             l.Add(new Fdef("folderSize", PrimitiveType.Ulong, 10783119, false, false));
             return l;
         }
