@@ -1343,10 +1343,7 @@ private System.Boolean isSOLRAZOInstanceAssociatedField;
 		case 6: {
 			switch (fieldId) {
 				case 3507196 /* descriptionFieldID */: {
-					// description and name are described as pt_uint8array even though their CLR
-					// type is String. GUID and revision are described as pt_string. Whatever reads
-					// this descriptor must handle both kinds for string properties.
-					return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.pt_uint8array, 3507196, false, false);
+					return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.pt_string, 3507196, false, false);
 				}
 				case 3925296 /* groupAssocTypeFieldID */: {
 					return new XmlManagedMsg.Fdef("groupAssocType", XmlManagedMsg.PrimitiveType.pt_enum, 3925296, false, true);
@@ -1366,7 +1363,7 @@ private System.Boolean isSOLRAZOInstanceAssociatedField;
 					return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.pt_string, 2199177, false, false);
 				}
 				case 3373707 /* nameFieldID */: {
-					return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.pt_uint8array, 3373707, false, false);
+					return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.pt_string, 3373707, false, false);
 				}
 			}
 			break;
@@ -1420,7 +1417,7 @@ private System.Boolean isSOLRAZOInstanceAssociatedField;
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 		fieldDefList.Add(new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.pt_uint64, 3145580, false, false));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("activity", XmlManagedMsg.PrimitiveType.pt_int32, 4977423, false, false));
-		fieldDefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.pt_uint8array, 3507196, false, false));
+		fieldDefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.pt_string, 3507196, false, false));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("isCommcellGroup", XmlManagedMsg.PrimitiveType.pt_bool, 7266215, false, false));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("groupAssocType", XmlManagedMsg.PrimitiveType.pt_enum, 3925296, false, true));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("isSmartClientGroup", XmlManagedMsg.PrimitiveType.pt_bool, 7946549, false, false));
@@ -1433,7 +1430,7 @@ private System.Boolean isSOLRAZOInstanceAssociatedField;
 		fieldDefList.Add(new XmlManagedMsg.Fdef("isDiscoveredClientGroup", XmlManagedMsg.PrimitiveType.pt_bool, 7075586, false, false));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("revision", XmlManagedMsg.PrimitiveType.pt_string, 7649243, false, false));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("isNetworkThrottleEnabled", XmlManagedMsg.PrimitiveType.pt_bool, 13086323, false, false));
-		fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.pt_uint8array, 3373707, false, false));
+		fieldDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.pt_string, 3373707, false, false));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("clientGroupUniqueId", XmlManagedMsg.PrimitiveType.pt_int32, 14241376, false, false));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("Id", XmlManagedMsg.PrimitiveType.pt_int32, 2363, false, false));
 		fieldDefList.Add(new XmlManagedMsg.Fdef("isCompanySmartClientGroup", XmlManagedMsg.PrimitiveType.pt_bool, 4523518, false, false));

@@ -673,7 +673,7 @@ public class MediaDetails : CSMessageBase {
 		case 4:
 			if (fieldId == 4080104) { return new XmlManagedMsg.Fdef("spareGroup", XmlManagedMsg.PrimitiveType.complexType, 4080104, false, false);}
 			if (fieldId == 1960064) { return new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.stringType, 1960064, false, false);}
-			if (fieldId == 13488114) { return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.dateTimeType, 13488114, false, false);}
+			if (fieldId == 13488114) { return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.stringType, 13488114, false, false);}
 			break;
 		case 5:
 			if (fieldId == 8019535) { return new XmlManagedMsg.Fdef("retainDataUntil", XmlManagedMsg.PrimitiveType.longType, 8019535, false, false);}
@@ -714,7 +714,7 @@ public class MediaDetails : CSMessageBase {
 			fieldDef.Add(new XmlManagedMsg.Fdef("isExported", XmlManagedMsg.PrimitiveType.boolType, 15379101, false, false));
 			fieldDef.Add(new XmlManagedMsg.Fdef("guiMediaAttribute", XmlManagedMsg.PrimitiveType.longType, 11015475, false, false));
 			fieldDef.Add(new XmlManagedMsg.Fdef("barcode", XmlManagedMsg.PrimitiveType.stringType, 1960064, false, false));
-			fieldDef.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.dateTimeType, 13488114, false, false));
+			fieldDef.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.stringType, 13488114, false, false));
 			fieldDef.Add(new XmlManagedMsg.Fdef("container", XmlManagedMsg.PrimitiveType.complexType, 8473729, false, false));
 			fieldDef.Add(new XmlManagedMsg.Fdef("storagePolicy", XmlManagedMsg.PrimitiveType.complexType, 6802317, false, false));
 			fieldDef.Add(new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.complexType, 9756990, false, false));

@@ -1518,7 +1518,7 @@ namespace CvEntitiesDataContract {
                 return null;    
             case 6: 
                 if (fieldId == 10005056) {
-                    return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.BYTEA, 10005056, false, false);
+                    return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STR, 10005056, false, false);
                 } 
                 if (fieldId == 2438726) {
                     return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INT, 2438726, false, false);
@@ -1594,7 +1594,7 @@ namespace CvEntitiesDataContract {
             allFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT, 12831888, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.INT, 3823340, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("workloadId", XmlManagedMsg.PrimitiveType.INT, 15049458, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.BYTEA, 10005056, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.STR, 10005056, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.INT, 1107017, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.INT, 11430775, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.STR, 11548137, false, false));

@@ -341,9 +341,7 @@ namespace ExchangeVirtualAgentDataContract
               }
               else if (fieldId == 2446079)
               {
-                // Declared as PT_DATETIME but stored and set as a string, so setFieldValue has to
-                // be given a string here.
-                return new Fdef ("lastMessageReceiveTime", PrimitiveType.PT_DATETIME, 2446079, false, false);
+                return new Fdef ("lastMessageReceiveTime", PrimitiveType.PT_STRING, 2446079, false, false);
               }
 
               break;
@@ -363,7 +361,7 @@ namespace ExchangeVirtualAgentDataContract
             fields.Add(new Fdef("mailboxGuid", PrimitiveType.PT_STRING, 9312605, false, false));
             fields.Add(new Fdef("numberOfMessage24Hour", PrimitiveType.PT_INT64, 620269, false, false));
             fields.Add(new Fdef("numberOfMessage1Hour", PrimitiveType.PT_INT64, 16507182, false, false));
-            fields.Add(new Fdef("lastMessageReceiveTime", PrimitiveType.PT_DATETIME, 2446079, false, false));
+            fields.Add(new Fdef("lastMessageReceiveTime", PrimitiveType.PT_STRING, 2446079, false, false));
             fields.Add(new Fdef("mailboxName", PrimitiveType.PT_STRING, 9502047, false, false));
             return fields;
         }

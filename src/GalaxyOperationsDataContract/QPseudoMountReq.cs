@@ -26,8 +26,8 @@ namespace GalaxyOperationsDataContract
         private string stagingFolderField;
         private string destClientField;
         /// <summary>
-        /// fsType and appType are stored as long, while getFieldDef reports them as isInteger.
-        /// setFieldValue still unboxes them as Int64.
+        /// fsType and appType are stored as long, and getFieldDef reports them as isInt64.
+        /// setFieldValue unboxes them as Int64.
         /// </summary>
         private long fsTypeField;
         private long appTypeField;
@@ -754,7 +754,7 @@ namespace GalaxyOperationsDataContract
                         case (int)0x00ad84fb: //11371771
 							//appType
                             return new XmlManagedMsg.Fdef("appType",
-                                XmlManagedMsg.PrimitiveType.isInteger,
+                                XmlManagedMsg.PrimitiveType.isInt64,
                                 0x00ad84fb, false, false);
                     }
                     break;
@@ -805,7 +805,7 @@ namespace GalaxyOperationsDataContract
                         case (int)0x008ae1a7: //9101735
 							//fsType
                             return new XmlManagedMsg.Fdef("fsType",
-                                XmlManagedMsg.PrimitiveType.isInteger,
+                                XmlManagedMsg.PrimitiveType.isInt64,
                                 0x008ae1a7, false, false);
                     }
                     break;
@@ -886,10 +886,10 @@ namespace GalaxyOperationsDataContract
                 XmlManagedMsg.PrimitiveType.isString,
                 0x00a1dd0d, false, false));  //7 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("fsType",
-                XmlManagedMsg.PrimitiveType.isInteger,
+                XmlManagedMsg.PrimitiveType.isInt64,
                 0x008ae1a7, false, false));  //8 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("appType",
-                XmlManagedMsg.PrimitiveType.isInteger,
+                XmlManagedMsg.PrimitiveType.isInt64,
                 0x00ad84fb, false, false));  //9 of 15
             fieldList.Add(new XmlManagedMsg.Fdef("fromTime",
                 XmlManagedMsg.PrimitiveType.isInt64,

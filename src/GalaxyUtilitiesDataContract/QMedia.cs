@@ -752,9 +752,9 @@ namespace GalaxyUtilitiesDataContract
         }
 
         /// <summary>
-        /// Returns null for an unknown id, so callers must check the result before using it. The
-        /// type recorded for creationTime, lastRestoreTime, lastBackupTime and lastExportTime is
-        /// EDATETIMET, although those members hold strings. returnDate is recorded as ESTRINGT.
+        /// Returns null for an unknown id, so callers must check the result before using it.
+        /// The type recorded for the string members, creationTime and returnDate among them, is
+        /// ESTRINGT.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
@@ -774,26 +774,24 @@ namespace GalaxyUtilitiesDataContract
                     if (fieldId == 11307262) { return new XmlManagedMsg.Fdef("returnDate", XmlManagedMsg.PrimitiveType.ESTRINGT, 11307262, false,false); }
                     break;
                 case 3:
-                    // The descriptor type here differs from the string property behind it. Generic
-                    // code that reads this field through getFieldValue gets a string.
-                    if (fieldId == 613893) { return new XmlManagedMsg.Fdef("lastRestoreTime", XmlManagedMsg.PrimitiveType.EDATETIMET, 613893, false,false); }
+                    if (fieldId == 613893) { return new XmlManagedMsg.Fdef("lastRestoreTime", XmlManagedMsg.PrimitiveType.ESTRINGT, 613893, false,false); }
                     break;
                 case 4:
                     if (fieldId == 15110064) { return new XmlManagedMsg.Fdef("locationId", XmlManagedMsg.PrimitiveType.EINTT32, 15110064, false,false); }
                     if (fieldId == 13488114) { return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ESTRINGT, 13488114, false,false); }
                     break;
                 case 5:
-                    if (fieldId == 13252325) { return new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.EDATETIMET, 13252325, false,false); }
+                    if (fieldId == 13252325) { return new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.ESTRINGT, 13252325, false,false); }
                     break;
                 case 6:
                     if (fieldId == 8629216) { return new XmlManagedMsg.Fdef("locationName", XmlManagedMsg.PrimitiveType.ESTRINGT, 8629216, false,false); }
-                    if (fieldId == 8957516) { return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.EDATETIMET, 8957516, false,false); }
+                    if (fieldId == 8957516) { return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.ESTRINGT, 8957516, false,false); }
                     if (fieldId == 3507196) { return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.ESTRINGT, 3507196, false,false); }
                     if (fieldId == 13949856) { return new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.ESTRINGT, 13949856, false,false); }
                     break;
                 case 7:
                     if (fieldId == 8754657) { return new XmlManagedMsg.Fdef("scratchPoolName", XmlManagedMsg.PrimitiveType.ESTRINGT, 8754657, false,false); }
-                    if (fieldId == 15633367) { return new XmlManagedMsg.Fdef("lastExportTime", XmlManagedMsg.PrimitiveType.EDATETIMET, 15633367, false,false); }
+                    if (fieldId == 15633367) { return new XmlManagedMsg.Fdef("lastExportTime", XmlManagedMsg.PrimitiveType.ESTRINGT, 15633367, false,false); }
                     if (fieldId == 9555087) { return new XmlManagedMsg.Fdef("mediaName", XmlManagedMsg.PrimitiveType.ESTRINGT, 9555087, false,false); }
                     break;
                 case 8:
@@ -815,20 +813,20 @@ namespace GalaxyUtilitiesDataContract
             myList.Add(new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.ESTRINGT, 10894822, false, false));
             myList.Add(new XmlManagedMsg.Fdef("mediaAttrId", XmlManagedMsg.PrimitiveType.EINTT32, 3214320, false, false));
             myList.Add(new XmlManagedMsg.Fdef("locationName", XmlManagedMsg.PrimitiveType.ESTRINGT, 8629216, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.EDATETIMET, 8957516, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.ESTRINGT, 8957516, false, false));
             myList.Add(new XmlManagedMsg.Fdef("scratchPoolName", XmlManagedMsg.PrimitiveType.ESTRINGT, 8754657, false, false));
             myList.Add(new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.ESTRINGT, 1236468, false, false));
             myList.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.EINTT32, 7465782, false, false));
             myList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.ESTRINGT, 3507196, false, false));
             myList.Add(new XmlManagedMsg.Fdef("mediaType", XmlManagedMsg.PrimitiveType.ESTRINGT, 9756990, false, false));
             myList.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.EINTT32, 1249311, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("lastRestoreTime", XmlManagedMsg.PrimitiveType.EDATETIMET, 613893, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.EDATETIMET, 13252325, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("lastRestoreTime", XmlManagedMsg.PrimitiveType.ESTRINGT, 613893, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("lastBackupTime", XmlManagedMsg.PrimitiveType.ESTRINGT, 13252325, false, false));
             myList.Add(new XmlManagedMsg.Fdef("returnDate", XmlManagedMsg.PrimitiveType.ESTRINGT, 11307262, false, false));
             myList.Add(new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.ESTRINGT, 13949856, false, false));
             myList.Add(new XmlManagedMsg.Fdef("physicalBytesMB", XmlManagedMsg.PrimitiveType.EINTT64, 6079081, false, false));
             myList.Add(new XmlManagedMsg.Fdef("locationId", XmlManagedMsg.PrimitiveType.EINTT32, 15110064, false, false));
-            myList.Add(new XmlManagedMsg.Fdef("lastExportTime", XmlManagedMsg.PrimitiveType.EDATETIMET, 15633367, false, false));
+            myList.Add(new XmlManagedMsg.Fdef("lastExportTime", XmlManagedMsg.PrimitiveType.ESTRINGT, 15633367, false, false));
             myList.Add(new XmlManagedMsg.Fdef("mediaName", XmlManagedMsg.PrimitiveType.ESTRINGT, 9555087, false, false));
             myList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ESTRINGT, 13488114, false, false));
         return myList ; 

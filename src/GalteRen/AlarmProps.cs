@@ -1700,10 +1700,10 @@ namespace GalteRen {
                         return new XmlManagedMsg.Fdef("bccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, 2832506, false, false);
                     }
                     if ((fieldId == 10370946)) {
-                        // htmlFormat is declared with TYPE_BYTES here, although the property is a
+                        // htmlFormat is declared with TYPE_STRING here, as the property is a
                         // string. The same declaration appears in getAllFields, and both places
                         // must agree.
-                        return new XmlManagedMsg.Fdef("htmlFormat", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 10370946, false, false);
+                        return new XmlManagedMsg.Fdef("htmlFormat", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10370946, false, false);
                     }
                     if ((fieldId == 4275066)) {
                         return new XmlManagedMsg.Fdef("ccGroupId", XmlManagedMsg.PrimitiveType.TYPE_INT, 4275066, false, false);
@@ -1725,7 +1725,7 @@ namespace GalteRen {
                         return new XmlManagedMsg.Fdef("notificationTypesSelected", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 1434377, true, true);
                     }
                     if ((fieldId == 16332327)) {
-                        return new XmlManagedMsg.Fdef("headerTemplate", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 16332327, false, false);
+                        return new XmlManagedMsg.Fdef("headerTemplate", XmlManagedMsg.PrimitiveType.TYPE_STRING, 16332327, false, false);
                     }
                     if ((fieldId == 146047)) {
                         return new XmlManagedMsg.Fdef("commUniId", XmlManagedMsg.PrimitiveType.TYPE_INT, 146047, false, false);
@@ -1806,10 +1806,10 @@ namespace GalteRen {
             tempList.Add(new XmlManagedMsg.Fdef("isOr", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 3241133, false, false));
             tempList.Add(new XmlManagedMsg.Fdef("reservedInt1", XmlManagedMsg.PrimitiveType.TYPE_INT, 11964778, false, false));
             tempList.Add(new XmlManagedMsg.Fdef("SNMPDescription", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4370398, false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("htmlFormat", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 10370946, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("htmlFormat", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10370946, false, false));
             tempList.Add(new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.TYPE_INT, 11964779, false, false));
             tempList.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12733340, false, false));
-            tempList.Add(new XmlManagedMsg.Fdef("headerTemplate", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 16332327, false, false));
+            tempList.Add(new XmlManagedMsg.Fdef("headerTemplate", XmlManagedMsg.PrimitiveType.TYPE_STRING, 16332327, false, false));
             tempList.Add(new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.TYPE_STRING, 8116452, false, false));
             tempList.Add(new XmlManagedMsg.Fdef("ccEmail", XmlManagedMsg.PrimitiveType.TYPE_STRING, 16255772, false, false));
             tempList.Add(new XmlManagedMsg.Fdef("scheduleInfo", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4212709, false, false));

@@ -469,10 +469,7 @@ namespace IdaDataContract
                     switch (fieldId)
                     {
                         case 12053727:
-                            // errorMessage is described as a byte string while searchKey is a
-                            // plain string. The two text fields are therefore encoded differently
-                            // on the wire despite both being C# strings.
-                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ProtoByteString, 12053727, false, false);
+                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ProtoString, 12053727, false, false);
                     }
                     break;
                 case 8:
@@ -496,7 +493,7 @@ namespace IdaDataContract
             // order. The attribute fields come first, then the elements. Any change to one
             // definition has to be made in both places.
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ProtoByteString, 12053727, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ProtoString, 12053727, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ProtoInt, 10268693, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("searchKey", XmlManagedMsg.PrimitiveType.ProtoString, 16580503, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.ProtoObject, 10111578, false, false));

@@ -441,7 +441,7 @@ this.operationTypeFieldSpecified = true;
 			// entries follows the declaration order of the properties, not the order of the ids.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldNames = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			FieldNames.Add(new XmlManagedMsg.Fdef("subclientId",XmlManagedMsg.PrimitiveType._uint64,10794118,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("deviceTypeId",XmlManagedMsg.PrimitiveType._int32,11084779,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("deviceTypeId",XmlManagedMsg.PrimitiveType._int64,11084779,false,false));
 			FieldNames.Add(new XmlManagedMsg.Fdef("fetchDetails",XmlManagedMsg.PrimitiveType._bool,5004840,false,false));
 			FieldNames.Add(new XmlManagedMsg.Fdef("subclientFolderPath",XmlManagedMsg.PrimitiveType._string,4921886,false,false));
 			FieldNames.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType._int,11371771,false,false));
@@ -515,7 +515,7 @@ this.operationTypeFieldSpecified = true;
 					switch( fieldId)
 					{
 						case 11084779:
-							return new XmlManagedMsg.Fdef("deviceTypeId",XmlManagedMsg.PrimitiveType._int32,11084779,false,false);
+							return new XmlManagedMsg.Fdef("deviceTypeId",XmlManagedMsg.PrimitiveType._int64,11084779,false,false);
 					}
 					break;
 			}
@@ -1076,7 +1076,7 @@ this.isDirFieldSpecified = true;
 			FieldNames.Add(new XmlManagedMsg.Fdef("size",XmlManagedMsg.PrimitiveType._int64,3530753,false,false));
 			FieldNames.Add(new XmlManagedMsg.Fdef("filePath",XmlManagedMsg.PrimitiveType._string,2535361,false,false));
 			FieldNames.Add(new XmlManagedMsg.Fdef("ctime",XmlManagedMsg.PrimitiveType._int64,11102640,false,false));
-			FieldNames.Add(new XmlManagedMsg.Fdef("mountPathId",XmlManagedMsg.PrimitiveType._int32,10742169,false,false));
+			FieldNames.Add(new XmlManagedMsg.Fdef("mountPathId",XmlManagedMsg.PrimitiveType._int64,10742169,false,false));
 			FieldNames.Add(new XmlManagedMsg.Fdef("mtime",XmlManagedMsg.PrimitiveType._int64,3560634,false,false));
 			FieldNames.Add(new XmlManagedMsg.Fdef("isDir",XmlManagedMsg.PrimitiveType._bool,16578307,false,false));
             return FieldNames;
@@ -1141,7 +1141,7 @@ this.isDirFieldSpecified = true;
 					switch( fieldId)
 					{
 						case 10742169:
-							return new XmlManagedMsg.Fdef("mountPathId",XmlManagedMsg.PrimitiveType._int32,10742169,false,false);
+							return new XmlManagedMsg.Fdef("mountPathId",XmlManagedMsg.PrimitiveType._int64,10742169,false,false);
 					}
 					break;
 			}

@@ -447,8 +447,8 @@ namespace IdaDataContract
                 case 9: //mountPathId
                     if ( fieldId == 10742169 )
                     {
-                        // mountPathId is a long, so the incoming boxed value must be a long even
-                        // though getFieldDef reports IntegerEnum.
+                        // mountPathId is a long, so the incoming boxed value must be a long, as
+                        // getFieldDef reports LongEnum.
                         this.mountPathId = (long)fieldValue;
                     }
                     break;
@@ -576,7 +576,7 @@ namespace IdaDataContract
                 case 9: //mountPathId
                     if ( fieldId == 10742169 )
                     {
-                        return new Fdef("mountPathId", PrimitiveType.IntegerEnum, 10742169, false, false);
+                        return new Fdef("mountPathId", PrimitiveType.LongEnum, 10742169, false, false);
                     }
                     break;
                 default:
@@ -592,7 +592,7 @@ namespace IdaDataContract
                 fieldTable.Add(new Fdef("uniqueGuid", PrimitiveType.StringEnum, 4998650, false, false));
                 // The order here differs from the id order, and the lookups do not depend on the
                 // list order.
-                fieldTable.Add(new Fdef("mountPathId", PrimitiveType.IntegerEnum, 10742169, false, false));
+                fieldTable.Add(new Fdef("mountPathId", PrimitiveType.LongEnum, 10742169, false, false));
                 fieldTable.Add(new Fdef("items", PrimitiveType.ListObject, 16639936, true, false));
             return fieldTable;
         }

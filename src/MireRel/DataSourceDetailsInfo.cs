@@ -1689,12 +1689,12 @@ namespace MireRel {
                     if (fieldId == 12006831) {
                         return new XmlManagedMsg.Fdef("context",XmlManagedMsg.PrimitiveType.XS_STRING,12006831,false,false);
                     } else if (fieldId == 13418721) {
-                        // ExcludeFilters is described here as XS_B64_BINARY although the property
+                        // ExcludeFilters is described here as XS_STRING, as the property
                         // is a string. The description must stay identical to the entry in
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("ExcludeFilters",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,13418721,false,false);
+                        return new XmlManagedMsg.Fdef("ExcludeFilters",XmlManagedMsg.PrimitiveType.XS_STRING,13418721,false,false);
                     } else if (fieldId == 2467411) {
-                        return new XmlManagedMsg.Fdef("IncludeFilters",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,2467411,false,false);
+                        return new XmlManagedMsg.Fdef("IncludeFilters",XmlManagedMsg.PrimitiveType.XS_STRING,2467411,false,false);
                     }
 
                     return null;
@@ -1714,7 +1714,7 @@ namespace MireRel {
                     } else if (fieldId == 2808093) {
                         return new XmlManagedMsg.Fdef("serverType",XmlManagedMsg.PrimitiveType.XS_ENUM,2808093,false,true);
                     } else if (fieldId == 13760493) {
-                        return new XmlManagedMsg.Fdef("engineName",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,13760493,false,false);
+                        return new XmlManagedMsg.Fdef("engineName",XmlManagedMsg.PrimitiveType.XS_STRING,13760493,false,false);
                     } else if (fieldId == 10909403) {
                         return new XmlManagedMsg.Fdef("multiNodeDataSourceId",XmlManagedMsg.PrimitiveType.XS_INT,10909403,false,false);
                     }
@@ -1725,16 +1725,16 @@ namespace MireRel {
                     if (fieldId == 13824) {
                         return new XmlManagedMsg.Fdef("isDefaultCIServer",XmlManagedMsg.PrimitiveType.XS_BOOLEAN,13824,false,false);
                     } else if (fieldId == 11732214) {
-                        // clientName is reported as XS_B64_BINARY, as are cIServerURL,
-                        // LiteralProperties, CaConfig, IncludeFilters and engineName. The other
-                        // string fields are reported as XS_STRING.
-                        return new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,11732214,false,false);
+                        // clientName is reported as XS_STRING, as are cIServerURL,
+                        // LiteralProperties, CaConfig, IncludeFilters, engineName and the other
+                        // string fields.
+                        return new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.XS_STRING,11732214,false,false);
                     } else if (fieldId == 810944) {
                         return new XmlManagedMsg.Fdef("LookupParams",XmlManagedMsg.PrimitiveType.XS_STRING,810944,false,false);
                     } else if (fieldId == 16063704) {
                         return new XmlManagedMsg.Fdef("version",XmlManagedMsg.PrimitiveType.XS_STRING,16063704,false,false);
                     } else if (fieldId == 13607264) {
-                        return new XmlManagedMsg.Fdef("CaConfig",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,13607264,false,false);
+                        return new XmlManagedMsg.Fdef("CaConfig",XmlManagedMsg.PrimitiveType.XS_STRING,13607264,false,false);
                     } else if (fieldId == 13143804) {
                         return new XmlManagedMsg.Fdef("AppId",XmlManagedMsg.PrimitiveType.XS_INT,13143804,false,false);
                     } else if (fieldId == 15680154) {
@@ -1764,11 +1764,11 @@ namespace MireRel {
 
                 case 6:
                     if (fieldId == 1028486) {
-                        return new XmlManagedMsg.Fdef("cIServerURL",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,1028486,false,false);
+                        return new XmlManagedMsg.Fdef("cIServerURL",XmlManagedMsg.PrimitiveType.XS_STRING,1028486,false,false);
                     } else if (fieldId == 6439666) {
                         return new XmlManagedMsg.Fdef("basePort",XmlManagedMsg.PrimitiveType.XS_INT,6439666,false,false);
                     } else if (fieldId == 15858466) {
-                        return new XmlManagedMsg.Fdef("LiteralProperties",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,15858466,false,false);
+                        return new XmlManagedMsg.Fdef("LiteralProperties",XmlManagedMsg.PrimitiveType.XS_STRING,15858466,false,false);
                     } else if (fieldId == 2929776) {
                         return new XmlManagedMsg.Fdef("datasourceName",XmlManagedMsg.PrimitiveType.XS_STRING,2929776,false,false);
                     } else if (fieldId == 13179926) {
@@ -1836,8 +1836,8 @@ namespace MireRel {
             list.Add(new XmlManagedMsg.Fdef("isDefaultCIServer",XmlManagedMsg.PrimitiveType.XS_BOOLEAN,13824,false,false));
             list.Add(new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.XS_STRING,1232979,false,false));
             list.Add(new XmlManagedMsg.Fdef("internalCloudName",XmlManagedMsg.PrimitiveType.XS_STRING,10504227,false,false));
-            list.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,11732214,false,false));
-            list.Add(new XmlManagedMsg.Fdef("cIServerURL",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,1028486,false,false));
+            list.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.XS_STRING,11732214,false,false));
+            list.Add(new XmlManagedMsg.Fdef("cIServerURL",XmlManagedMsg.PrimitiveType.XS_STRING,1028486,false,false));
             list.Add(new XmlManagedMsg.Fdef("DatasourceType",XmlManagedMsg.PrimitiveType.XS_ENUM,7771455,false,true));
             list.Add(new XmlManagedMsg.Fdef("MaxDocSize",XmlManagedMsg.PrimitiveType.XS_LONG,12465013,false,false));
             list.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.XS_ENUM,3575610,false,true));
@@ -1847,7 +1847,7 @@ namespace MireRel {
             list.Add(new XmlManagedMsg.Fdef("basePort",XmlManagedMsg.PrimitiveType.XS_INT,6439666,false,false));
             list.Add(new XmlManagedMsg.Fdef("dataSourceId",XmlManagedMsg.PrimitiveType.XS_INT,3334240,false,false));
             list.Add(new XmlManagedMsg.Fdef("MinDocSize",XmlManagedMsg.PrimitiveType.XS_LONG,1436359,false,false));
-            list.Add(new XmlManagedMsg.Fdef("LiteralProperties",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,15858466,false,false));
+            list.Add(new XmlManagedMsg.Fdef("LiteralProperties",XmlManagedMsg.PrimitiveType.XS_STRING,15858466,false,false));
             list.Add(new XmlManagedMsg.Fdef("context",XmlManagedMsg.PrimitiveType.XS_STRING,12006831,false,false));
             list.Add(new XmlManagedMsg.Fdef("datasourceName",XmlManagedMsg.PrimitiveType.XS_STRING,2929776,false,false));
             list.Add(new XmlManagedMsg.Fdef("engineID",XmlManagedMsg.PrimitiveType.XS_STRING,8551133,false,false));
@@ -1857,18 +1857,18 @@ namespace MireRel {
             list.Add(new XmlManagedMsg.Fdef("isUnity",XmlManagedMsg.PrimitiveType.XS_BOOLEAN,9241707,false,false));
             list.Add(new XmlManagedMsg.Fdef("entityType",XmlManagedMsg.PrimitiveType.XS_ENUM,10173885,false,true));
             list.Add(new XmlManagedMsg.Fdef("version",XmlManagedMsg.PrimitiveType.XS_STRING,16063704,false,false));
-            list.Add(new XmlManagedMsg.Fdef("ExcludeFilters",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,13418721,false,false));
-            list.Add(new XmlManagedMsg.Fdef("CaConfig",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,13607264,false,false));
+            list.Add(new XmlManagedMsg.Fdef("ExcludeFilters",XmlManagedMsg.PrimitiveType.XS_STRING,13418721,false,false));
+            list.Add(new XmlManagedMsg.Fdef("CaConfig",XmlManagedMsg.PrimitiveType.XS_STRING,13607264,false,false));
             list.Add(new XmlManagedMsg.Fdef("AppId",XmlManagedMsg.PrimitiveType.XS_INT,13143804,false,false));
             list.Add(new XmlManagedMsg.Fdef("backupSetType",XmlManagedMsg.PrimitiveType.XS_INT,15680154,false,false));
-            list.Add(new XmlManagedMsg.Fdef("IncludeFilters",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,2467411,false,false));
+            list.Add(new XmlManagedMsg.Fdef("IncludeFilters",XmlManagedMsg.PrimitiveType.XS_STRING,2467411,false,false));
             list.Add(new XmlManagedMsg.Fdef("cloudID",XmlManagedMsg.PrimitiveType.XS_INT,10956304,false,false));
             list.Add(new XmlManagedMsg.Fdef("serverType",XmlManagedMsg.PrimitiveType.XS_ENUM,2808093,false,true));
             list.Add(new XmlManagedMsg.Fdef("DCPlanId",XmlManagedMsg.PrimitiveType.XS_INT,11847555,false,false));
             list.Add(new XmlManagedMsg.Fdef("CrawlType",XmlManagedMsg.PrimitiveType.XS_INT,9837537,false,false));
             list.Add(new XmlManagedMsg.Fdef("entityGUID",XmlManagedMsg.PrimitiveType.XS_STRING,9750764,false,false));
             list.Add(new XmlManagedMsg.Fdef("PushOnlyMetadata",XmlManagedMsg.PrimitiveType.XS_BOOLEAN,2884437,false,false));
-            list.Add(new XmlManagedMsg.Fdef("engineName",XmlManagedMsg.PrimitiveType.XS_B64_BINARY,13760493,false,false));
+            list.Add(new XmlManagedMsg.Fdef("engineName",XmlManagedMsg.PrimitiveType.XS_STRING,13760493,false,false));
             list.Add(new XmlManagedMsg.Fdef("recoveryPointId",XmlManagedMsg.PrimitiveType.XS_INT,9146742,false,false));
             list.Add(new XmlManagedMsg.Fdef("multiNodeDataSourceId",XmlManagedMsg.PrimitiveType.XS_INT,10909403,false,false));
             list.Add(new XmlManagedMsg.Fdef("indexServerClientId",XmlManagedMsg.PrimitiveType.XS_INT,15004699,false,false));

@@ -311,8 +311,7 @@ namespace MireRel
                     return null;
 
                 case 8: 
-                    // documentId is a string property, but it is described to the runtime as Date.
-                    if (fieldId == 7143318) return new Fdef("documentId", PrimitiveType.Date, 7143318, false, false);
+                    if (fieldId == 7143318) return new Fdef("documentId", PrimitiveType.String, 7143318, false, false);
                     return null;
                 
                 default:
@@ -328,7 +327,7 @@ namespace MireRel
             fieldDefs.Add(new Fdef("ccId", PrimitiveType.Int, 3046811, false, false));
             fieldDefs.Add(new Fdef("archiveFileOffset", PrimitiveType.Long, 12020625, false, false));
             fieldDefs.Add(new Fdef("searchQuery", PrimitiveType.String, 1510400, false, false));
-            fieldDefs.Add(new Fdef("documentId", PrimitiveType.Date, 7143318, false, false));
+            fieldDefs.Add(new Fdef("documentId", PrimitiveType.String, 7143318, false, false));
             fieldDefs.Add(new Fdef("type", PrimitiveType.Enum, 3575610, false, true));
             fieldDefs.Add(new Fdef("archiveFileId", PrimitiveType.Int, 2573081, false, false));
             fieldDefs.Add(new Fdef("TagInfo", PrimitiveType.List, 14668616, true, false));
