@@ -358,8 +358,7 @@ namespace AppDataContract
         [DataMember()]
         public uint createdTime
         {
-            // An unsigned 32-bit value. The field definitions describe it as INT64, so a reader
-            // using those definitions sees a wider type than the one stored.
+            // An unsigned 32-bit value, as the field definitions describe it.
             get
             {
                 return this.createdTimeField;
@@ -632,8 +631,7 @@ description = (String)fieldValue;
                 case 7:
                 {
 if (fieldId == 13406677) {
-// The value must arrive boxed as UInt32, even though the field definition reports INT64 for this
-// field.
+// The value must arrive boxed as UInt32, the type that the field definition reports.
 createdTime = (UInt32)fieldValue;
 }
                     break;
