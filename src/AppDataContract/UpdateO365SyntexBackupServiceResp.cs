@@ -256,7 +256,7 @@ namespace AppDataContract {
                     return null;
                 case (7):
                     if ((fieldId == 12053727)) {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.systemObject, 12053727, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.@string, 12053727, false, false);
                     }
                     if ((fieldId == 6447307)) {
                         return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.@string, 6447307, false, false);
@@ -274,7 +274,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fieldList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.systemInt, 5022633, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.systemObject, 12053727, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.@string, 12053727, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.systemInt, 10268693, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.@string, 6447307, false, false));
             fieldList.Add(new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.managedEnumObject, 2766214, false, true));
