@@ -278,8 +278,8 @@ namespace AppDataContract
         }
 
         /// <summary>
-        /// Describes one field by id. errorMessage is described with the any-type kind, while
-        /// warningMessage uses the string kind, although both properties are strings.
+        /// Describes one field by id. errorMessage and warningMessage are strings, described with
+        /// the string kind.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
@@ -303,7 +303,7 @@ namespace AppDataContract
             {
                 if (fieldId == 12053727)
                 {
-                    return new Fdef("errorMessage", PrimitiveType.anyTypeType, 12053727, false, false);
+                    return new Fdef("errorMessage", PrimitiveType.stringType, 12053727, false, false);
                 }
 
                 if (fieldId == 6447307)
@@ -325,7 +325,7 @@ namespace AppDataContract
             List<Fdef> fields = new List<Fdef>(0);
             
             fields.Add(new Fdef("warningCode", PrimitiveType.integerType, 5022633, false, false));
-            fields.Add(new Fdef("errorMessage", PrimitiveType.anyTypeType, 12053727, false, false));
+            fields.Add(new Fdef("errorMessage", PrimitiveType.stringType, 12053727, false, false));
             fields.Add(new Fdef("errorCode", PrimitiveType.integerType, 10268693, false, false));
             fields.Add(new Fdef("warningMessage", PrimitiveType.stringType, 6447307, false, false));
 

@@ -160,7 +160,7 @@ namespace GalteRen {
 			break;
 			case 7:
 				if (fieldId == 12053727) {
-					return new Fdef("errorMessage", PrimitiveType.OBJECT_CLASS, 12053727, false, false);
+					return new Fdef("errorMessage", PrimitiveType.STRING_CLASS, 12053727, false, false);
 				}
 				if (fieldId == 6447307) {
 					return new Fdef("warningMessage", PrimitiveType.STRING_CLASS, 6447307, false, false);
@@ -178,7 +178,7 @@ namespace GalteRen {
 		List<Fdef> list = new List<Fdef>();
 		list.Add(new Fdef("result", PrimitiveType.STRING_CLASS, 5097501, false, false));
 		list.Add(new Fdef("warningCode", PrimitiveType.INT_CLASS, 5022633, false, false));
-		list.Add(new Fdef("errorMessage", PrimitiveType.OBJECT_CLASS, 12053727, false, false));
+		list.Add(new Fdef("errorMessage", PrimitiveType.STRING_CLASS, 12053727, false, false));
 		list.Add(new Fdef("errorCode", PrimitiveType.INT_CLASS, 10268693, false, false));
 		list.Add(new Fdef("warningMessage", PrimitiveType.STRING_CLASS, 6447307, false, false));
 		return list;

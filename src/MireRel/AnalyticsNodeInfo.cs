@@ -1339,7 +1339,7 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((2808093)), false, true);
                     }
                     else if ((fieldId == 13760493)) {
-                        return new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.UNKNOWN_OBJECT, ((13760493)), false, false);
+                        return new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.STRING, ((13760493)), false, false);
                     }
                     else if ((fieldId == 10909403)) {
                         return new XmlManagedMsg.Fdef("multiNodeDataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, ((10909403)), false, false);
@@ -1352,7 +1352,7 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("isDefaultCIServer", XmlManagedMsg.PrimitiveType.BOOLEAN, ((13824)), false, false);
                     }
                     else if ((fieldId == 11732214)) {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.UNKNOWN_OBJECT, ((11732214)), false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, ((11732214)), false, false);
                     }
                     else if ((fieldId == 16063704)) {
                         return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, ((16063704)), false, false);
@@ -1384,7 +1384,7 @@ namespace MireRel {
                     }
                 case 6:
                     if ((fieldId == 1028486)) {
-                        return new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.UNKNOWN_OBJECT, ((1028486)), false, false);
+                        return new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.STRING, ((1028486)), false, false);
                     }
                     else if ((fieldId == 6439666)) {
                         return new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.INTEGER, ((6439666)), false, false);
@@ -1453,9 +1453,9 @@ namespace MireRel {
             fl.Add(new XmlManagedMsg.Fdef("indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.INTEGER, ((10993383)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, ((1232979)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("internalCloudName", XmlManagedMsg.PrimitiveType.STRING, ((10504227)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.UNKNOWN_OBJECT, ((11732214)), false, false));
+            fl.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, ((11732214)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.STRING, ((8031933)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.UNKNOWN_OBJECT, ((1028486)), false, false));
+            fl.Add(new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.STRING, ((1028486)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((3575610)), false, true));
             fl.Add(new XmlManagedMsg.Fdef("ccn", XmlManagedMsg.PrimitiveType.INTEGER, ((98318)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.INTEGER, ((6439666)), false, false));
@@ -1475,7 +1475,7 @@ namespace MireRel {
             fl.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((2808093)), false, true));
             fl.Add(new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, ((9750764)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("clientMangledName", XmlManagedMsg.PrimitiveType.STRING, ((4473726)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.UNKNOWN_OBJECT, ((13760493)), false, false));
+            fl.Add(new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.STRING, ((13760493)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.INTEGER, ((9146742)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("multiNodeDataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, ((10909403)), false, false));
             fl.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INTEGER, ((15004699)), false, false));

@@ -1067,7 +1067,7 @@ namespace VSSSWProviderDataContract
                         case 772695:
                             return new XmlManagedMsg.Fdef("Files",XmlManagedMsg.PrimitiveType.dt_array,772695,true,false);
                         case 2420395:
-                            return new XmlManagedMsg.Fdef("Name",XmlManagedMsg.PrimitiveType.dt_object,2420395,false,false);
+                            return new XmlManagedMsg.Fdef("Name",XmlManagedMsg.PrimitiveType.dt_string,2420395,false,false);
                     }
                     break;
                 case 6:
@@ -1088,14 +1088,14 @@ namespace VSSSWProviderDataContract
                     switch (fieldId)
                     {
                         case 7408088:
-                            return new XmlManagedMsg.Fdef("ReservedString1",XmlManagedMsg.PrimitiveType.dt_object,7408088,false,false);
+                            return new XmlManagedMsg.Fdef("ReservedString1",XmlManagedMsg.PrimitiveType.dt_string,7408088,false,false);
                     }
                     break;
                 case 9:
                     switch (fieldId)
                     {
                         case 7408089:
-                            return new XmlManagedMsg.Fdef("ReservedString2",XmlManagedMsg.PrimitiveType.dt_object,7408089,false,false);
+                            return new XmlManagedMsg.Fdef("ReservedString2",XmlManagedMsg.PrimitiveType.dt_string,7408089,false,false);
                     }
                     break;
             }
@@ -1104,11 +1104,11 @@ namespace VSSSWProviderDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("ReservedString2",XmlManagedMsg.PrimitiveType.dt_object,7408089,false,false));
-            ret.Add(new XmlManagedMsg.Fdef("ReservedString1",XmlManagedMsg.PrimitiveType.dt_object,7408088,false,false));
+            ret.Add(new XmlManagedMsg.Fdef("ReservedString2",XmlManagedMsg.PrimitiveType.dt_string,7408089,false,false));
+            ret.Add(new XmlManagedMsg.Fdef("ReservedString1",XmlManagedMsg.PrimitiveType.dt_string,7408088,false,false));
             ret.Add(new XmlManagedMsg.Fdef("ReservedInt2",XmlManagedMsg.PrimitiveType.dt_int,8512907,false,false));
             ret.Add(new XmlManagedMsg.Fdef("ReservedInt1",XmlManagedMsg.PrimitiveType.dt_int,8512906,false,false));
-            ret.Add(new XmlManagedMsg.Fdef("Name",XmlManagedMsg.PrimitiveType.dt_object,2420395,false,false));
+            ret.Add(new XmlManagedMsg.Fdef("Name",XmlManagedMsg.PrimitiveType.dt_string,2420395,false,false));
             ret.Add(new XmlManagedMsg.Fdef("Files",XmlManagedMsg.PrimitiveType.dt_array,772695,true,false));
             return ret;
         }
