@@ -14,9 +14,9 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case 3:
+                case 9:
                     {
-                        // 0x0087DDF3 is 8904179, which ends in 3, so it belongs in case 3.
+                        // 0x0087DDF3 is 8904179, which ends in 9, so it belongs in case 9.
                         if (fieldId == 0x0087DDF3)
                         {
                             switch (attributeName)
