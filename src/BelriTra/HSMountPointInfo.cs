@@ -72,10 +72,7 @@ namespace BelriTra
                     if(fieldId == 11213218) { return new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.UInt, 11213218, false, false); }
                     break;
                 case 9:
-                    // utilStatusString is declared as a string property but described here with
-                    // SingleType, while mountPath uses StringType; code reading this definition
-                    // sees that type, not the property's.
-                    if(fieldId == 16068549) { return new XmlManagedMsg.Fdef("utilStatusString", XmlManagedMsg.PrimitiveType.SingleType, 16068549, false, false); }
+                    if(fieldId == 16068549) { return new XmlManagedMsg.Fdef("utilStatusString", XmlManagedMsg.PrimitiveType.StringType, 16068549, false, false); }
                     break;
             }
             return null;
@@ -160,7 +157,7 @@ namespace BelriTra
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("utilStatusString", XmlManagedMsg.PrimitiveType.SingleType, 16068549, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("utilStatusString", XmlManagedMsg.PrimitiveType.StringType, 16068549, false, false));
             retList.Add(new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.StringType, 3956702, false, false));
             retList.Add(new XmlManagedMsg.Fdef("utilStatus", XmlManagedMsg.PrimitiveType.IntType, 4334228, false, false));
             retList.Add(new XmlManagedMsg.Fdef("isMounted", XmlManagedMsg.PrimitiveType.IntType, 8842734, false, false));
