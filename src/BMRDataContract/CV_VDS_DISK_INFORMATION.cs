@@ -1126,7 +1126,7 @@ namespace BMRDataContract {
                     return new XmlManagedMsg.Fdef("DiskGalaxyUniqueId", XmlManagedMsg.PrimitiveType.Unsigned32, 8182553, false, false);
                 }
                 if (fieldId == 8969083) {
-                    return new XmlManagedMsg.Fdef("DiskSignature", XmlManagedMsg.PrimitiveType.Unsigned16, 8969083, false, false);
+                    return new XmlManagedMsg.Fdef("DiskSignature", XmlManagedMsg.PrimitiveType.String, 8969083, false, false);
                 }
                 if (fieldId == 956283) {
                     return new XmlManagedMsg.Fdef("DiskFlagsString", XmlManagedMsg.PrimitiveType.String, 956283, false, false);
@@ -1134,7 +1134,7 @@ namespace BMRDataContract {
                 return null;
             case 4:
                 if (fieldId == 8448454) {
-                    return new XmlManagedMsg.Fdef("DiskGUID", XmlManagedMsg.PrimitiveType.Unsigned16, 8448454, false, false);
+                    return new XmlManagedMsg.Fdef("DiskGUID", XmlManagedMsg.PrimitiveType.String, 8448454, false, false);
                 }
                 if (fieldId == 9808754) {
                     return new XmlManagedMsg.Fdef("DiskMediaTypeString", XmlManagedMsg.PrimitiveType.String, 9808754, false, false);
@@ -1211,7 +1211,7 @@ namespace BMRDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             list.Add(new XmlManagedMsg.Fdef("DiskStatusString", XmlManagedMsg.PrimitiveType.String, 12779776, false, false));
             list.Add(new XmlManagedMsg.Fdef("DiskTrackPerCylinder", XmlManagedMsg.PrimitiveType.Unsigned64, 14730661, false, false));
-            list.Add(new XmlManagedMsg.Fdef("DiskGUID", XmlManagedMsg.PrimitiveType.Unsigned16, 8448454, false, false));
+            list.Add(new XmlManagedMsg.Fdef("DiskGUID", XmlManagedMsg.PrimitiveType.String, 8448454, false, false));
             list.Add(new XmlManagedMsg.Fdef("DiskSectorsPerTrack", XmlManagedMsg.PrimitiveType.Unsigned64, 5847966, false, false));
             list.Add(new XmlManagedMsg.Fdef("DiskLunReserveMode", XmlManagedMsg.PrimitiveType.Unsigned32, 1882711, false, false));
             list.Add(new XmlManagedMsg.Fdef("DiskBytesPerSector", XmlManagedMsg.PrimitiveType.Unsigned64, 10195413, false, false));
@@ -1231,7 +1231,7 @@ namespace BMRDataContract {
             list.Add(new XmlManagedMsg.Fdef("DiskLunReserveModeString", XmlManagedMsg.PrimitiveType.String, 10594632, false, false));
             list.Add(new XmlManagedMsg.Fdef("DiskPartitionStyleString", XmlManagedMsg.PrimitiveType.String, 365877, false, false));
             list.Add(new XmlManagedMsg.Fdef("PackGalaxyUniqueId", XmlManagedMsg.PrimitiveType.Unsigned32, 15115925, false, false));
-            list.Add(new XmlManagedMsg.Fdef("DiskSignature", XmlManagedMsg.PrimitiveType.Unsigned16, 8969083, false, false));
+            list.Add(new XmlManagedMsg.Fdef("DiskSignature", XmlManagedMsg.PrimitiveType.String, 8969083, false, false));
             list.Add(new XmlManagedMsg.Fdef("DiskProductId", XmlManagedMsg.PrimitiveType.String, 14260525, false, false));
             list.Add(new XmlManagedMsg.Fdef("DiskFlagsString", XmlManagedMsg.PrimitiveType.String, 956283, false, false));
             list.Add(new XmlManagedMsg.Fdef("DiskHealth", XmlManagedMsg.PrimitiveType.Unsigned32, 9399929, false, false));

@@ -1610,10 +1610,7 @@ namespace BelriTra {
                     break;
                 case 1:
                     if ((fieldId == 2484941)) {
-                        // deDupSavingPercent is described as _Numeric even though the property is
-                        // a string. The value read or written through the id-based methods is
-                        // still the string.
-                        return new XmlManagedMsg.Fdef("deDupSavingPercent", XmlManagedMsg.PrimitiveType._Numeric, 2484941, false, false);
+                        return new XmlManagedMsg.Fdef("deDupSavingPercent", XmlManagedMsg.PrimitiveType._String, 2484941, false, false);
                     }
                     if ((fieldId == 7538761)) {
                         return new XmlManagedMsg.Fdef("sealedTime", XmlManagedMsg.PrimitiveType._UInt32, 7538761, false, false);
@@ -1774,7 +1771,7 @@ namespace BelriTra {
             fds.Add(new XmlManagedMsg.Fdef("primaryRecordsPercentage", XmlManagedMsg.PrimitiveType._Int32, 3684506, false, false));
             fds.Add(new XmlManagedMsg.Fdef("prunePending", XmlManagedMsg.PrimitiveType._Int32, 15216269, false, false));
             fds.Add(new XmlManagedMsg.Fdef("storeExtendedFlags", XmlManagedMsg.PrimitiveType._Int64, 743789, false, false));
-            fds.Add(new XmlManagedMsg.Fdef("deDupSavingPercent", XmlManagedMsg.PrimitiveType._Numeric, 2484941, false, false));
+            fds.Add(new XmlManagedMsg.Fdef("deDupSavingPercent", XmlManagedMsg.PrimitiveType._String, 2484941, false, false));
             fds.Add(new XmlManagedMsg.Fdef("noOfPartitions", XmlManagedMsg.PrimitiveType._Int32, 4775009, false, false));
             fds.Add(new XmlManagedMsg.Fdef("storeFlags", XmlManagedMsg.PrimitiveType._Int32, 9398822, false, false));
             fds.Add(new XmlManagedMsg.Fdef("retentionCyclesForCopy", XmlManagedMsg.PrimitiveType._Int32, 16353363, false, false));

@@ -67,26 +67,23 @@ namespace BelriTra
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 8:
-                    // The string-valued status fields are all described with SingleType, whereas
-                    // HSBkpAdminPasswdExpiryDate uses StringType; consumers will see those
-                    // differing types.
-                    if(fieldId == 12286318) { return new XmlManagedMsg.Fdef("HSFirewallStatusString", XmlManagedMsg.PrimitiveType.SingleType, 12286318, false, false); }
+                    if(fieldId == 12286318) { return new XmlManagedMsg.Fdef("HSFirewallStatusString", XmlManagedMsg.PrimitiveType.StringType, 12286318, false, false); }
                     break;
                 case 7:
                     if(fieldId == 15720057) { return new XmlManagedMsg.Fdef("rootLoginStatus", XmlManagedMsg.PrimitiveType.IntType, 15720057, false, false); }
                     break;
                 case 4:
-                    if(fieldId == 1944554) { return new XmlManagedMsg.Fdef("rootLoginStatusString", XmlManagedMsg.PrimitiveType.SingleType, 1944554, false, false); }
+                    if(fieldId == 1944554) { return new XmlManagedMsg.Fdef("rootLoginStatusString", XmlManagedMsg.PrimitiveType.StringType, 1944554, false, false); }
                     // The expiry date travels as a plain string; this class does not parse or
                     // check its format.
                     if(fieldId == 1829714) { return new XmlManagedMsg.Fdef("HSBkpAdminPasswdExpiryDate", XmlManagedMsg.PrimitiveType.StringType, 1829714, false, false); }
                     break;
                 case 0:
-                    if(fieldId == 3786990) { return new XmlManagedMsg.Fdef("RWPStatusString", XmlManagedMsg.PrimitiveType.SingleType, 3786990, false, false); }
+                    if(fieldId == 3786990) { return new XmlManagedMsg.Fdef("RWPStatusString", XmlManagedMsg.PrimitiveType.StringType, 3786990, false, false); }
                     if(fieldId == 6976150) { return new XmlManagedMsg.Fdef("HSBkpAdminPasswdExpiryStatus", XmlManagedMsg.PrimitiveType.IntType, 6976150, false, false); }
                     break;
                 case 1:
-                    if(fieldId == 7206471) { return new XmlManagedMsg.Fdef("HSBkpAdminPasswdExpiryStatusString", XmlManagedMsg.PrimitiveType.SingleType, 7206471, false, false); }
+                    if(fieldId == 7206471) { return new XmlManagedMsg.Fdef("HSBkpAdminPasswdExpiryStatusString", XmlManagedMsg.PrimitiveType.StringType, 7206471, false, false); }
                     break;
                 case 9:
                     if(fieldId == 4660989) { return new XmlManagedMsg.Fdef("HSFirewallStatus", XmlManagedMsg.PrimitiveType.IntType, 4660989, false, false); }
@@ -203,12 +200,12 @@ namespace BelriTra
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> retList = new List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("HSFirewallStatusString", XmlManagedMsg.PrimitiveType.SingleType, 12286318, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("HSFirewallStatusString", XmlManagedMsg.PrimitiveType.StringType, 12286318, false, false));
             retList.Add(new XmlManagedMsg.Fdef("rootLoginStatus", XmlManagedMsg.PrimitiveType.IntType, 15720057, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("rootLoginStatusString", XmlManagedMsg.PrimitiveType.SingleType, 1944554, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("RWPStatusString", XmlManagedMsg.PrimitiveType.SingleType, 3786990, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("rootLoginStatusString", XmlManagedMsg.PrimitiveType.StringType, 1944554, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("RWPStatusString", XmlManagedMsg.PrimitiveType.StringType, 3786990, false, false));
             retList.Add(new XmlManagedMsg.Fdef("HSBkpAdminPasswdExpiryDate", XmlManagedMsg.PrimitiveType.StringType, 1829714, false, false));
-            retList.Add(new XmlManagedMsg.Fdef("HSBkpAdminPasswdExpiryStatusString", XmlManagedMsg.PrimitiveType.SingleType, 7206471, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("HSBkpAdminPasswdExpiryStatusString", XmlManagedMsg.PrimitiveType.StringType, 7206471, false, false));
             retList.Add(new XmlManagedMsg.Fdef("HSFirewallStatus", XmlManagedMsg.PrimitiveType.IntType, 4660989, false, false));
             retList.Add(new XmlManagedMsg.Fdef("RWPStatus", XmlManagedMsg.PrimitiveType.IntType, 9899645, false, false));
             retList.Add(new XmlManagedMsg.Fdef("HSBkpAdminPasswdExpiryStatus", XmlManagedMsg.PrimitiveType.IntType, 6976150, false, false));

@@ -870,12 +870,12 @@ namespace BelriTra {
             switch (fieldId%10) {
                 case 0 :
                 if (fieldId == 9616560) {
-                    return new XmlManagedMsg.Fdef("shadowCopyId", XmlManagedMsg.PrimitiveType.PT_DOUBLE, 9616560, false, false);
+                    return new XmlManagedMsg.Fdef("shadowCopyId", XmlManagedMsg.PrimitiveType.PT_STRING, 9616560, false, false);
                 }
                 break;
                 case 1 :
                 if (fieldId == 5521331) {
-                    return new XmlManagedMsg.Fdef("reserveFieldStr", XmlManagedMsg.PrimitiveType.PT_DOUBLE, 5521331, false, false);
+                    return new XmlManagedMsg.Fdef("reserveFieldStr", XmlManagedMsg.PrimitiveType.PT_STRING, 5521331, false, false);
                 }
                 else if (fieldId == 11074131) {
                     return new XmlManagedMsg.Fdef("reserveField1", XmlManagedMsg.PrimitiveType.PT_INT, 11074131, false, false);
@@ -907,7 +907,7 @@ namespace BelriTra {
                     return new XmlManagedMsg.Fdef("SMVolumeId", XmlManagedMsg.PrimitiveType.PT_INT, 13436495, false, false);
                 }
                 else if (fieldId == 1802205) {
-                    return new XmlManagedMsg.Fdef("shadowSetId", XmlManagedMsg.PrimitiveType.PT_DOUBLE, 1802205, false, false);
+                    return new XmlManagedMsg.Fdef("shadowSetId", XmlManagedMsg.PrimitiveType.PT_STRING, 1802205, false, false);
                 }
                 else if (fieldId == 14661505) {
                     return new XmlManagedMsg.Fdef("sourceClientId", XmlManagedMsg.PrimitiveType.PT_COMPLEX, 14661505, false, false);
@@ -964,11 +964,11 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             list.Add(new XmlManagedMsg.Fdef("SMVolumeId", XmlManagedMsg.PrimitiveType.PT_INT, 13436495, false, false));
             list.Add(new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.PT_STRING, 3956702, false, false));
-            list.Add(new XmlManagedMsg.Fdef("shadowCopyId", XmlManagedMsg.PrimitiveType.PT_DOUBLE, 9616560, false, false));
+            list.Add(new XmlManagedMsg.Fdef("shadowCopyId", XmlManagedMsg.PrimitiveType.PT_STRING, 9616560, false, false));
             list.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.PT_INT, 8957516, false, false));
             list.Add(new XmlManagedMsg.Fdef("lunSerial", XmlManagedMsg.PrimitiveType.PT_STRING, 1881689, false, false));
-            list.Add(new XmlManagedMsg.Fdef("shadowSetId", XmlManagedMsg.PrimitiveType.PT_DOUBLE, 1802205, false, false));
-            list.Add(new XmlManagedMsg.Fdef("reserveFieldStr", XmlManagedMsg.PrimitiveType.PT_DOUBLE, 5521331, false, false));
+            list.Add(new XmlManagedMsg.Fdef("shadowSetId", XmlManagedMsg.PrimitiveType.PT_STRING, 1802205, false, false));
+            list.Add(new XmlManagedMsg.Fdef("reserveFieldStr", XmlManagedMsg.PrimitiveType.PT_STRING, 5521331, false, false));
             list.Add(new XmlManagedMsg.Fdef("mountStatusUpdateTime", XmlManagedMsg.PrimitiveType.PT_INT, 886529, false, false));
             list.Add(new XmlManagedMsg.Fdef("mountStatus", XmlManagedMsg.PrimitiveType.PT_INT, 12960107, false, false));
             list.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.PT_INT, 2168846, false, false));

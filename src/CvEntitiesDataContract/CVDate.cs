@@ -658,7 +658,7 @@ namespace CvEntitiesDataContract
                     break;
                 case 4:
                     if (fieldId == 12798564)      // TimeZoneName
-                        return new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.SBYTE, 12798564, false, false);
+                        return new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.STRING, 12798564, false, false);
                     break;
                 case 5:
                     if (fieldId == 13627015)      // flags
@@ -694,7 +694,7 @@ namespace CvEntitiesDataContract
             // Thirteen entries, one for each public data member. The count must match the fields
             // handled in getFieldValue and setFieldValue.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> vs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			vs.Add(new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.SBYTE, 12798564, false, false));
+			vs.Add(new XmlManagedMsg.Fdef("TimeZoneName", XmlManagedMsg.PrimitiveType.STRING, 12798564, false, false));
 			vs.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
 			vs.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
 			vs.Add(new XmlManagedMsg.Fdef("timeValue", XmlManagedMsg.PrimitiveType.STRING, 11011748, false, false));

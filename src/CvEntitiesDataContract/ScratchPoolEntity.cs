@@ -580,10 +580,7 @@ namespace CvEntitiesDataContract
                     }
                     else {
                         if ((fieldId == 16304203)) {
-                            // newName, workloadRegionDisplayName and GUID are declared here as
-                            // HEX32, although the properties are strings. getAllFields repeats
-                            // these same types.
-                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.HEX32, 16304203, false, false);
+                            return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                         }
                     }
                     break;
@@ -599,7 +596,7 @@ namespace CvEntitiesDataContract
                     break;
                 case 6:
                     if ((fieldId == 4872226)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.HEX32, 4872226, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false);
                     }
                     break;
                 case 7:
@@ -608,7 +605,7 @@ namespace CvEntitiesDataContract
                     }
                     else {
                         if ((fieldId == 2199177)) {
-                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.HEX32, 2199177, false, false);
+                            return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
                         }
                     }
                     break;
@@ -631,11 +628,11 @@ namespace CvEntitiesDataContract
             fdefList.Add(new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.STRING, 10894822, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("scratchPoolName", XmlManagedMsg.PrimitiveType.STRING, 8754657, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.INT, 7465782, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.HEX32, 2199177, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.HEX32, 4872226, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.HEX32, 16304203, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("scratchPoolId", XmlManagedMsg.PrimitiveType.INT, 11339249, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, 9835313, false, false));
             fdefList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CLASS, 13627015, false, false));

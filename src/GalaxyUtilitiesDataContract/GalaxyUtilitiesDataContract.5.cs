@@ -1084,7 +1084,7 @@ namespace GalaxyUtilitiesDataContract {
             switch((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 3377363)) {
-                        return new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, 3377363, false, false);
+                        return new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 3377363, false, false);
                     }
                     return null;
                 case 4:
@@ -1094,7 +1094,7 @@ namespace GalaxyUtilitiesDataContract {
                     return null;
                 case 7:
                     if ((fieldId == 4035007)) {
-                        return new XmlManagedMsg.Fdef("guestHosts2", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, 4035007, false, false);
+                        return new XmlManagedMsg.Fdef("guestHosts2", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 4035007, false, false);
                     }
                     return null;
                 case 9:
@@ -1113,8 +1113,8 @@ namespace GalaxyUtilitiesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fields;
             fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, 3377363, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("guestHosts2", XmlManagedMsg.PrimitiveType.BASIC_ELEMENT_BOOL, 4035007, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("guestHosts", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 3377363, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("guestHosts2", XmlManagedMsg.PrimitiveType.BASIC_ATTRIBUTE_STRING, 4035007, false, false));
             fields.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 3465869, false, false));
             fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.COMPLEX_ELEMENT_OBJECT, 12898824, false, false));
             return fields;

@@ -592,7 +592,7 @@ namespace GalteRen
             fields.Add(new Fdef("clientName",PrimitiveType.String_type,11732214,false,false));
             fields.Add(new Fdef("processorCount",PrimitiveType.String_type,16261021,false,false));
             fields.Add(new Fdef("processorType",PrimitiveType.String_type,6993644,false,false));
-            fields.Add(new Fdef("encryptionStatus",PrimitiveType.Boolean_type,1236309,false,false));
+            fields.Add(new Fdef("encryptionStatus",PrimitiveType.String_type,1236309,false,false));
             fields.Add(new Fdef("virtualFlag",PrimitiveType.String_type,14554391,false,false));
             fields.Add(new Fdef("timeZone",PrimitiveType.String_type,3193881,false,false));
             fields.Add(new Fdef("clientUpToDate",PrimitiveType.String_type,12940335,false,false));
@@ -705,7 +705,7 @@ namespace GalteRen
                     }
                     if (fieldId == 1236309)
                     {
-                        return new Fdef("encryptionStatus",PrimitiveType.Boolean_type,1236309,false,false);
+                        return new Fdef("encryptionStatus",PrimitiveType.String_type,1236309,false,false);
                     }
                     if (fieldId == 1352229)
                     {

@@ -1059,7 +1059,7 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 3)) {
                 if ((fieldId == 15404003)) {
                     XmlManagedMsg.Fdef t_64;
-                    t_64 = new XmlManagedMsg.Fdef("solrFieldName", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 15404003, false, false);
+                    t_64 = new XmlManagedMsg.Fdef("solrFieldName", XmlManagedMsg.PrimitiveType.PSTRING_TYPE, 15404003, false, false);
                     return t_64;
                 }
                 if ((fieldId == 11921663)) {
@@ -1129,7 +1129,7 @@ namespace LogMonitoringDataContract {
             if ((t_46 == 9)) {
                 if ((fieldId == 6289399)) {
                     XmlManagedMsg.Fdef t_86;
-                    t_86 = new XmlManagedMsg.Fdef("format", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 6289399, false, false);
+                    t_86 = new XmlManagedMsg.Fdef("format", XmlManagedMsg.PrimitiveType.PSTRING_TYPE, 6289399, false, false);
                     return t_86;
                 }
                 if ((fieldId == 1863539)) {
@@ -1170,10 +1170,10 @@ namespace LogMonitoringDataContract {
             t_97 = new XmlManagedMsg.Fdef("isMultiValued", XmlManagedMsg.PrimitiveType.PBOOL_TYPE, 8743970, false, false);
             t_94.Add(t_97);
             XmlManagedMsg.Fdef t_98;
-            t_98 = new XmlManagedMsg.Fdef("format", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 6289399, false, false);
+            t_98 = new XmlManagedMsg.Fdef("format", XmlManagedMsg.PrimitiveType.PSTRING_TYPE, 6289399, false, false);
             t_94.Add(t_98);
             XmlManagedMsg.Fdef t_99;
-            t_99 = new XmlManagedMsg.Fdef("solrFieldName", XmlManagedMsg.PrimitiveType.PEINT64_TYPE, 15404003, false, false);
+            t_99 = new XmlManagedMsg.Fdef("solrFieldName", XmlManagedMsg.PrimitiveType.PSTRING_TYPE, 15404003, false, false);
             t_94.Add(t_99);
             XmlManagedMsg.Fdef t_100;
             t_100 = new XmlManagedMsg.Fdef("index", XmlManagedMsg.PrimitiveType.PEUINT64_TYPE, 16459986, false, false);

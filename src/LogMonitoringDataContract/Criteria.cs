@@ -585,9 +585,7 @@ namespace LogMonitoringDataContract
 
                         if (fieldId == 13482734) {
 
-                                // matchedData is declared as a string property, but its wire type
-                                // here is DT_DOUBLE.
-                                return new XmlManagedMsg.Fdef ("matchedData", XmlManagedMsg.PrimitiveType.DT_DOUBLE, 13482734, false, false);
+                                return new XmlManagedMsg.Fdef ("matchedData", XmlManagedMsg.PrimitiveType.DT_STRING, 13482734, false, false);
 
 
 
@@ -677,7 +675,7 @@ namespace LogMonitoringDataContract
 
 
 
-                result.Add (new XmlManagedMsg.Fdef ("matchedData", XmlManagedMsg.PrimitiveType.DT_DOUBLE, 13482734, false, false));
+                result.Add (new XmlManagedMsg.Fdef ("matchedData", XmlManagedMsg.PrimitiveType.DT_STRING, 13482734, false, false));
 
 
 
