@@ -522,7 +522,7 @@ namespace CvEntitiesDataContract {
                 if (fieldId == 4872226) {
                     return new global::XmlManagedMsg.Fdef("workloadRegionDisplayName", global::XmlManagedMsg.PrimitiveType.kString, 4872226);
                 } else if (fieldId == 8915156) {
-                    return new global::XmlManagedMsg.Fdef("schedulePolicyName", global::XmlManagedMsg.PrimitiveType.kArray, 8915156);
+                    return new global::XmlManagedMsg.Fdef("schedulePolicyName", global::XmlManagedMsg.PrimitiveType.kString, 8915156);
                 }
                 return null;
                 case 7:
@@ -547,7 +547,7 @@ namespace CvEntitiesDataContract {
             fdList.Add(new global::XmlManagedMsg.Fdef("newName", global::XmlManagedMsg.PrimitiveType.kString, 16304203));
             fdList.Add(new global::XmlManagedMsg.Fdef("GUID", global::XmlManagedMsg.PrimitiveType.kString, 2199177));
             fdList.Add(new global::XmlManagedMsg.Fdef("workloadRegionDisplayName", global::XmlManagedMsg.PrimitiveType.kString, 4872226));
-            fdList.Add(new global::XmlManagedMsg.Fdef("schedulePolicyName", global::XmlManagedMsg.PrimitiveType.kArray, 8915156));
+            fdList.Add(new global::XmlManagedMsg.Fdef("schedulePolicyName", global::XmlManagedMsg.PrimitiveType.kString, 8915156));
             fdList.Add(new global::XmlManagedMsg.Fdef("entityInfo", global::XmlManagedMsg.PrimitiveType.kObject, 9835313));
             fdList.Add(new global::XmlManagedMsg.Fdef("flags", global::XmlManagedMsg.PrimitiveType.kObject, 13627015));
             fdList.Add(new global::XmlManagedMsg.Fdef("globalConfigInfo", global::XmlManagedMsg.PrimitiveType.kObject, 12311315));
