@@ -617,7 +617,7 @@ namespace AppDataContract {
                     return null;
                 case 4:                                                              
                     if (fieldId==14838344){
-                        return new XmlManagedMsg.Fdef("eSXAutodiscoverSubClientsList", XmlManagedMsg.PrimitiveType.CICLIST, 14838344, false, false);
+                        return new XmlManagedMsg.Fdef("eSXAutodiscoverSubClientsList", XmlManagedMsg.PrimitiveType.STRING, 14838344, false, false);
                     }
                     else if (fieldId==15829194){
                         return new XmlManagedMsg.Fdef("eSXResourcePoolGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 15829194, false, false);
@@ -665,7 +665,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstfdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             lstfdefs.Add(new XmlManagedMsg.Fdef("windowsOSList", XmlManagedMsg.PrimitiveType.STRING, 200933, false, false));
-            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXAutodiscoverSubClientsList", XmlManagedMsg.PrimitiveType.CICLIST, 14838344, false, false));
+            lstfdefs.Add(new XmlManagedMsg.Fdef("eSXAutodiscoverSubClientsList", XmlManagedMsg.PrimitiveType.STRING, 14838344, false, false));
             lstfdefs.Add(new XmlManagedMsg.Fdef("eSXVirtualAppGuestHostList", XmlManagedMsg.PrimitiveType.STRING, 7526398, false, false));
             lstfdefs.Add(new XmlManagedMsg.Fdef("unixOSList", XmlManagedMsg.PrimitiveType.STRING, 12857386, false, false));
             lstfdefs.Add(new XmlManagedMsg.Fdef("virtualGuestHostsList", XmlManagedMsg.PrimitiveType.STRING, 9193468, false, false));

@@ -1803,7 +1803,7 @@ namespace GalaxyOperationsDataContract
 						case 1399327:
 							return new XmlManagedMsg.Fdef("catConnectUser",XmlManagedMsg.PrimitiveType.tString,1399327,false,false);
 						case 8711417:
-							return new XmlManagedMsg.Fdef("restoreScript",XmlManagedMsg.PrimitiveType.tList,8711417,false,false);
+							return new XmlManagedMsg.Fdef("restoreScript",XmlManagedMsg.PrimitiveType.tString,8711417,false,false);
 						default:
 							return null;
 					}
@@ -1880,7 +1880,7 @@ namespace GalaxyOperationsDataContract
 			fieldsList.Add(new XmlManagedMsg.Fdef("tableImportOption",XmlManagedMsg.PrimitiveType.tInt32,1909608,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("auxDbClientId",XmlManagedMsg.PrimitiveType.tInt32,12450504,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("tableStagingPath",XmlManagedMsg.PrimitiveType.tString,6879826,false,false));
-			fieldsList.Add(new XmlManagedMsg.Fdef("restoreScript",XmlManagedMsg.PrimitiveType.tList,8711417,false,false));
+			fieldsList.Add(new XmlManagedMsg.Fdef("restoreScript",XmlManagedMsg.PrimitiveType.tString,8711417,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("connectString",XmlManagedMsg.PrimitiveType.tString,2551195,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("duplicateToName",XmlManagedMsg.PrimitiveType.tString,15682705,false,false));
 			fieldsList.Add(new XmlManagedMsg.Fdef("passPhrase",XmlManagedMsg.PrimitiveType.tString,1433130,false,false));

@@ -1091,7 +1091,7 @@ public class GCFieldsAllUsers : CSMessageBase  {
             return new Fdef("searchAppTypes", PrimitiveType.pCM, 9157792, false, false);
           }
           if (fieldId == 11173722) {
-            return new Fdef("searchPrimarySecondary", PrimitiveType.pCSList, 11173722, false, false);
+            return new Fdef("searchPrimarySecondary", PrimitiveType.pString, 11173722, false, false);
           }
           if (fieldId == 2321432) {
             return new Fdef("lemmatization", PrimitiveType.pBool, 2321432, false, false);
@@ -1112,7 +1112,7 @@ public class GCFieldsAllUsers : CSMessageBase  {
           break;
         case 5:
           if (fieldId == 9484035) {
-            return new Fdef("querySource", PrimitiveType.pCSList, 9484035, false, false);
+            return new Fdef("querySource", PrimitiveType.pString, 9484035, false, false);
           }
           break;
         case 6:
@@ -1123,10 +1123,10 @@ public class GCFieldsAllUsers : CSMessageBase  {
             return new Fdef("options", PrimitiveType.pInt64, 8816286, false, false);
           }
           if (fieldId == 15215426) {
-            return new Fdef("searchRequestId", PrimitiveType.pCSList, 15215426, false, false);
+            return new Fdef("searchRequestId", PrimitiveType.pString, 15215426, false, false);
           }
           if (fieldId == 5077026) {
-            return new Fdef("queryType", PrimitiveType.pCSList, 5077026, false, false);
+            return new Fdef("queryType", PrimitiveType.pString, 5077026, false, false);
           }
           if (fieldId == 576376) {
             return new Fdef("filter", PrimitiveType.pString, 576376, true, false);
@@ -1142,7 +1142,7 @@ public class GCFieldsAllUsers : CSMessageBase  {
           break;
         case 8:
           if (fieldId == 11640048) {
-            return new Fdef("searchJobId", PrimitiveType.pCSList, 11640048, false, false);
+            return new Fdef("searchJobId", PrimitiveType.pString, 11640048, false, false);
           }
           if (fieldId == 14034378) {
             return new Fdef("searchJobOption", PrimitiveType.pInt32, 14034378, false, false);
@@ -1176,7 +1176,7 @@ public class GCFieldsAllUsers : CSMessageBase  {
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> allFields = new List<Fdef>();
-      allFields.Add(new Fdef("searchJobId", PrimitiveType.pCSList, 11640048, false, false));
+      allFields.Add(new Fdef("searchJobId", PrimitiveType.pString, 11640048, false, false));
       allFields.Add(new Fdef("fromResultOffset", PrimitiveType.pInt64, 1838042, false, false));
       allFields.Add(new Fdef("previousQuery", PrimitiveType.pString, 5877777, false, false));
       allFields.Add(new Fdef("pageSize", PrimitiveType.pUint32, 3790640, false, false));
@@ -1184,18 +1184,18 @@ public class GCFieldsAllUsers : CSMessageBase  {
       allFields.Add(new Fdef("language", PrimitiveType.pString, 13800280, false, false));
       allFields.Add(new Fdef("sizeRangeMax", PrimitiveType.pInt64, 8831496, false, false));
       allFields.Add(new Fdef("sortDirection", PrimitiveType.pInt32, 1287041, false, false));
-      allFields.Add(new Fdef("querySource", PrimitiveType.pCSList, 9484035, false, false));
+      allFields.Add(new Fdef("querySource", PrimitiveType.pString, 9484035, false, false));
       allFields.Add(new Fdef("options", PrimitiveType.pInt64, 8816286, false, false));
       allFields.Add(new Fdef("sortBy", PrimitiveType.pString, 9375381, false, false));
       allFields.Add(new Fdef("searchJobOption", PrimitiveType.pInt32, 14034378, false, false));
       allFields.Add(new Fdef("samplingIncrement", PrimitiveType.pUint32, 9817928, false, false));
       allFields.Add(new Fdef("keyWords", PrimitiveType.pString, 7057290, false, false));
-      allFields.Add(new Fdef("searchRequestId", PrimitiveType.pCSList, 15215426, false, false));
+      allFields.Add(new Fdef("searchRequestId", PrimitiveType.pString, 15215426, false, false));
       allFields.Add(new Fdef("userName", PrimitiveType.pString, 1768694, false, false));
       allFields.Add(new Fdef("searchHint", PrimitiveType.pUint32, 10593359, false, false));
-      allFields.Add(new Fdef("queryType", PrimitiveType.pCSList, 5077026, false, false));
+      allFields.Add(new Fdef("queryType", PrimitiveType.pString, 5077026, false, false));
       allFields.Add(new Fdef("synonymSearch", PrimitiveType.pBool, 2909571, false, false));
-      allFields.Add(new Fdef("searchPrimarySecondary", PrimitiveType.pCSList, 11173722, false, false));
+      allFields.Add(new Fdef("searchPrimarySecondary", PrimitiveType.pString, 11173722, false, false));
       allFields.Add(new Fdef("sizeRangeMin", PrimitiveType.pInt64, 8831734, false, false));
       allFields.Add(new Fdef("lemmatization", PrimitiveType.pBool, 2321432, false, false));
       allFields.Add(new Fdef("isRawQuery", PrimitiveType.pInt32, 16183498, false, false));

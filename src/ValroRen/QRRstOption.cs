@@ -976,13 +976,13 @@ namespace ValroRen {
                             switch (fieldId)
                             {
                                 case 289733:
-                                    return new XmlManagedMsg.Fdef("nasSnapId", XmlManagedMsg.PrimitiveType.STRINGARRAY, 289733, false, false);
+                                    return new XmlManagedMsg.Fdef("nasSnapId", XmlManagedMsg.PrimitiveType.STRING, 289733, false, false);
                                 case 1411703:
                                     return new XmlManagedMsg.Fdef("onlineRollBack", XmlManagedMsg.PrimitiveType.STRING, 1411703, false, false);
                                 case 471703:
                                     return new XmlManagedMsg.Fdef("destVolumeId", XmlManagedMsg.PrimitiveType.INT, 471703, false, false);
                                 case 11401973:
-                                    return new XmlManagedMsg.Fdef("volumeToAppIdMap", XmlManagedMsg.PrimitiveType.STRINGARRAY, 11401973, false, false);
+                                    return new XmlManagedMsg.Fdef("volumeToAppIdMap", XmlManagedMsg.PrimitiveType.STRING, 11401973, false, false);
                                 default:
                                     return null;
                         }
@@ -990,7 +990,7 @@ namespace ValroRen {
                             switch (fieldId)
                             {
                                 case 1147844:
-                                    return new XmlManagedMsg.Fdef("replicationVolumeList", XmlManagedMsg.PrimitiveType.STRINGARRAY, 1147844, false, false);
+                                    return new XmlManagedMsg.Fdef("replicationVolumeList", XmlManagedMsg.PrimitiveType.STRING, 1147844, false, false);
                                 default:
                                     return null;
                         }
@@ -998,7 +998,7 @@ namespace ValroRen {
                             switch (fieldId)
                             {
                                 case 16224775:
-                                    return new XmlManagedMsg.Fdef("repRecover", XmlManagedMsg.PrimitiveType.STRINGARRAY, 16224775, false, false);
+                                    return new XmlManagedMsg.Fdef("repRecover", XmlManagedMsg.PrimitiveType.STRING, 16224775, false, false);
                                 case 4899705:
                                     return new XmlManagedMsg.Fdef("VSSSnapWriteable", XmlManagedMsg.PrimitiveType.UINT, 4899705, false, false);
                                 default:
@@ -1026,7 +1026,7 @@ namespace ValroRen {
                             switch (fieldId)
                             {
                                 case 9913558:
-                                    return new XmlManagedMsg.Fdef("srcDestMap", XmlManagedMsg.PrimitiveType.STRINGARRAY, 9913558, false, false);
+                                    return new XmlManagedMsg.Fdef("srcDestMap", XmlManagedMsg.PrimitiveType.STRING, 9913558, false, false);
                                 case 1749748:
                                     return new XmlManagedMsg.Fdef("destAppTypeId", XmlManagedMsg.PrimitiveType.UINT, 1749748, false, false);
                                 default:
@@ -1059,26 +1059,26 @@ namespace ValroRen {
                 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
                 {
                     System.Collections.Generic.List<XmlManagedMsg.Fdef>  fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-                    fdefList.Add(new XmlManagedMsg.Fdef("nasSnapId", XmlManagedMsg.PrimitiveType.STRINGARRAY, 289733, false, false));
-                    fdefList.Add(new XmlManagedMsg.Fdef("srcDestMap", XmlManagedMsg.PrimitiveType.STRINGARRAY, 9913558, false, false));
+                    fdefList.Add(new XmlManagedMsg.Fdef("nasSnapId", XmlManagedMsg.PrimitiveType.STRING, 289733, false, false));
+                    fdefList.Add(new XmlManagedMsg.Fdef("srcDestMap", XmlManagedMsg.PrimitiveType.STRING, 9913558, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("onlineRollBack", XmlManagedMsg.PrimitiveType.STRING, 1411703, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("targetVolId", XmlManagedMsg.PrimitiveType.STRING, 4119101, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("evServerName", XmlManagedMsg.PrimitiveType.STRING, 8012799, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("srcVolId", XmlManagedMsg.PrimitiveType.STRING, 9259466, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("destinationClientId", XmlManagedMsg.PrimitiveType.INT, 16773236, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("destAppTypeId", XmlManagedMsg.PrimitiveType.UINT, 1749748, false, false));
-                    fdefList.Add(new XmlManagedMsg.Fdef("repRecover", XmlManagedMsg.PrimitiveType.STRINGARRAY, 16224775, false, false));
+                    fdefList.Add(new XmlManagedMsg.Fdef("repRecover", XmlManagedMsg.PrimitiveType.STRING, 16224775, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("destVolumeId", XmlManagedMsg.PrimitiveType.INT, 471703, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("rollbackHistoryName", XmlManagedMsg.PrimitiveType.STRING, 11115451, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("VSSSnapWriteable", XmlManagedMsg.PrimitiveType.UINT, 4899705, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("nasProxyHostId", XmlManagedMsg.PrimitiveType.ULong, 2485169, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("rollbackFromVE", XmlManagedMsg.PrimitiveType.INT, 4788189, false, false));
-                    fdefList.Add(new XmlManagedMsg.Fdef("replicationVolumeList", XmlManagedMsg.PrimitiveType.STRINGARRAY, 1147844, false, false));
+                    fdefList.Add(new XmlManagedMsg.Fdef("replicationVolumeList", XmlManagedMsg.PrimitiveType.STRING, 1147844, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("taskOptions", XmlManagedMsg.PrimitiveType.ULong, 1022297, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.UINT, 9277909, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("srcDesinationPair", XmlManagedMsg.PrimitiveType.INT, 14975900, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("differentialRollBack", XmlManagedMsg.PrimitiveType.STRING, 4676511, false, false));
-                    fdefList.Add(new XmlManagedMsg.Fdef("volumeToAppIdMap", XmlManagedMsg.PrimitiveType.STRINGARRAY, 11401973, false, false));
+                    fdefList.Add(new XmlManagedMsg.Fdef("volumeToAppIdMap", XmlManagedMsg.PrimitiveType.STRING, 11401973, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("sourceVolumeId", XmlManagedMsg.PrimitiveType.INT, 4723472, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("repPolicyId", XmlManagedMsg.PrimitiveType.UINT, 3496362, false, false));
                     fdefList.Add(new XmlManagedMsg.Fdef("evRollbackTime", XmlManagedMsg.PrimitiveType.OBJECT, 3904290, false, false));
