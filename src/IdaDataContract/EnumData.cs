@@ -940,7 +940,7 @@ namespace IdaDataContract
 
     [XmlType]
     [DataContract]
-    public enum ApplicationNameType { AGENT, DAM, JOBMGR, WEB };
+    public enum ApplicationNameType { [EnumMember] AGENT, [EnumMember] DAM, [EnumMember] JOBMGR, [EnumMember] WEB };
 
     /// <summary>
     /// SUCCESS = 0, so a result that is never assigned reads as SUCCESS.
