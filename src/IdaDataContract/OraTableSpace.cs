@@ -637,7 +637,7 @@ namespace IdaDataContract
                 case 6:
                 switch(fieldId) {
                     case 12759726:
-                        return new Fdef("usedBytes", PrimitiveType.PT_USHORT, 12759726, false, false);
+                        return new Fdef("usedBytes", PrimitiveType.PT_LONG, 12759726, false, false);
                     default: break;
                 }
                 break;
@@ -658,7 +658,7 @@ namespace IdaDataContract
                 case 9:
                 switch(fieldId) {
                     case 6184839:
-                        return new Fdef("totalBytes", PrimitiveType.PT_USHORT, 6184839, false, false);
+                        return new Fdef("totalBytes", PrimitiveType.PT_LONG, 6184839, false, false);
                     case 15865069:
                         // The fourth argument is true only for dataFiles, the single list field.
                         // It pairs with getElementInstance returning an element for this id.
@@ -677,13 +677,13 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields() {
             List<Fdef> fd = new List<Fdef>();
             fd.Add(new Fdef("reservedNum1", PrimitiveType.PT_LONG, 12120243, false, false));
-            fd.Add(new Fdef("usedBytes", PrimitiveType.PT_USHORT, 12759726, false, false));
+            fd.Add(new Fdef("usedBytes", PrimitiveType.PT_LONG, 12759726, false, false));
             fd.Add(new Fdef("reservedNum2", PrimitiveType.PT_LONG, 12120244, false, false));
             fd.Add(new Fdef("reservedStr2", PrimitiveType.PT_STRING, 12268393, false, false));
             fd.Add(new Fdef("reservedStr1", PrimitiveType.PT_STRING, 12268392, false, false));
             fd.Add(new Fdef("backupNode", PrimitiveType.PT_STRING, 5301988, false, false));
             fd.Add(new Fdef("name", PrimitiveType.PT_STRING, 3373707, false, false));
-            fd.Add(new Fdef("totalBytes", PrimitiveType.PT_USHORT, 6184839, false, false));
+            fd.Add(new Fdef("totalBytes", PrimitiveType.PT_LONG, 6184839, false, false));
             fd.Add(new Fdef("storageType", PrimitiveType.PT_INT, 11309141, false, false));
             fd.Add(new Fdef("id", PrimitiveType.PT_ULONG, 3355, false, false));
             fd.Add(new Fdef("isFull", PrimitiveType.PT_BOOL, 10682073, false, false));
