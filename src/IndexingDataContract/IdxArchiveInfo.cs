@@ -55,13 +55,13 @@ namespace IndexingDataContract {
     ///////////////////////////////////////////////////////////
     // IdxArchiveFileFlag
     ///////////////////////////////////////////////////////////
+    [System.Flags]
     [XmlType]
     [DataContract(Namespace = IWSNS.WSNameSpace)]
     public enum IdxArchiveFileFlag { 
         /// <summary>
         /// Values are powers of two so that presences can be added together, for example index plus
-        /// CSDB gives 3. Without a Flags attribute, XmlSerializer accepts only the single named
-        /// values.
+        /// CSDB gives 3.
         /// </summary>
         [EnumMember]
         NO_PRESENCE            = 0,
@@ -136,12 +136,13 @@ namespace IndexingDataContract {
     ///////////////////////////////////////////////////////////
     // IdxArchiveFileProcessingTypes
     ///////////////////////////////////////////////////////////
+    [System.Flags]
     [XmlType]
     [DataContract(Namespace = IWSNS.WSNameSpace)]
     public enum IdxArchiveFileProcessingTypes { 
         /// <summary>
         /// Values are powers of two so that types can be added together, for example synthesis plus
-        /// pruning gives 6. Without a Flags attribute, only single named values serialize as XML.
+        /// pruning gives 6.
         /// </summary>
         [EnumMember]
         NONE = 0,                    // if status is also NO_ACTION, then this AFile can be ignored.

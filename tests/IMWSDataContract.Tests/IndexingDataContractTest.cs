@@ -24,4 +24,13 @@ public class IndexingDataContractTest {
         Assert.Equal(5UL, back.appType);
         Assert.Equal(77UL, back.oneDriveIdxStatsReq[0].subclientId);
     }
+
+    [Fact]
+    public void ACombinedIdxArchiveFileFlagGoesThroughItsDataContract() {
+        var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(IdxArchiveFileFlag));
+        var stream = new System.IO.MemoryStream();
+        serializer.WriteObject(stream, IdxArchiveFileFlag.PRESENT_IN_INDEX | IdxArchiveFileFlag.PRESENT_IN_CSDB);
+        stream.Position = 0;
+        Assert.Equal(IdxArchiveFileFlag.PRESENT_IN_INDEX | IdxArchiveFileFlag.PRESENT_IN_CSDB, serializer.ReadObject(stream));
+    }
 }
