@@ -11,6 +11,7 @@ namespace JobManagerDataContract
     [XmlType]
 
     [DataContract]
+    [System.Flags]
 
     public enum AdvanceJobDetailsNeeded
 
