@@ -2532,7 +2532,6 @@ namespace XmlManagedMsg {
         PT_ULongInt = ULong,
         PT_UNSIGNED_INT = Int,
         PT_USER_DEF = Enum,
-        PT_USHORT = Long,
         PT_U_INT = Int,
         PT_U_Int = UInt,
         PT_Uint = UInt,
