@@ -270,8 +270,6 @@ namespace IndexingDataContract {
         /// </summary>
         public override int getNameToFieldId(String fieldName) {
             switch (fieldName) {
-                // The TypeCode tags follow the Fdef types below: 3 sits beside INT_TYPE fields and
-                // 5 beside LONG_TYPE fields.
                 case "failedFiles":  //TypeCode=3 
                     return 8999994;
                 case "jobAttemptStartTime":  //TypeCode=5 
