@@ -85,7 +85,7 @@ namespace ActiveDirectoryDataContract
                             // A non-null list still returns the specified flag rather than true.
                             // The flag is public, so a list can be present while the flag says it
                             // was never set.
-                            fieldValue = (object)this.domains;
+                            fieldValue = this.domains;
                             return this.domainsFieldSpecified;
                     }
                     break;
@@ -98,7 +98,7 @@ namespace ActiveDirectoryDataContract
                                 fieldValue = new List<ActiveDirectoryDomainController>();
                                 return false;
                             }
-                            fieldValue = (object)this.domainControllers;
+                            fieldValue = this.domainControllers;
                             return this.domainControllersFieldSpecified;
                     }
                     break;
@@ -111,7 +111,7 @@ namespace ActiveDirectoryDataContract
                                 fieldValue = new ClientEntity();
                                 return false;
                             }
-                            fieldValue = (object)this.forestClient;
+                            fieldValue = this.forestClient;
                             return this.forestClientFieldSpecified;
                     }
                     break;
@@ -405,13 +405,13 @@ namespace ActiveDirectoryDataContract
                     switch (fieldId)
                     {
                         case 9663657:
-                            fieldValue = (object)this.lastAuditStateCheckTime;
+                            fieldValue = this.lastAuditStateCheckTime;
                             return this.lastAuditStateCheckTimeFieldSpecified;
                         case 12053727:
-                            fieldValue = (object)this.errorMessage;
+                            fieldValue = this.errorMessage;
                             return this.errorMessageFieldSpecified;
                         case 11561727:
-                            fieldValue = (object)this.lastErrorTime;
+                            fieldValue = this.lastErrorTime;
                             return this.lastErrorTimeFieldSpecified;
                         default: break;
                     }
@@ -420,7 +420,7 @@ namespace ActiveDirectoryDataContract
                     switch (fieldId)
                     {
                         case 10268693:
-                            fieldValue = (object)this.errorCode;
+                            fieldValue = this.errorCode;
                             return this.errorCodeFieldSpecified;
                         default: break;
                     }
@@ -638,7 +638,7 @@ namespace ActiveDirectoryDataContract
                                 fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
-                            fieldValue = (object)this.client;
+                            fieldValue = this.client;
                             return this.clientFieldSpecified;
                         default: break;
                     }
@@ -829,7 +829,7 @@ namespace ActiveDirectoryDataContract
                                 fieldValue = new VulnerabilityAssessmentInfo();
                                 return false;
                             }
-                            fieldValue = (object)this.assessmentInfo;
+                            fieldValue = this.assessmentInfo;
                             return this.assessmentInfoFieldSpecified;
                         default: break;
                     }
@@ -840,7 +840,7 @@ namespace ActiveDirectoryDataContract
                         case 6387344:
                             // The enum is boxed as its own enum type. setFieldValue expects that
                             // same boxed enum type back, and a boxed int would fail the cast.
-                            fieldValue = (object)this.actionType;
+                            fieldValue = this.actionType;
                             return this.actionTypeFieldSpecified;
                         default: break;
                     }
@@ -851,7 +851,7 @@ namespace ActiveDirectoryDataContract
                         case 8653187:
                             // forestClientId is an int, while the request messages carry the
                             // forest as a whole ClientEntity.
-                            fieldValue = (object)this.forestClientId;
+                            fieldValue = this.forestClientId;
                             return this.forestClientIdFieldSpecified;
                         default: break;
                     }
@@ -865,7 +865,7 @@ namespace ActiveDirectoryDataContract
                                 fieldValue = new VulnerabilityAssessmentReportResp();
                                 return false;
                             }
-                            fieldValue = (object)this.assessmentReport;
+                            fieldValue = this.assessmentReport;
                             return this.assessmentReportFieldSpecified;
                         default: break;
                     }

@@ -123,14 +123,14 @@ namespace ActiveDirectoryDataContract
             // For example, 15079611 % 10 = 1 and 7295915 % 10 = 5. A new field's id must be placed
             // under the case for its own last digit, or it will never be found.
             switch (fieldId % 10) {
-	            case (int)1:
+	            case 1:
 		            switch (fieldId) {
 		                case 15079611: // ID for domainControllerId
 			                fieldValue = this.domainControllerId;
 			                return domainControllerIdFieldSpecified;
 		            }
 		            break;
-	            case (int)5:
+	            case 5:
 		            switch (fieldId) {
 		                case 7295915: // ID for runbookDCOptions
 			                // When the options are null, an empty instance is handed back so the
@@ -163,7 +163,7 @@ namespace ActiveDirectoryDataContract
             // The same last-digit bucketing as getFieldValue is used here. Unknown ids are ignored
             // silently and nothing changes.
             switch (fieldId % 10) {
-	            case (int)1:
+	            case 1:
 		            switch (fieldId) {
 		                case 15079611: // ID for domainControllerId
 			                // The unboxing cast needs a boxed Int32 exactly. A null or another
@@ -172,7 +172,7 @@ namespace ActiveDirectoryDataContract
 			                break;
 		            }
 		            break;
-	            case (int)5:
+	            case 5:
 		            switch (fieldId) {
 		                case 7295915: // ID for runbookDCOptions
 			                // The value goes through the property setter, so the Specified flag
@@ -220,7 +220,7 @@ namespace ActiveDirectoryDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-	            case (int)1:
+	            case 1:
 		            switch (fieldId) {
 		                case 15079611: // ID for domainControllerId
 			                // The Fdef arguments are name, type and id, then two flags. The first
@@ -229,7 +229,7 @@ namespace ActiveDirectoryDataContract
 			                return new XmlManagedMsg.Fdef("domainControllerId", XmlManagedMsg.PrimitiveType.Integer, 15079611, false, false);
 		            }
 		            break;
-	            case (int)5:
+	            case 5:
 		            switch (fieldId) {
 		                case 7295915: // ID for runbookDCOptions
 			                return new XmlManagedMsg.Fdef("runbookDCOptions", XmlManagedMsg.PrimitiveType.Class, 7295915, false, false);
@@ -261,7 +261,7 @@ namespace ActiveDirectoryDataContract
 			// Only the attributes declared on each property are reported. Any other attribute name
 			// falls through and returns null.
 			switch (fieldId % 10) {
-	            case (int)1:
+	            case 1:
 		            switch (fieldId) {
 		                case 15079611: // ID for domainControllerId
 			                switch(attributeName) {
@@ -275,7 +275,7 @@ namespace ActiveDirectoryDataContract
 			                 break;
 		            }
 		            break;
-	            case (int)5:
+	            case 5:
 		            switch (fieldId) {
 		                case 7295915: // ID for runbookDCOptions
 			                switch(attributeName) {

@@ -146,7 +146,7 @@ namespace ActiveDirectoryDataContract
             // The ids are grouped by last digit. For example, 7567773 % 10 = 3, 4683458 % 10 = 8
             // and 8652339 % 10 = 9.
             switch (fieldId % 10) {
-	            case (int)3:
+	            case 3:
 		            switch (fieldId) {
 		                case 7567773: // ID for dcRecoveryConfigs
 			                // A null list is returned as a fresh empty list with false, so callers
@@ -160,7 +160,7 @@ namespace ActiveDirectoryDataContract
 			                return dcRecoveryConfigsFieldSpecified;
 		            }
 		            break;
-	            case (int)8:
+	            case 8:
 		            switch (fieldId) {
 		                case 4683458: // ID for runbookInfo
 			                if (null == this.runbookInfo)
@@ -172,7 +172,7 @@ namespace ActiveDirectoryDataContract
 			                return runbookInfoFieldSpecified;
 		            }
 		            break;
-	            case (int)9:
+	            case 9:
 		            switch (fieldId) {
 		                case 8652339: // ID for commonOptions
 			                if (null == this.commonOptions)
@@ -196,7 +196,7 @@ namespace ActiveDirectoryDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-	            case (int)3:
+	            case 3:
 		            switch (fieldId) {
 		                case 7567773: // ID for dcRecoveryConfigs
 			                // A list of any other element type fails this cast with
@@ -205,14 +205,14 @@ namespace ActiveDirectoryDataContract
 			                break;
 		            }
 		            break;
-	            case (int)8:
+	            case 8:
 		            switch (fieldId) {
 		                case 4683458: // ID for runbookInfo
 			                this.runbookInfo = (AppDataContract.RunbookInfo)fieldValue;
 			                break;
 		            }
 		            break;
-	            case (int)9:
+	            case 9:
 		            switch (fieldId) {
 		                case 8652339: // ID for commonOptions
 			                this.commonOptions = (ActiveDirectoryDataContract.RunbookDCRecoveryOptions)fieldValue;
@@ -230,7 +230,7 @@ namespace ActiveDirectoryDataContract
             // This method supplies a blank element for a list field, which the generic layer can
             // fill while decoding the dcRecoveryConfigs items. Scalar ids return null.
             switch (fieldId % 10) {
-	            case (int)3:
+	            case 3:
 		            switch (fieldId) {
 		                case 7567773: // ID for dcRecoveryConfigs
 			                return new ActiveDirectoryDataContract.RunbookDCRecoveryConfig();
@@ -264,7 +264,7 @@ namespace ActiveDirectoryDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-	            case (int)3:
+	            case 3:
 		            switch (fieldId) {
 		                case 7567773: // ID for dcRecoveryConfigs
 			                // The true flag marks dcRecoveryConfigs as the list field, unlike the
@@ -272,13 +272,13 @@ namespace ActiveDirectoryDataContract
 			                return new XmlManagedMsg.Fdef("dcRecoveryConfigs", XmlManagedMsg.PrimitiveType.Class, 7567773, true, false);
 		            }
 		            break;
-	            case (int)8:
+	            case 8:
 		            switch (fieldId) {
 		                case 4683458: // ID for runbookInfo
 			                return new XmlManagedMsg.Fdef("runbookInfo", XmlManagedMsg.PrimitiveType.Class, 4683458, false, false);
 		            }
 		            break;
-	            case (int)9:
+	            case 9:
 		            switch (fieldId) {
 		                case 8652339: // ID for commonOptions
 			                return new XmlManagedMsg.Fdef("commonOptions", XmlManagedMsg.PrimitiveType.Class, 8652339, false, false);
@@ -309,7 +309,7 @@ namespace ActiveDirectoryDataContract
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
 			switch (fieldId % 10) {
-	            case (int)3:
+	            case 3:
 		            switch (fieldId) {
 		                case 7567773: // ID for dcRecoveryConfigs
 			                switch(attributeName) {
@@ -327,7 +327,7 @@ namespace ActiveDirectoryDataContract
 			                 break;
 		            }
 		            break;
-	            case (int)8:
+	            case 8:
 		            switch (fieldId) {
 		                case 4683458: // ID for runbookInfo
 			                switch(attributeName) {
@@ -341,7 +341,7 @@ namespace ActiveDirectoryDataContract
 			                 break;
 		            }
 		            break;
-	            case (int)9:
+	            case 9:
 		            switch (fieldId) {
 		                case 8652339: // ID for commonOptions
 			                switch(attributeName) {
