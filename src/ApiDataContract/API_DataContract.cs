@@ -59,7 +59,7 @@ namespace ApiDataContract{
                     // getFieldDef, getAllFields and getFieldAttribute, or lookups by name and by
                     // id will disagree.
                     if(fieldId == 8499040){ // configStatusFlag is int/bool/enum/decimal/struct
-                        fieldValue = (object) configStatusFlag;
+                        fieldValue = configStatusFlag;
                         // The return value reports whether the field was ever assigned, not
                         // whether fieldValue is meaningful; an unset enum is still written out
                         // here as its default value.
@@ -760,7 +760,7 @@ namespace ApiDataContract{
                 case 0: // field id that ends with 0
                     #region
                     if(fieldId == 8499040){ // configStatusFlag is int/bool/enum/decimal/struct
-                        fieldValue = (object) configStatusFlag;
+                        fieldValue = configStatusFlag;
                         return configStatusFlagFieldSpecified;
                     }
                     if(fieldId == 7723520){ // propertyName is string
@@ -825,7 +825,7 @@ namespace ApiDataContract{
                 case 5: // field id that ends with 5
                     #region
                     if(fieldId == 7062525){ // configId is int/bool/enum/decimal/struct
-                        fieldValue = (object) configId;
+                        fieldValue = configId;
                         return configIdFieldSpecified;
                     }
                     return false;

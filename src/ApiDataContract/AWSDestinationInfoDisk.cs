@@ -394,37 +394,37 @@ public bool encryptionKeyFieldSpecified = false;
         if (fieldId % 10 == 2)
         {
             if (fieldId == 11312982)
-                return new Fdef("diskTags", (XmlManagedMsg.PrimitiveType) (13), (11312982), true, false);
+                return new Fdef("diskTags", (XmlManagedMsg.PrimitiveType) 13, 11312982, true, false);
             
             if (fieldId == 11630122)
-                return new Fdef("throughput", (XmlManagedMsg.PrimitiveType) (2), (11630122), false, false);
+                return new Fdef("throughput", (XmlManagedMsg.PrimitiveType) 2, 11630122, false, false);
             
             if (fieldId == 14107612)
-                return new Fdef("encryptionKey", (XmlManagedMsg.PrimitiveType) (13), (14107612), false, false);
+                return new Fdef("encryptionKey", (XmlManagedMsg.PrimitiveType) 13, 14107612, false, false);
         }
         
         else if (fieldId % 10 == 3)
         {
             if (fieldId == 3238313)
-                return new Fdef("iops", (XmlManagedMsg.PrimitiveType) (2), (3238313), false, false);
+                return new Fdef("iops", (XmlManagedMsg.PrimitiveType) 2, 3238313, false, false);
         }
         
         else if (fieldId % 10 == 5)
         {
             if (fieldId == 7518405)
-                return new Fdef("volumeName", (XmlManagedMsg.PrimitiveType) (8), (7518405), false, false);
+                return new Fdef("volumeName", (XmlManagedMsg.PrimitiveType) 8, 7518405, false, false);
         }
         
         else if (fieldId % 10 == 7)
         {
             if (fieldId == 9277877)
-                return new Fdef("volumeID", (XmlManagedMsg.PrimitiveType) (8), (9277877), false, false);
+                return new Fdef("volumeID", (XmlManagedMsg.PrimitiveType) 8, 9277877, false, false);
         }
         
         else if (fieldId % 10 == 8)
         {
             if (fieldId == 7720308)
-                return new Fdef("volumeType", (XmlManagedMsg.PrimitiveType) (8), (7720308), false, false);
+                return new Fdef("volumeType", (XmlManagedMsg.PrimitiveType) 8, 7720308, false, false);
         }
         
 
@@ -439,13 +439,13 @@ public bool encryptionKeyFieldSpecified = false;
     {
         List<Fdef> fields = new List<Fdef>();
         
-fields.Add(new Fdef("volumeType", (XmlManagedMsg.PrimitiveType) (8), (7720308), false, false));
-fields.Add(new Fdef("volumeName", (XmlManagedMsg.PrimitiveType) (8), (7518405), false, false));
-fields.Add(new Fdef("volumeID", (XmlManagedMsg.PrimitiveType) (8), (9277877), false, false));
-fields.Add(new Fdef("iops", (XmlManagedMsg.PrimitiveType) (2), (3238313), false, false));
-fields.Add(new Fdef("throughput", (XmlManagedMsg.PrimitiveType) (2), (11630122), false, false));
-fields.Add(new Fdef("diskTags", (XmlManagedMsg.PrimitiveType) (13), (11312982), true, false));
-fields.Add(new Fdef("encryptionKey", (XmlManagedMsg.PrimitiveType) (13), (14107612), false, false));
+fields.Add(new Fdef("volumeType", (XmlManagedMsg.PrimitiveType) 8, 7720308, false, false));
+fields.Add(new Fdef("volumeName", (XmlManagedMsg.PrimitiveType) 8, 7518405, false, false));
+fields.Add(new Fdef("volumeID", (XmlManagedMsg.PrimitiveType) 8, 9277877, false, false));
+fields.Add(new Fdef("iops", (XmlManagedMsg.PrimitiveType) 2, 3238313, false, false));
+fields.Add(new Fdef("throughput", (XmlManagedMsg.PrimitiveType) 2, 11630122, false, false));
+fields.Add(new Fdef("diskTags", (XmlManagedMsg.PrimitiveType) 13, 11312982, true, false));
+fields.Add(new Fdef("encryptionKey", (XmlManagedMsg.PrimitiveType) 13, 14107612, false, false));
 
 
         return fields;

@@ -169,13 +169,13 @@ public class AWSGuestCredential : CSMessageBase
         if (fieldId % 10 == 0)
         {
             if (fieldId == 15415250)
-                return new Fdef("credentialId", (XmlManagedMsg.PrimitiveType) (1), (15415250), false, false);
+                return new Fdef("credentialId", (XmlManagedMsg.PrimitiveType) 1, 15415250, false, false);
         }
         
         else if (fieldId % 10 == 8)
         {
             if (fieldId == 1271878)
-                return new Fdef("computerName", (XmlManagedMsg.PrimitiveType) (8), (1271878), false, false);
+                return new Fdef("computerName", (XmlManagedMsg.PrimitiveType) 8, 1271878, false, false);
         }
         
 
@@ -189,8 +189,8 @@ public class AWSGuestCredential : CSMessageBase
     {
         List<Fdef> fields = new List<Fdef>();
         
-fields.Add(new Fdef("computerName", (XmlManagedMsg.PrimitiveType) (8), (1271878), false, false));
-fields.Add(new Fdef("credentialId", (XmlManagedMsg.PrimitiveType) (1), (15415250), false, false));
+fields.Add(new Fdef("computerName", (XmlManagedMsg.PrimitiveType) 8, 1271878, false, false));
+fields.Add(new Fdef("credentialId", (XmlManagedMsg.PrimitiveType) 1, 15415250, false, false));
 
 
         return fields;

@@ -312,31 +312,31 @@ public class AWSNetworkInterfaceInfo : CSMessageBase
         if (fieldId % 10 == 2)
         {
             if (fieldId == 14215512)
-                return new Fdef("subnetId", (XmlManagedMsg.PrimitiveType) (8), (14215512), false, false);
+                return new Fdef("subnetId", (XmlManagedMsg.PrimitiveType) 8, 14215512, false, false);
         }
         
         else if (fieldId % 10 == 4)
         {
             if (fieldId == 8339114)
-                return new Fdef("privateIPAddress", (XmlManagedMsg.PrimitiveType) (8), (8339114), false, false);
+                return new Fdef("privateIPAddress", (XmlManagedMsg.PrimitiveType) 8, 8339114, false, false);
         }
         
         else if (fieldId % 10 == 6)
         {
             if (fieldId == 11746276)
-                return new Fdef("vpcId", (XmlManagedMsg.PrimitiveType) (8), (11746276), false, false);
+                return new Fdef("vpcId", (XmlManagedMsg.PrimitiveType) 8, 11746276, false, false);
         }
         
         else if (fieldId % 10 == 7)
         {
             if (fieldId == 5341657)
-                return new Fdef("networkName", (XmlManagedMsg.PrimitiveType) (8), (5341657), false, false);
+                return new Fdef("networkName", (XmlManagedMsg.PrimitiveType) 8, 5341657, false, false);
         }
         
         else if (fieldId % 10 == 9)
         {
             if (fieldId == 12769819)
-                return new Fdef("eniId", (XmlManagedMsg.PrimitiveType) (8), (12769819), false, false);
+                return new Fdef("eniId", (XmlManagedMsg.PrimitiveType) 8, 12769819, false, false);
         }
         
 
@@ -350,11 +350,11 @@ public class AWSNetworkInterfaceInfo : CSMessageBase
     {
         List<Fdef> fields = new List<Fdef>();
         
-fields.Add(new Fdef("subnetId", (XmlManagedMsg.PrimitiveType) (8), (14215512), false, false));
-fields.Add(new Fdef("privateIPAddress", (XmlManagedMsg.PrimitiveType) (8), (8339114), false, false));
-fields.Add(new Fdef("vpcId", (XmlManagedMsg.PrimitiveType) (8), (11746276), false, false));
-fields.Add(new Fdef("networkName", (XmlManagedMsg.PrimitiveType) (8), (5341657), false, false));
-fields.Add(new Fdef("eniId", (XmlManagedMsg.PrimitiveType) (8), (12769819), false, false));
+fields.Add(new Fdef("subnetId", (XmlManagedMsg.PrimitiveType) 8, 14215512, false, false));
+fields.Add(new Fdef("privateIPAddress", (XmlManagedMsg.PrimitiveType) 8, 8339114, false, false));
+fields.Add(new Fdef("vpcId", (XmlManagedMsg.PrimitiveType) 8, 11746276, false, false));
+fields.Add(new Fdef("networkName", (XmlManagedMsg.PrimitiveType) 8, 5341657, false, false));
+fields.Add(new Fdef("eniId", (XmlManagedMsg.PrimitiveType) 8, 12769819, false, false));
 
 
         return fields;

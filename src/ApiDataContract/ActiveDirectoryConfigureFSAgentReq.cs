@@ -91,7 +91,7 @@ public class ActiveDirectoryConfigureFSAgentReq : CSMessageBase {
     /// <summary>
     /// Fixed class id for this request type; keep it stable.
     /// </summary>
-    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("ActiveDirectoryConfigureFSAgentReq", "ApiDataContract", (int) 1984973125); }
+    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("ActiveDirectoryConfigureFSAgentReq", "ApiDataContract", 1984973125); }
 
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
         // The three ids land in separate buckets: 9925192 in 2, 15881493 in 3 and 10334495 in 5.

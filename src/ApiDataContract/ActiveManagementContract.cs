@@ -148,7 +148,7 @@ namespace ApiDataContract
         /// The numeric class id is passed through as given and must stay identical on both ends of
         /// the message exchange.
         /// </summary>
-        public override Cdef getClassDef() { return new Cdef("OnPremMetadataForActiveManagement", "ApiDataContract", (1996477594)); }
+        public override Cdef getClassDef() { return new Cdef("OnPremMetadataForActiveManagement", "ApiDataContract", 1996477594); }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
@@ -525,7 +525,7 @@ namespace ApiDataContract
         /// The class id differs from the ids of the other classes in this file and must stay
         /// stable.
         /// </summary>
-        public override Cdef getClassDef() { return new Cdef("UnityMetadataForActiveManagement", "ApiDataContract", (1986444942)); }
+        public override Cdef getClassDef() { return new Cdef("UnityMetadataForActiveManagement", "ApiDataContract", 1986444942); }
 
         /// <summary>
         /// Same two-level dispatch as in the other classes. 6449847 % 10 = 7, so
@@ -925,7 +925,7 @@ namespace ApiDataContract
         /// <summary>
         /// The class id passed to the framework must stay stable across both ends of the exchange.
         /// </summary>
-        public override Cdef getClassDef() { return new Cdef("CloudActiveManagementRequest", "ApiDataContract", (1991614609)); }
+        public override Cdef getClassDef() { return new Cdef("CloudActiveManagementRequest", "ApiDataContract", 1991614609); }
 
         /// <summary>
         /// Ids ending in the same digit would share a case. Here each of the five fields has its

@@ -210,49 +210,49 @@ namespace ApiDataContract {
                 
                 case 1:
                     if (fieldId == 4596841) {
-                        fieldValue = (object)this.mimeMismatchThreshold;
+                        fieldValue = this.mimeMismatchThreshold;
                         return this.mimeMismatchThresholdFieldSpecified; 
                     }
                 break;
                 
                 case 3:
                     if (fieldId == 6020803) {
-                        fieldValue = (object)this.fileOperationsThreshold;
+                        fieldValue = this.fileOperationsThreshold;
                         return this.fileOperationsThresholdFieldSpecified; 
                     }
                 break;
                 
                 case 4:
                     if (fieldId == 12444154) {
-                        fieldValue = (object)this.applicationSizeThreshold;
+                        fieldValue = this.applicationSizeThreshold;
                         return this.applicationSizeThresholdFieldSpecified; 
                     }
                 break;
                 
                 case 5:
                     if (fieldId == 2391085) {
-                        fieldValue = (object)this.deletedFilesThreshold;
+                        fieldValue = this.deletedFilesThreshold;
                         return this.deletedFilesThresholdFieldSpecified; 
                     }
                 break;
                 
                 case 6:
                     if (fieldId == 7916766) {
-                        fieldValue = (object)this.dataWrittenThreshold;
+                        fieldValue = this.dataWrittenThreshold;
                         return this.dataWrittenThresholdFieldSpecified; 
                     }
                 break;
                 
                 case 8:
                     if (fieldId == 593108) {
-                        fieldValue = (object)this.addedFilesThreshold;
+                        fieldValue = this.addedFilesThreshold;
                         return this.addedFilesThresholdFieldSpecified; 
                     }
                 break;
                 
                 case 9:
                     if (fieldId == 4971229) {
-                        fieldValue = (object)this.modifiedFilesThreshold;
+                        fieldValue = this.modifiedFilesThreshold;
                         return this.modifiedFilesThresholdFieldSpecified; 
                     }
                 break;

@@ -380,7 +380,7 @@ namespace ApiDataContract {
                 case 8:
                     if (fieldId == 4559428)
                     {
-                        return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.SplString, ((4559428)), false, false);
+                        return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.SplString, 4559428, false, false);
                     }
                     else
                     {
@@ -389,11 +389,11 @@ namespace ApiDataContract {
                 case 3:
                     if (fieldId == 5173903)
                     {
-                        return new XmlManagedMsg.Fdef("request", XmlManagedMsg.PrimitiveType.SplString, ((5173903)), false, false);
+                        return new XmlManagedMsg.Fdef("request", XmlManagedMsg.PrimitiveType.SplString, 5173903, false, false);
                     }
                     else if (fieldId == 11998273)
                     {
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.SplString, ((11998273)), false, false);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.SplString, 11998273, false, false);
                     }
                     else
                     {
@@ -402,7 +402,7 @@ namespace ApiDataContract {
                 case 7:
                     if (fieldId == 13049237)
                     {
-                        return new XmlManagedMsg.Fdef("endpoint", XmlManagedMsg.PrimitiveType.SplString, ((13049237)), false, false);
+                        return new XmlManagedMsg.Fdef("endpoint", XmlManagedMsg.PrimitiveType.SplString, 13049237, false, false);
                     }
                     else
                     {
@@ -411,7 +411,7 @@ namespace ApiDataContract {
                 case 0:
                     if (fieldId == 3321850)
                     {
-                        return new XmlManagedMsg.Fdef("link", XmlManagedMsg.PrimitiveType.SplString, ((3321850)), false, false);
+                        return new XmlManagedMsg.Fdef("link", XmlManagedMsg.PrimitiveType.SplString, 3321850, false, false);
                     }
                     else
                     {
@@ -420,7 +420,7 @@ namespace ApiDataContract {
                 case 9:
                     if (fieldId == 12057839)
                     {
-                        return new XmlManagedMsg.Fdef("markdown", XmlManagedMsg.PrimitiveType.SplString, ((12057839)), false, false);
+                        return new XmlManagedMsg.Fdef("markdown", XmlManagedMsg.PrimitiveType.SplString, 12057839, false, false);
                     }
                     else
                     {
@@ -429,7 +429,7 @@ namespace ApiDataContract {
                 case 5:
                     if (fieldId == 3355)
                     {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.SplString, ((3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.SplString, 3355, false, false);
                     }
                     else
                     {
@@ -446,13 +446,13 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.SplString, ((4559428)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("request", XmlManagedMsg.PrimitiveType.SplString, ((5173903)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("endpoint", XmlManagedMsg.PrimitiveType.SplString, ((13049237)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.SplString, ((11998273)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("link", XmlManagedMsg.PrimitiveType.SplString, ((3321850)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("markdown", XmlManagedMsg.PrimitiveType.SplString, ((12057839)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.SplString, ((3355)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.SplString, 4559428, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("request", XmlManagedMsg.PrimitiveType.SplString, 5173903, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("endpoint", XmlManagedMsg.PrimitiveType.SplString, 13049237, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.SplString, 11998273, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("link", XmlManagedMsg.PrimitiveType.SplString, 3321850, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("markdown", XmlManagedMsg.PrimitiveType.SplString, 12057839, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.SplString, 3355, false, false));
             return fields;
         }
 

@@ -467,14 +467,14 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 3575610) {
-                        return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(8)), 3575610, false, false);
+                        return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 8), 3575610, false, false);
                     }
                     else {
                         return null;
                     }
                 case 1:
                     if (fieldId == 7887171) {
-                        return new XmlManagedMsg.Fdef("backupMethod", ((XmlManagedMsg.PrimitiveType)(8)), 7887171, false, false);
+                        return new XmlManagedMsg.Fdef("backupMethod", ((XmlManagedMsg.PrimitiveType) 8), 7887171, false, false);
                     }
                     else {
                         return null;
@@ -483,22 +483,22 @@ namespace ApiDataContract {
                     if (fieldId == 1780622) {
                         // The dates use the same primitive type code as jobid because they are
                         // stored as int, not as DateTime.
-                        return new XmlManagedMsg.Fdef("backupStartDate", ((XmlManagedMsg.PrimitiveType)(1)), 1780622, false, false);
+                        return new XmlManagedMsg.Fdef("backupStartDate", ((XmlManagedMsg.PrimitiveType) 1), 1780622, false, false);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if (fieldId == 634264) {
-                        return new XmlManagedMsg.Fdef("jobid", ((XmlManagedMsg.PrimitiveType)(1)), 634264, false, false);
+                        return new XmlManagedMsg.Fdef("jobid", ((XmlManagedMsg.PrimitiveType) 1), 634264, false, false);
                     }
                     else if (fieldId == 13195104) {
                         // Nested message fields use type code 13, shared by backupset and
                         // errorResp, unlike the scalar codes used for attributes.
-                        return new XmlManagedMsg.Fdef("backupset", ((XmlManagedMsg.PrimitiveType)(13)), 13195104, false, false);
+                        return new XmlManagedMsg.Fdef("backupset", ((XmlManagedMsg.PrimitiveType) 13), 13195104, false, false);
                     }
                     else if (fieldId == 10706424) {
-                        return new XmlManagedMsg.Fdef("errorResp", ((XmlManagedMsg.PrimitiveType)(13)), 10706424, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", ((XmlManagedMsg.PrimitiveType) 13), 10706424, false, false);
                     }
                     else {
                         return null;
@@ -507,21 +507,21 @@ namespace ApiDataContract {
                     if (fieldId == 12414046) {
                         // backup_size uses a different primitive type code from the int fields
                         // because it is a long.
-                        return new XmlManagedMsg.Fdef("backup_size", ((XmlManagedMsg.PrimitiveType)(5)), 12414046, false, false);
+                        return new XmlManagedMsg.Fdef("backup_size", ((XmlManagedMsg.PrimitiveType) 5), 12414046, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if (fieldId == 7216838) {
-                        return new XmlManagedMsg.Fdef("DatabaseName", ((XmlManagedMsg.PrimitiveType)(8)), 7216838, false, false);
+                        return new XmlManagedMsg.Fdef("DatabaseName", ((XmlManagedMsg.PrimitiveType) 8), 7216838, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if (fieldId == 3077699) {
-                        return new XmlManagedMsg.Fdef("backupFinishDate", ((XmlManagedMsg.PrimitiveType)(1)), 3077699, false, false);
+                        return new XmlManagedMsg.Fdef("backupFinishDate", ((XmlManagedMsg.PrimitiveType) 1), 3077699, false, false);
                     }
                     else {
                         return null;
@@ -537,15 +537,15 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("jobid", ((XmlManagedMsg.PrimitiveType)(1)), 634264, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backup_size", ((XmlManagedMsg.PrimitiveType)(5)), 12414046, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupStartDate", ((XmlManagedMsg.PrimitiveType)(1)), 1780622, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("DatabaseName", ((XmlManagedMsg.PrimitiveType)(8)), 7216838, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupMethod", ((XmlManagedMsg.PrimitiveType)(8)), 7887171, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(8)), 3575610, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupFinishDate", ((XmlManagedMsg.PrimitiveType)(1)), 3077699, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("backupset", ((XmlManagedMsg.PrimitiveType)(13)), 13195104, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("errorResp", ((XmlManagedMsg.PrimitiveType)(13)), 10706424, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("jobid", ((XmlManagedMsg.PrimitiveType) 1), 634264, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backup_size", ((XmlManagedMsg.PrimitiveType) 5), 12414046, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupStartDate", ((XmlManagedMsg.PrimitiveType) 1), 1780622, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("DatabaseName", ((XmlManagedMsg.PrimitiveType) 8), 7216838, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupMethod", ((XmlManagedMsg.PrimitiveType) 8), 7887171, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 8), 3575610, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupFinishDate", ((XmlManagedMsg.PrimitiveType) 1), 3077699, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("backupset", ((XmlManagedMsg.PrimitiveType) 13), 13195104, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("errorResp", ((XmlManagedMsg.PrimitiveType) 13), 10706424, false, false));
             return fieldList;
         }
 
@@ -835,14 +835,14 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 15319412) {
-                        return new XmlManagedMsg.Fdef("userGroup", ((XmlManagedMsg.PrimitiveType)(13)), 15319412, false, false);
+                        return new XmlManagedMsg.Fdef("userGroup", ((XmlManagedMsg.PrimitiveType) 13), 15319412, false, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if (fieldId == 3599307) {
-                        return new XmlManagedMsg.Fdef("user", ((XmlManagedMsg.PrimitiveType)(13)), 3599307, false, false);
+                        return new XmlManagedMsg.Fdef("user", ((XmlManagedMsg.PrimitiveType) 13), 3599307, false, false);
                     }
                     else {
                         return null;
@@ -853,8 +853,8 @@ namespace ApiDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("user", ((XmlManagedMsg.PrimitiveType)(13)), 3599307, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userGroup", ((XmlManagedMsg.PrimitiveType)(13)), 15319412, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("user", ((XmlManagedMsg.PrimitiveType) 13), 3599307, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userGroup", ((XmlManagedMsg.PrimitiveType) 13), 15319412, false, false));
             return fieldList;
         }
 
@@ -1032,14 +1032,14 @@ namespace ApiDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 14871530) {
-                        return new XmlManagedMsg.Fdef("topologyId", ((XmlManagedMsg.PrimitiveType)(1)), 14871530, false, false);
+                        return new XmlManagedMsg.Fdef("topologyId", ((XmlManagedMsg.PrimitiveType) 1), 14871530, false, false);
                     }
                     else {
                         return null;
                     }
                 case 1:
                     if (fieldId == 3410301) {
-                        return new XmlManagedMsg.Fdef("mnemonicId", ((XmlManagedMsg.PrimitiveType)(1)), 3410301, false, false);
+                        return new XmlManagedMsg.Fdef("mnemonicId", ((XmlManagedMsg.PrimitiveType) 1), 3410301, false, false);
                     }
                     else {
                         return null;
@@ -1050,8 +1050,8 @@ namespace ApiDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("topologyId", ((XmlManagedMsg.PrimitiveType)(1)), 14871530, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("mnemonicId", ((XmlManagedMsg.PrimitiveType)(1)), 3410301, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("topologyId", ((XmlManagedMsg.PrimitiveType) 1), 14871530, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("mnemonicId", ((XmlManagedMsg.PrimitiveType) 1), 3410301, false, false));
             return fieldList;
         }
 
@@ -1200,7 +1200,7 @@ namespace ApiDataContract {
                         // The fourth argument is true only for this field, marking it as a list
                         // whose items use the int type code, consistent with the
                         // ListAttribute("int") on the property.
-                        return new XmlManagedMsg.Fdef("clientIds", ((XmlManagedMsg.PrimitiveType)(1)), 8491757, true, false);
+                        return new XmlManagedMsg.Fdef("clientIds", ((XmlManagedMsg.PrimitiveType) 1), 8491757, true, false);
                     }
                     else {
                         return null;
@@ -1211,7 +1211,7 @@ namespace ApiDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("clientIds", ((XmlManagedMsg.PrimitiveType)(1)), 8491757, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clientIds", ((XmlManagedMsg.PrimitiveType) 1), 8491757, true, false));
             return fieldList;
         }
 

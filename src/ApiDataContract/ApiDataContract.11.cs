@@ -181,7 +181,7 @@ namespace ApiDataContract {
               // The int is boxed here, and setFieldValue unboxes with a cast to System.Int32, so
               // the object passed back in must be a boxed int; any other numeric type throws
               // InvalidCastException on the cast.
-              fieldValue = (object)this.created ;
+              fieldValue = this.created;
               return createdFieldSpecified ;
             }
             return false ;
@@ -837,7 +837,7 @@ namespace ApiDataContract {
             if (fieldId == 13627015) { // flags
               // flags is an int and defaults to 0, so a 0 here cannot be told apart from "never
               // set" except by the returned flag.
-              fieldValue = (object)this.flags ;
+              fieldValue = this.flags;
               return flagsFieldSpecified ;
             }
             return false ;
@@ -1020,7 +1020,7 @@ namespace ApiDataContract {
               // The enum is boxed as FileHashMode, and setFieldValue casts back to
               // ApiDataContract.FileHashMode; a plain boxed int passed in would fail that unboxing
               // cast.
-              fieldValue = (object)this.hashMode ;
+              fieldValue = this.hashMode;
               return hashModeFieldSpecified ;
             }
             return false ;

@@ -104,7 +104,7 @@ namespace ApiDataContract{
                             fieldValue = new List<ValroRen.VELLATROAdvancedRestoreOptions>();
                             return false;
                         }
-                        fieldValue = (object)this.restoreOptions;
+                        fieldValue = this.restoreOptions;
                         // A non-null list that was assigned reports true even when it is empty.
                         return this.restoreOptionsFieldSpecified; 
                     }
@@ -113,7 +113,7 @@ namespace ApiDataContract{
                     if(fieldId == 11753262)
                     {
                         // The ulong is boxed here. setFieldValue expects the same boxed type back.
-                        fieldValue = (object)this.expirationTimeInHours;
+                        fieldValue = this.expirationTimeInHours;
                         return this.expirationTimeInHoursFieldSpecified; 
                     }
                     break;
@@ -548,26 +548,26 @@ namespace ApiDataContract{
                             fieldValue = new CvEntitiesDataContract.CommCellEntity();
                             return false;
                         }
-                        fieldValue = (object)this.commCell;
+                        fieldValue = this.commCell;
                         return this.commCellFieldSpecified; 
                     }
                     else if(fieldId == 336110)
                     {
                         // The int is boxed here. setFieldValue unboxes it again with (int) and
                         // accepts only a boxed int.
-                        fieldValue = (object)this.platformId;
+                        fieldValue = this.platformId;
                         return this.platformIdFieldSpecified; 
                     }
                     break;
                 case 1:
                     if(fieldId == 143171)
                     {
-                        fieldValue = (object)this.server;
+                        fieldValue = this.server;
                         return this.serverFieldSpecified; 
                     }
                     else if(fieldId == 2535361)
                     {
-                        fieldValue = (object)this.filePath;
+                        fieldValue = this.filePath;
                         return this.filePathFieldSpecified; 
                     }
                     break;
@@ -581,14 +581,14 @@ namespace ApiDataContract{
                             fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
-                        fieldValue = (object)this.operatingUser;
+                        fieldValue = this.operatingUser;
                         return this.operatingUserFieldSpecified; 
                     }
                     break;
                 case 6:
                     if(fieldId == 7444296)
                     {
-                        fieldValue = (object)this.packageDownloadType;
+                        fieldValue = this.packageDownloadType;
                         return this.packageDownloadTypeFieldSpecified; 
                     }
                     break;
@@ -597,17 +597,17 @@ namespace ApiDataContract{
                     // bucket.
                     if(fieldId == 6898689)
                     {
-                        fieldValue = (object)this.packageId;
+                        fieldValue = this.packageId;
                         return this.packageIdFieldSpecified; 
                     }
                     else if(fieldId == 1242059)
                     {
-                        fieldValue = (object)this.client;
+                        fieldValue = this.client;
                         return this.clientFieldSpecified; 
                     }
                     else if(fieldId == 10865659)
                     {
-                        fieldValue = (object)this.applicationName;
+                        fieldValue = this.applicationName;
                         return this.applicationNameFieldSpecified; 
                     }
                     break;
@@ -1057,7 +1057,7 @@ namespace ApiDataContract{
                             fieldValue = new GenericResp();
                             return false;
                         }
-                        fieldValue = (object)this.msg;
+                        fieldValue = this.msg;
                         return this.msgFieldSpecified; 
                     }
                     break;

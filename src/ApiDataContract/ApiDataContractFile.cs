@@ -198,17 +198,17 @@ namespace ApiDataContract {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, ((3575610)), false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 3288564)) {
-                        return new XmlManagedMsg.Fdef("keys", XmlManagedMsg.PrimitiveType.UnicodeString, ((3288564)), true, false);
+                        return new XmlManagedMsg.Fdef("keys", XmlManagedMsg.PrimitiveType.UnicodeString, 3288564, true, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 1242059)) {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MessageObject, ((1242059)), false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MessageObject, 1242059, false, false);
                     }
                     return null;
             }
@@ -221,9 +221,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, ((3575610)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("keys", XmlManagedMsg.PrimitiveType.UnicodeString, ((3288564)), true, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MessageObject, ((1242059)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("keys", XmlManagedMsg.PrimitiveType.UnicodeString, 3288564, true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.MessageObject, 1242059, false, false));
             return fieldDefList;
         }
         
@@ -462,15 +462,15 @@ namespace ApiDataContract {
             switch((fieldId % 10)) {
                 case 7:
                     if ((fieldId == 10796167)) {
-                        return new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, ((10796167)), false, false);
+                        return new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, 10796167, false, false);
                     }
                     if ((fieldId == 3599307)) {
-                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.MessageObject, ((3599307)), false, false);
+                        return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.MessageObject, 3599307, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 14483979)) {
-                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.MessageObject, ((14483979)), false, false);
+                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.MessageObject, 14483979, false, false);
                     }
                     return null;
             }
@@ -479,9 +479,9 @@ namespace ApiDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, ((10796167)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.MessageObject, ((14483979)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.MessageObject, ((3599307)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, 10796167, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.MessageObject, 14483979, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.MessageObject, 3599307, false, false));
             return fieldDefList;
         }
         
@@ -782,27 +782,27 @@ namespace ApiDataContract {
             switch((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 10347491)) {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MessageObject, ((10347491)), false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MessageObject, 10347491, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 8570852)) {
-                        return new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.Enum, ((8570852)), false, true);
+                        return new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.Enum, 8570852, false, true);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MessageObject, ((12898824)), false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MessageObject, 12898824, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 511595)) {
-                        return new XmlManagedMsg.Fdef("rootGUID", XmlManagedMsg.PrimitiveType.UnicodeString, ((511595)), false, false);
+                        return new XmlManagedMsg.Fdef("rootGUID", XmlManagedMsg.PrimitiveType.UnicodeString, 511595, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10796167)) {
-                        return new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, ((10796167)), false, false);
+                        return new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, 10796167, false, false);
                     }
                     return null;
             }
@@ -815,11 +815,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.Enum, ((8570852)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("rootGUID", XmlManagedMsg.PrimitiveType.UnicodeString, ((511595)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, ((10796167)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MessageObject, ((12898824)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MessageObject, ((10347491)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("driveType", XmlManagedMsg.PrimitiveType.Enum, 8570852, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("rootGUID", XmlManagedMsg.PrimitiveType.UnicodeString, 511595, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("syncwebfolder", XmlManagedMsg.PrimitiveType.MessageObject, 10796167, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MessageObject, 12898824, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MessageObject, 10347491, false, false));
             return fieldDefList;
         }
         

@@ -99,7 +99,7 @@ namespace ApiDataContract {
             switch (fieldId%10) 
             {
                 case 3:
-                    if (fieldId == (8752383)) 
+                    if (fieldId == 8752383) 
                     {
                         // When the list is null, the caller still gets a fresh empty list so it
                         // never has to handle null. The false return marks the field as absent, so
@@ -117,7 +117,7 @@ namespace ApiDataContract {
                     }
                     return false;
                 case 4:
-                    if (fieldId == (7185714)) 
+                    if (fieldId == 7185714) 
                     {
                         // As with the list, a null policy yields a new empty
                         // ConfigurationPolicyDetail and false. The placeholder is not stored back
@@ -146,7 +146,7 @@ namespace ApiDataContract {
             switch (fieldId%10) 
             {
                 case 3:
-                    if (fieldId == (8752383)) 
+                    if (fieldId == 8752383) 
                     {
                         // Storing null here still marks the field as specified. A later
                         // getFieldValue therefore returns an empty list with false, because the
@@ -155,7 +155,7 @@ namespace ApiDataContract {
                     }
                     break;
                 case 4:
-                    if (fieldId == (7185714)) 
+                    if (fieldId == 7185714) 
                     {
                         this.policy = ((IdaDataContract.ConfigurationPolicyDetail)(fieldValue));
                     }
@@ -172,7 +172,7 @@ namespace ApiDataContract {
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == (8752383))
+                    if (fieldId == 8752383)
                     {
                         return new RetentionEntity();
                     }
@@ -211,13 +211,13 @@ namespace ApiDataContract {
             switch (fieldId%10)
             {
                 case 3:
-                    if (fieldId == (8752383))
+                    if (fieldId == 8752383)
                     {
                         return new XmlManagedMsg.Fdef ("retentionEntities", XmlManagedMsg.PrimitiveType.Object, 8752383, true, false);
                     }
                     return null;
                 case 4:
-                    if (fieldId == (7185714))
+                    if (fieldId == 7185714)
                     {
                         return new XmlManagedMsg.Fdef ("policy", XmlManagedMsg.PrimitiveType.Object, 7185714, false, false);
                     }
@@ -249,7 +249,7 @@ namespace ApiDataContract {
             switch (fieldId%10)
             {
                 case 3:
-                    if (fieldId == (8752383))
+                    if (fieldId == 8752383)
                     {
                         switch (attributeName)
                         {
@@ -271,7 +271,7 @@ namespace ApiDataContract {
                     break;
 
                 case 4:
-                    if (fieldId == (7185714))
+                    if (fieldId == 7185714)
                     {
                         switch (attributeName)
                         {
@@ -458,7 +458,7 @@ namespace ApiDataContract {
             switch (fieldId%10) 
             {
                 case 1:
-                    if (fieldId == (8873231)) 
+                    if (fieldId == 8873231) 
                     {
                         // fieldValue receives a boxed copy of the bool, so changing it does not
                         // affect this object.
@@ -467,7 +467,7 @@ namespace ApiDataContract {
                     }
                     return false;
                 case 6:
-                    if (fieldId == (13565846)) 
+                    if (fieldId == 13565846) 
                     {
                         if (this.objectLists == null) 
                         {
@@ -479,14 +479,14 @@ namespace ApiDataContract {
                     }
                     return false;
                 case 8:
-                    if (fieldId == (5264538)) 
+                    if (fieldId == 5264538) 
                     {
                         fieldValue = this.lastAssocId;
                         return this.lastAssocIdFieldSpecified;
                     }
                     return false;
                 case 9:
-                    if (fieldId == (14483979)) 
+                    if (fieldId == 14483979) 
                     {
                         // A missing sub-client yields an empty SubClientEntity and false, in the
                         // same way as the list fields.
@@ -509,7 +509,7 @@ namespace ApiDataContract {
             switch (fieldId%10) 
             {
                 case 1:
-                    if (fieldId == (8873231)) 
+                    if (fieldId == 8873231) 
                     {
                         // The unboxing cast requires a bool exactly. Null or any other type
                         // throws.
@@ -517,19 +517,19 @@ namespace ApiDataContract {
                     }
                     break;
                 case 6:
-                    if (fieldId == (13565846)) 
+                    if (fieldId == 13565846) 
                     {
                         this.objectLists = ((System.Collections.Generic.List<IdxRetentionInfo>)(fieldValue));
                     }
                     break;
                 case 8:
-                    if (fieldId == (5264538)) 
+                    if (fieldId == 5264538) 
                     {
                         this.lastAssocId = ((long)(fieldValue));
                     }
                     break;
                 case 9:
-                    if (fieldId == (14483979)) 
+                    if (fieldId == 14483979) 
                     {
                         this.subclient = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
                     }
@@ -546,7 +546,7 @@ namespace ApiDataContract {
             switch (fieldId % 10)
             {
                 case 6:
-                    if (fieldId == (13565846))
+                    if (fieldId == 13565846)
                     {
                         return new IdxRetentionInfo();
                     }
@@ -582,25 +582,25 @@ namespace ApiDataContract {
             switch (fieldId%10)
             {
                 case 1:
-                    if (fieldId == (8873231))
+                    if (fieldId == 8873231)
                     {
                         return new XmlManagedMsg.Fdef ("hasMore", XmlManagedMsg.PrimitiveType.Boolean, 8873231, false, false);
                     }
                     return null;
                 case 6:
-                    if (fieldId == (13565846))
+                    if (fieldId == 13565846)
                     {
                         return new XmlManagedMsg.Fdef ("objectLists", XmlManagedMsg.PrimitiveType.Object, 13565846, true, false);
                     }
                     return null;
                 case 8:
-                    if (fieldId == (5264538))
+                    if (fieldId == 5264538)
                     {
                         return new XmlManagedMsg.Fdef ("lastAssocId", XmlManagedMsg.PrimitiveType.Long, 5264538, false, false);
                     }
                     return null;
                 case 9:
-                    if (fieldId == (14483979))
+                    if (fieldId == 14483979)
                     {
                         return new XmlManagedMsg.Fdef ("subclient", XmlManagedMsg.PrimitiveType.Object, 14483979, false, false);
                     }
@@ -629,7 +629,7 @@ namespace ApiDataContract {
             switch (fieldId%10)
             {
                 case 1:
-                    if (fieldId == (8873231))
+                    if (fieldId == 8873231)
                     {
                         switch (attributeName)
                         {
@@ -644,7 +644,7 @@ namespace ApiDataContract {
                     break;
 
                 case 6:
-                    if (fieldId == (13565846))
+                    if (fieldId == 13565846)
                     {
                         switch (attributeName)
                         {
@@ -662,7 +662,7 @@ namespace ApiDataContract {
                     }
                     break;
                 case 8:
-                    if (fieldId == (5264538))
+                    if (fieldId == 5264538)
                     {
                         switch (attributeName)
                         {
@@ -677,7 +677,7 @@ namespace ApiDataContract {
                     break;
 
                 case 9:
-                    if (fieldId == (14483979))
+                    if (fieldId == 14483979)
                     {
                         switch (attributeName)
                         {
@@ -820,7 +820,7 @@ namespace ApiDataContract {
             switch (fieldId%10) 
             {
                 case 4:
-                    if (fieldId == (7932024)) 
+                    if (fieldId == 7932024) 
                     {
                         // An absent OneDrive list reports false with an empty list, so callers can
                         // iterate the result without a null check.
@@ -834,7 +834,7 @@ namespace ApiDataContract {
                     }
                     return false;
                 case 5:
-                    if (fieldId == (12261775)) 
+                    if (fieldId == 12261775) 
                     {
                         if (this.spRetentionInfo == null) 
                         {
@@ -846,7 +846,7 @@ namespace ApiDataContract {
                     }
                     return false;
                 case 7:
-                    if (fieldId == (8441247)) 
+                    if (fieldId == 8441247) 
                     {
                         // An absent general reply produces a blank IdxRetentionInfoResp whose own
                         // fields are all unspecified.
@@ -869,19 +869,19 @@ namespace ApiDataContract {
             switch (fieldId%10) 
             {
                 case 4:
-                    if (fieldId == (7932024)) 
+                    if (fieldId == 7932024) 
                     {
                         this.oneDriveRetentionInfoResp = ((System.Collections.Generic.List<OneDriveIdxRetentionInfoResp>)(fieldValue));
                     }
                     break;
                 case 5:
-                    if (fieldId == (12261775)) 
+                    if (fieldId == 12261775) 
                     {
                         this.spRetentionInfo = ((System.Collections.Generic.List<SharePointIdxRetentionInfoResp>)(fieldValue));
                     }
                     break;
                 case 7:
-                    if (fieldId == (8441247)) 
+                    if (fieldId == 8441247) 
                     {
                         this.idxRetentionInfoResp = ((IdxRetentionInfoResp)(fieldValue));
                     }
@@ -898,13 +898,13 @@ namespace ApiDataContract {
             switch (fieldId % 10)
             {
                 case 4:
-                    if (fieldId == (7932024))
+                    if (fieldId == 7932024)
                     {
                         return new OneDriveIdxRetentionInfoResp();
                     }
                     return null;
                 case 5:
-                    if (fieldId == (12261775))
+                    if (fieldId == 12261775)
                     {
                         return new SharePointIdxRetentionInfoResp();
                     }
@@ -937,19 +937,19 @@ namespace ApiDataContract {
             switch (fieldId%10)
             {
                 case 4:
-                    if (fieldId == (7932024))
+                    if (fieldId == 7932024)
                     {
                         return new XmlManagedMsg.Fdef ("oneDriveRetentionInfoResp", XmlManagedMsg.PrimitiveType.Object, 7932024, true, false);
                     }
                     return null;
                 case 5:
-                    if (fieldId == (12261775))
+                    if (fieldId == 12261775)
                     {
                         return new XmlManagedMsg.Fdef ("spRetentionInfo", XmlManagedMsg.PrimitiveType.Object, 12261775, true, false);
                     }
                     return null;
                 case 7:
-                    if (fieldId == (8441247))
+                    if (fieldId == 8441247)
                     {
                         return new XmlManagedMsg.Fdef ("idxRetentionInfoResp", XmlManagedMsg.PrimitiveType.Object, 8441247, false, false);
                     }
@@ -973,7 +973,7 @@ namespace ApiDataContract {
             switch (fieldId%10)
             {
                 case 4:
-                    if (fieldId == (7932024))
+                    if (fieldId == 7932024)
                     {
                         switch (attributeName)
                         {
@@ -992,7 +992,7 @@ namespace ApiDataContract {
                     break;
 
                 case 5:
-                    if (fieldId == (12261775))
+                    if (fieldId == 12261775)
                     {
                         switch (attributeName)
                         {
@@ -1011,7 +1011,7 @@ namespace ApiDataContract {
                     break;
 
                 case 7:
-                    if (fieldId == (8441247))
+                    if (fieldId == 8441247)
                     {
                         switch (attributeName)
                         {
@@ -1100,7 +1100,7 @@ namespace ApiDataContract {
             switch (fieldId % 10)
             {
                 case 8:
-                    if (fieldId == (10794118))
+                    if (fieldId == 10794118)
                     {
                         fieldValue = this.subclientId;
                         return this.subclientIdFieldSpecified;
@@ -1116,7 +1116,7 @@ namespace ApiDataContract {
             switch (fieldId % 10)
             {
                 case 8:
-                    if (fieldId == (10794118))
+                    if (fieldId == 10794118)
                     {
                         // The unboxing cast needs an int exactly. A long or null throws
                         // InvalidCastException.
@@ -1156,7 +1156,7 @@ namespace ApiDataContract {
             switch (fieldId % 10)
             {
                 case 8:
-                    if (fieldId == (10794118))
+                    if (fieldId == 10794118)
                     {
                         // PrimitiveType.Integer matches the int property. Changing the property
                         // type means changing this value, getAllFields and the cast in
@@ -1181,7 +1181,7 @@ namespace ApiDataContract {
             switch (fieldId % 10)
             {
                 case 8:
-                    if (fieldId == (10794118))
+                    if (fieldId == 10794118)
                     {
                         switch (attributeName)
                         {

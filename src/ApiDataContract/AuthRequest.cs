@@ -85,7 +85,7 @@ namespace ApiDataContract {
 		/// Kept beside the password bytes but not serialized and not exposed through the field-id
 		/// methods. It starts at 0 and changes only through passwordEncryptionType.
 		/// </summary>
-		private int passwordFieldEncryptionType = (int) 0;
+		private int passwordFieldEncryptionType = 0;
 
 		[XmlAttribute]
 		[DataMember]
@@ -223,7 +223,7 @@ namespace ApiDataContract {
 		/// XmlManagedMsg layer.
 		/// </summary>
 		public override Cdef getClassDef() {
-			return new Cdef("AuthRequest", "ApiDataContract", (int) 1990600615);
+			return new Cdef("AuthRequest", "ApiDataContract", 1990600615);
 		}
 
 		/// <summary>
@@ -363,7 +363,7 @@ namespace ApiDataContract {
 				case "user":
 					return 3599307;
 			}
-			return (int) 0;
+			return 0;
 		}
 
 		/// <summary>

@@ -493,7 +493,7 @@ namespace ApiDataContract
 		    {
 		    if ((fieldId == 12247172))
 		    {
-		     return new XmlManagedMsg.Fdef("isDestination", XmlManagedMsg.PrimitiveType.Bool, ((12247172)), false, false);
+		     return new XmlManagedMsg.Fdef("isDestination", XmlManagedMsg.PrimitiveType.Bool, 12247172, false, false);
 		    }
 		    else
 		    {
@@ -506,7 +506,7 @@ namespace ApiDataContract
 		    {
 		     // The fourth argument is true only for this list field. The last argument is true
 		     // only for enum fields.
-		     return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Message, ((3446913)), true, false);
+		     return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Message, 3446913, true, false);
 		    }
 		    else
 		    {
@@ -517,7 +517,7 @@ namespace ApiDataContract
 		    {
 		    if ((fieldId == 13488114))
 		    {
-		     return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, ((13488114)), false, true);
+		     return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
 		    }
 		    else
 		    {
@@ -528,7 +528,7 @@ namespace ApiDataContract
 		    {
 		    if ((fieldId == 12409317))
 		    {
-		     return new XmlManagedMsg.Fdef("isSource", XmlManagedMsg.PrimitiveType.Bool, ((12409317)), false, false);
+		     return new XmlManagedMsg.Fdef("isSource", XmlManagedMsg.PrimitiveType.Bool, 12409317, false, false);
 		    }
 		    else
 		    {
@@ -539,7 +539,7 @@ namespace ApiDataContract
 		    {
 		    if ((fieldId == 12196908))
 		    {
-		     return new XmlManagedMsg.Fdef("isMaster", XmlManagedMsg.PrimitiveType.Bool, ((12196908)), false, false);
+		     return new XmlManagedMsg.Fdef("isMaster", XmlManagedMsg.PrimitiveType.Bool, 12196908, false, false);
 		    }
 		    else
 		    {
@@ -550,13 +550,13 @@ namespace ApiDataContract
 		    {
 		    if ((fieldId == 1242059))
 		    {
-		     return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Message, ((1242059)), false, false);
+		     return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Message, 1242059, false, false);
 		    }
 		    else
 		    {
 		    if ((fieldId == 8831119))
 		    {
-		     return new XmlManagedMsg.Fdef("locationType", XmlManagedMsg.PrimitiveType.Enum, ((8831119)), false, true);
+		     return new XmlManagedMsg.Fdef("locationType", XmlManagedMsg.PrimitiveType.Enum, 8831119, false, true);
 		    }
 		    else
 		    {
@@ -579,13 +579,13 @@ namespace ApiDataContract
 	   /// </summary>
 	   public override List<XmlManagedMsg.Fdef> getAllFields() {
 	    List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-	    result.Add(new XmlManagedMsg.Fdef("isMaster", XmlManagedMsg.PrimitiveType.Bool, ((12196908)), false, false));
-	    result.Add(new XmlManagedMsg.Fdef("isSource", XmlManagedMsg.PrimitiveType.Bool, ((12409317)), false, false));
-	    result.Add(new XmlManagedMsg.Fdef("locationType", XmlManagedMsg.PrimitiveType.Enum, ((8831119)), false, true));
-	    result.Add(new XmlManagedMsg.Fdef("isDestination", XmlManagedMsg.PrimitiveType.Bool, ((12247172)), false, false));
-	    result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, ((13488114)), false, true));
-	    result.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Message, ((3446913)), true, false));
-	    result.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Message, ((1242059)), false, false));
+	    result.Add(new XmlManagedMsg.Fdef("isMaster", XmlManagedMsg.PrimitiveType.Bool, 12196908, false, false));
+	    result.Add(new XmlManagedMsg.Fdef("isSource", XmlManagedMsg.PrimitiveType.Bool, 12409317, false, false));
+	    result.Add(new XmlManagedMsg.Fdef("locationType", XmlManagedMsg.PrimitiveType.Enum, 8831119, false, true));
+	    result.Add(new XmlManagedMsg.Fdef("isDestination", XmlManagedMsg.PrimitiveType.Bool, 12247172, false, false));
+	    result.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
+	    result.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Message, 3446913, true, false));
+	    result.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Message, 1242059, false, false));
 	    return result;
 	   }
 

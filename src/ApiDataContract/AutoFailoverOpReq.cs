@@ -208,7 +208,7 @@ namespace ApiDataContract
 		    {
 		     // Enum fields are the only ones passed true as the last argument, and no field here
 		     // passes true as the fourth.
-		     return new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.Enum, ((3112502)), false, true);
+		     return new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.Enum, 3112502, false, true);
 		    }
 		    else
 		    {
@@ -219,7 +219,7 @@ namespace ApiDataContract
 		    {
 		    if ((fieldId == 8040846))
 		    {
-		     return new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.Message, ((8040846)), false, false);
+		     return new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.Message, 8040846, false, false);
 		    }
 		    else
 		    {
@@ -233,8 +233,8 @@ namespace ApiDataContract
 
 	   public override List<XmlManagedMsg.Fdef> getAllFields() {
 	    List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-	    result.Add(new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.Enum, ((3112502)), false, true));
-	    result.Add(new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.Message, ((8040846)), false, false));
+	    result.Add(new XmlManagedMsg.Fdef("action", XmlManagedMsg.PrimitiveType.Enum, 3112502, false, true));
+	    result.Add(new XmlManagedMsg.Fdef("vAppEntity", XmlManagedMsg.PrimitiveType.Message, 8040846, false, false));
 	    return result;
 	   }
 

@@ -134,7 +134,7 @@ namespace ApiDataContract
 		    {
 		    if ((fieldId == 3496912))
 		    {
-		     return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.Message, ((3496912)), false, false);
+		     return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.Message, 3496912, false, false);
 		    }
 		    else
 		    {
@@ -148,7 +148,7 @@ namespace ApiDataContract
 
 	   public override List<XmlManagedMsg.Fdef> getAllFields() {
 	    List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-	    result.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.Message, ((3496912)), false, false));
+	    result.Add(new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.Message, 3496912, false, false));
 	    return result;
 	   }
 

@@ -191,7 +191,7 @@ namespace ApiDataContract
 		    {
 		     // The "port" id 3446913 is also the id of AutoFailOverMachine's "port" list. Ids are
 		     // looked up per class, so the two do not clash.
-		     return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, ((3446913)), false, false);
+		     return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913, false, false);
 		    }
 		    else
 		    {
@@ -202,7 +202,7 @@ namespace ApiDataContract
 		    {
 		    if ((fieldId == 6976347))
 		    {
-		     return new XmlManagedMsg.Fdef("portType", XmlManagedMsg.PrimitiveType.Enum, ((6976347)), false, true);
+		     return new XmlManagedMsg.Fdef("portType", XmlManagedMsg.PrimitiveType.Enum, 6976347, false, true);
 		    }
 		    else
 		    {
@@ -216,8 +216,8 @@ namespace ApiDataContract
 
 	   public override List<XmlManagedMsg.Fdef> getAllFields() {
 	    List<XmlManagedMsg.Fdef> result = new List<XmlManagedMsg.Fdef>();
-	    result.Add(new XmlManagedMsg.Fdef("portType", XmlManagedMsg.PrimitiveType.Enum, ((6976347)), false, true));
-	    result.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, ((3446913)), false, false));
+	    result.Add(new XmlManagedMsg.Fdef("portType", XmlManagedMsg.PrimitiveType.Enum, 6976347, false, true));
+	    result.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.Int, 3446913, false, false));
 	    return result;
 	   }
 

@@ -161,7 +161,7 @@ namespace ApiDataContract {
         /// constant, and changing it breaks the pairing with that layer.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("AutoSetupIndexServerForPlanResponse", "ApiDataContract", ((int) (1987276556)));
+            return new XmlManagedMsg.Cdef("AutoSetupIndexServerForPlanResponse", "ApiDataContract", 1987276556);
         }
         
         /// <summary>
@@ -172,20 +172,20 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // A negative id gives a negative remainder in C#, which matches no case, so the method
             // returns false.
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (3)):
-                    if ((fieldId == ((int) (13995973)))) {
+            switch ((fieldId % 10)) {
+                case 3:
+                    if ((fieldId == 13995973)) {
                         fieldValue = this.indexingStatusMessage;
                         return this.indexingStatusMessageFieldSpecified;
                     }
                     break;
-                case ((int) (4)):
-                    if ((fieldId == ((int) (16254434)))) {
+                case 4:
+                    if ((fieldId == 16254434)) {
                         fieldValue = this.indexingStatus;
                         return this.indexingStatusFieldSpecified;
                     }
                     else {
-                        if ((fieldId == ((int) (12898824)))) {
+                        if ((fieldId == 12898824)) {
                             // A null class-typed field returns a fresh empty instance and false,
                             // so callers never receive null. The false result tells them to skip
                             // the field even if it was flagged as set.
@@ -198,8 +198,8 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case ((int) (7)):
-                    if ((fieldId == ((int) (4251317)))) {
+                case 7:
+                    if ((fieldId == 4251317)) {
                         if ((this.indexServer == null)) {
                             fieldValue = new ClientEntity();
                             return false;
@@ -208,7 +208,7 @@ namespace ApiDataContract {
                         return this.indexServerFieldSpecified;
                     }
                     else {
-                        if ((fieldId == ((int) (15828167)))) {
+                        if ((fieldId == 15828167)) {
                             fieldValue = this.isIndexingEnabled;
                             return this.isIndexingEnabledFieldSpecified;
                         }
@@ -225,28 +225,28 @@ namespace ApiDataContract {
         /// unboxing null into bool or the enum throws as well. An unknown id is silently ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (3)):
-                    if ((fieldId == ((int) (13995973)))) {
+            switch ((fieldId % 10)) {
+                case 3:
+                    if ((fieldId == 13995973)) {
                         this.indexingStatusMessage = ((string) (fieldValue));
                     }
                     break;
-                case ((int) (4)):
-                    if ((fieldId == ((int) (16254434)))) {
+                case 4:
+                    if ((fieldId == 16254434)) {
                         this.indexingStatus = ((Indexingstatus) (fieldValue));
                     }
                     else {
-                        if ((fieldId == ((int) (12898824)))) {
+                        if ((fieldId == 12898824)) {
                             this.error = ((GenericResp) (fieldValue));
                         }
                     }
                     break;
-                case ((int) (7)):
-                    if ((fieldId == ((int) (4251317)))) {
+                case 7:
+                    if ((fieldId == 4251317)) {
                         this.indexServer = ((CvEntitiesDataContract.ClientEntity) (fieldValue));
                     }
                     else {
-                        if ((fieldId == ((int) (15828167)))) {
+                        if ((fieldId == 15828167)) {
                             this.isIndexingEnabled = ((bool) (fieldValue));
                         }
                     }
@@ -269,15 +269,15 @@ namespace ApiDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "indexingStatusMessage":
-                    return ((int) (13995973));
+                    return 13995973;
                 case "indexServer":
-                    return ((int) (4251317));
+                    return 4251317;
                 case "isIndexingEnabled":
-                    return ((int) (15828167));
+                    return 15828167;
                 case "indexingStatus":
-                    return ((int) (16254434));
+                    return 16254434;
                 case "error":
-                    return ((int) (12898824));
+                    return 12898824;
                 default:
                     return 0;
             }
@@ -288,31 +288,31 @@ namespace ApiDataContract {
         /// in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (3)):
-                    if ((fieldId == ((int) (13995973)))) {
-                        return new XmlManagedMsg.Fdef("indexingStatusMessage", (PrimitiveType.IMWS_string), ((13995973)), false, false);
+            switch ((fieldId % 10)) {
+                case 3:
+                    if ((fieldId == 13995973)) {
+                        return new XmlManagedMsg.Fdef("indexingStatusMessage", (PrimitiveType.IMWS_string), 13995973, false, false);
                     }
                     break;
-                case ((int) (4)):
-                    if ((fieldId == ((int) (16254434)))) {
+                case 4:
+                    if ((fieldId == 16254434)) {
                         // Only the enum field passes true as the last flag. All the others pass
                         // false.
-                        return new XmlManagedMsg.Fdef("indexingStatus", (PrimitiveType.IMWS_enum), ((16254434)), false, true);
+                        return new XmlManagedMsg.Fdef("indexingStatus", (PrimitiveType.IMWS_enum), 16254434, false, true);
                     }
                     else {
-                        if ((fieldId == ((int) (12898824)))) {
-                            return new XmlManagedMsg.Fdef("error", (PrimitiveType.IMWS_class), ((12898824)), false, false);
+                        if ((fieldId == 12898824)) {
+                            return new XmlManagedMsg.Fdef("error", (PrimitiveType.IMWS_class), 12898824, false, false);
                         }
                     }
                     break;
-                case ((int) (7)):
-                    if ((fieldId == ((int) (4251317)))) {
-                        return new XmlManagedMsg.Fdef("indexServer", (PrimitiveType.IMWS_class), ((4251317)), false, false);
+                case 7:
+                    if ((fieldId == 4251317)) {
+                        return new XmlManagedMsg.Fdef("indexServer", (PrimitiveType.IMWS_class), 4251317, false, false);
                     }
                     else {
-                        if ((fieldId == ((int) (15828167)))) {
-                            return new XmlManagedMsg.Fdef("isIndexingEnabled", (PrimitiveType.IMWS_bool), ((15828167)), false, false);
+                        if ((fieldId == 15828167)) {
+                            return new XmlManagedMsg.Fdef("isIndexingEnabled", (PrimitiveType.IMWS_bool), 15828167, false, false);
                         }
                     }
                     break;
@@ -326,11 +326,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("indexingStatusMessage", (PrimitiveType.IMWS_string), ((13995973)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("isIndexingEnabled", (PrimitiveType.IMWS_bool), ((15828167)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("indexingStatus", (PrimitiveType.IMWS_enum), ((16254434)), false, true));
-            result.Add(new XmlManagedMsg.Fdef("indexServer", (PrimitiveType.IMWS_class), ((4251317)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("error", (PrimitiveType.IMWS_class), ((12898824)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("indexingStatusMessage", (PrimitiveType.IMWS_string), 13995973, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isIndexingEnabled", (PrimitiveType.IMWS_bool), 15828167, false, false));
+            result.Add(new XmlManagedMsg.Fdef("indexingStatus", (PrimitiveType.IMWS_enum), 16254434, false, true));
+            result.Add(new XmlManagedMsg.Fdef("indexServer", (PrimitiveType.IMWS_class), 4251317, false, false));
+            result.Add(new XmlManagedMsg.Fdef("error", (PrimitiveType.IMWS_class), 12898824, false, false));
             return result;
         }
         
@@ -339,9 +339,9 @@ namespace ApiDataContract {
         /// for FIELD_XML_ELEMENT on an attribute-form field returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (3)):
-                    if ((fieldId == ((int) (13995973)))) {
+            switch ((fieldId % 10)) {
+                case 3:
+                    if ((fieldId == 13995973)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -351,8 +351,8 @@ namespace ApiDataContract {
                         return null;
                     }
                     break;
-                case ((int) (4)):
-                    if ((fieldId == ((int) (16254434)))) {
+                case 4:
+                    if ((fieldId == 16254434)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -362,7 +362,7 @@ namespace ApiDataContract {
                         return null;
                     }
                     else {
-                        if ((fieldId == ((int) (12898824)))) {
+                        if ((fieldId == 12898824)) {
                             switch (attributeName) {
                                 case AttributeEnum.FIELD_XML_ELEMENT:
                                     return new System.Xml.Serialization.XmlElementAttribute() {
@@ -374,8 +374,8 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case ((int) (7)):
-                    if ((fieldId == ((int) (4251317)))) {
+                case 7:
+                    if ((fieldId == 4251317)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
@@ -386,7 +386,7 @@ namespace ApiDataContract {
                         return null;
                     }
                     else {
-                        if ((fieldId == ((int) (15828167)))) {
+                        if ((fieldId == 15828167)) {
                             switch (attributeName) {
                                 case AttributeEnum.FIELD_XML_ATTRIBUTE:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -147,7 +147,7 @@ namespace ApiDataContract
                             fieldValue = new System.Collections.Generic.List<int>(); 
                             return false; 
                         }
-                        fieldValue = (object)vmAfiles;
+                        fieldValue = vmAfiles;
                         // The return value is the "specified" flag, not whether a value exists, so
                         // copyId reads back as 0 with false until something assigns it.
                         return vmAfilesFieldSpecified;
@@ -160,7 +160,7 @@ namespace ApiDataContract
                     {   
                         // copyId is a value type and is boxed here; it never yields null, so only
                         // the returned flag tells a real 0 apart from an unset one.
-                        fieldValue = (object)copyId;
+                        fieldValue = copyId;
                         return copyIdFieldSpecified;
                     }
                 }
@@ -176,7 +176,7 @@ namespace ApiDataContract
                             fieldValue = new CvEntitiesDataContract.VirtualAppEntity(); 
                             return false; 
                         }
-                        fieldValue = (object)vApp;
+                        fieldValue = vApp;
                         return vAppFieldSpecified;
                     }
                 }
@@ -518,7 +518,7 @@ namespace ApiDataContract
                     // under the last-digit dispatch.
                     if( fieldId == 14907622 ) // vmAfile
                     {   
-                        fieldValue = (object)vmAfile;
+                        fieldValue = vmAfile;
                         return vmAfileFieldSpecified;
                     }
                 }
@@ -534,7 +534,7 @@ namespace ApiDataContract
                             fieldValue = new System.Collections.Generic.List<VirtualServerDataContract.VMDatastoreInfo>(); 
                             return false; 
                         }
-                        fieldValue = (object)datastore;
+                        fieldValue = datastore;
                         return datastoreFieldSpecified;
                     }
                 }
@@ -792,7 +792,7 @@ namespace ApiDataContract
                             fieldValue = new System.Collections.Generic.List<DatastoreArchFileMapping>(); 
                             return false; 
                         }
-                        fieldValue = (object)dsArchfile;
+                        fieldValue = dsArchfile;
                         return dsArchfileFieldSpecified;
                     }
                 }
@@ -1053,7 +1053,7 @@ namespace ApiDataContract
                     // separate branches.
                     if( fieldId == 3394840 ) // isMountOperation
                     {   
-                        fieldValue = (object)isMountOperation;
+                        fieldValue = isMountOperation;
                         return isMountOperationFieldSpecified;
                     }
                 }
@@ -1067,7 +1067,7 @@ namespace ApiDataContract
                             fieldValue = new System.Collections.Generic.List<long>(); 
                             return false; 
                         }
-                        fieldValue = (object)jobIds;
+                        fieldValue = jobIds;
                         return jobIdsFieldSpecified;
                     }
                 }
@@ -1078,7 +1078,7 @@ namespace ApiDataContract
                     // are only unique within a single class.
                     if( fieldId == 4239216 ) // copyId
                     {   
-                        fieldValue = (object)copyId;
+                        fieldValue = copyId;
                         return copyIdFieldSpecified;
                     }
                 }

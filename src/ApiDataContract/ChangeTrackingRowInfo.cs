@@ -295,30 +295,30 @@ namespace ApiDataContract {
                 case 2:
                     switch (fieldId) {
                         case 6614282:
-                            return new XmlManagedMsg.Fdef("sysChangeOperation", XmlManagedMsg.PrimitiveType.String, ((6614282)), false, false);
+                            return new XmlManagedMsg.Fdef("sysChangeOperation", XmlManagedMsg.PrimitiveType.String, 6614282, false, false);
                         default:
                             return null;
                     }
                 case 5:
                     switch (fieldId) {
                         case 15881035:
-                            return new XmlManagedMsg.Fdef("primaryKeyInfo", XmlManagedMsg.PrimitiveType.Message, ((15881035)), false, false);
+                            return new XmlManagedMsg.Fdef("primaryKeyInfo", XmlManagedMsg.PrimitiveType.Message, 15881035, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 12401728:
-                            return new XmlManagedMsg.Fdef("sysChangeColumns", XmlManagedMsg.PrimitiveType.String, ((12401728)), false, false);
+                            return new XmlManagedMsg.Fdef("sysChangeColumns", XmlManagedMsg.PrimitiveType.String, 12401728, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 2852349:
-                            return new XmlManagedMsg.Fdef("primaryKeyField", XmlManagedMsg.PrimitiveType.Message, ((2852349)), false, false);
+                            return new XmlManagedMsg.Fdef("primaryKeyField", XmlManagedMsg.PrimitiveType.Message, 2852349, false, false);
                         case 1491259:
-                            return new XmlManagedMsg.Fdef("sysChangeVersion", XmlManagedMsg.PrimitiveType.Int64, ((1491259)), false, false);
+                            return new XmlManagedMsg.Fdef("sysChangeVersion", XmlManagedMsg.PrimitiveType.Int64, 1491259, false, false);
                         default:
                             return null;
                     }
@@ -333,11 +333,11 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sysChangeVersion", XmlManagedMsg.PrimitiveType.Int64, ((1491259)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sysChangeColumns", XmlManagedMsg.PrimitiveType.String, ((12401728)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sysChangeOperation", XmlManagedMsg.PrimitiveType.String, ((6614282)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("primaryKeyField", XmlManagedMsg.PrimitiveType.Message, ((2852349)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("primaryKeyInfo", XmlManagedMsg.PrimitiveType.Message, ((15881035)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sysChangeVersion", XmlManagedMsg.PrimitiveType.Int64, 1491259, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sysChangeColumns", XmlManagedMsg.PrimitiveType.String, 12401728, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sysChangeOperation", XmlManagedMsg.PrimitiveType.String, 6614282, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("primaryKeyField", XmlManagedMsg.PrimitiveType.Message, 2852349, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("primaryKeyInfo", XmlManagedMsg.PrimitiveType.Message, 15881035, false, false));
             return fields;
         }
         

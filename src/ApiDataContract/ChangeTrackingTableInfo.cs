@@ -240,21 +240,21 @@ namespace ApiDataContract {
                 case 0:
                     switch (fieldId) {
                         case 2635510:
-                            return new XmlManagedMsg.Fdef("epochTime", XmlManagedMsg.PrimitiveType.String, ((2635510)), false, false);
+                            return new XmlManagedMsg.Fdef("epochTime", XmlManagedMsg.PrimitiveType.String, 2635510, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 6813464:
-                            return new XmlManagedMsg.Fdef("newVersion", XmlManagedMsg.PrimitiveType.Int64, ((6813464)), false, false);
+                            return new XmlManagedMsg.Fdef("newVersion", XmlManagedMsg.PrimitiveType.Int64, 6813464, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 3373707:
-                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false);
+                            return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                         default:
                             return null;
                     }
@@ -263,7 +263,7 @@ namespace ApiDataContract {
                         case 5848039:
                             // true marks ctRowList as a list field, matching the ListAttribute on
                             // the property.
-                            return new XmlManagedMsg.Fdef("ctRowList", XmlManagedMsg.PrimitiveType.Message, ((5848039)), true, false);
+                            return new XmlManagedMsg.Fdef("ctRowList", XmlManagedMsg.PrimitiveType.Message, 5848039, true, false);
                         default:
                             return null;
                     }
@@ -278,10 +278,10 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("epochTime", XmlManagedMsg.PrimitiveType.String, ((2635510)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("newVersion", XmlManagedMsg.PrimitiveType.Int64, ((6813464)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ctRowList", XmlManagedMsg.PrimitiveType.Message, ((5848039)), true, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("epochTime", XmlManagedMsg.PrimitiveType.String, 2635510, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("newVersion", XmlManagedMsg.PrimitiveType.Int64, 6813464, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ctRowList", XmlManagedMsg.PrimitiveType.Message, 5848039, true, false));
             return fields;
         }
         

@@ -44,7 +44,7 @@ public class CheckStoragePoolResponse : CSMessageBase {
     /// </summary>
     public bool responseFieldSpecified = false;
 
-    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("CheckStoragePoolResponse", "ApiDataContract", (int) 1981252752); }
+    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("CheckStoragePoolResponse", "ApiDataContract", 1981252752); }
 
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
         int MIWS_SwitchVar_Expression = fieldId % 10;

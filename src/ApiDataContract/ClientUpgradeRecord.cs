@@ -332,35 +332,35 @@ namespace ApiDataContract
             {
                 case "hostName":
                 {
-                    return(1232979);
+                    return 1232979;
                 }
                 case "reason":
                 {
-                    return(4559428);
+                    return 4559428;
                 }
                 case "clientId":
                 {
-                    return(2438726);
+                    return 2438726;
                 }
                 case "clientName":
                 {
-                    return(11732214);
+                    return 11732214;
                 }
                 case "osName":
                 {
-                    return(14903951);
+                    return 14903951;
                 }
                 case "reasonType":
                 {
-                    return(1233822);
+                    return 1233822;
                 }
                 case "softwareVersion":
                 {
-                    return(1014065);
+                    return 1014065;
                 }
                 default:
                 {
-                    return(0);
+                    return 0;
                 }
             }
         }

@@ -160,14 +160,14 @@ namespace ApiDataContract {
             switch (HASHCODE) {
                 case 4:
                     if ((fieldId==11240864)) {
-                        return new XmlManagedMsg.Fdef("arrayRootPath", ((XmlManagedMsg.PrimitiveType)(8)), ((11240864)), (false), (false));
+                        return new XmlManagedMsg.Fdef("arrayRootPath", ((XmlManagedMsg.PrimitiveType) 8), 11240864, (false), (false));
                     }
                     
                     break;
                     
                 case 9:
                     if ((fieldId==2366439)) {
-                        return new XmlManagedMsg.Fdef("elemFilter", ((XmlManagedMsg.PrimitiveType)(13)), ((2366439)), (true), (false));
+                        return new XmlManagedMsg.Fdef("elemFilter", ((XmlManagedMsg.PrimitiveType) 13), 2366439, (true), (false));
                     }
                     
                     break;
@@ -181,8 +181,8 @@ namespace ApiDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fDefs = 
                     new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// arrayRootPath is listed before elemFilter here, the reverse of the property order.
-			fDefs.Add(new XmlManagedMsg.Fdef("arrayRootPath", ((XmlManagedMsg.PrimitiveType)(8)), ((11240864)), (false), (false)));
-			fDefs.Add(new XmlManagedMsg.Fdef("elemFilter", ((XmlManagedMsg.PrimitiveType)(13)), ((2366439)), (true), (false)));
+			fDefs.Add(new XmlManagedMsg.Fdef("arrayRootPath", ((XmlManagedMsg.PrimitiveType) 8), 11240864, (false), (false)));
+			fDefs.Add(new XmlManagedMsg.Fdef("elemFilter", ((XmlManagedMsg.PrimitiveType) 13), 2366439, (true), (false)));
 			return fDefs;
         }
 

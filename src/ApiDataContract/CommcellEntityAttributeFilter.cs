@@ -241,21 +241,21 @@ namespace ApiDataContract {
             switch (HASHCODE) {
                 case 1:
                     if ((fieldId==7728231)) {
-                        return new XmlManagedMsg.Fdef("regEx", ((XmlManagedMsg.PrimitiveType)(8)), ((7728231)), (false), (false));
+                        return new XmlManagedMsg.Fdef("regEx", ((XmlManagedMsg.PrimitiveType) 8), 7728231, (false), (false));
                     }
                     
                     break;
                     
                 case 5:
                     if ((fieldId==7160025)) {
-                        return new XmlManagedMsg.Fdef("filterValue", ((XmlManagedMsg.PrimitiveType)(8)), ((7160025)), (true), (false));
+                        return new XmlManagedMsg.Fdef("filterValue", ((XmlManagedMsg.PrimitiveType) 8), 7160025, (true), (false));
                     }
                     
                     break;
                     
                 case 6:
                     if ((fieldId==217526)) {
-                        return new XmlManagedMsg.Fdef("attrPath", ((XmlManagedMsg.PrimitiveType)(8)), ((217526)), (false), (false));
+                        return new XmlManagedMsg.Fdef("attrPath", ((XmlManagedMsg.PrimitiveType) 8), 217526, (false), (false));
                     }
                     
                     break;
@@ -264,7 +264,7 @@ namespace ApiDataContract {
                     if ((fieldId==251769)) {
                         // filterOp alone has its last argument true and a type code of its own,
                         // marking it apart from the string fields.
-                        return new XmlManagedMsg.Fdef("filterOp", ((XmlManagedMsg.PrimitiveType)(17)), ((251769)), (false), (true));
+                        return new XmlManagedMsg.Fdef("filterOp", ((XmlManagedMsg.PrimitiveType) 17), 251769, (false), (true));
                     }
                     
                     break;
@@ -279,10 +279,10 @@ namespace ApiDataContract {
                     new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// Lists the fields in a different order from the properties and from the id buckets;
 			// consumers walking this list see regEx, attrPath, filterOp, filterValue.
-			fDefs.Add(new XmlManagedMsg.Fdef("regEx", ((XmlManagedMsg.PrimitiveType)(8)), ((7728231)), (false), (false)));
-			fDefs.Add(new XmlManagedMsg.Fdef("attrPath", ((XmlManagedMsg.PrimitiveType)(8)), ((217526)), (false), (false)));
-			fDefs.Add(new XmlManagedMsg.Fdef("filterOp", ((XmlManagedMsg.PrimitiveType)(17)), ((251769)), (false), (true)));
-			fDefs.Add(new XmlManagedMsg.Fdef("filterValue", ((XmlManagedMsg.PrimitiveType)(8)), ((7160025)), (true), (false)));
+			fDefs.Add(new XmlManagedMsg.Fdef("regEx", ((XmlManagedMsg.PrimitiveType) 8), 7728231, (false), (false)));
+			fDefs.Add(new XmlManagedMsg.Fdef("attrPath", ((XmlManagedMsg.PrimitiveType) 8), 217526, (false), (false)));
+			fDefs.Add(new XmlManagedMsg.Fdef("filterOp", ((XmlManagedMsg.PrimitiveType) 17), 251769, (false), (true)));
+			fDefs.Add(new XmlManagedMsg.Fdef("filterValue", ((XmlManagedMsg.PrimitiveType) 8), 7160025, (true), (false)));
 			return fDefs;
         }
 

@@ -110,7 +110,7 @@ namespace ApiDataContract {
                         // Same id as attrPath in CommcellEntityAttributeFilter, where it is a
                         // single string rather than a list; the id alone does not tell the two
                         // apart across classes.
-                        return new XmlManagedMsg.Fdef("attrPath", ((XmlManagedMsg.PrimitiveType)(8)), ((217526)), (true), (false));
+                        return new XmlManagedMsg.Fdef("attrPath", ((XmlManagedMsg.PrimitiveType) 8), 217526, (true), (false));
                     }
                     
                     break;
@@ -123,7 +123,7 @@ namespace ApiDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fDefs = 
                     new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fDefs.Add(new XmlManagedMsg.Fdef("attrPath", ((XmlManagedMsg.PrimitiveType)(8)), ((217526)), (true), (false)));
+			fDefs.Add(new XmlManagedMsg.Fdef("attrPath", ((XmlManagedMsg.PrimitiveType) 8), 217526, (true), (false)));
 			return fDefs;
         }
 

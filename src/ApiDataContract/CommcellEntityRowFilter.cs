@@ -183,7 +183,7 @@ public	string opType {
 
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int)10358560) {
+					if (fieldId == 10358560) {
 						// A null list yields a new empty list and false, so callers can iterate
 						// without a null check.
 						if (this.arrayElemFilter == null) { 
@@ -199,7 +199,7 @@ public	string opType {
 				}
 				
 					case 1: {
-					if (fieldId == (int)12335291) {
+					if (fieldId == 12335291) {
 						fieldValue = this.opType; 
 						return this.opTypeFieldSpecified;
 					}
@@ -207,7 +207,7 @@ public	string opType {
 				}
 				
 					case 2: {
-					if (fieldId == (int)2213212) {
+					if (fieldId == 2213212) {
 						if (this.commcellGUIDs == null) { 
 							fieldValue = new List<string>(); 
 							return false; 
@@ -221,7 +221,7 @@ public	string opType {
 				}
 				
 					case 3: {
-					if (fieldId == (int)13801673) {
+					if (fieldId == 13801673) {
 						if (this.attrFilter == null) { 
 							fieldValue = new List<CommcellEntityAttributeFilter>(); 
 							return false; 
@@ -235,7 +235,7 @@ public	string opType {
 				}
 				
 					case 9: {
-					if (fieldId == (int)14437549) {
+					if (fieldId == 14437549) {
 						if (this.companyGUIDs == null) { 
 							fieldValue = new List<string>(); 
 							return false; 
@@ -245,7 +245,7 @@ public	string opType {
 							return this.companyGUIDsFieldSpecified;
 						}
 					}
-					else if (fieldId == (int)5340259) {
+					else if (fieldId == 5340259) {
 						// String fields return their value as is, even when it is null, together
 						// with the specified flag.
 						fieldValue = this.arrayElemOpType; 
@@ -268,38 +268,38 @@ public	string opType {
 
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int)10358560) {
+					if (fieldId == 10358560) {
 						this.arrayElemFilter = (List<CommcellEntityArrayElemFilter>)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 1: {
-					if (fieldId == (int)12335291) {
+					if (fieldId == 12335291) {
 						this.opType = (string)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 2: {
-					if (fieldId == (int)2213212) {
+					if (fieldId == 2213212) {
 						this.commcellGUIDs = (List<string>)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 3: {
-					if (fieldId == (int)13801673) {
+					if (fieldId == 13801673) {
 						this.attrFilter = (List<CommcellEntityAttributeFilter>)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 9: {
-					if (fieldId == (int)14437549) {
+					if (fieldId == 14437549) {
 						this.companyGUIDs = (List<string>)     fieldValue ; 
 					}
-					else if (fieldId == (int)5340259) {
+					else if (fieldId == 5340259) {
 						this.arrayElemOpType = (string)     fieldValue ; 
 					}
 					break;
@@ -320,7 +320,7 @@ public	string opType {
 
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int)10358560) {
+					if (fieldId == 10358560) {
 						return new CommcellEntityArrayElemFilter();
 					}
 					return null;
@@ -328,7 +328,7 @@ public	string opType {
 				
 				
 					case 3: {
-					if (fieldId == (int)13801673) {
+					if (fieldId == 13801673) {
 						return new CommcellEntityAttributeFilter();
 					}
 					return null;
@@ -346,22 +346,22 @@ public	string opType {
 		public override int getNameToFieldId(string fieldName)
 		{
 			switch (fieldName) {	case "companyGUIDs": {
-					return (int)14437549;
+					return 14437549;
 				}
 				case "arrayElemOpType": {
-					return (int)5340259;
+					return 5340259;
 				}
 				case "opType": {
-					return (int)12335291;
+					return 12335291;
 				}
 				case "attrFilter": {
-					return (int)13801673;
+					return 13801673;
 				}
 				case "commcellGUIDs": {
-					return (int)2213212;
+					return 2213212;
 				}
 				case "arrayElemFilter": {
-					return (int)10358560;
+					return 10358560;
 				}
 				default: {
 					return 0;
@@ -376,7 +376,7 @@ public	string opType {
 		public override Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int) 10358560) {
+					if (fieldId == 10358560) {
 						return new Fdef
 							(
 								/* String name */ "arrayElemFilter", 
@@ -390,7 +390,7 @@ public	string opType {
 				}
 				
 					case 1: {
-					if (fieldId == (int) 12335291) {
+					if (fieldId == 12335291) {
 						return new Fdef
 							(
 								/* String name */ "opType", 
@@ -404,7 +404,7 @@ public	string opType {
 				}
 				
 					case 2: {
-					if (fieldId == (int) 2213212) {
+					if (fieldId == 2213212) {
 						return new Fdef
 							(
 								/* String name */ "commcellGUIDs", 
@@ -418,7 +418,7 @@ public	string opType {
 				}
 				
 					case 3: {
-					if (fieldId == (int) 13801673) {
+					if (fieldId == 13801673) {
 						return new Fdef
 							(
 								/* String name */ "attrFilter", 
@@ -432,7 +432,7 @@ public	string opType {
 				}
 				
 					case 9: {
-					if (fieldId == (int) 14437549) {
+					if (fieldId == 14437549) {
 						return new Fdef
 							(
 								/* String name */ "companyGUIDs", 
@@ -442,7 +442,7 @@ public	string opType {
 								/* bool isEnum */false
 							);
 					}
-					else if (fieldId == (int) 5340259) {
+					else if (fieldId == 5340259) {
 						return new Fdef
 							(
 								/* String name */ "arrayElemOpType", 
@@ -539,7 +539,7 @@ public	string opType {
 
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int)10358560) {
+					if (fieldId == 10358560) {
 						switch (attributeName) {
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("arrayElemFilter") {
@@ -561,7 +561,7 @@ public	string opType {
 				}
 				
 					case 1: {
-					if (fieldId == (int)12335291) {
+					if (fieldId == 12335291) {
 						switch (attributeName) {
 						case AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -575,7 +575,7 @@ public	string opType {
 				}
 				
 					case 2: {
-					if (fieldId == (int)2213212) {
+					if (fieldId == 2213212) {
 						switch (attributeName) {
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("commcellGUIDs") {
@@ -594,7 +594,7 @@ public	string opType {
 				}
 				
 					case 3: {
-					if (fieldId == (int)13801673) {
+					if (fieldId == 13801673) {
 						switch (attributeName) {
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("attrFilter") {
@@ -613,7 +613,7 @@ public	string opType {
 				}
 				
 					case 9: {
-					if (fieldId == (int)14437549) {
+					if (fieldId == 14437549) {
 						switch (attributeName) {
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("companyGUIDs") {
@@ -628,7 +628,7 @@ public	string opType {
 							return null;
 						};
 					}
-					else if (fieldId == (int)5340259) {
+					else if (fieldId == 5340259) {
 						switch (attributeName) {
 						case AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();

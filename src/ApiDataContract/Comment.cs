@@ -282,7 +282,7 @@ namespace ApiDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Comment", "ApiDataContract", ((int)(1994294847)));
+            return new XmlManagedMsg.Cdef("Comment", "ApiDataContract", 1994294847);
         }
         
         /// <summary>

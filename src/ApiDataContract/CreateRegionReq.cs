@@ -46,7 +46,7 @@ namespace ApiDataContract {
  {
  // The only field id, 4728564, ends in 4. Every other bucket returns false without touching
  // fieldValue.
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 0 :
      break;
@@ -89,7 +89,7 @@ namespace ApiDataContract {
  
  public override void setFieldValue(int fieldId, object fieldValue)
  {
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 4 :
      switch(fieldId) 
@@ -107,7 +107,7 @@ namespace ApiDataContract {
  
  public override object getElementInstance(int fieldId)
  {
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    default :
      return null;
@@ -129,7 +129,7 @@ namespace ApiDataContract {
  
  public override Fdef getFieldDef(int fieldId) 
  {
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 0 :
      break;
@@ -171,7 +171,7 @@ namespace ApiDataContract {
   public override System.Attribute getFieldAttribute(int fieldId, 
      AttributeEnum attributeName)
   {
-   switch (fieldId % (10))
+   switch (fieldId % 10)
    {
     case 4 :
      switch(fieldId)

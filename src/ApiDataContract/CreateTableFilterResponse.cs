@@ -54,7 +54,7 @@ namespace ApiDataContract
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CreateTableFilterResponse", @"ApiDataContract", (int)1980113035U);
+			return new XmlManagedMsg.Cdef("CreateTableFilterResponse", @"ApiDataContract", 1980113035);
 		}
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -111,7 +111,7 @@ namespace ApiDataContract
 			switch (fieldName)
 			{
 				case "filterId":
-					return (int)251571;
+					return 251571;
 				default:
 					// 0 means "no such field"; field ids are therefore never 0.
 					return 0;

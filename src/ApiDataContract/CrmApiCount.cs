@@ -110,7 +110,7 @@ namespace ApiDataContract {
                 switch (fieldId)
                 {
                 case 3035410:
-                    fieldValue = (object)this.bulk; 
+                    fieldValue = this.bulk; 
                     return bulkFieldSpecified;
                 }
                 break;
@@ -119,10 +119,10 @@ namespace ApiDataContract {
                 switch (fieldId)
                 {
                 case 2980655:
-                    fieldValue = (object)this.metadata; 
+                    fieldValue = this.metadata; 
                     return metadataFieldSpecified;
                 case 3535755:
-                    fieldValue = (object)this.soap; 
+                    fieldValue = this.soap; 
                     return soapFieldSpecified;
                 }
                 break;
@@ -130,7 +130,7 @@ namespace ApiDataContract {
                 switch (fieldId)
                 {
                 case 3496916:
-                    fieldValue = (object)this.rest; 
+                    fieldValue = this.rest; 
                     return restFieldSpecified;
                 }
                 break;

@@ -225,7 +225,7 @@ namespace ApiDataContract {
                                 // unset, even if the Specified flag is true. Callers can always
                                 // iterate the value they get back.
                                 if (files != null)
-                                    fieldValue = (object) files;
+                                    fieldValue = files;
                                 else
                                 {
                                     fieldValue = new System.Collections.Generic.List<ApiDataContract.CrmArchiveEntityStats>();
@@ -244,7 +244,7 @@ namespace ApiDataContract {
                                 // An int value is boxed into fieldValue even when the field is
                                 // unset. The return value is the only sign of whether the value is
                                 // real.
-                                fieldValue = (object) entitiesArchived;
+                                fieldValue = entitiesArchived;
                                 return entitiesArchivedFieldSpecified;
                             }
                         default:
@@ -258,11 +258,11 @@ namespace ApiDataContract {
                                 // A null storage yields a default instance and returns false, so
                                 // callers always receive a non-null object.
                                 if (storage != null)
-                                    fieldValue = (object) storage;
+                                    fieldValue = storage;
                                 else
                                 {
                                     ApiDataContract.CrmCloudStorageDetails newValue = new ApiDataContract.CrmCloudStorageDetails();
-                                    fieldValue = (object) newValue;
+                                    fieldValue = newValue;
                                     return false;
                                 }
                                 return storageFieldSpecified;
@@ -276,7 +276,7 @@ namespace ApiDataContract {
                         case 1295636:
                             {
                                 if (objects != null)
-                                    fieldValue = (object) objects;
+                                    fieldValue = objects;
                                 else
                                 {
                                     fieldValue = new System.Collections.Generic.List<ApiDataContract.CrmArchiveEntityStats>();
@@ -292,7 +292,7 @@ namespace ApiDataContract {
                     {
                         case 12277828:
                             {
-                                fieldValue = (object) recordsArchived;
+                                fieldValue = recordsArchived;
                                 return recordsArchivedFieldSpecified;
                             }
                         default:
@@ -303,7 +303,7 @@ namespace ApiDataContract {
                     {
                         case 13758329:
                             {
-                                fieldValue = (object) filesArchived;
+                                fieldValue = filesArchived;
                                 return filesArchivedFieldSpecified;
                             }
                         default:

@@ -70,7 +70,7 @@ namespace ApiDataContract {
                 case 3575610:
                     // Boxes the enum. Returns false when the type is unset, even though fieldValue
                     // then holds the default value.
-                    fieldValue = (object)this.type; 
+                    fieldValue = this.type; 
                     return typeFieldSpecified;
                 }
                 break;
@@ -78,7 +78,7 @@ namespace ApiDataContract {
                 switch (fieldId)
                 {
                 case 3373707:
-                    fieldValue = (object)this.name; 
+                    fieldValue = this.name; 
                     return nameFieldSpecified;
                 }
                 break;

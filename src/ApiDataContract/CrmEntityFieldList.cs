@@ -52,7 +52,7 @@ namespace ApiDataContract {
                         fieldValue = new List<CrmEntityField>();
                         return false;
                     }
-                    fieldValue = (object)this.fields; 
+                    fieldValue = this.fields; 
                     return fieldsFieldSpecified;
                 }
                 break;

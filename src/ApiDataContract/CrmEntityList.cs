@@ -51,7 +51,7 @@ namespace ApiDataContract {
                         fieldValue = new List<string>();
                         return false;
                     }
-                    fieldValue = (object)this.entities; 
+                    fieldValue = this.entities; 
                     return entitiesFieldSpecified;
                 }
                 break;

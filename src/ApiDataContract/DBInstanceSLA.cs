@@ -164,11 +164,11 @@ namespace ApiDataContract
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
 			switch (fieldName) {
-			case "totalBackupSize": return (15043399);
-			case "totalInstances": return (10465178);
-			case "status": return (13488114);
+			case "totalBackupSize": return 15043399;
+			case "totalInstances": return 10465178;
+			case "status": return 13488114;
 			}
-			return(0);
+			return 0;
 		}
         
         public override Fdef getFieldDef(int fieldId) {

@@ -154,11 +154,11 @@ namespace ApiDataContract
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
 			switch (fieldName) {
-			case "appTypeId": return (6306678);
-			case "workloadId": return (15049458);
-			case "sla": return (113960);
+			case "appTypeId": return 6306678;
+			case "workloadId": return 15049458;
+			case "sla": return 113960;
 			}
-			return(0);
+			return 0;
 		}
         
         public override Fdef getFieldDef(int fieldId) {

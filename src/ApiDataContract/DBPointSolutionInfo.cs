@@ -188,7 +188,7 @@ namespace ApiDataContract {
                 if (fieldId == 14903951) {
                     // String fields have no null substitute. A null string is returned as null
                     // together with its Specified flag.
-                    fieldValue = ((object)(this.osName));
+                    fieldValue = this.osName;
                     return osNameFieldSpecified;
                 }
                 break;
@@ -210,13 +210,13 @@ namespace ApiDataContract {
                     return entityInfoFieldSpecified;
                 }
                 if (fieldId == 542063) {
-                    fieldValue = ((object)(this.instanceType));
+                    fieldValue = this.instanceType;
                     return instanceTypeFieldSpecified;
                 }
                 break;
             case 4:
                 if (fieldId == 15105854) {
-                    fieldValue = ((object)(this.osType));
+                    fieldValue = this.osType;
                     return osTypeFieldSpecified;
                 }
                 break;

@@ -170,7 +170,7 @@ namespace ApiDataContract {
 				case 2:
 					switch (fieldId) {
 						case 10147482:
-							return (AppDataContract.WeekOfTheMonth)(0);
+							return (AppDataContract.WeekOfTheMonth) 0;
 						default:
 							return null;
 					}
@@ -209,28 +209,28 @@ namespace ApiDataContract {
 				case 2:
 					switch (fieldId) {
 						case 10147482:
-							return new XmlManagedMsg.Fdef("weekOfTheMonth", XmlManagedMsg.PrimitiveType.ENUM, ((10147482)), true, true);
+							return new XmlManagedMsg.Fdef("weekOfTheMonth", XmlManagedMsg.PrimitiveType.ENUM, 10147482, true, true);
 						default:
 							return null;
 					}
 				case 3:
 					switch (fieldId) {
 						case 1411663:
-							return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.LONG, ((1411663)), false, false);
+							return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.LONG, 1411663, false, false);
 						default:
 							return null;
 					}
 				case 4:
 					switch (fieldId) {
 						case 3369544:
-							return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.LONG, ((3369544)), false, false);
+							return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.LONG, 3369544, false, false);
 						default:
 							return null;
 					}
 				case 9:
 					switch (fieldId) {
 						case 7645479:
-							return new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.ENUM, ((7645479)), true, true);
+							return new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.ENUM, 7645479, true, true);
 						default:
 							return null;
 					}
@@ -245,10 +245,10 @@ namespace ApiDataContract {
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields () {
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.LONG, ((1411663)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.LONG, ((3369544)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("weekOfTheMonth", XmlManagedMsg.PrimitiveType.ENUM, ((10147482)), true, true));
-			list.Add(new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.ENUM, ((7645479)), true, true));
+			list.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.LONG, 1411663, false, false));
+			list.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.LONG, 3369544, false, false));
+			list.Add(new XmlManagedMsg.Fdef("weekOfTheMonth", XmlManagedMsg.PrimitiveType.ENUM, 10147482, true, true));
+			list.Add(new XmlManagedMsg.Fdef("dayOfWeek", XmlManagedMsg.PrimitiveType.ENUM, 7645479, true, true));
 			return list;
 		}
 

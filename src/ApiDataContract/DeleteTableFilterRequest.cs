@@ -50,7 +50,7 @@ namespace ApiDataContract
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DeleteTableFilterRequest", @"ApiDataContract", (int)1991306228U);
+			return new XmlManagedMsg.Cdef("DeleteTableFilterRequest", @"ApiDataContract", 1991306228);
 		}
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -111,7 +111,7 @@ namespace ApiDataContract
 			switch (fieldName)
 			{
 				case "filter":
-					return (int)576376;
+					return 576376;
 				default:
 					// Returns 0 for unknown names, so no field may use id 0.
 					return 0;

@@ -465,43 +465,43 @@ namespace ApiDataContract
                 case 0:
                     if (fieldId == 3575610)
                     {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.@string, ((3575610)), false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.@string, 3575610, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 6402141)
                     {
-                        return new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.@int, ((6402141)), false, false);
+                        return new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.@int, 6402141, false, false);
                     }
                     else if (fieldId == 12006521)
                     {
-                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.@string, ((12006521)), false, false);
+                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.@string, 12006521, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 4912612)
                     {
-                        return new XmlManagedMsg.Fdef("oldLineNumber", XmlManagedMsg.PrimitiveType.@int, ((4912612)), false, false);
+                        return new XmlManagedMsg.Fdef("oldLineNumber", XmlManagedMsg.PrimitiveType.@int, 4912612, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 9664373)
                     {
-                        return new XmlManagedMsg.Fdef("isDelete", XmlManagedMsg.PrimitiveType.@bool, ((9664373)), false, false);
+                        return new XmlManagedMsg.Fdef("isDelete", XmlManagedMsg.PrimitiveType.@bool, 9664373, false, false);
                     }
                     else if (fieldId == 10335363)
                     {
-                        return new XmlManagedMsg.Fdef("isInsert", XmlManagedMsg.PrimitiveType.@bool, ((10335363)), false, false);
+                        return new XmlManagedMsg.Fdef("isInsert", XmlManagedMsg.PrimitiveType.@bool, 10335363, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3387057)
                     {
-                        return new XmlManagedMsg.Fdef("isNormal", XmlManagedMsg.PrimitiveType.@bool, ((3387057)), false, false);
+                        return new XmlManagedMsg.Fdef("isNormal", XmlManagedMsg.PrimitiveType.@bool, 3387057, false, false);
                     }
                     else if (fieldId == 15052317)
                     {
-                        return new XmlManagedMsg.Fdef("newLineNumber", XmlManagedMsg.PrimitiveType.@int, ((15052317)), false, false);
+                        return new XmlManagedMsg.Fdef("newLineNumber", XmlManagedMsg.PrimitiveType.@int, 15052317, false, false);
                     }
                     break;
             }
@@ -515,14 +515,14 @@ namespace ApiDataContract
             // The capacity of 8 matches the eight fields. A new field must be added here as well
             // as in each switch.
             List<XmlManagedMsg.Fdef> returnList = new List<XmlManagedMsg.Fdef>(8);
-            returnList.Add(new XmlManagedMsg.Fdef("isNormal", XmlManagedMsg.PrimitiveType.@bool, ((3387057)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("isDelete", XmlManagedMsg.PrimitiveType.@bool, ((9664373)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("newLineNumber", XmlManagedMsg.PrimitiveType.@int, ((15052317)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.@int, ((6402141)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.@string, ((3575610)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.@string, ((12006521)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("oldLineNumber", XmlManagedMsg.PrimitiveType.@int, ((4912612)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("isInsert", XmlManagedMsg.PrimitiveType.@bool, ((10335363)), false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("isNormal", XmlManagedMsg.PrimitiveType.@bool, 3387057, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("isDelete", XmlManagedMsg.PrimitiveType.@bool, 9664373, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("newLineNumber", XmlManagedMsg.PrimitiveType.@int, 15052317, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("lineNumber", XmlManagedMsg.PrimitiveType.@int, 6402141, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.@string, 3575610, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.@string, 12006521, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("oldLineNumber", XmlManagedMsg.PrimitiveType.@int, 4912612, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("isInsert", XmlManagedMsg.PrimitiveType.@bool, 10335363, false, false));
             return returnList;
         }
 

@@ -408,35 +408,35 @@ namespace ApiDataContract
                 case 0:
                     if (fieldId == 4556480)
                     {
-                        return new XmlManagedMsg.Fdef("isPlain", XmlManagedMsg.PrimitiveType.@bool, ((4556480)), false, false);
+                        return new XmlManagedMsg.Fdef("isPlain", XmlManagedMsg.PrimitiveType.@bool, 4556480, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 12006521)
                     {
-                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.@string, ((12006521)), false, false);
+                        return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.@string, 12006521, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 13136152)
                     {
-                        return new XmlManagedMsg.Fdef("oldLines", XmlManagedMsg.PrimitiveType.@int, ((13136152)), false, false);
+                        return new XmlManagedMsg.Fdef("oldLines", XmlManagedMsg.PrimitiveType.@int, 13136152, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 7286434)
                     {
-                        return new XmlManagedMsg.Fdef("newStart", XmlManagedMsg.PrimitiveType.@int, ((7286434)), false, false);
+                        return new XmlManagedMsg.Fdef("newStart", XmlManagedMsg.PrimitiveType.@int, 7286434, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 3139195)
                     {
-                        return new XmlManagedMsg.Fdef("oldStart", XmlManagedMsg.PrimitiveType.@int, ((3139195)), false, false);
+                        return new XmlManagedMsg.Fdef("oldStart", XmlManagedMsg.PrimitiveType.@int, 3139195, false, false);
                     }
                     else if (fieldId == 506175)
                     {
-                        return new XmlManagedMsg.Fdef("newLines", XmlManagedMsg.PrimitiveType.@int, ((506175)), false, false);
+                        return new XmlManagedMsg.Fdef("newLines", XmlManagedMsg.PrimitiveType.@int, 506175, false, false);
                     }
                     break;
                 case 9:
@@ -444,7 +444,7 @@ namespace ApiDataContract
                     {
                         // The true argument sets changes apart from the scalar fields, which all
                         // pass false here. It is the only list-typed field.
-                        return new XmlManagedMsg.Fdef("changes", XmlManagedMsg.PrimitiveType.list, ((746179)), true, false);
+                        return new XmlManagedMsg.Fdef("changes", XmlManagedMsg.PrimitiveType.list, 746179, true, false);
                     }
                     break;
             }
@@ -457,13 +457,13 @@ namespace ApiDataContract
             // The capacity of 7 matches the seven fields. The order here differs from the field
             // declaration order, so callers should not rely on position.
             List<XmlManagedMsg.Fdef> returnList = new List<XmlManagedMsg.Fdef>(7);
-            returnList.Add(new XmlManagedMsg.Fdef("oldLines", XmlManagedMsg.PrimitiveType.@int, ((13136152)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("oldStart", XmlManagedMsg.PrimitiveType.@int, ((3139195)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("isPlain", XmlManagedMsg.PrimitiveType.@bool, ((4556480)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("newLines", XmlManagedMsg.PrimitiveType.@int, ((506175)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("newStart", XmlManagedMsg.PrimitiveType.@int, ((7286434)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.@string, ((12006521)), false, false));
-            returnList.Add(new XmlManagedMsg.Fdef("changes", XmlManagedMsg.PrimitiveType.list, ((746179)), true, false));
+            returnList.Add(new XmlManagedMsg.Fdef("oldLines", XmlManagedMsg.PrimitiveType.@int, 13136152, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("oldStart", XmlManagedMsg.PrimitiveType.@int, 3139195, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("isPlain", XmlManagedMsg.PrimitiveType.@bool, 4556480, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("newLines", XmlManagedMsg.PrimitiveType.@int, 506175, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("newStart", XmlManagedMsg.PrimitiveType.@int, 7286434, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.@string, 12006521, false, false));
+            returnList.Add(new XmlManagedMsg.Fdef("changes", XmlManagedMsg.PrimitiveType.list, 746179, true, false));
             return returnList;
         }
 

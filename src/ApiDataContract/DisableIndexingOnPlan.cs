@@ -99,7 +99,7 @@ namespace ApiDataContract {
         /// Fixed class identifier known to the message layer. It must not change.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DisableIndexingOnPlan", "ApiDataContract", ((int) (1979925632)));
+            return new XmlManagedMsg.Cdef("DisableIndexingOnPlan", "ApiDataContract", 1979925632);
         }
         
         /// <summary>
@@ -107,21 +107,21 @@ namespace ApiDataContract {
         /// gives 7. Each bucket holds exactly one field here.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (2)):
-                    if ((fieldId == ((int) (14423632)))) {
+            switch ((fieldId % 10)) {
+                case 2:
+                    if ((fieldId == 14423632)) {
                         fieldValue = this.updatePlanDetails;
                         return this.updatePlanDetailsFieldSpecified;
                     }
                     break;
-                case ((int) (3)):
-                    if ((fieldId == ((int) (6551253)))) {
+                case 3:
+                    if ((fieldId == 6551253)) {
                         fieldValue = this.updateEntityAssociation;
                         return this.updateEntityAssociationFieldSpecified;
                     }
                     break;
-                case ((int) (7)):
-                    if ((fieldId == ((int) (3443497)))) {
+                case 7:
+                    if ((fieldId == 3443497)) {
                         // When plan is null, the caller receives a new empty PlanEntity and false,
                         // so it never sees null.
                         if ((this.plan == null)) {
@@ -141,19 +141,19 @@ namespace ApiDataContract {
         /// for a bool, throws during the cast.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (2)):
-                    if ((fieldId == ((int) (14423632)))) {
+            switch ((fieldId % 10)) {
+                case 2:
+                    if ((fieldId == 14423632)) {
                         this.updatePlanDetails = ((bool) (fieldValue));
                     }
                     break;
-                case ((int) (3)):
-                    if ((fieldId == ((int) (6551253)))) {
+                case 3:
+                    if ((fieldId == 6551253)) {
                         this.updateEntityAssociation = ((bool) (fieldValue));
                     }
                     break;
-                case ((int) (7)):
-                    if ((fieldId == ((int) (3443497)))) {
+                case 7:
+                    if ((fieldId == 3443497)) {
                         this.plan = ((CvEntitiesDataContract.PlanEntity) (fieldValue));
                     }
                     break;
@@ -170,11 +170,11 @@ namespace ApiDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "updateEntityAssociation":
-                    return ((int) (6551253));
+                    return 6551253;
                 case "updatePlanDetails":
-                    return ((int) (14423632));
+                    return 14423632;
                 case "plan":
-                    return ((int) (3443497));
+                    return 3443497;
                 default:
                     return 0;
             }
@@ -184,20 +184,20 @@ namespace ApiDataContract {
         /// Returns null for an id that is not defined here.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (2)):
-                    if ((fieldId == ((int) (14423632)))) {
-                        return new XmlManagedMsg.Fdef("updatePlanDetails", (PrimitiveType.IMWS_bool), ((14423632)), false, false);
+            switch ((fieldId % 10)) {
+                case 2:
+                    if ((fieldId == 14423632)) {
+                        return new XmlManagedMsg.Fdef("updatePlanDetails", (PrimitiveType.IMWS_bool), 14423632, false, false);
                     }
                     break;
-                case ((int) (3)):
-                    if ((fieldId == ((int) (6551253)))) {
-                        return new XmlManagedMsg.Fdef("updateEntityAssociation", (PrimitiveType.IMWS_bool), ((6551253)), false, false);
+                case 3:
+                    if ((fieldId == 6551253)) {
+                        return new XmlManagedMsg.Fdef("updateEntityAssociation", (PrimitiveType.IMWS_bool), 6551253, false, false);
                     }
                     break;
-                case ((int) (7)):
-                    if ((fieldId == ((int) (3443497)))) {
-                        return new XmlManagedMsg.Fdef("plan", (PrimitiveType.IMWS_class), ((3443497)), false, false);
+                case 7:
+                    if ((fieldId == 3443497)) {
+                        return new XmlManagedMsg.Fdef("plan", (PrimitiveType.IMWS_class), 3443497, false, false);
                     }
                     break;
             }
@@ -209,9 +209,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("updateEntityAssociation", (PrimitiveType.IMWS_bool), ((6551253)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("updatePlanDetails", (PrimitiveType.IMWS_bool), ((14423632)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("plan", (PrimitiveType.IMWS_class), ((3443497)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("updateEntityAssociation", (PrimitiveType.IMWS_bool), 6551253, false, false));
+            result.Add(new XmlManagedMsg.Fdef("updatePlanDetails", (PrimitiveType.IMWS_bool), 14423632, false, false));
+            result.Add(new XmlManagedMsg.Fdef("plan", (PrimitiveType.IMWS_class), 3443497, false, false));
             return result;
         }
         
@@ -220,9 +220,9 @@ namespace ApiDataContract {
         /// unqualified XmlElement and DataMember. Any other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (2)):
-                    if ((fieldId == ((int) (14423632)))) {
+            switch ((fieldId % 10)) {
+                case 2:
+                    if ((fieldId == 14423632)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -232,8 +232,8 @@ namespace ApiDataContract {
                         return null;
                     }
                     break;
-                case ((int) (3)):
-                    if ((fieldId == ((int) (6551253)))) {
+                case 3:
+                    if ((fieldId == 6551253)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -243,8 +243,8 @@ namespace ApiDataContract {
                         return null;
                     }
                     break;
-                case ((int) (7)):
-                    if ((fieldId == ((int) (3443497)))) {
+                case 7:
+                    if ((fieldId == 3443497)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {

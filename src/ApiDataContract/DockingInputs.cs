@@ -979,108 +979,108 @@ namespace ApiDataContract
                 case 0:
                     if (fieldId == 7666180)
                     {
-                        return new XmlManagedMsg.Fdef("proxyClientName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((7666180)), false, false);
+                        return new XmlManagedMsg.Fdef("proxyClientName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 7666180, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 9248871)
                     {
-                        return new XmlManagedMsg.Fdef("httpProxyPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9248871)), false, false);
+                        return new XmlManagedMsg.Fdef("httpProxyPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 9248871, false, false);
                     }
                     if (fieldId == 82481)
                     {
-                        return new XmlManagedMsg.Fdef("csFirewallPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((82481)), false, false);
+                        return new XmlManagedMsg.Fdef("csFirewallPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 82481, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 3620592)
                     {
-                        return new XmlManagedMsg.Fdef("indexGatewayWebServerClient", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((3620592)), false, false);
+                        return new XmlManagedMsg.Fdef("indexGatewayWebServerClient", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3620592, false, false);
                     }
                     if (fieldId == 7561212)
                     {
-                        return new XmlManagedMsg.Fdef("csFRVersion", XmlManagedMsg.PrimitiveType.TYPE_INT32, ((7561212)), false, false);
+                        return new XmlManagedMsg.Fdef("csFRVersion", XmlManagedMsg.PrimitiveType.TYPE_INT32, 7561212, false, false);
                     }
                     if (fieldId == 10392552)
                     {
-                        return new XmlManagedMsg.Fdef("storageClassName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((10392552)), false, false);
+                        return new XmlManagedMsg.Fdef("storageClassName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10392552, false, false);
                     }
                     if (fieldId == 1808492)
                     {
-                        return new XmlManagedMsg.Fdef("csCredentials", XmlManagedMsg.PrimitiveType.TYPE_COMPOSITE, ((1808492)), false, false);
+                        return new XmlManagedMsg.Fdef("csCredentials", XmlManagedMsg.PrimitiveType.TYPE_COMPOSITE, 1808492, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 10416143)
                     {
-                        return new XmlManagedMsg.Fdef("proxyPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((10416143)), false, false);
+                        return new XmlManagedMsg.Fdef("proxyPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10416143, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 11732214)
                     {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((11732214)), false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 11732214, false, false);
                     }
                     if (fieldId == 15279344)
                     {
-                        return new XmlManagedMsg.Fdef("authJobId", XmlManagedMsg.PrimitiveType.TYPE_INT32, ((15279344)), false, false);
+                        return new XmlManagedMsg.Fdef("authJobId", XmlManagedMsg.PrimitiveType.TYPE_INT32, 15279344, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 13092365)
                     {
-                        return new XmlManagedMsg.Fdef("indexGatewayWebServerHost", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((13092365)), false, false);
+                        return new XmlManagedMsg.Fdef("indexGatewayWebServerHost", XmlManagedMsg.PrimitiveType.TYPE_STRING, 13092365, false, false);
                     }
                     if (fieldId == 4894945)
                     {
-                        return new XmlManagedMsg.Fdef("proxyHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((4894945)), false, false);
+                        return new XmlManagedMsg.Fdef("proxyHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4894945, false, false);
                     }
                     if (fieldId == 16022875)
                     {
-                        return new XmlManagedMsg.Fdef("pelvevelInstance", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((16022875)), false, false);
+                        return new XmlManagedMsg.Fdef("pelvevelInstance", XmlManagedMsg.PrimitiveType.TYPE_STRING, 16022875, false, false);
                     }
                     if (fieldId == 14776215)
                     {
                         // Wire type is TYPE_UINT8, while the property itself is a bool.
-                        return new XmlManagedMsg.Fdef("isFirewallEnabled", XmlManagedMsg.PrimitiveType.TYPE_UINT8, ((14776215)), false, false);
+                        return new XmlManagedMsg.Fdef("isFirewallEnabled", XmlManagedMsg.PrimitiveType.TYPE_UINT8, 14776215, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 7927097)
                     {
-                        return new XmlManagedMsg.Fdef("httpProxyHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((7927097)), false, false);
+                        return new XmlManagedMsg.Fdef("httpProxyHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 7927097, false, false);
                     }
                     if (fieldId == 5696437)
                     {
-                        return new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((5696437)), false, false);
+                        return new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5696437, false, false);
                     }
                     if (fieldId == 1167587)
                     {
-                        return new XmlManagedMsg.Fdef("csHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((1167587)), false, false);
+                        return new XmlManagedMsg.Fdef("csHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1167587, false, false);
                     }
                     if (fieldId == 1890287)
                     {
-                        return new XmlManagedMsg.Fdef("indexGatewayWebServerIISPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((1890287)), false, false);
+                        return new XmlManagedMsg.Fdef("indexGatewayWebServerIISPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1890287, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 5421428)
                     {
-                        return new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((5421428)), false, false);
+                        return new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5421428, false, false);
                     }
                     if (fieldId == 8714508)
                     {
-                        return new XmlManagedMsg.Fdef("clientFirewallPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((8714508)), false, false);
+                        return new XmlManagedMsg.Fdef("clientFirewallPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 8714508, false, false);
                     }
                     if (fieldId == 10562878)
                     {
-                        return new XmlManagedMsg.Fdef("clientHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((10562878)), false, false);
+                        return new XmlManagedMsg.Fdef("clientHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10562878, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6898459)
                     {
-                        return new XmlManagedMsg.Fdef("csName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((6898459)), false, false);
+                        return new XmlManagedMsg.Fdef("csName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6898459, false, false);
                     }
                     return null;
                 default:
@@ -1095,28 +1095,28 @@ namespace ApiDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("httpProxyHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((7927097)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((5696437)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((11732214)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((5421428)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("indexGatewayWebServerClient", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((3620592)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("clientFirewallPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((8714508)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("httpProxyPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((9248871)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("indexGatewayWebServerHost", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((13092365)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("proxyHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((4894945)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("pelvevelInstance", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((16022875)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("csFRVersion", XmlManagedMsg.PrimitiveType.TYPE_INT32, ((7561212)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("csFirewallPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((82481)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("proxyClientName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((7666180)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("proxyPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((10416143)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("csName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((6898459)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("csHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((1167587)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("indexGatewayWebServerIISPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((1890287)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("isFirewallEnabled", XmlManagedMsg.PrimitiveType.TYPE_UINT8, ((14776215)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("storageClassName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((10392552)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("authJobId", XmlManagedMsg.PrimitiveType.TYPE_INT32, ((15279344)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("clientHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, ((10562878)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("csCredentials", XmlManagedMsg.PrimitiveType.TYPE_COMPOSITE, ((1808492)), false, false));
+            ret.Add(new XmlManagedMsg.Fdef("httpProxyHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 7927097, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5696437, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 11732214, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.TYPE_STRING, 5421428, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("indexGatewayWebServerClient", XmlManagedMsg.PrimitiveType.TYPE_STRING, 3620592, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("clientFirewallPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 8714508, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("httpProxyPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 9248871, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("indexGatewayWebServerHost", XmlManagedMsg.PrimitiveType.TYPE_STRING, 13092365, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("proxyHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 4894945, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("pelvevelInstance", XmlManagedMsg.PrimitiveType.TYPE_STRING, 16022875, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("csFRVersion", XmlManagedMsg.PrimitiveType.TYPE_INT32, 7561212, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("csFirewallPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 82481, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("proxyClientName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 7666180, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("proxyPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10416143, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("csName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6898459, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("csHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1167587, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("indexGatewayWebServerIISPort", XmlManagedMsg.PrimitiveType.TYPE_STRING, 1890287, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("isFirewallEnabled", XmlManagedMsg.PrimitiveType.TYPE_UINT8, 14776215, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("storageClassName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10392552, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("authJobId", XmlManagedMsg.PrimitiveType.TYPE_INT32, 15279344, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("clientHostName", XmlManagedMsg.PrimitiveType.TYPE_STRING, 10562878, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("csCredentials", XmlManagedMsg.PrimitiveType.TYPE_COMPOSITE, 1808492, false, false));
             return ret;
         }
         /// <summary>

@@ -796,7 +796,7 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id is fixed and must match what the messaging layer expects for
             // EdgeActivity.
-            return new XmlManagedMsg.Cdef("EdgeActivity","ApiDataContract", (int)1995049996);
+            return new XmlManagedMsg.Cdef("EdgeActivity","ApiDataContract", 1995049996);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -805,43 +805,43 @@ namespace ApiDataContract {
             // must go in the case for its own last digit, or it is never matched here.
             switch (fieldId % 10) {
             case 0:
-                if (fieldId == (int)3575610) {
+                if (fieldId == 3575610) {
                     fieldValue =  this.type;
                     return this.typeFieldSpecified;
                 }
-                if (fieldId == (int)5298140) {
+                if (fieldId == 5298140) {
                     fieldValue =  this.oldParentName;
                     return this.oldParentNameFieldSpecified;
                 }
-                if (fieldId == (int)4969890) {
+                if (fieldId == 4969890) {
                     fieldValue =  this.userDisplayName;
                     return this.userDisplayNameFieldSpecified;
                 }
-                if (fieldId == (int)11786140) {
+                if (fieldId == 11786140) {
                     fieldValue =  this.canReshare;
                     return this.canReshareFieldSpecified;
                 }
-                if (fieldId == (int)15536410) {
+                if (fieldId == 15536410) {
                     fieldValue =  this.associatedShares;
                     return this.associatedSharesFieldSpecified;
                 }
                 break;
             case 1:
-                if (fieldId == (int)14382991) {
+                if (fieldId == 14382991) {
                     fieldValue =  this.isDeleted;
                     return this.isDeletedFieldSpecified;
                 }
                 break;
             case 2:
-                if (fieldId == (int)14729582) {
+                if (fieldId == 14729582) {
                     fieldValue =  this.oldFileName;
                     return this.oldFileNameFieldSpecified;
                 }
-                if (fieldId == (int)2737212) {
+                if (fieldId == 2737212) {
                     fieldValue =  this.itemGuid;
                     return this.itemGuidFieldSpecified;
                 }
-                if (fieldId == (int)2725362) {
+                if (fieldId == 2725362) {
                     // A null shareExpiry is reported as unset even if its Specified flag is true,
                     // and the caller gets an empty CVDate instead of null.
                     if ( this.shareExpiry == null) {
@@ -851,23 +851,23 @@ namespace ApiDataContract {
                     fieldValue =  this.shareExpiry;
                     return this.shareExpiryFieldSpecified;
                 }
-                if (fieldId == (int)1579252) {
+                if (fieldId == 1579252) {
                     fieldValue =  this.userGuid;
                     return this.userGuidFieldSpecified;
                 }
-                if (fieldId == (int)11613962) {
+                if (fieldId == 11613962) {
                     fieldValue =  this.shareName;
                     return this.shareNameFieldSpecified;
                 }
                 break;
             case 3:
-                if (fieldId == (int)853993) {
+                if (fieldId == 853993) {
                     fieldValue =  this.itemModifiedTime;
                     return this.itemModifiedTimeFieldSpecified;
                 }
                 break;
             case 4:
-                if (fieldId == (int)10375694) {
+                if (fieldId == 10375694) {
                     // A null shareIdNames is reported as unset even if its Specified flag is true,
                     // and the caller gets an empty ShareIdNames instead of null.
                     if ( this.shareIdNames == null) {
@@ -877,79 +877,79 @@ namespace ApiDataContract {
                     fieldValue =  this.shareIdNames;
                     return this.shareIdNamesFieldSpecified;
                 }
-                if (fieldId == (int)9142044) {
+                if (fieldId == 9142044) {
                     fieldValue =  this.appId;
                     return this.appIdFieldSpecified;
                 }
-                if (fieldId == (int)1768694) {
+                if (fieldId == 1768694) {
                     fieldValue =  this.userName;
                     return this.userNameFieldSpecified;
                 }
-                if (fieldId == (int)2829894) {
+                if (fieldId == 2829894) {
                     fieldValue =  this.userId;
                     return this.userIdFieldSpecified;
                 }
                 break;
             case 5:
-                if (fieldId == (int)11270185) {
+                if (fieldId == 11270185) {
                     fieldValue =  this.commcellId;
                     return this.commcellIdFieldSpecified;
                 }
-                if (fieldId == (int)11815865) {
+                if (fieldId == 11815865) {
                     fieldValue =  this.shareType;
                     return this.shareTypeFieldSpecified;
                 }
-                if (fieldId == (int)3447375) {
+                if (fieldId == 3447375) {
                     fieldValue =  this.shareOwnerId;
                     return this.shareOwnerIdFieldSpecified;
                 }
                 break;
             case 6:
-                if (fieldId == (int)2438726) {
+                if (fieldId == 2438726) {
                     fieldValue =  this.clientId;
                     return this.clientIdFieldSpecified;
                 }
-                if (fieldId == (int)2986456) {
+                if (fieldId == 2986456) {
                     fieldValue =  this.itemPath;
                     return this.itemPathFieldSpecified;
                 }
-                if (fieldId == (int)2369116) {
+                if (fieldId == 2369116) {
                     fieldValue =  this.activitytime;
                     return this.activitytimeFieldSpecified;
                 }
                 break;
             case 7:
-                if (fieldId == (int)8787717) {
+                if (fieldId == 8787717) {
                     fieldValue =  this.sizeInBytes;
                     return this.sizeInBytesFieldSpecified;
                 }
-                if (fieldId == (int)850817) {
+                if (fieldId == 850817) {
                     fieldValue =  this.versionGuid;
                     return this.versionGuidFieldSpecified;
                 }
-                if (fieldId == (int)13406677) {
+                if (fieldId == 13406677) {
                     fieldValue =  this.createdTime;
                     return this.createdTimeFieldSpecified;
                 }
-                if (fieldId == (int)6598227) {
+                if (fieldId == 6598227) {
                     fieldValue =  this.parentGuid;
                     return this.parentGuidFieldSpecified;
                 }
                 break;
             case 8:
-                if (fieldId == (int)5108698) {
+                if (fieldId == 5108698) {
                     fieldValue =  this.oldParentGuid;
                     return this.oldParentGuidFieldSpecified;
                 }
-                if (fieldId == (int)7396698) {
+                if (fieldId == 7396698) {
                     fieldValue =  this.shareId;
                     return this.shareIdFieldSpecified;
                 }
-                if (fieldId == (int)9047608) {
+                if (fieldId == 9047608) {
                     fieldValue =  this.isFolder;
                     return this.isFolderFieldSpecified;
                 }
-                if (fieldId == (int)11256478) {
+                if (fieldId == 11256478) {
                     // A null list is reported as unset even if its Specified flag is true, and the
                     // caller gets an empty list, so callers can iterate it without a null check.
                     if ( this.sharedUserInfo == null) {
@@ -961,27 +961,27 @@ namespace ApiDataContract {
                 }
                 break;
             case 9:
-                if (fieldId == (int)1232979) {
+                if (fieldId == 1232979) {
                     fieldValue =  this.hostName;
                     return this.hostNameFieldSpecified;
                 }
-                if (fieldId == (int)2475559) {
+                if (fieldId == 2475559) {
                     fieldValue =  this.fileName;
                     return this.fileNameFieldSpecified;
                 }
-                if (fieldId == (int)1894929) {
+                if (fieldId == 1894929) {
                     fieldValue =  this.deviceId;
                     return this.deviceIdFieldSpecified;
                 }
-                if (fieldId == (int)11429169) {
+                if (fieldId == 11429169) {
                     fieldValue =  this.consoleType;
                     return this.consoleTypeFieldSpecified;
                 }
-                if (fieldId == (int)6787669) {
+                if (fieldId == 6787669) {
                     fieldValue =  this.parentName;
                     return this.parentNameFieldSpecified;
                 }
-                if (fieldId == (int)7208149) {
+                if (fieldId == 7208149) {
                     fieldValue =  this.isShare;
                     return this.isShareFieldSpecified;
                 }
@@ -1004,134 +1004,134 @@ namespace ApiDataContract {
             // changed together when an id is added or moved.
             switch (fieldId % 10) {
             case 0:
-                if (fieldId == (int)3575610) {
+                if (fieldId == 3575610) {
                     this.type = (EdgeActivityType)fieldValue;
                 }
-                else if (fieldId == (int)5298140) {
+                else if (fieldId == 5298140) {
                     this.oldParentName = (string)fieldValue;
                 }
-                else if (fieldId == (int)4969890) {
+                else if (fieldId == 4969890) {
                     this.userDisplayName = (string)fieldValue;
                 }
-                else if (fieldId == (int)11786140) {
+                else if (fieldId == 11786140) {
                     this.canReshare = (bool)fieldValue;
                 }
-                else if (fieldId == (int)15536410) {
+                else if (fieldId == 15536410) {
                     this.associatedShares = (string)fieldValue;
                 }
                 break;
             case 1:
-                if (fieldId == (int)14382991) {
+                if (fieldId == 14382991) {
                     this.isDeleted = (bool)fieldValue;
                 }
                 break;
             case 2:
-                if (fieldId == (int)14729582) {
+                if (fieldId == 14729582) {
                     this.oldFileName = (string)fieldValue;
                 }
-                else if (fieldId == (int)2737212) {
+                else if (fieldId == 2737212) {
                     this.itemGuid = (string)fieldValue;
                 }
-                else if (fieldId == (int)2725362) {
+                else if (fieldId == 2725362) {
                     this.shareExpiry = (CVDate)fieldValue;
                 }
-                else if (fieldId == (int)1579252) {
+                else if (fieldId == 1579252) {
                     this.userGuid = (string)fieldValue;
                 }
-                else if (fieldId == (int)11613962) {
+                else if (fieldId == 11613962) {
                     this.shareName = (string)fieldValue;
                 }
                 break;
             case 3:
-                if (fieldId == (int)853993) {
+                if (fieldId == 853993) {
                     this.itemModifiedTime = (int)fieldValue;
                 }
                 break;
             case 4:
-                if (fieldId == (int)10375694) {
+                if (fieldId == 10375694) {
                     this.shareIdNames = (ShareIdNames)fieldValue;
                 }
-                else if (fieldId == (int)9142044) {
+                else if (fieldId == 9142044) {
                     this.appId = (int)fieldValue;
                 }
-                else if (fieldId == (int)1768694) {
+                else if (fieldId == 1768694) {
                     this.userName = (string)fieldValue;
                 }
-                else if (fieldId == (int)2829894) {
+                else if (fieldId == 2829894) {
                     this.userId = (int)fieldValue;
                 }
                 break;
             case 5:
-                if (fieldId == (int)11270185) {
+                if (fieldId == 11270185) {
                     this.commcellId = (int)fieldValue;
                 }
-                else if (fieldId == (int)11815865) {
+                else if (fieldId == 11815865) {
                     // The qualified name resolves to the same ShareStatus type as the shareType
                     // property.
                     this.shareType = (AppDataContract.ShareStatus)fieldValue;
                 }
-                else if (fieldId == (int)3447375) {
+                else if (fieldId == 3447375) {
                     this.shareOwnerId = (int)fieldValue;
                 }
                 break;
             case 6:
-                if (fieldId == (int)2438726) {
+                if (fieldId == 2438726) {
                     this.clientId = (int)fieldValue;
                 }
-                else if (fieldId == (int)2986456) {
+                else if (fieldId == 2986456) {
                     this.itemPath = (string)fieldValue;
                 }
-                else if (fieldId == (int)2369116) {
+                else if (fieldId == 2369116) {
                     this.activitytime = (string)fieldValue;
                 }
                 break;
             case 7:
-                if (fieldId == (int)8787717) {
+                if (fieldId == 8787717) {
                     this.sizeInBytes = (long)fieldValue;
                 }
-                else if (fieldId == (int)850817) {
+                else if (fieldId == 850817) {
                     this.versionGuid = (string)fieldValue;
                 }
-                else if (fieldId == (int)13406677) {
+                else if (fieldId == 13406677) {
                     this.createdTime = (int)fieldValue;
                 }
-                else if (fieldId == (int)6598227) {
+                else if (fieldId == 6598227) {
                     this.parentGuid = (string)fieldValue;
                 }
                 break;
             case 8:
-                if (fieldId == (int)5108698) {
+                if (fieldId == 5108698) {
                     this.oldParentGuid = (string)fieldValue;
                 }
-                else if (fieldId == (int)7396698) {
+                else if (fieldId == 7396698) {
                     this.shareId = (int)fieldValue;
                 }
-                else if (fieldId == (int)9047608) {
+                else if (fieldId == 9047608) {
                     this.isFolder = (bool)fieldValue;
                 }
-                else if (fieldId == (int)11256478) {
+                else if (fieldId == 11256478) {
                     // The list is stored by reference, so later changes made by the caller show
                     // through this message.
                     this.sharedUserInfo = (List<AppDataContract.ShareUserInfo>)fieldValue;
                 }
                 break;
             case 9:
-                if (fieldId == (int)1232979) {
+                if (fieldId == 1232979) {
                     this.hostName = (string)fieldValue;
                 }
-                else if (fieldId == (int)2475559) {
+                else if (fieldId == 2475559) {
                     this.fileName = (string)fieldValue;
                 }
-                else if (fieldId == (int)1894929) {
+                else if (fieldId == 1894929) {
                     this.deviceId = (string)fieldValue;
                 }
-                else if (fieldId == (int)11429169) {
+                else if (fieldId == 11429169) {
                     this.consoleType = (DM2ClientType)fieldValue;
                 }
-                else if (fieldId == (int)6787669) {
+                else if (fieldId == 6787669) {
                     this.parentName = (string)fieldValue;
                 }
-                else if (fieldId == (int)7208149) {
+                else if (fieldId == 7208149) {
                     this.isShare = (bool)fieldValue;
                 }
                 break;
@@ -1145,7 +1145,7 @@ namespace ApiDataContract {
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
             case 8:
-                if (fieldId == (int)11256478) {
+                if (fieldId == 11256478) {
                     return new ShareUserInfo();
                 }
                 break;
@@ -1161,77 +1161,77 @@ namespace ApiDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
             case "hostName":
-                return (int)1232979;
+                return 1232979;
             case "commcellId":
-                return (int)11270185;
+                return 11270185;
             case "fileName":
-                return (int)2475559;
+                return 2475559;
             case "sizeInBytes":
-                return (int)8787717;
+                return 8787717;
             case "type":
-                return (int)3575610;
+                return 3575610;
             case "oldParentName":
-                return (int)5298140;
+                return 5298140;
             case "versionGuid":
-                return (int)850817;
+                return 850817;
             case "shareType":
-                return (int)11815865;
+                return 11815865;
             case "deviceId":
-                return (int)1894929;
+                return 1894929;
             case "oldFileName":
-                return (int)14729582;
+                return 14729582;
             case "shareIdNames":
-                return (int)10375694;
+                return 10375694;
             case "isDeleted":
-                return (int)14382991;
+                return 14382991;
             case "itemGuid":
-                return (int)2737212;
+                return 2737212;
             case "appId":
-                return (int)9142044;
+                return 9142044;
             case "oldParentGuid":
-                return (int)5108698;
+                return 5108698;
             case "createdTime":
-                return (int)13406677;
+                return 13406677;
             case "shareExpiry":
-                return (int)2725362;
+                return 2725362;
             case "consoleType":
-                return (int)11429169;
+                return 11429169;
             case "clientId":
-                return (int)2438726;
+                return 2438726;
             case "itemModifiedTime":
-                return (int)853993;
+                return 853993;
             case "userDisplayName":
-                return (int)4969890;
+                return 4969890;
             case "shareId":
-                return (int)7396698;
+                return 7396698;
             case "userGuid":
-                return (int)1579252;
+                return 1579252;
             case "userName":
-                return (int)1768694;
+                return 1768694;
             case "userId":
-                return (int)2829894;
+                return 2829894;
             case "canReshare":
-                return (int)11786140;
+                return 11786140;
             case "isFolder":
-                return (int)9047608;
+                return 9047608;
             case "parentName":
-                return (int)6787669;
+                return 6787669;
             case "itemPath":
-                return (int)2986456;
+                return 2986456;
             case "sharedUserInfo":
-                return (int)11256478;
+                return 11256478;
             case "parentGuid":
-                return (int)6598227;
+                return 6598227;
             case "associatedShares":
-                return (int)15536410;
+                return 15536410;
             case "isShare":
-                return (int)7208149;
+                return 7208149;
             case "activitytime":
-                return (int)2369116;
+                return 2369116;
             case "shareName":
-                return (int)11613962;
+                return 11613962;
             case "shareOwnerId":
-                return (int)3447375;
+                return 3447375;
             }
 
             // Callers must treat 0 as "no such field" before passing it to the id-based methods.
@@ -1246,131 +1246,131 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
             case 0:
-                if (fieldId == (int)3575610) {
-                    return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Enum, (int)3575610, false, true);
+                if (fieldId == 3575610) {
+                    return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                 }
-                if (fieldId == (int)5298140) {
-                    return new XmlManagedMsg.Fdef("oldParentName",XmlManagedMsg.PrimitiveType.String, (int)5298140, false, false);
+                if (fieldId == 5298140) {
+                    return new XmlManagedMsg.Fdef("oldParentName",XmlManagedMsg.PrimitiveType.String, 5298140, false, false);
                 }
-                if (fieldId == (int)4969890) {
-                    return new XmlManagedMsg.Fdef("userDisplayName",XmlManagedMsg.PrimitiveType.String, (int)4969890, false, false);
+                if (fieldId == 4969890) {
+                    return new XmlManagedMsg.Fdef("userDisplayName",XmlManagedMsg.PrimitiveType.String, 4969890, false, false);
                 }
-                if (fieldId == (int)11786140) {
-                    return new XmlManagedMsg.Fdef("canReshare",XmlManagedMsg.PrimitiveType.Boolean, (int)11786140, false, false);
+                if (fieldId == 11786140) {
+                    return new XmlManagedMsg.Fdef("canReshare",XmlManagedMsg.PrimitiveType.Boolean, 11786140, false, false);
                 }
-                if (fieldId == (int)15536410) {
-                    return new XmlManagedMsg.Fdef("associatedShares",XmlManagedMsg.PrimitiveType.String, (int)15536410, false, false);
+                if (fieldId == 15536410) {
+                    return new XmlManagedMsg.Fdef("associatedShares",XmlManagedMsg.PrimitiveType.String, 15536410, false, false);
                 }
                 break;
             case 1:
-                if (fieldId == (int)14382991) {
-                    return new XmlManagedMsg.Fdef("isDeleted",XmlManagedMsg.PrimitiveType.Boolean, (int)14382991, false, false);
+                if (fieldId == 14382991) {
+                    return new XmlManagedMsg.Fdef("isDeleted",XmlManagedMsg.PrimitiveType.Boolean, 14382991, false, false);
                 }
                 break;
             case 2:
-                if (fieldId == (int)14729582) {
-                    return new XmlManagedMsg.Fdef("oldFileName",XmlManagedMsg.PrimitiveType.String, (int)14729582, false, false);
+                if (fieldId == 14729582) {
+                    return new XmlManagedMsg.Fdef("oldFileName",XmlManagedMsg.PrimitiveType.String, 14729582, false, false);
                 }
-                if (fieldId == (int)2737212) {
-                    return new XmlManagedMsg.Fdef("itemGuid",XmlManagedMsg.PrimitiveType.String, (int)2737212, false, false);
+                if (fieldId == 2737212) {
+                    return new XmlManagedMsg.Fdef("itemGuid",XmlManagedMsg.PrimitiveType.String, 2737212, false, false);
                 }
-                if (fieldId == (int)2725362) {
-                    return new XmlManagedMsg.Fdef("shareExpiry",XmlManagedMsg.PrimitiveType.Object, (int)2725362, false, false);
+                if (fieldId == 2725362) {
+                    return new XmlManagedMsg.Fdef("shareExpiry",XmlManagedMsg.PrimitiveType.Object, 2725362, false, false);
                 }
-                if (fieldId == (int)1579252) {
-                    return new XmlManagedMsg.Fdef("userGuid",XmlManagedMsg.PrimitiveType.String, (int)1579252, false, false);
+                if (fieldId == 1579252) {
+                    return new XmlManagedMsg.Fdef("userGuid",XmlManagedMsg.PrimitiveType.String, 1579252, false, false);
                 }
-                if (fieldId == (int)11613962) {
-                    return new XmlManagedMsg.Fdef("shareName",XmlManagedMsg.PrimitiveType.String, (int)11613962, false, false);
+                if (fieldId == 11613962) {
+                    return new XmlManagedMsg.Fdef("shareName",XmlManagedMsg.PrimitiveType.String, 11613962, false, false);
                 }
                 break;
             case 3:
-                if (fieldId == (int)853993) {
-                    return new XmlManagedMsg.Fdef("itemModifiedTime",XmlManagedMsg.PrimitiveType.Integer, (int)853993, false, false);
+                if (fieldId == 853993) {
+                    return new XmlManagedMsg.Fdef("itemModifiedTime",XmlManagedMsg.PrimitiveType.Integer, 853993, false, false);
                 }
                 break;
             case 4:
-                if (fieldId == (int)10375694) {
-                    return new XmlManagedMsg.Fdef("shareIdNames",XmlManagedMsg.PrimitiveType.Object, (int)10375694, false, false);
+                if (fieldId == 10375694) {
+                    return new XmlManagedMsg.Fdef("shareIdNames",XmlManagedMsg.PrimitiveType.Object, 10375694, false, false);
                 }
-                if (fieldId == (int)9142044) {
-                    return new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.Integer, (int)9142044, false, false);
+                if (fieldId == 9142044) {
+                    return new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.Integer, 9142044, false, false);
                 }
-                if (fieldId == (int)1768694) {
-                    return new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.String, (int)1768694, false, false);
+                if (fieldId == 1768694) {
+                    return new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.String, 1768694, false, false);
                 }
-                if (fieldId == (int)2829894) {
-                    return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Integer, (int)2829894, false, false);
+                if (fieldId == 2829894) {
+                    return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Integer, 2829894, false, false);
                 }
                 break;
             case 5:
-                if (fieldId == (int)11270185) {
-                    return new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.Integer, (int)11270185, false, false);
+                if (fieldId == 11270185) {
+                    return new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.Integer, 11270185, false, false);
                 }
-                if (fieldId == (int)11815865) {
-                    return new XmlManagedMsg.Fdef("shareType",XmlManagedMsg.PrimitiveType.Enum, (int)11815865, false, true);
+                if (fieldId == 11815865) {
+                    return new XmlManagedMsg.Fdef("shareType",XmlManagedMsg.PrimitiveType.Enum, 11815865, false, true);
                 }
-                if (fieldId == (int)3447375) {
-                    return new XmlManagedMsg.Fdef("shareOwnerId",XmlManagedMsg.PrimitiveType.Integer, (int)3447375, false, false);
+                if (fieldId == 3447375) {
+                    return new XmlManagedMsg.Fdef("shareOwnerId",XmlManagedMsg.PrimitiveType.Integer, 3447375, false, false);
                 }
                 break;
             case 6:
-                if (fieldId == (int)2438726) {
-                    return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Integer, (int)2438726, false, false);
+                if (fieldId == 2438726) {
+                    return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Integer, 2438726, false, false);
                 }
-                if (fieldId == (int)2986456) {
-                    return new XmlManagedMsg.Fdef("itemPath",XmlManagedMsg.PrimitiveType.String, (int)2986456, false, false);
+                if (fieldId == 2986456) {
+                    return new XmlManagedMsg.Fdef("itemPath",XmlManagedMsg.PrimitiveType.String, 2986456, false, false);
                 }
-                if (fieldId == (int)2369116) {
-                    return new XmlManagedMsg.Fdef("activitytime",XmlManagedMsg.PrimitiveType.String, (int)2369116, false, false);
+                if (fieldId == 2369116) {
+                    return new XmlManagedMsg.Fdef("activitytime",XmlManagedMsg.PrimitiveType.String, 2369116, false, false);
                 }
                 break;
             case 7:
-                if (fieldId == (int)8787717) {
-                    return new XmlManagedMsg.Fdef("sizeInBytes",XmlManagedMsg.PrimitiveType.Long, (int)8787717, false, false);
+                if (fieldId == 8787717) {
+                    return new XmlManagedMsg.Fdef("sizeInBytes",XmlManagedMsg.PrimitiveType.Long, 8787717, false, false);
                 }
-                if (fieldId == (int)850817) {
-                    return new XmlManagedMsg.Fdef("versionGuid",XmlManagedMsg.PrimitiveType.String, (int)850817, false, false);
+                if (fieldId == 850817) {
+                    return new XmlManagedMsg.Fdef("versionGuid",XmlManagedMsg.PrimitiveType.String, 850817, false, false);
                 }
-                if (fieldId == (int)13406677) {
-                    return new XmlManagedMsg.Fdef("createdTime",XmlManagedMsg.PrimitiveType.Integer, (int)13406677, false, false);
+                if (fieldId == 13406677) {
+                    return new XmlManagedMsg.Fdef("createdTime",XmlManagedMsg.PrimitiveType.Integer, 13406677, false, false);
                 }
-                if (fieldId == (int)6598227) {
-                    return new XmlManagedMsg.Fdef("parentGuid",XmlManagedMsg.PrimitiveType.String, (int)6598227, false, false);
+                if (fieldId == 6598227) {
+                    return new XmlManagedMsg.Fdef("parentGuid",XmlManagedMsg.PrimitiveType.String, 6598227, false, false);
                 }
                 break;
             case 8:
-                if (fieldId == (int)5108698) {
-                    return new XmlManagedMsg.Fdef("oldParentGuid",XmlManagedMsg.PrimitiveType.String, (int)5108698, false, false);
+                if (fieldId == 5108698) {
+                    return new XmlManagedMsg.Fdef("oldParentGuid",XmlManagedMsg.PrimitiveType.String, 5108698, false, false);
                 }
-                if (fieldId == (int)7396698) {
-                    return new XmlManagedMsg.Fdef("shareId",XmlManagedMsg.PrimitiveType.Integer, (int)7396698, false, false);
+                if (fieldId == 7396698) {
+                    return new XmlManagedMsg.Fdef("shareId",XmlManagedMsg.PrimitiveType.Integer, 7396698, false, false);
                 }
-                if (fieldId == (int)9047608) {
-                    return new XmlManagedMsg.Fdef("isFolder",XmlManagedMsg.PrimitiveType.Boolean, (int)9047608, false, false);
+                if (fieldId == 9047608) {
+                    return new XmlManagedMsg.Fdef("isFolder",XmlManagedMsg.PrimitiveType.Boolean, 9047608, false, false);
                 }
-                if (fieldId == (int)11256478) {
-                    return new XmlManagedMsg.Fdef("sharedUserInfo",XmlManagedMsg.PrimitiveType.Object, (int)11256478, true, false);
+                if (fieldId == 11256478) {
+                    return new XmlManagedMsg.Fdef("sharedUserInfo",XmlManagedMsg.PrimitiveType.Object, 11256478, true, false);
                 }
                 break;
             case 9:
-                if (fieldId == (int)1232979) {
-                    return new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String, (int)1232979, false, false);
+                if (fieldId == 1232979) {
+                    return new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String, 1232979, false, false);
                 }
-                if (fieldId == (int)2475559) {
-                    return new XmlManagedMsg.Fdef("fileName",XmlManagedMsg.PrimitiveType.String, (int)2475559, false, false);
+                if (fieldId == 2475559) {
+                    return new XmlManagedMsg.Fdef("fileName",XmlManagedMsg.PrimitiveType.String, 2475559, false, false);
                 }
-                if (fieldId == (int)1894929) {
-                    return new XmlManagedMsg.Fdef("deviceId",XmlManagedMsg.PrimitiveType.String, (int)1894929, false, false);
+                if (fieldId == 1894929) {
+                    return new XmlManagedMsg.Fdef("deviceId",XmlManagedMsg.PrimitiveType.String, 1894929, false, false);
                 }
-                if (fieldId == (int)11429169) {
-                    return new XmlManagedMsg.Fdef("consoleType",XmlManagedMsg.PrimitiveType.Enum, (int)11429169, false, true);
+                if (fieldId == 11429169) {
+                    return new XmlManagedMsg.Fdef("consoleType",XmlManagedMsg.PrimitiveType.Enum, 11429169, false, true);
                 }
-                if (fieldId == (int)6787669) {
-                    return new XmlManagedMsg.Fdef("parentName",XmlManagedMsg.PrimitiveType.String, (int)6787669, false, false);
+                if (fieldId == 6787669) {
+                    return new XmlManagedMsg.Fdef("parentName",XmlManagedMsg.PrimitiveType.String, 6787669, false, false);
                 }
-                if (fieldId == (int)7208149) {
-                    return new XmlManagedMsg.Fdef("isShare",XmlManagedMsg.PrimitiveType.Boolean, (int)7208149, false, false);
+                if (fieldId == 7208149) {
+                    return new XmlManagedMsg.Fdef("isShare",XmlManagedMsg.PrimitiveType.Boolean, 7208149, false, false);
                 }
                 break;
             }
@@ -1386,42 +1386,42 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String, (int)1232979, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.Integer, (int)11270185, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("fileName",XmlManagedMsg.PrimitiveType.String, (int)2475559, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sizeInBytes",XmlManagedMsg.PrimitiveType.Long, (int)8787717, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Enum, (int)3575610, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("oldParentName",XmlManagedMsg.PrimitiveType.String, (int)5298140, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("versionGuid",XmlManagedMsg.PrimitiveType.String, (int)850817, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("shareType",XmlManagedMsg.PrimitiveType.Enum, (int)11815865, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("deviceId",XmlManagedMsg.PrimitiveType.String, (int)1894929, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("oldFileName",XmlManagedMsg.PrimitiveType.String, (int)14729582, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isDeleted",XmlManagedMsg.PrimitiveType.Boolean, (int)14382991, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("itemGuid",XmlManagedMsg.PrimitiveType.String, (int)2737212, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.Integer, (int)9142044, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("oldParentGuid",XmlManagedMsg.PrimitiveType.String, (int)5108698, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("createdTime",XmlManagedMsg.PrimitiveType.Integer, (int)13406677, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("consoleType",XmlManagedMsg.PrimitiveType.Enum, (int)11429169, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Integer, (int)2438726, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("itemModifiedTime",XmlManagedMsg.PrimitiveType.Integer, (int)853993, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("userDisplayName",XmlManagedMsg.PrimitiveType.String, (int)4969890, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("shareId",XmlManagedMsg.PrimitiveType.Integer, (int)7396698, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("userGuid",XmlManagedMsg.PrimitiveType.String, (int)1579252, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.String, (int)1768694, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Integer, (int)2829894, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("canReshare",XmlManagedMsg.PrimitiveType.Boolean, (int)11786140, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isFolder",XmlManagedMsg.PrimitiveType.Boolean, (int)9047608, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("parentName",XmlManagedMsg.PrimitiveType.String, (int)6787669, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("itemPath",XmlManagedMsg.PrimitiveType.String, (int)2986456, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("parentGuid",XmlManagedMsg.PrimitiveType.String, (int)6598227, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("associatedShares",XmlManagedMsg.PrimitiveType.String, (int)15536410, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isShare",XmlManagedMsg.PrimitiveType.Boolean, (int)7208149, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("activitytime",XmlManagedMsg.PrimitiveType.String, (int)2369116, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("shareName",XmlManagedMsg.PrimitiveType.String, (int)11613962, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("shareOwnerId",XmlManagedMsg.PrimitiveType.Integer, (int)3447375, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("shareIdNames",XmlManagedMsg.PrimitiveType.Object, (int)10375694, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("shareExpiry",XmlManagedMsg.PrimitiveType.Object, (int)2725362, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sharedUserInfo",XmlManagedMsg.PrimitiveType.Object, (int)11256478, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("hostName",XmlManagedMsg.PrimitiveType.String, 1232979, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.Integer, 11270185, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("fileName",XmlManagedMsg.PrimitiveType.String, 2475559, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sizeInBytes",XmlManagedMsg.PrimitiveType.Long, 8787717, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("oldParentName",XmlManagedMsg.PrimitiveType.String, 5298140, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("versionGuid",XmlManagedMsg.PrimitiveType.String, 850817, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("shareType",XmlManagedMsg.PrimitiveType.Enum, 11815865, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("deviceId",XmlManagedMsg.PrimitiveType.String, 1894929, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("oldFileName",XmlManagedMsg.PrimitiveType.String, 14729582, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isDeleted",XmlManagedMsg.PrimitiveType.Boolean, 14382991, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("itemGuid",XmlManagedMsg.PrimitiveType.String, 2737212, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.Integer, 9142044, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("oldParentGuid",XmlManagedMsg.PrimitiveType.String, 5108698, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("createdTime",XmlManagedMsg.PrimitiveType.Integer, 13406677, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("consoleType",XmlManagedMsg.PrimitiveType.Enum, 11429169, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Integer, 2438726, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("itemModifiedTime",XmlManagedMsg.PrimitiveType.Integer, 853993, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("userDisplayName",XmlManagedMsg.PrimitiveType.String, 4969890, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("shareId",XmlManagedMsg.PrimitiveType.Integer, 7396698, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("userGuid",XmlManagedMsg.PrimitiveType.String, 1579252, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("userName",XmlManagedMsg.PrimitiveType.String, 1768694, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Integer, 2829894, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("canReshare",XmlManagedMsg.PrimitiveType.Boolean, 11786140, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isFolder",XmlManagedMsg.PrimitiveType.Boolean, 9047608, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("parentName",XmlManagedMsg.PrimitiveType.String, 6787669, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("itemPath",XmlManagedMsg.PrimitiveType.String, 2986456, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("parentGuid",XmlManagedMsg.PrimitiveType.String, 6598227, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("associatedShares",XmlManagedMsg.PrimitiveType.String, 15536410, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isShare",XmlManagedMsg.PrimitiveType.Boolean, 7208149, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("activitytime",XmlManagedMsg.PrimitiveType.String, 2369116, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("shareName",XmlManagedMsg.PrimitiveType.String, 11613962, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("shareOwnerId",XmlManagedMsg.PrimitiveType.Integer, 3447375, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("shareIdNames",XmlManagedMsg.PrimitiveType.Object, 10375694, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("shareExpiry",XmlManagedMsg.PrimitiveType.Object, 2725362, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sharedUserInfo",XmlManagedMsg.PrimitiveType.Object, 11256478, true, false));
             return fieldDefs;
         }
         
@@ -1433,7 +1433,7 @@ namespace ApiDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
             case 0:
-                if (fieldId == (int)3575610) {
+                if (fieldId == 3575610) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1441,7 +1441,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)5298140) {
+                if (fieldId == 5298140) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1449,7 +1449,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)4969890) {
+                if (fieldId == 4969890) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1457,7 +1457,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)11786140) {
+                if (fieldId == 11786140) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1465,7 +1465,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)15536410) {
+                if (fieldId == 15536410) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1475,7 +1475,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 1:
-                if (fieldId == (int)14382991) {
+                if (fieldId == 14382991) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1485,7 +1485,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 2:
-                if (fieldId == (int)14729582) {
+                if (fieldId == 14729582) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1493,7 +1493,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)2737212) {
+                if (fieldId == 2737212) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1501,7 +1501,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)2725362) {
+                if (fieldId == 2725362) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElemAttrib:
                         return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1509,7 +1509,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)1579252) {
+                if (fieldId == 1579252) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1517,7 +1517,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)11613962) {
+                if (fieldId == 11613962) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1527,7 +1527,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 3:
-                if (fieldId == (int)853993) {
+                if (fieldId == 853993) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1537,7 +1537,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 4:
-                if (fieldId == (int)10375694) {
+                if (fieldId == 10375694) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElemAttrib:
                         return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1545,7 +1545,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)9142044) {
+                if (fieldId == 9142044) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1553,7 +1553,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)1768694) {
+                if (fieldId == 1768694) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1561,7 +1561,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)2829894) {
+                if (fieldId == 2829894) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1571,7 +1571,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 5:
-                if (fieldId == (int)11270185) {
+                if (fieldId == 11270185) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1579,7 +1579,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)11815865) {
+                if (fieldId == 11815865) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1587,7 +1587,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)3447375) {
+                if (fieldId == 3447375) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1597,7 +1597,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 6:
-                if (fieldId == (int)2438726) {
+                if (fieldId == 2438726) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1605,7 +1605,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)2986456) {
+                if (fieldId == 2986456) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1613,7 +1613,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)2369116) {
+                if (fieldId == 2369116) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1623,7 +1623,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 7:
-                if (fieldId == (int)8787717) {
+                if (fieldId == 8787717) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1631,7 +1631,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)850817) {
+                if (fieldId == 850817) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1639,7 +1639,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)13406677) {
+                if (fieldId == 13406677) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1647,7 +1647,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)6598227) {
+                if (fieldId == 6598227) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1657,7 +1657,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 8:
-                if (fieldId == (int)5108698) {
+                if (fieldId == 5108698) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1665,7 +1665,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)7396698) {
+                if (fieldId == 7396698) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1673,7 +1673,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)9047608) {
+                if (fieldId == 9047608) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1681,7 +1681,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)11256478) {
+                if (fieldId == 11256478) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlElemAttrib:
                         // The element name "sharedUserInfo" matches the XmlElementAttribute on the
@@ -1695,7 +1695,7 @@ namespace ApiDataContract {
                 }
                 break;
             case 9:
-                if (fieldId == (int)1232979) {
+                if (fieldId == 1232979) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1703,7 +1703,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)2475559) {
+                if (fieldId == 2475559) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1711,7 +1711,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)1894929) {
+                if (fieldId == 1894929) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1719,7 +1719,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)11429169) {
+                if (fieldId == 11429169) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1727,7 +1727,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)6787669) {
+                if (fieldId == 6787669) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1735,7 +1735,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.IMWSDataMember();
                     }
                 }
-                if (fieldId == (int)7208149) {
+                if (fieldId == 7208149) {
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.XmlAttrAttrib:
                         return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -31,7 +31,7 @@ namespace ApiDataContract
         
         public override Cdef getClassDef() 
         { 
-            return new Cdef ("EmailTemplateInfoResponse", @"ApiDataContract", (int)(0x76E78245)); 
+            return new Cdef ("EmailTemplateInfoResponse", @"ApiDataContract", 0x76E78245); 
         }
     
         /// <summary>
@@ -118,9 +118,9 @@ namespace ApiDataContract
             switch (fieldName)
             {
                 case @"emailTemplateEntity":
-                    return (int)(0xB6FB9);
+                    return 0xB6FB9;
                 case @"error":
-                    return (int)(0xC4D208);
+                    return 0xC4D208;
             }
             return 0;
         }

@@ -32,7 +32,7 @@ namespace ApiDataContract
         
         public override Cdef getClassDef() 
         { 
-            return new Cdef ("EmailTemplateTokenInfo", @"ApiDataContract", (int)(0x76B676D1)); 
+            return new Cdef ("EmailTemplateTokenInfo", @"ApiDataContract", 0x76B676D1); 
         }
     
         /// <summary>
@@ -110,9 +110,9 @@ namespace ApiDataContract
             switch (fieldName)
             {
                 case @"tokenId":
-                    return (int)(0xD028F4);
+                    return 0xD028F4;
                 case @"name":
-                    return (int)(0x337A8B);
+                    return 0x337A8B;
             }
             return 0;
         }

@@ -261,19 +261,19 @@ namespace ApiDataContract {
 		public override int getNameToFieldId(string fieldName) {
 			switch(fieldName) {
 				case @"localizedName":
-					return(8682662);
+					return 8682662;
 				case @"isMSPAdminOnly":
-					return(1646971);
+					return 1646971;
 				case @"defaultTemplateContent":
-					return(2644510);
+					return 2644510;
 				case @"name":
-					return(3373707);
+					return 3373707;
 				case @"description":
-					return(3507196);
+					return 3507196;
 				case @"typeId":
-					return(13611509);
+					return 13611509;
 				default:
-					return(0);
+					return 0;
 			}
 		} // getNameToFieldId
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -551,11 +551,11 @@ namespace ApiDataContract {
 		public override int getNameToFieldId(string fieldName) {
 			switch(fieldName) {
 				case @"emailTemplateTypesList":
-					return(29985);
+					return 29985;
 				case @"error":
-					return(12898824);
+					return 12898824;
 				default:
-					return(0);
+					return 0;
 			}
 		} // getNameToFieldId
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -776,13 +776,13 @@ namespace ApiDataContract {
 		public override int getNameToFieldId(string fieldName) {
 			switch(fieldName) {
 				case @"template":
-					return(3853434);
+					return 3853434;
 				case @"tokenValues":
-					return(2237563);
+					return 2237563;
 				case @"company":
-					return(10959997);
+					return 10959997;
 				default:
-					return(0);
+					return 0;
 			}
 		} // getNameToFieldId
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -980,11 +980,11 @@ namespace ApiDataContract {
 		public override int getNameToFieldId(string fieldName) {
 			switch(fieldName) {
 				case @"template":
-					return(3853434);
+					return 3853434;
 				case @"error":
-					return(12898824);
+					return 12898824;
 				default:
-					return(0);
+					return 0;
 			}
 		} // getNameToFieldId
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {

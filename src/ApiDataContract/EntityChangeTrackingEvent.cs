@@ -235,7 +235,7 @@ public	int userId {
 			// returns false and leaves fieldValue untouched.
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int)7530080) {
+					if (fieldId == 7530080) {
 						fieldValue = this.senderName; 
 						return this.senderNameFieldSpecified;
 					}
@@ -243,7 +243,7 @@ public	int userId {
 				}
 				
 					case 1: {
-					if (fieldId == (int)3560141) {
+					if (fieldId == 3560141) {
 						fieldValue = this.time; 
 						return this.timeFieldSpecified;
 					}
@@ -251,7 +251,7 @@ public	int userId {
 				}
 				
 					case 2: {
-					if (fieldId == (int)873902) {
+					if (fieldId == 873902) {
 						// When the field is null, the caller still gets an empty instance to work
 						// with. False is returned so it is not written out as set.
 						if (this.payLoad == null) { 
@@ -263,7 +263,7 @@ public	int userId {
 							return this.payLoadFieldSpecified;
 						}
 					}
-					else if (fieldId == (int)6778402) {
+					else if (fieldId == 6778402) {
 						// Same null handling for lists: an empty list is handed out and reported
 						// as unspecified.
 						if (this.targetCaches == null) { 
@@ -279,7 +279,7 @@ public	int userId {
 				}
 				
 					case 4: {
-					if (fieldId == (int)2829894) {
+					if (fieldId == 2829894) {
 						fieldValue = this.userId; 
 						return this.userIdFieldSpecified;
 					}
@@ -287,7 +287,7 @@ public	int userId {
 				}
 				
 					case 7: {
-					if (fieldId == (int)1758567) {
+					if (fieldId == 1758567) {
 						fieldValue = this.operation; 
 						return this.operationFieldSpecified;
 					}
@@ -295,7 +295,7 @@ public	int userId {
 				}
 				
 					case 9: {
-					if (fieldId == (int)16508219) {
+					if (fieldId == 16508219) {
 						if (this.entityFilter == null) { 
 							fieldValue = new CommcellEntityRowFilter(); 
 							return false; 
@@ -305,7 +305,7 @@ public	int userId {
 							return this.entityFilterFieldSpecified;
 						}
 					}
-					else if (fieldId == (int)11814849) {
+					else if (fieldId == 11814849) {
 						if (this.entities == null) { 
 							fieldValue = new List<CvEntitiesDataContract.GenericEntity>(); 
 							return false; 
@@ -333,48 +333,48 @@ public	int userId {
 
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int)7530080) {
+					if (fieldId == 7530080) {
 						this.senderName = (string)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 1: {
-					if (fieldId == (int)3560141) {
+					if (fieldId == 3560141) {
 						this.time = (long)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 2: {
-					if (fieldId == (int)873902) {
+					if (fieldId == 873902) {
 						this.payLoad = (EntityChangeTrackingEventPayLoad)     fieldValue ; 
 					}
-					else if (fieldId == (int)6778402) {
+					else if (fieldId == 6778402) {
 						this.targetCaches = (List<AppDataContract.GlobalEntitySearchType>)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 4: {
-					if (fieldId == (int)2829894) {
+					if (fieldId == 2829894) {
 						this.userId = (int)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 7: {
-					if (fieldId == (int)1758567) {
+					if (fieldId == 1758567) {
 						this.operation = (CommonDataContract.OperationType)     fieldValue ; 
 					}
 					break;
 				}
 				
 					case 9: {
-					if (fieldId == (int)16508219) {
+					if (fieldId == 16508219) {
 						this.entityFilter = (CommcellEntityRowFilter)     fieldValue ; 
 					}
-					else if (fieldId == (int)11814849) {
+					else if (fieldId == 11814849) {
 						this.entities = (List<CvEntitiesDataContract.GenericEntity>)     fieldValue ; 
 					}
 					break;
@@ -396,7 +396,7 @@ public	int userId {
 
 			switch (fieldId % 10) {
 				case 2: {
-					if (fieldId == (int)6778402) {
+					if (fieldId == 6778402) {
 						return AppDataContract.GlobalEntitySearchType.ALL;
 					}
 					return null;
@@ -404,7 +404,7 @@ public	int userId {
 				
 				
 					case 9: {
-					if (fieldId == (int)11814849) {
+					if (fieldId == 11814849) {
 						return new CvEntitiesDataContract.GenericEntity();
 					}
 					return null;
@@ -423,28 +423,28 @@ public	int userId {
 		public override int getNameToFieldId(string fieldName)
 		{
 			switch (fieldName) {	case "entityFilter": {
-					return (int)16508219;
+					return 16508219;
 				}
 				case "senderName": {
-					return (int)7530080;
+					return 7530080;
 				}
 				case "payLoad": {
-					return (int)873902;
+					return 873902;
 				}
 				case "entities": {
-					return (int)11814849;
+					return 11814849;
 				}
 				case "targetCaches": {
-					return (int)6778402;
+					return 6778402;
 				}
 				case "time": {
-					return (int)3560141;
+					return 3560141;
 				}
 				case "operation": {
-					return (int)1758567;
+					return 1758567;
 				}
 				case "userId": {
-					return (int)2829894;
+					return 2829894;
 				}
 				default: {
 					return 0;
@@ -459,7 +459,7 @@ public	int userId {
 		public override Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int) 7530080) {
+					if (fieldId == 7530080) {
 						return new Fdef
 							(
 								/* String name */ "senderName", 
@@ -473,7 +473,7 @@ public	int userId {
 				}
 				
 					case 1: {
-					if (fieldId == (int) 3560141) {
+					if (fieldId == 3560141) {
 						return new Fdef
 							(
 								/* String name */ "time", 
@@ -487,7 +487,7 @@ public	int userId {
 				}
 				
 					case 2: {
-					if (fieldId == (int) 873902) {
+					if (fieldId == 873902) {
 						return new Fdef
 							(
 								/* String name */ "payLoad", 
@@ -497,7 +497,7 @@ public	int userId {
 								/* bool isEnum */false
 							);
 					}
-					else if (fieldId == (int) 6778402) {
+					else if (fieldId == 6778402) {
 						// A list of enum values, so both isList and isEnum are true.
 						return new Fdef
 							(
@@ -512,7 +512,7 @@ public	int userId {
 				}
 				
 					case 4: {
-					if (fieldId == (int) 2829894) {
+					if (fieldId == 2829894) {
 						return new Fdef
 							(
 								/* String name */ "userId", 
@@ -526,7 +526,7 @@ public	int userId {
 				}
 				
 					case 7: {
-					if (fieldId == (int) 1758567) {
+					if (fieldId == 1758567) {
 						return new Fdef
 							(
 								/* String name */ "operation", 
@@ -540,7 +540,7 @@ public	int userId {
 				}
 				
 					case 9: {
-					if (fieldId == (int) 16508219) {
+					if (fieldId == 16508219) {
 						return new Fdef
 							(
 								/* String name */ "entityFilter", 
@@ -550,7 +550,7 @@ public	int userId {
 								/* bool isEnum */false
 							);
 					}
-					else if (fieldId == (int) 11814849) {
+					else if (fieldId == 11814849) {
 						return new Fdef
 							(
 								/* String name */ "entities", 
@@ -668,7 +668,7 @@ public	int userId {
 
 			switch (fieldId % 10) {
 				case 0: {
-					if (fieldId == (int)7530080) {
+					if (fieldId == 7530080) {
 						switch (attributeName) {
 						case AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -682,7 +682,7 @@ public	int userId {
 				}
 				
 					case 1: {
-					if (fieldId == (int)3560141) {
+					if (fieldId == 3560141) {
 						switch (attributeName) {
 						case AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -696,7 +696,7 @@ public	int userId {
 				}
 				
 					case 2: {
-					if (fieldId == (int)873902) {
+					if (fieldId == 873902) {
 						switch (attributeName) {
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute() {
@@ -708,7 +708,7 @@ public	int userId {
 							return null;
 						};
 					}
-					else if (fieldId == (int)6778402) {
+					else if (fieldId == 6778402) {
 						switch (attributeName) {
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("targetCaches") {
@@ -731,7 +731,7 @@ public	int userId {
 				}
 				
 					case 4: {
-					if (fieldId == (int)2829894) {
+					if (fieldId == 2829894) {
 						switch (attributeName) {
 						case AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -745,7 +745,7 @@ public	int userId {
 				}
 				
 					case 7: {
-					if (fieldId == (int)1758567) {
+					if (fieldId == 1758567) {
 						switch (attributeName) {
 						case AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -759,7 +759,7 @@ public	int userId {
 				}
 				
 					case 9: {
-					if (fieldId == (int)16508219) {
+					if (fieldId == 16508219) {
 						switch (attributeName) {
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute() {
@@ -771,7 +771,7 @@ public	int userId {
 							return null;
 						};
 					}
-					else if (fieldId == (int)11814849) {
+					else if (fieldId == 11814849) {
 						switch (attributeName) {
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("entities") {

@@ -1200,7 +1200,7 @@ namespace ApiDataContract
         /// Changing any of them changes how the type is matched.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("EntityTargetCacheAssoc", "ApiDataContract", (int)1987684423);
+            return new XmlManagedMsg.Cdef("EntityTargetCacheAssoc", "ApiDataContract", 1987684423);
         }
 
         /// <summary>
@@ -1216,17 +1216,17 @@ namespace ApiDataContract
               // two ids sharing a last digit do not collide.
               switch(fieldId % 10) {
                 case 0:
-                  if(fieldId == (int)16726590) {  //isCloudConfigSubclient
+                  if(fieldId == 16726590) {  //isCloudConfigSubclient
                     // The int is boxed into fieldValue even when the field was never set. Callers
                     // must check the return value, not the value, to tell 0-unset from 0-set.
                     fieldValue = isCloudConfigSubclient;
                     return this.isCloudConfigSubclientFieldSpecified;
                   }
-                  else if(fieldId == (int)7485010) {  //isAlert
+                  else if(fieldId == 7485010) {  //isAlert
                     fieldValue = isAlert;
                     return this.isAlertFieldSpecified;
                   }
-                  else if(fieldId == (int)10678480) {  //isDiskStoragePool
+                  else if(fieldId == 10678480) {  //isDiskStoragePool
                     fieldValue = isDiskStoragePool;
                     return this.isDiskStoragePoolFieldSpecified;
                   }
@@ -1235,11 +1235,11 @@ namespace ApiDataContract
                   }
 
                 case 1:
-                  if(fieldId == (int)16572361) {  //isWebAuthenticator
+                  if(fieldId == 16572361) {  //isWebAuthenticator
                     fieldValue = isWebAuthenticator;
                     return this.isWebAuthenticatorFieldSpecified;
                   }
-                  else if(fieldId == (int)10347491) {  //entity
+                  else if(fieldId == 10347491) {  //entity
                     // A null entity yields a fresh empty GenericEntity and false, even if the
                     // property was assigned null and entityFieldSpecified is true. Callers
                     // therefore never receive null for this field.
@@ -1257,7 +1257,7 @@ namespace ApiDataContract
                   }
 
                 case 2:
-                  if(fieldId == (int)11033792) {  //isRole
+                  if(fieldId == 11033792) {  //isRole
                     fieldValue = isRole;
                     return this.isRoleFieldSpecified;
                   }
@@ -1266,35 +1266,35 @@ namespace ApiDataContract
                   }
 
                 case 3:
-                  if(fieldId == (int)6407663) {  //isAIApp
+                  if(fieldId == 6407663) {  //isAIApp
                     fieldValue = isAIApp;
                     return this.isAIAppFieldSpecified;
                   }
-                  else if(fieldId == (int)3241313) {  //isVM
+                  else if(fieldId == 3241313) {  //isVM
                     fieldValue = isVM;
                     return this.isVMFieldSpecified;
                   }
-                  else if(fieldId == (int)15389233) {  //isCloudAssembly
+                  else if(fieldId == 15389233) {  //isCloudAssembly
                     fieldValue = isCloudAssembly;
                     return this.isCloudAssemblyFieldSpecified;
                   }
-                  else if(fieldId == (int)3088653) {  //isServer
+                  else if(fieldId == 3088653) {  //isServer
                     fieldValue = isServer;
                     return this.isServerFieldSpecified;
                   }
-                  else if(fieldId == (int)1606643) {  //isCompany
+                  else if(fieldId == 1606643) {  //isCompany
                     fieldValue = isCompany;
                     return this.isCompanyFieldSpecified;
                   }
-                  else if(fieldId == (int)7369153) {  //isBigDataApp
+                  else if(fieldId == 7369153) {  //isBigDataApp
                     fieldValue = isBigDataApp;
                     return this.isBigDataAppFieldSpecified;
                   }
-                  else if(fieldId == (int)1911913) {  //isCloudConnection
+                  else if(fieldId == 1911913) {  //isCloudConnection
                     fieldValue = isCloudConnection;
                     return this.isCloudConnectionFieldSpecified;
                   }
-                  else if(fieldId == (int)6306203) {  //isArchiveServer
+                  else if(fieldId == 6306203) {  //isArchiveServer
                     fieldValue = isArchiveServer;
                     return this.isArchiveServerFieldSpecified;
                   }
@@ -1303,11 +1303,11 @@ namespace ApiDataContract
                   }
 
                 case 4:
-                  if(fieldId == (int)3235834) {  //isEpicClient
+                  if(fieldId == 3235834) {  //isEpicClient
                     fieldValue = isEpicClient;
                     return this.isEpicClientFieldSpecified;
                   }
-                  else if(fieldId == (int)1295774) {  //isVMGroup
+                  else if(fieldId == 1295774) {  //isVMGroup
                     fieldValue = isVMGroup;
                     return this.isVMGroupFieldSpecified;
                   }
@@ -1316,43 +1316,43 @@ namespace ApiDataContract
                   }
 
                 case 5:
-                  if(fieldId == (int)4952335) {  //isHyperScaleStoragePool
+                  if(fieldId == 4952335) {  //isHyperScaleStoragePool
                     fieldValue = isHyperScaleStoragePool;
                     return this.isHyperScaleStoragePoolFieldSpecified;
                   }
-                  else if(fieldId == (int)2830305) {  //isHypervisor
+                  else if(fieldId == 2830305) {  //isHypervisor
                     fieldValue = isHypervisor;
                     return this.isHypervisorFieldSpecified;
                   }
-                  else if(fieldId == (int)3713525) {  //isK8AppGroup
+                  else if(fieldId == 3713525) {  //isK8AppGroup
                     fieldValue = isK8AppGroup;
                     return this.isK8AppGroupFieldSpecified;
                   }
-                  else if(fieldId == (int)16449705) {  //isFileServer
+                  else if(fieldId == 16449705) {  //isFileServer
                     fieldValue = isFileServer;
                     return this.isFileServerFieldSpecified;
                   }
-                  else if(fieldId == (int)3802665) {  //isSalesforce
+                  else if(fieldId == 3802665) {  //isSalesforce
                     fieldValue = isSalesforce;
                     return this.isSalesforceFieldSpecified;
                   }
-                  else if(fieldId == (int)10970995) {  //isPlan
+                  else if(fieldId == 10970995) {  //isPlan
                     fieldValue = isPlan;
                     return this.isPlanFieldSpecified;
                   }
-                  else if(fieldId == (int)6172235) {  //isMediaAgent
+                  else if(fieldId == 6172235) {  //isMediaAgent
                     fieldValue = isMediaAgent;
                     return this.isMediaAgentFieldSpecified;
                   }
-                  else if(fieldId == (int)1721345) {  //isSubclient
+                  else if(fieldId == 1721345) {  //isSubclient
                     fieldValue = isSubclient;
                     return this.isSubclientFieldSpecified;
                   }
-                  else if(fieldId == (int)11126805) {  //isUser
+                  else if(fieldId == 11126805) {  //isUser
                     fieldValue = isUser;
                     return this.isUserFieldSpecified;
                   }
-                  else if(fieldId == (int)13814445) {  //isWebAuthenticatorRequests
+                  else if(fieldId == 13814445) {  //isWebAuthenticatorRequests
                     fieldValue = isWebAuthenticatorRequests;
                     return this.isWebAuthenticatorRequestsFieldSpecified;
                   }
@@ -1361,11 +1361,11 @@ namespace ApiDataContract
                   }
 
                 case 6:
-                  if(fieldId == (int)15136426) {  //isK8App
+                  if(fieldId == 15136426) {  //isK8App
                     fieldValue = isK8App;
                     return this.isK8AppFieldSpecified;
                   }
-                  else if(fieldId == (int)13574426) {  //isUsersPreferences
+                  else if(fieldId == 13574426) {  //isUsersPreferences
                     fieldValue = isUsersPreferences;
                     return this.isUsersPreferencesFieldSpecified;
                   }
@@ -1374,15 +1374,15 @@ namespace ApiDataContract
                   }
 
                 case 7:
-                  if(fieldId == (int)6338757) {  //isDatabase
+                  if(fieldId == 6338757) {  //isDatabase
                     fieldValue = isDatabase;
                     return this.isDatabaseFieldSpecified;
                   }
-                  else if(fieldId == (int)13556517) {  //isThreatIndicatorAsset
+                  else if(fieldId == 13556517) {  //isThreatIndicatorAsset
                     fieldValue = isThreatIndicatorAsset;
                     return this.isThreatIndicatorAssetFieldSpecified;
                   }
-                  else if(fieldId == (int)11584477) {  //isDBInstance
+                  else if(fieldId == 11584477) {  //isDBInstance
                     fieldValue = isDBInstance;
                     return this.isDBInstanceFieldSpecified;
                   }
@@ -1391,19 +1391,19 @@ namespace ApiDataContract
                   }
 
                 case 8:
-                  if(fieldId == (int)2556778) {  //isUserGroup
+                  if(fieldId == 2556778) {  //isUserGroup
                     fieldValue = isUserGroup;
                     return this.isUserGroupFieldSpecified;
                   }
-                  else if(fieldId == (int)6980978) {  //isServerGroup
+                  else if(fieldId == 6980978) {  //isServerGroup
                     fieldValue = isServerGroup;
                     return this.isServerGroupFieldSpecified;
                   }
-                  else if(fieldId == (int)255908) {  //isLaptop
+                  else if(fieldId == 255908) {  //isLaptop
                     fieldValue = isLaptop;
                     return this.isLaptopFieldSpecified;
                   }
-                  else if(fieldId == (int)7076948) {  //isUserLogin
+                  else if(fieldId == 7076948) {  //isUserLogin
                     fieldValue = isUserLogin;
                     return this.isUserLoginFieldSpecified;
                   }
@@ -1412,23 +1412,23 @@ namespace ApiDataContract
                   }
 
                 case 9:
-                  if(fieldId == (int)5054979) {  //isK8Cluster
+                  if(fieldId == 5054979) {  //isK8Cluster
                     fieldValue = isK8Cluster;
                     return this.isK8ClusterFieldSpecified;
                   }
-                  else if(fieldId == (int)287399) {  //isRiskAnalysisPolicy
+                  else if(fieldId == 287399) {  //isRiskAnalysisPolicy
                     fieldValue = isRiskAnalysisPolicy;
                     return this.isRiskAnalysisPolicyFieldSpecified;
                   }
-                  else if(fieldId == (int)13045099) {  //isIdentityServer
+                  else if(fieldId == 13045099) {  //isIdentityServer
                     fieldValue = isIdentityServer;
                     return this.isIdentityServerFieldSpecified;
                   }
-                  else if(fieldId == (int)14889749) {  //isDBClone
+                  else if(fieldId == 14889749) {  //isDBClone
                     fieldValue = isDBClone;
                     return this.isDBCloneFieldSpecified;
                   }
-                  else if(fieldId == (int)14786199) {  //isSaaSApp
+                  else if(fieldId == 14786199) {  //isSaaSApp
                     fieldValue = isSaaSApp;
                     return this.isSaaSAppFieldSpecified;
                   }
@@ -1450,22 +1450,22 @@ namespace ApiDataContract
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
               switch(fieldId % 10) {
                 case 0:
-                  if(fieldId == (int)16726590) {  //isCloudConfigSubclient
+                  if(fieldId == 16726590) {  //isCloudConfigSubclient
                     isCloudConfigSubclient = (int) fieldValue;
                   }
-                  else if(fieldId == (int)7485010) {  //isAlert
+                  else if(fieldId == 7485010) {  //isAlert
                     isAlert = (int) fieldValue;
                   }
-                  else if(fieldId == (int)10678480) {  //isDiskStoragePool
+                  else if(fieldId == 10678480) {  //isDiskStoragePool
                     isDiskStoragePool = (int) fieldValue;
                   }
 
                   break;
                 case 1:
-                  if(fieldId == (int)16572361) {  //isWebAuthenticator
+                  if(fieldId == 16572361) {  //isWebAuthenticator
                     isWebAuthenticator = (int) fieldValue;
                   }
-                  else if(fieldId == (int)10347491) {  //entity
+                  else if(fieldId == 10347491) {  //entity
                     // A null fieldValue passes this cast and stores null, but still marks entity
                     // as set.
                     entity = (CvEntitiesDataContract.GenericEntity) fieldValue;
@@ -1473,130 +1473,130 @@ namespace ApiDataContract
 
                   break;
                 case 2:
-                  if(fieldId == (int)11033792) {  //isRole
+                  if(fieldId == 11033792) {  //isRole
                     isRole = (int) fieldValue;
                   }
 
                   break;
                 case 3:
-                  if(fieldId == (int)6407663) {  //isAIApp
+                  if(fieldId == 6407663) {  //isAIApp
                     isAIApp = (int) fieldValue;
                   }
-                  else if(fieldId == (int)3241313) {  //isVM
+                  else if(fieldId == 3241313) {  //isVM
                     isVM = (int) fieldValue;
                   }
-                  else if(fieldId == (int)15389233) {  //isCloudAssembly
+                  else if(fieldId == 15389233) {  //isCloudAssembly
                     isCloudAssembly = (int) fieldValue;
                   }
-                  else if(fieldId == (int)3088653) {  //isServer
+                  else if(fieldId == 3088653) {  //isServer
                     isServer = (int) fieldValue;
                   }
-                  else if(fieldId == (int)1606643) {  //isCompany
+                  else if(fieldId == 1606643) {  //isCompany
                     isCompany = (int) fieldValue;
                   }
-                  else if(fieldId == (int)7369153) {  //isBigDataApp
+                  else if(fieldId == 7369153) {  //isBigDataApp
                     isBigDataApp = (int) fieldValue;
                   }
-                  else if(fieldId == (int)1911913) {  //isCloudConnection
+                  else if(fieldId == 1911913) {  //isCloudConnection
                     isCloudConnection = (int) fieldValue;
                   }
-                  else if(fieldId == (int)6306203) {  //isArchiveServer
+                  else if(fieldId == 6306203) {  //isArchiveServer
                     isArchiveServer = (int) fieldValue;
                   }
 
                   break;
                 case 4:
-                  if(fieldId == (int)3235834) {  //isEpicClient
+                  if(fieldId == 3235834) {  //isEpicClient
                     isEpicClient = (int) fieldValue;
                   }
-                  else if(fieldId == (int)1295774) {  //isVMGroup
+                  else if(fieldId == 1295774) {  //isVMGroup
                     isVMGroup = (int) fieldValue;
                   }
 
                   break;
                 case 5:
-                  if(fieldId == (int)4952335) {  //isHyperScaleStoragePool
+                  if(fieldId == 4952335) {  //isHyperScaleStoragePool
                     isHyperScaleStoragePool = (int) fieldValue;
                   }
-                  else if(fieldId == (int)2830305) {  //isHypervisor
+                  else if(fieldId == 2830305) {  //isHypervisor
                     isHypervisor = (int) fieldValue;
                   }
-                  else if(fieldId == (int)3713525) {  //isK8AppGroup
+                  else if(fieldId == 3713525) {  //isK8AppGroup
                     isK8AppGroup = (int) fieldValue;
                   }
-                  else if(fieldId == (int)16449705) {  //isFileServer
+                  else if(fieldId == 16449705) {  //isFileServer
                     isFileServer = (int) fieldValue;
                   }
-                  else if(fieldId == (int)3802665) {  //isSalesforce
+                  else if(fieldId == 3802665) {  //isSalesforce
                     isSalesforce = (int) fieldValue;
                   }
-                  else if(fieldId == (int)10970995) {  //isPlan
+                  else if(fieldId == 10970995) {  //isPlan
                     isPlan = (int) fieldValue;
                   }
-                  else if(fieldId == (int)6172235) {  //isMediaAgent
+                  else if(fieldId == 6172235) {  //isMediaAgent
                     isMediaAgent = (int) fieldValue;
                   }
-                  else if(fieldId == (int)1721345) {  //isSubclient
+                  else if(fieldId == 1721345) {  //isSubclient
                     isSubclient = (int) fieldValue;
                   }
-                  else if(fieldId == (int)11126805) {  //isUser
+                  else if(fieldId == 11126805) {  //isUser
                     isUser = (int) fieldValue;
                   }
-                  else if(fieldId == (int)13814445) {  //isWebAuthenticatorRequests
+                  else if(fieldId == 13814445) {  //isWebAuthenticatorRequests
                     isWebAuthenticatorRequests = (int) fieldValue;
                   }
 
                   break;
                 case 6:
-                  if(fieldId == (int)15136426) {  //isK8App
+                  if(fieldId == 15136426) {  //isK8App
                     isK8App = (int) fieldValue;
                   }
-                  else if(fieldId == (int)13574426) {  //isUsersPreferences
+                  else if(fieldId == 13574426) {  //isUsersPreferences
                     isUsersPreferences = (int) fieldValue;
                   }
 
                   break;
                 case 7:
-                  if(fieldId == (int)6338757) {  //isDatabase
+                  if(fieldId == 6338757) {  //isDatabase
                     isDatabase = (int) fieldValue;
                   }
-                  else if(fieldId == (int)13556517) {  //isThreatIndicatorAsset
+                  else if(fieldId == 13556517) {  //isThreatIndicatorAsset
                     isThreatIndicatorAsset = (int) fieldValue;
                   }
-                  else if(fieldId == (int)11584477) {  //isDBInstance
+                  else if(fieldId == 11584477) {  //isDBInstance
                     isDBInstance = (int) fieldValue;
                   }
 
                   break;
                 case 8:
-                  if(fieldId == (int)2556778) {  //isUserGroup
+                  if(fieldId == 2556778) {  //isUserGroup
                     isUserGroup = (int) fieldValue;
                   }
-                  else if(fieldId == (int)6980978) {  //isServerGroup
+                  else if(fieldId == 6980978) {  //isServerGroup
                     isServerGroup = (int) fieldValue;
                   }
-                  else if(fieldId == (int)255908) {  //isLaptop
+                  else if(fieldId == 255908) {  //isLaptop
                     isLaptop = (int) fieldValue;
                   }
-                  else if(fieldId == (int)7076948) {  //isUserLogin
+                  else if(fieldId == 7076948) {  //isUserLogin
                     isUserLogin = (int) fieldValue;
                   }
 
                   break;
                 case 9:
-                  if(fieldId == (int)5054979) {  //isK8Cluster
+                  if(fieldId == 5054979) {  //isK8Cluster
                     isK8Cluster = (int) fieldValue;
                   }
-                  else if(fieldId == (int)287399) {  //isRiskAnalysisPolicy
+                  else if(fieldId == 287399) {  //isRiskAnalysisPolicy
                     isRiskAnalysisPolicy = (int) fieldValue;
                   }
-                  else if(fieldId == (int)13045099) {  //isIdentityServer
+                  else if(fieldId == 13045099) {  //isIdentityServer
                     isIdentityServer = (int) fieldValue;
                   }
-                  else if(fieldId == (int)14889749) {  //isDBClone
+                  else if(fieldId == 14889749) {  //isDBClone
                     isDBClone = (int) fieldValue;
                   }
-                  else if(fieldId == (int)14786199) {  //isSaaSApp
+                  else if(fieldId == 14786199) {  //isSaaSApp
                     isSaaSApp = (int) fieldValue;
                   }
 
@@ -1623,85 +1623,85 @@ namespace ApiDataContract
         public override int getNameToFieldId(string fieldName) {
               switch(fieldName) {
                 case "isCloudConfigSubclient":
-                  return (int)16726590;
+                  return 16726590;
                 case "isHyperScaleStoragePool":
-                  return (int)4952335;
+                  return 4952335;
                 case "isHypervisor":
-                  return (int)2830305;
+                  return 2830305;
                 case "isEpicClient":
-                  return (int)3235834;
+                  return 3235834;
                 case "isK8App":
-                  return (int)15136426;
+                  return 15136426;
                 case "isVMGroup":
-                  return (int)1295774;
+                  return 1295774;
                 case "isUserGroup":
-                  return (int)2556778;
+                  return 2556778;
                 case "isK8AppGroup":
-                  return (int)3713525;
+                  return 3713525;
                 case "isK8Cluster":
-                  return (int)5054979;
+                  return 5054979;
                 case "isAIApp":
-                  return (int)6407663;
+                  return 6407663;
                 case "isVM":
-                  return (int)3241313;
+                  return 3241313;
                 case "isFileServer":
-                  return (int)16449705;
+                  return 16449705;
                 case "isSalesforce":
-                  return (int)3802665;
+                  return 3802665;
                 case "isPlan":
-                  return (int)10970995;
+                  return 10970995;
                 case "isUsersPreferences":
-                  return (int)13574426;
+                  return 13574426;
                 case "isMediaAgent":
-                  return (int)6172235;
+                  return 6172235;
                 case "isServerGroup":
-                  return (int)6980978;
+                  return 6980978;
                 case "isSubclient":
-                  return (int)1721345;
+                  return 1721345;
                 case "isCloudAssembly":
-                  return (int)15389233;
+                  return 15389233;
                 case "isAlert":
-                  return (int)7485010;
+                  return 7485010;
                 case "isServer":
-                  return (int)3088653;
+                  return 3088653;
                 case "isRiskAnalysisPolicy":
-                  return (int)287399;
+                  return 287399;
                 case "isDatabase":
-                  return (int)6338757;
+                  return 6338757;
                 case "isLaptop":
-                  return (int)255908;
+                  return 255908;
                 case "isRole":
-                  return (int)11033792;
+                  return 11033792;
                 case "isCompany":
-                  return (int)1606643;
+                  return 1606643;
                 case "isThreatIndicatorAsset":
-                  return (int)13556517;
+                  return 13556517;
                 case "isIdentityServer":
-                  return (int)13045099;
+                  return 13045099;
                 case "isDBInstance":
-                  return (int)11584477;
+                  return 11584477;
                 case "isBigDataApp":
-                  return (int)7369153;
+                  return 7369153;
                 case "isDiskStoragePool":
-                  return (int)10678480;
+                  return 10678480;
                 case "isCloudConnection":
-                  return (int)1911913;
+                  return 1911913;
                 case "isWebAuthenticator":
-                  return (int)16572361;
+                  return 16572361;
                 case "isDBClone":
-                  return (int)14889749;
+                  return 14889749;
                 case "isSaaSApp":
-                  return (int)14786199;
+                  return 14786199;
                 case "isArchiveServer":
-                  return (int)6306203;
+                  return 6306203;
                 case "isUser":
-                  return (int)11126805;
+                  return 11126805;
                 case "entity":
-                  return (int)10347491;
+                  return 10347491;
                 case "isWebAuthenticatorRequests":
-                  return (int)13814445;
+                  return 13814445;
                 case "isUserLogin":
-                  return (int)7076948;
+                  return 7076948;
                 default:
                   return 0;
               }
@@ -1715,13 +1715,13 @@ namespace ApiDataContract
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
               switch(fieldId % 10) {
                 case 0:
-                  if(fieldId == (int)16726590) {  //isCloudConfigSubclient
+                  if(fieldId == 16726590) {  //isCloudConfigSubclient
                     return new XmlManagedMsg.Fdef("isCloudConfigSubclient", XmlManagedMsg.PrimitiveType.XINT, 16726590, false, false);
                   }
-                  else if(fieldId == (int)7485010) {  //isAlert
+                  else if(fieldId == 7485010) {  //isAlert
                     return new XmlManagedMsg.Fdef("isAlert", XmlManagedMsg.PrimitiveType.XINT, 7485010, false, false);
                   }
-                  else if(fieldId == (int)10678480) {  //isDiskStoragePool
+                  else if(fieldId == 10678480) {  //isDiskStoragePool
                     return new XmlManagedMsg.Fdef("isDiskStoragePool", XmlManagedMsg.PrimitiveType.XINT, 10678480, false, false);
                   }
                   else {
@@ -1729,10 +1729,10 @@ namespace ApiDataContract
                   }
 
                 case 1:
-                  if(fieldId == (int)16572361) {  //isWebAuthenticator
+                  if(fieldId == 16572361) {  //isWebAuthenticator
                     return new XmlManagedMsg.Fdef("isWebAuthenticator", XmlManagedMsg.PrimitiveType.XINT, 16572361, false, false);
                   }
-                  else if(fieldId == (int)10347491) {  //entity
+                  else if(fieldId == 10347491) {  //entity
                     return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.XSTRUCT, 10347491, false, false);
                   }
                   else {
@@ -1740,7 +1740,7 @@ namespace ApiDataContract
                   }
 
                 case 2:
-                  if(fieldId == (int)11033792) {  //isRole
+                  if(fieldId == 11033792) {  //isRole
                     return new XmlManagedMsg.Fdef("isRole", XmlManagedMsg.PrimitiveType.XINT, 11033792, false, false);
                   }
                   else {
@@ -1748,28 +1748,28 @@ namespace ApiDataContract
                   }
 
                 case 3:
-                  if(fieldId == (int)6407663) {  //isAIApp
+                  if(fieldId == 6407663) {  //isAIApp
                     return new XmlManagedMsg.Fdef("isAIApp", XmlManagedMsg.PrimitiveType.XINT, 6407663, false, false);
                   }
-                  else if(fieldId == (int)3241313) {  //isVM
+                  else if(fieldId == 3241313) {  //isVM
                     return new XmlManagedMsg.Fdef("isVM", XmlManagedMsg.PrimitiveType.XINT, 3241313, false, false);
                   }
-                  else if(fieldId == (int)15389233) {  //isCloudAssembly
+                  else if(fieldId == 15389233) {  //isCloudAssembly
                     return new XmlManagedMsg.Fdef("isCloudAssembly", XmlManagedMsg.PrimitiveType.XINT, 15389233, false, false);
                   }
-                  else if(fieldId == (int)3088653) {  //isServer
+                  else if(fieldId == 3088653) {  //isServer
                     return new XmlManagedMsg.Fdef("isServer", XmlManagedMsg.PrimitiveType.XINT, 3088653, false, false);
                   }
-                  else if(fieldId == (int)1606643) {  //isCompany
+                  else if(fieldId == 1606643) {  //isCompany
                     return new XmlManagedMsg.Fdef("isCompany", XmlManagedMsg.PrimitiveType.XINT, 1606643, false, false);
                   }
-                  else if(fieldId == (int)7369153) {  //isBigDataApp
+                  else if(fieldId == 7369153) {  //isBigDataApp
                     return new XmlManagedMsg.Fdef("isBigDataApp", XmlManagedMsg.PrimitiveType.XINT, 7369153, false, false);
                   }
-                  else if(fieldId == (int)1911913) {  //isCloudConnection
+                  else if(fieldId == 1911913) {  //isCloudConnection
                     return new XmlManagedMsg.Fdef("isCloudConnection", XmlManagedMsg.PrimitiveType.XINT, 1911913, false, false);
                   }
-                  else if(fieldId == (int)6306203) {  //isArchiveServer
+                  else if(fieldId == 6306203) {  //isArchiveServer
                     return new XmlManagedMsg.Fdef("isArchiveServer", XmlManagedMsg.PrimitiveType.XINT, 6306203, false, false);
                   }
                   else {
@@ -1777,10 +1777,10 @@ namespace ApiDataContract
                   }
 
                 case 4:
-                  if(fieldId == (int)3235834) {  //isEpicClient
+                  if(fieldId == 3235834) {  //isEpicClient
                     return new XmlManagedMsg.Fdef("isEpicClient", XmlManagedMsg.PrimitiveType.XINT, 3235834, false, false);
                   }
-                  else if(fieldId == (int)1295774) {  //isVMGroup
+                  else if(fieldId == 1295774) {  //isVMGroup
                     return new XmlManagedMsg.Fdef("isVMGroup", XmlManagedMsg.PrimitiveType.XINT, 1295774, false, false);
                   }
                   else {
@@ -1788,34 +1788,34 @@ namespace ApiDataContract
                   }
 
                 case 5:
-                  if(fieldId == (int)4952335) {  //isHyperScaleStoragePool
+                  if(fieldId == 4952335) {  //isHyperScaleStoragePool
                     return new XmlManagedMsg.Fdef("isHyperScaleStoragePool", XmlManagedMsg.PrimitiveType.XINT, 4952335, false, false);
                   }
-                  else if(fieldId == (int)2830305) {  //isHypervisor
+                  else if(fieldId == 2830305) {  //isHypervisor
                     return new XmlManagedMsg.Fdef("isHypervisor", XmlManagedMsg.PrimitiveType.XINT, 2830305, false, false);
                   }
-                  else if(fieldId == (int)3713525) {  //isK8AppGroup
+                  else if(fieldId == 3713525) {  //isK8AppGroup
                     return new XmlManagedMsg.Fdef("isK8AppGroup", XmlManagedMsg.PrimitiveType.XINT, 3713525, false, false);
                   }
-                  else if(fieldId == (int)16449705) {  //isFileServer
+                  else if(fieldId == 16449705) {  //isFileServer
                     return new XmlManagedMsg.Fdef("isFileServer", XmlManagedMsg.PrimitiveType.XINT, 16449705, false, false);
                   }
-                  else if(fieldId == (int)3802665) {  //isSalesforce
+                  else if(fieldId == 3802665) {  //isSalesforce
                     return new XmlManagedMsg.Fdef("isSalesforce", XmlManagedMsg.PrimitiveType.XINT, 3802665, false, false);
                   }
-                  else if(fieldId == (int)10970995) {  //isPlan
+                  else if(fieldId == 10970995) {  //isPlan
                     return new XmlManagedMsg.Fdef("isPlan", XmlManagedMsg.PrimitiveType.XINT, 10970995, false, false);
                   }
-                  else if(fieldId == (int)6172235) {  //isMediaAgent
+                  else if(fieldId == 6172235) {  //isMediaAgent
                     return new XmlManagedMsg.Fdef("isMediaAgent", XmlManagedMsg.PrimitiveType.XINT, 6172235, false, false);
                   }
-                  else if(fieldId == (int)1721345) {  //isSubclient
+                  else if(fieldId == 1721345) {  //isSubclient
                     return new XmlManagedMsg.Fdef("isSubclient", XmlManagedMsg.PrimitiveType.XINT, 1721345, false, false);
                   }
-                  else if(fieldId == (int)11126805) {  //isUser
+                  else if(fieldId == 11126805) {  //isUser
                     return new XmlManagedMsg.Fdef("isUser", XmlManagedMsg.PrimitiveType.XINT, 11126805, false, false);
                   }
-                  else if(fieldId == (int)13814445) {  //isWebAuthenticatorRequests
+                  else if(fieldId == 13814445) {  //isWebAuthenticatorRequests
                     return new XmlManagedMsg.Fdef("isWebAuthenticatorRequests", XmlManagedMsg.PrimitiveType.XINT, 13814445, false, false);
                   }
                   else {
@@ -1823,10 +1823,10 @@ namespace ApiDataContract
                   }
 
                 case 6:
-                  if(fieldId == (int)15136426) {  //isK8App
+                  if(fieldId == 15136426) {  //isK8App
                     return new XmlManagedMsg.Fdef("isK8App", XmlManagedMsg.PrimitiveType.XINT, 15136426, false, false);
                   }
-                  else if(fieldId == (int)13574426) {  //isUsersPreferences
+                  else if(fieldId == 13574426) {  //isUsersPreferences
                     return new XmlManagedMsg.Fdef("isUsersPreferences", XmlManagedMsg.PrimitiveType.XINT, 13574426, false, false);
                   }
                   else {
@@ -1834,13 +1834,13 @@ namespace ApiDataContract
                   }
 
                 case 7:
-                  if(fieldId == (int)6338757) {  //isDatabase
+                  if(fieldId == 6338757) {  //isDatabase
                     return new XmlManagedMsg.Fdef("isDatabase", XmlManagedMsg.PrimitiveType.XINT, 6338757, false, false);
                   }
-                  else if(fieldId == (int)13556517) {  //isThreatIndicatorAsset
+                  else if(fieldId == 13556517) {  //isThreatIndicatorAsset
                     return new XmlManagedMsg.Fdef("isThreatIndicatorAsset", XmlManagedMsg.PrimitiveType.XINT, 13556517, false, false);
                   }
-                  else if(fieldId == (int)11584477) {  //isDBInstance
+                  else if(fieldId == 11584477) {  //isDBInstance
                     return new XmlManagedMsg.Fdef("isDBInstance", XmlManagedMsg.PrimitiveType.XINT, 11584477, false, false);
                   }
                   else {
@@ -1848,16 +1848,16 @@ namespace ApiDataContract
                   }
 
                 case 8:
-                  if(fieldId == (int)2556778) {  //isUserGroup
+                  if(fieldId == 2556778) {  //isUserGroup
                     return new XmlManagedMsg.Fdef("isUserGroup", XmlManagedMsg.PrimitiveType.XINT, 2556778, false, false);
                   }
-                  else if(fieldId == (int)6980978) {  //isServerGroup
+                  else if(fieldId == 6980978) {  //isServerGroup
                     return new XmlManagedMsg.Fdef("isServerGroup", XmlManagedMsg.PrimitiveType.XINT, 6980978, false, false);
                   }
-                  else if(fieldId == (int)255908) {  //isLaptop
+                  else if(fieldId == 255908) {  //isLaptop
                     return new XmlManagedMsg.Fdef("isLaptop", XmlManagedMsg.PrimitiveType.XINT, 255908, false, false);
                   }
-                  else if(fieldId == (int)7076948) {  //isUserLogin
+                  else if(fieldId == 7076948) {  //isUserLogin
                     return new XmlManagedMsg.Fdef("isUserLogin", XmlManagedMsg.PrimitiveType.XINT, 7076948, false, false);
                   }
                   else {
@@ -1865,19 +1865,19 @@ namespace ApiDataContract
                   }
 
                 case 9:
-                  if(fieldId == (int)5054979) {  //isK8Cluster
+                  if(fieldId == 5054979) {  //isK8Cluster
                     return new XmlManagedMsg.Fdef("isK8Cluster", XmlManagedMsg.PrimitiveType.XINT, 5054979, false, false);
                   }
-                  else if(fieldId == (int)287399) {  //isRiskAnalysisPolicy
+                  else if(fieldId == 287399) {  //isRiskAnalysisPolicy
                     return new XmlManagedMsg.Fdef("isRiskAnalysisPolicy", XmlManagedMsg.PrimitiveType.XINT, 287399, false, false);
                   }
-                  else if(fieldId == (int)13045099) {  //isIdentityServer
+                  else if(fieldId == 13045099) {  //isIdentityServer
                     return new XmlManagedMsg.Fdef("isIdentityServer", XmlManagedMsg.PrimitiveType.XINT, 13045099, false, false);
                   }
-                  else if(fieldId == (int)14889749) {  //isDBClone
+                  else if(fieldId == 14889749) {  //isDBClone
                     return new XmlManagedMsg.Fdef("isDBClone", XmlManagedMsg.PrimitiveType.XINT, 14889749, false, false);
                   }
-                  else if(fieldId == (int)14786199) {  //isSaaSApp
+                  else if(fieldId == 14786199) {  //isSaaSApp
                     return new XmlManagedMsg.Fdef("isSaaSApp", XmlManagedMsg.PrimitiveType.XINT, 14786199, false, false);
                   }
                   else {
@@ -1948,7 +1948,7 @@ namespace ApiDataContract
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
                 switch(fieldId % 10) {
                     case 0:
-                      if(fieldId == (int)16726590) {  //isCloudConfigSubclient
+                      if(fieldId == 16726590) {  //isCloudConfigSubclient
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -1958,7 +1958,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)7485010) {  //isAlert
+                      else if(fieldId == 7485010) {  //isAlert
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -1968,7 +1968,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)10678480) {  //isDiskStoragePool
+                      else if(fieldId == 10678480) {  //isDiskStoragePool
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -1983,7 +1983,7 @@ namespace ApiDataContract
                       }
 
                     case 1:
-                      if(fieldId == (int)16572361) {  //isWebAuthenticator
+                      if(fieldId == 16572361) {  //isWebAuthenticator
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -1993,7 +1993,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)10347491) {  //entity
+                      else if(fieldId == 10347491) {  //entity
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                             // Form must stay Unqualified to match the attribute on the entity
@@ -2010,7 +2010,7 @@ namespace ApiDataContract
                       }
 
                     case 2:
-                      if(fieldId == (int)11033792) {  //isRole
+                      if(fieldId == 11033792) {  //isRole
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2025,7 +2025,7 @@ namespace ApiDataContract
                       }
 
                     case 3:
-                      if(fieldId == (int)6407663) {  //isAIApp
+                      if(fieldId == 6407663) {  //isAIApp
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2035,7 +2035,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)3241313) {  //isVM
+                      else if(fieldId == 3241313) {  //isVM
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2045,7 +2045,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)15389233) {  //isCloudAssembly
+                      else if(fieldId == 15389233) {  //isCloudAssembly
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2055,7 +2055,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)3088653) {  //isServer
+                      else if(fieldId == 3088653) {  //isServer
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2065,7 +2065,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)1606643) {  //isCompany
+                      else if(fieldId == 1606643) {  //isCompany
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2075,7 +2075,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)7369153) {  //isBigDataApp
+                      else if(fieldId == 7369153) {  //isBigDataApp
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2085,7 +2085,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)1911913) {  //isCloudConnection
+                      else if(fieldId == 1911913) {  //isCloudConnection
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2095,7 +2095,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)6306203) {  //isArchiveServer
+                      else if(fieldId == 6306203) {  //isArchiveServer
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2110,7 +2110,7 @@ namespace ApiDataContract
                       }
 
                     case 4:
-                      if(fieldId == (int)3235834) {  //isEpicClient
+                      if(fieldId == 3235834) {  //isEpicClient
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2120,7 +2120,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)1295774) {  //isVMGroup
+                      else if(fieldId == 1295774) {  //isVMGroup
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2135,7 +2135,7 @@ namespace ApiDataContract
                       }
 
                     case 5:
-                      if(fieldId == (int)4952335) {  //isHyperScaleStoragePool
+                      if(fieldId == 4952335) {  //isHyperScaleStoragePool
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2145,7 +2145,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)2830305) {  //isHypervisor
+                      else if(fieldId == 2830305) {  //isHypervisor
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2155,7 +2155,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)3713525) {  //isK8AppGroup
+                      else if(fieldId == 3713525) {  //isK8AppGroup
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2165,7 +2165,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)16449705) {  //isFileServer
+                      else if(fieldId == 16449705) {  //isFileServer
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2175,7 +2175,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)3802665) {  //isSalesforce
+                      else if(fieldId == 3802665) {  //isSalesforce
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2185,7 +2185,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)10970995) {  //isPlan
+                      else if(fieldId == 10970995) {  //isPlan
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2195,7 +2195,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)6172235) {  //isMediaAgent
+                      else if(fieldId == 6172235) {  //isMediaAgent
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2205,7 +2205,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)1721345) {  //isSubclient
+                      else if(fieldId == 1721345) {  //isSubclient
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2215,7 +2215,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)11126805) {  //isUser
+                      else if(fieldId == 11126805) {  //isUser
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2225,7 +2225,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)13814445) {  //isWebAuthenticatorRequests
+                      else if(fieldId == 13814445) {  //isWebAuthenticatorRequests
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2240,7 +2240,7 @@ namespace ApiDataContract
                       }
 
                     case 6:
-                      if(fieldId == (int)15136426) {  //isK8App
+                      if(fieldId == 15136426) {  //isK8App
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2250,7 +2250,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)13574426) {  //isUsersPreferences
+                      else if(fieldId == 13574426) {  //isUsersPreferences
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2265,7 +2265,7 @@ namespace ApiDataContract
                       }
 
                     case 7:
-                      if(fieldId == (int)6338757) {  //isDatabase
+                      if(fieldId == 6338757) {  //isDatabase
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2275,7 +2275,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)13556517) {  //isThreatIndicatorAsset
+                      else if(fieldId == 13556517) {  //isThreatIndicatorAsset
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2285,7 +2285,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)11584477) {  //isDBInstance
+                      else if(fieldId == 11584477) {  //isDBInstance
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2300,7 +2300,7 @@ namespace ApiDataContract
                       }
 
                     case 8:
-                      if(fieldId == (int)2556778) {  //isUserGroup
+                      if(fieldId == 2556778) {  //isUserGroup
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2310,7 +2310,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)6980978) {  //isServerGroup
+                      else if(fieldId == 6980978) {  //isServerGroup
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2320,7 +2320,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)255908) {  //isLaptop
+                      else if(fieldId == 255908) {  //isLaptop
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2330,7 +2330,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)7076948) {  //isUserLogin
+                      else if(fieldId == 7076948) {  //isUserLogin
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2345,7 +2345,7 @@ namespace ApiDataContract
                       }
 
                     case 9:
-                      if(fieldId == (int)5054979) {  //isK8Cluster
+                      if(fieldId == 5054979) {  //isK8Cluster
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2355,7 +2355,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)287399) {  //isRiskAnalysisPolicy
+                      else if(fieldId == 287399) {  //isRiskAnalysisPolicy
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2365,7 +2365,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)13045099) {  //isIdentityServer
+                      else if(fieldId == 13045099) {  //isIdentityServer
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2375,7 +2375,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)14889749) {  //isDBClone
+                      else if(fieldId == 14889749) {  //isDBClone
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();
@@ -2385,7 +2385,7 @@ namespace ApiDataContract
                             return null;
                         }
                       }
-                      else if(fieldId == (int)14786199) {  //isSaaSApp
+                      else if(fieldId == 14786199) {  //isSaaSApp
                         switch(attributeName) {
                           case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new  System.Xml.Serialization.XmlAttributeAttribute();

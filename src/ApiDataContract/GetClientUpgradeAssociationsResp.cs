@@ -197,19 +197,19 @@ namespace ApiDataContract
             {
                 case "clientId":
                 {
-                    return(2438726);
+                    return 2438726;
                 }
                 case "upgradeAssociations":
                 {
-                    return(9721934);
+                    return 9721934;
                 }
                 case "error":
                 {
-                    return(12898824);
+                    return 12898824;
                 }
                 default:
                 {
-                    return(0);
+                    return 0;
                 }
             }
         }

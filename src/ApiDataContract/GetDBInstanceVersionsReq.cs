@@ -50,7 +50,7 @@ public class GetDBInstanceVersionsReq : CSMessageBase {
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-       return new XmlManagedMsg.Cdef("GetDBInstanceVersionsReq", "ApiDataContract", (int)1985688922);
+       return new XmlManagedMsg.Cdef("GetDBInstanceVersionsReq", "ApiDataContract", 1985688922);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ public class GetDBInstanceVersionsReq : CSMessageBase {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-        retVal.Add(new Fdef("instance",PrimitiveType.MANAGED, (int)1479829,false,false));
+        retVal.Add(new Fdef("instance",PrimitiveType.MANAGED, 1479829,false,false));
        return retVal;
     }
 
@@ -143,7 +143,7 @@ public class GetDBInstanceVersionsReq : CSMessageBase {
           case 9:
              switch (fieldId) { 
                 case 1479829:
-                      return new Fdef("instance", PrimitiveType.MANAGED, (int)1479829, false, false);
+                      return new Fdef("instance", PrimitiveType.MANAGED, 1479829, false, false);
                 default: 
                    return null;
                 }

@@ -341,17 +341,17 @@ namespace ApiDataContract
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
 			switch (fieldName) {
-			case "cloudVendorType": return (16122039);
-			case "cloudAppsInstanceType": return (1335638);
-			case "instanceId": return (12831888);
-			case "propertyLevel": return (2828975);
-			case "entities": return (11814849);
-			case "appTypeId": return (6306678);
-			case "isSummary": return (12054300);
-			case "locale": return (9834074);
-			case "userId": return (2829894);
+			case "cloudVendorType": return 16122039;
+			case "cloudAppsInstanceType": return 1335638;
+			case "instanceId": return 12831888;
+			case "propertyLevel": return 2828975;
+			case "entities": return 11814849;
+			case "appTypeId": return 6306678;
+			case "isSummary": return 12054300;
+			case "locale": return 9834074;
+			case "userId": return 2829894;
 			}
-			return(0);
+			return 0;
 		}
         
         /// <summary>

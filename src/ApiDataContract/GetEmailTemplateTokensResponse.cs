@@ -26,7 +26,7 @@ namespace ApiDataContract
         
         public override Cdef getClassDef() 
         { 
-            return new Cdef ("GetEmailTemplateTokensResponse", @"ApiDataContract", (int)(0x768D18BB)); 
+            return new Cdef ("GetEmailTemplateTokensResponse", @"ApiDataContract", 0x768D18BB); 
         }
     
         /// <summary>
@@ -98,7 +98,7 @@ namespace ApiDataContract
             switch (fieldName)
             {
                 case @"emailTemplateTokensList":
-                    return (int)(0x8BFE2E);
+                    return 0x8BFE2E;
             }
             return 0;
         }

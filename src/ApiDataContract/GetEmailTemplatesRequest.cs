@@ -30,7 +30,7 @@ namespace ApiDataContract
         
         public override Cdef getClassDef() 
         { 
-            return new Cdef ("GetEmailTemplatesRequest", @"ApiDataContract", (int)(0x7688333C)); 
+            return new Cdef ("GetEmailTemplatesRequest", @"ApiDataContract", 0x7688333C); 
         }
     
         /// <summary>
@@ -88,7 +88,7 @@ namespace ApiDataContract
             switch (fieldName)
             {
                 case @"isGlobalConfigRequest":
-                    return (int)(0x7A6C80);
+                    return 0x7A6C80;
             }
             return 0;
         }

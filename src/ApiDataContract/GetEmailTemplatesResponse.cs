@@ -36,7 +36,7 @@ namespace ApiDataContract
         
         public override Cdef getClassDef() 
         { 
-            return new Cdef ("GetEmailTemplatesResponse", @"ApiDataContract", (int)(0x76A5E934)); 
+            return new Cdef ("GetEmailTemplatesResponse", @"ApiDataContract", 0x76A5E934); 
         }
     
         /// <summary>
@@ -134,9 +134,9 @@ namespace ApiDataContract
             switch (fieldName)
             {
                 case @"emailTemplatesList":
-                    return (int)(0xA2453B);
+                    return 0xA2453B;
                 case @"error":
-                    return (int)(0xC4D208);
+                    return 0xC4D208;
             }
             return 0;
         }

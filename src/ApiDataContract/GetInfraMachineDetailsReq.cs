@@ -41,7 +41,7 @@ public class GetInfraMachineDetailsReq : CSMessageBase {
     /// <summary>
     /// Fixed class id for this message type; changing it breaks matching with the other side.
     /// </summary>
-    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("GetInfraMachineDetailsReq", "ApiDataContract", (int) 1991410057); }
+    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("GetInfraMachineDetailsReq", "ApiDataContract", 1991410057); }
 
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
         // The single id 1242059 ends in 9, so every other remainder returns false at once.

@@ -66,7 +66,7 @@ public class GetInfraMachineDetailsResp : CSMessageBase {
     /// <summary>
     /// Class id tying this reply to its message type; keep it stable.
     /// </summary>
-    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("GetInfraMachineDetailsResp", "ApiDataContract", (int) 1990045765); }
+    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("GetInfraMachineDetailsResp", "ApiDataContract", 1990045765); }
 
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
         // The ids fall into different buckets: 897920 ends in 0 and 3151799 ends in 9, so each

@@ -77,7 +77,7 @@ namespace ApiDataContract
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetJobControllerFilterDataRequest", @"ApiDataContract", (int)1987481482U);
+			return new XmlManagedMsg.Cdef("GetJobControllerFilterDataRequest", @"ApiDataContract", 1987481482);
 		}
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -152,9 +152,9 @@ namespace ApiDataContract
 			switch (fieldName)
 			{
 				case "includeNdmpVendors":
-					return (int)6478410;
+					return 6478410;
 				case "hideExtendedOpTypes":
-					return (int)7460349;
+					return 7460349;
 				default:
 					// 0 signals an unknown field name.
 					return 0;

@@ -92,7 +92,7 @@ namespace ApiDataContract
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetJobControllerFilterDataResponse", @"ApiDataContract", (int)1988302502U);
+			return new XmlManagedMsg.Cdef("GetJobControllerFilterDataResponse", @"ApiDataContract", 1988302502);
 		}
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -222,11 +222,11 @@ namespace ApiDataContract
 			switch (fieldName)
 			{
 				case "opTypes":
-					return (int)13295384;
+					return 13295384;
 				case "jobPhases":
-					return (int)8793205;
+					return 8793205;
 				case "agentTypes":
-					return (int)15417460;
+					return 15417460;
 				default:
 					// 0 is returned for any name not listed.
 					return 0;

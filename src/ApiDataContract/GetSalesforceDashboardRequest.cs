@@ -284,7 +284,7 @@ namespace ApiDataContract {
 				            return 10347491;
 				            break;
 				        default:
-				            return (0);
+				            return 0;
 				            break;
 				    }
 				}

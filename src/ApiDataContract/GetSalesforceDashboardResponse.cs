@@ -162,7 +162,7 @@ namespace ApiDataContract
 				            return 9493017;
 				            break;
 				        default:
-				            return (0);
+				            return 0;
 				            break;
 				    }
 				}

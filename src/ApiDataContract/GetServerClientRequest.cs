@@ -249,27 +249,27 @@ namespace ApiDataContract
             {
                 case "clientId":
                 {
-                    return(2438726);
+                    return 2438726;
                 }
                 case "ifIncludeOnlyPackageInstalledMachines":
                 {
-                    return(10207543);
+                    return 10207543;
                 }
                 case "user":
                 {
-                    return(3599307);
+                    return 3599307;
                 }
                 case "packageIds":
                 {
-                    return(12532882);
+                    return 12532882;
                 }
                 case "ifIncludeProxy":
                 {
-                    return(3001443);
+                    return 3001443;
                 }
                 default:
                 {
-                    return(0);
+                    return 0;
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace ApiDataContract {
             }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetSessionInfoRequest", "ApiDataContract", ((int)(1983030113)));
+            return new XmlManagedMsg.Cdef("GetSessionInfoRequest", "ApiDataContract", 1983030113);
         }
         /// <summary>
         /// The only field id is 10703423, reached through case 3 (10703423 % 10 = 3). Every other
@@ -81,7 +81,7 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 3:
                     if ((fieldId == 10703423)) {
-                        return new XmlManagedMsg.Fdef("sessionGuid", XmlManagedMsg.PrimitiveType.PtString, ((10703423)), false, false);
+                        return new XmlManagedMsg.Fdef("sessionGuid", XmlManagedMsg.PrimitiveType.PtString, 10703423, false, false);
                     }
                     return null;
             }
@@ -89,7 +89,7 @@ namespace ApiDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldDefsLocal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("sessionGuid", XmlManagedMsg.PrimitiveType.PtString, ((10703423)), false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("sessionGuid", XmlManagedMsg.PrimitiveType.PtString, 10703423, false, false));
             return FieldDefsLocal;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

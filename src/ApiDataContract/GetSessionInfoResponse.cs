@@ -53,7 +53,7 @@ namespace ApiDataContract {
             }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetSessionInfoResponse", "ApiDataContract", ((int)(1984527791)));
+            return new XmlManagedMsg.Cdef("GetSessionInfoResponse", "ApiDataContract", 1984527791);
         }
         /// <summary>
         /// Session id 5276310 ends in 0 and error id 12898824 ends in 4, so each case holds a
@@ -122,12 +122,12 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 5276310)) {
-                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.TClass, ((5276310)), false, false);
+                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.TClass, 5276310, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, ((12898824)), false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, 12898824, false, false);
                     }
                     return null;
             }
@@ -139,8 +139,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldDefsLocal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.TClass, ((5276310)), false, false));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, ((12898824)), false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.TClass, 5276310, false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, 12898824, false, false));
             return FieldDefsLocal;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

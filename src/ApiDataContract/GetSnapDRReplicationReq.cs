@@ -188,7 +188,7 @@ namespace ApiDataContract
                         case 2828975:
                         // An enum has no null state, so this always returns the current value, and
                         // the flag alone tells a default apart from an explicit setting.
-                        fieldValue = (object)propertyLevel;
+                        fieldValue = propertyLevel;
                         return propertyLevelFieldSpecified;
 
                     }

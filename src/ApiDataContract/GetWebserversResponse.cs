@@ -62,7 +62,7 @@ namespace ApiDataContract {
             }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetWebserversResponse", "ApiDataContract", ((int)(1987311091)));
+            return new XmlManagedMsg.Cdef("GetWebserversResponse", "ApiDataContract", 1987311091);
         }
         /// <summary>
         /// Field ids are grouped by their last decimal digit and then matched exactly. For example,
@@ -145,14 +145,14 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, ((12898824)), false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, 12898824, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 11644117)) {
                         // The fourth argument is true only for webserverList, which matches its
                         // role as the single list field.
-                        return new XmlManagedMsg.Fdef("webserverList", XmlManagedMsg.PrimitiveType.TClass, ((11644117)), true, false);
+                        return new XmlManagedMsg.Fdef("webserverList", XmlManagedMsg.PrimitiveType.TClass, 11644117, true, false);
                     }
                     return null;
             }
@@ -164,8 +164,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldDefsLocal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("webserverList", XmlManagedMsg.PrimitiveType.TClass, ((11644117)), true, false));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, ((12898824)), false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("webserverList", XmlManagedMsg.PrimitiveType.TClass, 11644117, true, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.TClass, 12898824, false, false));
             return FieldDefsLocal;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -128,7 +128,7 @@ namespace ApiDataContract {
                         fieldValue = new List<DevOpsOverviewResp>();
                         return false;
                     }
-                    fieldValue = (object)this.commcellResponses; 
+                    fieldValue = this.commcellResponses; 
                     return commcellResponsesFieldSpecified;
                 }
                 break;
@@ -143,7 +143,7 @@ namespace ApiDataContract {
                         fieldValue = new GenericResp();
                         return false;
                     }
-                    fieldValue = (object)this.error; 
+                    fieldValue = this.error; 
                     return errorFieldSpecified;
                 }
                 break;
@@ -153,7 +153,7 @@ namespace ApiDataContract {
                 case 9493017:
                     // Strings are returned as they are, even when null. Only the flag decides the
                     // result.
-                    fieldValue = (object)this.commcellName; 
+                    fieldValue = this.commcellName; 
                     return commcellNameFieldSpecified;
                 }
                 break;
@@ -166,7 +166,7 @@ namespace ApiDataContract {
                         fieldValue = new List<DevOpsOverviewInfo>();
                         return false;
                     }
-                    fieldValue = (object)this.summary; 
+                    fieldValue = this.summary; 
                     return summaryFieldSpecified;
                 }
                 break;

@@ -77,7 +77,7 @@ namespace ApiDataContract {
 						fieldValue = (object) new List<ApiDataContract.GlobalEntityAggregationResult>();
 						return false;
 					}else
-						fieldValue = (object)this.entityWiseAggregation;
+						fieldValue = this.entityWiseAggregation;
 					return entityWiseAggregationFieldSpecified;
 				}
 				return false;
@@ -85,7 +85,7 @@ namespace ApiDataContract {
 				if( fieldId == 8609417) { 
 					// A null string is returned as-is; only the flag tells a set null from an
 					// unset value.
-					fieldValue = (object)this.aggrFunction;
+					fieldValue = this.aggrFunction;
 					return aggrFunctionFieldSpecified;
 				}
 				return false;

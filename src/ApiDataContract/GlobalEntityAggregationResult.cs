@@ -69,7 +69,7 @@ namespace ApiDataContract {
 			case 4: 
 				if( fieldId == 4176454) { 
 					// The enum is boxed into object here.
-					fieldValue = (object)this.gsType;
+					fieldValue = this.gsType;
 					return gsTypeFieldSpecified;
 				}
 				return false;
@@ -81,7 +81,7 @@ namespace ApiDataContract {
 						fieldValue = (object) new List<ApiDataContract.GroupByAggregationValue>();
 						return false;
 					}else
-						fieldValue = (object)this.aggregationResult;
+						fieldValue = this.aggregationResult;
 					return aggregationResultFieldSpecified;
 				}
 				return false;

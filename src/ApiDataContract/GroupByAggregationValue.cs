@@ -76,7 +76,7 @@ namespace ApiDataContract {
 		switch(fieldId % 10) {
 			case 0: 
 				if( fieldId == 15382130) { 
-					fieldValue = (object)this.aggrFuncResult;
+					fieldValue = this.aggrFuncResult;
 					return aggrFuncResultFieldSpecified;
 				}
 				return false;
@@ -88,7 +88,7 @@ namespace ApiDataContract {
 						fieldValue = (object) new List<MireRel.NameValueMap>();
 						return false;
 					}else
-						fieldValue = (object)this.groupByAttr;
+						fieldValue = this.groupByAttr;
 					return groupByAttrFieldSpecified;
 				}
 				return false;

@@ -81,13 +81,13 @@ namespace ApiDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 2829894)) {
                         fieldValue = this.userId;
                         return userIdFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     // 4974869 % 10 is 9, so localeId is the only field under this case.
                     if ((fieldId == 4974869)) {
                         fieldValue = this.localeId;
@@ -100,14 +100,14 @@ namespace ApiDataContract {
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 2829894)) {
                         // This unboxes to uint, unlike the request messages, where userId is an
                         // int. A boxed int with the same id throws here.
                         this.userId = ((uint)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 4974869)) {
                         this.localeId = ((uint)(fieldValue));
                     }
@@ -135,14 +135,14 @@ namespace ApiDataContract {
 
 		public override Fdef getFieldDef(int fieldId) {
 			switch ((fieldId % 10)) {
-                case (4):
+                case 4:
                     if ((fieldId == 2829894)) {
                         // The type is uInteger, matching the uint property; changing either one
                         // alone breaks the casts in setFieldValue.
                         return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.uInteger, 2829894, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 4974869)) {
                         return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.uInteger, 4974869, false, false);
                     }
@@ -160,7 +160,7 @@ namespace ApiDataContract {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch ((fieldId % 10)) {
-                case (4):
+                case 4:
                     if ((fieldId == 2829894)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
@@ -172,7 +172,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 4974869)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):

@@ -294,7 +294,7 @@ namespace ApiDataContract {
             // getFieldAttribute, or it will never be found. Digits with no field (0, 4, 7, 8) fall
             // to the default.
             switch (fieldId % 10) {
-                case (1 ):
+                case 1:
             {
                 if ((fieldId == 15202501))
                     {
@@ -306,7 +306,7 @@ namespace ApiDataContract {
                     // The last digit matched but the id did not, so the id is unknown.
                     return false;
                 }
-                case (2 ):
+                case 2:
             {
                 // Six fields share last digit 2, so the ids are tested one after another. Order
                 // does not matter because each test is an exact match.
@@ -353,7 +353,7 @@ namespace ApiDataContract {
                         }
                     }
                 }
-                case (3 ):
+                case 3:
             {
                 // Two fields share last digit 3.
                 if ((fieldId == 16618313))
@@ -374,7 +374,7 @@ namespace ApiDataContract {
                         }
                     }
                 }
-                case (5 ):
+                case 5:
             {
                 // Two fields share last digit 5.
                 if ((fieldId == 13705965))
@@ -395,7 +395,7 @@ namespace ApiDataContract {
                         }
                     }
                 }
-                case (6 ):
+                case 6:
             {
                 // Only one field ends in 6.
                 if ((fieldId == 12965516))
@@ -405,7 +405,7 @@ namespace ApiDataContract {
                     }
                     return false;
                 }
-                case (9 ):
+                case 9:
             {
                 // Only one field ends in 9.
                 if ((fieldId == 9184819))
@@ -429,7 +429,7 @@ namespace ApiDataContract {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (1 ):
+                case 1:
             {
                 // Only one field ends in 1, so any other last-digit-1 id is ignored.
                 if ((fieldId == 15202501))
@@ -441,7 +441,7 @@ namespace ApiDataContract {
                     }
                     break;
                 }
-                case (2 ):
+                case 2:
             {
                 // Each matched id sets exactly one field. The remaining fields and their Specified
                 // flags are left unchanged.
@@ -481,7 +481,7 @@ namespace ApiDataContract {
                     // nothing.
                     break;
                 }
-                case (3 ):
+                case 3:
             {
                 if ((fieldId == 16618313))
                     {
@@ -496,7 +496,7 @@ namespace ApiDataContract {
                     }
                     break;
                 }
-                case (5 ):
+                case 5:
             {
                 if ((fieldId == 13705965))
                     {
@@ -511,7 +511,7 @@ namespace ApiDataContract {
                     }
                     break;
                 }
-                case (6 ):
+                case 6:
             {
                 if ((fieldId == 12965516))
                     {
@@ -519,7 +519,7 @@ namespace ApiDataContract {
                     }
                     break;
                 }
-                case (9 ):
+                case 9:
             {
                 if ((fieldId == 9184819))
                     {
@@ -622,7 +622,7 @@ namespace ApiDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (1 ):
+                case 1:
             {
                 if ((fieldId == 15202501))
                     {
@@ -633,7 +633,7 @@ namespace ApiDataContract {
                     }
                     return null;
                 }
-                case (2 ):
+                case 2:
             {
                 if ((fieldId == 16404382))
                     {
@@ -673,7 +673,7 @@ namespace ApiDataContract {
                         }
                     }
                 }
-                case (3 ):
+                case 3:
             {
                 if ((fieldId == 16618313))
                     {
@@ -691,7 +691,7 @@ namespace ApiDataContract {
                         }
                     }
                 }
-                case (5 ):
+                case 5:
             {
                 if ((fieldId == 13705965))
                     {
@@ -709,7 +709,7 @@ namespace ApiDataContract {
                         }
                     }
                 }
-                case (6 ):
+                case 6:
             {
                 if ((fieldId == 12965516))
                     {
@@ -717,7 +717,7 @@ namespace ApiDataContract {
                     }
                     return null;
                 }
-                case (9 ):
+                case 9:
             {
                 if ((fieldId == 9184819))
                     {
@@ -764,7 +764,7 @@ namespace ApiDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (1 ):
+                case 1:
             {
                 if ((fieldId == 15202501))
                     {
@@ -790,7 +790,7 @@ namespace ApiDataContract {
                     // falls to the final return null.
                     break;
                 }
-                case (2 ):
+                case 2:
             {
                 // Each field returns the same pair of attributes. A field needing different
                 // metadata would need its own branch here.
@@ -894,7 +894,7 @@ namespace ApiDataContract {
                     // Reached when no last-digit-2 id matched.
                     break;
                 }
-                case (3 ):
+                case 3:
             {
                 if ((fieldId == 16618313))
                     {
@@ -935,7 +935,7 @@ namespace ApiDataContract {
                     }
                     break;
                 }
-                case (5 ):
+                case 5:
             {
                 if ((fieldId == 13705965))
                     {
@@ -976,7 +976,7 @@ namespace ApiDataContract {
                     }
                     break;
                 }
-                case (6 ):
+                case 6:
             {
                 if ((fieldId == 12965516))
                     {
@@ -997,7 +997,7 @@ namespace ApiDataContract {
                     }
                     break;
                 }
-                case (9 ):
+                case 9:
             {
                 if ((fieldId == 9184819))
                     {

@@ -111,7 +111,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 4497981)) {
                         fieldValue = userNames;
                         // The return value is the "specified" flag, not whether a value exists. A
@@ -121,7 +121,7 @@ namespace ApiDataContract {
                     // An id that matches the bucket but not a known field leaves fieldValue
                     // untouched and reports false.
                     return false;
-                case (2):
+                case 2:
                     if ((fieldId == 633272)) {
                         fieldValue = jobId;
                         return jobIdFieldSpecified;
@@ -143,14 +143,14 @@ namespace ApiDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 4497981)) {
                         // Assigning through the property, not the backing field, is what marks the
                         // field as specified. That holds even when the value is null.
                         this.userNames = ((string)(fieldValue));
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId == 633272)) {
                         // Unboxing to int needs a boxed int. A null or a boxed value of another
                         // numeric type throws instead of converting.
@@ -197,12 +197,12 @@ namespace ApiDataContract {
         public override Fdef getFieldDef(int fieldId) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 4497981)) {
                         return new Fdef("userNames",PrimitiveType.String,4497981,false,false);
                     }
                     return null;
-                case (2):
+                case 2:
                     if ((fieldId == 633272)) {
                         return new Fdef("jobId",PrimitiveType.Int,633272,false,false);
                     }
@@ -234,7 +234,7 @@ namespace ApiDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 4497981)) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlAttribute):
@@ -246,7 +246,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlAttribute):
@@ -364,7 +364,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int test = fieldId % 10;
             switch (test) {
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         // A null list is reported as not specified, even if the property was
                         // explicitly set to null. An empty list is handed back so callers can
@@ -395,7 +395,7 @@ namespace ApiDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int test = fieldId % 10;
             switch (test) {
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         this.companies = ((List<CvEntitiesDataContract.ProviderEntity>)(fieldValue));
                     }
@@ -417,7 +417,7 @@ namespace ApiDataContract {
         public override object getElementInstance(int fieldId) {
             int test = fieldId % 10;
             switch (test) {
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         return new CvEntitiesDataContract.ProviderEntity();
                     }
@@ -445,7 +445,7 @@ namespace ApiDataContract {
         public override Fdef getFieldDef(int fieldId) {
             int test = fieldId % 10;
             switch (test) {
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         return new Fdef("companies",PrimitiveType.DomainObject,13230555,true,false);
                     }
@@ -474,7 +474,7 @@ namespace ApiDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             int test = fieldId % 10;
             switch (test) {
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -614,7 +614,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 14135251)) {
                         // When leasedCompany is null, a new empty entity is handed back with
                         // false. A caller that ignores the return value would read a blank company
@@ -627,7 +627,7 @@ namespace ApiDataContract {
                         return leasedCompanyFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         // Same rule for error: null yields a fresh GenericResp and false. That
                         // fresh object is not stored on this message.
@@ -639,7 +639,7 @@ namespace ApiDataContract {
                         return errorFieldSpecified;
                     }
                     return false;
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         // Same rule for companies: null yields a fresh empty list and false.
                         if ((companies == null)) {
@@ -662,17 +662,17 @@ namespace ApiDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 14135251)) {
                         this.leasedCompany = ((CvEntitiesDataContract.ProviderEntity)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         this.error = ((GenericResp)(fieldValue));
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         this.companies = ((List<CvEntitiesDataContract.ProviderEntity>)(fieldValue));
                     }
@@ -687,7 +687,7 @@ namespace ApiDataContract {
         public override object getElementInstance(int fieldId) {
             int test = fieldId % 10;
             switch (test) {
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         return new CvEntitiesDataContract.ProviderEntity();
                     }
@@ -713,17 +713,17 @@ namespace ApiDataContract {
         public override Fdef getFieldDef(int fieldId) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 14135251)) {
                         return new Fdef("leasedCompany",PrimitiveType.DomainObject,14135251,false,false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         return new Fdef("error",PrimitiveType.DomainObject,12898824,false,false);
                     }
                     return null;
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         return new Fdef("companies",PrimitiveType.DomainObject,13230555,true,false);
                     }
@@ -744,7 +744,7 @@ namespace ApiDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 14135251)) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -758,7 +758,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -770,7 +770,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 13230555)) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -872,7 +872,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491)) {
                         // A null entity is reported as not specified, along with a new empty
                         // GenericEntity. Setting entity to null therefore reads back as unset
@@ -885,7 +885,7 @@ namespace ApiDataContract {
                         return entityFieldSpecified;
                     }
                     return false;
-                case (7):
+                case 7:
                     if ((fieldId == 10959997)) {
                         // Same rule for company: null yields a new empty ProviderEntity and false.
                         if ((company == null)) {
@@ -904,12 +904,12 @@ namespace ApiDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491)) {
                         this.entity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 10959997)) {
                         this.company = ((CvEntitiesDataContract.ProviderEntity)(fieldValue));
                     }
@@ -947,12 +947,12 @@ namespace ApiDataContract {
         public override Fdef getFieldDef(int fieldId) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491)) {
                         return new Fdef("entity",PrimitiveType.DomainObject,10347491,false,false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId == 10959997)) {
                         return new Fdef("company",PrimitiveType.DomainObject,10959997,false,false);
                     }
@@ -972,7 +972,7 @@ namespace ApiDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             int test = fieldId % 10;
             switch (test) {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -984,7 +984,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 10959997)) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):

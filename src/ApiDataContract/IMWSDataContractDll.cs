@@ -51,7 +51,7 @@ namespace ApiDataContract
             switch (fieldId % 10) {
                 case 4:
                     if (fieldId == 2829894) {
-                        fieldValue = (object) this.userId;
+                        fieldValue = this.userId;
                         // The value is written out even when the field was never set, so callers
                         // must go by the returned flag, not by fieldValue. An unset userId hands
                         // back 0 with false.
@@ -213,7 +213,7 @@ namespace ApiDataContract
             switch (fieldId % 10) {
                 case 5:
                     if (fieldId == 9267235) {
-                        fieldValue = (object) this.quotaLimit;
+                        fieldValue = this.quotaLimit;
                         return this.quotaLimitFieldSpecified;
                     }
                     break;
@@ -442,13 +442,13 @@ namespace ApiDataContract
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 5616870) {
-                        fieldValue = (object) this.mqPortNo;
+                        fieldValue = this.mqPortNo;
                         return this.mqPortNoFieldSpecified;
                     }
                     break;
                 case 2:
                     if (fieldId == 7980042) {
-                        fieldValue = (object) this.mqClientId;
+                        fieldValue = this.mqClientId;
                         return this.mqClientIdFieldSpecified;
                     }
                     break;
@@ -461,7 +461,7 @@ namespace ApiDataContract
                             fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
-                        fieldValue = (object) this.clientEntity;
+                        fieldValue = this.clientEntity;
                         // A non-null entity can still report false if clientEntityField was
                         // assigned without going through the property setter.
                         return this.clientEntityFieldSpecified;
@@ -469,7 +469,7 @@ namespace ApiDataContract
                     break;
                 case 7:
                     if (fieldId == 13610127) {
-                        fieldValue = (object) this.connectionString;
+                        fieldValue = this.connectionString;
                         return this.connectionStringFieldSpecified;
                     }
                     break;
@@ -481,7 +481,7 @@ namespace ApiDataContract
                             fieldValue = new AppDataContract.GenericEntityResponse();
                             return false;
                         }
-                        fieldValue = (object) this.errorResponse;
+                        fieldValue = this.errorResponse;
                         return this.errorResponseFieldSpecified;
                     }
                     break;

@@ -56,9 +56,9 @@ namespace ApiDataContract {
             // 10 is 1, so a new field must be added under the case for its own last digit or it
             // will never be reached.
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (14388181):
+                        case 14388181:
                             // A null list is reported as not set even when entityIdsFieldSpecified
                             // is true (the setter marks it set even for null). The caller still
                             // gets a fresh empty list rather than null.
@@ -84,9 +84,9 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (14388181):
+                        case 14388181:
                             // The cast throws InvalidCastException for any value that is not a
                             // List<int>. A null value is stored and still marks the field as set.
                             this.entityIds = ((System.Collections.Generic.List<int>)(fieldValue));
@@ -101,7 +101,7 @@ namespace ApiDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     return null;
                 default:
                     return null;
@@ -126,9 +126,9 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (14388181):
+                        case 14388181:
                             // The fourth argument is true only for the list fields in this file,
                             // and the fifth only for the enum fields. Keep the same pattern when
                             // adding fields.
@@ -156,9 +156,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (14388181):
+                        case 14388181:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("entityIds") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -237,9 +237,9 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 4422101 % 10 is 1, so this field sits under case 1.
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (4422101):
+                        case 4422101:
                             // A null list reports false and hands back an empty list, even if the
                             // setter marked the field as specified.
                             if ((this.jobTypeList == null)) {
@@ -258,9 +258,9 @@ namespace ApiDataContract {
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (4422101):
+                        case 4422101:
                             // A value that is not a List<int> throws InvalidCastException. Unknown
                             // ids fall through without effect.
                             this.jobTypeList = ((System.Collections.Generic.List<int>)(fieldValue));
@@ -272,7 +272,7 @@ namespace ApiDataContract {
         
         public override object getElementInstance(int fieldId) {
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     return null;
                 default:
                     return null;
@@ -291,9 +291,9 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (4422101):
+                        case 4422101:
                             return new XmlManagedMsg.Fdef("jobTypeList", XmlManagedMsg.PrimitiveType.intType, 4422101, true, false);
                         default:
                             return null;
@@ -311,9 +311,9 @@ namespace ApiDataContract {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
-                case (1):
+                case 1:
                     switch (fieldId) {
-                        case (4422101):
+                        case 4422101:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("jobTypeList") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -388,9 +388,9 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 633272 % 10 is 2, so the only live branch here is case 2.
             switch (fieldId%10) {
-                case (2):
+                case 2:
                     switch (fieldId) {
-                        case (633272):
+                        case 633272:
                             // The int is boxed, so the caller gets a copy. An unset jobId is
                             // returned as 0, together with false.
                             fieldValue = this.jobId;
@@ -405,9 +405,9 @@ namespace ApiDataContract {
         
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             switch (fieldId%10) {
-                case (2):
+                case 2:
                     switch (fieldId) {
-                        case (633272):
+                        case 633272:
                             // Unboxing throws NullReferenceException for null and
                             // InvalidCastException for a boxed value that is not int.
                             this.jobId = ((int)(fieldValue));
@@ -419,7 +419,7 @@ namespace ApiDataContract {
         
         public override object getElementInstance(int fieldId) {
             switch (fieldId%10) {
-                case (2):
+                case 2:
                     return null;
                 default:
                     return null;
@@ -437,9 +437,9 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
-                case (2):
+                case 2:
                     switch (fieldId) {
-                        case (633272):
+                        case 633272:
                             // False in both flags: a single int, neither a list nor an enum.
                             return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.intType, 633272, false, false);
                         default:
@@ -458,9 +458,9 @@ namespace ApiDataContract {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
-                case (2):
+                case 2:
                     switch (fieldId) {
-                        case (633272):
+                        case 633272:
                             switch (attributeName) {
                                 // Matches the XmlAttribute on jobId. This field has no XmlElement
                                 // or List attribute, so those requests return null.
@@ -731,9 +731,9 @@ namespace ApiDataContract {
             // case 8; 1242059 is case 9. Several ids can share one digit, so each case needs an
             // inner switch.
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     switch (fieldId) {
-                        case (10527130):
+                        case 10527130:
                             // Enum values are returned boxed, with the Specified flag. An unset
                             // enum yields its zero value and false.
                             fieldValue = this.subType;
@@ -741,12 +741,12 @@ namespace ApiDataContract {
                         default:
                             return false;
                     }
-                case (5):
+                case 5:
                     switch (fieldId) {
-                        case (10173885):
+                        case 10173885:
                             fieldValue = this.entityType;
                             return this.entityTypeFieldSpecified;
-                        case (3842275):
+                        case 3842275:
                             // Each message-typed member that is null returns a new empty instance
                             // and false. The same holds for filterIds, genericEntityFilter,
                             // jobNotificationFilter, eventNotificationFilter and client below.
@@ -759,23 +759,23 @@ namespace ApiDataContract {
                         default:
                             return false;
                     }
-                case (6):
+                case 6:
                     switch (fieldId) {
-                        case (7798816):
+                        case 7798816:
                             if ((this.filterIds == null)) {
                                 fieldValue = new EntityIdsList();
                                 return false;
                             }
                             fieldValue = this.filterIds;
                             return this.filterIdsFieldSpecified;
-                        case (12925106):
+                        case 12925106:
                             if ((this.genericEntityFilter == null)) {
                                 fieldValue = new CvEntitiesDataContract.GenericEntity();
                                 return false;
                             }
                             fieldValue = this.genericEntityFilter;
                             return this.genericEntityFilterFieldSpecified;
-                        case (12150496):
+                        case 12150496:
                             if ((this.jobNotificationFilter == null)) {
                                 fieldValue = new JobNotificationFilter();
                                 return false;
@@ -785,9 +785,9 @@ namespace ApiDataContract {
                         default:
                             return false;
                     }
-                case (7):
+                case 7:
                     switch (fieldId) {
-                        case (4923517):
+                        case 4923517:
                             if ((this.eventNotificationFilter == null)) {
                                 fieldValue = new EventNotificationFilter();
                                 return false;
@@ -797,17 +797,17 @@ namespace ApiDataContract {
                         default:
                             return false;
                     }
-                case (8):
+                case 8:
                     switch (fieldId) {
-                        case (6773698):
+                        case 6773698:
                             fieldValue = this.subscriberType;
                             return this.subscriberTypeFieldSpecified;
                         default:
                             return false;
                     }
-                case (9):
+                case 9:
                     switch (fieldId) {
-                        case (1242059):
+                        case 1242059:
                             if ((this.client == null)) {
                                 fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
@@ -827,53 +827,53 @@ namespace ApiDataContract {
             // field is stored and marks it as specified, but a null for an enum field fails on
             // unboxing.
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     switch (fieldId) {
-                        case (10527130):
+                        case 10527130:
                             this.subType = ((SubscriptionSubType)(fieldValue));
                             break;
                     }
                     break;
-                case (5):
+                case 5:
                     switch (fieldId) {
-                        case (10173885):
+                        case 10173885:
                             this.entityType = ((CvEntitiesDataContract.EntityType)(fieldValue));
                             break;
-                        case (3842275):
+                        case 3842275:
                             this.IDPInfo = ((AppDataContract.CometSubscriptionInfo)(fieldValue));
                             break;
                     }
                     break;
-                case (6):
+                case 6:
                     switch (fieldId) {
-                        case (7798816):
+                        case 7798816:
                             this.filterIds = ((EntityIdsList)(fieldValue));
                             break;
-                        case (12925106):
+                        case 12925106:
                             this.genericEntityFilter = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
                             break;
-                        case (12150496):
+                        case 12150496:
                             this.jobNotificationFilter = ((JobNotificationFilter)(fieldValue));
                             break;
                     }
                     break;
-                case (7):
+                case 7:
                     switch (fieldId) {
-                        case (4923517):
+                        case 4923517:
                             this.eventNotificationFilter = ((EventNotificationFilter)(fieldValue));
                             break;
                     }
                     break;
-                case (8):
+                case 8:
                     switch (fieldId) {
-                        case (6773698):
+                        case 6773698:
                             this.subscriberType = ((SubscriberType)(fieldValue));
                             break;
                     }
                     break;
-                case (9):
+                case 9:
                     switch (fieldId) {
-                        case (1242059):
+                        case 1242059:
                             this.client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                             break;
                     }
@@ -886,17 +886,17 @@ namespace ApiDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     return null;
-                case (5):
+                case 5:
                     return null;
-                case (6):
+                case 6:
                     return null;
-                case (7):
+                case 7:
                     return null;
-                case (8):
+                case 8:
                     return null;
-                case (9):
+                case 9:
                     return null;
                 default:
                     return null;
@@ -934,52 +934,52 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     switch (fieldId) {
-                        case (10527130):
+                        case 10527130:
                             // Enum fields pass true as the fifth argument; message-typed fields
                             // pass false for both flags.
                             return new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.@enum, 10527130, false, true);
                         default:
                             return null;
                     }
-                case (5):
+                case 5:
                     switch (fieldId) {
-                        case (10173885):
+                        case 10173885:
                             return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.@enum, 10173885, false, true);
-                        case (3842275):
+                        case 3842275:
                             return new XmlManagedMsg.Fdef("IDPInfo", XmlManagedMsg.PrimitiveType.msgType, 3842275, false, false);
                         default:
                             return null;
                     }
-                case (6):
+                case 6:
                     switch (fieldId) {
-                        case (7798816):
+                        case 7798816:
                             return new XmlManagedMsg.Fdef("filterIds", XmlManagedMsg.PrimitiveType.msgType, 7798816, false, false);
-                        case (12925106):
+                        case 12925106:
                             return new XmlManagedMsg.Fdef("genericEntityFilter", XmlManagedMsg.PrimitiveType.msgType, 12925106, false, false);
-                        case (12150496):
+                        case 12150496:
                             return new XmlManagedMsg.Fdef("jobNotificationFilter", XmlManagedMsg.PrimitiveType.msgType, 12150496, false, false);
                         default:
                             return null;
                     }
-                case (7):
+                case 7:
                     switch (fieldId) {
-                        case (4923517):
+                        case 4923517:
                             return new XmlManagedMsg.Fdef("eventNotificationFilter", XmlManagedMsg.PrimitiveType.msgType, 4923517, false, false);
                         default:
                             return null;
                     }
-                case (8):
+                case 8:
                     switch (fieldId) {
-                        case (6773698):
+                        case 6773698:
                             return new XmlManagedMsg.Fdef("subscriberType", XmlManagedMsg.PrimitiveType.@enum, 6773698, false, true);
                         default:
                             return null;
                     }
-                case (9):
+                case 9:
                     switch (fieldId) {
-                        case (1242059):
+                        case 1242059:
                             return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.msgType, 1242059, false, false);
                         default:
                             return null;
@@ -1013,9 +1013,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     switch (fieldId) {
-                        case (10527130):
+                        case 10527130:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1027,9 +1027,9 @@ namespace ApiDataContract {
                         default:
                             return null;
                     }
-                case (5):
+                case 5:
                     switch (fieldId) {
-                        case (10173885):
+                        case 10173885:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1038,7 +1038,7 @@ namespace ApiDataContract {
                                 default:
                                     return null;
                             }
-                        case (3842275):
+                        case 3842275:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1050,9 +1050,9 @@ namespace ApiDataContract {
                         default:
                             return null;
                     }
-                case (6):
+                case 6:
                     switch (fieldId) {
-                        case (7798816):
+                        case 7798816:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1061,7 +1061,7 @@ namespace ApiDataContract {
                                 default:
                                     return null;
                             }
-                        case (12925106):
+                        case 12925106:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1070,7 +1070,7 @@ namespace ApiDataContract {
                                 default:
                                     return null;
                             }
-                        case (12150496):
+                        case 12150496:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1082,9 +1082,9 @@ namespace ApiDataContract {
                         default:
                             return null;
                     }
-                case (7):
+                case 7:
                     switch (fieldId) {
-                        case (4923517):
+                        case 4923517:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -1096,9 +1096,9 @@ namespace ApiDataContract {
                         default:
                             return null;
                     }
-                case (8):
+                case 8:
                     switch (fieldId) {
-                        case (6773698):
+                        case 6773698:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1110,9 +1110,9 @@ namespace ApiDataContract {
                         default:
                             return null;
                     }
-                case (9):
+                case 9:
                     switch (fieldId) {
-                        case (1242059):
+                        case 1242059:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};

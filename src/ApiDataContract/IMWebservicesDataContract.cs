@@ -70,7 +70,7 @@ namespace ApiDataContract {
         /// the same as the class and namespace declared here.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMRestoreStatsInfo", "ApiDataContract", ((1984162402)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMRestoreStatsInfo", "ApiDataContract", 1984162402);
             return c;
         }
         
@@ -303,7 +303,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMBkpStatsInfo", "ApiDataContract", ((1994942793)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMBkpStatsInfo", "ApiDataContract", 1994942793);
             return c;
         }
         
@@ -506,7 +506,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMJobStatsInfo", "ApiDataContract", ((1979985811)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("JMJobStatsInfo", "ApiDataContract", 1979985811);
             return c;
         }
         
@@ -707,7 +707,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("AppClientPropInfo", "ApiDataContract", ((1988569085)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("AppClientPropInfo", "ApiDataContract", 1988569085);
             return c;
         }
         
@@ -889,7 +889,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("UMGroupsInfo", "ApiDataContract", ((1980707162)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("UMGroupsInfo", "ApiDataContract", 1980707162);
             return c;
         }
         
@@ -1030,7 +1030,7 @@ namespace ApiDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("UMRolesInfo", "ApiDataContract", ((1988510035)));
+            XmlManagedMsg.Cdef c = new XmlManagedMsg.Cdef("UMRolesInfo", "ApiDataContract", 1988510035);
             return c;
         }
         

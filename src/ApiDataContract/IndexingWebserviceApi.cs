@@ -141,7 +141,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("StoragePolicyCommonProps", "ApiDataContract", ((1994219672)));
+            return new XmlManagedMsg.Cdef("StoragePolicyCommonProps", "ApiDataContract", 1994219672);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -305,42 +305,42 @@ namespace ApiDataContract {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 533182)) {
-                        return new XmlManagedMsg.Fdef("updatedProp", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, ((533182)), false, false);
+                        return new XmlManagedMsg.Fdef("updatedProp", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 533182, false, false);
                     }
                     else {
                         return null;
                     }
                 case 3:
                     if ((fieldId == 4376743)) {
-                        return new XmlManagedMsg.Fdef("syncFlag", XmlManagedMsg.PrimitiveType.UInt, ((4376743)), false, false);
+                        return new XmlManagedMsg.Fdef("syncFlag", XmlManagedMsg.PrimitiveType.UInt, 4376743, false, false);
                     }
                     else {
                         return null;
                     }
                 case 5:
                     if ((fieldId == 13708195)) {
-                        return new XmlManagedMsg.Fdef("storageOptions", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, ((13708195)), false, false);
+                        return new XmlManagedMsg.Fdef("storageOptions", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, 13708195, false, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 12053727)) {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ST_FIELDS, ((12053727)), false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ST_FIELDS, 12053727, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 8136278)) {
-                        return new XmlManagedMsg.Fdef("deferredCatalogProps", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, ((8136278)), false, false);
+                        return new XmlManagedMsg.Fdef("deferredCatalogProps", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, 8136278, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 16224089)) {
-                        return new XmlManagedMsg.Fdef("backupCopyProps", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, ((16224089)), false, false);
+                        return new XmlManagedMsg.Fdef("backupCopyProps", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, 16224089, false, false);
                     }
                     else {
                         return null;
@@ -357,12 +357,12 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("syncFlag", XmlManagedMsg.PrimitiveType.UInt, ((4376743)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("updatedProp", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, ((533182)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ST_FIELDS, ((12053727)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("storageOptions", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, ((13708195)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("deferredCatalogProps", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, ((8136278)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("backupCopyProps", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, ((16224089)), false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("syncFlag", XmlManagedMsg.PrimitiveType.UInt, 4376743, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("updatedProp", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 533182, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.ST_FIELDS, 12053727, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("storageOptions", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, 13708195, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("deferredCatalogProps", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, 8136278, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("backupCopyProps", XmlManagedMsg.PrimitiveType.CLASS_ELEMENT, 16224089, false, false));
             return fdefs;
         }
 
@@ -619,7 +619,7 @@ namespace ApiDataContract {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("PlanArchiveRules", "ApiDataContract", ((1982943038)));
+            return new XmlManagedMsg.Cdef("PlanArchiveRules", "ApiDataContract", 1982943038);
         }
 
         /// <summary>
@@ -725,28 +725,28 @@ namespace ApiDataContract {
                     if ((fieldId == 14407711)) {
                         // afterArchivingRule is the only field here sent as a 16-bit word, and the
                         // only one whose last Fdef argument is true.
-                        return new XmlManagedMsg.Fdef("afterArchivingRule", XmlManagedMsg.PrimitiveType.BIGENDIAN_WORD, ((14407711)), false, true);
+                        return new XmlManagedMsg.Fdef("afterArchivingRule", XmlManagedMsg.PrimitiveType.BIGENDIAN_WORD, 14407711, false, true);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 2322024)) {
-                        return new XmlManagedMsg.Fdef("fileAccessTimeOlderThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, ((2322024)), false, false);
+                        return new XmlManagedMsg.Fdef("fileAccessTimeOlderThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 2322024, false, false);
                     }
                     else {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 2074846)) {
-                        return new XmlManagedMsg.Fdef("fileSizeGreaterThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, ((2074846)), false, false);
+                        return new XmlManagedMsg.Fdef("fileSizeGreaterThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 2074846, false, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 14820387)) {
-                        return new XmlManagedMsg.Fdef("fileModifiedTimeOlderThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, ((14820387)), false, false);
+                        return new XmlManagedMsg.Fdef("fileModifiedTimeOlderThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 14820387, false, false);
                     }
                     else {
                         return null;
@@ -762,10 +762,10 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("fileModifiedTimeOlderThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, ((14820387)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("fileSizeGreaterThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, ((2074846)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("afterArchivingRule", XmlManagedMsg.PrimitiveType.BIGENDIAN_WORD, ((14407711)), false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("fileAccessTimeOlderThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, ((2322024)), false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("fileModifiedTimeOlderThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 14820387, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("fileSizeGreaterThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 2074846, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("afterArchivingRule", XmlManagedMsg.PrimitiveType.BIGENDIAN_WORD, 14407711, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("fileAccessTimeOlderThan", XmlManagedMsg.PrimitiveType.BIGENDIAN_DWORD, 2322024, false, false));
             return fdefs;
         }
 

@@ -167,7 +167,7 @@ namespace ApiDataContract {
                 case 2:
                     if (fieldId == 3675152)
                     {
-                        return new XmlManagedMsg.Fdef("loginToken", XmlManagedMsg.PrimitiveType.SplString, ((3675152)), false, false);
+                        return new XmlManagedMsg.Fdef("loginToken", XmlManagedMsg.PrimitiveType.SplString, 3675152, false, false);
                     }
                     else
                     {
@@ -176,7 +176,7 @@ namespace ApiDataContract {
                 case 7:
                     if (fieldId == 13488507)
                     {
-                        return new XmlManagedMsg.Fdef("webUrl", XmlManagedMsg.PrimitiveType.SplString, ((13488507)), false, false);
+                        return new XmlManagedMsg.Fdef("webUrl", XmlManagedMsg.PrimitiveType.SplString, 13488507, false, false);
                     }
                     else
                     {
@@ -194,8 +194,8 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("webUrl", XmlManagedMsg.PrimitiveType.SplString, ((13488507)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("loginToken", XmlManagedMsg.PrimitiveType.SplString, ((3675152)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("webUrl", XmlManagedMsg.PrimitiveType.SplString, 13488507, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("loginToken", XmlManagedMsg.PrimitiveType.SplString, 3675152, false, false));
             return fields;
         }
 

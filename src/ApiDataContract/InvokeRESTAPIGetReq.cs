@@ -43,7 +43,7 @@ namespace ApiDataContract {
             // Only case 8 exists, because 13468198 % 10 is 8. Any id ending in another digit
             // returns false at once.
             switch(fieldId % 10) {
-            case (int)8:
+            case 8:
               // webAPI
               if (fieldId == 13468198) {
               fieldValue = this.webAPI;
@@ -59,7 +59,7 @@ namespace ApiDataContract {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId % 10) {
-            case (int)8:
+            case 8:
               // webAPI
               if (fieldId == 13468198) {
               // A non-string value throws InvalidCastException. Ids that don't match are ignored.
@@ -91,7 +91,7 @@ namespace ApiDataContract {
         //  Get the Fdef for a given fieldId
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-            case (int)8:
+            case 8:
               // webAPI
               if (fieldId == 13468198) {
                   return new Fdef("webAPI", PrimitiveType.CString, 13468198, false, false);
@@ -110,7 +110,7 @@ namespace ApiDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-            case (int)8:
+            case 8:
               // webAPI
               if (fieldId == 13468198) {
                   switch(attributeName) {

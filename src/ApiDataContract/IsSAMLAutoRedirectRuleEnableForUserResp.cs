@@ -194,21 +194,21 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 5:
                     if ((fieldId == 14205295)) {
-                        return new XmlManagedMsg.Fdef("domainName", ((XmlManagedMsg.PrimitiveType)(8)), 14205295,false,false);
+                        return new XmlManagedMsg.Fdef("domainName", ((XmlManagedMsg.PrimitiveType) 8), 14205295,false,false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 12116257)) {
-                        return new XmlManagedMsg.Fdef("isEligible", ((XmlManagedMsg.PrimitiveType)(1)), 12116257,false,false);
+                        return new XmlManagedMsg.Fdef("isEligible", ((XmlManagedMsg.PrimitiveType) 1), 12116257,false,false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 5356799)) {
-                        return new XmlManagedMsg.Fdef("domainId", ((XmlManagedMsg.PrimitiveType)(1)), 5356799,false,false);
+                        return new XmlManagedMsg.Fdef("domainId", ((XmlManagedMsg.PrimitiveType) 1), 5356799,false,false);
                     }
                     else {
                         return null;
@@ -224,9 +224,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("domainName", ((XmlManagedMsg.PrimitiveType)(8)), 14205295,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isEligible", ((XmlManagedMsg.PrimitiveType)(1)), 12116257,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("domainId", ((XmlManagedMsg.PrimitiveType)(1)), 5356799,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("domainName", ((XmlManagedMsg.PrimitiveType) 8), 14205295,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isEligible", ((XmlManagedMsg.PrimitiveType) 1), 12116257,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("domainId", ((XmlManagedMsg.PrimitiveType) 1), 5356799,false,false));
             return fieldList;
         }
         

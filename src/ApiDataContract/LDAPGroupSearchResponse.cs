@@ -51,7 +51,7 @@ public class LDAPGroupSearchResponse : CSMessageBase {
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-       return new XmlManagedMsg.Cdef("LDAPGroupSearchResponse", "ApiDataContract", (int)1991695169);
+       return new XmlManagedMsg.Cdef("LDAPGroupSearchResponse", "ApiDataContract", 1991695169);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ public class LDAPGroupSearchResponse : CSMessageBase {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-        retVal.Add(new Fdef("groupList",PrimitiveType.MANAGED, (int)9946045,true,false));
+        retVal.Add(new Fdef("groupList",PrimitiveType.MANAGED, 9946045,true,false));
        return retVal;
     }
 
@@ -151,7 +151,7 @@ public class LDAPGroupSearchResponse : CSMessageBase {
           case 5:
              switch (fieldId) { 
                 case 9946045:
-                      return new Fdef("groupList", PrimitiveType.MANAGED, (int)9946045, true, false);
+                      return new Fdef("groupList", PrimitiveType.MANAGED, 9946045, true, false);
                 default: 
                    return null;
                 }

@@ -234,7 +234,7 @@ namespace ApiDataContract {
 		/// Not serialized and not reachable by field id. It starts at 0 and changes only through
 		/// servicePassEncryptionType.
 		/// </summary>
-		private int servicePassFieldEncryptionType = (int) 0;
+		private int servicePassFieldEncryptionType = 0;
 
 		[XmlAttribute]
 		[DataMember]
@@ -318,7 +318,7 @@ namespace ApiDataContract {
 		/// XmlManagedMsg layer.
 		/// </summary>
 		public override Cdef getClassDef() {
-			return new Cdef("LDAPSearchInfo", "ApiDataContract", (int) 1991013757);
+			return new Cdef("LDAPSearchInfo", "ApiDataContract", 1991013757);
 		}
 
 		/// <summary>
@@ -507,7 +507,7 @@ namespace ApiDataContract {
 				case "serviceUser":
 					return 1033248;
 			}
-			return (int) 0;
+			return 0;
 		}
 
 		public override Fdef getFieldDef(int fieldId) {

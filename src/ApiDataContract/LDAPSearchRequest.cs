@@ -50,7 +50,7 @@ public class LDAPSearchRequest : CSMessageBase {
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-       return new XmlManagedMsg.Cdef("LDAPSearchRequest", "ApiDataContract", (int)1989671776);
+       return new XmlManagedMsg.Cdef("LDAPSearchRequest", "ApiDataContract", 1989671776);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ public class LDAPSearchRequest : CSMessageBase {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-        retVal.Add(new Fdef("searchInfo",PrimitiveType.MANAGED, (int)10627702,false,false));
+        retVal.Add(new Fdef("searchInfo",PrimitiveType.MANAGED, 10627702,false,false));
        return retVal;
     }
 
@@ -144,7 +144,7 @@ public class LDAPSearchRequest : CSMessageBase {
           case 2:
              switch (fieldId) { 
                 case 10627702:
-                      return new Fdef("searchInfo", PrimitiveType.MANAGED, (int)10627702, false, false);
+                      return new Fdef("searchInfo", PrimitiveType.MANAGED, 10627702, false, false);
                 default: 
                    return null;
                 }

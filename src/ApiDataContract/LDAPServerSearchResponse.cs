@@ -51,7 +51,7 @@ public class LDAPServerSearchResponse : CSMessageBase {
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-       return new XmlManagedMsg.Cdef("LDAPServerSearchResponse", "ApiDataContract", (int)1981853299);
+       return new XmlManagedMsg.Cdef("LDAPServerSearchResponse", "ApiDataContract", 1981853299);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ public class LDAPServerSearchResponse : CSMessageBase {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-        retVal.Add(new Fdef("servers",PrimitiveType.MANAGED, (int)4438416,true,false));
+        retVal.Add(new Fdef("servers",PrimitiveType.MANAGED, 4438416,true,false));
        return retVal;
     }
 
@@ -151,7 +151,7 @@ public class LDAPServerSearchResponse : CSMessageBase {
           case 6:
              switch (fieldId) { 
                 case 4438416:
-                      return new Fdef("servers", PrimitiveType.MANAGED, (int)4438416, true, false);
+                      return new Fdef("servers", PrimitiveType.MANAGED, 4438416, true, false);
                 default: 
                    return null;
                 }

@@ -51,7 +51,7 @@ public class LDAPServiceSearchResponse : CSMessageBase {
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-       return new XmlManagedMsg.Cdef("LDAPServiceSearchResponse", "ApiDataContract", (int)1994277559);
+       return new XmlManagedMsg.Cdef("LDAPServiceSearchResponse", "ApiDataContract", 1994277559);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ public class LDAPServiceSearchResponse : CSMessageBase {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-        retVal.Add(new Fdef("spnList",PrimitiveType.MANAGED, (int)12427759,true,false));
+        retVal.Add(new Fdef("spnList",PrimitiveType.MANAGED, 12427759,true,false));
        return retVal;
     }
 
@@ -152,7 +152,7 @@ public class LDAPServiceSearchResponse : CSMessageBase {
           case 9:
              switch (fieldId) { 
                 case 12427759:
-                      return new Fdef("spnList", PrimitiveType.MANAGED, (int)12427759, true, false);
+                      return new Fdef("spnList", PrimitiveType.MANAGED, 12427759, true, false);
                 default: 
                    return null;
                 }

@@ -51,7 +51,7 @@ public class LDAPUserSearchResponse : CSMessageBase {
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-       return new XmlManagedMsg.Cdef("LDAPUserSearchResponse", "ApiDataContract", (int)1982972603);
+       return new XmlManagedMsg.Cdef("LDAPUserSearchResponse", "ApiDataContract", 1982972603);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ public class LDAPUserSearchResponse : CSMessageBase {
     public override System.Collections.Generic.List<Fdef> getAllFields()
     {
         System.Collections.Generic.List<Fdef> retVal = new System.Collections.Generic.List<Fdef>();
-        retVal.Add(new Fdef("userList",PrimitiveType.MANAGED, (int)1717001,true,false));
+        retVal.Add(new Fdef("userList",PrimitiveType.MANAGED, 1717001,true,false));
        return retVal;
     }
 
@@ -151,7 +151,7 @@ public class LDAPUserSearchResponse : CSMessageBase {
           case 1:
              switch (fieldId) { 
                 case 1717001:
-                      return new Fdef("userList", PrimitiveType.MANAGED, (int)1717001, true, false);
+                      return new Fdef("userList", PrimitiveType.MANAGED, 1717001, true, false);
                 default: 
                    return null;
                 }

@@ -86,7 +86,7 @@ namespace ApiDataContract {
             // For example, 12570781 % 10 is 1 and 12898824 % 10 is 4, so a new field id must go
             // under the case for its own last digit.
             switch(fieldId % 10) {
-                case (1):
+                case 1:
                     if ((fieldId == 12570781)) {
                         // When sessions is null, the caller still gets an empty list to work with,
                         // but the false return tells it that nothing was set.
@@ -101,7 +101,7 @@ namespace ApiDataContract {
                         return sessionsFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         if ((this.error == null)) {
                             fieldValue = new GenericResp();
@@ -117,14 +117,14 @@ namespace ApiDataContract {
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-                case (1):
+                case 1:
                     if ((fieldId == 12570781)) {
                         // The cast throws if the value is not a List<SessionAudit>; a null value
                         // is accepted and still marks the field as set.
                         this.sessions = ((System.Collections.Generic.List<SessionAudit>)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         this.error = ((GenericResp)(fieldValue));
                     }
@@ -138,7 +138,7 @@ namespace ApiDataContract {
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
             switch ((fieldId % 10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 12570781)) {
                         return new SessionAudit();
                     }
@@ -163,14 +163,14 @@ namespace ApiDataContract {
 
 		public override Fdef getFieldDef(int fieldId) {
 			switch ((fieldId % 10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 12570781)) {
                         // The fourth argument is true only for sessions, which is the list-valued
                         // field; getAllFields must pass the same flags.
                         return new XmlManagedMsg.Fdef("sessions", XmlManagedMsg.PrimitiveType.@object, 12570781, true, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.@object, 12898824, false, false);
                     }
@@ -188,7 +188,7 @@ namespace ApiDataContract {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch ((fieldId % 10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 12570781)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
@@ -204,7 +204,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):

@@ -109,19 +109,19 @@ namespace ApiDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId % 10) {
-                case (0):
+                case 0:
                     if ((fieldId == 12263650)) {
                         fieldValue = this.operationId;
                         return operationIdFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 2829894)) {
                         fieldValue = this.userId;
                         return userIdFieldSpecified;
                     }
                     return false;
-                case (6):
+                case 6:
                     if ((fieldId == 2976316)) {
                         // A null auditXml gives an empty container and false, so callers should go
                         // by the return value, not by the placeholder.
@@ -139,18 +139,18 @@ namespace ApiDataContract {
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-                case (0):
+                case 0:
                     if ((fieldId == 12263650)) {
                         this.operationId = ((int)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 2829894)) {
                         // The cast throws if the value is null or is not a boxed int.
                         this.userId = ((int)(fieldValue));
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 2976316)) {
                         this.auditXml = ((AuditEvMessageContainerListXML)(fieldValue));
                     }
@@ -180,17 +180,17 @@ namespace ApiDataContract {
 
 		public override Fdef getFieldDef(int fieldId) {
 			switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 12263650)) {
                         return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.integer, 12263650, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 2829894)) {
                         return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.integer, 2829894, false, false);
                     }
                     return null;
-                case (6):
+                case 6:
                     if ((fieldId == 2976316)) {
                         return new XmlManagedMsg.Fdef("auditXml", XmlManagedMsg.PrimitiveType.@object, 2976316, false, false);
                     }
@@ -209,7 +209,7 @@ namespace ApiDataContract {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 12263650)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
@@ -221,7 +221,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 2829894)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
@@ -233,7 +233,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 2976316)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):

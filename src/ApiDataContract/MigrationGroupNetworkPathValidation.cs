@@ -64,7 +64,7 @@ namespace ApiDataContract {
             // destination (12993550) ends in 0 and source (9463835) ends in 5, which picks the
             // cases.
             switch(fieldId % 10) {
-            case (int)0:
+            case 0:
               // destination
               if (fieldId == 12993550) {
               // A null nested message is replaced by a fresh empty instance, so callers always get
@@ -83,7 +83,7 @@ namespace ApiDataContract {
               }
               		}	
               return false;
-            case (int)5:
+            case 5:
               // source
               if (fieldId == 9463835) {
               if (((object)this.source) == null) {
@@ -105,7 +105,7 @@ namespace ApiDataContract {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId % 10) {
-            case (int)0:
+            case 0:
               // destination
               if (fieldId == 12993550) {
               // The cast accepts null, which sets the flag while the value stays null;
@@ -113,7 +113,7 @@ namespace ApiDataContract {
               this.destination = (NetworkPathValidationRequest)fieldValue;
               }
               break;
-            case (int)5:
+            case 5:
               // source
               if (fieldId == 9463835) {
               this.source = (NetworkPathValidationRequest)fieldValue;
@@ -146,7 +146,7 @@ namespace ApiDataContract {
         //  Get the Fdef for a given fieldId
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-            case (int)0:
+            case 0:
               // destination
               if (fieldId == 12993550) {
                   // CustomClass tells the caller that the field holds a nested message, not a
@@ -154,7 +154,7 @@ namespace ApiDataContract {
                   return new Fdef("destination", PrimitiveType.CustomClass, 12993550, false, false);
                   }
               break;
-            case (int)5:
+            case 5:
               // source
               if (fieldId == 9463835) {
                   return new Fdef("source", PrimitiveType.CustomClass, 9463835, false, false);
@@ -173,7 +173,7 @@ namespace ApiDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-            case (int)0:
+            case 0:
               // destination
               if (fieldId == 12993550) {
                   switch(attributeName) {
@@ -188,7 +188,7 @@ namespace ApiDataContract {
                       }
                   }
               break;
-            case (int)5:
+            case 5:
               // source
               if (fieldId == 9463835) {
                   switch(attributeName) {

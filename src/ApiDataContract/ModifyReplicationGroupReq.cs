@@ -105,7 +105,7 @@ namespace ApiDataContract
         	        switch(junk)
         {
             
-	            case (int)4 :
+	            case 4 :
 	            {
 	            	
 		            // The inner switch matches the exact id, because several ids share one last
@@ -114,7 +114,7 @@ namespace ApiDataContract
 	  	            {
 			
 				
-				case ( 11410074):
+				case 11410074:
 				{
 					// When null, this hands back an empty PlanInfo so the caller always gets an
 					// object, and returns false so nothing is written.
@@ -134,7 +134,7 @@ namespace ApiDataContract
 		            }
 		                    
 	        }        
-            	                case (int)1 :
+            	                case 1 :
 	            {
 	            	
 		            switch(fieldId)
@@ -142,14 +142,14 @@ namespace ApiDataContract
 			
 				
 				// A bool always has a value, so presence depends only on the Specified flag.
-				case ( 12306081):
+				case 12306081:
 				{
 										fieldValue =  removeFromExistingSubclients;
 										return removeFromExistingSubclientsFieldSpecified ;
    				}
 	
 				
-				case ( 1253551):
+				case 1253551:
 				{
 					// Same null handling as replicationInfo: an empty placeholder object and a
 					// false result.
@@ -182,7 +182,7 @@ namespace ApiDataContract
         int junk = fieldId%10;
         switch(junk)
         {
-            case (int)4 :
+            case 4 :
             {
 	            
 	            switch(fieldId)
@@ -190,7 +190,7 @@ namespace ApiDataContract
                     
 			
 				
-				case (( 11410074)) :
+				case 11410074 :
 				{
 										 // The cast throws InvalidCastException if fieldValue is
 										 // not a PlanInfo. A null value is allowed and marks the
@@ -203,7 +203,7 @@ namespace ApiDataContract
 	            break;
 	            
             }
-		            case (int)1 :
+		            case 1 :
             {
 	            
 	            switch(fieldId)
@@ -211,7 +211,7 @@ namespace ApiDataContract
                     
 			
 				
-				case (( 12306081)) :
+				case 12306081 :
 				{
 										 // Unboxing throws if fieldValue is null or not a boxed
 										 // bool.
@@ -221,7 +221,7 @@ namespace ApiDataContract
 		    	
 			
 				
-				case (( 1253551)) :
+				case 1253551 :
 				{
 										 replicationGroupDetails = (ValroRen.ReplicationGroupDetails)fieldValue;
 					break;
@@ -272,14 +272,14 @@ namespace ApiDataContract
         switch(junk)
         {
             
-	            case (int)4 :
+	            case 4 :
 	            {
 	            	
 		            switch(fieldId)
 	       	        {
 			
 				
-				case (( 11410074)) : 
+				case 11410074 : 
 				{
 						// The Fdef flags are false, false here. The jobIds list field elsewhere
 						// passes true first, and the enum field passes true second.
@@ -290,20 +290,20 @@ namespace ApiDataContract
 		                   return null;
 	        		    }
 	            }	            
-            	                case (int)1 :
+            	                case 1 :
 	            {
 	            	
 		            switch(fieldId)
 	       	        {
 			
 				
-				case (( 12306081)) : 
+				case 12306081 : 
 				{
 						return new Fdef("removeFromExistingSubclients", PrimitiveType.Bool, 12306081 ,false, false);
 				}
 				
 				
-				case (( 1253551)) : 
+				case 1253551 : 
 				{
 						return new Fdef("replicationGroupDetails", PrimitiveType.CSObject, 1253551 ,false, false);
 				}
@@ -349,7 +349,7 @@ namespace ApiDataContract
         switch(junk)
         {
              
-	            case (int)4 :
+	            case 4 :
 	            {
 	            	
 		            switch(fieldId)
@@ -357,7 +357,7 @@ namespace ApiDataContract
 	            	
 			
 				
-				case (( 11410074)) : 
+				case 11410074 : 
 				{
 		            switch(attributeName)
 	            	{
@@ -383,7 +383,7 @@ namespace ApiDataContract
 	            	}
 	            	break;
 	            }
-							case (int)1 :
+							case 1 :
 	            {
 	            	
 		            switch(fieldId)
@@ -391,7 +391,7 @@ namespace ApiDataContract
 	            	
 			
 				
-				case (( 12306081)) : 
+				case 12306081 : 
 				{
 		            switch(attributeName)
 	            	{
@@ -415,7 +415,7 @@ namespace ApiDataContract
 		            	default: return null;
 		            	}		            } 
 					
-				case (( 1253551)) : 
+				case 1253551 : 
 				{
 		            switch(attributeName)
 	            	{

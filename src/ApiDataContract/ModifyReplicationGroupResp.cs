@@ -65,7 +65,7 @@ namespace ApiDataContract
         	        switch(junk)
         {
             
-	            case (int)3 :
+	            case 3 :
 	            {
 	            	
 	            	// nonPrimitveType element....
@@ -74,7 +74,7 @@ namespace ApiDataContract
 	  	            {
 			
 				
-				case ( 16449043):
+				case 16449043:
 				{
 					// When null, this returns a new empty entity and false, so the caller gets an
 					// object but writes nothing.
@@ -108,7 +108,7 @@ namespace ApiDataContract
         switch(junk)
         {
             
-            case (int)3 :
+            case 3 :
             {
 	            
 	            switch(fieldId)
@@ -117,7 +117,7 @@ namespace ApiDataContract
 			
 				// nonPrimitiveType element
                 
-				case (( 16449043)) :
+				case 16449043 :
 				{
 					
 											 // Throws InvalidCastException if fieldValue is not a
@@ -167,7 +167,7 @@ namespace ApiDataContract
         switch(junk)
         {
             
-	            case (int)3 :
+	            case 3 :
 	            {
 	            	
 		            switch(fieldId)
@@ -175,7 +175,7 @@ namespace ApiDataContract
 			
 				// nonPrimitiveType element
 				
-				case (( 16449043)) : 
+				case 16449043 : 
 				{
 						return new Fdef("replicationGroup", PrimitiveType.CSObject, 16449043 ,false, false);
 				}
@@ -214,7 +214,7 @@ namespace ApiDataContract
         switch(junk)
         {
              
-	            case (int)3 :
+	            case 3 :
 	            {
 	            	
 		            switch(fieldId)
@@ -223,7 +223,7 @@ namespace ApiDataContract
 			
 				// MArkers for nonPrimitiveTypes
 				
-				case (( 16449043)) : 
+				case 16449043 : 
 				{
 		            switch(attributeName)
 	            	{

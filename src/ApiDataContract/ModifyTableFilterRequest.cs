@@ -50,7 +50,7 @@ namespace ApiDataContract
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ModifyTableFilterRequest", @"ApiDataContract", (int)1985665347U);
+			return new XmlManagedMsg.Cdef("ModifyTableFilterRequest", @"ApiDataContract", 1985665347);
 		}
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -111,7 +111,7 @@ namespace ApiDataContract
 			switch (fieldName)
 			{
 				case "filter":
-					return (int)576376;
+					return 576376;
 				default:
 					// 0 is the "unknown name" answer.
 					return 0;

@@ -51,7 +51,7 @@ namespace ApiDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 11752830)) {
                         fieldValue = this.clusterVersion;
                         return this.clusterVersionFieldSpecified;
@@ -67,7 +67,7 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 11752830)) {
                         this.clusterVersion = ((string)(fieldValue));
                     }
@@ -97,7 +97,7 @@ namespace ApiDataContract {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 11752830)) {
                         return new XmlManagedMsg.Fdef("clusterVersion", XmlManagedMsg.PrimitiveType.STRING, 11752830, false, false);
                     }
@@ -119,7 +119,7 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 11752830)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:

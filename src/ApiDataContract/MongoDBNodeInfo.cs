@@ -79,7 +79,7 @@ namespace ApiDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491)) {
                         // When the field is null, the caller still receives a fresh empty
                         // instance, but the method returns false so the field is treated as
@@ -94,7 +94,7 @@ namespace ApiDataContract {
                         return this.entityFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 9104144)) {
                         if ((this.configInfo == null)) {
                             fieldValue = new AppDataContract.MongoConfigInfo();
@@ -115,12 +115,12 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId % 10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491)) {
                         this.entity = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 9104144)) {
                         this.configInfo = ((AppDataContract.MongoConfigInfo)(fieldValue));
                     }
@@ -160,12 +160,12 @@ namespace ApiDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491)) {
                         return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CLASS, 10347491, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 9104144)) {
                         return new XmlManagedMsg.Fdef("configInfo", XmlManagedMsg.PrimitiveType.CLASS, 9104144, false, false);
                     }
@@ -192,7 +192,7 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId % 10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -206,7 +206,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 9104144)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -417,7 +417,7 @@ namespace ApiDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 8231210)) {
                         // A null list yields a new empty list and false, so a caller cannot tell a
                         // null list from an empty one by the value alone.
@@ -429,7 +429,7 @@ namespace ApiDataContract {
                         return this.causesFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 10457854)) {
                         if ((this.nodeHealth == null)) {
                             fieldValue = new GenericResp();
@@ -461,7 +461,7 @@ namespace ApiDataContract {
                         return this.errorFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if ((fieldId == 512899)) {
                         fieldValue = this.lastHealthCheckTime;
                         return this.lastHealthCheckTimeFieldSpecified;
@@ -485,12 +485,12 @@ namespace ApiDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 8231210)) {
                         this.causes = ((System.Collections.Generic.List<string>)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 10457854)) {
                         this.nodeHealth = ((GenericResp)(fieldValue));
                     }
@@ -504,7 +504,7 @@ namespace ApiDataContract {
                         this.error = ((GenericResp)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 512899)) {
                         // A boxed int passed for this field throws InvalidCastException, because
                         // unboxing must match the exact type long.
@@ -557,12 +557,12 @@ namespace ApiDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 8231210)) {
                         return new XmlManagedMsg.Fdef("causes", XmlManagedMsg.PrimitiveType.STRING, 8231210, true, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 10457854)) {
                         return new XmlManagedMsg.Fdef("nodeHealth", XmlManagedMsg.PrimitiveType.CLASS, 10457854, false, false);
                     }
@@ -576,7 +576,7 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CLASS, 12898824, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 512899)) {
                         return new XmlManagedMsg.Fdef("lastHealthCheckTime", XmlManagedMsg.PrimitiveType.LONG, 512899, false, false);
                     }
@@ -617,7 +617,7 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 8231210)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -633,7 +633,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 10457854)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -681,7 +681,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 512899)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:

@@ -95,7 +95,7 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 3:
-                    if ((fieldId == (int)0x70b271)) {
+                    if ((fieldId == 0x70b271)) {
                         // The int is boxed. When it has never been set, this yields 0 and returns
                         // false.
                         fieldValue = this.alertTypeId;
@@ -103,7 +103,7 @@ namespace ApiDataContract
                     }
                     break;
                 case 5:
-                    if ((fieldId == (int)0xaace59)) {
+                    if ((fieldId == 0xaace59)) {
                         // A null list reports absent but yields an empty list.
                         if ((this.shareIds == null)) {
                             fieldValue = new List<int>();
@@ -123,14 +123,14 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 3:
-                    if ((fieldId == (int)0x70b271)) {
+                    if ((fieldId == 0x70b271)) {
                         // Unboxing requires a boxed int exactly; any other boxed numeric type
                         // throws.
                         this.alertTypeId = ((int)(fieldValue));
                     }
                     break;
                 case 5:
-                    if ((fieldId == (int)0xaace59)) {
+                    if ((fieldId == 0xaace59)) {
                         this.shareIds = ((List<int>)(fieldValue));
                     }
                     break;
@@ -166,15 +166,15 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 3:
-                    if ((fieldId == (int)0x70b271)) {
+                    if ((fieldId == 0x70b271)) {
                         // Both fields use primitive type 1; the fourth argument is true only for
                         // the shareIds list.
-                        return new Fdef("alertTypeId", ((PrimitiveType)(1)), ((0x70b271)), false, false);
+                        return new Fdef("alertTypeId", ((PrimitiveType) 1), 0x70b271, false, false);
                     }
                     break;
                 case 5:
-                    if ((fieldId == (int)0xaace59)) {
-                        return new Fdef("shareIds", ((PrimitiveType)(1)), ((0xaace59)), true, false);
+                    if ((fieldId == 0xaace59)) {
+                        return new Fdef("shareIds", ((PrimitiveType) 1), 0xaace59, true, false);
                     }
                     break;
             }
@@ -185,8 +185,8 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("alertTypeId", ((PrimitiveType)(1)), ((0x70b271)), false, false));
-            list.Add(new Fdef("shareIds", ((PrimitiveType)(1)), ((0xaace59)), true, false));
+            list.Add(new Fdef("alertTypeId", ((PrimitiveType) 1), 0x70b271, false, false));
+            list.Add(new Fdef("shareIds", ((PrimitiveType) 1), 0xaace59, true, false));
             return list;
         }
         
@@ -196,7 +196,7 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 3:
-                    if ((fieldId == (int)0x70b271)) {
+                    if ((fieldId == 0x70b271)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:
@@ -209,7 +209,7 @@ switch ((fieldId % 10))
                     }
                     break;
                 case 5:
-                    if ((fieldId == (int)0xaace59)) {
+                    if ((fieldId == 0xaace59)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:

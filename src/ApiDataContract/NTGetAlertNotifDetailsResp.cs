@@ -88,7 +88,7 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 7:
-                    if ((fieldId == (int)0xb3184f)) {
+                    if ((fieldId == 0xb3184f)) {
                         // A null list reports absent but yields an empty list.
                         if ((this.shareResp == null)) {
                             fieldValue = new List<NTShareDetailResp>();
@@ -99,7 +99,7 @@ namespace ApiDataContract
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0x92118d)) {
+                    if ((fieldId == 0x92118d)) {
                         // No substitute value is used, so a null address passes through as null.
                         fieldValue = this.adminEmail;
                         return this.adminEmailFieldSpecified;
@@ -115,12 +115,12 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 7:
-                    if ((fieldId == (int)0xb3184f)) {
+                    if ((fieldId == 0xb3184f)) {
                         this.shareResp = ((List<NTShareDetailResp>)(fieldValue));
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0x92118d)) {
+                    if ((fieldId == 0x92118d)) {
                         this.adminEmail = ((string)(fieldValue));
                     }
                     break;
@@ -136,7 +136,7 @@ namespace ApiDataContract
 switch ((fieldId % 10))
             {
                 case 7:
-                    if ((fieldId == (int)0xb3184f)) {
+                    if ((fieldId == 0xb3184f)) {
                         return new NTShareDetailResp();
                     }
                     break;
@@ -161,13 +161,13 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 7:
-                    if ((fieldId == (int)0xb3184f)) {
-                        return new Fdef("shareResp", ((PrimitiveType)(13)), ((0xb3184f)), true, false);
+                    if ((fieldId == 0xb3184f)) {
+                        return new Fdef("shareResp", ((PrimitiveType) 13), 0xb3184f, true, false);
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0x92118d)) {
-                        return new Fdef("adminEmail", ((PrimitiveType)(8)), ((0x92118d)), false, false);
+                    if ((fieldId == 0x92118d)) {
+                        return new Fdef("adminEmail", ((PrimitiveType) 8), 0x92118d, false, false);
                     }
                     break;
             }
@@ -182,8 +182,8 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("adminEmail", ((PrimitiveType)(8)), ((0x92118d)), false, false));
-            list.Add(new Fdef("shareResp", ((PrimitiveType)(0xd)), ((0xb3184f)), true, false));
+            list.Add(new Fdef("adminEmail", ((PrimitiveType) 8), 0x92118d, false, false));
+            list.Add(new Fdef("shareResp", ((PrimitiveType) 0xd), 0xb3184f, true, false));
             return list;
         }
         
@@ -193,7 +193,7 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 7:
-                    if ((fieldId == (int)0xb3184f)) {
+                    if ((fieldId == 0xb3184f)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
@@ -210,7 +210,7 @@ switch ((fieldId % 10))
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0x92118d)) {
+                    if ((fieldId == 0x92118d)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:

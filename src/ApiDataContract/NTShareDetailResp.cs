@@ -113,14 +113,14 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 2:
-                    if ((fieldId == (int)0x472d60)) {
+                    if ((fieldId == 0x472d60)) {
                         // No null substitute is given for strings, so fieldValue may be null here.
                         fieldValue = this.syncPath;
                         return this.syncPathFieldSpecified;
                     }
                     break;
                 case 4:
-                    if ((fieldId == (int)0x9e7ca2)) {
+                    if ((fieldId == 0x9e7ca2)) {
                         // A null entity is reported absent and replaced with an empty instance.
                         if ((this.shareEntity == null)) {
                             fieldValue = new CvEntitiesDataContract.GenericEntity();
@@ -131,7 +131,7 @@ namespace ApiDataContract
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0xe0a285)) {
+                    if ((fieldId == 0xe0a285)) {
                         fieldValue = this.browseUrl;
                         return this.browseUrlFieldSpecified;
                     }
@@ -146,17 +146,17 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 2:
-                    if ((fieldId == (int)0x472d60)) {
+                    if ((fieldId == 0x472d60)) {
                         this.syncPath = ((string)(fieldValue));
                     }
                     break;
                 case 4:
-                    if ((fieldId == (int)0x9e7ca2)) {
+                    if ((fieldId == 0x9e7ca2)) {
                         this.shareEntity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0xe0a285)) {
+                    if ((fieldId == 0xe0a285)) {
                         this.browseUrl = ((string)(fieldValue));
                     }
                     break;
@@ -194,19 +194,19 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 2:
-                    if ((fieldId == (int)0x472d60)) {
+                    if ((fieldId == 0x472d60)) {
                         // The string fields use primitive type 8 and the entity uses 13.
-                        return new Fdef("syncPath", ((PrimitiveType)(8)), ((0x472d60)), false, false);
+                        return new Fdef("syncPath", ((PrimitiveType) 8), 0x472d60, false, false);
                     }
                     break;
                 case 4:
-                    if ((fieldId == (int)0x9e7ca2)) {
-                        return new Fdef("shareEntity", ((PrimitiveType)(13)), ((0x9e7ca2)), false, false);
+                    if ((fieldId == 0x9e7ca2)) {
+                        return new Fdef("shareEntity", ((PrimitiveType) 13), 0x9e7ca2, false, false);
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0xe0a285)) {
-                        return new Fdef("browseUrl", ((PrimitiveType)(8)), ((0xe0a285)), false, false);
+                    if ((fieldId == 0xe0a285)) {
+                        return new Fdef("browseUrl", ((PrimitiveType) 8), 0xe0a285, false, false);
                     }
                     break;
             }
@@ -221,9 +221,9 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("browseUrl", ((PrimitiveType)(8)), ((0xe0a285)), false, false));
-            list.Add(new Fdef("syncPath", ((PrimitiveType)(8)), ((0x472d60)), false, false));
-            list.Add(new Fdef("shareEntity", ((PrimitiveType)(0xd)), ((0x9e7ca2)), false, false));
+            list.Add(new Fdef("browseUrl", ((PrimitiveType) 8), 0xe0a285, false, false));
+            list.Add(new Fdef("syncPath", ((PrimitiveType) 8), 0x472d60, false, false));
+            list.Add(new Fdef("shareEntity", ((PrimitiveType) 0xd), 0x9e7ca2, false, false));
             return list;
         }
         
@@ -233,7 +233,7 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 2:
-                    if ((fieldId == (int)0x472d60)) {
+                    if ((fieldId == 0x472d60)) {
                         switch (attributeName)
                         {
                             // This must match the XmlAttribute on the property, or the field would
@@ -249,7 +249,7 @@ switch ((fieldId % 10))
                     }
                     break;
                 case 4:
-                    if ((fieldId == (int)0x9e7ca2)) {
+                    if ((fieldId == 0x9e7ca2)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
@@ -262,7 +262,7 @@ switch ((fieldId % 10))
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0xe0a285)) {
+                    if ((fieldId == 0xe0a285)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttributeAttribute:

@@ -284,7 +284,7 @@ namespace ApiDataContract {
                 case 3:
                     if (fieldId == 15315833)
                     {
-                        return new XmlManagedMsg.Fdef("expiresIn", XmlManagedMsg.PrimitiveType.SplInt, ((15315833)), false, false);
+                        return new XmlManagedMsg.Fdef("expiresIn", XmlManagedMsg.PrimitiveType.SplInt, 15315833, false, false);
                     }
                     else
                     {
@@ -293,7 +293,7 @@ namespace ApiDataContract {
                 case 7:
                     if (fieldId == 14275317)
                     {
-                        return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.SplString, ((14275317)), false, false);
+                        return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.SplString, 14275317, false, false);
                     }
                     else
                     {
@@ -302,7 +302,7 @@ namespace ApiDataContract {
                 case 1:
                     if (fieldId == 7280851)
                     {
-                        return new XmlManagedMsg.Fdef("tokenType", XmlManagedMsg.PrimitiveType.SplString, ((7280851)), false, false);
+                        return new XmlManagedMsg.Fdef("tokenType", XmlManagedMsg.PrimitiveType.SplString, 7280851, false, false);
                     }
                     else
                     {
@@ -311,7 +311,7 @@ namespace ApiDataContract {
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CompType, ((12898824)), false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CompType, 12898824, false, false);
                     }
                     else
                     {
@@ -329,10 +329,10 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("expiresIn", XmlManagedMsg.PrimitiveType.SplInt, ((15315833)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.SplString, ((14275317)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tokenType", XmlManagedMsg.PrimitiveType.SplString, ((7280851)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CompType, ((12898824)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("expiresIn", XmlManagedMsg.PrimitiveType.SplInt, 15315833, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.SplString, 14275317, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tokenType", XmlManagedMsg.PrimitiveType.SplString, 7280851, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.CompType, 12898824, false, false));
             return fields;
         }
 

@@ -361,7 +361,7 @@ namespace ApiDataContract {
 				case 4:
 					switch (fieldId) {
 						case 4184044:
-							return (OpType)(0);
+							return (OpType) 0;
 						default:
 							return null;
 					}
@@ -421,59 +421,59 @@ namespace ApiDataContract {
 				case 0:
 					switch (fieldId) {
 						case 2202500:
-							return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.INT, ((2202500)), false, false);
+							return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.INT, 2202500, false, false);
 						default:
 							return null;
 					}
 				case 1:
 					switch (fieldId) {
 						case 10347491:
-							return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.INSTANCE, ((10347491)), false, false);
+							return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.INSTANCE, 10347491, false, false);
 						default:
 							return null;
 					}
 				case 4:
 					switch (fieldId) {
 						case 4184044:
-							return new XmlManagedMsg.Fdef("operations", XmlManagedMsg.PrimitiveType.ENUM, ((4184044)), true, true);
+							return new XmlManagedMsg.Fdef("operations", XmlManagedMsg.PrimitiveType.ENUM, 4184044, true, true);
 						case 2432384:
-							return new XmlManagedMsg.Fdef("globalConfigPolicyGuid", XmlManagedMsg.PrimitiveType.STRING, ((2432384)), false, false);
+							return new XmlManagedMsg.Fdef("globalConfigPolicyGuid", XmlManagedMsg.PrimitiveType.STRING, 2432384, false, false);
 						default:
 							return null;
 					}
 				case 5:
 					switch (fieldId) {
 						case 4594825:
-							return new XmlManagedMsg.Fdef("dayTime", XmlManagedMsg.PrimitiveType.INSTANCE, ((4594825)), true, false);
+							return new XmlManagedMsg.Fdef("dayTime", XmlManagedMsg.PrimitiveType.INSTANCE, 4594825, true, false);
 						default:
 							return null;
 					}
 				case 6:
 					switch (fieldId) {
 						case 927536:
-							return new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.LONG, ((927536)), false, false);
+							return new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.LONG, 927536, false, false);
 						default:
 							return null;
 					}
 				case 7:
 					switch (fieldId) {
 						case 4040477:
-							return new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.BOOL, ((4040477)), false, false);
+							return new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.BOOL, 4040477, false, false);
 						case 2885417:
-							return new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.LONG, ((2885417)), false, false);
+							return new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.LONG, 2885417, false, false);
 						case 3373707:
-							return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false);
+							return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
 						case 10959997:
-							return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.INSTANCE, ((10959997)), false, false);
+							return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.INSTANCE, 10959997, false, false);
 						case 2871607:
-							return new XmlManagedMsg.Fdef("ruleId", XmlManagedMsg.PrimitiveType.INT, ((2871607)), false, false);
+							return new XmlManagedMsg.Fdef("ruleId", XmlManagedMsg.PrimitiveType.INT, 2871607, false, false);
 						default:
 							return null;
 					}
 				case 9:
 					switch (fieldId) {
 						case 6682789:
-							return new XmlManagedMsg.Fdef("ruleEnabled", XmlManagedMsg.PrimitiveType.BOOL, ((6682789)), false, false);
+							return new XmlManagedMsg.Fdef("ruleEnabled", XmlManagedMsg.PrimitiveType.BOOL, 6682789, false, false);
 						default:
 							return null;
 					}
@@ -488,18 +488,18 @@ namespace ApiDataContract {
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields () {
 			List<XmlManagedMsg.Fdef> list = new List<XmlManagedMsg.Fdef>();
-			list.Add(new XmlManagedMsg.Fdef("ruleEnabled", XmlManagedMsg.PrimitiveType.BOOL, ((6682789)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.BOOL, ((4040477)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.LONG, ((2885417)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.INT, ((2202500)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("globalConfigPolicyGuid", XmlManagedMsg.PrimitiveType.STRING, ((2432384)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("ruleId", XmlManagedMsg.PrimitiveType.INT, ((2871607)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.LONG, ((927536)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("operations", XmlManagedMsg.PrimitiveType.ENUM, ((4184044)), true, true));
-			list.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.INSTANCE, ((10959997)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.INSTANCE, ((10347491)), false, false));
-			list.Add(new XmlManagedMsg.Fdef("dayTime", XmlManagedMsg.PrimitiveType.INSTANCE, ((4594825)), true, false));
+			list.Add(new XmlManagedMsg.Fdef("ruleEnabled", XmlManagedMsg.PrimitiveType.BOOL, 6682789, false, false));
+			list.Add(new XmlManagedMsg.Fdef("doNotSubmitJob", XmlManagedMsg.PrimitiveType.BOOL, 4040477, false, false));
+			list.Add(new XmlManagedMsg.Fdef("endDate", XmlManagedMsg.PrimitiveType.LONG, 2885417, false, false));
+			list.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.INT, 2202500, false, false));
+			list.Add(new XmlManagedMsg.Fdef("globalConfigPolicyGuid", XmlManagedMsg.PrimitiveType.STRING, 2432384, false, false));
+			list.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+			list.Add(new XmlManagedMsg.Fdef("ruleId", XmlManagedMsg.PrimitiveType.INT, 2871607, false, false));
+			list.Add(new XmlManagedMsg.Fdef("startDate", XmlManagedMsg.PrimitiveType.LONG, 927536, false, false));
+			list.Add(new XmlManagedMsg.Fdef("operations", XmlManagedMsg.PrimitiveType.ENUM, 4184044, true, true));
+			list.Add(new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.INSTANCE, 10959997, false, false));
+			list.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.INSTANCE, 10347491, false, false));
+			list.Add(new XmlManagedMsg.Fdef("dayTime", XmlManagedMsg.PrimitiveType.INSTANCE, 4594825, true, false));
 			return list;
 		}
 

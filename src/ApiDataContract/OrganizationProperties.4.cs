@@ -27,7 +27,7 @@ namespace ApiDataContract
             {
                 // Every id in this bucket ends in 0. Within a bucket the order of the else-if
                 // tests does not matter, because each id appears only once.
-                case (int)0:
+                case 0:
                     if (11251370 == fieldId)
                         {
                             // The casts below unbox or reference-cast fieldValue to the member's
@@ -101,7 +101,7 @@ namespace ApiDataContract
                     // Ending the bucket here means an unmatched id in this bucket leaves every
                     // member unchanged.
                     break;
-                case (int)1:
+                case 1:
                     if (10302141 == fieldId)
                         {
                             this.allowLaptopPlus = (bool)fieldValue;
@@ -159,7 +159,7 @@ namespace ApiDataContract
                             this.mspCustomerId = (string)fieldValue;
                         }
                     break;
-                case (int)2:
+                case 2:
                     if (1423632 == fieldId)
                         {
                             this.enableTwoFactorAuthentication = (bool)fieldValue;
@@ -219,7 +219,7 @@ namespace ApiDataContract
                             this.clientGroupHttpProxy = (AppDataContract.HTTPProxySettings)fieldValue;
                         }
                     break;
-                case (int)3:
+                case 3:
                     if (8177753 == fieldId)
                         {
                             this.deviceCount = (int)fieldValue;
@@ -257,7 +257,7 @@ namespace ApiDataContract
                             this.defaultPlans = (List<PlanSummary>)fieldValue;
                         }
                     break;
-                case (int)4:
+                case 4:
                     if (7847024 == fieldId)
                         {
                             this.disableQuota = (bool)fieldValue;
@@ -287,7 +287,7 @@ namespace ApiDataContract
                             this.quotaVMCount = (int)fieldValue;
                         }
                     break;
-                case (int)5:
+                case 5:
                     if (3297305 == fieldId)
                         {
                             this.additionalDomainsOperationType = (AppDataContract.ListOperationType)fieldValue;
@@ -325,7 +325,7 @@ namespace ApiDataContract
                             this.encryptionInfo = (AppDataContract.EncryptionInfo)fieldValue;
                         }
                     break;
-                case (int)6:
+                case 6:
                     if (1446156 == fieldId)
                         {
                             // This member is unboxed as a long, not an int, unlike the count
@@ -381,7 +381,7 @@ namespace ApiDataContract
                             this.businessSystemId = (string)fieldValue;
                         }
                     break;
-                case (int)7:
+                case 7:
                     if (2944567 == fieldId)
                         {
                             this.vOrgGuid = (string)fieldValue;
@@ -429,7 +429,7 @@ namespace ApiDataContract
                             this.contractId = (string)fieldValue;
                         }
                     break;
-                case (int)8:
+                case 8:
                     if (5907538 == fieldId)
                         {
                             this.allowOnPremiseStorage = (bool)fieldValue;
@@ -498,7 +498,7 @@ namespace ApiDataContract
                             this.restrictConsoleTypes = (AppDataContract.UserConsoleTypes)fieldValue;
                         }
                     break;
-                case (int)9:
+                case 9:
                     if (16189169 == fieldId)
                         {
                             this.passkeySettings = (AppDataContract.PasskeySettings)fieldValue;
@@ -562,12 +562,12 @@ namespace ApiDataContract
             // the element type of the list that setFieldValue casts to for the same id.
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     // Only buckets 0, 1, 3 and 7 hold ids that produce elements here, so every
                     // other remainder falls through to the default branch and returns null.
                     if (6495330 == fieldId) return new AppDataContract.CompanyGeoInfo();
                     break;
-                case (int)1:
+                case 1:
                     // Each returned object is a new instance on every call. Callers therefore
                     // never share one element object between two list entries.
                     if (3483511 == fieldId) return new O365DiscoveryFilterApps();
@@ -575,11 +575,11 @@ namespace ApiDataContract
                     else if (14659701 == fieldId) return new AppDataContract.OrgContactInfo();
                     else if (12324191 == fieldId) return new CvEntitiesDataContract.CommCellEntity();
                     break;
-                case (int)3:
+                case 3:
                     if (12080943 == fieldId) return new AppDataContract.CloudServiceDetails();
                     else if (6739113 == fieldId) return new PlanSummary();
                     break;
-                case (int)7:
+                case 7:
                     if (311107 == fieldId) return new AppDataContract.IdentityServer();
                     break;
                 default:

@@ -132,9 +132,9 @@ namespace ApiDataContract {
                 case 5:
                     switch (fieldId) {
                         case 15070085:
-                            return new XmlManagedMsg.Fdef("ParentId", XmlManagedMsg.PrimitiveType.Int32, ((15070085)), false, false);
+                            return new XmlManagedMsg.Fdef("ParentId", XmlManagedMsg.PrimitiveType.Int32, 15070085, false, false);
                         case 9509415:
-                            return new XmlManagedMsg.Fdef("ParentEntityType", XmlManagedMsg.PrimitiveType.Int32, ((9509415)), false, false);
+                            return new XmlManagedMsg.Fdef("ParentEntityType", XmlManagedMsg.PrimitiveType.Int32, 9509415, false, false);
                         default:
                             return null;
                     }
@@ -149,8 +149,8 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("ParentId", XmlManagedMsg.PrimitiveType.Int32, ((15070085)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ParentEntityType", XmlManagedMsg.PrimitiveType.Int32, ((9509415)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ParentId", XmlManagedMsg.PrimitiveType.Int32, 15070085, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ParentEntityType", XmlManagedMsg.PrimitiveType.Int32, 9509415, false, false));
             return fields;
         }
         

@@ -124,7 +124,7 @@ namespace ApiDataContract {
                         case 11208874:
                             // The fourth argument is true only for list fields; it is false for
                             // every scalar field in these classes.
-                            return new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Message, ((11208874)), true, false);
+                            return new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Message, 11208874, true, false);
                         default:
                             return null;
                     }
@@ -135,7 +135,7 @@ namespace ApiDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Message, ((11208874)), true, false));
+            fields.Add(new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Message, 11208874, true, false));
             return fields;
         }
         

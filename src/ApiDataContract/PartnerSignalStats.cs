@@ -177,33 +177,33 @@ namespace ApiDataContract {
                             fieldValue = new System.Collections.Generic.List<ExternalAnomalyDetails>();
                             return false;
                         }
-                        fieldValue = (object)this.anomalyDetails;
+                        fieldValue = this.anomalyDetails;
                         return this.anomalyDetailsFieldSpecified;
                     }
                 
                     if (fieldId == 6270963) {
-                        fieldValue = (object)this.vendorName;
+                        fieldValue = this.vendorName;
                         return this.vendorNameFieldSpecified;
                     }
                 break;
                 
                 case 8:
                     if (fieldId == 5145998) {
-                        fieldValue = (object)this.numberofDetections;
+                        fieldValue = this.numberofDetections;
                         return this.numberofDetectionsFieldSpecified; 
                     }
                 break;
                 
                 case 6:
                     if (fieldId == 706556) {
-                        fieldValue = (object)this.lastDetectionTime;
+                        fieldValue = this.lastDetectionTime;
                         return this.lastDetectionTimeFieldSpecified; 
                     }
                 break;
                 
                 case 1:
                     if (fieldId == 1209631) {
-                        fieldValue = (object)this.isAdditionalInfoGrouped;
+                        fieldValue = this.isAdditionalInfoGrouped;
                         return this.isAdditionalInfoGroupedFieldSpecified; 
                     }
                 break;

@@ -2328,7 +2328,7 @@ namespace ApiDataContract
                     {
                         // The id is passed again as uint. Every id here is positive and below
                         // int.MaxValue, so the conversion keeps the value.
-                        XmlManagedMsg.Fdef t_Fdef0 = new XmlManagedMsg.Fdef("fullOperationWindow", ((XmlManagedMsg.PrimitiveType)(13)), ((5175720)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef0 = new XmlManagedMsg.Fdef("fullOperationWindow", ((XmlManagedMsg.PrimitiveType) 13), 5175720, false, false);
                         return t_Fdef0;
                     }
                     else
@@ -2338,14 +2338,14 @@ namespace ApiDataContract
                 case 1:
                     if ((fieldId == 10483231))
                     {
-                        XmlManagedMsg.Fdef t_Fdef1 = new XmlManagedMsg.Fdef("definesTIPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((10483231)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef1 = new XmlManagedMsg.Fdef("definesTIPolicy", ((XmlManagedMsg.PrimitiveType) 13), 10483231, false, false);
                         return t_Fdef1;
                     }
                     else
                     {
                         if ((fieldId == 3552281))
                         {
-                            XmlManagedMsg.Fdef t_Fdef2 = new XmlManagedMsg.Fdef("tags", ((XmlManagedMsg.PrimitiveType)(13)), ((3552281)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef2 = new XmlManagedMsg.Fdef("tags", ((XmlManagedMsg.PrimitiveType) 13), 3552281, false, false);
                             return t_Fdef2;
                         }
                         else
@@ -2355,7 +2355,7 @@ namespace ApiDataContract
                                 // The fourth argument is true only for the two list members,
                                 // "errors" and "storageResourcePoolMap", and false for every
                                 // single-valued member.
-                                XmlManagedMsg.Fdef t_Fdef3 = new XmlManagedMsg.Fdef("errors", ((XmlManagedMsg.PrimitiveType)(13)), ((13987691)), true, false);
+                                XmlManagedMsg.Fdef t_Fdef3 = new XmlManagedMsg.Fdef("errors", ((XmlManagedMsg.PrimitiveType) 13), 13987691, true, false);
                                 return t_Fdef3;
                             }
                             else
@@ -2367,77 +2367,77 @@ namespace ApiDataContract
                 case 2:
                     if ((fieldId == 7839602))
                     {
-                        XmlManagedMsg.Fdef t_Fdef4 = new XmlManagedMsg.Fdef("securityAssociations", ((XmlManagedMsg.PrimitiveType)(13)), ((7839602)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef4 = new XmlManagedMsg.Fdef("securityAssociations", ((XmlManagedMsg.PrimitiveType) 13), 7839602, false, false);
                         return t_Fdef4;
                     }
                     else
                     {
                         if ((fieldId == 14087642))
                         {
-                            XmlManagedMsg.Fdef t_Fdef5 = new XmlManagedMsg.Fdef("laptop", ((XmlManagedMsg.PrimitiveType)(13)), ((14087642)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef5 = new XmlManagedMsg.Fdef("laptop", ((XmlManagedMsg.PrimitiveType) 13), 14087642, false, false);
                             return t_Fdef5;
                         }
                         else
                         {
                             if ((fieldId == 406422))
                             {
-                                XmlManagedMsg.Fdef t_Fdef6 = new XmlManagedMsg.Fdef("replicationTargets", ((XmlManagedMsg.PrimitiveType)(13)), ((406422)), false, false);
+                                XmlManagedMsg.Fdef t_Fdef6 = new XmlManagedMsg.Fdef("replicationTargets", ((XmlManagedMsg.PrimitiveType) 13), 406422, false, false);
                                 return t_Fdef6;
                             }
                             else
                             {
                                 if ((fieldId == 9021722))
                                 {
-                                    XmlManagedMsg.Fdef t_Fdef7 = new XmlManagedMsg.Fdef("autoCreatedEntities", ((XmlManagedMsg.PrimitiveType)(13)), ((9021722)), false, false);
+                                    XmlManagedMsg.Fdef t_Fdef7 = new XmlManagedMsg.Fdef("autoCreatedEntities", ((XmlManagedMsg.PrimitiveType) 13), 9021722, false, false);
                                     return t_Fdef7;
                                 }
                                 else
                                 {
                                     if ((fieldId == 13985802))
                                     {
-                                        XmlManagedMsg.Fdef t_Fdef8 = new XmlManagedMsg.Fdef("definesEEPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((13985802)), false, false);
+                                        XmlManagedMsg.Fdef t_Fdef8 = new XmlManagedMsg.Fdef("definesEEPolicy", ((XmlManagedMsg.PrimitiveType) 13), 13985802, false, false);
                                         return t_Fdef8;
                                     }
                                     else
                                     {
                                         if ((fieldId == 2971072))
                                         {
-                                            XmlManagedMsg.Fdef t_Fdef9 = new XmlManagedMsg.Fdef("definesArchivingServicePolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((2971072)), false, false);
+                                            XmlManagedMsg.Fdef t_Fdef9 = new XmlManagedMsg.Fdef("definesArchivingServicePolicy", ((XmlManagedMsg.PrimitiveType) 13), 2971072, false, false);
                                             return t_Fdef9;
                                         }
                                         else
                                         {
                                             if ((fieldId == 16709582))
                                             {
-                                                XmlManagedMsg.Fdef t_Fdef10 = new XmlManagedMsg.Fdef("definesReplicationTargets", ((XmlManagedMsg.PrimitiveType)(13)), ((16709582)), false, false);
+                                                XmlManagedMsg.Fdef t_Fdef10 = new XmlManagedMsg.Fdef("definesReplicationTargets", ((XmlManagedMsg.PrimitiveType) 13), 16709582, false, false);
                                                 return t_Fdef10;
                                             }
                                             else
                                             {
                                                 if ((fieldId == 3484612))
                                                 {
-                                                    XmlManagedMsg.Fdef t_Fdef11 = new XmlManagedMsg.Fdef("office365Info", ((XmlManagedMsg.PrimitiveType)(13)), ((3484612)), false, false);
+                                                    XmlManagedMsg.Fdef t_Fdef11 = new XmlManagedMsg.Fdef("office365Info", ((XmlManagedMsg.PrimitiveType) 13), 3484612, false, false);
                                                     return t_Fdef11;
                                                 }
                                                 else
                                                 {
                                                     if ((fieldId == 4623412))
                                                     {
-                                                        XmlManagedMsg.Fdef t_Fdef12 = new XmlManagedMsg.Fdef("parentInheritSettings", ((XmlManagedMsg.PrimitiveType)(13)), ((4623412)), false, false);
+                                                        XmlManagedMsg.Fdef t_Fdef12 = new XmlManagedMsg.Fdef("parentInheritSettings", ((XmlManagedMsg.PrimitiveType) 13), 4623412, false, false);
                                                         return t_Fdef12;
                                                     }
                                                     else
                                                     {
                                                         if ((fieldId == 11430612))
                                                         {
-                                                            XmlManagedMsg.Fdef t_Fdef13 = new XmlManagedMsg.Fdef("entityRules", ((XmlManagedMsg.PrimitiveType)(13)), ((11430612)), false, false);
+                                                            XmlManagedMsg.Fdef t_Fdef13 = new XmlManagedMsg.Fdef("entityRules", ((XmlManagedMsg.PrimitiveType) 13), 11430612, false, false);
                                                             return t_Fdef13;
                                                         }
                                                         else
                                                         {
                                                             if ((fieldId == 11270992))
                                                             {
-                                                                XmlManagedMsg.Fdef t_Fdef14 = new XmlManagedMsg.Fdef("definesCIPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((11270992)), false, false);
+                                                                XmlManagedMsg.Fdef t_Fdef14 = new XmlManagedMsg.Fdef("definesCIPolicy", ((XmlManagedMsg.PrimitiveType) 13), 11270992, false, false);
                                                                 return t_Fdef14;
                                                             }
                                                             else
@@ -2457,14 +2457,14 @@ namespace ApiDataContract
                 case 3:
                     if ((fieldId == 8909123))
                     {
-                        XmlManagedMsg.Fdef t_Fdef15 = new XmlManagedMsg.Fdef("definesStorage", ((XmlManagedMsg.PrimitiveType)(13)), ((8909123)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef15 = new XmlManagedMsg.Fdef("definesStorage", ((XmlManagedMsg.PrimitiveType) 13), 8909123, false, false);
                         return t_Fdef15;
                     }
                     else
                     {
                         if ((fieldId == 8992083))
                         {
-                            XmlManagedMsg.Fdef t_Fdef16 = new XmlManagedMsg.Fdef("definition", ((XmlManagedMsg.PrimitiveType)(13)), ((8992083)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef16 = new XmlManagedMsg.Fdef("definition", ((XmlManagedMsg.PrimitiveType) 13), 8992083, false, false);
                             return t_Fdef16;
                         }
                         else
@@ -2475,14 +2475,14 @@ namespace ApiDataContract
                 case 4:
                     if ((fieldId == 14548584))
                     {
-                        XmlManagedMsg.Fdef t_Fdef17 = new XmlManagedMsg.Fdef("associatedEntitiesCount", ((XmlManagedMsg.PrimitiveType)(13)), ((14548584)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef17 = new XmlManagedMsg.Fdef("associatedEntitiesCount", ((XmlManagedMsg.PrimitiveType) 13), 14548584, false, false);
                         return t_Fdef17;
                     }
                     else
                     {
                         if ((fieldId == 15192984))
                         {
-                            XmlManagedMsg.Fdef t_Fdef18 = new XmlManagedMsg.Fdef("snapInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((15192984)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef18 = new XmlManagedMsg.Fdef("snapInfo", ((XmlManagedMsg.PrimitiveType) 13), 15192984, false, false);
                             return t_Fdef18;
                         }
                         else
@@ -2493,28 +2493,28 @@ namespace ApiDataContract
                 case 5:
                     if ((fieldId == 11551355))
                     {
-                        XmlManagedMsg.Fdef t_Fdef19 = new XmlManagedMsg.Fdef("storage", ((XmlManagedMsg.PrimitiveType)(13)), ((11551355)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef19 = new XmlManagedMsg.Fdef("storage", ((XmlManagedMsg.PrimitiveType) 13), 11551355, false, false);
                         return t_Fdef19;
                     }
                     else
                     {
                         if ((fieldId == 11135925))
                         {
-                            XmlManagedMsg.Fdef t_Fdef20 = new XmlManagedMsg.Fdef("storageProps", ((XmlManagedMsg.PrimitiveType)(13)), ((11135925)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef20 = new XmlManagedMsg.Fdef("storageProps", ((XmlManagedMsg.PrimitiveType) 13), 11135925, false, false);
                             return t_Fdef20;
                         }
                         else
                         {
                             if ((fieldId == 10986135))
                             {
-                                XmlManagedMsg.Fdef t_Fdef21 = new XmlManagedMsg.Fdef("alerts", ((XmlManagedMsg.PrimitiveType)(13)), ((10986135)), false, false);
+                                XmlManagedMsg.Fdef t_Fdef21 = new XmlManagedMsg.Fdef("alerts", ((XmlManagedMsg.PrimitiveType) 13), 10986135, false, false);
                                 return t_Fdef21;
                             }
                             else
                             {
                                 if ((fieldId == 10063395))
                                 {
-                                    XmlManagedMsg.Fdef t_Fdef22 = new XmlManagedMsg.Fdef("exchange", ((XmlManagedMsg.PrimitiveType)(13)), ((10063395)), false, false);
+                                    XmlManagedMsg.Fdef t_Fdef22 = new XmlManagedMsg.Fdef("exchange", ((XmlManagedMsg.PrimitiveType) 13), 10063395, false, false);
                                     return t_Fdef22;
                                 }
                                 else
@@ -2527,21 +2527,21 @@ namespace ApiDataContract
                 case 6:
                     if ((fieldId == 4414666))
                     {
-                        XmlManagedMsg.Fdef t_Fdef23 = new XmlManagedMsg.Fdef("inheritance", ((XmlManagedMsg.PrimitiveType)(13)), ((4414666)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef23 = new XmlManagedMsg.Fdef("inheritance", ((XmlManagedMsg.PrimitiveType) 13), 4414666, false, false);
                         return t_Fdef23;
                     }
                     else
                     {
                         if ((fieldId == 8816286))
                         {
-                            XmlManagedMsg.Fdef t_Fdef24 = new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType)(13)), ((8816286)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef24 = new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType) 13), 8816286, false, false);
                             return t_Fdef24;
                         }
                         else
                         {
                             if ((fieldId == 13069116))
                             {
-                                XmlManagedMsg.Fdef t_Fdef25 = new XmlManagedMsg.Fdef("storageRules", ((XmlManagedMsg.PrimitiveType)(13)), ((13069116)), false, false);
+                                XmlManagedMsg.Fdef t_Fdef25 = new XmlManagedMsg.Fdef("storageRules", ((XmlManagedMsg.PrimitiveType) 13), 13069116, false, false);
                                 return t_Fdef25;
                             }
                             else
@@ -2553,35 +2553,35 @@ namespace ApiDataContract
                 case 7:
                     if ((fieldId == 7792567))
                     {
-                        XmlManagedMsg.Fdef t_Fdef26 = new XmlManagedMsg.Fdef("storageResourcePoolMap", ((XmlManagedMsg.PrimitiveType)(13)), ((7792567)), true, false);
+                        XmlManagedMsg.Fdef t_Fdef26 = new XmlManagedMsg.Fdef("storageResourcePoolMap", ((XmlManagedMsg.PrimitiveType) 13), 7792567, true, false);
                         return t_Fdef26;
                     }
                     else
                     {
                         if ((fieldId == 8699087))
                         {
-                            XmlManagedMsg.Fdef t_Fdef27 = new XmlManagedMsg.Fdef("definesSchedule", ((XmlManagedMsg.PrimitiveType)(13)), ((8699087)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef27 = new XmlManagedMsg.Fdef("definesSchedule", ((XmlManagedMsg.PrimitiveType) 13), 8699087, false, false);
                             return t_Fdef27;
                         }
                         else
                         {
                             if ((fieldId == 4454947))
                             {
-                                XmlManagedMsg.Fdef t_Fdef28 = new XmlManagedMsg.Fdef("incrementalPlan", ((XmlManagedMsg.PrimitiveType)(13)), ((4454947)), false, false);
+                                XmlManagedMsg.Fdef t_Fdef28 = new XmlManagedMsg.Fdef("incrementalPlan", ((XmlManagedMsg.PrimitiveType) 13), 4454947, false, false);
                                 return t_Fdef28;
                             }
                             else
                             {
                                 if ((fieldId == 15647257))
                                 {
-                                    XmlManagedMsg.Fdef t_Fdef29 = new XmlManagedMsg.Fdef("eDiscoveryInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((15647257)), false, false);
+                                    XmlManagedMsg.Fdef t_Fdef29 = new XmlManagedMsg.Fdef("eDiscoveryInfo", ((XmlManagedMsg.PrimitiveType) 13), 15647257, false, false);
                                     return t_Fdef29;
                                 }
                                 else
                                 {
                                     if ((fieldId == 1948327))
                                     {
-                                        XmlManagedMsg.Fdef t_Fdef30 = new XmlManagedMsg.Fdef("threatIndicatorPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((1948327)), false, false);
+                                        XmlManagedMsg.Fdef t_Fdef30 = new XmlManagedMsg.Fdef("threatIndicatorPolicy", ((XmlManagedMsg.PrimitiveType) 13), 1948327, false, false);
                                         return t_Fdef30;
                                     }
                                     else
@@ -2595,35 +2595,35 @@ namespace ApiDataContract
                 case 8:
                     if ((fieldId == 8579268))
                     {
-                        XmlManagedMsg.Fdef t_Fdef31 = new XmlManagedMsg.Fdef("featureInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((8579268)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef31 = new XmlManagedMsg.Fdef("featureInfo", ((XmlManagedMsg.PrimitiveType) 13), 8579268, false, false);
                         return t_Fdef31;
                     }
                     else
                     {
                         if ((fieldId == 8300018))
                         {
-                            XmlManagedMsg.Fdef t_Fdef32 = new XmlManagedMsg.Fdef("eePolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((8300018)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef32 = new XmlManagedMsg.Fdef("eePolicy", ((XmlManagedMsg.PrimitiveType) 13), 8300018, false, false);
                             return t_Fdef32;
                         }
                         else
                         {
                             if ((fieldId == 4630438))
                             {
-                                XmlManagedMsg.Fdef t_Fdef33 = new XmlManagedMsg.Fdef("summary", ((XmlManagedMsg.PrimitiveType)(13)), ((4630438)), false, false);
+                                XmlManagedMsg.Fdef t_Fdef33 = new XmlManagedMsg.Fdef("summary", ((XmlManagedMsg.PrimitiveType) 13), 4630438, false, false);
                                 return t_Fdef33;
                             }
                             else
                             {
                                 if ((fieldId == 2190728))
                                 {
-                                    XmlManagedMsg.Fdef t_Fdef34 = new XmlManagedMsg.Fdef("archivingServicePolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((2190728)), false, false);
+                                    XmlManagedMsg.Fdef t_Fdef34 = new XmlManagedMsg.Fdef("archivingServicePolicy", ((XmlManagedMsg.PrimitiveType) 13), 2190728, false, false);
                                     return t_Fdef34;
                                 }
                                 else
                                 {
                                     if ((fieldId == 5585208))
                                     {
-                                        XmlManagedMsg.Fdef t_Fdef35 = new XmlManagedMsg.Fdef("ciPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((5585208)), false, false);
+                                        XmlManagedMsg.Fdef t_Fdef35 = new XmlManagedMsg.Fdef("ciPolicy", ((XmlManagedMsg.PrimitiveType) 13), 5585208, false, false);
                                         return t_Fdef35;
                                     }
                                     else
@@ -2637,35 +2637,35 @@ namespace ApiDataContract
                 case 9:
                     if ((fieldId == 16364599))
                     {
-                        XmlManagedMsg.Fdef t_Fdef36 = new XmlManagedMsg.Fdef("operationWindow", ((XmlManagedMsg.PrimitiveType)(13)), ((16364599)), false, false);
+                        XmlManagedMsg.Fdef t_Fdef36 = new XmlManagedMsg.Fdef("operationWindow", ((XmlManagedMsg.PrimitiveType) 13), 16364599, false, false);
                         return t_Fdef36;
                     }
                     else
                     {
                         if ((fieldId == 6054029))
                         {
-                            XmlManagedMsg.Fdef t_Fdef37 = new XmlManagedMsg.Fdef("logPlan", ((XmlManagedMsg.PrimitiveType)(13)), ((6054029)), false, false);
+                            XmlManagedMsg.Fdef t_Fdef37 = new XmlManagedMsg.Fdef("logPlan", ((XmlManagedMsg.PrimitiveType) 13), 6054029, false, false);
                             return t_Fdef37;
                         }
                         else
                         {
                             if ((fieldId == 11080059))
                             {
-                                XmlManagedMsg.Fdef t_Fdef38 = new XmlManagedMsg.Fdef("database", ((XmlManagedMsg.PrimitiveType)(13)), ((11080059)), false, false);
+                                XmlManagedMsg.Fdef t_Fdef38 = new XmlManagedMsg.Fdef("database", ((XmlManagedMsg.PrimitiveType) 13), 11080059, false, false);
                                 return t_Fdef38;
                             }
                             else
                             {
                                 if ((fieldId == 6722199))
                                 {
-                                    XmlManagedMsg.Fdef t_Fdef39 = new XmlManagedMsg.Fdef("schedule", ((XmlManagedMsg.PrimitiveType)(13)), ((6722199)), false, false);
+                                    XmlManagedMsg.Fdef t_Fdef39 = new XmlManagedMsg.Fdef("schedule", ((XmlManagedMsg.PrimitiveType) 13), 6722199, false, false);
                                     return t_Fdef39;
                                 }
                                 else
                                 {
                                     if ((fieldId == 14062439))
                                     {
-                                        XmlManagedMsg.Fdef t_Fdef40 = new XmlManagedMsg.Fdef("indexCopy", ((XmlManagedMsg.PrimitiveType)(13)), ((14062439)), false, false);
+                                        XmlManagedMsg.Fdef t_Fdef40 = new XmlManagedMsg.Fdef("indexCopy", ((XmlManagedMsg.PrimitiveType) 13), 14062439, false, false);
                                         return t_Fdef40;
                                     }
                                     else
@@ -2690,169 +2690,169 @@ namespace ApiDataContract
             // lookups.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> t_Fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             {
-                XmlManagedMsg.Fdef t_Fdef0 = new XmlManagedMsg.Fdef("definesTIPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((10483231)), false, false);
+                XmlManagedMsg.Fdef t_Fdef0 = new XmlManagedMsg.Fdef("definesTIPolicy", ((XmlManagedMsg.PrimitiveType) 13), 10483231, false, false);
                 t_Fdefs.Add(t_Fdef0);
             }
             {
                 // The list flag is true here, as in getFieldDef, so the two descriptions agree.
-                XmlManagedMsg.Fdef t_Fdef1 = new XmlManagedMsg.Fdef("storageResourcePoolMap", ((XmlManagedMsg.PrimitiveType)(13)), ((7792567)), true, false);
+                XmlManagedMsg.Fdef t_Fdef1 = new XmlManagedMsg.Fdef("storageResourcePoolMap", ((XmlManagedMsg.PrimitiveType) 13), 7792567, true, false);
                 t_Fdefs.Add(t_Fdef1);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef2 = new XmlManagedMsg.Fdef("definesStorage", ((XmlManagedMsg.PrimitiveType)(13)), ((8909123)), false, false);
+                XmlManagedMsg.Fdef t_Fdef2 = new XmlManagedMsg.Fdef("definesStorage", ((XmlManagedMsg.PrimitiveType) 13), 8909123, false, false);
                 t_Fdefs.Add(t_Fdef2);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef3 = new XmlManagedMsg.Fdef("securityAssociations", ((XmlManagedMsg.PrimitiveType)(13)), ((7839602)), false, false);
+                XmlManagedMsg.Fdef t_Fdef3 = new XmlManagedMsg.Fdef("securityAssociations", ((XmlManagedMsg.PrimitiveType) 13), 7839602, false, false);
                 t_Fdefs.Add(t_Fdef3);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef4 = new XmlManagedMsg.Fdef("featureInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((8579268)), false, false);
+                XmlManagedMsg.Fdef t_Fdef4 = new XmlManagedMsg.Fdef("featureInfo", ((XmlManagedMsg.PrimitiveType) 13), 8579268, false, false);
                 t_Fdefs.Add(t_Fdef4);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef5 = new XmlManagedMsg.Fdef("inheritance", ((XmlManagedMsg.PrimitiveType)(13)), ((4414666)), false, false);
+                XmlManagedMsg.Fdef t_Fdef5 = new XmlManagedMsg.Fdef("inheritance", ((XmlManagedMsg.PrimitiveType) 13), 4414666, false, false);
                 t_Fdefs.Add(t_Fdef5);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef6 = new XmlManagedMsg.Fdef("storage", ((XmlManagedMsg.PrimitiveType)(13)), ((11551355)), false, false);
+                XmlManagedMsg.Fdef t_Fdef6 = new XmlManagedMsg.Fdef("storage", ((XmlManagedMsg.PrimitiveType) 13), 11551355, false, false);
                 t_Fdefs.Add(t_Fdef6);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef7 = new XmlManagedMsg.Fdef("definesSchedule", ((XmlManagedMsg.PrimitiveType)(13)), ((8699087)), false, false);
+                XmlManagedMsg.Fdef t_Fdef7 = new XmlManagedMsg.Fdef("definesSchedule", ((XmlManagedMsg.PrimitiveType) 13), 8699087, false, false);
                 t_Fdefs.Add(t_Fdef7);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef8 = new XmlManagedMsg.Fdef("laptop", ((XmlManagedMsg.PrimitiveType)(13)), ((14087642)), false, false);
+                XmlManagedMsg.Fdef t_Fdef8 = new XmlManagedMsg.Fdef("laptop", ((XmlManagedMsg.PrimitiveType) 13), 14087642, false, false);
                 t_Fdefs.Add(t_Fdef8);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef9 = new XmlManagedMsg.Fdef("eePolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((8300018)), false, false);
+                XmlManagedMsg.Fdef t_Fdef9 = new XmlManagedMsg.Fdef("eePolicy", ((XmlManagedMsg.PrimitiveType) 13), 8300018, false, false);
                 t_Fdefs.Add(t_Fdef9);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef10 = new XmlManagedMsg.Fdef("operationWindow", ((XmlManagedMsg.PrimitiveType)(13)), ((16364599)), false, false);
+                XmlManagedMsg.Fdef t_Fdef10 = new XmlManagedMsg.Fdef("operationWindow", ((XmlManagedMsg.PrimitiveType) 13), 16364599, false, false);
                 t_Fdefs.Add(t_Fdef10);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef11 = new XmlManagedMsg.Fdef("replicationTargets", ((XmlManagedMsg.PrimitiveType)(13)), ((406422)), false, false);
+                XmlManagedMsg.Fdef t_Fdef11 = new XmlManagedMsg.Fdef("replicationTargets", ((XmlManagedMsg.PrimitiveType) 13), 406422, false, false);
                 t_Fdefs.Add(t_Fdef11);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef12 = new XmlManagedMsg.Fdef("logPlan", ((XmlManagedMsg.PrimitiveType)(13)), ((6054029)), false, false);
+                XmlManagedMsg.Fdef t_Fdef12 = new XmlManagedMsg.Fdef("logPlan", ((XmlManagedMsg.PrimitiveType) 13), 6054029, false, false);
                 t_Fdefs.Add(t_Fdef12);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef13 = new XmlManagedMsg.Fdef("database", ((XmlManagedMsg.PrimitiveType)(13)), ((11080059)), false, false);
+                XmlManagedMsg.Fdef t_Fdef13 = new XmlManagedMsg.Fdef("database", ((XmlManagedMsg.PrimitiveType) 13), 11080059, false, false);
                 t_Fdefs.Add(t_Fdef13);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef14 = new XmlManagedMsg.Fdef("autoCreatedEntities", ((XmlManagedMsg.PrimitiveType)(13)), ((9021722)), false, false);
+                XmlManagedMsg.Fdef t_Fdef14 = new XmlManagedMsg.Fdef("autoCreatedEntities", ((XmlManagedMsg.PrimitiveType) 13), 9021722, false, false);
                 t_Fdefs.Add(t_Fdef14);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef15 = new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType)(13)), ((8816286)), false, false);
+                XmlManagedMsg.Fdef t_Fdef15 = new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType) 13), 8816286, false, false);
                 t_Fdefs.Add(t_Fdef15);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef16 = new XmlManagedMsg.Fdef("definition", ((XmlManagedMsg.PrimitiveType)(13)), ((8992083)), false, false);
+                XmlManagedMsg.Fdef t_Fdef16 = new XmlManagedMsg.Fdef("definition", ((XmlManagedMsg.PrimitiveType) 13), 8992083, false, false);
                 t_Fdefs.Add(t_Fdef16);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef17 = new XmlManagedMsg.Fdef("storageProps", ((XmlManagedMsg.PrimitiveType)(13)), ((11135925)), false, false);
+                XmlManagedMsg.Fdef t_Fdef17 = new XmlManagedMsg.Fdef("storageProps", ((XmlManagedMsg.PrimitiveType) 13), 11135925, false, false);
                 t_Fdefs.Add(t_Fdef17);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef18 = new XmlManagedMsg.Fdef("definesEEPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((13985802)), false, false);
+                XmlManagedMsg.Fdef t_Fdef18 = new XmlManagedMsg.Fdef("definesEEPolicy", ((XmlManagedMsg.PrimitiveType) 13), 13985802, false, false);
                 t_Fdefs.Add(t_Fdef18);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef19 = new XmlManagedMsg.Fdef("summary", ((XmlManagedMsg.PrimitiveType)(13)), ((4630438)), false, false);
+                XmlManagedMsg.Fdef t_Fdef19 = new XmlManagedMsg.Fdef("summary", ((XmlManagedMsg.PrimitiveType) 13), 4630438, false, false);
                 t_Fdefs.Add(t_Fdef19);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef20 = new XmlManagedMsg.Fdef("incrementalPlan", ((XmlManagedMsg.PrimitiveType)(13)), ((4454947)), false, false);
+                XmlManagedMsg.Fdef t_Fdef20 = new XmlManagedMsg.Fdef("incrementalPlan", ((XmlManagedMsg.PrimitiveType) 13), 4454947, false, false);
                 t_Fdefs.Add(t_Fdef20);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef21 = new XmlManagedMsg.Fdef("fullOperationWindow", ((XmlManagedMsg.PrimitiveType)(13)), ((5175720)), false, false);
+                XmlManagedMsg.Fdef t_Fdef21 = new XmlManagedMsg.Fdef("fullOperationWindow", ((XmlManagedMsg.PrimitiveType) 13), 5175720, false, false);
                 t_Fdefs.Add(t_Fdef21);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef22 = new XmlManagedMsg.Fdef("archivingServicePolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((2190728)), false, false);
+                XmlManagedMsg.Fdef t_Fdef22 = new XmlManagedMsg.Fdef("archivingServicePolicy", ((XmlManagedMsg.PrimitiveType) 13), 2190728, false, false);
                 t_Fdefs.Add(t_Fdef22);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef23 = new XmlManagedMsg.Fdef("ciPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((5585208)), false, false);
+                XmlManagedMsg.Fdef t_Fdef23 = new XmlManagedMsg.Fdef("ciPolicy", ((XmlManagedMsg.PrimitiveType) 13), 5585208, false, false);
                 t_Fdefs.Add(t_Fdef23);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef24 = new XmlManagedMsg.Fdef("definesArchivingServicePolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((2971072)), false, false);
+                XmlManagedMsg.Fdef t_Fdef24 = new XmlManagedMsg.Fdef("definesArchivingServicePolicy", ((XmlManagedMsg.PrimitiveType) 13), 2971072, false, false);
                 t_Fdefs.Add(t_Fdef24);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef25 = new XmlManagedMsg.Fdef("tags", ((XmlManagedMsg.PrimitiveType)(13)), ((3552281)), false, false);
+                XmlManagedMsg.Fdef t_Fdef25 = new XmlManagedMsg.Fdef("tags", ((XmlManagedMsg.PrimitiveType) 13), 3552281, false, false);
                 t_Fdefs.Add(t_Fdef25);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef26 = new XmlManagedMsg.Fdef("alerts", ((XmlManagedMsg.PrimitiveType)(13)), ((10986135)), false, false);
+                XmlManagedMsg.Fdef t_Fdef26 = new XmlManagedMsg.Fdef("alerts", ((XmlManagedMsg.PrimitiveType) 13), 10986135, false, false);
                 t_Fdefs.Add(t_Fdef26);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef27 = new XmlManagedMsg.Fdef("definesReplicationTargets", ((XmlManagedMsg.PrimitiveType)(13)), ((16709582)), false, false);
+                XmlManagedMsg.Fdef t_Fdef27 = new XmlManagedMsg.Fdef("definesReplicationTargets", ((XmlManagedMsg.PrimitiveType) 13), 16709582, false, false);
                 t_Fdefs.Add(t_Fdef27);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef28 = new XmlManagedMsg.Fdef("schedule", ((XmlManagedMsg.PrimitiveType)(13)), ((6722199)), false, false);
+                XmlManagedMsg.Fdef t_Fdef28 = new XmlManagedMsg.Fdef("schedule", ((XmlManagedMsg.PrimitiveType) 13), 6722199, false, false);
                 t_Fdefs.Add(t_Fdef28);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef29 = new XmlManagedMsg.Fdef("indexCopy", ((XmlManagedMsg.PrimitiveType)(13)), ((14062439)), false, false);
+                XmlManagedMsg.Fdef t_Fdef29 = new XmlManagedMsg.Fdef("indexCopy", ((XmlManagedMsg.PrimitiveType) 13), 14062439, false, false);
                 t_Fdefs.Add(t_Fdef29);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef30 = new XmlManagedMsg.Fdef("office365Info", ((XmlManagedMsg.PrimitiveType)(13)), ((3484612)), false, false);
+                XmlManagedMsg.Fdef t_Fdef30 = new XmlManagedMsg.Fdef("office365Info", ((XmlManagedMsg.PrimitiveType) 13), 3484612, false, false);
                 t_Fdefs.Add(t_Fdef30);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef31 = new XmlManagedMsg.Fdef("parentInheritSettings", ((XmlManagedMsg.PrimitiveType)(13)), ((4623412)), false, false);
+                XmlManagedMsg.Fdef t_Fdef31 = new XmlManagedMsg.Fdef("parentInheritSettings", ((XmlManagedMsg.PrimitiveType) 13), 4623412, false, false);
                 t_Fdefs.Add(t_Fdef31);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef32 = new XmlManagedMsg.Fdef("associatedEntitiesCount", ((XmlManagedMsg.PrimitiveType)(13)), ((14548584)), false, false);
+                XmlManagedMsg.Fdef t_Fdef32 = new XmlManagedMsg.Fdef("associatedEntitiesCount", ((XmlManagedMsg.PrimitiveType) 13), 14548584, false, false);
                 t_Fdefs.Add(t_Fdef32);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef33 = new XmlManagedMsg.Fdef("eDiscoveryInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((15647257)), false, false);
+                XmlManagedMsg.Fdef t_Fdef33 = new XmlManagedMsg.Fdef("eDiscoveryInfo", ((XmlManagedMsg.PrimitiveType) 13), 15647257, false, false);
                 t_Fdefs.Add(t_Fdef33);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef34 = new XmlManagedMsg.Fdef("exchange", ((XmlManagedMsg.PrimitiveType)(13)), ((10063395)), false, false);
+                XmlManagedMsg.Fdef t_Fdef34 = new XmlManagedMsg.Fdef("exchange", ((XmlManagedMsg.PrimitiveType) 13), 10063395, false, false);
                 t_Fdefs.Add(t_Fdef34);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef35 = new XmlManagedMsg.Fdef("threatIndicatorPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((1948327)), false, false);
+                XmlManagedMsg.Fdef t_Fdef35 = new XmlManagedMsg.Fdef("threatIndicatorPolicy", ((XmlManagedMsg.PrimitiveType) 13), 1948327, false, false);
                 t_Fdefs.Add(t_Fdef35);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef36 = new XmlManagedMsg.Fdef("entityRules", ((XmlManagedMsg.PrimitiveType)(13)), ((11430612)), false, false);
+                XmlManagedMsg.Fdef t_Fdef36 = new XmlManagedMsg.Fdef("entityRules", ((XmlManagedMsg.PrimitiveType) 13), 11430612, false, false);
                 t_Fdefs.Add(t_Fdef36);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef37 = new XmlManagedMsg.Fdef("definesCIPolicy", ((XmlManagedMsg.PrimitiveType)(13)), ((11270992)), false, false);
+                XmlManagedMsg.Fdef t_Fdef37 = new XmlManagedMsg.Fdef("definesCIPolicy", ((XmlManagedMsg.PrimitiveType) 13), 11270992, false, false);
                 t_Fdefs.Add(t_Fdef37);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef38 = new XmlManagedMsg.Fdef("storageRules", ((XmlManagedMsg.PrimitiveType)(13)), ((13069116)), false, false);
+                XmlManagedMsg.Fdef t_Fdef38 = new XmlManagedMsg.Fdef("storageRules", ((XmlManagedMsg.PrimitiveType) 13), 13069116, false, false);
                 t_Fdefs.Add(t_Fdef38);
             }
             {
                 // The list flag is true for "errors", matching getFieldDef.
-                XmlManagedMsg.Fdef t_Fdef39 = new XmlManagedMsg.Fdef("errors", ((XmlManagedMsg.PrimitiveType)(13)), ((13987691)), true, false);
+                XmlManagedMsg.Fdef t_Fdef39 = new XmlManagedMsg.Fdef("errors", ((XmlManagedMsg.PrimitiveType) 13), 13987691, true, false);
                 t_Fdefs.Add(t_Fdef39);
             }
             {
-                XmlManagedMsg.Fdef t_Fdef40 = new XmlManagedMsg.Fdef("snapInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((15192984)), false, false);
+                XmlManagedMsg.Fdef t_Fdef40 = new XmlManagedMsg.Fdef("snapInfo", ((XmlManagedMsg.PrimitiveType) 13), 15192984, false, false);
                 t_Fdefs.Add(t_Fdef40);
             }
             // Each Fdef must hold the same name, type code, id and flags as the matching

@@ -176,14 +176,14 @@ namespace ApiDataContract {
                     if ((fieldId==6845483)) {
                         // The true argument marks the field as a list, matching the List attribute
                         // on the property.
-                        return new XmlManagedMsg.Fdef("successSubclients", ((XmlManagedMsg.PrimitiveType)(13)), ((6845483)), (true), (false));
+                        return new XmlManagedMsg.Fdef("successSubclients", ((XmlManagedMsg.PrimitiveType) 13), 6845483, (true), (false));
                     }
                     
                     break;
                     
                 case 9:
                     if ((fieldId==8472549)) {
-                        return new XmlManagedMsg.Fdef("failedSubclients", ((XmlManagedMsg.PrimitiveType)(13)), ((8472549)), (true), (false));
+                        return new XmlManagedMsg.Fdef("failedSubclients", ((XmlManagedMsg.PrimitiveType) 13), 8472549, (true), (false));
                     }
                     
                     break;
@@ -198,8 +198,8 @@ namespace ApiDataContract {
                     new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// Order here is the order fields are enumerated; keep it stable if anything relies on
 			// it.
-			fDefs.Add(new XmlManagedMsg.Fdef("successSubclients", ((XmlManagedMsg.PrimitiveType)(13)), ((6845483)), (true), (false)));
-			fDefs.Add(new XmlManagedMsg.Fdef("failedSubclients", ((XmlManagedMsg.PrimitiveType)(13)), ((8472549)), (true), (false)));
+			fDefs.Add(new XmlManagedMsg.Fdef("successSubclients", ((XmlManagedMsg.PrimitiveType) 13), 6845483, (true), (false)));
+			fDefs.Add(new XmlManagedMsg.Fdef("failedSubclients", ((XmlManagedMsg.PrimitiveType) 13), 8472549, (true), (false)));
 			return fDefs;
         }
 

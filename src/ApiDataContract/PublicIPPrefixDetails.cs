@@ -68,7 +68,7 @@ namespace ApiDataContract {
             // Dispatch is on the last decimal digit of the id, then on the exact id. For example,
             // 3373707 % 10 is 7, so name sits in case 7.
             switch(fieldId % 10) {
-            case (int)5:
+            case 5:
               // id
               if (fieldId == 3355) {
               fieldValue = this.id;
@@ -79,7 +79,7 @@ namespace ApiDataContract {
               // An id with a matching last digit but no matching field leaves fieldValue untouched
               // and reports not set.
               return false;
-            case (int)7:
+            case 7:
               // name
               if (fieldId == 3373707) {
               fieldValue = this.name;
@@ -93,7 +93,7 @@ namespace ApiDataContract {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId % 10) {
-            case (int)5:
+            case 5:
               // id
               if (fieldId == 3355) {
               // The cast throws InvalidCastException if a non-string is passed. A null passes the
@@ -101,7 +101,7 @@ namespace ApiDataContract {
               this.id = (string)fieldValue;
               }
               break;
-            case (int)7:
+            case 7:
               // name
               if (fieldId == 3373707) {
               this.name = (string)fieldValue;
@@ -135,13 +135,13 @@ namespace ApiDataContract {
         //  Get the Fdef for a given fieldId
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-            case (int)5:
+            case 5:
               // id
               if (fieldId == 3355) {
                   return new Fdef("id", PrimitiveType.CString, 3355, false, false);
                   }
               break;
-            case (int)7:
+            case 7:
               // name
               if (fieldId == 3373707) {
                   return new Fdef("name", PrimitiveType.CString, 3373707, false, false);
@@ -161,7 +161,7 @@ namespace ApiDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-            case (int)5:
+            case 5:
               // id
               if (fieldId == 3355) {
                   switch(attributeName) {
@@ -174,7 +174,7 @@ namespace ApiDataContract {
                       }
                   }
               break;
-            case (int)7:
+            case 7:
               // name
               if (fieldId == 3373707) {
                   switch(attributeName) {

@@ -187,21 +187,21 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 1:
                     if ((fieldId == 15337231)) {
-                        return new XmlManagedMsg.Fdef("updateLastAccessedTime", ((XmlManagedMsg.PrimitiveType)(1)), 15337231,false,false);
+                        return new XmlManagedMsg.Fdef("updateLastAccessedTime", ((XmlManagedMsg.PrimitiveType) 1), 15337231,false,false);
                     }
                     else {
                         return null;
                     }
                 case 5:
                     if ((fieldId == 3184265)) {
-                        return new XmlManagedMsg.Fdef("guid", ((XmlManagedMsg.PrimitiveType)(8)), 3184265,false,false);
+                        return new XmlManagedMsg.Fdef("guid", ((XmlManagedMsg.PrimitiveType) 8), 3184265,false,false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 5218229)) {
-                        return new XmlManagedMsg.Fdef("location", ((XmlManagedMsg.PrimitiveType)(8)), 5218229,false,false);
+                        return new XmlManagedMsg.Fdef("location", ((XmlManagedMsg.PrimitiveType) 8), 5218229,false,false);
                     }
                     else {
                         return null;
@@ -216,9 +216,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("updateLastAccessedTime", ((XmlManagedMsg.PrimitiveType)(1)), 15337231,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("guid", ((XmlManagedMsg.PrimitiveType)(8)), 3184265,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("location", ((XmlManagedMsg.PrimitiveType)(8)), 5218229,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("updateLastAccessedTime", ((XmlManagedMsg.PrimitiveType) 1), 15337231,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("guid", ((XmlManagedMsg.PrimitiveType) 8), 3184265,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("location", ((XmlManagedMsg.PrimitiveType) 8), 5218229,false,false));
             return fieldList;
         }
         

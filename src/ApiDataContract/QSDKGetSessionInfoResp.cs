@@ -408,18 +408,18 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 2:
                     if ((fieldId == 1579252)) {
-                        return new XmlManagedMsg.Fdef("userGuid", ((XmlManagedMsg.PrimitiveType)(8)), 1579252,false,false);
+                        return new XmlManagedMsg.Fdef("userGuid", ((XmlManagedMsg.PrimitiveType) 8), 1579252,false,false);
                     }
                     else {
                         return null;
                     }
                 case 3:
                     if ((fieldId == 6608263)) {
-                        return new XmlManagedMsg.Fdef("lastAccessTime", ((XmlManagedMsg.PrimitiveType)(1)), 6608263,false,false);
+                        return new XmlManagedMsg.Fdef("lastAccessTime", ((XmlManagedMsg.PrimitiveType) 1), 6608263,false,false);
                     }
                     else {
                         if ((fieldId == 10268693)) {
-                            return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)(1)), 10268693,false,false);
+                            return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType) 1), 10268693,false,false);
                         }
                         else {
                             return null;
@@ -427,11 +427,11 @@ namespace ApiDataContract {
                     }
                 case 4:
                     if ((fieldId == 1768694)) {
-                        return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(8)), 1768694,false,false);
+                        return new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType) 8), 1768694,false,false);
                     }
                     else {
                         if ((fieldId == 2829894)) {
-                            return new XmlManagedMsg.Fdef("userId", ((XmlManagedMsg.PrimitiveType)(1)), 2829894,false,false);
+                            return new XmlManagedMsg.Fdef("userId", ((XmlManagedMsg.PrimitiveType) 1), 2829894,false,false);
                         }
                         else {
                             return null;
@@ -439,28 +439,28 @@ namespace ApiDataContract {
                     }
                 case 5:
                     if ((fieldId == 3184265)) {
-                        return new XmlManagedMsg.Fdef("guid", ((XmlManagedMsg.PrimitiveType)(8)), 3184265,false,false);
+                        return new XmlManagedMsg.Fdef("guid", ((XmlManagedMsg.PrimitiveType) 8), 3184265,false,false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 12820587)) {
-                        return new XmlManagedMsg.Fdef("lastLocation", ((XmlManagedMsg.PrimitiveType)(8)), 12820587,false,false);
+                        return new XmlManagedMsg.Fdef("lastLocation", ((XmlManagedMsg.PrimitiveType) 8), 12820587,false,false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 10562878)) {
-                        return new XmlManagedMsg.Fdef("clientHostName", ((XmlManagedMsg.PrimitiveType)(8)), 10562878,false,false);
+                        return new XmlManagedMsg.Fdef("clientHostName", ((XmlManagedMsg.PrimitiveType) 8), 10562878,false,false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 11488609)) {
-                        return new XmlManagedMsg.Fdef("timeout", ((XmlManagedMsg.PrimitiveType)(1)), 11488609,false,false);
+                        return new XmlManagedMsg.Fdef("timeout", ((XmlManagedMsg.PrimitiveType) 1), 11488609,false,false);
                     }
                     else {
                         return null;
@@ -475,15 +475,15 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("lastAccessTime", ((XmlManagedMsg.PrimitiveType)(1)), 6608263,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("lastLocation", ((XmlManagedMsg.PrimitiveType)(8)), 12820587,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)(1)), 10268693,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("guid", ((XmlManagedMsg.PrimitiveType)(8)), 3184265,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType)(8)), 1768694,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userGuid", ((XmlManagedMsg.PrimitiveType)(8)), 1579252,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("userId", ((XmlManagedMsg.PrimitiveType)(1)), 2829894,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("timeout", ((XmlManagedMsg.PrimitiveType)(1)), 11488609,false,false));
-            fieldList.Add(new XmlManagedMsg.Fdef("clientHostName", ((XmlManagedMsg.PrimitiveType)(8)), 10562878,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("lastAccessTime", ((XmlManagedMsg.PrimitiveType) 1), 6608263,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("lastLocation", ((XmlManagedMsg.PrimitiveType) 8), 12820587,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType) 1), 10268693,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("guid", ((XmlManagedMsg.PrimitiveType) 8), 3184265,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userName", ((XmlManagedMsg.PrimitiveType) 8), 1768694,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userGuid", ((XmlManagedMsg.PrimitiveType) 8), 1579252,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("userId", ((XmlManagedMsg.PrimitiveType) 1), 2829894,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("timeout", ((XmlManagedMsg.PrimitiveType) 1), 11488609,false,false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clientHostName", ((XmlManagedMsg.PrimitiveType) 8), 10562878,false,false));
             return fieldList;
         }
         

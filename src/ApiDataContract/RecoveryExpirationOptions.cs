@@ -139,7 +139,7 @@ namespace ApiDataContract
                         case 14463507:
                         // The value is boxed and always returned, whether or not it was set. The
                         // result reports whether it was set.
-                        fieldValue = (object)isExpirationOptionEnabled;
+                        fieldValue = isExpirationOptionEnabled;
                         return isExpirationOptionEnabledFieldSpecified;
 
                     }
@@ -148,7 +148,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 14370438:
-                        fieldValue = (object)expirationTimeOnRescuedCS;
+                        fieldValue = expirationTimeOnRescuedCS;
                         return expirationTimeOnRescuedCSFieldSpecified;
 
                     }
@@ -157,7 +157,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 12909809:
-                        fieldValue = (object)daysToExpire;
+                        fieldValue = daysToExpire;
                         return daysToExpireFieldSpecified;
 
                     }

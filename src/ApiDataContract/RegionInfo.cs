@@ -159,7 +159,7 @@ namespace ApiDataContract {
  {
  // Dispatch uses the last decimal digit, so 14154710 and 12862810 both fall in bucket 0, and
  // 8843255 falls in bucket 5. Ids ending in 1, 2, 6, 7 or 9 belong to no field and return false.
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 0 :
      switch(fieldId) 
@@ -254,7 +254,7 @@ namespace ApiDataContract {
  
  public override void setFieldValue(int fieldId, object fieldValue)
  {
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 0 :
      switch(fieldId) 
@@ -312,7 +312,7 @@ namespace ApiDataContract {
  
  public override object getElementInstance(int fieldId)
  {
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    default :
      return null;
@@ -343,7 +343,7 @@ namespace ApiDataContract {
  
  public override Fdef getFieldDef(int fieldId) 
  {
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 0 :
      switch(fieldId) 
@@ -422,7 +422,7 @@ namespace ApiDataContract {
   {
    // Element fields answer only Xmlelement and Imwsdatamember, and attribute fields answer only
    // XmlAttribute and Imwsdatamember. Any other request gives null.
-   switch (fieldId % (10))
+   switch (fieldId % 10)
    {
     case 0 :
      switch(fieldId)

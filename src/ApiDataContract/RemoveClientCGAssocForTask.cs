@@ -104,7 +104,7 @@ namespace ApiDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("RemoveClientCGAssocForTask", "ApiDataContract", (int)0x76c7bdec);
+            return new Cdef("RemoveClientCGAssocForTask", "ApiDataContract", 0x76c7bdec);
         }
         
         
@@ -118,7 +118,7 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 8:
-                    if ((fieldId == (int)0x52b974)) {
+                    if ((fieldId == 0x52b974)) {
                         // A null object is reported as absent (false), but a fresh empty instance
                         // is still handed back, so callers never receive null.
                         if ((this.clientGroup == null)) {
@@ -132,7 +132,7 @@ namespace ApiDataContract
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0x12f3cb)) {
+                    if ((fieldId == 0x12f3cb)) {
                         if ((this.client == null)) {
                             fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
@@ -142,7 +142,7 @@ namespace ApiDataContract
                     }
                     // 0x12f3cb (1242059) and 0x5096a9 (5281449) both end in 9, so they share this
                     // case and are told apart by the exact id.
-                    if ((fieldId == (int)0x5096a9)) {
+                    if ((fieldId == 0x5096a9)) {
                         if ((this.schedulePolicy == null)) {
                             fieldValue = new CvEntitiesDataContract.TaskEntity();
                             return false;
@@ -167,16 +167,16 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 8:
-                    if ((fieldId == (int)0x52b974)) {
+                    if ((fieldId == 0x52b974)) {
                         this.clientGroup = ((CvEntitiesDataContract.ClientGroupEntity)(fieldValue));
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0x12f3cb)) {
+                    if ((fieldId == 0x12f3cb)) {
                         this.client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                     }
                     else {
-                        if ((fieldId == (int)0x5096a9)) {
+                        if ((fieldId == 0x5096a9)) {
                             this.schedulePolicy = ((CvEntitiesDataContract.TaskEntity)(fieldValue));
                         }
                     }
@@ -219,19 +219,19 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 8:
-                    if ((fieldId == (int)0x52b974)) {
+                    if ((fieldId == 0x52b974)) {
                         // All three fields use primitive type 13, the same type code the list
                         // fields in the other messages use for message types. The fourth argument
                         // is false here and true for list fields.
-                        return new Fdef("clientGroup", ((PrimitiveType)(13)), ((0x52b974)), false, false);
+                        return new Fdef("clientGroup", ((PrimitiveType) 13), 0x52b974, false, false);
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0x12f3cb)) {
-                        return new Fdef("client", ((PrimitiveType)(13)), ((0x12f3cb)), false, false);
+                    if ((fieldId == 0x12f3cb)) {
+                        return new Fdef("client", ((PrimitiveType) 13), 0x12f3cb, false, false);
                     }
-                    if ((fieldId == (int)0x5096a9)) {
-                        return new Fdef("schedulePolicy", ((PrimitiveType)(13)), ((0x5096a9)), false, false);
+                    if ((fieldId == 0x5096a9)) {
+                        return new Fdef("schedulePolicy", ((PrimitiveType) 13), 0x5096a9, false, false);
                     }
                     break;
             }
@@ -246,9 +246,9 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("clientGroup", ((PrimitiveType)(0xd)), ((0x52b974)), false, false));
-            list.Add(new Fdef("client", ((PrimitiveType)(0xd)), ((0x12f3cb)), false, false));
-            list.Add(new Fdef("schedulePolicy", ((PrimitiveType)(0xd)), ((0x5096a9)), false, false));
+            list.Add(new Fdef("clientGroup", ((PrimitiveType) 0xd), 0x52b974, false, false));
+            list.Add(new Fdef("client", ((PrimitiveType) 0xd), 0x12f3cb, false, false));
+            list.Add(new Fdef("schedulePolicy", ((PrimitiveType) 0xd), 0x5096a9, false, false));
             return list;
         }
         
@@ -262,7 +262,7 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 8:
-                    if ((fieldId == (int)0x52b974)) {
+                    if ((fieldId == 0x52b974)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
@@ -275,7 +275,7 @@ switch ((fieldId % 10))
                     }
                     break;
                 case 9:
-                    if ((fieldId == (int)0x12f3cb)) {
+                    if ((fieldId == 0x12f3cb)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:
@@ -287,7 +287,7 @@ switch ((fieldId % 10))
                         }
                     }
                     else {
-                        if ((fieldId == (int)0x5096a9)) {
+                        if ((fieldId == 0x5096a9)) {
                             switch (attributeName)
                             {
                                 case AttributeEnum.XmlElementAttribute:

@@ -52,7 +52,7 @@ namespace ApiDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("RemoveClientCGAssocForTasks", "ApiDataContract", (int)0x76300007);
+            return new Cdef("RemoveClientCGAssocForTasks", "ApiDataContract", 0x76300007);
         }
         
         
@@ -64,7 +64,7 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 4:
-                    if ((fieldId == (int)0x1ca3ee)) {
+                    if ((fieldId == 0x1ca3ee)) {
                         // A null list reports absent but yields an empty list, so callers can
                         // iterate without a null check.
                         if ((this.associationsRemoved == null)) {
@@ -85,7 +85,7 @@ namespace ApiDataContract
             switch ((fieldId % 10))
             {
                 case 4:
-                    if ((fieldId == (int)0x1ca3ee)) {
+                    if ((fieldId == 0x1ca3ee)) {
                         this.associationsRemoved = ((List<RemoveClientCGAssocForTask>)(fieldValue));
                     }
                     break;
@@ -101,7 +101,7 @@ namespace ApiDataContract
 switch ((fieldId % 10))
             {
                 case 4:
-                    if ((fieldId == (int)0x1ca3ee)) {
+                    if ((fieldId == 0x1ca3ee)) {
                         return new RemoveClientCGAssocForTask();
                     }
                     break;
@@ -124,10 +124,10 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 4:
-                    if ((fieldId == (int)0x1ca3ee)) {
+                    if ((fieldId == 0x1ca3ee)) {
                         // The fourth argument is true here, the same position where the list
                         // fields in the other messages differ from single values.
-                        return new Fdef("associationsRemoved", ((PrimitiveType)(13)), ((0x1ca3ee)), true, false);
+                        return new Fdef("associationsRemoved", ((PrimitiveType) 13), 0x1ca3ee, true, false);
                     }
                     break;
             }
@@ -138,7 +138,7 @@ switch ((fieldId % 10))
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> list = new System.Collections.Generic.List<Fdef>();
-            list.Add(new Fdef("associationsRemoved", ((PrimitiveType)(0xd)), ((0x1ca3ee)), true, false));
+            list.Add(new Fdef("associationsRemoved", ((PrimitiveType) 0xd), 0x1ca3ee, true, false));
             return list;
         }
         
@@ -148,7 +148,7 @@ switch ((fieldId % 10))
             switch ((fieldId % 10))
             {
                 case 4:
-                    if ((fieldId == (int)0x1ca3ee)) {
+                    if ((fieldId == 0x1ca3ee)) {
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlElementAttribute:

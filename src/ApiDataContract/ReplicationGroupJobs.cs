@@ -79,7 +79,7 @@ namespace ApiDataContract
         	        switch(junk)
         {
             
-	            case (int)1 :
+	            case 1 :
 	            {
 	            	
 	            	// Primitive List
@@ -88,7 +88,7 @@ namespace ApiDataContract
 	  	            {
 			
 				
-				case ( 2854331):
+				case 2854331:
 				{
 					// When null, this returns a new empty List<string> and false. The caller gets
 					// an empty list, but nothing is written.
@@ -107,7 +107,7 @@ namespace ApiDataContract
 		                    
 	        }        
             	        
-	            	        	                case (int)3 :
+	            	        	                case 3 :
 	            {
 	            	
 	            	// nonPrimitveType element....
@@ -116,7 +116,7 @@ namespace ApiDataContract
 	  	            {
 			
 				
-				case ( 16449043):
+				case 16449043:
 				{
 					// Same placeholder handling for a missing group.
 					if( replicationGroup ==null)
@@ -148,14 +148,14 @@ namespace ApiDataContract
         switch(junk)
         {
             
-            case (int)1 :
+            case 1 :
             {
 	            
 	            switch(fieldId)
                 {
                     
 			
-				case ( 2854331):
+				case 2854331:
 				{
 										// Throws if fieldValue is not exactly a List<string>.
 										// Other IList types are rejected.
@@ -167,7 +167,7 @@ namespace ApiDataContract
 	            break;
 	            
             }
-       	    case (int)3 :
+       	    case 3 :
             {
 	            
 	            switch(fieldId)
@@ -176,7 +176,7 @@ namespace ApiDataContract
 			
 				// nonPrimitiveType element
                 
-				case (( 16449043)) :
+				case 16449043 :
 				{
 					
 											 replicationGroup = (CvEntitiesDataContract.ReplicationGroupEntity)fieldValue;
@@ -226,7 +226,7 @@ namespace ApiDataContract
         switch(junk)
         {
             
-	            case (int)1 :
+	            case 1 :
 	            {
 	            	
 	            	// Primitive List
@@ -235,7 +235,7 @@ namespace ApiDataContract
 	       	        {
 			
 				
-				case (( 2854331)) : 
+				case 2854331 : 
 				{
 						// The first flag is true here, for a list field, unlike the single-value
 						// fields.
@@ -246,7 +246,7 @@ namespace ApiDataContract
 		                   return null;
 	        		    }
 	            }	            
-            	                case (int)3 :
+            	                case 3 :
 	            {
 	            	
 		            switch(fieldId)
@@ -254,7 +254,7 @@ namespace ApiDataContract
 			
 				// nonPrimitiveType element
 				
-				case (( 16449043)) : 
+				case 16449043 : 
 				{
 						return new Fdef("replicationGroup", PrimitiveType.CSObject, 16449043 ,false, false);
 				}
@@ -295,14 +295,14 @@ namespace ApiDataContract
         switch(junk)
         {
              
-	            case (int)1 :
+	            case 1 :
 	            {
 	            	
 		            switch(fieldId)
 	            {
 	            	
 			
-				case (( 2854331)) : 
+				case 2854331 : 
 				{
 		            switch(attributeName)
 	            	{
@@ -335,7 +335,7 @@ namespace ApiDataContract
 	            	}
 	            	break;
 	            }
-							case (int)3 :
+							case 3 :
 	            {
 	            	
 		            switch(fieldId)
@@ -344,7 +344,7 @@ namespace ApiDataContract
 			
 				// MArkers for nonPrimitiveTypes
 				
-				case (( 16449043)) : 
+				case 16449043 : 
 				{
 		            switch(attributeName)
 	            	{

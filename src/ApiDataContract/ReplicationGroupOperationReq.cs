@@ -81,7 +81,7 @@ namespace ApiDataContract
         	                switch(junk)
         {
             
-	            case (int)8 :
+	            case 8 :
 	            {
 	            	
 	            	// Structure List
@@ -90,7 +90,7 @@ namespace ApiDataContract
 	  	            {
 			
 				
-				case ( 6603968):
+				case 6603968:
 				{
 					// When null, this returns an empty list and false, so nothing is written.
 					if( replicationGroups ==null)
@@ -108,14 +108,14 @@ namespace ApiDataContract
 		                    
 	        }        
             	        
-	        	                case (int)1 :
+	        	                case 1 :
 	            {
 	            	
 		            switch(fieldId)
 	  	            {
 			
 				
-				case ( 12335291):
+				case 12335291:
 				{
 										// The enum is boxed. Presence depends only on
 										// opTypeFieldSpecified, because an enum is never null.
@@ -140,14 +140,14 @@ namespace ApiDataContract
         switch(junk)
         {
             
-            case (int)8 :
+            case 8 :
             {
 	            
 	            switch(fieldId)
                 {
                     
 			
-				case ( 6603968):
+				case 6603968:
 				{
 										// Throws unless fieldValue is exactly a List of
 										// ReplicationGroupEntity.
@@ -159,7 +159,7 @@ namespace ApiDataContract
 	            break;
 	            
             }
-       	    case (int)1 :
+       	    case 1 :
             {
 	            
 	            switch(fieldId)
@@ -167,7 +167,7 @@ namespace ApiDataContract
                     
 			
 				
-				case (( 12335291)) :
+				case 12335291 :
 				{
 										 // Unboxing throws if fieldValue is null or holds a
 										 // different enum or integer type.
@@ -192,14 +192,14 @@ namespace ApiDataContract
         switch(junk)
         {
             
-            	            case (int)8 :
+            	            case 8 :
             {
 	            
 	            switch(fieldId)
                 {
                 	
 	              	
-	              	case ( 6603968):
+	              	case 6603968:
 	              	{	              	    
 	              		return new CvEntitiesDataContract.ReplicationGroupEntity();
 	              	}
@@ -234,7 +234,7 @@ namespace ApiDataContract
         switch(junk)
         {
             
-	            case (int)8 :
+	            case 8 :
 	            {
 	            	
 	            	// Structure List
@@ -243,7 +243,7 @@ namespace ApiDataContract
 	       	        {
 			
 				
-				case (( 6603968)) : 
+				case 6603968 : 
 				{
 						// The first flag marks this as a list of objects.
 						return new Fdef("replicationGroups", PrimitiveType.CSObject, 6603968 ,true, false);
@@ -253,14 +253,14 @@ namespace ApiDataContract
 		                   return null;
 	        		    }
 	            }	            
-            	                case (int)1 :
+            	                case 1 :
 	            {
 	            	
 		            switch(fieldId)
 	       	        {
 			
 				
-				case (( 12335291)) : 
+				case 12335291 : 
 				{
 						// CSEnum, with the second flag true. This is the only definition here that
 						// sets it.
@@ -304,14 +304,14 @@ namespace ApiDataContract
         switch(junk)
         {
              
-	            case (int)8 :
+	            case 8 :
 	            {
 	            	
 		            switch(fieldId)
 	            {
 	            	
 			
-				case (( 6603968)) : 
+				case 6603968 : 
 				{
 		            switch(attributeName)
 	            	{
@@ -342,14 +342,14 @@ namespace ApiDataContract
 	            	}
 	            	break;
 	            }
-							case (int)1 :
+							case 1 :
 	            {
 	            	
 		            switch(fieldId)
 	            {
 	            	
 			
-				case (( 12335291)) : 
+				case 12335291 : 
 				{
 		            switch(attributeName)
 	            	{

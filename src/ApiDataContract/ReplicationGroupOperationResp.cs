@@ -66,7 +66,7 @@ namespace ApiDataContract
         	        switch(junk)
         {
             
-	            case (int)9 :
+	            case 9 :
 	            {
 	            	
 	            	// Structure List
@@ -75,7 +75,7 @@ namespace ApiDataContract
 	  	            {
 			
 				
-				case ( 3125309):
+				case 3125309:
 				{
 					// When null, this returns an empty list and false, so nothing is written.
 					if( repGroupJobIds ==null)
@@ -104,14 +104,14 @@ namespace ApiDataContract
         switch(junk)
         {
             
-            case (int)9 :
+            case 9 :
             {
 	            
 	            switch(fieldId)
                 {
                     
 			
-				case ( 3125309):
+				case 3125309:
 				{
 										// Throws unless fieldValue is exactly a List of
 										// ReplicationGroupJobs.
@@ -136,14 +136,14 @@ namespace ApiDataContract
         switch(junk)
         {
             
-            	            case (int)9 :
+            	            case 9 :
             {
 	            
 	            switch(fieldId)
                 {
                 	
 	              	
-	              	case ( 3125309):
+	              	case 3125309:
 	              	{	              	    
 	              		return new ReplicationGroupJobs();
 	              	}
@@ -177,7 +177,7 @@ namespace ApiDataContract
         switch(junk)
         {
             
-	            case (int)9 :
+	            case 9 :
 	            {
 	            	
 	            	// Structure List
@@ -186,7 +186,7 @@ namespace ApiDataContract
 	       	        {
 			
 				
-				case (( 3125309)) : 
+				case 3125309 : 
 				{
 						// A list of objects, so the first flag is true.
 						return new Fdef("repGroupJobIds", PrimitiveType.CSObject, 3125309 ,true, false);
@@ -223,14 +223,14 @@ namespace ApiDataContract
         switch(junk)
         {
              
-	            case (int)9 :
+	            case 9 :
 	            {
 	            	
 		            switch(fieldId)
 	            {
 	            	
 			
-				case (( 3125309)) : 
+				case 3125309 : 
 				{
 		            switch(attributeName)
 	            	{

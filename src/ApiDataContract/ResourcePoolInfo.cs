@@ -561,7 +561,7 @@ namespace ApiDataContract {
                 else if (fieldId == 11371771) {
                     // Enum fields have no null check because they are value types. An unset enum
                     // reports its default value together with false.
-                    fieldValue = (object)this.appType;
+                    fieldValue = this.appType;
                     return this.appTypeFieldSpecified;
                 }
                 else return false;
@@ -590,11 +590,11 @@ namespace ApiDataContract {
 
             case 4:
 				if (fieldId == 10287344) {
-                    fieldValue = (object)this.resourcePoolSubType;
+                    fieldValue = this.resourcePoolSubType;
                     return this.resourcePoolSubTypeFieldSpecified;
                 }
                 else if (fieldId == 1796004) {
-                    fieldValue = (object)this.resourcePoolType;
+                    fieldValue = this.resourcePoolType;
                     return this.resourcePoolTypeFieldSpecified;
                 }
                 else return false;

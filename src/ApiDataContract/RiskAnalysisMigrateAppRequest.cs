@@ -71,7 +71,7 @@ public class RiskAnalysisMigrateAppRequest : CSMessageBase {
     /// The class id passed here identifies this message type to the message layer and must stay
     /// fixed for existing senders and receivers.
     /// </summary>
-    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("RiskAnalysisMigrateAppRequest", "ApiDataContract", (int) 1981410702); }
+    public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("RiskAnalysisMigrateAppRequest", "ApiDataContract", 1981410702); }
 
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
         // Field ids are bucketed by their last digit before the exact compare; both ids here end

@@ -173,14 +173,14 @@ namespace ApiDataContract {
             switch (HASHCODE) {
                 case 2:
                     if ((fieldId==633272)) {
-                        return new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(1)), ((633272)), (false), (false));
+                        return new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType) 1), 633272, (false), (false));
                     }
                     
                     break;
                     
                 case 9:
                     if ((fieldId==14483979)) {
-                        return new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType)(13)), ((14483979)), (false), (false));
+                        return new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType) 13), 14483979, (false), (false));
                     }
                     
                     break;
@@ -193,8 +193,8 @@ namespace ApiDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // jobId is written as an XML attribute, so getFieldAttribute answers XMLATTRIBUTE for
             // it and XMLFIELD for subclient.
-            fDefs.Add(new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(1)), ((633272)), (false), (false)));
-            fDefs.Add(new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType)(13)), ((14483979)), (false), (false)));
+            fDefs.Add(new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType) 1), 633272, (false), (false)));
+            fDefs.Add(new XmlManagedMsg.Fdef("subclient", ((XmlManagedMsg.PrimitiveType) 13), 14483979, (false), (false)));
             return fDefs;
         }
 

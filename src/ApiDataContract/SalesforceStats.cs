@@ -222,7 +222,7 @@ namespace ApiDataContract {
                             {
                                 // Unlike CrmArchiveStats, files here is a boxed int, not a list,
                                 // so there is no null case to handle.
-                                fieldValue = (object) files;
+                                fieldValue = files;
                                 return filesFieldSpecified;
                             }
                         default:
@@ -236,11 +236,11 @@ namespace ApiDataContract {
                                 // A null apiCalls yields a default instance and false, whatever
                                 // the value of apiCallsFieldSpecified.
                                 if (apiCalls != null)
-                                    fieldValue = (object) apiCalls;
+                                    fieldValue = apiCalls;
                                 else
                                 {
                                     ApiDataContract.CrmApiCount newValue = new ApiDataContract.CrmApiCount();
-                                    fieldValue = (object) newValue;
+                                    fieldValue = newValue;
                                     return false;
                                 }
                                 return apiCallsFieldSpecified;
@@ -253,7 +253,7 @@ namespace ApiDataContract {
                     {
                         case 2980655:
                             {
-                                fieldValue = (object) metadata;
+                                fieldValue = metadata;
                                 return metadataFieldSpecified;
                             }
                         default:
@@ -264,22 +264,22 @@ namespace ApiDataContract {
                     {
                         case 8855106:
                             {
-                                fieldValue = (object) records;
+                                fieldValue = records;
                                 return recordsFieldSpecified;
                             }
                         case 1295636:
                             {
-                                fieldValue = (object) objects;
+                                fieldValue = objects;
                                 return objectsFieldSpecified;
                             }
                         case 11950106:
                             {
-                                fieldValue = (object) syncDbSize;
+                                fieldValue = syncDbSize;
                                 return syncDbSizeFieldSpecified;
                             }
                         case 5104336:
                             {
-                                fieldValue = (object) totalFilesToBackup;
+                                fieldValue = totalFilesToBackup;
                                 return totalFilesToBackupFieldSpecified;
                             }
                         default:

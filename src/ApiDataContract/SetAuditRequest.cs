@@ -187,13 +187,13 @@ namespace ApiDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId % 10) {
-                case (0):
+                case 0:
                     if ((fieldId == 12263650)) {
                         fieldValue = this.operationId;
                         return operationIdFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     // Ids 9086064 and 2829894 both end in 4, so they share this case and are told
                     // apart by comparing the full id.
                     if ((fieldId == 9086064)) {
@@ -205,7 +205,7 @@ namespace ApiDataContract {
                         return userIdFieldSpecified;
                     }
                     return false;
-                case (6):
+                case 6:
                     if ((fieldId == 2976316)) {
                         // An object field that is null gets an empty placeholder and returns
                         // false, the same as in the other messages.
@@ -217,7 +217,7 @@ namespace ApiDataContract {
                         return auditXmlFieldSpecified;
                     }
                     return false;
-                case (7):
+                case 7:
                     // alertMessage and newXml both end in 7, so the same rule applies here.
                     if ((fieldId == 6950667)) {
                         if ((this.alertMessage == null)) {
@@ -238,13 +238,13 @@ namespace ApiDataContract {
         
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-                case (0):
+                case 0:
                     if ((fieldId == 12263650)) {
                         // Unboxing to int throws if the value is null or is not a boxed int.
                         this.operationId = ((int)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 9086064)) {
                         this.oldXml = ((string)(fieldValue));
                     }
@@ -254,12 +254,12 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 2976316)) {
                         this.auditXml = ((AuditEvMessageContainerListXML)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 6950667)) {
                         this.alertMessage = ((EvAlertExMessage)(fieldValue));
                     }
@@ -304,12 +304,12 @@ namespace ApiDataContract {
 
 		public override Fdef getFieldDef(int fieldId) {
 			switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 12263650)) {
                         return new XmlManagedMsg.Fdef("operationId", XmlManagedMsg.PrimitiveType.integer, 12263650, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 9086064)) {
                         return new XmlManagedMsg.Fdef("oldXml", XmlManagedMsg.PrimitiveType.@string, 9086064, false, false);
                     }
@@ -317,12 +317,12 @@ namespace ApiDataContract {
                         return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.integer, 2829894, false, false);
                     }
                     return null;
-                case (6):
+                case 6:
                     if ((fieldId == 2976316)) {
                         return new XmlManagedMsg.Fdef("auditXml", XmlManagedMsg.PrimitiveType.@object, 2976316, false, false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId == 6950667)) {
                         return new XmlManagedMsg.Fdef("alertMessage", XmlManagedMsg.PrimitiveType.@object, 6950667, false, false);
                     }
@@ -351,7 +351,7 @@ namespace ApiDataContract {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 12263650)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
@@ -363,7 +363,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 9086064)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
@@ -385,7 +385,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 2976316)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
@@ -397,7 +397,7 @@ namespace ApiDataContract {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 6950667)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):

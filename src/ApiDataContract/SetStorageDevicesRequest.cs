@@ -223,10 +223,10 @@ namespace ApiDataContract
 						return new CvEntitiesDataContract.SubClientEntity();
 					}
 					else
-						return (object)null; 
+						return null; 
 
 				default:
-					return (object)null; 
+					return null; 
 			}
 
         }
@@ -251,7 +251,7 @@ namespace ApiDataContract
 					return 1640341;
 
 				default:
-					return (int)0;
+					return 0;
 			}
 		}
 

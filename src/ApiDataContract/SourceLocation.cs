@@ -122,7 +122,7 @@ namespace ApiDataContract {
 						fieldValue = (object) new List<CvEntitiesDataContract.LocationEntity>();
 						return false;
 					}else
-						fieldValue = (object)this.locationList;
+						fieldValue = this.locationList;
 					return locationListFieldSpecified;
 				}
 				return false;
@@ -132,7 +132,7 @@ namespace ApiDataContract {
 						fieldValue = (object) new List<CvEntitiesDataContract.ShelfEntity>();
 						return false;
 					}else
-						fieldValue = (object)this.shelfList;
+						fieldValue = this.shelfList;
 					return shelfListFieldSpecified;
 				}
 				return false;
@@ -144,7 +144,7 @@ namespace ApiDataContract {
 						fieldValue = (object)new ExportCriteria();
 						return false;
 					}else
-						fieldValue = (object)this.exportCriteria;
+						fieldValue = this.exportCriteria;
 					return exportCriteriaFieldSpecified;
 				}
 				// Reached only when the id ends in 9 but is not the exportCriteria id.
@@ -153,7 +153,7 @@ namespace ApiDataContract {
 						fieldValue = (object) new List<CvEntitiesDataContract.LibraryEntity>();
 						return false;
 					}else
-						fieldValue = (object)this.libraryList;
+						fieldValue = this.libraryList;
 					return libraryListFieldSpecified;
 				}
 				return false;

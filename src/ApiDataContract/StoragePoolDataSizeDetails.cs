@@ -135,7 +135,7 @@ namespace ApiDataContract {
             // unCompSize 5, DataWritten 7 and unCompSizeDataLogOnly 9. So each case checks only
             // one id.
             switch(fieldId % 10) {
-            case (int)2:
+            case 2:
               // SizeOnMedia
               if (fieldId == 15127012) {
               // The ulong is boxed, so callers have to unbox it as ulong, not as long or int.
@@ -143,28 +143,28 @@ namespace ApiDataContract {
               return this.SizeOnMediaFieldSpecified;
               }
               return false;
-            case (int)4:
+            case 4:
               // EstimatedSizeOnMedia
               if (fieldId == 11159624) {
               fieldValue = this.EstimatedSizeOnMedia;
               return this.EstimatedSizeOnMediaFieldSpecified;
               }
               return false;
-            case (int)5:
+            case 5:
               // unCompSize
               if (fieldId == 830825) {
               fieldValue = this.unCompSize;
               return this.unCompSizeFieldSpecified;
               }
               return false;
-            case (int)7:
+            case 7:
               // DataWritten
               if (fieldId == 11296237) {
               fieldValue = this.DataWritten;
               return this.DataWrittenFieldSpecified;
               }
               return false;
-            case (int)9:
+            case 9:
               // unCompSizeDataLogOnly
               if (fieldId == 9320669) {
               fieldValue = this.unCompSizeDataLogOnly;
@@ -178,7 +178,7 @@ namespace ApiDataContract {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId % 10) {
-            case (int)2:
+            case 2:
               // SizeOnMedia
               if (fieldId == 15127012) {
               // Unboxing needs an exact boxed ulong. A boxed long or int throws
@@ -186,13 +186,13 @@ namespace ApiDataContract {
               this.SizeOnMedia = (ulong)fieldValue;
               }
               break;
-            case (int)4:
+            case 4:
               // EstimatedSizeOnMedia
               if (fieldId == 11159624) {
               this.EstimatedSizeOnMedia = (ulong)fieldValue;
               }
               break;
-            case (int)5:
+            case 5:
               // unCompSize
               if (fieldId == 830825) {
               // 830825 is the only id of under seven digits. It still dispatches on its last
@@ -200,13 +200,13 @@ namespace ApiDataContract {
               this.unCompSize = (ulong)fieldValue;
               }
               break;
-            case (int)7:
+            case 7:
               // DataWritten
               if (fieldId == 11296237) {
               this.DataWritten = (ulong)fieldValue;
               }
               break;
-            case (int)9:
+            case 9:
               // unCompSizeDataLogOnly
               if (fieldId == 9320669) {
               this.unCompSizeDataLogOnly = (ulong)fieldValue;
@@ -246,7 +246,7 @@ namespace ApiDataContract {
         //  Get the Fdef for a given fieldId
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-            case (int)2:
+            case 2:
               // SizeOnMedia
               if (fieldId == 15127012) {
                   // CUInt64 matches the ulong property type. Changing one without the other breaks
@@ -254,25 +254,25 @@ namespace ApiDataContract {
                   return new Fdef("SizeOnMedia", PrimitiveType.CUInt64, 15127012, false, false);
                   }
               break;
-            case (int)4:
+            case 4:
               // EstimatedSizeOnMedia
               if (fieldId == 11159624) {
                   return new Fdef("EstimatedSizeOnMedia", PrimitiveType.CUInt64, 11159624, false, false);
                   }
               break;
-            case (int)5:
+            case 5:
               // unCompSize
               if (fieldId == 830825) {
                   return new Fdef("unCompSize", PrimitiveType.CUInt64, 830825, false, false);
                   }
               break;
-            case (int)7:
+            case 7:
               // DataWritten
               if (fieldId == 11296237) {
                   return new Fdef("DataWritten", PrimitiveType.CUInt64, 11296237, false, false);
                   }
               break;
-            case (int)9:
+            case 9:
               // unCompSizeDataLogOnly
               if (fieldId == 9320669) {
                   return new Fdef("unCompSizeDataLogOnly", PrimitiveType.CUInt64, 9320669, false, false);
@@ -295,7 +295,7 @@ namespace ApiDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-            case (int)2:
+            case 2:
               // SizeOnMedia
               if (fieldId == 15127012) {
                   // Every counter is given as an XML attribute plus a data member, and no other
@@ -310,7 +310,7 @@ namespace ApiDataContract {
                       }
                   }
               break;
-            case (int)4:
+            case 4:
               // EstimatedSizeOnMedia
               if (fieldId == 11159624) {
                   switch(attributeName) {
@@ -323,7 +323,7 @@ namespace ApiDataContract {
                       }
                   }
               break;
-            case (int)5:
+            case 5:
               // unCompSize
               if (fieldId == 830825) {
                   switch(attributeName) {
@@ -336,7 +336,7 @@ namespace ApiDataContract {
                       }
                   }
               break;
-            case (int)7:
+            case 7:
               // DataWritten
               if (fieldId == 11296237) {
                   switch(attributeName) {
@@ -349,7 +349,7 @@ namespace ApiDataContract {
                       }
                   }
               break;
-            case (int)9:
+            case 9:
               // unCompSizeDataLogOnly
               if (fieldId == 9320669) {
                   switch(attributeName) {

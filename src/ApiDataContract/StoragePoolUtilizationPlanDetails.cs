@@ -104,7 +104,7 @@ namespace ApiDataContract {
                         case 4092420:
                             // An unset planid comes back as 0 with false, so callers must check
                             // the return value instead of the number.
-                            fieldValue = (object)planid;
+                            fieldValue = planid;
                             return planidFieldSpecified;
                     }
                     break;

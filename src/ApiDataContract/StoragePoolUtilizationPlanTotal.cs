@@ -67,7 +67,7 @@ namespace ApiDataContract {
                 case 1:
                     switch (fieldId) {
                         case 10538071:
-                            fieldValue = (object)highlightedPlanId;
+                            fieldValue = highlightedPlanId;
                             return highlightedPlanIdFieldSpecified;
                     }
                     break;

@@ -85,7 +85,7 @@ namespace ApiDataContract {
                         case 1580255:
                             // An unset retentionrange comes back as 0 with false, so callers must
                             // check the return value instead of the number.
-                            fieldValue = (object)retentionrange;
+                            fieldValue = retentionrange;
                             return retentionrangeFieldSpecified;
                     }
                     break;

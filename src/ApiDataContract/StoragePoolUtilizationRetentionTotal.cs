@@ -80,7 +80,7 @@ namespace ApiDataContract {
                 case 6:
                     switch (fieldId) {
                         case 1812466:
-                            fieldValue = (object)highlightedRetentionRange;
+                            fieldValue = highlightedRetentionRange;
                             return highlightedRetentionRangeFieldSpecified;
                     }
                     break;

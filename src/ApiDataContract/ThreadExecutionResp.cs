@@ -308,7 +308,7 @@ namespace ApiDataContract
                  case 1807781:
                         // Ints are boxed into fieldValue. The result reflects the flag, so an
                         // unset count returns 0 with false.
-                        fieldValue = (object)failureCount;
+                        fieldValue = failureCount;
                         return failureCountFieldSpecified;
               }
            }
@@ -328,7 +328,7 @@ namespace ApiDataContract
                         fieldValue = createdAt;
                         return createdAtFieldSpecified;
                  case 13534423:
-                        fieldValue = (object)executionCount;
+                        fieldValue = executionCount;
                         return executionCountFieldSpecified;
               }
            }
@@ -360,7 +360,7 @@ namespace ApiDataContract
            else if(remainder == 5) {
               switch(fieldId) {
                  case 9247955:
-                        fieldValue = (object)conversationTurns;
+                        fieldValue = conversationTurns;
                         return conversationTurnsFieldSpecified;
               }
            }
@@ -370,7 +370,7 @@ namespace ApiDataContract
                         fieldValue = summary;
                         return summaryFieldSpecified;
                  case 9808588:
-                        fieldValue = (object)successCount;
+                        fieldValue = successCount;
                         return successCountFieldSpecified;
               }
            }

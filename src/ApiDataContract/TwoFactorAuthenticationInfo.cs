@@ -96,7 +96,7 @@ namespace ApiDataContract {
         /// Fixed class identifier for the message layer.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("TwoFactorAuthenticationInfo", "ApiDataContract", ((int) (1984104769)));
+            return new XmlManagedMsg.Cdef("TwoFactorAuthenticationInfo", "ApiDataContract", 1984104769);
         }
         
         /// <summary>
@@ -104,21 +104,21 @@ namespace ApiDataContract {
         /// The exact compare then confirms the field. Unknown ids return false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (0)):
-                    if ((fieldId == ((int) (9068920)))) {
+            switch ((fieldId % 10)) {
+                case 0:
+                    if ((fieldId == 9068920)) {
                         fieldValue = this.isTwoFactorAuthenticationEnabled;
                         return this.isTwoFactorAuthenticationEnabledFieldSpecified;
                     }
                     break;
-                case ((int) (8)):
-                    if ((fieldId == ((int) (218608)))) {
+                case 8:
+                    if ((fieldId == 218608)) {
                         fieldValue = this.canGeneratePIN;
                         return this.canGeneratePINFieldSpecified;
                     }
                     break;
-                case ((int) (9)):
-                    if ((fieldId == ((int) (15418259)))) {
+                case 9:
+                    if ((fieldId == 15418259)) {
                         fieldValue = this.isTFAEmailDisabled;
                         return this.isTFAEmailDisabledFieldSpecified;
                     }
@@ -132,19 +132,19 @@ namespace ApiDataContract {
         /// field are ignored.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (0)):
-                    if ((fieldId == ((int) (9068920)))) {
+            switch ((fieldId % 10)) {
+                case 0:
+                    if ((fieldId == 9068920)) {
                         this.isTwoFactorAuthenticationEnabled = ((bool) (fieldValue));
                     }
                     break;
-                case ((int) (8)):
-                    if ((fieldId == ((int) (218608)))) {
+                case 8:
+                    if ((fieldId == 218608)) {
                         this.canGeneratePIN = ((bool) (fieldValue));
                     }
                     break;
-                case ((int) (9)):
-                    if ((fieldId == ((int) (15418259)))) {
+                case 9:
+                    if ((fieldId == 15418259)) {
                         this.isTFAEmailDisabled = ((bool) (fieldValue));
                     }
                     break;
@@ -164,31 +164,31 @@ namespace ApiDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "isTwoFactorAuthenticationEnabled":
-                    return ((int) (9068920));
+                    return 9068920;
                 case "canGeneratePIN":
-                    return ((int) (218608));
+                    return 218608;
                 case "isTFAEmailDisabled":
-                    return ((int) (15418259));
+                    return 15418259;
                 default:
                     return 0;
             }
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (0)):
-                    if ((fieldId == ((int) (9068920)))) {
-                        return new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", (PrimitiveType.IMWS_bool), ((9068920)), false, false);
+            switch ((fieldId % 10)) {
+                case 0:
+                    if ((fieldId == 9068920)) {
+                        return new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", (PrimitiveType.IMWS_bool), 9068920, false, false);
                     }
                     break;
-                case ((int) (8)):
-                    if ((fieldId == ((int) (218608)))) {
-                        return new XmlManagedMsg.Fdef("canGeneratePIN", (PrimitiveType.IMWS_bool), ((218608)), false, false);
+                case 8:
+                    if ((fieldId == 218608)) {
+                        return new XmlManagedMsg.Fdef("canGeneratePIN", (PrimitiveType.IMWS_bool), 218608, false, false);
                     }
                     break;
-                case ((int) (9)):
-                    if ((fieldId == ((int) (15418259)))) {
-                        return new XmlManagedMsg.Fdef("isTFAEmailDisabled", (PrimitiveType.IMWS_bool), ((15418259)), false, false);
+                case 9:
+                    if ((fieldId == 15418259)) {
+                        return new XmlManagedMsg.Fdef("isTFAEmailDisabled", (PrimitiveType.IMWS_bool), 15418259, false, false);
                     }
                     break;
             }
@@ -200,9 +200,9 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", (PrimitiveType.IMWS_bool), ((9068920)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("canGeneratePIN", (PrimitiveType.IMWS_bool), ((218608)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("isTFAEmailDisabled", (PrimitiveType.IMWS_bool), ((15418259)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("isTwoFactorAuthenticationEnabled", (PrimitiveType.IMWS_bool), 9068920, false, false));
+            result.Add(new XmlManagedMsg.Fdef("canGeneratePIN", (PrimitiveType.IMWS_bool), 218608, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isTFAEmailDisabled", (PrimitiveType.IMWS_bool), 15418259, false, false));
             return result;
         }
         
@@ -210,9 +210,9 @@ namespace ApiDataContract {
         /// All three fields are attribute-form, so FIELD_XML_ELEMENT always yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % ((int) (10)))) {
-                case ((int) (0)):
-                    if ((fieldId == ((int) (9068920)))) {
+            switch ((fieldId % 10)) {
+                case 0:
+                    if ((fieldId == 9068920)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -222,8 +222,8 @@ namespace ApiDataContract {
                         return null;
                     }
                     break;
-                case ((int) (8)):
-                    if ((fieldId == ((int) (218608)))) {
+                case 8:
+                    if ((fieldId == 218608)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -233,8 +233,8 @@ namespace ApiDataContract {
                         return null;
                     }
                     break;
-                case ((int) (9)):
-                    if ((fieldId == ((int) (15418259)))) {
+                case 9:
+                    if ((fieldId == 15418259)) {
                         switch (attributeName) {
                             case AttributeEnum.FIELD_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -124,10 +124,10 @@ namespace ApiDataContract
 						return new CvEntitiesDataContract.SubClientEntity();
 					}
 					else
-						return (object)null; 
+						return null; 
 
 				default:
-					return (object)null; 
+					return null; 
 			}
 
         }
@@ -143,7 +143,7 @@ namespace ApiDataContract
 					return 7185714;
 
 				default:
-					return (int)0;
+					return 0;
 			}
 		}
 

@@ -99,7 +99,7 @@ namespace ApiDataContract {
             }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("UpdateUsersGroupRequest", "ApiDataContract", ((int)(1983027023)));
+            return new XmlManagedMsg.Cdef("UpdateUsersGroupRequest", "ApiDataContract", 1983027023);
         }
         /// <summary>
         /// The ids end in 1, 3, 4 and 6, so every switch case holds exactly one id.
@@ -185,22 +185,22 @@ namespace ApiDataContract {
                     if ((fieldId == 12335291)) {
                         // opType is the only field with the fifth Fdef argument set to true, and
                         // it is also the only enum field.
-                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.TEnum, ((12335291)), false, true);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.TEnum, 12335291, false, true);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 14591193)) {
-                        return new XmlManagedMsg.Fdef("occurTime", XmlManagedMsg.PrimitiveType.TInt, ((14591193)), false, false);
+                        return new XmlManagedMsg.Fdef("occurTime", XmlManagedMsg.PrimitiveType.TInt, 14591193, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 2829894)) {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.TInt, ((2829894)), false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.TInt, 2829894, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 8215546)) {
-                        return new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.TInt, ((8215546)), false, false);
+                        return new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.TInt, 8215546, false, false);
                     }
                     return null;
             }
@@ -211,10 +211,10 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldDefsLocal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.TInt, ((8215546)), false, false));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.TEnum, ((12335291)), false, true));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("occurTime", XmlManagedMsg.PrimitiveType.TInt, ((14591193)), false, false));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.TInt, ((2829894)), false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("groupId", XmlManagedMsg.PrimitiveType.TInt, 8215546, false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.TEnum, 12335291, false, true));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("occurTime", XmlManagedMsg.PrimitiveType.TInt, 14591193, false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.TInt, 2829894, false, false));
             return FieldDefsLocal;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

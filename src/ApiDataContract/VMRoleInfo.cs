@@ -242,22 +242,22 @@ namespace ApiDataContract {
             switch (key) {
                 case 0:
                     if ((fieldId == 12733340)) {
-                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, ((12733340)), false, false);
+                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 299811)) {
-                        return new XmlManagedMsg.Fdef("accessScopes", XmlManagedMsg.PrimitiveType.STRING, ((299811)), true, false);
+                        return new XmlManagedMsg.Fdef("accessScopes", XmlManagedMsg.PrimitiveType.STRING, 299811, true, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, ((3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     return null;
             }
@@ -268,10 +268,10 @@ namespace ApiDataContract {
             List<XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
             // The list is rebuilt on every call, so callers may change it without affecting this
             // type. Only accessScopes is flagged as a list (fourth argument true).
-            l.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, ((3373707)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, ((3355)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, ((12733340)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("accessScopes", XmlManagedMsg.PrimitiveType.STRING, ((299811)), true, false));
+            l.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+            l.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, false, false));
+            l.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.STRING, 12733340, false, false));
+            l.Add(new XmlManagedMsg.Fdef("accessScopes", XmlManagedMsg.PrimitiveType.STRING, 299811, true, false));
             return l;
         }
         

@@ -86,7 +86,7 @@ namespace ApiDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Both id (3355) and value (11309425) end in 5, so case 5 tests each exact id in turn.
             switch(fieldId % 10) {
-            case (int)5:
+            case 5:
               // id
               if (fieldId == 3355) {
               fieldValue = this.id;
@@ -99,7 +99,7 @@ namespace ApiDataContract {
               return this.valueFieldSpecified;
               }
               return false;
-            case (int)9:
+            case 9:
               // key
               if (fieldId == 106079) {
               fieldValue = this.key;
@@ -113,7 +113,7 @@ namespace ApiDataContract {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId % 10) {
-            case (int)5:
+            case 5:
               // id
               if (fieldId == 3355) {
               // The unboxing cast needs a boxed int exactly. A null, a long or a string throws
@@ -125,7 +125,7 @@ namespace ApiDataContract {
               this.value = (string)fieldValue;
               }
               break;
-            case (int)9:
+            case 9:
               // key
               if (fieldId == 106079) {
               // A null key is stored and still counts as set.
@@ -161,7 +161,7 @@ namespace ApiDataContract {
         //  Get the Fdef for a given fieldId
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-            case (int)5:
+            case 5:
               // id
               if (fieldId == 3355) {
                   // id is the only CInt32 field here; the other two are CString.
@@ -172,7 +172,7 @@ namespace ApiDataContract {
                   return new Fdef("value", PrimitiveType.CString, 11309425, false, false);
                   }
               break;
-            case (int)9:
+            case 9:
               // key
               if (fieldId == 106079) {
                   return new Fdef("key", PrimitiveType.CString, 106079, false, false);
@@ -194,7 +194,7 @@ namespace ApiDataContract {
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-            case (int)5:
+            case 5:
               // id
               if (fieldId == 3355) {
                   switch(attributeName) {
@@ -218,7 +218,7 @@ namespace ApiDataContract {
                       }
                   }
               break;
-            case (int)9:
+            case 9:
               // key
               if (fieldId == 106079) {
                   switch(attributeName) {

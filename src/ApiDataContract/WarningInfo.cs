@@ -190,7 +190,7 @@ namespace ApiDataContract
             {
 
 				default:
-					return (object)null; 
+					return null; 
 			}
 
         }
@@ -212,7 +212,7 @@ namespace ApiDataContract
 					return 10045878;
 
 				default:
-					return (int)0;
+					return 0;
 			}
 		}
 

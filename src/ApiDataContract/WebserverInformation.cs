@@ -103,7 +103,7 @@ namespace ApiDataContract {
             }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("WebserverInformation", "ApiDataContract", ((int)(1986646325)));
+            return new XmlManagedMsg.Cdef("WebserverInformation", "ApiDataContract", 1986646325);
         }
         /// <summary>
         /// Both 12828226 and 2549336 end in 6, so case 6 has to test the two ids one after the
@@ -197,20 +197,20 @@ namespace ApiDataContract {
             switch (fieldId%10) {
                 case 5:
                     if ((fieldId == 12182835)) {
-                        return new XmlManagedMsg.Fdef("isWebconsoleAssociated", XmlManagedMsg.PrimitiveType.PtBoolean, ((12182835)), false, false);
+                        return new XmlManagedMsg.Fdef("isWebconsoleAssociated", XmlManagedMsg.PrimitiveType.PtBoolean, 12182835, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 12828226)) {
-                        return new XmlManagedMsg.Fdef("webserverClient", XmlManagedMsg.PrimitiveType.TClass, ((12828226)), false, false);
+                        return new XmlManagedMsg.Fdef("webserverClient", XmlManagedMsg.PrimitiveType.TClass, 12828226, false, false);
                     }
                     if ((fieldId == 2549336)) {
-                        return new XmlManagedMsg.Fdef("webserverUrl", XmlManagedMsg.PrimitiveType.PtString, ((2549336)), false, false);
+                        return new XmlManagedMsg.Fdef("webserverUrl", XmlManagedMsg.PrimitiveType.PtString, 2549336, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 3504939)) {
-                        return new XmlManagedMsg.Fdef("isIndexServer", XmlManagedMsg.PrimitiveType.PtBoolean, ((3504939)), false, false);
+                        return new XmlManagedMsg.Fdef("isIndexServer", XmlManagedMsg.PrimitiveType.PtBoolean, 3504939, false, false);
                     }
                     return null;
             }
@@ -222,10 +222,10 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> FieldDefsLocal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("isWebconsoleAssociated", XmlManagedMsg.PrimitiveType.PtBoolean, ((12182835)), false, false));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("webserverUrl", XmlManagedMsg.PrimitiveType.PtString, ((2549336)), false, false));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("isIndexServer", XmlManagedMsg.PrimitiveType.PtBoolean, ((3504939)), false, false));
-            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("webserverClient", XmlManagedMsg.PrimitiveType.TClass, ((12828226)), false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("isWebconsoleAssociated", XmlManagedMsg.PrimitiveType.PtBoolean, 12182835, false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("webserverUrl", XmlManagedMsg.PrimitiveType.PtString, 2549336, false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("isIndexServer", XmlManagedMsg.PrimitiveType.PtBoolean, 3504939, false, false));
+            FieldDefsLocal.Add(new XmlManagedMsg.Fdef("webserverClient", XmlManagedMsg.PrimitiveType.TClass, 12828226, false, false));
             return FieldDefsLocal;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -107,19 +107,19 @@ namespace ApiDataContract {
 			switch (fieldId) {
                 // Each case hands back the stored value together with its set flag, so a caller
                 // can tell a value that was never set from one set to null.
-                case (int)2872941: {
+                case 2872941: {
 					fieldValue = this.displayName;
                     return this.displayNameFieldSpecified;
                 }
-                case (int)3373707: {
+                case 3373707: {
 					fieldValue = this.name;
                     return this.nameFieldSpecified;
                 }
-                case (int)3601339: {
+                case 3601339: {
 					fieldValue = this.uuid;
                     return this.uuidFieldSpecified;
                 }
-                case (int)13607488: {
+                case 13607488: {
 					fieldValue = this.destinationNetwork;
                     return this.destinationNetworkFieldSpecified;
                 }
@@ -132,21 +132,21 @@ namespace ApiDataContract {
             switch (fieldId) {
                 // Assigning through the properties rather than the backing fields also raises the
                 // matching set flag, even when the value is null.
-                case (int)2872941: {
+                case 2872941: {
                     // The cast throws InvalidCastException if fieldValue is not a string; a null
                     // value passes the cast and marks the field as set.
                     this.displayName = (string)fieldValue;
                     break;
                 }
-                case (int)3373707: {
+                case 3373707: {
                     this.name = (string)fieldValue;
                     break;
                 }
-                case (int)3601339: {
+                case 3601339: {
                     this.uuid = (string)fieldValue;
                     break;
                 }
-                case (int)13607488: {
+                case 13607488: {
                     this.destinationNetwork = (string)fieldValue;
                     break;
                 }
@@ -171,13 +171,13 @@ namespace ApiDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName) {
                 case "displayName": 
-                    return (int)2872941;
+                    return 2872941;
                 case "name": 
-                    return (int)3373707;
+                    return 3373707;
                 case "uuid": 
-                    return (int)3601339;
+                    return 3601339;
                 case "destinationNetwork": 
-                    return (int)13607488;
+                    return 13607488;
             } // switch
             // Zero is not one of the ids used here, so callers can treat it as "no such field".
             return 0; // no such field exists
@@ -189,13 +189,13 @@ namespace ApiDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId) {
-                case (int)2872941: 
+                case 2872941: 
                     return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
-                case (int)3373707: 
+                case 3373707: 
                     return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
-                case (int)3601339: 
+                case 3601339: 
                     return new XmlManagedMsg.Fdef("uuid", XmlManagedMsg.PrimitiveType.String, 3601339, false, false);
-                case (int)13607488: 
+                case 13607488: 
                     return new XmlManagedMsg.Fdef("destinationNetwork", XmlManagedMsg.PrimitiveType.String, 13607488, false, false);
             } // switch
             return null;
@@ -220,7 +220,7 @@ namespace ApiDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
 			switch(fieldId) {
-				case (int)2872941:
+				case 2872941:
 					switch(attributeName){
 						case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 							System.Xml.Serialization.XmlAttributeAttribute o = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -233,7 +233,7 @@ namespace ApiDataContract {
 						default:
 							return null;
 					}
-				case (int)3373707:
+				case 3373707:
 					switch(attributeName){
 						case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 							System.Xml.Serialization.XmlAttributeAttribute o = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -246,7 +246,7 @@ namespace ApiDataContract {
 						default:
 							return null;
 					}
-				case (int)3601339:
+				case 3601339:
 					switch(attributeName){
 						case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 							System.Xml.Serialization.XmlAttributeAttribute o = new System.Xml.Serialization.XmlAttributeAttribute();
@@ -259,7 +259,7 @@ namespace ApiDataContract {
 						default:
 							return null;
 					}
-				case (int)13607488:
+				case 13607488:
 					switch(attributeName){
 						case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
 							System.Xml.Serialization.XmlAttributeAttribute o = new System.Xml.Serialization.XmlAttributeAttribute();

@@ -228,7 +228,7 @@ namespace ApiDataContract {
  // example, 1529750 % 10 = 0 leads to country, and 3148207 % 10 = 7 leads to longitude. A negative
  // id gives a negative remainder, matches no case and returns false. Every id here must stay in
  // the bucket of its last digit, or lookups miss it.
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 0 :
      switch(fieldId) 
@@ -322,7 +322,7 @@ namespace ApiDataContract {
  {
  // Writes go through the property setters, so each successful write also marks its field as set.
  // An unknown id is ignored without error.
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 0 :
      switch(fieldId) 
@@ -398,7 +398,7 @@ namespace ApiDataContract {
  public override object getElementInstance(int fieldId)
  {
  // Zone has no list fields, so no id yields an element instance.
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    default :
      return null;
@@ -439,7 +439,7 @@ namespace ApiDataContract {
  
  public override Fdef getFieldDef(int fieldId) 
  {
- switch (fieldId % (10))
+ switch (fieldId % 10)
   {
    case 0 :
      switch(fieldId) 
@@ -532,7 +532,7 @@ namespace ApiDataContract {
    // Only XmlAttribute and Imwsdatamember are answered for attribute fields, and only Xmlelement
    // and Imwsdatamember for zoneEntity. Any other request returns null. These mirror the
    // attributes on the properties above.
-   switch (fieldId % (10))
+   switch (fieldId % 10)
    {
     case 0 :
      switch(fieldId)

@@ -173,7 +173,7 @@ namespace ApiDataContract {
                   {
                      // The id in the Fdef must equal the one used by getFieldValue, setFieldValue
                      // and getNameToFieldId. Changing it in one place only breaks the lookup.
-                     return  new XmlManagedMsg.Fdef("days", (XmlManagedMsg.PrimitiveType)(1), 3076183, false, false);
+                     return  new XmlManagedMsg.Fdef("days", (XmlManagedMsg.PrimitiveType) 1, 3076183, false, false);
                   }
                   return null;
                case 9:
@@ -181,7 +181,7 @@ namespace ApiDataContract {
                   {
                      // The fourth argument is true only for the list field, while the scalar days
                      // passes false.
-                     return  new XmlManagedMsg.Fdef("entities", (XmlManagedMsg.PrimitiveType)(13), 11814849, true, false);
+                     return  new XmlManagedMsg.Fdef("entities", (XmlManagedMsg.PrimitiveType) 13, 11814849, true, false);
                   }
                   return null;
             }
@@ -195,8 +195,8 @@ namespace ApiDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Each entry must match what getFieldDef returns for the same id, so both places need
             // to be kept in step.
-            allFields.Add(new XmlManagedMsg.Fdef("days", (XmlManagedMsg.PrimitiveType)(1), 3076183, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("entities", (XmlManagedMsg.PrimitiveType)(13), 11814849, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("days", (XmlManagedMsg.PrimitiveType) 1, 3076183, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("entities", (XmlManagedMsg.PrimitiveType) 13, 11814849, true, false));
             return allFields;
         }
         
@@ -400,13 +400,13 @@ namespace ApiDataContract {
                case 0:
                   if (fieldId == 52970)
                   {
-                     return  new XmlManagedMsg.Fdef("workflowName", (XmlManagedMsg.PrimitiveType)(8), 52970, false, false);
+                     return  new XmlManagedMsg.Fdef("workflowName", (XmlManagedMsg.PrimitiveType) 8, 52970, false, false);
                   }
                   return null;
                case 3:
                   if (fieldId == 605153)
                   {
-                     return  new XmlManagedMsg.Fdef("workflowConfig", (XmlManagedMsg.PrimitiveType)(8), 605153, false, false);
+                     return  new XmlManagedMsg.Fdef("workflowConfig", (XmlManagedMsg.PrimitiveType) 8, 605153, false, false);
                   }
                   return null;
             }
@@ -418,8 +418,8 @@ namespace ApiDataContract {
             // The order here, config before name, differs from the switch order in getFieldDef.
             // Callers that rely on field order should use this list.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("workflowConfig", (XmlManagedMsg.PrimitiveType)(8), 605153, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("workflowName", (XmlManagedMsg.PrimitiveType)(8), 52970, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("workflowConfig", (XmlManagedMsg.PrimitiveType) 8, 605153, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("workflowName", (XmlManagedMsg.PrimitiveType) 8, 52970, false, false));
             return allFields;
         }
         
@@ -594,7 +594,7 @@ namespace ApiDataContract {
                   {
                      // This is a list field, so the fourth argument is true, as it is for the
                      // other list fields in this namespace.
-                     return  new XmlManagedMsg.Fdef("configurations", (XmlManagedMsg.PrimitiveType)(13), 3877437, true, false);
+                     return  new XmlManagedMsg.Fdef("configurations", (XmlManagedMsg.PrimitiveType) 13, 3877437, true, false);
                   }
                   return null;
             }
@@ -604,7 +604,7 @@ namespace ApiDataContract {
         /// <remarks/>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("configurations", (XmlManagedMsg.PrimitiveType)(13), 3877437, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("configurations", (XmlManagedMsg.PrimitiveType) 13, 3877437, true, false));
             return allFields;
         }
         
@@ -785,13 +785,13 @@ namespace ApiDataContract {
                case 0:
                   if (fieldId == 6440330)
                   {
-                     return  new XmlManagedMsg.Fdef("keyName", (XmlManagedMsg.PrimitiveType)(8), 6440330, false, false);
+                     return  new XmlManagedMsg.Fdef("keyName", (XmlManagedMsg.PrimitiveType) 8, 6440330, false, false);
                   }
                   return null;
                case 2:
                   if (fieldId == 5711442)
                   {
-                     return  new XmlManagedMsg.Fdef("keyValue", (XmlManagedMsg.PrimitiveType)(8), 5711442, false, false);
+                     return  new XmlManagedMsg.Fdef("keyValue", (XmlManagedMsg.PrimitiveType) 8, 5711442, false, false);
                   }
                   return null;
             }
@@ -802,8 +802,8 @@ namespace ApiDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // keyValue is listed before keyName, the same order as getNameToFieldId uses.
-            allFields.Add(new XmlManagedMsg.Fdef("keyValue", (XmlManagedMsg.PrimitiveType)(8), 5711442, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("keyName", (XmlManagedMsg.PrimitiveType)(8), 6440330, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("keyValue", (XmlManagedMsg.PrimitiveType) 8, 5711442, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("keyName", (XmlManagedMsg.PrimitiveType) 8, 6440330, false, false));
             return allFields;
         }
         
@@ -970,7 +970,7 @@ namespace ApiDataContract {
                   if (fieldId == 3877437)
                   {
                      // A list field, marked true in the fourth argument like the other lists.
-                     return  new XmlManagedMsg.Fdef("configurations", (XmlManagedMsg.PrimitiveType)(13), 3877437, true, false);
+                     return  new XmlManagedMsg.Fdef("configurations", (XmlManagedMsg.PrimitiveType) 13, 3877437, true, false);
                   }
                   return null;
             }
@@ -980,7 +980,7 @@ namespace ApiDataContract {
         /// <remarks/>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("configurations", (XmlManagedMsg.PrimitiveType)(13), 3877437, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("configurations", (XmlManagedMsg.PrimitiveType) 13, 3877437, true, false));
             return allFields;
         }
         
@@ -1165,13 +1165,13 @@ namespace ApiDataContract {
                   if (fieldId == 3547112)
                   {
                      // Both bounds share the same type code, since both are long values.
-                     return  new XmlManagedMsg.Fdef("toTime", (XmlManagedMsg.PrimitiveType)(3), 3547112, false, false);
+                     return  new XmlManagedMsg.Fdef("toTime", (XmlManagedMsg.PrimitiveType) 3, 3547112, false, false);
                   }
                   return null;
                case 7:
                   if (fieldId == 13629847)
                   {
-                     return  new XmlManagedMsg.Fdef("fromTime", (XmlManagedMsg.PrimitiveType)(3), 13629847, false, false);
+                     return  new XmlManagedMsg.Fdef("fromTime", (XmlManagedMsg.PrimitiveType) 3, 13629847, false, false);
                   }
                   return null;
             }
@@ -1183,8 +1183,8 @@ namespace ApiDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // fromTime is listed before toTime in this list, while getFieldDef checks toTime
             // first. Only this list fixes the order.
-            allFields.Add(new XmlManagedMsg.Fdef("fromTime", (XmlManagedMsg.PrimitiveType)(3), 13629847, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("toTime", (XmlManagedMsg.PrimitiveType)(3), 3547112, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fromTime", (XmlManagedMsg.PrimitiveType) 3, 13629847, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("toTime", (XmlManagedMsg.PrimitiveType) 3, 3547112, false, false));
             return allFields;
         }
         
