@@ -431,35 +431,35 @@ namespace AppDataContract
                 case 2:
                     if ((fieldId == 633272))
                     {
-                        return new Fdef("jobId", PrimitiveType.PTYPE_INTEGER, ((633272)), false, false);
+                        return new Fdef("jobId", PrimitiveType.PTYPE_INTEGER, 633272, false, false);
                     }
                     if ((fieldId == 4586712))
                     {
-                        return new Fdef("rotateArgs", PrimitiveType.PTYPE_COMPLEX, ((4586712)), false, false);
+                        return new Fdef("rotateArgs", PrimitiveType.PTYPE_COMPLEX, 4586712, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 8206675))
                     {
-                        return new Fdef("getArgs", PrimitiveType.PTYPE_COMPLEX, ((8206675)), false, false);
+                        return new Fdef("getArgs", PrimitiveType.PTYPE_COMPLEX, 8206675, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 2360817))
                     {
-                        return new Fdef("provider", PrimitiveType.PTYPE_COMPLEX, ((2360817)), false, false);
+                        return new Fdef("provider", PrimitiveType.PTYPE_COMPLEX, 2360817, false, false);
                     }
                     if ((fieldId == 1758567))
                     {
                         // Only operation passes true as the last Fdef argument. Keep this in step
                         // with the matching entry in getAllFields.
-                        return new Fdef("operation", PrimitiveType.PTYPE_ENUM, ((1758567)), false, true);
+                        return new Fdef("operation", PrimitiveType.PTYPE_ENUM, 1758567, false, true);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 9701369))
                     {
-                        return new Fdef("createArgs", PrimitiveType.PTYPE_COMPLEX, ((9701369)), false, false);
+                        return new Fdef("createArgs", PrimitiveType.PTYPE_COMPLEX, 9701369, false, false);
                     }
                     return null;
             }
@@ -474,12 +474,12 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-            flist.Add(new Fdef("jobId", PrimitiveType.PTYPE_INTEGER, ((633272)), false, false));
-            flist.Add(new Fdef("operation", PrimitiveType.PTYPE_ENUM, ((1758567)), false, true));
-            flist.Add(new Fdef("provider", PrimitiveType.PTYPE_COMPLEX, ((2360817)), false, false));
-            flist.Add(new Fdef("createArgs", PrimitiveType.PTYPE_COMPLEX, ((9701369)), false, false));
-            flist.Add(new Fdef("rotateArgs", PrimitiveType.PTYPE_COMPLEX, ((4586712)), false, false));
-            flist.Add(new Fdef("getArgs", PrimitiveType.PTYPE_COMPLEX, ((8206675)), false, false));
+            flist.Add(new Fdef("jobId", PrimitiveType.PTYPE_INTEGER, 633272, false, false));
+            flist.Add(new Fdef("operation", PrimitiveType.PTYPE_ENUM, 1758567, false, true));
+            flist.Add(new Fdef("provider", PrimitiveType.PTYPE_COMPLEX, 2360817, false, false));
+            flist.Add(new Fdef("createArgs", PrimitiveType.PTYPE_COMPLEX, 9701369, false, false));
+            flist.Add(new Fdef("rotateArgs", PrimitiveType.PTYPE_COMPLEX, 4586712, false, false));
+            flist.Add(new Fdef("getArgs", PrimitiveType.PTYPE_COMPLEX, 8206675, false, false));
             return flist;
         }
 
@@ -966,31 +966,31 @@ namespace AppDataContract
                 case 1:
                     if ((fieldId == 11152901))
                     {
-                        return new Fdef("createRet", PrimitiveType.PTYPE_COMPLEX, ((11152901)), false, false);
+                        return new Fdef("createRet", PrimitiveType.PTYPE_COMPLEX, 11152901, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 8939883))
                     {
-                        return new Fdef("getRet", PrimitiveType.PTYPE_COMPLEX, ((8939883)), false, false);
+                        return new Fdef("getRet", PrimitiveType.PTYPE_COMPLEX, 8939883, false, false);
                     }
                     if ((fieldId == 5022633))
                     {
-                        return new Fdef("warningCode", PrimitiveType.PTYPE_INTEGER, ((5022633)), false, false);
+                        return new Fdef("warningCode", PrimitiveType.PTYPE_INTEGER, 5022633, false, false);
                     }
                     if ((fieldId == 10268693))
                     {
-                        return new Fdef("errorCode", PrimitiveType.PTYPE_INTEGER, ((10268693)), false, false);
+                        return new Fdef("errorCode", PrimitiveType.PTYPE_INTEGER, 10268693, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 12053727))
                     {
-                        return new Fdef("errorMessage", PrimitiveType.PTYPE_STRING, ((12053727)), false, false);
+                        return new Fdef("errorMessage", PrimitiveType.PTYPE_STRING, 12053727, false, false);
                     }
                     if ((fieldId == 6447307))
                     {
-                        return new Fdef("warningMessage", PrimitiveType.PTYPE_CDATA, ((6447307)), false, false);
+                        return new Fdef("warningMessage", PrimitiveType.PTYPE_CDATA, 6447307, false, false);
                     }
                     return null;
             }
@@ -1004,12 +1004,12 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> flist = new System.Collections.Generic.List<Fdef>();
-            flist.Add(new Fdef("warningCode", PrimitiveType.PTYPE_INTEGER, ((5022633)), false, false));
-            flist.Add(new Fdef("errorMessage", PrimitiveType.PTYPE_STRING, ((12053727)), false, false));
-            flist.Add(new Fdef("errorCode", PrimitiveType.PTYPE_INTEGER, ((10268693)), false, false));
-            flist.Add(new Fdef("warningMessage", PrimitiveType.PTYPE_CDATA, ((6447307)), false, false));
-            flist.Add(new Fdef("getRet", PrimitiveType.PTYPE_COMPLEX, ((8939883)), false, false));
-            flist.Add(new Fdef("createRet", PrimitiveType.PTYPE_COMPLEX, ((11152901)), false, false));
+            flist.Add(new Fdef("warningCode", PrimitiveType.PTYPE_INTEGER, 5022633, false, false));
+            flist.Add(new Fdef("errorMessage", PrimitiveType.PTYPE_STRING, 12053727, false, false));
+            flist.Add(new Fdef("errorCode", PrimitiveType.PTYPE_INTEGER, 10268693, false, false));
+            flist.Add(new Fdef("warningMessage", PrimitiveType.PTYPE_CDATA, 6447307, false, false));
+            flist.Add(new Fdef("getRet", PrimitiveType.PTYPE_COMPLEX, 8939883, false, false));
+            flist.Add(new Fdef("createRet", PrimitiveType.PTYPE_COMPLEX, 11152901, false, false));
             return flist;
         }
 

@@ -434,7 +434,7 @@ namespace AppDataContract {
                     case 15315833: { // expiresIn
                         // Type code 3 for the long field, 1 for the int field below, 8 for strings
                         // and 13 for the object element.
-                        return new XmlManagedMsg.Fdef("expiresIn", (XmlManagedMsg.PrimitiveType)(3), 15315833, false, false);
+                        return new XmlManagedMsg.Fdef("expiresIn", (XmlManagedMsg.PrimitiveType) 3, 15315833, false, false);
                     }
                     default: { return null; }
                 }
@@ -442,7 +442,7 @@ namespace AppDataContract {
             case 5:{
                 switch (fieldId) {
                     case 16770245: { // interval
-                        return new XmlManagedMsg.Fdef("interval", (XmlManagedMsg.PrimitiveType)(1), 16770245, false, false);
+                        return new XmlManagedMsg.Fdef("interval", (XmlManagedMsg.PrimitiveType) 1, 16770245, false, false);
                     }
                     default: { return null; }
                 }
@@ -450,7 +450,7 @@ namespace AppDataContract {
             case 7:{
                 switch (fieldId) {
                     case 8922467: { // deviceCode
-                        return new XmlManagedMsg.Fdef("deviceCode", (XmlManagedMsg.PrimitiveType)(8), 8922467, false, false);
+                        return new XmlManagedMsg.Fdef("deviceCode", (XmlManagedMsg.PrimitiveType) 8, 8922467, false, false);
                     }
                     default: { return null; }
                 }
@@ -458,16 +458,16 @@ namespace AppDataContract {
             case 8:{
                 switch (fieldId) {
                     case 9139018: { // configJson
-                        return new XmlManagedMsg.Fdef("configJson", (XmlManagedMsg.PrimitiveType)(13), 9139018, false, false);
+                        return new XmlManagedMsg.Fdef("configJson", (XmlManagedMsg.PrimitiveType) 13, 9139018, false, false);
                     }
                     case 2732458: { // verificationUriComplete
-                        return new XmlManagedMsg.Fdef("verificationUriComplete", (XmlManagedMsg.PrimitiveType)(8), 2732458, false, false);
+                        return new XmlManagedMsg.Fdef("verificationUriComplete", (XmlManagedMsg.PrimitiveType) 8, 2732458, false, false);
                     }
                     case 4636498: { // companyAuthCode
-                        return new XmlManagedMsg.Fdef("companyAuthCode", (XmlManagedMsg.PrimitiveType)(8), 4636498, false, false);
+                        return new XmlManagedMsg.Fdef("companyAuthCode", (XmlManagedMsg.PrimitiveType) 8, 4636498, false, false);
                     }
                     case 1454168: { // userCode
-                        return new XmlManagedMsg.Fdef("userCode", (XmlManagedMsg.PrimitiveType)(8), 1454168, false, false);
+                        return new XmlManagedMsg.Fdef("userCode", (XmlManagedMsg.PrimitiveType) 8, 1454168, false, false);
                     }
                     default: { return null; }
                 }
@@ -475,7 +475,7 @@ namespace AppDataContract {
             case 9:{
                 switch (fieldId) {
                     case 11533649: { // verificationUri
-                        return new XmlManagedMsg.Fdef("verificationUri", (XmlManagedMsg.PrimitiveType)(8), 11533649, false, false);
+                        return new XmlManagedMsg.Fdef("verificationUri", (XmlManagedMsg.PrimitiveType) 8, 11533649, false, false);
                     }
                     default: { return null; }
                 }
@@ -490,14 +490,14 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); // fields;
-            ret.Add(new XmlManagedMsg.Fdef("expiresIn", (XmlManagedMsg.PrimitiveType)(3), 15315833, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("verificationUriComplete", (XmlManagedMsg.PrimitiveType)(8), 2732458, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("companyAuthCode", (XmlManagedMsg.PrimitiveType)(8), 4636498, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("interval", (XmlManagedMsg.PrimitiveType)(1), 16770245, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("deviceCode", (XmlManagedMsg.PrimitiveType)(8), 8922467, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("userCode", (XmlManagedMsg.PrimitiveType)(8), 1454168, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("verificationUri", (XmlManagedMsg.PrimitiveType)(8), 11533649, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("configJson", (XmlManagedMsg.PrimitiveType)(13), 9139018, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("expiresIn", (XmlManagedMsg.PrimitiveType) 3, 15315833, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("verificationUriComplete", (XmlManagedMsg.PrimitiveType) 8, 2732458, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("companyAuthCode", (XmlManagedMsg.PrimitiveType) 8, 4636498, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("interval", (XmlManagedMsg.PrimitiveType) 1, 16770245, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("deviceCode", (XmlManagedMsg.PrimitiveType) 8, 8922467, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("userCode", (XmlManagedMsg.PrimitiveType) 8, 1454168, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("verificationUri", (XmlManagedMsg.PrimitiveType) 8, 11533649, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("configJson", (XmlManagedMsg.PrimitiveType) 13, 9139018, false, false));
             return ret;
         }
         

@@ -153,7 +153,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {            switch (fieldId % 10) {            case 3:{
                 switch (fieldId) {
                     case 16678493: { // serialNumber
-                        return new XmlManagedMsg.Fdef("serialNumber", (XmlManagedMsg.PrimitiveType)(8), 16678493, false, false);
+                        return new XmlManagedMsg.Fdef("serialNumber", (XmlManagedMsg.PrimitiveType) 8, 16678493, false, false);
                     }
                     default: { return null; }
                 }
@@ -161,7 +161,7 @@ namespace AppDataContract {
             case 7:{
                 switch (fieldId) {
                     case 8922467: { // deviceCode
-                        return new XmlManagedMsg.Fdef("deviceCode", (XmlManagedMsg.PrimitiveType)(8), 8922467, false, false);
+                        return new XmlManagedMsg.Fdef("deviceCode", (XmlManagedMsg.PrimitiveType) 8, 8922467, false, false);
                     }
                     default: { return null; }
                 }
@@ -176,8 +176,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); // fields;
-            ret.Add(new XmlManagedMsg.Fdef("serialNumber", (XmlManagedMsg.PrimitiveType)(8), 16678493, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("deviceCode", (XmlManagedMsg.PrimitiveType)(8), 8922467, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("serialNumber", (XmlManagedMsg.PrimitiveType) 8, 16678493, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("deviceCode", (XmlManagedMsg.PrimitiveType) 8, 8922467, false, false));
             return ret;
         }
         

@@ -174,7 +174,7 @@ namespace AppDataContract {
                         case 1431273:
                             // Boxes the enum. The caller receives a copy, so changing it does not
                             // affect this object.
-                            fieldValue =(object) activityType;			
+                            fieldValue =activityType;			
                             return activityTypeFieldSpecified;
                         default:
                             return false;
@@ -184,7 +184,7 @@ namespace AppDataContract {
                 case 5:
                     switch (fieldId) {
                        case 10878235:
-                            fieldValue =(object) enableAfterADelay;			
+                            fieldValue =enableAfterADelay;			
                             return enableAfterADelayFieldSpecified;
                         default:
                             return false;
@@ -193,7 +193,7 @@ namespace AppDataContract {
                 case 6:
                     switch (fieldId) {
                        case 15934476:
-                            fieldValue =(object) enableActivityType;			
+                            fieldValue =enableActivityType;			
                             return enableActivityTypeFieldSpecified;
                         default:
                             return false;

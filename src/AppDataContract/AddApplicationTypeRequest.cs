@@ -62,7 +62,7 @@ namespace AppDataContract {
                 if(fieldId==11371771){
                         // Boxing copies the ulong. Changing the returned object does not change
                         // the field.
-                        fieldValue=(object)appType;
+                        fieldValue=appType;
                     // Returns the flag and not a null check, so a never-set field yields 0
                     // together with false.
                     return appTypeFieldSpecified;
@@ -70,7 +70,7 @@ namespace AppDataContract {
                 break;
             case 6: // clientId
                 if(fieldId==2438726){
-                        fieldValue=(object)clientId;
+                        fieldValue=clientId;
                     return clientIdFieldSpecified;
                 }
                 break;

@@ -294,7 +294,7 @@ namespace AppDataContract
                         //Field : registryKeys ; FieldType: List<RegistryKeyInfo>.
                         case 12807121:
                             // true marks registryKeys as a list.
-                            return (new XmlManagedMsg.Fdef("registryKeys", XmlManagedMsg.PrimitiveType.ExternalDataType, ((12807121)), true, false));
+                            return (new XmlManagedMsg.Fdef("registryKeys", XmlManagedMsg.PrimitiveType.ExternalDataType, 12807121, true, false));
 
                         default:
                             return null;
@@ -307,7 +307,7 @@ namespace AppDataContract
                     {
                         //Field : entityInfo ; FieldType: GenericEntity.
                         case 9835313:
-                            return (new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ExternalDataType, ((9835313)), false, false));
+                            return (new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ExternalDataType, 9835313, false, false));
 
                         default:
                             return null;
@@ -320,7 +320,7 @@ namespace AppDataContract
                     {
                         //Field : restartService ; FieldType: System.Boolean.
                         case 11903398:
-                            return (new XmlManagedMsg.Fdef("restartService", XmlManagedMsg.PrimitiveType.Bool, ((11903398)), false, false));
+                            return (new XmlManagedMsg.Fdef("restartService", XmlManagedMsg.PrimitiveType.Bool, 11903398, false, false));
 
                         default:
                             return null;
@@ -338,9 +338,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listFdef.Add(new XmlManagedMsg.Fdef("restartService", XmlManagedMsg.PrimitiveType.Bool, ((11903398)), false, false));
-            listFdef.Add(new XmlManagedMsg.Fdef("registryKeys", XmlManagedMsg.PrimitiveType.ExternalDataType, ((12807121)), true, false));
-            listFdef.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ExternalDataType, ((9835313)), false, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("restartService", XmlManagedMsg.PrimitiveType.Bool, 11903398, false, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("registryKeys", XmlManagedMsg.PrimitiveType.ExternalDataType, 12807121, true, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ExternalDataType, 9835313, false, false));
             return listFdef;
         }
 

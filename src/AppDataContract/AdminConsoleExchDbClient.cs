@@ -43,19 +43,19 @@ namespace AppDataContract {
             // Cases are keyed by the last digit of the id. For example, 3050537 % 10 is 7, so
             // dbName sits under case 7.
             switch (fieldId % 10) {
-                case (2) :
+                case 2 :
                     if (fieldId == 4977462) {
                         fieldValue = this.subclientName ; // String
                         return this.subclientNameFieldSpecified ;
                     } // if
                     break ;
-                case (6) :
+                case 6 :
                     if (fieldId == 6143316) {
                         fieldValue = this.planName ; // String
                         return this.planNameFieldSpecified ;
                     } // if
                     break ;
-                case (7) :
+                case 7 :
                     if (fieldId == 3050537) {
                         fieldValue = this.dbName ; // String
                         return this.dbNameFieldSpecified ;
@@ -63,7 +63,7 @@ namespace AppDataContract {
                     break ;
                 // Two ids end in 8 (10794118 and 4091428), so both are tested under one case. A
                 // new id ending in 8 needs its own if in this block.
-                case (8) :
+                case 8 :
                     if (fieldId == 10794118) {
                         fieldValue = this.subclientId; // int
                         // An int field that was never set returns 0 with false. Use the flag to
@@ -87,24 +87,24 @@ namespace AppDataContract {
         override public void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (2) :
+                case 2 :
                     if (fieldId == 4977462) {
                         this.subclientName = (string) fieldValue; // string fields.
                     } // if
                     break ;
-                case (6) :
+                case 6 :
                     if (fieldId == 6143316) {
                         this.planName = (string) fieldValue; // string fields.
                     } // if
                     break ;
-                case (7) :
+                case 7 :
                     if (fieldId == 3050537) {
                         this.dbName = (string) fieldValue; // string fields.
                     } // if
                     break ;
                 // Both ids ending in 8 are checked in turn. At most one can match, because the ids
                 // differ.
-                case (8) :
+                case 8 :
                     if (fieldId == 10794118) {
                         this.subclientId = (int) fieldValue; // int
                     } // if
@@ -148,24 +148,24 @@ namespace AppDataContract {
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (2) :
+                case 2 :
                     if (fieldId == 4977462) {
                         return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.String, 4977462,false,false); // fields not a array
                     } // if
                     break ;
-                case (6) :
+                case 6 :
                     if (fieldId == 6143316) {
                         return new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.String, 6143316,false,false); // fields not a array
                     } // if
                     break ;
-                case (7) :
+                case 7 :
                     if (fieldId == 3050537) {
                         return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537,false,false); // fields not a array
                     } // if
                     break ;
                 // This case must list the same two ids as the case 8 blocks in getFieldValue and
                 // setFieldValue.
-                case (8) :
+                case 8 :
                     if (fieldId == 10794118) {
                         return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Integer, 10794118,false,false); // fields not a array
                     } // if
@@ -201,7 +201,7 @@ namespace AppDataContract {
         {
             // Every field is an XML attribute. Asking for xmlElement or list returns null.
             switch (fieldId % 10) {
-                case (2) :
+                case 2 :
                     if (fieldId == 4977462) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
@@ -215,7 +215,7 @@ namespace AppDataContract {
                         } // switch
                     } // if
                     break ;
-                case (6) :
+                case 6 :
                     if (fieldId == 6143316) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
@@ -229,7 +229,7 @@ namespace AppDataContract {
                         } // switch
                     } // if
                     break ;
-                case (7) :
+                case 7 :
                     if (fieldId == 3050537) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
@@ -245,7 +245,7 @@ namespace AppDataContract {
                     break ;
                 // Both fields ending in 8 return the same attribute set, so they are checked one
                 // after the other.
-                case (8) :
+                case 8 :
                     if (fieldId == 10794118) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.

@@ -1134,7 +1134,7 @@ public class AgentProps : CSMessageBase {
     public override XmlManagedMsg.Cdef getClassDef() {
         // Identity handed to the messaging layer. The name and namespace strings must match the
         // class and namespace declared above. The number is used as given.
-        return new XmlManagedMsg.Cdef((string)"AgentProps", (string)"AppDataContract", 511806859);
+        return new XmlManagedMsg.Cdef("AgentProps", "AppDataContract", 511806859);
     }
 
     /// <summary>
@@ -1839,19 +1839,19 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // bool disableHonorArchiverRetention;
                     case 498380:
-                        return new XmlManagedMsg.Fdef((string)"disableHonorArchiverRetention", (XmlManagedMsg.PrimitiveType) 11, 498380, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("disableHonorArchiverRetention", (XmlManagedMsg.PrimitiveType) 11, 498380, false, false);
 
                     // bool useSnapShotWriter;
                     case 13416670:
-                        return new XmlManagedMsg.Fdef((string)"useSnapShotWriter", (XmlManagedMsg.PrimitiveType) 11, 13416670, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("useSnapShotWriter", (XmlManagedMsg.PrimitiveType) 11, 13416670, false, false);
 
                     // bool isAccessTimeCollected;
                     case 7836270:
-                        return new XmlManagedMsg.Fdef((string)"isAccessTimeCollected", (XmlManagedMsg.PrimitiveType) 11, 7836270, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isAccessTimeCollected", (XmlManagedMsg.PrimitiveType) 11, 7836270, false, false);
 
                     // UInt64 qsnapMinCacheSize;
                     case 6474700:
-                        return new XmlManagedMsg.Fdef((string)"qsnapMinCacheSize", (XmlManagedMsg.PrimitiveType) 4, 6474700, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("qsnapMinCacheSize", (XmlManagedMsg.PrimitiveType) 4, 6474700, false, false);
 
                     default:
                         return null;	 
@@ -1860,35 +1860,35 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // bool createIndexOnFail;
                     case 16175731:
-                        return new XmlManagedMsg.Fdef((string)"createIndexOnFail", (XmlManagedMsg.PrimitiveType) 11, 16175731, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("createIndexOnFail", (XmlManagedMsg.PrimitiveType) 11, 16175731, false, false);
 
                     // StoragePolicyEntity indexStoragePolicyStruct;
                     case 6043611:
-                        return new XmlManagedMsg.Fdef((string)"indexStoragePolicy", (XmlManagedMsg.PrimitiveType) 13, 6043611, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("indexStoragePolicy", (XmlManagedMsg.PrimitiveType) 13, 6043611, false, false);
 
                     // UInt64 archiveGroup;
                     case 5066461:
-                        return new XmlManagedMsg.Fdef((string)"archiveGroup", (XmlManagedMsg.PrimitiveType) 4, 5066461, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("archiveGroup", (XmlManagedMsg.PrimitiveType) 4, 5066461, false, false);
 
                     // string prepostUsername;
                     case 5880761:
-                        return new XmlManagedMsg.Fdef((string)"prepostUsername", (XmlManagedMsg.PrimitiveType) 8, 5880761, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("prepostUsername", (XmlManagedMsg.PrimitiveType) 8, 5880761, false, false);
 
                     // bool isSRMdataCollectionEnabled;
                     case 11598421:
-                        return new XmlManagedMsg.Fdef((string)"isSRMdataCollectionEnabled", (XmlManagedMsg.PrimitiveType) 11, 11598421, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isSRMdataCollectionEnabled", (XmlManagedMsg.PrimitiveType) 11, 11598421, false, false);
 
                     // bool resetArchiveGroupItem;
                     case 1010431:
-                        return new XmlManagedMsg.Fdef((string)"resetArchiveGroupItem", (XmlManagedMsg.PrimitiveType) 11, 1010431, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("resetArchiveGroupItem", (XmlManagedMsg.PrimitiveType) 11, 1010431, false, false);
 
                     // bool isAgentIndexingV2;
                     case 11602631:
-                        return new XmlManagedMsg.Fdef((string)"isAgentIndexingV2", (XmlManagedMsg.PrimitiveType) 11, 11602631, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isAgentIndexingV2", (XmlManagedMsg.PrimitiveType) 11, 11602631, false, false);
 
                     // bool isTrueUpOptionEnabledForOnePass;
                     case 10133671:
-                        return new XmlManagedMsg.Fdef((string)"isTrueUpOptionEnabledForOnePass", (XmlManagedMsg.PrimitiveType) 11, 10133671, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isTrueUpOptionEnabledForOnePass", (XmlManagedMsg.PrimitiveType) 11, 10133671, false, false);
 
                     default:
                         return null;	 
@@ -1897,15 +1897,15 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // string releaseName;
                     case 11844402:
-                        return new XmlManagedMsg.Fdef((string)"releaseName", (XmlManagedMsg.PrimitiveType) 8, 11844402, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("releaseName", (XmlManagedMsg.PrimitiveType) 8, 11844402, false, false);
 
                     // UInt64 qsnapMaxCacheSize;
                     case 1810682:
-                        return new XmlManagedMsg.Fdef((string)"qsnapMaxCacheSize", (XmlManagedMsg.PrimitiveType) 4, 1810682, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("qsnapMaxCacheSize", (XmlManagedMsg.PrimitiveType) 4, 1810682, false, false);
 
                     // bool recallMPFlag;
                     case 12114432:
-                        return new XmlManagedMsg.Fdef((string)"recallMPFlag", (XmlManagedMsg.PrimitiveType) 11, 12114432, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("recallMPFlag", (XmlManagedMsg.PrimitiveType) 11, 12114432, false, false);
 
                     default:
                         return null;	 
@@ -1914,27 +1914,27 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // UInt64 activityFlag;
                     case 1001243:
-                        return new XmlManagedMsg.Fdef((string)"activityFlag", (XmlManagedMsg.PrimitiveType) 4, 1001243, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("activityFlag", (XmlManagedMsg.PrimitiveType) 4, 1001243, false, false);
 
                     // UInt64 objectServerInterval;
                     case 1301063:
-                        return new XmlManagedMsg.Fdef((string)"objectServerInterval", (XmlManagedMsg.PrimitiveType) 4, 1301063, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("objectServerInterval", (XmlManagedMsg.PrimitiveType) 4, 1301063, false, false);
 
                     // UInt64 installDate;
                     case 12338153:
-                        return new XmlManagedMsg.Fdef((string)"installDate", (XmlManagedMsg.PrimitiveType) 4, 12338153, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("installDate", (XmlManagedMsg.PrimitiveType) 4, 12338153, false, false);
 
                     // bool isNDMPRestore;
                     case 5393163:
-                        return new XmlManagedMsg.Fdef((string)"isNDMPRestore", (XmlManagedMsg.PrimitiveType) 11, 5393163, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isNDMPRestore", (XmlManagedMsg.PrimitiveType) 11, 5393163, false, false);
 
                     // UInt64 appPriority;
                     case 1877733:
-                        return new XmlManagedMsg.Fdef((string)"appPriority", (XmlManagedMsg.PrimitiveType) 4, 1877733, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("appPriority", (XmlManagedMsg.PrimitiveType) 4, 1877733, false, false);
 
                     // string appTypePathnameOrder;
                     case 4148163:
-                        return new XmlManagedMsg.Fdef((string)"appTypePathnameOrder", (XmlManagedMsg.PrimitiveType) 8, 4148163, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("appTypePathnameOrder", (XmlManagedMsg.PrimitiveType) 8, 4148163, false, false);
 
                     default:
                         return null;	 
@@ -1943,22 +1943,22 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // bool createIndexOnFull;
                     case 16195044:
-                        return new XmlManagedMsg.Fdef((string)"createIndexOnFull", (XmlManagedMsg.PrimitiveType) 11, 16195044, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("createIndexOnFull", (XmlManagedMsg.PrimitiveType) 11, 16195044, false, false);
 
                     // bool honorArchiverRetention;
                     case 5466564:
-                        return new XmlManagedMsg.Fdef((string)"honorArchiverRetention", (XmlManagedMsg.PrimitiveType) 11, 5466564, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("honorArchiverRetention", (XmlManagedMsg.PrimitiveType) 11, 5466564, false, false);
 
                     // OSType osType;
                     case 15105854:
                         // The two enum fields, osType and runAs, are the only ones whose last flag
                         // is true. Any enum field added later should be described the same way as
                         // these two.
-                        return new XmlManagedMsg.Fdef((string)"osType", (XmlManagedMsg.PrimitiveType) 17, 15105854, (bool)false, (bool)true);
+                        return new XmlManagedMsg.Fdef("osType", (XmlManagedMsg.PrimitiveType) 17, 15105854, false, true);
 
                     // bool enableOCSOnBackupAgent;
                     case 3097544:
-                        return new XmlManagedMsg.Fdef((string)"enableOCSOnBackupAgent", (XmlManagedMsg.PrimitiveType) 11, 3097544, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("enableOCSOnBackupAgent", (XmlManagedMsg.PrimitiveType) 11, 3097544, false, false);
 
                     default:
                         return null;	 
@@ -1967,23 +1967,23 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // PrePostSelectionLevel runAs;
                     case 8211485:
-                        return new XmlManagedMsg.Fdef((string)"runAs", (XmlManagedMsg.PrimitiveType) 17, 8211485, (bool)false, (bool)true);
+                        return new XmlManagedMsg.Fdef("runAs", (XmlManagedMsg.PrimitiveType) 17, 8211485, false, true);
 
                     // string userDescription;
                     case 5604145:
-                        return new XmlManagedMsg.Fdef((string)"userDescription", (XmlManagedMsg.PrimitiveType) 8, 5604145, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("userDescription", (XmlManagedMsg.PrimitiveType) 8, 5604145, false, false);
 
                     // bool isRebootPermitted;
                     case 5858665:
-                        return new XmlManagedMsg.Fdef((string)"isRebootPermitted", (XmlManagedMsg.PrimitiveType) 11, 5858665, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isRebootPermitted", (XmlManagedMsg.PrimitiveType) 11, 5858665, false, false);
 
                     // UInt64 appTypepathnameCaseSensitive;
                     case 3127515:
-                        return new XmlManagedMsg.Fdef((string)"appTypepathnameCaseSensitive", (XmlManagedMsg.PrimitiveType) 4, 3127515, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("appTypepathnameCaseSensitive", (XmlManagedMsg.PrimitiveType) 4, 3127515, false, false);
 
                     // string agentVersion;
                     case 15397395:
-                        return new XmlManagedMsg.Fdef((string)"agentVersion", (XmlManagedMsg.PrimitiveType) 8, 15397395, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("agentVersion", (XmlManagedMsg.PrimitiveType) 8, 15397395, false, false);
 
                     default:
                         return null;	 
@@ -1992,27 +1992,27 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // AgentCommonProps commonPropertiesStruct;
                     case 11495806:
-                        return new XmlManagedMsg.Fdef((string)"commonProperties", (XmlManagedMsg.PrimitiveType) 13, 11495806, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("commonProperties", (XmlManagedMsg.PrimitiveType) 13, 11495806, false, false);
 
                     // bool isSRMAgentEnabled;
                     case 10119936:
-                        return new XmlManagedMsg.Fdef((string)"isSRMAgentEnabled", (XmlManagedMsg.PrimitiveType) 11, 10119936, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isSRMAgentEnabled", (XmlManagedMsg.PrimitiveType) 11, 10119936, false, false);
 
                     // MonitoringPolicyEntity recallMPStruct;
                     case 9748596:
-                        return new XmlManagedMsg.Fdef((string)"recallMP", (XmlManagedMsg.PrimitiveType) 13, 9748596, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("recallMP", (XmlManagedMsg.PrimitiveType) 13, 9748596, false, false);
 
                     // UInt64 offlineMiningLicense;
                     case 4764846:
-                        return new XmlManagedMsg.Fdef((string)"offlineMiningLicense", (XmlManagedMsg.PrimitiveType) 4, 4764846, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("offlineMiningLicense", (XmlManagedMsg.PrimitiveType) 4, 4764846, false, false);
 
                     // UserPassword userAccountStruct;
                     case 13986786:
-                        return new XmlManagedMsg.Fdef((string)"userAccount", (XmlManagedMsg.PrimitiveType) 13, 13986786, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("userAccount", (XmlManagedMsg.PrimitiveType) 13, 13986786, false, false);
 
                     // bool isSubmitWorkQueue;
                     case 4264126:
-                        return new XmlManagedMsg.Fdef((string)"isSubmitWorkQueue", (XmlManagedMsg.PrimitiveType) 11, 4264126, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isSubmitWorkQueue", (XmlManagedMsg.PrimitiveType) 11, 4264126, false, false);
 
                     default:
                         return null;	 
@@ -2021,23 +2021,23 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // bool isArchiverDriverEnabled;
                     case 14019807:
-                        return new XmlManagedMsg.Fdef((string)"isArchiverDriverEnabled", (XmlManagedMsg.PrimitiveType) 11, 14019807, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isArchiverDriverEnabled", (XmlManagedMsg.PrimitiveType) 11, 14019807, false, false);
 
                     // UInt64 timeBetweenRecalls;
                     case 9728647:
-                        return new XmlManagedMsg.Fdef((string)"timeBetweenRecalls", (XmlManagedMsg.PrimitiveType) 4, 9728647, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("timeBetweenRecalls", (XmlManagedMsg.PrimitiveType) 4, 9728647, false, false);
 
                     // bool isExplorerBasedRecall;
                     case 4582747:
-                        return new XmlManagedMsg.Fdef((string)"isExplorerBasedRecall", (XmlManagedMsg.PrimitiveType) 11, 4582747, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isExplorerBasedRecall", (XmlManagedMsg.PrimitiveType) 11, 4582747, false, false);
 
                     // bool isNeedMoreconfig;
                     case 3396567:
-                        return new XmlManagedMsg.Fdef((string)"isNeedMoreconfig", (XmlManagedMsg.PrimitiveType) 11, 3396567, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isNeedMoreconfig", (XmlManagedMsg.PrimitiveType) 11, 3396567, false, false);
 
                     // bool isMarkedDeleted;
                     case 8044867:
-                        return new XmlManagedMsg.Fdef((string)"isMarkedDeleted", (XmlManagedMsg.PrimitiveType) 11, 8044867, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("isMarkedDeleted", (XmlManagedMsg.PrimitiveType) 11, 8044867, false, false);
 
                     default:
                         return null;	 
@@ -2046,27 +2046,27 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // bool agentArchivePropertiesFlag;
                     case 4977308:
-                        return new XmlManagedMsg.Fdef((string)"agentArchivePropertiesFlag", (XmlManagedMsg.PrimitiveType) 11, 4977308, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("agentArchivePropertiesFlag", (XmlManagedMsg.PrimitiveType) 11, 4977308, false, false);
 
                     // string clientHostName;
                     case 10562878:
-                        return new XmlManagedMsg.Fdef((string)"clientHostName", (XmlManagedMsg.PrimitiveType) 8, 10562878, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("clientHostName", (XmlManagedMsg.PrimitiveType) 8, 10562878, false, false);
 
                     // int runTrueUpJobAfterDaysForOnePass;
                     case 8150168:
-                        return new XmlManagedMsg.Fdef((string)"runTrueUpJobAfterDaysForOnePass", (XmlManagedMsg.PrimitiveType) 1, 8150168, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("runTrueUpJobAfterDaysForOnePass", (XmlManagedMsg.PrimitiveType) 1, 8150168, false, false);
 
                     // UInt64 patchStatus;
                     case 11765338:
-                        return new XmlManagedMsg.Fdef((string)"patchStatus", (XmlManagedMsg.PrimitiveType) 4, 11765338, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("patchStatus", (XmlManagedMsg.PrimitiveType) 4, 11765338, false, false);
 
                     // string appTypePathnameSeperator;
                     case 16303958:
-                        return new XmlManagedMsg.Fdef((string)"appTypePathnameSeperator", (XmlManagedMsg.PrimitiveType) 8, 16303958, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("appTypePathnameSeperator", (XmlManagedMsg.PrimitiveType) 8, 16303958, false, false);
 
                     // UInt64 maxSimultaneousStubRecoveries;
                     case 1578528:
-                        return new XmlManagedMsg.Fdef((string)"maxSimultaneousStubRecoveries", (XmlManagedMsg.PrimitiveType) 4, 1578528, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("maxSimultaneousStubRecoveries", (XmlManagedMsg.PrimitiveType) 4, 1578528, false, false);
 
                     default:
                         return null;	 
@@ -2075,7 +2075,7 @@ public class AgentProps : CSMessageBase {
                 switch(fieldId) {
                     // UInt64 timeToWaitAfterMax;
                     case 13627589:
-                        return new XmlManagedMsg.Fdef((string)"timeToWaitAfterMax", (XmlManagedMsg.PrimitiveType) 4, 13627589, (bool)false, (bool)false);
+                        return new XmlManagedMsg.Fdef("timeToWaitAfterMax", (XmlManagedMsg.PrimitiveType) 4, 13627589, false, false);
 
                     default:
                         return null;	 
@@ -2093,56 +2093,56 @@ public class AgentProps : CSMessageBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = new List<Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef((string)"createIndexOnFail", (XmlManagedMsg.PrimitiveType) 11, 16175731, (bool)false, (bool)false)); // bool createIndexOnFail;
-        fields.Add(new XmlManagedMsg.Fdef((string)"releaseName", (XmlManagedMsg.PrimitiveType) 8, 11844402, (bool)false, (bool)false)); // string releaseName;
-        fields.Add(new XmlManagedMsg.Fdef((string)"timeToWaitAfterMax", (XmlManagedMsg.PrimitiveType) 4, 13627589, (bool)false, (bool)false)); // UInt64 timeToWaitAfterMax;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isArchiverDriverEnabled", (XmlManagedMsg.PrimitiveType) 11, 14019807, (bool)false, (bool)false)); // bool isArchiverDriverEnabled;
-        fields.Add(new XmlManagedMsg.Fdef((string)"disableHonorArchiverRetention", (XmlManagedMsg.PrimitiveType) 11, 498380, (bool)false, (bool)false)); // bool disableHonorArchiverRetention;
-        fields.Add(new XmlManagedMsg.Fdef((string)"archiveGroup", (XmlManagedMsg.PrimitiveType) 4, 5066461, (bool)false, (bool)false)); // UInt64 archiveGroup;
-        fields.Add(new XmlManagedMsg.Fdef((string)"useSnapShotWriter", (XmlManagedMsg.PrimitiveType) 11, 13416670, (bool)false, (bool)false)); // bool useSnapShotWriter;
-        fields.Add(new XmlManagedMsg.Fdef((string)"timeBetweenRecalls", (XmlManagedMsg.PrimitiveType) 4, 9728647, (bool)false, (bool)false)); // UInt64 timeBetweenRecalls;
-        fields.Add(new XmlManagedMsg.Fdef((string)"createIndexOnFull", (XmlManagedMsg.PrimitiveType) 11, 16195044, (bool)false, (bool)false)); // bool createIndexOnFull;
-        fields.Add(new XmlManagedMsg.Fdef((string)"activityFlag", (XmlManagedMsg.PrimitiveType) 4, 1001243, (bool)false, (bool)false)); // UInt64 activityFlag;
-        fields.Add(new XmlManagedMsg.Fdef((string)"objectServerInterval", (XmlManagedMsg.PrimitiveType) 4, 1301063, (bool)false, (bool)false)); // UInt64 objectServerInterval;
-        fields.Add(new XmlManagedMsg.Fdef((string)"installDate", (XmlManagedMsg.PrimitiveType) 4, 12338153, (bool)false, (bool)false)); // UInt64 installDate;
-        fields.Add(new XmlManagedMsg.Fdef((string)"agentArchivePropertiesFlag", (XmlManagedMsg.PrimitiveType) 11, 4977308, (bool)false, (bool)false)); // bool agentArchivePropertiesFlag;
-        fields.Add(new XmlManagedMsg.Fdef((string)"honorArchiverRetention", (XmlManagedMsg.PrimitiveType) 11, 5466564, (bool)false, (bool)false)); // bool honorArchiverRetention;
-        fields.Add(new XmlManagedMsg.Fdef((string)"osType", (XmlManagedMsg.PrimitiveType) 17, 15105854, (bool)false, (bool)true)); // OSType osType;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isNDMPRestore", (XmlManagedMsg.PrimitiveType) 11, 5393163, (bool)false, (bool)false)); // bool isNDMPRestore;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isAccessTimeCollected", (XmlManagedMsg.PrimitiveType) 11, 7836270, (bool)false, (bool)false)); // bool isAccessTimeCollected;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isSRMAgentEnabled", (XmlManagedMsg.PrimitiveType) 11, 10119936, (bool)false, (bool)false)); // bool isSRMAgentEnabled;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isExplorerBasedRecall", (XmlManagedMsg.PrimitiveType) 11, 4582747, (bool)false, (bool)false)); // bool isExplorerBasedRecall;
-        fields.Add(new XmlManagedMsg.Fdef((string)"clientHostName", (XmlManagedMsg.PrimitiveType) 8, 10562878, (bool)false, (bool)false)); // string clientHostName;
-        fields.Add(new XmlManagedMsg.Fdef((string)"prepostUsername", (XmlManagedMsg.PrimitiveType) 8, 5880761, (bool)false, (bool)false)); // string prepostUsername;
-        fields.Add(new XmlManagedMsg.Fdef((string)"runAs", (XmlManagedMsg.PrimitiveType) 17, 8211485, (bool)false, (bool)true)); // PrePostSelectionLevel runAs;
-        fields.Add(new XmlManagedMsg.Fdef((string)"qsnapMaxCacheSize", (XmlManagedMsg.PrimitiveType) 4, 1810682, (bool)false, (bool)false)); // UInt64 qsnapMaxCacheSize;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isNeedMoreconfig", (XmlManagedMsg.PrimitiveType) 11, 3396567, (bool)false, (bool)false)); // bool isNeedMoreconfig;
-        fields.Add(new XmlManagedMsg.Fdef((string)"userDescription", (XmlManagedMsg.PrimitiveType) 8, 5604145, (bool)false, (bool)false)); // string userDescription;
-        fields.Add(new XmlManagedMsg.Fdef((string)"runTrueUpJobAfterDaysForOnePass", (XmlManagedMsg.PrimitiveType) 1, 8150168, (bool)false, (bool)false)); // int runTrueUpJobAfterDaysForOnePass;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isSRMdataCollectionEnabled", (XmlManagedMsg.PrimitiveType) 11, 11598421, (bool)false, (bool)false)); // bool isSRMdataCollectionEnabled;
-        fields.Add(new XmlManagedMsg.Fdef((string)"offlineMiningLicense", (XmlManagedMsg.PrimitiveType) 4, 4764846, (bool)false, (bool)false)); // UInt64 offlineMiningLicense;
-        fields.Add(new XmlManagedMsg.Fdef((string)"enableOCSOnBackupAgent", (XmlManagedMsg.PrimitiveType) 11, 3097544, (bool)false, (bool)false)); // bool enableOCSOnBackupAgent;
-        fields.Add(new XmlManagedMsg.Fdef((string)"patchStatus", (XmlManagedMsg.PrimitiveType) 4, 11765338, (bool)false, (bool)false)); // UInt64 patchStatus;
-        fields.Add(new XmlManagedMsg.Fdef((string)"qsnapMinCacheSize", (XmlManagedMsg.PrimitiveType) 4, 6474700, (bool)false, (bool)false)); // UInt64 qsnapMinCacheSize;
-        fields.Add(new XmlManagedMsg.Fdef((string)"appTypePathnameSeperator", (XmlManagedMsg.PrimitiveType) 8, 16303958, (bool)false, (bool)false)); // string appTypePathnameSeperator;
-        fields.Add(new XmlManagedMsg.Fdef((string)"resetArchiveGroupItem", (XmlManagedMsg.PrimitiveType) 11, 1010431, (bool)false, (bool)false)); // bool resetArchiveGroupItem;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isRebootPermitted", (XmlManagedMsg.PrimitiveType) 11, 5858665, (bool)false, (bool)false)); // bool isRebootPermitted;
-        fields.Add(new XmlManagedMsg.Fdef((string)"appTypepathnameCaseSensitive", (XmlManagedMsg.PrimitiveType) 4, 3127515, (bool)false, (bool)false)); // UInt64 appTypepathnameCaseSensitive;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isAgentIndexingV2", (XmlManagedMsg.PrimitiveType) 11, 11602631, (bool)false, (bool)false)); // bool isAgentIndexingV2;
-        fields.Add(new XmlManagedMsg.Fdef((string)"maxSimultaneousStubRecoveries", (XmlManagedMsg.PrimitiveType) 4, 1578528, (bool)false, (bool)false)); // UInt64 maxSimultaneousStubRecoveries;
-        fields.Add(new XmlManagedMsg.Fdef((string)"recallMPFlag", (XmlManagedMsg.PrimitiveType) 11, 12114432, (bool)false, (bool)false)); // bool recallMPFlag;
-        fields.Add(new XmlManagedMsg.Fdef((string)"appPriority", (XmlManagedMsg.PrimitiveType) 4, 1877733, (bool)false, (bool)false)); // UInt64 appPriority;
-        fields.Add(new XmlManagedMsg.Fdef((string)"agentVersion", (XmlManagedMsg.PrimitiveType) 8, 15397395, (bool)false, (bool)false)); // string agentVersion;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isMarkedDeleted", (XmlManagedMsg.PrimitiveType) 11, 8044867, (bool)false, (bool)false)); // bool isMarkedDeleted;
-        fields.Add(new XmlManagedMsg.Fdef((string)"appTypePathnameOrder", (XmlManagedMsg.PrimitiveType) 8, 4148163, (bool)false, (bool)false)); // string appTypePathnameOrder;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isTrueUpOptionEnabledForOnePass", (XmlManagedMsg.PrimitiveType) 11, 10133671, (bool)false, (bool)false)); // bool isTrueUpOptionEnabledForOnePass;
-        fields.Add(new XmlManagedMsg.Fdef((string)"isSubmitWorkQueue", (XmlManagedMsg.PrimitiveType) 11, 4264126, (bool)false, (bool)false)); // bool isSubmitWorkQueue;
+        fields.Add(new XmlManagedMsg.Fdef("createIndexOnFail", (XmlManagedMsg.PrimitiveType) 11, 16175731, false, false)); // bool createIndexOnFail;
+        fields.Add(new XmlManagedMsg.Fdef("releaseName", (XmlManagedMsg.PrimitiveType) 8, 11844402, false, false)); // string releaseName;
+        fields.Add(new XmlManagedMsg.Fdef("timeToWaitAfterMax", (XmlManagedMsg.PrimitiveType) 4, 13627589, false, false)); // UInt64 timeToWaitAfterMax;
+        fields.Add(new XmlManagedMsg.Fdef("isArchiverDriverEnabled", (XmlManagedMsg.PrimitiveType) 11, 14019807, false, false)); // bool isArchiverDriverEnabled;
+        fields.Add(new XmlManagedMsg.Fdef("disableHonorArchiverRetention", (XmlManagedMsg.PrimitiveType) 11, 498380, false, false)); // bool disableHonorArchiverRetention;
+        fields.Add(new XmlManagedMsg.Fdef("archiveGroup", (XmlManagedMsg.PrimitiveType) 4, 5066461, false, false)); // UInt64 archiveGroup;
+        fields.Add(new XmlManagedMsg.Fdef("useSnapShotWriter", (XmlManagedMsg.PrimitiveType) 11, 13416670, false, false)); // bool useSnapShotWriter;
+        fields.Add(new XmlManagedMsg.Fdef("timeBetweenRecalls", (XmlManagedMsg.PrimitiveType) 4, 9728647, false, false)); // UInt64 timeBetweenRecalls;
+        fields.Add(new XmlManagedMsg.Fdef("createIndexOnFull", (XmlManagedMsg.PrimitiveType) 11, 16195044, false, false)); // bool createIndexOnFull;
+        fields.Add(new XmlManagedMsg.Fdef("activityFlag", (XmlManagedMsg.PrimitiveType) 4, 1001243, false, false)); // UInt64 activityFlag;
+        fields.Add(new XmlManagedMsg.Fdef("objectServerInterval", (XmlManagedMsg.PrimitiveType) 4, 1301063, false, false)); // UInt64 objectServerInterval;
+        fields.Add(new XmlManagedMsg.Fdef("installDate", (XmlManagedMsg.PrimitiveType) 4, 12338153, false, false)); // UInt64 installDate;
+        fields.Add(new XmlManagedMsg.Fdef("agentArchivePropertiesFlag", (XmlManagedMsg.PrimitiveType) 11, 4977308, false, false)); // bool agentArchivePropertiesFlag;
+        fields.Add(new XmlManagedMsg.Fdef("honorArchiverRetention", (XmlManagedMsg.PrimitiveType) 11, 5466564, false, false)); // bool honorArchiverRetention;
+        fields.Add(new XmlManagedMsg.Fdef("osType", (XmlManagedMsg.PrimitiveType) 17, 15105854, false, true)); // OSType osType;
+        fields.Add(new XmlManagedMsg.Fdef("isNDMPRestore", (XmlManagedMsg.PrimitiveType) 11, 5393163, false, false)); // bool isNDMPRestore;
+        fields.Add(new XmlManagedMsg.Fdef("isAccessTimeCollected", (XmlManagedMsg.PrimitiveType) 11, 7836270, false, false)); // bool isAccessTimeCollected;
+        fields.Add(new XmlManagedMsg.Fdef("isSRMAgentEnabled", (XmlManagedMsg.PrimitiveType) 11, 10119936, false, false)); // bool isSRMAgentEnabled;
+        fields.Add(new XmlManagedMsg.Fdef("isExplorerBasedRecall", (XmlManagedMsg.PrimitiveType) 11, 4582747, false, false)); // bool isExplorerBasedRecall;
+        fields.Add(new XmlManagedMsg.Fdef("clientHostName", (XmlManagedMsg.PrimitiveType) 8, 10562878, false, false)); // string clientHostName;
+        fields.Add(new XmlManagedMsg.Fdef("prepostUsername", (XmlManagedMsg.PrimitiveType) 8, 5880761, false, false)); // string prepostUsername;
+        fields.Add(new XmlManagedMsg.Fdef("runAs", (XmlManagedMsg.PrimitiveType) 17, 8211485, false, true)); // PrePostSelectionLevel runAs;
+        fields.Add(new XmlManagedMsg.Fdef("qsnapMaxCacheSize", (XmlManagedMsg.PrimitiveType) 4, 1810682, false, false)); // UInt64 qsnapMaxCacheSize;
+        fields.Add(new XmlManagedMsg.Fdef("isNeedMoreconfig", (XmlManagedMsg.PrimitiveType) 11, 3396567, false, false)); // bool isNeedMoreconfig;
+        fields.Add(new XmlManagedMsg.Fdef("userDescription", (XmlManagedMsg.PrimitiveType) 8, 5604145, false, false)); // string userDescription;
+        fields.Add(new XmlManagedMsg.Fdef("runTrueUpJobAfterDaysForOnePass", (XmlManagedMsg.PrimitiveType) 1, 8150168, false, false)); // int runTrueUpJobAfterDaysForOnePass;
+        fields.Add(new XmlManagedMsg.Fdef("isSRMdataCollectionEnabled", (XmlManagedMsg.PrimitiveType) 11, 11598421, false, false)); // bool isSRMdataCollectionEnabled;
+        fields.Add(new XmlManagedMsg.Fdef("offlineMiningLicense", (XmlManagedMsg.PrimitiveType) 4, 4764846, false, false)); // UInt64 offlineMiningLicense;
+        fields.Add(new XmlManagedMsg.Fdef("enableOCSOnBackupAgent", (XmlManagedMsg.PrimitiveType) 11, 3097544, false, false)); // bool enableOCSOnBackupAgent;
+        fields.Add(new XmlManagedMsg.Fdef("patchStatus", (XmlManagedMsg.PrimitiveType) 4, 11765338, false, false)); // UInt64 patchStatus;
+        fields.Add(new XmlManagedMsg.Fdef("qsnapMinCacheSize", (XmlManagedMsg.PrimitiveType) 4, 6474700, false, false)); // UInt64 qsnapMinCacheSize;
+        fields.Add(new XmlManagedMsg.Fdef("appTypePathnameSeperator", (XmlManagedMsg.PrimitiveType) 8, 16303958, false, false)); // string appTypePathnameSeperator;
+        fields.Add(new XmlManagedMsg.Fdef("resetArchiveGroupItem", (XmlManagedMsg.PrimitiveType) 11, 1010431, false, false)); // bool resetArchiveGroupItem;
+        fields.Add(new XmlManagedMsg.Fdef("isRebootPermitted", (XmlManagedMsg.PrimitiveType) 11, 5858665, false, false)); // bool isRebootPermitted;
+        fields.Add(new XmlManagedMsg.Fdef("appTypepathnameCaseSensitive", (XmlManagedMsg.PrimitiveType) 4, 3127515, false, false)); // UInt64 appTypepathnameCaseSensitive;
+        fields.Add(new XmlManagedMsg.Fdef("isAgentIndexingV2", (XmlManagedMsg.PrimitiveType) 11, 11602631, false, false)); // bool isAgentIndexingV2;
+        fields.Add(new XmlManagedMsg.Fdef("maxSimultaneousStubRecoveries", (XmlManagedMsg.PrimitiveType) 4, 1578528, false, false)); // UInt64 maxSimultaneousStubRecoveries;
+        fields.Add(new XmlManagedMsg.Fdef("recallMPFlag", (XmlManagedMsg.PrimitiveType) 11, 12114432, false, false)); // bool recallMPFlag;
+        fields.Add(new XmlManagedMsg.Fdef("appPriority", (XmlManagedMsg.PrimitiveType) 4, 1877733, false, false)); // UInt64 appPriority;
+        fields.Add(new XmlManagedMsg.Fdef("agentVersion", (XmlManagedMsg.PrimitiveType) 8, 15397395, false, false)); // string agentVersion;
+        fields.Add(new XmlManagedMsg.Fdef("isMarkedDeleted", (XmlManagedMsg.PrimitiveType) 11, 8044867, false, false)); // bool isMarkedDeleted;
+        fields.Add(new XmlManagedMsg.Fdef("appTypePathnameOrder", (XmlManagedMsg.PrimitiveType) 8, 4148163, false, false)); // string appTypePathnameOrder;
+        fields.Add(new XmlManagedMsg.Fdef("isTrueUpOptionEnabledForOnePass", (XmlManagedMsg.PrimitiveType) 11, 10133671, false, false)); // bool isTrueUpOptionEnabledForOnePass;
+        fields.Add(new XmlManagedMsg.Fdef("isSubmitWorkQueue", (XmlManagedMsg.PrimitiveType) 11, 4264126, false, false)); // bool isSubmitWorkQueue;
         // Nested-object definitions are grouped at the end of the list, apart from where these
         // fields are declared.
-        fields.Add(new XmlManagedMsg.Fdef((string)"indexStoragePolicy", (XmlManagedMsg.PrimitiveType) 13, 6043611, (bool)false, (bool)false)); // StoragePolicyEntity indexStoragePolicyStruct;
-        fields.Add(new XmlManagedMsg.Fdef((string)"commonProperties", (XmlManagedMsg.PrimitiveType) 13, 11495806, (bool)false, (bool)false)); // AgentCommonProps commonPropertiesStruct;
-        fields.Add(new XmlManagedMsg.Fdef((string)"recallMP", (XmlManagedMsg.PrimitiveType) 13, 9748596, (bool)false, (bool)false)); // MonitoringPolicyEntity recallMPStruct;
-        fields.Add(new XmlManagedMsg.Fdef((string)"userAccount", (XmlManagedMsg.PrimitiveType) 13, 13986786, (bool)false, (bool)false)); // UserPassword userAccountStruct;
+        fields.Add(new XmlManagedMsg.Fdef("indexStoragePolicy", (XmlManagedMsg.PrimitiveType) 13, 6043611, false, false)); // StoragePolicyEntity indexStoragePolicyStruct;
+        fields.Add(new XmlManagedMsg.Fdef("commonProperties", (XmlManagedMsg.PrimitiveType) 13, 11495806, false, false)); // AgentCommonProps commonPropertiesStruct;
+        fields.Add(new XmlManagedMsg.Fdef("recallMP", (XmlManagedMsg.PrimitiveType) 13, 9748596, false, false)); // MonitoringPolicyEntity recallMPStruct;
+        fields.Add(new XmlManagedMsg.Fdef("userAccount", (XmlManagedMsg.PrimitiveType) 13, 13986786, false, false)); // UserPassword userAccountStruct;
 
         return fields;
     }

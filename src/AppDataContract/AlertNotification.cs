@@ -765,37 +765,37 @@ namespace AppDataContract
             switch (fieldName)
             {
                 case "severity":
-                    return (1905405);
+                    return 1905405;
                 case "detectedTime":
-                    return (5229679);
+                    return 5229679;
                 case "alertType":
-                    return (13991606);
+                    return 13991606;
                 case "commCell":
-                    return (542350);
+                    return 542350;
                 case "description":
-                    return (3507196);
+                    return 3507196;
                 case "escalationLevel":
-                    return (12719599);
+                    return 12719599;
                 case "ntNotificationId":
-                    return (6048460);
+                    return 6048460;
                 case "jobId":
-                    return (633272);
+                    return 633272;
                 case "messageFormatType":
-                    return (9103160);
+                    return 9103160;
                 case "alertName":
-                    return (13789703);
+                    return 13789703;
                 case "client":
-                    return (1242059);
+                    return 1242059;
                 case "alertcriteria":
-                    return (14830779);
+                    return 14830779;
                 case "alertId":
-                    return (5024663);
+                    return 5024663;
                 case "TokenValList":
-                    return (14363462);
+                    return 14363462;
                 case "xmlCol":
-                    return (16231913);
+                    return 16231913;
                 case "status":
-                    return (13488114);
+                    return 13488114;
                 default:
                     return 0;
             }

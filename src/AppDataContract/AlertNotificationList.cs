@@ -113,7 +113,7 @@ namespace AppDataContract
             switch (fieldName)
             {
                 case "notificationList":
-                    return (671785);
+                    return 671785;
                 default:
                     return 0;
             }

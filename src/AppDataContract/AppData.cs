@@ -382,17 +382,17 @@ namespace AppDataContract
                 {
                     if (fieldId == 14305770) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(37):
+                            case (XmlManagedMsg.AttributeEnum) 37:
                             {
                                 return new System.Xml.Serialization.XmlElementAttribute("bucket") {
                                     Form = XmlSchemaForm.Unqualified
                                 };
                             }
-                            case (XmlManagedMsg.AttributeEnum)(25):
+                            case (XmlManagedMsg.AttributeEnum) 25:
                             {
                                 return new XmlManagedMsg.ListAttribute("String");
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -408,11 +408,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 6768761) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -426,11 +426,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 5022633) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -440,11 +440,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 10268693) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -458,11 +458,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 12053727) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -472,11 +472,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 6447307) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -495,13 +495,13 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum)(39): {
+                case (XmlManagedMsg.AttributeEnum) 39: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum)(34): {
+                case (XmlManagedMsg.AttributeEnum) 34: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum)(35): {
+                case (XmlManagedMsg.AttributeEnum) 35: {
                     return new XmlRootAttribute("App_CloudStorageOperationResp") {
                         Namespace = "",
                         IsNullable = false
@@ -716,13 +716,13 @@ namespace AppDataContract
                 {
                     if (fieldId == 14154084) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(37):
+                            case (XmlManagedMsg.AttributeEnum) 37:
                             {
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = XmlSchemaForm.Unqualified
                                 };
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -732,11 +732,11 @@ namespace AppDataContract
                     }
                     if (fieldId == 3153284) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -750,11 +750,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 7830667) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -769,13 +769,13 @@ namespace AppDataContract
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum)(39): {
+                case (XmlManagedMsg.AttributeEnum) 39: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum)(34): {
+                case (XmlManagedMsg.AttributeEnum) 34: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum)(35): {
+                case (XmlManagedMsg.AttributeEnum) 35: {
                     return new XmlRootAttribute("App_AddEventData") {
                         Namespace = "",
                         IsNullable = false
@@ -935,11 +935,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 633272) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -953,11 +953,11 @@ namespace AppDataContract
                 {
                     if (fieldId == 13245048) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(36):
+                            case (XmlManagedMsg.AttributeEnum) 36:
                             {
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -972,13 +972,13 @@ namespace AppDataContract
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum)(39): {
+                case (XmlManagedMsg.AttributeEnum) 39: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum)(34): {
+                case (XmlManagedMsg.AttributeEnum) 34: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum)(35): {
+                case (XmlManagedMsg.AttributeEnum) 35: {
                     return new XmlRootAttribute("App_JobCompanyMapping") {
                         Namespace = "",
                         IsNullable = false
@@ -1189,15 +1189,15 @@ namespace AppDataContract
                 {
                     if (fieldId == 4692475) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(37):  {
+                            case (XmlManagedMsg.AttributeEnum) 37:  {
                                 return new System.Xml.Serialization.XmlElementAttribute("jobList") {
                                     Form = XmlSchemaForm.Unqualified
                                 };
                             }
-                            case (XmlManagedMsg.AttributeEnum)(25):  {
+                            case (XmlManagedMsg.AttributeEnum) 25:  {
                                 return new XmlManagedMsg.ListAttribute("AppMsg.JobCompanyMapping");
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -1211,15 +1211,15 @@ namespace AppDataContract
                 {
                     if (fieldId == 9920289) {
                         switch (attributeName) {
-                            case (XmlManagedMsg.AttributeEnum)(37):  {
+                            case (XmlManagedMsg.AttributeEnum) 37:  {
                                 return new System.Xml.Serialization.XmlElementAttribute("entityList") {
                                     Form = XmlSchemaForm.Unqualified
                                 };
                             }
-                            case (XmlManagedMsg.AttributeEnum)(25):  {
+                            case (XmlManagedMsg.AttributeEnum) 25:  {
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
                             }
-                            case (XmlManagedMsg.AttributeEnum)(40): {
+                            case (XmlManagedMsg.AttributeEnum) 40: {
                                return new XmlManagedMsg.IMWSDataMember();
                             }
                             default: {
@@ -1234,13 +1234,13 @@ namespace AppDataContract
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (XmlManagedMsg.AttributeEnum)(39): {
+                case (XmlManagedMsg.AttributeEnum) 39: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
-                case (XmlManagedMsg.AttributeEnum)(34): {
+                case (XmlManagedMsg.AttributeEnum) 34: {
                     return new System.SerializableAttribute();
                 }
-                case (XmlManagedMsg.AttributeEnum)(35): {
+                case (XmlManagedMsg.AttributeEnum) 35: {
                     return new XmlRootAttribute("App_CompanyEntityMapping") {
                         Namespace = "",
                         IsNullable = false

@@ -82,7 +82,7 @@ namespace AppDataContract
 		/// The encryption type is kept apart from the token bytes. It starts at 0, and setting it
 		/// does not mark apiToken as specified.
 		/// </summary>
-		private int apiTokenFieldEncryptionType = ( int )0;
+		private int apiTokenFieldEncryptionType = 0;
 
 		/// <summary>
 		/// This has no XmlAttribute or DataMember and is not part of getAllFields, so it is not
@@ -973,7 +973,7 @@ namespace AppDataContract
 		/// This is initialised to true rather than the bool default of false, so a new mapping
 		/// reads as auto-managed.
 		/// </summary>
-		private bool autoManagedSQLWarehouseField = ( bool )true;
+		private bool autoManagedSQLWarehouseField = true;
 		public bool autoManagedSQLWarehouseFieldSpecified = false;
 
 		public bool isautoManagedSQLWarehouseSet

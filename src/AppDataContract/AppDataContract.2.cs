@@ -132,7 +132,7 @@ namespace AppDataContract {
             // matching its last digit.
             switch (fieldId % 10) {
                 case 3:
-                    if ((fieldId == (int)13077953)) {
+                    if ((fieldId == 13077953)) {
                         // When the member is null, a fresh empty object is handed back with false,
                         // so the caller always receives a non-null value but is told not to emit
                         // it.
@@ -149,7 +149,7 @@ namespace AppDataContract {
                         }
                     }
                     else {
-                        if ((fieldId == (int)10496413)) {
+                        if ((fieldId == 10496413)) {
                             if ((this.jiraAppProps == null)) {
                                 fieldValue = new JiraAppBrowseProperties();
                                 return false;
@@ -164,7 +164,7 @@ namespace AppDataContract {
                         }
                     }
                 case 7:
-                    if ((fieldId == (int)13165967)) {
+                    if ((fieldId == 13165967)) {
                         if ((this.cloudAppInstanceProps == null)) {
                             fieldValue = new CloudAppsInstance();
                             return false;
@@ -178,7 +178,7 @@ namespace AppDataContract {
                         return false;
                     }
                 case 9:
-                    if ((fieldId == (int)1479829)) {
+                    if ((fieldId == 1479829)) {
                         if ((this.instance == null)) {
                             fieldValue = new CvEntitiesDataContract.InstanceEntity();
                             return false;
@@ -204,22 +204,22 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
                 case 3:
-                    if ((fieldId == (int)13077953)) {
+                    if ((fieldId == 13077953)) {
                         this.gitAppProps = ((GitAppBrowseProperties)(fieldValue));
                     }
                     else {
-                        if ((fieldId == (int)10496413)) {
+                        if ((fieldId == 10496413)) {
                             this.jiraAppProps = ((JiraAppBrowseProperties)(fieldValue));
                         }
                     }
                     return;
                 case 7:
-                    if ((fieldId == (int)13165967)) {
+                    if ((fieldId == 13165967)) {
                         this.cloudAppInstanceProps = ((CloudAppsInstance)(fieldValue));
                     }
                     return;
                 case 9:
-                    if ((fieldId == (int)1479829)) {
+                    if ((fieldId == 1479829)) {
                         this.instance = ((CvEntitiesDataContract.InstanceEntity)(fieldValue));
                     }
                     return;
@@ -255,7 +255,7 @@ namespace AppDataContract {
                 case "jiraAppProps":
                     return 10496413;
                 default:
-                    return (int)0;
+                    return 0;
             }
         }
         
@@ -266,11 +266,11 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 3:
-                    if ((fieldId == (int)13077953)) {
+                    if ((fieldId == 13077953)) {
                         return new XmlManagedMsg.Fdef("gitAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, 13077953, false, false);
                     }
                     else {
-                        if ((fieldId == (int)10496413)) {
+                        if ((fieldId == 10496413)) {
                             return new XmlManagedMsg.Fdef("jiraAppProps", XmlManagedMsg.PrimitiveType.INSTANCE, 10496413, false, false);
                         }
                         else {
@@ -278,14 +278,14 @@ namespace AppDataContract {
                         }
                     }
                 case 7:
-                    if ((fieldId == (int)13165967)) {
+                    if ((fieldId == 13165967)) {
                         return new XmlManagedMsg.Fdef("cloudAppInstanceProps", XmlManagedMsg.PrimitiveType.INSTANCE, 13165967, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
-                    if ((fieldId == (int)1479829)) {
+                    if ((fieldId == 1479829)) {
                         return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.INSTANCE, 1479829, false, false);
                     }
                     else {
@@ -318,7 +318,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 3:
-                    if ((fieldId == (int)13077953)) {
+                    if ((fieldId == 13077953)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 System.Xml.Serialization.XmlElementAttribute attr = new System.Xml.Serialization.XmlElementAttribute();
@@ -331,7 +331,7 @@ namespace AppDataContract {
                         }
                     }
                     else {
-                        if ((fieldId == (int)10496413)) {
+                        if ((fieldId == 10496413)) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                     System.Xml.Serialization.XmlElementAttribute attr = new System.Xml.Serialization.XmlElementAttribute();
@@ -348,7 +348,7 @@ namespace AppDataContract {
                         }
                     }
                 case 7:
-                    if ((fieldId == (int)13165967)) {
+                    if ((fieldId == 13165967)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 System.Xml.Serialization.XmlElementAttribute attr = new System.Xml.Serialization.XmlElementAttribute();
@@ -364,7 +364,7 @@ namespace AppDataContract {
                         return null;
                     }
                 case 9:
-                    if ((fieldId == (int)1479829)) {
+                    if ((fieldId == 1479829)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 System.Xml.Serialization.XmlElementAttribute attr = new System.Xml.Serialization.XmlElementAttribute();
@@ -474,7 +474,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
                 case 1:
-                    if ((fieldId == (int)12335291)) {
+                    if ((fieldId == 12335291)) {
                         // An enum value always exists, so it is returned as is and only
                         // opTypeFieldSpecified tells whether it was assigned. Before assignment
                         // this is the enum's default value.
@@ -485,7 +485,7 @@ namespace AppDataContract {
                         return false;
                     }
                 case 5:
-                    if ((fieldId == (int)8171405)) {
+                    if ((fieldId == 8171405)) {
                         if ((this.nameValues == null)) {
                             // A null list comes back as a new empty list with false, so callers
                             // may iterate over it without a null check.
@@ -508,12 +508,12 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
                 case 1:
-                    if ((fieldId == (int)12335291)) {
+                    if ((fieldId == 12335291)) {
                         this.opType = ((ListOperationType)(fieldValue));
                     }
                     return;
                 case 5:
-                    if ((fieldId == (int)8171405)) {
+                    if ((fieldId == 8171405)) {
                         // The list passed in is stored by reference, not copied, so later changes
                         // the caller makes to it show up in this message.
                         this.nameValues = ((System.Collections.Generic.List<NameValueMap>)(fieldValue));
@@ -531,7 +531,7 @@ namespace AppDataContract {
         public override object getElementInstance(int fieldId) {
             switch ((fieldId % 10)) {
                 case 5:
-                    if ((fieldId == (int)8171405)) {
+                    if ((fieldId == 8171405)) {
                         return new NameValueMap();
                     }
                     else {
@@ -549,14 +549,14 @@ namespace AppDataContract {
                 case "opType":
                     return 12335291;
                 default:
-                    return (int)0;
+                    return 0;
             }
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 1:
-                    if ((fieldId == (int)12335291)) {
+                    if ((fieldId == 12335291)) {
                         // The two trailing flags differ from nameValues: opType is false/true
                         // while nameValues is true/false. The true on nameValues goes with the
                         // list field. These pairs must match those in getAllFields.
@@ -566,7 +566,7 @@ namespace AppDataContract {
                         return null;
                     }
                 case 5:
-                    if ((fieldId == (int)8171405)) {
+                    if ((fieldId == 8171405)) {
                         return new XmlManagedMsg.Fdef("nameValues", XmlManagedMsg.PrimitiveType.INSTANCE, 8171405, true, false);
                     }
                     else {
@@ -591,7 +591,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 1:
-                    if ((fieldId == (int)12335291)) {
+                    if ((fieldId == 12335291)) {
                         switch (attributeName) {
                             // opType answers only to XMLATTRIBUTE and never to XMLELEMENT, in
                             // keeping with the XmlAttributeAttribute on the property.
@@ -608,7 +608,7 @@ namespace AppDataContract {
                         return null;
                     }
                 case 5:
-                    if ((fieldId == (int)8171405)) {
+                    if ((fieldId == 8171405)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 // The explicit element name "nameValues" matches the name given in

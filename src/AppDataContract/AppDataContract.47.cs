@@ -250,51 +250,51 @@ namespace AppDataContract {
             // specified. An unknown id leaves fieldValue untouched and returns false.
             switch(fieldId%10) {
               case 0 :
-                if (fieldId == ((int)(4439880))) {
+                if (fieldId == 4439880) {
                     fieldValue = totalRunningTime;
                     return totalRunningTimeFieldSpecified;
                 }
                 break;
               case 1 :
-                if (fieldId == ((int)(15504361))) {
+                if (fieldId == 15504361) {
                     fieldValue = restartable;
                     return restartableFieldSpecified;
                 }
-                else if (fieldId == ((int)(4946071))) {
+                else if (fieldId == 4946071) {
                     fieldValue = jobType;
                     return jobTypeFieldSpecified;
                 }
                 break;
               case 2 :
-                if (fieldId == ((int)(1460502))) {
+                if (fieldId == 1460502) {
                     fieldValue = killRunningJobWhenTotalRunningTimeExpires;
                     return killRunningJobWhenTotalRunningTimeExpiresFieldSpecified;
                 }
                 break;
               case 3 :
-                if (fieldId == ((int)(10470123))) {
+                if (fieldId == 10470123) {
                     fieldValue = enableTotalRunningTime;
                     return enableTotalRunningTimeFieldSpecified;
                 }
                 break;
               case 4 :
-                if (fieldId == ((int)(4473794))) {
+                if (fieldId == 4473794) {
                     fieldValue = jobTypeName;
                     return jobTypeNameFieldSpecified;
                 }
                 break;
               case 7 :
-                if (fieldId == ((int)(5197737))) {
+                if (fieldId == 5197737) {
                     fieldValue = preemptable;
                     return preemptableFieldSpecified;
                 }
                 break;
               case 8 :
-                if (fieldId == ((int)(756168))) {
+                if (fieldId == 756168) {
                     fieldValue = maxRestarts;
                     return maxRestartsFieldSpecified;
                 }
-                else if (fieldId == ((int)(13692518))) {
+                else if (fieldId == 13692518) {
                     fieldValue = restartIntervalInMinutes;
                     return restartIntervalInMinutesFieldSpecified;
                 }
@@ -312,43 +312,43 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
               case 0 :
-                if (fieldId == ((int)(4439880))) {
+                if (fieldId == 4439880) {
                     totalRunningTime = (uint)(fieldValue);
                 }
                 break;
               case 1 :
-                if (fieldId == ((int)(15504361))) {
+                if (fieldId == 15504361) {
                     restartable = (bool)(fieldValue);
                 }
-                else if (fieldId == ((int)(4946071))) {
+                else if (fieldId == 4946071) {
                     jobType = (uint)(fieldValue);
                 }
                 break;
               case 2 :
-                if (fieldId == ((int)(1460502))) {
+                if (fieldId == 1460502) {
                     killRunningJobWhenTotalRunningTimeExpires = (bool)(fieldValue);
                 }
                 break;
               case 3 :
-                if (fieldId == ((int)(10470123))) {
+                if (fieldId == 10470123) {
                     enableTotalRunningTime = (bool)(fieldValue);
                 }
                 break;
               case 4 :
-                if (fieldId == ((int)(4473794))) {
+                if (fieldId == 4473794) {
                     jobTypeName = (string)(fieldValue);
                 }
                 break;
               case 7 :
-                if (fieldId == ((int)(5197737))) {
+                if (fieldId == 5197737) {
                     preemptable = (bool)(fieldValue);
                 }
                 break;
               case 8 :
-                if (fieldId == ((int)(756168))) {
+                if (fieldId == 756168) {
                     maxRestarts = (uint)(fieldValue);
                 }
-                else if (fieldId == ((int)(13692518))) {
+                else if (fieldId == 13692518) {
                     restartIntervalInMinutes = (uint)(fieldValue);
                 }
                 break;
@@ -373,15 +373,15 @@ namespace AppDataContract {
         /// </summary>
         public override int getNameToFieldId(String fieldName) {
             switch(fieldName) {
-                    case "killRunningJobWhenTotalRunningTimeExpires": return ((int)(1460502));
-                    case "maxRestarts": return ((int)(756168));
-                    case "enableTotalRunningTime": return ((int)(10470123));
-                    case "restartable": return ((int)(15504361));
-                    case "jobTypeName": return ((int)(4473794));
-                    case "restartIntervalInMinutes": return ((int)(13692518));
-                    case "preemptable": return ((int)(5197737));
-                    case "totalRunningTime": return ((int)(4439880));
-                    case "jobType": return ((int)(4946071));
+                    case "killRunningJobWhenTotalRunningTimeExpires": return 1460502;
+                    case "maxRestarts": return 756168;
+                    case "enableTotalRunningTime": return 10470123;
+                    case "restartable": return 15504361;
+                    case "jobTypeName": return 4473794;
+                    case "restartIntervalInMinutes": return 13692518;
+                    case "preemptable": return 5197737;
+                    case "totalRunningTime": return 4439880;
+                    case "jobType": return 4946071;
                     default: return 0;
             }
         }
@@ -552,7 +552,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId%10) {
               case 2 :
-                if (fieldId == ((int)(9265782))) {
+                if (fieldId == 9265782) {
                     if (jobTypeRestartSettingList == null) {
                         fieldValue = new System.Collections.Generic.List<JobTypeRestartSetting>();
                         return false;
@@ -562,7 +562,7 @@ namespace AppDataContract {
                 }
                 break;
               case 8 :
-                if (fieldId == ((int)(4660358))) {
+                if (fieldId == 4660358) {
                     fieldValue = startPhaseRetryIntervalInMinutes;
                     return startPhaseRetryIntervalInMinutesFieldSpecified;
                 }
@@ -575,7 +575,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
               case 2 :
-                if (fieldId == ((int)(9265782))) {
+                if (fieldId == 9265782) {
                     // The list is taken by reference, not copied, so later changes by the caller
                     // show up in this message. The value must be a List of JobTypeRestartSetting
                     // or null; any other type throws.
@@ -583,7 +583,7 @@ namespace AppDataContract {
                 }
                 break;
               case 8 :
-                if (fieldId == ((int)(4660358))) {
+                if (fieldId == 4660358) {
                     startPhaseRetryIntervalInMinutes = (uint)(fieldValue);
                 }
                 break;
@@ -597,15 +597,15 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch(fieldId%10) {
-                case 2 : if (fieldId == ((int)(9265782))) { return new AppDataContract.JobTypeRestartSetting(); } break;
+                case 2 : if (fieldId == 9265782) { return new AppDataContract.JobTypeRestartSetting(); } break;
             };
             return null;
         }
 
         public override int getNameToFieldId(String fieldName) {
             switch(fieldName) {
-                    case "startPhaseRetryIntervalInMinutes": return ((int)(4660358));
-                    case "jobTypeRestartSettingList": return ((int)(9265782));
+                    case "startPhaseRetryIntervalInMinutes": return 4660358;
+                    case "jobTypeRestartSettingList": return 9265782;
                     default: return 0;
             }
         }
@@ -748,19 +748,19 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId%10) {
               case 2 :
-                if (fieldId == ((int)(15885652))) {
+                if (fieldId == 15885652) {
                     fieldValue = protectionTimeInMinutes;
                     return protectionTimeInMinutesFieldSpecified;
                 }
                 break;
               case 4 :
-                if (fieldId == ((int)(11112984))) {
+                if (fieldId == 11112984) {
                     fieldValue = recoveryTimeInMinutes;
                     return recoveryTimeInMinutesFieldSpecified;
                 }
                 break;
               case 8 :
-                if (fieldId == ((int)(13920418))) {
+                if (fieldId == 13920418) {
                     if (agentTypeEntity == null) {
                         fieldValue = new CvEntitiesDataContract.AgentTypeEntity();
                         return false;
@@ -777,17 +777,17 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId%10) {
               case 2 :
-                if (fieldId == ((int)(15885652))) {
+                if (fieldId == 15885652) {
                     protectionTimeInMinutes = (uint)(fieldValue);
                 }
                 break;
               case 4 :
-                if (fieldId == ((int)(11112984))) {
+                if (fieldId == 11112984) {
                     recoveryTimeInMinutes = (uint)(fieldValue);
                 }
                 break;
               case 8 :
-                if (fieldId == ((int)(13920418))) {
+                if (fieldId == 13920418) {
                     // A null is accepted here and still marks agentTypeEntity as specified. Any
                     // other type than AgentTypeEntity throws on the cast.
                     agentTypeEntity = (CvEntitiesDataContract.AgentTypeEntity)(fieldValue);
@@ -808,9 +808,9 @@ namespace AppDataContract {
 
         public override int getNameToFieldId(String fieldName) {
             switch(fieldName) {
-                    case "recoveryTimeInMinutes": return ((int)(11112984));
-                    case "agentTypeEntity": return ((int)(13920418));
-                    case "protectionTimeInMinutes": return ((int)(15885652));
+                    case "recoveryTimeInMinutes": return 11112984;
+                    case "agentTypeEntity": return 13920418;
+                    case "protectionTimeInMinutes": return 15885652;
                     default: return 0;
             }
         }

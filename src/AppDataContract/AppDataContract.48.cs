@@ -130,9 +130,9 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-            case (2) : 
+            case 2 : 
                 switch (fieldId) {
-                case (1495662) : 
+                case 1495662 : 
                     // When the member is null, an empty CommCellEntity is handed back so the
                     // caller never receives null, and false marks it as absent.
                     if (null == this.commcell) {
@@ -148,9 +148,9 @@ namespace AppDataContract {
                 // Never reached, because every inner case returns; it only satisfies the shape of
                 // the outer switch.
                 break;
-            case (3) : 
+            case 3 : 
                 switch (fieldId) {
-                case (3973233) : 
+                case 3973233 : 
                     // Boxes the current bool even if it was never set. The caller must check the
                     // returned flag to know whether the false is real.
                     fieldValue = this.includeAutoCreated;
@@ -159,9 +159,9 @@ namespace AppDataContract {
                 default : return false;
                 }
                 break;
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (14220294) : 
+                case 14220294 : 
                     if (null == this.filterOptions) {
                         fieldValue = new ListOptions (); 
                         return false;
@@ -173,9 +173,9 @@ namespace AppDataContract {
                 default : return false;
                 }
                 break;
-            case (9) : 
+            case 9 : 
                 switch (fieldId) {
-                case (8473729) : 
+                case 8473729 : 
                     // 8473729 % 10 = 9, which is why container is handled under case 9.
                     if (null == this.container) {
                         fieldValue = new CvEntitiesDataContract.ContainerEntity (); 
@@ -199,18 +199,18 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-            case (2) : 
+            case 2 : 
                 switch (fieldId) {
-                case (1495662) : 
+                case 1495662 : 
                     this.commcell  = (CvEntitiesDataContract.CommCellEntity) fieldValue;
                     break;
     
                 default : break;
                 }
                 break;
-            case (3) : 
+            case 3 : 
                 switch (fieldId) {
-                case (3973233) : 
+                case 3973233 : 
                     // Unboxing cast: a null fieldValue throws NullReferenceException, while the
                     // reference-typed members above accept null.
                     this.includeAutoCreated = (bool) fieldValue;
@@ -219,18 +219,18 @@ namespace AppDataContract {
                 default : break;
                 }
                 break;
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (14220294) : 
+                case 14220294 : 
                     this.filterOptions = (ListOptions) fieldValue;
                     break;
     
                 default : break;
                 }
                 break;
-            case (9) : 
+            case 9 : 
                 switch (fieldId) {
-                case (8473729) : 
+                case 8473729 : 
                     this.container = (CvEntitiesDataContract.ContainerEntity) fieldValue;
                     break;
     
@@ -274,33 +274,33 @@ namespace AppDataContract {
         /// </summary>
         public override Fdef getFieldDef (int fieldId) {
             switch (fieldId % 10) {
-            case (2) : 
+            case 2 : 
                 switch (fieldId) {
-                case (1495662) : 
+                case 1495662 : 
                     return new Fdef ("commcell", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 1495662, false, false);
     
                 default : return null;
                 }
                 break;
-            case (3) : 
+            case 3 : 
                 switch (fieldId) {
-                case (3973233) : 
+                case 3973233 : 
                     return new Fdef ("includeAutoCreated", XmlManagedMsg.PrimitiveType.TYPEBOOL, 3973233, false, false);
     
                 default : return null;
                 }
                 break;
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (14220294) : 
+                case 14220294 : 
                     return new Fdef ("filterOptions", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 14220294, false, false);
     
                 default : return null;
                 }
                 break;
-            case (9) : 
+            case 9 : 
                 switch (fieldId) {
-                case (8473729) : 
+                case 8473729 : 
                     return new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 8473729, false, false);
     
                 default : return null;
@@ -329,9 +329,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-            case (2) : 
+            case 2 : 
                 switch (fieldId) {
-                case (1495662) : 
+                case 1495662 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                        case (AttributeEnum.USER2) : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
@@ -341,9 +341,9 @@ namespace AppDataContract {
                 default : return null;
                 }
                 break;
-            case (3) : 
+            case 3 : 
                 switch (fieldId) {
-                case (3973233) : 
+                case 3973233 : 
                     switch (attributeName) {
                     // includeAutoCreated reports XMLATTRIBUTE, not XMLELEMENT, which matches its
                     // [XmlAttribute] declaration. Asking for XMLELEMENT on this field returns
@@ -356,9 +356,9 @@ namespace AppDataContract {
                 default : return null;
                 }
                 break;
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (14220294) : 
+                case 14220294 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                        case (AttributeEnum.USER2) : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
@@ -368,9 +368,9 @@ namespace AppDataContract {
                 default : return null;
                 }
                 break;
-            case (9) : 
+            case 9 : 
                 switch (fieldId) {
-                case (8473729) : 
+                case 8473729 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                        case (AttributeEnum.USER2) : return (XmlManagedMsg.IMWSDataMember) new XmlManagedMsg.IMWSDataMember() {};
@@ -459,9 +459,9 @@ namespace AppDataContract {
         }
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11027474) : 
+                case 11027474 : 
                     // A null list comes back as a new empty List<ContainerDetails> together with
                     // false. The caller therefore sees the same empty list whether the member was
                     // null or was never sent.
@@ -482,9 +482,9 @@ namespace AppDataContract {
         }
         public override void setFieldValue (int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11027474) : 
+                case 11027474 : 
                     // The cast needs an actual List<ContainerDetails>. Any other collection type
                     // throws InvalidCastException.
                     this.containers  = (List<ContainerDetails>) fieldValue;
@@ -502,9 +502,9 @@ namespace AppDataContract {
         /// </summary>
         public override Object getElementInstance (int fieldId) {
             switch (fieldId % 10) {
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11027474) : 
+                case 11027474 : 
                     return new ContainerDetails ();
     
                 default : return null;
@@ -523,9 +523,9 @@ namespace AppDataContract {
         }
         public override Fdef getFieldDef (int fieldId) {
             switch (fieldId % 10) {
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11027474) : 
+                case 11027474 : 
                     // The true argument is what sets this field apart from the scalar members,
                     // matching its list type.
                     return new Fdef ("containers", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 11027474, true, false);
@@ -544,9 +544,9 @@ namespace AppDataContract {
         }
         public override System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11027474) : 
+                case 11027474 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute("containers") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                            // The element type given here, AppMsg.ContainerDetails, differs from

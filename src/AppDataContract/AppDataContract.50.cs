@@ -279,21 +279,21 @@ namespace AppDataContract {
                 case 1: 
                     if (fieldId == 1929061) 
                     {
-                        return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((1929061)), false, false);
+                        return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1929061, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 10466967) 
                     {
-                        return new XmlManagedMsg.Fdef("thumbprint", XmlManagedMsg.PrimitiveType.BYTES_TYPE, ((10466967)), false, false);
+                        return new XmlManagedMsg.Fdef("thumbprint", XmlManagedMsg.PrimitiveType.BYTES_TYPE, 10466967, false, false);
                     }
                     if (fieldId == 12057227) 
                     {
-                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((12057227)), false, false);
+                        return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12057227, false, false);
                     }
                     if (fieldId == 9819147) 
                     {
-                        return new XmlManagedMsg.Fdef("applicationPassword", XmlManagedMsg.PrimitiveType.BYTES_TYPE, ((9819147)), false, false);
+                        return new XmlManagedMsg.Fdef("applicationPassword", XmlManagedMsg.PrimitiveType.BYTES_TYPE, 9819147, false, false);
                     }
                     return null;
                 default:
@@ -309,10 +309,10 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((1929061)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("thumbprint", XmlManagedMsg.PrimitiveType.BYTES_TYPE, ((10466967)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((12057227)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("applicationPassword", XmlManagedMsg.PrimitiveType.BYTES_TYPE, ((9819147)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.STRING_TYPE, 1929061, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("thumbprint", XmlManagedMsg.PrimitiveType.BYTES_TYPE, 10466967, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12057227, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("applicationPassword", XmlManagedMsg.PrimitiveType.BYTES_TYPE, 9819147, false, false));
             return fieldDefs;
         }
 
@@ -506,7 +506,7 @@ namespace AppDataContract {
                 case 1: 
                     if (fieldId == 8143311) 
                     {
-                        return new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((8143311)), false, false);
+                        return new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.STRING_TYPE, 8143311, false, false);
                     }
                     return null;
                 default:
@@ -517,7 +517,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((8143311)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.STRING_TYPE, 8143311, false, false));
             return fieldDefs;
         }
 
@@ -660,7 +660,7 @@ namespace AppDataContract {
                 case 1: 
                     if (fieldId == 11371771) 
                     {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((11371771)), false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11371771, false, false);
                     }
                     return null;
                 default:
@@ -671,7 +671,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((11371771)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11371771, false, false));
             return fieldDefs;
         }
 
@@ -876,13 +876,13 @@ namespace AppDataContract {
                 case 5: 
                     if (fieldId == 2800385) 
                     {
-                        return new XmlManagedMsg.Fdef("useSSH", XmlManagedMsg.PrimitiveType.BOOL_TYPE, ((2800385)), false, false);
+                        return new XmlManagedMsg.Fdef("useSSH", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 2800385, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 12733239) 
                     {
-                        return new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.BYTES_TYPE, ((12733239)), false, false);
+                        return new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.BYTES_TYPE, 12733239, false, false);
                     }
                     return null;
                 default:
@@ -893,8 +893,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.BYTES_TYPE, ((12733239)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("useSSH", XmlManagedMsg.PrimitiveType.BOOL_TYPE, ((2800385)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.BYTES_TYPE, 12733239, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("useSSH", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 2800385, false, false));
             return fieldDefs;
         }
 
@@ -1135,19 +1135,19 @@ namespace AppDataContract {
                 case 2: 
                     if (fieldId == 11981982) 
                     {
-                        return new XmlManagedMsg.Fdef("rbacUserNamespace", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((11981982)), false, false);
+                        return new XmlManagedMsg.Fdef("rbacUserNamespace", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11981982, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 15697184) 
                     {
-                        return new XmlManagedMsg.Fdef("apiEndpointUrl", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((15697184)), false, false);
+                        return new XmlManagedMsg.Fdef("apiEndpointUrl", XmlManagedMsg.PrimitiveType.STRING_TYPE, 15697184, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 12850777) 
                     {
-                        return new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((12850777)), false, false);
+                        return new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12850777, false, false);
                     }
                     return null;
                 default:
@@ -1162,9 +1162,9 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("rbacUserNamespace", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((11981982)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((12850777)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("apiEndpointUrl", XmlManagedMsg.PrimitiveType.STRING_TYPE, ((15697184)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("rbacUserNamespace", XmlManagedMsg.PrimitiveType.STRING_TYPE, 11981982, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.STRING_TYPE, 12850777, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("apiEndpointUrl", XmlManagedMsg.PrimitiveType.STRING_TYPE, 15697184, false, false));
             return fieldDefs;
         }
 

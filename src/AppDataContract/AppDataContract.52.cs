@@ -300,20 +300,20 @@ namespace AppDataContract
 			{
 				// nodesList
 				case "nodesList":
-					return (13334255);
+					return 13334255;
 				// metadataCollections
 				case "metadataCollections":
-					return (11456230);
+					return 11456230;
 				// dataCollections
 				case "dataCollections":
-					return (5721995);
+					return 5721995;
 				// genericResp
 				case "genericResp":
-					return (8984135);
+					return 8984135;
 			}
 			// The ids here must equal the case labels used in every other switch of this class, or
 			// a name-based lookup reaches no field.
-			return (0);
+			return 0;
 		}
 
 		// field definition by field ID
@@ -608,12 +608,12 @@ namespace AppDataContract
 			{
 				// name
 				case "name":
-					return (3373707);
+					return 3373707;
 				// value
 				case "value":
-					return (11309425);
+					return 11309425;
 			}
-			return (0);
+			return 0;
 		}
 
 		// field definition by field ID
@@ -827,9 +827,9 @@ namespace AppDataContract
 			{
 				// globalParams
 				case "globalParams":
-					return (8545033);
+					return 8545033;
 			}
-			return (0);
+			return 0;
 		}
 
 		// field definition by field ID
@@ -1071,12 +1071,12 @@ namespace AppDataContract
 			{
 				// globalParams
 				case "globalParams":
-					return (8545033);
+					return 8545033;
 				// error
 				case "error":
-					return (12898824);
+					return 12898824;
 			}
-			return (0);
+			return 0;
 		}
 
 		// field definition by field ID
@@ -1295,9 +1295,9 @@ namespace AppDataContract
 			{
 				// globalParams
 				case "globalParams":
-					return (8545033);
+					return 8545033;
 			}
-			return (0);
+			return 0;
 		}
 
 		// field definition by field ID

@@ -73,7 +73,7 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef () {
             // The id value is used exactly as written and is not computed from the name.
-            return new XmlManagedMsg.Cdef ("RC", "AppDataContract", (int) 503319089);
+            return new XmlManagedMsg.Cdef ("RC", "AppDataContract", 503319089);
         }
         
         /// <summary>
@@ -88,7 +88,7 @@ namespace AppDataContract {
             case 5:
                 switch (fieldId) {
                 case 3355:
-                    fieldValue = (object) id;
+                    fieldValue = id;
                     // The return value reports whether the field was ever assigned, not whether it
                     // holds a non-default value. An id that was never set still writes 0 into
                     // fieldValue and returns false.
@@ -100,7 +100,7 @@ namespace AppDataContract {
             case 9:
                 switch (fieldId) {
                 case 3649:
-                    fieldValue = (object) rs;
+                    fieldValue = rs;
                     // If rs was assigned null, this returns null with true, because the setter
                     // marks the field as specified whatever value it receives.
                     return rsFieldSpecified;
@@ -308,7 +308,7 @@ namespace AppDataContract {
         /// recognised.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef () {
-            return new XmlManagedMsg.Cdef ("GetCloudVendorsReq", "AppDataContract", (int) 506008178);
+            return new XmlManagedMsg.Cdef ("GetCloudVendorsReq", "AppDataContract", 506008178);
         }
         
         /// <summary>
@@ -321,7 +321,7 @@ namespace AppDataContract {
                 case 13515525:
                     // The enum value is boxed here, and an unset field still yields the default
                     // LockType value.
-                    fieldValue = (object) lockType;
+                    fieldValue = lockType;
                     return lockTypeFieldSpecified;
                 default:
                     break;
@@ -493,7 +493,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef () {
-            return new XmlManagedMsg.Cdef ("GetCloudVendorsResp", "AppDataContract", (int) 519650428);
+            return new XmlManagedMsg.Cdef ("GetCloudVendorsResp", "AppDataContract", 519650428);
         }
         
         /// <summary>
@@ -766,7 +766,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef () {
-            return new XmlManagedMsg.Cdef ("GS", "AppDataContract", (int) 503318764);
+            return new XmlManagedMsg.Cdef ("GS", "AppDataContract", 503318764);
         }
         
         /// <summary>
@@ -778,7 +778,7 @@ namespace AppDataContract {
             case 0:
                 switch (fieldId) {
                 case 110:
-                    fieldValue = (object) n;
+                    fieldValue = n;
                     return nFieldSpecified;
                 default:
                     break;
@@ -802,7 +802,7 @@ namespace AppDataContract {
             case 8:
                 switch (fieldId) {
                 case 118:
-                    fieldValue = (object) v;
+                    fieldValue = v;
                     return vFieldSpecified;
                 default:
                     break;
@@ -1033,7 +1033,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef () {
-            return new XmlManagedMsg.Cdef ("GranularRegistry", "AppDataContract", (int) 506456029);
+            return new XmlManagedMsg.Cdef ("GranularRegistry", "AppDataContract", 506456029);
         }
         
         /// <summary>

@@ -401,46 +401,46 @@ namespace AppDataContract {
                 case 1:
                     switch (fieldId) {
                         case 15285791:
-                            return new XmlManagedMsg.Fdef ("getResponseForGCM", XmlManagedMsg.PrimitiveType.BooleanType, ((15285791)), false, false);
+                            return new XmlManagedMsg.Fdef ("getResponseForGCM", XmlManagedMsg.PrimitiveType.BooleanType, 15285791, false, false);
                         default:
                             return null;
                     }
                 case 2:
                     switch (fieldId) {
                         case 14273882:
-                            return new XmlManagedMsg.Fdef ("commcellUniqueId", XmlManagedMsg.PrimitiveType.Int32Type, ((14273882)), false, false);
+                            return new XmlManagedMsg.Fdef ("commcellUniqueId", XmlManagedMsg.PrimitiveType.Int32Type, 14273882, false, false);
                         case 15319412:
-                            return new XmlManagedMsg.Fdef ("userGroup", XmlManagedMsg.PrimitiveType.ClassType, ((15319412)), false, false);
+                            return new XmlManagedMsg.Fdef ("userGroup", XmlManagedMsg.PrimitiveType.ClassType, 15319412, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 16410024:
-                            return new XmlManagedMsg.Fdef ("search", XmlManagedMsg.PrimitiveType.StringType, ((16410024)), false, false);
+                            return new XmlManagedMsg.Fdef ("search", XmlManagedMsg.PrimitiveType.StringType, 16410024, false, false);
                         default:
                             return null;
                     }
                 case 5:
                     switch (fieldId) {
                         case 621315:
-                            return new XmlManagedMsg.Fdef ("getActiveManagementEnabledCommcells", XmlManagedMsg.PrimitiveType.BooleanType, ((621315)), false, false);
+                            return new XmlManagedMsg.Fdef ("getActiveManagementEnabledCommcells", XmlManagedMsg.PrimitiveType.BooleanType, 621315, false, false);
                         case 3115185:
-                            return new XmlManagedMsg.Fdef ("commcellGroup", XmlManagedMsg.PrimitiveType.ClassType, ((3115185)), false, false);
+                            return new XmlManagedMsg.Fdef ("commcellGroup", XmlManagedMsg.PrimitiveType.ClassType, 3115185, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 3599307:
-                            return new XmlManagedMsg.Fdef ("user", XmlManagedMsg.PrimitiveType.ClassType, ((3599307)), false, false);
+                            return new XmlManagedMsg.Fdef ("user", XmlManagedMsg.PrimitiveType.ClassType, 3599307, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 10111578:
-                            return new XmlManagedMsg.Fdef ("pagingInfo", XmlManagedMsg.PrimitiveType.ClassType, ((10111578)), false, false);
+                            return new XmlManagedMsg.Fdef ("pagingInfo", XmlManagedMsg.PrimitiveType.ClassType, 10111578, false, false);
                         default:
                             return null;
                     }
@@ -455,14 +455,14 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef> ();
-            fields.Add (new XmlManagedMsg.Fdef ("search", XmlManagedMsg.PrimitiveType.StringType, ((16410024)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("commcellUniqueId", XmlManagedMsg.PrimitiveType.Int32Type, ((14273882)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("getResponseForGCM", XmlManagedMsg.PrimitiveType.BooleanType, ((15285791)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("getActiveManagementEnabledCommcells", XmlManagedMsg.PrimitiveType.BooleanType, ((621315)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("pagingInfo", XmlManagedMsg.PrimitiveType.ClassType, ((10111578)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("user", XmlManagedMsg.PrimitiveType.ClassType, ((3599307)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("userGroup", XmlManagedMsg.PrimitiveType.ClassType, ((15319412)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("commcellGroup", XmlManagedMsg.PrimitiveType.ClassType, ((3115185)), false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("search", XmlManagedMsg.PrimitiveType.StringType, 16410024, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("commcellUniqueId", XmlManagedMsg.PrimitiveType.Int32Type, 14273882, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("getResponseForGCM", XmlManagedMsg.PrimitiveType.BooleanType, 15285791, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("getActiveManagementEnabledCommcells", XmlManagedMsg.PrimitiveType.BooleanType, 621315, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("pagingInfo", XmlManagedMsg.PrimitiveType.ClassType, 10111578, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("user", XmlManagedMsg.PrimitiveType.ClassType, 3599307, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("userGroup", XmlManagedMsg.PrimitiveType.ClassType, 15319412, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("commcellGroup", XmlManagedMsg.PrimitiveType.ClassType, 3115185, false, false));
             return fields;
         }
         /// <summary>
@@ -686,7 +686,7 @@ namespace AppDataContract {
             switch (x) {
                 case 7:
                     if ((fieldId == 12149417)) {
-                        return new XmlManagedMsg.Fdef ("mediaSpaceLeft", XmlManagedMsg.PrimitiveType.Int64Type, ((12149417)), false, false);
+                        return new XmlManagedMsg.Fdef ("mediaSpaceLeft", XmlManagedMsg.PrimitiveType.Int64Type, 12149417, false, false);
                     }
                     break;
             }
@@ -694,7 +694,7 @@ namespace AppDataContract {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef> ();
-            fields.Add (new XmlManagedMsg.Fdef ("mediaSpaceLeft", XmlManagedMsg.PrimitiveType.Int64Type, ((12149417)), false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("mediaSpaceLeft", XmlManagedMsg.PrimitiveType.Int64Type, 12149417, false, false));
             return fields;
         }
         /// <summary>
@@ -944,28 +944,28 @@ namespace AppDataContract {
                 case 0:
                     switch (fieldId) {
                         case 2192500:
-                            return new XmlManagedMsg.Fdef ("AWS_ACCESS_KEY_ID", XmlManagedMsg.PrimitiveType.StringType, ((2192500)), false, false);
+                            return new XmlManagedMsg.Fdef ("AWS_ACCESS_KEY_ID", XmlManagedMsg.PrimitiveType.StringType, 2192500, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 7710903:
-                            return new XmlManagedMsg.Fdef ("AWS_ENDPOINT", XmlManagedMsg.PrimitiveType.StringType, ((7710903)), false, false);
+                            return new XmlManagedMsg.Fdef ("AWS_ENDPOINT", XmlManagedMsg.PrimitiveType.StringType, 7710903, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 2761244:
-                            return new XmlManagedMsg.Fdef ("expirationTime", XmlManagedMsg.PrimitiveType.ClassType, ((2761244)), false, false);
+                            return new XmlManagedMsg.Fdef ("expirationTime", XmlManagedMsg.PrimitiveType.ClassType, 2761244, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 7796977:
-                            return new XmlManagedMsg.Fdef ("AWS_SECRET_ACCESS_KEY", XmlManagedMsg.PrimitiveType.StringType, ((7796977)), false, false);
+                            return new XmlManagedMsg.Fdef ("AWS_SECRET_ACCESS_KEY", XmlManagedMsg.PrimitiveType.StringType, 7796977, false, false);
                         default:
                             return null;
                     }
@@ -979,10 +979,10 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields () {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef> ();
-            fields.Add (new XmlManagedMsg.Fdef ("AWS_ENDPOINT", XmlManagedMsg.PrimitiveType.StringType, ((7710903)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("AWS_ACCESS_KEY_ID", XmlManagedMsg.PrimitiveType.StringType, ((2192500)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("AWS_SECRET_ACCESS_KEY", XmlManagedMsg.PrimitiveType.StringType, ((7796977)), false, false));
-            fields.Add (new XmlManagedMsg.Fdef ("expirationTime", XmlManagedMsg.PrimitiveType.ClassType, ((2761244)), false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("AWS_ENDPOINT", XmlManagedMsg.PrimitiveType.StringType, 7710903, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("AWS_ACCESS_KEY_ID", XmlManagedMsg.PrimitiveType.StringType, 2192500, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("AWS_SECRET_ACCESS_KEY", XmlManagedMsg.PrimitiveType.StringType, 7796977, false, false));
+            fields.Add (new XmlManagedMsg.Fdef ("expirationTime", XmlManagedMsg.PrimitiveType.ClassType, 2761244, false, false));
             return fields;
         }
         /// <summary>

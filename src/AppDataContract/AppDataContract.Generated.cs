@@ -74,7 +74,7 @@ namespace AppDataContract {
                         // usable object but treats the field as not set, even if null was assigned
                         // explicitly and the flag is true.
                         if ((object)this.dbProxyClientList == null) { fieldValue = new System.Collections.Generic.List<AppDataContract.DBProxyClient>(); return false; }
-                        fieldValue = (object)this.dbProxyClientList;
+                        fieldValue = this.dbProxyClientList;
                         // Returns the flag rather than true, so an empty list that was assigned is
                         // still reported as present.
                         return this.dbProxyClientListFieldSpecified;
@@ -282,7 +282,7 @@ namespace AppDataContract {
                         // A missing response yields a new empty GenericResp and false, so readers
                         // never receive null but still see the field as unset.
                         if ((object)this.response == null) { fieldValue = new GenericResp(); return false; }
-                        fieldValue = (object)this.response;
+                        fieldValue = this.response;
                         return this.responseFieldSpecified;
                     }
                     return false;
@@ -290,7 +290,7 @@ namespace AppDataContract {
                     if (  fieldId == 3706809)
                     {
                         if ((object)this.dbProxyClientList == null) { fieldValue = new System.Collections.Generic.List<AppDataContract.DBProxyClient>(); return false; }
-                        fieldValue = (object)this.dbProxyClientList;
+                        fieldValue = this.dbProxyClientList;
                         return this.dbProxyClientListFieldSpecified;
                     }
                     return false;
@@ -476,7 +476,7 @@ namespace AppDataContract {
                     {
                         // There is no null check because an enum always holds some value. The
                         // Specified flag alone tells whether the value was set.
-                        fieldValue = (object)this.clientType;
+                        fieldValue = this.clientType;
                         return this.clientTypeFieldSpecified;
                     }
                     return false;
@@ -643,7 +643,7 @@ namespace AppDataContract {
                 case 6:
                     if (  fieldId == 6472866)
                     {
-                        fieldValue = (object)this.vendorType;
+                        fieldValue = this.vendorType;
                         return this.vendorTypeFieldSpecified;
                     }
                     return false;
@@ -655,7 +655,7 @@ namespace AppDataContract {
                         // A missing instance is replaced by an empty InstanceEntity and reported
                         // as unset.
                         if ((object)this.instance == null) { fieldValue = new CvEntitiesDataContract.InstanceEntity(); return false; }
-                        fieldValue = (object)this.instance;
+                        fieldValue = this.instance;
                         return this.instanceFieldSpecified;
                     }
                     return false;
@@ -822,7 +822,7 @@ namespace AppDataContract {
                     {
                         // The enum's default value is returned when status was never set. Callers
                         // must rely on the returned flag and not on the value itself.
-                        fieldValue = (object)this.status;
+                        fieldValue = this.status;
                         return this.statusFieldSpecified;
                     }
                     return false;
@@ -962,7 +962,7 @@ namespace AppDataContract {
                         // A missing clientProperties becomes an empty ClientInfo, and the field is
                         // reported as unset.
                         if ((object)this.clientProperties == null) { fieldValue = new ClientInfo(); return false; }
-                        fieldValue = (object)this.clientProperties;
+                        fieldValue = this.clientProperties;
                         return this.clientPropertiesFieldSpecified;
                     }
                     return false;
@@ -1103,7 +1103,7 @@ namespace AppDataContract {
                         // A missing group becomes an empty ServerGroup, and the field is reported
                         // as unset.
                         if ((object)this.groups == null) { fieldValue = new ServerGroup(); return false; }
-                        fieldValue = (object)this.groups;
+                        fieldValue = this.groups;
                         return this.groupsFieldSpecified;
                     }
                     return false;

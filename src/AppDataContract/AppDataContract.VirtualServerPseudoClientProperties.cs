@@ -773,11 +773,11 @@ namespace AppDataContract
                     {
                         if ((fieldId == 13107640))
                         {
-                            return new Fdef("scaleProfileTags", PrimitiveType.primList, ((13107640)), true, false);
+                            return new Fdef("scaleProfileTags", PrimitiveType.primList, 13107640, true, false);
                         }
                         if ((fieldId == 203480))
                         {
-                            return new Fdef("appTypes", PrimitiveType.primList, ((203480)), true, false);
+                            return new Fdef("appTypes", PrimitiveType.primList, 203480, true, false);
                         }
                         return null;
                     }
@@ -785,11 +785,11 @@ namespace AppDataContract
                     {
                         if ((fieldId == 5701101))
                         {
-                            return new Fdef("cloudAppInstanceInfoList", PrimitiveType.primList, ((5701101)), true, false);
+                            return new Fdef("cloudAppInstanceInfoList", PrimitiveType.primList, 5701101, true, false);
                         }
                         if ((fieldId == 11467541))
                         {
-                            return new Fdef("managementVersion", PrimitiveType.primString, ((11467541)), false, false);
+                            return new Fdef("managementVersion", PrimitiveType.primString, 11467541, false, false);
                         }
                         return null;
                     }
@@ -797,11 +797,11 @@ namespace AppDataContract
                     {
                         if ((fieldId == 4174413))
                         {
-                            return new Fdef("enableCloudConfigProtection", PrimitiveType.primBool, ((4174413)), false, false);
+                            return new Fdef("enableCloudConfigProtection", PrimitiveType.primBool, 4174413, false, false);
                         }
                         if ((fieldId == 15258933))
                         {
-                            return new Fdef("indexingV2Enabled", PrimitiveType.primBool, ((15258933)), false, false);
+                            return new Fdef("indexingV2Enabled", PrimitiveType.primBool, 15258933, false, false);
                         }
                         return null;
                     }
@@ -809,14 +809,14 @@ namespace AppDataContract
                     {
                         if ((fieldId == 4441734))
                         {
-                            return new Fdef("createdForLiftr", PrimitiveType.primBool, ((4441734)), false, false);
+                            return new Fdef("createdForLiftr", PrimitiveType.primBool, 4441734, false, false);
                         }
                         if ((fieldId == 14513754))
                         {
                             // Single nested objects such as cloudConfigInstanceInfo are described
                             // as primList but with false in the fourth position. That combination
                             // separates them from the true list fields.
-                            return new Fdef("cloudConfigInstanceInfo", PrimitiveType.primList, ((14513754)), false, false);
+                            return new Fdef("cloudConfigInstanceInfo", PrimitiveType.primList, 14513754, false, false);
                         }
                         return null;
                     }
@@ -824,7 +824,7 @@ namespace AppDataContract
                     {
                         if ((fieldId == 12722225))
                         {
-                            return new Fdef("virtualServerInstanceInfo", PrimitiveType.primList, ((12722225)), false, false);
+                            return new Fdef("virtualServerInstanceInfo", PrimitiveType.primList, 12722225, false, false);
                         }
                         return null;
                     }
@@ -832,7 +832,7 @@ namespace AppDataContract
                     {
                         if ((fieldId == 9598066))
                         {
-                            return new Fdef("allowEmptyMemberServers", PrimitiveType.primBool, ((9598066)), false, false);
+                            return new Fdef("allowEmptyMemberServers", PrimitiveType.primBool, 9598066, false, false);
                         }
                         return null;
                     }
@@ -840,11 +840,11 @@ namespace AppDataContract
                     {
                         if ((fieldId == 8966107))
                         {
-                            return new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.primBool, ((8966107)), false, false);
+                            return new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.primBool, 8966107, false, false);
                         }
                         if ((fieldId == 6475687))
                         {
-                            return new Fdef("vmBackupInfo", PrimitiveType.primList, ((6475687)), false, false);
+                            return new Fdef("vmBackupInfo", PrimitiveType.primList, 6475687, false, false);
                         }
                         return null;
                     }
@@ -864,18 +864,18 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fields = new System.Collections.Generic.List<Fdef>();
-            fields.Add(new Fdef("allowEmptyMemberServers", PrimitiveType.primBool, ((9598066)), false, false));
-            fields.Add(new Fdef("enableCloudConfigProtection", PrimitiveType.primBool, ((4174413)), false, false));
-            fields.Add(new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.primBool, ((8966107)), false, false));
-            fields.Add(new Fdef("createdForLiftr", PrimitiveType.primBool, ((4441734)), false, false));
-            fields.Add(new Fdef("managementVersion", PrimitiveType.primString, ((11467541)), false, false));
-            fields.Add(new Fdef("indexingV2Enabled", PrimitiveType.primBool, ((15258933)), false, false));
-            fields.Add(new Fdef("scaleProfileTags", PrimitiveType.primList, ((13107640)), true, false));
-            fields.Add(new Fdef("virtualServerInstanceInfo", PrimitiveType.primList, ((12722225)), false, false));
-            fields.Add(new Fdef("vmBackupInfo", PrimitiveType.primList, ((6475687)), false, false));
-            fields.Add(new Fdef("cloudConfigInstanceInfo", PrimitiveType.primList, ((14513754)), false, false));
-            fields.Add(new Fdef("appTypes", PrimitiveType.primList, ((203480)), true, false));
-            fields.Add(new Fdef("cloudAppInstanceInfoList", PrimitiveType.primList, ((5701101)), true, false));
+            fields.Add(new Fdef("allowEmptyMemberServers", PrimitiveType.primBool, 9598066, false, false));
+            fields.Add(new Fdef("enableCloudConfigProtection", PrimitiveType.primBool, 4174413, false, false));
+            fields.Add(new Fdef("isElasticComputeOnTenantInfra", PrimitiveType.primBool, 8966107, false, false));
+            fields.Add(new Fdef("createdForLiftr", PrimitiveType.primBool, 4441734, false, false));
+            fields.Add(new Fdef("managementVersion", PrimitiveType.primString, 11467541, false, false));
+            fields.Add(new Fdef("indexingV2Enabled", PrimitiveType.primBool, 15258933, false, false));
+            fields.Add(new Fdef("scaleProfileTags", PrimitiveType.primList, 13107640, true, false));
+            fields.Add(new Fdef("virtualServerInstanceInfo", PrimitiveType.primList, 12722225, false, false));
+            fields.Add(new Fdef("vmBackupInfo", PrimitiveType.primList, 6475687, false, false));
+            fields.Add(new Fdef("cloudConfigInstanceInfo", PrimitiveType.primList, 14513754, false, false));
+            fields.Add(new Fdef("appTypes", PrimitiveType.primList, 203480, true, false));
+            fields.Add(new Fdef("cloudAppInstanceInfoList", PrimitiveType.primList, 5701101, true, false));
             return fields;
         }
 

@@ -483,7 +483,7 @@ namespace AppDataContract {
         /// stay equal on every side that exchanges this message.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SqlClientInfo", "AppDataContract", (int)518213479);
+            return new XmlManagedMsg.Cdef("SqlClientInfo", "AppDataContract", 518213479);
         }
 
         /// <summary>
@@ -521,7 +521,7 @@ namespace AppDataContract {
                         case 16180761:
                             // Value-type fields are boxed, so the caller must unbox with the exact
                             // type (int, ulong, bool or SQLClientType) shown here.
-                            fieldValue = ((object)(this.idxV2));
+                            fieldValue = this.idxV2;
                             return this.idxV2FieldSpecified;
                         default:
                             return false;
@@ -529,7 +529,7 @@ namespace AppDataContract {
                 case 2:
                     switch (fieldId) {
                         case 97502:
-                            fieldValue = ((object)(this.cId));
+                            fieldValue = this.cId;
                             return this.cIdFieldSpecified;
                         default:
                             return false;
@@ -537,7 +537,7 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case 9908193:
-                            fieldValue = ((object)(this.vClient));
+                            fieldValue = this.vClient;
                             return this.vClientFieldSpecified;
                         default:
                             return false;
@@ -554,7 +554,7 @@ namespace AppDataContract {
                             fieldValue = this.tzone;
                             return this.tzoneFieldSpecified;
                         case 13488114:
-                            fieldValue = ((object)(this.status));
+                            fieldValue = this.status;
                             return this.statusFieldSpecified;
                         default:
                             return false;
@@ -562,7 +562,7 @@ namespace AppDataContract {
                 case 5:
                     switch (fieldId) {
                         case 13627015:
-                            fieldValue = ((object)(this.flags));
+                            fieldValue = this.flags;
                             return this.flagsFieldSpecified;
                         default:
                             return false;
@@ -584,7 +584,7 @@ namespace AppDataContract {
                             fieldValue = this.jobR;
                             return this.jobRFieldSpecified;
                         case 10164797:
-                            fieldValue = ((object)(this.cType));
+                            fieldValue = this.cType;
                             return this.cTypeFieldSpecified;
                         default:
                             return false;
@@ -595,10 +595,10 @@ namespace AppDataContract {
                             fieldValue = this.spVersion;
                             return this.spVersionFieldSpecified;
                         case 14941429:
-                            fieldValue = ((object)(this.idxV2Sql));
+                            fieldValue = this.idxV2Sql;
                             return this.idxV2SqlFieldSpecified;
                         case 13519409:
-                            fieldValue = ((object)(this.tzName));
+                            fieldValue = this.tzName;
                             return this.tzNameFieldSpecified;
                         default:
                             return false;
@@ -789,13 +789,13 @@ namespace AppDataContract {
                         case 6336611:
                             // The only descriptor with the list flag set; its element type comes
                             // from getElementInstance.
-                            return new XmlManagedMsg.Fdef("SqlInstance", ((XmlManagedMsg.PrimitiveType)(13)), ((6336611)), true, false);
+                            return new XmlManagedMsg.Fdef("SqlInstance", ((XmlManagedMsg.PrimitiveType) 13), 6336611, true, false);
                         case 2872941:
-                            return new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType)(8)), ((2872941)), false, false);
+                            return new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType) 8), 2872941, false, false);
                         case 14903951:
-                            return new XmlManagedMsg.Fdef("osName", ((XmlManagedMsg.PrimitiveType)(8)), ((14903951)), false, false);
+                            return new XmlManagedMsg.Fdef("osName", ((XmlManagedMsg.PrimitiveType) 8), 14903951, false, false);
                         case 16180761:
-                            return new XmlManagedMsg.Fdef("idxV2", ((XmlManagedMsg.PrimitiveType)(1)), ((16180761)), false, false);
+                            return new XmlManagedMsg.Fdef("idxV2", ((XmlManagedMsg.PrimitiveType) 1), 16180761, false, false);
                         default:
                             return null;
                     }
@@ -803,66 +803,66 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 97502:
                             // cId is the only ulong field and the only one with type code 4.
-                            return new XmlManagedMsg.Fdef("cId", ((XmlManagedMsg.PrimitiveType)(4)), ((97502)), false, false);
+                            return new XmlManagedMsg.Fdef("cId", ((XmlManagedMsg.PrimitiveType) 4), 97502, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 9908193:
-                            return new XmlManagedMsg.Fdef("vClient", ((XmlManagedMsg.PrimitiveType)(1)), ((9908193)), false, false);
+                            return new XmlManagedMsg.Fdef("vClient", ((XmlManagedMsg.PrimitiveType) 1), 9908193, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 9962894:
-                            return new XmlManagedMsg.Fdef("cName", ((XmlManagedMsg.PrimitiveType)(8)), ((9962894)), false, false);
+                            return new XmlManagedMsg.Fdef("cName", ((XmlManagedMsg.PrimitiveType) 8), 9962894, false, false);
                         case 15105854:
-                            return new XmlManagedMsg.Fdef("osType", ((XmlManagedMsg.PrimitiveType)(8)), ((15105854)), false, false);
+                            return new XmlManagedMsg.Fdef("osType", ((XmlManagedMsg.PrimitiveType) 8), 15105854, false, false);
                         case 10209824:
-                            return new XmlManagedMsg.Fdef("tzone", ((XmlManagedMsg.PrimitiveType)(8)), ((10209824)), false, false);
+                            return new XmlManagedMsg.Fdef("tzone", ((XmlManagedMsg.PrimitiveType) 8), 10209824, false, false);
                         case 13488114:
-                            return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(1)), ((13488114)), false, false);
+                            return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 1), 13488114, false, false);
                         default:
                             return null;
                     }
                 case 5:
                     switch (fieldId) {
                         case 13627015:
-                            return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(1)), ((13627015)), false, false);
+                            return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType) 1), 13627015, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 2439016:
-                            return new XmlManagedMsg.Fdef("clientSP", ((XmlManagedMsg.PrimitiveType)(8)), ((2439016)), false, false);
+                            return new XmlManagedMsg.Fdef("clientSP", ((XmlManagedMsg.PrimitiveType) 8), 2439016, false, false);
                         case 3208616:
-                            return new XmlManagedMsg.Fdef("host", ((XmlManagedMsg.PrimitiveType)(8)), ((3208616)), false, false);
+                            return new XmlManagedMsg.Fdef("host", ((XmlManagedMsg.PrimitiveType) 8), 3208616, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 3267637:
-                            return new XmlManagedMsg.Fdef("jobR", ((XmlManagedMsg.PrimitiveType)(8)), ((3267637)), false, false);
+                            return new XmlManagedMsg.Fdef("jobR", ((XmlManagedMsg.PrimitiveType) 8), 3267637, false, false);
                         case 10164797:
                             // cType has type code 17 and is the only field whose last flag is
                             // true, matching its enum type.
-                            return new XmlManagedMsg.Fdef("cType", ((XmlManagedMsg.PrimitiveType)(17)), ((10164797)), false, true);
+                            return new XmlManagedMsg.Fdef("cType", ((XmlManagedMsg.PrimitiveType) 17), 10164797, false, true);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 7287739:
-                            return new XmlManagedMsg.Fdef("spVersion", ((XmlManagedMsg.PrimitiveType)(8)), ((7287739)), false, false);
+                            return new XmlManagedMsg.Fdef("spVersion", ((XmlManagedMsg.PrimitiveType) 8), 7287739, false, false);
                         case 14941429:
                             // idxV2Sql is the only bool field and the only one with type code 11.
-                            return new XmlManagedMsg.Fdef("idxV2Sql", ((XmlManagedMsg.PrimitiveType)(11)), ((14941429)), false, false);
+                            return new XmlManagedMsg.Fdef("idxV2Sql", ((XmlManagedMsg.PrimitiveType) 11), 14941429, false, false);
                         case 13519409:
-                            return new XmlManagedMsg.Fdef("tzName", ((XmlManagedMsg.PrimitiveType)(1)), ((13519409)), false, false);
+                            return new XmlManagedMsg.Fdef("tzName", ((XmlManagedMsg.PrimitiveType) 1), 13519409, false, false);
                         default:
                             return null;
                     }
@@ -879,25 +879,25 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> r = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            r.Add(new XmlManagedMsg.Fdef("jobR", ((XmlManagedMsg.PrimitiveType)(8)), ((3267637)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("cType", ((XmlManagedMsg.PrimitiveType)(17)), ((10164797)), false, true));
-            r.Add(new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType)(8)), ((2872941)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(1)), ((13627015)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("osName", ((XmlManagedMsg.PrimitiveType)(8)), ((14903951)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("clientSP", ((XmlManagedMsg.PrimitiveType)(8)), ((2439016)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("idxV2", ((XmlManagedMsg.PrimitiveType)(1)), ((16180761)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("spVersion", ((XmlManagedMsg.PrimitiveType)(8)), ((7287739)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("cName", ((XmlManagedMsg.PrimitiveType)(8)), ((9962894)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("vClient", ((XmlManagedMsg.PrimitiveType)(1)), ((9908193)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("idxV2Sql", ((XmlManagedMsg.PrimitiveType)(11)), ((14941429)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("host", ((XmlManagedMsg.PrimitiveType)(8)), ((3208616)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("osType", ((XmlManagedMsg.PrimitiveType)(8)), ((15105854)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("tzone", ((XmlManagedMsg.PrimitiveType)(8)), ((10209824)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("cId", ((XmlManagedMsg.PrimitiveType)(4)), ((97502)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(1)), ((13488114)), false, false));
-            r.Add(new XmlManagedMsg.Fdef("tzName", ((XmlManagedMsg.PrimitiveType)(1)), ((13519409)), false, false));
+            r.Add(new XmlManagedMsg.Fdef("jobR", ((XmlManagedMsg.PrimitiveType) 8), 3267637, false, false));
+            r.Add(new XmlManagedMsg.Fdef("cType", ((XmlManagedMsg.PrimitiveType) 17), 10164797, false, true));
+            r.Add(new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType) 8), 2872941, false, false));
+            r.Add(new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType) 1), 13627015, false, false));
+            r.Add(new XmlManagedMsg.Fdef("osName", ((XmlManagedMsg.PrimitiveType) 8), 14903951, false, false));
+            r.Add(new XmlManagedMsg.Fdef("clientSP", ((XmlManagedMsg.PrimitiveType) 8), 2439016, false, false));
+            r.Add(new XmlManagedMsg.Fdef("idxV2", ((XmlManagedMsg.PrimitiveType) 1), 16180761, false, false));
+            r.Add(new XmlManagedMsg.Fdef("spVersion", ((XmlManagedMsg.PrimitiveType) 8), 7287739, false, false));
+            r.Add(new XmlManagedMsg.Fdef("cName", ((XmlManagedMsg.PrimitiveType) 8), 9962894, false, false));
+            r.Add(new XmlManagedMsg.Fdef("vClient", ((XmlManagedMsg.PrimitiveType) 1), 9908193, false, false));
+            r.Add(new XmlManagedMsg.Fdef("idxV2Sql", ((XmlManagedMsg.PrimitiveType) 11), 14941429, false, false));
+            r.Add(new XmlManagedMsg.Fdef("host", ((XmlManagedMsg.PrimitiveType) 8), 3208616, false, false));
+            r.Add(new XmlManagedMsg.Fdef("osType", ((XmlManagedMsg.PrimitiveType) 8), 15105854, false, false));
+            r.Add(new XmlManagedMsg.Fdef("tzone", ((XmlManagedMsg.PrimitiveType) 8), 10209824, false, false));
+            r.Add(new XmlManagedMsg.Fdef("cId", ((XmlManagedMsg.PrimitiveType) 4), 97502, false, false));
+            r.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 1), 13488114, false, false));
+            r.Add(new XmlManagedMsg.Fdef("tzName", ((XmlManagedMsg.PrimitiveType) 1), 13519409, false, false));
             // The list field is added after all attribute fields.
-            r.Add(new XmlManagedMsg.Fdef("SqlInstance", ((XmlManagedMsg.PrimitiveType)(13)), ((6336611)), true, false));
+            r.Add(new XmlManagedMsg.Fdef("SqlInstance", ((XmlManagedMsg.PrimitiveType) 13), 6336611, true, false));
             return r;
         }
 

@@ -203,17 +203,17 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 2606190)) {
-                        return new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType)(8)), 2606190, false, false);
+                        return new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType) 8), 2606190, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1135157)) {
-                        return new XmlManagedMsg.Fdef("adAccountName", ((XmlManagedMsg.PrimitiveType)(8)), 1135157, false, false);
+                        return new XmlManagedMsg.Fdef("adAccountName", ((XmlManagedMsg.PrimitiveType) 8), 1135157, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3744508)) {
-                        return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false);
                     }
                     return null;
                 default:
@@ -227,9 +227,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("adAccountName", ((XmlManagedMsg.PrimitiveType)(8)), 1135157, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType)(8)), 2606190, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("adAccountName", ((XmlManagedMsg.PrimitiveType) 8), 1135157, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType) 8), 2606190, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false));
             return allFields;
         }
         
@@ -454,17 +454,17 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 2606190)) {
-                        return new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType)(8)), 2606190, false, false);
+                        return new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType) 8), 2606190, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1135157)) {
-                        return new XmlManagedMsg.Fdef("adAccountName", ((XmlManagedMsg.PrimitiveType)(8)), 1135157, false, false);
+                        return new XmlManagedMsg.Fdef("adAccountName", ((XmlManagedMsg.PrimitiveType) 8), 1135157, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3744508)) {
-                        return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false);
+                        return new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false);
                     }
                     return null;
                 default:
@@ -474,9 +474,9 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("adAccountName", ((XmlManagedMsg.PrimitiveType)(8)), 1135157, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType)(8)), 2606190, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType)(13)), 3744508, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("adAccountName", ((XmlManagedMsg.PrimitiveType) 8), 1135157, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("serverName", ((XmlManagedMsg.PrimitiveType) 8), 2606190, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("credentials", ((XmlManagedMsg.PrimitiveType) 13), 3744508, false, false));
             return allFields;
         }
         
@@ -847,10 +847,10 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 8430584)) {
-                        return new XmlManagedMsg.Fdef("mgmtCredential", ((XmlManagedMsg.PrimitiveType)(13)), 8430584, false, false);
+                        return new XmlManagedMsg.Fdef("mgmtCredential", ((XmlManagedMsg.PrimitiveType) 13), 8430584, false, false);
                     }
                     if ((fieldId == 16063704)) {
-                        return new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType)(8)), 16063704, false, false);
+                        return new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType) 8), 16063704, false, false);
                     }
                     return null;
                 case 6:
@@ -858,23 +858,23 @@ namespace AppDataContract {
                         // The final true flag is set only for this enum field, and type code 17 is
                         // also unique to it. Both must stay identical to the matching entry in
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("s3CompatibleVendorType", ((XmlManagedMsg.PrimitiveType)(17)), 6812886, false, true);
+                        return new XmlManagedMsg.Fdef("s3CompatibleVendorType", ((XmlManagedMsg.PrimitiveType) 17), 6812886, false, true);
                     }
                     if ((fieldId == 11974606)) {
-                        return new XmlManagedMsg.Fdef("enableManagementIntegration", ((XmlManagedMsg.PrimitiveType)(11)), 11974606, false, false);
+                        return new XmlManagedMsg.Fdef("enableManagementIntegration", ((XmlManagedMsg.PrimitiveType) 11), 11974606, false, false);
                     }
                     if ((fieldId == 7943396)) {
-                        return new XmlManagedMsg.Fdef("useIamRole", ((XmlManagedMsg.PrimitiveType)(11)), 7943396, false, false);
+                        return new XmlManagedMsg.Fdef("useIamRole", ((XmlManagedMsg.PrimitiveType) 11), 7943396, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 8164007)) {
-                        return new XmlManagedMsg.Fdef("hostURL", ((XmlManagedMsg.PrimitiveType)(8)), 8164007, false, false);
+                        return new XmlManagedMsg.Fdef("hostURL", ((XmlManagedMsg.PrimitiveType) 8), 8164007, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3556908)) {
-                        return new XmlManagedMsg.Fdef("managementURL", ((XmlManagedMsg.PrimitiveType)(8)), 3556908, false, false);
+                        return new XmlManagedMsg.Fdef("managementURL", ((XmlManagedMsg.PrimitiveType) 8), 3556908, false, false);
                     }
                     return null;
                 default:
@@ -886,13 +886,13 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The list order differs from the declaration order, with mgmtCredential placed last.
             // Whatever consumes this list gets the fields in this order.
-            allFields.Add(new XmlManagedMsg.Fdef("s3CompatibleVendorType", ((XmlManagedMsg.PrimitiveType)(17)), 6812886, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("enableManagementIntegration", ((XmlManagedMsg.PrimitiveType)(11)), 11974606, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("managementURL", ((XmlManagedMsg.PrimitiveType)(8)), 3556908, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("hostURL", ((XmlManagedMsg.PrimitiveType)(8)), 8164007, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("useIamRole", ((XmlManagedMsg.PrimitiveType)(11)), 7943396, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType)(8)), 16063704, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("mgmtCredential", ((XmlManagedMsg.PrimitiveType)(13)), 8430584, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("s3CompatibleVendorType", ((XmlManagedMsg.PrimitiveType) 17), 6812886, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("enableManagementIntegration", ((XmlManagedMsg.PrimitiveType) 11), 11974606, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("managementURL", ((XmlManagedMsg.PrimitiveType) 8), 3556908, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("hostURL", ((XmlManagedMsg.PrimitiveType) 8), 8164007, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("useIamRole", ((XmlManagedMsg.PrimitiveType) 11), 7943396, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType) 8), 16063704, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mgmtCredential", ((XmlManagedMsg.PrimitiveType) 13), 8430584, false, false));
             return allFields;
         }
         

@@ -113,7 +113,7 @@ namespace AppDataContract {
         switch (field_id) {
             case 9: {
                 if ((fieldId == 15850669)) {
-                    return new Fdef("subclientIds", PrimitiveType.Int, ((15850669)), true, false);
+                    return new Fdef("subclientIds", PrimitiveType.Int, 15850669, true, false);
                 }
                 return null;
             }
@@ -125,7 +125,7 @@ namespace AppDataContract {
 
     public override List<Fdef> getAllFields() {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("subclientIds", PrimitiveType.Int, ((15850669)), true, false));
+        allFields.Add(new Fdef("subclientIds", PrimitiveType.Int, 15850669, true, false));
         return allFields;
     }
 

@@ -46,7 +46,7 @@ namespace AppDataContract {
             // response (11998273, last digit 3) and exchDb (2296566, last digit 6) are told apart
             // by the last digit first.
             switch (fieldId % 10) {
-                case (3) :
+                case 3 :
                     if (fieldId == 11998273) {
                         // When the response is null, a new empty GenericResp is returned with
                         // false, so the caller never gets null back.
@@ -60,7 +60,7 @@ namespace AppDataContract {
                         } // if
                     } // if
                     break ;
-                case (6) :
+                case 6 :
                     if (fieldId == 2296566) {
                         // A null list returns an empty list with false.
                         if (this.exchDb == null) {
@@ -80,13 +80,13 @@ namespace AppDataContract {
         override public void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (3) :
+                case 3 :
                     if (fieldId == 11998273) {
                         // The value must be a GenericResp or null, or the cast throws.
                         this.response = (GenericResp) fieldValue; // class
                     } // if
                     break ;
-                case (6) :
+                case 6 :
                     if (fieldId == 2296566) {
                         // The value must be a List<AdminConsoleExchDbClient> or null.
                         this.exchDb = (List<AdminConsoleExchDbClient>) fieldValue; // array
@@ -101,7 +101,7 @@ namespace AppDataContract {
         override public object getElementInstance(int fieldId)
         {
             switch (fieldId % 10) {
-                case (6) :
+                case 6 :
                     if (fieldId == 2296566) {
                         return new AdminConsoleExchDbClient(); // arrayType
                     } // if
@@ -124,12 +124,12 @@ namespace AppDataContract {
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (3) :
+                case 3 :
                     if (fieldId == 11998273) {
                         return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.ElementType, 11998273,false,false); // fields not a array
                     } // if
                     break ;
-                case (6) :
+                case 6 :
                     if (fieldId == 2296566) {
                         // Only exchDb is flagged as an array. response is a single element.
                         return new XmlManagedMsg.Fdef("exchDb", XmlManagedMsg.PrimitiveType.ElementType, 2296566,true,false); // fields is a array
@@ -157,7 +157,7 @@ namespace AppDataContract {
         override public System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (3) :
+                case 3 :
                     if (fieldId == 11998273) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
@@ -173,7 +173,7 @@ namespace AppDataContract {
                         } // switch
                     } // if
                     break ;
-                case (6) :
+                case 6 :
                     if (fieldId == 2296566) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.

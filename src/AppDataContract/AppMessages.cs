@@ -274,19 +274,19 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
             case "backupGateways":
-                return(12614289);
+                return 12614289;
             case "configMethod":
-                return(14108355);
+                return 14108355;
             case "sqlServerType":
-                return(12454283);
+                return 12454283;
             case "triggerDiscovery":
-                return(1982168);
+                return 1982168;
             case "client":
-                return(1242059);
+                return 1242059;
             case "filterInfo":
-                return(6891590);
+                return 6891590;
             }
-            return(0);
+            return 0;
         }
 
 
@@ -627,13 +627,13 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
             case "azureInventoryList":
-                return(13245899);
+                return 13245899;
             case "genericerror":
-                return(11228817);
+                return 11228817;
             case "sqlDiscoveredServer":
-                return(11803033);
+                return 11803033;
             }
-            return(0);
+            return 0;
         }
 
 
@@ -851,11 +851,11 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
             case "resourceGroups":
-                return(182146);
+                return 182146;
             case "locations":
-                return(10770270);
+                return 10770270;
             }
-            return(0);
+            return 0;
         }
 
 

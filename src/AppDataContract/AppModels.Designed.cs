@@ -266,14 +266,14 @@ public class ServiceAccountCreationReq : CSMessageBase {
         // for its own last digit.
         switch(fieldId%10)
         {
-            case (0):
+            case 0:
                 if (fieldId == (uint)14828190)
                 {
                     fieldValue = this.countOfServiceAccount;
                     return this.countOfServiceAccountFieldSpecified;
                 }
                 break;
-            case (1):
+            case 1:
                 if (fieldId == (uint)12335291)
                 {
                     fieldValue = this.opType;
@@ -290,21 +290,21 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     return this.serviceaccountpasswordFieldSpecified;
                 }
                 break;
-            case (2):
+            case 2:
                 if (fieldId == (uint)8329382)
                 {
                     fieldValue = this.subClientId;
                     return this.subClientIdFieldSpecified;
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == (uint)2880493)
                 {
                     fieldValue = this.environmentType;
                     return this.environmentTypeFieldSpecified;
                 }
                 break;
-            case (4):
+            case 4:
                 if (fieldId == (uint)13054214)
                 {
                     // A missing credential comes back as a fresh empty UserPassword with false, so
@@ -320,7 +320,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     return this.adminCredentialFieldSpecified;
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == (uint)13699227)
                 {
                     fieldValue = this.backupsetId;
@@ -332,7 +332,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     return this.saveToClientFieldSpecified;
                 }
                 break;
-            case (8):
+            case 8:
                 if (fieldId == (uint)4233348)
                 {
                     // Same rule as adminCredential: a null nested app gives a new empty instance
@@ -366,13 +366,13 @@ public class ServiceAccountCreationReq : CSMessageBase {
     {
         switch(fieldId%10)
         {
-            case (0):
+            case 0:
                 if(fieldId == (uint)14828190)
                 {
                     this.countOfServiceAccount = (int)fieldValue;
                 }
                 break;
-            case (1):
+            case 1:
                 if(fieldId == (uint)12335291)
                 {
                     this.opType = (AzureAdOperationType)fieldValue;
@@ -386,25 +386,25 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     this.serviceaccountpassword = (byte[])fieldValue;
                 }
                 break;
-            case (2):
+            case 2:
                 if(fieldId == (uint)8329382)
                 {
                     this.subClientId = (int)fieldValue;
                 }
                 break;
-            case (3):
+            case 3:
                 if(fieldId == (uint)2880493)
                 {
                     this.environmentType = (CommcellEnvironmentType)fieldValue;
                 }
                 break;
-            case (4):
+            case 4:
                 if(fieldId == (uint)13054214)
                 {
                     this.adminCredential = (CommonDataContract.UserPassword)fieldValue;
                 }
                 break;
-            case (7):
+            case 7:
                 if(fieldId == (uint)13699227)
                 {
                     this.backupsetId = (int)fieldValue;
@@ -414,7 +414,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     this.saveToClient = (bool)fieldValue;
                 }
                 break;
-            case (8):
+            case 8:
                 if(fieldId == (uint)4233348)
                 {
                     this.multiTenantAppDetails = (Office365AzureAdApp)fieldValue;
@@ -483,13 +483,13 @@ public class ServiceAccountCreationReq : CSMessageBase {
     {
         switch(fieldId%10)
         {
-            case (0):
+            case 0:
                 if (fieldId == (uint)14828190)
                 {
                     return new XmlManagedMsg.Fdef("countOfServiceAccount", PrimitiveType.INT32, 14828190, false, false);
                 }
                 break;
-            case (1):
+            case 1:
                 if (fieldId == (uint)12335291)
                 {
                     return new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, 12335291, false, true);
@@ -503,25 +503,25 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     return new XmlManagedMsg.Fdef("serviceaccountpassword", PrimitiveType.BYTEARRAY, 5513331, false, false);
                 }
                 break;
-            case (2):
+            case 2:
                 if (fieldId == (uint)8329382)
                 {
                     return new XmlManagedMsg.Fdef("subClientId", PrimitiveType.INT32, 8329382, false, false);
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == (uint)2880493)
                 {
                     return new XmlManagedMsg.Fdef("environmentType", PrimitiveType.ENUM, 2880493, false, true);
                 }
                 break;
-            case (4):
+            case 4:
                 if (fieldId == (uint)13054214)
                 {
                     return new XmlManagedMsg.Fdef("adminCredential", PrimitiveType.MESSAGE, 13054214, false, false);
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == (uint)13699227)
                 {
                     return new XmlManagedMsg.Fdef("backupsetId", PrimitiveType.INT32, 13699227, false, false);
@@ -531,7 +531,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     return new XmlManagedMsg.Fdef("saveToClient", PrimitiveType.BOOL, 8208067, false, false);
                 }
                 break;
-            case (8):
+            case 8:
                 if (fieldId == (uint)4233348)
                 {
                     return new XmlManagedMsg.Fdef("multiTenantAppDetails", PrimitiveType.MESSAGE, 4233348, false, false);
@@ -575,7 +575,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
     {
         switch (fieldId % 10)
         {
-            case (0):
+            case 0:
                 if (fieldId == (uint)14828190)
                 {
                     switch(attributeName)
@@ -586,7 +586,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     }
                 }
                 break;
-            case (1):
+            case 1:
                 if (fieldId == (uint)12335291)
                 {
                     switch(attributeName)
@@ -615,7 +615,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     }
                 }
                 break;
-            case (2):
+            case 2:
                 if (fieldId == (uint)8329382)
                 {
                     switch(attributeName)
@@ -626,7 +626,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     }
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == (uint)2880493)
                 {
                     switch(attributeName)
@@ -637,7 +637,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     }
                 }
                 break;
-            case (4):
+            case 4:
                 if (fieldId == (uint)13054214)
                 {
                     switch(attributeName)
@@ -648,7 +648,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     }
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == (uint)13699227)
                 {
                     switch(attributeName)
@@ -668,7 +668,7 @@ public class ServiceAccountCreationReq : CSMessageBase {
                     }
                 }
                 break;
-            case (8):
+            case 8:
                 if (fieldId == (uint)4233348)
                 {
                     switch(attributeName)
@@ -845,21 +845,21 @@ public class ServiceAccountCreationResp : CSMessageBase {
     {
         switch(fieldId%10)
         {
-            case (1):
+            case 1:
                 if (fieldId == (uint)12335291)
                 {
                     fieldValue = this.opType;
                     return this.opTypeFieldSpecified;
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == (uint)10268693)
                 {
                     fieldValue = this.errorCode;
                     return this.errorCodeFieldSpecified;
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == (uint)16277947)
                 {
                     // A null list comes back as a new empty list with false. The empty list is not
@@ -891,19 +891,19 @@ public class ServiceAccountCreationResp : CSMessageBase {
     {
         switch(fieldId%10)
         {
-            case (1):
+            case 1:
                 if(fieldId == (uint)12335291)
                 {
                     this.opType = (AzureAdOperationType)fieldValue;
                 }
                 break;
-            case (3):
+            case 3:
                 if(fieldId == (uint)10268693)
                 {
                     this.errorCode = (int)fieldValue;
                 }
                 break;
-            case (7):
+            case 7:
                 if(fieldId == (uint)16277947)
                 {
                     this.serviceAccounts = (System.Collections.Generic.List<CommonDataContract.UserPassword>)fieldValue;
@@ -924,7 +924,7 @@ public class ServiceAccountCreationResp : CSMessageBase {
     {
         switch(fieldId%10)
         {
-            case (7):
+            case 7:
                 if(fieldId == (uint)16277947)
                 {
                     return new CommonDataContract.UserPassword();
@@ -958,19 +958,19 @@ public class ServiceAccountCreationResp : CSMessageBase {
     {
         switch(fieldId%10)
         {
-            case (1):
+            case 1:
                 if (fieldId == (uint)12335291)
                 {
                     return new XmlManagedMsg.Fdef("opType", PrimitiveType.ENUM, 12335291, false, true);
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == (uint)10268693)
                 {
                     return new XmlManagedMsg.Fdef("errorCode", PrimitiveType.INT32, 10268693, false, false);
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == (uint)16277947)
                 {
                     // The fourth argument is true only for this list field, and false for every
@@ -999,7 +999,7 @@ public class ServiceAccountCreationResp : CSMessageBase {
     {
         switch (fieldId % 10)
         {
-            case (1):
+            case 1:
                 if (fieldId == (uint)12335291)
                 {
                     switch(attributeName)
@@ -1010,7 +1010,7 @@ public class ServiceAccountCreationResp : CSMessageBase {
                     }
                 }
                 break;
-            case (3):
+            case 3:
                 if (fieldId == (uint)10268693)
                 {
                     switch(attributeName)
@@ -1021,7 +1021,7 @@ public class ServiceAccountCreationResp : CSMessageBase {
                     }
                 }
                 break;
-            case (7):
+            case 7:
                 if (fieldId == (uint)16277947)
                 {
                     switch(attributeName)

@@ -146,21 +146,21 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
             case 4:
-               if (fieldId == (int)10273364)
+               if (fieldId == 10273364)
                {
                   fieldValue = deletable;
                   return deletableFieldSpecified;
                }
                break;
             case 6:
-               if (fieldId == (int)8796406)
+               if (fieldId == 8796406)
                {
                   fieldValue = timeStamp;
                   return timeStampFieldSpecified;
                }
                break;
             case 7:
-               if (fieldId == (int)2199177)
+               if (fieldId == 2199177)
                {
                   fieldValue = GUID;
                   return GUIDFieldSpecified;
@@ -178,7 +178,7 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
             case 4:
-               if (fieldId == (int)10273364)
+               if (fieldId == 10273364)
                {
                    // Unboxing needs a boxed bool. Null throws NullReferenceException and another
                    // type throws InvalidCastException.
@@ -186,7 +186,7 @@ public override Cdef getClassDef()
                }
                break;
             case 6:
-               if (fieldId == (int)8796406)
+               if (fieldId == 8796406)
                {
                    // The value must be boxed as long exactly. A boxed int here throws
                    // InvalidCastException.
@@ -194,7 +194,7 @@ public override Cdef getClassDef()
                }
                break;
             case 7:
-               if (fieldId == (int)2199177)
+               if (fieldId == 2199177)
                {
                    GUID = (string)fieldValue;
                }
@@ -221,11 +221,11 @@ public override Cdef getClassDef()
              switch (fieldName)
              {
              case "timeStamp":
-                 return (int)8796406;
+                 return 8796406;
              case "GUID":
-                 return (int)2199177;
+                 return 2199177;
              case "deletable":
-                 return (int)10273364;
+                 return 10273364;
              }
              return 0;
          }
@@ -238,19 +238,19 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 4:
-                if (fieldId == (int)10273364)
+                if (fieldId == 10273364)
                 {
                     return new Fdef("deletable", PrimitiveType.Boolean, 10273364);
                 }
                 break;
              case 6:
-                if (fieldId == (int)8796406)
+                if (fieldId == 8796406)
                 {
                     return new Fdef("timeStamp", PrimitiveType.Long, 8796406);
                 }
                 break;
              case 7:
-                if (fieldId == (int)2199177)
+                if (fieldId == 2199177)
                 {
                     return new Fdef("GUID", PrimitiveType.String, 2199177);
                 }
@@ -279,7 +279,7 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 4:
-                 if (fieldId == (int)10273364)
+                 if (fieldId == 10273364)
                  {
                      switch (attributeName)
                      {
@@ -291,7 +291,7 @@ public override Cdef getClassDef()
                  }
                  break;
              case 6:
-                 if (fieldId == (int)8796406)
+                 if (fieldId == 8796406)
                  {
                      switch (attributeName)
                      {
@@ -303,7 +303,7 @@ public override Cdef getClassDef()
                  }
                  break;
              case 7:
-                 if (fieldId == (int)2199177)
+                 if (fieldId == 2199177)
                  {
                      switch (attributeName)
                      {
@@ -426,7 +426,7 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
             case 4:
-               if (fieldId == (int)12898824)
+               if (fieldId == 12898824)
                {
                    // A null value yields a fresh empty GenericResp and false, so callers never
                    // receive null. The stored field stays null.
@@ -438,7 +438,7 @@ public override Cdef getClassDef()
                    fieldValue = error;
                    return errorFieldSpecified;
                }
-               if (fieldId == (int)16275094)
+               if (fieldId == 16275094)
                {
                    // A null list yields a new empty list, not stored, and false, even if the
                    // specified flag had been set by assigning null.
@@ -459,12 +459,12 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
             case 4:
-               if (fieldId == (int)12898824)
+               if (fieldId == 12898824)
                {
                   // A null assignment is accepted and marks error as specified.
                   error = (GenericResp)fieldValue;
                }
-               else if (fieldId == (int)16275094)
+               else if (fieldId == 16275094)
                {
                   appDumpEntities = (List<AppDumpEntities>)fieldValue;
                }
@@ -480,7 +480,7 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 4:
-                if (fieldId == (int)16275094)
+                if (fieldId == 16275094)
                 {
                     return new AppDumpEntities();
                 }
@@ -493,9 +493,9 @@ public override Cdef getClassDef()
              switch (fieldName)
              {
              case "error":
-                 return (int)12898824;
+                 return 12898824;
              case "appDumpEntities":
-                 return (int)16275094;
+                 return 16275094;
              }
              return 0;
          }
@@ -504,11 +504,11 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 4:
-                if (fieldId == (int)12898824)
+                if (fieldId == 12898824)
                 {
                     return new Fdef("error", PrimitiveType.CsClass, 12898824);
                 }
-                else if (fieldId == (int)16275094)
+                else if (fieldId == 16275094)
                 {
                     // The trailing true marks the field as a list, which is why getElementInstance
                     // answers for this id.
@@ -530,7 +530,7 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 4:
-                 if (fieldId == (int)12898824)
+                 if (fieldId == 12898824)
                  {
                      switch (attributeName)
                      {
@@ -540,7 +540,7 @@ public override Cdef getClassDef()
                          return new IMWSDataMember();
                      }
                  }
-                 else if (fieldId == (int)16275094)
+                 else if (fieldId == 16275094)
                  {
                      switch (attributeName)
                      {
@@ -627,7 +627,7 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
                 case 9:
-                    if (fieldId == (int)11459259)
+                    if (fieldId == 11459259)
                     {
                         if (companyList == null)
                         {
@@ -646,7 +646,7 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
                 case 9:
-                    if (fieldId == (int)11459259)
+                    if (fieldId == 11459259)
                     {
                         // The value must be a List<ProviderEntity> or null. Any other type throws
                         // InvalidCastException.
@@ -664,7 +664,7 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
                 case 9:
-                    if (fieldId == (int)11459259)
+                    if (fieldId == 11459259)
                     {
                         return new ProviderEntity();
                     }
@@ -677,7 +677,7 @@ public override Cdef getClassDef()
             switch (fieldName)
             {
                 case "companyList":
-                    return (int)11459259;
+                    return 11459259;
             }
             return 0;
         }
@@ -686,7 +686,7 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
                 case 9:
-                    if (fieldId == (int)11459259)
+                    if (fieldId == 11459259)
                     {
                         return new Fdef("companyList", PrimitiveType.CsClass, 11459259, true);
                     }
@@ -705,7 +705,7 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
                 case 9:
-                    if (fieldId == (int)11459259)
+                    if (fieldId == 11459259)
                     {
                         switch (attributeName)
                         {
@@ -882,7 +882,7 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
             case 3:
-               if (fieldId == (int)10268693)
+               if (fieldId == 10268693)
                {
                   // Boxes the int. The false return tells callers that a 0 here was never set.
                   fieldValue = errorCode;
@@ -890,19 +890,19 @@ public override Cdef getClassDef()
                }
                break;
             case 5:
-               if (fieldId == (int)13334585)
+               if (fieldId == 13334585)
                {
                   fieldValue = errorString;
                   return errorStringFieldSpecified;
                }
                break;
             case 7:
-               if (fieldId == (int)7403507)
+               if (fieldId == 7403507)
                {
                   fieldValue = redirectUrl;
                   return redirectUrlFieldSpecified;
                }
-               else if (fieldId == (int)11996847)
+               else if (fieldId == 11996847)
                {
                   fieldValue = shouldRedirect;
                   return shouldRedirectFieldSpecified;
@@ -916,24 +916,24 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
             case 3:
-               if (fieldId == (int)10268693)
+               if (fieldId == 10268693)
                {
                    // Unboxing needs a boxed int exactly, and null throws.
                    errorCode = (int)fieldValue;
                }
                break;
             case 5:
-               if (fieldId == (int)13334585)
+               if (fieldId == 13334585)
                {
                    errorString = (string)fieldValue;
                }
                break;
             case 7:
-               if (fieldId == (int)7403507)
+               if (fieldId == 7403507)
                {
                    redirectUrl = (string)fieldValue;
                }
-               else if (fieldId == (int)11996847)
+               else if (fieldId == 11996847)
                {
                    // The value must be a boxed bool.
                    shouldRedirect = (bool)fieldValue;
@@ -953,13 +953,13 @@ public override Cdef getClassDef()
              switch (fieldName)
              {
              case "errorString":
-                 return (int)13334585;
+                 return 13334585;
              case "redirectUrl":
-                 return (int)7403507;
+                 return 7403507;
              case "shouldRedirect":
-                 return (int)11996847;
+                 return 11996847;
              case "errorCode":
-                 return (int)10268693;
+                 return 10268693;
              }
              return 0;
          }
@@ -968,23 +968,23 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 3:
-                if (fieldId == (int)10268693)
+                if (fieldId == 10268693)
                 {
                     return new Fdef("errorCode", PrimitiveType.Int, 10268693);
                 }
                 break;
              case 5:
-                if (fieldId == (int)13334585)
+                if (fieldId == 13334585)
                 {
                     return new Fdef("errorString", PrimitiveType.String, 13334585);
                 }
                 break;
              case 7:
-                if (fieldId == (int)7403507)
+                if (fieldId == 7403507)
                 {
                     return new Fdef("redirectUrl", PrimitiveType.String, 7403507);
                 }
-                else if (fieldId == (int)11996847)
+                else if (fieldId == 11996847)
                 {
                     return new Fdef("shouldRedirect", PrimitiveType.Boolean, 11996847);
                 }
@@ -1009,7 +1009,7 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 3:
-                 if (fieldId == (int)10268693)
+                 if (fieldId == 10268693)
                  {
                      switch (attributeName)
                      {
@@ -1021,7 +1021,7 @@ public override Cdef getClassDef()
                  }
                  break;
              case 5:
-                 if (fieldId == (int)13334585)
+                 if (fieldId == 13334585)
                  {
                      switch (attributeName)
                      {
@@ -1033,7 +1033,7 @@ public override Cdef getClassDef()
                  }
                  break;
              case 7:
-                 if (fieldId == (int)7403507)
+                 if (fieldId == 7403507)
                  {
                      switch (attributeName)
                      {
@@ -1043,7 +1043,7 @@ public override Cdef getClassDef()
                          return new IMWSDataMember();
                      }
                  }
-                 else if (fieldId == (int)11996847)
+                 else if (fieldId == 11996847)
                  {
                      switch (attributeName)
                      {
@@ -1190,21 +1190,21 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
             case 3:
-               if (fieldId == (int)11230663)
+               if (fieldId == 11230663)
                {
                   fieldValue = sendMailRequestXml;
                   return sendMailRequestXmlFieldSpecified;
                }
                break;
             case 4:
-               if (fieldId == (int)2829894)
+               if (fieldId == 2829894)
                {
                   fieldValue = userId;
                   return userIdFieldSpecified;
                }
                break;
             case 9:
-               if (fieldId == (int)4974869)
+               if (fieldId == 4974869)
                {
                   fieldValue = localeId;
                   return localeIdFieldSpecified;
@@ -1218,20 +1218,20 @@ public override Cdef getClassDef()
             switch (fieldId % 10)
             {
             case 3:
-               if (fieldId == (int)11230663)
+               if (fieldId == 11230663)
                {
                    sendMailRequestXml = (string)fieldValue;
                }
                break;
             case 4:
-               if (fieldId == (int)2829894)
+               if (fieldId == 2829894)
                {
                    // Unboxing needs a boxed int, and a long or null throws.
                    userId = (int)fieldValue;
                }
                break;
             case 9:
-               if (fieldId == (int)4974869)
+               if (fieldId == 4974869)
                {
                    localeId = (int)fieldValue;
                }
@@ -1257,11 +1257,11 @@ public override Cdef getClassDef()
              switch (fieldName)
              {
              case "sendMailRequestXml":
-                 return (int)11230663;
+                 return 11230663;
              case "userId":
-                 return (int)2829894;
+                 return 2829894;
              case "localeId":
-                 return (int)4974869;
+                 return 4974869;
              }
              return 0;
          }
@@ -1270,19 +1270,19 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 3:
-                if (fieldId == (int)11230663)
+                if (fieldId == 11230663)
                 {
                     return new Fdef("sendMailRequestXml", PrimitiveType.String, 11230663);
                 }
                 break;
              case 4:
-                if (fieldId == (int)2829894)
+                if (fieldId == 2829894)
                 {
                     return new Fdef("userId", PrimitiveType.Int, 2829894);
                 }
                 break;
              case 9:
-                if (fieldId == (int)4974869)
+                if (fieldId == 4974869)
                 {
                     return new Fdef("localeId", PrimitiveType.Int, 4974869);
                 }
@@ -1303,7 +1303,7 @@ public override Cdef getClassDef()
              switch (fieldId % 10)
              {
              case 3:
-                 if (fieldId == (int)11230663)
+                 if (fieldId == 11230663)
                  {
                      switch (attributeName)
                      {
@@ -1315,7 +1315,7 @@ public override Cdef getClassDef()
                  }
                  break;
              case 4:
-                 if (fieldId == (int)2829894)
+                 if (fieldId == 2829894)
                  {
                      switch (attributeName)
                      {
@@ -1327,7 +1327,7 @@ public override Cdef getClassDef()
                  }
                  break;
              case 9:
-                 if (fieldId == (int)4974869)
+                 if (fieldId == 4974869)
                  {
                      switch (attributeName)
                      {

@@ -138,7 +138,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id must stay unique and stable; it identifies this contract to
             // whatever reads the Cdef.
-            return new XmlManagedMsg.Cdef("AppTypePatchStatus", "AppDataContract", ((int)(512100991)));
+            return new XmlManagedMsg.Cdef("AppTypePatchStatus", "AppDataContract", 512100991);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -269,14 +269,14 @@ namespace AppDataContract {
                 case 2:
                     switch (fieldId) {
                         case 2652692:
-                            return new XmlManagedMsg.Fdef("packageInfo", XmlManagedMsg.PrimitiveType.complex, ((2652692)), false, false);
+                            return new XmlManagedMsg.Fdef("packageInfo", XmlManagedMsg.PrimitiveType.complex, 2652692, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 7347014:
-                            return new XmlManagedMsg.Fdef("IsBaseLineDeltaSP", XmlManagedMsg.PrimitiveType.integer, ((7347014)), false, false);
+                            return new XmlManagedMsg.Fdef("IsBaseLineDeltaSP", XmlManagedMsg.PrimitiveType.integer, 7347014, false, false);
                         default:
                             return null;
                     }
@@ -286,14 +286,14 @@ namespace AppDataContract {
                             // The fifth argument is true only for BaselineStatus, the one
                             // enum-typed field, and it is the only field whose type is
                             // BaselineStatusType.
-                            return new XmlManagedMsg.Fdef("BaselineStatus", XmlManagedMsg.PrimitiveType.BaselineStatusType, ((11658935)), false, true);
+                            return new XmlManagedMsg.Fdef("BaselineStatus", XmlManagedMsg.PrimitiveType.BaselineStatusType, 11658935, false, true);
                         default:
                             return null;
                     }
                 case 7:
                     switch (fieldId) {
                         case 10855077:
-                            return new XmlManagedMsg.Fdef("BaselineUpdates", XmlManagedMsg.PrimitiveType.str, ((10855077)), false, false);
+                            return new XmlManagedMsg.Fdef("BaselineUpdates", XmlManagedMsg.PrimitiveType.str, 10855077, false, false);
                         default:
                             return null;
                     }
@@ -308,10 +308,10 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("BaselineUpdates", XmlManagedMsg.PrimitiveType.str, ((10855077)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("BaselineStatus", XmlManagedMsg.PrimitiveType.BaselineStatusType, ((11658935)), false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("IsBaseLineDeltaSP", XmlManagedMsg.PrimitiveType.integer, ((7347014)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("packageInfo", XmlManagedMsg.PrimitiveType.complex, ((2652692)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("BaselineUpdates", XmlManagedMsg.PrimitiveType.str, 10855077, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("BaselineStatus", XmlManagedMsg.PrimitiveType.BaselineStatusType, 11658935, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("IsBaseLineDeltaSP", XmlManagedMsg.PrimitiveType.integer, 7347014, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("packageInfo", XmlManagedMsg.PrimitiveType.complex, 2652692, false, false));
             return allFields;
         }
         

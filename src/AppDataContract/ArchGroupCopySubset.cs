@@ -69,7 +69,7 @@ namespace AppDataContract {
         public bool entitiesFieldSpecified = false;
         public bool operationFieldSpecified = false;
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ArchGroupCopySubset", "AppDataContract", ((int)(508886656)));
+            return new XmlManagedMsg.Cdef("ArchGroupCopySubset", "AppDataContract", 508886656);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Field ids are grouped by their last digit before the exact id is compared; 1758567
@@ -150,12 +150,12 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 7:
                 if ((fieldId == 1758567)) {
-                    return new XmlManagedMsg.Fdef("operation", ((XmlManagedMsg.PrimitiveType)(17)), 1758567, false, true);
+                    return new XmlManagedMsg.Fdef("operation", ((XmlManagedMsg.PrimitiveType) 17), 1758567, false, true);
                 }
                 break;
                 case 9:
                 if ((fieldId == 11814849)) {
-                    return new XmlManagedMsg.Fdef("entities", ((XmlManagedMsg.PrimitiveType)(13)), 11814849, true, false);
+                    return new XmlManagedMsg.Fdef("entities", ((XmlManagedMsg.PrimitiveType) 13), 11814849, true, false);
                 }
                 break;
             }
@@ -167,8 +167,8 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> tmp = new List<XmlManagedMsg.Fdef>();
-            tmp.Add(new XmlManagedMsg.Fdef("operation", ((XmlManagedMsg.PrimitiveType)(17)), 1758567, false, true));
-            tmp.Add(new XmlManagedMsg.Fdef("entities", ((XmlManagedMsg.PrimitiveType)(13)), 11814849, true, false));
+            tmp.Add(new XmlManagedMsg.Fdef("operation", ((XmlManagedMsg.PrimitiveType) 17), 1758567, false, true));
+            tmp.Add(new XmlManagedMsg.Fdef("entities", ((XmlManagedMsg.PrimitiveType) 13), 11814849, true, false));
             return tmp;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

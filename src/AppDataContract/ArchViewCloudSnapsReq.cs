@@ -378,25 +378,25 @@ namespace AppDataContract {
     public override int getNameToFieldId(string fieldName) {
       switch (fieldName) {
         case "copyPresedence":
-            return (int)(2093935);
+            return 2093935;
         case "includeAgedData":
-            return (int)(15167831);
+            return 15167831;
         case "regionCode":
-            return (int)(5484289);
+            return 5484289;
         case "regionId":
-            return (int)(14304047);
+            return 14304047;
         case "dbName":
-            return (int)(3050537);
+            return 3050537;
         case "startTime":
-            return (int)(1411663);
+            return 1411663;
         case "endTime":
-            return (int)(3369544);
+            return 3369544;
         case "viewExternalSnapshots":
-            return (int)(2340735);
+            return 2340735;
         case "entity":
-            return (int)(10347491);
+            return 10347491;
         default:
-            return (int)(0);
+            return 0;
       }
     }
     

@@ -299,62 +299,62 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 		case 0:
 			if (fieldId == 9641380)			// if (field name == "lastEvent")
 			{
-				fieldValue = (object)this.lastEvent;
+				fieldValue = this.lastEvent;
 				return this.lastEventFieldSpecified;
 			}
 			if (fieldId == 3112710)			// if (field name == "active")
 			{
-				fieldValue = (object)this.active;
+				fieldValue = this.active;
 				return this.activeFieldSpecified;
 			}
 			if (fieldId == 3575610)			// if (field name == "type")
 			{
-				fieldValue = (object)this.type;
+				fieldValue = this.type;
 				return this.typeFieldSpecified;
 			}
 			break;
 		case 2:
 			if (fieldId == 8773862)			// if (field name == "dataSizeGB")
 			{
-				fieldValue = (object)this.dataSizeGB;
+				fieldValue = this.dataSizeGB;
 				return this.dataSizeGBFieldSpecified;
 			}
 			break;
 		case 3:
 			if (fieldId == 15249563)			// if (field name == "periodType")
 			{
-				fieldValue = (object)this.periodType;
+				fieldValue = this.periodType;
 				return this.periodTypeFieldSpecified;
 			}
 			break;
 		case 5:
 			if (fieldId == 13627015)			// if (field name == "flags")
 			{
-				fieldValue = (object)this.flags;
+				fieldValue = this.flags;
 				return this.flagsFieldSpecified;
 			}
 			if (fieldId == 10298885)			// if (field name == "dayNumber")
 			{
-				fieldValue = (object)this.dayNumber;
+				fieldValue = this.dayNumber;
 				return this.dayNumberFieldSpecified;
 			}
 			break;
 		case 7:
 			if (fieldId == 3059347)			// if (field name == "percentCorruptLimit")
 			{
-				fieldValue = (object)this.percentCorruptLimit;
+				fieldValue = this.percentCorruptLimit;
 				return this.percentCorruptLimitFieldSpecified;
 			}
 			break;
 		case 9:
 			if (fieldId == 10539239)			// if (field name == "numPeriod")
 			{
-				fieldValue = (object)this.numPeriod;
+				fieldValue = this.numPeriod;
 				return this.numPeriodFieldSpecified;
 			}
 			if (fieldId == 2086759)			// if (field name == "nextEvent")
 			{
-				fieldValue = (object)this.nextEvent;
+				fieldValue = this.nextEvent;
 				return this.nextEventFieldSpecified;
 			}
 			break;

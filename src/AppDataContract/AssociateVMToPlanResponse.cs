@@ -50,7 +50,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric id identifies this class to the message layer. Keep it unchanged, or ids
             // already known elsewhere stop matching.
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("AssociateVMToPlanResponse", "AppDataContract", ((517081658)));
+            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("AssociateVMToPlanResponse", "AppDataContract", 517081658);
             return cdef;
         }
         

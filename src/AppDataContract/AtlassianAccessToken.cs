@@ -225,15 +225,15 @@ namespace AppDataContract
             switch (fieldName)
             {
                 case "authorizingUserName":
-                    return (10316156);
+                    return 10316156;
                 case "encodedAccessToken":
-                    return (1302791);
+                    return 1302791;
                 case "scope":
-                    return (8601172);
+                    return 8601172;
                 case "expiresSeconds":
-                    return (15890603);
+                    return 15890603;
                 case "credentialEntity":
-                    return (16177946);
+                    return 16177946;
             }
             // Names are matched case-sensitively and must equal the property names exactly.
             return 0;

@@ -143,13 +143,13 @@ namespace AppDataContract {
         switch (field_id) {
             case 1: {
                 if ((fieldId == 8442551)) {
-                    return new Fdef("isEnabled", PrimitiveType.Boolean, ((8442551)), false, false);
+                    return new Fdef("isEnabled", PrimitiveType.Boolean, 8442551, false, false);
                 }
                 return null;
             }
             case 4: {
                 if ((fieldId == 4728564)) {
-                    return new Fdef("region", PrimitiveType.WString, ((4728564)), false, false);
+                    return new Fdef("region", PrimitiveType.WString, 4728564, false, false);
                 }
                 return null;
             }
@@ -161,8 +161,8 @@ namespace AppDataContract {
 
     public override List<Fdef> getAllFields() {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("isEnabled", PrimitiveType.Boolean, ((8442551)), false, false));
-        allFields.Add(new Fdef("region", PrimitiveType.WString, ((4728564)), false, false));
+        allFields.Add(new Fdef("isEnabled", PrimitiveType.Boolean, 8442551, false, false));
+        allFields.Add(new Fdef("region", PrimitiveType.WString, 4728564, false, false));
         return allFields;
     }
 

@@ -96,7 +96,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 5073023)) {
-                        fieldValue = ((object)(this.hoursToCopy));
+                        fieldValue = this.hoursToCopy;
                         // Returns false when the field is unset, even though fieldValue has been
                         // overwritten with the default.
                         return this.hoursToCopyFieldSpecified;
@@ -104,12 +104,12 @@ namespace AppDataContract {
                     return false;
                 case 8:
                     if ((fieldId == 3724968)) {
-                        fieldValue = ((object)(this.numberofSubClients));
+                        fieldValue = this.numberofSubClients;
                         return this.numberofSubClientsFieldSpecified;
                     }
                     else {
                         if ((fieldId == 15110848)) {
-                            fieldValue = ((object)(this.alertReason));
+                            fieldValue = this.alertReason;
                             return this.alertReasonFieldSpecified;
                         }
                     }

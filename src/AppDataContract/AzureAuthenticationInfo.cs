@@ -95,7 +95,7 @@ namespace AppDataContract
         /// unchanged, because peers look the class up by this number.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-                return new Cdef("AzureAuthenticationInfo", "AppDataContract", (int)518885397);
+                return new Cdef("AzureAuthenticationInfo", "AppDataContract", 518885397);
         }
 
         /// <summary>
@@ -188,17 +188,17 @@ namespace AppDataContract
              switch (((int)(fieldId % 10))) {
                 case 1: 
                      if ((fieldId == 1302791)) {
-                         return new Fdef("encodedAccessToken", PrimitiveType.BYTE_ARRAY, ((1302791)), false, false);
+                         return new Fdef("encodedAccessToken", PrimitiveType.BYTE_ARRAY, 1302791, false, false);
                      }
                      break;
                 case 6: 
                      if ((fieldId == 10316156)) {
-                         return new Fdef("authorizingUserName", PrimitiveType.STRING, ((10316156)), false, false);
+                         return new Fdef("authorizingUserName", PrimitiveType.STRING, 10316156, false, false);
                      }
                      break;
                 case 7: 
                      if ((fieldId == 5696437)) {
-                         return new Fdef("authCode", PrimitiveType.STRING, ((5696437)), false, false);
+                         return new Fdef("authCode", PrimitiveType.STRING, 5696437, false, false);
                      }
                      break;
              }
@@ -210,9 +210,9 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("authorizingUserName", PrimitiveType.STRING, ((10316156)), false, false));
-            fdefs.Add(new Fdef("authCode", PrimitiveType.STRING, ((5696437)), false, false));
-            fdefs.Add(new Fdef("encodedAccessToken", PrimitiveType.BYTE_ARRAY, ((1302791)), false, false));
+            fdefs.Add(new Fdef("authorizingUserName", PrimitiveType.STRING, 10316156, false, false));
+            fdefs.Add(new Fdef("authCode", PrimitiveType.STRING, 5696437, false, false));
+            fdefs.Add(new Fdef("encodedAccessToken", PrimitiveType.BYTE_ARRAY, 1302791, false, false));
             return fdefs;
         }
 

@@ -233,7 +233,7 @@ namespace AppDataContract
                       {
               // The true flag here, unlike the other fields, marks tags as a repeated field; keep
               // it in step with getAllFields.
-              return new Fdef("tags", PrimitiveType.STRUCT, ((3552281)), true, false);
+              return new Fdef("tags", PrimitiveType.STRUCT, 3552281, true, false);
 
           }
           break;
@@ -241,7 +241,7 @@ namespace AppDataContract
       case 3:
           if (fieldId == 7955803)
                       {
-              return new Fdef("secretName", PrimitiveType.STRING, ((7955803)), false, false);
+              return new Fdef("secretName", PrimitiveType.STRING, 7955803, false, false);
 
           }
           break;
@@ -249,7 +249,7 @@ namespace AppDataContract
       case 7:
           if (fieldId == 13521747)
                       {
-              return new Fdef("contentType", PrimitiveType.STRING, ((13521747)), false, false);
+              return new Fdef("contentType", PrimitiveType.STRING, 13521747, false, false);
 
           }
           break;
@@ -260,9 +260,9 @@ namespace AppDataContract
 
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("secretName", PrimitiveType.STRING, ((7955803)), false, false));
-      fields.Add(new Fdef("contentType", PrimitiveType.STRING, ((13521747)), false, false));
-      fields.Add(new Fdef("tags", PrimitiveType.STRUCT, ((3552281)), true, false));
+      fields.Add(new Fdef("secretName", PrimitiveType.STRING, 7955803, false, false));
+      fields.Add(new Fdef("contentType", PrimitiveType.STRING, 13521747, false, false));
+      fields.Add(new Fdef("tags", PrimitiveType.STRUCT, 3552281, true, false));
       return fields;
     }
 

@@ -164,7 +164,7 @@ namespace AppDataContract
       case 5:
           if (fieldId == 11309425)
                       {
-              return new Fdef("value", PrimitiveType.STRING, ((11309425)), false, false);
+              return new Fdef("value", PrimitiveType.STRING, 11309425, false, false);
 
           }
           break;
@@ -172,7 +172,7 @@ namespace AppDataContract
       case 6:
           if (fieldId == 114586)
                       {
-              return new Fdef("tag", PrimitiveType.STRING, ((114586)), false, false);
+              return new Fdef("tag", PrimitiveType.STRING, 114586, false, false);
 
           }
           break;
@@ -186,8 +186,8 @@ namespace AppDataContract
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("tag", PrimitiveType.STRING, ((114586)), false, false));
-      fields.Add(new Fdef("value", PrimitiveType.STRING, ((11309425)), false, false));
+      fields.Add(new Fdef("tag", PrimitiveType.STRING, 114586, false, false));
+      fields.Add(new Fdef("value", PrimitiveType.STRING, 11309425, false, false));
       return fields;
     }
 

@@ -60,7 +60,7 @@ namespace AppDataContract
         /// Stable class ID used by the framework to identify this message type.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-                return new Cdef("AzureSubscriptionInfo", "AppDataContract", (int)517084154);
+                return new Cdef("AzureSubscriptionInfo", "AppDataContract", 517084154);
         }
 
         /// <summary>
@@ -134,12 +134,12 @@ namespace AppDataContract
              switch (((int)(fieldId % 10))) {
                 case 1: 
                      if ((fieldId == 2872941)) {
-                         return new Fdef("displayName", PrimitiveType.STRING, ((2872941)), false, false);
+                         return new Fdef("displayName", PrimitiveType.STRING, 2872941, false, false);
                      }
                      break;
                 case 5: 
                      if ((fieldId == 3355)) {
-                         return new Fdef("id", PrimitiveType.STRING, ((3355)), false, false);
+                         return new Fdef("id", PrimitiveType.STRING, 3355, false, false);
                      }
                      break;
              }
@@ -150,8 +150,8 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("displayName", PrimitiveType.STRING, ((2872941)), false, false));
-            fdefs.Add(new Fdef("id", PrimitiveType.STRING, ((3355)), false, false));
+            fdefs.Add(new Fdef("displayName", PrimitiveType.STRING, 2872941, false, false));
+            fdefs.Add(new Fdef("id", PrimitiveType.STRING, 3355, false, false));
             return fdefs;
         }
 

@@ -63,7 +63,7 @@ namespace AppDataContract
         /// Stable class ID used by the framework to identify this message type.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-                return new Cdef("AzureSubscriptionListReq", "AppDataContract", (int)518512724);
+                return new Cdef("AzureSubscriptionListReq", "AppDataContract", 518512724);
         }
 
         /// <summary>
@@ -147,12 +147,12 @@ namespace AppDataContract
              switch (((int)(fieldId % 10))) {
                 case 4: 
                      if ((fieldId == 3731664)) {
-                         return new Fdef("azureAppDetails", PrimitiveType.OBJECT, ((3731664)), false, false);
+                         return new Fdef("azureAppDetails", PrimitiveType.OBJECT, 3731664, false, false);
                      }
                      break;
                 case 7: 
                      if ((fieldId == 12331557)) {
-                         return new Fdef("azureAuthInfo", PrimitiveType.OBJECT, ((12331557)), false, false);
+                         return new Fdef("azureAuthInfo", PrimitiveType.OBJECT, 12331557, false, false);
                      }
                      break;
              }
@@ -163,8 +163,8 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("azureAppDetails", PrimitiveType.OBJECT, ((3731664)), false, false));
-            fdefs.Add(new Fdef("azureAuthInfo", PrimitiveType.OBJECT, ((12331557)), false, false));
+            fdefs.Add(new Fdef("azureAppDetails", PrimitiveType.OBJECT, 3731664, false, false));
+            fdefs.Add(new Fdef("azureAuthInfo", PrimitiveType.OBJECT, 12331557, false, false));
             return fdefs;
         }
 

@@ -102,7 +102,7 @@ namespace AppDataContract
                 case 0: 
                     switch (fieldId) {
                         case 2617240: 
-                            fieldValue = (object)this.validationState;
+                            fieldValue = this.validationState;
                             return this.validationStateFieldSpecified;
                         default: 
                             return false;
@@ -110,7 +110,7 @@ namespace AppDataContract
                 case 7: 
                     switch (fieldId) {
                         case 2850747: 
-                            fieldValue = (object)this.roleDefinitionStatus;
+                            fieldValue = this.roleDefinitionStatus;
                             return this.roleDefinitionStatusFieldSpecified;
                         default: 
                             return false;
@@ -118,7 +118,7 @@ namespace AppDataContract
                 case 5: 
                     switch (fieldId) {
                         case 12930485: 
-                            fieldValue = (object)this.roleAssignmentStatus;
+                            fieldValue = this.roleAssignmentStatus;
                             return this.roleAssignmentStatusFieldSpecified;
                         default: 
                             return false;
@@ -138,7 +138,7 @@ namespace AppDataContract
                         // Shares last digit 1 with the credential id, so both ids sit under the
                         // same outer case.
                         case 4501771: 
-                            fieldValue = (object)this.workloadAppSequence;
+                            fieldValue = this.workloadAppSequence;
                             return this.workloadAppSequenceFieldSpecified;
                         default: 
                             return false;

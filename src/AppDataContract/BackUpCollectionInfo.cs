@@ -288,7 +288,7 @@ namespace AppDataContract
                     if (fieldId == 14283853)
                     {
                         // The bool is boxed here, so callers must unbox it as bool.
-                        fieldValue = (object) this.restoreRequired;
+                        fieldValue = this.restoreRequired;
                         return this.restoreRequiredFieldSpecified;
                     }
                     return false;
@@ -302,7 +302,7 @@ namespace AppDataContract
                 case 7:
                     if (fieldId == 6355057)
                     {
-                        fieldValue = (object) this.coreStatus;
+                        fieldValue = this.coreStatus;
                         return this.coreStatusFieldSpecified;
                     }
                     if (fieldId == 8789577)

@@ -269,12 +269,12 @@ namespace AppDataContract
                     {
                         // Ints are boxed here, so the caller receives an object that has to be
                         // unboxed as int.
-                        fieldValue = (object) this.basePort;
+                        fieldValue = this.basePort;
                         return this.basePortFieldSpecified;
                     }
                     if (fieldId == 2438726)
                     {
-                        fieldValue = (object) this.clientId;
+                        fieldValue = this.clientId;
                         return this.clientIdFieldSpecified;
                     }
                     return false;

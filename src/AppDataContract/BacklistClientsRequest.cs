@@ -281,7 +281,7 @@ object fieldValue)
                             // this to call getElementInstance for each element.
                             return new XmlManagedMsg.Fdef("clients"
 , XmlManagedMsg.PrimitiveType.SCALAR_CLASS
-, ((4949512))
+, (4949512)
 , true
 , false);
                         }
@@ -295,7 +295,7 @@ object fieldValue)
                             // Like the other enum field, SCALAR_VALUETYPE with a final true.
                             return new XmlManagedMsg.Fdef("operation"
 , XmlManagedMsg.PrimitiveType.SCALAR_VALUETYPE
-, ((1758567))
+, (1758567)
 , false
 , true);
                         }
@@ -308,7 +308,7 @@ object fieldValue)
                         {
                             return new XmlManagedMsg.Fdef("subclient"
 , XmlManagedMsg.PrimitiveType.SCALAR_CLASS
-, ((14483979))
+, (14483979)
 , false
 , false);
                         }
@@ -325,9 +325,9 @@ object fieldValue)
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<Fdef>();
             // The order here is operation, clients, subclient, which differs from both the
             // declaration order and the digit order.
-            ret.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.SCALAR_VALUETYPE, ((1758567)), false, true));
-            ret.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.SCALAR_CLASS, ((4949512)), true, false));
-            ret.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.SCALAR_CLASS, ((14483979)), false, false));
+            ret.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.SCALAR_VALUETYPE, 1758567, false, true));
+            ret.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.SCALAR_CLASS, 4949512, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.SCALAR_CLASS, 14483979, false, false));
             return ret;
         }
 

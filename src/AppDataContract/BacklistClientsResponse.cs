@@ -152,7 +152,7 @@ object fieldValue)
                         {
                             return new XmlManagedMsg.Fdef("status"
 , XmlManagedMsg.PrimitiveType.SCALAR_CLASS
-, ((13488114))
+, (13488114)
 , false
 , false);
                         }
@@ -167,7 +167,7 @@ object fieldValue)
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.SCALAR_CLASS, ((13488114)), false, false));
+            ret.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.SCALAR_CLASS, 13488114, false, false));
             return ret;
         }
 

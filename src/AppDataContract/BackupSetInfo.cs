@@ -1753,91 +1753,91 @@ namespace AppDataContract
                 // Each id returned here must equal the id tested in the getters, setters and
                 // descriptors for the same name.
                 case "modifiedTime":
-                    return (0x00b73d36);
+                    return 0x00b73d36;
                 case "sharepointBackupSet":
-                    return (0x002c892f);
+                    return 0x002c892f;
                 case "securityAssociations":
-                    return (0x0077f972);
+                    return 0x0077f972;
                 case "indexSettings":
-                    return (0x00d35715);
+                    return 0x00d35715;
                 case "lastReferenceTime":
-                    return (0x000a69c2);
+                    return 0x000a69c2;
                 case "sQLDBBackupSetProps":
-                    return (0x0074fffc);
+                    return 0x0074fffc;
                 case "description":
-                    return (0x003583fc);
+                    return 0x003583fc;
                 case "lotusnotesBackupSet":
-                    return (0x0064bcee);
+                    return 0x0064bcee;
                 case "isContentFromPlan":
-                    return (0x0009b302);
+                    return 0x0009b302;
                 case "content":
-                    return (0x00b73479);
+                    return 0x00b73479;
                 case "jobStartTime":
-                    return (0x005cf312);
+                    return 0x005cf312;
                 case "taskType":
-                    return (0x008dee5f);
+                    return 0x008dee5f;
                 case "cloudconnectorBackupSet":
-                    return (0x003b2c68);
+                    return 0x003b2c68;
                 case "exchangeBackupSet":
-                    return (0x008ba85d);
+                    return 0x008ba85d;
                 case "backupsetSecurity":
-                    return (0x0098d2c0);
+                    return 0x0098d2c0;
                 case "applicationSize":
-                    return (0x00a83171);
+                    return 0x00a83171;
                 case "cloudAppsBackupset":
-                    return (0x00821cd9);
+                    return 0x00821cd9;
                 case "useContentFromPlan":
-                    return (0x005e9505);
+                    return 0x005e9505;
                 case "dataStoragePolicy":
-                    return (0x001c5003);
+                    return 0x001c5003;
                 case "removePlanAssociation":
-                    return (0x00ebbc74);
+                    return 0x00ebbc74;
                 case "totalBackupSize":
-                    return (0x00e58b47);
+                    return 0x00e58b47;
                 case "databricksMetastoreBackupSetProps":
-                    return (0x00736710);
+                    return 0x00736710;
                 case "propertyList":
-                    return (0x00751013);
+                    return 0x00751013;
                 case "db2BackupSet":
-                    return (0x00841e2c);
+                    return 0x00841e2c;
                 case "fsBackupSet":
-                    return (0x005808f3);
+                    return 0x005808f3;
                 case "credentialEntity":
-                    return (0x00f6db1a);
+                    return 0x00f6db1a;
                 case "planEntity":
-                    return (0x0042986c);
+                    return 0x0042986c;
                 case "lastBackupTime":
-                    return (0x00ca36e5);
+                    return 0x00ca36e5;
                 case "firstBackupTime":
-                    return (0x00509e7f);
+                    return 0x00509e7f;
                 case "virtualServerBackupSet":
-                    return (0x00428cb2);
+                    return 0x00428cb2;
                 case "commonBackupSet":
-                    return (0x0064cd95);
+                    return 0x0064cd95;
                 case "backupSetEntity":
-                    return (0x00f73f43);
+                    return 0x00f73f43;
                 case "subClientList":
-                    return (0x001d0569);
+                    return 0x001d0569;
                 case "scIdxEnabled":
-                    return (0x00c03434);
+                    return 0x00c03434;
                 case "filereplicationBackupSet":
-                    return (0x00675c50);
+                    return 0x00675c50;
                 case "taskAssociationList":
-                    return (0x008d007a);
+                    return 0x008d007a;
                 case "sizeOnMedia":
-                    return (0x007d2a04);
+                    return 0x007d2a04;
                 case "dedupeRatio":
-                    return (0x00b91604);
+                    return 0x00b91604;
                 case "sapHanaBackupset":
-                    return (0x002fc392);
+                    return 0x002fc392;
                 case "postGresBackupSetProps":
-                    return (0x00f7d609);
+                    return 0x00f7d609;
                 case "status":
-                    return (0x00cdcff2);
+                    return 0x00cdcff2;
             }
             // 0 means "no such field". No field of this class uses id 0, so passing it on to
             // getFieldValue returns false and setFieldValue ignores it.
-            return (0);
+            return 0;
         }
 
         /// <summary>

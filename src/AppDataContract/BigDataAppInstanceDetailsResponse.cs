@@ -64,7 +64,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All List Fields. */
-			case (7):
+			case 7:
 				if (fieldId == 288467) {
 				// When null, this returns a new empty list without storing it and reports false,
 				// so anything added to that list is not kept on this message.
@@ -87,7 +87,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All List Fields. */
-			case (7):
+			case 7:
 				if (fieldId == 288467) {
 					// Stores the caller's own list object, so later changes the caller makes to it
 					// show through this message.
@@ -141,7 +141,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Fields. */
-			case (7):
+			case 7:
 				if (fieldId == 288467) {
 					// The fourth argument is true only for this list field among the fields in
 					// these files.
@@ -174,7 +174,7 @@ namespace AppDataContract
 
 			switch (typeIdx)
 			{
-			case (7):
+			case 7:
 				if (fieldId == 288467) {
 					switch (attributeName)
 					{

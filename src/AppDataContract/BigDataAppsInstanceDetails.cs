@@ -90,13 +90,13 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Enum Fields. */
-			case (0):
+			case 0:
 				if (fieldId == 16091220) {
 					fieldValue = this.clusterType; return this.clusterTypeFieldSpecified;
 				}
 				break;
 			/* All Class Type Fields. */
-			case (8):
+			case 8:
 				if (fieldId == 14344408) {
 				// When null, this hands back a fresh empty entity and returns false, so a caller
 				// never receives null; the new instance is not stored on this message.
@@ -119,13 +119,13 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Enum Fields. */
-			case (0):
+			case 0:
 				if (fieldId == 16091220) {
 					this.clusterType = (DistributedClusterType)fieldValue; break;
 				}
 				break;
 			/* All Class Type Fields. */
-			case (8):
+			case 8:
 				if (fieldId == 14344408) {
 					// A null fieldValue is stored as null but still marks the field as specified.
 					this.instanceEntity = (CvEntitiesDataContract.InstanceEntity)fieldValue; break;
@@ -175,13 +175,13 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Fields. */
-			case (0):
+			case 0:
 				if (fieldId == 16091220) {
 					return new XmlManagedMsg.Fdef("clusterType",XmlManagedMsg.PrimitiveType.Enumeration,16091220,false,true);
 				}
 				break;
 			/* All Fields. */
-			case (8):
+			case 8:
 				if (fieldId == 14344408) {
 					// Typed as Class with both flags false: it is neither a list nor an enum.
 					return new XmlManagedMsg.Fdef("instanceEntity",XmlManagedMsg.PrimitiveType.Class,14344408,false,false);
@@ -214,7 +214,7 @@ namespace AppDataContract
 
 			switch (typeIdx)
 			{
-			case (0):
+			case 0:
 				if (fieldId == 16091220) {
 					switch (attributeName)
 					{
@@ -228,7 +228,7 @@ namespace AppDataContract
 					break;
 				}
 				break;
-			case (8):
+			case 8:
 				if (fieldId == 14344408) {
 					switch (attributeName)
 					{

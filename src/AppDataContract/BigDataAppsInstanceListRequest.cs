@@ -62,7 +62,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Enum Fields. */
-			case (0):
+			case 0:
 				if (fieldId == 16091220) {
 					// Boxes the enum value; the return tells whether it was ever assigned.
 					fieldValue = this.clusterType; return this.clusterTypeFieldSpecified;
@@ -84,7 +84,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Enum Fields. */
-			case (0):
+			case 0:
 				if (fieldId == 16091220) {
 					// Requires a boxed DistributedClusterType; null makes the unboxing throw.
 					this.clusterType = (DistributedClusterType)fieldValue; break;
@@ -132,7 +132,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Fields. */
-			case (0):
+			case 0:
 				if (fieldId == 16091220) {
 					// Marked as an enumeration with the last argument true, like the other enum
 					// fields in these files.
@@ -165,7 +165,7 @@ namespace AppDataContract
 
 			switch (typeIdx)
 			{
-			case (0):
+			case 0:
 				if (fieldId == 16091220) {
 					switch (attributeName)
 					{

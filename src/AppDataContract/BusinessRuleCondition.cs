@@ -197,25 +197,25 @@ namespace AppDataContract {
 		    switch (fieldId % 10) {
 		        case 0: {
 		            if (fieldId == 6920020) {
-		                return new XmlManagedMsg.Fdef("fieldType", ((XmlManagedMsg.PrimitiveType)(8)), 6920020, false, false);
+		                return new XmlManagedMsg.Fdef("fieldType", ((XmlManagedMsg.PrimitiveType) 8), 6920020, false, false);
 		            }
 		            return null;
 		        }
 		        case 3: {
 		            if (fieldId == 3553) {
-		                return new XmlManagedMsg.Fdef("op", ((XmlManagedMsg.PrimitiveType)(17)), 3553, false, true);
+		                return new XmlManagedMsg.Fdef("op", ((XmlManagedMsg.PrimitiveType) 17), 3553, false, true);
 		            }
 		            return null;
 		        }
 		        case 5: {
 		            if (fieldId == 11309425) {
-		                return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false);
+		                return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType) 8), 11309425, false, false);
 		            }
 		            return null;
 		        }
 		        case 6: {
 		            if (fieldId == 13541626) {
-		                return new XmlManagedMsg.Fdef("field", ((XmlManagedMsg.PrimitiveType)(8)), 13541626, false, false);
+		                return new XmlManagedMsg.Fdef("field", ((XmlManagedMsg.PrimitiveType) 8), 13541626, false, false);
 		            }
 		            return null;
 		        }
@@ -225,10 +225,10 @@ namespace AppDataContract {
 		
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fields.Add(new XmlManagedMsg.Fdef("op", ((XmlManagedMsg.PrimitiveType)(17)), 3553, false, true));
-		    fields.Add(new XmlManagedMsg.Fdef("field", ((XmlManagedMsg.PrimitiveType)(8)), 13541626, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("fieldType", ((XmlManagedMsg.PrimitiveType)(8)), 6920020, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("op", ((XmlManagedMsg.PrimitiveType) 17), 3553, false, true));
+		    fields.Add(new XmlManagedMsg.Fdef("field", ((XmlManagedMsg.PrimitiveType) 8), 13541626, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType) 8), 11309425, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("fieldType", ((XmlManagedMsg.PrimitiveType) 8), 6920020, false, false));
 		    return fields;
 		}
 		

@@ -733,43 +733,43 @@ public class CVAS_AmazonTargetDetails : CSMessageBase
         case 0:
             if (fieldId == 13648690)
             {
-            return new Fdef("anCredentialInfo", ((PrimitiveType)(13)), 13648690, false, false);
+            return new Fdef("anCredentialInfo", ((PrimitiveType) 13), 13648690, false, false);
             } else {
             if (fieldId == 8818460)
             {
-            return new Fdef("regionSpecificDetails", ((PrimitiveType)(13)), 8818460, true, false);
+            return new Fdef("regionSpecificDetails", ((PrimitiveType) 13), 8818460, true, false);
         }
         return null;
         }
         case 1:
             if (fieldId == 96701)
             {
-            return new Fdef("ami", ((PrimitiveType)(8)), 96701, false, false);
+            return new Fdef("ami", ((PrimitiveType) 8), 96701, false, false);
             } else {
             if (fieldId == 11153301)
             {
-            return new Fdef("amiFilter", ((PrimitiveType)(8)), 11153301, false, false);
+            return new Fdef("amiFilter", ((PrimitiveType) 8), 11153301, false, false);
         }
         return null;
         }
         case 2:
             if (fieldId == 13008762)
             {
-            return new Fdef("authDetails", ((PrimitiveType)(13)), 13008762, false, false);
+            return new Fdef("authDetails", ((PrimitiveType) 13), 13008762, false, false);
         }
         return null;
         case 3:
             if (fieldId == 542063)
             {
-            return new Fdef("instanceType", ((PrimitiveType)(8)), 542063, false, false);
+            return new Fdef("instanceType", ((PrimitiveType) 8), 542063, false, false);
             } else {
             if (fieldId == 4970523)
             {
-            return new Fdef("pipLocatorTag", ((PrimitiveType)(13)), 4970523, false, false);
+            return new Fdef("pipLocatorTag", ((PrimitiveType) 13), 4970523, false, false);
             } else {
             if (fieldId == 1122823)
             {
-            return new Fdef("roleARN", ((PrimitiveType)(8)), 1122823, false, false);
+            return new Fdef("roleARN", ((PrimitiveType) 8), 1122823, false, false);
         }
         return null;
         }
@@ -777,19 +777,19 @@ public class CVAS_AmazonTargetDetails : CSMessageBase
         case 4:
             if (fieldId == 14625944)
             {
-            return new Fdef("sgLocatorTag", ((PrimitiveType)(13)), 14625944, false, false);
+            return new Fdef("sgLocatorTag", ((PrimitiveType) 13), 14625944, false, false);
             } else {
             if (fieldId == 2639644)
             {
-            return new Fdef("accessNodeRole", ((PrimitiveType)(13)), 2639644, false, false);
+            return new Fdef("accessNodeRole", ((PrimitiveType) 13), 2639644, false, false);
             } else {
             if (fieldId == 2908314)
             {
-            return new Fdef("autoSelectInstanceType", ((PrimitiveType)(11)), 2908314, false, false);
+            return new Fdef("autoSelectInstanceType", ((PrimitiveType) 11), 2908314, false, false);
             } else {
             if (fieldId == 2542974)
             {
-            return new Fdef("instanceTypeDisplayName", ((PrimitiveType)(8)), 2542974, false, false);
+            return new Fdef("instanceTypeDisplayName", ((PrimitiveType) 8), 2542974, false, false);
         }
         return null;
         }
@@ -798,19 +798,19 @@ public class CVAS_AmazonTargetDetails : CSMessageBase
         case 5:
             if (fieldId == 10252525)
             {
-            return new Fdef("vpcLocatorTag", ((PrimitiveType)(13)), 10252525, false, false);
+            return new Fdef("vpcLocatorTag", ((PrimitiveType) 13), 10252525, false, false);
         }
         return null;
         case 6:
             if (fieldId == 6799286)
             {
-            return new Fdef("anRoleCredentialAssocId", ((PrimitiveType)(1)), 6799286, false, false);
+            return new Fdef("anRoleCredentialAssocId", ((PrimitiveType) 1), 6799286, false, false);
         }
         return null;
         case 7:
             if (fieldId == 13068897)
             {
-            return new Fdef("subnetLocatorTag", ((PrimitiveType)(13)), 13068897, false, false);
+            return new Fdef("subnetLocatorTag", ((PrimitiveType) 13), 13068897, false, false);
         }
         return null;
         default:
@@ -825,21 +825,21 @@ public class CVAS_AmazonTargetDetails : CSMessageBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> fields = new List<Fdef>();
-        fields.Add(new Fdef("instanceType", ((PrimitiveType)(8)), 542063, false, false));
-        fields.Add(new Fdef("anRoleCredentialAssocId", ((PrimitiveType)(1)), 6799286, false, false));
-        fields.Add(new Fdef("autoSelectInstanceType", ((PrimitiveType)(11)), 2908314, false, false));
-        fields.Add(new Fdef("roleARN", ((PrimitiveType)(8)), 1122823, false, false));
-        fields.Add(new Fdef("instanceTypeDisplayName", ((PrimitiveType)(8)), 2542974, false, false));
-        fields.Add(new Fdef("ami", ((PrimitiveType)(8)), 96701, false, false));
-        fields.Add(new Fdef("amiFilter", ((PrimitiveType)(8)), 11153301, false, false));
-        fields.Add(new Fdef("anCredentialInfo", ((PrimitiveType)(13)), 13648690, false, false));
-        fields.Add(new Fdef("subnetLocatorTag", ((PrimitiveType)(13)), 13068897, false, false));
-        fields.Add(new Fdef("sgLocatorTag", ((PrimitiveType)(13)), 14625944, false, false));
-        fields.Add(new Fdef("pipLocatorTag", ((PrimitiveType)(13)), 4970523, false, false));
-        fields.Add(new Fdef("vpcLocatorTag", ((PrimitiveType)(13)), 10252525, false, false));
-        fields.Add(new Fdef("accessNodeRole", ((PrimitiveType)(13)), 2639644, false, false));
-        fields.Add(new Fdef("regionSpecificDetails", ((PrimitiveType)(13)), 8818460, true, false));
-        fields.Add(new Fdef("authDetails", ((PrimitiveType)(13)), 13008762, false, false));
+        fields.Add(new Fdef("instanceType", ((PrimitiveType) 8), 542063, false, false));
+        fields.Add(new Fdef("anRoleCredentialAssocId", ((PrimitiveType) 1), 6799286, false, false));
+        fields.Add(new Fdef("autoSelectInstanceType", ((PrimitiveType) 11), 2908314, false, false));
+        fields.Add(new Fdef("roleARN", ((PrimitiveType) 8), 1122823, false, false));
+        fields.Add(new Fdef("instanceTypeDisplayName", ((PrimitiveType) 8), 2542974, false, false));
+        fields.Add(new Fdef("ami", ((PrimitiveType) 8), 96701, false, false));
+        fields.Add(new Fdef("amiFilter", ((PrimitiveType) 8), 11153301, false, false));
+        fields.Add(new Fdef("anCredentialInfo", ((PrimitiveType) 13), 13648690, false, false));
+        fields.Add(new Fdef("subnetLocatorTag", ((PrimitiveType) 13), 13068897, false, false));
+        fields.Add(new Fdef("sgLocatorTag", ((PrimitiveType) 13), 14625944, false, false));
+        fields.Add(new Fdef("pipLocatorTag", ((PrimitiveType) 13), 4970523, false, false));
+        fields.Add(new Fdef("vpcLocatorTag", ((PrimitiveType) 13), 10252525, false, false));
+        fields.Add(new Fdef("accessNodeRole", ((PrimitiveType) 13), 2639644, false, false));
+        fields.Add(new Fdef("regionSpecificDetails", ((PrimitiveType) 13), 8818460, true, false));
+        fields.Add(new Fdef("authDetails", ((PrimitiveType) 13), 13008762, false, false));
         return fields;
     }
     /// <summary>

@@ -496,53 +496,53 @@ namespace AppDataContract
                 // getFieldDef, getAllFields and getFieldAttribute. Renaming a field here alone
                 // breaks the lookup by name.
                 case "maxComputesSpawned":
-                    return ((int)(3820698));
+                    return 3820698;
                 case "computeTags":
-                    return ((int)(13778160));
+                    return 13778160;
                 case "gcpTargetDetails":
-                    return ((int)(6169789));
+                    return 6169789;
                 case "azureTargetDetails":
-                    return ((int)(15094050));
+                    return 15094050;
                 case "amazonTargetDetails":
-                    return ((int)(13136845));
+                    return 13136845;
                 case "accessNodes":
-                    return ((int)(8727469));
+                    return 8727469;
                 case "globalConfigInfo":
-                    return ((int)(12311315));
+                    return 12311315;
                 case "description":
-                    return ((int)(3507196));
+                    return 3507196;
                 case "type":
-                    return ((int)(3575610));
+                    return 3575610;
                 case "autoDetectResourcesTags":
-                    return ((int)(2182092));
+                    return 2182092;
                 case "forceUpdateFwConfig":
-                    return ((int)(4783911));
+                    return 4783911;
                 case "logServers":
-                    return ((int)(12401068));
+                    return 12401068;
                 case "createdByGUI":
-                    return ((int)(13547356));
+                    return 13547356;
                 case "fallbackScalemanagerId":
-                    return ((int)(13986592));
+                    return 13986592;
                 case "use_public_ips":
-                    return ((int)(11977486));
+                    return 11977486;
                 case "credEntity":
-                    return ((int)(11065041));
+                    return 11065041;
                 case "credentialInfo":
-                    return ((int)(16563621));
+                    return 16563621;
                 case "autoDetectFromTags":
-                    return ((int)(9215541));
+                    return 9215541;
                 case "scaleConfigHostType":
-                    return ((int)(5518926));
+                    return 5518926;
                 case "authType":
-                    return ((int)(6212866));
+                    return 6212866;
                 case "expandedLogServers":
-                    return ((int)(10022725));
+                    return 10022725;
                 case "entity":
-                    return ((int)(10347491));
+                    return 10347491;
             }
             // 0 is never a valid id for this class. It is in the case 0 group, but no field
             // matches it, so every id-based method treats it as unknown.
-            return (0);
+            return 0;
         }
 
 

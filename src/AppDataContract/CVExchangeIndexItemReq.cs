@@ -382,14 +382,14 @@ namespace AppDataContract {
             switch (fieldId%10) {
             
             case 1: 
-                if ((int)(16364921) == fieldId) {
+                if (16364921 == fieldId) {
                     fieldValue = this.retentionOpType;
                     return retentionOpTypeFieldSpecified;
                 }
                 return false;
 
             case 2: 
-                if ((int)(11077582) == fieldId) {
+                if (11077582 == fieldId) {
                     // A null reference field gets an empty placeholder instance and returns false.
                     // Callers therefore never receive a null, but they must check the return value
                     // to tell the placeholder from real data.
@@ -400,50 +400,50 @@ namespace AppDataContract {
                 return false;
 
             case 3: 
-                if ((int)(11950843) == fieldId) {
+                if (11950843 == fieldId) {
                     if (recoveryPoint == null) { fieldValue = new RecoveryPointInfo(); return false; }
                     fieldValue = this.recoveryPoint;
                     return recoveryPointFieldSpecified;
                 }
-                if ((int)(1411663) == fieldId) {
+                if (1411663 == fieldId) {
                     fieldValue = this.startTime;
                     return startTimeFieldSpecified;
                 }
                 return false;
 
             case 4: 
-                if ((int)(4632454) == fieldId) {
+                if (4632454 == fieldId) {
                     fieldValue = this.percentCompleted;
                     return percentCompletedFieldSpecified;
                 }
-                if ((int)(9142044) == fieldId) {
+                if (9142044 == fieldId) {
                     if (appId == null) { fieldValue = new CvEntitiesDataContract.GenericEntity(); return false; }
                     fieldValue = this.appId;
                     return appIdFieldSpecified;
                 }
-                if ((int)(3369544) == fieldId) {
+                if (3369544 == fieldId) {
                     fieldValue = this.endTime;
                     return endTimeFieldSpecified;
                 }
                 return false;
 
             case 5: 
-                if ((int)(5620785) == fieldId) {
+                if (5620785 == fieldId) {
                     fieldValue = this.isRetentionTagBasedRetention;
                     return isRetentionTagBasedRetentionFieldSpecified;
                 }
-                if ((int)(14853615) == fieldId) {
+                if (14853615 == fieldId) {
                     fieldValue = this.skipBasicRetention;
                     return skipBasicRetentionFieldSpecified;
                 }
-                if ((int)(6022855) == fieldId) {
+                if (6022855 == fieldId) {
                     fieldValue = this.isAIPTagBasedRetention;
                     return isAIPTagBasedRetentionFieldSpecified;
                 }
                 return false;
 
             case 6: 
-                if ((int)(5407246) == fieldId) {
+                if (5407246 == fieldId) {
                     // When indexItems is null, an empty placeholder list is returned and reported
                     // as absent.
                     if (indexItems == null) { fieldValue = new System.Collections.Generic.List<CVExchangeIndexItem>(); return false; }
@@ -453,11 +453,11 @@ namespace AppDataContract {
                 return false;
 
             case 7: 
-                if ((int)(1522947) == fieldId) {
+                if (1522947 == fieldId) {
                     fieldValue = this.isFolderBasedRetention;
                     return isFolderBasedRetentionFieldSpecified;
                 }
-                if ((int)(3599307) == fieldId) {
+                if (3599307 == fieldId) {
                     if (user == null) { fieldValue = new CvEntitiesDataContract.GenericEntity(); return false; }
                     fieldValue = this.user;
                     return userFieldSpecified;
@@ -479,67 +479,67 @@ namespace AppDataContract {
             switch (fieldId%10) {
             
             case 1:
-                if ((int)(16364921) == fieldId) {
+                if (16364921 == fieldId) {
                     this.retentionOpType = ((int)(fieldValue));
                     break;
                 }
                 break;
             case 2:
-                if ((int)(11077582) == fieldId) {
+                if (11077582 == fieldId) {
                     this.exchangeClient = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
                     break;
                 }
                 break;
             case 3:
-                if ((int)(11950843) == fieldId) {
+                if (11950843 == fieldId) {
                     this.recoveryPoint = ((RecoveryPointInfo)(fieldValue));
                     break;
                 }
-                if ((int)(1411663) == fieldId) {
+                if (1411663 == fieldId) {
                     this.startTime = ((ulong)(fieldValue));
                     break;
                 }
                 break;
             case 4:
-                if ((int)(4632454) == fieldId) {
+                if (4632454 == fieldId) {
                     this.percentCompleted = ((double)(fieldValue));
                     break;
                 }
-                if ((int)(9142044) == fieldId) {
+                if (9142044 == fieldId) {
                     this.appId = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
                     break;
                 }
-                if ((int)(3369544) == fieldId) {
+                if (3369544 == fieldId) {
                     this.endTime = ((ulong)(fieldValue));
                     break;
                 }
                 break;
             case 5:
-                if ((int)(5620785) == fieldId) {
+                if (5620785 == fieldId) {
                     this.isRetentionTagBasedRetention = ((bool)(fieldValue));
                     break;
                 }
-                if ((int)(14853615) == fieldId) {
+                if (14853615 == fieldId) {
                     this.skipBasicRetention = ((bool)(fieldValue));
                     break;
                 }
-                if ((int)(6022855) == fieldId) {
+                if (6022855 == fieldId) {
                     this.isAIPTagBasedRetention = ((bool)(fieldValue));
                     break;
                 }
                 break;
             case 6:
-                if ((int)(5407246) == fieldId) {
+                if (5407246 == fieldId) {
                     this.indexItems = ((System.Collections.Generic.List<CVExchangeIndexItem>)(fieldValue));
                     break;
                 }
                 break;
             case 7:
-                if ((int)(1522947) == fieldId) {
+                if (1522947 == fieldId) {
                     this.isFolderBasedRetention = ((bool)(fieldValue));
                     break;
                 }
-                if ((int)(3599307) == fieldId) {
+                if (3599307 == fieldId) {
                     this.user = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
                     break;
                 }
@@ -555,7 +555,7 @@ namespace AppDataContract {
             int typeId = fieldId%10;
             switch (typeId) {
             case 6:
-                if ((int)(5407246) == fieldId) {
+                if (5407246 == fieldId) {
                     return new CVExchangeIndexItem();
                 }
                 return null;
@@ -594,55 +594,55 @@ namespace AppDataContract {
             switch (fieldId%10) {
             
             case 1:
-                if ((int)(16364921) == fieldId) {
+                if (16364921 == fieldId) {
                     return new Fdef("retentionOpType", XmlManagedMsg.PrimitiveType.QCI32, 16364921, false, false);
                 }
                 return null;
             case 2:
-                if ((int)(11077582) == fieldId) {
+                if (11077582 == fieldId) {
                     return new Fdef("exchangeClient", XmlManagedMsg.PrimitiveType.QCI_AS_STRING, 11077582, false, false);
                 }
                 return null;
             case 3:
-                if ((int)(11950843) == fieldId) {
+                if (11950843 == fieldId) {
                     return new Fdef("recoveryPoint", XmlManagedMsg.PrimitiveType.QCI_AS_STRING, 11950843, false, false);
                 }
-                if ((int)(1411663) == fieldId) {
+                if (1411663 == fieldId) {
                     return new Fdef("startTime", XmlManagedMsg.PrimitiveType.QCU64, 1411663, false, false);
                 }
                 return null;
             case 4:
-                if ((int)(4632454) == fieldId) {
+                if (4632454 == fieldId) {
                     return new Fdef("percentCompleted", XmlManagedMsg.PrimitiveType.QCDOUBLE, 4632454, false, false);
                 }
-                if ((int)(9142044) == fieldId) {
+                if (9142044 == fieldId) {
                     return new Fdef("appId", XmlManagedMsg.PrimitiveType.QCI_AS_STRING, 9142044, false, false);
                 }
-                if ((int)(3369544) == fieldId) {
+                if (3369544 == fieldId) {
                     return new Fdef("endTime", XmlManagedMsg.PrimitiveType.QCU64, 3369544, false, false);
                 }
                 return null;
             case 5:
-                if ((int)(5620785) == fieldId) {
+                if (5620785 == fieldId) {
                     return new Fdef("isRetentionTagBasedRetention", XmlManagedMsg.PrimitiveType.QCBOOL, 5620785, false, false);
                 }
-                if ((int)(14853615) == fieldId) {
+                if (14853615 == fieldId) {
                     return new Fdef("skipBasicRetention", XmlManagedMsg.PrimitiveType.QCBOOL, 14853615, false, false);
                 }
-                if ((int)(6022855) == fieldId) {
+                if (6022855 == fieldId) {
                     return new Fdef("isAIPTagBasedRetention", XmlManagedMsg.PrimitiveType.QCBOOL, 6022855, false, false);
                 }
                 return null;
             case 6:
-                if ((int)(5407246) == fieldId) {
+                if (5407246 == fieldId) {
                     return new Fdef("indexItems", XmlManagedMsg.PrimitiveType.QCI_AS_STRING, 5407246, true, false);
                 }
                 return null;
             case 7:
-                if ((int)(1522947) == fieldId) {
+                if (1522947 == fieldId) {
                     return new Fdef("isFolderBasedRetention", XmlManagedMsg.PrimitiveType.QCBOOL, 1522947, false, false);
                 }
-                if ((int)(3599307) == fieldId) {
+                if (3599307 == fieldId) {
                     return new Fdef("user", XmlManagedMsg.PrimitiveType.QCI_AS_STRING, 3599307, false, false);
                 }
                 return null;
@@ -682,7 +682,7 @@ namespace AppDataContract {
             switch (fieldId%10) { 
             
             case 1: 
-                if ((int)(16364921) == fieldId) { 
+                if (16364921 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -694,7 +694,7 @@ namespace AppDataContract {
                 return null;
 
             case 2: 
-                if ((int)(11077582) == fieldId) { 
+                if (11077582 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlElement:
                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ; 
@@ -706,7 +706,7 @@ namespace AppDataContract {
                 return null;
 
             case 3: 
-                if ((int)(11950843) == fieldId) { 
+                if (11950843 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlElement:
                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ; 
@@ -715,7 +715,7 @@ namespace AppDataContract {
                     }
                     break; 
                 }
-                if ((int)(1411663) == fieldId) { 
+                if (1411663 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -727,7 +727,7 @@ namespace AppDataContract {
                 return null;
 
             case 4: 
-                if ((int)(4632454) == fieldId) { 
+                if (4632454 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -736,7 +736,7 @@ namespace AppDataContract {
                     }
                     break; 
                 }
-                if ((int)(9142044) == fieldId) { 
+                if (9142044 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlElement:
                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ; 
@@ -745,7 +745,7 @@ namespace AppDataContract {
                     }
                     break; 
                 }
-                if ((int)(3369544) == fieldId) { 
+                if (3369544 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -757,7 +757,7 @@ namespace AppDataContract {
                 return null;
 
             case 5: 
-                if ((int)(5620785) == fieldId) { 
+                if (5620785 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -766,7 +766,7 @@ namespace AppDataContract {
                     }
                     break; 
                 }
-                if ((int)(14853615) == fieldId) { 
+                if (14853615 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -775,7 +775,7 @@ namespace AppDataContract {
                     }
                     break; 
                 }
-                if ((int)(6022855) == fieldId) { 
+                if (6022855 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -787,7 +787,7 @@ namespace AppDataContract {
                 return null;
 
             case 6: 
-                if ((int)(5407246) == fieldId) { 
+                if (5407246 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlElement:
                     // The element name given here must match the XmlElementAttribute on the
@@ -803,7 +803,7 @@ namespace AppDataContract {
                 return null;
 
             case 7: 
-                if ((int)(1522947) == fieldId) { 
+                if (1522947 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -812,7 +812,7 @@ namespace AppDataContract {
                     }
                     break; 
                 }
-                if ((int)(3599307) == fieldId) { 
+                if (3599307 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlElement:
                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ; 

@@ -113,19 +113,19 @@ namespace AppDataContract {
                 // The value is copied out even when the field is unset. Callers must check the
                 // return value, not fieldValue, to know whether the field was set.
                 if (fieldId == 9838752) { // numberOfItems
-                 fieldValue = (object)this.numberOfItems;
+                 fieldValue = this.numberOfItems;
                  return this.numberOfItemsFieldSpecified;
                 }
                 break;
             case 3:
                 if (fieldId == 7627813) { // numberOfItemsCIed
-                 fieldValue = (object)this.numberOfItemsCIed;
+                 fieldValue = this.numberOfItemsCIed;
                  return this.numberOfItemsCIedFieldSpecified;
                 }
                 break;
             case 6:
                 if (fieldId == 10804456) { // sizeOfItems
-                 fieldValue = (object)this.sizeOfItems;
+                 fieldValue = this.sizeOfItems;
                  return this.sizeOfItemsFieldSpecified;
                 }
                 break;

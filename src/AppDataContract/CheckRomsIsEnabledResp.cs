@@ -87,7 +87,7 @@ namespace AppDataContract
         private bool getValue6a(int fieldId, ref object __fieldValue ) {
             switch (fieldId) {
                 case 3592596:
-                        __fieldValue = (object)this.isRomsEnabled;
+                        __fieldValue = this.isRomsEnabled;
                         return isRomsEnabledFieldSpecified;
             }
             return false;

@@ -102,7 +102,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        fieldValue = ((object)(this.errorCode));
+                        fieldValue = this.errorCode;
                         // The value is always written out, but the return value reports only
                         // whether the field was set. A false return means fieldValue holds just
                         // the default.
@@ -113,13 +113,13 @@ namespace AppDataContract {
                     return false;
                 case 4:
                     if ((fieldId == 2050334)) {
-                        fieldValue = ((object)(this.isAllowed));
+                        fieldValue = this.isAllowed;
                         return this.isAllowedFieldSpecified;
                     }
                     return false;
                 case 7:
                     if ((fieldId == 12053727)) {
-                        fieldValue = ((object)(this.errorMessage));
+                        fieldValue = this.errorMessage;
                         return this.errorMessageFieldSpecified;
                     }
                     return false;

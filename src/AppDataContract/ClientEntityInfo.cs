@@ -81,7 +81,7 @@ namespace AppDataContract {
     public XmlManagedMsg.Cdef getClassDef() {
       // The class id passed here identifies this message type to XmlManagedMsg and should stay
       // fixed across senders and receivers.
-      return new XmlManagedMsg.Cdef("ClientEntityInfo", "AppDataContract", (int) 516236668);
+      return new XmlManagedMsg.Cdef("ClientEntityInfo", "AppDataContract", 516236668);
     }
 
     /// <summary>

@@ -102,7 +102,7 @@ namespace AppDataContract {
                         if (fieldId == 6306678) {
                             // The int is boxed, so the caller receives an object even when the
                             // field is unset and holds 0.
-                            fieldValue = (object)appTypeId;
+                            fieldValue = appTypeId;
                             return appTypeIdFieldSpecified;
                         }
                         if (fieldId == 3237038) {

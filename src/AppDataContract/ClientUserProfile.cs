@@ -86,7 +86,7 @@ namespace AppDataContract {
                             fieldValue = new System.Collections.Generic.List<string>();
                             return false;
                         } else {
-                            fieldValue = (object)userProfileName;
+                            fieldValue = userProfileName;
                             return userProfileNameFieldSpecified;
                         }
                     }
@@ -100,7 +100,7 @@ namespace AppDataContract {
                             fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         } else {
-                            fieldValue = (object)client;
+                            fieldValue = client;
                             return clientFieldSpecified;
                         }
                     }

@@ -78,7 +78,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if ((fieldId == 4890397)) {
                         // When the value is null the caller still gets a fresh empty object to
                         // work with, but false says nothing was stored.
@@ -92,7 +92,7 @@ namespace AppDataContract {
                         return this.subclientPolicyFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         if ((error == null)) {
                             fieldValue = new GenericResp();
@@ -113,13 +113,13 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if ((fieldId == 4890397)) {
                         subclientPolicy = ((SubclientPolicyInfo)(fieldValue));
                         return;
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         error = ((GenericResp)(fieldValue));
                         return;
@@ -160,12 +160,12 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if ((fieldId == 4890397)) {
                         return new XmlManagedMsg.Fdef("subclientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, 4890397, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, 12898824, false, false);
                     }
@@ -189,7 +189,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (7):
+                case 7:
                     if ((fieldId == 4890397)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
@@ -201,7 +201,7 @@ namespace AppDataContract {
                         }
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):

@@ -568,71 +568,71 @@ namespace AppDataContract {
             case 0:
               if ((fieldId == 2606190))
               {
-                return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, ((2606190)), false, false);
+                return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false);
               }
 
               break;
             case 1:
               if ((fieldId == 15817431))
               {
-                return new XmlManagedMsg.Fdef("jobProjectId", XmlManagedMsg.PrimitiveType.String, ((15817431)), false, false);
+                return new XmlManagedMsg.Fdef("jobProjectId", XmlManagedMsg.PrimitiveType.String, 15817431, false, false);
               }
 
               break;
             case 2:
               if ((fieldId == 3073422))
               {
-                return new XmlManagedMsg.Fdef("cloudBigQuerySubclient", XmlManagedMsg.PrimitiveType.Message, ((3073422)), false, false);
+                return new XmlManagedMsg.Fdef("cloudBigQuerySubclient", XmlManagedMsg.PrimitiveType.Message, 3073422, false, false);
               }
 
               if ((fieldId == 3084672))
               {
-                return new XmlManagedMsg.Fdef("GCPProjectId", XmlManagedMsg.PrimitiveType.String, ((3084672)), false, false);
+                return new XmlManagedMsg.Fdef("GCPProjectId", XmlManagedMsg.PrimitiveType.String, 3084672, false, false);
               }
 
               break;
             case 3:
               if ((fieldId == 5480843))
               {
-                return new XmlManagedMsg.Fdef("cloudStagingPath", XmlManagedMsg.PrimitiveType.String, ((5480843)), false, false);
+                return new XmlManagedMsg.Fdef("cloudStagingPath", XmlManagedMsg.PrimitiveType.String, 5480843, false, false);
               }
 
               break;
             case 4:
               if ((fieldId == 4728564))
               {
-                return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.String, ((4728564)), false, false);
+                return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.String, 4728564, false, false);
               }
 
               break;
             case 6:
               if ((fieldId == 11369516))
               {
-                return new XmlManagedMsg.Fdef("gcpLocationEntity", XmlManagedMsg.PrimitiveType.Message, ((11369516)), false, false);
+                return new XmlManagedMsg.Fdef("gcpLocationEntity", XmlManagedMsg.PrimitiveType.Message, 11369516, false, false);
               }
 
               if ((fieldId == 11137556))
               {
-                return new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.String, ((11137556)), false, false);
+                return new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.String, 11137556, false, false);
               }
 
               break;
             case 8:
               if ((fieldId == 12831888))
               {
-                return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.String, ((12831888)), false, false);
+                return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.String, 12831888, false, false);
               }
 
               if ((fieldId == 3744508))
               {
-                return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Message, ((3744508)), false, false);
+                return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Message, 3744508, false, false);
               }
 
               break;
             case 9:
               if ((fieldId == 2679039))
               {
-                return new XmlManagedMsg.Fdef("bqExtractQuotaPercent", XmlManagedMsg.PrimitiveType.Float32, ((2679039)), false, false);
+                return new XmlManagedMsg.Fdef("bqExtractQuotaPercent", XmlManagedMsg.PrimitiveType.Float32, 2679039, false, false);
               }
 
               break;
@@ -647,17 +647,17 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-          fdefs.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.String, ((12831888)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("jobProjectId", XmlManagedMsg.PrimitiveType.String, ((15817431)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("bqExtractQuotaPercent", XmlManagedMsg.PrimitiveType.Float32, ((2679039)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("cloudStagingPath", XmlManagedMsg.PrimitiveType.String, ((5480843)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, ((2606190)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.String, ((4728564)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.String, ((11137556)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("GCPProjectId", XmlManagedMsg.PrimitiveType.String, ((3084672)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("cloudBigQuerySubclient", XmlManagedMsg.PrimitiveType.Message, ((3073422)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("gcpLocationEntity", XmlManagedMsg.PrimitiveType.Message, ((11369516)), false, false));
-          fdefs.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Message, ((3744508)), false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.String, 12831888, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("jobProjectId", XmlManagedMsg.PrimitiveType.String, 15817431, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("bqExtractQuotaPercent", XmlManagedMsg.PrimitiveType.Float32, 2679039, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("cloudStagingPath", XmlManagedMsg.PrimitiveType.String, 5480843, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.String, 2606190, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.String, 4728564, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.String, 11137556, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("GCPProjectId", XmlManagedMsg.PrimitiveType.String, 3084672, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("cloudBigQuerySubclient", XmlManagedMsg.PrimitiveType.Message, 3073422, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("gcpLocationEntity", XmlManagedMsg.PrimitiveType.Message, 11369516, false, false));
+          fdefs.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.Message, 3744508, false, false));
           return fdefs;
         }
         /// <summary>

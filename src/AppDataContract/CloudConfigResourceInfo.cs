@@ -326,33 +326,33 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 11051551) {
-						return new Fdef("crsId", ((PrimitiveType)(8)), 11051551, false, false);
+						return new Fdef("crsId", ((PrimitiveType) 8), 11051551, false, false);
 					}
 					return null;
 				case 2:
 					if (fieldId == 6176222) {
-						return new Fdef("cloudResourceId", ((PrimitiveType)(8)), 6176222, false, false);
+						return new Fdef("cloudResourceId", ((PrimitiveType) 8), 6176222, false, false);
 					}
 					if (fieldId == 486142) {
-						return new Fdef("configurationJson", ((PrimitiveType)(8)), 486142, false, false);
+						return new Fdef("configurationJson", ((PrimitiveType) 8), 486142, false, false);
 					}
 					if (fieldId == 14905992) {
-						return new Fdef("associatedResourceCRSIds", ((PrimitiveType)(8)), 14905992, true, false);
+						return new Fdef("associatedResourceCRSIds", ((PrimitiveType) 8), 14905992, true, false);
 					}
 					return null;
 				case 4:
 					if (fieldId == 4728564) {
-						return new Fdef("region", ((PrimitiveType)(8)), 4728564, false, false);
+						return new Fdef("region", ((PrimitiveType) 8), 4728564, false, false);
 					}
 					return null;
 				case 6:
 					if (fieldId == 13141646) {
-						return new Fdef("cloudResourceName", ((PrimitiveType)(8)), 13141646, false, false);
+						return new Fdef("cloudResourceName", ((PrimitiveType) 8), 13141646, false, false);
 					}
 					return null;
 				case 9:
 					if (fieldId == 13343549) {
-						return new Fdef("cloudResourceType", ((PrimitiveType)(8)), 13343549, false, false);
+						return new Fdef("cloudResourceType", ((PrimitiveType) 8), 13343549, false, false);
 					}
 					return null;
 				default:
@@ -366,13 +366,13 @@ namespace AppDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			var fields = new List<Fdef>();
-			fields.Add(new Fdef("cloudResourceId", ((PrimitiveType)(8)), 6176222, false, false));
-			fields.Add(new Fdef("cloudResourceName", ((PrimitiveType)(8)), 13141646, false, false));
-			fields.Add(new Fdef("cloudResourceType", ((PrimitiveType)(8)), 13343549, false, false));
-			fields.Add(new Fdef("crsId", ((PrimitiveType)(8)), 11051551, false, false));
-			fields.Add(new Fdef("configurationJson", ((PrimitiveType)(8)), 486142, false, false));
-			fields.Add(new Fdef("region", ((PrimitiveType)(8)), 4728564, false, false));
-			fields.Add(new Fdef("associatedResourceCRSIds", ((PrimitiveType)(8)), 14905992, true, false));
+			fields.Add(new Fdef("cloudResourceId", ((PrimitiveType) 8), 6176222, false, false));
+			fields.Add(new Fdef("cloudResourceName", ((PrimitiveType) 8), 13141646, false, false));
+			fields.Add(new Fdef("cloudResourceType", ((PrimitiveType) 8), 13343549, false, false));
+			fields.Add(new Fdef("crsId", ((PrimitiveType) 8), 11051551, false, false));
+			fields.Add(new Fdef("configurationJson", ((PrimitiveType) 8), 486142, false, false));
+			fields.Add(new Fdef("region", ((PrimitiveType) 8), 4728564, false, false));
+			fields.Add(new Fdef("associatedResourceCRSIds", ((PrimitiveType) 8), 14905992, true, false));
 			return fields;
 		}
 

@@ -108,7 +108,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 2: {
                     if ((fieldId == 6176222)) {
-                        return new XmlManagedMsg.Fdef("cloudResourceId", (XmlManagedMsg.PrimitiveType)8, ((6176222)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudResourceId", (XmlManagedMsg.PrimitiveType)8, 6176222, false, false);
                     }
                     break;
                 }
@@ -118,7 +118,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("cloudResourceId", (XmlManagedMsg.PrimitiveType)8, ((6176222)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cloudResourceId", (XmlManagedMsg.PrimitiveType)8, 6176222, false, false));
             return flist;
         }
 

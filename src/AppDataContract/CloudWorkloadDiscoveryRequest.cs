@@ -417,34 +417,34 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 2: {
                     if ((fieldId == 13400662)) {
-                        return new XmlManagedMsg.Fdef("entityTypes", (XmlManagedMsg.PrimitiveType)17, ((13400662)), true, true);
+                        return new XmlManagedMsg.Fdef("entityTypes", (XmlManagedMsg.PrimitiveType)17, 13400662, true, true);
                     }
                     if ((fieldId == 13325142)) {
-                        return new XmlManagedMsg.Fdef("protectionGroupWorkloads", (XmlManagedMsg.PrimitiveType)13, ((13325142)), true, false);
+                        return new XmlManagedMsg.Fdef("protectionGroupWorkloads", (XmlManagedMsg.PrimitiveType)13, 13325142, true, false);
                     }
                     else if ((fieldId == 11825322)) {
-                        return new XmlManagedMsg.Fdef("authenticationDetails", (XmlManagedMsg.PrimitiveType)13, ((11825322)), false, false);
+                        return new XmlManagedMsg.Fdef("authenticationDetails", (XmlManagedMsg.PrimitiveType)13, 11825322, false, false);
                     }
                     break;
                 }
                 case 3: {
                     if ((fieldId == 8379483)) {
-                        return new XmlManagedMsg.Fdef("protectionGroupFilterContent", (XmlManagedMsg.PrimitiveType)13, ((8379483)), false, false);
+                        return new XmlManagedMsg.Fdef("protectionGroupFilterContent", (XmlManagedMsg.PrimitiveType)13, 8379483, false, false);
                     }
                     break;
                 }
                 case 7: {
                     if ((fieldId == 8079987)) {
-                        return new XmlManagedMsg.Fdef("protectionGroupContent", (XmlManagedMsg.PrimitiveType)13, ((8079987)), false, false);
+                        return new XmlManagedMsg.Fdef("protectionGroupContent", (XmlManagedMsg.PrimitiveType)13, 8079987, false, false);
                     }
                     break;
                 }
                 case 9: {
                     if ((fieldId == 2265059)) {
-                        return new XmlManagedMsg.Fdef("cloudConnectionInstanceId", (XmlManagedMsg.PrimitiveType)1, ((2265059)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudConnectionInstanceId", (XmlManagedMsg.PrimitiveType)1, 2265059, false, false);
                     }
                     else if ((fieldId == 7680989)) {
-                        return new XmlManagedMsg.Fdef("cloudVendor", (XmlManagedMsg.PrimitiveType)17, ((7680989)), false, true);
+                        return new XmlManagedMsg.Fdef("cloudVendor", (XmlManagedMsg.PrimitiveType)17, 7680989, false, true);
                     }
                     break;
                 }
@@ -458,13 +458,13 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("cloudConnectionInstanceId", (XmlManagedMsg.PrimitiveType)1, ((2265059)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("cloudVendor", (XmlManagedMsg.PrimitiveType)17, ((7680989)), false, true));
-            flist.Add(new XmlManagedMsg.Fdef("protectionGroupFilterContent", (XmlManagedMsg.PrimitiveType)13, ((8379483)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("protectionGroupContent", (XmlManagedMsg.PrimitiveType)13, ((8079987)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("entityTypes", (XmlManagedMsg.PrimitiveType)17, ((13400662)), true, true));
-            flist.Add(new XmlManagedMsg.Fdef("protectionGroupWorkloads", (XmlManagedMsg.PrimitiveType)13, ((13325142)), true, false));
-            flist.Add(new XmlManagedMsg.Fdef("authenticationDetails", (XmlManagedMsg.PrimitiveType)13, ((11825322)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cloudConnectionInstanceId", (XmlManagedMsg.PrimitiveType)1, 2265059, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cloudVendor", (XmlManagedMsg.PrimitiveType)17, 7680989, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("protectionGroupFilterContent", (XmlManagedMsg.PrimitiveType)13, 8379483, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("protectionGroupContent", (XmlManagedMsg.PrimitiveType)13, 8079987, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("entityTypes", (XmlManagedMsg.PrimitiveType)17, 13400662, true, true));
+            flist.Add(new XmlManagedMsg.Fdef("protectionGroupWorkloads", (XmlManagedMsg.PrimitiveType)13, 13325142, true, false));
+            flist.Add(new XmlManagedMsg.Fdef("authenticationDetails", (XmlManagedMsg.PrimitiveType)13, 11825322, false, false));
             return flist;
         }
 

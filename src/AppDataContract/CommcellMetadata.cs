@@ -560,7 +560,7 @@ if(fieldId == 7403507/* redirectUrl*/)
 		/// Declared after the flag fields, but the other members use it, so it must stay alongside
 		/// flagsFieldSpecified.
 		/// </summary>
-		private uint flagsField = ((uint)(0));
+		private uint flagsField = ((uint) 0);
 		public bool flagsFieldSpecified = false;
 		
 		public CommcellMetadata() {}

@@ -217,21 +217,21 @@ namespace AppDataContract
             case 0:
                if ((fieldId == 3575610))
                {
-                  return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, ((3575610)), false, false);
+                  return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false);
                }
                
                break;
             case 5:
                if ((fieldId == 11309425))
                {
-                  return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, ((11309425)), false, false);
+                  return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false);
                }
                
                break;
             case 7:
                if ((fieldId == 3373707))
                {
-                  return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false);
+                  return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                }
                
                break;
@@ -241,9 +241,9 @@ namespace AppDataContract
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
       {
          System.Collections.Generic.List<XmlManagedMsg.Fdef> vars = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-         vars.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, ((3373707)), false, false));
-         vars.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, ((3575610)), false, false));
-         vars.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, ((11309425)), false, false));
+         vars.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+         vars.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.String, 3575610, false, false));
+         vars.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false));
          return vars;
       }
       /// <summary>

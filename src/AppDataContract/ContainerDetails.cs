@@ -192,9 +192,9 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue (int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-            case (0) : 
+            case 0 : 
                 switch (fieldId) {
-                case (1571020) : 
+                case 1571020 : 
                     // Value-type members are returned even when unset, so a default false or 0 is
                     // only meaningful when the returned flag is true.
                     fieldValue = this.isOffSite;
@@ -203,9 +203,9 @@ namespace AppDataContract {
                 default : return false;
                 }
                 break;
-            case (1) : 
+            case 1 : 
                 switch (fieldId) {
-                case (9107681) : 
+                case 9107681 : 
                     // A null store becomes an empty SIDBStoreEntity with false returned, the same
                     // null pattern used for container.
                     if (null == this.store) {
@@ -219,9 +219,9 @@ namespace AppDataContract {
                 default : return false;
                 }
                 break;
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11359794) : 
+                case 11359794 : 
                     // A string member is returned as-is and may be null, with no substituted
                     // default.
                     fieldValue = this.trackingId;
@@ -230,31 +230,31 @@ namespace AppDataContract {
                 default : return false;
                 }
                 break;
-            case (6) : 
+            case 6 : 
                 switch (fieldId) {
-                case (3507196) : 
+                case 3507196 : 
                     fieldValue = this.description;
                     return descriptionFieldSpecified;
     
-                case (16061626) : 
+                case 16061626 : 
                     fieldValue = this.capacity;
                     return capacityFieldSpecified;
     
                 default : return false;
                 }
                 break;
-            case (8) : 
+            case 8 : 
                 switch (fieldId) {
-                case (13084868) : 
+                case 13084868 : 
                     fieldValue = this.numberOfMedia;
                     return numberOfMediaFieldSpecified;
     
                 default : return false;
                 }
                 break;
-            case (9) : 
+            case 9 : 
                 switch (fieldId) {
-                case (8473729) : 
+                case 8473729 : 
                     if (null == this.container) {
                         fieldValue = new CvEntitiesDataContract.ContainerEntity (); 
                         return false;
@@ -263,7 +263,7 @@ namespace AppDataContract {
                         return containerFieldSpecified;
                     }
     
-                case (7856929) : 
+                case 7856929 : 
                     fieldValue = this.totalMediaSize;
                     return totalMediaSizeFieldSpecified;
     
@@ -281,62 +281,62 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue (int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-            case (0) : 
+            case 0 : 
                 switch (fieldId) {
-                case (1571020) : 
+                case 1571020 : 
                     this.isOffSite = (bool) fieldValue;
                     break;
     
                 default : break;
                 }
                 break;
-            case (1) : 
+            case 1 : 
                 switch (fieldId) {
-                case (9107681) : 
+                case 9107681 : 
                     this.store  = (CvEntitiesDataContract.SIDBStoreEntity) fieldValue;
                     break;
     
                 default : break;
                 }
                 break;
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11359794) : 
+                case 11359794 : 
                     this.trackingId = (string) fieldValue;
                     break;
     
                 default : break;
                 }
                 break;
-            case (6) : 
+            case 6 : 
                 switch (fieldId) {
-                case (3507196) : 
+                case 3507196 : 
                     this.description = (string) fieldValue;
                     break;
     
-                case (16061626) : 
+                case 16061626 : 
                     this.capacity = (int) fieldValue;
                     break;
     
                 default : break;
                 }
                 break;
-            case (8) : 
+            case 8 : 
                 switch (fieldId) {
-                case (13084868) : 
+                case 13084868 : 
                     this.numberOfMedia = (int) fieldValue;
                     break;
     
                 default : break;
                 }
                 break;
-            case (9) : 
+            case 9 : 
                 switch (fieldId) {
-                case (8473729) : 
+                case 8473729 : 
                     this.container  = (CvEntitiesDataContract.ContainerEntity) fieldValue;
                     break;
     
-                case (7856929) : 
+                case 7856929 : 
                     this.totalMediaSize = (int) fieldValue;
                     break;
     
@@ -383,55 +383,55 @@ namespace AppDataContract {
         }
         public override Fdef getFieldDef (int fieldId) {
             switch (fieldId % 10) {
-            case (0) : 
+            case 0 : 
                 switch (fieldId) {
-                case (1571020) : 
+                case 1571020 : 
                     return new Fdef ("isOffSite", XmlManagedMsg.PrimitiveType.TYPEBOOL, 1571020, false, false);
     
                 default : return null;
                 }
                 break;
-            case (1) : 
+            case 1 : 
                 switch (fieldId) {
-                case (9107681) : 
+                case 9107681 : 
                     return new Fdef ("store", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 9107681, false, false);
     
                 default : return null;
                 }
                 break;
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11359794) : 
+                case 11359794 : 
                     return new Fdef ("trackingId", XmlManagedMsg.PrimitiveType.TYPESTRING, 11359794, false, false);
     
                 default : return null;
                 }
                 break;
-            case (6) : 
+            case 6 : 
                 switch (fieldId) {
-                case (3507196) : 
+                case 3507196 : 
                     return new Fdef ("description", XmlManagedMsg.PrimitiveType.TYPESTRING, 3507196, false, false);
     
-                case (16061626) : 
+                case 16061626 : 
                     return new Fdef ("capacity", XmlManagedMsg.PrimitiveType.TYPEINT, 16061626, false, false);
     
                 default : return null;
                 }
                 break;
-            case (8) : 
+            case 8 : 
                 switch (fieldId) {
-                case (13084868) : 
+                case 13084868 : 
                     return new Fdef ("numberOfMedia", XmlManagedMsg.PrimitiveType.TYPEINT, 13084868, false, false);
     
                 default : return null;
                 }
                 break;
-            case (9) : 
+            case 9 : 
                 switch (fieldId) {
-                case (8473729) : 
+                case 8473729 : 
                     return new Fdef ("container", XmlManagedMsg.PrimitiveType.TYPECSMESSAGE, 8473729, false, false);
     
-                case (7856929) : 
+                case 7856929 : 
                     return new Fdef ("totalMediaSize", XmlManagedMsg.PrimitiveType.TYPEINT, 7856929, false, false);
     
                 default : return null;
@@ -463,9 +463,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-            case (0) : 
+            case 0 : 
                 switch (fieldId) {
-                case (1571020) : 
+                case 1571020 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
                            case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
@@ -475,9 +475,9 @@ namespace AppDataContract {
                 default : return null;
                 }
                 break;
-            case (1) : 
+            case 1 : 
                 switch (fieldId) {
-                case (9107681) : 
+                case 9107681 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                            case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
@@ -487,9 +487,9 @@ namespace AppDataContract {
                 default : return null;
                 }
                 break;
-            case (4) : 
+            case 4 : 
                 switch (fieldId) {
-                case (11359794) : 
+                case 11359794 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
                            case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
@@ -499,28 +499,16 @@ namespace AppDataContract {
                 default : return null;
                 }
                 break;
-            case (6) : 
+            case 6 : 
                 switch (fieldId) {
-                case (3507196) : 
+                case 3507196 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
                            case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
-                case (16061626) : 
-                    switch (attributeName) {
-                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
-                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
-    
-                    default : return null;
-                    }
-                default : return null;
-                }
-                break;
-            case (8) : 
-                switch (fieldId) {
-                case (13084868) : 
+                case 16061626 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
                            case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
@@ -530,16 +518,28 @@ namespace AppDataContract {
                 default : return null;
                 }
                 break;
-            case (9) : 
+            case 8 : 
                 switch (fieldId) {
-                case (8473729) : 
+                case 13084868 : 
+                    switch (attributeName) {
+                    case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
+                           case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
+    
+                    default : return null;
+                    }
+                default : return null;
+                }
+                break;
+            case 9 : 
+                switch (fieldId) {
+                case 8473729 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLELEMENT) : return (System.Xml.Serialization.XmlElementAttribute) new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                            case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};
     
                     default : return null;
                     }
-                case (7856929) : 
+                case 7856929 : 
                     switch (attributeName) {
                     case (AttributeEnum.XMLATTRIBUTE) : return (System.Xml.Serialization.XmlAttributeAttribute) new System.Xml.Serialization.XmlAttributeAttribute() {};
                            case (AttributeEnum.USER2) : return (IMWSDataMember) new IMWSDataMember() {};

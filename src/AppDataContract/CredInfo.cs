@@ -296,7 +296,7 @@ namespace AppDataContract
       case 0:
           if (fieldId == 16301640)
                       {
-              return new Fdef("delineaCredInfo", PrimitiveType.STRUCT, ((16301640)), false, false);
+              return new Fdef("delineaCredInfo", PrimitiveType.STRUCT, 16301640, false, false);
 
           }
           break;
@@ -304,7 +304,7 @@ namespace AppDataContract
       case 3:
           if (fieldId == 5071813)
                       {
-              return new Fdef("beyondTrustCredInfo", PrimitiveType.STRUCT, ((5071813)), false, false);
+              return new Fdef("beyondTrustCredInfo", PrimitiveType.STRUCT, 5071813, false, false);
 
           }
           break;
@@ -312,7 +312,7 @@ namespace AppDataContract
       case 6:
           if (fieldId == 100726)
                       {
-              return new Fdef("azureKVCredInfo", PrimitiveType.STRUCT, ((100726)), false, false);
+              return new Fdef("azureKVCredInfo", PrimitiveType.STRUCT, 100726, false, false);
 
           }
           break;
@@ -320,7 +320,7 @@ namespace AppDataContract
       case 9:
           if (fieldId == 7268769)
                       {
-              return new Fdef("hashiCorpCredInfo", PrimitiveType.STRUCT, ((7268769)), false, false);
+              return new Fdef("hashiCorpCredInfo", PrimitiveType.STRUCT, 7268769, false, false);
 
           }
           break;
@@ -335,10 +335,10 @@ namespace AppDataContract
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("delineaCredInfo", PrimitiveType.STRUCT, ((16301640)), false, false));
-      fields.Add(new Fdef("azureKVCredInfo", PrimitiveType.STRUCT, ((100726)), false, false));
-      fields.Add(new Fdef("beyondTrustCredInfo", PrimitiveType.STRUCT, ((5071813)), false, false));
-      fields.Add(new Fdef("hashiCorpCredInfo", PrimitiveType.STRUCT, ((7268769)), false, false));
+      fields.Add(new Fdef("delineaCredInfo", PrimitiveType.STRUCT, 16301640, false, false));
+      fields.Add(new Fdef("azureKVCredInfo", PrimitiveType.STRUCT, 100726, false, false));
+      fields.Add(new Fdef("beyondTrustCredInfo", PrimitiveType.STRUCT, 5071813, false, false));
+      fields.Add(new Fdef("hashiCorpCredInfo", PrimitiveType.STRUCT, 7268769, false, false));
       return fields;
     }
 

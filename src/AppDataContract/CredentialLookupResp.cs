@@ -311,7 +311,7 @@ namespace AppDataContract
       case 1:
           if (fieldId == 16563621)
                       {
-              return new Fdef("credentialInfo", PrimitiveType.STRUCT, ((16563621)), false, false);
+              return new Fdef("credentialInfo", PrimitiveType.STRUCT, 16563621, false, false);
 
           }
           break;
@@ -319,12 +319,12 @@ namespace AppDataContract
       case 3:
           if (fieldId == 5022633)
                       {
-              return new Fdef("warningCode", PrimitiveType.INT, ((5022633)), false, false);
+              return new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false);
 
           }
           if (fieldId == 10268693)
                       {
-              return new Fdef("errorCode", PrimitiveType.INT, ((10268693)), false, false);
+              return new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false);
 
           }
           break;
@@ -332,12 +332,12 @@ namespace AppDataContract
       case 7:
           if (fieldId == 12053727)
                       {
-              return new Fdef("errorMessage", PrimitiveType.ASTRING, ((12053727)), false, false);
+              return new Fdef("errorMessage", PrimitiveType.ASTRING, 12053727, false, false);
 
           }
           if (fieldId == 6447307)
                       {
-              return new Fdef("warningMessage", PrimitiveType.STRING, ((6447307)), false, false);
+              return new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false);
 
           }
           break;
@@ -351,11 +351,11 @@ namespace AppDataContract
     /// </summary>
     public override List<Fdef> getAllFields() {
       List<Fdef> fields = new List<Fdef>();
-      fields.Add(new Fdef("warningCode", PrimitiveType.INT, ((5022633)), false, false));
-      fields.Add(new Fdef("errorMessage", PrimitiveType.ASTRING, ((12053727)), false, false));
-      fields.Add(new Fdef("errorCode", PrimitiveType.INT, ((10268693)), false, false));
-      fields.Add(new Fdef("warningMessage", PrimitiveType.STRING, ((6447307)), false, false));
-      fields.Add(new Fdef("credentialInfo", PrimitiveType.STRUCT, ((16563621)), false, false));
+      fields.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false));
+      fields.Add(new Fdef("errorMessage", PrimitiveType.ASTRING, 12053727, false, false));
+      fields.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
+      fields.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false));
+      fields.Add(new Fdef("credentialInfo", PrimitiveType.STRUCT, 16563621, false, false));
       return fields;
     }
 

@@ -241,7 +241,7 @@ namespace AppDataContract
 				case 13334585:
 					// errorString is described by a numeric PrimitiveType value rather than a
 					// named member. getAllFields uses the same value, and the two must stay alike.
-					return new Fdef("errorString", ((PrimitiveType)(8)), 13334585, false, false);
+					return new Fdef("errorString", ((PrimitiveType) 8), 13334585, false, false);
 				case 10268693:
 					return new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false);
 				case 1970597:
@@ -256,7 +256,7 @@ namespace AppDataContract
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fieldDefs = new List<Fdef>();
-			fieldDefs.Add(new Fdef("errorString", ((PrimitiveType)(8)), 13334585, false, false));
+			fieldDefs.Add(new Fdef("errorString", ((PrimitiveType) 8), 13334585, false, false));
 			fieldDefs.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false));
 			fieldDefs.Add(new Fdef("userType", PrimitiveType.Enum, 1970597, false, true));
 			fieldDefs.Add(new Fdef("user", PrimitiveType.ComplexType, 3599307, false, false));

@@ -266,7 +266,7 @@ namespace AppDataContract {
         /// changing any of them breaks matching with peers that use the same ids.
         /// </summary>
         public override Cdef getClassDef() {// Class
-            return new Cdef("CvActiveMQParams", "AppDataContract", (int)504698051);
+            return new Cdef("CvActiveMQParams", "AppDataContract", 504698051);
         }
         /// <summary>
         /// Returns the field's value through fieldValue and returns whether the field was set. An
@@ -282,59 +282,59 @@ namespace AppDataContract {
                        // Several ids can share a last digit, so each bucket still checks the full
                        // id. A new field must be added to the bucket matching its own last digit
                        // or it will never be found.
-                       if (fieldId == (int)3417970) {
+                       if (fieldId == 3417970) {
                            fieldValue = this.descriptionForLogging;
                            return this.descriptionForLoggingFieldSpecified;
                        }
                         // Check for all possible matching Strings.
-                        if (fieldId == (int)2329690) {
+                        if (fieldId == 2329690) {
                             fieldValue = this.topicName;
                             return this.topicNameFieldSpecified;
                         }
                         // Check for all possible matching Strings.
-                        if (fieldId == (int)115180) {
+                        if (fieldId == 115180) {
                             fieldValue = this.ttl;
                             return this.ttlFieldSpecified;
                         }
                     break;
                 case 2:
-                       if (fieldId == (int)9113642) {
+                       if (fieldId == 9113642) {
                            fieldValue = this.isFailSilently;
                            return this.isFailSilentlyFieldSpecified;
                        }
                     break;
                 case 3:
-                       if (fieldId == (int)2531593) {
+                       if (fieldId == 2531593) {
                            fieldValue = this.topicType;
                            return this.topicTypeFieldSpecified;
                        }
                     break;
                 case 4:
-                       if (fieldId == (int)6339904) {
+                       if (fieldId == 6339904) {
                            fieldValue = this.traceId;
                            return this.traceIdFieldSpecified;
                        }
-                       if (fieldId == (int)1827214) {
+                       if (fieldId == 1827214) {
                            fieldValue = this.payload;
                            return this.payloadFieldSpecified;
                        }
                     break;
                 case 7:
-                       if (fieldId == (int)16157537) {
+                       if (fieldId == 16157537) {
                            fieldValue = this.isPersistent;
                            return this.isPersistentFieldSpecified;
                        }
-                       if (fieldId == (int)15400967) {
+                       if (fieldId == 15400967) {
                            fieldValue = this.message;
                            return this.messageFieldSpecified;
                        }
                     break;
                 case 9:
-                       if (fieldId == (int)10951379) {
+                       if (fieldId == 10951379) {
                            fieldValue = this.brokerUri;
                            return this.brokerUriFieldSpecified;
                        }
-                       if (fieldId == (int)1242059) {
+                       if (fieldId == 1242059) {
                            // A null client hands back a fresh empty ClientEntity and reports it as
                            // unset, so callers never get null for this element even if it was
                            // assigned null.
@@ -359,61 +359,61 @@ namespace AppDataContract {
             int arrayPosition = fieldId % 10;
             switch (arrayPosition) {
                 case 0:
-                       if (fieldId == (int)3417970) {
+                       if (fieldId == 3417970) {
                            // Going through the property rather than the backing field also sets
                            // the Specified flag.
                            this.descriptionForLogging = (string)fieldValue;
                             break;
                        }
                         // Check for all possible matching Strings.
-                        if (fieldId == (int)2329690) {
+                        if (fieldId == 2329690) {
                             this.topicName = (string)fieldValue;
                             break;
                         }
                         // Check for all possible matching Strings.
-                        if (fieldId == (int)115180) {
+                        if (fieldId == 115180) {
                             this.ttl = (double)fieldValue;
                             break;
                         }
                     break;
                 case 2:
-                       if (fieldId == (int)9113642) {
+                       if (fieldId == 9113642) {
                            this.isFailSilently = (bool)fieldValue;
                            break;
                        }
                     break;
                 case 3:
-                       if (fieldId == (int)2531593) {
+                       if (fieldId == 2531593) {
                            this.topicType = (int)fieldValue;
                            break;
                        }
                     break;
                 case 4:
-                       if (fieldId == (int)6339904) {
+                       if (fieldId == 6339904) {
                            this.traceId = (int)fieldValue;
                            break;
                        }
-                       if (fieldId == (int)1827214) {
+                       if (fieldId == 1827214) {
                            this.payload = (string)fieldValue;
                            break;
                        }
                     break;
                 case 7:
-                       if (fieldId == (int)16157537) {
+                       if (fieldId == 16157537) {
                            this.isPersistent = (bool)fieldValue;
                            break;
                        }
-                       if (fieldId == (int)15400967) {
+                       if (fieldId == 15400967) {
                            this.message = (string)fieldValue;
                            break;
                        }
                     break;
                 case 9:
-                       if (fieldId == (int)10951379) {
+                       if (fieldId == 10951379) {
                            this.brokerUri = (string)fieldValue;
                            break;
                        }
-                       if (fieldId == (int)1242059) {
+                       if (fieldId == 1242059) {
                            this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
                            break;
                        }
@@ -441,27 +441,27 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "traceId":
-                    return (int)6339904;
+                    return 6339904;
                 case "isFailSilently":
-                    return (int)9113642;
+                    return 9113642;
                 case "brokerUri":
-                    return (int)10951379;
+                    return 10951379;
                 case "payload":
-                    return (int)1827214;
+                    return 1827214;
                 case "descriptionForLogging":
-                    return (int)3417970;
+                    return 3417970;
                 case "isPersistent":
-                    return (int)16157537;
+                    return 16157537;
                 case "topicName":
-                    return (int)2329690;
+                    return 2329690;
                 case "client":
-                    return (int)1242059;
+                    return 1242059;
                 case "message":
-                    return (int)15400967;
+                    return 15400967;
                 case "ttl":
-                    return (int)115180;
+                    return 115180;
                 case "topicType":
-                    return (int)2531593;
+                    return 2531593;
             }
             return 0;
         }
@@ -472,47 +472,47 @@ namespace AppDataContract {
         public override Fdef getFieldDef(int fieldId) { 
             switch (fieldId % 10) {
                 case 0:
-                       if (fieldId == (int)3417970) {
+                       if (fieldId == 3417970) {
                             return new Fdef("descriptionForLogging", XmlManagedMsg.PrimitiveType.PT_String, 3417970, false, false);
                         }
-                        if (fieldId == (int)2329690) {
+                        if (fieldId == 2329690) {
                             return new Fdef("topicName", XmlManagedMsg.PrimitiveType.PT_String, 2329690, false, false);
                         }
-                        if (fieldId == (int)115180) {
+                        if (fieldId == 115180) {
                             return new Fdef("ttl", XmlManagedMsg.PrimitiveType.PT_Double, 115180, false, false);
                         }
                     return null;
                 case 2:
-                       if (fieldId == (int)9113642) {
+                       if (fieldId == 9113642) {
                             return new Fdef("isFailSilently", XmlManagedMsg.PrimitiveType.PT_Bool, 9113642, false, false);
                         }
                     return null;
                 case 3:
-                       if (fieldId == (int)2531593) {
+                       if (fieldId == 2531593) {
                             return new Fdef("topicType", XmlManagedMsg.PrimitiveType.PT_Int, 2531593, false, false);
                         }
                     return null;
                 case 4:
-                       if (fieldId == (int)6339904) {
+                       if (fieldId == 6339904) {
                             return new Fdef("traceId", XmlManagedMsg.PrimitiveType.PT_Int, 6339904, false, false);
                         }
-                       if (fieldId == (int)1827214) {
+                       if (fieldId == 1827214) {
                             return new Fdef("payload", XmlManagedMsg.PrimitiveType.PT_String, 1827214, false, false);
                         }
                     return null;
                 case 7:
-                       if (fieldId == (int)16157537) {
+                       if (fieldId == 16157537) {
                             return new Fdef("isPersistent", XmlManagedMsg.PrimitiveType.PT_Bool, 16157537, false, false);
                         }
-                       if (fieldId == (int)15400967) {
+                       if (fieldId == 15400967) {
                             return new Fdef("message", XmlManagedMsg.PrimitiveType.PT_String, 15400967, false, false);
                         }
                     return null;
                 case 9:
-                       if (fieldId == (int)10951379) {
+                       if (fieldId == 10951379) {
                             return new Fdef("brokerUri", XmlManagedMsg.PrimitiveType.PT_String, 10951379, false, false);
                         }
-                       if (fieldId == (int)1242059) {
+                       if (fieldId == 1242059) {
                             return new Fdef("client", XmlManagedMsg.PrimitiveType.PT_Element, 1242059, false, false);
                         }
                     return null;
@@ -547,7 +547,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 0:
-                       if (fieldId == (int)3417970) {
+                       if (fieldId == 3417970) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -557,7 +557,7 @@ namespace AppDataContract {
                                 return null;
                         }
                        }
-                        if (fieldId == (int)2329690) {
+                        if (fieldId == 2329690) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -567,7 +567,7 @@ namespace AppDataContract {
                                 return null;
                         }
                         }
-                        if (fieldId == (int)115180) {
+                        if (fieldId == 115180) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -579,7 +579,7 @@ namespace AppDataContract {
                         }
                     return null;
                 case 2:
-                       if (fieldId == (int)9113642) {
+                       if (fieldId == 9113642) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -591,7 +591,7 @@ namespace AppDataContract {
                        }
                     return null;
                 case 3:
-                       if (fieldId == (int)2531593) {
+                       if (fieldId == 2531593) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -603,7 +603,7 @@ namespace AppDataContract {
                        }
                     return null;
                 case 4:
-                       if (fieldId == (int)6339904) {
+                       if (fieldId == 6339904) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -613,7 +613,7 @@ namespace AppDataContract {
                                 return null;
                         }
                        }
-                       if (fieldId == (int)1827214) {
+                       if (fieldId == 1827214) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -625,7 +625,7 @@ namespace AppDataContract {
                        }
                     return null;
                 case 7:
-                       if (fieldId == (int)16157537) {
+                       if (fieldId == 16157537) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -635,7 +635,7 @@ namespace AppDataContract {
                                 return null;
                         }
                        }
-                       if (fieldId == (int)15400967) {
+                       if (fieldId == 15400967) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -647,7 +647,7 @@ namespace AppDataContract {
                        }
                     return null;
                 case 9:
-                       if (fieldId == (int)10951379) {
+                       if (fieldId == 10951379) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -657,7 +657,7 @@ namespace AppDataContract {
                                 return null;
                         }
                        }
-                       if (fieldId == (int)1242059) {
+                       if (fieldId == 1242059) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlElementAttributeForm :
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};

@@ -435,40 +435,40 @@ public class DAGPseudoClientProperties : CSMessageBase
         
             case "proxyDetail":
                 {
-                    return(10273887);
+                    return 10273887;
                 }
         
             case "adCredentials":
                 {
-                    return(11328217);
+                    return 11328217;
                 }
         
             case "dagSetup":
                 {
-                    return(11955475);
+                    return 11955475;
                 }
         
             case "nameServer":
                 {
-                    return(10043822);
+                    return 10043822;
                 }
         
             case "ADCredentialAssocId":
                 {
-                    return(9393622);
+                    return 9393622;
                 }
         
             case "dagEWSDetails":
                 {
-                    return(10644523);
+                    return 10644523;
                 }
         
             case "ADCredential":
                 {
-                    return(15744218);
+                    return 15744218;
                 }
         }
-        return(0);
+        return 0;
     }
 
     /// <summary>

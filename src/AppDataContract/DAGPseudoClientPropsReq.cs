@@ -71,10 +71,10 @@ namespace AppDataContract {
         	// lives under case 4. A new field must go under the case for its own last digit.
         	switch (fieldId % 10)
         	{
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (6586254) :
+        				case 6586254 :
 
 							// A null entity yields an empty instance with false, so callers can
 							// walk its structure without a null check but must not write it.
@@ -85,7 +85,7 @@ namespace AppDataContract {
 							}
 							else
 							{
-								fieldValue = (object)clientEntity;
+								fieldValue = clientEntity;
 								return this.clientEntityFieldSpecified;
 							}
 						
@@ -106,10 +106,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (6586254) :
+        				case 6586254 :
 							// Goes through the property so the specified flag is set even when the
 							// value is null.
 							clientEntity = (CvEntitiesDataContract.ClientEntity)fieldValue;
@@ -157,10 +157,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (6586254) :
+        				case 6586254 :
 							return new Fdef("clientEntity", PrimitiveType.ComplexType, 6586254, false, false);
 						
         				default:
@@ -191,10 +191,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (6586254) :
+        				case 6586254 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlElement) :

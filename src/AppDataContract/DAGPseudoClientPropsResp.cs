@@ -90,23 +90,23 @@ namespace AppDataContract {
         	// 10043822 % 10 = 2 and 11955475 % 10 = 5, so the two fields sit under cases 2 and 5.
         	switch (fieldId % 10)
         	{
-        		case (2):
+        		case 2:
         			switch (fieldId)
         			{
         				// Returns the raw value even when it is null; only the flag decides
         				// whether it counts as set.
-        				case (10043822) :
-							fieldValue = (object)nameServer;
+        				case 10043822 :
+							fieldValue = nameServer;
 							return this.nameServerFieldSpecified;
 						
         				default:
         					return false;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (11955475) :
+        				case 11955475 :
 
 							// A null setup yields an empty DAGSetup and false, so the value is
 							// never null for this id.
@@ -117,7 +117,7 @@ namespace AppDataContract {
 							}
 							else
 							{
-								fieldValue = (object)dagSetup;
+								fieldValue = dagSetup;
 								return this.dagSetupFieldSpecified;
 							}
 						
@@ -137,10 +137,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (2):
+        		case 2:
         			switch (fieldId)
         			{
-        				case (10043822) :
+        				case 10043822 :
 							nameServer = (string)fieldValue;
 							break;
 						
@@ -149,10 +149,10 @@ namespace AppDataContract {
         			}
         			break;
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (11955475) :
+        				case 11955475 :
 							dagSetup = (DAGSetup)fieldValue;
 							break;
 						
@@ -197,20 +197,20 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (2):
+        		case 2:
         			switch (fieldId)
         			{
-        				case (10043822) :
+        				case 10043822 :
 							return new Fdef("nameServer", PrimitiveType.StringType, 10043822, false, false);
 						
         				default:
         					return null;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (11955475) :
+        				case 11955475 :
 							return new Fdef("dagSetup", PrimitiveType.ComplexType, 11955475, false, false);
 						
         				default:
@@ -242,10 +242,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (2):
+        		case 2:
         			switch (fieldId)
         			{
-        				case (10043822) :
+        				case 10043822 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlAttribute) :
@@ -260,10 +260,10 @@ namespace AppDataContract {
         					return null;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (11955475) :
+        				case 11955475 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlElement) :

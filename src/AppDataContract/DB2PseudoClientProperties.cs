@@ -129,10 +129,10 @@ public class DB2PseudoClientProperties : CSMessageBase
         
             case "instanceinfo":
                 {
-                    return(1156803);
+                    return 1156803;
                 }
         }
-        return(0);
+        return 0;
     }
 
     public override Fdef getFieldDef(int fieldId)

@@ -75,7 +75,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("DBProxyClient", "AppDataContract", (int)508142715);
+            return new XmlManagedMsg.Cdef("DBProxyClient", "AppDataContract", 508142715);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -83,8 +83,8 @@ namespace AppDataContract
             // dbSoftwareConfigList (6403365) falls in group 5 and client (1242059) in group 9.
             switch(fieldId % 10)
             {
-                case (int)5: // dbSoftwareConfigList
-                    if(fieldId == (int)6403365) {
+                case 5: // dbSoftwareConfigList
+                    if(fieldId == 6403365) {
                         // A null list yields a new empty list with false. The stored list is
                         // returned as is, so the caller shares it.
                         if(this.dbSoftwareConfigList == null) {
@@ -95,8 +95,8 @@ namespace AppDataContract
                         return dbSoftwareConfigListFieldSpecified;
                     }
                     break;
-                case (int)9: // client
-                    if(fieldId == (int)1242059) {
+                case 9: // client
+                    if(fieldId == 1242059) {
                         // A null client yields a new empty GenericEntity with false, so the caller
                         // always gets an object.
                         if(this.client == null) {
@@ -117,15 +117,15 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)5: // dbSoftwareConfigList
-                    if(fieldId == (int)6403365) {
+                case 5: // dbSoftwareConfigList
+                    if(fieldId == 6403365) {
                         // The cast requires exactly List<DBSoftwareConfig>, and other list types
                         // throw.
                         this.dbSoftwareConfigList = (System.Collections.Generic.List<AppDataContract.DBSoftwareConfig>)fieldValue;
                     }
                     break;
-                case (int)9: // client
-                    if(fieldId == (int)1242059) {
+                case 9: // client
+                    if(fieldId == 1242059) {
                         this.client = (CvEntitiesDataContract.GenericEntity)fieldValue;
                     }
                     break;
@@ -138,10 +138,10 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)5: // dbSoftwareConfigList
+                case 5: // dbSoftwareConfigList
                     // This supplies a blank DBSoftwareConfig for each entry of the list to be
                     // filled. The result is null for client, because it is not a list.
-                    if(fieldId == (int)6403365) {
+                    if(fieldId == 6403365) {
                         return new DBSoftwareConfig();
                     }
                     break;
@@ -155,9 +155,9 @@ namespace AppDataContract
         {
             switch(fieldName) {
                 case "dbSoftwareConfigList":
-                    return (int)6403365;
+                    return 6403365;
                 case "client":
-                    return (int)1242059;
+                    return 1242059;
                 default:
                     break;
             }
@@ -168,14 +168,14 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)5: // dbSoftwareConfigList
-                    if(fieldId == (int)6403365) {
+                case 5: // dbSoftwareConfigList
+                    if(fieldId == 6403365) {
                         // The argument true marks the list field, and false is passed for client.
                         return new XmlManagedMsg.Fdef("dbSoftwareConfigList", (XmlManagedMsg.PrimitiveType)13, 6403365, true, false);
                     }
                     break;
-                case (int)9: // client
-                    if(fieldId == (int)1242059) {
+                case 9: // client
+                    if(fieldId == 1242059) {
                         return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)13, 1242059, false, false);
                     }
                     break;
@@ -197,8 +197,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)5: // dbSoftwareConfigList
-                    if(fieldId == (int)6403365) {
+                case 5: // dbSoftwareConfigList
+                    if(fieldId == 6403365) {
                     switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("dbSoftwareConfigList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -213,8 +213,8 @@ namespace AppDataContract
                     }
                     }
                     break;
-                case (int)9: // client
-                    if(fieldId == (int)1242059) {
+                case 9: // client
+                    if(fieldId == 1242059) {
                     switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };

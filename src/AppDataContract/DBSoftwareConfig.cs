@@ -75,7 +75,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("DBSoftwareConfig", "AppDataContract", (int)507697127);
+            return new XmlManagedMsg.Cdef("DBSoftwareConfig", "AppDataContract", 507697127);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -84,14 +84,14 @@ namespace AppDataContract
             // still checks the exact id before reading the field.
             switch(fieldId % 10)
             {
-                case (int)4: // version
-                    if(fieldId == (int)16063704) {
+                case 4: // version
+                    if(fieldId == 16063704) {
                         fieldValue=this.version;
                         return versionFieldSpecified;
                     }
                     break;
-                case (int)8: // installDir
-                    if(fieldId == (int)11222258) {
+                case 8: // installDir
+                    if(fieldId == 11222258) {
                         fieldValue=this.installDir;
                         return installDirFieldSpecified;
                     }
@@ -106,14 +106,14 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)4: // version
-                    if(fieldId == (int)16063704) {
+                case 4: // version
+                    if(fieldId == 16063704) {
                         // The cast throws for any type other than string and stores null as given.
                         this.version = (string)fieldValue;
                     }
                     break;
-                case (int)8: // installDir
-                    if(fieldId == (int)11222258) {
+                case 8: // installDir
+                    if(fieldId == 11222258) {
                         this.installDir = (string)fieldValue;
                     }
                     break;
@@ -137,9 +137,9 @@ namespace AppDataContract
         {
             switch(fieldName) {
                 case "installDir":
-                    return (int)11222258;
+                    return 11222258;
                 case "version":
-                    return (int)16063704;
+                    return 16063704;
                 default:
                     break;
             }
@@ -151,13 +151,13 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)4: // version
-                    if(fieldId == (int)16063704) {
+                case 4: // version
+                    if(fieldId == 16063704) {
                         return new XmlManagedMsg.Fdef("version", (XmlManagedMsg.PrimitiveType)8, 16063704, false, false);
                     }
                     break;
-                case (int)8: // installDir
-                    if(fieldId == (int)11222258) {
+                case 8: // installDir
+                    if(fieldId == 11222258) {
                         return new XmlManagedMsg.Fdef("installDir", (XmlManagedMsg.PrimitiveType)8, 11222258, false, false);
                     }
                     break;
@@ -181,8 +181,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)4: // version
-                    if(fieldId == (int)16063704) {
+                case 4: // version
+                    if(fieldId == 16063704) {
                     switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             // This stays in step with the XmlAttribute on the property, so any
@@ -195,8 +195,8 @@ namespace AppDataContract
                     }
                     }
                     break;
-                case (int)8: // installDir
-                    if(fieldId == (int)11222258) {
+                case 8: // installDir
+                    if(fieldId == 11222258) {
                     switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -74,7 +74,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // Numeric class id for the message layer. It must stay stable for both sides to agree
             // on the type.
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("DBSynchronizationInfo", "AppDataContract", ((516611536)));
+            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("DBSynchronizationInfo", "AppDataContract", 516611536);
             return cdef;
         }
         

@@ -296,26 +296,26 @@ public class DCSoftwareStoreGroup: CSMessageBase {
                 }else  if (fieldId == 13085340) {
                     // Value-type fields are boxed and returned even when never set, so an unset
                     // int reads as 0; only the return value tells 0 apart from absent.
-                    fieldValue = (object)this.attribute;
+                    fieldValue = this.attribute;
                     return this.attributeFieldSpecified;
                 }
                 return false;
             case 1:
                 if (fieldId == 11684121) {
-                    fieldValue = (object)this.subCategoryId;
+                    fieldValue = this.subCategoryId;
                     return this.subCategoryIdFieldSpecified;
                 }
                 return false;
             case 5:
                 if (fieldId == 10173885) {
-                    fieldValue = (object)this.entityType;
+                    fieldValue = this.entityType;
                     return this.entityTypeFieldSpecified;
                 }else  if (fieldId == 6303865) {
                     if (this.errorDetail == null) { fieldValue = new GenericResp(); return false; }
                     fieldValue = this.errorDetail;
                     return this.errorDetailFieldSpecified;
                 }else  if (fieldId == 3355) {
-                    fieldValue = (object)this.id;
+                    fieldValue = this.id;
                     return this.idFieldSpecified;
                 }
                 return false;

@@ -395,11 +395,11 @@ namespace AppDataContract {
                     if (fieldId == 5022633) {
                         // The int is boxed. Callers unbox it as int. warningCodeFieldSpecified
                         // tells an unset 0 apart from a 0 that was actually assigned.
-                        fieldValue = (object) warningCode;
+                        fieldValue = warningCode;
                         return warningCodeFieldSpecified;
                     }
                     if (fieldId == 10268693) {
-                        fieldValue = (object) errorCode;
+                        fieldValue = errorCode;
                         return errorCodeFieldSpecified;
                     }
                     
@@ -409,11 +409,11 @@ namespace AppDataContract {
                 case 7 : {
                     
                     if (fieldId == 12053727) {
-                        fieldValue = (object) errorMessage;
+                        fieldValue = errorMessage;
                         return errorMessageFieldSpecified;
                     }
                     if (fieldId == 6447307) {
-                        fieldValue = (object) warningMessage;
+                        fieldValue = warningMessage;
                         return warningMessageFieldSpecified;
                     }
                     
@@ -899,11 +899,11 @@ namespace AppDataContract {
                     if (fieldId == 3575610) {
                         // The enum is boxed as its own enum type, so a caller has to unbox it as
                         // AnomalyTypes or first convert it.
-                        fieldValue = (object) type;
+                        fieldValue = type;
                         return typeFieldSpecified;
                     }
                     if (fieldId == 8864730) {
-                        fieldValue = (object) forecasted;
+                        fieldValue = forecasted;
                         return forecastedFieldSpecified;
                     }
                     
@@ -913,7 +913,7 @@ namespace AppDataContract {
                 case 1 : {
                     
                     if (fieldId == 3560141) {
-                        fieldValue = (object) time;
+                        fieldValue = time;
                         return timeFieldSpecified;
                     }
                     
@@ -923,7 +923,7 @@ namespace AppDataContract {
                 case 2 : {
                     
                     if (fieldId == 75542) {
-                        fieldValue = (object) currentCount;
+                        fieldValue = currentCount;
                         return currentCountFieldSpecified;
                     }
                     
@@ -950,7 +950,7 @@ namespace AppDataContract {
                 case 5 : {
                     
                     if (fieldId == 14804075) {
-                        fieldValue = (object) threshold;
+                        fieldValue = threshold;
                         return thresholdFieldSpecified;
                     }
                     
@@ -960,7 +960,7 @@ namespace AppDataContract {
                 case 6 : {
                     
                     if (fieldId == 3507196) {
-                        fieldValue = (object) description;
+                        fieldValue = description;
                         return descriptionFieldSpecified;
                     }
                     
@@ -970,7 +970,7 @@ namespace AppDataContract {
                 case 9 : {
                     
                     if (fieldId == 5697159) {
-                        fieldValue = (object) severityLevel;
+                        fieldValue = severityLevel;
                         return severityLevelFieldSpecified;
                     }
                     

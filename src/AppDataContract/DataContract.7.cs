@@ -157,10 +157,10 @@ public class GlobalRunbookMethods : CSMessageBase {
            case 1:
              switch (fieldId)
              {
-               case (2612551):
+               case 2612551:
                  fieldValue = this.methodNameId;
                  return this.methodNameIdFieldSpecified;
-               case (10388261):
+               case 10388261:
                  fieldValue = this.applicableLevel;
                  return this.applicableLevelFieldSpecified;
                default:
@@ -169,7 +169,7 @@ public class GlobalRunbookMethods : CSMessageBase {
            case 3:
              switch (fieldId)
              {
-               case (7317453):
+               case 7317453:
                  fieldValue = this.globalRunbookMethodId;
                  return this.globalRunbookMethodIdFieldSpecified;
                default:
@@ -178,10 +178,10 @@ public class GlobalRunbookMethods : CSMessageBase {
            case 4:
              switch (fieldId)
              {
-               case (13896134):
+               case 13896134:
                  fieldValue = this.isActiveRecoveryMethod;
                  return this.isActiveRecoveryMethodFieldSpecified;
-               case (15034124):
+               case 15034124:
                  fieldValue = this.methodName;
                  return this.methodNameFieldSpecified;
                default:
@@ -202,10 +202,10 @@ public class GlobalRunbookMethods : CSMessageBase {
            case 1:
              switch (fieldId)
              {
-               case (2612551):
+               case 2612551:
                  this.methodNameId = ((GlobalRunbookMethodNameIds)(fieldValue));
                  break;
-               case (10388261):
+               case 10388261:
                  this.applicableLevel = ((GlobalRunbookApplicatableLevel)(fieldValue));
                  break;
              }
@@ -213,7 +213,7 @@ public class GlobalRunbookMethods : CSMessageBase {
            case 3:
              switch (fieldId)
              {
-               case (7317453):
+               case 7317453:
                  this.globalRunbookMethodId = ((int)(fieldValue));
                  break;
              }
@@ -221,10 +221,10 @@ public class GlobalRunbookMethods : CSMessageBase {
            case 4:
              switch (fieldId)
              {
-               case (13896134):
+               case 13896134:
                  this.isActiveRecoveryMethod = ((bool)(fieldValue));
                  break;
-               case (15034124):
+               case 15034124:
                  this.methodName = ((string)(fieldValue));
                  break;
              }
@@ -253,15 +253,15 @@ public class GlobalRunbookMethods : CSMessageBase {
          switch (fieldName)
          {
            case "methodNameId":
-             return (2612551);
+             return 2612551;
            case "globalRunbookMethodId":
-             return (7317453);
+             return 7317453;
            case "isActiveRecoveryMethod":
-             return (13896134);
+             return 13896134;
            case "methodName":
-             return (15034124);
+             return 15034124;
            case "applicableLevel":
-             return (10388261);
+             return 10388261;
            default:
              return 0;
          }
@@ -477,7 +477,7 @@ public class ActiveDirectoryRunbookInfo : CSMessageBase {
            case 1:
              switch (fieldId)
              {
-               case (15079611):
+               case 15079611:
                  fieldValue = this.domainControllerId;
                  return this.domainControllerIdFieldSpecified;
                default:
@@ -486,7 +486,7 @@ public class ActiveDirectoryRunbookInfo : CSMessageBase {
            case 8:
              switch (fieldId)
              {
-               case (13498748):
+               case 13498748:
                  fieldValue = this.recoveryMethodNameId;
                  return this.recoveryMethodNameIdFieldSpecified;
                default:
@@ -506,7 +506,7 @@ public class ActiveDirectoryRunbookInfo : CSMessageBase {
            case 1:
              switch (fieldId)
              {
-               case (15079611):
+               case 15079611:
                  this.domainControllerId = ((int)(fieldValue));
                  break;
              }
@@ -514,7 +514,7 @@ public class ActiveDirectoryRunbookInfo : CSMessageBase {
            case 8:
              switch (fieldId)
              {
-               case (13498748):
+               case 13498748:
                  this.recoveryMethodNameId = ((int)(fieldValue));
                  break;
              }
@@ -538,9 +538,9 @@ public class ActiveDirectoryRunbookInfo : CSMessageBase {
          switch (fieldName)
          {
            case "recoveryMethodNameId":
-             return (13498748);
+             return 13498748;
            case "domainControllerId":
-             return (15079611);
+             return 15079611;
            default:
              return 0;
          }
@@ -683,7 +683,7 @@ public class RunbookCreateInstanceReq : CSMessageBase {
            case 3:
              switch (fieldId)
              {
-               case (7885013):
+               case 7885013:
                  fieldValue = this.templateRunbookId;
                  return this.templateRunbookIdFieldSpecified;
                default:
@@ -692,7 +692,7 @@ public class RunbookCreateInstanceReq : CSMessageBase {
            case 7:
              switch (fieldId)
              {
-               case (4820127):
+               case 4820127:
                  fieldValue = this.runbookName;
                  return this.runbookNameFieldSpecified;
                default:
@@ -711,7 +711,7 @@ public class RunbookCreateInstanceReq : CSMessageBase {
            case 3:
              switch (fieldId)
              {
-               case (7885013):
+               case 7885013:
                  this.templateRunbookId = ((int)(fieldValue));
                  break;
              }
@@ -719,7 +719,7 @@ public class RunbookCreateInstanceReq : CSMessageBase {
            case 7:
              switch (fieldId)
              {
-               case (4820127):
+               case 4820127:
                  this.runbookName = ((string)(fieldValue));
                  break;
              }
@@ -740,9 +740,9 @@ public class RunbookCreateInstanceReq : CSMessageBase {
          switch (fieldName)
          {
            case "runbookName":
-             return (4820127);
+             return 4820127;
            case "templateRunbookId":
-             return (7885013);
+             return 7885013;
            default:
              return 0;
          }
@@ -912,7 +912,7 @@ public class RunbookManageReq : CSMessageBase {
            case 7:
              switch (fieldId)
              {
-               case (12267167):
+               case 12267167:
                  // Returns false even if adRunbookInfoFieldSpecified is true, for example after
                  // the property was set to null.
                  if ((this.adRunbookInfo == null)) {
@@ -929,7 +929,7 @@ public class RunbookManageReq : CSMessageBase {
            case 8:
              switch (fieldId)
              {
-               case (4683458):
+               case 4683458:
                  if ((this.runbookInfo == null)) {
                      fieldValue = new RunbookInfo();
                     return false;
@@ -944,7 +944,7 @@ public class RunbookManageReq : CSMessageBase {
            case 9:
              switch (fieldId)
              {
-               case (5827549):
+               case 5827549:
                  // An empty list is created only for the caller; an assigned but empty list is
                  // still returned with its flag.
                  if ((this.adRunbookInfoList == null)) {
@@ -972,7 +972,7 @@ public class RunbookManageReq : CSMessageBase {
            case 7:
              switch (fieldId)
              {
-               case (12267167):
+               case 12267167:
                  this.adRunbookInfo = ((ActiveDirectoryRunbookInfo)(fieldValue));
                  break;
              }
@@ -980,7 +980,7 @@ public class RunbookManageReq : CSMessageBase {
            case 8:
              switch (fieldId)
              {
-               case (4683458):
+               case 4683458:
                  this.runbookInfo = ((RunbookInfo)(fieldValue));
                  break;
              }
@@ -988,7 +988,7 @@ public class RunbookManageReq : CSMessageBase {
            case 9:
              switch (fieldId)
              {
-               case (5827549):
+               case 5827549:
                  this.adRunbookInfoList = ((List<ActiveDirectoryRunbookInfo>)(fieldValue));
                  break;
              }
@@ -1008,7 +1008,7 @@ public class RunbookManageReq : CSMessageBase {
            case 9:
              switch (fieldId)
              {
-               case (5827549):
+               case 5827549:
                  return ((ActiveDirectoryRunbookInfo)new ActiveDirectoryRunbookInfo());
                default:
                  return null;
@@ -1022,11 +1022,11 @@ public class RunbookManageReq : CSMessageBase {
          switch (fieldName)
          {
            case "adRunbookInfo":
-             return (12267167);
+             return 12267167;
            case "runbookInfo":
-             return (4683458);
+             return 4683458;
            case "adRunbookInfoList":
-             return (5827549);
+             return 5827549;
            default:
              return 0;
          }

@@ -218,7 +218,7 @@ namespace AppDataContract
             // it will never match.
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     if ((fieldId == 3547112))
                     {
                         // A null class-typed field still hands back a fresh empty CVDate, so the
@@ -236,7 +236,7 @@ namespace AppDataContract
                         return this.toTimeFieldSpecified;
                     }
                     return false;
-                case (3):
+                case 3:
                     if ((fieldId == 1816953))
                     {
                         if (subClientInfo == null)
@@ -248,7 +248,7 @@ namespace AppDataContract
                         return this.subClientInfoFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 9242204))
                     {
                         fieldValue = this.showDeleted;
@@ -260,7 +260,7 @@ namespace AppDataContract
                         return this.sShareFieldSpecified;
                     }
                     return false;
-                case (6):
+                case 6:
                     if ((fieldId == 7764926))
                     {
                         fieldValue = this.sNfsClntIP;
@@ -272,14 +272,14 @@ namespace AppDataContract
                         return this.foreverShareFieldSpecified;
                     }
                     return false;
-                case (7):
+                case 7:
                     if ((fieldId == 10449667))
                     {
                         fieldValue = this.nCopyPrecede;
                         return this.nCopyPrecedeFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if ((fieldId == 13496269))
                     {
                         if (maClientInfo == null)
@@ -301,7 +301,7 @@ namespace AppDataContract
             // when it is unboxed to bool or uint.
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     if ((fieldId == 3547112))
                     {
                         // This assigns through the property rather than the backing field, so
@@ -309,13 +309,13 @@ namespace AppDataContract
                         this.toTime = ((CvEntitiesDataContract.CVDate)(fieldValue));
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 1816953))
                     {
                         this.subClientInfo = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 9242204))
                     {
                         this.showDeleted = ((bool)(fieldValue));
@@ -325,7 +325,7 @@ namespace AppDataContract
                         this.sShare = ((string)(fieldValue));
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 7764926))
                     {
                         this.sNfsClntIP = ((string)(fieldValue));
@@ -335,13 +335,13 @@ namespace AppDataContract
                         this.foreverShare = ((bool)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 10449667))
                     {
                         this.nCopyPrecede = ((uint)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13496269))
                     {
                         this.maClientInfo = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
@@ -401,19 +401,19 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     if ((fieldId == 3547112))
                     {
                         return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.Datatypes_CLASS, 3547112, false, false);
                     }
                     return null;
-                case (3):
+                case 3:
                     if ((fieldId == 1816953))
                     {
                         return new XmlManagedMsg.Fdef("subClientInfo", XmlManagedMsg.PrimitiveType.Datatypes_CLASS, 1816953, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 9242204))
                     {
                         return new XmlManagedMsg.Fdef("showDeleted", XmlManagedMsg.PrimitiveType.Datatypes_BOOL, 9242204, false, false);
@@ -423,7 +423,7 @@ namespace AppDataContract
                         return new XmlManagedMsg.Fdef("sShare", XmlManagedMsg.PrimitiveType.Datatypes_STRING, 16756524, false, false);
                     }
                     return null;
-                case (6):
+                case 6:
                     if ((fieldId == 7764926))
                     {
                         return new XmlManagedMsg.Fdef("sNfsClntIP", XmlManagedMsg.PrimitiveType.Datatypes_STRING, 7764926, false, false);
@@ -433,13 +433,13 @@ namespace AppDataContract
                         return new XmlManagedMsg.Fdef("foreverShare", XmlManagedMsg.PrimitiveType.Datatypes_BOOL, 9467576, false, false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId == 10449667))
                     {
                         return new XmlManagedMsg.Fdef("nCopyPrecede", XmlManagedMsg.PrimitiveType.Datatypes_UINT, 10449667, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 13496269))
                     {
                         return new XmlManagedMsg.Fdef("maClientInfo", XmlManagedMsg.PrimitiveType.Datatypes_CLASS, 13496269, false, false);
@@ -475,7 +475,7 @@ namespace AppDataContract
             // must agree with the attributes declared on the matching property above.
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     if ((fieldId == 3547112))
                     {
                         switch (attributeName)
@@ -489,7 +489,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 1816953))
                     {
                         switch (attributeName)
@@ -503,7 +503,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 9242204))
                     {
                         switch (attributeName)
@@ -529,7 +529,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 7764926))
                     {
                         switch (attributeName)
@@ -555,7 +555,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 10449667))
                     {
                         switch (attributeName)
@@ -569,7 +569,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13496269))
                     {
                         switch (attributeName)
@@ -695,7 +695,7 @@ namespace AppDataContract
             // The error field, id 12898824, shares case 4 with sShare because both ids end in 4.
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if ((fieldId == 16756524))
                     {
                         fieldValue = this.sShare;
@@ -714,7 +714,7 @@ namespace AppDataContract
                         return this.errorFieldSpecified;
                     }
                     return false;
-                case (8):
+                case 8:
                     if ((fieldId == 7396698))
                     {
                         fieldValue = this.shareId;
@@ -731,7 +731,7 @@ namespace AppDataContract
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if ((fieldId == 16756524))
                     {
                         this.sShare = ((string)(fieldValue));
@@ -741,7 +741,7 @@ namespace AppDataContract
                         this.error = ((GenericResp)(fieldValue));
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId == 7396698))
                     {
                         this.shareId = ((uint)(fieldValue));
@@ -781,7 +781,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if ((fieldId == 16756524))
                     {
                         return new XmlManagedMsg.Fdef("sShare", XmlManagedMsg.PrimitiveType.Datatypes_STRING, 16756524, false, false);
@@ -791,7 +791,7 @@ namespace AppDataContract
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Datatypes_CLASS, 12898824, false, false);
                     }
                     return null;
-                case (8):
+                case 8:
                     if ((fieldId == 7396698))
                     {
                         return new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.Datatypes_UINT, 7396698, false, false);
@@ -817,7 +817,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if ((fieldId == 16756524))
                     {
                         switch (attributeName)
@@ -843,7 +843,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId == 7396698))
                     {
                         switch (attributeName)
@@ -946,14 +946,14 @@ namespace AppDataContract
             // carry in Export3dfsResp and Export3dfsReq.
             switch (fieldId % 10)
             {
-                case (8):
+                case 8:
                     if ((fieldId == 7396698))
                     {
                         fieldValue = this.shareId;
                         return this.shareIdFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if ((fieldId == 13496269))
                     {
                         // As in Export3dfsReq, a null client comes back as an empty ClientEntity
@@ -977,13 +977,13 @@ namespace AppDataContract
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-                case (8):
+                case 8:
                     if ((fieldId == 7396698))
                     {
                         this.shareId = ((uint)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13496269))
                     {
                         this.maClientInfo = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
@@ -1021,13 +1021,13 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (8):
+                case 8:
                     if ((fieldId == 7396698))
                     {
                         return new XmlManagedMsg.Fdef("shareId", XmlManagedMsg.PrimitiveType.Datatypes_UINT, 7396698, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 13496269))
                     {
                         return new XmlManagedMsg.Fdef("maClientInfo", XmlManagedMsg.PrimitiveType.Datatypes_CLASS, 13496269, false, false);
@@ -1052,7 +1052,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (8):
+                case 8:
                     if ((fieldId == 7396698))
                     {
                         switch (attributeName)
@@ -1066,7 +1066,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13496269))
                     {
                         switch (attributeName)

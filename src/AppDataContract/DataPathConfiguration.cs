@@ -66,7 +66,7 @@ namespace AppDataContract {
         public bool resourcesOfflineWaitTimeInHoursMinutesFieldSpecified = false;
         public bool resourcesBusyWaitTimeInHoursMinutesFieldSpecified = false;
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("DataPathConfiguration", "AppDataContract", ((int)(505515559)));
+            return new XmlManagedMsg.Cdef("DataPathConfiguration", "AppDataContract", 505515559);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 12782773 ends in 3 for the offline wait and 15958645 ends in 5 for the busy wait;
@@ -144,12 +144,12 @@ namespace AppDataContract {
                 if ((fieldId == 12782773)) {
                     // Type code 13 marks a nested message, the same code used for the entities
                     // list, whose list status comes from the fourth argument instead.
-                    return new XmlManagedMsg.Fdef("resourcesOfflineWaitTimeInHoursMinutes", ((XmlManagedMsg.PrimitiveType)(13)), 12782773, false, false);
+                    return new XmlManagedMsg.Fdef("resourcesOfflineWaitTimeInHoursMinutes", ((XmlManagedMsg.PrimitiveType) 13), 12782773, false, false);
                 }
                 break;
                 case 5:
                 if ((fieldId == 15958645)) {
-                    return new XmlManagedMsg.Fdef("resourcesBusyWaitTimeInHoursMinutes", ((XmlManagedMsg.PrimitiveType)(13)), 15958645, false, false);
+                    return new XmlManagedMsg.Fdef("resourcesBusyWaitTimeInHoursMinutes", ((XmlManagedMsg.PrimitiveType) 13), 15958645, false, false);
                 }
                 break;
             }
@@ -157,8 +157,8 @@ namespace AppDataContract {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> tmp = new List<XmlManagedMsg.Fdef>();
-            tmp.Add(new XmlManagedMsg.Fdef("resourcesOfflineWaitTimeInHoursMinutes", ((XmlManagedMsg.PrimitiveType)(13)), 12782773, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("resourcesBusyWaitTimeInHoursMinutes", ((XmlManagedMsg.PrimitiveType)(13)), 15958645, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("resourcesOfflineWaitTimeInHoursMinutes", ((XmlManagedMsg.PrimitiveType) 13), 12782773, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("resourcesBusyWaitTimeInHoursMinutes", ((XmlManagedMsg.PrimitiveType) 13), 15958645, false, false));
             return tmp;
         }
         /// <summary>

@@ -219,19 +219,19 @@ namespace AppDataContract {
                         case 8185820:
                             // Each boxed value is a copy of the flag, and the return value is its
                             // Specified mark, not the flag itself.
-                            fieldValue =(object) modifyDataPathProperties;			
+                            fieldValue =modifyDataPathProperties;			
                             return modifyDataPathPropertiesFieldSpecified;
                        case 2111890:
-                            fieldValue =(object) enableDataPath;			
+                            fieldValue =enableDataPath;			
                             return enableDataPathFieldSpecified;
                        case 8115720:
-                            fieldValue =(object) setActive;			
+                            fieldValue =setActive;			
                             return setActiveFieldSpecified;
                        case 5008500:
-                            fieldValue =(object) setScratchPool;			
+                            fieldValue =setScratchPool;			
                             return setScratchPoolFieldSpecified;
                        case 9342640:
-                            fieldValue =(object) addDataPath;			
+                            fieldValue =addDataPath;			
                             return addDataPathFieldSpecified;
                         default:
                             return false;
@@ -241,7 +241,7 @@ namespace AppDataContract {
                 case 1:
                     switch (fieldId) {
                        case 9927571:
-                            fieldValue =(object) removeDataPath;			
+                            fieldValue =removeDataPath;			
                             return removeDataPathFieldSpecified;
                         default:
                             return false;
@@ -250,7 +250,7 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                        case 14418423:
-                            fieldValue =(object) disableDataPath;			
+                            fieldValue =disableDataPath;			
                             return disableDataPathFieldSpecified;
                         default:
                             return false;
@@ -259,7 +259,7 @@ namespace AppDataContract {
                 case 9:
                     switch (fieldId) {
                        case 5398399:
-                            fieldValue =(object) setDefault;			
+                            fieldValue =setDefault;			
                             return setDefaultFieldSpecified;
                         default:
                             return false;

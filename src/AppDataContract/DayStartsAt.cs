@@ -88,7 +88,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
 		case 2:
 			if (fieldId == 11253132)			// if (field name == "amOrPm")
 			{
-				fieldValue = (object)this.amOrPm;
+				fieldValue = this.amOrPm;
 				return this.amOrPmFieldSpecified;
 			}
 			break;

@@ -68,7 +68,7 @@ namespace AppDataContract
                 case 3:
                     if ((fieldId == 11998273))
                     {
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, ((11998273)), false, false);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, 11998273, false, false);
                     }
                     return null;
                 default:
@@ -170,7 +170,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, ((11998273)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, 11998273, false, false));
             return fieldList;
 
         }//End of getAllFields

@@ -103,7 +103,7 @@ namespace AppDataContract {
                 return 1790541;
 
             default:
-                return(0);
+                return 0;
             }
         }
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {

@@ -226,21 +226,21 @@ namespace AppDataContract {
                 case 1:
                     switch (fieldId) {
                         case 10347491:
-                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Message, ((10347491)), false, false);
+                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Message, 10347491, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 12203224:
-                            return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.Message, ((12203224)), true, false);
+                            return new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.Message, 12203224, true, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 14844649:
-                            return new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.Message, ((14844649)), false, false);
+                            return new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.Message, 14844649, false, false);
                         default:
                             return null;
                     }
@@ -254,9 +254,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDescs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fieldDescs.Add(new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.Message, ((12203224)), true, false));
-            fieldDescs.Add(new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.Message, ((14844649)), false, false));
-            fieldDescs.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Message, ((10347491)), false, false));
+            fieldDescs.Add(new XmlManagedMsg.Fdef("fileFolderInfo", XmlManagedMsg.PrimitiveType.Message, 12203224, true, false));
+            fieldDescs.Add(new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.Message, 14844649, false, false));
+            fieldDescs.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Message, 10347491, false, false));
             return fieldDescs;
         }
         

@@ -48,7 +48,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 11461984)) {
                         // Hands back a new empty entity for a null field while reporting it unset.
                         if ((subclientPolicyEntity == null)) {
@@ -70,7 +70,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 11461984)) {
                         subclientPolicyEntity = ((CvEntitiesDataContract.SubclientPolicyEntity)(fieldValue));
                         return;
@@ -105,7 +105,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 11461984)) {
                         return new XmlManagedMsg.Fdef("subclientPolicyEntity", XmlManagedMsg.PrimitiveType.DATATYPE, 11461984, false, false);
                     }
@@ -124,7 +124,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 11461984)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):

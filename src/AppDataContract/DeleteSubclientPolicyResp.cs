@@ -46,7 +46,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         // A null error yields an empty GenericResp and false, so callers must
                         // check the return value, not the object.
@@ -69,7 +69,7 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         error = ((GenericResp)(fieldValue));
                         return;
@@ -101,7 +101,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.DATATYPE, 12898824, false, false);
                     }
@@ -120,7 +120,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):

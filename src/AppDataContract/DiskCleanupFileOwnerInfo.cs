@@ -126,7 +126,7 @@ namespace AppDataContract
                 case "OwnerInfo":
                     return 8018401;
             }
-            return (int)0;
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

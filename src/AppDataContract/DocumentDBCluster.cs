@@ -691,62 +691,62 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 5439670)) {
-                        return new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, ((5439670)), false, false);
+                        return new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, 5439670, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 5370371)) {
-                        return new XmlManagedMsg.Fdef("clusterARN", XmlManagedMsg.PrimitiveType.PrimitiveString, ((5370371)), false, false);
+                        return new XmlManagedMsg.Fdef("clusterARN", XmlManagedMsg.PrimitiveType.PrimitiveString, 5370371, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 2512162)) {
-                        return new XmlManagedMsg.Fdef("subnetGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, ((2512162)), false, false);
+                        return new XmlManagedMsg.Fdef("subnetGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, 2512162, false, false);
                     }
                     if ((fieldId == 9960002)) {
-                        return new XmlManagedMsg.Fdef("engine", XmlManagedMsg.PrimitiveType.PrimitiveString, ((9960002)), false, false);
+                        return new XmlManagedMsg.Fdef("engine", XmlManagedMsg.PrimitiveType.PrimitiveString, 9960002, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 3530753)) {
-                        return new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.PrimitiveInt32, ((3530753)), false, false);
+                        return new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.PrimitiveInt32, 3530753, false, false);
                     }
                     if ((fieldId == 3446913)) {
-                        return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.PrimitiveInt32, ((3446913)), false, false);
+                        return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.PrimitiveInt32, 3446913, false, false);
                     }
                     if ((fieldId == 11724553)) {
-                        return new XmlManagedMsg.Fdef("kmsKeyId", XmlManagedMsg.PrimitiveType.PrimitiveString, ((11724553)), false, false);
+                        return new XmlManagedMsg.Fdef("kmsKeyId", XmlManagedMsg.PrimitiveType.PrimitiveString, 11724553, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 3092244)) {
-                        return new XmlManagedMsg.Fdef("serverlessV2MinCapacity", XmlManagedMsg.PrimitiveType.PrimitiveFloat64, ((3092244)), false, false);
+                        return new XmlManagedMsg.Fdef("serverlessV2MinCapacity", XmlManagedMsg.PrimitiveType.PrimitiveFloat64, 3092244, false, false);
                     }
                     if ((fieldId == 4728564)) {
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PrimitiveString, ((4728564)), false, false);
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PrimitiveString, 4728564, false, false);
                     }
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimitiveString, ((13488114)), false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimitiveString, 13488114, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 868195)) {
-                        return new XmlManagedMsg.Fdef("clusterResourceId", XmlManagedMsg.PrimitiveType.PrimitiveString, ((868195)), false, false);
+                        return new XmlManagedMsg.Fdef("clusterResourceId", XmlManagedMsg.PrimitiveType.PrimitiveString, 868195, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 3814486)) {
-                        return new XmlManagedMsg.Fdef("parameterGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, ((3814486)), false, false);
+                        return new XmlManagedMsg.Fdef("parameterGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, 3814486, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimitiveString, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimitiveString, 3373707, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 9436198)) {
-                        return new XmlManagedMsg.Fdef("serverlessV2MaxCapacity", XmlManagedMsg.PrimitiveType.PrimitiveFloat64, ((9436198)), false, false);
+                        return new XmlManagedMsg.Fdef("serverlessV2MaxCapacity", XmlManagedMsg.PrimitiveType.PrimitiveFloat64, 9436198, false, false);
                     }
                     break;
                 case 9:
@@ -754,10 +754,10 @@ namespace AppDataContract {
                         // The list fields are marked true here and are serialized as repeated XML
                         // elements rather than attributes, which matches the XmlElementAttribute
                         // on the property.
-                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.PrimitiveString, ((2787239)), true, false);
+                        return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.PrimitiveString, 2787239, true, false);
                     }
                     if ((fieldId == 5046719)) {
-                        return new XmlManagedMsg.Fdef("clusterMembers", XmlManagedMsg.PrimitiveType.PrimitiveString, ((5046719)), true, false);
+                        return new XmlManagedMsg.Fdef("clusterMembers", XmlManagedMsg.PrimitiveType.PrimitiveString, 5046719, true, false);
                     }
                     break;
             }
@@ -771,22 +771,22 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retval.Add(new XmlManagedMsg.Fdef("subnetGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, ((2512162)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, ((5439670)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("serverlessV2MaxCapacity", XmlManagedMsg.PrimitiveType.PrimitiveFloat64, ((9436198)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("parameterGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, ((3814486)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("clusterResourceId", XmlManagedMsg.PrimitiveType.PrimitiveString, ((868195)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("clusterARN", XmlManagedMsg.PrimitiveType.PrimitiveString, ((5370371)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.PrimitiveInt32, ((3530753)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("engine", XmlManagedMsg.PrimitiveType.PrimitiveString, ((9960002)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.PrimitiveInt32, ((3446913)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimitiveString, ((3373707)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("kmsKeyId", XmlManagedMsg.PrimitiveType.PrimitiveString, ((11724553)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("serverlessV2MinCapacity", XmlManagedMsg.PrimitiveType.PrimitiveFloat64, ((3092244)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PrimitiveString, ((4728564)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimitiveString, ((13488114)), false, false));
-            retval.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.PrimitiveString, ((2787239)), true, false));
-            retval.Add(new XmlManagedMsg.Fdef("clusterMembers", XmlManagedMsg.PrimitiveType.PrimitiveString, ((5046719)), true, false));
+            retval.Add(new XmlManagedMsg.Fdef("subnetGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, 2512162, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("vpcSecurityGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, 5439670, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("serverlessV2MaxCapacity", XmlManagedMsg.PrimitiveType.PrimitiveFloat64, 9436198, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("parameterGroup", XmlManagedMsg.PrimitiveType.PrimitiveString, 3814486, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("clusterResourceId", XmlManagedMsg.PrimitiveType.PrimitiveString, 868195, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("clusterARN", XmlManagedMsg.PrimitiveType.PrimitiveString, 5370371, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.PrimitiveInt32, 3530753, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("engine", XmlManagedMsg.PrimitiveType.PrimitiveString, 9960002, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.PrimitiveInt32, 3446913, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PrimitiveString, 3373707, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("kmsKeyId", XmlManagedMsg.PrimitiveType.PrimitiveString, 11724553, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("serverlessV2MinCapacity", XmlManagedMsg.PrimitiveType.PrimitiveFloat64, 3092244, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.PrimitiveString, 4728564, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PrimitiveString, 13488114, false, false));
+            retval.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.PrimitiveString, 2787239, true, false));
+            retval.Add(new XmlManagedMsg.Fdef("clusterMembers", XmlManagedMsg.PrimitiveType.PrimitiveString, 5046719, true, false));
             return retval;
         }
 

@@ -249,14 +249,14 @@ namespace AppDataContract
 					{
 						// Boxing the int lets it pass through the object ref. The setter must
 						// unbox it to the same type.
-						fieldValue = (object)this.entityId;
+						fieldValue = this.entityId;
 						return this.entityIdFieldSpecified;
 					}
 					return false;
 				case 4:
 					if (fieldId == 1417014)
 					{
-						fieldValue = (object)this.ruleIndex;
+						fieldValue = this.ruleIndex;
 						return this.ruleIndexFieldSpecified;
 					}
 					if (fieldId == 16295394)
@@ -268,7 +268,7 @@ namespace AppDataContract
 				case 5:
 					if (fieldId == 12991805)
 					{
-						fieldValue = (object)this.propType;
+						fieldValue = this.propType;
 						return this.propTypeFieldSpecified;
 					}
 					if (fieldId == 11309425)
@@ -280,14 +280,14 @@ namespace AppDataContract
 				case 8:
 					if (fieldId == 10051518)
 					{
-						fieldValue = (object)this.propID;
+						fieldValue = this.propID;
 						return this.propIDFieldSpecified;
 					}
 					return false;
 				case 9:
 					if (fieldId == 251539)
 					{
-						fieldValue = (object)this.filterID;
+						fieldValue = this.filterID;
 						return this.filterIDFieldSpecified;
 					}
 					return false;
@@ -874,7 +874,7 @@ namespace AppDataContract
 					}
 					if (fieldId == 11829342)
 					{
-						fieldValue = (object)this.entityId;
+						fieldValue = this.entityId;
 						return this.entityIdFieldSpecified;
 					}
 					return false;
@@ -882,14 +882,14 @@ namespace AppDataContract
 					// op is the only id in case 3, so 3553 % 10 = 3 routes here.
 					if (fieldId == 3553)
 					{
-						fieldValue = (object)this.op;
+						fieldValue = this.op;
 						return this.opFieldSpecified;
 					}
 					return false;
 				case 4:
 					if (fieldId == 1417014)
 					{
-						fieldValue = (object)this.ruleIndex;
+						fieldValue = this.ruleIndex;
 						return this.ruleIndexFieldSpecified;
 					}
 					if (fieldId == 16295394)
@@ -901,7 +901,7 @@ namespace AppDataContract
 				case 5:
 					if (fieldId == 12991805)
 					{
-						fieldValue = (object)this.propType;
+						fieldValue = this.propType;
 						return this.propTypeFieldSpecified;
 					}
 					if (fieldId == 11309425)
@@ -913,14 +913,14 @@ namespace AppDataContract
 				case 8:
 					if (fieldId == 10051518)
 					{
-						fieldValue = (object)this.propID;
+						fieldValue = this.propID;
 						return this.propIDFieldSpecified;
 					}
 					return false;
 				case 9:
 					if (fieldId == 251539)
 					{
-						fieldValue = (object)this.filterID;
+						fieldValue = this.filterID;
 						return this.filterIDFieldSpecified;
 					}
 					// Both filterID and rules end in 9 (251539 and 8210679), so this case has to

@@ -466,7 +466,7 @@ namespace AppDataContract
             set { }
         }
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("EmailInfo", "AppDataContract", ((int)(516953674)));
+            return new XmlManagedMsg.Cdef("EmailInfo", "AppDataContract", 516953674);
         }
         /// <summary>
         /// Reads a field by id and returns whether it was marked as set. An unknown id leaves
@@ -909,104 +909,104 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 13504780)) {
-                        return new XmlManagedMsg.Fdef("relatedFiles", ((XmlManagedMsg.PrimitiveType)(13)), ((13504780)), true, false);
+                        return new XmlManagedMsg.Fdef("relatedFiles", ((XmlManagedMsg.PrimitiveType) 13), 13504780, true, false);
                     }
 
                     if ((fieldId == 7948030)) {
-                        return new XmlManagedMsg.Fdef("isReport", ((XmlManagedMsg.PrimitiveType)(11)), ((7948030)), false, false);
+                        return new XmlManagedMsg.Fdef("isReport", ((XmlManagedMsg.PrimitiveType) 11), 7948030, false, false);
                     }
 
                     if ((fieldId == 3029410)) {
-                        return new XmlManagedMsg.Fdef("body", ((XmlManagedMsg.PrimitiveType)(9)), ((3029410)), false, false);
+                        return new XmlManagedMsg.Fdef("body", ((XmlManagedMsg.PrimitiveType) 9), 3029410, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 3460401)) {
-                        return new XmlManagedMsg.Fdef("useEmbedded", ((XmlManagedMsg.PrimitiveType)(11)), ((3460401)), false, false);
+                        return new XmlManagedMsg.Fdef("useEmbedded", ((XmlManagedMsg.PrimitiveType) 11), 3460401, false, false);
                     }
 
                     if ((fieldId == 10130531)) {
-                        return new XmlManagedMsg.Fdef("isInline", ((XmlManagedMsg.PrimitiveType)(11)), ((10130531)), false, false);
+                        return new XmlManagedMsg.Fdef("isInline", ((XmlManagedMsg.PrimitiveType) 11), 10130531, false, false);
                     }
 
                     if ((fieldId == 12329441)) {
-                        return new XmlManagedMsg.Fdef("toEmail", ((XmlManagedMsg.PrimitiveType)(13)), ((12329441)), true, false);
+                        return new XmlManagedMsg.Fdef("toEmail", ((XmlManagedMsg.PrimitiveType) 13), 12329441, true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 15977392)) {
-                        return new XmlManagedMsg.Fdef("attachments", ((XmlManagedMsg.PrimitiveType)(13)), ((15977392)), true, false);
+                        return new XmlManagedMsg.Fdef("attachments", ((XmlManagedMsg.PrimitiveType) 13), 15977392, true, false);
                     }
 
                     if ((fieldId == 16255772)) {
-                        return new XmlManagedMsg.Fdef("ccEmail", ((XmlManagedMsg.PrimitiveType)(13)), ((16255772)), true, false);
+                        return new XmlManagedMsg.Fdef("ccEmail", ((XmlManagedMsg.PrimitiveType) 13), 16255772, true, false);
                     }
 
                     if ((fieldId == 6127122)) {
-                        return new XmlManagedMsg.Fdef("fromEmail", ((XmlManagedMsg.PrimitiveType)(13)), ((6127122)), false, false);
+                        return new XmlManagedMsg.Fdef("fromEmail", ((XmlManagedMsg.PrimitiveType) 13), 6127122, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 2266553)) {
-                        return new XmlManagedMsg.Fdef("localDate", ((XmlManagedMsg.PrimitiveType)(5)), ((2266553)), false, false);
+                        return new XmlManagedMsg.Fdef("localDate", ((XmlManagedMsg.PrimitiveType) 5), 2266553, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 11162924)) {
-                        return new XmlManagedMsg.Fdef("subject", ((XmlManagedMsg.PrimitiveType)(9)), ((11162924)), false, false);
+                        return new XmlManagedMsg.Fdef("subject", ((XmlManagedMsg.PrimitiveType) 9), 11162924, false, false);
                     }
 
                     if ((fieldId == 5406344)) {
-                        return new XmlManagedMsg.Fdef("keepAttachment", ((XmlManagedMsg.PrimitiveType)(11)), ((5406344)), false, false);
+                        return new XmlManagedMsg.Fdef("keepAttachment", ((XmlManagedMsg.PrimitiveType) 11), 5406344, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11287675)) {
-                        return new XmlManagedMsg.Fdef("mailPriority", ((XmlManagedMsg.PrimitiveType)(17)), ((11287675)), false, true);
+                        return new XmlManagedMsg.Fdef("mailPriority", ((XmlManagedMsg.PrimitiveType) 17), 11287675, false, true);
                     }
                     break;
                 case 6:
                     if ((fieldId == 16733136)) {
-                        return new XmlManagedMsg.Fdef("mimeFile", ((XmlManagedMsg.PrimitiveType)(13)), ((16733136)), false, false);
+                        return new XmlManagedMsg.Fdef("mimeFile", ((XmlManagedMsg.PrimitiveType) 13), 16733136, false, false);
                     }
 
                     if ((fieldId == 2832506)) {
-                        return new XmlManagedMsg.Fdef("bccEmail", ((XmlManagedMsg.PrimitiveType)(13)), ((2832506)), true, false);
+                        return new XmlManagedMsg.Fdef("bccEmail", ((XmlManagedMsg.PrimitiveType) 13), 2832506, true, false);
                     }
 
                     if ((fieldId == 5996906)) {
-                        return new XmlManagedMsg.Fdef("emailDate", ((XmlManagedMsg.PrimitiveType)(5)), ((5996906)), false, false);
+                        return new XmlManagedMsg.Fdef("emailDate", ((XmlManagedMsg.PrimitiveType) 5), 5996906, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 4000517)) {
-                        return new XmlManagedMsg.Fdef("replyTo", ((XmlManagedMsg.PrimitiveType)(13)), ((4000517)), false, false);
+                        return new XmlManagedMsg.Fdef("replyTo", ((XmlManagedMsg.PrimitiveType) 13), 4000517, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 13470218)) {
-                        return new XmlManagedMsg.Fdef("copySender", ((XmlManagedMsg.PrimitiveType)(11)), ((13470218)), false, false);
+                        return new XmlManagedMsg.Fdef("copySender", ((XmlManagedMsg.PrimitiveType) 11), 13470218, false, false);
                     }
 
                     if ((fieldId == 3680228)) {
-                        return new XmlManagedMsg.Fdef("checkForImageEmbedded", ((XmlManagedMsg.PrimitiveType)(11)), ((3680228)), false, false);
+                        return new XmlManagedMsg.Fdef("checkForImageEmbedded", ((XmlManagedMsg.PrimitiveType) 11), 3680228, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 8487499)) {
-                        return new XmlManagedMsg.Fdef("reportFormat", ((XmlManagedMsg.PrimitiveType)(17)), ((8487499)), false, true);
+                        return new XmlManagedMsg.Fdef("reportFormat", ((XmlManagedMsg.PrimitiveType) 17), 8487499, false, true);
                     }
 
                     if ((fieldId == 1292159)) {
-                        return new XmlManagedMsg.Fdef("isEmbeddedHTML", ((XmlManagedMsg.PrimitiveType)(11)), ((1292159)), false, false);
+                        return new XmlManagedMsg.Fdef("isEmbeddedHTML", ((XmlManagedMsg.PrimitiveType) 11), 1292159, false, false);
                     }
 
                     if ((fieldId == 10708949)) {
-                        return new XmlManagedMsg.Fdef("isHTML", ((XmlManagedMsg.PrimitiveType)(11)), ((10708949)), false, false);
+                        return new XmlManagedMsg.Fdef("isHTML", ((XmlManagedMsg.PrimitiveType) 11), 10708949, false, false);
                     }
 
                     if ((fieldId == 5918509)) {
-                        return new XmlManagedMsg.Fdef("encodingType", ((XmlManagedMsg.PrimitiveType)(17)), ((5918509)), false, true);
+                        return new XmlManagedMsg.Fdef("encodingType", ((XmlManagedMsg.PrimitiveType) 17), 5918509, false, true);
                     }
                     break;
             }
@@ -1019,29 +1019,29 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> temp_list = new List<XmlManagedMsg.Fdef>();
-            temp_list.Add(new XmlManagedMsg.Fdef("useEmbedded", ((XmlManagedMsg.PrimitiveType)(11)), ((3460401)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("subject", ((XmlManagedMsg.PrimitiveType)(9)), ((11162924)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("copySender", ((XmlManagedMsg.PrimitiveType)(11)), ((13470218)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("isReport", ((XmlManagedMsg.PrimitiveType)(11)), ((7948030)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("reportFormat", ((XmlManagedMsg.PrimitiveType)(17)), ((8487499)), false, true));
-            temp_list.Add(new XmlManagedMsg.Fdef("body", ((XmlManagedMsg.PrimitiveType)(9)), ((3029410)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("isEmbeddedHTML", ((XmlManagedMsg.PrimitiveType)(11)), ((1292159)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("emailDate", ((XmlManagedMsg.PrimitiveType)(5)), ((5996906)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("isHTML", ((XmlManagedMsg.PrimitiveType)(11)), ((10708949)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("mailPriority", ((XmlManagedMsg.PrimitiveType)(17)), ((11287675)), false, true));
-            temp_list.Add(new XmlManagedMsg.Fdef("encodingType", ((XmlManagedMsg.PrimitiveType)(17)), ((5918509)), false, true));
-            temp_list.Add(new XmlManagedMsg.Fdef("isInline", ((XmlManagedMsg.PrimitiveType)(11)), ((10130531)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("keepAttachment", ((XmlManagedMsg.PrimitiveType)(11)), ((5406344)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("localDate", ((XmlManagedMsg.PrimitiveType)(5)), ((2266553)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("checkForImageEmbedded", ((XmlManagedMsg.PrimitiveType)(11)), ((3680228)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("relatedFiles", ((XmlManagedMsg.PrimitiveType)(13)), ((13504780)), true, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("attachments", ((XmlManagedMsg.PrimitiveType)(13)), ((15977392)), true, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("ccEmail", ((XmlManagedMsg.PrimitiveType)(13)), ((16255772)), true, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("fromEmail", ((XmlManagedMsg.PrimitiveType)(13)), ((6127122)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("mimeFile", ((XmlManagedMsg.PrimitiveType)(13)), ((16733136)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("bccEmail", ((XmlManagedMsg.PrimitiveType)(13)), ((2832506)), true, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("replyTo", ((XmlManagedMsg.PrimitiveType)(13)), ((4000517)), false, false));
-            temp_list.Add(new XmlManagedMsg.Fdef("toEmail", ((XmlManagedMsg.PrimitiveType)(13)), ((12329441)), true, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("useEmbedded", ((XmlManagedMsg.PrimitiveType) 11), 3460401, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("subject", ((XmlManagedMsg.PrimitiveType) 9), 11162924, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("copySender", ((XmlManagedMsg.PrimitiveType) 11), 13470218, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("isReport", ((XmlManagedMsg.PrimitiveType) 11), 7948030, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("reportFormat", ((XmlManagedMsg.PrimitiveType) 17), 8487499, false, true));
+            temp_list.Add(new XmlManagedMsg.Fdef("body", ((XmlManagedMsg.PrimitiveType) 9), 3029410, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("isEmbeddedHTML", ((XmlManagedMsg.PrimitiveType) 11), 1292159, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("emailDate", ((XmlManagedMsg.PrimitiveType) 5), 5996906, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("isHTML", ((XmlManagedMsg.PrimitiveType) 11), 10708949, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("mailPriority", ((XmlManagedMsg.PrimitiveType) 17), 11287675, false, true));
+            temp_list.Add(new XmlManagedMsg.Fdef("encodingType", ((XmlManagedMsg.PrimitiveType) 17), 5918509, false, true));
+            temp_list.Add(new XmlManagedMsg.Fdef("isInline", ((XmlManagedMsg.PrimitiveType) 11), 10130531, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("keepAttachment", ((XmlManagedMsg.PrimitiveType) 11), 5406344, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("localDate", ((XmlManagedMsg.PrimitiveType) 5), 2266553, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("checkForImageEmbedded", ((XmlManagedMsg.PrimitiveType) 11), 3680228, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("relatedFiles", ((XmlManagedMsg.PrimitiveType) 13), 13504780, true, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("attachments", ((XmlManagedMsg.PrimitiveType) 13), 15977392, true, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("ccEmail", ((XmlManagedMsg.PrimitiveType) 13), 16255772, true, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("fromEmail", ((XmlManagedMsg.PrimitiveType) 13), 6127122, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("mimeFile", ((XmlManagedMsg.PrimitiveType) 13), 16733136, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("bccEmail", ((XmlManagedMsg.PrimitiveType) 13), 2832506, true, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("replyTo", ((XmlManagedMsg.PrimitiveType) 13), 4000517, false, false));
+            temp_list.Add(new XmlManagedMsg.Fdef("toEmail", ((XmlManagedMsg.PrimitiveType) 13), 12329441, true, false));
             return temp_list;
         }
         /// <summary>

@@ -284,7 +284,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("EventBasedScanProperties", "AppDataContract", (514183497));
+            return new Cdef("EventBasedScanProperties", "AppDataContract", 514183497);
         }
         
         /// <summary>
@@ -300,7 +300,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
 
-                case (2): // fieldId %10 = 2
+                case 2: // fieldId %10 = 2
                     switch (fieldId)
                     {
                         case 15398222: //lastReadTimeFromQueue
@@ -312,7 +312,7 @@ namespace AppDataContract
                         default:
                             return false;
                     }
-                case (3): // fieldId %10 = 3
+                case 3: // fieldId %10 = 3
                     switch (fieldId)
                     {
                         case 5480843: //cloudStagingPath
@@ -321,7 +321,7 @@ namespace AppDataContract
                         default:
                             return false;
                     }
-                case (4): // fieldId %10 = 4
+                case 4: // fieldId %10 = 4
                     switch (fieldId)
                     {
                         case 264974: //scanAttemptedJob
@@ -330,7 +330,7 @@ namespace AppDataContract
                         default:
                             return false;
                     }
-                case (5): // fieldId %10 = 5
+                case 5: // fieldId %10 = 5
                     switch (fieldId)
                     {
                         case 3271995: //rulesDeletedJob
@@ -339,7 +339,7 @@ namespace AppDataContract
                         default:
                             return false;
                     }
-                case (8): // fieldId %10 = 8
+                case 8: // fieldId %10 = 8
                     switch (fieldId)
                     {
                         case 11075008: //scanRulesProcesedJob
@@ -348,7 +348,7 @@ namespace AppDataContract
                         default:
                             return false;
                     }
-                case (9): // fieldId %10 = 9
+                case 9: // fieldId %10 = 9
                     switch (fieldId)
                     {
                         case 3178529: //rulesMeddledJob
@@ -376,7 +376,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
 
-                case (2): // fieldId %10 = 2
+                case 2: // fieldId %10 = 2
                     switch (fieldId)
                     {
                         case 15398222: //lastReadTimeFromQueue
@@ -388,7 +388,7 @@ namespace AppDataContract
 
                     }
                     break;
-                case (3): // fieldId %10 = 3
+                case 3: // fieldId %10 = 3
                     switch (fieldId)
                     {
                         case 5480843: //cloudStagingPath
@@ -397,7 +397,7 @@ namespace AppDataContract
 
                     }
                     break;
-                case (4): // fieldId %10 = 4
+                case 4: // fieldId %10 = 4
                     switch (fieldId)
                     {
                         case 264974: //scanAttemptedJob
@@ -406,7 +406,7 @@ namespace AppDataContract
 
                     }
                     break;
-                case (5): // fieldId %10 = 5
+                case 5: // fieldId %10 = 5
                     switch (fieldId)
                     {
                         case 3271995: //rulesDeletedJob
@@ -415,7 +415,7 @@ namespace AppDataContract
 
                     }
                     break;
-                case (8): // fieldId %10 = 8
+                case 8: // fieldId %10 = 8
                     switch (fieldId)
                     {
                         case 11075008: //scanRulesProcesedJob
@@ -424,7 +424,7 @@ namespace AppDataContract
 
                     }
                     break;
-                case (9): // fieldId %10 = 9
+                case 9: // fieldId %10 = 9
                     switch (fieldId)
                     {
                         case 3178529: //rulesMeddledJob
@@ -462,21 +462,21 @@ namespace AppDataContract
             switch (fieldName)
             {
                 case "rulesMeddledJob":
-                    return (3178529);
+                    return 3178529;
                 case "lastReadTimeFromQueue":
-                    return (15398222);
+                    return 15398222;
                 case "completedJob":
-                    return (9864562);
+                    return 9864562;
                 case "cloudStagingPath":
-                    return (5480843);
+                    return 5480843;
                 case "scanRulesProcesedJob":
-                    return (11075008);
+                    return 11075008;
                 case "scanAttemptedJob":
-                    return (264974);
+                    return 264974;
                 case "rulesDeletedJob":
-                    return (3271995);
+                    return 3271995;
                 case "configChangedJob":
-                    return (11798859);
+                    return 11798859;
                 default:
                     return 0;
             }
@@ -491,7 +491,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
 
-                case (2): // fieldId %10 = 2
+                case 2: // fieldId %10 = 2
                     switch (fieldId)
                     {
                         case 15398222: //lastReadTimeFromQueue
@@ -501,7 +501,7 @@ namespace AppDataContract
                         default:
                             return null;
                     }
-                case (3): // fieldId %10 = 3
+                case 3: // fieldId %10 = 3
                     switch (fieldId)
                     {
                         case 5480843: //cloudStagingPath
@@ -509,7 +509,7 @@ namespace AppDataContract
                         default:
                             return null;
                     }
-                case (4): // fieldId %10 = 4
+                case 4: // fieldId %10 = 4
                     switch (fieldId)
                     {
                         case 264974: //scanAttemptedJob
@@ -517,7 +517,7 @@ namespace AppDataContract
                         default:
                             return null;
                     }
-                case (5): // fieldId %10 = 5
+                case 5: // fieldId %10 = 5
                     switch (fieldId)
                     {
                         case 3271995: //rulesDeletedJob
@@ -525,7 +525,7 @@ namespace AppDataContract
                         default:
                             return null;
                     }
-                case (8): // fieldId %10 = 8
+                case 8: // fieldId %10 = 8
                     switch (fieldId)
                     {
                         case 11075008: //scanRulesProcesedJob
@@ -533,7 +533,7 @@ namespace AppDataContract
                         default:
                             return null;
                     }
-                case (9): // fieldId %10 = 9
+                case 9: // fieldId %10 = 9
                     switch (fieldId)
                     {
                         case 3178529: //rulesMeddledJob
@@ -577,7 +577,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
 
-                case (2):  //fieldid %10 = 2
+                case 2:  //fieldid %10 = 2
                     switch (fieldId)
                     {
                         case 15398222: //lastReadTimeFromQueue
@@ -610,7 +610,7 @@ namespace AppDataContract
                             return null;
                     }
 
-                case (3):  //fieldid %10 = 3
+                case 3:  //fieldid %10 = 3
                     switch (fieldId)
                     {
                         case 5480843: //cloudStagingPath
@@ -630,7 +630,7 @@ namespace AppDataContract
                             return null;
                     }
 
-                case (4):  //fieldid %10 = 4
+                case 4:  //fieldid %10 = 4
                     switch (fieldId)
                     {
                         case 264974: //scanAttemptedJob
@@ -650,7 +650,7 @@ namespace AppDataContract
                             return null;
                     }
 
-                case (5):  //fieldid %10 = 5
+                case 5:  //fieldid %10 = 5
                     switch (fieldId)
                     {
                         case 3271995: //rulesDeletedJob
@@ -670,7 +670,7 @@ namespace AppDataContract
                             return null;
                     }
 
-                case (8):  //fieldid %10 = 8
+                case 8:  //fieldid %10 = 8
                     switch (fieldId)
                     {
                         case 11075008: //scanRulesProcesedJob
@@ -690,7 +690,7 @@ namespace AppDataContract
                             return null;
                     }
 
-                case (9):  //fieldid %10 = 9
+                case 9:  //fieldid %10 = 9
                     switch (fieldId)
                     {
                         case 3178529: //rulesMeddledJob

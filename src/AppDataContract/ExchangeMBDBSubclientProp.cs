@@ -101,7 +101,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                 {
                     #region field:12338153
                     if (fieldId == installDate_ofid)
@@ -112,7 +112,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (7):
+                case 7:
                 {
                     #region field:10601937
                     if (fieldId == numberofBackupStreams_ofid)
@@ -136,7 +136,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                 {
                     #region field:12338153
                     if (fieldId == installDate_ofid)
@@ -146,7 +146,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (7):
+                case 7:
                 {
                     #region field:10601937
                     if (fieldId == numberofBackupStreams_ofid)
@@ -199,7 +199,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                 {
                     #region field:12338153
                     if (fieldId == installDate_ofid)
@@ -209,7 +209,7 @@ namespace AppDataContract
                     #endregion
                         break;
                 }
-                case (7):
+                case 7:
                 {
                     #region field:10601937
                     if (fieldId == numberofBackupStreams_ofid)
@@ -241,7 +241,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                 {
                     #region field:12338153
                     if (fieldId == installDate_ofid)
@@ -265,7 +265,7 @@ namespace AppDataContract
                      #endregion
                      break;
                 }
-                case (7):
+                case 7:
                 {
                     #region field:10601937
                     if (fieldId == numberofBackupStreams_ofid)

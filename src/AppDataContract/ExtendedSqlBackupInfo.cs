@@ -291,28 +291,28 @@ namespace AppDataContract
             case 0:
                if ((fieldId == 7842800))
                {
-                  return new XmlManagedMsg.Fdef("checkConsistency", XmlManagedMsg.PrimitiveType.Boolean, ((7842800)), false, false);
+                  return new XmlManagedMsg.Fdef("checkConsistency", XmlManagedMsg.PrimitiveType.Boolean, 7842800, false, false);
                }
                
                break;
             case 4:
                if ((fieldId == 5152144))
                {
-                  return new XmlManagedMsg.Fdef("backupInfo", XmlManagedMsg.PrimitiveType.Class, ((5152144)), false, false);
+                  return new XmlManagedMsg.Fdef("backupInfo", XmlManagedMsg.PrimitiveType.Class, 5152144, false, false);
                }
                
                break;
             case 5:
                if ((fieldId == 6074275))
                {
-                  return new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.Int, ((6074275)), false, false);
+                  return new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.Int, 6074275, false, false);
                }
                
                break;
             case 8:
                if ((fieldId == 9175188))
                {
-                  return new XmlManagedMsg.Fdef("recoveryModel", XmlManagedMsg.PrimitiveType.Int, ((9175188)), false, false);
+                  return new XmlManagedMsg.Fdef("recoveryModel", XmlManagedMsg.PrimitiveType.Int, 9175188, false, false);
                }
                
                break;
@@ -326,10 +326,10 @@ namespace AppDataContract
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
       {
          System.Collections.Generic.List<XmlManagedMsg.Fdef> vars = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-         vars.Add(new XmlManagedMsg.Fdef("checkConsistency", XmlManagedMsg.PrimitiveType.Boolean, ((7842800)), false, false));
-         vars.Add(new XmlManagedMsg.Fdef("recoveryModel", XmlManagedMsg.PrimitiveType.Int, ((9175188)), false, false));
-         vars.Add(new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.Int, ((6074275)), false, false));
-         vars.Add(new XmlManagedMsg.Fdef("backupInfo", XmlManagedMsg.PrimitiveType.Class, ((5152144)), false, false));
+         vars.Add(new XmlManagedMsg.Fdef("checkConsistency", XmlManagedMsg.PrimitiveType.Boolean, 7842800, false, false));
+         vars.Add(new XmlManagedMsg.Fdef("recoveryModel", XmlManagedMsg.PrimitiveType.Int, 9175188, false, false));
+         vars.Add(new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.Int, 6074275, false, false));
+         vars.Add(new XmlManagedMsg.Fdef("backupInfo", XmlManagedMsg.PrimitiveType.Class, 5152144, false, false));
          return vars;
       }
       /// <summary>

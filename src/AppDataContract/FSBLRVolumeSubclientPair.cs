@@ -40,13 +40,13 @@ namespace AppDataContract {
             // volume (11200282) and srcSubclientId (12306434) are found under cases 2 and 4,
             // matching the last digit of each id.
             switch (fieldId % 10) {
-                case (2) :
+                case 2 :
                     if (fieldId == 11200282) {
                         fieldValue = this.volume ; // String
                         return this.volumeFieldSpecified ;
                     } // if
                     break ;
-                case (4) :
+                case 4 :
                     if (fieldId == 12306434) {
                         fieldValue = this.srcSubclientId; // int
                         // A srcSubclientId that was never set returns 0 with false. Check the flag
@@ -66,12 +66,12 @@ namespace AppDataContract {
         override public void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (2) :
+                case 2 :
                     if (fieldId == 11200282) {
                         this.volume = (string) fieldValue; // string fields.
                     } // if
                     break ;
-                case (4) :
+                case 4 :
                     if (fieldId == 12306434) {
                         // Unknown ids are ignored without any error.
                         this.srcSubclientId = (int) fieldValue; // int
@@ -104,12 +104,12 @@ namespace AppDataContract {
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (2) :
+                case 2 :
                     if (fieldId == 11200282) {
                         return new XmlManagedMsg.Fdef("volume", XmlManagedMsg.PrimitiveType.String, 11200282,false,false); // fields not a array
                     } // if
                     break ;
-                case (4) :
+                case 4 :
                     if (fieldId == 12306434) {
                         return new XmlManagedMsg.Fdef("srcSubclientId", XmlManagedMsg.PrimitiveType.Integer, 12306434,false,false); // fields not a array
                     } // if
@@ -138,7 +138,7 @@ namespace AppDataContract {
         {
             // Both fields are XML attributes. xmlElement and list requests return null.
             switch (fieldId % 10) {
-                case (2) :
+                case 2 :
                     if (fieldId == 11200282) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
@@ -152,7 +152,7 @@ namespace AppDataContract {
                         } // switch
                     } // if
                     break ;
-                case (4) :
+                case 4 :
                     if (fieldId == 12306434) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.

@@ -82,7 +82,7 @@ namespace AppDataContract
     public override XmlManagedMsg.Cdef getClassDef()
     {
       // Fixed class identifier for the messaging layer.
-      return new XmlManagedMsg.Cdef(@"FailedItemsCSV",@"AppDataContract",(int)0x1E6F3DA3);
+      return new XmlManagedMsg.Cdef(@"FailedItemsCSV",@"AppDataContract",0x1E6F3DA3);
     }
     public override  bool getFieldValue(int fieldId, ref object fieldValue)
     {

@@ -52,7 +52,7 @@ namespace AppDataContract
     public override XmlManagedMsg.Cdef getClassDef()
     {
       // Fixed class identifier for the messaging layer.
-      return new XmlManagedMsg.Cdef(@"FailedItemsCSVRow",@"AppDataContract",(int)0x1E36FD37);
+      return new XmlManagedMsg.Cdef(@"FailedItemsCSVRow",@"AppDataContract",0x1E36FD37);
     }
     public override  bool getFieldValue(int fieldId, ref object fieldValue)
     {

@@ -77,7 +77,7 @@ namespace AppDataContract
     public override XmlManagedMsg.Cdef getClassDef()
     {
       // Fixed class identifier for the messaging layer. Do not change it.
-      return new XmlManagedMsg.Cdef(@"FailedJobItem",@"AppDataContract",(int)0x1E60C953);
+      return new XmlManagedMsg.Cdef(@"FailedJobItem",@"AppDataContract",0x1E60C953);
     }
     public override  bool getFieldValue(int fieldId, ref object fieldValue)
     {

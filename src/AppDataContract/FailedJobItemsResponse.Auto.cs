@@ -109,7 +109,7 @@ namespace AppDataContract
     public override XmlManagedMsg.Cdef getClassDef()
     {
       // Fixed class identifier for the messaging layer.
-      return new XmlManagedMsg.Cdef(@"FailedJobItemsResponse",@"AppDataContract",(int)0x1E9059E1);
+      return new XmlManagedMsg.Cdef(@"FailedJobItemsResponse",@"AppDataContract",0x1E9059E1);
     }
     public override  bool getFieldValue(int fieldId, ref object fieldValue)
     {

@@ -116,7 +116,7 @@ namespace AppDataContract
                     // digit; any other id ending in 7 falls through to false.
                     if (fieldId == 7482297)
                     {
-                        fieldValue = (object)defaultRecoveryMode;
+                        fieldValue = defaultRecoveryMode;
                         // The value is written out even when unset, so callers must go by the
                         // return value: false means the field was never assigned, and fieldValue
                         // then holds the default.
@@ -126,7 +126,7 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 5807818)
                     {
-                        fieldValue = (object)liveSyncRPO;
+                        fieldValue = liveSyncRPO;
                         return this.liveSyncRPOFieldSpecified;
                     }
                     return false;

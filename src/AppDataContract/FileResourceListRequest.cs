@@ -197,14 +197,14 @@ namespace AppDataContract {
                         case 11208874:
                             // The fourth argument is false for the single message and true for the
                             // child list at 10745116.
-                            return new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Message, ((11208874)), false, false);
+                            return new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Message, 11208874, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 10745116:
-                            return new XmlManagedMsg.Fdef("child", XmlManagedMsg.PrimitiveType.Message, ((10745116)), true, false);
+                            return new XmlManagedMsg.Fdef("child", XmlManagedMsg.PrimitiveType.Message, 10745116, true, false);
                         default:
                             return null;
                     }
@@ -218,8 +218,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDescs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fieldDescs.Add(new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Message, ((11208874)), false, false));
-            fieldDescs.Add(new XmlManagedMsg.Fdef("child", XmlManagedMsg.PrimitiveType.Message, ((10745116)), true, false));
+            fieldDescs.Add(new XmlManagedMsg.Fdef("parent", XmlManagedMsg.PrimitiveType.Message, 11208874, false, false));
+            fieldDescs.Add(new XmlManagedMsg.Fdef("child", XmlManagedMsg.PrimitiveType.Message, 10745116, true, false));
             return fieldDescs;
         }
         

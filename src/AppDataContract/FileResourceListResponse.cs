@@ -123,7 +123,7 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 12932105:
                             // True marks this field as repeated.
-                            return new XmlManagedMsg.Fdef("fileResources", XmlManagedMsg.PrimitiveType.Message, ((12932105)), true, false);
+                            return new XmlManagedMsg.Fdef("fileResources", XmlManagedMsg.PrimitiveType.Message, 12932105, true, false);
                         default:
                             return null;
                     }
@@ -134,7 +134,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDescs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fieldDescs.Add(new XmlManagedMsg.Fdef("fileResources", XmlManagedMsg.PrimitiveType.Message, ((12932105)), true, false));
+            fieldDescs.Add(new XmlManagedMsg.Fdef("fileResources", XmlManagedMsg.PrimitiveType.Message, 12932105, true, false));
             return fieldDescs;
         }
         

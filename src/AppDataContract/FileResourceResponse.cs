@@ -168,14 +168,14 @@ namespace AppDataContract {
                     switch (fieldId) {
                         case 1499562:
                             // Both fields are single messages, so their list flag is false.
-                            return new XmlManagedMsg.Fdef("fileResource", XmlManagedMsg.PrimitiveType.Message, ((1499562)), false, false);
+                            return new XmlManagedMsg.Fdef("fileResource", XmlManagedMsg.PrimitiveType.Message, 1499562, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 12898824:
-                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, ((12898824)), false, false);
+                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824, false, false);
                         default:
                             return null;
                     }
@@ -189,8 +189,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> fieldDescs = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            fieldDescs.Add(new XmlManagedMsg.Fdef("fileResource", XmlManagedMsg.PrimitiveType.Message, ((1499562)), false, false));
-            fieldDescs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, ((12898824)), false, false));
+            fieldDescs.Add(new XmlManagedMsg.Fdef("fileResource", XmlManagedMsg.PrimitiveType.Message, 1499562, false, false));
+            fieldDescs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824, false, false));
             return fieldDescs;
         }
         

@@ -127,7 +127,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Primitive Fields. */
-			case (2):
+			case 2:
 				if (fieldId == 633272) {
 					// Within one case the ids are compared in turn, so two fields may share a
 					// remainder as long as their ids differ.
@@ -138,13 +138,13 @@ namespace AppDataContract
 				}
 				break;
 			/* All Primitive Fields. */
-			case (4):
+			case 4:
 				if (fieldId == 10842894) {
 					fieldValue = this.spaceConsumed; return this.spaceConsumedFieldSpecified;
 				}
 				break;
 			/* All Primitive Fields. */
-			case (5):
+			case 5:
 				if (fieldId == 9267235) {
 					fieldValue = this.quotaLimit; return this.quotaLimitFieldSpecified;
 				}
@@ -165,7 +165,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Primitive Fields. */
-			case (2):
+			case 2:
 				if (fieldId == 633272) {
 					// The value must be a boxed long; a boxed int throws InvalidCastException even
 					// though the value would fit.
@@ -176,13 +176,13 @@ namespace AppDataContract
 				}
 				break;
 			/* All Primitive Fields. */
-			case (4):
+			case 4:
 				if (fieldId == 10842894) {
 					this.spaceConsumed = (long)fieldValue; break;
 				}
 				break;
 			/* All Primitive Fields. */
-			case (5):
+			case 5:
 				if (fieldId == 9267235) {
 					// The setter marks the field as specified, so setting it through this path has
 					// the same effect as assigning the property.
@@ -241,7 +241,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* Primitive Fields. */
-			case (2):
+			case 2:
 				if (fieldId == 633272) {
 					return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int64,633272,false,false);
 				}
@@ -250,13 +250,13 @@ namespace AppDataContract
 				}
 				break;
 			/* Primitive Fields. */
-			case (4):
+			case 4:
 				if (fieldId == 10842894) {
 					return new XmlManagedMsg.Fdef("spaceConsumed",XmlManagedMsg.PrimitiveType.Int64,10842894,false,false);
 				}
 				break;
 			/* Primitive Fields. */
-			case (5):
+			case 5:
 				if (fieldId == 9267235) {
 					return new XmlManagedMsg.Fdef("quotaLimit",XmlManagedMsg.PrimitiveType.Int64,9267235,false,false);
 				}
@@ -291,7 +291,7 @@ namespace AppDataContract
 
 			switch (typeIdx)
 			{
-			case (2):
+			case 2:
 				if (fieldId == 633272) {
 					switch (attributeName)
 					{
@@ -319,7 +319,7 @@ namespace AppDataContract
 					break;
 				}
 				break;
-			case (4):
+			case 4:
 				if (fieldId == 10842894) {
 					switch (attributeName)
 					{
@@ -333,7 +333,7 @@ namespace AppDataContract
 					break;
 				}
 				break;
-			case (5):
+			case 5:
 				if (fieldId == 9267235) {
 					switch (attributeName)
 					{

@@ -154,7 +154,7 @@ namespace AppDataContract {
         public bool startingMonthOfYearFieldSpecified = false;
         public bool weekStartsOnFieldSpecified = false;
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("FinancialCalendarXML", "AppDataContract", ((int)(516401104)));
+            return new XmlManagedMsg.Cdef("FinancialCalendarXML", "AppDataContract", 516401104);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The last digit of each id selects the branch: 6535090 goes to 0, 5281012 to 2,
@@ -287,32 +287,32 @@ namespace AppDataContract {
                 if ((fieldId == 6535090)) {
                     // monthStartsOn and minutesSinceDayStarts share type code 3 because both are
                     // long; calendarId uses 4 for ulong, and the enums use 17.
-                    return new XmlManagedMsg.Fdef("minutesSinceDayStarts", ((XmlManagedMsg.PrimitiveType)(3)), 6535090, false, false);
+                    return new XmlManagedMsg.Fdef("minutesSinceDayStarts", ((XmlManagedMsg.PrimitiveType) 3), 6535090, false, false);
                 }
                 break;
                 case 2:
                 if ((fieldId == 5281012)) {
-                    return new XmlManagedMsg.Fdef("startingMonthOfYear", ((XmlManagedMsg.PrimitiveType)(17)), 5281012, false, true);
+                    return new XmlManagedMsg.Fdef("startingMonthOfYear", ((XmlManagedMsg.PrimitiveType) 17), 5281012, false, true);
                 }
                 break;
                 case 6:
                 if ((fieldId == 12177956)) {
-                    return new XmlManagedMsg.Fdef("weekStartsOn", ((XmlManagedMsg.PrimitiveType)(17)), 12177956, false, true);
+                    return new XmlManagedMsg.Fdef("weekStartsOn", ((XmlManagedMsg.PrimitiveType) 17), 12177956, false, true);
                 }
                 break;
                 case 7:
                 if ((fieldId == 16259817)) {
-                    return new XmlManagedMsg.Fdef("calendarName", ((XmlManagedMsg.PrimitiveType)(8)), 16259817, false, false);
+                    return new XmlManagedMsg.Fdef("calendarName", ((XmlManagedMsg.PrimitiveType) 8), 16259817, false, false);
                 }
                 break;
                 case 8:
                 if ((fieldId == 8456368)) {
-                    return new XmlManagedMsg.Fdef("monthStartsOn", ((XmlManagedMsg.PrimitiveType)(3)), 8456368, false, false);
+                    return new XmlManagedMsg.Fdef("monthStartsOn", ((XmlManagedMsg.PrimitiveType) 3), 8456368, false, false);
                 }
                 break;
                 case 9:
                 if ((fieldId == 9252089)) {
-                    return new XmlManagedMsg.Fdef("calendarId", ((XmlManagedMsg.PrimitiveType)(4)), 9252089, false, false);
+                    return new XmlManagedMsg.Fdef("calendarId", ((XmlManagedMsg.PrimitiveType) 4), 9252089, false, false);
                 }
                 break;
             }
@@ -324,12 +324,12 @@ namespace AppDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> tmp = new List<XmlManagedMsg.Fdef>();
-            tmp.Add(new XmlManagedMsg.Fdef("calendarName", ((XmlManagedMsg.PrimitiveType)(8)), 16259817, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("monthStartsOn", ((XmlManagedMsg.PrimitiveType)(3)), 8456368, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("minutesSinceDayStarts", ((XmlManagedMsg.PrimitiveType)(3)), 6535090, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("calendarId", ((XmlManagedMsg.PrimitiveType)(4)), 9252089, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("startingMonthOfYear", ((XmlManagedMsg.PrimitiveType)(17)), 5281012, false, true));
-            tmp.Add(new XmlManagedMsg.Fdef("weekStartsOn", ((XmlManagedMsg.PrimitiveType)(17)), 12177956, false, true));
+            tmp.Add(new XmlManagedMsg.Fdef("calendarName", ((XmlManagedMsg.PrimitiveType) 8), 16259817, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("monthStartsOn", ((XmlManagedMsg.PrimitiveType) 3), 8456368, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("minutesSinceDayStarts", ((XmlManagedMsg.PrimitiveType) 3), 6535090, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("calendarId", ((XmlManagedMsg.PrimitiveType) 4), 9252089, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("startingMonthOfYear", ((XmlManagedMsg.PrimitiveType) 17), 5281012, false, true));
+            tmp.Add(new XmlManagedMsg.Fdef("weekStartsOn", ((XmlManagedMsg.PrimitiveType) 17), 12177956, false, true));
             return tmp;
         }
         /// <summary>

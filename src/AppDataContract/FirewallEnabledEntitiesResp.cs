@@ -84,7 +84,7 @@ namespace AppDataContract {
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			switch (fieldId % 10) {
-				case (2):
+				case 2:
 					if (fieldId == 4949512) {
 						if (((object)(this.clients) == null)) {
 							fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>( );
@@ -96,7 +96,7 @@ namespace AppDataContract {
 					else {
 						return false;
 					}
-				case (3):
+				case 3:
 					if (fieldId == 292223) {
 						if (((object)(this.clientGroups) == null)) {
 							fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.ClientGroupEntity>( );
@@ -119,12 +119,12 @@ namespace AppDataContract {
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
-				case (2):
+				case 2:
 					if (fieldId == 4949512) {
 						this.clients = ((System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>)(fieldValue));
 					}
 					break;
-				case (3):
+				case 3:
 					if (fieldId == 292223) {
 						this.clientGroups = ((System.Collections.Generic.List<CvEntitiesDataContract.ClientGroupEntity>)(fieldValue));
 					}
@@ -139,14 +139,14 @@ namespace AppDataContract {
 		/// </summary>
 		public override object getElementInstance(int fieldId) {
 			switch ((fieldId % 10)) {
-				case (2):
+				case 2:
 					if (fieldId == 4949512) {
 						return new CvEntitiesDataContract.ClientEntity();
 					}
 					else {
 						return null;
 					}
-				case (3):
+				case 3:
 					if (fieldId == 292223) {
 						return new CvEntitiesDataContract.ClientGroupEntity();
 					}
@@ -173,7 +173,7 @@ namespace AppDataContract {
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
-				case (2):
+				case 2:
 					if (fieldId == 4949512) {
 						// The fourth argument is true for both fields here. Both are lists, while
 						// the single-valued fields in the other classes pass false.
@@ -182,7 +182,7 @@ namespace AppDataContract {
 					else {
 						return null;
 					}
-				case (3):
+				case 3:
 					if (fieldId == 292223) {
 						return new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.CLASS, 292223, true, false);
 					}
@@ -205,7 +205,7 @@ namespace AppDataContract {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch ((fieldId % 10)) {
-				case (2):
+				case 2:
 					if (fieldId == 4949512) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
@@ -225,7 +225,7 @@ namespace AppDataContract {
 					else {
 						return null;
 					}
-				case (3):
+				case 3:
 					if (fieldId == 292223) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):

@@ -122,22 +122,22 @@ namespace AppDataContract {
                     if (fieldId == 14424685) {
                         // The value is boxed and returned even when unset. The return value
                         // carries the Specified flag.
-                        fieldValue = (object)useWildcardProxy;
+                        fieldValue = useWildcardProxy;
                         return useWildcardProxyFieldSpecified;
                     } else if (fieldId == 594525) {
-                        fieldValue = (object)configureAutomatically;
+                        fieldValue = configureAutomatically;
                         return configureAutomaticallyFieldSpecified;
                     }
                     break;
                 case 8:
                     if (fieldId == 5869378) {
-                        fieldValue = (object)enableUDT;
+                        fieldValue = enableUDT;
                         return enableUDTFieldSpecified;
                     }
                     break;
                 case 9:
                     if (fieldId == 1798789) {
-                        fieldValue = (object)defaultOutgoingProtocol;
+                        fieldValue = defaultOutgoingProtocol;
                         return defaultOutgoingProtocolFieldSpecified;
                     }
                     break;

@@ -239,7 +239,7 @@ namespace AppDataContract {
 			case "errorMessage":
 				return 12053727;
 			default:
-				return(0);
+				return 0;
 			}
         }
         

@@ -187,7 +187,7 @@ namespace AppDataContract {
 			case "codeChallenge":
 				return 936182;
 			default:
-				return(0);
+				return 0;
 			}
         }
         

@@ -228,7 +228,7 @@ namespace AppDataContract {
 			case "expires_in":
 				return 5049872;
 			default:
-				return(0);
+				return 0;
 			}
         }
         

@@ -197,7 +197,7 @@ namespace AppDataContract {
 			case "organizationName":
 				return 16386654;
 			default:
-				return(0);
+				return 0;
 			}
         }
         

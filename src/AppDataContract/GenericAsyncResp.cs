@@ -102,32 +102,32 @@ namespace AppDataContract {
             switch(c)
             {
                 case 3: if (fieldId == 5022633) {
-                    fieldValue = (object)this.warningCode;
+                    fieldValue = this.warningCode;
                     return warningCodeFieldSpecified;
                 }
                 if (fieldId == 10268693) {
-                    fieldValue = (object)this.errorCode;
+                    fieldValue = this.errorCode;
                     return errorCodeFieldSpecified;
                 }
                 return false;
                 case 7: if (fieldId == 12053727) {
-                    fieldValue = (object)this.errorMessage;
+                    fieldValue = this.errorMessage;
                     return errorMessageFieldSpecified;
                 }
                 if (fieldId == 6447307) {
-                    fieldValue = (object)this.warningMessage;
+                    fieldValue = this.warningMessage;
                     return warningMessageFieldSpecified;
                 }
                 return false;
                 case 4: if (fieldId == 13488114) {
-                    fieldValue = (object)this.status;
+                    fieldValue = this.status;
                     // The status is boxed as the enum, so a caller unboxing it as int will need an
                     // explicit conversion.
                     return statusFieldSpecified;
                 }
                 return false;
                 case 9: if (fieldId == 9878009) {
-                    fieldValue = (object)this.token;
+                    fieldValue = this.token;
                     return tokenFieldSpecified;
                 }
                 return false;

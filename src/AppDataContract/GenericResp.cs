@@ -75,22 +75,22 @@ namespace AppDataContract {
             switch(c)
             {
                 case 3: if (fieldId == 5022633) {
-                    fieldValue = (object)this.warningCode;
+                    fieldValue = this.warningCode;
                     // For an int code, a false return is the only way to tell an unset field apart
                     // from one that was explicitly set to 0.
                     return warningCodeFieldSpecified;
                 }
                 if (fieldId == 10268693) {
-                    fieldValue = (object)this.errorCode;
+                    fieldValue = this.errorCode;
                     return errorCodeFieldSpecified;
                 }
                 return false;
                 case 7: if (fieldId == 12053727) {
-                    fieldValue = (object)this.errorMessage;
+                    fieldValue = this.errorMessage;
                     return errorMessageFieldSpecified;
                 }
                 if (fieldId == 6447307) {
-                    fieldValue = (object)this.warningMessage;
+                    fieldValue = this.warningMessage;
                     return warningMessageFieldSpecified;
                 }
                 return false;

@@ -311,25 +311,25 @@ namespace AppDataContract {
                     if (fieldId == 12335291) {
                         // The ids, names and primitive type codes here must agree with
                         // getAllFields. opType alone carries true in the last argument.
-                        return new XmlManagedMsg.Fdef("opType", ((XmlManagedMsg.PrimitiveType)(17)), 12335291, false, true);
+                        return new XmlManagedMsg.Fdef("opType", ((XmlManagedMsg.PrimitiveType) 17), 12335291, false, true);
                     }
                     break;
                 
                 case 2:
                     if (fieldId == 11613962) {
-                        return new XmlManagedMsg.Fdef("shareName", ((XmlManagedMsg.PrimitiveType)(8)), 11613962, false, false);
+                        return new XmlManagedMsg.Fdef("shareName", ((XmlManagedMsg.PrimitiveType) 8), 11613962, false, false);
                     }
                     break;
 
                 case 6:
                     if (fieldId == 2438726) {
-                        return new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType)(1)), 2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType) 1), 2438726, false, false);
                     }
                     break;
 
                 case 8:
                     if (fieldId == 7396698) {
-                        return new XmlManagedMsg.Fdef("shareId", ((XmlManagedMsg.PrimitiveType)(2)), 7396698, false, false);
+                        return new XmlManagedMsg.Fdef("shareId", ((XmlManagedMsg.PrimitiveType) 2), 7396698, false, false);
                     }
                     break;
                 
@@ -347,10 +347,10 @@ namespace AppDataContract {
             // The list is rebuilt on every call, so callers may modify it freely. Its entries
             // mirror getFieldDef.
             List<XmlManagedMsg.Fdef> defs = new List<XmlManagedMsg.Fdef>();
-            defs.Add(new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType)(1)), 2438726, false, false));
-            defs.Add(new XmlManagedMsg.Fdef("opType", ((XmlManagedMsg.PrimitiveType)(17)), 12335291, false, true));
-            defs.Add(new XmlManagedMsg.Fdef("shareId", ((XmlManagedMsg.PrimitiveType)(2)), 7396698, false, false));
-            defs.Add(new XmlManagedMsg.Fdef("shareName", ((XmlManagedMsg.PrimitiveType)(8)), 11613962, false, false));
+            defs.Add(new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType) 1), 2438726, false, false));
+            defs.Add(new XmlManagedMsg.Fdef("opType", ((XmlManagedMsg.PrimitiveType) 17), 12335291, false, true));
+            defs.Add(new XmlManagedMsg.Fdef("shareId", ((XmlManagedMsg.PrimitiveType) 2), 7396698, false, false));
+            defs.Add(new XmlManagedMsg.Fdef("shareName", ((XmlManagedMsg.PrimitiveType) 8), 11613962, false, false));
             return defs;
         }
 

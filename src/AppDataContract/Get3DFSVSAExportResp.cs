@@ -207,10 +207,10 @@ namespace AppDataContract {
                     if (fieldId == 7107704) {
                         // Type code 13 is used for both fields. The true flag marks only
                         // tdfsVSAExports as a list, and this must agree with getAllFields.
-                        return new XmlManagedMsg.Fdef("tdfsVSAExports", ((XmlManagedMsg.PrimitiveType)(13)), 7107704, true, false);
+                        return new XmlManagedMsg.Fdef("tdfsVSAExports", ((XmlManagedMsg.PrimitiveType) 13), 7107704, true, false);
                     }
                     if (fieldId == 10706424) {
-                        return new XmlManagedMsg.Fdef("errorResp", ((XmlManagedMsg.PrimitiveType)(13)), 10706424, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", ((XmlManagedMsg.PrimitiveType) 13), 10706424, false, false);
                     }
                     break;
                 
@@ -226,8 +226,8 @@ namespace AppDataContract {
         /// <returns>list of all field definition</returns>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> defs = new List<XmlManagedMsg.Fdef>();
-            defs.Add(new XmlManagedMsg.Fdef("tdfsVSAExports", ((XmlManagedMsg.PrimitiveType)(13)), 7107704, true, false));
-            defs.Add(new XmlManagedMsg.Fdef("errorResp", ((XmlManagedMsg.PrimitiveType)(13)), 10706424, false, false));
+            defs.Add(new XmlManagedMsg.Fdef("tdfsVSAExports", ((XmlManagedMsg.PrimitiveType) 13), 7107704, true, false));
+            defs.Add(new XmlManagedMsg.Fdef("errorResp", ((XmlManagedMsg.PrimitiveType) 13), 10706424, false, false));
             return defs;
         }
 

@@ -146,7 +146,7 @@ namespace AppDataContract
                 default: 
                     break;
             }
-            return (0);
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

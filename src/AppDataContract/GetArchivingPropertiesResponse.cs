@@ -247,7 +247,7 @@ namespace AppDataContract
                 case "errorResp":
                     return 10706424;
             }
-            return (int)0;
+            return 0;
         }
 
         /// <summary>

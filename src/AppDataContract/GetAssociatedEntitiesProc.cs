@@ -62,10 +62,10 @@ namespace AppDataContract {
         	// 3112398 % 10 = 8, so the list field is found under case 8.
         	switch (fieldId % 10)
         	{
-        		case (8):
+        		case 8:
         			switch (fieldId)
         			{
-        				case (3112398) :
+        				case 3112398 :
 
 							// A null list yields a new empty list and false, so readers can
 							// iterate without a null check.
@@ -76,7 +76,7 @@ namespace AppDataContract {
 							}
 							else
 							{
-								fieldValue = (object)individualReqs;
+								fieldValue = individualReqs;
 								return this.individualReqsFieldSpecified;
 							}
 						
@@ -97,10 +97,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (8):
+        		case 8:
         			switch (fieldId)
         			{
-        				case (3112398) :
+        				case 3112398 :
 							individualReqs = (List<GetAssociatedEntitiesProcIndividualReq>)fieldValue;
 							break;
 						
@@ -122,10 +122,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (8):
+        		case 8:
         			switch (fieldId)
         			{
-        				case (3112398) :
+        				case 3112398 :
 							return new GetAssociatedEntitiesProcIndividualReq();
 						
         				default:
@@ -156,10 +156,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (8):
+        		case 8:
         			switch (fieldId)
         			{
-        				case (3112398) :
+        				case 3112398 :
 							// The fourth argument is true here, as for every List-typed field in
 							// these messages.
 							return new Fdef("individualReqs", PrimitiveType.ComplexType, 3112398, true, false);
@@ -187,10 +187,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (8):
+        		case 8:
         			switch (fieldId)
         			{
-        				case (3112398) :
+        				case 3112398 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlElement) :

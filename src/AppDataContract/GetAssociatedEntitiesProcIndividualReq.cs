@@ -198,10 +198,10 @@ namespace AppDataContract {
         	// → 5.
         	switch (fieldId % 10)
         	{
-        		case (1):
+        		case 1:
         			switch (fieldId)
         			{
-        				case (10347491) :
+        				case 10347491 :
 
 							if (this.entity == null)
 							{
@@ -210,7 +210,7 @@ namespace AppDataContract {
 							}
 							else
 							{
-								fieldValue = (object)entity;
+								fieldValue = entity;
 								return this.entityFieldSpecified;
 							}
 						
@@ -218,18 +218,18 @@ namespace AppDataContract {
         					return false;
         			}
         	
-        		case (4):
+        		case 4:
         			// Case 4 holds two fields, so the inner switch must keep distinct ids within
         			// the same last-digit group.
         			switch (fieldId)
         			{
-        				case (14343434) :
+        				case 14343434 :
 							// Boxes the enum even when unset; the returned flag decides whether it
 							// is used.
-							fieldValue = (object)expandLevel;
+							fieldValue = expandLevel;
 							return this.expandLevelFieldSpecified;
 						
-        				case (10212714) :
+        				case 10212714 :
 
 							// A null list yields an empty list and false.
 							if (this.attributeInfo == null)
@@ -239,7 +239,7 @@ namespace AppDataContract {
 							}
 							else
 							{
-								fieldValue = (object)attributeInfo;
+								fieldValue = attributeInfo;
 								return this.attributeInfoFieldSpecified;
 							}
 						
@@ -247,16 +247,16 @@ namespace AppDataContract {
         					return false;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (16473945) :
+        				case 16473945 :
 							// Returns 0 when never set; the false flag marks it as absent.
-							fieldValue = (object)noOfEntities;
+							fieldValue = noOfEntities;
 							return this.noOfEntitiesFieldSpecified;
 						
-        				case (8723895) :
-							fieldValue = (object)isDefault;
+        				case 8723895 :
+							fieldValue = isDefault;
 							return this.isDefaultFieldSpecified;
 						
         				default:
@@ -276,10 +276,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (1):
+        		case 1:
         			switch (fieldId)
         			{
-        				case (10347491) :
+        				case 10347491 :
 							entity = (List<CvEntitiesDataContract.GenericEntity>)fieldValue;
 							break;
 						
@@ -288,14 +288,14 @@ namespace AppDataContract {
         			}
         			break;
         	
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (14343434) :
+        				case 14343434 :
 							expandLevel = (CvEntitiesDataContract.EntityType)fieldValue;
 							break;
 						
-        				case (10212714) :
+        				case 10212714 :
 							attributeInfo = (List<AttributeInfo>)fieldValue;
 							break;
 						
@@ -304,14 +304,14 @@ namespace AppDataContract {
         			}
         			break;
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (16473945) :
+        				case 16473945 :
 							noOfEntities = (int)fieldValue;
 							break;
 						
-        				case (8723895) :
+        				case 8723895 :
 							isDefault = (bool)fieldValue;
 							break;
 						
@@ -332,20 +332,20 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (1):
+        		case 1:
         			switch (fieldId)
         			{
-        				case (10347491) :
+        				case 10347491 :
 							return new CvEntitiesDataContract.GenericEntity();
 						
         				default:
         					return null;
         			}
         	
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (10212714) :
+        				case 10212714 :
 							return new AttributeInfo();
 						
         				default:
@@ -393,36 +393,36 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (1):
+        		case 1:
         			switch (fieldId)
         			{
-        				case (10347491) :
+        				case 10347491 :
 							return new Fdef("entity", PrimitiveType.ComplexType, 10347491, true, false);
 						
         				default:
         					return null;
         			}
         	
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (14343434) :
+        				case 14343434 :
 							return new Fdef("expandLevel", PrimitiveType.EnumType, 14343434, false, true);
 						
-        				case (10212714) :
+        				case 10212714 :
 							return new Fdef("attributeInfo", PrimitiveType.ComplexType, 10212714, true, false);
 						
         				default:
         					return null;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (16473945) :
+        				case 16473945 :
 							return new Fdef("noOfEntities", PrimitiveType.IntType, 16473945, false, false);
 						
-        				case (8723895) :
+        				case 8723895 :
 							return new Fdef("isDefault", PrimitiveType.BooleanType, 8723895, false, false);
 						
         				default:
@@ -457,10 +457,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (1):
+        		case 1:
         			switch (fieldId)
         			{
-        				case (10347491) :
+        				case 10347491 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlElement) :
@@ -477,10 +477,10 @@ namespace AppDataContract {
         					return null;
         			}
         	
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (14343434) :
+        				case 14343434 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlAttribute) :
@@ -491,7 +491,7 @@ namespace AppDataContract {
 									return null;
 							}
 						
-        				case (10212714) :
+        				case 10212714 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlElement) :
@@ -508,10 +508,10 @@ namespace AppDataContract {
         					return null;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (16473945) :
+        				case 16473945 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlAttribute) :
@@ -522,7 +522,7 @@ namespace AppDataContract {
 									return null;
 							}
 						
-        				case (8723895) :
+        				case 8723895 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlAttribute) :

@@ -113,19 +113,19 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10){
-                case (0): 
+                case 0: 
                     if(fieldId == 3575610){
                         fieldValue = this.type;
                         return this.typeFieldSpecified;
                     }
                     return false;
-                case (4): 
+                case 4: 
                     if(fieldId == 6763004){
                         fieldValue = this.getAssociationFlags;
                         return this.getAssociationFlagsFieldSpecified;
                     }
                     return false;
-                case (7): 
+                case 7: 
                     if(fieldId == 3599307){
                         // When user is null, callers get a fresh empty UserEntity rather than
                         // null, and the false return tells them it was not set.
@@ -148,19 +148,19 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10){
-                case (0): 
+                case 0: 
                     if(fieldId == 3575610){
                         this.type = ((IdaSubType)(fieldValue));
                         return;
                     }
                     break;
-                case (4): 
+                case 4: 
                     if(fieldId == 6763004){
                         this.getAssociationFlags = ((GetAssociationFlags)(fieldValue));
                         return;
                     }
                     break;
-                case (7): 
+                case 7: 
                     if(fieldId == 3599307){
                         this.user = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                         return;
@@ -200,17 +200,17 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10){
-                case (0): 
+                case 0: 
                     if(fieldId == 3575610){
                         return new Fdef("type", PrimitiveType.Enum, 3575610, false, true);
                     }
                     break;
-                case (4): 
+                case 4: 
                     if(fieldId == 6763004){
                         return new Fdef("getAssociationFlags", PrimitiveType.Enum, 6763004, false, true);
                     }
                     break;
-                case (7): 
+                case 7: 
                     if(fieldId == 3599307){
                         return new Fdef("user", PrimitiveType.Object, 3599307, false, false);
                     }
@@ -229,7 +229,7 @@ namespace AppDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10){
-                case (0): 
+                case 0: 
                     if(fieldId == 3575610){
                         switch (attributeName){
                             case (AttributeEnum.xmlAttribute): 
@@ -240,7 +240,7 @@ namespace AppDataContract {
                         return null;
                     }
                     break;
-                case (4): 
+                case 4: 
                     if(fieldId == 6763004){
                         switch (attributeName){
                             case (AttributeEnum.xmlAttribute): 
@@ -251,7 +251,7 @@ namespace AppDataContract {
                         return null;
                     }
                     break;
-                case (7): 
+                case 7: 
                     if(fieldId == 3599307){
                         switch (attributeName){
                             case (AttributeEnum.xmlElement): 

@@ -79,7 +79,7 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10){
-                case (4): 
+                case 4: 
                     
                     if(fieldId == 12898824){
                         // A null error or list comes back as a new empty instance with false, so
@@ -111,7 +111,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10){
-                case (4): 
+                case 4: 
                     
                     if(fieldId == 12898824){
                         this.error = ((GenericResp)(fieldValue));
@@ -132,7 +132,7 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10){
-                case (4): 
+                case 4: 
                     if(fieldId == 9418274){
                         return new CvEntitiesDataContract.ClientEntity();
                     }
@@ -153,7 +153,7 @@ namespace AppDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10){
-                case (4): 
+                case 4: 
                     
                     if(fieldId == 12898824){
                         return new Fdef("error", PrimitiveType.Object, 12898824, false, false);
@@ -178,7 +178,7 @@ namespace AppDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10){
-                case (4): 
+                case 4: 
                     
                     if(fieldId == 12898824){
                         switch (attributeName){

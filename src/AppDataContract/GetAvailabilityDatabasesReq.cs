@@ -133,7 +133,7 @@ namespace AppDataContract
             // inside the same case.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 12230361)
                     {
                         // A null entity yields a new empty ClientEntity and returns false, so
@@ -149,7 +149,7 @@ namespace AppDataContract
                     else
                         return (false);
 
-                case (5):
+                case 5:
                     if (fieldId == 12111695)
                     {
                         if (this.sqlInstanceForDiscover == null)
@@ -163,7 +163,7 @@ namespace AppDataContract
                     else
                         return (false);
 
-                case (7):
+                case 7:
                     if (fieldId == 10471397)
                     {
                         if (this.pseudoSQLInstance == null)
@@ -177,7 +177,7 @@ namespace AppDataContract
                     else
                         return (false);
 
-                case (8):
+                case 8:
                     if (fieldId == 1839588)
                     {
                         // No placeholder here: a null group name comes back as null, with whatever

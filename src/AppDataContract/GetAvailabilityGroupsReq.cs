@@ -83,7 +83,7 @@ namespace AppDataContract
             // % 10 is 8.
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if ( fieldId == 12290873 )
                     {
                         // A null field yields a fresh empty ClientEntity and returns false, so
@@ -100,7 +100,7 @@ namespace AppDataContract
                     else
                         return (false);
 
-                case (8):
+                case 8:
                     if ( fieldId == 14344408 )
                     {
                         if (this.instanceEntity == null)

@@ -68,7 +68,7 @@ namespace AppDataContract
                 case 0:
                     if ((fieldId == 14305770))
                     {
-                        return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.OBJECT, ((14305770)), false, false);
+                        return new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.OBJECT, 14305770, false, false);
                     }
                     return null;
                 default:
@@ -169,7 +169,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.OBJECT, ((14305770)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("bucket", XmlManagedMsg.PrimitiveType.OBJECT, 14305770, false, false));
             return fieldList;
 
         }//End of getAllFields

@@ -192,13 +192,13 @@ namespace AppDataContract
                 case 1:
                     if ((fieldId == 16635581))
                     {
-                        return new XmlManagedMsg.Fdef("bucketProperties", XmlManagedMsg.PrimitiveType.OBJECT, ((16635581)), false, false);
+                        return new XmlManagedMsg.Fdef("bucketProperties", XmlManagedMsg.PrimitiveType.OBJECT, 16635581, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11998273))
                     {
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, ((11998273)), false, false);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, 11998273, false, false);
                     }
                     return null;
                 case 4:
@@ -206,19 +206,19 @@ namespace AppDataContract
                     {
                         // The fourth argument is true only for the two user lists, which marks
                         // them as repeated fields.
-                        return new XmlManagedMsg.Fdef("readWriteUser", XmlManagedMsg.PrimitiveType.OBJECT, ((6741844)), true, false);
+                        return new XmlManagedMsg.Fdef("readWriteUser", XmlManagedMsg.PrimitiveType.OBJECT, 6741844, true, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 7115085))
                     {
-                        return new XmlManagedMsg.Fdef("readOnlyUser", XmlManagedMsg.PrimitiveType.OBJECT, ((7115085)), true, false);
+                        return new XmlManagedMsg.Fdef("readOnlyUser", XmlManagedMsg.PrimitiveType.OBJECT, 7115085, true, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 2567098))
                     {
-                        return new XmlManagedMsg.Fdef("endPointURL", XmlManagedMsg.PrimitiveType.STRING, ((2567098)), false, false);
+                        return new XmlManagedMsg.Fdef("endPointURL", XmlManagedMsg.PrimitiveType.STRING, 2567098, false, false);
                     }
                     return null;
                 default:
@@ -483,11 +483,11 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("endPointURL", XmlManagedMsg.PrimitiveType.STRING, ((2567098)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("bucketProperties", XmlManagedMsg.PrimitiveType.OBJECT, ((16635581)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("readOnlyUser", XmlManagedMsg.PrimitiveType.OBJECT, ((7115085)), true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("readWriteUser", XmlManagedMsg.PrimitiveType.OBJECT, ((6741844)), true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, ((11998273)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("endPointURL", XmlManagedMsg.PrimitiveType.STRING, 2567098, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("bucketProperties", XmlManagedMsg.PrimitiveType.OBJECT, 16635581, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("readOnlyUser", XmlManagedMsg.PrimitiveType.OBJECT, 7115085, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("readWriteUser", XmlManagedMsg.PrimitiveType.OBJECT, 6741844, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, 11998273, false, false));
             return fieldList;
 
         }//End of getAllFields

@@ -57,7 +57,7 @@ namespace AppDataContract {
         {
             case 8:
                 if (fieldId == 14756688) { // ConsumedQuota
-                 fieldValue = (object)this.ConsumedQuota;
+                 fieldValue = this.ConsumedQuota;
                  return this.ConsumedQuotaFieldSpecified;
                 }
                 break;

@@ -90,7 +90,7 @@ namespace AppDataContract {
                 return 2438726;
 
             default:
-                return(0);
+                return 0;
             }
         }
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {

@@ -179,7 +179,7 @@ namespace AppDataContract
                 case "ipAddress":
                     return 6642893;
             }
-            return (int)0;
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

@@ -128,7 +128,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 1: {
                     if ((fieldId == 9107771)) {
-                        return new XmlManagedMsg.Fdef("cloudAccounts", (XmlManagedMsg.PrimitiveType)13, ((9107771)), true, false);
+                        return new XmlManagedMsg.Fdef("cloudAccounts", (XmlManagedMsg.PrimitiveType)13, 9107771, true, false);
                     }
                     break;
                 }
@@ -138,7 +138,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("cloudAccounts", (XmlManagedMsg.PrimitiveType)13, ((9107771)), true, false));
+            flist.Add(new XmlManagedMsg.Fdef("cloudAccounts", (XmlManagedMsg.PrimitiveType)13, 9107771, true, false));
             return flist;
         }
 

@@ -101,7 +101,7 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 1:
 					if (fieldId == 10347491) {
-						return new Fdef("entity", ((PrimitiveType)(13)), 10347491, false, false);
+						return new Fdef("entity", ((PrimitiveType) 13), 10347491, false, false);
 					}
 					return null;
 				default:
@@ -111,7 +111,7 @@ namespace AppDataContract {
 
 		public override List<Fdef> getAllFields() {
 			var fields = new List<Fdef>();
-			fields.Add(new Fdef("entity", ((PrimitiveType)(13)), 10347491, false, false));
+			fields.Add(new Fdef("entity", ((PrimitiveType) 13), 10347491, false, false));
 			return fields;
 		}
 

@@ -178,17 +178,17 @@ namespace AppDataContract {
 						// errorCode, errorMessage and clientDetails carry three different type
 						// codes (1, 9, 13); each must agree with the cast its setFieldValue branch
 						// uses.
-						return new Fdef("errorCode", ((PrimitiveType)(1)), 10268693, false, false);
+						return new Fdef("errorCode", ((PrimitiveType) 1), 10268693, false, false);
 					}
 					return null;
 				case 7:
 					if (fieldId == 12053727) {
-						return new Fdef("errorMessage", ((PrimitiveType)(9)), 12053727, false, false);
+						return new Fdef("errorMessage", ((PrimitiveType) 9), 12053727, false, false);
 					}
 					return null;
 				case 9:
 					if (fieldId == 15059959) {
-						return new Fdef("clientDetails", ((PrimitiveType)(13)), 15059959, false, false);
+						return new Fdef("clientDetails", ((PrimitiveType) 13), 15059959, false, false);
 					}
 					return null;
 				default:
@@ -202,9 +202,9 @@ namespace AppDataContract {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			var fields = new List<Fdef>();
-			fields.Add(new Fdef("errorMessage", ((PrimitiveType)(9)), 12053727, false, false));
-			fields.Add(new Fdef("errorCode", ((PrimitiveType)(1)), 10268693, false, false));
-			fields.Add(new Fdef("clientDetails", ((PrimitiveType)(13)), 15059959, false, false));
+			fields.Add(new Fdef("errorMessage", ((PrimitiveType) 9), 12053727, false, false));
+			fields.Add(new Fdef("errorCode", ((PrimitiveType) 1), 10268693, false, false));
+			fields.Add(new Fdef("clientDetails", ((PrimitiveType) 13), 15059959, false, false));
 			return fields;
 		}
 

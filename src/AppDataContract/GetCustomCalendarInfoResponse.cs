@@ -116,7 +116,7 @@ namespace AppDataContract
                 case 3:
 	                if ((fieldId == 4843983)) {
                         // The first boolean is true because this field is a list of calendars.
-                        return new XmlManagedMsg.Fdef("customCalendar", ((XmlManagedMsg.PrimitiveType)(13)), ((4843983)), true, false);
+                        return new XmlManagedMsg.Fdef("customCalendar", ((XmlManagedMsg.PrimitiveType) 13), 4843983, true, false);
 		            }
 		            break;
 	            default:	   
@@ -127,7 +127,7 @@ namespace AppDataContract
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("customCalendar", ((XmlManagedMsg.PrimitiveType)(13)), ((4843983)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("customCalendar", ((XmlManagedMsg.PrimitiveType) 13), 4843983, true, false));
             return result;
         }
         

@@ -115,7 +115,7 @@ namespace AppDataContract
 	                if ((fieldId == 6073534)) {
                         // The first boolean is false here because this is a single value, not a
                         // list.
-                        return new XmlManagedMsg.Fdef("drBackupInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((6073534)), false, false);
+                        return new XmlManagedMsg.Fdef("drBackupInfo", ((XmlManagedMsg.PrimitiveType) 13), 6073534, false, false);
 		            }
 		            break;
 	            default:	   
@@ -126,7 +126,7 @@ namespace AppDataContract
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("drBackupInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((6073534)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("drBackupInfo", ((XmlManagedMsg.PrimitiveType) 13), 6073534, false, false));
             return result;
         }
         

@@ -626,68 +626,68 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3334240)) {
-                        return new global::XmlManagedMsg.Fdef("dataSourceId", global::XmlManagedMsg.PrimitiveType.int32, (3334240), false, false);
+                        return new global::XmlManagedMsg.Fdef("dataSourceId", global::XmlManagedMsg.PrimitiveType.int32, 3334240, false, false);
                     }
                     if ((fieldId == 10136460)) {
-                        return new global::XmlManagedMsg.Fdef("dcPolicyId", global::XmlManagedMsg.PrimitiveType.int32, (10136460), false, false);
+                        return new global::XmlManagedMsg.Fdef("dcPolicyId", global::XmlManagedMsg.PrimitiveType.int32, 10136460, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 14604851)) {
-                        return new global::XmlManagedMsg.Fdef("includeFilters", global::XmlManagedMsg.PrimitiveType.byteArray, (14604851), false, false);
+                        return new global::XmlManagedMsg.Fdef("includeFilters", global::XmlManagedMsg.PrimitiveType.byteArray, 14604851, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 15488853)) {
-                        return new global::XmlManagedMsg.Fdef("maxDocSize", global::XmlManagedMsg.PrimitiveType.int32, (15488853), false, false);
+                        return new global::XmlManagedMsg.Fdef("maxDocSize", global::XmlManagedMsg.PrimitiveType.int32, 15488853, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 5531844)) {
-                        return new global::XmlManagedMsg.Fdef("caClientId", global::XmlManagedMsg.PrimitiveType.int32, (5531844), false, false);
+                        return new global::XmlManagedMsg.Fdef("caClientId", global::XmlManagedMsg.PrimitiveType.int32, 5531844, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 10603395)) {
-                        return new global::XmlManagedMsg.Fdef("dcPlanId", global::XmlManagedMsg.PrimitiveType.int32, (10603395), false, false);
+                        return new global::XmlManagedMsg.Fdef("dcPlanId", global::XmlManagedMsg.PrimitiveType.int32, 10603395, false, false);
                     }
                     if ((fieldId == 8778945)) {
-                        return new global::XmlManagedMsg.Fdef("excludeFilters", global::XmlManagedMsg.PrimitiveType.byteArray, (8778945), false, false);
+                        return new global::XmlManagedMsg.Fdef("excludeFilters", global::XmlManagedMsg.PrimitiveType.byteArray, 8778945, false, false);
                     }
                     if ((fieldId == 4494355)) {
-                        return new global::XmlManagedMsg.Fdef("ciPolicyOpType", global::XmlManagedMsg.PrimitiveType.int32, (4494355), false, false);
+                        return new global::XmlManagedMsg.Fdef("ciPolicyOpType", global::XmlManagedMsg.PrimitiveType.int32, 4494355, false, false);
                     }
                     if ((fieldId == 2920085)) {
-                        return new global::XmlManagedMsg.Fdef("indexStoreClientId", global::XmlManagedMsg.PrimitiveType.int32, (2920085), false, false);
+                        return new global::XmlManagedMsg.Fdef("indexStoreClientId", global::XmlManagedMsg.PrimitiveType.int32, 2920085, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 6893746)) {
-                        return new global::XmlManagedMsg.Fdef("storagePoolId", global::XmlManagedMsg.PrimitiveType.int32, (6893746), false, false);
+                        return new global::XmlManagedMsg.Fdef("storagePoolId", global::XmlManagedMsg.PrimitiveType.int32, 6893746, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 15455347)) {
-                        return new global::XmlManagedMsg.Fdef("ciPolicyId", global::XmlManagedMsg.PrimitiveType.int32, (15455347), false, false);
+                        return new global::XmlManagedMsg.Fdef("ciPolicyId", global::XmlManagedMsg.PrimitiveType.int32, 15455347, false, false);
                     }
                     if ((fieldId == 3936257)) {
-                        return new global::XmlManagedMsg.Fdef("indexStoreCloudId", global::XmlManagedMsg.PrimitiveType.int32, (3936257), false, false);
+                        return new global::XmlManagedMsg.Fdef("indexStoreCloudId", global::XmlManagedMsg.PrimitiveType.int32, 3936257, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 2710218)) {
-                        return new global::XmlManagedMsg.Fdef("dataSourceUrl", global::XmlManagedMsg.PrimitiveType.byteArray, (2710218), false, false);
+                        return new global::XmlManagedMsg.Fdef("dataSourceUrl", global::XmlManagedMsg.PrimitiveType.byteArray, 2710218, false, false);
                     }
                     if ((fieldId == 2997058)) {
-                        return new global::XmlManagedMsg.Fdef("literalProperties", global::XmlManagedMsg.PrimitiveType.byteArray, (2997058), false, false);
+                        return new global::XmlManagedMsg.Fdef("literalProperties", global::XmlManagedMsg.PrimitiveType.byteArray, 2997058, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 4460199)) {
-                        return new global::XmlManagedMsg.Fdef("minDocSize", global::XmlManagedMsg.PrimitiveType.int32, (4460199), false, false);
+                        return new global::XmlManagedMsg.Fdef("minDocSize", global::XmlManagedMsg.PrimitiveType.int32, 4460199, false, false);
                     }
                     if ((fieldId == 9920289)) {
-                        return new global::XmlManagedMsg.Fdef("entityList", global::XmlManagedMsg.PrimitiveType.byteArray, (9920289), false, false);
+                        return new global::XmlManagedMsg.Fdef("entityList", global::XmlManagedMsg.PrimitiveType.byteArray, 9920289, false, false);
                     }
                     return null;
                 default:
@@ -702,22 +702,22 @@ namespace AppDataContract {
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> returnList;
             returnList = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            returnList.Add(new global::XmlManagedMsg.Fdef("dcPlanId", global::XmlManagedMsg.PrimitiveType.int32, (10603395), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("minDocSize", global::XmlManagedMsg.PrimitiveType.int32, (4460199), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("dataSourceUrl", global::XmlManagedMsg.PrimitiveType.byteArray, (2710218), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("excludeFilters", global::XmlManagedMsg.PrimitiveType.byteArray, (8778945), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("includeFilters", global::XmlManagedMsg.PrimitiveType.byteArray, (14604851), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("literalProperties", global::XmlManagedMsg.PrimitiveType.byteArray, (2997058), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("caClientId", global::XmlManagedMsg.PrimitiveType.int32, (5531844), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("dataSourceId", global::XmlManagedMsg.PrimitiveType.int32, (3334240), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("entityList", global::XmlManagedMsg.PrimitiveType.byteArray, (9920289), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("dcPolicyId", global::XmlManagedMsg.PrimitiveType.int32, (10136460), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("ciPolicyOpType", global::XmlManagedMsg.PrimitiveType.int32, (4494355), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("ciPolicyId", global::XmlManagedMsg.PrimitiveType.int32, (15455347), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("maxDocSize", global::XmlManagedMsg.PrimitiveType.int32, (15488853), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("indexStoreClientId", global::XmlManagedMsg.PrimitiveType.int32, (2920085), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("storagePoolId", global::XmlManagedMsg.PrimitiveType.int32, (6893746), false, false));
-            returnList.Add(new global::XmlManagedMsg.Fdef("indexStoreCloudId", global::XmlManagedMsg.PrimitiveType.int32, (3936257), false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("dcPlanId", global::XmlManagedMsg.PrimitiveType.int32, 10603395, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("minDocSize", global::XmlManagedMsg.PrimitiveType.int32, 4460199, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("dataSourceUrl", global::XmlManagedMsg.PrimitiveType.byteArray, 2710218, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("excludeFilters", global::XmlManagedMsg.PrimitiveType.byteArray, 8778945, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("includeFilters", global::XmlManagedMsg.PrimitiveType.byteArray, 14604851, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("literalProperties", global::XmlManagedMsg.PrimitiveType.byteArray, 2997058, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("caClientId", global::XmlManagedMsg.PrimitiveType.int32, 5531844, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("dataSourceId", global::XmlManagedMsg.PrimitiveType.int32, 3334240, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("entityList", global::XmlManagedMsg.PrimitiveType.byteArray, 9920289, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("dcPolicyId", global::XmlManagedMsg.PrimitiveType.int32, 10136460, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("ciPolicyOpType", global::XmlManagedMsg.PrimitiveType.int32, 4494355, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("ciPolicyId", global::XmlManagedMsg.PrimitiveType.int32, 15455347, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("maxDocSize", global::XmlManagedMsg.PrimitiveType.int32, 15488853, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("indexStoreClientId", global::XmlManagedMsg.PrimitiveType.int32, 2920085, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("storagePoolId", global::XmlManagedMsg.PrimitiveType.int32, 6893746, false, false));
+            returnList.Add(new global::XmlManagedMsg.Fdef("indexStoreCloudId", global::XmlManagedMsg.PrimitiveType.int32, 3936257, false, false));
             return returnList;
         }
         

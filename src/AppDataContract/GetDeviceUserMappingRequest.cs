@@ -143,7 +143,7 @@ namespace AppDataContract {
                 return 5690616;
 
             default:
-                return(0);
+                return 0;
             }
         }
 

@@ -144,7 +144,7 @@ namespace AppDataContract {
                 return 12898824;
 
             default:
-                return(0);
+                return 0;
             }
         }
 	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {

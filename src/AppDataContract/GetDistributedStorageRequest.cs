@@ -128,7 +128,7 @@ namespace AppDataContract
 				case 8071160:{ /* listAllDistributedStorages */
 					// The boxed value is returned even when unset, so only the return value says
 					// whether false was really sent.
-					fieldValue=(object)this.listAllDistributedStorages;
+					fieldValue=this.listAllDistributedStorages;
 					return this.listAllDistributedStoragesFieldSpecified;}
 				default: break;
 			}
@@ -139,7 +139,7 @@ namespace AppDataContract
 				case 14685855:{ /* getPermissionType */
 					// The enum's default value is returned when the field was never set. Callers
 					// must check the return value.
-					fieldValue=(object)this.getPermissionType;
+					fieldValue=this.getPermissionType;
 					return this.getPermissionTypeFieldSpecified;}
 				default: break;
 			}

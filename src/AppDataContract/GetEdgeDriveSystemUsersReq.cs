@@ -104,11 +104,11 @@ namespace AppDataContract
 			switch (fieldName)
 			{
 				case "systemDriveType":
-					return (3439221);
+					return 3439221;
 				default:
 					break;
 			}
-			return (0);
+			return 0;
 		}
 
 		public override Fdef getFieldDef(Int32 fieldId)

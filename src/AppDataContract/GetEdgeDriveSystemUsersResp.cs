@@ -121,11 +121,11 @@ namespace AppDataContract
 			switch (fieldName)
 			{
 				case "userList":
-					return (1717001);
+					return 1717001;
 				default:
 					break;
 			}
-			return (0);
+			return 0;
 		}
 
 		public override Fdef getFieldDef(Int32 fieldId)

@@ -271,7 +271,7 @@ namespace AppDataContract
             case XmlManagedMsg.AttributeEnum.AE_SYSON:
                 return new System.Xml.Serialization.XmlRootAttribute("App_GetGoogleMultiTenantDetailsReq") {
                     Namespace = "",
-                    IsNullable = (bool) false,
+                    IsNullable = false,
                 };
             }
             return null;

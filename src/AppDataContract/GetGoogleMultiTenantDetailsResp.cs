@@ -413,7 +413,7 @@ namespace AppDataContract
             case XmlManagedMsg.AttributeEnum.AE_SYSON:
                 return new System.Xml.Serialization.XmlRootAttribute("App_GetGoogleMultiTenantDetailsResp") {
                     Namespace = "",
-                    IsNullable = (bool) false,
+                    IsNullable = false,
                 };
             }
             return null;

@@ -210,19 +210,19 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 1 :
                     if ((fieldId == 12335291)) {
-                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, ((12335291)), false, true);
+                        return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true);
                     }
                     break;
                 case 4 :
                     if ((fieldId == 7403504)) {
                         // String and Bin distinguish redirectUri from authCode. These entries must
                         // stay identical to the ones in getAllFields.
-                        return new XmlManagedMsg.Fdef("redirectUri", XmlManagedMsg.PrimitiveType.String, ((7403504)), false, false);
+                        return new XmlManagedMsg.Fdef("redirectUri", XmlManagedMsg.PrimitiveType.String, 7403504, false, false);
                     }
                     break;
                 case 7 :
                     if ((fieldId == 5696437)) {
-                        return new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.Bin, ((5696437)), false, false);
+                        return new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.Bin, 5696437, false, false);
                     }
                     break;
             }
@@ -232,10 +232,10 @@ namespace AppDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("redirectUri", XmlManagedMsg.PrimitiveType.String, ((7403504)), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.Bin, ((5696437)), false, false));
+            retList.Add(new XmlManagedMsg.Fdef("redirectUri", XmlManagedMsg.PrimitiveType.String, 7403504, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("authCode", XmlManagedMsg.PrimitiveType.Bin, 5696437, false, false));
             // Lists the fields in declaration order, with opType last.
-            retList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, ((12335291)), false, true));
+            retList.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Enum, 12335291, false, true));
             return retList;
         }
 

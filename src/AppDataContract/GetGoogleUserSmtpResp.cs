@@ -258,20 +258,20 @@ namespace AppDataContract
             switch ((fieldId % 10)) {
                 case 3 :
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, ((10268693)), false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false);
                     }
                     break;
                 case 4 :
                     if ((fieldId == 10828204)) {
-                        return new XmlManagedMsg.Fdef("customerInfo", XmlManagedMsg.PrimitiveType.Message, ((10828204)), false, false);
+                        return new XmlManagedMsg.Fdef("customerInfo", XmlManagedMsg.PrimitiveType.Message, 10828204, false, false);
                     }
                     break;
                 case 7 :
                     if ((fieldId == 12053727)) {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.SString, ((12053727)), false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.SString, 12053727, false, false);
                     }
                     if ((fieldId == 3313597)) {
-                        return new XmlManagedMsg.Fdef("authorizingAccountSMTP", XmlManagedMsg.PrimitiveType.String, ((3313597)), false, false);
+                        return new XmlManagedMsg.Fdef("authorizingAccountSMTP", XmlManagedMsg.PrimitiveType.String, 3313597, false, false);
                     }
                     break;
             }
@@ -281,12 +281,12 @@ namespace AppDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.SString, ((12053727)), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, ((10268693)), false, false));
+            retList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.SString, 12053727, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false));
             // authorizingAccountSMTP is listed before customerInfo, which differs from the
             // declaration order.
-            retList.Add(new XmlManagedMsg.Fdef("authorizingAccountSMTP", XmlManagedMsg.PrimitiveType.String, ((3313597)), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("customerInfo", XmlManagedMsg.PrimitiveType.Message, ((10828204)), false, false));
+            retList.Add(new XmlManagedMsg.Fdef("authorizingAccountSMTP", XmlManagedMsg.PrimitiveType.String, 3313597, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("customerInfo", XmlManagedMsg.PrimitiveType.Message, 10828204, false, false));
             return retList;
         }
 

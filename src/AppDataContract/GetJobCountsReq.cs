@@ -90,7 +90,7 @@ set {
 /// step with every peer that exchanges it.
 /// </summary>
 public override XmlManagedMsg.Cdef getClassDef(){
-return new XmlManagedMsg.Cdef("GetJobCountsReq","AppDataContract",(int)510421971);
+return new XmlManagedMsg.Cdef("GetJobCountsReq","AppDataContract",510421971);
 }
 public override bool getFieldValue(int fieldId, ref Object fieldValue)
 {

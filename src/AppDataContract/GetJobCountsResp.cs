@@ -192,7 +192,7 @@ set {
 /// The class id must stay fixed across peers, like the request's.
 /// </summary>
 public override XmlManagedMsg.Cdef getClassDef(){
-return new XmlManagedMsg.Cdef("JobProperty","AppDataContract",(int)516847762);
+return new XmlManagedMsg.Cdef("JobProperty","AppDataContract",516847762);
 }
 public override bool getFieldValue(int fieldId, ref Object fieldValue)
 {
@@ -587,7 +587,7 @@ set {
 }
 #region general methods 
 public override XmlManagedMsg.Cdef getClassDef(){
-return new XmlManagedMsg.Cdef("ShardInfo","AppDataContract",(int)504572300);
+return new XmlManagedMsg.Cdef("ShardInfo","AppDataContract",504572300);
 }
 public override bool getFieldValue(int fieldId, ref Object fieldValue)
 {
@@ -763,7 +763,7 @@ set {
 }
 #region general methods 
 public override XmlManagedMsg.Cdef getClassDef(){
-return new XmlManagedMsg.Cdef("GetJobCountsResp","AppDataContract",(int)505483067);
+return new XmlManagedMsg.Cdef("GetJobCountsResp","AppDataContract",505483067);
 }
 public override bool getFieldValue(int fieldId, ref Object fieldValue)
 {

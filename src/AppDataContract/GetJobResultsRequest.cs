@@ -231,11 +231,11 @@ namespace AppDataContract {
         	// one of them is left out, the field is silently ignored by that method.
         	switch	(fieldId	%	10)	{
         		case	0:	
-        			if	(fieldId	==	(10987520	))	{ 
+        			if	(fieldId	==	10987520)	{ 
         				fieldValue	=	restoreFilterType; 
         				return	restoreFilterTypeFieldSpecified;	
         			} 
-        			if	(fieldId	==	(1881060	))	{ 
+        			if	(fieldId	==	1881060)	{ 
         				fieldValue	=	numRestoredItems; 
         				return	numRestoredItemsFieldSpecified;	
         			}
@@ -243,44 +243,44 @@ namespace AppDataContract {
         			// false.
         			return	false;
         		case 1:
-        			if (fieldId == (367991 )) {  
+        			if (fieldId == 367991) {  
 						fieldValue = rmanLogs; 
 						return rmanLogsFieldSpecified; 
 	 				} 
         			return	false;
         		case	2:	
-        			if	(fieldId	==	(633272	))	{ 
+        			if	(fieldId	==	633272)	{ 
         				fieldValue	=	jobId; 
         				return	jobIdFieldSpecified;	
         			}
         			return	false;
         		
         		case	4:	
-        			if	(fieldId	==	(1689034	))	{ 
+        			if	(fieldId	==	1689034)	{ 
         				fieldValue	=	restoredItems; 
         				return	restoredItemsFieldSpecified;	
         			}
 		        		
 		        	return	false;
         		case	5:	
-        			if	(fieldId	==	(6048575	))	{ 
+        			if	(fieldId	==	6048575)	{ 
         				fieldValue	=	backedUpItems; 
         				return	backedUpItemsFieldSpecified;	
         			}
         			return	false;
         		case	7:	
-        			if	(fieldId	==	(3630227	))	{ 
+        			if	(fieldId	==	3630227)	{ 
         				fieldValue	=	offset; 
         				return	offsetFieldSpecified;	
         			} 
-        			if	(fieldId	==	(9543567	))	{ 
+        			if	(fieldId	==	9543567)	{ 
     					fieldValue	=	isLastRequest; 
         				return	isLastRequestFieldSpecified;	
         			}
 		        		
 		        	return	false;
         		case	9:	
-        			if	(fieldId	==	(12091779	))	{ 
+        			if	(fieldId	==	12091779)	{ 
         				fieldValue	=	failedItems; 
         				return	failedItemsFieldSpecified;	
         			}        		
@@ -302,39 +302,39 @@ namespace AppDataContract {
         	switch	(fieldId	%	10)	{
         		
         		case	0:	
-        			if	(fieldId	==	(10987520	))	
+        			if	(fieldId	==	10987520)	
         				restoreFilterType=	(int	)fieldValue;	
-	        		else	if	(fieldId	==	(1881060	))	 	numRestoredItems=	(long	)fieldValue;	
+	        		else	if	(fieldId	==	1881060)	 	numRestoredItems=	(long	)fieldValue;	
 	        		break;
         		
         		case 1:
-	        		if	(fieldId	==	(367991	))	 	{ 
+	        		if	(fieldId	==	367991)	 	{ 
 	        			rmanLogs	=	(bool	)fieldValue; 
 		     		} 
 					break; 
         		case	2:	
-        			if	(fieldId	==	(633272	))	 	jobId=	(long	)fieldValue;	
+        			if	(fieldId	==	633272)	 	jobId=	(long	)fieldValue;	
         			break;
         		
         		case	4:		
-	        		if	(fieldId	==	(1689034	))	 	restoredItems=	(bool	)fieldValue;
+	        		if	(fieldId	==	1689034)	 	restoredItems=	(bool	)fieldValue;
 	        		break;
         		
         		case	5:	
         			// The break sits outside the if, so it runs whatever the id. The indentation
         			// does not mean it belongs to the assignment.
-        			if	(fieldId	==	(6048575	))		
+        			if	(fieldId	==	6048575)		
         				backedUpItems	=	(bool)fieldValue;	
         				break;
         		case	7:	
-        			if	(fieldId	==	(3630227	))	 	{ 
+        			if	(fieldId	==	3630227)	 	{ 
         				offset	=	(long	)fieldValue; 
-	        		}	else	if	(fieldId	==	(9543567	))	 	{ 
+	        		}	else	if	(fieldId	==	9543567)	 	{ 
 	        			isLastRequest	=	(bool	)fieldValue; 
 		     		} 
 					break; 
 		     	case 9:
-		     		if (fieldId == (12091779)) {
+		     		if (fieldId == 12091779) {
 		     			failedItems	=	(bool	)fieldValue;	
 		     		}
 	        		break;
@@ -390,36 +390,36 @@ namespace AppDataContract {
         public override	XmlManagedMsg.Fdef	getFieldDef(int	fieldId)	{
        		switch	(fieldId	%	10)	{
        			case	0:	
-       				if	(fieldId	==	(10987520	))	
+       				if	(fieldId	==	10987520)	
        					return	new	XmlManagedMsg.Fdef("restoreFilterType",	XmlManagedMsg.PrimitiveType.Int,	10987520,false,	false);	
-       				else	if	(fieldId	==	(1881060	))	
+       				else	if	(fieldId	==	1881060)	
        					return	new	XmlManagedMsg.Fdef("numRestoredItems",	XmlManagedMsg.PrimitiveType.Long,	1881060,false,	false);	
        				break;
         		case 1:
-	        		if	(fieldId	==	(367991	))	
+	        		if	(fieldId	==	367991)	
 	        			return	new XmlManagedMsg.Fdef("rmanLogs", XmlManagedMsg.PrimitiveType.Bool,	367991, false,	false); 
 					break; 
         		case	2:	
-        			if	(fieldId	==	(633272	))	
+        			if	(fieldId	==	633272)	
         				return	new	XmlManagedMsg.Fdef("jobId",	XmlManagedMsg.PrimitiveType.LongLong,	633272,false,	false);	
         			break;
         		
         		case	4:	
-        			if	(fieldId	==	(1689034	))	
+        			if	(fieldId	==	1689034)	
         				return	new	XmlManagedMsg.Fdef("restoredItems",	XmlManagedMsg.PrimitiveType.Bool,	1689034,	false,	false);
         		    break;
         		case	5:	
-        			if	(fieldId	==	(6048575	))	
+        			if	(fieldId	==	6048575)	
         				return	new	XmlManagedMsg.Fdef("backedUpItems",	XmlManagedMsg.PrimitiveType.Bool,	6048575,	false,	false);	
         				break;
         		case	7:	
-        			if	(fieldId	==	(3630227	))	
+        			if	(fieldId	==	3630227)	
         				return	new	XmlManagedMsg.Fdef("offset",	XmlManagedMsg.PrimitiveType.Long,	3630227,false,	false);	
-        			if (fieldId == (9543567)) 
+        			if (fieldId == 9543567) 
         				return new XmlManagedMsg.Fdef("isLastRequest", XmlManagedMsg.PrimitiveType.Bool, 9543567, false, false); 
         			break;
 		     	case 9:
-		     		if (fieldId == (12091779 )) { 
+		     		if (fieldId == 12091779) { 
 		     			return	new XmlManagedMsg.Fdef("failedItems", 	XmlManagedMsg.PrimitiveType.Bool,	12091779,	false,	false); 
 	        		} 
 	        		break; 
@@ -457,7 +457,7 @@ namespace AppDataContract {
 		public	override		System.Attribute	getFieldAttribute(int	fieldId,	XmlManagedMsg.AttributeEnum	attributeName)	{
 			switch (fieldId % 10) {
 		        			case 0:	
-		        				if	(fieldId	==	(10987520	))	{
+		        				if	(fieldId	==	10987520)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -466,7 +466,7 @@ namespace AppDataContract {
 					        			default:
 					        				return	null;
 					        		}
-		        				} else	if	(fieldId	==	(1881060	))	{
+		        				} else	if	(fieldId	==	1881060)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -478,7 +478,7 @@ namespace AppDataContract {
 		        				}
 		        				break;
         			case 1:
-				        		if (fieldId == (367991)) {
+				        		if (fieldId == 367991) {
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -490,7 +490,7 @@ namespace AppDataContract {
 						        } 
 						        break; 
 		        			case	2:	
-		        				if	(fieldId	==	(633272	))	{
+		        				if	(fieldId	==	633272)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -503,7 +503,7 @@ namespace AppDataContract {
 		        			    break;
 		        			
 		        			case	4:	
-		        				if	(fieldId	==	(1689034	))	{
+		        				if	(fieldId	==	1689034)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -515,7 +515,7 @@ namespace AppDataContract {
 		        				}		        		
 		        		        break;
 		        			case	5:	
-		        				if	(fieldId	==	(6048575	))	{
+		        				if	(fieldId	==	6048575)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -527,7 +527,7 @@ namespace AppDataContract {
 		        				} 
 		        				break;
 		        			case	7:	
-		        				if	(fieldId	==	(3630227	))	{
+		        				if	(fieldId	==	3630227)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -537,7 +537,7 @@ namespace AppDataContract {
 					        				return	null;
 					        		}
 		        				} 
-		        				if (fieldId == (9543567)) {
+		        				if (fieldId == 9543567) {
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -549,7 +549,7 @@ namespace AppDataContract {
 		        				}
 		        				break;
 		        		case	9:
-		        			if (fieldId == (12091779)) {
+		        			if (fieldId == 12091779) {
 		        				switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	

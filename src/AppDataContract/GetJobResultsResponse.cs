@@ -209,17 +209,17 @@ namespace AppDataContract {
         public override	bool	getFieldValue(int	fieldId,	ref	object	fieldValue) {
         	switch	(fieldId	%	10)	{
         		case 3:
-        			if (fieldId == (10268693 )) {  
+        			if (fieldId == 10268693) {  
 						fieldValue = errorCode; 
 						return errorCodeFieldSpecified; 
 	 				} 
-        			if (fieldId == (2857543 )) {  
+        			if (fieldId == 2857543) {  
 						fieldValue = jobLog; 
 						return jobLogFieldSpecified; 
 	 				} 
         			return	false;
         		case	4:	
-        			if	(fieldId	==	(1689034	))	{ 
+        			if	(fieldId	==	1689034)	{ 
         				if (restoredItems	==	null)	{ 
              			fieldValue	=	new	 System.Collections.Generic.List<string>(); 
              			return	false;	
@@ -229,11 +229,11 @@ namespace AppDataContract {
         			}
         			return	false;
         		case	5:	
-        			if	(fieldId	==	(13334585	))	{ 
+        			if	(fieldId	==	13334585)	{ 
         				fieldValue	=	errorString; 
         				return	errorStringFieldSpecified;	
         			} 
-        			if	(fieldId	==	(6048575	))	{ 
+        			if	(fieldId	==	6048575)	{ 
         				if (backedUpItems	==	null)	{ 
              			fieldValue	=	new	 System.Collections.Generic.List<string>(); 
              			return	false;	
@@ -245,18 +245,18 @@ namespace AppDataContract {
         		// appTypeId (6306678) and hasMoreRestoredItemEntries (6756088) both end in 8 and
         		// share this case.
         		case	8:	
-        			if	(fieldId	==	(6306678	))	{ 
+        			if	(fieldId	==	6306678)	{ 
         				fieldValue	=	appTypeId; 
         				return	appTypeIdFieldSpecified;	
         			}
-        			if	(fieldId	==	(6756088	))	{ 
+        			if	(fieldId	==	6756088)	{ 
         				fieldValue	=	hasMoreRestoredItemEntries; 
         				return	hasMoreRestoredItemEntriesFieldSpecified;	
         			}
 		        		
 		        	return	false;
         		case	9:	
-        			if	(fieldId	==	(12091779	))	{ 
+        			if	(fieldId	==	12091779)	{ 
         				if (failedItems	==	null)	{ 
              			fieldValue	=	new	 System.Collections.Generic.List<string>(); 
              			return	false;	
@@ -279,26 +279,26 @@ namespace AppDataContract {
         public override	void	setFieldValue(int	fieldId,	object	fieldValue)	{
         	switch	(fieldId	%	10)	{
         		
-        		case	3:	if	(fieldId	==	(10268693	))		errorCode=	(long	)fieldValue;
-		        else	if	(fieldId	==	(2857543	))	 	jobLog=	(string)fieldValue;	break;
+        		case	3:	if	(fieldId	==	10268693)		errorCode=	(long	)fieldValue;
+		        else	if	(fieldId	==	2857543)	 	jobLog=	(string)fieldValue;	break;
         		
-        		case	4:		if	(fieldId	==	(1689034	))	 	restoredItems=	(System.Collections.Generic.List<string>	)fieldValue;	break;
+        		case	4:		if	(fieldId	==	1689034)	 	restoredItems=	(System.Collections.Generic.List<string>	)fieldValue;	break;
         		
         		// In this case the break for backedUpItems sits inside its braces, and the
         		// trailing break covers the errorString branch. Both paths therefore leave the
         		// switch.
         		case	5:	
-        			if	(fieldId	==	(6048575	))		{ 
+        			if	(fieldId	==	6048575)		{ 
         				backedUpItems	=	(System.Collections.Generic.List<string>)fieldValue; 
         				break;
         		}
-		        else	if	(fieldId	==	(13334585	))	 	errorString=	(string	)fieldValue;	break;
+		        else	if	(fieldId	==	13334585)	 	errorString=	(string	)fieldValue;	break;
         		
         		
-        		case	8:	if	(fieldId	==	(6306678	))	 	appTypeId=	(int	)fieldValue;
-		        else	if	(fieldId	==	(6756088	))	 	hasMoreRestoredItemEntries=	(bool	)fieldValue;	break;
+        		case	8:	if	(fieldId	==	6306678)	 	appTypeId=	(int	)fieldValue;
+		        else	if	(fieldId	==	6756088)	 	hasMoreRestoredItemEntries=	(bool	)fieldValue;	break;
         		
-        		case	9:	if	(fieldId	==	(12091779	))		failedItems=	(System.Collections.Generic.List<string>	)fieldValue;	break;
+        		case	9:	if	(fieldId	==	12091779)		failedItems=	(System.Collections.Generic.List<string>	)fieldValue;	break;
         	}
         }
         
@@ -348,37 +348,37 @@ namespace AppDataContract {
         public override	XmlManagedMsg.Fdef	getFieldDef(int	fieldId)	{
        		switch	(fieldId	%	10)	{
 		     	case 3:
-		     		if (fieldId == (10268693)) {
+		     		if (fieldId == 10268693) {
 		     			return	new XmlManagedMsg.Fdef("errorCode", 	XmlManagedMsg.PrimitiveType.Long,	10268693,	false,	false); 
 		            }
-		            if	(fieldId	==	(2857543	))	
+		            if	(fieldId	==	2857543)	
 		            	return	new	XmlManagedMsg.Fdef("jobLog",	XmlManagedMsg.PrimitiveType.String,	2857543,false,	false);	
         			break;
         		
         		case	4:	
-        			if	(fieldId	==	(1689034	))	
+        			if	(fieldId	==	1689034)	
         				return	new	XmlManagedMsg.Fdef("restoredItems",	XmlManagedMsg.PrimitiveType.String,	1689034,	true,	false);	
         			
         		    break;
 
         		case	5:	
-        			if	(fieldId	==	(13334585	))	
+        			if	(fieldId	==	13334585)	
         				return	new	XmlManagedMsg.Fdef("errorString",	XmlManagedMsg.PrimitiveType.String,	13334585,false,	false);	
-        			if	(fieldId	==	(6048575	))	
+        			if	(fieldId	==	6048575)	
         				return	new	XmlManagedMsg.Fdef("backedUpItems",	XmlManagedMsg.PrimitiveType.String,	6048575,	true,	false);	
         				break;
         		
         		
-        		case	8:	if	(fieldId	==	(6306678	))	
+        		case	8:	if	(fieldId	==	6306678)	
         				return	new	XmlManagedMsg.Fdef("appTypeId",	XmlManagedMsg.PrimitiveType.Int,	6306678,false,	false);	
-        			if	(fieldId	==	(6756088	))	
+        			if	(fieldId	==	6756088)	
         				return	new	XmlManagedMsg.Fdef("hasMoreRestoredItemEntries",	XmlManagedMsg.PrimitiveType.Bool,	6756088,false,	false);	
 		        	break;
 		        	
         		
         		
         		
-        		case	9:	if	(fieldId	==	(12091779	))	
+        		case	9:	if	(fieldId	==	12091779)	
         				return	new	XmlManagedMsg.Fdef("failedItems",	XmlManagedMsg.PrimitiveType.String,	12091779,	true,	false);	
 		        	break;
         		default:
@@ -412,7 +412,7 @@ namespace AppDataContract {
 		public	override		System.Attribute	getFieldAttribute(int	fieldId,	XmlManagedMsg.AttributeEnum	attributeName)	{
 			switch (fieldId % 10) {
 		        		case	3:
-		        			if (fieldId == (10268693)) {
+		        			if (fieldId == 10268693) {
 		        				switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -422,7 +422,7 @@ namespace AppDataContract {
 					        				return	null;
 					        		}
 		     				}
-		     				if	(fieldId	==	(2857543	))	{
+		     				if	(fieldId	==	2857543)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -435,7 +435,7 @@ namespace AppDataContract {
 		        			    break;
 		        			
 		        			case	4:	
-		        				if	(fieldId	==	(1689034	))	{
+		        				if	(fieldId	==	1689034)	{
 					        		switch	(attributeName)	{
 					        			// The element name and Unqualified form here must match
 					        			// the XmlElementAttribute on the restoredItems property.
@@ -453,7 +453,7 @@ namespace AppDataContract {
 		        				break;
 		        			
 		        			case	5:	
-		        				if	(fieldId	==	(13334585	))	{
+		        				if	(fieldId	==	13334585)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -463,7 +463,7 @@ namespace AppDataContract {
 					        				return	null;
 					        		}
 		        				} 
-		        				if	(fieldId	==	(6048575	))	{
+		        				if	(fieldId	==	6048575)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlElement:
 					        				return	new	System.Xml.Serialization.XmlElementAttribute("backedUpItems")
@@ -479,7 +479,7 @@ namespace AppDataContract {
 		        				break;
 		        			
 		        			case	8:	
-		        				if	(fieldId	==	(6306678	))	{
+		        				if	(fieldId	==	6306678)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -489,7 +489,7 @@ namespace AppDataContract {
 					        				return	null;
 					        		}
 		        				}
-		        				if	(fieldId	==	(6756088	))	{
+		        				if	(fieldId	==	6756088)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlAttribute:
 					        				return	new	System.Xml.Serialization.XmlAttributeAttribute();	
@@ -502,7 +502,7 @@ namespace AppDataContract {
 		        			
 		        			    break;
 		        			case	9:
-		        			if	(fieldId	==	(12091779	))	{
+		        			if	(fieldId	==	12091779)	{
 					        		switch	(attributeName)	{
 					        			case	XmlManagedMsg.AttributeEnum.XmlElement:
 					        				return	new	System.Xml.Serialization.XmlElementAttribute("failedItems")

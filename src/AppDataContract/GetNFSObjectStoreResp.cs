@@ -70,9 +70,9 @@ namespace AppDataContract {
             // Every field identifier here ends in 6, so the switch on the last decimal digit
             // (fieldId % 10) narrows to one bucket before the exact id comparisons; 15287596 and
             // 1198026 both give 6.
-            int x1 = fieldId % ((int) 10);
+            int x1 = fieldId % 10;
             switch ((int)x1) {
-                case (int)6:
+                case 6:
                     if ((fieldId == 15287596)) {
                         // When the list was never assigned, the caller still receives an empty
                         // list rather than null, and false reports that nothing was set.
@@ -97,9 +97,9 @@ namespace AppDataContract {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            int x1 = fieldId % ((int) 10);
+            int x1 = fieldId % 10;
             switch ((int)x1) {
-                case (int)6:
+                case 6:
                     if ((fieldId == 15287596)) {
                         // Routing through the property setters marks the field as specified; a
                         // null list passed in is stored and still counts as set. A value of the
@@ -114,9 +114,9 @@ namespace AppDataContract {
         }
 
         public override object getElementInstance(int fieldId) {
-            int x1 = fieldId % ((int) 10);
+            int x1 = fieldId % 10;
             switch ((int)x1) {
-                case (int)6:
+                case 6:
                     if ((fieldId == 15287596)) {
                         // Only the list field has an element type, so this supplies a fresh
                         // NFSObjectStore for each list entry being read; any other id gives null.
@@ -144,9 +144,9 @@ namespace AppDataContract {
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            int x1 = fieldId % ((int) 10);
+            int x1 = fieldId % 10;
             switch ((int)x1) {
-                case (int)6:
+                case 6:
                     if ((fieldId == 15287596)) {
                         return new XmlManagedMsg.Fdef("nfsObjectStores", XmlManagedMsg.PrimitiveType.OBJECT, 15287596, true, false);
                     }
@@ -169,9 +169,9 @@ namespace AppDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int x1 = fieldId % ((int) 10);
+            int x1 = fieldId % 10;
             switch ((int)x1) {
-                case (int)6:
+                case 6:
                     if ((fieldId == 15287596)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT: {

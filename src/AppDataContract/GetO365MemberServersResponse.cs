@@ -96,7 +96,7 @@ namespace AppDataContract {
                     }
                  // This returns the live list, not a copy, so changes made by the caller show up
                  // in this message.
-                 fieldValue = (object)this.indexServers;
+                 fieldValue = this.indexServers;
                  return this.indexServersFieldSpecified;
                 }
                 break;
@@ -107,7 +107,7 @@ namespace AppDataContract {
                         fieldValue = new System.Collections.Generic.List<MemberServer>();
                         return false;
                     }
-                 fieldValue = (object)this.memberServers;
+                 fieldValue = this.memberServers;
                  return this.memberServersFieldSpecified;
                 }
                 break;

@@ -541,41 +541,41 @@ namespace AppDataContract
             switch (fieldName)
             {
                 case "copyPrecedence":
-                    return (12336991);
+                    return 12336991;
                 case "forceRFCMediaAgent":
-                    return (4320869);
+                    return 4320869;
                 case "clientName":
-                    return (11732214);
+                    return 11732214;
                 case "getPrevRFCDetails":
-                    return (11954716);
+                    return 11954716;
                 case "useFailoverMA":
-                    return (8490733);
+                    return 8490733;
                 case "appGUID":
-                    return (10948650);
+                    return 10948650;
                 case "RFCServerType":
-                    return (6474508);
+                    return 6474508;
                 case "jobId":
-                    return (633272);
+                    return 633272;
                 case "archFileType":
-                    return (6183244);
+                    return 6183244;
                 case "runningJobId":
-                    return (15360825);
+                    return 15360825;
                 case "previousJobId":
-                    return (16007425);
+                    return 16007425;
                 case "archLogFileName":
-                    return (241493);
+                    return 241493;
                 case "commCellId":
-                    return (1107017);
+                    return 1107017;
                 case "fetchUploadedFiles":
-                    return (2592605);
+                    return 2592605;
                 case "uploadMode":
-                    return (8377156);
+                    return 8377156;
                 case "previousCommCellId":
-                    return (12481184);
+                    return 12481184;
                 case "useSnapJobId":
-                    return (7977543);
+                    return 7977543;
             }
-            return (0);
+            return 0;
         }
         /// <summary>
         /// A new Fdef is built on each call, so callers get separate instances. An unknown id

@@ -599,12 +599,12 @@ switch(fieldId % 10)
     case 0: // for fieldIds that end in 0
     if(fieldId == 3575610){
 
-return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT, (3575610), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.INT, 3575610, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 8235570){
 
-return new XmlManagedMsg.Fdef("deployedVersion", XmlManagedMsg.PrimitiveType.INT, (8235570), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("deployedVersion", XmlManagedMsg.PrimitiveType.INT, 8235570, false, false); // Attribute =false, Optional= false
 
 }
 break;
@@ -612,7 +612,7 @@ break;
     case 1: // for fieldIds that end in 1
     if(fieldId == 10258921){
 
-return new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.ULONG, (10258921), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("createTime", XmlManagedMsg.PrimitiveType.ULONG, 10258921, false, false); // Attribute =false, Optional= false
 
 }
 break;
@@ -620,12 +620,12 @@ break;
     case 2: // for fieldIds that end in 2
     if(fieldId == 565702){
 
-return new XmlManagedMsg.Fdef("referenceId", XmlManagedMsg.PrimitiveType.INT, (565702), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("referenceId", XmlManagedMsg.PrimitiveType.INT, 565702, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 12990042){
 
-return new XmlManagedMsg.Fdef("userReportId", XmlManagedMsg.PrimitiveType.STRING, (12990042), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("userReportId", XmlManagedMsg.PrimitiveType.STRING, 12990042, false, false); // Attribute =false, Optional= false
 
 }
 break;
@@ -633,12 +633,12 @@ break;
     case 3: // for fieldIds that end in 3
     if(fieldId == 10268693){
 
-return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, (10268693), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 7649243){
 
-return new XmlManagedMsg.Fdef("revision", XmlManagedMsg.PrimitiveType.STRING, (7649243), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("revision", XmlManagedMsg.PrimitiveType.STRING, 7649243, false, false); // Attribute =false, Optional= false
 
 }
 break;
@@ -646,7 +646,7 @@ break;
     case 4: // for fieldIds that end in 4
     if(fieldId == 16063704){
 
-return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, (16063704), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INT, 16063704, false, false); // Attribute =false, Optional= false
 
 }
 break;
@@ -654,27 +654,27 @@ break;
     case 5: // for fieldIds that end in 5
     if(fieldId == 9167215){
 
-return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.INT, (9167215), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.INT, 9167215, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 13627015){
 
-return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LONG, (13627015), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LONG, 13627015, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 9463835){
 
-return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.INT, (9463835), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.INT, 9463835, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 13334585){
 
-return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.STRING, (13334585), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.STRING, 13334585, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 3184265){
 
-return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.STRING, (3184265), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.STRING, 3184265, false, false); // Attribute =false, Optional= false
 
 }
 break;
@@ -682,12 +682,12 @@ break;
     case 6: // for fieldIds that end in 6
     if(fieldId == 9833526){
 
-return new XmlManagedMsg.Fdef("engineVersion", XmlManagedMsg.PrimitiveType.INT, (9833526), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("engineVersion", XmlManagedMsg.PrimitiveType.INT, 9833526, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 3507196){
 
-return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, (3507196), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false); // Attribute =false, Optional= false
 
 }
 break;
@@ -695,12 +695,12 @@ break;
     case 7: // for fieldIds that end in 7
     if(fieldId == 3373707){
 
-return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (3373707), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 4685497){
 
-return new XmlManagedMsg.Fdef("categoryId", XmlManagedMsg.PrimitiveType.INT, (4685497), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("categoryId", XmlManagedMsg.PrimitiveType.INT, 4685497, false, false); // Attribute =false, Optional= false
 
 }
 break;
@@ -708,12 +708,12 @@ break;
     case 8: // for fieldIds that end in 8
     if(fieldId == 12008758){
 
-return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.ULONG, (12008758), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.ULONG, 12008758, false, false); // Attribute =false, Optional= false
 
 }
 else if(fieldId == 7950088){
 
-return new XmlManagedMsg.Fdef("tileType", XmlManagedMsg.PrimitiveType.INT, (7950088), false, false); // Attribute =false, Optional= false
+return new XmlManagedMsg.Fdef("tileType", XmlManagedMsg.PrimitiveType.INT, 7950088, false, false); // Attribute =false, Optional= false
 
 }
 break;

@@ -239,24 +239,24 @@ namespace AppDataContract {
                         // The two trailing flags are false for every field here. In
                         // TwoFactorAuthenticationDetails the first is true only for the list field
                         // and the second only for the enum field.
-                        return new XmlManagedMsg.Fdef("hanaClientType", XmlManagedMsg.PrimitiveType.Int, ((4464433)), false, false);
+                        return new XmlManagedMsg.Fdef("hanaClientType", XmlManagedMsg.PrimitiveType.Int, 4464433, false, false);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 2622284)) {
-                        return new XmlManagedMsg.Fdef("hanaInstanceName", XmlManagedMsg.PrimitiveType.String, ((2622284)), false, false);
+                        return new XmlManagedMsg.Fdef("hanaInstanceName", XmlManagedMsg.PrimitiveType.String, 2622284, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 5071249)) {
-                        return new XmlManagedMsg.Fdef("hanaMemberClient", XmlManagedMsg.PrimitiveType.Message, ((5071249)), false, false);
+                        return new XmlManagedMsg.Fdef("hanaMemberClient", XmlManagedMsg.PrimitiveType.Message, 5071249, false, false);
                     }
                     else if ((fieldId == 35839)) {
-                        return new XmlManagedMsg.Fdef("hanaTenantDbName", XmlManagedMsg.PrimitiveType.String, ((35839)), false, false);
+                        return new XmlManagedMsg.Fdef("hanaTenantDbName", XmlManagedMsg.PrimitiveType.String, 35839, false, false);
                     }
                     else {
                         return null;
@@ -273,10 +273,10 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             const int size = 4;
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(size);
-            fields.Add(new XmlManagedMsg.Fdef("hanaInstanceName", XmlManagedMsg.PrimitiveType.String, ((2622284)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("hanaClientType", XmlManagedMsg.PrimitiveType.Int, ((4464433)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("hanaTenantDbName", XmlManagedMsg.PrimitiveType.String, ((35839)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("hanaMemberClient", XmlManagedMsg.PrimitiveType.Message, ((5071249)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hanaInstanceName", XmlManagedMsg.PrimitiveType.String, 2622284, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hanaClientType", XmlManagedMsg.PrimitiveType.Int, 4464433, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hanaTenantDbName", XmlManagedMsg.PrimitiveType.String, 35839, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("hanaMemberClient", XmlManagedMsg.PrimitiveType.Message, 5071249, false, false));
             return fields;
         }
         

@@ -195,17 +195,17 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2683261)) {
-                        return new XmlManagedMsg.Fdef("cmdlineSubclient", XmlManagedMsg.PrimitiveType.Message, ((2683261)), false, false);
+                        return new XmlManagedMsg.Fdef("cmdlineSubclient", XmlManagedMsg.PrimitiveType.Message, 2683261, false, false);
                     }
                     else if ((fieldId == 6803681)) {
-                        return new XmlManagedMsg.Fdef("logCmdlineSubclient", XmlManagedMsg.PrimitiveType.Message, ((6803681)), false, false);
+                        return new XmlManagedMsg.Fdef("logCmdlineSubclient", XmlManagedMsg.PrimitiveType.Message, 6803681, false, false);
                     }
                     else {
                         return null;
                     }
                 case 2:
                     if ((fieldId == 13747402)) {
-                        return new XmlManagedMsg.Fdef("defaultSubclient", XmlManagedMsg.PrimitiveType.Message, ((13747402)), false, false);
+                        return new XmlManagedMsg.Fdef("defaultSubclient", XmlManagedMsg.PrimitiveType.Message, 13747402, false, false);
                     }
                     else {
                         return null;
@@ -222,9 +222,9 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             const int size = 3;
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(size);
-            fields.Add(new XmlManagedMsg.Fdef("cmdlineSubclient", XmlManagedMsg.PrimitiveType.Message, ((2683261)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("logCmdlineSubclient", XmlManagedMsg.PrimitiveType.Message, ((6803681)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("defaultSubclient", XmlManagedMsg.PrimitiveType.Message, ((13747402)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("cmdlineSubclient", XmlManagedMsg.PrimitiveType.Message, 2683261, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("logCmdlineSubclient", XmlManagedMsg.PrimitiveType.Message, 6803681, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("defaultSubclient", XmlManagedMsg.PrimitiveType.Message, 13747402, false, false));
             return fields;
         }
         

@@ -485,12 +485,12 @@ namespace AppDataContract
                         // Ids ending in 0: slaOnly and sortIndex.
                         if (fieldId == 3439860)
                         {
-                            fieldValue = (object)slaOnly;
+                            fieldValue = slaOnly;
                             return slaOnlyFieldSpecified;
                         }
                         if (fieldId == 1119700)
                         {
-                            fieldValue = (object)sortIndex;
+                            fieldValue = sortIndex;
                             return sortIndexFieldSpecified;
 
                         }
@@ -502,12 +502,12 @@ namespace AppDataContract
                     {
                         if (fieldId == 12336991)
                         {
-                            fieldValue = (object)copyPrecedence;
+                            fieldValue = copyPrecedence;
                             return copyPrecedenceFieldSpecified;
                         }
                         if (fieldId == 3844991)
                         {
-                            fieldValue = (object)sqlBrowseJobType;
+                            fieldValue = sqlBrowseJobType;
                             return sqlBrowseJobTypeFieldSpecified;
 
                         }
@@ -519,12 +519,12 @@ namespace AppDataContract
                     {
                         if (fieldId == 40202)
                         {
-                            fieldValue = (object)showSystemDB;
+                            fieldValue = showSystemDB;
                             return showSystemDBFieldSpecified;
                         }
                         if (fieldId == 3547112)
                         {
-                            fieldValue = (object)toTime;
+                            fieldValue = toTime;
                             return toTimeFieldSpecified;
 
                         }
@@ -546,12 +546,12 @@ namespace AppDataContract
                                 fieldValue = new SQLPagingInfo();
                                 return false;
                             }
-                            fieldValue = (object)this.paging;
+                            fieldValue = this.paging;
                             return pagingFieldSpecified;
                         }
                         if (fieldId == 2829894)
                         {
-                            fieldValue = (object)userId;
+                            fieldValue = userId;
                             return userIdFieldSpecified;
                         }
                         if (fieldId == 16410024)
@@ -563,17 +563,17 @@ namespace AppDataContract
                                 fieldValue = new SQLSearchKey();
                                 return false;
                             }
-                            fieldValue = (object)this.search;
+                            fieldValue = this.search;
                             return searchFieldSpecified;
                         }
                         if (fieldId == 6779984)
                         {
-                            fieldValue = (object)sortOrder;
+                            fieldValue = sortOrder;
                             return sortOrderFieldSpecified;
                         }
                         if (fieldId == 13488114)
                         {
-                            fieldValue = (object)status;
+                            fieldValue = status;
                             return statusFieldSpecified;
 
                         }
@@ -585,12 +585,12 @@ namespace AppDataContract
                     {
                         if (fieldId == 2828975)
                         {
-                            fieldValue = (object)propertyLevel;
+                            fieldValue = propertyLevel;
                             return propertyLevelFieldSpecified;
                         }
                         if (fieldId == 8650205)
                         {
-                            fieldValue = (object)showReplicationInfo;
+                            fieldValue = showReplicationInfo;
                             return showReplicationInfoFieldSpecified;
 
                         }
@@ -602,12 +602,12 @@ namespace AppDataContract
                     {
                         if (fieldId == 12831888)
                         {
-                            fieldValue = (object)instanceId;
+                            fieldValue = instanceId;
                             return instanceIdFieldSpecified;
                         }
                         if (fieldId == 11184118)
                         {
-                            fieldValue = (object)databaseId;
+                            fieldValue = databaseId;
                             return databaseIdFieldSpecified;
 
                         }
@@ -620,7 +620,7 @@ namespace AppDataContract
                     {
                         if (fieldId == 2552229)
                         {
-                            fieldValue = (object)sqlOpCapabilities;
+                            fieldValue = sqlOpCapabilities;
                             return sqlOpCapabilitiesFieldSpecified;
 
                         }

@@ -182,7 +182,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetStoragePoliciesReq","AppDataContract",(int)504322441);
+            return new XmlManagedMsg.Cdef("GetStoragePoliciesReq","AppDataContract",504322441);
         }
 
         /// <summary>

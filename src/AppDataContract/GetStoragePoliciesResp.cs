@@ -87,7 +87,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetStoragePoliciesResp","AppDataContract",(int)517724229);
+            return new XmlManagedMsg.Cdef("GetStoragePoliciesResp","AppDataContract",517724229);
         }
 
         /// <summary>

@@ -87,7 +87,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetStoragePolicyCopyReq","AppDataContract",(int)519706866);
+            return new XmlManagedMsg.Cdef("GetStoragePolicyCopyReq","AppDataContract",519706866);
         }
 
         /// <summary>

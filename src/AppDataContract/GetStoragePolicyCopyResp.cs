@@ -78,7 +78,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetStoragePolicyCopyResp","AppDataContract",(int)508102140);
+            return new XmlManagedMsg.Cdef("GetStoragePolicyCopyResp","AppDataContract",508102140);
         }
 
         /// <summary>

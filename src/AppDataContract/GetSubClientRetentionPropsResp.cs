@@ -451,13 +451,13 @@ namespace AppDataContract {
                 case 2: 
                     switch(fieldId)
                     {
-                        case (437832) :
+                        case 437832 :
                             fieldValue = archivalCutOffTime;
                             // The &= keeps valid false whenever the flag is false, so an unset
                             // field reports false while fieldValue still holds the default.
                             valid &= archivalCutOffTimeFieldSpecified;
                             break;  
-                        case (10267922) :
+                        case 10267922 :
                             fieldValue = systemDeletedStubCutOffTime;
                             valid &= systemDeletedStubCutOffTimeFieldSpecified;
                             break;  
@@ -471,7 +471,7 @@ namespace AppDataContract {
                 case 3: 
                     switch(fieldId)
                     {
-                        case (14403433) :
+                        case 14403433 :
                             fieldValue = retainPerMonthPeriod;
                             valid &= retainPerMonthPeriodFieldSpecified;
                             break;  
@@ -483,7 +483,7 @@ namespace AppDataContract {
                 case 4: 
                     switch(fieldId)
                     {
-                        case (9142044) :
+                        case 9142044 :
                             fieldValue = appId;
                             valid &= appIdFieldSpecified;
                             break;  
@@ -495,7 +495,7 @@ namespace AppDataContract {
                 case 5: 
                     switch(fieldId)
                     {
-                        case (13109445) :
+                        case 13109445 :
                             fieldValue = lastRetentionSettingChangeTime;
                             valid &= lastRetentionSettingChangeTimeFieldSpecified;
                             break;  
@@ -509,23 +509,23 @@ namespace AppDataContract {
                 case 7: 
                     switch(fieldId)
                     {
-                        case (8497217) :
+                        case 8497217 :
                             fieldValue = numVersions;
                             valid &= numVersionsFieldSpecified;
                             break;  
-                        case (6101787) :
+                        case 6101787 :
                             fieldValue = itemDeletionCutOffTime;
                             valid &= itemDeletionCutOffTimeFieldSpecified;
                             break;  
-                        case (3795007) :
+                        case 3795007 :
                             fieldValue = archiveRetentionMode;
                             valid &= archiveRetentionModeFieldSpecified;
                             break;  
-                        case (2463437) :
+                        case 2463437 :
                             fieldValue = retainPerWeekPeriod;
                             valid &= retainPerWeekPeriodFieldSpecified;
                             break;  
-                        case (14787437) :
+                        case 14787437 :
                             fieldValue = extendedStoragePolicyRetentionMode;
                             valid &= extendedStoragePolicyRetentionModeFieldSpecified;
                             break;  
@@ -539,15 +539,15 @@ namespace AppDataContract {
                 case 9: 
                     switch(fieldId)
                     {
-                        case (10253119) :
+                        case 10253119 :
                             fieldValue = backupRetentionMode;
                             valid &= backupRetentionModeFieldSpecified;
                             break;  
-                        case (8914309) :
+                        case 8914309 :
                             fieldValue = retainPerDayPeriod;
                             valid &= retainPerDayPeriodFieldSpecified;
                             break;  
-                        case (553819) :
+                        case 553819 :
                             fieldValue = numVersionsCutOffTime;
                             valid &= numVersionsCutOffTimeFieldSpecified;
                             break;  
@@ -562,11 +562,11 @@ namespace AppDataContract {
                 case 0: 
                     switch(fieldId)
                     {
-                        case (10948650) :
+                        case 10948650 :
                             fieldValue = appGUID;
                             valid &= appGUIDFieldSpecified;
                             break;  
-                        case (14155850) :
+                        case 14155850 :
                             fieldValue = keepOlderVersions;
                             valid &= keepOlderVersionsFieldSpecified;
                             break;  
@@ -592,12 +592,12 @@ namespace AppDataContract {
                 case 2: 
                     switch(fieldId)
                     {
-                        case (437832) :
+                        case 437832 :
                             // Assigning through the property rather than the backing field also
                             // sets archivalCutOffTimeFieldSpecified.
                             archivalCutOffTime = (ulong)fieldValue;
                             break;  
-                        case (10267922) :
+                        case 10267922 :
                             systemDeletedStubCutOffTime = (ulong)fieldValue;
                             break;  
                         default :
@@ -609,7 +609,7 @@ namespace AppDataContract {
                 case 3: 
                     switch(fieldId)
                     {
-                        case (14403433) :
+                        case 14403433 :
                             retainPerMonthPeriod = (int)fieldValue;
                             break;  
                         default :
@@ -619,7 +619,7 @@ namespace AppDataContract {
                 case 4: 
                     switch(fieldId)
                     {
-                        case (9142044) :
+                        case 9142044 :
                             // Needs a boxed long; a boxed int from the request's appId will not
                             // unbox here.
                             appId = (long)fieldValue;
@@ -631,7 +631,7 @@ namespace AppDataContract {
                 case 5: 
                     switch(fieldId)
                     {
-                        case (13109445) :
+                        case 13109445 :
                             lastRetentionSettingChangeTime = (ulong)fieldValue;
                             break;  
                         default :
@@ -641,19 +641,19 @@ namespace AppDataContract {
                 case 7: 
                     switch(fieldId)
                     {
-                        case (8497217) :
+                        case 8497217 :
                             numVersions = (int)fieldValue;
                             break;  
-                        case (6101787) :
+                        case 6101787 :
                             itemDeletionCutOffTime = (ulong)fieldValue;
                             break;  
-                        case (3795007) :
+                        case 3795007 :
                             archiveRetentionMode = (bool)fieldValue;
                             break;  
-                        case (2463437) :
+                        case 2463437 :
                             retainPerWeekPeriod = (int)fieldValue;
                             break;  
-                        case (14787437) :
+                        case 14787437 :
                             extendedStoragePolicyRetentionMode = (bool)fieldValue;
                             break;  
                         default :
@@ -663,13 +663,13 @@ namespace AppDataContract {
                 case 9: 
                     switch(fieldId)
                     {
-                        case (10253119) :
+                        case 10253119 :
                             backupRetentionMode = (bool)fieldValue;
                             break;  
-                        case (8914309) :
+                        case 8914309 :
                             retainPerDayPeriod = (int)fieldValue;
                             break;  
-                        case (553819) :
+                        case 553819 :
                             numVersionsCutOffTime = (ulong)fieldValue;
                             break;  
                         default :
@@ -679,10 +679,10 @@ namespace AppDataContract {
                 case 0: 
                     switch(fieldId)
                     {
-                        case (10948650) :
+                        case 10948650 :
                             appGUID = (string)fieldValue;
                             break;  
-                        case (14155850) :
+                        case 14155850 :
                             keepOlderVersions = (int)fieldValue;
                             break;  
                         default :
@@ -760,11 +760,11 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (437832):
+                        case 437832:
                             // The id passed into Fdef repeats the case label, so both must change
                             // together.
                             return new XmlManagedMsg.Fdef("archivalCutOffTime", XmlManagedMsg.PrimitiveType.uint64Type, 437832, false, false);
-                        case (10267922):
+                        case 10267922:
                             return new XmlManagedMsg.Fdef("systemDeletedStubCutOffTime", XmlManagedMsg.PrimitiveType.uint64Type, 10267922, false, false);
                     
                         default :
@@ -775,7 +775,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (14403433):
+                        case 14403433:
                             return new XmlManagedMsg.Fdef("retainPerMonthPeriod", XmlManagedMsg.PrimitiveType.int32Type, 14403433, false, false);
                     
                         default :
@@ -786,7 +786,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (9142044):
+                        case 9142044:
                             return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.int64Type, 9142044, false, false);
                     
                         default :
@@ -797,7 +797,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (13109445):
+                        case 13109445:
                             return new XmlManagedMsg.Fdef("lastRetentionSettingChangeTime", XmlManagedMsg.PrimitiveType.uint64Type, 13109445, false, false);
                     
                         default :
@@ -808,15 +808,15 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (8497217):
+                        case 8497217:
                             return new XmlManagedMsg.Fdef("numVersions", XmlManagedMsg.PrimitiveType.int32Type, 8497217, false, false);
-                        case (6101787):
+                        case 6101787:
                             return new XmlManagedMsg.Fdef("itemDeletionCutOffTime", XmlManagedMsg.PrimitiveType.uint64Type, 6101787, false, false);
-                        case (3795007):
+                        case 3795007:
                             return new XmlManagedMsg.Fdef("archiveRetentionMode", XmlManagedMsg.PrimitiveType.boolType, 3795007, false, false);
-                        case (2463437):
+                        case 2463437:
                             return new XmlManagedMsg.Fdef("retainPerWeekPeriod", XmlManagedMsg.PrimitiveType.int32Type, 2463437, false, false);
-                        case (14787437):
+                        case 14787437:
                             return new XmlManagedMsg.Fdef("extendedStoragePolicyRetentionMode", XmlManagedMsg.PrimitiveType.boolType, 14787437, false, false);
                     
                         default :
@@ -827,11 +827,11 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (10253119):
+                        case 10253119:
                             return new XmlManagedMsg.Fdef("backupRetentionMode", XmlManagedMsg.PrimitiveType.boolType, 10253119, false, false);
-                        case (8914309):
+                        case 8914309:
                             return new XmlManagedMsg.Fdef("retainPerDayPeriod", XmlManagedMsg.PrimitiveType.int32Type, 8914309, false, false);
-                        case (553819):
+                        case 553819:
                             return new XmlManagedMsg.Fdef("numVersionsCutOffTime", XmlManagedMsg.PrimitiveType.uint64Type, 553819, false, false);
                     
                         default :
@@ -842,9 +842,9 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (10948650):
+                        case 10948650:
                             return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.stringType, 10948650, false, false);
-                        case (14155850):
+                        case 14155850:
                             return new XmlManagedMsg.Fdef("keepOlderVersions", XmlManagedMsg.PrimitiveType.int32Type, 14155850, false, false);
                     
                         default :
@@ -894,7 +894,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (437832):
+                        case 437832:
                         {
                             switch(attributeName)
                             {
@@ -906,7 +906,7 @@ namespace AppDataContract {
                                     return null;
                             }
                         }
-                        case (10267922):
+                        case 10267922:
                         {
                             switch(attributeName)
                             {
@@ -927,7 +927,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (14403433):
+                        case 14403433:
                         {
                             switch(attributeName)
                             {
@@ -948,7 +948,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (9142044):
+                        case 9142044:
                         {
                             switch(attributeName)
                             {
@@ -969,7 +969,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (13109445):
+                        case 13109445:
                         {
                             switch(attributeName)
                             {
@@ -990,7 +990,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (8497217):
+                        case 8497217:
                         {
                             switch(attributeName)
                             {
@@ -1002,7 +1002,7 @@ namespace AppDataContract {
                                     return null;
                             }
                         }
-                        case (6101787):
+                        case 6101787:
                         {
                             switch(attributeName)
                             {
@@ -1014,7 +1014,7 @@ namespace AppDataContract {
                                     return null;
                             }
                         }
-                        case (3795007):
+                        case 3795007:
                         {
                             switch(attributeName)
                             {
@@ -1026,7 +1026,7 @@ namespace AppDataContract {
                                     return null;
                             }
                         }
-                        case (2463437):
+                        case 2463437:
                         {
                             switch(attributeName)
                             {
@@ -1038,7 +1038,7 @@ namespace AppDataContract {
                                     return null;
                             }
                         }
-                        case (14787437):
+                        case 14787437:
                         {
                             switch(attributeName)
                             {
@@ -1059,7 +1059,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (10253119):
+                        case 10253119:
                         {
                             switch(attributeName)
                             {
@@ -1071,7 +1071,7 @@ namespace AppDataContract {
                                     return null;
                             }
                         }
-                        case (8914309):
+                        case 8914309:
                         {
                             switch(attributeName)
                             {
@@ -1083,7 +1083,7 @@ namespace AppDataContract {
                                     return null;
                             }
                         }
-                        case (553819):
+                        case 553819:
                         {
                             switch(attributeName)
                             {
@@ -1104,7 +1104,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (10948650):
+                        case 10948650:
                         {
                             switch(attributeName)
                             {
@@ -1116,7 +1116,7 @@ namespace AppDataContract {
                                     return null;
                             }
                         }
-                        case (14155850):
+                        case 14155850:
                         {
                             switch(attributeName)
                             {

@@ -77,7 +77,7 @@ namespace AppDataContract {
                             fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         } else {
-                            fieldValue = (object)user;
+                            fieldValue = user;
                             return userFieldSpecified;
                         }
                     }
@@ -88,7 +88,7 @@ namespace AppDataContract {
                             fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         } else {
-                            fieldValue = (object)client;
+                            fieldValue = client;
                             return clientFieldSpecified;
                         }
                     }

@@ -156,7 +156,7 @@ object fieldValue)
                         {
                             return new XmlManagedMsg.Fdef("user"
 , XmlManagedMsg.PrimitiveType.SCALAR_CLASS
-, ((3599307))
+, (3599307)
 , false
 , false);
                         }
@@ -171,7 +171,7 @@ object fieldValue)
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.SCALAR_CLASS, ((3599307)), false, false));
+            ret.Add(new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.SCALAR_CLASS, 3599307, false, false));
             return ret;
         }
 

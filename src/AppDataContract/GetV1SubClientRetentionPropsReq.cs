@@ -63,7 +63,7 @@ namespace AppDataContract {
                 case 4: 
                     switch(fieldId)
                     {
-                        case (9142044) :
+                        case 9142044 :
                             fieldValue = appId;
                             valid &= appIdFieldSpecified;
                             break;  
@@ -87,7 +87,7 @@ namespace AppDataContract {
                 case 4: 
                     switch(fieldId)
                     {
-                        case (9142044) :
+                        case 9142044 :
                             // Needs a boxed int; a boxed long such as the response's appId throws
                             // InvalidCastException.
                             appId = (int)fieldValue;
@@ -135,7 +135,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (9142044):
+                        case 9142044:
                             return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.int32Type, 9142044, false, false);
                     
                         default :
@@ -166,7 +166,7 @@ namespace AppDataContract {
                 {
                     switch(fieldId)
                     {
-                        case (9142044):
+                        case 9142044:
                         {
                             switch(attributeName)
                             {

@@ -92,7 +92,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetVSMemberServersResponse", "AppDataContract", (int)509903172);
+            return new XmlManagedMsg.Cdef("GetVSMemberServersResponse", "AppDataContract", 509903172);
         }
         
         /// <summary>

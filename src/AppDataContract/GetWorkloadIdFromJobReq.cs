@@ -99,7 +99,7 @@ namespace AppDataContract {
         switch (field_id) {
             case 0: {
                 if ((fieldId == 9669910)) {
-                    return new Fdef("backupJobId", PrimitiveType.Int, ((9669910)), false, false);
+                    return new Fdef("backupJobId", PrimitiveType.Int, 9669910, false, false);
                 }
                 return null;
             }
@@ -111,7 +111,7 @@ namespace AppDataContract {
 
     public override List<Fdef> getAllFields() {
         List<Fdef> allFields = new List<Fdef>();
-        allFields.Add(new Fdef("backupJobId", PrimitiveType.Int, ((9669910)), false, false));
+        allFields.Add(new Fdef("backupJobId", PrimitiveType.Int, 9669910, false, false));
         return allFields;
     }
 

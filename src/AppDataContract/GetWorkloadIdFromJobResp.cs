@@ -149,13 +149,13 @@ namespace AppDataContract {
         switch (field_id) {
             case 1: {
                 if ((fieldId == 920401)) {
-                    return new Fdef("workloadType", PrimitiveType.Int, ((920401)), false, false);
+                    return new Fdef("workloadType", PrimitiveType.Int, 920401, false, false);
                 }
                 return null;
             }
             case 4: {
                 if ((fieldId == 12898824)) {
-                    return new Fdef("error", PrimitiveType.PartNode, ((12898824)), false, false);
+                    return new Fdef("error", PrimitiveType.PartNode, 12898824, false, false);
                 }
                 return null;
             }
@@ -169,8 +169,8 @@ namespace AppDataContract {
         List<Fdef> allFields = new List<Fdef>();
         // The list order here is workloadType then error, while the ids are listed the other way
         // round in getNameToFieldId.
-        allFields.Add(new Fdef("workloadType", PrimitiveType.Int, ((920401)), false, false));
-        allFields.Add(new Fdef("error", PrimitiveType.PartNode, ((12898824)), false, false));
+        allFields.Add(new Fdef("workloadType", PrimitiveType.Int, 920401, false, false));
+        allFields.Add(new Fdef("error", PrimitiveType.PartNode, 12898824, false, false));
         return allFields;
     }
 

@@ -51,7 +51,7 @@ namespace AppDataContract {
 			// 10 gives 6.
 			switch (fieldId % 10) {
 				case 6: {
-					if ((3693406) == fieldId) {
+					if (3693406 == fieldId) {
 						// When null, a fresh empty ClientInfo is handed back and false is
 						// returned, so the caller always gets a non-null instance.
 						if ((clientProperties == null)) {
@@ -71,7 +71,7 @@ namespace AppDataContract {
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
 				case 6: {
-					if ((3693406) == fieldId) {
+					if (3693406 == fieldId) {
 						// Goes through the property setter so the specified flag is set; a value
 						// of another type throws InvalidCastException.
 						this.clientProperties = ((AppDataContract.ClientInfo)(fieldValue));
@@ -102,7 +102,7 @@ namespace AppDataContract {
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 6: {
-					if ((3693406) == fieldId) {
+					if (3693406 == fieldId) {
 						return new Fdef("clientProperties", XmlManagedMsg.PrimitiveType.Msg, 3693406, false, false);
 					}
 					return null;
@@ -119,7 +119,7 @@ namespace AppDataContract {
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 				case 6: {
-					if ((3693406) == fieldId) {
+					if (3693406 == fieldId) {
 						switch (attributeName) {
 							case AttributeEnum.XmlElementAttribute: {
 								return new System.Xml.Serialization.XmlElementAttribute() {

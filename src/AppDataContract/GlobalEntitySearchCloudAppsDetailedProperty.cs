@@ -50,7 +50,7 @@ namespace AppDataContract {
 			// compared.
 			switch (fieldId % 10) {
 				case 9: {
-					if ((13863469) == fieldId) {
+					if (13863469 == fieldId) {
 						// A null account yields a new empty CloudAppAccount and false, so callers
 						// never receive null.
 						if ((account == null)) {
@@ -70,7 +70,7 @@ namespace AppDataContract {
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
 				case 9: {
-					if ((13863469) == fieldId) {
+					if (13863469 == fieldId) {
 						// Uses the property so the specified flag is set; a non-CloudAppAccount
 						// value throws InvalidCastException.
 						this.account = ((AppDataContract.CloudAppAccount)(fieldValue));
@@ -101,7 +101,7 @@ namespace AppDataContract {
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 9: {
-					if ((13863469) == fieldId) {
+					if (13863469 == fieldId) {
 						return new Fdef("account", XmlManagedMsg.PrimitiveType.Msg, 13863469, false, false);
 					}
 					return null;
@@ -118,7 +118,7 @@ namespace AppDataContract {
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 				case 9: {
-					if ((13863469) == fieldId) {
+					if (13863469 == fieldId) {
 						switch (attributeName) {
 							case AttributeEnum.XmlElementAttribute: {
 								return new System.Xml.Serialization.XmlElementAttribute() {

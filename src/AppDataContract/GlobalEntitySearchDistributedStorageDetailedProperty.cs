@@ -51,7 +51,7 @@ namespace AppDataContract {
 			// match on the whole id.
 			switch (fieldId % 10) {
 				case 4: {
-					if ((4784934) == fieldId) {
+					if (4784934 == fieldId) {
 						// For null, a new empty DistributedStorageInfo is returned through
 						// fieldValue along with false, so the out value is never null.
 						if ((distributedStorageInfo == null)) {
@@ -71,7 +71,7 @@ namespace AppDataContract {
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
 				case 4: {
-					if ((4784934) == fieldId) {
+					if (4784934 == fieldId) {
 						// Assigns through the property to set the flag; a value of another type
 						// throws InvalidCastException.
 						this.distributedStorageInfo = ((AppDataContract.DistributedStorageInfo)(fieldValue));
@@ -102,7 +102,7 @@ namespace AppDataContract {
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 4: {
-					if ((4784934) == fieldId) {
+					if (4784934 == fieldId) {
 						return new Fdef("distributedStorageInfo", XmlManagedMsg.PrimitiveType.Msg, 4784934, false, false);
 					}
 					return null;
@@ -119,7 +119,7 @@ namespace AppDataContract {
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 				case 4: {
-					if ((4784934) == fieldId) {
+					if (4784934 == fieldId) {
 						switch (attributeName) {
 							case AttributeEnum.XmlElementAttribute: {
 								return new System.Xml.Serialization.XmlElementAttribute() {

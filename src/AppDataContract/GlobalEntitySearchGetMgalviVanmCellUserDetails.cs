@@ -45,7 +45,7 @@ namespace AppDataContract
 
     public override XmlManagedMsg.Cdef getClassDef()
 {
-    return (new XmlManagedMsg.Cdef("GlobalEntitySearchGetMgalviVanmCellUserDetails", "AppDataContract", (int)514338904));
+    return (new XmlManagedMsg.Cdef("GlobalEntitySearchGetMgalviVanmCellUserDetails", "AppDataContract", 514338904));
     }
     
     /// <summary>

@@ -320,7 +320,7 @@ namespace AppDataContract {
         /// so that messages already written still resolve to this class.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GlobalOffice365DashboardResp", "AppDataContract", (int)513751505);
+            return new XmlManagedMsg.Cdef("GlobalOffice365DashboardResp", "AppDataContract", 513751505);
         }
         
         /// <summary>
@@ -334,7 +334,7 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 // Case 0 also catches id 0, which getNameToFieldId returns for unknown names. It
                 // matches neither id here and falls through to false.
-                case (0):
+                case 0:
                     if ((fieldId == 5782840)) {
                         fieldValue = this.selfServiceEnabled;
                         return this.selfServiceEnabledFieldSpecified;
@@ -351,7 +351,7 @@ namespace AppDataContract {
                         return this.commcellResponsesFieldSpecified;
                     }
                     return false;
-                case (3):
+                case 3:
                     if ((fieldId == 2922143)) {
                         fieldValue = this.meterAllVersionBackupEnabled;
                         return this.meterAllVersionBackupEnabledFieldSpecified;
@@ -365,7 +365,7 @@ namespace AppDataContract {
                         return this.errorCodeFieldSpecified;
                     }
                     return false;
-                case (5):
+                case 5:
                     if ((fieldId == 14649325)) {
                         // A null summary gives a fresh empty Office365DashboardAgentSummary
                         // together with false. The returned object is not stored back in this
@@ -378,7 +378,7 @@ namespace AppDataContract {
                         return this.solutionSummaryFieldSpecified;
                     }
                     return false;
-                case (7):
+                case 7:
                     if ((fieldId == 12053727)) {
                         // String fields are passed through as-is. A null string with the flag set
                         // returns null together with true.
@@ -394,7 +394,7 @@ namespace AppDataContract {
                         return this.commcellNameFieldSpecified;
                     }
                     return false;
-                case (8):
+                case 8:
                     if ((fieldId == 16322058)) {
                         if ((this.lastBackupStatus == null)) {
                             fieldValue = new System.Collections.Generic.List<Office365DashboardLastBackupStatus>();
@@ -404,7 +404,7 @@ namespace AppDataContract {
                         return this.lastBackupStatusFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if ((fieldId == 4084159)) {
                         // As with the other message-typed fields, a null value gives a new empty
                         // object and reports the field as not set.
@@ -437,7 +437,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, System.Object fieldValue) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 5782840)) {
                         // The unboxing cast requires a boxed bool. Any other type throws
                         // InvalidCastException.
@@ -449,7 +449,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 2922143)) {
                         this.meterAllVersionBackupEnabled = ((bool)(fieldValue));
                     }
@@ -464,12 +464,12 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 14649325)) {
                         this.solutionSummary = ((Office365DashboardAgentSummary)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 12053727)) {
                         this.errorMessage = ((string)(fieldValue));
                     }
@@ -484,12 +484,12 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId == 16322058)) {
                         this.lastBackupStatus = ((System.Collections.Generic.List<Office365DashboardLastBackupStatus>)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 4084159)) {
                         this.reports = ((Office365Reports)(fieldValue));
                     }
@@ -508,17 +508,17 @@ namespace AppDataContract {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 10591620)) {
                         return new Office365DashboardResp();
                     }
                     return null;
-                case (8):
+                case 8:
                     if ((fieldId == 16322058)) {
                         return new Office365DashboardLastBackupStatus();
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 3964129)) {
                         return new Office365DashboardAgentSummary();
                     }
@@ -569,7 +569,7 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 5782840)) {
                         return new XmlManagedMsg.Fdef("selfServiceEnabled", XmlManagedMsg.PrimitiveType.BooleanType, 5782840, false, false);
                     }
@@ -577,7 +577,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("commcellResponses", XmlManagedMsg.PrimitiveType.MType, 10591620, true, false);
                     }
                     return null;
-                case (3):
+                case 3:
                     if ((fieldId == 2922143)) {
                         return new XmlManagedMsg.Fdef("meterAllVersionBackupEnabled", XmlManagedMsg.PrimitiveType.BooleanType, 2922143, false, false);
                     }
@@ -588,12 +588,12 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.IntType, 10268693, false, false);
                     }
                     return null;
-                case (5):
+                case 5:
                     if ((fieldId == 14649325)) {
                         return new XmlManagedMsg.Fdef("solutionSummary", XmlManagedMsg.PrimitiveType.MType, 14649325, false, false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId == 12053727)) {
                         return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.StringType, 12053727, false, false);
                     }
@@ -604,12 +604,12 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.StringType, 9493017, false, false);
                     }
                     return null;
-                case (8):
+                case 8:
                     if ((fieldId == 16322058)) {
                         return new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.MType, 16322058, true, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 4084159)) {
                         return new XmlManagedMsg.Fdef("reports", XmlManagedMsg.PrimitiveType.MType, 4084159, false, false);
                     }
@@ -653,7 +653,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 5782840)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -682,7 +682,7 @@ namespace AppDataContract {
                         }
                     }
                     return null;
-                case (3):
+                case 3:
                     if ((fieldId == 2922143)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -714,7 +714,7 @@ namespace AppDataContract {
                         }
                     }
                     return null;
-                case (5):
+                case 5:
                     if ((fieldId == 14649325)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElement):
@@ -730,7 +730,7 @@ namespace AppDataContract {
                         }
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId == 12053727)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -762,7 +762,7 @@ namespace AppDataContract {
                         }
                     }
                     return null;
-                case (8):
+                case 8:
                     if ((fieldId == 16322058)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElement):
@@ -778,7 +778,7 @@ namespace AppDataContract {
                         }
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 4084159)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElement):

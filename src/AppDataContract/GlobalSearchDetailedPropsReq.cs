@@ -115,7 +115,7 @@ namespace AppDataContract
 
     public override XmlManagedMsg.Cdef getClassDef()
 {
-    return (new XmlManagedMsg.Cdef("GlobalSearchDetailedPropsReq", "AppDataContract", (int)518732617));
+    return (new XmlManagedMsg.Cdef("GlobalSearchDetailedPropsReq", "AppDataContract", 518732617));
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue)

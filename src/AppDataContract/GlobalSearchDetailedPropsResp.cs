@@ -61,7 +61,7 @@ namespace AppDataContract
 
     public override XmlManagedMsg.Cdef getClassDef()
 {
-    return (new XmlManagedMsg.Cdef("GlobalSearchDetailedPropsResp", "AppDataContract", (int)511454853));
+    return (new XmlManagedMsg.Cdef("GlobalSearchDetailedPropsResp", "AppDataContract", 511454853));
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue)

@@ -678,57 +678,57 @@ namespace AppDataContract
             {
                 
                 case "allowSAImpersonation":
-                    return(6723333);             
+                    return 6723333;             
                 
                 case "tokenId":
-                    return(13641972);             
+                    return 13641972;             
                 
                 case "restoreServiceAccountPrefix":
-                    return(6159896);             
+                    return 6159896;             
                 
                 case "tokenUri":
-                    return(3482803);             
+                    return 3482803;             
                 
                 case "certificate":
-                    return(6242711);             
+                    return 6242711;             
                 
                 case "adminSmtp":
-                    return(5056069);             
+                    return 5056069;             
                 
                 case "discoveryServiceAccountPrefix":
-                    return(3329082);             
+                    return 3329082;             
                 
                 case "resourceName":
-                    return(1309625);             
+                    return 1309625;             
                 
                 case "storageServiceAccountPrefix":
-                    return(3224965);             
+                    return 3224965;             
                 
                 case "scope":
-                    return(8601172);             
+                    return 8601172;             
                 
                 case "userAccount":
-                    return(13986786);             
+                    return 13986786;             
                 
                 case "backupServiceAccountPrefix":
-                    return(9830220);             
+                    return 9830220;             
                 
                 case "authType":
-                    return(6212866);             
+                    return 6212866;             
                 
                 case "region":
-                    return(4728564);             
+                    return 4728564;             
                 
                 case "protectionLevel":
-                    return(16216107);             
+                    return 16216107;             
                 
                 case "projectId":
-                    return(11137556);
+                    return 11137556;
             
                 default:
                     // 0 is not a valid id for any field here, so lookups with it return false or
                     // null downstream.
-                    return(0);
+                    return 0;
             }
 
         }

@@ -409,7 +409,7 @@ namespace AppDataContract
                 // namespace must match it.
                 return new System.Xml.Serialization.XmlRootAttribute("App_GoogleMultiTenantDetails") {
                     Namespace = "",
-                    IsNullable = (bool) false,
+                    IsNullable = false,
                 };
             }
             return null;

@@ -48,7 +48,7 @@ namespace AppDataContract
         /// masterPort is unsigned and starts at 0. A 0 with masterPortFieldSpecified false means
         /// never set, not port zero.
         /// </summary>
-        private uint masterPortField = ((uint)(0));
+        private uint masterPortField = ((uint) 0);
 
         private bool isAgentlessField;
 

@@ -272,64 +272,64 @@ namespace AppDataContract
                     {
                         // The value is boxed as ulong, so a caller must unbox it as ulong and not
                         // as another integer type.
-                        fieldValue = (object)type;
+                        fieldValue = type;
                         return (typeFieldSpecified == true);
                     }
                     return false;
                 case 3:
                     if (fieldId == 10180663)
                     {
-                        fieldValue = (object)type1;
+                        fieldValue = type1;
                         return (type1FieldSpecified == true);
                     }
                     return false;
                 case 4:
                     if (fieldId == 10180664)
                     {
-                        fieldValue = (object)type2;
+                        fieldValue = type2;
                         return (type2FieldSpecified == true);
                     }
                     if (fieldId == 104054)
                     {
-                        fieldValue = (object)id1;
+                        fieldValue = id1;
                         return (id1FieldSpecified == true);
                     }
                     return false;
                 case 5:
                     if (fieldId == 10180665)
                     {
-                        fieldValue = (object)type3;
+                        fieldValue = type3;
                         return (type3FieldSpecified == true);
                     }
                     if (fieldId == 104055)
                     {
-                        fieldValue = (object)id2;
+                        fieldValue = id2;
                         return (id2FieldSpecified == true);
                     }
                     // The plain id field shares last digit 5 with type3 and id2, so it is found
                     // only after those two compares fail.
                     if (fieldId == 3355)
                     {
-                        fieldValue = (object)id;
+                        fieldValue = id;
                         return (idFieldSpecified == true);
                     }
                     return false;
                 case 6:
                     if (fieldId == 10180666)
                     {
-                        fieldValue = (object)type4;
+                        fieldValue = type4;
                         return (type4FieldSpecified == true);
                     }
                     if (fieldId == 104056)
                     {
-                        fieldValue = (object)id3;
+                        fieldValue = id3;
                         return (id3FieldSpecified == true);
                     }
                     return false;
                 case 7:
                     if (fieldId == 104057)
                     {
-                        fieldValue = (object)id4;
+                        fieldValue = id4;
                         return (id4FieldSpecified == true);
                     }
                     return false;

@@ -274,31 +274,31 @@ namespace AppDataContract {
         case 2:
             if (fieldId == 506902) {
                 // afileIdList
-                return new XmlManagedMsg.Fdef("afileIdList", ((XmlManagedMsg.PrimitiveType) (4)), 506902, true, false);
+                return new XmlManagedMsg.Fdef("afileIdList", ((XmlManagedMsg.PrimitiveType) 4), 506902, true, false);
             }
             return null;
         case 3:
             if (fieldId == 9461243) {
                 // srcMountPoint
-                return new XmlManagedMsg.Fdef("srcMountPoint", ((XmlManagedMsg.PrimitiveType) (8)), 9461243, false, false);
+                return new XmlManagedMsg.Fdef("srcMountPoint", ((XmlManagedMsg.PrimitiveType) 8), 9461243, false, false);
             }
             return null;
         case 6:
             if (fieldId == 11029736) {
                 // sourceNodeName
-                return new XmlManagedMsg.Fdef("sourceNodeName", ((XmlManagedMsg.PrimitiveType) (8)), 11029736, false, false);
+                return new XmlManagedMsg.Fdef("sourceNodeName", ((XmlManagedMsg.PrimitiveType) 8), 11029736, false, false);
             }
             return null;
         case 7:
             if (fieldId == 6777967) {
                 // destNodeName
-                return new XmlManagedMsg.Fdef("destNodeName", ((XmlManagedMsg.PrimitiveType) (8)), 6777967, false, false);
+                return new XmlManagedMsg.Fdef("destNodeName", ((XmlManagedMsg.PrimitiveType) 8), 6777967, false, false);
             }
             return null;
         case 9:
             if (fieldId == 15354169) {
                 // destMountPoint
-                return new XmlManagedMsg.Fdef("destMountPoint", ((XmlManagedMsg.PrimitiveType) (8)), 15354169, false, false);
+                return new XmlManagedMsg.Fdef("destMountPoint", ((XmlManagedMsg.PrimitiveType) 8), 15354169, false, false);
             }
             return null;
         default:
@@ -314,15 +314,15 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
             // sourceNodeName string
-            retList.Add(new XmlManagedMsg.Fdef("sourceNodeName", ((XmlManagedMsg.PrimitiveType) (8)), 11029736, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("sourceNodeName", ((XmlManagedMsg.PrimitiveType) 8), 11029736, false, false));
             // destMountPoint string
-            retList.Add(new XmlManagedMsg.Fdef("destMountPoint", ((XmlManagedMsg.PrimitiveType) (8)), 15354169, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("destMountPoint", ((XmlManagedMsg.PrimitiveType) 8), 15354169, false, false));
             // destNodeName string
-            retList.Add(new XmlManagedMsg.Fdef("destNodeName", ((XmlManagedMsg.PrimitiveType) (8)), 6777967, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("destNodeName", ((XmlManagedMsg.PrimitiveType) 8), 6777967, false, false));
             // srcMountPoint string
-            retList.Add(new XmlManagedMsg.Fdef("srcMountPoint", ((XmlManagedMsg.PrimitiveType) (8)), 9461243, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("srcMountPoint", ((XmlManagedMsg.PrimitiveType) 8), 9461243, false, false));
             // afileIdList List
-            retList.Add(new XmlManagedMsg.Fdef("afileIdList", ((XmlManagedMsg.PrimitiveType) (4)), 506902, true, false));
+            retList.Add(new XmlManagedMsg.Fdef("afileIdList", ((XmlManagedMsg.PrimitiveType) 4), 506902, true, false));
             return retList;
           }
 

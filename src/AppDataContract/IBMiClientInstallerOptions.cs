@@ -21,7 +21,7 @@ public class IBMiClientInstallerOptions : CSMessageBase {
         /// <summary>
         /// Defaults to 5 with the flag false. A reader gets 5 but is told the value was not sent.
         /// </summary>
-        private int jobProirityField = ((int)(5));
+        private int jobProirityField = 5;
         
         /// <summary>
         /// This flag is public, so code can set it directly without going through the property. The
@@ -53,7 +53,7 @@ public class IBMiClientInstallerOptions : CSMessageBase {
 
         public bool dataFolderFieldSpecified = false;
         
-        private int runPriorityField = ((int)(50));
+        private int runPriorityField = 50;
 
         public bool runPriorityFieldSpecified = false;
         

@@ -1028,7 +1028,7 @@ namespace AppDataContract
                     /// identify this type, so the number must not change once messages carry it.
                     /// </summary>
                     public override Cdef getClassDef() {
-               return new Cdef ("IDAInfo", "AppDataContract",(int) 510083156);
+               return new Cdef ("IDAInfo", "AppDataContract",510083156);
            }
            /// <summary>
            /// Returns the field's current value and whether it was explicitly set. Ids are bucketed

@@ -76,8 +76,8 @@ namespace AppDataContract
             // Field ids are dispatched first on their last decimal digit, then matched exactly.
             // For example, 9201661 % 10 is 1 and 11998273 % 10 is 3. A new field must be placed
             // under the case for its own last digit, or it will never be found.
-            switch (fieldId % (int) 10) {
-                case (int) 1:
+            switch (fieldId % 10) {
+                case 1:
                     if (fieldId == 9201661) {
                         fieldValue = this.emailResponse;
                         return this.emailResponseFieldSpecified;
@@ -86,7 +86,7 @@ namespace AppDataContract
                     // Any id that ends in 1 but is not the known one falls out here as not set.
                     // The value passed in by ref is left unchanged.
                     return false;
-                case (int) 3:
+                case 3:
                     // When response is null, a fresh GenericEntityResponse is handed back with
                     // false. So fieldValue is never null for this id, but the false return marks
                     // it as not set. A response that was explicitly assigned null still reports
@@ -117,15 +117,15 @@ namespace AppDataContract
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch (fieldId % (int) 10) {
-                case (int) 1:
+            switch (fieldId % 10) {
+                case 1:
                     if (fieldId == 9201661) {
                         this.emailResponse = (string) fieldValue;
                         return;
                     }
 
                     break;
-                case (int) 3:
+                case 3:
                     if (fieldId == 11998273) {
                         this.response = (GenericEntityResponse) fieldValue;
                         return;
@@ -141,7 +141,7 @@ namespace AppDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            switch (fieldId % (int) 10) {
+            switch (fieldId % 10) {
             }
 
             return null;
@@ -170,14 +170,14 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 1:
+            switch (fieldId % 10) {
+                case 1:
                     if (fieldId == 9201661) {
                         return new XmlManagedMsg.Fdef("emailResponse", XmlManagedMsg.PrimitiveType.VARCHAR, 9201661, false, false);
                     }
 
                     break;
-                case (int) 3:
+                case 3:
                     if (fieldId == 11998273) {
                         return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11998273, false, false);
                     }
@@ -208,8 +208,8 @@ namespace AppDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 1:
+            switch (fieldId % 10) {
+                case 1:
                     if (fieldId == 9201661) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
@@ -222,7 +222,7 @@ namespace AppDataContract
                     }
                 
                     break;
-                case (int) 3:
+                case 3:
                     if (fieldId == 11998273) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
@@ -332,8 +332,8 @@ namespace AppDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 1:
+            switch (fieldId % 10) {
+                case 1:
                     if (fieldId == 10347491) {
                         // A null entity yields an empty GenericEntity and false, so callers always
                         // receive a non-null object.
@@ -349,7 +349,7 @@ namespace AppDataContract
                     return false;
                 // The entityType value is boxed into fieldValue even when it is unset. The false
                 // return is what tells the caller to ignore it.
-                case (int) 5:
+                case 5:
                     if (fieldId == 10173885) {
                         fieldValue = this.entityType;
                         return this.entityTypeFieldSpecified;
@@ -363,15 +363,15 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch (fieldId % (int) 10) {
-                case (int) 1:
+            switch (fieldId % 10) {
+                case 1:
                     if (fieldId == 10347491) {
                         this.entity = (CvEntitiesDataContract.GenericEntity) fieldValue;
                         return;
                     }
 
                     break;
-                case (int) 5:
+                case 5:
                     if (fieldId == 10173885) {
                         // Unboxing requires the exact enum type, or a boxed value of its
                         // underlying type. Any other boxed type throws here.
@@ -386,7 +386,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId) 
         {
-            switch (fieldId % (int) 10) {
+            switch (fieldId % 10) {
             }
 
             return null;
@@ -407,14 +407,14 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 1:
+            switch (fieldId % 10) {
+                case 1:
                     if (fieldId == 10347491) {
                         return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 10347491, false, false);
                     }
 
                     break;
-                case (int) 5:
+                case 5:
                     if (fieldId == 10173885) {
                         // entityType is the only field here whose last Fdef flag is true, and this
                         // is its INT form. The same flags are repeated in getAllFields.
@@ -436,8 +436,8 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 1:
+            switch (fieldId % 10) {
+                case 1:
                     if (fieldId == 10347491) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
@@ -450,7 +450,7 @@ namespace AppDataContract
                     }
                 
                     break;
-                case (int) 5:
+                case 5:
                     if (fieldId == 10173885) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
@@ -553,16 +553,16 @@ namespace AppDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (fieldId % (int) 10) {
+            switch (fieldId % 10) {
                 // The case is 0 because 4804170 ends in 0. Likewise 348173 ends in 3.
-                case (int) 0:
+                case 0:
                     if (fieldId == 4804170) {
                         fieldValue = this.headerXml;
                         return this.headerXmlFieldSpecified;
                     }
             
                     return false;
-                case (int) 3:
+                case 3:
                     if (fieldId == 348173) {
                         fieldValue = this.dataXml;
                         return this.dataXmlFieldSpecified;
@@ -576,15 +576,15 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch (fieldId % (int) 10) {
-                case (int) 0:
+            switch (fieldId % 10) {
+                case 0:
                     if (fieldId == 4804170) {
                         this.headerXml = (string) fieldValue;
                         return;
                     }
 
                     break;
-                case (int) 3:
+                case 3:
                     if (fieldId == 348173) {
                         this.dataXml = (string) fieldValue;
                         return;
@@ -597,7 +597,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId) 
         {
-            switch (fieldId % (int) 10) {
+            switch (fieldId % 10) {
             }
 
             return null;
@@ -618,14 +618,14 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 0:
+            switch (fieldId % 10) {
+                case 0:
                     if (fieldId == 4804170) {
                         return new XmlManagedMsg.Fdef("headerXml", XmlManagedMsg.PrimitiveType.VARCHAR, 4804170, false, false);
                     }
 
                     break;
-                case (int) 3:
+                case 3:
                     if (fieldId == 348173) {
                         return new XmlManagedMsg.Fdef("dataXml", XmlManagedMsg.PrimitiveType.VARCHAR, 348173, false, false);
                     }
@@ -646,8 +646,8 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 0:
+            switch (fieldId % 10) {
+                case 0:
                     if (fieldId == 4804170) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
@@ -660,7 +660,7 @@ namespace AppDataContract
                     }
                 
                     break;
-                case (int) 3:
+                case 3:
                     if (fieldId == 348173) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
@@ -760,8 +760,8 @@ namespace AppDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 3:
+            switch (fieldId % 10) {
+                case 3:
                     if (fieldId == 11208883) {
                         // A missing backupsetProperties returns an empty BackupSetInfo together
                         // with false.
@@ -777,7 +777,7 @@ namespace AppDataContract
                     return false;
                 // The association id 13163649 is the same as in CreateBackupSetRequest, so both
                 // types share it under case 9.
-                case (int) 9:
+                case 9:
                     if (fieldId == 13163649) {
                         if(association == null) {
                             fieldValue = new Associations();
@@ -796,15 +796,15 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch (fieldId % (int) 10) {
-                case (int) 3:
+            switch (fieldId % 10) {
+                case 3:
                     if (fieldId == 11208883) {
                         this.backupsetProperties = (BackupSetInfo) fieldValue;
                         return;
                     }
 
                     break;
-                case (int) 9:
+                case 9:
                     if (fieldId == 13163649) {
                         this.association = (Associations) fieldValue;
                         return;
@@ -817,7 +817,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId) 
         {
-            switch (fieldId % (int) 10) {
+            switch (fieldId % 10) {
             }
 
             return null;
@@ -838,14 +838,14 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 3:
+            switch (fieldId % 10) {
+                case 3:
                     if (fieldId == 11208883) {
                         return new XmlManagedMsg.Fdef("backupsetProperties", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 11208883, false, false);
                     }
 
                     break;
-                case (int) 9:
+                case 9:
                     if (fieldId == 13163649) {
                         return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649, false, false);
                     }
@@ -865,8 +865,8 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 3:
+            switch (fieldId % 10) {
+                case 3:
                     if (fieldId == 11208883) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
@@ -879,7 +879,7 @@ namespace AppDataContract
                     }
                 
                     break;
-                case (int) 9:
+                case 9:
                     if (fieldId == 13163649) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
@@ -979,10 +979,10 @@ namespace AppDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-            switch (fieldId % (int) 10) {
+            switch (fieldId % 10) {
                 // 15341582 ends in 2, which gives this case. Its id differs from
                 // backupsetProperties (11208883) even though the two share the BackupSetInfo type.
-                case (int) 2:
+                case 2:
                     if (fieldId == 15341582) {
                         // A null backupSetInfo returns a new empty BackupSetInfo with false.
                         // Callers must check the result and not the object.
@@ -996,7 +996,7 @@ namespace AppDataContract
                     }
             
                     return false;
-                case (int) 9:
+                case 9:
                     if (fieldId == 13163649) {
                         if(association == null) {
                             fieldValue = new Associations();
@@ -1015,15 +1015,15 @@ namespace AppDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            switch (fieldId % (int) 10) {
-                case (int) 2:
+            switch (fieldId % 10) {
+                case 2:
                     if (fieldId == 15341582) {
                         this.backupSetInfo = (BackupSetInfo) fieldValue;
                         return;
                     }
 
                     break;
-                case (int) 9:
+                case 9:
                     if (fieldId == 13163649) {
                         this.association = (Associations) fieldValue;
                         return;
@@ -1036,7 +1036,7 @@ namespace AppDataContract
 
         public override object getElementInstance(int fieldId) 
         {
-            switch (fieldId % (int) 10) {
+            switch (fieldId % 10) {
             }
 
             return null;
@@ -1061,14 +1061,14 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 2:
+            switch (fieldId % 10) {
+                case 2:
                     if (fieldId == 15341582) {
                         return new XmlManagedMsg.Fdef("backupSetInfo", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 15341582, false, false);
                     }
 
                     break;
-                case (int) 9:
+                case 9:
                     if (fieldId == 13163649) {
                         return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.MULTI_OBJ, 13163649, false, false);
                     }
@@ -1088,8 +1088,8 @@ namespace AppDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            switch (fieldId % (int) 10) {
-                case (int) 2:
+            switch (fieldId % 10) {
+                case 2:
                     if (fieldId == 15341582) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:
@@ -1102,7 +1102,7 @@ namespace AppDataContract
                     }
                 
                     break;
-                case (int) 9:
+                case 9:
                     if (fieldId == 13163649) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XMLELEMENT:

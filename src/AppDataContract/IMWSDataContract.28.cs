@@ -140,7 +140,7 @@ namespace AppDataContract {
 				case 3:
 					switch (fieldId) {
 						case 15855643: // keyProviderName
-							fieldValue  = (object) this.keyProviderName;
+							fieldValue  = this.keyProviderName;
 							return this.keyProviderNameFieldSpecified;
 						default:
 							return false;
@@ -148,7 +148,7 @@ namespace AppDataContract {
 				case 4:
 					switch (fieldId) {
 						case 15328064: // keyFilePath
-							fieldValue  = (object) this.keyFilePath;
+							fieldValue  = this.keyFilePath;
 							return this.keyFilePathFieldSpecified;
 						case 12898824: // error
 							// A null error still hands the caller an empty GenericResp, so the
@@ -158,7 +158,7 @@ namespace AppDataContract {
 								fieldValue = new GenericResp();
 								return false;
 							} else {
-								fieldValue  = (object) this.error;
+								fieldValue  = this.error;
 								return this.errorFieldSpecified;
 							}
 						default:
@@ -167,7 +167,7 @@ namespace AppDataContract {
 				case 5:
 					switch (fieldId) {
 						case 9374485: // isKeyMovedToFile
-							fieldValue  = (object) this.isKeyMovedToFile;
+							fieldValue  = this.isKeyMovedToFile;
 							return this.isKeyMovedToFileFieldSpecified;
 						default:
 							return false;
@@ -601,10 +601,10 @@ namespace AppDataContract {
 				case 1:
 					switch (fieldId) {
 						case 13580891: // skipRevokingMasterKey
-							fieldValue  = (object) this.skipRevokingMasterKey;
+							fieldValue  = this.skipRevokingMasterKey;
 							return this.skipRevokingMasterKeyFieldSpecified;
 						case 8284421: // moveKeyToFile
-							fieldValue  = (object) this.moveKeyToFile;
+							fieldValue  = this.moveKeyToFile;
 							return this.moveKeyToFileFieldSpecified;
 						default:
 							return false;
@@ -612,7 +612,7 @@ namespace AppDataContract {
 				case 4:
 					switch (fieldId) {
 						case 15328064: // keyFilePath
-							fieldValue  = (object) this.keyFilePath;
+							fieldValue  = this.keyFilePath;
 							return this.keyFilePathFieldSpecified;
 						default:
 							return false;
@@ -622,7 +622,7 @@ namespace AppDataContract {
 						// This id has six digits, 428635, and its last digit, 5, places it under
 						// case 5.
 						case 428635: // newKeyProviderName
-							fieldValue  = (object) this.newKeyProviderName;
+							fieldValue  = this.newKeyProviderName;
 							return this.newKeyProviderNameFieldSpecified;
 						default:
 							return false;
@@ -630,7 +630,7 @@ namespace AppDataContract {
 				case 7:
 					switch (fieldId) {
 						case 2193297: // changeFilePath
-							fieldValue  = (object) this.changeFilePath;
+							fieldValue  = this.changeFilePath;
 							return this.changeFilePathFieldSpecified;
 						default:
 							return false;
@@ -638,7 +638,7 @@ namespace AppDataContract {
 				case 8:
 					switch (fieldId) {
 						case 3367298: // rotateMasterKey
-							fieldValue  = (object) this.rotateMasterKey;
+							fieldValue  = this.rotateMasterKey;
 							return this.rotateMasterKeyFieldSpecified;
 						default:
 							return false;
@@ -646,10 +646,10 @@ namespace AppDataContract {
 				case 9:
 					switch (fieldId) {
 						case 6610919: // resetConfiguration
-							fieldValue  = (object) this.resetConfiguration;
+							fieldValue  = this.resetConfiguration;
 							return this.resetConfigurationFieldSpecified;
 						case 9181849: // revokeOldKeyAfterRotate
-							fieldValue  = (object) this.revokeOldKeyAfterRotate;
+							fieldValue  = this.revokeOldKeyAfterRotate;
 							return this.revokeOldKeyAfterRotateFieldSpecified;
 						default:
 							return false;
@@ -1099,7 +1099,7 @@ namespace AppDataContract {
 				case 3:
 					switch (fieldId) {
 						case 6642233: // keyType
-							fieldValue  = (object) this.keyType;
+							fieldValue  = this.keyType;
 							return this.keyTypeFieldSpecified;
 						default:
 							return false;
@@ -1107,7 +1107,7 @@ namespace AppDataContract {
 				case 5:
 					switch (fieldId) {
 						case 8723895: // isDefault
-							fieldValue  = (object) this.isDefault;
+							fieldValue  = this.isDefault;
 							return this.isDefaultFieldSpecified;
 						default:
 							return false;
@@ -1115,7 +1115,7 @@ namespace AppDataContract {
 				case 6:
 					switch (fieldId) {
 						case 1280986: // keyId
-							fieldValue  = (object) this.keyId;
+							fieldValue  = this.keyId;
 							return this.keyIdFieldSpecified;
 						default:
 							return false;
@@ -1123,7 +1123,7 @@ namespace AppDataContract {
 				case 9:
 					switch (fieldId) {
 						case 106079: // key
-							fieldValue  = (object) this.key;
+							fieldValue  = this.key;
 							return this.keyFieldSpecified;
 						default:
 							return false;

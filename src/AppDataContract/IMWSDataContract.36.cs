@@ -78,7 +78,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SmartFolderGetEnumValuesReq", "AppDataContract", ((int)(503697916)));
+            return new XmlManagedMsg.Cdef("SmartFolderGetEnumValuesReq", "AppDataContract", 503697916);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
@@ -304,7 +304,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SmartFolderGetEnumValuesResp", "AppDataContract", ((int)(515141170)));
+            return new XmlManagedMsg.Cdef("SmartFolderGetEnumValuesResp", "AppDataContract", 515141170);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
@@ -473,7 +473,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SmartFolderGetEnumValues", "AppDataContract", ((int)(504041282)));
+            return new XmlManagedMsg.Cdef("SmartFolderGetEnumValues", "AppDataContract", 504041282);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
@@ -728,7 +728,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetSmartFolderAssoc", "AppDataContract", ((int)(515730964)));
+            return new XmlManagedMsg.Cdef("GetSmartFolderAssoc", "AppDataContract", 515730964);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
@@ -1031,7 +1031,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SmartFoldersReq", "AppDataContract", ((int)(511246114)));
+            return new XmlManagedMsg.Cdef("SmartFoldersReq", "AppDataContract", 511246114);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {

@@ -45,7 +45,7 @@ namespace AppDataContract {
          public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10)
             {
-            case (7):
+            case 7:
             {
                 // The switch on fieldId % 10 only narrows the search; the full id is still
                 // compared, so an id with the same last digit returns false. For example, 2360817
@@ -69,7 +69,7 @@ namespace AppDataContract {
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-            case (7):
+            case 7:
             {
                 if(fieldId == 2360817) { // provider
                     // The cast throws InvalidCastException if fieldValue is not a ProviderEntity;
@@ -105,7 +105,7 @@ namespace AppDataContract {
 
          public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10){
-            case (7):
+            case 7:
             {
                 if(fieldId == 2360817) { // provider
                     // The name, the id and PrimitiveType.Object here must match getNameToFieldId,
@@ -128,7 +128,7 @@ namespace AppDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10)
             {
-            case (7):
+            case 7:
             {
                 if(fieldId == 2360817) { // provider
                     switch (attributeName)
@@ -203,7 +203,7 @@ namespace AppDataContract {
          public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10)
             {
-            case (1):
+            case 1:
             {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     // As with provider, a null value returns an empty
@@ -213,7 +213,7 @@ namespace AppDataContract {
                  }
                  return false;
             }
-            case (4):
+            case 4:
             {
                 if(fieldId == 12898824) { // error
                     // A null error returns a new GenericResp and false, so an empty error object
@@ -230,7 +230,7 @@ namespace AppDataContract {
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-            case (1):
+            case 1:
             {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     // The cast throws on a wrong type; null is accepted and still marks the field
@@ -239,7 +239,7 @@ namespace AppDataContract {
                 }
                 break;
             }
-            case (4):
+            case 4:
             {
                 if(fieldId == 12898824) { // error
                     error = (GenericResp)fieldValue; break;
@@ -268,14 +268,14 @@ namespace AppDataContract {
 
          public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10){
-            case (1):
+            case 1:
             {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     return new Fdef("twoFactorAuthenticationInfo", PrimitiveType.Object, 6627681, false, false);
                  }
                  return null;
             }
-            case (4):
+            case 4:
             {
                 if(fieldId == 12898824) { // error
                     return new Fdef("error", PrimitiveType.Object, 12898824, false, false);
@@ -294,7 +294,7 @@ namespace AppDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10)
             {
-            case (1):
+            case 1:
             {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     switch (attributeName)
@@ -306,7 +306,7 @@ namespace AppDataContract {
                     default: return null;} }
                 return null;
             }
-            case (4):
+            case 4:
             {
                 if(fieldId == 12898824) { // error
                     switch (attributeName)
@@ -376,7 +376,7 @@ namespace AppDataContract {
          public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10)
             {
-            case (1):
+            case 1:
             {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     // A null value yields an empty object and false, so an unset payload is not
@@ -386,7 +386,7 @@ namespace AppDataContract {
                  }
                  return false;
             }
-            case (7):
+            case 7:
             {
                 if(fieldId == 2360817) { // provider
                     if(provider == null) {fieldValue = new CvEntitiesDataContract.ProviderEntity(); return false;}
@@ -401,14 +401,14 @@ namespace AppDataContract {
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-            case (1):
+            case 1:
             {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     twoFactorAuthenticationInfo = (TwoFactorAuthenticationDetails)fieldValue; break;
                 }
                 break;
             }
-            case (7):
+            case 7:
             {
                 if(fieldId == 2360817) { // provider
                     provider = (CvEntitiesDataContract.ProviderEntity)fieldValue; break;
@@ -435,14 +435,14 @@ namespace AppDataContract {
 
          public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10){
-            case (1):
+            case 1:
             {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     return new Fdef("twoFactorAuthenticationInfo", PrimitiveType.Object, 6627681, false, false);
                  }
                  return null;
             }
-            case (7):
+            case 7:
             {
                 if(fieldId == 2360817) { // provider
                     return new Fdef("provider", PrimitiveType.Object, 2360817, false, false);
@@ -461,7 +461,7 @@ namespace AppDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10)
             {
-            case (1):
+            case 1:
             {
                 if(fieldId == 6627681) { // twoFactorAuthenticationInfo
                     switch (attributeName)
@@ -473,7 +473,7 @@ namespace AppDataContract {
                     default: return null;} }
                 return null;
             }
-            case (7):
+            case 7:
             {
                 if(fieldId == 2360817) { // provider
                     switch (attributeName)
@@ -529,7 +529,7 @@ namespace AppDataContract {
          public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10)
             {
-            case (4):
+            case 4:
             {
                 if(fieldId == 12898824) { // error
                     // A null error returns a new GenericResp and false.
@@ -545,7 +545,7 @@ namespace AppDataContract {
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-            case (4):
+            case 4:
             {
                 if(fieldId == 12898824) { // error
                     error = (GenericResp)fieldValue; break;
@@ -571,7 +571,7 @@ namespace AppDataContract {
 
          public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10){
-            case (4):
+            case 4:
             {
                 if(fieldId == 12898824) { // error
                     return new Fdef("error", PrimitiveType.Object, 12898824, false, false);
@@ -589,7 +589,7 @@ namespace AppDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10)
             {
-            case (4):
+            case 4:
             {
                 if(fieldId == 12898824) { // error
                     switch (attributeName)
@@ -691,7 +691,7 @@ namespace AppDataContract {
          public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10)
             {
-            case (2):
+            case 2:
             {
                 if(fieldId == 3831472) { // accountLockDurationIncrements
                     // Unlike the object fields there is no null branch: the value, 0 when never
@@ -701,14 +701,14 @@ namespace AppDataContract {
                  }
                  return false;
             }
-            case (3):
+            case 3:
             {
                 if(fieldId == 16376733) { // failedLoginAttemptsWithin
                     fieldValue = failedLoginAttemptsWithin; return failedLoginAttemptsWithinFieldSpecified;
                  }
                  return false;
             }
-            case (4):
+            case 4:
             {
                 // Ids 14884524 here and 12898824 (error) elsewhere both end in 4. That is harmless
                 // because each class checks the full id.
@@ -717,7 +717,7 @@ namespace AppDataContract {
                  }
                  return false;
             }
-            case (8):
+            case 8:
             {
                 if(fieldId == 13614138) { // failedLoginAttemptLimit
                     fieldValue = failedLoginAttemptLimit; return failedLoginAttemptLimitFieldSpecified;
@@ -731,7 +731,7 @@ namespace AppDataContract {
          public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10)
             {
-            case (2):
+            case 2:
             {
                 if(fieldId == 3831472) { // accountLockDurationIncrements
                     // Unboxing requires a boxed int exactly. A boxed long or short throws
@@ -740,21 +740,21 @@ namespace AppDataContract {
                 }
                 break;
             }
-            case (3):
+            case 3:
             {
                 if(fieldId == 16376733) { // failedLoginAttemptsWithin
                     failedLoginAttemptsWithin = (int)fieldValue; break;
                 }
                 break;
             }
-            case (4):
+            case 4:
             {
                 if(fieldId == 14884524) { // accountLockDuration
                     accountLockDuration = (int)fieldValue; break;
                 }
                 break;
             }
-            case (8):
+            case 8:
             {
                 if(fieldId == 13614138) { // failedLoginAttemptLimit
                     failedLoginAttemptLimit = (int)fieldValue; break;
@@ -783,7 +783,7 @@ namespace AppDataContract {
 
          public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10){
-            case (2):
+            case 2:
             {
                 if(fieldId == 3831472) { // accountLockDurationIncrements
                     // These use PrimitiveType.Int, where the other classes use Object, so the
@@ -792,21 +792,21 @@ namespace AppDataContract {
                  }
                  return null;
             }
-            case (3):
+            case 3:
             {
                 if(fieldId == 16376733) { // failedLoginAttemptsWithin
                     return new Fdef("failedLoginAttemptsWithin", PrimitiveType.Int, 16376733, false, false);
                  }
                  return null;
             }
-            case (4):
+            case 4:
             {
                 if(fieldId == 14884524) { // accountLockDuration
                     return new Fdef("accountLockDuration", PrimitiveType.Int, 14884524, false, false);
                  }
                  return null;
             }
-            case (8):
+            case 8:
             {
                 if(fieldId == 13614138) { // failedLoginAttemptLimit
                     return new Fdef("failedLoginAttemptLimit", PrimitiveType.Int, 13614138, false, false);
@@ -829,7 +829,7 @@ namespace AppDataContract {
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10)
             {
-            case (2):
+            case 2:
             {
                 if(fieldId == 3831472) { // accountLockDurationIncrements
                     switch (attributeName)
@@ -844,7 +844,7 @@ namespace AppDataContract {
                     default: return null;} }
                 return null;
             }
-            case (3):
+            case 3:
             {
                 if(fieldId == 16376733) { // failedLoginAttemptsWithin
                     switch (attributeName)
@@ -856,7 +856,7 @@ namespace AppDataContract {
                     default: return null;} }
                 return null;
             }
-            case (4):
+            case 4:
             {
                 if(fieldId == 14884524) { // accountLockDuration
                     switch (attributeName)
@@ -868,7 +868,7 @@ namespace AppDataContract {
                     default: return null;} }
                 return null;
             }
-            case (8):
+            case 8:
             {
                 if(fieldId == 13614138) { // failedLoginAttemptLimit
                     switch (attributeName)

@@ -425,31 +425,31 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName) {
                         case "warningCode":
-                            return (int) 5022633;
+                            return 5022633;
 
                         case "soRespItem":
-                            return (int) 2767231;
+                            return 2767231;
 
                         case "errorMessage":
-                            return (int) 12053727;
+                            return 12053727;
 
                         case "totalPages":
-                            return (int) 1609440;
+                            return 1609440;
 
                         case "errorCode":
-                            return (int) 10268693;
+                            return 10268693;
 
                         case "warningMessage":
-                            return (int) 6447307;
+                            return 6447307;
 
                         case "pageSize":
-                            return (int) 3790640;
+                            return 3790640;
 
                         case "totalCount":
-                            return (int) 6811691;
+                            return 6811691;
 
                         case "currentPage":
-                            return (int) 13905832;
+                            return 13905832;
 
                         default:
                             return 0;
@@ -881,13 +881,13 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName) {
                         case "permissions":
-                            return (int) 9630852;
+                            return 9630852;
 
                         case "type":
-                            return (int) 3575610;
+                            return 3575610;
 
                         case "entity":
-                            return (int) 10347491;
+                            return 10347491;
 
                         default:
                             return 0;
@@ -1150,10 +1150,10 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName) {
                         case "allowed":
-                            return (int) 11403688;
+                            return 11403688;
 
                         case "error":
-                            return (int) 12898824;
+                            return 12898824;
 
                         default:
                             return 0;

@@ -288,23 +288,23 @@ namespace AppDataContract
             switch ((fieldId % 10))
             {
                 case 0:
-                    if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, ((0x4F3A8A)), false, true); }
+                    if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true); }
                     break;
                 case 2:
-                    if (fieldId == 0x386BF4) { return new Fdef("ackUser", PrimitiveType.CSType, ((0x386BF4)), false, false); }
+                    if (fieldId == 0x386BF4) { return new Fdef("ackUser", PrimitiveType.CSType, 0x386BF4, false, false); }
                     break;
                 case 4:
-                    if (fieldId == 0xCDCFF2) { return new Fdef("status", PrimitiveType.EnumType, ((0xCDCFF2)), false, true); }
+                    if (fieldId == 0xCDCFF2) { return new Fdef("status", PrimitiveType.EnumType, 0xCDCFF2, false, true); }
                     break;
                 case 5:
-                    if (fieldId == 0x4941D9) { return new Fdef("notifGuid", PrimitiveType.StringType, ((0x4941D9)), false, false); }
-                    else if (fieldId == 0x9B3DBD) { return new Fdef("entityType", PrimitiveType.IntType, ((0x9B3DBD)), false, false); }
+                    if (fieldId == 0x4941D9) { return new Fdef("notifGuid", PrimitiveType.StringType, 0x4941D9, false, false); }
+                    else if (fieldId == 0x9B3DBD) { return new Fdef("entityType", PrimitiveType.IntType, 0x9B3DBD, false, false); }
                     break;
                 case 6:
-                    if (fieldId == 0x37D2F6) { return new Fdef("ackTime", PrimitiveType.UlongType, ((0x37D2F6)), false, false); }
+                    if (fieldId == 0x37D2F6) { return new Fdef("ackTime", PrimitiveType.UlongType, 0x37D2F6, false, false); }
                     break;
                 case 8:
-                    if (fieldId == 0x32CEC) { return new Fdef("entityIdentifier", PrimitiveType.StringType, ((0x32CEC)), false, false); }
+                    if (fieldId == 0x32CEC) { return new Fdef("entityIdentifier", PrimitiveType.StringType, 0x32CEC, false, false); }
                     break;
             }
 
@@ -318,13 +318,13 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fl = new System.Collections.Generic.List<Fdef>();
-            fl.Add(new Fdef("notifGuid", PrimitiveType.StringType, ((0x4941D9)), false, false));
-            fl.Add(new Fdef("ackTime", PrimitiveType.UlongType, ((0x37D2F6)), false, false));
-            fl.Add(new Fdef("notifType", PrimitiveType.EnumType, ((0x4F3A8A)), false, true));
-            fl.Add(new Fdef("entityType", PrimitiveType.IntType, ((0x9B3DBD)), false, false));
-            fl.Add(new Fdef("entityIdentifier", PrimitiveType.StringType, ((0x32CEC)), false, false));
-            fl.Add(new Fdef("status", PrimitiveType.EnumType, ((0xCDCFF2)), false, true));
-            fl.Add(new Fdef("ackUser", PrimitiveType.CSType, ((0x386BF4)), false, false));
+            fl.Add(new Fdef("notifGuid", PrimitiveType.StringType, 0x4941D9, false, false));
+            fl.Add(new Fdef("ackTime", PrimitiveType.UlongType, 0x37D2F6, false, false));
+            fl.Add(new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true));
+            fl.Add(new Fdef("entityType", PrimitiveType.IntType, 0x9B3DBD, false, false));
+            fl.Add(new Fdef("entityIdentifier", PrimitiveType.StringType, 0x32CEC, false, false));
+            fl.Add(new Fdef("status", PrimitiveType.EnumType, 0xCDCFF2, false, true));
+            fl.Add(new Fdef("ackUser", PrimitiveType.CSType, 0x386BF4, false, false));
             return fl;
         }
 
@@ -526,7 +526,7 @@ namespace AppDataContract
             switch ((fieldId % 10))
             {
                 case 0:
-                    if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, ((0x4F3A8A)), false, true); }
+                    if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true); }
                     break;
             }
 
@@ -536,7 +536,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fl = new System.Collections.Generic.List<Fdef>();
-            fl.Add(new Fdef("notifType", PrimitiveType.EnumType, ((0x4F3A8A)), false, true));
+            fl.Add(new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true));
             return fl;
         }
 
@@ -786,17 +786,17 @@ namespace AppDataContract
             switch ((fieldId % 10))
             {
                 case 0:
-                    if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, ((0x4F3A8A)), false, true); }
-                    else if (fieldId == 0x942258) { return new Fdef("title", PrimitiveType.StringType, ((0x942258)), false, false); }
+                    if (fieldId == 0x4F3A8A) { return new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true); }
+                    else if (fieldId == 0x942258) { return new Fdef("title", PrimitiveType.StringType, 0x942258, false, false); }
                     break;
                 case 3:
-                    if (fieldId == 0x7A88EB) { return new Fdef("notification", PrimitiveType.CSType, ((0x7A88EB)), true, false); }
+                    if (fieldId == 0x7A88EB) { return new Fdef("notification", PrimitiveType.CSType, 0x7A88EB, true, false); }
                     break;
                 case 4:
-                    if (fieldId == 0xC4D208) { return new Fdef("error", PrimitiveType.CSType, ((0xC4D208)), false, false); }
+                    if (fieldId == 0xC4D208) { return new Fdef("error", PrimitiveType.CSType, 0xC4D208, false, false); }
                     break;
                 case 8:
-                    if (fieldId == 0x84E2F0) { return new Fdef("msgStr", PrimitiveType.StringType, ((0x84E2F0)), false, false); }
+                    if (fieldId == 0x84E2F0) { return new Fdef("msgStr", PrimitiveType.StringType, 0x84E2F0, false, false); }
                     break;
             }
 
@@ -810,11 +810,11 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fl = new System.Collections.Generic.List<Fdef>();
-            fl.Add(new Fdef("msgStr", PrimitiveType.StringType, ((0x84E2F0)), false, false));
-            fl.Add(new Fdef("notifType", PrimitiveType.EnumType, ((0x4F3A8A)), false, true));
-            fl.Add(new Fdef("title", PrimitiveType.StringType, ((0x942258)), false, false));
-            fl.Add(new Fdef("notification", PrimitiveType.CSType, ((0x7A88EB)), true, false));
-            fl.Add(new Fdef("error", PrimitiveType.CSType, ((0xC4D208)), false, false));
+            fl.Add(new Fdef("msgStr", PrimitiveType.StringType, 0x84E2F0, false, false));
+            fl.Add(new Fdef("notifType", PrimitiveType.EnumType, 0x4F3A8A, false, true));
+            fl.Add(new Fdef("title", PrimitiveType.StringType, 0x942258, false, false));
+            fl.Add(new Fdef("notification", PrimitiveType.CSType, 0x7A88EB, true, false));
+            fl.Add(new Fdef("error", PrimitiveType.CSType, 0xC4D208, false, false));
             return fl;
         }
 
@@ -1001,7 +1001,7 @@ namespace AppDataContract
             switch ((fieldId % 10))
             {
                 case 3:
-                    if (fieldId == 0x7A88EB) { return new Fdef("notification", PrimitiveType.CSType, ((0x7A88EB)), true, false); }
+                    if (fieldId == 0x7A88EB) { return new Fdef("notification", PrimitiveType.CSType, 0x7A88EB, true, false); }
                     break;
             }
 
@@ -1011,7 +1011,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fl = new System.Collections.Generic.List<Fdef>();
-            fl.Add(new Fdef("notification", PrimitiveType.CSType, ((0x7A88EB)), true, false));
+            fl.Add(new Fdef("notification", PrimitiveType.CSType, 0x7A88EB, true, false));
             return fl;
         }
 

@@ -131,7 +131,7 @@ namespace AppDataContract {
             // case for its own last digit, or lookups by that id will fall through and return
             // false.
             switch ((fieldId%10)) {
-                case (8):
+                case 8:
                     if ((fieldId == 13702608)) {
                         // A null reference field yields a fresh empty InstanceEntity and false, so
                         // callers never get null back through fieldValue. The false return tells
@@ -147,7 +147,7 @@ namespace AppDataContract {
                         return this.sourceInstanceFieldSpecified;
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId == 3230022)) {
                         if ((this.targetInstance == null)) {
                             fieldValue = new CvEntitiesDataContract.InstanceEntity();
@@ -157,7 +157,7 @@ namespace AppDataContract {
                         return this.targetInstanceFieldSpecified;
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 14835631)) {
                         if ((this.cloneStatus == null)) {
                             fieldValue = new IdName();
@@ -167,7 +167,7 @@ namespace AppDataContract {
                         return this.cloneStatusFieldSpecified;
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 7712347)) {
                         // Value-type fields have no null case, so an unset cloneJobId is returned
                         // as 0 with false. Callers must go by the return value, not by the zero.
@@ -183,7 +183,7 @@ namespace AppDataContract {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId%10)) {
-                case (8):
+                case 8:
                     if ((fieldId == 13702608)) {
                         // Assigning through the property also sets sourceInstanceFieldSpecified to
                         // true, even when fieldValue is null. A null cast to a reference type is
@@ -191,17 +191,17 @@ namespace AppDataContract {
                         this.sourceInstance = ((CvEntitiesDataContract.InstanceEntity)(fieldValue));
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId == 3230022)) {
                         this.targetInstance = ((CvEntitiesDataContract.InstanceEntity)(fieldValue));
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 14835631)) {
                         this.cloneStatus = ((IdName)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 7712347)) {
                         // Unboxing requires an exact boxed int. A null or a boxed long throws
                         // InvalidCastException or NullReferenceException, and the field and its
@@ -237,22 +237,22 @@ namespace AppDataContract {
         
         public override Fdef getFieldDef(int fieldId) {
             switch ((fieldId%10)) {
-                case (8):
+                case 8:
                     if ((fieldId == 13702608)) {
                         return new Fdef("sourceInstance", PrimitiveType.Complex, 13702608, false, false);
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId == 3230022)) {
                         return new Fdef("targetInstance", PrimitiveType.Complex, 3230022, false, false);
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 14835631)) {
                         return new Fdef("cloneStatus", PrimitiveType.Complex, 14835631, false, false);
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 7712347)) {
                         return new Fdef("cloneJobId", PrimitiveType.Int, 7712347, false, false);
                     }
@@ -276,7 +276,7 @@ namespace AppDataContract {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId%10)) {
-                case (8):
+                case 8:
                     if ((fieldId == 13702608)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -294,7 +294,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId == 3230022)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -308,7 +308,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 14835631)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -322,7 +322,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 7712347)) {
                         switch (attributeName) {
                             // cloneJobId is serialized as an XML attribute, so it answers
@@ -619,13 +619,13 @@ namespace AppDataContract {
             // Cases 1, 3, 5, 7, 8 and 9 are in use. Case 3 holds two ids, 542063 and 12244273,
             // both ending in 3, so they are told apart by the exact comparisons inside it.
             switch ((fieldId%10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 11371771)) {
                         fieldValue = this.appType;
                         return this.appTypeFieldSpecified;
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 542063)) {
                         fieldValue = this.instanceType;
                         return this.instanceTypeFieldSpecified;
@@ -637,25 +637,25 @@ namespace AppDataContract {
                         return this.isDisabledClientFieldSpecified;
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 3231175)) {
                         fieldValue = this.envType;
                         return this.envTypeFieldSpecified;
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 6773107)) {
                         fieldValue = this.isOffice365V2Client;
                         return this.isOffice365V2ClientFieldSpecified;
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId == 11971258)) {
                         fieldValue = this.backupsetType;
                         return this.backupsetTypeFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 14483979)) {
                         // Same null rule as the other reference fields: a new empty
                         // SubClientEntity and false instead of null.
@@ -673,14 +673,14 @@ namespace AppDataContract {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId%10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 11371771)) {
                         // This throws unless fieldValue is a boxed int. Bool fields below need a
                         // boxed bool in the same way.
                         this.appType = ((int)(fieldValue));
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 542063)) {
                         this.instanceType = ((int)(fieldValue));
                     }
@@ -690,22 +690,22 @@ namespace AppDataContract {
                         this.isDisabledClient = ((bool)(fieldValue));
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 3231175)) {
                         this.envType = ((int)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 6773107)) {
                         this.isOffice365V2Client = ((bool)(fieldValue));
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId == 11971258)) {
                         this.backupsetType = ((int)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 14483979)) {
                         this.subclient = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
                     }
@@ -741,12 +741,12 @@ namespace AppDataContract {
         
         public override Fdef getFieldDef(int fieldId) {
             switch ((fieldId%10)) {
-                case (1):
+                case 1:
                     if ((fieldId == 11371771)) {
                         return new Fdef("appType", PrimitiveType.Int, 11371771, false, false);
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 542063)) {
                         return new Fdef("instanceType", PrimitiveType.Int, 542063, false, false);
                     }
@@ -754,22 +754,22 @@ namespace AppDataContract {
                         return new Fdef("isDisabledClient", PrimitiveType.Bool, 12244273, false, false);
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 3231175)) {
                         return new Fdef("envType", PrimitiveType.Int, 3231175, false, false);
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 6773107)) {
                         return new Fdef("isOffice365V2Client", PrimitiveType.Bool, 6773107, false, false);
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId == 11971258)) {
                         return new Fdef("backupsetType", PrimitiveType.Int, 11971258, false, false);
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 14483979)) {
                         return new Fdef("subclient", PrimitiveType.Complex, 14483979, false, false);
                     }
@@ -796,7 +796,7 @@ namespace AppDataContract {
             // The case order in this switch differs from getFieldValue, which has no effect
             // because each case checks its exact id.
             switch ((fieldId%10)) {
-                case (7):
+                case 7:
                     if ((fieldId == 6773107)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -808,7 +808,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 14483979)) {
                         switch (attributeName) {
                             // subclient is the only element-form field in this type, so it alone
@@ -824,7 +824,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 3231175)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -836,7 +836,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 11371771)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -848,7 +848,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 542063)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -870,7 +870,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (8):
+                case 8:
                     if ((fieldId == 11971258)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -1010,7 +1010,7 @@ namespace AppDataContract {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId%10)) {
-                case (9):
+                case 9:
                     if ((fieldId == 13870899)) {
                         // A null dbInstance yields a new empty DBInstanceDetails and false,
                         // matching the other reference fields.
@@ -1028,7 +1028,7 @@ namespace AppDataContract {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId%10)) {
-                case (9):
+                case 9:
                     if ((fieldId == 13870899)) {
                         // A value of the wrong type throws InvalidCastException before the setter
                         // runs, so dbInstanceFieldSpecified stays unchanged.
@@ -1054,7 +1054,7 @@ namespace AppDataContract {
         
         public override Fdef getFieldDef(int fieldId) {
             switch ((fieldId%10)) {
-                case (9):
+                case 9:
                     if ((fieldId == 13870899)) {
                         return new Fdef("dbInstance", PrimitiveType.Complex, 13870899, false, false);
                     }
@@ -1072,7 +1072,7 @@ namespace AppDataContract {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId%10)) {
-                case (9):
+                case 9:
                     if ((fieldId == 13870899)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

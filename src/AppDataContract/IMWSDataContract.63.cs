@@ -170,12 +170,12 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 14062750)) {
-                        return new XmlManagedMsg.Fdef("storageArray", ((XmlManagedMsg.PrimitiveType)(13)), 14062750, false, false);
+                        return new XmlManagedMsg.Fdef("storageArray", ((XmlManagedMsg.PrimitiveType) 13), 14062750, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType)(13)), 12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType) 13), 12898824, false, false);
                     }
                     return null;
                 default:
@@ -189,8 +189,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()        {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("storageArray", ((XmlManagedMsg.PrimitiveType)(13)), 14062750, false, false));
-            list.Add(new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType)(13)), 12898824, false, false));
+            list.Add(new XmlManagedMsg.Fdef("storageArray", ((XmlManagedMsg.PrimitiveType) 13), 14062750, false, false));
+            list.Add(new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType) 13), 12898824, false, false));
             return list;
         }
         
@@ -383,12 +383,12 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 8:
                     if ((fieldId == 2555878)) {
-                        return new XmlManagedMsg.Fdef("allNicIpAddress", ((XmlManagedMsg.PrimitiveType)(8)), 2555878, false, false);
+                        return new XmlManagedMsg.Fdef("allNicIpAddress", ((XmlManagedMsg.PrimitiveType) 8), 2555878, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 1242059)) {
-                        return new XmlManagedMsg.Fdef("client", ((XmlManagedMsg.PrimitiveType)(13)), 1242059, false, false);
+                        return new XmlManagedMsg.Fdef("client", ((XmlManagedMsg.PrimitiveType) 13), 1242059, false, false);
                     }
                     return null;
                 default:
@@ -398,8 +398,8 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()        {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("allNicIpAddress", ((XmlManagedMsg.PrimitiveType)(8)), 2555878, false, false));
-            list.Add(new XmlManagedMsg.Fdef("client", ((XmlManagedMsg.PrimitiveType)(13)), 1242059, false, false));
+            list.Add(new XmlManagedMsg.Fdef("allNicIpAddress", ((XmlManagedMsg.PrimitiveType) 8), 2555878, false, false));
+            list.Add(new XmlManagedMsg.Fdef("client", ((XmlManagedMsg.PrimitiveType) 13), 1242059, false, false));
             return list;
         }
         
@@ -613,19 +613,19 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 16189571)) {
-                        return new XmlManagedMsg.Fdef("sqlInstance", ((XmlManagedMsg.PrimitiveType)(8)), 16189571, false, false);
+                        return new XmlManagedMsg.Fdef("sqlInstance", ((XmlManagedMsg.PrimitiveType) 8), 16189571, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 8154272)) {
                         // Type code 10 is used only for the byte array member. It must stay the
                         // same in getAllFields.
-                        return new XmlManagedMsg.Fdef("sqlAccessInfo", ((XmlManagedMsg.PrimitiveType)(10)), 8154272, false, false);
+                        return new XmlManagedMsg.Fdef("sqlAccessInfo", ((XmlManagedMsg.PrimitiveType) 10), 8154272, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 974035)) {
-                        return new XmlManagedMsg.Fdef("CCHostName", ((XmlManagedMsg.PrimitiveType)(8)), 974035, false, false);
+                        return new XmlManagedMsg.Fdef("CCHostName", ((XmlManagedMsg.PrimitiveType) 8), 974035, false, false);
                     }
                     return null;
                 default:
@@ -635,9 +635,9 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()        {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("sqlInstance", ((XmlManagedMsg.PrimitiveType)(8)), 16189571, false, false));
-            list.Add(new XmlManagedMsg.Fdef("sqlAccessInfo", ((XmlManagedMsg.PrimitiveType)(10)), 8154272, false, false));
-            list.Add(new XmlManagedMsg.Fdef("CCHostName", ((XmlManagedMsg.PrimitiveType)(8)), 974035, false, false));
+            list.Add(new XmlManagedMsg.Fdef("sqlInstance", ((XmlManagedMsg.PrimitiveType) 8), 16189571, false, false));
+            list.Add(new XmlManagedMsg.Fdef("sqlAccessInfo", ((XmlManagedMsg.PrimitiveType) 10), 8154272, false, false));
+            list.Add(new XmlManagedMsg.Fdef("CCHostName", ((XmlManagedMsg.PrimitiveType) 8), 974035, false, false));
             return list;
         }
         
@@ -848,12 +848,12 @@ namespace AppDataContract {
                     if ((fieldId == 925381)) {
                         // The last argument is true only for the enum member. The argument before
                         // it is true only for the list member below.
-                        return new XmlManagedMsg.Fdef("notificationType", ((XmlManagedMsg.PrimitiveType)(17)), 925381, false, true);
+                        return new XmlManagedMsg.Fdef("notificationType", ((XmlManagedMsg.PrimitiveType) 17), 925381, false, true);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 12423312)) {
-                        return new XmlManagedMsg.Fdef("serviceCommcells", ((XmlManagedMsg.PrimitiveType)(13)), 12423312, true, false);
+                        return new XmlManagedMsg.Fdef("serviceCommcells", ((XmlManagedMsg.PrimitiveType) 13), 12423312, true, false);
                     }
                     return null;
                 default:
@@ -863,8 +863,8 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()        {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("notificationType", ((XmlManagedMsg.PrimitiveType)(17)), 925381, false, true));
-            list.Add(new XmlManagedMsg.Fdef("serviceCommcells", ((XmlManagedMsg.PrimitiveType)(13)), 12423312, true, false));
+            list.Add(new XmlManagedMsg.Fdef("notificationType", ((XmlManagedMsg.PrimitiveType) 17), 925381, false, true));
+            list.Add(new XmlManagedMsg.Fdef("serviceCommcells", ((XmlManagedMsg.PrimitiveType) 13), 12423312, true, false));
             return list;
         }
         
@@ -1008,7 +1008,7 @@ namespace AppDataContract {
                     if ((fieldId == 10691976)) {
                         // Type code 1 is used only for this int member. It must agree with
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("storagePolicyId", ((XmlManagedMsg.PrimitiveType)(1)), 10691976, false, false);
+                        return new XmlManagedMsg.Fdef("storagePolicyId", ((XmlManagedMsg.PrimitiveType) 1), 10691976, false, false);
                     }
                     return null;
                 default:
@@ -1018,7 +1018,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()        {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("storagePolicyId", ((XmlManagedMsg.PrimitiveType)(1)), 10691976, false, false));
+            list.Add(new XmlManagedMsg.Fdef("storagePolicyId", ((XmlManagedMsg.PrimitiveType) 1), 10691976, false, false));
             return list;
         }
         

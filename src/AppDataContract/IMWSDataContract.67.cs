@@ -83,7 +83,7 @@ namespace AppDataContract
                     // Field ids are matched on their last decimal digit first, then compared in
                     // full; 4769823 % 10 = 3 lands here. A new id must go in the case for its own
                     // last digit, or it is never found.
-                    if (fieldId == (4769823))
+                    if (fieldId == 4769823)
                     {
                         fieldValue = this.caFileContent;
                         // Returns the specified flag rather than true, so the caller can tell a
@@ -95,7 +95,7 @@ namespace AppDataContract
                         return false;
                 case 7:
                     // 5568677 % 10 = 7, so caFileName is looked up under case 7.
-                    if (fieldId == (5568677))
+                    if (fieldId == 5568677)
                     {
                         fieldValue = this.caFileName;
                         return this.caFileNameFieldSpecified;
@@ -113,7 +113,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == (4769823))
+                    if (fieldId == 4769823)
                     {
                         // The direct cast throws InvalidCastException if fieldValue is not a
                         // string. A null passes the cast, is stored, and still marks the field as
@@ -124,7 +124,7 @@ namespace AppDataContract
                     // changing any flag.
                     break;
                 case 7:
-                    if (fieldId == (5568677))
+                    if (fieldId == 5568677)
                     {
                         this.caFileName = (System.String) fieldValue;
                     }
@@ -173,7 +173,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == (4769823))
+                    if (fieldId == 4769823)
                     {
                         // Both string fields use primitive type 8 and are flagged false, false
                         // like every field of this message.
@@ -184,7 +184,7 @@ namespace AppDataContract
                         return null;
                     }
                 case 7:
-                    if (fieldId == (5568677))
+                    if (fieldId == 5568677)
                     {
                         return new XmlManagedMsg.Fdef("caFileName", (XmlManagedMsg.PrimitiveType)8, 5568677, false, false);
                     }
@@ -221,7 +221,7 @@ namespace AppDataContract
             {
                 case 3:
                     
-                    if (fieldId == (4769823))
+                    if (fieldId == 4769823)
                     {
                         switch (attributeName)
                         {
@@ -237,7 +237,7 @@ namespace AppDataContract
                     { return null; }
                 case 7:
                     
-                    if (fieldId == (5568677))
+                    if (fieldId == 5568677)
                     {
                         switch (attributeName)
                         {
@@ -316,7 +316,7 @@ namespace AppDataContract
             {
                 case 7:
                     
-                    if (fieldId == (13471027))
+                    if (fieldId == 13471027)
                     {
                         // When the value is null, the caller gets a new empty instance instead of
                         // null and false is returned, so the field is reported as unset even if it
@@ -339,7 +339,7 @@ namespace AppDataContract
             {
                 case 7:
                     
-                    if (fieldId == (13471027))
+                    if (fieldId == 13471027)
                     {
                         // Assigning through the property sets propertiesFieldSpecified; a null
                         // fieldValue is stored and also counts as specified.
@@ -377,7 +377,7 @@ namespace AppDataContract
             {
                 case 7:
                     
-                    if (fieldId == (13471027))
+                    if (fieldId == 13471027)
                     {
                         // Type 13 is used for nested message objects here, as opposed to 8 for the
                         // string fields.
@@ -406,7 +406,7 @@ namespace AppDataContract
             {
                 case 7:
                     
-                    if (fieldId == (13471027))
+                    if (fieldId == 13471027)
                     {
                         switch (attributeName)
                         {
@@ -483,7 +483,7 @@ namespace AppDataContract
             {
                 case 1:
                     
-                    if (fieldId == (15937921))
+                    if (fieldId == 15937921)
                     {
                         // Same null handling as properties above: a fresh empty MediaAgentEntity
                         // is handed out and the field is reported as unset.
@@ -505,7 +505,7 @@ namespace AppDataContract
                 case 1:
                     
                     // 15937921 % 10 = 1, so this field sits under case 1 in every lookup method.
-                    if (fieldId == (15937921))
+                    if (fieldId == 15937921)
                     {
                         this.mediaAgent = (CvEntitiesDataContract.MediaAgentEntity) fieldValue;
                     }
@@ -541,7 +541,7 @@ namespace AppDataContract
             {
                 case 1:
                     
-                    if (fieldId == (15937921))
+                    if (fieldId == 15937921)
                     {
                         return new XmlManagedMsg.Fdef("mediaAgent", (XmlManagedMsg.PrimitiveType)13, 15937921, false, false);
                     }
@@ -568,7 +568,7 @@ namespace AppDataContract
             {
                 case 1:
                     
-                    if (fieldId == (15937921))
+                    if (fieldId == 15937921)
                     {
                         switch (attributeName)
                         {
@@ -748,18 +748,18 @@ namespace AppDataContract
                 // Three ids end in 3 here (5022633, 10268693, 11180343), so case 3 compares each
                 // in full; the order of the comparisons does not matter since the ids differ.
                 case 3:
-                    if (fieldId == (5022633))
+                    if (fieldId == 5022633)
                     {
                         // The int is boxed into fieldValue.
                         fieldValue = this.warningCode;
                         return this.warningCodeFieldSpecified;
                     }
-                    else if (fieldId == (10268693))
+                    else if (fieldId == 10268693)
                     {
                         fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
                     }
-                    else if (fieldId == (11180343))
+                    else if (fieldId == 11180343)
                     {
                         // A null storagePool is replaced by an empty StoragePoolEntity and
                         // reported as unset.
@@ -771,12 +771,12 @@ namespace AppDataContract
                         return false;
                 case 7:
                     // 12053727 and 6447307 both end in 7 and share this case.
-                    if (fieldId == (12053727))
+                    if (fieldId == 12053727)
                     {
                         fieldValue = this.errorMessage;
                         return this.errorMessageFieldSpecified;
                     }
-                    else if (fieldId == (6447307))
+                    else if (fieldId == 6447307)
                     {
                         fieldValue = this.warningMessage;
                         return this.warningMessageFieldSpecified;
@@ -793,17 +793,17 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == (5022633))
+                    if (fieldId == 5022633)
                     {
                         // Unboxing requires a boxed Int32 exactly; a null or any other boxed type
                         // throws here.
                         this.warningCode = (System.Int32) fieldValue;
                     }
-                    else if (fieldId == (10268693))
+                    else if (fieldId == 10268693)
                     {
                         this.errorCode = (System.Int32) fieldValue;
                     }
-                    else if (fieldId == (11180343))
+                    else if (fieldId == 11180343)
                     {
                         // Same set-through-property rule as the other fields: any value that
                         // passes the cast, null included, marks storagePool as specified.
@@ -811,11 +811,11 @@ namespace AppDataContract
                     }
                     break;
                 case 7:
-                    if (fieldId == (12053727))
+                    if (fieldId == 12053727)
                     {
                         this.errorMessage = (System.String) fieldValue;
                     }
-                    else if (fieldId == (6447307))
+                    else if (fieldId == 6447307)
                     {
                         this.warningMessage = (System.String) fieldValue;
                     }
@@ -858,15 +858,15 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId == (5022633))
+                    if (fieldId == 5022633)
                     {
                         return new XmlManagedMsg.Fdef("warningCode", (XmlManagedMsg.PrimitiveType)1, 5022633, false, false);
                     }
-                    else if (fieldId == (10268693))
+                    else if (fieldId == 10268693)
                     {
                         return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)1, 10268693, false, false);
                     }
-                    else if (fieldId == (11180343))
+                    else if (fieldId == 11180343)
                     {
                         return new XmlManagedMsg.Fdef("storagePool", (XmlManagedMsg.PrimitiveType)13, 11180343, false, false);
                     }
@@ -875,14 +875,14 @@ namespace AppDataContract
                         return null;
                     }
                 case 7:
-                    if (fieldId == (12053727))
+                    if (fieldId == 12053727)
                     {
                         // errorMessage uses primitive type 9 while warningMessage uses 8, though
                         // both properties are strings; keep these values as they stand, since the
                         // serializer acts on them.
                         return new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)9, 12053727, false, false);
                     }
-                    else if (fieldId == (6447307))
+                    else if (fieldId == 6447307)
                     {
                         return new XmlManagedMsg.Fdef("warningMessage", (XmlManagedMsg.PrimitiveType)8, 6447307, false, false);
                     }
@@ -921,7 +921,7 @@ namespace AppDataContract
             {
                 case 3:
                     
-                    if (fieldId == (5022633))
+                    if (fieldId == 5022633)
                     {
                         switch (attributeName)
                         {
@@ -933,7 +933,7 @@ namespace AppDataContract
                                 return null;
                         }
                     }
-                    else if (fieldId == (10268693))
+                    else if (fieldId == 10268693)
                     {
                         switch (attributeName)
                         {
@@ -945,7 +945,7 @@ namespace AppDataContract
                                 return null;
                         }
                     }
-                    else if (fieldId == (11180343))
+                    else if (fieldId == 11180343)
                     {
                         switch (attributeName)
                         {
@@ -961,7 +961,7 @@ namespace AppDataContract
                     { return null; }
                 case 7:
                     
-                    if (fieldId == (12053727))
+                    if (fieldId == 12053727)
                     {
                         switch (attributeName)
                         {
@@ -973,7 +973,7 @@ namespace AppDataContract
                                 return null;
                         }
                     }
-                    else if (fieldId == (6447307))
+                    else if (fieldId == 6447307)
                     {
                         switch (attributeName)
                         {

@@ -10,15 +10,15 @@ namespace AppDataContract {
         /// directly to the private field would leave the flag false, and the value would be
         /// reported as unset.
         /// </summary>
-        private ulong mediaAgentIdField = ((ulong)(0));
+        private ulong mediaAgentIdField = ((ulong) 0);
         
         public bool mediaAgentIdFieldSpecified = false;
         
-        private ulong streamNumberField = ((ulong)(0));
+        private ulong streamNumberField = ((ulong) 0);
         
         public bool streamNumberFieldSpecified = false;
         
-        private ulong mediaGroupIdField = ((ulong)(0));
+        private ulong mediaGroupIdField = ((ulong) 0);
         
         public bool mediaGroupIdFieldSpecified = false;
         
@@ -26,15 +26,15 @@ namespace AppDataContract {
         
         public bool hardwareCompressionFieldSpecified = false;
         
-        private ulong spareMediaGroupIdField = ((ulong)(0));
+        private ulong spareMediaGroupIdField = ((ulong) 0);
         
         public bool spareMediaGroupIdFieldSpecified = false;
         
-        private ulong drivePoolTypeField = ((ulong)(0));
+        private ulong drivePoolTypeField = ((ulong) 0);
         
         public bool drivePoolTypeFieldSpecified = false;
         
-        private ulong libraryIdField = ((ulong)(0));
+        private ulong libraryIdField = ((ulong) 0);
         
         public bool libraryIdFieldSpecified = false;
         
@@ -42,7 +42,7 @@ namespace AppDataContract {
         
         public bool genericErrorFieldSpecified = false;
         
-        private ulong hostAttributeField = ((ulong)(0));
+        private ulong hostAttributeField = ((ulong) 0);
         
         public bool hostAttributeFieldSpecified = false;
         
@@ -54,7 +54,7 @@ namespace AppDataContract {
         
         public bool mediaAgentNameFieldSpecified = false;
         
-        private ulong drivePoolIdField = ((ulong)(0));
+        private ulong drivePoolIdField = ((ulong) 0);
         
         public bool drivePoolIdFieldSpecified = false;
         

@@ -22,7 +22,7 @@ namespace AppDataContract {
         /// Zero is the initial value, but a zero read back means "set to zero" only when
         /// rotationTimestampFieldSpecified is true.
         /// </summary>
-        private  long rotationTimestampField = ((long)(0));
+        private  long rotationTimestampField = ((long) 0);
         
         /// <summary>
         /// This flag becomes true on any assignment through the property, even when the same or
@@ -60,7 +60,7 @@ namespace AppDataContract {
         /// rotationStartTime and rotationTimestamp are separate int64 values with distinct ids,
         /// 13969521 and 575288.
         /// </summary>
-        private  long rotationStartTimeField = ((long)(0));
+        private  long rotationStartTimeField = ((long) 0);
 
         public bool rotationStartTimeFieldSpecified = false;
 

@@ -244,7 +244,7 @@ public bool assocClientGroupsFieldSpecified = false;
     /// identified in that framework.
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef() { 
-        return new XmlManagedMsg.Cdef("ArchiveGroupApplicationsInfo", "AppDataContract", (int)0x1E4B818E);
+        return new XmlManagedMsg.Cdef("ArchiveGroupApplicationsInfo", "AppDataContract", 0x1E4B818E);
     }
 
     /// <summary>
@@ -261,10 +261,10 @@ public bool assocClientGroupsFieldSpecified = false;
         switch(fieldId%10) {
             case 0: 
                 switch (fieldId) {
-                    case ((int)0x64FB68)/*subClientPolicyName*/:
+                    case (0x64FB68)/*subClientPolicyName*/:
                         fieldValue = this.subClientPolicyName;
                         return this.subClientPolicyNameFieldSpecified;
-                    case ((int)0x1A3E34)/*assocClientGroups*/:
+                    case (0x1A3E34)/*assocClientGroups*/:
                         fieldValue = this.assocClientGroups;
                         return this.assocClientGroupsFieldSpecified;
                     default:
@@ -272,7 +272,7 @@ public bool assocClientGroupsFieldSpecified = false;
                 }
             case 1: 
                 switch (fieldId) {
-                    case ((int)0xAD84FB)/*appType*/:
+                    case (0xAD84FB)/*appType*/:
                         // If the entity is null, the caller still receives an empty
                         // AgentTypeEntity and should not see a null. The false return tells the
                         // caller that this placeholder is not real data.
@@ -288,10 +288,10 @@ public bool assocClientGroupsFieldSpecified = false;
                 }
             case 2: 
                 switch (fieldId) {
-                    case ((int)0xFBBF8C)/*policyType*/:
+                    case (0xFBBF8C)/*policyType*/:
                         fieldValue = this.policyType;
                         return this.policyTypeFieldSpecified;
-                    case ((int)0xE3802A)/*isTurboFSSubclient*/:
+                    case (0xE3802A)/*isTurboFSSubclient*/:
                         fieldValue = this.isTurboFSSubclient;
                         return this.isTurboFSSubclientFieldSpecified;
                     default:
@@ -299,10 +299,10 @@ public bool assocClientGroupsFieldSpecified = false;
                 }
             case 4: 
                 switch (fieldId) {
-                    case ((int)0x7647BE)/*isOnDemandSiloSubclient*/:
+                    case (0x7647BE)/*isOnDemandSiloSubclient*/:
                         fieldValue = this.isOnDemandSiloSubclient;
                         return this.isOnDemandSiloSubclientFieldSpecified;
-                    case ((int)0xC95760)/*backupset*/:
+                    case (0xC95760)/*backupset*/:
                         // Same placeholder rule as appType. A fresh BackupSetEntity is produced on
                         // every call and is never stored back into the field.
                         if(this.backupset == null) {
@@ -317,7 +317,7 @@ public bool assocClientGroupsFieldSpecified = false;
                 }
             case 9: 
                 switch (fieldId) {
-                    case ((int)0x169495)/*instance*/:
+                    case (0x169495)/*instance*/:
                         // Same placeholder rule as appType. A fresh InstanceEntity is returned for
                         // a null instance, and the field stays null.
                         if(this.instance == null) {
@@ -327,7 +327,7 @@ public bool assocClientGroupsFieldSpecified = false;
                             fieldValue = this.instance;
                             return this.instanceFieldSpecified;
                         }
-                    case ((int)0xDD020B)/*subclient*/:
+                    case (0xDD020B)/*subclient*/:
                         if(this.subclient == null) {
                             fieldValue = new CvEntitiesDataContract.AppIdEntity();
                             return false;
@@ -335,7 +335,7 @@ public bool assocClientGroupsFieldSpecified = false;
                             fieldValue = this.subclient;
                             return this.subclientFieldSpecified;
                         }
-                    case ((int)0x12F3CB)/*client*/:
+                    case (0x12F3CB)/*client*/:
                         if(this.client == null) {
                             fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
@@ -365,42 +365,42 @@ public bool assocClientGroupsFieldSpecified = false;
         switch(fieldId%10) {
             case 0:
                 switch (fieldId) {
-                    case ((int)0x64FB68)/*subClientPolicyName*/:
+                    case (0x64FB68)/*subClientPolicyName*/:
                         // A value of the wrong type throws InvalidCastException. A null is
                         // accepted here and marks the field as set.
                         this.subClientPolicyName = (string)fieldValue;
                         break;
-                    case ((int)0x1A3E34)/*assocClientGroups*/:
+                    case (0x1A3E34)/*assocClientGroups*/:
                         this.assocClientGroups = (string)fieldValue;
                         break;
                 }
                 break;
             case 1:
                 switch (fieldId) {
-                    case ((int)0xAD84FB)/*appType*/:
+                    case (0xAD84FB)/*appType*/:
                         this.appType = (CvEntitiesDataContract.AgentTypeEntity)fieldValue;
                         break;
                 }
                 break;
             case 2:
                 switch (fieldId) {
-                    case ((int)0xFBBF8C)/*policyType*/:
+                    case (0xFBBF8C)/*policyType*/:
                         // Unboxing to int throws NullReferenceException for null and
                         // InvalidCastException for a boxed long or string. The caller must pass a
                         // boxed int.
                         this.policyType = (int)fieldValue;
                         break;
-                    case ((int)0xE3802A)/*isTurboFSSubclient*/:
+                    case (0xE3802A)/*isTurboFSSubclient*/:
                         this.isTurboFSSubclient = (int)fieldValue;
                         break;
                 }
                 break;
             case 4:
                 switch (fieldId) {
-                    case ((int)0x7647BE)/*isOnDemandSiloSubclient*/:
+                    case (0x7647BE)/*isOnDemandSiloSubclient*/:
                         this.isOnDemandSiloSubclient = (int)fieldValue;
                         break;
-                    case ((int)0xC95760)/*backupset*/:
+                    case (0xC95760)/*backupset*/:
                         // A reference cast, so the stored object is the caller's own instance and
                         // later changes to it show through this message.
                         this.backupset = (CvEntitiesDataContract.BackupSetEntity)fieldValue;
@@ -409,13 +409,13 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 9:
                 switch (fieldId) {
-                    case ((int)0x169495)/*instance*/:
+                    case (0x169495)/*instance*/:
                         this.instance = (CvEntitiesDataContract.InstanceEntity)fieldValue;
                         break;
-                    case ((int)0xDD020B)/*subclient*/:
+                    case (0xDD020B)/*subclient*/:
                         this.subclient = (CvEntitiesDataContract.AppIdEntity)fieldValue;
                         break;
-                    case ((int)0x12F3CB)/*client*/:
+                    case (0x12F3CB)/*client*/:
                         this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
                         break;
                 }
@@ -476,11 +476,11 @@ public bool assocClientGroupsFieldSpecified = false;
         switch(fieldId%10) {
             case 0:
                 switch (fieldId) {
-                    case ((int)0x64FB68)/*subClientPolicyName*/:
+                    case (0x64FB68)/*subClientPolicyName*/:
                         // In this class the fourth argument is always false. In
                         // GetArchiveGroupApplicationsResp it is true only for the list field.
                         return new XmlManagedMsg.Fdef("subClientPolicyName", XmlManagedMsg.PrimitiveType.STRING, 0x64FB68/*subClientPolicyName*/, false, false);
-                    case ((int)0x1A3E34)/*assocClientGroups*/:
+                    case (0x1A3E34)/*assocClientGroups*/:
                         return new XmlManagedMsg.Fdef("assocClientGroups", XmlManagedMsg.PrimitiveType.STRING, 0x1A3E34/*assocClientGroups*/, false, false);
                     default:
                         break;
@@ -488,7 +488,7 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 1:
                 switch (fieldId) {
-                    case ((int)0xAD84FB)/*appType*/:
+                    case (0xAD84FB)/*appType*/:
                         return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.COMPLEX, 0xAD84FB/*appType*/, false, false);
                     default:
                         break;
@@ -496,9 +496,9 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 2:
                 switch (fieldId) {
-                    case ((int)0xFBBF8C)/*policyType*/:
+                    case (0xFBBF8C)/*policyType*/:
                         return new XmlManagedMsg.Fdef("policyType", XmlManagedMsg.PrimitiveType.INT, 0xFBBF8C/*policyType*/, false, false);
-                    case ((int)0xE3802A)/*isTurboFSSubclient*/:
+                    case (0xE3802A)/*isTurboFSSubclient*/:
                         return new XmlManagedMsg.Fdef("isTurboFSSubclient", XmlManagedMsg.PrimitiveType.INT, 0xE3802A/*isTurboFSSubclient*/, false, false);
                     default:
                         break;
@@ -506,9 +506,9 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 4:
                 switch (fieldId) {
-                    case ((int)0x7647BE)/*isOnDemandSiloSubclient*/:
+                    case (0x7647BE)/*isOnDemandSiloSubclient*/:
                         return new XmlManagedMsg.Fdef("isOnDemandSiloSubclient", XmlManagedMsg.PrimitiveType.INT, 0x7647BE/*isOnDemandSiloSubclient*/, false, false);
-                    case ((int)0xC95760)/*backupset*/:
+                    case (0xC95760)/*backupset*/:
                         return new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.COMPLEX, 0xC95760/*backupset*/, false, false);
                     default:
                         break;
@@ -516,11 +516,11 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 9:
                 switch (fieldId) {
-                    case ((int)0x169495)/*instance*/:
+                    case (0x169495)/*instance*/:
                         return new XmlManagedMsg.Fdef("instance", XmlManagedMsg.PrimitiveType.COMPLEX, 0x169495/*instance*/, false, false);
-                    case ((int)0xDD020B)/*subclient*/:
+                    case (0xDD020B)/*subclient*/:
                         return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.COMPLEX, 0xDD020B/*subclient*/, false, false);
-                    case ((int)0x12F3CB)/*client*/:
+                    case (0x12F3CB)/*client*/:
                         return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.COMPLEX, 0x12F3CB/*client*/, false, false);
                     default:
                         break;
@@ -560,7 +560,7 @@ public bool assocClientGroupsFieldSpecified = false;
         switch(fieldId%10) {
             case 0: 
                 switch (fieldId) {
-                    case ((int)0x64FB68)/*subClientPolicyName*/:
+                    case (0x64FB68)/*subClientPolicyName*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -574,7 +574,7 @@ public bool assocClientGroupsFieldSpecified = false;
                         // An attribute kind not handled above exits the inner switch here and ends
                         // at the final return null.
                         break;
-                    case ((int)0x1A3E34)/*assocClientGroups*/:
+                    case (0x1A3E34)/*assocClientGroups*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -590,7 +590,7 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 1: 
                 switch (fieldId) {
-                    case ((int)0xAD84FB)/*appType*/:
+                    case (0xAD84FB)/*appType*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlElement:
                             {
@@ -607,7 +607,7 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 2: 
                 switch (fieldId) {
-                    case ((int)0xFBBF8C)/*policyType*/:
+                    case (0xFBBF8C)/*policyType*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -619,7 +619,7 @@ public bool assocClientGroupsFieldSpecified = false;
                             }  
                         }
                         break;
-                    case ((int)0xE3802A)/*isTurboFSSubclient*/:
+                    case (0xE3802A)/*isTurboFSSubclient*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -635,7 +635,7 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 4: 
                 switch (fieldId) {
-                    case ((int)0x7647BE)/*isOnDemandSiloSubclient*/:
+                    case (0x7647BE)/*isOnDemandSiloSubclient*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -647,7 +647,7 @@ public bool assocClientGroupsFieldSpecified = false;
                             }  
                         }
                         break;
-                    case ((int)0xC95760)/*backupset*/:
+                    case (0xC95760)/*backupset*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlElement:
                             {
@@ -663,7 +663,7 @@ public bool assocClientGroupsFieldSpecified = false;
                 break;
             case 9: 
                 switch (fieldId) {
-                    case ((int)0x169495)/*instance*/:
+                    case (0x169495)/*instance*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlElement:
                             {
@@ -675,7 +675,7 @@ public bool assocClientGroupsFieldSpecified = false;
                             }  
                         }
                         break;
-                    case ((int)0xDD020B)/*subclient*/:
+                    case (0xDD020B)/*subclient*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlElement:
                             {
@@ -687,7 +687,7 @@ public bool assocClientGroupsFieldSpecified = false;
                             }  
                         }
                         break;
-                    case ((int)0x12F3CB)/*client*/:
+                    case (0x12F3CB)/*client*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlElement:
                             {
@@ -875,7 +875,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
     /// The class identifier registered with XmlManagedMsg for this response.
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef() { 
-        return new XmlManagedMsg.Cdef("GetArchiveGroupApplicationsResp", "AppDataContract", (int)0x1E3242E6);
+        return new XmlManagedMsg.Cdef("GetArchiveGroupApplicationsResp", "AppDataContract", 0x1E3242E6);
     }
 
     /// <summary>
@@ -887,10 +887,10 @@ public bool archiveGroupApplicationsFieldSpecified = false;
         switch(fieldId%10) {
             case 3: 
                 switch (fieldId) {
-                    case ((int)0x4CA3A9)/*warningCode*/:
+                    case (0x4CA3A9)/*warningCode*/:
                         fieldValue = this.warningCode;
                         return this.warningCodeFieldSpecified;
-                    case ((int)0x9CB015)/*errorCode*/:
+                    case (0x9CB015)/*errorCode*/:
                         fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
                     default:
@@ -898,10 +898,10 @@ public bool archiveGroupApplicationsFieldSpecified = false;
                 }
             case 7: 
                 switch (fieldId) {
-                    case ((int)0xB7ECDF)/*errorMessage*/:
+                    case (0xB7ECDF)/*errorMessage*/:
                         fieldValue = this.errorMessage;
                         return this.errorMessageFieldSpecified;
-                    case ((int)0x6260CB)/*warningMessage*/:
+                    case (0x6260CB)/*warningMessage*/:
                         fieldValue = this.warningMessage;
                         return this.warningMessageFieldSpecified;
                     default:
@@ -909,7 +909,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
                 }
             case 8: 
                 switch (fieldId) {
-                    case ((int)0x8CE4A0)/*archiveGroupApplications*/:
+                    case (0x8CE4A0)/*archiveGroupApplications*/:
                         // A null list comes back as a new empty list together with false. An
                         // assigned empty list comes back as itself together with true, so callers
                         // tell "none returned" from "not set" by the return value.
@@ -936,27 +936,27 @@ public bool archiveGroupApplicationsFieldSpecified = false;
         switch(fieldId%10) {
             case 3:
                 switch (fieldId) {
-                    case ((int)0x4CA3A9)/*warningCode*/:
+                    case (0x4CA3A9)/*warningCode*/:
                         this.warningCode = (int)fieldValue;
                         break;
-                    case ((int)0x9CB015)/*errorCode*/:
+                    case (0x9CB015)/*errorCode*/:
                         this.errorCode = (int)fieldValue;
                         break;
                 }
                 break;
             case 7:
                 switch (fieldId) {
-                    case ((int)0xB7ECDF)/*errorMessage*/:
+                    case (0xB7ECDF)/*errorMessage*/:
                         this.errorMessage = (string)fieldValue;
                         break;
-                    case ((int)0x6260CB)/*warningMessage*/:
+                    case (0x6260CB)/*warningMessage*/:
                         this.warningMessage = (string)fieldValue;
                         break;
                 }
                 break;
             case 8:
                 switch (fieldId) {
-                    case ((int)0x8CE4A0)/*archiveGroupApplications*/:
+                    case (0x8CE4A0)/*archiveGroupApplications*/:
                         this.archiveGroupApplications = (System.Collections.Generic.List<ArchiveGroupApplicationsInfo>)fieldValue;
                         break;
                 }
@@ -973,7 +973,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
         switch(index) {
             case 8:
                 switch (fieldId) {
-                    case ((int)0x8CE4A0)/*archiveGroupApplications*/:
+                    case (0x8CE4A0)/*archiveGroupApplications*/:
                         return new ArchiveGroupApplicationsInfo();
                     default:
                         return null;
@@ -1006,9 +1006,9 @@ public bool archiveGroupApplicationsFieldSpecified = false;
         switch(fieldId%10) {
             case 3:
                 switch (fieldId) {
-                    case ((int)0x4CA3A9)/*warningCode*/:
+                    case (0x4CA3A9)/*warningCode*/:
                         return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 0x4CA3A9/*warningCode*/, false, false);
-                    case ((int)0x9CB015)/*errorCode*/:
+                    case (0x9CB015)/*errorCode*/:
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 0x9CB015/*errorCode*/, false, false);
                     default:
                         break;
@@ -1016,11 +1016,11 @@ public bool archiveGroupApplicationsFieldSpecified = false;
                 break;
             case 7:
                 switch (fieldId) {
-                    case ((int)0xB7ECDF)/*errorMessage*/:
+                    case (0xB7ECDF)/*errorMessage*/:
                         // errorMessage is declared with DBLSTRING and warningMessage with STRING.
                         // getAllFields repeats the same types, so change them together.
                         return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DBLSTRING, 0xB7ECDF/*errorMessage*/, false, false);
-                    case ((int)0x6260CB)/*warningMessage*/:
+                    case (0x6260CB)/*warningMessage*/:
                         return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 0x6260CB/*warningMessage*/, false, false);
                     default:
                         break;
@@ -1028,7 +1028,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
                 break;
             case 8:
                 switch (fieldId) {
-                    case ((int)0x8CE4A0)/*archiveGroupApplications*/:
+                    case (0x8CE4A0)/*archiveGroupApplications*/:
                         // The true fourth argument appears only on this list field, in both this
                         // method and getAllFields.
                         return new XmlManagedMsg.Fdef("archiveGroupApplications", XmlManagedMsg.PrimitiveType.COMPLEX, 0x8CE4A0/*archiveGroupApplications*/, true, false);
@@ -1062,7 +1062,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
         switch(fieldId%10) {
             case 3: 
                 switch (fieldId) {
-                    case ((int)0x4CA3A9)/*warningCode*/:
+                    case (0x4CA3A9)/*warningCode*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -1074,7 +1074,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
                             }  
                         }
                         break;
-                    case ((int)0x9CB015)/*errorCode*/:
+                    case (0x9CB015)/*errorCode*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -1090,7 +1090,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
                 break;
             case 7: 
                 switch (fieldId) {
-                    case ((int)0xB7ECDF)/*errorMessage*/:
+                    case (0xB7ECDF)/*errorMessage*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -1102,7 +1102,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
                             }  
                         }
                         break;
-                    case ((int)0x6260CB)/*warningMessage*/:
+                    case (0x6260CB)/*warningMessage*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlAttribute:
                             {
@@ -1118,7 +1118,7 @@ public bool archiveGroupApplicationsFieldSpecified = false;
                 break;
             case 8: 
                 switch (fieldId) {
-                    case ((int)0x8CE4A0)/*archiveGroupApplications*/:
+                    case (0x8CE4A0)/*archiveGroupApplications*/:
                         switch (attributeName) {
                             case AttributeEnum.XmlElement:
                             {

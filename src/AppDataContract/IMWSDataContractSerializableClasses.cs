@@ -124,7 +124,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, ((10347491)), false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, 10347491, false, false);
                     }
                     break;
             }
@@ -136,7 +136,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, ((10347491)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, 10347491, false, false));
             return fields;
         }
         
@@ -325,12 +325,12 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10347491)) {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, ((10347491)), false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, 10347491, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 2506068)) {
-                        return new XmlManagedMsg.Fdef("entityVpnSettings", XmlManagedMsg.PrimitiveType.Object, ((2506068)), false, false);
+                        return new XmlManagedMsg.Fdef("entityVpnSettings", XmlManagedMsg.PrimitiveType.Object, 2506068, false, false);
                     }
                     break;
             }
@@ -342,8 +342,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("entityVpnSettings", XmlManagedMsg.PrimitiveType.Object, ((2506068)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, ((10347491)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityVpnSettings", XmlManagedMsg.PrimitiveType.Object, 2506068, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Object, 10347491, false, false));
             return fields;
         }
         
@@ -691,28 +691,28 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 3559502)) {
-                        return new XmlManagedMsg.Fdef("servername", XmlManagedMsg.PrimitiveType.String, ((3559502)), false, false);
+                        return new XmlManagedMsg.Fdef("servername", XmlManagedMsg.PrimitiveType.String, 3559502, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 2808093)) {
-                        return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.String, ((2808093)), false, false);
+                        return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.String, 2808093, false, false);
                     }
                     if ((fieldId == 8571753)) {
-                        return new XmlManagedMsg.Fdef("fullversion", XmlManagedMsg.PrimitiveType.String, ((8571753)), false, false);
+                        return new XmlManagedMsg.Fdef("fullversion", XmlManagedMsg.PrimitiveType.String, 8571753, false, false);
                     }
                     if ((fieldId == 13880543)) {
-                        return new XmlManagedMsg.Fdef("majorVersion", XmlManagedMsg.PrimitiveType.UInt64, ((13880543)), false, false);
+                        return new XmlManagedMsg.Fdef("majorVersion", XmlManagedMsg.PrimitiveType.UInt64, 13880543, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 11040394)) {
-                        return new XmlManagedMsg.Fdef("buildVersion", XmlManagedMsg.PrimitiveType.UInt64, ((11040394)), false, false);
+                        return new XmlManagedMsg.Fdef("buildVersion", XmlManagedMsg.PrimitiveType.UInt64, 11040394, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 2041699)) {
-                        return new XmlManagedMsg.Fdef("minorVersion", XmlManagedMsg.PrimitiveType.UInt64, ((2041699)), false, false);
+                        return new XmlManagedMsg.Fdef("minorVersion", XmlManagedMsg.PrimitiveType.UInt64, 2041699, false, false);
                     }
                     break;
             }
@@ -724,12 +724,12 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("buildVersion", XmlManagedMsg.PrimitiveType.UInt64, ((11040394)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.String, ((2808093)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("servername", XmlManagedMsg.PrimitiveType.String, ((3559502)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fullversion", XmlManagedMsg.PrimitiveType.String, ((8571753)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("majorVersion", XmlManagedMsg.PrimitiveType.UInt64, ((13880543)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("minorVersion", XmlManagedMsg.PrimitiveType.UInt64, ((2041699)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("buildVersion", XmlManagedMsg.PrimitiveType.UInt64, 11040394, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.String, 2808093, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("servername", XmlManagedMsg.PrimitiveType.String, 3559502, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fullversion", XmlManagedMsg.PrimitiveType.String, 8571753, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("majorVersion", XmlManagedMsg.PrimitiveType.UInt64, 13880543, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("minorVersion", XmlManagedMsg.PrimitiveType.UInt64, 2041699, false, false));
             return fields;
         }
         
@@ -970,12 +970,12 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5747122)) {
-                        return new XmlManagedMsg.Fdef("regionList", XmlManagedMsg.PrimitiveType.String, ((5747122)), false, false);
+                        return new XmlManagedMsg.Fdef("regionList", XmlManagedMsg.PrimitiveType.String, 5747122, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 11044696)) {
-                        return new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.String, ((11044696)), false, false);
+                        return new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.String, 11044696, false, false);
                     }
                     break;
             }
@@ -984,8 +984,8 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.String, ((11044696)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("regionList", XmlManagedMsg.PrimitiveType.String, ((5747122)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tagList", XmlManagedMsg.PrimitiveType.String, 11044696, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("regionList", XmlManagedMsg.PrimitiveType.String, 5747122, false, false));
             return fields;
         }
         

@@ -469,31 +469,31 @@ namespace AppDataContract
 
                 case "oktaAppList":
                     {
-                        return (int)1201366;
+                        return 1201366;
                     }
                 case "isAutoDiscoveryEnabled":
                     {
-                        return (int)15516554;
+                        return 15516554;
                     }
                 case "oktaOrganisationUrl":
                     {
-                        return (int)14396844;
+                        return 14396844;
                     }
                 case "infraStructurePoolEnabled":
                     {
-                        return (int)15365634;
+                        return 15365634;
                     }
                 case "blobPath":
                     {
-                        return (int)4780386;
+                        return 4780386;
                     }
                 case "oktaCosmosSyncStatus":
                     {
-                        return (int)8253856;
+                        return 8253856;
                     }
                 case "appStatus":
                     {
-                        return (int)6183283;
+                        return 6183283;
                     }
                 default:
                     {
@@ -1084,15 +1084,15 @@ namespace AppDataContract
 
                 case "apiKey":
                     {
-                        return (int)14761445;
+                        return 14761445;
                     }
                 case "credentials":
                     {
-                        return (int)3744508;
+                        return 3744508;
                     }
                 case "hostURL":
                     {
-                        return (int)8164007;
+                        return 8164007;
                     }
                 default:
                     {

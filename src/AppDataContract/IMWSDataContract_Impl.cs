@@ -206,17 +206,17 @@ public class HadoopAppsConfig : CSMessageBase {
 	public override int getNameToFieldId(string fieldName) {
 	    switch (fieldName) {
 	    			      case "kuduConfig":
-			      return(13373085);
+			      return 13373085;
 			      case "hadoopAppType":
-			      return(13503766);
+			      return 13503766;
 			      case "hiveConfig":
-			      return(2882258);
+			      return 2882258;
 			      case "hBaseConfig":
-			      return(6737915);
+			      return 6737915;
 			      case "dataAccessNodes":
-			      return(6051235);
+			      return 6051235;
 	    default :
-	       return(0);
+	       return 0;
 	    }
 	}
 	
@@ -616,19 +616,19 @@ public class HiveConfig : CSMessageBase {
 	public override int getNameToFieldId(string fieldName) {
 	    switch (fieldName) {
 	    			      case "connectionString":
-			      return(13610127);
+			      return 13610127;
 			      case "hiveCMCredInfo":
-			      return(3469590);
+			      return 3469590;
 			      case "hiveUser":
-			      return(16516955);
+			      return 16516955;
 			      case "reserved2":
-			      return(9689610);
+			      return 9689610;
 			      case "reserved1":
-			      return(9689609);
+			      return 9689609;
 			      case "staging":
-			      return(15079483);
+			      return 15079483;
 	    default :
-	       return(0);
+	       return 0;
 	    }
 	}
 	
@@ -924,9 +924,9 @@ public class HadoopAppsConfigWrapper : CSMessageBase {
 	public override int getNameToFieldId(string fieldName) {
 	    switch (fieldName) {
 	    			      case "appConfigs":
-			      return(3247120);
+			      return 3247120;
 	    default :
-	       return(0);
+	       return 0;
 	    }
 	}
 	

@@ -206,7 +206,7 @@ namespace AppDataContract
 				{
 					if(fieldId==2829894)
 					{
-						return new XmlManagedMsg.Fdef("userId", ((XmlManagedMsg.PrimitiveType)(1)), 2829894, false, false);
+						return new XmlManagedMsg.Fdef("userId", ((XmlManagedMsg.PrimitiveType) 1), 2829894, false, false);
 					}							
 					else
 					{
@@ -217,7 +217,7 @@ namespace AppDataContract
 				{
 					if(fieldId==2438726)
 					{
-						return new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType)(1)), 2438726, false, false);
+						return new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType) 1), 2438726, false, false);
 					}							
 					else
 					{
@@ -241,8 +241,8 @@ namespace AppDataContract
 
 			// Type code 1 is used for both int fields; the same code appears again for errorCode
 			// in the response.
-			ret.Add(new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType)(1)), 2438726, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("userId", ((XmlManagedMsg.PrimitiveType)(1)), 2829894, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("clientId", ((XmlManagedMsg.PrimitiveType) 1), 2438726, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("userId", ((XmlManagedMsg.PrimitiveType) 1), 2829894, false, false));
 			return ret;
 		}
 
@@ -591,7 +591,7 @@ namespace AppDataContract
 				{
 					if(fieldId==10268693)
 					{
-						return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)(1)), 10268693, false, false);
+						return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType) 1), 10268693, false, false);
 					}							
 					else
 					{
@@ -602,7 +602,7 @@ namespace AppDataContract
 				{
 					if(fieldId==13334585)
 					{
-						return new XmlManagedMsg.Fdef("errorString", ((XmlManagedMsg.PrimitiveType)(9)), 13334585, false, false);
+						return new XmlManagedMsg.Fdef("errorString", ((XmlManagedMsg.PrimitiveType) 9), 13334585, false, false);
 					}							
 					else
 					{
@@ -615,7 +615,7 @@ namespace AppDataContract
 					{
 						// The fourth argument is true only for the list fields, favoriteList here
 						// and clientList below; scalar fields pass false.
-						return new XmlManagedMsg.Fdef("favoriteList", ((XmlManagedMsg.PrimitiveType)(13)), 5226586, true, false);
+						return new XmlManagedMsg.Fdef("favoriteList", ((XmlManagedMsg.PrimitiveType) 13), 5226586, true, false);
 					}							
 					else
 					{
@@ -635,9 +635,9 @@ namespace AppDataContract
 
 			// errorString comes first here although the class declares fields in the order
 			// errorString, favoriteList, errorCode.
-			ret.Add(new XmlManagedMsg.Fdef("errorString", ((XmlManagedMsg.PrimitiveType)(9)), 13334585, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)(1)), 10268693, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("favoriteList", ((XmlManagedMsg.PrimitiveType)(13)), 5226586, true, false));
+			ret.Add(new XmlManagedMsg.Fdef("errorString", ((XmlManagedMsg.PrimitiveType) 9), 13334585, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType) 1), 10268693, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("favoriteList", ((XmlManagedMsg.PrimitiveType) 13), 5226586, true, false));
 			return ret;
 		}
 
@@ -1199,7 +1199,7 @@ namespace AppDataContract
 					{
 						// Type code 11 is used only for the bool field; both port fields use 2 and
 						// the string fields use 9.
-						return new XmlManagedMsg.Fdef("grcMigratedClient", ((XmlManagedMsg.PrimitiveType)(11)), 16747580, false, false);
+						return new XmlManagedMsg.Fdef("grcMigratedClient", ((XmlManagedMsg.PrimitiveType) 11), 16747580, false, false);
 					}							
 					else
 					{
@@ -1210,7 +1210,7 @@ namespace AppDataContract
 				{
 					if(fieldId==179261)
 					{
-						return new XmlManagedMsg.Fdef("evMgrcPort", ((XmlManagedMsg.PrimitiveType)(2)), 179261, false, false);
+						return new XmlManagedMsg.Fdef("evMgrcPort", ((XmlManagedMsg.PrimitiveType) 2), 179261, false, false);
 					}							
 					else
 					{
@@ -1221,7 +1221,7 @@ namespace AppDataContract
 				{
 					if(fieldId==786034)
 					{
-						return new XmlManagedMsg.Fdef("cvdPort", ((XmlManagedMsg.PrimitiveType)(2)), 786034, false, false);
+						return new XmlManagedMsg.Fdef("cvdPort", ((XmlManagedMsg.PrimitiveType) 2), 786034, false, false);
 					}							
 					else
 					{
@@ -1232,7 +1232,7 @@ namespace AppDataContract
 				{
 					if(fieldId==15979716)
 					{
-						return new XmlManagedMsg.Fdef("domain", ((XmlManagedMsg.PrimitiveType)(9)), 15979716, false, false);
+						return new XmlManagedMsg.Fdef("domain", ((XmlManagedMsg.PrimitiveType) 9), 15979716, false, false);
 					}							
 					else
 					{
@@ -1243,11 +1243,11 @@ namespace AppDataContract
 				{
 					if(fieldId==1167587)
 					{
-						return new XmlManagedMsg.Fdef("csHostName", ((XmlManagedMsg.PrimitiveType)(9)), 1167587, false, false);
+						return new XmlManagedMsg.Fdef("csHostName", ((XmlManagedMsg.PrimitiveType) 9), 1167587, false, false);
 					}							
 					else if(fieldId==5341657)
 					{
-						return new XmlManagedMsg.Fdef("networkName", ((XmlManagedMsg.PrimitiveType)(9)), 5341657, false, false);
+						return new XmlManagedMsg.Fdef("networkName", ((XmlManagedMsg.PrimitiveType) 9), 5341657, false, false);
 					}							
 					else
 					{
@@ -1260,7 +1260,7 @@ namespace AppDataContract
 					{
 						// The client field is type 13 like the lists but with false as the fourth
 						// argument, as a single nested object.
-						return new XmlManagedMsg.Fdef("client", ((XmlManagedMsg.PrimitiveType)(13)), 1242059, false, false);
+						return new XmlManagedMsg.Fdef("client", ((XmlManagedMsg.PrimitiveType) 13), 1242059, false, false);
 					}							
 					else
 					{
@@ -1278,13 +1278,13 @@ namespace AppDataContract
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-			ret.Add(new XmlManagedMsg.Fdef("csHostName", ((XmlManagedMsg.PrimitiveType)(9)), 1167587, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("grcMigratedClient", ((XmlManagedMsg.PrimitiveType)(11)), 16747580, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("domain", ((XmlManagedMsg.PrimitiveType)(9)), 15979716, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("networkName", ((XmlManagedMsg.PrimitiveType)(9)), 5341657, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("cvdPort", ((XmlManagedMsg.PrimitiveType)(2)), 786034, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("evMgrcPort", ((XmlManagedMsg.PrimitiveType)(2)), 179261, false, false));
-			ret.Add(new XmlManagedMsg.Fdef("client", ((XmlManagedMsg.PrimitiveType)(13)), 1242059, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("csHostName", ((XmlManagedMsg.PrimitiveType) 9), 1167587, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("grcMigratedClient", ((XmlManagedMsg.PrimitiveType) 11), 16747580, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("domain", ((XmlManagedMsg.PrimitiveType) 9), 15979716, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("networkName", ((XmlManagedMsg.PrimitiveType) 9), 5341657, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("cvdPort", ((XmlManagedMsg.PrimitiveType) 2), 786034, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("evMgrcPort", ((XmlManagedMsg.PrimitiveType) 2), 179261, false, false));
+			ret.Add(new XmlManagedMsg.Fdef("client", ((XmlManagedMsg.PrimitiveType) 13), 1242059, false, false));
 			return ret;
 		}
 
@@ -1722,7 +1722,7 @@ namespace AppDataContract
 				{
 					if(fieldId==11680521)
 					{
-						return new XmlManagedMsg.Fdef("clientList", ((XmlManagedMsg.PrimitiveType)(13)), 11680521, true, false);
+						return new XmlManagedMsg.Fdef("clientList", ((XmlManagedMsg.PrimitiveType) 13), 11680521, true, false);
 					}							
 					else
 					{
@@ -1740,7 +1740,7 @@ namespace AppDataContract
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 
-			ret.Add(new XmlManagedMsg.Fdef("clientList", ((XmlManagedMsg.PrimitiveType)(13)), 11680521, true, false));
+			ret.Add(new XmlManagedMsg.Fdef("clientList", ((XmlManagedMsg.PrimitiveType) 13), 11680521, true, false));
 			return ret;
 		}
 

@@ -342,27 +342,27 @@ namespace AppDataContract
                     {
                         // The last two flags are false for every field in this class. Their
                         // meaning belongs to Fdef.
-                        return new XmlManagedMsg.Fdef("jiraAppList", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((8328913)), false, false);
+                        return new XmlManagedMsg.Fdef("jiraAppList", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 8328913, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2838696))
                     {
-                        return new XmlManagedMsg.Fdef("siteURL", XmlManagedMsg.PrimitiveType.IMSTRING, ((2838696)), false, false);
+                        return new XmlManagedMsg.Fdef("siteURL", XmlManagedMsg.PrimitiveType.IMSTRING, 2838696, false, false);
                     }
                     if ((fieldId == 10956336))
                     {
-                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IMSTRING, ((10956336)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IMSTRING, 10956336, false, false);
                     }
                     if ((fieldId == 10866466))
                     {
-                        return new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((10866466)), false, false);
+                        return new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 10866466, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3744508))
                     {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((3744508)), false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 3744508, false, false);
                     }
                     return null;
                 default:
@@ -378,11 +378,11 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> templist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            templist.Add(new XmlManagedMsg.Fdef("siteURL", XmlManagedMsg.PrimitiveType.IMSTRING, ((2838696)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IMSTRING, ((10956336)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((3744508)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((10866466)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("jiraAppList", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((8328913)), false, false));
+            templist.Add(new XmlManagedMsg.Fdef("siteURL", XmlManagedMsg.PrimitiveType.IMSTRING, 2838696, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IMSTRING, 10956336, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 3744508, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 10866466, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("jiraAppList", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 8328913, false, false));
             return templist;
         }
         
@@ -784,27 +784,27 @@ namespace AppDataContract
                 case 3:
                     if ((fieldId == 8328913))
                     {
-                        return new XmlManagedMsg.Fdef("jiraAppList", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((8328913)), false, false);
+                        return new XmlManagedMsg.Fdef("jiraAppList", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 8328913, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 2838696))
                     {
-                        return new XmlManagedMsg.Fdef("siteURL", XmlManagedMsg.PrimitiveType.IMSTRING, ((2838696)), false, false);
+                        return new XmlManagedMsg.Fdef("siteURL", XmlManagedMsg.PrimitiveType.IMSTRING, 2838696, false, false);
                     }
                     if ((fieldId == 10956336))
                     {
-                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IMSTRING, ((10956336)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IMSTRING, 10956336, false, false);
                     }
                     if ((fieldId == 10866466))
                     {
-                        return new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((10866466)), false, false);
+                        return new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 10866466, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 3744508))
                     {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((3744508)), false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 3744508, false, false);
                     }
                     return null;
                 default:
@@ -815,11 +815,11 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> templist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            templist.Add(new XmlManagedMsg.Fdef("siteURL", XmlManagedMsg.PrimitiveType.IMSTRING, ((2838696)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IMSTRING, ((10956336)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((3744508)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((10866466)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("jiraAppList", XmlManagedMsg.PrimitiveType.IMCOMPLEX, ((8328913)), false, false));
+            templist.Add(new XmlManagedMsg.Fdef("siteURL", XmlManagedMsg.PrimitiveType.IMSTRING, 2838696, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.IMSTRING, 10956336, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 3744508, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("stagingPathDetails", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 10866466, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("jiraAppList", XmlManagedMsg.PrimitiveType.IMCOMPLEX, 8328913, false, false));
             return templist;
         }
         
@@ -1082,13 +1082,13 @@ namespace AppDataContract
                 case 0:
                     if ((fieldId == 5829280))
                     {
-                        return new XmlManagedMsg.Fdef("expiryTime", XmlManagedMsg.PrimitiveType.IMSTRING, ((5829280)), false, false);
+                        return new XmlManagedMsg.Fdef("expiryTime", XmlManagedMsg.PrimitiveType.IMSTRING, 5829280, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 14275317))
                     {
-                        return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.IMBINARY, ((14275317)), false, false);
+                        return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.IMBINARY, 14275317, false, false);
                     }
                     return null;
                 default:
@@ -1099,8 +1099,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> templist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            templist.Add(new XmlManagedMsg.Fdef("expiryTime", XmlManagedMsg.PrimitiveType.IMSTRING, ((5829280)), false, false));
-            templist.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.IMBINARY, ((14275317)), false, false));
+            templist.Add(new XmlManagedMsg.Fdef("expiryTime", XmlManagedMsg.PrimitiveType.IMSTRING, 5829280, false, false));
+            templist.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.IMBINARY, 14275317, false, false));
             return templist;
         }
         
@@ -1263,7 +1263,7 @@ namespace AppDataContract
                     {
                         // IMSINT marks the field as a signed integer, which matches the int
                         // property.
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IMSINT, ((12831888)), false, false);
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IMSINT, 12831888, false, false);
                     }
                     return null;
                 default:
@@ -1274,7 +1274,7 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> templist = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            templist.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IMSINT, ((12831888)), false, false));
+            templist.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IMSINT, 12831888, false, false));
             return templist;
         }
         

@@ -344,7 +344,7 @@ namespace AppDataContract {
         /// any of them changes the identity seen by peers.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("RecordInfo", "AppDataContract", ((513446079)));
+            return new XmlManagedMsg.Cdef("RecordInfo", "AppDataContract", 513446079);
         }
         
         /// <summary>
@@ -354,58 +354,58 @@ namespace AppDataContract {
         /// is true only for enum fields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(2)):
+            switch(((int)(fieldId % 10))) {
+                case 2:
                     // Adding a field means placing its id under the case for its last digit here,
                     // and in every other switch in this class as well.
                     if ((fieldId == 4251422)) {
-                        return new XmlManagedMsg.Fdef("retention", PrimitiveType.Class, ((4251422)), false, false);
+                        return new XmlManagedMsg.Fdef("retention", PrimitiveType.Class, 4251422, false, false);
                     }
                     break;
-                case ((int)(4)):
+                case 4:
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, ((13488114)), false, true);
+                        return new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, 13488114, false, true);
                     }
                     if ((fieldId == 10734844)) {
-                        return new XmlManagedMsg.Fdef("configOptions", PrimitiveType.Class, ((10734844)), false, false);
+                        return new XmlManagedMsg.Fdef("configOptions", PrimitiveType.Class, 10734844, false, false);
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 10676995)) {
-                        return new XmlManagedMsg.Fdef("lastUploadedTime", PrimitiveType.ULong, ((10676995)), false, false);
+                        return new XmlManagedMsg.Fdef("lastUploadedTime", PrimitiveType.ULong, 10676995, false, false);
                     }
                     if ((fieldId == 4616645)) {
-                        return new XmlManagedMsg.Fdef("folders", PrimitiveType.Class, ((4616645)), true, false);
+                        return new XmlManagedMsg.Fdef("folders", PrimitiveType.Class, 4616645, true, false);
                     }
                     if ((fieldId == 4562905)) {
-                        return new XmlManagedMsg.Fdef("proxyClient", PrimitiveType.Class, ((4562905)), false, false);
+                        return new XmlManagedMsg.Fdef("proxyClient", PrimitiveType.Class, 4562905, false, false);
                     }
                     break;
-                case ((int)(6)):
+                case 6:
                     if ((fieldId == 11123406)) {
-                        return new XmlManagedMsg.Fdef("propertiesOperationType", PrimitiveType.Enum, ((11123406)), false, true);
+                        return new XmlManagedMsg.Fdef("propertiesOperationType", PrimitiveType.Enum, 11123406, false, true);
                     }
                     if ((fieldId == 3507196)) {
-                        return new XmlManagedMsg.Fdef("description", PrimitiveType.String, ((3507196)), false, false);
+                        return new XmlManagedMsg.Fdef("description", PrimitiveType.String, 3507196, false, false);
                     }
                     if ((fieldId == 4215676)) {
-                        return new XmlManagedMsg.Fdef("foldersOperationType", PrimitiveType.Enum, ((4215676)), false, true);
+                        return new XmlManagedMsg.Fdef("foldersOperationType", PrimitiveType.Enum, 4215676, false, true);
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 13471027)) {
-                        return new XmlManagedMsg.Fdef("properties", PrimitiveType.Class, ((13471027)), true, false);
+                        return new XmlManagedMsg.Fdef("properties", PrimitiveType.Class, 13471027, true, false);
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 5501619)) {
-                        return new XmlManagedMsg.Fdef("owner", PrimitiveType.Class, ((5501619)), false, false);
+                        return new XmlManagedMsg.Fdef("owner", PrimitiveType.Class, 5501619, false, false);
                     }
                     if ((fieldId == 1018689)) {
-                        return new XmlManagedMsg.Fdef("enabled", PrimitiveType.Bool, ((1018689)), false, false);
+                        return new XmlManagedMsg.Fdef("enabled", PrimitiveType.Bool, 1018689, false, false);
                     }
                     if ((fieldId == 4615249)) {
-                        return new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((4615249)), false, false);
+                        return new XmlManagedMsg.Fdef("record", PrimitiveType.Class, 4615249, false, false);
                     }
                     break;
             }
@@ -417,8 +417,8 @@ namespace AppDataContract {
         /// fieldValue. An unknown id leaves fieldValue unchanged and returns false.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(2)):
+            switch(((int)(fieldId % 10))) {
+                case 2:
                     if ((fieldId == 4251422)) {
                         // When a reference field is null, a fresh empty instance is handed out so
                         // the caller never gets null, and the return value of false tells the
@@ -431,7 +431,7 @@ namespace AppDataContract {
                         return this.retentionFieldSpecified;
                     }
                     break;
-                case ((int)(4)):
+                case 4:
                     if ((fieldId == 13488114)) {
                         // Value-type fields always pass out their current value, even when unset.
                         // Only the returned flag says whether to emit it.
@@ -447,7 +447,7 @@ namespace AppDataContract {
                         return this.configOptionsFieldSpecified;
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 10676995)) {
                         fieldValue = this.lastUploadedTime;
                         return this.lastUploadedTimeFieldSpecified;
@@ -471,7 +471,7 @@ namespace AppDataContract {
                         return this.proxyClientFieldSpecified;
                     }
                     break;
-                case ((int)(6)):
+                case 6:
                     if ((fieldId == 11123406)) {
                         fieldValue = this.propertiesOperationType;
                         return this.propertiesOperationTypeFieldSpecified;
@@ -487,7 +487,7 @@ namespace AppDataContract {
                         return this.foldersOperationTypeFieldSpecified;
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 13471027)) {
                         if ((this.properties == null)) {
                             fieldValue = new System.Collections.Generic.List<AppDataContract.CustomProperty>();
@@ -497,7 +497,7 @@ namespace AppDataContract {
                         return this.propertiesFieldSpecified;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 5501619)) {
                         if ((this.owner == null)) {
                             fieldValue = new CvEntitiesDataContract.UserEntity();
@@ -529,13 +529,13 @@ namespace AppDataContract {
         /// throws InvalidCastException.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(2)):
+            switch(((int)(fieldId % 10))) {
+                case 2:
                     if ((fieldId == 4251422)) {
                         this.retention = ((AppDataContract.RecordRetention)(fieldValue));
                     }
                     break;
-                case ((int)(4)):
+                case 4:
                     if ((fieldId == 13488114)) {
                         this.status = ((AppDataContract.RecordStatus)(fieldValue));
                     }
@@ -545,7 +545,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 10676995)) {
                         // Unboxing requires a boxed ulong. A null value or another numeric type
                         // such as a boxed int throws here.
@@ -562,7 +562,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(6)):
+                case 6:
                     if ((fieldId == 11123406)) {
                         this.propertiesOperationType = ((AppDataContract.ListOperationType)(fieldValue));
                     }
@@ -577,12 +577,12 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 13471027)) {
                         this.properties = ((System.Collections.Generic.List<AppDataContract.CustomProperty>)(fieldValue));
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 5501619)) {
                         this.owner = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                     }
@@ -606,13 +606,13 @@ namespace AppDataContract {
         /// item it reads. Every other id yields null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(5)):
+            switch(((int)(fieldId % 10))) {
+                case 5:
                     if ((fieldId == 4616645)) {
                         return new RecordFolder();
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 13471027)) {
                         return new CustomProperty();
                     }
@@ -665,19 +665,19 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("lastUploadedTime", PrimitiveType.ULong, ((10676995)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("propertiesOperationType", PrimitiveType.Enum, ((11123406)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.String, ((3507196)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("enabled", PrimitiveType.Bool, ((1018689)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("foldersOperationType", PrimitiveType.Enum, ((4215676)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, ((13488114)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("owner", PrimitiveType.Class, ((5501619)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("folders", PrimitiveType.Class, ((4616645)), true, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((4615249)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("proxyClient", PrimitiveType.Class, ((4562905)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("properties", PrimitiveType.Class, ((13471027)), true, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("retention", PrimitiveType.Class, ((4251422)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("configOptions", PrimitiveType.Class, ((10734844)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("lastUploadedTime", PrimitiveType.ULong, 10676995, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("propertiesOperationType", PrimitiveType.Enum, 11123406, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("description", PrimitiveType.String, 3507196, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("enabled", PrimitiveType.Bool, 1018689, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("foldersOperationType", PrimitiveType.Enum, 4215676, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("status", PrimitiveType.Enum, 13488114, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("owner", PrimitiveType.Class, 5501619, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("folders", PrimitiveType.Class, 4616645, true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("record", PrimitiveType.Class, 4615249, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("proxyClient", PrimitiveType.Class, 4562905, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("properties", PrimitiveType.Class, 13471027, true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("retention", PrimitiveType.Class, 4251422, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("configOptions", PrimitiveType.Class, 10734844, false, false));
             return fieldDefList;
         }
         
@@ -688,8 +688,8 @@ namespace AppDataContract {
         /// returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(2)):
+            switch(((int)(fieldId % 10))) {
+                case 2:
                     if ((fieldId == 4251422)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlElementAttribute:
@@ -701,7 +701,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(4)):
+                case 4:
                     if ((fieldId == 13488114)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
@@ -721,7 +721,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(5)):
+                case 5:
                     if ((fieldId == 10676995)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
@@ -755,7 +755,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(6)):
+                case 6:
                     if ((fieldId == 11123406)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
@@ -781,7 +781,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(7)):
+                case 7:
                     if ((fieldId == 13471027)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlElementAttribute:
@@ -795,7 +795,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 5501619)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlElementAttribute:
@@ -941,7 +941,7 @@ namespace AppDataContract {
         /// to identify this type.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("GetRecordPropertyRequest", "AppDataContract", ((519657683)));
+            return new XmlManagedMsg.Cdef("GetRecordPropertyRequest", "AppDataContract", 519657683);
         }
         
         /// <summary>
@@ -949,18 +949,18 @@ namespace AppDataContract {
         /// end in 9. Unknown ids return null.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(5)):
+            switch(((int)(fieldId % 10))) {
+                case 5:
                     if ((fieldId == 2828975)) {
-                        return new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, ((2828975)), false, true);
+                        return new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, 2828975, false, true);
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 4615249)) {
-                        return new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((4615249)), false, false);
+                        return new XmlManagedMsg.Fdef("record", PrimitiveType.Class, 4615249, false, false);
                     }
                     if ((fieldId == 13491669)) {
-                        return new XmlManagedMsg.Fdef("property", PrimitiveType.Class, ((13491669)), false, false);
+                        return new XmlManagedMsg.Fdef("property", PrimitiveType.Class, 13491669, false, false);
                     }
                     break;
             }
@@ -972,14 +972,14 @@ namespace AppDataContract {
         /// propertyLevel always passes out its value, including the AllProperties default.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(5)):
+            switch(((int)(fieldId % 10))) {
+                case 5:
                     if ((fieldId == 2828975)) {
                         fieldValue = this.propertyLevel;
                         return this.propertyLevelFieldSpecified;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 4615249)) {
                         if ((this.record == null)) {
                             fieldValue = new CvEntitiesDataContract.RecordEntity();
@@ -1006,13 +1006,13 @@ namespace AppDataContract {
         /// InvalidCastException, and a null propertyLevel cannot be unboxed.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(5)):
+            switch(((int)(fieldId % 10))) {
+                case 5:
                     if ((fieldId == 2828975)) {
                         this.propertyLevel = ((AppDataContract.ListPropertyLevels)(fieldValue));
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 4615249)) {
                         this.record = ((CvEntitiesDataContract.RecordEntity)(fieldValue));
                     }
@@ -1053,9 +1053,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, ((2828975)), false, true));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("record", PrimitiveType.Class, ((4615249)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("property", PrimitiveType.Class, ((13491669)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("propertyLevel", PrimitiveType.Enum, 2828975, false, true));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("record", PrimitiveType.Class, 4615249, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("property", PrimitiveType.Class, 13491669, false, false));
             return fieldDefList;
         }
         
@@ -1064,8 +1064,8 @@ namespace AppDataContract {
         /// because no field here is a list.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch(((int)(fieldId % ((int)(10))))) {
-                case ((int)(5)):
+            switch(((int)(fieldId % 10))) {
+                case 5:
                     if ((fieldId == 2828975)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
@@ -1075,7 +1075,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 4615249)) {
                         switch(attributeName) {
                             case AttributeEnum.XmlElementAttribute:

@@ -70,19 +70,19 @@ namespace AppDataContract {
             switch(c)
             {
                 case 3: if (fieldId == 16304203) {
-                    fieldValue = (object)this.newName;
+                    fieldValue = this.newName;
                     // Returns the set flag rather than true, so a field never assigned reports
                     // false even though its default value was copied into fieldValue.
                     return newNameFieldSpecified;
                 }
                 return false;
                 case 5: if (fieldId == 3355) {
-                    fieldValue = (object)this.id;
+                    fieldValue = this.id;
                     return idFieldSpecified;
                 }
                 return false;
                 case 7: if (fieldId == 3373707) {
-                    fieldValue = (object)this.name;
+                    fieldValue = this.name;
                     return nameFieldSpecified;
                 }
                 return false;

@@ -457,10 +457,10 @@ namespace AppDataContract {
                     switch(fieldId) {
                         // Buckets 4 and 9 have no fields. Their ids fall through to the outer
                         // default and return false.
-                        case (int)3252440:  //    RMessage::dbType= 3252440
+                        case 3252440:  //    RMessage::dbType= 3252440
                             fieldValue = dbType;
                             return dbTypeFieldSpecified;
-                        case (int)3620650:  // RMessage::lastBackupJobStartTime = 3620650
+                        case 3620650:  // RMessage::lastBackupJobStartTime = 3620650
                             fieldValue = lastBackupJobStartTime;
                             return lastBackupJobStartTimeFieldSpecified;
                         default:
@@ -468,7 +468,7 @@ namespace AppDataContract {
                     }
                 case 1:
                     switch(fieldId) {
-                        case (int)3893991:  //     RMessage::currentIdxServer= 3893991
+                        case 3893991:  //     RMessage::currentIdxServer= 3893991
                             fieldValue = currentIdxServer;
                             return currentIdxServerFieldSpecified;
                         default:
@@ -476,7 +476,7 @@ namespace AppDataContract {
                     }
                 case 2:
                     switch(fieldId) {
-                        case (int)7774072:  //     RMessage::isSplitAllowed = 7774072
+                        case 7774072:  //     RMessage::isSplitAllowed = 7774072
                             fieldValue = isSplitAllowed;
                             return isSplitAllowedFieldSpecified;
                         default:
@@ -484,16 +484,16 @@ namespace AppDataContract {
                     }
                 case 3:
                     switch(fieldId) {
-                        case (int)15257033:  //    RMessage::backupSetGUID = 15257033
+                        case 15257033:  //    RMessage::backupSetGUID = 15257033
                             fieldValue = backupSetGUID;
                             return backupSetGUIDFieldSpecified;
-                        case (int)12907523:  //  RMessage::isCloudRecallRunning = 12907523
+                        case 12907523:  //  RMessage::isCloudRecallRunning = 12907523
                             fieldValue = isCloudRecallRunning;
                             return isCloudRecallRunningFieldSpecified;
-                        case (int)6674733:  // RMessage::copyTransactionFromBackupset =     6674733
+                        case 6674733:  // RMessage::copyTransactionFromBackupset =     6674733
                             fieldValue = copyTransactionFromBackupset;
                             return copyTransactionFromBackupsetFieldSpecified;
-                        case (int)1944983:  // subclientInfoList = 1944983
+                        case 1944983:  // subclientInfoList = 1944983
                             // A null list is never handed back. The caller gets a fresh empty list
                             // and false, so it can iterate without a null check. That empty list
                             // is not stored on this object.
@@ -510,10 +510,10 @@ namespace AppDataContract {
                     }
                 case 5:
                     switch(fieldId) {
-                        case (int)10308945:  // isSubclientIndex = 10308945
+                        case 10308945:  // isSubclientIndex = 10308945
                             fieldValue = isSubclientIndex;
                             return isSubclientIndexFieldSpecified;
-                        case (int)15654525:  // committedTransactionId =    15654525
+                        case 15654525:  // committedTransactionId =    15654525
                             fieldValue = committedTransactionId;
                             return committedTransactionIdFieldSpecified;
                         default:
@@ -521,7 +521,7 @@ namespace AppDataContract {
                     }
                 case 6:
                     switch(fieldId) {
-                        case (int)9974476:  //     lastValidCheckpointTimeForDb = 9974476
+                        case 9974476:  //     lastValidCheckpointTimeForDb = 9974476
                             fieldValue = lastValidCheckpointTimeForDb;
                             return lastValidCheckpointTimeForDbFieldSpecified;
                         default:
@@ -529,16 +529,16 @@ namespace AppDataContract {
                     }
                 case 7:
                     switch(fieldId) {
-                        case (int)9400687:  //  RMessage::skipConsistencyCheck= 9400687
+                        case 9400687:  //  RMessage::skipConsistencyCheck= 9400687
                             fieldValue = skipConsistencyCheck;
                             return skipConsistencyCheckFieldSpecified;
-                        case (int)3050537:  // RMessage::dbName =   3050537
+                        case 3050537:  // RMessage::dbName =   3050537
                             fieldValue = dbName;
                             return dbNameFieldSpecified;
-                        case (int)13699227:  // RMessage::backupsetId = 13699227
+                        case 13699227:  // RMessage::backupsetId = 13699227
                             fieldValue = backupsetId;
                             return backupsetIdFieldSpecified;
-                        case (int)10046887:   //  backupsetSplitNumberOfCycles = 10046887
+                        case 10046887:   //  backupsetSplitNumberOfCycles = 10046887
                             fieldValue = backupsetSplitNumberOfCycles;
                             return backupsetSplitNumberOfCyclesFieldSpecified;
                         default:
@@ -546,7 +546,7 @@ namespace AppDataContract {
                     }
                 case 8:
                     switch(fieldId) {
-                        case (int)5424058:  // RMessage::idxServerType= 5424058
+                        case 5424058:  // RMessage::idxServerType= 5424058
                             fieldValue = idxServerType;
                             return idxServerTypeFieldSpecified;
                         default:
@@ -568,10 +568,10 @@ namespace AppDataContract {
             switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
-                        case (int)3252440:  // RMessage::dbType =  3252440
+                        case 3252440:  // RMessage::dbType =  3252440
                             this.dbType = (int)fieldValue;
                             break;
-                        case (int)3620650:  // RMessage::lastBackupJobStartTime = 3620650
+                        case 3620650:  // RMessage::lastBackupJobStartTime = 3620650
                             // Both ulong time fields need a boxed ulong. A boxed long or int will
                             // not unbox to ulong.
                             this.lastBackupJobStartTime = (ulong)fieldValue;
@@ -580,30 +580,30 @@ namespace AppDataContract {
                     break;
                 case 1:
                     switch(fieldId) {
-                        case (int)3893991:  // RMessage::currentIdxServer =     3893991
+                        case 3893991:  // RMessage::currentIdxServer =     3893991
                             this.currentIdxServer = (string)fieldValue;
                             break;
                     }
                     break;
                 case 2:
                     switch(fieldId) {
-                        case (int)7774072:  // RMessage::isSplitAllowed = 7774072
+                        case 7774072:  // RMessage::isSplitAllowed = 7774072
                             this.isSplitAllowed = (bool)fieldValue;
                             break;
                     }
                     break;
                 case 3:
                     switch(fieldId) {
-                        case (int)15257033:  // RMessage::   backupSetGUID = 15257033
+                        case 15257033:  // RMessage::   backupSetGUID = 15257033
                             this.backupSetGUID = (string)fieldValue;
                             break;
-                        case (int)12907523:  // RMessage::isCloudRecallRunning = 12907523
+                        case 12907523:  // RMessage::isCloudRecallRunning = 12907523
                             this.isCloudRecallRunning = (bool)fieldValue;
                             break;
-                        case (int)6674733:  //   RMessage::copyTransactionFromBackupset = 6674733
+                        case 6674733:  //   RMessage::copyTransactionFromBackupset = 6674733
                             this.copyTransactionFromBackupset = (int)fieldValue;
                             break;
-                        case (int)1944983:  //  subclientInfoList = 1944983
+                        case 1944983:  //  subclientInfoList = 1944983
                             // A null here is stored as null but still marks the list as specified.
                             // getFieldValue then reports it as an empty list with false.
                             this.subclientInfoList = (System.Collections.Generic.List<GetSubClientRetentionPropsResp>)fieldValue;
@@ -612,10 +612,10 @@ namespace AppDataContract {
                     break;
                 case 5:
                     switch(fieldId) {
-                        case (int)10308945:  //    isSubclientIndex = 10308945
+                        case 10308945:  //    isSubclientIndex = 10308945
                             this.isSubclientIndex = (int)fieldValue;
                             break;
-                        case (int)15654525:  //    committedTransactionId= 15654525
+                        case 15654525:  //    committedTransactionId= 15654525
                             // Needs a boxed long, which matches eLongLongType in getFieldDef.
                             this.committedTransactionId = (long)fieldValue;
                             break;
@@ -623,30 +623,30 @@ namespace AppDataContract {
                     break;
                 case 6:
                     switch(fieldId) {
-                        case (int)9974476:  //  lastValidCheckpointTimeForDb =     9974476
+                        case 9974476:  //  lastValidCheckpointTimeForDb =     9974476
                             this.lastValidCheckpointTimeForDb = (ulong)fieldValue;
                             break;
                     }
                     break;
                 case 7:
                     switch(fieldId) {
-                        case (int)9400687:  // RMessage::skipConsistencyCheck = 9400687
+                        case 9400687:  // RMessage::skipConsistencyCheck = 9400687
                             this.skipConsistencyCheck = (int)fieldValue;
                             break;
-                        case (int)3050537:  // RMessage::dbName =   3050537
+                        case 3050537:  // RMessage::dbName =   3050537
                             this.dbName = (string)fieldValue;
                             break;
-                        case (int)13699227:  // RMessage::backupsetId =  13699227
+                        case 13699227:  // RMessage::backupsetId =  13699227
                             this.backupsetId = (int)fieldValue;
                             break;
-                        case (int)10046887:  //  backupsetSplitNumberOfCycles = 10046887
+                        case 10046887:  //  backupsetSplitNumberOfCycles = 10046887
                             this.backupsetSplitNumberOfCycles = (int)fieldValue;
                             break;
                     }
                     break;
                 case 8:
                     switch(fieldId) {
-                        case (int)5424058:  // RMessage::idxServerType =    5424058
+                        case 5424058:  // RMessage::idxServerType =    5424058
                             this.idxServerType = (int)fieldValue;
                             break;
                     }
@@ -663,7 +663,7 @@ namespace AppDataContract {
             switch(fieldId % 10) {
                 case 3:
                     switch(fieldId) {
-                        case (int)1944983:  // subclientInfoList = 1944983
+                        case 1944983:  // subclientInfoList = 1944983
                             return new GetSubClientRetentionPropsResp();
                         default:
                             break;
@@ -682,37 +682,37 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) { 
             switch(fieldName) {
                 case "skipConsistencyCheck":
-                    return (int)9400687;
+                    return 9400687;
                 case "backupSetGUID":
-                    return (int)15257033;
+                    return 15257033;
                 case "dbName":
-                    return (int)3050537;
+                    return 3050537;
                 case "isCloudRecallRunning":
-                    return (int)12907523;
+                    return 12907523;
                 case "idxServerType":
-                    return (int)5424058;
+                    return 5424058;
                 case "copyTransactionFromBackupset":
-                    return (int)6674733;
+                    return 6674733;
                 case "dbType":
-                    return (int)3252440;
+                    return 3252440;
                 case "backupsetId":
-                    return (int)13699227;
+                    return 13699227;
                 case "subclientInfoList":
-                    return (int)1944983;
+                    return 1944983;
                 case "isSubclientIndex":
-                    return (int)10308945;
+                    return 10308945;
                 case "isSplitAllowed":
-                    return (int)7774072;
+                    return 7774072;
                 case "committedTransactionId":
-                    return (int)15654525;
+                    return 15654525;
                 case "lastValidCheckpointTimeForDb":
-                    return (int)9974476;
+                    return 9974476;
                 case "currentIdxServer":
-                    return (int)3893991;
+                    return 3893991;
                 case "lastBackupJobStartTime":
-                    return (int)3620650;
+                    return 3620650;
                 case "backupsetSplitNumberOfCycles":    //: backupsetSplitNumberOfCycles = 10046887
-                    return (int)10046887;
+                    return 10046887;
                 default:
                     return 0;
             }
@@ -727,36 +727,36 @@ namespace AppDataContract {
             switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
-                        case (int)3252440:  // RMessage::dbType =  3252440
+                        case 3252440:  // RMessage::dbType =  3252440
                             return new XmlManagedMsg.Fdef("dbType", (XmlManagedMsg.PrimitiveType.eIntegerType), 3252440, false, false);
-                        case (int)3620650:  // RMessage::lastBackupJobStartTime = 3620650
+                        case 3620650:  // RMessage::lastBackupJobStartTime = 3620650
                             return new XmlManagedMsg.Fdef("lastBackupJobStartTime", (XmlManagedMsg.PrimitiveType.eUnsignedLongLongType), 3620650, false, false);
                         default:
                             return null;
                     }
                 case 1:
                     switch(fieldId) {
-                        case (int)3893991:  // RMessage::currentIdxServer =     3893991
+                        case 3893991:  // RMessage::currentIdxServer =     3893991
                             return new XmlManagedMsg.Fdef("currentIdxServer", (XmlManagedMsg.PrimitiveType.eStringType), 3893991, false, false);
                         default:
                             return null;
                     }
                 case 2:
                     switch(fieldId) {
-                        case (int)7774072:  // RMessage::isSplitAllowed = 7774072
+                        case 7774072:  // RMessage::isSplitAllowed = 7774072
                             return new XmlManagedMsg.Fdef("isSplitAllowed", (XmlManagedMsg.PrimitiveType.eBooleanType), 7774072, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch(fieldId) {
-                        case (int)15257033:  // RMessage::   backupSetGUID = 15257033
+                        case 15257033:  // RMessage::   backupSetGUID = 15257033
                             return new XmlManagedMsg.Fdef("backupSetGUID", (XmlManagedMsg.PrimitiveType.eStringType), 15257033, false, false);
-                        case (int)12907523:  // RMessage::isCloudRecallRunning = 12907523
+                        case 12907523:  // RMessage::isCloudRecallRunning = 12907523
                             return new XmlManagedMsg.Fdef("isCloudRecallRunning", (XmlManagedMsg.PrimitiveType.eBooleanType), 12907523, false, false);
-                        case (int)6674733:  //   RMessage::copyTransactionFromBackupset = 6674733
+                        case 6674733:  //   RMessage::copyTransactionFromBackupset = 6674733
                             return new XmlManagedMsg.Fdef("copyTransactionFromBackupset", (XmlManagedMsg.PrimitiveType.eIntegerType), 6674733, false, false);
-                        case (int)1944983:  //  subclientInfoList = 1944983
+                        case 1944983:  //  subclientInfoList = 1944983
                             // eClassType, with the flag set, marks a list of
                             // GetSubClientRetentionPropsResp. Elements come from
                             // getElementInstance.
@@ -766,36 +766,36 @@ namespace AppDataContract {
                     }
                 case 5:
                     switch(fieldId) {
-                        case (int)10308945:  //    isSubclientIndex = 10308945
+                        case 10308945:  //    isSubclientIndex = 10308945
                             return new XmlManagedMsg.Fdef("isSubclientIndex", (XmlManagedMsg.PrimitiveType.eIntegerType), 10308945, false, false);
-                        case (int)15654525:  //    committedTransactionId= 15654525
+                        case 15654525:  //    committedTransactionId= 15654525
                             return new XmlManagedMsg.Fdef("committedTransactionId", (XmlManagedMsg.PrimitiveType.eLongLongType), 15654525, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch(fieldId) {
-                        case (int)9974476:  //  lastValidCheckpointTimeForDb =     9974476
+                        case 9974476:  //  lastValidCheckpointTimeForDb =     9974476
                             return new XmlManagedMsg.Fdef("lastValidCheckpointTimeForDb", (XmlManagedMsg.PrimitiveType.eUnsignedLongLongType), 9974476, false, false);
                         default:
                             return null;
                     }
                 case 7:
                     switch(fieldId) {
-                        case (int)9400687:  // RMessage::skipConsistencyCheck = 9400687
+                        case 9400687:  // RMessage::skipConsistencyCheck = 9400687
                             return new XmlManagedMsg.Fdef("skipConsistencyCheck", (XmlManagedMsg.PrimitiveType.eIntegerType), 9400687, false, false);
-                        case (int)3050537:  // RMessage::dbName =   3050537
+                        case 3050537:  // RMessage::dbName =   3050537
                             return new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType.eStringType), 3050537, false, false);
-                        case (int)13699227:  // RMessage::backupsetId =  13699227
+                        case 13699227:  // RMessage::backupsetId =  13699227
                             return new XmlManagedMsg.Fdef("backupsetId", (XmlManagedMsg.PrimitiveType.eIntegerType), 13699227, false, false);
-                        case (int)10046887:  //  backupsetSplitNumberOfCycles = 10046887
+                        case 10046887:  //  backupsetSplitNumberOfCycles = 10046887
                             return new XmlManagedMsg.Fdef("backupsetSplitNumberOfCycles", (XmlManagedMsg.PrimitiveType.eIntegerType), 10046887, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch(fieldId) {
-                        case (int)5424058:  // RMessage::idxServerType =    5424058
+                        case 5424058:  // RMessage::idxServerType =    5424058
                             return new XmlManagedMsg.Fdef("idxServerType", (XmlManagedMsg.PrimitiveType.eIntegerType), 5424058, false, false);
                         default:
                             return null;
@@ -842,7 +842,7 @@ namespace AppDataContract {
             switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
-                        case (int)3252440:  // RMessage::dbType =  3252440
+                        case 3252440:  // RMessage::dbType =  3252440
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -851,7 +851,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (int)3620650:  // RMessage::lastBackupJobStartTime = 3620650
+                        case 3620650:  // RMessage::lastBackupJobStartTime = 3620650
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -865,7 +865,7 @@ namespace AppDataContract {
                     }
                 case 1:
                     switch(fieldId) {
-                        case (int)3893991:  // RMessage::currentIdxServer =     3893991
+                        case 3893991:  // RMessage::currentIdxServer =     3893991
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -879,7 +879,7 @@ namespace AppDataContract {
                     }
                 case 2:
                     switch(fieldId) {
-                        case (int)7774072:  // RMessage::isSplitAllowed = 7774072
+                        case 7774072:  // RMessage::isSplitAllowed = 7774072
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -893,7 +893,7 @@ namespace AppDataContract {
                     }
                 case 3:
                     switch(fieldId) {
-                        case (int)15257033:  // RMessage::   backupSetGUID = 15257033
+                        case 15257033:  // RMessage::   backupSetGUID = 15257033
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -902,7 +902,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (int)12907523:  // RMessage::isCloudRecallRunning = 12907523
+                        case 12907523:  // RMessage::isCloudRecallRunning = 12907523
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -911,7 +911,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (int)6674733:  //   RMessage::copyTransactionFromBackupset = 6674733
+                        case 6674733:  //   RMessage::copyTransactionFromBackupset = 6674733
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -920,7 +920,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (int)1944983:  //  subclientInfoList = 1944983
+                        case 1944983:  //  subclientInfoList = 1944983
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlElementAttribute:
                                     // Built to match the XmlElement declaration on
@@ -939,7 +939,7 @@ namespace AppDataContract {
                     }
                 case 5:
                     switch(fieldId) {
-                        case (int)10308945:  // isSubclientIndex = 10308945
+                        case 10308945:  // isSubclientIndex = 10308945
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -948,7 +948,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (int)15654525:  // committedTransactionId =    15654525
+                        case 15654525:  // committedTransactionId =    15654525
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -962,7 +962,7 @@ namespace AppDataContract {
                     }
                 case 6:
                     switch(fieldId) {
-                        case (int)9974476:  // lastValidCheckpointTimeForDb = 9974476
+                        case 9974476:  // lastValidCheckpointTimeForDb = 9974476
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -976,7 +976,7 @@ namespace AppDataContract {
                     }
                 case 7:
                     switch(fieldId) {
-                        case (int)9400687:  //    RMessage::skipConsistencyCheck= 9400687
+                        case 9400687:  //    RMessage::skipConsistencyCheck= 9400687
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -985,7 +985,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (int)3050537:  //   RMessage::dbName =   3050537
+                        case 3050537:  //   RMessage::dbName =   3050537
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -994,7 +994,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (int)13699227:  //    RMessage::backupsetId =  13699227
+                        case 13699227:  //    RMessage::backupsetId =  13699227
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1003,7 +1003,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (int)10046887:   //  backupsetSplitNumberOfCycles = 10046887
+                        case 10046887:   //  backupsetSplitNumberOfCycles = 10046887
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -1017,7 +1017,7 @@ namespace AppDataContract {
                     }
                 case 8:
                     switch(fieldId) {
-                        case (int)5424058:  //    RMessage::idxServerType= 5424058
+                        case 5424058:  //    RMessage::idxServerType= 5424058
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.eXmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

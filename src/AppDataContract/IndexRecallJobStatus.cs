@@ -99,13 +99,13 @@ namespace AppDataContract {
 	switch(fieldId%10) {
 	    case 1:
 	     switch(fieldId) {
-		case (int)923771: {
+		case 923771: {
 		  fieldValue = backupSetId;
 		  // The returned flag tells the caller whether the value was ever assigned. fieldValue is
 		  // filled in either way, so with the flag false it holds the type's default, 0 here.
 		  return backupSetIdFieldSpecified;
 	       }
-	       case (int)7317271: {
+	       case 7317271: {
 		  fieldValue = idxDbEngineType;
 		  return idxDbEngineTypeFieldSpecified;
 	       }
@@ -119,7 +119,7 @@ namespace AppDataContract {
 
 	  case 5:
 	      switch(fieldId) {
-		case (int)2861095: {
+		case 2861095: {
 		  fieldValue = dbGuid;
 		  return dbGuidFieldSpecified;
 	       }
@@ -144,13 +144,13 @@ namespace AppDataContract {
 	switch(fieldId%10) {
 	    case 1:
 	     switch(fieldId) {
-		case (int)923771: {
+		case 923771: {
 		  // The unboxing cast needs a boxed Int32 exactly. A boxed long or short throws
 		  // InvalidCastException rather than converting, and a null throws NullReferenceException.
 		  backupSetId = ((System.Int32)(fieldValue));
 		  break;
 	       }
-	       case (int)7317271: {
+	       case 7317271: {
 		  // This needs a boxed UInt64. A boxed signed long throws, even when its value is not
 		  // negative.
 		  idxDbEngineType = ((System.UInt64)(fieldValue));
@@ -164,7 +164,7 @@ namespace AppDataContract {
 
 	  case 5:
 	      switch(fieldId) {
-		case (int)2861095: {
+		case 2861095: {
 		  // A null is accepted here and still marks dbGuid as specified, because the property
 		  // setter sets the flag whatever the value.
 		  dbGuid = ((System.String)(fieldValue));
@@ -222,7 +222,7 @@ public override int getNameToFieldId(string fieldName)
 	    return(5 + (2861095 / 10 * 10));
 	}
 }
-	    return(0);
+	    return 0;
 }	
 
 public override Fdef getFieldDef(int fieldId)
@@ -233,10 +233,10 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)923771: {
+		case 923771: {
 		  return(new Fdef("backupSetId",PrimitiveType.vtInt, 923771, false, false));
 		}
-		case (int)7317271: {
+		case 7317271: {
 		  return(new Fdef("idxDbEngineType",PrimitiveType.vtULongLong, 7317271, false, false));
 		}
 		default: {
@@ -250,7 +250,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)2861095: {
+		case 2861095: {
 		  return(new Fdef("dbGuid",PrimitiveType.vtString, 2861095, false, false));
 		}
 		default: {
@@ -296,7 +296,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	{
 	    switch(fieldId)
 	{
-		case (int)923771:{
+		case 923771:{
 		switch(attributeName)
 		{
 	
@@ -314,7 +314,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 						return null;
 			}break;
 			}
-		case (int)7317271:{
+		case 7317271:{
 		switch(attributeName)
 		{
 	
@@ -340,7 +340,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	{
 	    switch(fieldId)
 	{
-		case (int)2861095:{
+		case 2861095:{
 		switch(attributeName)
 		{
 	
@@ -497,7 +497,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 	{
 	     switch(fieldId)
 	     {
-		case (int)15016380: {
+		case 15016380: {
 		  fieldValue = indexRestoreJobId;
 		  return( indexRestoreJobIdFieldSpecified);
 		}
@@ -512,7 +512,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 	{
 	     switch(fieldId)
 	     {
-		case (int)6433075: {
+		case 6433075: {
 		  fieldValue = cloudRecallWorkflowJobId;
 		  return( cloudRecallWorkflowJobIdFieldSpecified);
 		}
@@ -527,7 +527,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 	{
 	     switch(fieldId)
 	     {
-		case (int)6227739: {
+		case 6227739: {
 		  fieldValue = isRestoreRunning;
 		  return( isRestoreRunningFieldSpecified);
 		}
@@ -548,7 +548,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 	switch(fieldId % 10) {
 	    case 0:
 	     switch(fieldId) {
-		case (int)15016380: {
+		case 15016380: {
 		  // This needs a boxed Int64. A boxed Int32 throws InvalidCastException even though the
 		  // value would fit.
 		  indexRestoreJobId = ((System.Int64)(fieldValue));
@@ -562,7 +562,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 
 	  case 5:
 	      switch(fieldId) {
-		case (int)6433075: {
+		case 6433075: {
 		  cloudRecallWorkflowJobId = ((System.Int64)(fieldValue));
 		  break;
 	       }
@@ -574,7 +574,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName)
 
 	  case 9:
 	      switch(fieldId) {
-		case (int)6227739: {
+		case 6227739: {
 		  isRestoreRunning = ((System.Boolean)(fieldValue));
 		  break;
 	       }
@@ -625,7 +625,7 @@ public override int getNameToFieldId(string fieldName)
 	    return(0 + (15016380 / 10 * 10));
 	}
 }
-	    return(0);
+	    return 0;
 }	
 
 public override Fdef getFieldDef(int fieldId)
@@ -636,7 +636,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)15016380: {
+		case 15016380: {
 		  return(new Fdef("indexRestoreJobId",PrimitiveType.vtLongLong, 15016380, false, false));
 		}
 		default: {
@@ -650,7 +650,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)6433075: {
+		case 6433075: {
 		  return(new Fdef("cloudRecallWorkflowJobId",PrimitiveType.vtLongLong, 6433075, false, false));
 		}
 		default: {
@@ -664,7 +664,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)6227739: {
+		case 6227739: {
 		  return(new Fdef("isRestoreRunning",PrimitiveType.vtBoolean, 6227739, false, false));
 		}
 		default: {
@@ -702,7 +702,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	{
 	    switch(fieldId)
 		{
-		case (int)15016380:{
+		case 15016380:{
 	    switch(attributeName)
 	     {
 	
@@ -728,7 +728,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	{
 	    switch(fieldId)
 		{
-		case (int)6433075:{
+		case 6433075:{
 	    switch(attributeName)
 	     {
 	
@@ -754,7 +754,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	{
 	    switch(fieldId)
 		{
-		case (int)6227739:{
+		case 6227739:{
 	    switch(attributeName)
 	     {
 	
@@ -920,7 +920,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	switch(fieldId % 10) {
 	    case 1:
 	     switch(fieldId) {
-		case (int)10502421: {
+		case 10502421: {
 		  // When the entity is null, a fresh empty ClientEntity is handed back instead of null, so
 		  // callers can still walk its fields. The false return marks the field as absent, even if
 		  // the setter once assigned null and set the flag.
@@ -939,7 +939,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 
 	  case 7:
 	      switch(fieldId) {
-		case (int)3470137: {
+		case 3470137: {
 		  fieldValue = parentInstanceType;
 		  return parentInstanceTypeFieldSpecified;
 	       }
@@ -951,7 +951,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 
 	  case 8:
 	      switch(fieldId) {
-		case (int)8250848: {
+		case 8250848: {
 		  fieldValue = vmGuid;
 		  return vmGuidFieldSpecified;
 	       }
@@ -963,7 +963,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 
 	  case 9:
 	      switch(fieldId) {
-		case (int)14483979: {
+		case 14483979: {
 		  // This mirrors the parentClient case. A null subclient yields a new empty
 		  // SubClientEntity together with false.
 		  if(subclient == null) {
@@ -990,7 +990,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	switch(fieldId % 10) {
 	    case 1:
 	     switch(fieldId) {
-		case (int)10502421: {
+		case 10502421: {
 		  // A reference cast like this one lets null through without throwing. Assigning null
 		  // still marks the field as specified, but getFieldValue will then report it as absent.
 		  parentClient = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
@@ -1004,7 +1004,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 
 	  case 7:
 	      switch(fieldId) {
-		case (int)3470137: {
+		case 3470137: {
 		  parentInstanceType = ((System.Int32)(fieldValue));
 		  break;
 	       }
@@ -1016,7 +1016,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 
 	  case 8:
 	      switch(fieldId) {
-		case (int)8250848: {
+		case 8250848: {
 		  vmGuid = ((System.String)(fieldValue));
 		  break;
 	       }
@@ -1028,7 +1028,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 
 	  case 9:
 	      switch(fieldId) {
-		case (int)14483979: {
+		case 14483979: {
 		  subclient = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
 		  break;
 	       }
@@ -1081,7 +1081,7 @@ public override int getNameToFieldId(string fieldName)
 	    return(8 + (8250848 / 10 * 10));
 	}
 }
-	    return(0);
+	    return 0;
 }	
 
 public override Fdef getFieldDef(int fieldId)
@@ -1092,7 +1092,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)10502421: {
+		case 10502421: {
 		  return(new Fdef("parentClient",PrimitiveType.vtComplexType, 10502421, false, false));
 		}
 		default: {
@@ -1106,7 +1106,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)3470137: {
+		case 3470137: {
 		  return(new Fdef("parentInstanceType",PrimitiveType.vtInt, 3470137, false, false));
 		}
 		default: {
@@ -1120,7 +1120,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)8250848: {
+		case 8250848: {
 		  return(new Fdef("vmGuid",PrimitiveType.vtString, 8250848, false, false));
 		}
 		default: {
@@ -1134,7 +1134,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)14483979: {
+		case 14483979: {
 		  return(new Fdef("subclient",PrimitiveType.vtComplexType, 14483979, false, false));
 		}
 		default: {
@@ -1178,7 +1178,7 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	{
 	    switch(fieldId)
 		{
-		case (int)10502421:{
+		case 10502421:{
 	    switch(attributeName)
 	     {
 	
@@ -1208,7 +1208,7 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	{
 	    switch(fieldId)
 		{
-		case (int)3470137:{
+		case 3470137:{
 	    switch(attributeName)
 	     {
 	
@@ -1234,7 +1234,7 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	{
 	    switch(fieldId)
 		{
-		case (int)8250848:{
+		case 8250848:{
 	    switch(attributeName)
 	     {
 	
@@ -1260,7 +1260,7 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	{
 	    switch(fieldId)
 		{
-		case (int)14483979:{
+		case 14483979:{
 	    switch(attributeName)
 	     {
 	
@@ -1406,7 +1406,7 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	{
 	     switch(fieldId)
 	     {
-		case (int)1862450: {
+		case 1862450: {
 		  fieldValue = WorkLoadId;
 		  return( WorkLoadIdFieldSpecified);
 		}
@@ -1421,7 +1421,7 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	{
 	     switch(fieldId)
 	     {
-		case (int)4727585: {
+		case 4727585: {
 		  fieldValue = Enabled;
 		  return( EnabledFieldSpecified);
 		}
@@ -1440,7 +1440,7 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 	switch(fieldId % 10) {
 	    case 0:
 	     switch(fieldId) {
-		case (int)1862450: {
+		case 1862450: {
 		  WorkLoadId = ((System.Int32)(fieldValue));
 		  break;
 	       }
@@ -1452,7 +1452,7 @@ public override System.Collections.Generic.List<Fdef> getAllFields()
 
 	  case 5:
 	      switch(fieldId) {
-		case (int)4727585: {
+		case 4727585: {
 		  // Enabled is carried as an Int32, not a bool, so the caller must box an int here. A
 		  // boxed bool throws InvalidCastException.
 		  Enabled = ((System.Int32)(fieldValue));
@@ -1501,7 +1501,7 @@ public override int getNameToFieldId(string fieldName)
 	    return(0 + (1862450 / 10 * 10));
 	}
 }
-	    return(0);
+	    return 0;
 }	
 
 public override Fdef getFieldDef(int fieldId)
@@ -1512,7 +1512,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)1862450: {
+		case 1862450: {
 		  return(new Fdef("WorkLoadId",PrimitiveType.vtInt, 1862450, false, false));
 		}
 		default: {
@@ -1526,7 +1526,7 @@ public override Fdef getFieldDef(int fieldId)
 	{
 	     switch(fieldId)
 	     {
-		case (int)4727585: {
+		case 4727585: {
 		  return(new Fdef("Enabled",PrimitiveType.vtInt, 4727585, false, false));
 		}
 		default: {
@@ -1561,7 +1561,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	{
 	    switch(fieldId)
 	{
-		case (int)1862450:{
+		case 1862450:{
 		switch(attributeName)
 		{
 	
@@ -1587,7 +1587,7 @@ public override System.Attribute getFieldAttribute(int fieldId,AttributeEnum att
 	{
 	    switch(fieldId)
 	{
-		case (int)4727585:{
+		case 4727585:{
 		switch(attributeName)
 		{
 	

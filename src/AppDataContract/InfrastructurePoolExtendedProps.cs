@@ -486,7 +486,7 @@ namespace AppDataContract
                     // comes back as 0 with false.
                     if (fieldId == 12856669)
                     {
-                        fieldValue = (object)this.vendorTypeId;
+                        fieldValue = this.vendorTypeId;
                         return this.vendorTypeIdFieldSpecified;
                     }
                     break;

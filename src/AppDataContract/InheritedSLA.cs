@@ -88,7 +88,7 @@ namespace AppDataContract
 
     public override XmlManagedMsg.Cdef getClassDef()
 {
-    return (new XmlManagedMsg.Cdef("InheritedSLA", "AppDataContract", (int)505881614));
+    return (new XmlManagedMsg.Cdef("InheritedSLA", "AppDataContract", 505881614));
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue)

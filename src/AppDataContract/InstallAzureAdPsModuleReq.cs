@@ -108,7 +108,7 @@ namespace AppDataContract
             switch (((switchMod10 = (fieldId % 10)) == 7) ? fieldId : switchMod10) {
                 case 8356677 :
                     // This entry must stay identical to the one in getAllFields.
-                    return new XmlManagedMsg.Fdef("destMachine", XmlManagedMsg.PrimitiveType.Message, ((8356677)), false, false);
+                    return new XmlManagedMsg.Fdef("destMachine", XmlManagedMsg.PrimitiveType.Message, 8356677, false, false);
             }
             return null;
         }
@@ -116,7 +116,7 @@ namespace AppDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("destMachine", XmlManagedMsg.PrimitiveType.Message, ((8356677)), false, false));
+            retList.Add(new XmlManagedMsg.Fdef("destMachine", XmlManagedMsg.PrimitiveType.Message, 8356677, false, false));
             return retList;
         }
 

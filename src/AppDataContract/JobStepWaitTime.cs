@@ -158,7 +158,7 @@ namespace AppDataContract
             // own last digit, or it will never be found.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 11327611)
                     {
                         fieldValue = agentShutdown;
@@ -167,21 +167,21 @@ namespace AppDataContract
                     // The last digit matched but the id did not, so the id belongs to no field of
                     // this class.
                     return false;
-                case (2):
+                case 2:
                     if (fieldId == 14751672)
                     {
                         fieldValue = agentStartup;
                         return this.agentStartupFieldSpecified; 
                     }
                     return false;
-                case (3):
+                case 3:
                     if (fieldId == 11210303)
                     {
                         fieldValue = snapshotReady;
                         return this.snapshotReadyFieldSpecified; 
                     }
                     return false;
-                case (4):
+                case 4:
                     if (fieldId == 13358144)
                     {
                         fieldValue = snapshotCleanup;
@@ -201,25 +201,25 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 11327611)
                     {
                         agentShutdown = (int)fieldValue;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 14751672)
                     {
                         agentStartup = (int)fieldValue;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 11210303)
                     {
                         snapshotReady = (int)fieldValue;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 13358144)
                     {
                         snapshotCleanup = (int)fieldValue;
@@ -270,25 +270,25 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 11327611)
                     {
                         return new XmlManagedMsg.Fdef("agentShutdown",XmlManagedMsg.PrimitiveType.Int32,11327611,false,false);
                     }
                     return null;
-                case (2):
+                case 2:
                     if (fieldId == 14751672)
                     {
                         return new XmlManagedMsg.Fdef("agentStartup",XmlManagedMsg.PrimitiveType.Int32,14751672,false,false);
                     }
                     return null;
-                case (3):
+                case 3:
                     if (fieldId == 11210303)
                     {
                         return new XmlManagedMsg.Fdef("snapshotReady",XmlManagedMsg.PrimitiveType.Int32,11210303,false,false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if (fieldId == 13358144)
                     {
                         return new XmlManagedMsg.Fdef("snapshotCleanup",XmlManagedMsg.PrimitiveType.Int32,13358144,false,false);
@@ -321,7 +321,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     if (fieldId == 11327611)
                     {
                         switch (attributeName)
@@ -334,7 +334,7 @@ namespace AppDataContract
                         return null;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 14751672)
                     {
                         switch (attributeName)
@@ -347,7 +347,7 @@ namespace AppDataContract
                         return null;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 11210303)
                     {
                         switch (attributeName)
@@ -360,7 +360,7 @@ namespace AppDataContract
                         return null;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 13358144)
                     {
                         switch (attributeName)

@@ -405,14 +405,14 @@ namespace AppDataContract
             {
                 // Only one field id ends in 0. Any other id ending in 0, including the 0 returned
                 // for an unknown name, falls through to false.
-                case (0):
+                case 0:
                     if (fieldId == 5063610)
                     {
                         fieldValue = endpointurl;
                         return this.endpointurlFieldSpecified; 
                     }
                     return false;
-                case (2):
+                case 2:
                     if (fieldId == 4960952)
                     {
                         // A null nested object is replaced by a fresh empty instance in
@@ -439,7 +439,7 @@ namespace AppDataContract
                         return this.k8ServiceTypeFieldSpecified; 
                     }
                     return false;
-                case (3):
+                case 3:
                     if (fieldId == 7955803)
                     {
                         fieldValue = secretName;
@@ -451,7 +451,7 @@ namespace AppDataContract
                         return this.secretKeyFieldSpecified; 
                     }
                     return false;
-                case (6):
+                case 6:
                     if (fieldId == 8157706)
                     {
                         fieldValue = secretType;
@@ -475,7 +475,7 @@ namespace AppDataContract
                         return this.cloudStorageFieldSpecified; 
                     }
                     return false;
-                case (7):
+                case 7:
                     if (fieldId == 9108587)
                     {
                         fieldValue = secretKeyV2;
@@ -514,13 +514,13 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     if (fieldId == 5063610)
                     {
                         endpointurl = (string)fieldValue;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 4960952)
                     {
                         imageRegistry = (ImageRegistryProps)fieldValue;
@@ -536,7 +536,7 @@ namespace AppDataContract
                         k8ServiceType = (KubernetesServiceType)fieldValue;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 7955803)
                     {
                         secretName = (string)fieldValue;
@@ -546,7 +546,7 @@ namespace AppDataContract
                         secretKey = (string)fieldValue;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 8157706)
                     {
                         secretType = (string)fieldValue;
@@ -560,7 +560,7 @@ namespace AppDataContract
                         cloudStorage = (K8sCloudStorageInfo)fieldValue;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 9108587)
                     {
                         secretKeyV2 = (byte[])fieldValue;
@@ -634,13 +634,13 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     if (fieldId == 5063610)
                     {
                         return new XmlManagedMsg.Fdef("endpointurl",XmlManagedMsg.PrimitiveType.String,5063610,false,false);
                     }
                     return null;
-                case (2):
+                case 2:
                     if (fieldId == 4960952)
                     {
                         return new XmlManagedMsg.Fdef("imageRegistry",XmlManagedMsg.PrimitiveType.ClassType,4960952,false,false);
@@ -654,7 +654,7 @@ namespace AppDataContract
                         return new XmlManagedMsg.Fdef("k8ServiceType",XmlManagedMsg.PrimitiveType.Enum,1635362,false,true);
                     }
                     return null;
-                case (3):
+                case 3:
                     if (fieldId == 7955803)
                     {
                         return new XmlManagedMsg.Fdef("secretName",XmlManagedMsg.PrimitiveType.String,7955803,false,false);
@@ -664,7 +664,7 @@ namespace AppDataContract
                         return new XmlManagedMsg.Fdef("secretKey",XmlManagedMsg.PrimitiveType.String,15407503,false,false);
                     }
                     return null;
-                case (6):
+                case 6:
                     if (fieldId == 8157706)
                     {
                         return new XmlManagedMsg.Fdef("secretType",XmlManagedMsg.PrimitiveType.String,8157706,false,false);
@@ -678,7 +678,7 @@ namespace AppDataContract
                         return new XmlManagedMsg.Fdef("cloudStorage",XmlManagedMsg.PrimitiveType.ClassType,2852486,false,false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if (fieldId == 9108587)
                     {
                         return new XmlManagedMsg.Fdef("secretKeyV2",XmlManagedMsg.PrimitiveType.ByteArray,9108587,false,false);
@@ -727,7 +727,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     if (fieldId == 5063610)
                     {
                         switch (attributeName)
@@ -740,7 +740,7 @@ namespace AppDataContract
                         return null;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 4960952)
                     {
                         switch (attributeName)
@@ -775,7 +775,7 @@ namespace AppDataContract
                         return null;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 7955803)
                     {
                         switch (attributeName)
@@ -799,7 +799,7 @@ namespace AppDataContract
                         return null;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 8157706)
                     {
                         switch (attributeName)
@@ -834,7 +834,7 @@ namespace AppDataContract
                         return null;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 9108587)
                     {
                         switch (attributeName)

@@ -90,7 +90,7 @@ namespace AppDataContract {
         /// The class id must stay stable for peers that exchange this message.
         /// </summary>
         public override Cdef getClassDef() {// Class
-            return new Cdef("LogFileProperties", "AppDataContract", (int)505633811);
+            return new Cdef("LogFileProperties", "AppDataContract", 505633811);
         }
         /// <summary>
         /// Buckets come from the last digit of the id: 1678391 → 1, 14805687 → 7, 4067569 → 9.
@@ -100,19 +100,19 @@ namespace AppDataContract {
             int arrayPosition = fieldId % 10;   // Array position where the FieldId is stored.
             switch (arrayPosition) {
                 case 1:
-                       if (fieldId == (int)1678391) {
+                       if (fieldId == 1678391) {
                            fieldValue = this.fileVersions;
                            return this.fileVersionsFieldSpecified;
                        }
                     break;
                 case 7:
-                       if (fieldId == (int)14805687) {
+                       if (fieldId == 14805687) {
                            fieldValue = this.fileSizeInMB;
                            return this.fileSizeInMBFieldSpecified;
                        }
                     break;
                 case 9:
-                       if (fieldId == (int)4067569) {
+                       if (fieldId == 4067569) {
                            fieldValue = this.debugLevel;
                            return this.debugLevelFieldSpecified;
                        }
@@ -128,19 +128,19 @@ namespace AppDataContract {
             int arrayPosition = fieldId % 10;
             switch (arrayPosition) {
                 case 1:
-                       if (fieldId == (int)1678391) {
+                       if (fieldId == 1678391) {
                            this.fileVersions = (int)fieldValue;
                             break;
                        }
                     break;
                 case 7:
-                       if (fieldId == (int)14805687) {
+                       if (fieldId == 14805687) {
                            this.fileSizeInMB = (int)fieldValue;
                             break;
                        }
                     break;
                 case 9:
-                       if (fieldId == (int)4067569) {
+                       if (fieldId == 4067569) {
                            this.debugLevel = (int)fieldValue;
                             break;
                        }
@@ -166,11 +166,11 @@ namespace AppDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "fileSizeInMB":
-                    return (int)14805687;
+                    return 14805687;
                 case "fileVersions":
-                    return (int)1678391;
+                    return 1678391;
                 case "debugLevel":
-                    return (int)4067569;
+                    return 4067569;
             }
             return 0;
         }
@@ -181,17 +181,17 @@ namespace AppDataContract {
         public override Fdef getFieldDef(int fieldId) { 
             switch (fieldId % 10) {
                 case 1:
-                       if (fieldId == (int)1678391) {
+                       if (fieldId == 1678391) {
                             return new Fdef("fileVersions", XmlManagedMsg.PrimitiveType.PT_Int, 1678391, false, false);
                         }
                     return null;
                 case 7:
-                       if (fieldId == (int)14805687) {
+                       if (fieldId == 14805687) {
                             return new Fdef("fileSizeInMB", XmlManagedMsg.PrimitiveType.PT_Int, 14805687, false, false);
                         }
                     return null;
                 case 9:
-                       if (fieldId == (int)4067569) {
+                       if (fieldId == 4067569) {
                             return new Fdef("debugLevel", XmlManagedMsg.PrimitiveType.PT_Int, 4067569, false, false);
                         }
                     return null;
@@ -213,7 +213,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 1:
-                       if (fieldId == (int)1678391) {
+                       if (fieldId == 1678391) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -225,7 +225,7 @@ namespace AppDataContract {
                        }
                     return null;
                 case 7:
-                       if (fieldId == (int)14805687) {
+                       if (fieldId == 14805687) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -237,7 +237,7 @@ namespace AppDataContract {
                        }
                     return null;
                 case 9:
-                       if (fieldId == (int)4067569) {
+                       if (fieldId == 4067569) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ATTR_XmlAttribute :
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -123,26 +123,26 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (5713390):
+                        case 5713390:
                             // The value is produced even when the field is unset; only the
                             // returned flag says whether it was sent.
                             fieldValue = this.authenticatorId;
                             return this.authenticatorIdFieldSpecified;
-                        case (9273990):
+                        case 9273990:
                             fieldValue = this.samlClaimAttributes;
                             return this.samlClaimAttributesFieldSpecified;
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (14569844):
+                        case 14569844:
                             fieldValue = this.isEmailDisabledForTfa;
                             return this.isEmailDisabledForTfaFieldSpecified;
                     }
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (9103716):
+                        case 9103716:
                             fieldValue = this.samlUserFlag;
                             return this.samlUserFlagFieldSpecified;
                     }
@@ -160,24 +160,24 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (5713390):
+                        case 5713390:
                             this.authenticatorId = ((int)(fieldValue));
                             break;
-                        case (9273990):
+                        case 9273990:
                             this.samlClaimAttributes = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (14569844):
+                        case 14569844:
                             this.isEmailDisabledForTfa = ((bool)(fieldValue));
                             break;
                     }
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (9103716):
+                        case 9103716:
                             this.samlUserFlag = ((int)(fieldValue));
                             break;
                     }
@@ -220,21 +220,21 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (5713390):
+                        case 5713390:
                             return new Fdef("authenticatorId", PrimitiveType.Int32, 5713390, false, false);
-                        case (9273990):
+                        case 9273990:
                             return new Fdef("samlClaimAttributes", PrimitiveType.String, 9273990, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (14569844):
+                        case 14569844:
                             return new Fdef("isEmailDisabledForTfa", PrimitiveType.Boolean, 14569844, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (9103716):
+                        case 9103716:
                             return new Fdef("samlUserFlag", PrimitiveType.Int32, 9103716, false, false);
                     }
                     break;
@@ -262,7 +262,7 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (5713390):
+                        case 5713390:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -271,7 +271,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (9273990):
+                        case 9273990:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -284,7 +284,7 @@ namespace AppDataContract {
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (14569844):
+                        case 14569844:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -297,7 +297,7 @@ namespace AppDataContract {
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (9103716):
+                        case 9103716:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -172,7 +172,7 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (3575610):
+                        case 3575610:
                             // fieldValue is written even when the field is unset, as a boxed
                             // default such as 0 or null. Callers must go by the returned flag, not
                             // by the value.
@@ -182,27 +182,27 @@ namespace AppDataContract {
                     break;
                 case 1:
                     switch (fieldId) {
-                        case (2872941):
+                        case 2872941:
                             fieldValue = this.displayName;
                             return this.displayNameFieldSpecified;
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (12039424):
+                        case 12039424:
                             fieldValue = this.registerationDate;
                             return this.registerationDateFieldSpecified;
-                        case (4058934):
+                        case 4058934:
                             fieldValue = this.publicKey;
                             return this.publicKeyFieldSpecified;
-                        case (9799674):
+                        case 9799674:
                             fieldValue = this.webAuthenticatorId;
                             return this.webAuthenticatorIdFieldSpecified;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (6661897):
+                        case 6661897:
                             fieldValue = this.credId;
                             return this.credIdFieldSpecified;
                     }
@@ -221,14 +221,14 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (3575610):
+                        case 3575610:
                             this.type = ((int)(fieldValue));
                             break;
                     }
                     break;
                 case 1:
                     switch (fieldId) {
-                        case (2872941):
+                        case 2872941:
                             // Goes through the property setter, so the specified flag is raised
                             // here too.
                             this.displayName = ((string)(fieldValue));
@@ -237,20 +237,20 @@ namespace AppDataContract {
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (12039424):
+                        case 12039424:
                             this.registerationDate = ((uint)(fieldValue));
                             break;
-                        case (4058934):
+                        case 4058934:
                             this.publicKey = ((string)(fieldValue));
                             break;
-                        case (9799674):
+                        case 9799674:
                             this.webAuthenticatorId = ((int)(fieldValue));
                             break;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (6661897):
+                        case 6661897:
                             this.credId = ((string)(fieldValue));
                             break;
                     }
@@ -299,29 +299,29 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (3575610):
+                        case 3575610:
                             return new Fdef("type", PrimitiveType.Int32, 3575610, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId) {
-                        case (2872941):
+                        case 2872941:
                             return new Fdef("displayName", PrimitiveType.String, 2872941, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (12039424):
+                        case 12039424:
                             return new Fdef("registerationDate", PrimitiveType.UInt, 12039424, false, false);
-                        case (4058934):
+                        case 4058934:
                             return new Fdef("publicKey", PrimitiveType.String, 4058934, false, false);
-                        case (9799674):
+                        case 9799674:
                             return new Fdef("webAuthenticatorId", PrimitiveType.Int32, 9799674, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (6661897):
+                        case 6661897:
                             return new Fdef("credId", PrimitiveType.String, 6661897, false, false);
                     }
                     break;
@@ -352,7 +352,7 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (3575610):
+                        case 3575610:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -366,7 +366,7 @@ namespace AppDataContract {
                     break;
                 case 1:
                     switch (fieldId) {
-                        case (2872941):
+                        case 2872941:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -379,7 +379,7 @@ namespace AppDataContract {
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (12039424):
+                        case 12039424:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -388,7 +388,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (4058934):
+                        case 4058934:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -397,7 +397,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (9799674):
+                        case 9799674:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -410,7 +410,7 @@ namespace AppDataContract {
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (6661897):
+                        case 6661897:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -44,7 +44,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("MM_SMIsToBeCopiedSnapsAvail", "AppDataContract", (int)509275051);
+            return new XmlManagedMsg.Cdef("MM_SMIsToBeCopiedSnapsAvail", "AppDataContract", 509275051);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -53,8 +53,8 @@ namespace AppDataContract
             // ending in 9 from matching.
             switch(fieldId % 10)
             {
-                case (int)9: // subclient
-                    if(fieldId == (int)14483979) {
+                case 9: // subclient
+                    if(fieldId == 14483979) {
                         // A null subclient yields a new empty SubClientEntity with false, so
                         // callers never receive null.
                         if(this.subclient == null) {
@@ -75,8 +75,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)9: // subclient
-                    if(fieldId == (int)14483979) {
+                case 9: // subclient
+                    if(fieldId == 14483979) {
                         // The cast throws InvalidCastException for any type other than
                         // SubClientEntity, while null passes through and still marks the field as
                         // set.
@@ -104,7 +104,7 @@ namespace AppDataContract
         {
             switch(fieldName) {
                 case "subclient":
-                    return (int)14483979;
+                    return 14483979;
                 default:
                     break;
             }
@@ -116,8 +116,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)9: // subclient
-                    if(fieldId == (int)14483979) {
+                case 9: // subclient
+                    if(fieldId == 14483979) {
                         return new XmlManagedMsg.Fdef("subclient", (XmlManagedMsg.PrimitiveType)13, 14483979, false, false);
                     }
                     break;
@@ -138,8 +138,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)9: // subclient
-                    if(fieldId == (int)14483979) {
+                case 9: // subclient
+                    if(fieldId == 14483979) {
                     switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -47,7 +47,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("MM_SMIsToBeCopiedSnapsAvailResp", "AppDataContract", (int)511569435);
+            return new XmlManagedMsg.Cdef("MM_SMIsToBeCopiedSnapsAvailResp", "AppDataContract", 511569435);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -55,8 +55,8 @@ namespace AppDataContract
             // 2854331 ends in 1, hence case 1.
             switch(fieldId % 10)
             {
-                case (int)1: // jobIds
-                    if(fieldId == (int)2854331) {
+                case 1: // jobIds
+                    if(fieldId == 2854331) {
                         // A null list comes back as a new empty list with false. An assigned empty
                         // list instead returns true, so the caller can tell "none" from "not
                         // sent".
@@ -80,8 +80,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)1: // jobIds
-                    if(fieldId == (int)2854331) {
+                case 1: // jobIds
+                    if(fieldId == 2854331) {
                         this.jobIds = (System.Collections.Generic.List<long>)fieldValue;
                     }
                     break;
@@ -106,7 +106,7 @@ namespace AppDataContract
         {
             switch(fieldName) {
                 case "jobIds":
-                    return (int)2854331;
+                    return 2854331;
                 default:
                     break;
             }
@@ -117,8 +117,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)1: // jobIds
-                    if(fieldId == (int)2854331) {
+                case 1: // jobIds
+                    if(fieldId == 2854331) {
                         // The argument true marks jobIds as a list, unlike the single-valued
                         // fields of the other messages.
                         return new XmlManagedMsg.Fdef("jobIds", (XmlManagedMsg.PrimitiveType)5, 2854331, true, false);
@@ -141,8 +141,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)1: // jobIds
-                    if(fieldId == (int)2854331) {
+                case 1: // jobIds
+                    if(fieldId == 2854331) {
                     switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute("jobIds") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -100,7 +100,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (5):
+                case 5:
                 {
                     #region field:14571035
                     if (fieldId == dbContent_ofid)
@@ -118,7 +118,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     #region field:936086
                     if (fieldId == fileGroupContent_ofid)
@@ -147,7 +147,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (5):
+                case 5:
                 {
                     #region field:14571035
                     if (fieldId == dbContent_ofid)
@@ -157,7 +157,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     #region field:936086
                     if (fieldId == fileGroupContent_ofid)
@@ -210,7 +210,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (5):
+                case 5:
                 {
                     #region field:14571035
                     if (fieldId == dbContent_ofid)
@@ -220,7 +220,7 @@ namespace AppDataContract
                     #endregion
                         break;
                 }
-                case (6):
+                case 6:
                 {
                     #region field:936086
                     if (fieldId == fileGroupContent_ofid)
@@ -253,7 +253,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (5):
+                case 5:
                 {
                     #region field:14571035
                     if (fieldId == dbContent_ofid)
@@ -277,7 +277,7 @@ namespace AppDataContract
                      #endregion
                      break;
                 }
-                case (6):
+                case 6:
                 {
                     #region field:936086
                     if (fieldId == fileGroupContent_ofid)

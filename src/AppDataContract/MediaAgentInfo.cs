@@ -1058,7 +1058,7 @@ namespace AppDataContract
                         }
                         // The object itself is handed back, not a copy, so changes the caller
                         // makes through fieldValue show up in this record.
-                        fieldValue = (object)this.associations;
+                        fieldValue = this.associations;
                         // A non-null value can still return false, because the flag only turns
                         // true through the property setter or a direct write to the public flag
                         // field.
@@ -1071,14 +1071,14 @@ namespace AppDataContract
                             fieldValue = new PRDMMountInfo();
                             return false;
                         }
-                        fieldValue = (object)this.pRDMMountInfo;
+                        fieldValue = this.pRDMMountInfo;
                         return this.pRDMMountInfoFieldSpecified;
                     }
                     else if (fieldId == 3575610)
                     {
                         // Strings have no empty-instance substitute, so a null string is returned
                         // as null. The flag, not the null, says whether the field was set.
-                        fieldValue = (object)this.type;
+                        fieldValue = this.type;
                         return this.typeFieldSpecified;
                     }
                     else
@@ -1094,7 +1094,7 @@ namespace AppDataContract
                             fieldValue = new VersionInfo();
                             return false;
                         }
-                        fieldValue = (object)this.versionInfo;
+                        fieldValue = this.versionInfo;
                         return this.versionInfoFieldSpecified;
                     }
                 case 1:
@@ -1105,12 +1105,12 @@ namespace AppDataContract
                             fieldValue = new MediaAgentProps();
                             return false;
                         }
-                        fieldValue = (object)this.mediaAgentProps;
+                        fieldValue = this.mediaAgentProps;
                         return this.mediaAgentPropsFieldSpecified;
                     }
                     else if (fieldId == 7028281)
                     {
-                        fieldValue = (object)this.commCellName;
+                        fieldValue = this.commCellName;
                         return this.commCellNameFieldSpecified;
                     }
                     else if (fieldId == 3193881)
@@ -1120,14 +1120,14 @@ namespace AppDataContract
                             fieldValue = new CvEntitiesDataContract.GardaRex();
                             return false;
                         }
-                        fieldValue = (object)this.timeZone;
+                        fieldValue = this.timeZone;
                         return this.timeZoneFieldSpecified;
                     }
                     else if (fieldId == 10368181)
                     {
                         // Value-type fields are boxed and returned even when never set, so the
                         // caller sees the default of 0 together with a false return.
-                        fieldValue = (object)this.forceClientSideDownload;
+                        fieldValue = this.forceClientSideDownload;
                         return this.forceClientSideDownloadFieldSpecified;
                     }
                     else
@@ -1141,7 +1141,7 @@ namespace AppDataContract
                             fieldValue = new CvEntitiesDataContract.MediaAgentEntity();
                             return false;
                         }
-                        fieldValue = (object)this.mediaAgent;
+                        fieldValue = this.mediaAgent;
                         return this.mediaAgentFieldSpecified;
                     }
                 case 2:
@@ -1149,7 +1149,7 @@ namespace AppDataContract
                     {
                         // An unset bool comes back as false with a false return. Only the return
                         // value tells an unset false apart from one set explicitly.
-                        fieldValue = (object)this.isDDBSupported;
+                        fieldValue = this.isDDBSupported;
                         return this.isDDBSupportedFieldSpecified;
                     }
                     else if (fieldId == 14767282)
@@ -1159,12 +1159,12 @@ namespace AppDataContract
                             fieldValue = new OperatingSystem();
                             return false;
                         }
-                        fieldValue = (object)this.osInfo;
+                        fieldValue = this.osInfo;
                         return this.osInfoFieldSpecified;
                     }
                     else if (fieldId == 7803932)
                     {
-                        fieldValue = (object)this.rolesBitMask;
+                        fieldValue = this.rolesBitMask;
                         return this.rolesBitMaskFieldSpecified;
                     }
                     else
@@ -1173,13 +1173,13 @@ namespace AppDataContract
                         {
                             return false;
                         }
-                        fieldValue = (object)this.hyperscaleType;
+                        fieldValue = this.hyperscaleType;
                         return this.hyperscaleTypeFieldSpecified;
                     }
                 case 3:
                     if (fieldId == 349703)
                     {
-                        fieldValue = (object)this.offlineReason;
+                        fieldValue = this.offlineReason;
                         return this.offlineReasonFieldSpecified;
                     }
                     else
@@ -1197,13 +1197,13 @@ namespace AppDataContract
                             fieldValue = new List<CvEntitiesDataContract.ClientGroupEntity>();
                             return false;
                         }
-                        fieldValue = (object)this.clientGroups;
+                        fieldValue = this.clientGroups;
                         return this.clientGroupsFieldSpecified;
                     }
                 case 4:
                     if (fieldId == 1696274)
                     {
-                        fieldValue = (object)this.vssDestinationVolume;
+                        fieldValue = this.vssDestinationVolume;
                         return this.vssDestinationVolumeFieldSpecified;
                     }
                     else if (fieldId == 1003444)
@@ -1213,7 +1213,7 @@ namespace AppDataContract
                             fieldValue = new List<DDBDiskInfo>();
                             return false;
                         }
-                        fieldValue = (object)this.ddbDisks;
+                        fieldValue = this.ddbDisks;
                         return this.ddbDisksFieldSpecified;
                     }
                     else if (fieldId == 4728564)
@@ -1223,7 +1223,7 @@ namespace AppDataContract
                             fieldValue = new CvEntitiesDataContract.RegionEntity();
                             return false;
                         }
-                        fieldValue = (object)this.region;
+                        fieldValue = this.region;
                         return this.regionFieldSpecified;
                     }
                     else
@@ -1234,7 +1234,7 @@ namespace AppDataContract
                         }
                         // The enum is returned boxed as MediaAgentStatus, not as an int. A caller
                         // that unboxes it as int will fail.
-                        fieldValue = (object)this.status;
+                        fieldValue = this.status;
                         return this.statusFieldSpecified;
                     }
                 case 5:
@@ -1244,22 +1244,22 @@ namespace AppDataContract
                     }
                     // The value is boxed as UInt64. Unboxing it as a signed long throws, even
                     // though the field definition below lists it as PrimitiveType.Long.
-                    fieldValue = (object)this.readinessTime;
+                    fieldValue = this.readinessTime;
                     return this.readinessTimeFieldSpecified;
                 case 6:
                     if (fieldId == 3507196)
                     {
-                        fieldValue = (object)this.description;
+                        fieldValue = this.description;
                         return this.descriptionFieldSpecified;
                     }
                     else if (fieldId == 1040326)
                     {
-                        fieldValue = (object)this.deployed;
+                        fieldValue = this.deployed;
                         return this.deployedFieldSpecified;
                     }
                     else if (fieldId == 5171776)
                     {
-                        fieldValue = (object)this.scaleoutNodeType;
+                        fieldValue = this.scaleoutNodeType;
                         return this.scaleoutNodeTypeFieldSpecified;
                     }
                     else
@@ -1268,7 +1268,7 @@ namespace AppDataContract
                         {
                             return false;
                         }
-                        fieldValue = (object)this.cNodeSNode;
+                        fieldValue = this.cNodeSNode;
                         return this.cNodeSNodeFieldSpecified;
                     }
                 case 7:
@@ -1281,7 +1281,7 @@ namespace AppDataContract
                         fieldValue = new UMDSProvider();
                         return false;
                     }
-                    fieldValue = (object)this.company;
+                    fieldValue = this.company;
                     return this.companyFieldSpecified;
                 // Digit 8 carries the most fields, eight ids, so a wrong match here is the easiest
                 // mistake to make. Each id below ends in 8, for example 6091538, 6000718 and
@@ -1289,22 +1289,22 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 6091538)
                     {
-                        fieldValue = (object)this.jobStartTime;
+                        fieldValue = this.jobStartTime;
                         return this.jobStartTimeFieldSpecified;
                     }
                     else if (fieldId == 6000718)
                     {
-                        fieldValue = (object)this.regionType;
+                        fieldValue = this.regionType;
                         return this.regionTypeFieldSpecified;
                     }
                     else if (fieldId == 4906838)
                     {
-                        fieldValue = (object)this.numberOfDisks;
+                        fieldValue = this.numberOfDisks;
                         return this.numberOfDisksFieldSpecified;
                     }
                     else if (fieldId == 6432508)
                     {
-                        fieldValue = (object)this.readinessStatus;
+                        fieldValue = this.readinessStatus;
                         return this.readinessStatusFieldSpecified;
                     }
                     else if (fieldId == 16246248)
@@ -1314,7 +1314,7 @@ namespace AppDataContract
                             fieldValue = new MediaAgentHardwareInfo();
                             return false;
                         }
-                        fieldValue = (object)this.hardware;
+                        fieldValue = this.hardware;
                         return this.hardwareFieldSpecified;
                     }
                     else if (fieldId == 14163958)
@@ -1324,12 +1324,12 @@ namespace AppDataContract
                             fieldValue = new CloudVMPowerManagementInfo();
                             return false;
                         }
-                        fieldValue = (object)this.powerManagementInfo;
+                        fieldValue = this.powerManagementInfo;
                         return this.powerManagementInfoFieldSpecified;
                     }
                     else if (fieldId == 5787818)
                     {
-                        fieldValue = (object)this.statusDescription;
+                        fieldValue = this.statusDescription;
                         return this.statusDescriptionFieldSpecified;
                     }
                     else
@@ -1345,7 +1345,7 @@ namespace AppDataContract
                             fieldValue = new List<NodeStoragePoolAssociation>();
                             return false;
                         }
-                        fieldValue = (object)this.storagePools;
+                        fieldValue = this.storagePools;
                         return this.storagePoolsFieldSpecified;
                     }
                 case 9:
@@ -1353,7 +1353,7 @@ namespace AppDataContract
                     {
                         return false;
                     }
-                    fieldValue = (object)this.isDDBSubclientConfigured;
+                    fieldValue = this.isDDBSubclientConfigured;
                     return this.isDDBSubclientConfiguredFieldSpecified;
                 // fieldId % 10 is negative for negative ids, for example -5 % 10 = -5, so those
                 // ids fall through to here and return false.

@@ -130,13 +130,13 @@ namespace AppDataContract {
 		    switch (fieldId % 10) {
 		        case 1: {
 		            if (fieldId == 13988621) {
-		                return new XmlManagedMsg.Fdef("activeMQServer", ((XmlManagedMsg.PrimitiveType)(13)), 13988621, false, false);
+		                return new XmlManagedMsg.Fdef("activeMQServer", ((XmlManagedMsg.PrimitiveType) 13), 13988621, false, false);
 		            }
 		            return null;
 		        }
 		        case 9: {
 		            if (fieldId == 10607189) {
-		                return new XmlManagedMsg.Fdef("cacheWebServer", ((XmlManagedMsg.PrimitiveType)(13)), 10607189, false, false);
+		                return new XmlManagedMsg.Fdef("cacheWebServer", ((XmlManagedMsg.PrimitiveType) 13), 10607189, false, false);
 		            }
 		            return null;
 		        }
@@ -146,8 +146,8 @@ namespace AppDataContract {
 		
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fields.Add(new XmlManagedMsg.Fdef("cacheWebServer", ((XmlManagedMsg.PrimitiveType)(13)), 10607189, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("activeMQServer", ((XmlManagedMsg.PrimitiveType)(13)), 13988621, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("cacheWebServer", ((XmlManagedMsg.PrimitiveType) 13), 10607189, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("activeMQServer", ((XmlManagedMsg.PrimitiveType) 13), 13988621, false, false));
 		    return fields;
 		}
 		
@@ -297,14 +297,14 @@ namespace AppDataContract {
 		        return null;
 		    }
 		    if (fieldId == 12046913) {
-		        return new XmlManagedMsg.Fdef("processinginfo", ((XmlManagedMsg.PrimitiveType)(13)), 12046913, false, false);
+		        return new XmlManagedMsg.Fdef("processinginfo", ((XmlManagedMsg.PrimitiveType) 13), 12046913, false, false);
 		    }
 		    return null;
 		}
 		
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fields.Add(new XmlManagedMsg.Fdef("processinginfo", ((XmlManagedMsg.PrimitiveType)(13)), 12046913, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("processinginfo", ((XmlManagedMsg.PrimitiveType) 13), 12046913, false, false));
 		    return fields;
 		}
 		
@@ -472,13 +472,13 @@ namespace AppDataContract {
 		    switch (fieldId % 10) {
 		        case 0: {
 		            if (fieldId == 4162370) {
-		                return new XmlManagedMsg.Fdef("config", ((XmlManagedMsg.PrimitiveType)(13)), 4162370, false, false);
+		                return new XmlManagedMsg.Fdef("config", ((XmlManagedMsg.PrimitiveType) 13), 4162370, false, false);
 		            }
 		            return null;
 		        }
 		        case 4: {
 		            if (fieldId == 12898824) {
-		                return new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType)(13)), 12898824, false, false);
+		                return new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType) 13), 12898824, false, false);
 		            }
 		            return null;
 		        }
@@ -488,8 +488,8 @@ namespace AppDataContract {
 		
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fields.Add(new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType)(13)), 12898824, false, false));
-		    fields.Add(new XmlManagedMsg.Fdef("config", ((XmlManagedMsg.PrimitiveType)(13)), 4162370, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType) 13), 12898824, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("config", ((XmlManagedMsg.PrimitiveType) 13), 4162370, false, false));
 		    return fields;
 		}
 		
@@ -639,14 +639,14 @@ namespace AppDataContract {
 		        return null;
 		    }
 		    if (fieldId == 14724210) {
-		        return new XmlManagedMsg.Fdef("msgqConfig", ((XmlManagedMsg.PrimitiveType)(13)), 14724210, false, false);
+		        return new XmlManagedMsg.Fdef("msgqConfig", ((XmlManagedMsg.PrimitiveType) 13), 14724210, false, false);
 		    }
 		    return null;
 		}
 		
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fields.Add(new XmlManagedMsg.Fdef("msgqConfig", ((XmlManagedMsg.PrimitiveType)(13)), 14724210, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("msgqConfig", ((XmlManagedMsg.PrimitiveType) 13), 14724210, false, false));
 		    return fields;
 		}
 		
@@ -779,14 +779,14 @@ namespace AppDataContract {
 		        return null;
 		    }
 		    if (fieldId == 12898824) {
-		        return new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType)(13)), 12898824, false, false);
+		        return new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType) 13), 12898824, false, false);
 		    }
 		    return null;
 		}
 		
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-		    fields.Add(new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType)(13)), 12898824, false, false));
+		    fields.Add(new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType) 13), 12898824, false, false));
 		    return fields;
 		}
 		

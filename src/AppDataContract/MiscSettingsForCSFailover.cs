@@ -345,14 +345,14 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 13759340)
                     {
-                        fieldValue = (object)failOverType;
+                        fieldValue = failOverType;
                         return this.failOverTypeFieldSpecified;
                     }
                     return false;
                 case 1:
                     if (fieldId == 10102061)
                     {
-                        fieldValue = (object)monitoringInterval;
+                        fieldValue = monitoringInterval;
                         return this.monitoringIntervalFieldSpecified;
                     }
                     return false;
@@ -396,7 +396,7 @@ namespace AppDataContract
                     // order of these checks does not matter because the ids are distinct.
                     if (fieldId == 8058348)
                     {
-                        fieldValue = (object)criticalFailOverStrikeCount;
+                        fieldValue = criticalFailOverStrikeCount;
                         return this.criticalFailOverStrikeCountFieldSpecified;
                     }
                     if (fieldId == 7854208)
@@ -409,12 +409,12 @@ namespace AppDataContract
                     {
                         // A bool is boxed and written even when unset; only the return value says
                         // whether it was supplied.
-                        fieldValue = (object)floatingCommserveHostName;
+                        fieldValue = floatingCommserveHostName;
                         return this.floatingCommserveHostNameFieldSpecified;
                     }
                     if (fieldId == 13601408)
                     {
-                        fieldValue = (object)unreachableFailoverNodesWait;
+                        fieldValue = unreachableFailoverNodesWait;
                         return this.unreachableFailoverNodesWaitFieldSpecified;
                     }
                     return false;

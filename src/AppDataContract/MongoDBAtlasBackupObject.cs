@@ -203,7 +203,7 @@ namespace AppDataContract
                 case 6:
                     if (fieldId == 11137556)
                     {
-                        return new Fdef("projectId", PrimitiveType.FmdString, ((11137556)), false, false);
+                        return new Fdef("projectId", PrimitiveType.FmdString, 11137556, false, false);
                     }
                     break;
                 case 0:
@@ -211,7 +211,7 @@ namespace AppDataContract
                     {
                         // The fourth argument is true only for the list field. Both fields carry
                         // string elements.
-                        return new Fdef("clusterNamesList", PrimitiveType.FmdString, ((10862380)), true, false);
+                        return new Fdef("clusterNamesList", PrimitiveType.FmdString, 10862380, true, false);
                     }
                     break;
             }
@@ -224,8 +224,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> tmp = new System.Collections.Generic.List<Fdef>();
-            tmp.Add(new Fdef("projectId", PrimitiveType.FmdString, ((11137556)), false, false));
-            tmp.Add(new Fdef("clusterNamesList", PrimitiveType.FmdString, ((10862380)), true, false));
+            tmp.Add(new Fdef("projectId", PrimitiveType.FmdString, 11137556, false, false));
+            tmp.Add(new Fdef("clusterNamesList", PrimitiveType.FmdString, 10862380, true, false));
             return tmp;
         }
         

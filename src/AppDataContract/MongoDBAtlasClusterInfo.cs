@@ -501,53 +501,53 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 5671394)
                     {
-                        return new Fdef("isOutOfPlaceRestore", PrimitiveType.FmdBool, ((5671394)), false, false);
+                        return new Fdef("isOutOfPlaceRestore", PrimitiveType.FmdBool, 5671394, false, false);
                     }
                     if (fieldId == 15139634)
                     {
                         // FmdStruct marks the nested UserPassword. The other fields are strings,
                         // or else one bool and one U64.
-                        return new Fdef("apiAccessKeys", PrimitiveType.FmdStruct, ((15139634)), false, false);
+                        return new Fdef("apiAccessKeys", PrimitiveType.FmdStruct, 15139634, false, false);
                     }
                     if (fieldId == 12215844)
                     {
-                        return new Fdef("targetClusterId", PrimitiveType.FmdString, ((12215844)), false, false);
+                        return new Fdef("targetClusterId", PrimitiveType.FmdString, 12215844, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 11137556)
                     {
-                        return new Fdef("projectId", PrimitiveType.FmdString, ((11137556)), false, false);
+                        return new Fdef("projectId", PrimitiveType.FmdString, 11137556, false, false);
                     }
                     break;
                 case 0:
                     if (fieldId == 13974550)
                     {
-                        return new Fdef("restoreToTime", PrimitiveType.FmdU64, ((13974550)), false, false);
+                        return new Fdef("restoreToTime", PrimitiveType.FmdU64, 13974550, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 15061891)
                     {
-                        return new Fdef("targetProjectId", PrimitiveType.FmdString, ((15061891)), false, false);
+                        return new Fdef("targetProjectId", PrimitiveType.FmdString, 15061891, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15889317)
                     {
-                        return new Fdef("clusterName", PrimitiveType.FmdString, ((15889317)), false, false);
+                        return new Fdef("clusterName", PrimitiveType.FmdString, 15889317, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 14516238)
                     {
-                        return new Fdef("targetOrgId", PrimitiveType.FmdString, ((14516238)), false, false);
+                        return new Fdef("targetOrgId", PrimitiveType.FmdString, 14516238, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 12301652)
                     {
-                        return new Fdef("targetClusterName", PrimitiveType.FmdString, ((12301652)), false, false);
+                        return new Fdef("targetClusterName", PrimitiveType.FmdString, 12301652, false, false);
                     }
                     break;
             }
@@ -561,15 +561,15 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> tmp = new System.Collections.Generic.List<Fdef>();
-            tmp.Add(new Fdef("targetOrgId", PrimitiveType.FmdString, ((14516238)), false, false));
-            tmp.Add(new Fdef("restoreToTime", PrimitiveType.FmdU64, ((13974550)), false, false));
-            tmp.Add(new Fdef("isOutOfPlaceRestore", PrimitiveType.FmdBool, ((5671394)), false, false));
-            tmp.Add(new Fdef("targetProjectId", PrimitiveType.FmdString, ((15061891)), false, false));
-            tmp.Add(new Fdef("clusterName", PrimitiveType.FmdString, ((15889317)), false, false));
-            tmp.Add(new Fdef("projectId", PrimitiveType.FmdString, ((11137556)), false, false));
-            tmp.Add(new Fdef("targetClusterId", PrimitiveType.FmdString, ((12215844)), false, false));
-            tmp.Add(new Fdef("targetClusterName", PrimitiveType.FmdString, ((12301652)), false, false));
-            tmp.Add(new Fdef("apiAccessKeys", PrimitiveType.FmdStruct, ((15139634)), false, false));
+            tmp.Add(new Fdef("targetOrgId", PrimitiveType.FmdString, 14516238, false, false));
+            tmp.Add(new Fdef("restoreToTime", PrimitiveType.FmdU64, 13974550, false, false));
+            tmp.Add(new Fdef("isOutOfPlaceRestore", PrimitiveType.FmdBool, 5671394, false, false));
+            tmp.Add(new Fdef("targetProjectId", PrimitiveType.FmdString, 15061891, false, false));
+            tmp.Add(new Fdef("clusterName", PrimitiveType.FmdString, 15889317, false, false));
+            tmp.Add(new Fdef("projectId", PrimitiveType.FmdString, 11137556, false, false));
+            tmp.Add(new Fdef("targetClusterId", PrimitiveType.FmdString, 12215844, false, false));
+            tmp.Add(new Fdef("targetClusterName", PrimitiveType.FmdString, 12301652, false, false));
+            tmp.Add(new Fdef("apiAccessKeys", PrimitiveType.FmdStruct, 15139634, false, false));
             return tmp;
         }
         

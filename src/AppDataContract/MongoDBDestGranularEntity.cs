@@ -543,67 +543,67 @@ namespace AppDataContract {
         case 0:
             if (fieldId == 6657340) {
                 // isSystemEntity
-                return new XmlManagedMsg.Fdef("isSystemEntity", ((XmlManagedMsg.PrimitiveType) (11)), 6657340, false, false);
+                return new XmlManagedMsg.Fdef("isSystemEntity", ((XmlManagedMsg.PrimitiveType) 11), 6657340, false, false);
             }
             return null;
         case 1:
             if (fieldId == 12625291) {
                 // destCollectionName
-                return new XmlManagedMsg.Fdef("destCollectionName", ((XmlManagedMsg.PrimitiveType) (8)), 12625291, false, false);
+                return new XmlManagedMsg.Fdef("destCollectionName", ((XmlManagedMsg.PrimitiveType) 8), 12625291, false, false);
             }
             return null;
         case 2:
             if (fieldId == 12912262) {
                 // dumpFromHost
-                return new XmlManagedMsg.Fdef("dumpFromHost", ((XmlManagedMsg.PrimitiveType) (8)), 12912262, false, false);
+                return new XmlManagedMsg.Fdef("dumpFromHost", ((XmlManagedMsg.PrimitiveType) 8), 12912262, false, false);
             }
             else if (fieldId == 1699602) {
                 // destRepsetName
-                return new XmlManagedMsg.Fdef("destRepsetName", ((XmlManagedMsg.PrimitiveType) (8)), 1699602, false, false);
+                return new XmlManagedMsg.Fdef("destRepsetName", ((XmlManagedMsg.PrimitiveType) 8), 1699602, false, false);
             }
             else if (fieldId == 13861322) {
                 // restoreToPort
-                return new XmlManagedMsg.Fdef("restoreToPort", ((XmlManagedMsg.PrimitiveType) (2)), 13861322, false, false);
+                return new XmlManagedMsg.Fdef("restoreToPort", ((XmlManagedMsg.PrimitiveType) 2), 13861322, false, false);
             }
             return null;
         case 3:
             if (fieldId == 15370573) {
                 // srcCollectionName
-                return new XmlManagedMsg.Fdef("srcCollectionName", ((XmlManagedMsg.PrimitiveType) (8)), 15370573, false, false);
+                return new XmlManagedMsg.Fdef("srcCollectionName", ((XmlManagedMsg.PrimitiveType) 8), 15370573, false, false);
             }
             else if (fieldId == 12416363) {
                 // destDbName
-                return new XmlManagedMsg.Fdef("destDbName", ((XmlManagedMsg.PrimitiveType) (8)), 12416363, false, false);
+                return new XmlManagedMsg.Fdef("destDbName", ((XmlManagedMsg.PrimitiveType) 8), 12416363, false, false);
             }
             else if (fieldId == 13806923) {
                 // isDbEntity
-                return new XmlManagedMsg.Fdef("isDbEntity", ((XmlManagedMsg.PrimitiveType) (11)), 13806923, false, false);
+                return new XmlManagedMsg.Fdef("isDbEntity", ((XmlManagedMsg.PrimitiveType) 11), 13806923, false, false);
             }
             return null;
         case 5:
             if (fieldId == 13623025) {
                 // restoreToHost
-                return new XmlManagedMsg.Fdef("restoreToHost", ((XmlManagedMsg.PrimitiveType) (8)), 13623025, false, false);
+                return new XmlManagedMsg.Fdef("restoreToHost", ((XmlManagedMsg.PrimitiveType) 8), 13623025, false, false);
             }
             return null;
         case 7:
             if (fieldId == 14820467) {
                 // isSharded
-                return new XmlManagedMsg.Fdef("isSharded", ((XmlManagedMsg.PrimitiveType) (11)), 14820467, false, false);
+                return new XmlManagedMsg.Fdef("isSharded", ((XmlManagedMsg.PrimitiveType) 11), 14820467, false, false);
             }
             return null;
         case 9:
             if (fieldId == 10500909) {
                 // srcDbName
-                return new XmlManagedMsg.Fdef("srcDbName", ((XmlManagedMsg.PrimitiveType) (8)), 10500909, false, false);
+                return new XmlManagedMsg.Fdef("srcDbName", ((XmlManagedMsg.PrimitiveType) 8), 10500909, false, false);
             }
             else if (fieldId == 7468359) {
                 // isCreatedOnReplicaSet
-                return new XmlManagedMsg.Fdef("isCreatedOnReplicaSet", ((XmlManagedMsg.PrimitiveType) (11)), 7468359, false, false);
+                return new XmlManagedMsg.Fdef("isCreatedOnReplicaSet", ((XmlManagedMsg.PrimitiveType) 11), 7468359, false, false);
             }
                 else if (fieldId == 13150559) {
                 // dumpFromPort
-                return new XmlManagedMsg.Fdef("dumpFromPort", ((XmlManagedMsg.PrimitiveType) (2)), 13150559, false, false);
+                return new XmlManagedMsg.Fdef("dumpFromPort", ((XmlManagedMsg.PrimitiveType) 2), 13150559, false, false);
             }
             return null;
         default:
@@ -619,31 +619,31 @@ namespace AppDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             
             // dumpFromHost string
-            retList.Add(new XmlManagedMsg.Fdef("dumpFromHost", ((XmlManagedMsg.PrimitiveType) (8)), 12912262, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("dumpFromHost", ((XmlManagedMsg.PrimitiveType) 8), 12912262, false, false));
             // srcCollectionName string
-            retList.Add(new XmlManagedMsg.Fdef("srcCollectionName", ((XmlManagedMsg.PrimitiveType) (8)), 15370573, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("srcCollectionName", ((XmlManagedMsg.PrimitiveType) 8), 15370573, false, false));
             // destCollectionName string
-            retList.Add(new XmlManagedMsg.Fdef("destCollectionName", ((XmlManagedMsg.PrimitiveType) (8)), 12625291, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("destCollectionName", ((XmlManagedMsg.PrimitiveType) 8), 12625291, false, false));
             // destRepsetName string
-            retList.Add(new XmlManagedMsg.Fdef("destRepsetName", ((XmlManagedMsg.PrimitiveType) (8)), 1699602, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("destRepsetName", ((XmlManagedMsg.PrimitiveType) 8), 1699602, false, false));
             // srcDbName string
-            retList.Add(new XmlManagedMsg.Fdef("srcDbName", ((XmlManagedMsg.PrimitiveType) (8)), 10500909, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("srcDbName", ((XmlManagedMsg.PrimitiveType) 8), 10500909, false, false));
             // isSharded bool
-            retList.Add(new XmlManagedMsg.Fdef("isSharded", ((XmlManagedMsg.PrimitiveType) (11)), 14820467, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("isSharded", ((XmlManagedMsg.PrimitiveType) 11), 14820467, false, false));
             // destDbName string
-            retList.Add(new XmlManagedMsg.Fdef("destDbName", ((XmlManagedMsg.PrimitiveType) (8)), 12416363, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("destDbName", ((XmlManagedMsg.PrimitiveType) 8), 12416363, false, false));
             // isCreatedOnReplicaSet bool
-            retList.Add(new XmlManagedMsg.Fdef("isCreatedOnReplicaSet", ((XmlManagedMsg.PrimitiveType) (11)), 7468359, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("isCreatedOnReplicaSet", ((XmlManagedMsg.PrimitiveType) 11), 7468359, false, false));
             // dumpFromPort uint
-            retList.Add(new XmlManagedMsg.Fdef("dumpFromPort", ((XmlManagedMsg.PrimitiveType) (2)), 13150559, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("dumpFromPort", ((XmlManagedMsg.PrimitiveType) 2), 13150559, false, false));
             // isDbEntity bool
-            retList.Add(new XmlManagedMsg.Fdef("isDbEntity", ((XmlManagedMsg.PrimitiveType) (11)), 13806923, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("isDbEntity", ((XmlManagedMsg.PrimitiveType) 11), 13806923, false, false));
             // isSystemEntity bool
-            retList.Add(new XmlManagedMsg.Fdef("isSystemEntity", ((XmlManagedMsg.PrimitiveType) (11)), 6657340, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("isSystemEntity", ((XmlManagedMsg.PrimitiveType) 11), 6657340, false, false));
             // restoreToPort uint
-            retList.Add(new XmlManagedMsg.Fdef("restoreToPort", ((XmlManagedMsg.PrimitiveType) (2)), 13861322, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("restoreToPort", ((XmlManagedMsg.PrimitiveType) 2), 13861322, false, false));
             // restoreToHost string
-            retList.Add(new XmlManagedMsg.Fdef("restoreToHost", ((XmlManagedMsg.PrimitiveType) (8)), 13623025, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("restoreToHost", ((XmlManagedMsg.PrimitiveType) 8), 13623025, false, false));
             return retList;
           }
 

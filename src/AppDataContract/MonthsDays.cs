@@ -77,10 +77,10 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case 5254643:
-                            fieldValue =(object) months;			
+                            fieldValue =months;			
                             return monthsFieldSpecified;
                        case 3076183:
-                            fieldValue =(object) days;			
+                            fieldValue =days;			
                             return daysFieldSpecified;
                         default:
                             return false;

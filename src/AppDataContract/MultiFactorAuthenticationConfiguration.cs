@@ -147,14 +147,14 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 2422001)) {
-                        return new XmlManagedMsg.Fdef("allowUsernamelessLogin", XmlManagedMsg.PrimitiveType.Bool, ((2422001)), false, false);
+                        return new XmlManagedMsg.Fdef("allowUsernamelessLogin", XmlManagedMsg.PrimitiveType.Bool, 2422001, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 15724748)) {
-                        return new XmlManagedMsg.Fdef("allowPasswordlessLogin", XmlManagedMsg.PrimitiveType.Bool, ((15724748)), false, false);
+                        return new XmlManagedMsg.Fdef("allowPasswordlessLogin", XmlManagedMsg.PrimitiveType.Bool, 15724748, false, false);
                     }
                     else {
                         return null;
@@ -171,8 +171,8 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             const int size = 2;
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(size);
-            fields.Add(new XmlManagedMsg.Fdef("allowPasswordlessLogin", XmlManagedMsg.PrimitiveType.Bool, ((15724748)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("allowUsernamelessLogin", XmlManagedMsg.PrimitiveType.Bool, ((2422001)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allowPasswordlessLogin", XmlManagedMsg.PrimitiveType.Bool, 15724748, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("allowUsernamelessLogin", XmlManagedMsg.PrimitiveType.Bool, 2422001, false, false));
             return fields;
         }
         

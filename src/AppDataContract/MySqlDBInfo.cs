@@ -161,7 +161,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                 {
                     #region field:10668710
                     if (fieldId == databaseName_ofid)
@@ -172,7 +172,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     #region field:8957516
                     // Two ids share this bucket, so the chained if/else picks between them. An id
@@ -193,7 +193,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     #region field:10794118
                     if (fieldId == subclientId_ofid)
@@ -217,7 +217,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                 {
                     #region field:10668710
                     if (fieldId == databaseName_ofid)
@@ -227,7 +227,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     #region field:8957516
                     // Same two-id bucket as in getFieldValue. A new field whose id ends in 6 must
@@ -246,7 +246,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     #region field:10794118
                     if (fieldId == subclientId_ofid)
@@ -307,7 +307,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                 {
                     #region field:10668710
                     if (fieldId == databaseName_ofid)
@@ -317,7 +317,7 @@ namespace AppDataContract
                     #endregion
                         break;
                 }
-                case (6):
+                case 6:
                 {
                     #region field:8957516
                     if (fieldId == creationTime_ofid)
@@ -334,7 +334,7 @@ namespace AppDataContract
                     #endregion
                         break;
                 }
-                case (8):
+                case 8:
                 {
                     #region field:10794118
                     if (fieldId == subclientId_ofid)
@@ -370,7 +370,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                 {
                     #region field:10668710
                     if (fieldId == databaseName_ofid)
@@ -395,7 +395,7 @@ namespace AppDataContract
                      break;
                 }
                 // Shared bucket again: creationTime is tested first, then databaseSize.
-                case (6):
+                case 6:
                 {
                     #region field:8957516
                     if (fieldId == creationTime_ofid)
@@ -440,7 +440,7 @@ namespace AppDataContract
                      #endregion
                      break;
                 }
-                case (8):
+                case 8:
                 {
                     #region field:10794118
                     if (fieldId == subclientId_ofid)

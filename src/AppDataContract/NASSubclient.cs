@@ -87,7 +87,7 @@ namespace AppDataContract
             // label.
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     if (fieldId == 2089020)
                     {
                         fieldValue = this.isCaseSensitive;

@@ -197,7 +197,7 @@ namespace AppDataContract
         {
             // The class name, namespace and numeric id identify this message type to the
             // XmlManagedMsg layer, so they must stay stable for existing senders and receivers.
-            XmlManagedMsg.Cdef def = new XmlManagedMsg.Cdef("NTBackupAlertAdditionalInfo", "AppDataContract", (int)507417001);
+            XmlManagedMsg.Cdef def = new XmlManagedMsg.Cdef("NTBackupAlertAdditionalInfo", "AppDataContract", 507417001);
             return def;
         }
 

@@ -107,21 +107,21 @@ namespace AppDataContract {
             switch (fieldId%10) {
             
             case 2: 
-                if ((int)(6331272) == fieldId) {
+                if (6331272 == fieldId) {
                     fieldValue = this.alertLevel;
                     return alertLevelFieldSpecified;
                 }
                 return false;
 
             case 6: 
-                if ((int)(2827106) == fieldId) {
+                if (2827106 == fieldId) {
                     fieldValue = this.messageID;
                     return messageIDFieldSpecified;
                 }
                 return false;
 
             case 7: 
-                if ((int)(15400967) == fieldId) {
+                if (15400967 == fieldId) {
                     fieldValue = this.message;
                     return messageFieldSpecified;
                 }
@@ -139,19 +139,19 @@ namespace AppDataContract {
             switch (fieldId%10) {
             
             case 2:
-                if ((int)(6331272) == fieldId) {
+                if (6331272 == fieldId) {
                     this.alertLevel = ((O365AlertLevel)(fieldValue));
                     break;
                 }
                 break;
             case 6:
-                if ((int)(2827106) == fieldId) {
+                if (2827106 == fieldId) {
                     this.messageID = ((int)(fieldValue));
                     break;
                 }
                 break;
             case 7:
-                if ((int)(15400967) == fieldId) {
+                if (15400967 == fieldId) {
                     this.message = ((string)(fieldValue));
                     break;
                 }
@@ -183,17 +183,17 @@ namespace AppDataContract {
             switch (fieldId%10) {
             
             case 2:
-                if ((int)(6331272) == fieldId) {
+                if (6331272 == fieldId) {
                     return new Fdef("alertLevel", XmlManagedMsg.PrimitiveType.QCENUM, 6331272, false, true);
                 }
                 return null;
             case 6:
-                if ((int)(2827106) == fieldId) {
+                if (2827106 == fieldId) {
                     return new Fdef("messageID", XmlManagedMsg.PrimitiveType.QCI32, 2827106, false, false);
                 }
                 return null;
             case 7:
-                if ((int)(15400967) == fieldId) {
+                if (15400967 == fieldId) {
                     return new Fdef("message", XmlManagedMsg.PrimitiveType.QCSTR, 15400967, false, false);
                 }
                 return null;
@@ -213,7 +213,7 @@ namespace AppDataContract {
             switch (fieldId%10) { 
             
             case 2: 
-                if ((int)(6331272) == fieldId) { 
+                if (6331272 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -225,7 +225,7 @@ namespace AppDataContract {
                 return null;
 
             case 6: 
-                if ((int)(2827106) == fieldId) { 
+                if (2827106 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 
@@ -237,7 +237,7 @@ namespace AppDataContract {
                 return null;
 
             case 7: 
-                if ((int)(15400967) == fieldId) { 
+                if (15400967 == fieldId) { 
                     switch (attributeName) { 
                     case AttributeEnum.QCIXmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute(); 

@@ -129,7 +129,7 @@ namespace AppDataContract
                 case 7668044 :
                     // This entry must stay identical to the one in getAllFields. The first bool
                     // flag is true only for this list field.
-                    return new XmlManagedMsg.Fdef("messages", XmlManagedMsg.PrimitiveType.Message, ((7668044)), true, false);
+                    return new XmlManagedMsg.Fdef("messages", XmlManagedMsg.PrimitiveType.Message, 7668044, true, false);
             }
             return null;
         }
@@ -137,7 +137,7 @@ namespace AppDataContract
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("messages", XmlManagedMsg.PrimitiveType.Message, ((7668044)), true, false));
+            retList.Add(new XmlManagedMsg.Fdef("messages", XmlManagedMsg.PrimitiveType.Message, 7668044, true, false));
             return retList;
         }
 

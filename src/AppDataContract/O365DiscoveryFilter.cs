@@ -88,7 +88,7 @@ namespace AppDataContract
                             fieldValue = (object)(new System.Collections.Generic.List<DiscoveryFilterInfo>());
                             return false;
                         }
-                        fieldValue = (object)this.discoveryFilterInfo;
+                        fieldValue = this.discoveryFilterInfo;
                         // A list that is not null but came from a direct field write is reported
                         // as unset, because only the property setter raises the specified flag.
                         return discoveryFilterInfoFieldSpecified;

@@ -299,7 +299,7 @@ namespace AppDataContract {
             // id must sit under the case equal to id % 10. For example, 11475590 % 10 = 0 and
             // 175565 % 10 = 5. A new field whose id lands in the wrong case is never found.
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     // For a date field that is null, this returns a fresh empty CVDate and false,
                     // so callers get a non-null object but must go by the return value to know
                     // nothing was set.
@@ -321,7 +321,7 @@ namespace AppDataContract {
                         // fieldValue left untouched.
                         return false;
                     }
-                case (2):
+                case 2:
                     if ((fieldId == 7590692)) {
                         if ((this.syntexDeactivationDate == null)) {
                             fieldValue = new CvEntitiesDataContract.CVDate();
@@ -336,7 +336,7 @@ namespace AppDataContract {
                         return false;
                     }
                 // Ids 4193353 and 13686013 both end in 3, so both are tested here in turn.
-                case (3):
+                case 3:
                     if ((fieldId == 4193353)) {
                         fieldValue = this.azureDirectoryName;
                         return this.azureDirectoryNameFieldSpecified;
@@ -346,7 +346,7 @@ namespace AppDataContract {
                         return this.syntexBackupServiceGUIDFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 2766214)) {
                         // The enum is boxed into fieldValue. setFieldValue unboxes it with a cast
                         // to O365SyntexBackupServiceStatus, so the boxed type must match.
@@ -354,7 +354,7 @@ namespace AppDataContract {
                         return this.syntexBackupServiceStatusFieldSpecified;
                     }
                     return false;
-                case (5):
+                case 5:
                     if ((fieldId == 3972135)) {
                         fieldValue = this.azureDirectoryGUID;
                         return this.azureDirectoryGUIDFieldSpecified;
@@ -366,7 +366,7 @@ namespace AppDataContract {
                     return false;
                 // Ids 10725907 and 6869027 both end in 7. The string field is tested first, and
                 // the date field follows the same null handling as the other dates.
-                case (7):
+                case 7:
                     if ((fieldId == 10725907)) {
                         fieldValue = this.cvCompanyGUID;
                         return this.cvCompanyGUIDFieldSpecified;
@@ -386,7 +386,7 @@ namespace AppDataContract {
                     }
                 // Ids 8879909 and 13582619 both end in 9. An int is boxed here and unboxed with
                 // (int) in setFieldValue.
-                case (9):
+                case 9:
                     if ((fieldId == 8879909)) {
                         fieldValue = this.cvCompanyID;
                         return this.cvCompanyIDFieldSpecified;
@@ -407,7 +407,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     if ((fieldId == 11475590)) {
                         // The cast throws InvalidCastException when fieldValue is not a CVDate. A
                         // null fieldValue is accepted and stores null, but still marks the field
@@ -415,12 +415,12 @@ namespace AppDataContract {
                         this.syntexRegistrationDate = ((CvEntitiesDataContract.CVDate)(fieldValue));
                     }
                     break;
-                case (2):
+                case 2:
                     if ((fieldId == 7590692)) {
                         this.syntexDeactivationDate = ((CvEntitiesDataContract.CVDate)(fieldValue));
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 4193353)) {
                         // A string cast accepts null, so a null name still sets
                         // azureDirectoryNameFieldSpecified to true.
@@ -430,14 +430,14 @@ namespace AppDataContract {
                         this.syntexBackupServiceGUID = ((string)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 2766214)) {
                         // Unboxing requires the boxed value to be this enum type or its underlying
                         // integer type. Other types throw InvalidCastException.
                         this.syntexBackupServiceStatus = ((O365SyntexBackupServiceStatus)(fieldValue));
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 3972135)) {
                         this.azureDirectoryGUID = ((string)(fieldValue));
                     }
@@ -445,7 +445,7 @@ namespace AppDataContract {
                         this.azureAppId = ((string)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 10725907)) {
                         this.cvCompanyGUID = ((string)(fieldValue));
                     }
@@ -453,7 +453,7 @@ namespace AppDataContract {
                         this.syntexActivationDate = ((CvEntitiesDataContract.CVDate)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 8879909)) {
                         // Unboxing requires a boxed int. A boxed long or short throws
                         // InvalidCastException, and a null fieldValue throws
@@ -517,21 +517,21 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     if ((fieldId == 11475590)) {
                         return new XmlManagedMsg.Fdef("syntexRegistrationDate", XmlManagedMsg.PrimitiveType.customObject, 11475590, false, false);
                     }
                     else {
                         return null;
                     }
-                case (2):
+                case 2:
                     if ((fieldId == 7590692)) {
                         return new XmlManagedMsg.Fdef("syntexDeactivationDate", XmlManagedMsg.PrimitiveType.customObject, 7590692, false, false);
                     }
                     else {
                         return null;
                     }
-                case (3):
+                case 3:
                     if ((fieldId == 4193353)) {
                         return new XmlManagedMsg.Fdef("azureDirectoryName", XmlManagedMsg.PrimitiveType.@string, 4193353, false, false);
                     }
@@ -539,7 +539,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("syntexBackupServiceGUID", XmlManagedMsg.PrimitiveType.@string, 13686013, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 2766214)) {
                         // The status field is the only one here built with the final flag true and
                         // the type managedEnumObject, which sets it apart from the plain strings
@@ -547,7 +547,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.managedEnumObject, 2766214, false, true);
                     }
                     return null;
-                case (5):
+                case 5:
                     if ((fieldId == 3972135)) {
                         return new XmlManagedMsg.Fdef("azureDirectoryGUID", XmlManagedMsg.PrimitiveType.@string, 3972135, false, false);
                     }
@@ -555,7 +555,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("azureAppId", XmlManagedMsg.PrimitiveType.@string, 175565, false, false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId == 10725907)) {
                         return new XmlManagedMsg.Fdef("cvCompanyGUID", XmlManagedMsg.PrimitiveType.@string, 10725907, false, false);
                     }
@@ -565,7 +565,7 @@ namespace AppDataContract {
                     else {
                         return null;
                     }
-                case (9):
+                case 9:
                     if ((fieldId == 8879909)) {
                         return new XmlManagedMsg.Fdef("cvCompanyID", XmlManagedMsg.PrimitiveType.systemInt, 8879909, false, false);
                     }
@@ -605,7 +605,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
-                case (0):
+                case 0:
                     if ((fieldId == 11475590)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
@@ -621,7 +621,7 @@ namespace AppDataContract {
                     // An id ending in 0 that does not match falls out of the switch to the final
                     // null.
                     break;
-                case (2):
+                case 2:
                     if ((fieldId == 7590692)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlElementAttribute):
@@ -633,7 +633,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 4193353)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
@@ -655,7 +655,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 2766214)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
@@ -667,7 +667,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 3972135)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
@@ -689,7 +689,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 10725907)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
@@ -711,7 +711,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 8879909)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):

@@ -95,7 +95,7 @@ namespace AppDataContract {
         
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id must stay unique and stable across contracts.
-            return new XmlManagedMsg.Cdef("OSDisplayInfo", "AppDataContract", ((int)(513476620)));
+            return new XmlManagedMsg.Cdef("OSDisplayInfo", "AppDataContract", 513476620);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -198,21 +198,21 @@ namespace AppDataContract {
                 case 3:
                     switch (fieldId) {
                         case 8742543:
-                            return new XmlManagedMsg.Fdef("OSName", XmlManagedMsg.PrimitiveType.str, ((8742543)), false, false);
+                            return new XmlManagedMsg.Fdef("OSName", XmlManagedMsg.PrimitiveType.str, 8742543, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 8870634:
-                            return new XmlManagedMsg.Fdef("OSBuild", XmlManagedMsg.PrimitiveType.str, ((8870634)), false, false);
+                            return new XmlManagedMsg.Fdef("OSBuild", XmlManagedMsg.PrimitiveType.str, 8870634, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 648908:
-                            return new XmlManagedMsg.Fdef("ProcessorType", XmlManagedMsg.PrimitiveType.str, ((648908)), false, false);
+                            return new XmlManagedMsg.Fdef("ProcessorType", XmlManagedMsg.PrimitiveType.str, 648908, false, false);
                         default:
                             return null;
                     }
@@ -226,9 +226,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("ProcessorType", XmlManagedMsg.PrimitiveType.str, ((648908)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("OSName", XmlManagedMsg.PrimitiveType.str, ((8742543)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("OSBuild", XmlManagedMsg.PrimitiveType.str, ((8870634)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("ProcessorType", XmlManagedMsg.PrimitiveType.str, 648908, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("OSName", XmlManagedMsg.PrimitiveType.str, 8742543, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("OSBuild", XmlManagedMsg.PrimitiveType.str, 8870634, false, false));
             return allFields;
         }
         

@@ -200,15 +200,15 @@ public class ObjectServerPseudoClientProperties : CSMessageBase
         
             case "memberServers":
                 {
-                    return(2065814);
+                    return 2065814;
                 }
         
             case "objServerType":
                 {
-                    return(8378740);
+                    return 8378740;
                 }
         }
-        return(0);
+        return 0;
     }
 
     /// <summary>

@@ -165,7 +165,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("ObjectStorageSubclientScanInfo", "AppDataContract", (503868730));
+            return new Cdef("ObjectStorageSubclientScanInfo", "AppDataContract", 503868730);
         }
         
         /// <summary>
@@ -181,7 +181,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
 
-                case (6): // fieldId %10 = 6
+                case 6: // fieldId %10 = 6
                     switch (fieldId)
                     {
                         case 12379996: //exceptionsToFilters
@@ -208,7 +208,7 @@ namespace AppDataContract
                         default:
                             return false;
                     }
-                case (7): // fieldId %10 = 7
+                case 7: // fieldId %10 = 7
                     switch (fieldId)
                     {
                         case 15456797: //exceptionsToScanContent
@@ -222,7 +222,7 @@ namespace AppDataContract
                         default:
                             return false;
                     }
-                case (5): // fieldId %10 = 5
+                case 5: // fieldId %10 = 5
                     switch (fieldId)
                     {
                         case 1090555: //filters
@@ -253,7 +253,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
 
-                case (6): // fieldId %10 = 6
+                case 6: // fieldId %10 = 6
                     switch (fieldId)
                     {
                         case 12379996: //exceptionsToFilters
@@ -265,7 +265,7 @@ namespace AppDataContract
 
                     }
                     break;
-                case (7): // fieldId %10 = 7
+                case 7: // fieldId %10 = 7
                     switch (fieldId)
                     {
                         case 15456797: //exceptionsToScanContent
@@ -274,7 +274,7 @@ namespace AppDataContract
 
                     }
                     break;
-                case (5): // fieldId %10 = 5
+                case 5: // fieldId %10 = 5
                     switch (fieldId)
                     {
                         case 1090555: //filters
@@ -309,13 +309,13 @@ namespace AppDataContract
             switch (fieldName)
             {
                 case "exceptionsToFilters":
-                    return (12379996);
+                    return 12379996;
                 case "exceptionsToScanContent":
-                    return (15456797);
+                    return 15456797;
                 case "filters":
-                    return (1090555);
+                    return 1090555;
                 case "scanContent":
-                    return (12726076);
+                    return 12726076;
                 default:
                     return 0;
             }
@@ -326,7 +326,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
 
-                case (6): // fieldId %10 = 6
+                case 6: // fieldId %10 = 6
                     switch (fieldId)
                     {
                         case 12379996: //exceptionsToFilters
@@ -336,7 +336,7 @@ namespace AppDataContract
                         default:
                             return null;
                     }
-                case (7): // fieldId %10 = 7
+                case 7: // fieldId %10 = 7
                     switch (fieldId)
                     {
                         case 15456797: //exceptionsToScanContent
@@ -344,7 +344,7 @@ namespace AppDataContract
                         default:
                             return null;
                     }
-                case (5): // fieldId %10 = 5
+                case 5: // fieldId %10 = 5
                     switch (fieldId)
                     {
                         case 1090555: //filters
@@ -382,7 +382,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
 
-                case (6):  //fieldid %10 = 6
+                case 6:  //fieldid %10 = 6
                     switch (fieldId)
                     {
                         case 12379996: //exceptionsToFilters
@@ -421,7 +421,7 @@ namespace AppDataContract
                             return null;
                     }
 
-                case (7):  //fieldid %10 = 7
+                case 7:  //fieldid %10 = 7
                     switch (fieldId)
                     {
                         case 15456797: //exceptionsToScanContent
@@ -444,7 +444,7 @@ namespace AppDataContract
                             return null;
                     }
 
-                case (5):  //fieldid %10 = 5
+                case 5:  //fieldid %10 = 5
                     switch (fieldId)
                     {
                         case 1090555: //filters

@@ -458,7 +458,7 @@ namespace AppDataContract {
         /// part of the wire contract, so it must not change.
         /// </summary>
         public override Cdef getClassDef () {
-            return new Cdef("Office365DashboardAgentSummary", "AppDataContract", ((509251935)));
+            return new Cdef("Office365DashboardAgentSummary", "AppDataContract", 509251935);
         }
         
         /// <summary>
@@ -801,89 +801,89 @@ namespace AppDataContract {
                 case 1:
                 {
                     if ((fieldId == 11058571)) {
-                        return new Fdef("activeApplicationSize", PrimitiveType.Int64, ((11058571)), false, false);
+                        return new Fdef("activeApplicationSize", PrimitiveType.Int64, 11058571, false, false);
                     }
                     if ((fieldId == 12211651)) {
-                        return new Fdef("allVersionActiveNumberOfItems", PrimitiveType.Int64, ((12211651)), false, false);
+                        return new Fdef("allVersionActiveNumberOfItems", PrimitiveType.Int64, 12211651, false, false);
                     }
                     return null;
                 }
                 case 2:
                 {
                     if ((fieldId == 9838752)) {
-                        return new Fdef("numberOfItems", PrimitiveType.Int64, ((9838752)), false, false);
+                        return new Fdef("numberOfItems", PrimitiveType.Int64, 9838752, false, false);
                     }
                     return null;
                 }
                 case 3:
                 {
                     if ((fieldId == 10238943)) {
-                        return new Fdef("agentType", PrimitiveType.CsEnum32, ((10238943)), false, true);
+                        return new Fdef("agentType", PrimitiveType.CsEnum32, 10238943, false, true);
                     }
                     return null;
                 }
                 case 4:
                 {
                     if ((fieldId == 653064)) {
-                        return new Fdef("isConfigured", PrimitiveType.Boolean, ((653064)), false, false);
+                        return new Fdef("isConfigured", PrimitiveType.Boolean, 653064, false, false);
                     }
                     if ((fieldId == 9548784)) {
-                        return new Fdef("hasAtleastOneCustomAppWithoutCAP", PrimitiveType.Boolean, ((9548784)), false, false);
+                        return new Fdef("hasAtleastOneCustomAppWithoutCAP", PrimitiveType.Boolean, 9548784, false, false);
                     }
                     if ((fieldId == 9747954)) {
-                        return new Fdef("hasDisabledClients", PrimitiveType.Boolean, ((9747954)), false, false);
+                        return new Fdef("hasDisabledClients", PrimitiveType.Boolean, 9747954, false, false);
                     }
                     if ((fieldId == 8478924)) {
-                        return new Fdef("companyCloudRegion", PrimitiveType.CsEnum32, ((8478924)), false, true);
+                        return new Fdef("companyCloudRegion", PrimitiveType.CsEnum32, 8478924, false, true);
                     }
                     if ((fieldId == 7303104)) {
-                        return new Fdef("hasMultiplePseudoClients", PrimitiveType.Boolean, ((7303104)), false, false);
+                        return new Fdef("hasMultiplePseudoClients", PrimitiveType.Boolean, 7303104, false, false);
                     }
                     if ((fieldId == 8052174)) {
-                        return new Fdef("subclientEntity", PrimitiveType.Element, ((8052174)), false, false);
+                        return new Fdef("subclientEntity", PrimitiveType.Element, 8052174, false, false);
                     }
                     return null;
                 }
                 case 5:
                 {
                     if ((fieldId == 11022705)) {
-                        return new Fdef("applicationSize", PrimitiveType.Int64, ((11022705)), false, false);
+                        return new Fdef("applicationSize", PrimitiveType.Int64, 11022705, false, false);
                     }
                     return null;
                 }
                 case 6:
                 {
                     if ((fieldId == 10414906)) {
-                        return new Fdef("activeNumberOfItems", PrimitiveType.Int64, ((10414906)), false, false);
+                        return new Fdef("activeNumberOfItems", PrimitiveType.Int64, 10414906, false, false);
                     }
                     if ((fieldId == 13674046)) {
-                        return new Fdef("allVersionInactiveNumberOfItems", PrimitiveType.Int64, ((13674046)), false, false);
+                        return new Fdef("allVersionInactiveNumberOfItems", PrimitiveType.Int64, 13674046, false, false);
                     }
                     if ((fieldId == 11396446)) {
-                        return new Fdef("slaSummary", PrimitiveType.Element, ((11396446)), false, false);
+                        return new Fdef("slaSummary", PrimitiveType.Element, 11396446, false, false);
                     }
                     return null;
                 }
                 case 8:
                 {
                     if ((fieldId == 8968488)) {
-                        return new Fdef("hasAtleastOneMultiTenantApp", PrimitiveType.Boolean, ((8968488)), false, false);
+                        return new Fdef("hasAtleastOneMultiTenantApp", PrimitiveType.Boolean, 8968488, false, false);
                     }
                     if ((fieldId == 9677268)) {
-                        return new Fdef("allVersionActiveApplicationSize", PrimitiveType.Int64, ((9677268)), false, false);
+                        return new Fdef("allVersionActiveApplicationSize", PrimitiveType.Int64, 9677268, false, false);
                     }
                     if ((fieldId == 7784838)) {
-                        return new Fdef("inactiveApplicationSize", PrimitiveType.Int64, ((7784838)), false, false);
+                        return new Fdef("inactiveApplicationSize", PrimitiveType.Int64, 7784838, false, false);
                     }
                     return null;
                 }
                 case 9:
                 {
                     if ((fieldId == 15055349)) {
-                        return new Fdef("inactiveNumberOfItems", PrimitiveType.Int64, ((15055349)), false, false);
+                        return new Fdef("inactiveNumberOfItems", PrimitiveType.Int64, 15055349, false, false);
                     }
                     if ((fieldId == 5752719)) {
-                        return new Fdef("allVersionInactiveApplicationSize", PrimitiveType.Int64, ((5752719)), false, false);
+                        return new Fdef("allVersionInactiveApplicationSize", PrimitiveType.Int64, 5752719, false, false);
                     }
                     return null;
                 }
@@ -902,25 +902,25 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<Fdef> getAllFields ()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("hasAtleastOneMultiTenantApp", PrimitiveType.Boolean, ((8968488)), false, false));
-            fields.Add(new Fdef("isConfigured", PrimitiveType.Boolean, ((653064)), false, false));
-            fields.Add(new Fdef("hasAtleastOneCustomAppWithoutCAP", PrimitiveType.Boolean, ((9548784)), false, false));
-            fields.Add(new Fdef("agentType", PrimitiveType.CsEnum32, ((10238943)), false, true));
-            fields.Add(new Fdef("activeApplicationSize", PrimitiveType.Int64, ((11058571)), false, false));
-            fields.Add(new Fdef("activeNumberOfItems", PrimitiveType.Int64, ((10414906)), false, false));
-            fields.Add(new Fdef("hasDisabledClients", PrimitiveType.Boolean, ((9747954)), false, false));
-            fields.Add(new Fdef("allVersionActiveApplicationSize", PrimitiveType.Int64, ((9677268)), false, false));
-            fields.Add(new Fdef("companyCloudRegion", PrimitiveType.CsEnum32, ((8478924)), false, true));
-            fields.Add(new Fdef("allVersionInactiveNumberOfItems", PrimitiveType.Int64, ((13674046)), false, false));
-            fields.Add(new Fdef("hasMultiplePseudoClients", PrimitiveType.Boolean, ((7303104)), false, false));
-            fields.Add(new Fdef("inactiveApplicationSize", PrimitiveType.Int64, ((7784838)), false, false));
-            fields.Add(new Fdef("inactiveNumberOfItems", PrimitiveType.Int64, ((15055349)), false, false));
-            fields.Add(new Fdef("numberOfItems", PrimitiveType.Int64, ((9838752)), false, false));
-            fields.Add(new Fdef("allVersionInactiveApplicationSize", PrimitiveType.Int64, ((5752719)), false, false));
-            fields.Add(new Fdef("applicationSize", PrimitiveType.Int64, ((11022705)), false, false));
-            fields.Add(new Fdef("allVersionActiveNumberOfItems", PrimitiveType.Int64, ((12211651)), false, false));
-            fields.Add(new Fdef("slaSummary", PrimitiveType.Element, ((11396446)), false, false));
-            fields.Add(new Fdef("subclientEntity", PrimitiveType.Element, ((8052174)), false, false));
+            fields.Add(new Fdef("hasAtleastOneMultiTenantApp", PrimitiveType.Boolean, 8968488, false, false));
+            fields.Add(new Fdef("isConfigured", PrimitiveType.Boolean, 653064, false, false));
+            fields.Add(new Fdef("hasAtleastOneCustomAppWithoutCAP", PrimitiveType.Boolean, 9548784, false, false));
+            fields.Add(new Fdef("agentType", PrimitiveType.CsEnum32, 10238943, false, true));
+            fields.Add(new Fdef("activeApplicationSize", PrimitiveType.Int64, 11058571, false, false));
+            fields.Add(new Fdef("activeNumberOfItems", PrimitiveType.Int64, 10414906, false, false));
+            fields.Add(new Fdef("hasDisabledClients", PrimitiveType.Boolean, 9747954, false, false));
+            fields.Add(new Fdef("allVersionActiveApplicationSize", PrimitiveType.Int64, 9677268, false, false));
+            fields.Add(new Fdef("companyCloudRegion", PrimitiveType.CsEnum32, 8478924, false, true));
+            fields.Add(new Fdef("allVersionInactiveNumberOfItems", PrimitiveType.Int64, 13674046, false, false));
+            fields.Add(new Fdef("hasMultiplePseudoClients", PrimitiveType.Boolean, 7303104, false, false));
+            fields.Add(new Fdef("inactiveApplicationSize", PrimitiveType.Int64, 7784838, false, false));
+            fields.Add(new Fdef("inactiveNumberOfItems", PrimitiveType.Int64, 15055349, false, false));
+            fields.Add(new Fdef("numberOfItems", PrimitiveType.Int64, 9838752, false, false));
+            fields.Add(new Fdef("allVersionInactiveApplicationSize", PrimitiveType.Int64, 5752719, false, false));
+            fields.Add(new Fdef("applicationSize", PrimitiveType.Int64, 11022705, false, false));
+            fields.Add(new Fdef("allVersionActiveNumberOfItems", PrimitiveType.Int64, 12211651, false, false));
+            fields.Add(new Fdef("slaSummary", PrimitiveType.Element, 11396446, false, false));
+            fields.Add(new Fdef("subclientEntity", PrimitiveType.Element, 8052174, false, false));
             return fields;
         }
         

@@ -173,7 +173,7 @@ namespace AppDataContract {
             public override XmlManagedMsg.Cdef getClassDef () {
                 // The class id passed here identifies this message type by number; it must stay
                 // unique and unchanged, or existing readers will not match the type.
-                return new XmlManagedMsg.Cdef("Office365SelfServiceDashboardResp", "AppDataContract", (int)0x1e3d4d31);
+                return new XmlManagedMsg.Cdef("Office365SelfServiceDashboardResp", "AppDataContract", 0x1e3d4d31);
             }
             
             /// <summary>
@@ -186,7 +186,7 @@ namespace AppDataContract {
                 // A negative id yields a negative remainder, which reaches default and returns
                 // false.
                 switch(fieldId%10) {
-                case (int)3:
+                case 3:
                     if(fieldId==5022633) {
                         fieldValue = this.warningCode;
                         return this.warningCodeFieldSpecified;
@@ -196,7 +196,7 @@ namespace AppDataContract {
                         return this.errorCodeFieldSpecified;
                     }
                     return false;
-                case (int)5:
+                case 5:
                     if(fieldId==1632025) {
                         // When userInfo is null, an empty UserEntity is handed back so callers
                         // never get null, but false marks it as unset.
@@ -218,7 +218,7 @@ namespace AppDataContract {
                         return this.userSummaryFieldSpecified;
                     }
                     return false;
-                case (int)7:
+                case 7:
                     if(fieldId==12053727) {
                         fieldValue = this.errorMessage;
                         return this.errorMessageFieldSpecified;
@@ -240,7 +240,7 @@ namespace AppDataContract {
             /// </summary>
             public override void setFieldValue (int fieldId, object fieldValue) {
                 switch(fieldId%10) {
-                case (int)3:
+                case 3:
                     if(fieldId==5022633) {
                         // Goes through the property, so the matching Specified flag is raised as
                         // well.
@@ -249,14 +249,14 @@ namespace AppDataContract {
                         this.errorCode = (int)fieldValue;
                     }
                     break;
-                case (int)5:
+                case 5:
                     if(fieldId==1632025) {
                         this.userInfo = (UserEntity)fieldValue;
                     } else if(fieldId==4753755) {
                         this.userSummary = (Office365SelfServiceDashboardSummary)fieldValue;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId==12053727) {
                         this.errorMessage = (string)fieldValue;
                     } else if(fieldId==6447307) {
@@ -306,7 +306,7 @@ namespace AppDataContract {
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
                 switch(fieldId%10) {
-                case (int)3:
+                case 3:
                     if(fieldId==5022633) {
                         return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.i, 5022633, false, false);
                     }
@@ -314,7 +314,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.i, 10268693, false, false);
                     }
                     break;
-                case (int)5:
+                case 5:
                     if(fieldId==1632025) {
                         return new XmlManagedMsg.Fdef("userInfo", XmlManagedMsg.PrimitiveType.o, 1632025, false, false);
                     }
@@ -322,7 +322,7 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("userSummary", XmlManagedMsg.PrimitiveType.o, 4753755, false, false);
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId==12053727) {
                         return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.s, 12053727, false, false);
                     }
@@ -358,7 +358,7 @@ namespace AppDataContract {
             /// </summary>
             public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
                 switch(fieldId%10) {
-                case (int)3:
+                case 3:
                     if(fieldId==5022633) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:
@@ -376,7 +376,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (int)5:
+                case 5:
                     if(fieldId==1632025) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.l:
@@ -398,7 +398,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId==12053727) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:

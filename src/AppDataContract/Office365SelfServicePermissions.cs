@@ -100,7 +100,7 @@ namespace AppDataContract {
             
             public override XmlManagedMsg.Cdef getClassDef () {
                 // This class id must stay fixed and unique among message types.
-                return new XmlManagedMsg.Cdef("Office365SelfServicePermissions", "AppDataContract", (int)0x1e7f3871);
+                return new XmlManagedMsg.Cdef("Office365SelfServicePermissions", "AppDataContract", 0x1e7f3871);
             }
             
             /// <summary>
@@ -110,19 +110,19 @@ namespace AppDataContract {
             /// </summary>
             public override bool getFieldValue (int fieldId, ref object fieldValue) {
                 switch(fieldId%10) {
-                case (int)1:
+                case 1:
                     if(fieldId==8060081) {
                         fieldValue = this.hasDownloadPermission;
                         return this.hasDownloadPermissionFieldSpecified;
                     }
                     return false;
-                case (int)7:
+                case 7:
                     if(fieldId==3333567) {
                         fieldValue = this.hasEndUserAccessPermission;
                         return this.hasEndUserAccessPermissionFieldSpecified;
                     }
                     return false;
-                case (int)9:
+                case 9:
                     if(fieldId==12686609) {
                         fieldValue = this.hasEndUserRestorePermission;
                         return this.hasEndUserRestorePermissionFieldSpecified;
@@ -139,17 +139,17 @@ namespace AppDataContract {
             /// </summary>
             public override void setFieldValue (int fieldId, object fieldValue) {
                 switch(fieldId%10) {
-                case (int)1:
+                case 1:
                     if(fieldId==8060081) {
                         this.hasDownloadPermission = (bool)fieldValue;
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId==3333567) {
                         this.hasEndUserAccessPermission = (bool)fieldValue;
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId==12686609) {
                         this.hasEndUserRestorePermission = (bool)fieldValue;
                     }
@@ -184,17 +184,17 @@ namespace AppDataContract {
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
                 switch(fieldId%10) {
-                case (int)1:
+                case 1:
                     if(fieldId==8060081) {
                         return new XmlManagedMsg.Fdef("hasDownloadPermission", XmlManagedMsg.PrimitiveType.b, 8060081, false, false);
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId==3333567) {
                         return new XmlManagedMsg.Fdef("hasEndUserAccessPermission", XmlManagedMsg.PrimitiveType.b, 3333567, false, false);
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId==12686609) {
                         return new XmlManagedMsg.Fdef("hasEndUserRestorePermission", XmlManagedMsg.PrimitiveType.b, 12686609, false, false);
                     }
@@ -222,7 +222,7 @@ namespace AppDataContract {
             /// </summary>
             public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
                 switch(fieldId%10) {
-                case (int)1:
+                case 1:
                     if(fieldId==8060081) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:
@@ -232,7 +232,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (int)7:
+                case 7:
                     if(fieldId==3333567) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:
@@ -242,7 +242,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId==12686609) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:

@@ -166,7 +166,7 @@ namespace AppDataContract {
         
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id must stay unique and stable across contracts.
-            return new XmlManagedMsg.Cdef("OperatingSystem", "AppDataContract", ((int)(510670512)));
+            return new XmlManagedMsg.Cdef("OperatingSystem", "AppDataContract", 510670512);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -320,37 +320,37 @@ namespace AppDataContract {
                 case 2:
                     switch (fieldId) {
                         case 13612012:
-                            return new XmlManagedMsg.Fdef("OsDisplayInfo", XmlManagedMsg.PrimitiveType.complex, ((13612012)), false, false);
+                            return new XmlManagedMsg.Fdef("OsDisplayInfo", XmlManagedMsg.PrimitiveType.complex, 13612012, false, false);
                         default:
                             return null;
                     }
                 case 4:
                     switch (fieldId) {
                         case 2995384:
-                            return new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.str, ((2995384)), false, false);
+                            return new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.str, 2995384, false, false);
                         default:
                             return null;
                     }
                 case 6:
                     switch (fieldId) {
                         case 14236026:
-                            return new XmlManagedMsg.Fdef("SubType", XmlManagedMsg.PrimitiveType.str, ((14236026)), false, false);
+                            return new XmlManagedMsg.Fdef("SubType", XmlManagedMsg.PrimitiveType.str, 14236026, false, false);
                         default:
                             return null;
                     }
                 case 8:
                     switch (fieldId) {
                         case 2622298:
-                            return new XmlManagedMsg.Fdef("Type", XmlManagedMsg.PrimitiveType.str, ((2622298)), false, false);
+                            return new XmlManagedMsg.Fdef("Type", XmlManagedMsg.PrimitiveType.str, 2622298, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 3419679:
-                            return new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.integer, ((3419679)), false, false);
+                            return new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.integer, 3419679, false, false);
                         case 1134189:
-                            return new XmlManagedMsg.Fdef("PlatformType", XmlManagedMsg.PrimitiveType.str, ((1134189)), false, false);
+                            return new XmlManagedMsg.Fdef("PlatformType", XmlManagedMsg.PrimitiveType.str, 1134189, false, false);
                         default:
                             return null;
                     }
@@ -365,12 +365,12 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("Type", XmlManagedMsg.PrimitiveType.str, ((2622298)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("SubType", XmlManagedMsg.PrimitiveType.str, ((14236026)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.str, ((2995384)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.integer, ((3419679)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("PlatformType", XmlManagedMsg.PrimitiveType.str, ((1134189)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("OsDisplayInfo", XmlManagedMsg.PrimitiveType.complex, ((13612012)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Type", XmlManagedMsg.PrimitiveType.str, 2622298, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("SubType", XmlManagedMsg.PrimitiveType.str, 14236026, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("Version", XmlManagedMsg.PrimitiveType.str, 2995384, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("osId", XmlManagedMsg.PrimitiveType.integer, 3419679, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("PlatformType", XmlManagedMsg.PrimitiveType.str, 1134189, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("OsDisplayInfo", XmlManagedMsg.PrimitiveType.complex, 13612012, false, false));
             return allFields;
         }
         

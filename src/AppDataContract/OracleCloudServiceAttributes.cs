@@ -1603,31 +1603,31 @@ namespace AppDataContract
 		    	// equal.
 		    	case 0:
 				    if (fieldId == 7207790) {
-    					fieldValue = ((object)(this.ibkupCloudStoragePassword));
+    					fieldValue = this.ibkupCloudStoragePassword;
     					return this
     						.ibkupCloudStoragePasswordFieldSpecified;
     				}
 
 				    if (fieldId == 2202500) {
-    					fieldValue = ((object)(this.level));
+    					fieldValue = this.level;
     					return this
     						.levelFieldSpecified;
     				}
 
 				    if (fieldId == 1771070) {
-    					fieldValue = ((object)(this.isGoldenGate));
+    					fieldValue = this.isGoldenGate;
     					return this
     						.isGoldenGateFieldSpecified;
     				}
 
 				    if (fieldId == 863010) {
-    					fieldValue = ((object)(this.identityDomain));
+    					fieldValue = this.identityDomain;
     					return this
     						.identityDomainFieldSpecified;
     				}
 
 				    if (fieldId == 13543710) {
-    					fieldValue = ((object)(this.ncharset));
+    					fieldValue = this.ncharset;
     					return this
     						.ncharsetFieldSpecified;
     				}
@@ -1637,31 +1637,31 @@ namespace AppDataContract
 
 		    	case 1:
 				    if (fieldId == 16128491) {
-    					fieldValue = ((object)(this.smPluginVersion));
+    					fieldValue = this.smPluginVersion;
     					return this
     						.smPluginVersionFieldSpecified;
     				}
 
 				    if (fieldId == 3247391) {
-    					fieldValue = ((object)(this.currentVersion));
+    					fieldValue = this.currentVersion;
     					return this
     						.currentVersionFieldSpecified;
     				}
 
 				    if (fieldId == 11808381) {
-    					fieldValue = ((object)(this.toolsVersion));
+    					fieldValue = this.toolsVersion;
     					return this
     						.toolsVersionFieldSpecified;
     				}
 
 				    if (fieldId == 1248861) {
-    					fieldValue = ((object)(this.componentInstanceName));
+    					fieldValue = this.componentInstanceName;
     					return this
     						.componentInstanceNameFieldSpecified;
     				}
 
 				    if (fieldId == 3647431) {
-    					fieldValue = ((object)(this.cloneSupportedVersion));
+    					fieldValue = this.cloneSupportedVersion;
     					return this
     						.cloneSupportedVersionFieldSpecified;
     				}
@@ -1669,7 +1669,7 @@ namespace AppDataContract
 				    if (fieldId == 1224291) {
     					// The int is boxed; setFieldValue requires a boxed int back, not a long or
     					// a string.
-    					fieldValue = ((object)(this.usableStorage));
+    					fieldValue = this.usableStorage;
     					return this
     						.usableStorageFieldSpecified;
     				}
@@ -1678,13 +1678,13 @@ namespace AppDataContract
 
 		    	case 2:
 				    if (fieldId == 4408032) {
-    					fieldValue = ((object)(this.isDisasterRecovery));
+    					fieldValue = this.isDisasterRecovery;
     					return this
     						.isDisasterRecoveryFieldSpecified;
     				}
 
 				    if (fieldId == 984522) {
-    					fieldValue = ((object)(this.createdByUser));
+    					fieldValue = this.createdByUser;
     					return this
     						.createdByUserFieldSpecified;
     				}
@@ -1693,31 +1693,31 @@ namespace AppDataContract
 
 		    	case 3:
 				    if (fieldId == 8736673) {
-    					fieldValue = ((object)(this.shape));
+    					fieldValue = this.shape;
     					return this
     						.shapeFieldSpecified;
     				}
 
 				    if (fieldId == 3280503) {
-    					fieldValue = ((object)(this.serviceUri));
+    					fieldValue = this.serviceUri;
     					return this
     						.serviceUriFieldSpecified;
     				}
 
 				    if (fieldId == 4147193) {
-    					fieldValue = ((object)(this.timezone));
+    					fieldValue = this.timezone;
     					return this
     						.timezoneFieldSpecified;
     				}
 
 				    if (fieldId == 9341523) {
-    					fieldValue = ((object)(this.isClone));
+    					fieldValue = this.isClone;
     					return this
     						.isCloneFieldSpecified;
     				}
 
 				    if (fieldId == 14578213) {
-    					fieldValue = ((object)(this.isRACDatabase));
+    					fieldValue = this.isRACDatabase;
     					return this
     						.isRACDatabaseFieldSpecified;
     				}
@@ -1728,61 +1728,61 @@ namespace AppDataContract
 				    // 8204 is the shortest id in the table but follows the same rule: 8204 % 10 =
 				    // 4.
 				    if (fieldId == 8204) {
-    					fieldValue = ((object)(this.vmPublicKeyText));
+    					fieldValue = this.vmPublicKeyText;
     					return this
     						.vmPublicKeyTextFieldSpecified;
     				}
 
 				    if (fieldId == 13547604) {
-    					fieldValue = ((object)(this.additionalStorage));
+    					fieldValue = this.additionalStorage;
     					return this
     						.additionalStorageFieldSpecified;
     				}
 
 				    if (fieldId == 2434574) {
-    					fieldValue = ((object)(this.ibkupCloudStorageContainer));
+    					fieldValue = this.ibkupCloudStorageContainer;
     					return this
     						.ibkupCloudStorageContainerFieldSpecified;
     				}
 
 				    if (fieldId == 16063704) {
-    					fieldValue = ((object)(this.version));
+    					fieldValue = this.version;
     					return this
     						.versionFieldSpecified;
     				}
 
 				    if (fieldId == 82094) {
-    					fieldValue = ((object)(this.SID));
+    					fieldValue = this.SID;
     					return this
     						.SIDFieldSpecified;
     				}
 
 				    if (fieldId == 13682274) {
-    					fieldValue = ((object)(this.sshKeyName));
+    					fieldValue = this.sshKeyName;
     					return this
     						.sshKeyNameFieldSpecified;
     				}
 
 				    if (fieldId == 2788894) {
-    					fieldValue = ((object)(this.ibkupCloudStorageUser));
+    					fieldValue = this.ibkupCloudStorageUser;
     					return this
     						.ibkupCloudStorageUserFieldSpecified;
     				}
 
 				    if (fieldId == 13488114) {
-    					fieldValue = ((object)(this.status));
+    					fieldValue = this.status;
     					return this
     						.statusFieldSpecified;
     				}
 
 				    if (fieldId == 7861694) {
-    					fieldValue = ((object)(this.edition));
+    					fieldValue = this.edition;
     					return this
     						.editionFieldSpecified;
     				}
 
 				    if (fieldId == 5595914) {
-    					fieldValue = ((object)(this.adminPassword));
+    					fieldValue = this.adminPassword;
     					return this
     						.adminPasswordFieldSpecified;
     				}
@@ -1791,19 +1791,19 @@ namespace AppDataContract
 
 		    	case 5:
 				    if (fieldId == 6827385) {
-    					fieldValue = ((object)(this.lastModTime));
+    					fieldValue = this.lastModTime;
     					return this
     						.lastModTimeFieldSpecified;
     				}
 
 				    if (fieldId == 4806485) {
-    					fieldValue = ((object)(this.listenerPort));
+    					fieldValue = this.listenerPort;
     					return this
     						.listenerPortFieldSpecified;
     				}
 
 				    if (fieldId == 7977675) {
-    					fieldValue = ((object)(this.numNodes));
+    					fieldValue = this.numNodes;
     					return this
     						.numNodesFieldSpecified;
     				}
@@ -1812,37 +1812,37 @@ namespace AppDataContract
 
 		    	case 6:
 				    if (fieldId == 2545196) {
-    					fieldValue = ((object)(this.backupSupportedVersion));
+    					fieldValue = this.backupSupportedVersion;
     					return this
     						.backupSupportedVersionFieldSpecified;
     				}
 
 				    if (fieldId == 14883316) {
-    					fieldValue = ((object)(this.numIPReservations));
+    					fieldValue = this.numIPReservations;
     					return this
     						.numIPReservationsFieldSpecified;
     				}
 
 				    if (fieldId == 10867586) {
-    					fieldValue = ((object)(this.dbServiceName));
+    					fieldValue = this.dbServiceName;
     					return this
     						.dbServiceNameFieldSpecified;
     				}
 
 				    if (fieldId == 876876) {
-    					fieldValue = ((object)(this.charset));
+    					fieldValue = this.charset;
     					return this
     						.charsetFieldSpecified;
     				}
 
 				    if (fieldId == 8957516) {
-    					fieldValue = ((object)(this.creationTime));
+    					fieldValue = this.creationTime;
     					return this
     						.creationTimeFieldSpecified;
     				}
 
 				    if (fieldId == 3507196) {
-    					fieldValue = ((object)(this.description));
+    					fieldValue = this.description;
     					return this
     						.descriptionFieldSpecified;
     				}
@@ -1851,61 +1851,61 @@ namespace AppDataContract
 
 		    	case 7:
 				    if (fieldId == 2387237) {
-    					fieldValue = ((object)(this.ibkupOnPremise));
+    					fieldValue = this.ibkupOnPremise;
     					return this
     						.ibkupOnPremiseFieldSpecified;
     				}
 
 				    if (fieldId == 12030257) {
-    					fieldValue = ((object)(this.storageContainerUser));
+    					fieldValue = this.storageContainerUser;
     					return this
     						.storageContainerUserFieldSpecified;
     				}
 
 				    if (fieldId == 10911137) {
-    					fieldValue = ((object)(this.usage));
+    					fieldValue = this.usage;
     					return this
     						.usageFieldSpecified;
     				}
 
 				    if (fieldId == 179737) {
-    					fieldValue = ((object)(this.creationJobId));
+    					fieldValue = this.creationJobId;
     					return this
     						.creationJobIdFieldSpecified;
     				}
 
 				    if (fieldId == 6920137) {
-    					fieldValue = ((object)(this.computeSiteName));
+    					fieldValue = this.computeSiteName;
     					return this
     						.computeSiteNameFieldSpecified;
     				}
 
 				    if (fieldId == 6604867) {
-    					fieldValue = ((object)(this.ibkupDatabaseID));
+    					fieldValue = this.ibkupDatabaseID;
     					return this
     						.ibkupDatabaseIDFieldSpecified;
     				}
 
 				    if (fieldId == 14211447) {
-    					fieldValue = ((object)(this.ibkupDecryptionKey));
+    					fieldValue = this.ibkupDecryptionKey;
     					return this
     						.ibkupDecryptionKeyFieldSpecified;
     				}
 
 				    if (fieldId == 6554837) {
-    					fieldValue = ((object)(this.jaasInstances));
+    					fieldValue = this.jaasInstances;
     					return this
     						.jaasInstancesFieldSpecified;
     				}
 
 				    if (fieldId == 13622427) {
-    					fieldValue = ((object)(this.cloudStorageContainer));
+    					fieldValue = this.cloudStorageContainer;
     					return this
     						.cloudStorageContainerFieldSpecified;
     				}
 
 				    if (fieldId == 8144907) {
-    					fieldValue = ((object)(this.demoPDB));
+    					fieldValue = this.demoPDB;
     					return this
     						.demoPDBFieldSpecified;
     				}
@@ -1914,19 +1914,19 @@ namespace AppDataContract
 
 		    	case 8:
 				    if (fieldId == 3204538) {
-    					fieldValue = ((object)(this.isFailoverDB));
+    					fieldValue = this.isFailoverDB;
     					return this
     						.isFailoverDBFieldSpecified;
     				}
 
 				    if (fieldId == 4994948) {
-    					fieldValue = ((object)(this.backupDest));
+    					fieldValue = this.backupDest;
     					return this
     						.backupDestFieldSpecified;
     				}
 
 				    if (fieldId == 11184118) {
-    					fieldValue = ((object)(this.databaseId));
+    					fieldValue = this.databaseId;
     					return this
     						.databaseIdFieldSpecified;
     				}
@@ -1935,25 +1935,25 @@ namespace AppDataContract
 
 		    	case 9:
 				    if (fieldId == 6110359) {
-    					fieldValue = ((object)(this.ibkupWalletFileContent));
+    					fieldValue = this.ibkupWalletFileContent;
     					return this
     						.ibkupWalletFileContentFieldSpecified;
     				}
 
 				    if (fieldId == 12830999) {
-    					fieldValue = ((object)(this.storageContainerPwd));
+    					fieldValue = this.storageContainerPwd;
     					return this
     						.storageContainerPwdFieldSpecified;
     				}
 
 				    if (fieldId == 15111299) {
-    					fieldValue = ((object)(this.ibkupServiceID));
+    					fieldValue = this.ibkupServiceID;
     					return this
     						.ibkupServiceIDFieldSpecified;
     				}
 
 				    if (fieldId == 16109709) {
-    					fieldValue = ((object)(this.ibkup));
+    					fieldValue = this.ibkup;
     					return this
     						.ibkupFieldSpecified;
     				}

@@ -100,7 +100,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (7):
+                case 7:
                 {
                     #region field:13631987
                     if (fieldId == numberofStreams_ofid)
@@ -111,7 +111,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     #region field:12831888
                     if (fieldId == instanceId_ofid)
@@ -135,7 +135,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (7):
+                case 7:
                 {
                     #region field:13631987
                     if (fieldId == numberofStreams_ofid)
@@ -145,7 +145,7 @@ namespace AppDataContract
                     #endregion
                     break;
                 }
-                case (8):
+                case 8:
                 {
                     #region field:12831888
                     if (fieldId == instanceId_ofid)
@@ -198,7 +198,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (7):
+                case 7:
                 {
                     #region field:13631987
                     if (fieldId == numberofStreams_ofid)
@@ -208,7 +208,7 @@ namespace AppDataContract
                     #endregion
                         break;
                 }
-                case (8):
+                case 8:
                 {
                     #region field:12831888
                     if (fieldId == instanceId_ofid)
@@ -241,7 +241,7 @@ namespace AppDataContract
         {
             switch (fieldId % 10)
             {
-                case (7):
+                case 7:
                 {
                     #region field:13631987
                     if (fieldId == numberofStreams_ofid)
@@ -265,7 +265,7 @@ namespace AppDataContract
                      #endregion
                      break;
                 }
-                case (8):
+                case 8:
                 {
                     #region field:12831888
                     if (fieldId == instanceId_ofid)

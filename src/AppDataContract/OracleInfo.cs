@@ -27,7 +27,7 @@ namespace AppDataContract
 
 		private string databaseField;
 
-		private long pdbSizeField = ((long)(0));
+		private long pdbSizeField = ((long) 0);
 
 		private int totalPagesField;
 

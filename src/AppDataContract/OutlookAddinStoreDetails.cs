@@ -221,18 +221,18 @@ namespace AppDataContract
 			switch (fieldName)
 			{
 				case "uploadURL":
-					return (14348206);
+					return 14348206;
 				case "publicShare":
-					return (15779574);
+					return 15779574;
 				case "privateShare":
-					return (16462876);
+					return 16462876;
 				case "downloadURL":
-					return (13587399);
+					return 13587399;
 				default:
 					break;
 			}
 			// Unknown names map to 0, which is not a field id of this class.
-			return (0);
+			return 0;
 		}
 
 		public override Fdef getFieldDef(Int32 fieldId)

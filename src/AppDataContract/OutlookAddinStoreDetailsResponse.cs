@@ -155,14 +155,14 @@ namespace AppDataContract
 			switch (fieldName)
 			{
 				case "error":
-					return (12898824);
+					return 12898824;
 				case "outlookAddinStoreDetails":
-					return (481114);
+					return 481114;
 				default:
 					break;
 			}
 			// 0 means no such field.
-			return (0);
+			return 0;
 		}
 
 		public override Fdef getFieldDef(Int32 fieldId)

@@ -75,7 +75,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // Class id used by the message layer to recognise this type. Changing it breaks
             // matching with peers that use the old id.
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("OwnerInfo", "AppDataContract", ((511334881)));
+            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("OwnerInfo", "AppDataContract", 511334881);
             return cdef;
         }
         

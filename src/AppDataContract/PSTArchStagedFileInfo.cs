@@ -420,11 +420,11 @@ namespace AppDataContract {
                 // ambiguous. Only the returned flag tells an absent field from a stored zero.
                 if(fieldId == 4748450)
                 {
-                    fieldValue = (object) LastJobId;
+                    fieldValue = LastJobId;
                     return LastJobIdFieldSpecified;
                 }else if(fieldId == 16558630)
                 {
-                    fieldValue = (object) StagedPSTId;
+                    fieldValue = StagedPSTId;
                     return StagedPSTIdFieldSpecified;
                 }
                 return false;
@@ -433,11 +433,11 @@ namespace AppDataContract {
 
                 if(fieldId == 12203081)
                 {
-                    fieldValue = (object) NumOfMessages;
+                    fieldValue = NumOfMessages;
                     return NumOfMessagesFieldSpecified;
                 }else if(fieldId == 970741)
                 {
-                    fieldValue = (object) ErrorCode;
+                    fieldValue = ErrorCode;
                     return ErrorCodeFieldSpecified;
                 }
                 return false;
@@ -452,7 +452,7 @@ namespace AppDataContract {
                     return ExtractedFilePathFieldSpecified;
                 }else if(fieldId == 4412333)
                 {
-                    fieldValue = (object) ExtractedTime;
+                    fieldValue = ExtractedTime;
                     return ExtractedTimeFieldSpecified;
                 }
                 return false;
@@ -461,11 +461,11 @@ namespace AppDataContract {
 
                 if(fieldId == 6105544)
                 {
-                    fieldValue = (object) PSTFileId;
+                    fieldValue = PSTFileId;
                     return PSTFileIdFieldSpecified;
                 }else if(fieldId == 14358694)
                 {
-                    fieldValue = (object) EstArchivingTime;
+                    fieldValue = EstArchivingTime;
                     return EstArchivingTimeFieldSpecified;
                 }
                 return false;
@@ -483,11 +483,11 @@ namespace AppDataContract {
 
                 if(fieldId == 15397256)
                 {
-                    fieldValue = (object) StagingTime;
+                    fieldValue = StagingTime;
                     return StagingTimeFieldSpecified;
                 }else if(fieldId == 12839526)
                 {
-                    fieldValue = (object) DeletedTime;
+                    fieldValue = DeletedTime;
                     return DeletedTimeFieldSpecified;
                 }
                 return false;
@@ -496,7 +496,7 @@ namespace AppDataContract {
 
                 if(fieldId == 13122867)
                 {
-                    fieldValue = (object) StagedTime;
+                    fieldValue = StagedTime;
                     return StagedTimeFieldSpecified;
                 }
                 return false;
@@ -509,7 +509,7 @@ namespace AppDataContract {
                     return StagedPSTFilePathFieldSpecified;
                 }else if(fieldId == 1808488)
                 {
-                    fieldValue = (object) StagedPstFileSize;
+                    fieldValue = StagedPstFileSize;
                     return StagedPstFileSizeFieldSpecified;
                 }
                 return false;
@@ -518,7 +518,7 @@ namespace AppDataContract {
 
                 if(fieldId == 13096049)
                 {
-                    fieldValue = (object) State;
+                    fieldValue = State;
                     return StateFieldSpecified;
                 }
                 return false;

@@ -274,25 +274,25 @@ namespace AppDataContract
                 case 0:
                     switch (fieldId) {
                         case 16651370:
-                            return new Fdef("FileInfo", PrimitiveType.ClassType, ((16651370)), false, false);
+                            return new Fdef("FileInfo", PrimitiveType.ClassType, 16651370, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 11738136:
-                            return new Fdef("llJobId", PrimitiveType.LongType, ((11738136)), false, false);
+                            return new Fdef("llJobId", PrimitiveType.LongType, 11738136, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 7283197:
-                            return new Fdef("ulClientId", PrimitiveType.ULongType, ((7283197)), false, false);
+                            return new Fdef("ulClientId", PrimitiveType.ULongType, 7283197, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 2403779:
-                            return new Fdef("Mode", PrimitiveType.ULongType, ((2403779)), false, false);
+                            return new Fdef("Mode", PrimitiveType.ULongType, 2403779, false, false);
                     }
                     break;
             }
@@ -306,10 +306,10 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> val = new System.Collections.Generic.List<Fdef>();
-            val.Add(new Fdef("ulClientId", PrimitiveType.ULongType, ((7283197)), false, false));
-            val.Add(new Fdef("Mode", PrimitiveType.ULongType, ((2403779)), false, false));
-            val.Add(new Fdef("llJobId", PrimitiveType.LongType, ((11738136)), false, false));
-            val.Add(new Fdef("FileInfo", PrimitiveType.ClassType, ((16651370)), false, false));
+            val.Add(new Fdef("ulClientId", PrimitiveType.ULongType, 7283197, false, false));
+            val.Add(new Fdef("Mode", PrimitiveType.ULongType, 2403779, false, false));
+            val.Add(new Fdef("llJobId", PrimitiveType.LongType, 11738136, false, false));
+            val.Add(new Fdef("FileInfo", PrimitiveType.ClassType, 16651370, false, false));
             return val;
         }
 

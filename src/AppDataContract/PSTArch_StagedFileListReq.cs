@@ -262,25 +262,25 @@ namespace AppDataContract
                 case 0:
                     switch (fieldId) {
                         case 5109680:
-                            return new Fdef("StagedFileInfo", PrimitiveType.ClassType, ((5109680)), false, false);
+                            return new Fdef("StagedFileInfo", PrimitiveType.ClassType, 5109680, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 11738136:
-                            return new Fdef("llJobId", PrimitiveType.LongType, ((11738136)), false, false);
+                            return new Fdef("llJobId", PrimitiveType.LongType, 11738136, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
                         case 7283197:
-                            return new Fdef("ulClientId", PrimitiveType.ULongType, ((7283197)), false, false);
+                            return new Fdef("ulClientId", PrimitiveType.ULongType, 7283197, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 2403779:
-                            return new Fdef("Mode", PrimitiveType.ULongType, ((2403779)), false, false);
+                            return new Fdef("Mode", PrimitiveType.ULongType, 2403779, false, false);
                     }
                     break;
             }
@@ -293,10 +293,10 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> val = new System.Collections.Generic.List<Fdef>();
-            val.Add(new Fdef("ulClientId", PrimitiveType.ULongType, ((7283197)), false, false));
-            val.Add(new Fdef("Mode", PrimitiveType.ULongType, ((2403779)), false, false));
-            val.Add(new Fdef("llJobId", PrimitiveType.LongType, ((11738136)), false, false));
-            val.Add(new Fdef("StagedFileInfo", PrimitiveType.ClassType, ((5109680)), false, false));
+            val.Add(new Fdef("ulClientId", PrimitiveType.ULongType, 7283197, false, false));
+            val.Add(new Fdef("Mode", PrimitiveType.ULongType, 2403779, false, false));
+            val.Add(new Fdef("llJobId", PrimitiveType.LongType, 11738136, false, false));
+            val.Add(new Fdef("StagedFileInfo", PrimitiveType.ClassType, 5109680, false, false));
             return val;
         }
 

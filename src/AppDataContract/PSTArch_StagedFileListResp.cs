@@ -222,19 +222,19 @@ namespace AppDataContract
                 case 1:
                     switch (fieldId) {
                         case 5097501:
-                            return new Fdef("result", PrimitiveType.IntType, ((5097501)), false, false);
+                            return new Fdef("result", PrimitiveType.IntType, 5097501, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 13334585:
-                            return new Fdef("errorString", PrimitiveType.StringType, ((13334585)), false, false);
+                            return new Fdef("errorString", PrimitiveType.StringType, 13334585, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 5194656:
-                            return new Fdef("StagedFileList", PrimitiveType.ClassType, ((5194656)), true, false);
+                            return new Fdef("StagedFileList", PrimitiveType.ClassType, 5194656, true, false);
                     }
                     break;
             }
@@ -247,9 +247,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> val = new System.Collections.Generic.List<Fdef>();
-            val.Add(new Fdef("result", PrimitiveType.IntType, ((5097501)), false, false));
-            val.Add(new Fdef("errorString", PrimitiveType.StringType, ((13334585)), false, false));
-            val.Add(new Fdef("StagedFileList", PrimitiveType.ClassType, ((5194656)), true, false));
+            val.Add(new Fdef("result", PrimitiveType.IntType, 5097501, false, false));
+            val.Add(new Fdef("errorString", PrimitiveType.StringType, 13334585, false, false));
+            val.Add(new Fdef("StagedFileList", PrimitiveType.ClassType, 5194656, true, false));
             return val;
         }
 

@@ -106,7 +106,7 @@ namespace AppDataContract {
                 // leaves fieldValue untouched.
                 if(fieldId == 5097501)
                 {
-                    fieldValue = (object) result;
+                    fieldValue = result;
                     return resultFieldSpecified;
                 }else if(fieldId == 3752771)
                 {
@@ -118,7 +118,7 @@ namespace AppDataContract {
                        fieldValue = new PSTArchUserMachineAssocInInfo();
                        return false;
                     }
-                    fieldValue = (object) UserMachineAssocOutInfo;
+                    fieldValue = UserMachineAssocOutInfo;
                     return UserMachineAssocOutInfoFieldSpecified;
                 }
                 return false;

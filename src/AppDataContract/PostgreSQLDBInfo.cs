@@ -24,7 +24,7 @@ namespace AppDataContract
 		
 		private string databaseNameField;
 
-		private ulong creationTimeField = ((ulong)(0));
+		private ulong creationTimeField = ((ulong) 0);
 
 		private ulong databaseSizeField;
 

@@ -11,12 +11,12 @@ namespace AppDataContract
 		/// No account is impersonated
 		/// </summary>
 		[System.Runtime.Serialization.EnumMember]
-		CV_NO_SELECTION = (int) 0,
+		CV_NO_SELECTION = 0,
 
 		/// <summary>
 		/// Credential account sepral 
 		/// </summary>
 		[System.Runtime.Serialization.EnumMember]
-		CV_USE_CREDENTIAL_RECORD = (int) 3
+		CV_USE_CREDENTIAL_RECORD = 3
 	}
 }

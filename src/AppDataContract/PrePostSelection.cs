@@ -764,77 +764,77 @@ namespace AppDataContract
                 case 0:
                     if ((fieldId == 10121630))
                     {
-                        return new Fdef("preSNAPCommand", XmlManagedMsg.PrimitiveType.STRING, ((10121630)), false, false);
+                        return new Fdef("preSNAPCommand", XmlManagedMsg.PrimitiveType.STRING, 10121630, false, false);
                     }
                     if ((fieldId == 7026500))
                     {
-                        return new Fdef("postSnapProcessOn", XmlManagedMsg.PrimitiveType.ENUM, ((7026500)), false, true);
+                        return new Fdef("postSnapProcessOn", XmlManagedMsg.PrimitiveType.ENUM, 7026500, false, true);
                     }
                     if ((fieldId == 10372430))
                     {
-                        return new Fdef("postScanCommand", XmlManagedMsg.PrimitiveType.STRING, ((10372430)), false, false);
+                        return new Fdef("postScanCommand", XmlManagedMsg.PrimitiveType.STRING, 10372430, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 862061))
                     {
-                        return new Fdef("runPostBackup", XmlManagedMsg.PrimitiveType.ENUM, ((862061)), false, true);
+                        return new Fdef("runPostBackup", XmlManagedMsg.PrimitiveType.ENUM, 862061, false, true);
                     }
                     if ((fieldId == 9558891))
                     {
-                        return new Fdef("preScanCommand", XmlManagedMsg.PrimitiveType.STRING, ((9558891)), false, false);
+                        return new Fdef("preScanCommand", XmlManagedMsg.PrimitiveType.STRING, 9558891, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 13166312))
                     {
-                        return new Fdef("runPostScan", XmlManagedMsg.PrimitiveType.ENUM, ((13166312)), false, true);
+                        return new Fdef("runPostScan", XmlManagedMsg.PrimitiveType.ENUM, 13166312, false, true);
                     }
                     if ((fieldId == 10108522))
                     {
-                        return new Fdef("preLogCommand", XmlManagedMsg.PrimitiveType.STRING, ((10108522)), false, false);
+                        return new Fdef("preLogCommand", XmlManagedMsg.PrimitiveType.STRING, 10108522, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 13744673))
                     {
-                        return new Fdef("preSnapProcessOn", XmlManagedMsg.PrimitiveType.ENUM, ((13744673)), false, true);
+                        return new Fdef("preSnapProcessOn", XmlManagedMsg.PrimitiveType.ENUM, 13744673, false, true);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 8211485))
                     {
-                        return new Fdef("runAs", XmlManagedMsg.PrimitiveType.ENUM, ((8211485)), false, true);
+                        return new Fdef("runAs", XmlManagedMsg.PrimitiveType.ENUM, 8211485, false, true);
                     }
                     if ((fieldId == 8650345))
                     {
-                        return new Fdef("postBackupCommand", XmlManagedMsg.PrimitiveType.STRING, ((8650345)), false, false);
+                        return new Fdef("postBackupCommand", XmlManagedMsg.PrimitiveType.STRING, 8650345, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10701177))
                     {
-                        return new Fdef("runPostLog", XmlManagedMsg.PrimitiveType.ENUM, ((10701177)), false, true);
+                        return new Fdef("runPostLog", XmlManagedMsg.PrimitiveType.ENUM, 10701177, false, true);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 15368518))
                     {
-                        return new Fdef("preBackupCommand", XmlManagedMsg.PrimitiveType.STRING, ((15368518)), false, false);
+                        return new Fdef("preBackupCommand", XmlManagedMsg.PrimitiveType.STRING, 15368518, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 10935169))
                     {
-                        return new Fdef("postSNAPCommand", XmlManagedMsg.PrimitiveType.STRING, ((10935169)), false, false);
+                        return new Fdef("postSNAPCommand", XmlManagedMsg.PrimitiveType.STRING, 10935169, false, false);
                     }
                     if ((fieldId == 3640359))
                     {
-                        return new Fdef("postLogCommand", XmlManagedMsg.PrimitiveType.STRING, ((3640359)), false, false);
+                        return new Fdef("postLogCommand", XmlManagedMsg.PrimitiveType.STRING, 3640359, false, false);
                     }
                     if ((fieldId == 4927449))
                     {
-                        return new Fdef("prepostUserName", XmlManagedMsg.PrimitiveType.UCOMPLEX, ((4927449)), false, false);
+                        return new Fdef("prepostUserName", XmlManagedMsg.PrimitiveType.UCOMPLEX, 4927449, false, false);
                     }
                     return null;
             }
@@ -848,21 +848,21 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("runPostScan", XmlManagedMsg.PrimitiveType.ENUM, ((13166312)), false, true));
-            allFields.Add(new Fdef("runPostBackup", XmlManagedMsg.PrimitiveType.ENUM, ((862061)), false, true));
-            allFields.Add(new Fdef("runAs", XmlManagedMsg.PrimitiveType.ENUM, ((8211485)), false, true));
-            allFields.Add(new Fdef("preSNAPCommand", XmlManagedMsg.PrimitiveType.STRING, ((10121630)), false, false));
-            allFields.Add(new Fdef("postSNAPCommand", XmlManagedMsg.PrimitiveType.STRING, ((10935169)), false, false));
-            allFields.Add(new Fdef("postBackupCommand", XmlManagedMsg.PrimitiveType.STRING, ((8650345)), false, false));
-            allFields.Add(new Fdef("preBackupCommand", XmlManagedMsg.PrimitiveType.STRING, ((15368518)), false, false));
-            allFields.Add(new Fdef("postSnapProcessOn", XmlManagedMsg.PrimitiveType.ENUM, ((7026500)), false, true));
-            allFields.Add(new Fdef("postScanCommand", XmlManagedMsg.PrimitiveType.STRING, ((10372430)), false, false));
-            allFields.Add(new Fdef("preSnapProcessOn", XmlManagedMsg.PrimitiveType.ENUM, ((13744673)), false, true));
-            allFields.Add(new Fdef("preLogCommand", XmlManagedMsg.PrimitiveType.STRING, ((10108522)), false, false));
-            allFields.Add(new Fdef("postLogCommand", XmlManagedMsg.PrimitiveType.STRING, ((3640359)), false, false));
-            allFields.Add(new Fdef("preScanCommand", XmlManagedMsg.PrimitiveType.STRING, ((9558891)), false, false));
-            allFields.Add(new Fdef("runPostLog", XmlManagedMsg.PrimitiveType.ENUM, ((10701177)), false, true));
-            allFields.Add(new Fdef("prepostUserName", XmlManagedMsg.PrimitiveType.UCOMPLEX, ((4927449)), false, false));
+            allFields.Add(new Fdef("runPostScan", XmlManagedMsg.PrimitiveType.ENUM, 13166312, false, true));
+            allFields.Add(new Fdef("runPostBackup", XmlManagedMsg.PrimitiveType.ENUM, 862061, false, true));
+            allFields.Add(new Fdef("runAs", XmlManagedMsg.PrimitiveType.ENUM, 8211485, false, true));
+            allFields.Add(new Fdef("preSNAPCommand", XmlManagedMsg.PrimitiveType.STRING, 10121630, false, false));
+            allFields.Add(new Fdef("postSNAPCommand", XmlManagedMsg.PrimitiveType.STRING, 10935169, false, false));
+            allFields.Add(new Fdef("postBackupCommand", XmlManagedMsg.PrimitiveType.STRING, 8650345, false, false));
+            allFields.Add(new Fdef("preBackupCommand", XmlManagedMsg.PrimitiveType.STRING, 15368518, false, false));
+            allFields.Add(new Fdef("postSnapProcessOn", XmlManagedMsg.PrimitiveType.ENUM, 7026500, false, true));
+            allFields.Add(new Fdef("postScanCommand", XmlManagedMsg.PrimitiveType.STRING, 10372430, false, false));
+            allFields.Add(new Fdef("preSnapProcessOn", XmlManagedMsg.PrimitiveType.ENUM, 13744673, false, true));
+            allFields.Add(new Fdef("preLogCommand", XmlManagedMsg.PrimitiveType.STRING, 10108522, false, false));
+            allFields.Add(new Fdef("postLogCommand", XmlManagedMsg.PrimitiveType.STRING, 3640359, false, false));
+            allFields.Add(new Fdef("preScanCommand", XmlManagedMsg.PrimitiveType.STRING, 9558891, false, false));
+            allFields.Add(new Fdef("runPostLog", XmlManagedMsg.PrimitiveType.ENUM, 10701177, false, true));
+            allFields.Add(new Fdef("prepostUserName", XmlManagedMsg.PrimitiveType.UCOMPLEX, 4927449, false, false));
             return allFields;
         }
         

@@ -11,19 +11,19 @@ namespace AppDataContract
 		/// No account is selected, scan will be executed with default local account
 		/// </summary>
 		[System.Runtime.Serialization.EnumMember]
-		NO_SELECTION = (int) 0,
+		NO_SELECTION = 0,
 
 		/// <summary>
 		/// Scan will be run with local system admin account
 		/// </summary>
 		[System.Runtime.Serialization.EnumMember]
-		USE_LOCAL_SYS_ADMIN = (int) 1,
+		USE_LOCAL_SYS_ADMIN = 1,
 
 
 		/// <summary>
 		/// Scan will be run with impersonated account
 		/// </summary>
 		[System.Runtime.Serialization.EnumMember]
-		USE_IMPERSONATION = (int) 2
+		USE_IMPERSONATION = 2
 	}
 }

@@ -108,7 +108,7 @@ namespace AppDataContract {
 			switch (fieldId % 10) {
 				case 0:
 					if (fieldId == 10087950) {
-						return new Fdef("cloudConfigResources", ((PrimitiveType)(13)), 10087950, true, false);
+						return new Fdef("cloudConfigResources", ((PrimitiveType) 13), 10087950, true, false);
 					}
 					return null;
 				default:
@@ -118,7 +118,7 @@ namespace AppDataContract {
 
 		public override List<Fdef> getAllFields() {
 			var fields = new List<Fdef>();
-			fields.Add(new Fdef("cloudConfigResources", ((PrimitiveType)(13)), 10087950, true, false));
+			fields.Add(new Fdef("cloudConfigResources", ((PrimitiveType) 13), 10087950, true, false));
 			return fields;
 		}
 

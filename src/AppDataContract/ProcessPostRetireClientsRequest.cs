@@ -116,7 +116,7 @@ namespace AppDataContract {
     public XmlManagedMsg.Cdef getClassDef() {
       // The class id passed here identifies this message type to XmlManagedMsg and should stay
       // fixed once messages are exchanged.
-      return new XmlManagedMsg.Cdef("ProcessPostRetireClientsRequest", "AppDataContract", (int) 516986513);
+      return new XmlManagedMsg.Cdef("ProcessPostRetireClientsRequest", "AppDataContract", 516986513);
     }
 
     /// <summary>

@@ -43,7 +43,7 @@ namespace AppDataContract {
             // compared. For example, 4405750 % 10 is 0, so that id can only be found under case 0.
             // A new field id has to go under the case that matches its last digit.
             switch (fieldId % 10) {
-                case (0) :
+                case 0 :
                     if (fieldId == 4405750) {
                         fieldValue = this.providerTypeName ; // String
                         // The return value is the field's "specified" flag, not whether the id was
@@ -52,13 +52,13 @@ namespace AppDataContract {
                         return this.providerTypeNameFieldSpecified ;
                     } // if
                     break ;
-                case (1) :
+                case 1 :
                     if (fieldId == 370891) {
                         fieldValue = this.providerType; // int
                         return this.providerTypeFieldSpecified;
                     } // if
                     break ;
-                case (9) :
+                case 9 :
                     if (fieldId == 4324709) {
                         fieldValue = this.dynamicProviderTypeId; // int
                         return this.dynamicProviderTypeIdFieldSpecified;
@@ -76,19 +76,19 @@ namespace AppDataContract {
         override public void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (0) :
+                case 0 :
                     if (fieldId == 4405750) {
                         this.providerTypeName = (string) fieldValue; // string fields.
                     } // if
                     break ;
-                case (1) :
+                case 1 :
                     if (fieldId == 370891) {
                         // Unboxing a null fieldValue to int throws, so int fields cannot be
                         // cleared through this path.
                         this.providerType = (int) fieldValue; // int
                     } // if
                     break ;
-                case (9) :
+                case 9 :
                     if (fieldId == 4324709) {
                         this.dynamicProviderTypeId = (int) fieldValue; // int
                     } // if
@@ -128,17 +128,17 @@ namespace AppDataContract {
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (0) :
+                case 0 :
                     if (fieldId == 4405750) {
                         return new XmlManagedMsg.Fdef("providerTypeName", XmlManagedMsg.PrimitiveType.String, 4405750,false,false); // fields not a array
                     } // if
                     break ;
-                case (1) :
+                case 1 :
                     if (fieldId == 370891) {
                         return new XmlManagedMsg.Fdef("providerType", XmlManagedMsg.PrimitiveType.Integer, 370891,false,false); // fields not a array
                     } // if
                     break ;
-                case (9) :
+                case 9 :
                     if (fieldId == 4324709) {
                         return new XmlManagedMsg.Fdef("dynamicProviderTypeId", XmlManagedMsg.PrimitiveType.Integer, 4324709,false,false); // fields not a array
                     } // if
@@ -169,7 +169,7 @@ namespace AppDataContract {
             // Every field of this class is an XML attribute, so no element or list attribute is
             // ever returned.
             switch (fieldId % 10) {
-                case (0) :
+                case 0 :
                     if (fieldId == 4405750) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
@@ -183,7 +183,7 @@ namespace AppDataContract {
                         } // switch
                     } // if
                     break ;
-                case (1) :
+                case 1 :
                     if (fieldId == 370891) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.
@@ -197,7 +197,7 @@ namespace AppDataContract {
                         } // switch
                     } // if
                     break ;
-                case (9) :
+                case 9 :
                     if (fieldId == 4324709) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.

@@ -43,7 +43,7 @@ namespace AppDataContract {
         {
             // 11497736 % 10 is 6, so this list is found under case 6.
             switch (fieldId % 10) {
-                case (6) :
+                case 6 :
                     if (fieldId == 11497736) {
                         // A null list still returns an empty list rather than null. Callers can
                         // iterate it without a check, but the false result tells them the field
@@ -67,7 +67,7 @@ namespace AppDataContract {
         override public void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (6) :
+                case 6 :
                     if (fieldId == 11497736) {
                         // The value must be a List<ProviderTypeDef>, or null. Any other collection
                         // type fails the cast.
@@ -79,7 +79,7 @@ namespace AppDataContract {
         override public object getElementInstance(int fieldId)
         {
             switch (fieldId % 10) {
-                case (6) :
+                case 6 :
                     if (fieldId == 11497736) {
                         // This supplies a blank item to fill when a list entry is read. Only the
                         // list id has an element type.
@@ -102,7 +102,7 @@ namespace AppDataContract {
         override public XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (6) :
+                case 6 :
                     if (fieldId == 11497736) {
                         // The fourth argument is true for this field only because it is the array
                         // field.
@@ -128,7 +128,7 @@ namespace AppDataContract {
         override public System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (6) :
+                case 6 :
                     if (fieldId == 11497736) {
                         // We only have an attribute or an element so we don't need to
                         // check for different types.

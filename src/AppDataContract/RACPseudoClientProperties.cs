@@ -65,7 +65,7 @@ public class RACPseudoClientProperties : CSMessageBase
         switch (fieldName)
         {
         }
-        return(0);
+        return 0;
     }
 
     public override Fdef getFieldDef(int fieldId)

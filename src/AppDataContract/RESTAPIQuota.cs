@@ -98,7 +98,7 @@ namespace AppDataContract
                     /* APILimit */
                     if (fieldId == 1116641)
                         {
-                        fieldValue = (object)this.APILimit;
+                        fieldValue = this.APILimit;
                         // Returns whether the field was set, not whether the lookup worked, so an
                         // unset field still copies its default 0 into fieldValue but returns
                         // false.
@@ -109,7 +109,7 @@ namespace AppDataContract
                     /* APItimeFrame */
                     if (fieldId == 5388774)
                         {
-                        fieldValue = (object)this.APItimeFrame;
+                        fieldValue = this.APItimeFrame;
                         return this.APItimeFrameFieldSpecified;
                         }
                         return false;

@@ -72,9 +72,9 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The field id 13268151 ends in 1, so it is found under case 1.
             switch (fieldId % 10) {
-                case (1) : {
+                case 1 : {
                         switch (fieldId) {
-                            case (13268151) : {
+                            case 13268151 : {
                                     /* contentList */
                                     if ((contentList == null)) {
                                         // Callers always get a usable list, never null. This fresh
@@ -102,9 +102,9 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (1) : {
+                case 1 : {
                         switch (fieldId) {
-                            case (13268151) : {
+                            case 13268151 : {
                                     /* contentList */
                                     contentList = ((System.Collections.Generic.List<RalnovanItem>)(fieldValue));
                                     break;
@@ -120,9 +120,9 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (1) : {
+                case 1 : {
                         switch (fieldId) {
-                            case (13268151) : {
+                            case 13268151 : {
                                     /* contentList */
                                     return new RalnovanItem();
                                 }
@@ -152,9 +152,9 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (1) : {
+                case 1 : {
                         switch (fieldId) {
-                            case (13268151) : {
+                            case 13268151 : {
                                     /* contentList */
                                     return new XmlManagedMsg.Fdef("contentList", XmlManagedMsg.PrimitiveType.SEQUENCE, 13268151, true, false);
                                 }
@@ -179,9 +179,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (1) : {
+                case 1 : {
                         switch (fieldId) {
-                            case (13268151) : {
+                            case 13268151 : {
                                     /* contentList */
                                     switch (attributeName) {
                                         case (XmlManagedMsg.AttributeEnum.XmlElement) : {

@@ -238,7 +238,7 @@ namespace AppDataContract {
                 case 1:
                     switch(fieldId)
                     {
-						case (2872941):
+						case 2872941:
                           fieldValue = this.displayName;
                             return this.displayNameFieldSpecified;
                     }
@@ -246,13 +246,13 @@ namespace AppDataContract {
                 case 4:
                     switch(fieldId)
                     {
-						case (13488114):
+						case 13488114:
                           // Value-type fields are boxed, so a field that was never set still
                           // returns its default, such as 0, false or the first enum value; only
                           // the returned flag tells whether it was set.
                           fieldValue = this.status;
                             return this.statusFieldSpecified;
-				            case (10734844):
+				            case 10734844:
 				                // A missing configOptions is replaced by a blank instance and
 				                // reported as unset, the same way as the nested objects in the
 				                // other messages.
@@ -271,16 +271,16 @@ namespace AppDataContract {
 				case 5:
                     switch(fieldId)
                     {
-						case (10685875):
+						case 10685875:
                           fieldValue = this.folderPath;
                             return this.folderPathFieldSpecified;
-						case (10676995):
+						case 10676995:
                           fieldValue = this.lastUploadedTime;
                             return this.lastUploadedTimeFieldSpecified;
-						case (10404855):
+						case 10404855:
                           fieldValue = this.folderGUID;
                             return this.folderGUIDFieldSpecified;
-						case (8897065):
+						case 8897065:
                           fieldValue = this.folderId;
                             return this.folderIdFieldSpecified;
                     }
@@ -288,10 +288,10 @@ namespace AppDataContract {
                 case 9:
                     switch(fieldId)
                     {
-						case (3852379):
+						case 3852379:
                           fieldValue = this.uploadFrequency;
                             return this.uploadFrequencyFieldSpecified;
-						case (1018689):
+						case 1018689:
                           fieldValue = this.enabled;
                             return this.enabledFieldSpecified;
                     }
@@ -311,7 +311,7 @@ namespace AppDataContract {
                 case 1:
                     switch(fieldId)
                     {
-					case (2872941):
+					case 2872941:
                           this.displayName = (string)fieldValue;
                             break;
                     }
@@ -319,12 +319,12 @@ namespace AppDataContract {
                 case 4:
                     switch(fieldId)
                     {
-					case (13488114):
+					case 13488114:
                           // The boxed value must already be a RecordStatus or the int-like type
                           // underneath it; a boxed string throws here.
                           this.status = (RecordStatus)fieldValue;
                             break;
-				        case (10734844):
+				        case 10734844:
 				            this.configOptions = (RecordFolderConfigOptions) fieldValue;
 				            break;
 				    }
@@ -332,16 +332,16 @@ namespace AppDataContract {
                 case 5:
                     switch(fieldId)
                     {
-					case (10685875):
+					case 10685875:
                           this.folderPath = (string)fieldValue;
                             break;
-					case (10676995):
+					case 10676995:
                           this.lastUploadedTime = (ulong)fieldValue;
                             break;
-					case (10404855):
+					case 10404855:
                           this.folderGUID = (string)fieldValue;
                             break;
-					case (8897065):
+					case 8897065:
                           this.folderId = (int)fieldValue;
                             break;
                     }
@@ -349,10 +349,10 @@ namespace AppDataContract {
                 case 9:
                     switch(fieldId)
                     {
-					case (3852379):
+					case 3852379:
                           this.uploadFrequency = (ulong)fieldValue;
                             break;
-					case (1018689):
+					case 1018689:
                           this.enabled = (bool)fieldValue;
                             break;
                     }
@@ -399,40 +399,40 @@ namespace AppDataContract {
                 case 1:
                     switch(fieldId)
                     {
-						case (2872941):
+						case 2872941:
 							return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.STRING, 2872941, false, false);
                     }
                     break;
                 case 4:
                     switch(fieldId)
                     {
-						case (13488114):
+						case 13488114:
 							// Status is the only field typed ENUM, and the only one with the last
 							// flag set to true.
 							return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true);
-				        case (10734844):
+				        case 10734844:
 				            return new XmlManagedMsg.Fdef("configOptions", XmlManagedMsg.PrimitiveType.OBJECT, 10734844, false, false);
                     }
                     break;
 				case 5:
                     switch(fieldId)
                     {
-						case (10685875):
+						case 10685875:
 							return new XmlManagedMsg.Fdef("folderPath", XmlManagedMsg.PrimitiveType.STRING, 10685875, false, false);
-						case (10676995):
+						case 10676995:
 							return new XmlManagedMsg.Fdef("lastUploadedTime", XmlManagedMsg.PrimitiveType.UINT64, 10676995, false, false);
-						case (10404855):
+						case 10404855:
 							return new XmlManagedMsg.Fdef("folderGUID", XmlManagedMsg.PrimitiveType.STRING, 10404855, false, false);
-						case (8897065):
+						case 8897065:
 							return new XmlManagedMsg.Fdef("folderId", XmlManagedMsg.PrimitiveType.INT32, 8897065, false, false);
                     }
                     break;
                 case 9:
                     switch(fieldId)
                     {
-						case (3852379):
+						case 3852379:
 							return new XmlManagedMsg.Fdef("uploadFrequency", XmlManagedMsg.PrimitiveType.UINT64, 3852379, false, false);
-						case (1018689):
+						case 1018689:
 							return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 1018689, false, false);
                     }
                     break;
@@ -467,7 +467,7 @@ namespace AppDataContract {
                 case 1:
                     switch(fieldId)
                     {
-                        case (2872941):
+                        case 2872941:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -482,7 +482,7 @@ namespace AppDataContract {
                 case 4:
                     switch(fieldId)
                     {
-                        case (13488114):
+                        case 13488114:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -492,7 +492,7 @@ namespace AppDataContract {
 						        default:
                                     return null;
                             }
-						case (10734844):
+						case 10734844:
 						    switch (attributeName)
 						    {
 						        case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -507,7 +507,7 @@ namespace AppDataContract {
                 case 5:
                     switch(fieldId)
                     {
-                        case (10685875):
+                        case 10685875:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -517,7 +517,7 @@ namespace AppDataContract {
 						        default:
                                     return null;
                             }
-                        case (10676995):
+                        case 10676995:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -527,7 +527,7 @@ namespace AppDataContract {
 						        default:
                                     return null;
                             }
-                        case (10404855):
+                        case 10404855:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -537,7 +537,7 @@ namespace AppDataContract {
 						        default:
                                     return null;
                             }
-                        case (8897065):
+                        case 8897065:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -552,7 +552,7 @@ namespace AppDataContract {
                 case 9:
                     switch(fieldId)
                     {
-                        case (3852379):
+                        case 3852379:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -562,7 +562,7 @@ namespace AppDataContract {
 						        default:
                                     return null;
                             }
-                        case (1018689):
+                        case 1018689:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:

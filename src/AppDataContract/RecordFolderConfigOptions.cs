@@ -47,7 +47,7 @@ namespace AppDataContract {
                 case 6:
                     switch(fieldId)
                     {
-						case (16751076):
+						case 16751076:
                             // A null login returns a blank UserPassword with false, so the
                             // serializer gets a value without treating the field as set.
                             if (this.impersonateUser == null)
@@ -73,7 +73,7 @@ namespace AppDataContract {
                 case 6:
                     switch(fieldId)
                     {
-					case (16751076):
+					case 16751076:
                           // Going through the property marks the field as specified, even when the
                           // value is null.
                           this.impersonateUser = (CommonDataContract.UserPassword)fieldValue;
@@ -104,7 +104,7 @@ namespace AppDataContract {
                 case 6:
                     switch(fieldId)
                     {
-						case (16751076):
+						case 16751076:
 							// This field is an object rather than a list; keep the id and name the
 							// same as in getNameToFieldId and getAllFields.
 							return new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.OBJECT, 16751076, false, false);
@@ -127,7 +127,7 @@ namespace AppDataContract {
                 case 6:
                     switch(fieldId)
                     {
-                        case (16751076):
+                        case 16751076:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

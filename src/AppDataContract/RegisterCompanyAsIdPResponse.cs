@@ -202,7 +202,7 @@ namespace AppDataContract
                 default: 
                     break;
             }
-            return (0);
+            return 0;
         }
 
         /// <summary>

@@ -115,7 +115,7 @@ namespace AppDataContract
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef()
     {
-      return new XmlManagedMsg.Cdef(@"RestoredJobItemsResponse",@"AppDataContract",(int)0x1E46EB3A);
+      return new XmlManagedMsg.Cdef(@"RestoredJobItemsResponse",@"AppDataContract",0x1E46EB3A);
     }
     public override  bool getFieldValue(int fieldId, ref object fieldValue)
     {

@@ -103,7 +103,7 @@ namespace AppDataContract {
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			switch (fieldId % 10) {
-				case (1):
+				case 1:
 					if (fieldId == 10347491) {
 						if (((object)(this.entity) == null)) {
 							fieldValue = new CvEntitiesDataContract.GenericEntity( );
@@ -115,7 +115,7 @@ namespace AppDataContract {
 					else {
 						return false;
 					}
-				case (2):
+				case 2:
 					if (fieldId == 15319412) {
 						if (((object)(this.userGroup) == null)) {
 							fieldValue = new CvEntitiesDataContract.UserGroupEntity( );
@@ -127,7 +127,7 @@ namespace AppDataContract {
 					else {
 						return false;
 					}
-				case (7):
+				case 7:
 					if (fieldId == 3599307) {
 						if (((object)(this.user) == null)) {
 							fieldValue = new CvEntitiesDataContract.UserEntity( );
@@ -150,17 +150,17 @@ namespace AppDataContract {
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
-				case (1):
+				case 1:
 					if (fieldId == 10347491) {
 						this.entity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
 					}
 					break;
-				case (2):
+				case 2:
 					if (fieldId == 15319412) {
 						this.userGroup = ((CvEntitiesDataContract.UserGroupEntity)(fieldValue));
 					}
 					break;
-				case (7):
+				case 7:
 					if (fieldId == 3599307) {
 						this.user = ((CvEntitiesDataContract.UserEntity)(fieldValue));
 					}
@@ -200,21 +200,21 @@ namespace AppDataContract {
 
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
-				case (1):
+				case 1:
 					if (fieldId == 10347491) {
 						return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.CLASS, 10347491, false, false);
 					}
 					else {
 						return null;
 					}
-				case (2):
+				case 2:
 					if (fieldId == 15319412) {
 						return new XmlManagedMsg.Fdef("userGroup", XmlManagedMsg.PrimitiveType.CLASS, 15319412, false, false);
 					}
 					else {
 						return null;
 					}
-				case (7):
+				case 7:
 					if (fieldId == 3599307) {
 						return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.CLASS, 3599307, false, false);
 					}
@@ -242,7 +242,7 @@ namespace AppDataContract {
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch ((fieldId % 10)) {
-				case (1):
+				case 1:
 					if (fieldId == 10347491) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
@@ -256,7 +256,7 @@ namespace AppDataContract {
 					else {
 						return null;
 					}
-				case (2):
+				case 2:
 					if (fieldId == 15319412) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
@@ -270,7 +270,7 @@ namespace AppDataContract {
 					else {
 						return null;
 					}
-				case (7):
+				case 7:
 					if (fieldId == 3599307) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):

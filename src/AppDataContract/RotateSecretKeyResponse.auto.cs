@@ -137,19 +137,19 @@ namespace AppDataContract
                 case 2:
                     if ((fieldId == 5678262))
                     {
-                        return new XmlManagedMsg.Fdef("accessKeyID", XmlManagedMsg.PrimitiveType.STRING, ((5678262)), false, false);
+                        return new XmlManagedMsg.Fdef("accessKeyID", XmlManagedMsg.PrimitiveType.STRING, 5678262, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 11998273))
                     {
-                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, ((11998273)), false, false);
+                        return new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, 11998273, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 12262795))
                     {
-                        return new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.STRING, ((12262795)), false, false);
+                        return new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.STRING, 12262795, false, false);
                     }
                     return null;
                 default:
@@ -327,9 +327,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("accessKeyID", XmlManagedMsg.PrimitiveType.STRING, ((5678262)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.STRING, ((12262795)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, ((11998273)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("accessKeyID", XmlManagedMsg.PrimitiveType.STRING, 5678262, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.STRING, 12262795, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("response", XmlManagedMsg.PrimitiveType.OBJECT, 11998273, false, false));
             return fieldList;
 
         }//End of getAllFields

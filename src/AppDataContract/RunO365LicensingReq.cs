@@ -216,15 +216,15 @@ namespace AppDataContract
                 case 1 :
                     if ((fieldId == 11371771)) {
                         // Enum is the only type with the second flag set to true.
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, ((11371771)), false, true);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true);
                     }
                     if ((fieldId == 4320811)) {
-                        return new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Message, ((4320811)), false, false);
+                        return new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Message, 4320811, false, false);
                     }
                     break;
                 case 5 :
                     if ((fieldId == 4369925)) {
-                        return new XmlManagedMsg.Fdef("runForAllClients", XmlManagedMsg.PrimitiveType.Bool, ((4369925)), false, false);
+                        return new XmlManagedMsg.Fdef("runForAllClients", XmlManagedMsg.PrimitiveType.Bool, 4369925, false, false);
                     }
                     break;
             }
@@ -236,9 +236,9 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // Lists the fields in declaration order, which differs from the order the switch tests
             // them.
-            retList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, ((11371771)), false, true));
-            retList.Add(new XmlManagedMsg.Fdef("runForAllClients", XmlManagedMsg.PrimitiveType.Bool, ((4369925)), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Message, ((4320811)), false, false));
+            retList.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Enum, 11371771, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("runForAllClients", XmlManagedMsg.PrimitiveType.Bool, 4369925, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.Message, 4320811, false, false));
             return retList;
         }
 

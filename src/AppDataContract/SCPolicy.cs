@@ -72,7 +72,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if ((fieldId == 10511072)) {
                         // The int is boxed and returned even when unset; the default is 0 and the
                         // return value shows whether it was assigned.
@@ -80,7 +80,7 @@ namespace AppDataContract {
                         return this.idatypeFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if ((fieldId == 14483979)) {
                         // Null entity gives a new empty one and reports unset.
                         if ((subclient == null)) {
@@ -102,13 +102,13 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if ((fieldId == 10511072)) {
                         idatype = ((int)(fieldValue));
                         return;
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 14483979)) {
                         subclient = ((CvEntitiesDataContract.SubclientPolicyEntity)(fieldValue));
                         return;
@@ -142,12 +142,12 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if ((fieldId == 10511072)) {
                         return new XmlManagedMsg.Fdef("idatype", XmlManagedMsg.PrimitiveType.INTEGER, 10511072, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 14483979)) {
                         return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.DATATYPE, 14483979, false, false);
                     }
@@ -171,7 +171,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if ((fieldId == 10511072)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
@@ -181,7 +181,7 @@ namespace AppDataContract {
                         }
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 14483979)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):

@@ -77,7 +77,7 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (5):
+                case 5:
                     if ((fieldId == 1438525)) {
                         if ((subClientPolicy == null)) {
                             fieldValue = new BackupSetInfo();
@@ -87,7 +87,7 @@ namespace AppDataContract {
                         return this.subClientPolicyFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if ((fieldId == 8247979)) {
                         // A null list gives a new empty list and false, so an empty result does
                         // not mean the list was sent.
@@ -107,13 +107,13 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (5):
+                case 5:
                     if ((fieldId == 1438525)) {
                         subClientPolicy = ((BackupSetInfo)(fieldValue));
                         return;
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 8247979)) {
                         // The value must be a List of GenericEntity; another collection type
                         // throws an invalid cast.
@@ -132,7 +132,7 @@ namespace AppDataContract {
         {
             int index = fieldId % 10;
             switch (index) {
-                case (9):
+                case 9:
                     if ((fieldId == 8247979)) {
                         return new CvEntitiesDataContract.GenericEntity();
                     }
@@ -155,12 +155,12 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (5):
+                case 5:
                     if ((fieldId == 1438525)) {
                         return new XmlManagedMsg.Fdef("subClientPolicy", XmlManagedMsg.PrimitiveType.DATATYPE, 1438525, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 8247979)) {
                         // The true flag marks assocBackupSet as a list; keep it equal to the one
                         // in getAllFields.
@@ -185,7 +185,7 @@ namespace AppDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (5):
+                case 5:
                     if ((fieldId == 1438525)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
@@ -197,7 +197,7 @@ namespace AppDataContract {
                         }
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 8247979)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):

@@ -148,7 +148,7 @@ namespace AppDataContract {
         /// stay fixed as long as peers exchange this message.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SPGetRecoveryPointParamsRequest", "AppDataContract", ((515882375)));
+            return new XmlManagedMsg.Cdef("SPGetRecoveryPointParamsRequest", "AppDataContract", 515882375);
         }
 
         /// <summary>

@@ -197,7 +197,7 @@ namespace AppDataContract {
         /// apart; it must stay fixed.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SPGetRecoveryPointParamsResponse", "AppDataContract", ((509585481)));
+            return new XmlManagedMsg.Cdef("SPGetRecoveryPointParamsResponse", "AppDataContract", 509585481);
         }
 
         /// <summary>

@@ -487,7 +487,7 @@ namespace AppDataContract
                 case "passiveNode":
                     return 4564425;
             }
-            return (0);
+            return 0;
         }
 
         public override Fdef getFieldDef(int fieldId)

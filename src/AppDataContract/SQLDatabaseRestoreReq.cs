@@ -156,7 +156,7 @@ namespace AppDataContract {
             switch(fieldId % 10) {
             case 1:
                 if (fieldId == 12336991) {
-                    fieldValue = (object) copyPrecedence;
+                    fieldValue = copyPrecedence;
                     return copyPrecedenceFieldSpecified;
                 }
                 if (fieldId == 1204601) {
@@ -167,25 +167,25 @@ namespace AppDataContract {
                         fieldValue = new GenericEntity();
                         return false;
                     }
-                    fieldValue = (object) destinationClient;
+                    fieldValue = destinationClient;
                     return destinationClientFieldSpecified;
                 }
                 return false;
             case 2:
                 if (fieldId == 633272) {
-                    fieldValue = (object) jobId;
+                    fieldValue = jobId;
                     return jobIdFieldSpecified;
                 }
                 return false;
             case 4:
                 if (fieldId == 556364) {
-                    fieldValue = (object) inPlaceRestore;
+                    fieldValue = inPlaceRestore;
                     return inPlaceRestoreFieldSpecified;
                 }
                 return false;
             case 7:
                 if (fieldId == 3836217) {
-                    fieldValue = (object) unconditionalOverride;
+                    fieldValue = unconditionalOverride;
                     return unconditionalOverrideFieldSpecified;
                 }
                 return false;

@@ -130,23 +130,23 @@ namespace AppDataContract {
             switch(fieldId % 10) {
             case 3:
                 if (fieldId == 343423) {
-                    fieldValue = (object) instanceNameKey;
+                    fieldValue = instanceNameKey;
                     return instanceNameKeyFieldSpecified;
                 }
                 if (fieldId == 16580503) {
-                    fieldValue = (object) searchKey;
+                    fieldValue = searchKey;
                     return searchKeyFieldSpecified;
                 }
                 return false;
             case 5:
                 if (fieldId == 4065785) {
-                    fieldValue = (object) databaseNamekey;
+                    fieldValue = databaseNamekey;
                     return databaseNamekeyFieldSpecified;
                 }
                 return false;
             case 9:
                 if (fieldId == 11498889) {
-                    fieldValue = (object) clientNameKey;
+                    fieldValue = clientNameKey;
                     return clientNameKeyFieldSpecified;
                 }
                 return false;

@@ -578,53 +578,53 @@ namespace AppDataContract
                 case 0:
                     if ((fieldId == 16627160)) {
                         // The ulong properties are described as UINT32. Object fields are XOBJECT.
-                        return new XmlManagedMsg.Fdef("fourWayEncryptionFlag", XmlManagedMsg.PrimitiveType.ULong, ((16627160)), false, false);
+                        return new XmlManagedMsg.Fdef("fourWayEncryptionFlag", XmlManagedMsg.PrimitiveType.ULong, 16627160, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 14114991)) {
-                        return new XmlManagedMsg.Fdef("IndexArchiveGroup", XmlManagedMsg.PrimitiveType.XOBJECT, ((14114991)), false, false);
+                        return new XmlManagedMsg.Fdef("IndexArchiveGroup", XmlManagedMsg.PrimitiveType.XOBJECT, 14114991, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 7417122)) {
-                        return new XmlManagedMsg.Fdef("logBackupStreamsCount", XmlManagedMsg.PrimitiveType.ULong, ((7417122)), false, false);
+                        return new XmlManagedMsg.Fdef("logBackupStreamsCount", XmlManagedMsg.PrimitiveType.ULong, 7417122, false, false);
                     }
                     if ((fieldId == 12577862)) {
-                        return new XmlManagedMsg.Fdef("maxNumberOfStreamsForSnapBackup", XmlManagedMsg.PrimitiveType.ULong, ((12577862)), false, false);
+                        return new XmlManagedMsg.Fdef("maxNumberOfStreamsForSnapBackup", XmlManagedMsg.PrimitiveType.ULong, 12577862, false, false);
                     }
                     if ((fieldId == 15121612)) {
-                        return new XmlManagedMsg.Fdef("maxNumberOfStreamsForLogBackup", XmlManagedMsg.PrimitiveType.ULong, ((15121612)), false, false);
+                        return new XmlManagedMsg.Fdef("maxNumberOfStreamsForLogBackup", XmlManagedMsg.PrimitiveType.ULong, 15121612, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 1448124)) {
-                        return new XmlManagedMsg.Fdef("isDefualtSubclient", XmlManagedMsg.PrimitiveType.BOOLEAN, ((1448124)), false, false);
+                        return new XmlManagedMsg.Fdef("isDefualtSubclient", XmlManagedMsg.PrimitiveType.BOOLEAN, 1448124, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 15058275)) {
-                        return new XmlManagedMsg.Fdef("subclientFilter", XmlManagedMsg.PrimitiveType.ULong, ((15058275)), false, false);
+                        return new XmlManagedMsg.Fdef("subclientFilter", XmlManagedMsg.PrimitiveType.ULong, 15058275, false, false);
                     }
                     if ((fieldId == 6117395)) {
-                        return new XmlManagedMsg.Fdef("billableDepartment", XmlManagedMsg.PrimitiveType.XOBJECT, ((6117395)), false, false);
+                        return new XmlManagedMsg.Fdef("billableDepartment", XmlManagedMsg.PrimitiveType.XOBJECT, 6117395, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 271416)) {
                         // The fourth argument is true only for sqlFileInfo, the one list field,
                         // matching getAllFields.
-                        return new XmlManagedMsg.Fdef("sqlFileInfo", XmlManagedMsg.PrimitiveType.XOBJECT, ((271416)), true, false);
+                        return new XmlManagedMsg.Fdef("sqlFileInfo", XmlManagedMsg.PrimitiveType.XOBJECT, 271416, true, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 2074567)) {
-                        return new XmlManagedMsg.Fdef("DataArchiveGroup", XmlManagedMsg.PrimitiveType.XOBJECT, ((2074567)), false, false);
+                        return new XmlManagedMsg.Fdef("DataArchiveGroup", XmlManagedMsg.PrimitiveType.XOBJECT, 2074567, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 7116478)) {
-                        return new XmlManagedMsg.Fdef("backupStreamsCount", XmlManagedMsg.PrimitiveType.ULong, ((7116478)), false, false);
+                        return new XmlManagedMsg.Fdef("backupStreamsCount", XmlManagedMsg.PrimitiveType.ULong, 7116478, false, false);
                     }
                     break;
             }
@@ -640,17 +640,17 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("backupStreamsCount", XmlManagedMsg.PrimitiveType.ULong, ((7116478)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("logBackupStreamsCount", XmlManagedMsg.PrimitiveType.ULong, ((7417122)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("fourWayEncryptionFlag", XmlManagedMsg.PrimitiveType.ULong, ((16627160)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("subclientFilter", XmlManagedMsg.PrimitiveType.ULong, ((15058275)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("maxNumberOfStreamsForSnapBackup", XmlManagedMsg.PrimitiveType.ULong, ((12577862)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("maxNumberOfStreamsForLogBackup", XmlManagedMsg.PrimitiveType.ULong, ((15121612)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("isDefualtSubclient", XmlManagedMsg.PrimitiveType.BOOLEAN, ((1448124)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("DataArchiveGroup", XmlManagedMsg.PrimitiveType.XOBJECT, ((2074567)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("IndexArchiveGroup", XmlManagedMsg.PrimitiveType.XOBJECT, ((14114991)), false, false));
-            result.Add(new XmlManagedMsg.Fdef("sqlFileInfo", XmlManagedMsg.PrimitiveType.XOBJECT, ((271416)), true, false));
-            result.Add(new XmlManagedMsg.Fdef("billableDepartment", XmlManagedMsg.PrimitiveType.XOBJECT, ((6117395)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("backupStreamsCount", XmlManagedMsg.PrimitiveType.ULong, 7116478, false, false));
+            result.Add(new XmlManagedMsg.Fdef("logBackupStreamsCount", XmlManagedMsg.PrimitiveType.ULong, 7417122, false, false));
+            result.Add(new XmlManagedMsg.Fdef("fourWayEncryptionFlag", XmlManagedMsg.PrimitiveType.ULong, 16627160, false, false));
+            result.Add(new XmlManagedMsg.Fdef("subclientFilter", XmlManagedMsg.PrimitiveType.ULong, 15058275, false, false));
+            result.Add(new XmlManagedMsg.Fdef("maxNumberOfStreamsForSnapBackup", XmlManagedMsg.PrimitiveType.ULong, 12577862, false, false));
+            result.Add(new XmlManagedMsg.Fdef("maxNumberOfStreamsForLogBackup", XmlManagedMsg.PrimitiveType.ULong, 15121612, false, false));
+            result.Add(new XmlManagedMsg.Fdef("isDefualtSubclient", XmlManagedMsg.PrimitiveType.BOOLEAN, 1448124, false, false));
+            result.Add(new XmlManagedMsg.Fdef("DataArchiveGroup", XmlManagedMsg.PrimitiveType.XOBJECT, 2074567, false, false));
+            result.Add(new XmlManagedMsg.Fdef("IndexArchiveGroup", XmlManagedMsg.PrimitiveType.XOBJECT, 14114991, false, false));
+            result.Add(new XmlManagedMsg.Fdef("sqlFileInfo", XmlManagedMsg.PrimitiveType.XOBJECT, 271416, true, false));
+            result.Add(new XmlManagedMsg.Fdef("billableDepartment", XmlManagedMsg.PrimitiveType.XOBJECT, 6117395, false, false));
             return result;
         }
         

@@ -107,7 +107,7 @@ namespace AppDataContract
             // foreign ids.
             switch (fieldId % 10)
             {
-                case (5):
+                case 5:
                     if (fieldId == 13666345)
                     {
                         // Unlike the entity fields, a null name is passed through as is, and the
@@ -118,7 +118,7 @@ namespace AppDataContract
                     else
                         return (false);
 
-                case (7):
+                case 7:
                     if (fieldId == 2091577)
                     {
                         fieldValue = this.DBId;
@@ -127,7 +127,7 @@ namespace AppDataContract
                     else
                         return (false);
 
-                case (9):
+                case 9:
                     if (fieldId == 8473389)
                     {
                         fieldValue = this.creationDate;

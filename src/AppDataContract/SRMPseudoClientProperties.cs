@@ -133,10 +133,10 @@ public class SRMPseudoClientProperties : CSMessageBase
         
             case "proxyClient":
                 {
-                    return(4562905);
+                    return 4562905;
                 }
         }
-        return(0);
+        return 0;
     }
 
     public override Fdef getFieldDef(int fieldId)

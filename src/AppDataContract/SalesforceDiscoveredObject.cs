@@ -165,13 +165,13 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 608290)
                     {
-                        return new Fdef("objName", PrimitiveType.FmdString, ((608290)), false, false);
+                        return new Fdef("objName", PrimitiveType.FmdString, 608290, false, false);
                     }
                     if (fieldId == 3575610)
                     {
                         // The fifth argument is true only for this enum field, and FmdEnum32 gives
                         // it a 32-bit wire type.
-                        return new Fdef("type", PrimitiveType.FmdEnum32, ((3575610)), false, true);
+                        return new Fdef("type", PrimitiveType.FmdEnum32, 3575610, false, true);
                     }
                     break;
             }
@@ -184,8 +184,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> tmp = new System.Collections.Generic.List<Fdef>();
-            tmp.Add(new Fdef("objName", PrimitiveType.FmdString, ((608290)), false, false));
-            tmp.Add(new Fdef("type", PrimitiveType.FmdEnum32, ((3575610)), false, true));
+            tmp.Add(new Fdef("objName", PrimitiveType.FmdString, 608290, false, false));
+            tmp.Add(new Fdef("type", PrimitiveType.FmdEnum32, 3575610, false, true));
             return tmp;
         }
         

@@ -375,7 +375,7 @@ namespace AppDataContract
       switch (localname)
       {
         case 5:
-          if (fieldId == (11551355))
+          if (fieldId == 11551355)
           {
             return new Storage();
           }

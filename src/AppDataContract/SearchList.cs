@@ -219,18 +219,18 @@ namespace AppDataContract
 			switch (fieldName)
 			{
 				case "filter":
-					return (576376);
+					return 576376;
 				case "providerId":
-					return (3823340);
+					return 3823340;
 				case "domainName":
-					return (14205295);
+					return 14205295;
 				case "usersAndGroups":
-					return (14163299);
+					return 14163299;
 				default:
 					break;
 			}
 			// Names outside the four fields give 0.
-			return (0);
+			return 0;
 		}
 
 		public override Fdef getFieldDef(Int32 fieldId)

@@ -121,7 +121,7 @@ namespace AppDataContract {
             public override XmlManagedMsg.Cdef getClassDef () {
                 // The class id must stay unique and unchanged for this message type to be
                 // recognized.
-                return new XmlManagedMsg.Cdef("SelfServiceIDProviderInfo", "AppDataContract", (int)0x1e8818e3);
+                return new XmlManagedMsg.Cdef("SelfServiceIDProviderInfo", "AppDataContract", 0x1e8818e3);
             }
             
             /// <summary>
@@ -131,25 +131,25 @@ namespace AppDataContract {
             /// </summary>
             public override bool getFieldValue (int fieldId, ref object fieldValue) {
                 switch(fieldId%10) {
-                case (int)5:
+                case 5:
                     if(fieldId==14205295) {
                         fieldValue = this.domainName;
                         return this.domainNameFieldSpecified;
                     }
                     return false;
-                case (int)6:
+                case 6:
                     if(fieldId==1072386) {
                         fieldValue = this.isSAMLUser;
                         return this.isSAMLUserFieldSpecified;
                     }
                     return false;
-                case (int)8:
+                case 8:
                     if(fieldId==4533638) {
                         fieldValue = this.isProviderEnabled;
                         return this.isProviderEnabledFieldSpecified;
                     }
                     return false;
-                case (int)9:
+                case 9:
                     if(fieldId==1232979) {
                         fieldValue = this.hostName;
                         return this.hostNameFieldSpecified;
@@ -166,22 +166,22 @@ namespace AppDataContract {
             /// </summary>
             public override void setFieldValue (int fieldId, object fieldValue) {
                 switch(fieldId%10) {
-                case (int)5:
+                case 5:
                     if(fieldId==14205295) {
                         this.domainName = (string)fieldValue;
                     }
                     break;
-                case (int)6:
+                case 6:
                     if(fieldId==1072386) {
                         this.isSAMLUser = (bool)fieldValue;
                     }
                     break;
-                case (int)8:
+                case 8:
                     if(fieldId==4533638) {
                         this.isProviderEnabled = (bool)fieldValue;
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId==1232979) {
                         this.hostName = (string)fieldValue;
                     }
@@ -219,22 +219,22 @@ namespace AppDataContract {
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
                 switch(fieldId%10) {
-                case (int)5:
+                case 5:
                     if(fieldId==14205295) {
                         return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.t, 14205295, false, false);
                     }
                     break;
-                case (int)6:
+                case 6:
                     if(fieldId==1072386) {
                         return new XmlManagedMsg.Fdef("isSAMLUser", XmlManagedMsg.PrimitiveType.b, 1072386, false, false);
                     }
                     break;
-                case (int)8:
+                case 8:
                     if(fieldId==4533638) {
                         return new XmlManagedMsg.Fdef("isProviderEnabled", XmlManagedMsg.PrimitiveType.b, 4533638, false, false);
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId==1232979) {
                         return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.t, 1232979, false, false);
                     }
@@ -259,7 +259,7 @@ namespace AppDataContract {
             /// </summary>
             public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
                 switch(fieldId%10) {
-                case (int)5:
+                case 5:
                     if(fieldId==14205295) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:
@@ -269,7 +269,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (int)6:
+                case 6:
                     if(fieldId==1072386) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:
@@ -279,7 +279,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (int)8:
+                case 8:
                     if(fieldId==4533638) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:
@@ -289,7 +289,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (int)9:
+                case 9:
                     if(fieldId==1232979) {
                         switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.k:

@@ -141,7 +141,7 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (16469680):
+                        case 16469680:
                             // Assigned even when unset, as null. Rely on the returned flag.
                             fieldValue = this.secret;
                             return this.secretFieldSpecified;
@@ -149,24 +149,24 @@ namespace AppDataContract {
                     break;
                 case 3:
                     switch (fieldId) {
-                        case (127433):
+                        case 127433:
                             fieldValue = this.hashPassword;
                             return this.hashPasswordFieldSpecified;
-                        case (78603):
+                        case 78603:
                             fieldValue = this.OTP;
                             return this.OTPFieldSpecified;
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (10137394):
+                        case 10137394:
                             fieldValue = this.usedTotpPins;
                             return this.usedTotpPinsFieldSpecified;
                     }
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (3522646):
+                        case 3522646:
                             fieldValue = this.salt;
                             return this.saltFieldSpecified;
                     }
@@ -184,31 +184,31 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (16469680):
+                        case 16469680:
                             this.secret = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 3:
                     switch (fieldId) {
-                        case (127433):
+                        case 127433:
                             this.hashPassword = ((string)(fieldValue));
                             break;
-                        case (78603):
+                        case 78603:
                             this.OTP = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (10137394):
+                        case 10137394:
                             this.usedTotpPins = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (3522646):
+                        case 3522646:
                             this.salt = ((string)(fieldValue));
                             break;
                     }
@@ -249,27 +249,27 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (16469680):
+                        case 16469680:
                             return new Fdef("secret", PrimitiveType.String, 16469680, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId) {
-                        case (127433):
+                        case 127433:
                             return new Fdef("hashPassword", PrimitiveType.String, 127433, false, false);
-                        case (78603):
+                        case 78603:
                             return new Fdef("OTP", PrimitiveType.String, 78603, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (10137394):
+                        case 10137394:
                             return new Fdef("usedTotpPins", PrimitiveType.String, 10137394, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (3522646):
+                        case 3522646:
                             return new Fdef("salt", PrimitiveType.String, 3522646, false, false);
                     }
                     break;
@@ -298,7 +298,7 @@ namespace AppDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (16469680):
+                        case 16469680:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -311,7 +311,7 @@ namespace AppDataContract {
                     break;
                 case 3:
                     switch (fieldId) {
-                        case (127433):
+                        case 127433:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -320,7 +320,7 @@ namespace AppDataContract {
                                 default:
                                     return null;
                             }
-                        case (78603):
+                        case 78603:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -333,7 +333,7 @@ namespace AppDataContract {
                     break;
                 case 4:
                     switch (fieldId) {
-                        case (10137394):
+                        case 10137394:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -346,7 +346,7 @@ namespace AppDataContract {
                     break;
                 case 6:
                     switch (fieldId) {
-                        case (3522646):
+                        case 3522646:
                             switch (attributeName) {
                                 case (AttributeEnum.xmlAttributeAttributeType):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

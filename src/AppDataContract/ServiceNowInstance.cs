@@ -229,7 +229,7 @@ namespace AppDataContract
         /// attributes, so getFieldValue and setFieldValue never carry it. It starts at 0 and is not
         /// changed by assigning consumerSecret.
         /// </summary>
-        private int consumerSecretFieldEncryptionType = (int) 0;
+        private int consumerSecretFieldEncryptionType = 0;
         public int consumerSecretEncryptionType
         {
             get => ( consumerSecretFieldEncryptionType );

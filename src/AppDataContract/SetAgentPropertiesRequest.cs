@@ -174,14 +174,14 @@ namespace AppDataContract
                 case 4:
                     if (fieldId == 609724)
                     {
-                        fieldValue = (object)createFSAgent;
+                        fieldValue = createFSAgent;
                         return (createFSAgentFieldSpecified == true);
                     }
                     return false;
                 case 5:
                     if (fieldId == 15200105)
                     {
-                        fieldValue = (object)createAgent;
+                        fieldValue = createAgent;
                         return (createAgentFieldSpecified == true);
                     }
                     return false;

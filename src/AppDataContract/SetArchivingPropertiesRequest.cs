@@ -230,7 +230,7 @@ namespace AppDataContract
                 case "detectNDMPSrvReq":
                     return 7013699;
             }
-            return (int)0;
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

@@ -123,7 +123,7 @@ namespace AppDataContract
                 case "errorResp":
                     return 10706424;
             }
-            return (int)0;
+            return 0;
         }
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)

@@ -55,7 +55,7 @@ namespace AppDataContract {
         {
             case 8:
                 if (fieldId == 11292248) { // Quota
-                 fieldValue = (object)this.Quota;
+                 fieldValue = this.Quota;
                  return this.QuotaFieldSpecified;
                 }
                 break;

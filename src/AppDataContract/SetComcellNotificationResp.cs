@@ -48,7 +48,7 @@ namespace AppDataContract
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SetComcellNotificationResp", "AppDataContract", (int)505763132);
+            return new XmlManagedMsg.Cdef("SetComcellNotificationResp", "AppDataContract", 505763132);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -58,8 +58,8 @@ namespace AppDataContract
             // returns false.
             switch(fieldId % 10)
             {
-                case (int)4: // error
-                    if(fieldId == (int)12898824) {
+                case 4: // error
+                    if(fieldId == 12898824) {
                         // When error is null the caller gets a fresh empty GenericEntityResponse
                         // rather than null, and false marks it as not present.
                         if(this.error == null) {
@@ -82,8 +82,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)4: // error
-                    if(fieldId == (int)12898824) {
+                case 4: // error
+                    if(fieldId == 12898824) {
                         // Going through the property also sets errorFieldSpecified. The cast
                         // throws if the value is of another type, and a null value is stored as
                         // null.
@@ -109,7 +109,7 @@ namespace AppDataContract
         {
             switch(fieldName) {
                 case "error":
-                    return (int)12898824;
+                    return 12898824;
                 default:
                     break;
             }
@@ -121,8 +121,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)4: // error
-                    if(fieldId == (int)12898824) {
+                case 4: // error
+                    if(fieldId == 12898824) {
                         // This is the same descriptor that getAllFields lists, so the two must be
                         // kept in step.
                         return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false);
@@ -145,8 +145,8 @@ namespace AppDataContract
         {
             switch(fieldId % 10)
             {
-                case (int)4: // error
-                    if(fieldId == (int)12898824) {
+                case 4: // error
+                    if(fieldId == 12898824) {
                     switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };

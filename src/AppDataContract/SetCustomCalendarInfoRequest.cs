@@ -159,14 +159,14 @@ namespace AppDataContract
             switch (fieldId % 10) {	            
                 case 3:
 	                if ((fieldId == 4843983)) {
-                        return new XmlManagedMsg.Fdef("customCalendar", ((XmlManagedMsg.PrimitiveType)(13)), ((4843983)), false, false);
+                        return new XmlManagedMsg.Fdef("customCalendar", ((XmlManagedMsg.PrimitiveType) 13), 4843983, false, false);
 		            }
 		            break;
                 case 8:
 	                if ((fieldId == 4832178)) {
                         // Type code 17 and a true last flag mark this field as an enum carried as
                         // an attribute.
-                        return new XmlManagedMsg.Fdef("customCalendarOperationType", ((XmlManagedMsg.PrimitiveType)(17)), ((4832178)), false, true);
+                        return new XmlManagedMsg.Fdef("customCalendarOperationType", ((XmlManagedMsg.PrimitiveType) 17), 4832178, false, true);
 		            }
 		            break;
 	            default:	   
@@ -179,8 +179,8 @@ namespace AppDataContract
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The attribute field is listed before the element field, unlike its order in the
             // class; keep this order unless the layer's handling of it is known.
-            result.Add(new XmlManagedMsg.Fdef("customCalendarOperationType", ((XmlManagedMsg.PrimitiveType)(17)), ((4832178)), false, true));
-            result.Add(new XmlManagedMsg.Fdef("customCalendar", ((XmlManagedMsg.PrimitiveType)(13)), ((4843983)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("customCalendarOperationType", ((XmlManagedMsg.PrimitiveType) 17), 4832178, false, true));
+            result.Add(new XmlManagedMsg.Fdef("customCalendar", ((XmlManagedMsg.PrimitiveType) 13), 4843983, false, false));
             return result;
         }
         

@@ -114,7 +114,7 @@ namespace AppDataContract
 	                if ((fieldId == 6073534)) {
                         // The first boolean is false because this field holds one value rather
                         // than a list.
-                        return new XmlManagedMsg.Fdef("drBackupInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((6073534)), false, false);
+                        return new XmlManagedMsg.Fdef("drBackupInfo", ((XmlManagedMsg.PrimitiveType) 13), 6073534, false, false);
 		            }
 		            break;
 	            default:	   
@@ -125,7 +125,7 @@ namespace AppDataContract
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("drBackupInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((6073534)), false, false));
+            result.Add(new XmlManagedMsg.Fdef("drBackupInfo", ((XmlManagedMsg.PrimitiveType) 13), 6073534, false, false));
             return result;
         }
         

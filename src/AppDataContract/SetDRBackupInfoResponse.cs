@@ -119,7 +119,7 @@ namespace AppDataContract
                 case 3:
 	                if ((fieldId == 11998273)) {
                         // The first boolean is true because this field is a list.
-                        return new XmlManagedMsg.Fdef("response", ((XmlManagedMsg.PrimitiveType)(13)), ((11998273)), true, false);
+                        return new XmlManagedMsg.Fdef("response", ((XmlManagedMsg.PrimitiveType) 13), 11998273, true, false);
 		            }
 		            break;
 	            default:	   
@@ -130,7 +130,7 @@ namespace AppDataContract
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("response", ((XmlManagedMsg.PrimitiveType)(13)), ((11998273)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("response", ((XmlManagedMsg.PrimitiveType) 13), 11998273, true, false));
             return result;
         }
         

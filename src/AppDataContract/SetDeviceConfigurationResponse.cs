@@ -104,7 +104,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {            switch (fieldId % 10) {            case 4:{
                 switch (fieldId) {
                     case 12898824: { // error
-                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)(13), 12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false);
                     }
                     default: { return null; }
                 }
@@ -119,7 +119,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); // fields;
-            ret.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)(13), 12898824, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false));
             return ret;
         }
         

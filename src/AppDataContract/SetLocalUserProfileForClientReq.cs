@@ -81,7 +81,7 @@ namespace AppDataContract {
                             fieldValue = new System.Collections.Generic.List<ClientUserProfile>();
                             return false;
                         } else {
-                            fieldValue = (object)clientUserProfiles;
+                            fieldValue = clientUserProfiles;
                             return clientUserProfilesFieldSpecified;
                         }
                     }
@@ -90,7 +90,7 @@ namespace AppDataContract {
                     if (fieldId == 10908897) {
                         // The enum is returned even when it was never set, so callers must check
                         // the returned flag rather than the value.
-                        fieldValue = (object)clientUserProfilesOperationType;
+                        fieldValue = clientUserProfilesOperationType;
                         return clientUserProfilesOperationTypeFieldSpecified;
                     }
                     break;

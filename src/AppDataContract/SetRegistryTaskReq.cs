@@ -304,7 +304,7 @@ namespace AppDataContract
                         case 11464872:
                             // The fourth argument is true only for the list field and marks
                             // regKeys as a repeated element.
-                            return (new XmlManagedMsg.Fdef("regKeys", XmlManagedMsg.PrimitiveType.ExternalDataType, ((11464872)), true, false));
+                            return (new XmlManagedMsg.Fdef("regKeys", XmlManagedMsg.PrimitiveType.ExternalDataType, 11464872, true, false));
 
                         default:
                             return null;
@@ -317,7 +317,7 @@ namespace AppDataContract
                     {
                         //Field : restartService ; FieldType: System.Boolean.
                         case 11903398:
-                            return (new XmlManagedMsg.Fdef("restartService", XmlManagedMsg.PrimitiveType.Bool, ((11903398)), false, false));
+                            return (new XmlManagedMsg.Fdef("restartService", XmlManagedMsg.PrimitiveType.Bool, 11903398, false, false));
 
                         default:
                             return null;
@@ -330,7 +330,7 @@ namespace AppDataContract
                     {
                         //Field : client ; FieldType: ClientEntity.
                         case 1242059:
-                            return (new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ExternalDataType, ((1242059)), false, false));
+                            return (new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ExternalDataType, 1242059, false, false));
 
                         default:
                             return null;
@@ -349,9 +349,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listFdef.Add(new XmlManagedMsg.Fdef("restartService", XmlManagedMsg.PrimitiveType.Bool, ((11903398)), false, false));
-            listFdef.Add(new XmlManagedMsg.Fdef("regKeys", XmlManagedMsg.PrimitiveType.ExternalDataType, ((11464872)), true, false));
-            listFdef.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ExternalDataType, ((1242059)), false, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("restartService", XmlManagedMsg.PrimitiveType.Bool, 11903398, false, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("regKeys", XmlManagedMsg.PrimitiveType.ExternalDataType, 11464872, true, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.ExternalDataType, 1242059, false, false));
             return listFdef;
         }
 

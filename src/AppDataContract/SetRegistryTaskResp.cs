@@ -213,7 +213,7 @@ namespace AppDataContract
                     {
                         //Field : errorCode ; FieldType: System.Int32.
                         case 10268693:
-                            return (new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, ((10268693)), false, false));
+                            return (new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
 
                         default:
                             return null;
@@ -226,7 +226,7 @@ namespace AppDataContract
                     {
                         //Field : errorMsg ; FieldType: System.String.
                         case 3588185:
-                            return (new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.String, ((3588185)), false, false));
+                            return (new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.String, 3588185, false, false));
 
                         default:
                             return null;
@@ -244,8 +244,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listFdef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, ((10268693)), false, false));
-            listFdef.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.String, ((3588185)), false, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.String, 3588185, false, false));
             return listFdef;
         }
 

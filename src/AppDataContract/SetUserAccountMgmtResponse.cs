@@ -129,7 +129,7 @@ namespace AppDataContract
                         // The first boolean is true here and for other list fields, false for
                         // single values; type code 13 is shared by every complex field in these
                         // files.
-                        return new XmlManagedMsg.Fdef("response", ((XmlManagedMsg.PrimitiveType)(13)), ((11998273)), true, false);
+                        return new XmlManagedMsg.Fdef("response", ((XmlManagedMsg.PrimitiveType) 13), 11998273, true, false);
 		            }
 		            break;
 	            default:	   
@@ -140,7 +140,7 @@ namespace AppDataContract
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("response", ((XmlManagedMsg.PrimitiveType)(13)), ((11998273)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("response", ((XmlManagedMsg.PrimitiveType) 13), 11998273, true, false));
             return result;
         }
         

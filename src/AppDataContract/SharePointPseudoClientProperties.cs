@@ -397,12 +397,12 @@ namespace AppDataContract
                     {
                         // Value-type fields always yield a boxed value, and the flag alone decides
                         // presence. An unset id still yields 0.
-                        fieldValue = (object)credentialAssocId;
+                        fieldValue = credentialAssocId;
                         return credentialAssocIdFieldSpecified;
                     }
                     else if (fieldId == 0x93CAA7)
                     {
-                        fieldValue = (object)sharePointVersion;
+                        fieldValue = sharePointVersion;
                         return sharePointVersionFieldSpecified;
                     }				  
                     return false;
@@ -449,7 +449,7 @@ namespace AppDataContract
                     {
                         // A boxed bool is returned even when the flag was never set; callers must
                         // check the return value.
-                        fieldValue = (object)SharePointFarmAutoConfigured;
+                        fieldValue = SharePointFarmAutoConfigured;
                         return SharePointFarmAutoConfiguredFieldSpecified;
                     }
 

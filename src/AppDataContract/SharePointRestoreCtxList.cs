@@ -96,7 +96,7 @@ namespace AppDataContract
     /// it changes how the type is identified.
     /// </summary>
     public override Cdef getClassDef() {
-         return new Cdef("SharePointRestoreCtxList", "AppDataContract",((int)517260392));
+         return new Cdef("SharePointRestoreCtxList", "AppDataContract",517260392);
     }
     /// <summary>
     /// Returns whether the field counts as set and puts its value in fieldValue. For an unknown id

@@ -229,25 +229,25 @@ namespace AppDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 12733340)) {
-                        fieldValue = ((object)(this.email));
+                        fieldValue = this.email;
                         return this.emailFieldSpecified;
                     }
                     return false;
                 case 1:
                     if ((fieldId == 2475471)) {
-                        fieldValue = ((object)(this.permission));
+                        fieldValue = this.permission;
                         return this.permissionFieldSpecified;
                     }
                     return false;
                 case 2:
                     if ((fieldId == 11846742)) {
-                        fieldValue = ((object)(this.userHasReshares));
+                        fieldValue = this.userHasReshares;
                         return this.userHasResharesFieldSpecified;
                     }
                     return false;
                 case 3:
                     if ((fieldId == 14574493)) {
-                        fieldValue = ((object)(this.userStatus));
+                        fieldValue = this.userStatus;
                         return this.userStatusFieldSpecified;
                     }
                     return false;
@@ -268,7 +268,7 @@ namespace AppDataContract {
                     return false;
                 case 7:
                     if ((fieldId == 1970597)) {
-                        fieldValue = ((object)(this.userType));
+                        fieldValue = this.userType;
                         return this.userTypeFieldSpecified;
                     }
                     else {

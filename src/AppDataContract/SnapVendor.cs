@@ -193,11 +193,11 @@ namespace AppDataContract
                 case 2:
                     if ((fieldId == 5574582))
                     {
-                        return new Fdef("capabilities", XmlManagedMsg.PrimitiveType.ULONG, ((5574582)), false, false);
+                        return new Fdef("capabilities", XmlManagedMsg.PrimitiveType.ULONG, 5574582, false, false);
                     }
                     if ((fieldId == 2008392))
                     {
-                        return new Fdef("vendor", XmlManagedMsg.PrimitiveType.UCOMPLEX, ((2008392)), false, false);
+                        return new Fdef("vendor", XmlManagedMsg.PrimitiveType.UCOMPLEX, 2008392, false, false);
                     }
                     return null;
             }
@@ -207,8 +207,8 @@ namespace AppDataContract
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> allFields = new System.Collections.Generic.List<Fdef>();
-            allFields.Add(new Fdef("capabilities", XmlManagedMsg.PrimitiveType.ULONG, ((5574582)), false, false));
-            allFields.Add(new Fdef("vendor", XmlManagedMsg.PrimitiveType.UCOMPLEX, ((2008392)), false, false));
+            allFields.Add(new Fdef("capabilities", XmlManagedMsg.PrimitiveType.ULONG, 5574582, false, false));
+            allFields.Add(new Fdef("vendor", XmlManagedMsg.PrimitiveType.UCOMPLEX, 2008392, false, false));
             return allFields;
         }
         

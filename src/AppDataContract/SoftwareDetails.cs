@@ -160,13 +160,13 @@ namespace AppDataContract {
             case 2: {
                 if ((fieldId == 12320382)) {
                     // PartNode with the list flag set means a repeated nested message.
-                    return new Fdef("instances", PrimitiveType.PartNode, ((12320382)), true, false);
+                    return new Fdef("instances", PrimitiveType.PartNode, 12320382, true, false);
                 }
                 return null;
             }
             case 7: {
                 if ((fieldId == 3373707)) {
-                    return new Fdef("name", PrimitiveType.String, ((3373707)), false, false);
+                    return new Fdef("name", PrimitiveType.String, 3373707, false, false);
                 }
                 return null;
             }
@@ -180,8 +180,8 @@ namespace AppDataContract {
         List<Fdef> allFields = new List<Fdef>();
         // Lists name before instances, which is the reverse of the digit order of the switch
         // cases.
-        allFields.Add(new Fdef("name", PrimitiveType.String, ((3373707)), false, false));
-        allFields.Add(new Fdef("instances", PrimitiveType.PartNode, ((12320382)), true, false));
+        allFields.Add(new Fdef("name", PrimitiveType.String, 3373707, false, false));
+        allFields.Add(new Fdef("instances", PrimitiveType.PartNode, 12320382, true, false));
         return allFields;
     }
 

@@ -141,13 +141,13 @@ namespace AppDataContract {
         switch (field_id) {
             case 4: {
                 if ((fieldId == 16063704)) {
-                    return new Fdef("version", PrimitiveType.String, ((16063704)), false, false);
+                    return new Fdef("version", PrimitiveType.String, 16063704, false, false);
                 }
                 return null;
             }
             case 8: {
                 if ((fieldId == 12695648)) {
-                    return new Fdef("installPath", PrimitiveType.String, ((12695648)), false, false);
+                    return new Fdef("installPath", PrimitiveType.String, 12695648, false, false);
                 }
                 return null;
             }
@@ -161,8 +161,8 @@ namespace AppDataContract {
         List<Fdef> allFields = new List<Fdef>();
         // The order here is installPath then version, which differs from the digit order of the
         // switch cases.
-        allFields.Add(new Fdef("installPath", PrimitiveType.String, ((12695648)), false, false));
-        allFields.Add(new Fdef("version", PrimitiveType.String, ((16063704)), false, false));
+        allFields.Add(new Fdef("installPath", PrimitiveType.String, 12695648, false, false));
+        allFields.Add(new Fdef("version", PrimitiveType.String, 16063704, false, false));
         return allFields;
     }
 

@@ -185,7 +185,7 @@ namespace AppDataContract
             case 4:
                if ((fieldId == 16063704))
                {
-                  return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, ((16063704)), false, false);
+                  return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, 16063704, false, false);
                }
                
                break;
@@ -194,7 +194,7 @@ namespace AppDataContract
                {
                   // Only this field passes true as the fourth argument, matching its being the one
                   // list field; getAllFields repeats the same definition.
-                  return new XmlManagedMsg.Fdef("SqlBackups", XmlManagedMsg.PrimitiveType.Class, ((9074019)), true, false);
+                  return new XmlManagedMsg.Fdef("SqlBackups", XmlManagedMsg.PrimitiveType.Class, 9074019, true, false);
                }
                
                break;
@@ -204,8 +204,8 @@ namespace AppDataContract
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
       {
          System.Collections.Generic.List<XmlManagedMsg.Fdef> vars = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-         vars.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, ((16063704)), false, false));
-         vars.Add(new XmlManagedMsg.Fdef("SqlBackups", XmlManagedMsg.PrimitiveType.Class, ((9074019)), true, false));
+         vars.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.Int, 16063704, false, false));
+         vars.Add(new XmlManagedMsg.Fdef("SqlBackups", XmlManagedMsg.PrimitiveType.Class, 9074019, true, false));
          return vars;
       }
       /// <summary>

@@ -1048,7 +1048,7 @@ public Boolean numberOfNonGDSPDedupeCopiesFieldSpecified=false;
         /// </summary>
         public override Cdef getClassDef()
         {
-            Cdef cdef = new Cdef(@"StoragePolicyInfo", @"AppDataContract", (int)0x1e3455bb);
+            Cdef cdef = new Cdef(@"StoragePolicyInfo", @"AppDataContract", 0x1e3455bb);
             return cdef;
         }
 

@@ -62,7 +62,7 @@ namespace AppDataContract {
                         fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                         return false;
                     }
-                 fieldValue = (object)this.storagePolicy;
+                 fieldValue = this.storagePolicy;
                  return this.storagePolicyFieldSpecified;
                 }
                 break;

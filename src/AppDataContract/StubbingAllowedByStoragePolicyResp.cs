@@ -92,7 +92,7 @@ namespace AppDataContract {
                         fieldValue = new GenericResp();
                         return false;
                     }
-                 fieldValue = (object)this.error;
+                 fieldValue = this.error;
                  return this.errorFieldSpecified;
                 }
                 break;
@@ -100,7 +100,7 @@ namespace AppDataContract {
                 if (fieldId == 4980048) { // isStubbingAllowed
                  // The bool is boxed and returned even when it is unset. Only the return value
                  // shows whether it is meaningful.
-                 fieldValue = (object)this.isStubbingAllowed;
+                 fieldValue = this.isStubbingAllowed;
                  return this.isStubbingAllowedFieldSpecified;
                 }
                 break;

@@ -1163,63 +1163,63 @@ public override int getNameToFieldId(string fieldName)
        switch (fieldName)
            {
            case "subclientPolicyPath":
-               return (10592482);
+               return 10592482;
            case "selectiveSyncPath":
-               return (14673884);
+               return 14673884;
            case "mssqlDbContent":
-               return (5710995);
+               return 5710995;
            case "oracleContent":
-               return (10437915);
+               return 10437915;
            case "spContentDisplayPath":
-               return (1026827);
+               return 1026827;
            case "includePath":
-               return (6592749);
+               return 6592749;
            case "subclientPolicyIncludePath":
-               return (1703312);
+               return 1703312;
            case "postgreSQLContent":
-               return (15605413);
+               return 15605413;
            case "cloudconnectorContent":
-               return (2796449);
+               return 2796449;
            case "sharepointContents":
-               return (13055819);
+               return 13055819;
            case "globalFiltersInfo":
-               return (15210406);
+               return 15210406;
            case "path":
-               return (3433509);
+               return 3433509;
            case "lotusNotesDBContent":
-               return (10183689);
+               return 10183689;
            case "sapForOracleDBContent":
-               return (8719830);
+               return 8719830;
            case "spExceptFilterPath":
-               return (1193523);
+               return 1193523;
            case "exchangeDBContent":
-               return (8094552);
+               return 8094552;
            case "subclientPolicyExcludePath":
-               return (6659522);
+               return 6659522;
            case "db2Content":
-               return (13450853);
+               return 13450853;
            case "spContentPath":
-               return (13243809);
+               return 13243809;
            case "mySQLContent":
-               return (16503191);
+               return 16503191;
            case "excludePath":
-               return (11548959);
+               return 11548959;
            case "mssqlFGContent":
-               return (2115344);
+               return 2115344;
            case "informixContent":
-               return (3252993);
+               return 3252993;
            case "symLinkContent":
-               return (11322840);
+               return 11322840;
            case "sybaseContent":
-               return (12041794);
+               return 12041794;
            case "spExcludeFilterPath":
-               return (11530330);
+               return 11530330;
            case "useClientGroupGlobalFilter":
-               return (8355592);
+               return 8355592;
            // 0 is returned for unknown names. Every by-id method here treats 0 as no match, so a
            // misspelled name reads as unset and writes nothing.
            default:
-               return (0);
+               return 0;
        }
      }
 

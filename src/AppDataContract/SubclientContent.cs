@@ -111,7 +111,7 @@ namespace AppDataContract
             // case still decides the match.
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                 {
                     #region field:3575610
                     if (fieldId == type_ofid)
@@ -122,7 +122,7 @@ return   typeFieldSpecified;
                     #endregion
                     break;
                 }
-                case (4):
+                case 4:
                 {
                     #region field:13319844
                     if (fieldId == contentName_ofid)
@@ -153,7 +153,7 @@ return   typeFieldSpecified;
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                 {
                     #region field:3575610
                     if (fieldId == type_ofid)
@@ -163,7 +163,7 @@ return   typeFieldSpecified;
                     #endregion
                     break;
                 }
-                case (4):
+                case 4:
                 {
                     #region field:13319844
                     if (fieldId == contentName_ofid)
@@ -184,7 +184,7 @@ return   typeFieldSpecified;
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                 {
                     #region field:13319844
                     if (fieldId == contentName_ofid)
@@ -228,7 +228,7 @@ return   typeFieldSpecified;
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                 {
                     #region field:3575610
                     if (fieldId == type_ofid)
@@ -238,7 +238,7 @@ return   typeFieldSpecified;
                     #endregion
                         break;
                 }
-                case (4):
+                case 4:
                 {
                     #region field:13319844: list
                     if (fieldId == contentName_ofid)
@@ -270,7 +270,7 @@ return   typeFieldSpecified;
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                 {
                     #region field:3575610
                     if (fieldId == type_ofid)
@@ -294,7 +294,7 @@ return   typeFieldSpecified;
                      #endregion
                      break;
                 }
-                case (4):
+                case 4:
                 {
                     #region field:13319844: list
                     if (fieldId == contentName_ofid)

@@ -154,7 +154,7 @@ namespace AppDataContract
         /// This class ID must remain stable for the framework to recognise the message type.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-                return new Cdef("SubscriptionRoleAssignmentReq", "AppDataContract", (int)505863678);
+                return new Cdef("SubscriptionRoleAssignmentReq", "AppDataContract", 505863678);
         }
 
         /// <summary>
@@ -288,31 +288,31 @@ namespace AppDataContract
              switch (((int)(fieldId % 10))) {
                 case 3: 
                      if ((fieldId == 1085393)) {
-                         return new Fdef("registerResourceProviders", PrimitiveType.BOOLEAN, ((1085393)), false, false);
+                         return new Fdef("registerResourceProviders", PrimitiveType.BOOLEAN, 1085393, false, false);
                      }
                      if ((fieldId == 5147403)) {
-                         return new Fdef("checkRoleAssignment", PrimitiveType.BOOLEAN, ((5147403)), false, false);
+                         return new Fdef("checkRoleAssignment", PrimitiveType.BOOLEAN, 5147403, false, false);
                      }
                      break;
                 case 4: 
                      if ((fieldId == 3731664)) {
-                         return new Fdef("azureAppDetails", PrimitiveType.OBJECT, ((3731664)), false, false);
+                         return new Fdef("azureAppDetails", PrimitiveType.OBJECT, 3731664, false, false);
                      }
                      if ((fieldId == 1857744)) {
                          // roleType is the only field whose fifth Fdef argument is true, and it is
                          // also the only enum field. getAllFields has to repeat the same
                          // arguments.
-                         return new Fdef("roleType", PrimitiveType.ENUM, ((1857744)), false, true);
+                         return new Fdef("roleType", PrimitiveType.ENUM, 1857744, false, true);
                      }
                      break;
                 case 6: 
                      if ((fieldId == 2395896)) {
-                         return new Fdef("subscriptionID", PrimitiveType.STRING, ((2395896)), false, false);
+                         return new Fdef("subscriptionID", PrimitiveType.STRING, 2395896, false, false);
                      }
                      break;
                 case 7: 
                      if ((fieldId == 12331557)) {
-                         return new Fdef("azureAuthInfo", PrimitiveType.OBJECT, ((12331557)), false, false);
+                         return new Fdef("azureAuthInfo", PrimitiveType.OBJECT, 12331557, false, false);
                      }
                      break;
              }
@@ -324,12 +324,12 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fdefs = new System.Collections.Generic.List<Fdef>();
-            fdefs.Add(new Fdef("registerResourceProviders", PrimitiveType.BOOLEAN, ((1085393)), false, false));
-            fdefs.Add(new Fdef("checkRoleAssignment", PrimitiveType.BOOLEAN, ((5147403)), false, false));
-            fdefs.Add(new Fdef("roleType", PrimitiveType.ENUM, ((1857744)), false, true));
-            fdefs.Add(new Fdef("subscriptionID", PrimitiveType.STRING, ((2395896)), false, false));
-            fdefs.Add(new Fdef("azureAppDetails", PrimitiveType.OBJECT, ((3731664)), false, false));
-            fdefs.Add(new Fdef("azureAuthInfo", PrimitiveType.OBJECT, ((12331557)), false, false));
+            fdefs.Add(new Fdef("registerResourceProviders", PrimitiveType.BOOLEAN, 1085393, false, false));
+            fdefs.Add(new Fdef("checkRoleAssignment", PrimitiveType.BOOLEAN, 5147403, false, false));
+            fdefs.Add(new Fdef("roleType", PrimitiveType.ENUM, 1857744, false, true));
+            fdefs.Add(new Fdef("subscriptionID", PrimitiveType.STRING, 2395896, false, false));
+            fdefs.Add(new Fdef("azureAppDetails", PrimitiveType.OBJECT, 3731664, false, false));
+            fdefs.Add(new Fdef("azureAuthInfo", PrimitiveType.OBJECT, 12331557, false, false));
             return fdefs;
         }
 

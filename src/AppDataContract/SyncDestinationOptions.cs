@@ -196,7 +196,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SyncDestinationOptions", "AppDataContract", (int)508428491);
+            return new XmlManagedMsg.Cdef("SyncDestinationOptions", "AppDataContract", 508428491);
         }
         
         /// <summary>

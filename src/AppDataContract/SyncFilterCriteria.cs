@@ -129,7 +129,7 @@ namespace AppDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("SyncFilterCriteria", "AppDataContract", (int)515542674);
+            return new XmlManagedMsg.Cdef("SyncFilterCriteria", "AppDataContract", 515542674);
         }
         
         /// <summary>

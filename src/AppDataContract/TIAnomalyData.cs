@@ -173,21 +173,21 @@ namespace AppDataContract
             switch(parentId)
             {
                 case (32 % 10):
-                    if(fieldId == (6399392))
+                    if(fieldId == 6399392)
                     {
                         fieldValue = this.pastScore;
                         return this.pastScoreFieldSpecified;
                     }
                     return false;
                 case (55 % 10):
-                    if(fieldId == (1905405))
+                    if(fieldId == 1905405)
                     {
                         fieldValue = this.severity;
                         return this.severityFieldSpecified;
                     }
                     return false;
                 case (38 % 10):
-                    if(fieldId == (4630438))
+                    if(fieldId == 4630438)
                     {
                         if(this.summary == null)
                         {
@@ -199,7 +199,7 @@ namespace AppDataContract
                     }
                     return false;
                 case (79 % 10):
-                    if(fieldId == (14488729))
+                    if(fieldId == 14488729)
                     {
                         fieldValue = this.currentScore;
                         return this.currentScoreFieldSpecified;
@@ -222,25 +222,25 @@ namespace AppDataContract
             switch(parentId)
             {
                 case (32 % 10):
-                    if(fieldId == (6399392))
+                    if(fieldId == 6399392)
                     {
                         this.pastScore = ( int)fieldValue;
                     }
                     break;
                 case (55 % 10):
-                    if(fieldId == (1905405))
+                    if(fieldId == 1905405)
                     {
                         this.severity = ( TIAssetSeverityStatus)fieldValue;
                     }
                     break;
                 case (38 % 10):
-                    if(fieldId == (4630438))
+                    if(fieldId == 4630438)
                     {
                         this.summary = ( System.Collections.Generic.List<TISummary>)fieldValue;
                     }
                     break;
                 case (79 % 10):
-                    if(fieldId == (14488729))
+                    if(fieldId == 14488729)
                     {
                         this.currentScore = ( int)fieldValue;
                     }
@@ -261,7 +261,7 @@ namespace AppDataContract
             switch(parentId)
             {
                 case (38 % 10):
-                    if(fieldId == (4630438))
+                    if(fieldId == 4630438)
                     {
                         return new TISummary();
                     }

@@ -265,47 +265,47 @@ namespace AppDataContract
             switch(parentId)
             {
                 case (40 % 10):
-                    if(fieldId == (340160))
+                    if(fieldId == 340160)
                     {
                         fieldValue = this.instanceName;
                         return this.instanceNameFieldSpecified;
                     }
                     return false;
                 case (31 % 10):
-                    if(fieldId == (9243411))
+                    if(fieldId == 9243411)
                     {
                         fieldValue = this.encryptedFiles;
                         return this.encryptedFilesFieldSpecified;
                     }
                     return false;
                 case (65 % 10):
-                    if(fieldId == (11769355))
+                    if(fieldId == 11769355)
                     {
                         fieldValue = this.backupsetName;
                         return this.backupsetNameFieldSpecified;
                     }
                     return false;
                 case (56 % 10):
-                    if(fieldId == (2273086))
+                    if(fieldId == 2273086)
                     {
                         fieldValue = this.malwares;
                         return this.malwaresFieldSpecified;
                     }
                     return false;
                 case (27 % 10):
-                    if(fieldId == (13699227))
+                    if(fieldId == 13699227)
                     {
                         fieldValue = this.backupsetId;
                         return this.backupsetIdFieldSpecified;
                     }
-                    if(fieldId == (12057227))
+                    if(fieldId == 12057227)
                     {
                         fieldValue = this.applicationId;
                         return this.applicationIdFieldSpecified;
                     }
                     return false;
                 case (38 % 10):
-                    if(fieldId == (12831888))
+                    if(fieldId == 12831888)
                     {
                         fieldValue = this.instanceId;
                         return this.instanceIdFieldSpecified;
@@ -328,41 +328,41 @@ namespace AppDataContract
             switch(parentId)
             {
                 case (40 % 10):
-                    if(fieldId == (340160))
+                    if(fieldId == 340160)
                     {
                         this.instanceName = ( string)fieldValue;
                     }
                     break;
                 case (31 % 10):
-                    if(fieldId == (9243411))
+                    if(fieldId == 9243411)
                     {
                         this.encryptedFiles = ( int)fieldValue;
                     }
                     break;
                 case (65 % 10):
-                    if(fieldId == (11769355))
+                    if(fieldId == 11769355)
                     {
                         this.backupsetName = ( string)fieldValue;
                     }
                     break;
                 case (56 % 10):
-                    if(fieldId == (2273086))
+                    if(fieldId == 2273086)
                     {
                         this.malwares = ( int)fieldValue;
                     }
                     break;
                 case (27 % 10):
-                    if(fieldId == (13699227))
+                    if(fieldId == 13699227)
                     {
                         this.backupsetId = ( int)fieldValue;
                     }
-                    if(fieldId == (12057227))
+                    if(fieldId == 12057227)
                     {
                         this.applicationId = ( int)fieldValue;
                     }
                     break;
                 case (38 % 10):
-                    if(fieldId == (12831888))
+                    if(fieldId == 12831888)
                     {
                         this.instanceId = ( int)fieldValue;
                     }

@@ -110,9 +110,9 @@ namespace AppDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Ids are grouped by last digit: 5082214 falls under 4 and 9301599 under 9.
             switch (fieldId % 10) {
-                case (4) : {
+                case 4 : {
                         switch (fieldId) {
-                            case (5082214) : {
+                            case 5082214 : {
                                     /* taskEntities */
                                     if ((taskEntities == null)) {
                                         // Callers get a throwaway empty list instead of null. It
@@ -129,9 +129,9 @@ namespace AppDataContract {
                         }
                         return false;
                     }
-                case (9) : {
+                case 9 : {
                         switch (fieldId) {
-                            case (9301599) : {
+                            case 9301599 : {
                                     /* taskType */
                                     fieldValue = taskType;
                                     // The enum's default value is returned even when the field is
@@ -150,9 +150,9 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (4) : {
+                case 4 : {
                         switch (fieldId) {
-                            case (5082214) : {
+                            case 5082214 : {
                                     /* taskEntities */
                                     taskEntities = ((System.Collections.Generic.List<CvEntitiesDataContract.TaskEntity>)(fieldValue));
                                     break;
@@ -160,9 +160,9 @@ namespace AppDataContract {
                         }
                         break;
                     }
-                case (9) : {
+                case 9 : {
                         switch (fieldId) {
-                            case (9301599) : {
+                            case 9301599 : {
                                     /* taskType */
                                     taskType = ((ListOperationType)(fieldValue));
                                     break;
@@ -178,9 +178,9 @@ namespace AppDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (4) : {
+                case 4 : {
                         switch (fieldId) {
-                            case (5082214) : {
+                            case 5082214 : {
                                     /* taskEntities */
                                     return new CvEntitiesDataContract.TaskEntity();
                                 }
@@ -214,18 +214,18 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (4) : {
+                case 4 : {
                         switch (fieldId) {
-                            case (5082214) : {
+                            case 5082214 : {
                                     /* taskEntities */
                                     return new XmlManagedMsg.Fdef("taskEntities", XmlManagedMsg.PrimitiveType.SEQUENCE, 5082214, true, false);
                                 }
                         }
                         return null;
                     }
-                case (9) : {
+                case 9 : {
                         switch (fieldId) {
-                            case (9301599) : {
+                            case 9301599 : {
                                     /* taskType */
                                     return new XmlManagedMsg.Fdef("taskType", XmlManagedMsg.PrimitiveType.ENUM_LIST_OPERATION_TYPE, 9301599, false, true);
                                 }
@@ -253,9 +253,9 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (4) : {
+                case 4 : {
                         switch (fieldId) {
-                            case (5082214) : {
+                            case 5082214 : {
                                     /* taskEntities */
                                     switch (attributeName) {
                                         case (XmlManagedMsg.AttributeEnum.XmlElement) : {
@@ -279,9 +279,9 @@ namespace AppDataContract {
 
                         break;
                     }
-                case (9) : {
+                case 9 : {
                         switch (fieldId) {
-                            case (9301599) : {
+                            case 9301599 : {
                                     /* taskType */
                                     switch (attributeName) {
                                         case (XmlManagedMsg.AttributeEnum.XmlAttribute) : {

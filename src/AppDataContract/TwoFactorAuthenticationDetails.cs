@@ -210,14 +210,14 @@ namespace AppDataContract {
                 case 1:
                     if ((fieldId == 3357091)) {
                         // The last flag is true only for this enum field.
-                        return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.Enum, ((3357091)), false, true);
+                        return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.Enum, 3357091, false, true);
                     }
                     else {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 8851666)) {
-                        return new XmlManagedMsg.Fdef("webAuthn", XmlManagedMsg.PrimitiveType.Message, ((8851666)), false, false);
+                        return new XmlManagedMsg.Fdef("webAuthn", XmlManagedMsg.PrimitiveType.Message, 8851666, false, false);
                     }
                     else {
                         return null;
@@ -226,7 +226,7 @@ namespace AppDataContract {
                     if ((fieldId == 5139839)) {
                         // The first flag is true only for this repeated field, matching the List
                         // attribute and getElementInstance.
-                        return new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.Message, ((5139839)), true, false);
+                        return new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.Message, 5139839, true, false);
                     }
                     else {
                         return null;
@@ -239,9 +239,9 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             const int size = 3;
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(size);
-            fields.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.Enum, ((3357091)), false, true));
-            fields.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.Message, ((5139839)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("webAuthn", XmlManagedMsg.PrimitiveType.Message, ((8851666)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.Enum, 3357091, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("userGroups", XmlManagedMsg.PrimitiveType.Message, 5139839, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("webAuthn", XmlManagedMsg.PrimitiveType.Message, 8851666, false, false));
             return fields;
         }
         

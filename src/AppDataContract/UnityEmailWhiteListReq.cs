@@ -65,7 +65,7 @@ namespace AppDataContract
                 case 3: 
                     switch (fieldId) {
                         case 8113473: 
-                            fieldValue = (object)this.operationType;
+                            fieldValue = this.operationType;
                             return this.operationTypeFieldSpecified;
                         default: 
                             return false;

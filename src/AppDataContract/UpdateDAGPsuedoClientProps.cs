@@ -99,10 +99,10 @@ namespace AppDataContract {
         	// inner switch then checks the exact id.
         	switch (fieldId % 10)
         	{
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (6586254) :
+        				case 6586254 :
 
 							// Null gives an empty ClientEntity and false, so the out value is
 							// never null here.
@@ -113,7 +113,7 @@ namespace AppDataContract {
 							}
 							else
 							{
-								fieldValue = (object)clientEntity;
+								fieldValue = clientEntity;
 								return this.clientEntityFieldSpecified;
 							}
 						
@@ -121,10 +121,10 @@ namespace AppDataContract {
         					return false;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (11955475) :
+        				case 11955475 :
 
 							// Same rule for dagSetup: an empty DAGSetup with false when unset.
 							if (this.dagSetup == null)
@@ -134,7 +134,7 @@ namespace AppDataContract {
 							}
 							else
 							{
-								fieldValue = (object)dagSetup;
+								fieldValue = dagSetup;
 								return this.dagSetupFieldSpecified;
 							}
 						
@@ -155,10 +155,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (6586254) :
+        				case 6586254 :
 							clientEntity = (CvEntitiesDataContract.ClientEntity)fieldValue;
 							break;
 						
@@ -167,10 +167,10 @@ namespace AppDataContract {
         			}
         			break;
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (11955475) :
+        				case 11955475 :
 							dagSetup = (DAGSetup)fieldValue;
 							break;
 						
@@ -218,20 +218,20 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (6586254) :
+        				case 6586254 :
 							return new Fdef("clientEntity", PrimitiveType.ComplexType, 6586254, false, false);
 						
         				default:
         					return null;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (11955475) :
+        				case 11955475 :
 							return new Fdef("dagSetup", PrimitiveType.ComplexType, 11955475, false, false);
 						
         				default:
@@ -261,10 +261,10 @@ namespace AppDataContract {
         {
         	switch (fieldId % 10)
         	{
-        		case (4):
+        		case 4:
         			switch (fieldId)
         			{
-        				case (6586254) :
+        				case 6586254 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlElement) :
@@ -279,10 +279,10 @@ namespace AppDataContract {
         					return null;
         			}
         	
-        		case (5):
+        		case 5:
         			switch (fieldId)
         			{
-        				case (11955475) :
+        				case 11955475 :
 							switch (attributeName)
 							{
 								case (AttributeEnum.XmlElement) :

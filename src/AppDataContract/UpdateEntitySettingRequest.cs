@@ -275,14 +275,14 @@ namespace AppDataContract
             case 2:
                if ((fieldId == 11829342))
                {
-                  return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, ((11829342)), false, false);
+                  return new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, 11829342, false, false);
                }
                
                break;
             case 4:
                if ((fieldId == 11586944))
                {
-                  return new XmlManagedMsg.Fdef("companyProp", XmlManagedMsg.PrimitiveType.Class, ((11586944)), false, false);
+                  return new XmlManagedMsg.Fdef("companyProp", XmlManagedMsg.PrimitiveType.Class, 11586944, false, false);
                }
                
                break;
@@ -291,14 +291,14 @@ namespace AppDataContract
                {
                   // entityType is the only field in this contract defined as an Enum and the only
                   // one passing true as the last argument; getAllFields must repeat it unchanged.
-                  return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, ((10173885)), false, true);
+                  return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true);
                }
                
                break;
             case 8:
                if ((fieldId == 9613538))
                {
-                  return new XmlManagedMsg.Fdef("registryKey", XmlManagedMsg.PrimitiveType.Class, ((9613538)), false, false);
+                  return new XmlManagedMsg.Fdef("registryKey", XmlManagedMsg.PrimitiveType.Class, 9613538, false, false);
                }
                
                break;
@@ -312,10 +312,10 @@ namespace AppDataContract
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
       {
          System.Collections.Generic.List<XmlManagedMsg.Fdef> vars = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-         vars.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, ((10173885)), false, true));
-         vars.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, ((11829342)), false, false));
-         vars.Add(new XmlManagedMsg.Fdef("registryKey", XmlManagedMsg.PrimitiveType.Class, ((9613538)), false, false));
-         vars.Add(new XmlManagedMsg.Fdef("companyProp", XmlManagedMsg.PrimitiveType.Class, ((11586944)), false, false));
+         vars.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.Enum, 10173885, false, true));
+         vars.Add(new XmlManagedMsg.Fdef("entityId", XmlManagedMsg.PrimitiveType.Int, 11829342, false, false));
+         vars.Add(new XmlManagedMsg.Fdef("registryKey", XmlManagedMsg.PrimitiveType.Class, 9613538, false, false));
+         vars.Add(new XmlManagedMsg.Fdef("companyProp", XmlManagedMsg.PrimitiveType.Class, 11586944, false, false));
          return vars;
       }
       /// <summary>

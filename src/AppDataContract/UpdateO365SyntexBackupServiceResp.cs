@@ -146,7 +146,7 @@ namespace AppDataContract {
             // Dispatch is on id % 10. For example, 5022633 % 10 = 3 and 10268693 % 10 = 3 share a
             // case, as do 12053727 and 6447307, both ending in 7.
             switch (fieldId%10) {
-                case (3):
+                case 3:
                     if ((fieldId == 5022633)) {
                         fieldValue = this.warningCode;
                         return this.warningCodeFieldSpecified;
@@ -156,7 +156,7 @@ namespace AppDataContract {
                         return this.errorCodeFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     // Id 2766214 is the same one used for syntexBackupServiceStatus in
                     // O365SyntexBackupServiceInfo, so the status keeps one id across both types.
                     if ((fieldId == 2766214)) {
@@ -164,7 +164,7 @@ namespace AppDataContract {
                         return this.syntexBackupServiceStatusFieldSpecified;
                     }
                     return false;
-                case (7):
+                case 7:
                     if ((fieldId == 12053727)) {
                         fieldValue = this.errorMessage;
                         return this.errorMessageFieldSpecified;
@@ -185,7 +185,7 @@ namespace AppDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId%10) {
-                case (3):
+                case 3:
                     if ((fieldId == 5022633)) {
                         // Unboxing requires a boxed int. A null value throws
                         // NullReferenceException here instead of clearing the code.
@@ -195,12 +195,12 @@ namespace AppDataContract {
                         this.errorCode = ((int)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 2766214)) {
                         this.syntexBackupServiceStatus = ((O365SyntexBackupServiceStatus)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 12053727)) {
                         this.errorMessage = ((string)(fieldValue));
                     }
@@ -241,7 +241,7 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
-                case (3):
+                case 3:
                     if ((fieldId == 5022633)) {
                         return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.systemInt, 5022633, false, false);
                     }
@@ -249,12 +249,12 @@ namespace AppDataContract {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.systemInt, 10268693, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 2766214)) {
                         return new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.managedEnumObject, 2766214, false, true);
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId == 12053727)) {
                         return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.@string, 12053727, false, false);
                     }
@@ -287,7 +287,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
-                case (3):
+                case 3:
                     if ((fieldId == 5022633)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
@@ -309,7 +309,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 2766214)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):
@@ -321,7 +321,7 @@ namespace AppDataContract {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 12053727)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttributeAttribute):

@@ -431,7 +431,7 @@ object fieldValue)
                         {
                             return new XmlManagedMsg.Fdef("machineMemoryGB"
 , XmlManagedMsg.PrimitiveType.SCALAR_INT32
-, ((9042691))
+, (9042691)
 , false
 , false);
                         }
@@ -444,7 +444,7 @@ object fieldValue)
                         {
                             return new XmlManagedMsg.Fdef("provisionedClientId"
 , XmlManagedMsg.PrimitiveType.SCALAR_INT32
-, ((12774042))
+, (12774042)
 , false
 , false);
                         }
@@ -459,7 +459,7 @@ object fieldValue)
                             // likewise marks it apart from the int fields.
                             return new XmlManagedMsg.Fdef("infrastructureResize"
 , XmlManagedMsg.PrimitiveType.SCALAR_VALUETYPE
-, ((493623))
+, (493623)
 , false
 , true);
                         }
@@ -472,7 +472,7 @@ object fieldValue)
                         {
                             return new XmlManagedMsg.Fdef("dataDiskSizeInGB"
 , XmlManagedMsg.PrimitiveType.SCALAR_INT32
-, ((2713064))
+, (2713064)
 , false
 , false);
                         }
@@ -481,7 +481,7 @@ object fieldValue)
                         {
                             return new XmlManagedMsg.Fdef("machineCpuCount"
 , XmlManagedMsg.PrimitiveType.SCALAR_INT32
-, ((14424494))
+, (14424494)
 , false
 , false);
                         }
@@ -494,7 +494,7 @@ object fieldValue)
                         {
                             return new XmlManagedMsg.Fdef("scaleProfileClientId"
 , XmlManagedMsg.PrimitiveType.SCALAR_INT32
-, ((13180005))
+, (13180005)
 , false
 , false);
                         }
@@ -513,12 +513,12 @@ object fieldValue)
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("infrastructureResize", XmlManagedMsg.PrimitiveType.SCALAR_VALUETYPE, ((493623)), false, true));
-            ret.Add(new XmlManagedMsg.Fdef("dataDiskSizeInGB", XmlManagedMsg.PrimitiveType.SCALAR_INT32, ((2713064)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("machineCpuCount", XmlManagedMsg.PrimitiveType.SCALAR_INT32, ((14424494)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("provisionedClientId", XmlManagedMsg.PrimitiveType.SCALAR_INT32, ((12774042)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("machineMemoryGB", XmlManagedMsg.PrimitiveType.SCALAR_INT32, ((9042691)), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("scaleProfileClientId", XmlManagedMsg.PrimitiveType.SCALAR_INT32, ((13180005)), false, false));
+            ret.Add(new XmlManagedMsg.Fdef("infrastructureResize", XmlManagedMsg.PrimitiveType.SCALAR_VALUETYPE, 493623, false, true));
+            ret.Add(new XmlManagedMsg.Fdef("dataDiskSizeInGB", XmlManagedMsg.PrimitiveType.SCALAR_INT32, 2713064, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("machineCpuCount", XmlManagedMsg.PrimitiveType.SCALAR_INT32, 14424494, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("provisionedClientId", XmlManagedMsg.PrimitiveType.SCALAR_INT32, 12774042, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("machineMemoryGB", XmlManagedMsg.PrimitiveType.SCALAR_INT32, 9042691, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("scaleProfileClientId", XmlManagedMsg.PrimitiveType.SCALAR_INT32, 13180005, false, false));
             return ret;
         }
 

@@ -232,15 +232,15 @@ namespace AppDataContract {
     public override int getNameToFieldId(string fieldName) {
       switch (fieldName) {
         case "filesUploaded":
-            return (int)(5723639);
+            return 5723639;
         case "jobId":
-            return (int)(633272);
+            return 633272;
         case "commCellId":
-            return (int)(1107017);
+            return 1107017;
         case "RFCServerMangledHostName":
-            return (int)(8658943);
+            return 8658943;
         default:
-            return (int)(0);
+            return 0;
       }
     }
     

@@ -70,7 +70,7 @@ namespace AppDataContract {
         
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id must stay unique and stable across contracts.
-            return new XmlManagedMsg.Cdef("UpdateSchedule", "AppDataContract", ((int)(512434848)));
+            return new XmlManagedMsg.Cdef("UpdateSchedule", "AppDataContract", 512434848);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -152,14 +152,14 @@ namespace AppDataContract {
                 case 2:
                     switch (fieldId) {
                         case 4156822:
-                            return new XmlManagedMsg.Fdef("DateAndTime", XmlManagedMsg.PrimitiveType.uintValue, ((4156822)), false, false);
+                            return new XmlManagedMsg.Fdef("DateAndTime", XmlManagedMsg.PrimitiveType.uintValue, 4156822, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 15124743:
-                            return new XmlManagedMsg.Fdef("DayOfWeek", XmlManagedMsg.PrimitiveType.integer, ((15124743)), false, false);
+                            return new XmlManagedMsg.Fdef("DayOfWeek", XmlManagedMsg.PrimitiveType.integer, 15124743, false, false);
                         default:
                             return null;
                     }
@@ -173,8 +173,8 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("DayOfWeek", XmlManagedMsg.PrimitiveType.integer, ((15124743)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("DateAndTime", XmlManagedMsg.PrimitiveType.uintValue, ((4156822)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("DayOfWeek", XmlManagedMsg.PrimitiveType.integer, 15124743, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("DateAndTime", XmlManagedMsg.PrimitiveType.uintValue, 4156822, false, false));
             return allFields;
         }
         

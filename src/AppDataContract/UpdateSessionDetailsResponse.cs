@@ -49,7 +49,7 @@ namespace AppDataContract {
                 case 0:
                     switch(fieldId)
                     {
-						case (8065740):
+						case 8065740:
                             // A null list returns an empty list with false, so callers always get
                             // a non-null value and see the field as unset.
                             if (this.sessionDetails == null)
@@ -77,7 +77,7 @@ namespace AppDataContract {
                 case 0:
                     switch(fieldId)
                     {
-					case (8065740):
+					case 8065740:
                           // Assigning through the property also marks the field as specified; a
                           // value of the wrong type throws InvalidCastException here.
                           this.sessionDetails = (System.Collections.Generic.List<SessionDetail>)fieldValue;
@@ -93,7 +93,7 @@ namespace AppDataContract {
                 case 0:
                     switch(fieldId)
                     {
-					case (8065740):
+					case 8065740:
 						// Gives the serializer a fresh list element to fill while it reads
 						// sessionDetails items.
 						return new SessionDetail();
@@ -120,7 +120,7 @@ namespace AppDataContract {
                 case 0:
                     switch(fieldId)
                     {
-						case (8065740):
+						case 8065740:
 							// The id in the definition must match the id used in every switch; the
 							// flag set to true here is the one that marks this as the list field.
 							return new XmlManagedMsg.Fdef("sessionDetails", XmlManagedMsg.PrimitiveType.OBJECT, 8065740, true, false);
@@ -143,7 +143,7 @@ namespace AppDataContract {
                 case 0:
                     switch(fieldId)
                     {
-                        case (8065740):
+                        case 8065740:
                             switch(attributeName)
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

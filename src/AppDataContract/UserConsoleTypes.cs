@@ -153,7 +153,7 @@ namespace AppDataContract
                     /* consoleTypeOperationType */
                     if (fieldId == 2903952)
                         {
-                        fieldValue = (object)this.consoleTypeOperationType;
+                        fieldValue = this.consoleTypeOperationType;
                         return this.consoleTypeOperationTypeFieldSpecified;
                         }
                         return false;
@@ -161,7 +161,7 @@ namespace AppDataContract
                     /* doNotInheritRestrictConsoleTypes */
                     if (fieldId == 4977777)
                         {
-                        fieldValue = (object)this.doNotInheritRestrictConsoleTypes;
+                        fieldValue = this.doNotInheritRestrictConsoleTypes;
                         return this.doNotInheritRestrictConsoleTypesFieldSpecified;
                         }
                         return false;

@@ -72,7 +72,7 @@ namespace AppDataContract {
     public XmlManagedMsg.Cdef getClassDef() {
       // The class id passed here identifies this message type to XmlManagedMsg and should not
       // change once messages are exchanged.
-      return new XmlManagedMsg.Cdef("VMEntityInfo", "AppDataContract", (int) 517947720);
+      return new XmlManagedMsg.Cdef("VMEntityInfo", "AppDataContract", 517947720);
     }
 
     /// <summary>

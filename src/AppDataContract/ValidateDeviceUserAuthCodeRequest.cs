@@ -98,7 +98,7 @@ namespace AppDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {            switch (fieldId % 10) {            case 7:{
                 switch (fieldId) {
                     case 5696437: { // authCode
-                        return new XmlManagedMsg.Fdef("authCode", (XmlManagedMsg.PrimitiveType)(8), 5696437, false, false);
+                        return new XmlManagedMsg.Fdef("authCode", (XmlManagedMsg.PrimitiveType) 8, 5696437, false, false);
                     }
                     default: { return null; }
                 }
@@ -112,7 +112,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(); // fields;
-            ret.Add(new XmlManagedMsg.Fdef("authCode", (XmlManagedMsg.PrimitiveType)(8), 5696437, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("authCode", (XmlManagedMsg.PrimitiveType) 8, 5696437, false, false));
             return ret;
         }
         

@@ -143,9 +143,9 @@ namespace AppDataContract {
             // example, 3118062 % 10 is 2 and 8710937 % 10 is 7. A new id must go under the case
             // for its own last digit or it will never be found.
             switch (fieldId % 10) {
-                case (2) : {
+                case 2 : {
                         switch (fieldId) {
-                            case (3118062) : {
+                            case 3118062 : {
                                     /* vmExcludedCount */
                                     fieldValue = vmExcludedCount;
                                     // Returns whether the field was set, not whether the value is
@@ -153,7 +153,7 @@ namespace AppDataContract {
                                     // unset count.
                                     return vmExcludedCountFieldSpecified;
                                 }
-                            case (16293772) : {
+                            case 16293772 : {
                                     /* vmMetSLACount */
                                     fieldValue = vmMetSLACount;
                                     return vmMetSLACountFieldSpecified;
@@ -163,9 +163,9 @@ namespace AppDataContract {
                         // fieldValue untouched.
                         return false;
                     }
-                case (7) : {
+                case 7 : {
                         switch (fieldId) {
-                            case (8710937) : {
+                            case 8710937 : {
                                     /* vmMissedSLACount */
                                     fieldValue = vmMissedSLACount;
                                     return vmMissedSLACountFieldSpecified;
@@ -185,14 +185,14 @@ namespace AppDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             // Dispatch matches getFieldValue. Unknown ids are ignored silently with no exception.
             switch (fieldId % 10) {
-                case (2) : {
+                case 2 : {
                         switch (fieldId) {
-                            case (3118062) : {
+                            case 3118062 : {
                                     /* vmExcludedCount */
                                     vmExcludedCount = ((ulong)(fieldValue));
                                     break;
                                 }
-                            case (16293772) : {
+                            case 16293772 : {
                                     /* vmMetSLACount */
                                     vmMetSLACount = ((ulong)(fieldValue));
                                     break;
@@ -200,9 +200,9 @@ namespace AppDataContract {
                         }
                         break;
                     }
-                case (7) : {
+                case 7 : {
                         switch (fieldId) {
-                            case (8710937) : {
+                            case 8710937 : {
                                     /* vmMissedSLACount */
                                     vmMissedSLACount = ((ulong)(fieldValue));
                                     break;
@@ -251,22 +251,22 @@ namespace AppDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (2) : {
+                case 2 : {
                         switch (fieldId) {
-                            case (3118062) : {
+                            case 3118062 : {
                                     /* vmExcludedCount */
                                     return new XmlManagedMsg.Fdef("vmExcludedCount", XmlManagedMsg.PrimitiveType.UINT64, 3118062, false, false);
                                 }
-                            case (16293772) : {
+                            case 16293772 : {
                                     /* vmMetSLACount */
                                     return new XmlManagedMsg.Fdef("vmMetSLACount", XmlManagedMsg.PrimitiveType.UINT64, 16293772, false, false);
                                 }
                         }
                         return null;
                     }
-                case (7) : {
+                case 7 : {
                         switch (fieldId) {
-                            case (8710937) : {
+                            case 8710937 : {
                                     /* vmMissedSLACount */
                                     return new XmlManagedMsg.Fdef("vmMissedSLACount", XmlManagedMsg.PrimitiveType.UINT64, 8710937, false, false);
                                 }
@@ -297,9 +297,9 @@ namespace AppDataContract {
             // Each attribute returned mirrors the .NET attribute on the property. Only
             // XmlAttribute and IMWSDataMember are described; any other kind gives null.
             switch (fieldId % 10) {
-                case (2) : {
+                case 2 : {
                         switch (fieldId) {
-                            case (3118062) : {
+                            case 3118062 : {
                                     /* vmExcludedCount */
                                     switch (attributeName) {
                                         case (XmlManagedMsg.AttributeEnum.XmlAttribute) : {
@@ -313,7 +313,7 @@ namespace AppDataContract {
                                             }
                                     }
                                 }
-                            case (16293772) : {
+                            case 16293772 : {
                                     /* vmMetSLACount */
                                     switch (attributeName) {
                                         case (XmlManagedMsg.AttributeEnum.XmlAttribute) : {
@@ -333,9 +333,9 @@ namespace AppDataContract {
                         // through to the final null.
                         break;
                     }
-                case (7) : {
+                case 7 : {
                         switch (fieldId) {
-                            case (8710937) : {
+                            case 8710937 : {
                                     /* vmMissedSLACount */
                                     switch (attributeName) {
                                         case (XmlManagedMsg.AttributeEnum.XmlAttribute) : {

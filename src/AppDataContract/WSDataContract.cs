@@ -254,7 +254,7 @@ namespace AppDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef("DBClusterNode", "AppDataContract", (int)519482302);
+            return new Cdef("DBClusterNode", "AppDataContract", 519482302);
         }
         
         /// <summary>
@@ -869,7 +869,7 @@ namespace AppDataContract
 
         public override Cdef getClassDef()
         {
-            return new Cdef("SybaseInstanceParams", "AppDataContract", (int)511491250);
+            return new Cdef("SybaseInstanceParams", "AppDataContract", 511491250);
         }
         
         /// <summary>

@@ -252,7 +252,7 @@ namespace AppDataContract
                     {
                         //Field : keyName ; FieldType: System.String.
                         case 6440330:
-                            return (new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.String, ((6440330)), false, false));
+                            return (new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.String, 6440330, false, false));
 
                         default:
                             return null;
@@ -267,12 +267,12 @@ namespace AppDataContract
                         case 5022633:
                             // Only this field has the last argument set to true, and its type is
                             // given as Enum.
-                            return (new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Enum, ((5022633)), false, true));
+                            return (new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Enum, 5022633, false, true));
 
 
                         //Field : entityInfo ; FieldType: GenericEntity.
                         case 9835313:
-                            return (new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ExternalDataType, ((9835313)), false, false));
+                            return (new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ExternalDataType, 9835313, false, false));
 
                         default:
                             return null;
@@ -290,9 +290,9 @@ namespace AppDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listFdef = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            listFdef.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Enum, ((5022633)), false, true));
-            listFdef.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.String, ((6440330)), false, false));
-            listFdef.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ExternalDataType, ((9835313)), false, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Enum, 5022633, false, true));
+            listFdef.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.String, 6440330, false, false));
+            listFdef.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.ExternalDataType, 9835313, false, false));
             return listFdef;
         }
 

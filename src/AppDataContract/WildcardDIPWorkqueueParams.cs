@@ -193,7 +193,7 @@ namespace AppDataContract {
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			switch (fieldId % 10) {
-				case (0):
+				case 0:
 					if (fieldId == 9065700) {
 						// A null class-typed field still hands back a fresh empty instance, so
 						// callers never get null. The false return marks it as absent even if the
@@ -208,7 +208,7 @@ namespace AppDataContract {
 					else {
 						return false;
 					}
-				case (3):
+				case 3:
 					if (fieldId == 8092363) {
 						if (((object)(this.newDIP) == null)) {
 							fieldValue = new WildcardEntityDetail( );
@@ -228,7 +228,7 @@ namespace AppDataContract {
 							return false;
 						}
 					}
-				case (6):
+				case 6:
 					if (fieldId == 13875266) {
 						if (((object)(this.clientGroupInfo) == null)) {
 							fieldValue = new ClientGroupAssocUpdate( );
@@ -250,7 +250,7 @@ namespace AppDataContract {
 							return false;
 						}
 					}
-				case (9):
+				case 9:
 					if (fieldId == 13660179) {
 						fieldValue = this.archpipelineID;
 						return this.archpipelineIDFieldSpecified;
@@ -270,12 +270,12 @@ namespace AppDataContract {
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
-				case (0):
+				case 0:
 					if (fieldId == 9065700) {
 						this.oldDIP = ((WildcardEntityDetail)(fieldValue));
 					}
 					break;
-				case (3):
+				case 3:
 					if (fieldId == 8092363) {
 						this.newDIP = ((WildcardEntityDetail)(fieldValue));
 					}
@@ -285,7 +285,7 @@ namespace AppDataContract {
 						}
 					}
 					break;
-				case (6):
+				case 6:
 					if (fieldId == 13875266) {
 						this.clientGroupInfo = ((ClientGroupAssocUpdate)(fieldValue));
 					}
@@ -295,7 +295,7 @@ namespace AppDataContract {
 						}
 					}
 					break;
-				case (9):
+				case 9:
 					if (fieldId == 13660179) {
 						this.archpipelineID = ((uint)(fieldValue));
 					}
@@ -345,14 +345,14 @@ namespace AppDataContract {
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
-				case (0):
+				case 0:
 					if (fieldId == 9065700) {
 						return new XmlManagedMsg.Fdef("oldDIP", XmlManagedMsg.PrimitiveType.CLASS, 9065700, false, false);
 					}
 					else {
 						return null;
 					}
-				case (3):
+				case 3:
 					if (fieldId == 8092363) {
 						return new XmlManagedMsg.Fdef("newDIP", XmlManagedMsg.PrimitiveType.CLASS, 8092363, false, false);
 					}
@@ -364,7 +364,7 @@ namespace AppDataContract {
 							return null;
 						}
 					}
-				case (6):
+				case 6:
 					if (fieldId == 13875266) {
 						return new XmlManagedMsg.Fdef("clientGroupInfo", XmlManagedMsg.PrimitiveType.CLASS, 13875266, false, false);
 					}
@@ -376,7 +376,7 @@ namespace AppDataContract {
 							return null;
 						}
 					}
-				case (9):
+				case 9:
 					if (fieldId == 13660179) {
 						return new XmlManagedMsg.Fdef("archpipelineID", XmlManagedMsg.PrimitiveType.UINT, 13660179, false, false);
 					}
@@ -411,7 +411,7 @@ namespace AppDataContract {
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch ((fieldId % 10)) {
-				case (0):
+				case 0:
 					if (fieldId == 9065700) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
@@ -425,7 +425,7 @@ namespace AppDataContract {
 					else {
 						return null;
 					}
-				case (3):
+				case 3:
 					if (fieldId == 8092363) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
@@ -451,7 +451,7 @@ namespace AppDataContract {
 							return null;
 						}
 					}
-				case (6):
+				case 6:
 					if (fieldId == 13875266) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLELEMENT):
@@ -477,7 +477,7 @@ namespace AppDataContract {
 							return null;
 						}
 					}
-				case (9):
+				case 9:
 					if (fieldId == 13660179) {
 						switch (attributeName) {
 							case (XmlManagedMsg.AttributeEnum.XMLATTRIBUTE):

@@ -118,7 +118,7 @@ namespace AppDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetBackupsetPropertiesResponse", "AppDataContract", (int)512498942);
+            return new XmlManagedMsg.Cdef("GetBackupsetPropertiesResponse", "AppDataContract", 512498942);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 13987691))
                     {
                         // When the field is null, the caller still gets a fresh empty list as
@@ -151,7 +151,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11208883))
                     {
                         if ((this.backupsetProperties == null))
@@ -166,7 +166,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 10022265))
                     {
                         if ((this.overview == null))
@@ -194,19 +194,19 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 13987691))
                     {
                         this.errors = ((List<GenericEntityResponse>)(fieldValue));
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11208883))
                     {
                         this.backupsetProperties = ((List<BackupSetInfo>)(fieldValue));
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 10022265))
                     {
                         this.overview = ((ClientSummaryCounts)(fieldValue));
@@ -224,13 +224,13 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 13987691))
                     {
                         return new GenericEntityResponse();
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11208883))
                     {
                         return new BackupSetInfo();
@@ -266,22 +266,22 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 13987691))
                     {
-                        return new Fdef("errors", (PrimitiveType)(13), (13987691), true, false);
+                        return new Fdef("errors", (PrimitiveType) 13, 13987691, true, false);
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11208883))
                     {
-                        return new Fdef("backupsetProperties", (PrimitiveType)(13), (11208883), true, false);
+                        return new Fdef("backupsetProperties", (PrimitiveType) 13, 11208883, true, false);
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 10022265))
                     {
-                        return new Fdef("overview", (PrimitiveType)(13), (10022265), false, false);
+                        return new Fdef("overview", (PrimitiveType) 13, 10022265, false, false);
                     }
                     break;
             }
@@ -295,9 +295,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = new List<Fdef>();
-            retval.Add(new Fdef("overview", (PrimitiveType)(13), (10022265), false, false));
-            retval.Add(new Fdef("backupsetProperties", (PrimitiveType)(13), (11208883), true, false));
-            retval.Add(new Fdef("errors", (PrimitiveType)(13), (13987691), true, false));
+            retval.Add(new Fdef("overview", (PrimitiveType) 13, 10022265, false, false));
+            retval.Add(new Fdef("backupsetProperties", (PrimitiveType) 13, 11208883, true, false));
+            retval.Add(new Fdef("errors", (PrimitiveType) 13, 13987691, true, false));
             return retval;
         }
 
@@ -310,7 +310,7 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 13987691))
                     {
                         switch (attributeName)
@@ -324,7 +324,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11208883))
                     {
                         switch (attributeName)
@@ -338,7 +338,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 10022265))
                     {
                         switch (attributeName)
@@ -479,7 +479,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetBackupsetPropertiesRequest", "AppDataContract", (int)512187954);
+            return new XmlManagedMsg.Cdef("GetBackupsetPropertiesRequest", "AppDataContract", 512187954);
         }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 2266641))
                     {
                         if ((this.extendedFilter == null))
@@ -505,7 +505,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 14220294))
                     {
                         if ((this.filterOptions == null))
@@ -520,7 +520,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13163649))
                     {
                         if ((this.association == null))
@@ -547,19 +547,19 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 2266641))
                     {
                         this.extendedFilter = ((ExtendedClientFilter)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 14220294))
                     {
                         this.filterOptions = ((ListOptions)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13163649))
                     {
                         this.association = ((Associations)(fieldValue));
@@ -601,22 +601,22 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 2266641))
                     {
-                        return new Fdef("extendedFilter", (PrimitiveType)(13), (2266641), false, false);
+                        return new Fdef("extendedFilter", (PrimitiveType) 13, 2266641, false, false);
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 14220294))
                     {
-                        return new Fdef("filterOptions", (PrimitiveType)(13), (14220294), false, false);
+                        return new Fdef("filterOptions", (PrimitiveType) 13, 14220294, false, false);
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13163649))
                     {
-                        return new Fdef("association", (PrimitiveType)(13), (13163649), false, false);
+                        return new Fdef("association", (PrimitiveType) 13, 13163649, false, false);
                     }
                     break;
             }
@@ -630,9 +630,9 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = new List<Fdef>();
-            retval.Add(new Fdef("extendedFilter", (PrimitiveType)(13), (2266641), false, false));
-            retval.Add(new Fdef("association", (PrimitiveType)(13), (13163649), false, false));
-            retval.Add(new Fdef("filterOptions", (PrimitiveType)(13), (14220294), false, false));
+            retval.Add(new Fdef("extendedFilter", (PrimitiveType) 13, 2266641, false, false));
+            retval.Add(new Fdef("association", (PrimitiveType) 13, 13163649, false, false));
+            retval.Add(new Fdef("filterOptions", (PrimitiveType) 13, 14220294, false, false));
             return retval;
         }
 
@@ -640,7 +640,7 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 2266641))
                     {
                         switch (attributeName)
@@ -652,7 +652,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 14220294))
                     {
                         switch (attributeName)
@@ -664,7 +664,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13163649))
                     {
                         switch (attributeName)
@@ -831,7 +831,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetAssociatedEntities", "AppDataContract", (int)506711229);
+            return new XmlManagedMsg.Cdef("GetAssociatedEntities", "AppDataContract", 506711229);
         }
 
         /// <summary>
@@ -843,7 +843,7 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491))
                     {
                         if ((this.entity == null))
@@ -858,21 +858,21 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 14343434))
                     {
                         fieldValue = this.expandLevel;
                         return this.expandLevelFieldSpecified;
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 16473945))
                     {
                         fieldValue = this.noOfEntities;
                         return this.noOfEntitiesFieldSpecified;
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 576376))
                     {
                         if ((this.filter == null))
@@ -899,26 +899,26 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491))
                     {
                         this.entity = ((List<CvEntitiesDataContract.GenericEntity>)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 14343434))
                     {
                         this.expandLevel = ((CvEntitiesDataContract.EntityType)(fieldValue));
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 16473945))
                     {
                         // A boxed long or short throws here. Only a boxed int unboxes to Int32.
                         this.noOfEntities = ((Int32)(fieldValue));
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 576376))
                     {
                         this.filter = ((List<AssociatedEntitiesFilters>)(fieldValue));
@@ -935,18 +935,18 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491))
                     {
                         return new CvEntitiesDataContract.GenericEntity();
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 576376))
                     {
                         // The cast from 0 means AssociatedEntitiesFilters is an enum, so the
                         // element starts at its zero value rather than being a new object.
-                        return ((AssociatedEntitiesFilters)(0));
+                        return ((AssociatedEntitiesFilters) 0);
                     }
                     break;
             }
@@ -977,28 +977,28 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491))
                     {
-                        return new Fdef("entity", (PrimitiveType)(13), (10347491), true, false);
+                        return new Fdef("entity", (PrimitiveType) 13, 10347491, true, false);
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 14343434))
                     {
-                        return new Fdef("expandLevel", (PrimitiveType)(17), (14343434), false, true);
+                        return new Fdef("expandLevel", (PrimitiveType) 17, 14343434, false, true);
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 16473945))
                     {
-                        return new Fdef("noOfEntities", (PrimitiveType)(1), (16473945), false, false);
+                        return new Fdef("noOfEntities", (PrimitiveType) 1, 16473945, false, false);
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 576376))
                     {
-                        return new Fdef("filter", (PrimitiveType)(17), (576376), true, true);
+                        return new Fdef("filter", (PrimitiveType) 17, 576376, true, true);
                     }
                     break;
             }
@@ -1012,10 +1012,10 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = new List<Fdef>();
-            retval.Add(new Fdef("expandLevel", (PrimitiveType)(17), (14343434), false, true));
-            retval.Add(new Fdef("noOfEntities", (PrimitiveType)(1), (16473945), false, false));
-            retval.Add(new Fdef("filter", (PrimitiveType)(17), (576376), true, true));
-            retval.Add(new Fdef("entity", (PrimitiveType)(13), (10347491), true, false));
+            retval.Add(new Fdef("expandLevel", (PrimitiveType) 17, 14343434, false, true));
+            retval.Add(new Fdef("noOfEntities", (PrimitiveType) 1, 16473945, false, false));
+            retval.Add(new Fdef("filter", (PrimitiveType) 17, 576376, true, true));
+            retval.Add(new Fdef("entity", (PrimitiveType) 13, 10347491, true, false));
             return retval;
         }
 
@@ -1027,7 +1027,7 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (1):
+                case 1:
                     if ((fieldId == 10347491))
                     {
                         switch (attributeName)
@@ -1041,7 +1041,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 14343434))
                     {
                         switch (attributeName)
@@ -1053,7 +1053,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 16473945))
                     {
                         switch (attributeName)
@@ -1065,7 +1065,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (6):
+                case 6:
                     if ((fieldId == 576376))
                     {
                         switch (attributeName)
@@ -1177,7 +1177,7 @@ namespace AppDataContract
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetClientPropertiesReq", "AppDataContract", (int)516573514);
+            return new XmlManagedMsg.Cdef("GetClientPropertiesReq", "AppDataContract", 516573514);
         }
 
         /// <summary>
@@ -1188,7 +1188,7 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (8):
+                case 8:
                     if ((fieldId == 10511398))
                     {
                         if ((this.filteroptions == null))
@@ -1203,7 +1203,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13163649))
                     {
                         if ((this.association == null))
@@ -1226,13 +1226,13 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (8):
+                case 8:
                     if ((fieldId == 10511398))
                     {
                         this.filteroptions = ((ListOptions)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13163649))
                     {
                         this.association = ((Associations)(fieldValue));
@@ -1271,16 +1271,16 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (8):
+                case 8:
                     if ((fieldId == 10511398))
                     {
-                        return new Fdef("filteroptions", (PrimitiveType)(13), (10511398), false, false);
+                        return new Fdef("filteroptions", (PrimitiveType) 13, 10511398, false, false);
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13163649))
                     {
-                        return new Fdef("association", (PrimitiveType)(13), (13163649), false, false);
+                        return new Fdef("association", (PrimitiveType) 13, 13163649, false, false);
                     }
                     break;
             }
@@ -1290,8 +1290,8 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> retval = new List<Fdef>();
-            retval.Add(new Fdef("filteroptions", (PrimitiveType)(13), (10511398), false, false));
-            retval.Add(new Fdef("association", (PrimitiveType)(13), (13163649), false, false));
+            retval.Add(new Fdef("filteroptions", (PrimitiveType) 13, 10511398, false, false));
+            retval.Add(new Fdef("association", (PrimitiveType) 13, 13163649, false, false));
             return retval;
         }
 
@@ -1299,7 +1299,7 @@ namespace AppDataContract
         {
             switch ((fieldId % 10))
             {
-                case (8):
+                case 8:
                     if ((fieldId == 10511398))
                     {
                         switch (attributeName)
@@ -1311,7 +1311,7 @@ namespace AppDataContract
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13163649))
                     {
                         switch (attributeName)

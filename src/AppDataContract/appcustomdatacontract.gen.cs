@@ -152,7 +152,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 9312605: // "mailboxGuid"
-                            return new Fdef ("mailboxGuid", (PrimitiveType)(8), 9312605, false, false);
+                            return new Fdef ("mailboxGuid", (PrimitiveType) 8, 9312605, false, false);
                     }
                 
                     break;
@@ -169,7 +169,7 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<Fdef> _retlist = new System.Collections.Generic.List<Fdef>();
 
-            _retlist.Add(new Fdef ("mailboxGuid", (PrimitiveType)(8), 9312605, false, false));
+            _retlist.Add(new Fdef ("mailboxGuid", (PrimitiveType) 8, 9312605, false, false));
             
             return _retlist;
         }
@@ -595,7 +595,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 2932743: // "displayPath"
-                            return new Fdef ("displayPath", (PrimitiveType)(8), 2932743, false, false);
+                            return new Fdef ("displayPath", (PrimitiveType) 8, 2932743, false, false);
                     }
                 
                     break;
@@ -605,7 +605,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 6598227: // "parentGuid"
-                            return new Fdef ("parentGuid", (PrimitiveType)(8), 6598227, false, false);
+                            return new Fdef ("parentGuid", (PrimitiveType) 8, 6598227, false, false);
                     }
                 
                     break;
@@ -615,13 +615,13 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 3433509: // "path"
-                            return new Fdef ("path", (PrimitiveType)(8), 3433509, false, false);
+                            return new Fdef ("path", (PrimitiveType) 8, 3433509, false, false);
 
                         case 11033199: // "appInfo"
-                            return new Fdef ("appInfo", (PrimitiveType)(13), 11033199, false, false);
+                            return new Fdef ("appInfo", (PrimitiveType) 13, 11033199, false, false);
 
                         case 10493549: // "directory"
-                            return new Fdef ("directory", (PrimitiveType)(11), 10493549, false, false);
+                            return new Fdef ("directory", (PrimitiveType) 11, 10493549, false, false);
                     }
                 
                     break;
@@ -639,15 +639,15 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<Fdef> _retlist = new System.Collections.Generic.List<Fdef>();
 
-            _retlist.Add(new Fdef ("path", (PrimitiveType)(8), 3433509, false, false));
+            _retlist.Add(new Fdef ("path", (PrimitiveType) 8, 3433509, false, false));
 
-            _retlist.Add(new Fdef ("parentGuid", (PrimitiveType)(8), 6598227, false, false));
+            _retlist.Add(new Fdef ("parentGuid", (PrimitiveType) 8, 6598227, false, false));
 
-            _retlist.Add(new Fdef ("displayPath", (PrimitiveType)(8), 2932743, false, false));
+            _retlist.Add(new Fdef ("displayPath", (PrimitiveType) 8, 2932743, false, false));
 
-            _retlist.Add(new Fdef ("directory", (PrimitiveType)(11), 10493549, false, false));
+            _retlist.Add(new Fdef ("directory", (PrimitiveType) 11, 10493549, false, false));
 
-            _retlist.Add(new Fdef ("appInfo", (PrimitiveType)(13), 11033199, false, false));
+            _retlist.Add(new Fdef ("appInfo", (PrimitiveType) 13, 11033199, false, false));
             
             return _retlist;
         }
@@ -1159,7 +1159,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 1188781: // "dontCopyOwner"
-                            return new Fdef("dontCopyOwner", (PrimitiveType)(11), 1188781, false, false);
+                            return new Fdef("dontCopyOwner", (PrimitiveType) 11, 1188781, false, false);
                     }
 
                     break;
@@ -1169,7 +1169,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 14186444: // "registerUrl"
-                            return new Fdef("registerUrl", (PrimitiveType)(8), 14186444, false, false);
+                            return new Fdef("registerUrl", (PrimitiveType) 8, 14186444, false, false);
                     }
 
                     break;
@@ -1179,7 +1179,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 5861475: // "dontSendEmail"
-                            return new Fdef ("dontSendEmail", (PrimitiveType)(11), 5861475, false, false);
+                            return new Fdef ("dontSendEmail", (PrimitiveType) 11, 5861475, false, false);
                     }
                 
                     break;
@@ -1189,7 +1189,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 8275147: // "emailMessage"
-                            return new Fdef ("emailMessage", (PrimitiveType)(8), 8275147, false, false);
+                            return new Fdef ("emailMessage", (PrimitiveType) 8, 8275147, false, false);
                     }
                 
                     break;
@@ -1199,7 +1199,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 14721669: // "browseUrl"
-                            return new Fdef ("browseUrl", (PrimitiveType)(8), 14721669, false, false);
+                            return new Fdef ("browseUrl", (PrimitiveType) 8, 14721669, false, false);
                     }
                 
                     break;
@@ -1216,15 +1216,15 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<Fdef> _retlist = new System.Collections.Generic.List<Fdef>();
 
-            _retlist.Add(new Fdef ("registerUrl", (PrimitiveType)(8), 14186444, false, false));
+            _retlist.Add(new Fdef ("registerUrl", (PrimitiveType) 8, 14186444, false, false));
 
-            _retlist.Add(new Fdef ("emailMessage", (PrimitiveType)(8), 8275147, false, false));
+            _retlist.Add(new Fdef ("emailMessage", (PrimitiveType) 8, 8275147, false, false));
 
-            _retlist.Add(new Fdef ("browseUrl", (PrimitiveType)(8), 14721669, false, false));
+            _retlist.Add(new Fdef ("browseUrl", (PrimitiveType) 8, 14721669, false, false));
 
-            _retlist.Add(new Fdef ("dontSendEmail", (PrimitiveType)(11), 5861475, false, false));
+            _retlist.Add(new Fdef ("dontSendEmail", (PrimitiveType) 11, 5861475, false, false));
 
-            _retlist.Add(new Fdef ("dontCopyOwner", (PrimitiveType)(11), 1188781, false, false));
+            _retlist.Add(new Fdef ("dontCopyOwner", (PrimitiveType) 11, 1188781, false, false));
             
             return _retlist;
         }
@@ -1707,13 +1707,13 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 16592600: // "isSet"
-                            return new Fdef ("isSet", (PrimitiveType)(11), 16592600, false, false);
+                            return new Fdef ("isSet", (PrimitiveType) 11, 16592600, false, false);
 
                         case 4503010: // "oldPassword"
-                            return new Fdef ("oldPassword", (PrimitiveType)(12), 4503010, false, false);
+                            return new Fdef ("oldPassword", (PrimitiveType) 12, 4503010, false, false);
 
                         case 11398960: // "generatePassword"
-                            return new Fdef ("generatePassword", (PrimitiveType)(11), 11398960, false, false);
+                            return new Fdef ("generatePassword", (PrimitiveType) 11, 11398960, false, false);
                     }
                 
                     break;
@@ -1723,7 +1723,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 9026203: // "password"
-                            return new Fdef ("password", (PrimitiveType)(12), 9026203, false, false);
+                            return new Fdef ("password", (PrimitiveType) 12, 9026203, false, false);
                     }
                 
                     break;
@@ -1740,13 +1740,13 @@ namespace AppDataContract
         {
             System.Collections.Generic.List<Fdef> _retlist = new System.Collections.Generic.List<Fdef>();
 
-            _retlist.Add(new Fdef ("password", (PrimitiveType)(12), 9026203, false, false));
+            _retlist.Add(new Fdef ("password", (PrimitiveType) 12, 9026203, false, false));
 
-            _retlist.Add(new Fdef ("isSet", (PrimitiveType)(11), 16592600, false, false));
+            _retlist.Add(new Fdef ("isSet", (PrimitiveType) 11, 16592600, false, false));
 
-            _retlist.Add(new Fdef ("oldPassword", (PrimitiveType)(12), 4503010, false, false));
+            _retlist.Add(new Fdef ("oldPassword", (PrimitiveType) 12, 4503010, false, false));
 
-            _retlist.Add(new Fdef ("generatePassword", (PrimitiveType)(11), 11398960, false, false));
+            _retlist.Add(new Fdef ("generatePassword", (PrimitiveType) 11, 11398960, false, false));
             
             return _retlist;
         }

@@ -75,7 +75,7 @@ namespace AppDataContract
     /// The numeric class id identifies this type for id-based lookup and must stay stable.
     /// </summary>
     public override Cdef getClassDef() {
-         return new Cdef("AssociatedClientInfo", "AppDataContract",((int)512738527));
+         return new Cdef("AssociatedClientInfo", "AppDataContract",512738527);
     }
     /// <summary>
     /// Reports the value and whether it counts as set. Unknown ids return false without touching
@@ -290,7 +290,7 @@ namespace AppDataContract
   public bool associatedClientInfoFieldSpecified = false;
 
     public override Cdef getClassDef() {
-         return new Cdef("DFSMembers", "AppDataContract",((int)503403464));
+         return new Cdef("DFSMembers", "AppDataContract",503403464);
     }
     /// <summary>
     /// The only id, 13275327, falls under case 7 because 13275327 % 10 = 7. Any other id returns
@@ -442,7 +442,7 @@ namespace AppDataContract
   public bool dfsMembersFieldSpecified = false;
 
     public override Cdef getClassDef() {
-         return new Cdef("DFSPseudoClientProperties", "AppDataContract",((int)506414765));
+         return new Cdef("DFSPseudoClientProperties", "AppDataContract",506414765);
     }
     /// <summary>
     /// 14873512 % 10 = 2 routes to case 2. A null dfsMembers is returned as a new empty instance
@@ -612,7 +612,7 @@ namespace AppDataContract
   public bool proxyClientsFieldSpecified = false;
 
     public override Cdef getClassDef() {
-         return new Cdef("DBThinClientClientProperties", "AppDataContract",((int)504599136));
+         return new Cdef("DBThinClientClientProperties", "AppDataContract",504599136);
     }
     /// <summary>
     /// instanceInfo (203491) and storageDevice (6636721) both end in 1 and share case 1;

@@ -66,7 +66,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Primitive Fields. */
-			case (7):
+			case 7:
 				if (fieldId == 1107017) {
 					// Returns the flag rather than true, so a caller can tell a default 0 from an
 					// assigned value.
@@ -90,7 +90,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Primitive Fields. */
-			case (7):
+			case 7:
 				if (fieldId == 1107017) {
 					// The unboxing cast throws InvalidCastException unless fieldValue is a boxed
 					// ulong, and it throws NullReferenceException on null.
@@ -141,7 +141,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* Primitive Fields. */
-			case (7):
+			case 7:
 				if (fieldId == 1107017) {
 					// The id here must equal the one used in getFieldValue, setFieldValue and
 					// getNameToFieldId, or lookups by id and by name will disagree.
@@ -174,7 +174,7 @@ namespace AppDataContract
 
 			switch (typeIdx)
 			{
-			case (7):
+			case 7:
 				if (fieldId == 1107017) {
 					switch (attributeName)
 					{
@@ -272,7 +272,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Enum Fields. */
-			case (4):
+			case 4:
 				if (fieldId == 13488114) {
 					// The value is boxed as UnusualJobActivityAlertStatus, and the flag tells
 					// whether it was ever assigned.
@@ -295,7 +295,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Enum Fields. */
-			case (4):
+			case 4:
 				if (fieldId == 13488114) {
 					// Throws if fieldValue is null or is a boxed value of a different type, such
 					// as an int.
@@ -343,7 +343,7 @@ namespace AppDataContract
 			switch (typeIdx)
 			{
 			/* All Fields. */
-			case (4):
+			case 4:
 				if (fieldId == 13488114) {
 					// The last argument is true only for the enum fields in these files, while the
 					// fourth argument is false here.
@@ -376,7 +376,7 @@ namespace AppDataContract
 
 			switch (typeIdx)
 			{
-			case (4):
+			case 4:
 				if (fieldId == 13488114) {
 					switch (attributeName)
 					{

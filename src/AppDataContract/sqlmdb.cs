@@ -477,23 +477,23 @@ namespace AppDataContract
             switch (fieldName)
             {
                 case "aFileId":
-                    return (int)11136888;    //aFileIdField
+                    return 11136888;    //aFileIdField
                 case "bkpJobId":
-                    return (int)13856945;    //bkpJobIdField
+                    return 13856945;    //bkpJobIdField
                 case "commcellId":
-                    return (int)11270185;    //commcellIdField
+                    return 11270185;    //commcellIdField
                 case "backupSetId":
-                    return (int)923771;    //backupSetIdField
+                    return 923771;    //backupSetIdField
                 case "offsetXml":
-                    return (int)2246276;    //offsetXmlField
+                    return 2246276;    //offsetXmlField
                 case "appId":
-                    return (int)9142044;    //appIdField
+                    return 9142044;    //appIdField
                 case "aOffset":
-                    return (int)14206036;    //aOffsetField
+                    return 14206036;    //aOffsetField
                 case "aGroupId":
-                    return (int)521305;    //aGroupIdField
+                    return 521305;    //aGroupIdField
                 case "sqlBackupInfoId":
-                    return (int)10899385;    //sqlBackupInfoIdField
+                    return 10899385;    //sqlBackupInfoIdField
             }
             return 0;
         }
@@ -971,13 +971,13 @@ namespace AppDataContract
             switch (fieldName)
             {
                 case "dbInfo":
-                    return (int)2913868;    //dbInfoField
+                    return 2913868;    //dbInfoField
                 case "archFile":
-                    return (int)10690290;    //archFileField
+                    return 10690290;    //archFileField
                 case "opType":
-                    return (int)12335291;    //opTypeField
+                    return 12335291;    //opTypeField
                 case "fileInfo":
-                    return (int)2338890;    //fileInfoField
+                    return 2338890;    //fileInfoField
             }
             return 0;
         }
