@@ -133,7 +133,7 @@ namespace BMRDataContract
             XmlManagedMsg.Cdef cDef;
             // The number passed here is the class id used by the messaging layer; it must stay
             // unique among message classes and must not change once messages are exchanged.
-            cDef = new XmlManagedMsg.Cdef("CV_SYSTEM_DISKS", "BMRDataContract", ((int)(33554444)));
+            cDef = new XmlManagedMsg.Cdef("CV_SYSTEM_DISKS", "BMRDataContract", 33554444);
             return cDef;
         }
 

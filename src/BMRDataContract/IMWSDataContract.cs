@@ -141,7 +141,7 @@ namespace BMRDataContract
         {
             // The class number sits in the low bits and bit 25 is set on top of it; for example 22
             // | (1 << 25) gives 33554454. Keep the number unique among message classes.
-            return new XmlManagedMsg.Cdef("CV_VDS_TOTAL_INFORMATION", "BMRDataContract",  (int)22 |(1<<25));
+            return new XmlManagedMsg.Cdef("CV_VDS_TOTAL_INFORMATION", "BMRDataContract",  22 |(1<<25));
         }
 
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -153,7 +153,7 @@ namespace BMRDataContract
 			{
 				case 2:
 				{
-					if (fieldId == ((    13630562)))
+					if (fieldId == 13630562)
 					{
 					  	// A null list is reported as unset even if the Specified flag is true, and
 					  	// the caller receives a fresh empty list rather than null, so it can
@@ -170,7 +170,7 @@ namespace BMRDataContract
 						return VolumeExtentInfromationFieldSpecified;
 					}
 					
-					if (fieldId == ((    14541202)))
+					if (fieldId == 14541202)
 					{
 					  	if (VolumeInformation == null)
 					  	{
@@ -186,7 +186,7 @@ namespace BMRDataContract
 
 				case 5:
 				{
-					if (fieldId == ((     4610355)))
+					if (fieldId == 4610355)
 					{
 					  	if (PackInformation == null)
 					  	{
@@ -202,7 +202,7 @@ namespace BMRDataContract
 
 				case 7:
 				{
-					if (fieldId == ((    13993827)))
+					if (fieldId == 13993827)
 					{
 					  	if (VolumePlexInformation == null)
 					  	{
@@ -218,7 +218,7 @@ namespace BMRDataContract
 
 				case 9:
 				{
-					if (fieldId == ((     1839919)))
+					if (fieldId == 1839919)
 					{
 					  	if (DiskInformation == null)
 					  	{
@@ -229,7 +229,7 @@ namespace BMRDataContract
 						return DiskInformationFieldSpecified;
 					}
 					
-					if (fieldId == ((    15821119)))
+					if (fieldId == 15821119)
 					{
 					  	if (DiskPartitionInformation == null)
 					  	{
@@ -261,12 +261,12 @@ namespace BMRDataContract
             {
 				case 2:
 				{
-					if (fieldId == ((    13630562)))
+					if (fieldId == 13630562)
 					{
 						VolumeExtentInfromation = (List<CV_VDS_VOLUME_EXTENT_INFORMATION>)fieldValue;
 					}
 					else
-					if (fieldId == ((    14541202)))
+					if (fieldId == 14541202)
 					{
 						VolumeInformation = (List<CV_VDS_VOLUME_INFORMATION>)fieldValue;
 					}
@@ -276,7 +276,7 @@ namespace BMRDataContract
 
 				case 5:
 				{
-					if (fieldId == ((     4610355)))
+					if (fieldId == 4610355)
 					{
 						PackInformation = (List<CV_VDS_PACK_INFORMATION>)fieldValue;
 					}
@@ -286,7 +286,7 @@ namespace BMRDataContract
 
 				case 7:
 				{
-					if (fieldId == ((    13993827)))
+					if (fieldId == 13993827)
 					{
 						VolumePlexInformation = (List<CV_VDS_VOLUME_PLEX_INFORMATION>)fieldValue;
 					}
@@ -296,12 +296,12 @@ namespace BMRDataContract
 
 				case 9:
 				{
-					if (fieldId == ((     1839919)))
+					if (fieldId == 1839919)
 					{
 						DiskInformation = (List<CV_VDS_DISK_INFORMATION>)fieldValue;
 					}
 					else
-					if (fieldId == ((    15821119)))
+					if (fieldId == 15821119)
 					{
 						DiskPartitionInformation = (List<CV_VDS_DISK_PARTITION_INFORMATION>)fieldValue;
 					}
@@ -324,12 +324,12 @@ namespace BMRDataContract
 			{
 				case 2:
 				{
-					if (fieldId == ((    13630562)))
+					if (fieldId == 13630562)
 				 	{
 						return new BMRDataContract.CV_VDS_VOLUME_EXTENT_INFORMATION();
 					}
 					
-					if (fieldId == ((    14541202)))
+					if (fieldId == 14541202)
 				 	{
 						return new BMRDataContract.CV_VDS_VOLUME_INFORMATION();
 					}
@@ -339,7 +339,7 @@ namespace BMRDataContract
 
 				case 5:
 				{
-					if (fieldId == ((     4610355)))
+					if (fieldId == 4610355)
 				 	{
 						return new BMRDataContract.CV_VDS_PACK_INFORMATION();
 					}
@@ -349,7 +349,7 @@ namespace BMRDataContract
 
 				case 7:
 				{
-					if (fieldId == ((    13993827)))
+					if (fieldId == 13993827)
 				 	{
 						return new BMRDataContract.CV_VDS_VOLUME_PLEX_INFORMATION();
 					}
@@ -359,12 +359,12 @@ namespace BMRDataContract
 
 				case 9:
 				{
-					if (fieldId == ((     1839919)))
+					if (fieldId == 1839919)
 				 	{
 						return new BMRDataContract.CV_VDS_DISK_INFORMATION();
 					}
 					
-					if (fieldId == ((    15821119)))
+					if (fieldId == 15821119)
 				 	{
 						return new BMRDataContract.CV_VDS_DISK_PARTITION_INFORMATION();
 					}
@@ -434,7 +434,7 @@ namespace BMRDataContract
             {
 				case 2:
 				{
-					if (fieldId == ((    13630562)))
+					if (fieldId == 13630562)
 					{
 						// All six list fields use primitive type 13 and pass true as the fourth
 						// argument, while the string fields of the other class use 8 and false;
@@ -442,7 +442,7 @@ namespace BMRDataContract
 						return new XmlManagedMsg.Fdef("VolumeExtentInfromation", (XmlManagedMsg.PrimitiveType)13, 13630562, true, false);
 					}
 					else
-					if (fieldId == ((    14541202)))
+					if (fieldId == 14541202)
 					{
 						return new XmlManagedMsg.Fdef("VolumeInformation", (XmlManagedMsg.PrimitiveType)13, 14541202, true, false);
 					}
@@ -452,7 +452,7 @@ namespace BMRDataContract
 
 				case 5:
 				{
-					if (fieldId == ((     4610355)))
+					if (fieldId == 4610355)
 					{
 						return new XmlManagedMsg.Fdef("PackInformation", (XmlManagedMsg.PrimitiveType)13, 4610355, true, false);
 					}
@@ -462,7 +462,7 @@ namespace BMRDataContract
 
 				case 7:
 				{
-					if (fieldId == ((    13993827)))
+					if (fieldId == 13993827)
 					{
 						return new XmlManagedMsg.Fdef("VolumePlexInformation", (XmlManagedMsg.PrimitiveType)13, 13993827, true, false);
 					}
@@ -472,12 +472,12 @@ namespace BMRDataContract
 
 				case 9:
 				{
-					if (fieldId == ((     1839919)))
+					if (fieldId == 1839919)
 					{
 						return new XmlManagedMsg.Fdef("DiskInformation", (XmlManagedMsg.PrimitiveType)13, 1839919, true, false);
 					}
 					else
-					if (fieldId == ((    15821119)))
+					if (fieldId == 15821119)
 					{
 						return new XmlManagedMsg.Fdef("DiskPartitionInformation", (XmlManagedMsg.PrimitiveType)13, 15821119, true, false);
 					}
@@ -517,7 +517,7 @@ namespace BMRDataContract
             {
                 case 2:
                 {
-					if (fieldId == ((    13630562)))
+					if (fieldId == 13630562)
 					{
 						switch (attributeName)
 						{
@@ -540,7 +540,7 @@ namespace BMRDataContract
 						}
 					}
 					else
-					if (fieldId == ((    14541202)))
+					if (fieldId == 14541202)
 					{
 						switch (attributeName)
 						{
@@ -566,7 +566,7 @@ namespace BMRDataContract
 
                 case 5:
                 {
-					if (fieldId == ((     4610355)))
+					if (fieldId == 4610355)
 					{
 						switch (attributeName)
 						{
@@ -592,7 +592,7 @@ namespace BMRDataContract
 
                 case 7:
                 {
-					if (fieldId == ((    13993827)))
+					if (fieldId == 13993827)
 					{
 						switch (attributeName)
 						{
@@ -618,7 +618,7 @@ namespace BMRDataContract
 
                 case 9:
                 {
-					if (fieldId == ((     1839919)))
+					if (fieldId == 1839919)
 					{
 						switch (attributeName)
 						{
@@ -639,7 +639,7 @@ namespace BMRDataContract
 						}
 					}
 					else
-					if (fieldId == ((    15821119)))
+					if (fieldId == 15821119)
 					{
 						switch (attributeName)
 						{
@@ -782,7 +782,7 @@ namespace BMRDataContract
         {
             // Class number 23 with bit 25 set, giving 33554455; it must differ from the 22 used by
             // the disk layout class.
-            return new XmlManagedMsg.Cdef("CV_PROFILE_MANAGER_SERVER_INFO", "BMRDataContract",  (int)23 |(1<<25));
+            return new XmlManagedMsg.Cdef("CV_PROFILE_MANAGER_SERVER_INFO", "BMRDataContract",  23 |(1<<25));
         }
 
 		/// <summary>
@@ -795,7 +795,7 @@ namespace BMRDataContract
 			{
 				case 1:
 				{
-					if (fieldId == ((     4728411)))
+					if (fieldId == 4728411)
 					{
 						fieldValue = serverDlgRequired;
 						return serverDlgRequiredFieldSpecified;
@@ -806,7 +806,7 @@ namespace BMRDataContract
 
 				case 3:
 				{
-					if (fieldId == ((     6642893)))
+					if (fieldId == 6642893)
 					{
 						fieldValue = ipAddress;
 						return ipAddressFieldSpecified;
@@ -817,7 +817,7 @@ namespace BMRDataContract
 
 				case 6:
 				{
-					if (fieldId == ((     9809056)))
+					if (fieldId == 9809056)
 					{
 						fieldValue = uName;
 						return uNameFieldSpecified;
@@ -837,7 +837,7 @@ namespace BMRDataContract
             {
 				case 1:
 				{
-					if (fieldId == ((     4728411)))
+					if (fieldId == 4728411)
 					{
 						serverDlgRequired = (string)fieldValue;
 					}
@@ -847,7 +847,7 @@ namespace BMRDataContract
 
 				case 3:
 				{
-					if (fieldId == ((     6642893)))
+					if (fieldId == 6642893)
 					{
 						ipAddress = (string)fieldValue;
 					}
@@ -857,7 +857,7 @@ namespace BMRDataContract
 
 				case 6:
 				{
-					if (fieldId == ((     9809056)))
+					if (fieldId == 9809056)
 					{
 						uName = (string)fieldValue;
 					}
@@ -913,7 +913,7 @@ namespace BMRDataContract
             {
 				case 1:
 				{
-					if (fieldId == ((     4728411)))
+					if (fieldId == 4728411)
 					{
 						// The three string fields use primitive type 8 and false as the fourth
 						// argument, marking them as single values rather than lists.
@@ -925,7 +925,7 @@ namespace BMRDataContract
 
 				case 3:
 				{
-					if (fieldId == ((     6642893)))
+					if (fieldId == 6642893)
 					{
 						return new XmlManagedMsg.Fdef("ipAddress", (XmlManagedMsg.PrimitiveType)8, 6642893, false, false);
 					}
@@ -935,7 +935,7 @@ namespace BMRDataContract
 
 				case 6:
 				{
-					if (fieldId == ((     9809056)))
+					if (fieldId == 9809056)
 					{
 						return new XmlManagedMsg.Fdef("uName", (XmlManagedMsg.PrimitiveType)8, 9809056, false, false);
 					}
@@ -967,7 +967,7 @@ namespace BMRDataContract
             {
                 case 1:
                 {
-					if (fieldId == ((     4728411)))
+					if (fieldId == 4728411)
 					{
 						switch (attributeName)
 						{
@@ -989,7 +989,7 @@ namespace BMRDataContract
 
                 case 3:
                 {
-					if (fieldId == ((     6642893)))
+					if (fieldId == 6642893)
 					{
 						switch (attributeName)
 						{
@@ -1011,7 +1011,7 @@ namespace BMRDataContract
 
                 case 6:
                 {
-					if (fieldId == ((     9809056)))
+					if (fieldId == 9809056)
 					{
 						switch (attributeName)
 						{

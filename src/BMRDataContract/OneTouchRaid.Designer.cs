@@ -182,22 +182,22 @@ namespace BMRDataContract
             switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 11506180)) {
-                        return new global::XmlManagedMsg.Fdef("DriverLocalCachePath", global::XmlManagedMsg.PrimitiveType.@string, ((int)(11506180)), false, false);
+                        return new global::XmlManagedMsg.Fdef("DriverLocalCachePath", global::XmlManagedMsg.PrimitiveType.@string, 11506180, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 3870451)) {
-                        return new global::XmlManagedMsg.Fdef("DriverName", global::XmlManagedMsg.PrimitiveType.@string, ((int)(3870451)), false, false);
+                        return new global::XmlManagedMsg.Fdef("DriverName", global::XmlManagedMsg.PrimitiveType.@string, 3870451, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 8599524)) {
-                        return new global::XmlManagedMsg.Fdef("DriverFilesLocation", global::XmlManagedMsg.PrimitiveType.@string, ((int)(8599524)), false, false);
+                        return new global::XmlManagedMsg.Fdef("DriverFilesLocation", global::XmlManagedMsg.PrimitiveType.@string, 8599524, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 5079636)) {
-                        return new global::XmlManagedMsg.Fdef("OSVersion", global::XmlManagedMsg.PrimitiveType.@string, ((int)(5079636)), false, false);
+                        return new global::XmlManagedMsg.Fdef("OSVersion", global::XmlManagedMsg.PrimitiveType.@string, 5079636, false, false);
                     }
                     break;
             }
@@ -206,10 +206,10 @@ namespace BMRDataContract
         
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> _retList = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            _retList.Add(new global::XmlManagedMsg.Fdef("DriverFilesLocation", global::XmlManagedMsg.PrimitiveType.@string, ((int)(8599524)), false, false));
-            _retList.Add(new global::XmlManagedMsg.Fdef("DriverName", global::XmlManagedMsg.PrimitiveType.@string, ((int)(3870451)), false, false));
-            _retList.Add(new global::XmlManagedMsg.Fdef("OSVersion", global::XmlManagedMsg.PrimitiveType.@string, ((int)(5079636)), false, false));
-            _retList.Add(new global::XmlManagedMsg.Fdef("DriverLocalCachePath", global::XmlManagedMsg.PrimitiveType.@string, ((int)(11506180)), false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("DriverFilesLocation", global::XmlManagedMsg.PrimitiveType.@string, 8599524, false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("DriverName", global::XmlManagedMsg.PrimitiveType.@string, 3870451, false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("OSVersion", global::XmlManagedMsg.PrimitiveType.@string, 5079636, false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("DriverLocalCachePath", global::XmlManagedMsg.PrimitiveType.@string, 11506180, false, false));
             return _retList;
         }
         
@@ -426,17 +426,17 @@ namespace BMRDataContract
             switch (fieldId%10) {
                 case 3:
                     if ((fieldId == 779103)) {
-                        return new global::XmlManagedMsg.Fdef("DriverCachePath", global::XmlManagedMsg.PrimitiveType.@string, ((int)(779103)), false, false);
+                        return new global::XmlManagedMsg.Fdef("DriverCachePath", global::XmlManagedMsg.PrimitiveType.@string, 779103, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 5172026)) {
-                        return new global::XmlManagedMsg.Fdef("ISOLocation", global::XmlManagedMsg.PrimitiveType.@string, ((int)(5172026)), false, false);
+                        return new global::XmlManagedMsg.Fdef("ISOLocation", global::XmlManagedMsg.PrimitiveType.@string, 5172026, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 12509687)) {
-                        return new global::XmlManagedMsg.Fdef("MachineArchType", global::XmlManagedMsg.PrimitiveType.@int, ((int)(12509687)), false, false);
+                        return new global::XmlManagedMsg.Fdef("MachineArchType", global::XmlManagedMsg.PrimitiveType.@int, 12509687, false, false);
                     }
                     break;
             }
@@ -445,9 +445,9 @@ namespace BMRDataContract
         
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> _retList = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            _retList.Add(new global::XmlManagedMsg.Fdef("ISOLocation", global::XmlManagedMsg.PrimitiveType.@string, ((int)(5172026)), false, false));
-            _retList.Add(new global::XmlManagedMsg.Fdef("DriverCachePath", global::XmlManagedMsg.PrimitiveType.@string, ((int)(779103)), false, false));
-            _retList.Add(new global::XmlManagedMsg.Fdef("MachineArchType", global::XmlManagedMsg.PrimitiveType.@int, ((int)(12509687)), false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("ISOLocation", global::XmlManagedMsg.PrimitiveType.@string, 5172026, false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("DriverCachePath", global::XmlManagedMsg.PrimitiveType.@string, 779103, false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("MachineArchType", global::XmlManagedMsg.PrimitiveType.@int, 12509687, false, false));
             return _retList;
         }
         
@@ -585,7 +585,7 @@ namespace BMRDataContract
             switch (_fieldPos) {
                 case 7:
                     if ((fieldId == 12509687)) {
-                        return new global::XmlManagedMsg.Fdef("MachineArchType", global::XmlManagedMsg.PrimitiveType.@int, ((int)(12509687)), false, false);
+                        return new global::XmlManagedMsg.Fdef("MachineArchType", global::XmlManagedMsg.PrimitiveType.@int, 12509687, false, false);
                     }
                     break;
             }
@@ -594,7 +594,7 @@ namespace BMRDataContract
         
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> _retList = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            _retList.Add(new global::XmlManagedMsg.Fdef("MachineArchType", global::XmlManagedMsg.PrimitiveType.@int, ((int)(12509687)), false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("MachineArchType", global::XmlManagedMsg.PrimitiveType.@int, 12509687, false, false));
             return _retList;
             }
         
@@ -811,21 +811,21 @@ namespace BMRDataContract
             switch (fieldId%10) {
                 case 3:
                     if ((fieldId == 866453)) {
-                        return new global::XmlManagedMsg.Fdef("SelectedDriveLetter", global::XmlManagedMsg.PrimitiveType.@string, ((int)(866453)), false, false);
+                        return new global::XmlManagedMsg.Fdef("SelectedDriveLetter", global::XmlManagedMsg.PrimitiveType.@string, 866453, false, false);
                     }
                     else {
                         if ((fieldId == 15257393)) {
-                            return new global::XmlManagedMsg.Fdef("OneTouchProcessID", global::XmlManagedMsg.PrimitiveType.@ulong, ((int)(15257393)), false, false);
+                            return new global::XmlManagedMsg.Fdef("OneTouchProcessID", global::XmlManagedMsg.PrimitiveType.@ulong, 15257393, false, false);
                         }
                     }
                     break;
                 case 6:
                     if ((fieldId == 5335696)) {
-                        return new global::XmlManagedMsg.Fdef("BootableForUEFI", global::XmlManagedMsg.PrimitiveType.@bool, ((int)(5335696)), false, false);
+                        return new global::XmlManagedMsg.Fdef("BootableForUEFI", global::XmlManagedMsg.PrimitiveType.@bool, 5335696, false, false);
                     }
                     else {
                         if ((fieldId == 5172026)) {
-                            return new global::XmlManagedMsg.Fdef("ISOLocation", global::XmlManagedMsg.PrimitiveType.@string, ((int)(5172026)), false, false);
+                            return new global::XmlManagedMsg.Fdef("ISOLocation", global::XmlManagedMsg.PrimitiveType.@string, 5172026, false, false);
                         }
                     }
                     break;
@@ -835,10 +835,10 @@ namespace BMRDataContract
         
         public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> _retList = new global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef>();
-            _retList.Add(new global::XmlManagedMsg.Fdef("BootableForUEFI", global::XmlManagedMsg.PrimitiveType.@bool, ((int)(5335696)), false, false));
-            _retList.Add(new global::XmlManagedMsg.Fdef("ISOLocation", global::XmlManagedMsg.PrimitiveType.@string, ((int)(5172026)), false, false));
-            _retList.Add(new global::XmlManagedMsg.Fdef("SelectedDriveLetter", global::XmlManagedMsg.PrimitiveType.@string, ((int)(866453)), false, false));
-            _retList.Add(new global::XmlManagedMsg.Fdef("OneTouchProcessID", global::XmlManagedMsg.PrimitiveType.@ulong, ((int)(15257393)), false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("BootableForUEFI", global::XmlManagedMsg.PrimitiveType.@bool, 5335696, false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("ISOLocation", global::XmlManagedMsg.PrimitiveType.@string, 5172026, false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("SelectedDriveLetter", global::XmlManagedMsg.PrimitiveType.@string, 866453, false, false));
+            _retList.Add(new global::XmlManagedMsg.Fdef("OneTouchProcessID", global::XmlManagedMsg.PrimitiveType.@ulong, 15257393, false, false));
             return _retList;
         }
         

@@ -93,7 +93,7 @@ namespace BMRDataContract
             XmlManagedMsg.Cdef cDef;
             // The class id must stay unique across message classes and fixed once messages are
             // exchanged.
-            cDef = new XmlManagedMsg.Cdef("SMStorageInfo", "BMRDataContract", ((int)(33554510)));
+            cDef = new XmlManagedMsg.Cdef("SMStorageInfo", "BMRDataContract", 33554510);
             return cDef;
         }
 

@@ -116,7 +116,7 @@ namespace BMRDataContract
                 case 6:
                     if (fieldId == 0x72E4CC)
                     {
-                        return (new Fdef("uniqueId", PrimitiveType.ePrimitiveString, (int)(0x72E4CC), false, false));
+                        return (new Fdef("uniqueId", PrimitiveType.ePrimitiveString, 0x72E4CC, false, false));
                     }
                     return (null);
                 default:
@@ -127,7 +127,7 @@ namespace BMRDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("uniqueId", PrimitiveType.ePrimitiveString, (int)(0x72E4CC), false, false));
+            fieldDefs.Add(new Fdef("uniqueId", PrimitiveType.ePrimitiveString, 0x72E4CC, false, false));
             return (fieldDefs);
         }
 

@@ -399,39 +399,39 @@ namespace BMRDataContract
                 case 0:
                     if (fieldId == 0xFAC99A)
                     {
-                        return (new Fdef("storageObject", PrimitiveType.ePrimitiveComplexType, (int)(0xFAC99A), false, false));
+                        return (new Fdef("storageObject", PrimitiveType.ePrimitiveComplexType, 0xFAC99A, false, false));
                     }
                     return (null);
                 case 2:
                     if (fieldId == 0x8889D6)
                     {
-                        return (new Fdef("friendlyName", PrimitiveType.ePrimitiveString, (int)(0x8889D6), false, false));
+                        return (new Fdef("friendlyName", PrimitiveType.ePrimitiveString, 0x8889D6, false, false));
                     }
                     return (null);
                 case 3:
                     if (fieldId == 0x33FB29)
                     {
-                        return (new Fdef("model", PrimitiveType.ePrimitiveString, (int)(0x33FB29), false, false));
+                        return (new Fdef("model", PrimitiveType.ePrimitiveString, 0x33FB29, false, false));
                     }
                     return (null);
                 case 7:
                     if (fieldId == 0x337A8B)
                     {
-                        return (new Fdef("name", PrimitiveType.ePrimitiveString, (int)(0x337A8B), false, false));
+                        return (new Fdef("name", PrimitiveType.ePrimitiveString, 0x337A8B, false, false));
                     }
                     if (fieldId == 0x1229D)
                     {
-                        return (new Fdef("firmwareVersion", PrimitiveType.ePrimitiveString, (int)(0x1229D), false, false));
+                        return (new Fdef("firmwareVersion", PrimitiveType.ePrimitiveString, 0x1229D, false, false));
                     }
                     if (fieldId == 0x9E23D1)
                     {
-                        return (new Fdef("manufacturer", PrimitiveType.ePrimitiveString, (int)(0x9E23D1), false, false));
+                        return (new Fdef("manufacturer", PrimitiveType.ePrimitiveString, 0x9E23D1, false, false));
                     }
                     return (null);
                 case 8:
                     if (fieldId == 0xA88E1C)
                     {
-                        return (new Fdef("storagePools", PrimitiveType.ePrimitiveComplexType, (int)(0xA88E1C), true, false));
+                        return (new Fdef("storagePools", PrimitiveType.ePrimitiveComplexType, 0xA88E1C, true, false));
                     }
                     return (null);
                 default:
@@ -446,13 +446,13 @@ namespace BMRDataContract
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fieldDefs = new List<Fdef>();
-            fieldDefs.Add(new Fdef("name", PrimitiveType.ePrimitiveString, (int)(0x337A8B), false, false));
-            fieldDefs.Add(new Fdef("model", PrimitiveType.ePrimitiveString, (int)(0x33FB29), false, false));
-            fieldDefs.Add(new Fdef("firmwareVersion", PrimitiveType.ePrimitiveString, (int)(0x1229D), false, false));
-            fieldDefs.Add(new Fdef("friendlyName", PrimitiveType.ePrimitiveString, (int)(0x8889D6), false, false));
-            fieldDefs.Add(new Fdef("manufacturer", PrimitiveType.ePrimitiveString, (int)(0x9E23D1), false, false));
-            fieldDefs.Add(new Fdef("storageObject", PrimitiveType.ePrimitiveComplexType, (int)(0xFAC99A), false, false));
-            fieldDefs.Add(new Fdef("storagePools", PrimitiveType.ePrimitiveComplexType, (int)(0xA88E1C), true, false));
+            fieldDefs.Add(new Fdef("name", PrimitiveType.ePrimitiveString, 0x337A8B, false, false));
+            fieldDefs.Add(new Fdef("model", PrimitiveType.ePrimitiveString, 0x33FB29, false, false));
+            fieldDefs.Add(new Fdef("firmwareVersion", PrimitiveType.ePrimitiveString, 0x1229D, false, false));
+            fieldDefs.Add(new Fdef("friendlyName", PrimitiveType.ePrimitiveString, 0x8889D6, false, false));
+            fieldDefs.Add(new Fdef("manufacturer", PrimitiveType.ePrimitiveString, 0x9E23D1, false, false));
+            fieldDefs.Add(new Fdef("storageObject", PrimitiveType.ePrimitiveComplexType, 0xFAC99A, false, false));
+            fieldDefs.Add(new Fdef("storagePools", PrimitiveType.ePrimitiveComplexType, 0xA88E1C, true, false));
             return (fieldDefs);
         }
 
