@@ -388,33 +388,33 @@ namespace BelriTra
 			switch ((fieldId % 10)){
 				case 2:
 					if ((16357372 == fieldId)) {
-						return new XmlManagedMsg.Fdef("virtualServerInfo", ((XmlManagedMsg.PrimitiveType)(13)), 16357372, false, false);
+						return new XmlManagedMsg.Fdef("virtualServerInfo", ((XmlManagedMsg.PrimitiveType) 13), 16357372, false, false);
 					}
 					if ((fieldId == 6787322)) {
-						return new XmlManagedMsg.Fdef("creatFullIndex", ((XmlManagedMsg.PrimitiveType)(11)), 6787322, false, false);
+						return new XmlManagedMsg.Fdef("creatFullIndex", ((XmlManagedMsg.PrimitiveType) 11), 6787322, false, false);
 					}
 					return null;
 				case 4:
 					if ((9142044 == fieldId)) {
-						return new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType)(13)), 9142044, false, false);
+						return new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType) 13), 9142044, false, false);
 					}
 					if ((7761384 == fieldId)) {
 						// This is the only field with type code 17 and the last flag true, and it
 						// is the enum with an initial value. Keep both in step with getAllFields.
-						return new XmlManagedMsg.Fdef("dataCollection", ((XmlManagedMsg.PrimitiveType)(17)), 7761384, false, true);
+						return new XmlManagedMsg.Fdef("dataCollection", ((XmlManagedMsg.PrimitiveType) 17), 7761384, false, true);
 					}
 					return null;
 				case 5:
 					if ((fieldId == 1924555)) {
-						return new XmlManagedMsg.Fdef("creatFailIndex", ((XmlManagedMsg.PrimitiveType)(11)), 1924555, false, false);
+						return new XmlManagedMsg.Fdef("creatFailIndex", ((XmlManagedMsg.PrimitiveType) 11), 1924555, false, false);
 					}
 					return null;
 				case 8:
 					if ((9842598 == fieldId)) {
-						return new XmlManagedMsg.Fdef("lockId", ((XmlManagedMsg.PrimitiveType)(1)), 9842598, false, false);
+						return new XmlManagedMsg.Fdef("lockId", ((XmlManagedMsg.PrimitiveType) 1), 9842598, false, false);
 					}
 					if ((3513868 == fieldId)) {
-						return new XmlManagedMsg.Fdef("credentails", ((XmlManagedMsg.PrimitiveType)(13)), 3513868, false, false);
+						return new XmlManagedMsg.Fdef("credentails", ((XmlManagedMsg.PrimitiveType) 13), 3513868, false, false);
 					}
 					return null;
 				default:
@@ -429,13 +429,13 @@ namespace BelriTra
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			// Seven entries, one per member. Their order here is not declaration order.
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-			allFields.Add(new XmlManagedMsg.Fdef("lockId", ((XmlManagedMsg.PrimitiveType)(1)), 9842598, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("creatFailIndex", ((XmlManagedMsg.PrimitiveType)(11)), 1924555, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("creatFullIndex", ((XmlManagedMsg.PrimitiveType)(11)), 6787322, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("dataCollection", ((XmlManagedMsg.PrimitiveType)(17)), 7761384, false, true));
-			allFields.Add(new XmlManagedMsg.Fdef("virtualServerInfo", ((XmlManagedMsg.PrimitiveType)(13)), 16357372, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType)(13)), 9142044, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("credentails", ((XmlManagedMsg.PrimitiveType)(13)), 3513868, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("lockId", ((XmlManagedMsg.PrimitiveType) 1), 9842598, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("creatFailIndex", ((XmlManagedMsg.PrimitiveType) 11), 1924555, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("creatFullIndex", ((XmlManagedMsg.PrimitiveType) 11), 6787322, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("dataCollection", ((XmlManagedMsg.PrimitiveType) 17), 7761384, false, true));
+			allFields.Add(new XmlManagedMsg.Fdef("virtualServerInfo", ((XmlManagedMsg.PrimitiveType) 13), 16357372, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType) 13), 9142044, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("credentails", ((XmlManagedMsg.PrimitiveType) 13), 3513868, false, false));
 			return allFields;
 		}
 		

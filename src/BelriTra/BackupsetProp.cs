@@ -555,7 +555,7 @@ namespace BelriTra
                 case 2:
                     if ((fieldId == 2008392))
                     {
-                        return new XmlManagedMsg.Fdef("vendor", ((XmlManagedMsg.PrimitiveType)(17)), 2008392, false, true);
+                        return new XmlManagedMsg.Fdef("vendor", ((XmlManagedMsg.PrimitiveType) 17), 2008392, false, true);
                     }
 
 
@@ -563,11 +563,11 @@ namespace BelriTra
                 case 3:
                     if ((fieldId == 3377363))
                     {
-                        return new XmlManagedMsg.Fdef("guestHosts", ((XmlManagedMsg.PrimitiveType)(13)), 3377363, true, false);
+                        return new XmlManagedMsg.Fdef("guestHosts", ((XmlManagedMsg.PrimitiveType) 13), 3377363, true, false);
                     }
                     if ((fieldId == 12855993))
                     {
-                        return new XmlManagedMsg.Fdef("vsBackupType", ((XmlManagedMsg.PrimitiveType)(17)), 12855993, false, true);
+                        return new XmlManagedMsg.Fdef("vsBackupType", ((XmlManagedMsg.PrimitiveType) 17), 12855993, false, true);
                     }
 
 
@@ -575,7 +575,7 @@ namespace BelriTra
                 case 4:
                     if ((fieldId == 9142044))
                     {
-                        return new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType)(13)), 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType) 13), 9142044, false, false);
                     }
 
 
@@ -583,7 +583,7 @@ namespace BelriTra
                 case 7:
                     if ((fieldId == 4035007))
                     {
-                        return new XmlManagedMsg.Fdef("guestHosts2", ((XmlManagedMsg.PrimitiveType)(13)), 4035007, true, false);
+                        return new XmlManagedMsg.Fdef("guestHosts2", ((XmlManagedMsg.PrimitiveType) 13), 4035007, true, false);
                     }
 
 
@@ -591,11 +591,11 @@ namespace BelriTra
                 case 8:
                     if ((fieldId == 9842598))
                     {
-                        return new XmlManagedMsg.Fdef("lockId", ((XmlManagedMsg.PrimitiveType)(1)), 9842598, false, false);
+                        return new XmlManagedMsg.Fdef("lockId", ((XmlManagedMsg.PrimitiveType) 1), 9842598, false, false);
                     }
                     if ((fieldId == 15440568))
                     {
-                        return new XmlManagedMsg.Fdef("autoDiscover", ((XmlManagedMsg.PrimitiveType)(13)), 15440568, false, false);
+                        return new XmlManagedMsg.Fdef("autoDiscover", ((XmlManagedMsg.PrimitiveType) 13), 15440568, false, false);
                     }
 
 
@@ -603,7 +603,7 @@ namespace BelriTra
                 case 9:
                     if ((fieldId == 13850389))
                     {
-                        return new XmlManagedMsg.Fdef("indexSettings", ((XmlManagedMsg.PrimitiveType)(13)), 13850389, false, false);
+                        return new XmlManagedMsg.Fdef("indexSettings", ((XmlManagedMsg.PrimitiveType) 13), 13850389, false, false);
                     }
 
 
@@ -621,14 +621,14 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("lockId", ((XmlManagedMsg.PrimitiveType)(1)), 9842598, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("vendor", ((XmlManagedMsg.PrimitiveType)(17)), 2008392, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("vsBackupType", ((XmlManagedMsg.PrimitiveType)(17)), 12855993, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("guestHosts", ((XmlManagedMsg.PrimitiveType)(13)), 3377363, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("guestHosts2", ((XmlManagedMsg.PrimitiveType)(13)), 4035007, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("autoDiscover", ((XmlManagedMsg.PrimitiveType)(13)), 15440568, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("indexSettings", ((XmlManagedMsg.PrimitiveType)(13)), 13850389, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType)(13)), 9142044, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("lockId", ((XmlManagedMsg.PrimitiveType) 1), 9842598, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("vendor", ((XmlManagedMsg.PrimitiveType) 17), 2008392, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("vsBackupType", ((XmlManagedMsg.PrimitiveType) 17), 12855993, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("guestHosts", ((XmlManagedMsg.PrimitiveType) 13), 3377363, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("guestHosts2", ((XmlManagedMsg.PrimitiveType) 13), 4035007, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("autoDiscover", ((XmlManagedMsg.PrimitiveType) 13), 15440568, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("indexSettings", ((XmlManagedMsg.PrimitiveType) 13), 13850389, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType) 13), 9142044, false, false));
             return fdefs;
         }
 

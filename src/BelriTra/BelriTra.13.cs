@@ -359,10 +359,10 @@ namespace BelriTra {
                 case 8:
                     switch (fieldId) {
                         case 4630438: {  // summary
-                            return new XmlManagedMsg.Fdef("summary", ((XmlManagedMsg.PrimitiveType)(13)), ((4630438)), false, false);
+                            return new XmlManagedMsg.Fdef("summary", ((XmlManagedMsg.PrimitiveType) 13), 4630438, false, false);
                         }
                         case 7974338: {  // spareMediaCount
-                            return new XmlManagedMsg.Fdef("spareMediaCount", ((XmlManagedMsg.PrimitiveType)(1)), ((7974338)), false, false);
+                            return new XmlManagedMsg.Fdef("spareMediaCount", ((XmlManagedMsg.PrimitiveType) 1), 7974338, false, false);
                         }
                         default: {
                             return null;
@@ -371,7 +371,7 @@ namespace BelriTra {
                 case 6:
                     switch (fieldId) {
                         case 12076976: {  // tapeMediaInfo
-                            return new XmlManagedMsg.Fdef("tapeMediaInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((12076976)), true, false);
+                            return new XmlManagedMsg.Fdef("tapeMediaInfo", ((XmlManagedMsg.PrimitiveType) 13), 12076976, true, false);
                         }
                         default: {
                             return null;
@@ -380,10 +380,10 @@ namespace BelriTra {
                 case 5:
                     switch (fieldId) {
                         case 1207325: {  // mediaUsage
-                            return new XmlManagedMsg.Fdef("mediaUsage", ((XmlManagedMsg.PrimitiveType)(13)), ((1207325)), true, false);
+                            return new XmlManagedMsg.Fdef("mediaUsage", ((XmlManagedMsg.PrimitiveType) 13), 1207325, true, false);
                         }
                         case 7507165: {  // predictionDate
-                            return new XmlManagedMsg.Fdef("predictionDate", ((XmlManagedMsg.PrimitiveType)(4)), ((7507165)), false, false);
+                            return new XmlManagedMsg.Fdef("predictionDate", ((XmlManagedMsg.PrimitiveType) 4), 7507165, false, false);
                         }
                         default: {
                             return null;
@@ -402,11 +402,11 @@ namespace BelriTra {
             // Scalar fields are listed first and the nested or list fields after, not in
             // declaration order. Callers that walk this list see that order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("spareMediaCount", ((XmlManagedMsg.PrimitiveType)(1)), ((7974338)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("predictionDate", ((XmlManagedMsg.PrimitiveType)(4)), ((7507165)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("summary", ((XmlManagedMsg.PrimitiveType)(13)), ((4630438)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("tapeMediaInfo", ((XmlManagedMsg.PrimitiveType)(13)), ((12076976)), true, false));
-            allFields.Add(new XmlManagedMsg.Fdef("mediaUsage", ((XmlManagedMsg.PrimitiveType)(13)), ((1207325)), true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("spareMediaCount", ((XmlManagedMsg.PrimitiveType) 1), 7974338, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("predictionDate", ((XmlManagedMsg.PrimitiveType) 4), 7507165, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("summary", ((XmlManagedMsg.PrimitiveType) 13), 4630438, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tapeMediaInfo", ((XmlManagedMsg.PrimitiveType) 13), 12076976, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("mediaUsage", ((XmlManagedMsg.PrimitiveType) 13), 1207325, true, false));
             return allFields;
         }
 
@@ -858,7 +858,7 @@ namespace BelriTra {
                 case 8:
                     switch (fieldId) {
                         case 2301568: {  // libId
-                            return new XmlManagedMsg.Fdef("libId", ((XmlManagedMsg.PrimitiveType)(1)), ((2301568)), false, false);
+                            return new XmlManagedMsg.Fdef("libId", ((XmlManagedMsg.PrimitiveType) 1), 2301568, false, false);
                         }
                         default: {
                             return null;
@@ -867,7 +867,7 @@ namespace BelriTra {
                 case 3:
                     switch (fieldId) {
                         case 5004923: {  // nLastdays
-                            return new XmlManagedMsg.Fdef("nLastdays", ((XmlManagedMsg.PrimitiveType)(1)), ((5004923)), false, false);
+                            return new XmlManagedMsg.Fdef("nLastdays", ((XmlManagedMsg.PrimitiveType) 1), 5004923, false, false);
                         }
                         default: {
                             return null;
@@ -878,10 +878,10 @@ namespace BelriTra {
                         case 2006670: {  // reportType
                             // The fifth Fdef argument is true only for the two enum-typed fields,
                             // reportType and type, and both pass type code 17.
-                            return new XmlManagedMsg.Fdef("reportType", ((XmlManagedMsg.PrimitiveType)(17)), ((2006670)), false, true);
+                            return new XmlManagedMsg.Fdef("reportType", ((XmlManagedMsg.PrimitiveType) 17), 2006670, false, true);
                         }
                         case 3575610: {  // type
-                            return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(17)), ((3575610)), false, true);
+                            return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 17), 3575610, false, true);
                         }
                         default: {
                             return null;
@@ -890,7 +890,7 @@ namespace BelriTra {
                 case 4:
                     switch (fieldId) {
                         case 10774364: {  // respFlag
-                            return new XmlManagedMsg.Fdef("respFlag", ((XmlManagedMsg.PrimitiveType)(1)), ((10774364)), false, false);
+                            return new XmlManagedMsg.Fdef("respFlag", ((XmlManagedMsg.PrimitiveType) 1), 10774364, false, false);
                         }
                         default: {
                             return null;
@@ -910,11 +910,11 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // Unlike the media data class, this list follows declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("reportType", ((XmlManagedMsg.PrimitiveType)(17)), ((2006670)), false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("libId", ((XmlManagedMsg.PrimitiveType)(1)), ((2301568)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("nLastdays", ((XmlManagedMsg.PrimitiveType)(1)), ((5004923)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("respFlag", ((XmlManagedMsg.PrimitiveType)(1)), ((10774364)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(17)), ((3575610)), false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("reportType", ((XmlManagedMsg.PrimitiveType) 17), 2006670, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("libId", ((XmlManagedMsg.PrimitiveType) 1), 2301568, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("nLastdays", ((XmlManagedMsg.PrimitiveType) 1), 5004923, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("respFlag", ((XmlManagedMsg.PrimitiveType) 1), 10774364, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 17), 3575610, false, true));
             return allFields;
         }
 
@@ -1171,7 +1171,7 @@ namespace BelriTra {
                 case 0:
                     switch (fieldId) {
                         case 3076010: {  // data
-                            return new XmlManagedMsg.Fdef("data", ((XmlManagedMsg.PrimitiveType)(13)), ((3076010)), false, false);
+                            return new XmlManagedMsg.Fdef("data", ((XmlManagedMsg.PrimitiveType) 13), 3076010, false, false);
                         }
                         default: {
                             return null;
@@ -1190,7 +1190,7 @@ namespace BelriTra {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The single field uses type code 13, the same code as the other message-typed fields
             // in this file.
-            allFields.Add(new XmlManagedMsg.Fdef("data", ((XmlManagedMsg.PrimitiveType)(13)), ((3076010)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("data", ((XmlManagedMsg.PrimitiveType) 13), 3076010, false, false));
             return allFields;
         }
 

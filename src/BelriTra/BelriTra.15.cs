@@ -185,11 +185,11 @@ namespace BelriTra {
             switch(fieldId%10){
                 case 0:
                     if(fieldId == 1756550) {
-                        fieldValue = (object)this.snapshotUsedSpaceBytes;
+                        fieldValue = this.snapshotUsedSpaceBytes;
                         return this.snapshotUsedSpaceBytesFieldSpecified;
                     }
                     if(fieldId == 10053780) {
-                        fieldValue = (object)this.dataUsedSpaceMB;
+                        fieldValue = this.dataUsedSpaceMB;
                         return this.dataUsedSpaceMBFieldSpecified;
                     }
                     break;
@@ -199,17 +199,17 @@ namespace BelriTra {
                         return this.clientNameFieldSpecified;
                     }
                     if(fieldId == 1330684) {
-                        fieldValue = (object)this.arrayVolumeCount;
+                        fieldValue = this.arrayVolumeCount;
                         return this.arrayVolumeCountFieldSpecified;
                     }
                     if(fieldId == 13727754) {
-                        fieldValue = (object)this.lunCount;
+                        fieldValue = this.lunCount;
                         return this.lunCountFieldSpecified;
                     }
                     break;
                 case 9:
                     if(fieldId == 14452139) {
-                        fieldValue = (object)this.snapshotCount;
+                        fieldValue = this.snapshotCount;
                         return this.snapshotCountFieldSpecified;
                     }
                     break;
@@ -630,31 +630,31 @@ namespace BelriTra {
             switch(fieldId%10){
                 case 0:
                     if(fieldId == 1756550) {
-                        fieldValue = (object)this.snapshotUsedSpaceBytes;
+                        fieldValue = this.snapshotUsedSpaceBytes;
                         return this.snapshotUsedSpaceBytesFieldSpecified;
                     }
                     if(fieldId == 10053780) {
-                        fieldValue = (object)this.dataUsedSpaceMB;
+                        fieldValue = this.dataUsedSpaceMB;
                         return this.dataUsedSpaceMBFieldSpecified;
                     }
                     break;
                 case 4:
                     if(fieldId == 1330684) {
-                        fieldValue = (object)this.arrayVolumeCount;
+                        fieldValue = this.arrayVolumeCount;
                         return this.arrayVolumeCountFieldSpecified;
                     }
                     if(fieldId == 13727754) {
-                        fieldValue = (object)this.lunCount;
+                        fieldValue = this.lunCount;
                         return this.lunCountFieldSpecified;
                     }
                     if(fieldId == 1643524) {
-                        fieldValue = (object)this.clientCount;
+                        fieldValue = this.clientCount;
                         return this.clientCountFieldSpecified;
                     }
                     break;
                 case 9:
                     if(fieldId == 14452139) {
-                        fieldValue = (object)this.snapshotCount;
+                        fieldValue = this.snapshotCount;
                         return this.snapshotCountFieldSpecified;
                     }
                     if(fieldId == 10865659) {

@@ -67,7 +67,7 @@ namespace BelriTra {
             // 1197611 % 10 = 1, so this id is found under case 1.
             int tmp = fieldId%10;
             switch (tmp) {
-                case(1):
+                case 1:
                     if (fieldId == 1197611) {
                         // A null list is handed back as a new empty list so the caller never gets
                         // null, but the false return still marks the field as absent.
@@ -91,7 +91,7 @@ namespace BelriTra {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(1):
+                case 1:
                     if (fieldId == 1197611) {
                         // Goes through the property, so the specified flag is set as well.
                         StoragePolidrameTroDetails = (System.Collections.Generic.List<StoragePolicyAggregationDetails>)fieldValue;
@@ -107,7 +107,7 @@ namespace BelriTra {
         public override object getElementInstance(int fieldId) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(1):
+                case 1:
                     if (fieldId == 1197611) {
                         return new StoragePolicyAggregationDetails();
                     }
@@ -135,7 +135,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(1):
+                case 1:
                     if (fieldId == 1197611) {
                         return new XmlManagedMsg.Fdef("StoragePolidrameTroDetails", XmlManagedMsg.PrimitiveType.t_class, 1197611, true, false);
                     }
@@ -160,7 +160,7 @@ namespace BelriTra {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(1):
+                case 1:
                     if (fieldId == 1197611) {
                         switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -257,7 +257,7 @@ namespace BelriTra {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(9):
+                case 9:
                     if (fieldId == 13262249) {
                         // An empty list is handed back in place of null, with false to mark the
                         // field as absent.
@@ -280,7 +280,7 @@ namespace BelriTra {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(9):
+                case 9:
                     if (fieldId == 13262249) {
                         ClientLevelDetails = (System.Collections.Generic.List<ClientAggregationDetails>)fieldValue;
                     }
@@ -295,7 +295,7 @@ namespace BelriTra {
         public override object getElementInstance(int fieldId) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(9):
+                case 9:
                     if (fieldId == 13262249) {
                         return new ClientAggregationDetails();
                     }
@@ -321,7 +321,7 @@ namespace BelriTra {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(9):
+                case 9:
                     if (fieldId == 13262249) {
                         return new XmlManagedMsg.Fdef("ClientLevelDetails", XmlManagedMsg.PrimitiveType.t_class, 13262249, true, false);
                     }
@@ -342,7 +342,7 @@ namespace BelriTra {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int tmp = fieldId%10;
             switch (tmp) {
-                case(9):
+                case 9:
                     if (fieldId == 13262249) {
                         switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -541,7 +541,7 @@ namespace BelriTra {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch((fieldId%10)){
-                case(0):
+                case 0:
                     // 1936120 % 10 = 0. A null string is returned as it is; only the flag decides
                     // the result.
                     if ((fieldId == 1936120)) {
@@ -550,7 +550,7 @@ namespace BelriTra {
                     }
                     else
                         return false;
-                case(4):
+                case 4:
                     if ((fieldId == 222374)) {
                         // A missing child object is replaced by a new empty one so the caller
                         // never gets null. The false return still marks it as absent.
@@ -565,7 +565,7 @@ namespace BelriTra {
                     }
                     else
                         return false;
-                case(7):
+                case 7:
                     if ((fieldId == 1936117)) {
                         // The int is boxed into fieldValue. It is 0 if never set, and the flag
                         // tells the two cases apart.
@@ -574,7 +574,7 @@ namespace BelriTra {
                     }
                     else
                         return false;
-                case(8):
+                case 8:
                     // The first of the two ids that share last digit 8.
                     if ((fieldId == 11632548)) {
                         if (((object)this.storagePolicyAggrDetails == null)) {
@@ -595,7 +595,7 @@ namespace BelriTra {
                         else
                             return false;
                     }
-                case(9):
+                case 9:
                     if ((fieldId == 1936119)) {
                         fieldValue = this.reserve3;
                         return (this.reserve3FieldSpecified == true);
@@ -613,22 +613,22 @@ namespace BelriTra {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId%10)){
-                case(0):
+                case 0:
                     if ((fieldId == 1936120)) {
                         this.reserve4 = ((string)(fieldValue));
                     }
                     break;
-                case(4):
+                case 4:
                     if ((fieldId == 222374)) {
                         this.clientAggrDetails = ((ClientAggregationViewDetails)(fieldValue));
                     }
                     break;
-                case(7):
+                case 7:
                     if ((fieldId == 1936117)) {
                         this.reserve1 = ((int)(fieldValue));
                     }
                     break;
-                case(8):
+                case 8:
                     // Case 8 is split between the object field and reserve2; the order of the
                     // tests does not matter because the ids differ.
                     if ((fieldId == 11632548)) {
@@ -640,7 +640,7 @@ namespace BelriTra {
                         }
                     }
                     break;
-                case(9):
+                case 9:
                     if ((fieldId == 1936119)) {
                         this.reserve3 = ((string)(fieldValue));
                     }
@@ -686,25 +686,25 @@ namespace BelriTra {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId%10)){
-                case(0):
+                case 0:
                     if ((fieldId == 1936120)) {
                         return new XmlManagedMsg.Fdef("reserve4", XmlManagedMsg.PrimitiveType.t_string, 1936120, false, false);
                     }
                     else
                         return null;
-                case(4):
+                case 4:
                     if ((fieldId == 222374)) {
                         return new XmlManagedMsg.Fdef("clientAggrDetails", XmlManagedMsg.PrimitiveType.t_class, 222374, false, false);
                     }
                     else
                         return null;
-                case(7):
+                case 7:
                     if ((fieldId == 1936117)) {
                         return new XmlManagedMsg.Fdef("reserve1", XmlManagedMsg.PrimitiveType.t_int, 1936117, false, false);
                     }
                     else
                         return null;
-                case(8):
+                case 8:
                     if ((fieldId == 11632548)) {
                         return new XmlManagedMsg.Fdef("storagePolicyAggrDetails", XmlManagedMsg.PrimitiveType.t_class, 11632548, false, false);
                     }
@@ -715,7 +715,7 @@ namespace BelriTra {
                         else
                             return null;
                     }
-                case(9):
+                case 9:
                     if ((fieldId == 1936119)) {
                         return new XmlManagedMsg.Fdef("reserve3", XmlManagedMsg.PrimitiveType.t_string, 1936119, false, false);
                     }
@@ -748,7 +748,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId%10)){
-                case(0):
+                case 0:
                     if ((fieldId == 1936120)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -761,7 +761,7 @@ namespace BelriTra {
                     }
                     else
                         return null;
-                case(4):
+                case 4:
                     if ((fieldId == 222374)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -774,7 +774,7 @@ namespace BelriTra {
                     }
                     else
                         return null;
-                case(7):
+                case 7:
                     if ((fieldId == 1936117)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -788,7 +788,7 @@ namespace BelriTra {
                     else
                         return null;
                 // Shared last digit 8 again: the object field comes first, then reserve2.
-                case(8):
+                case 8:
                     if ((fieldId == 11632548)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -813,7 +813,7 @@ namespace BelriTra {
                         else
                             return null;
                     }
-                case(9):
+                case 9:
                     if ((fieldId == 1936119)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -972,7 +972,7 @@ namespace BelriTra {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch((fieldId%10)){
-                case(1):
+                case 1:
                     if ((fieldId == 4441781)) {
                         // A new empty IdName stands in for null, with false to mark the field as
                         // absent.
@@ -987,21 +987,21 @@ namespace BelriTra {
                     }
                     else
                         return false;
-                case(5):
+                case 5:
                     if ((fieldId == 13627015)) {
                         fieldValue = this.flags;
                         return (this.flagsFieldSpecified == true);
                     }
                     else
                         return false;
-                case(6):
+                case 6:
                     if ((fieldId == 3507196)) {
                         fieldValue = this.description;
                         return (this.descriptionFieldSpecified == true);
                     }
                     else
                         return false;
-                case(9):
+                case 9:
                     if ((fieldId == 1018689)) {
                         // The bool is boxed into fieldValue and is false when never set.
                         fieldValue = this.enabled;
@@ -1020,22 +1020,22 @@ namespace BelriTra {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId%10)){
-                case(1):
+                case 1:
                     if ((fieldId == 4441781)) {
                         this.service = ((IdName)(fieldValue));
                     }
                     break;
-                case(5):
+                case 5:
                     if ((fieldId == 13627015)) {
                         this.flags = ((int)(fieldValue));
                     }
                     break;
-                case(6):
+                case 6:
                     if ((fieldId == 3507196)) {
                         this.description = ((string)(fieldValue));
                     }
                     break;
-                case(9):
+                case 9:
                     if ((fieldId == 1018689)) {
                         this.enabled = ((bool)(fieldValue));
                     }
@@ -1075,25 +1075,25 @@ namespace BelriTra {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId%10)){
-                case(1):
+                case 1:
                     if ((fieldId == 4441781)) {
                         return new XmlManagedMsg.Fdef("service", XmlManagedMsg.PrimitiveType.t_class, 4441781, false, false);
                     }
                     else
                         return null;
-                case(5):
+                case 5:
                     if ((fieldId == 13627015)) {
                         return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.t_int, 13627015, false, false);
                     }
                     else
                         return null;
-                case(6):
+                case 6:
                     if ((fieldId == 3507196)) {
                         return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.t_string, 3507196, false, false);
                     }
                     else
                         return null;
-                case(9):
+                case 9:
                     if ((fieldId == 1018689)) {
                         return new XmlManagedMsg.Fdef("enabled", XmlManagedMsg.PrimitiveType.t_bool, 1018689, false, false);
                     }
@@ -1123,7 +1123,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId%10)){
-                case(1):
+                case 1:
                     if ((fieldId == 4441781)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -1136,7 +1136,7 @@ namespace BelriTra {
                     }
                     else
                         return null;
-                case(5):
+                case 5:
                     if ((fieldId == 13627015)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -1149,7 +1149,7 @@ namespace BelriTra {
                     }
                     else
                         return null;
-                case(6):
+                case 6:
                     if ((fieldId == 3507196)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -1162,7 +1162,7 @@ namespace BelriTra {
                     }
                     else
                         return null;
-                case(9):
+                case 9:
                     if ((fieldId == 1018689)) {
                         switch (attributeName){
                         	case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:

@@ -289,7 +289,7 @@ namespace BelriTra
             // reaches default and yields false.
             switch(fieldId%10) 
             {
-            case(0):
+            case 0:
             {
                 if( fieldId == 16747580 ) 
                 {
@@ -298,7 +298,7 @@ return grcMigratedClientFieldSpecified;
                 }
                 break;
             }
-            case(1):
+            case 1:
             {
                 if( fieldId == 179261 ) 
                 {
@@ -307,7 +307,7 @@ return evMgrcPortFieldSpecified;
                 }
                 break;
             }
-            case(4):
+            case 4:
             {
                 if( fieldId == 786034 ) 
                 {
@@ -316,7 +316,7 @@ return cvdPortFieldSpecified;
                 }
                 break;
             }
-            case(5):
+            case 5:
             {
                 if( fieldId == 3355 ) 
                 {
@@ -325,7 +325,7 @@ return idFieldSpecified;
                 }
                 break;
             }
-            case(6):
+            case 6:
             {
                 if( fieldId == 15979716 ) 
                 {
@@ -336,7 +336,7 @@ return domainFieldSpecified;
             }
             // Three string fields share remainder 7. Each needs its own exact comparison, and the
             // order of the checks does not matter because the ids differ.
-            case(7):
+            case 7:
             {
                 if( fieldId == 1167587 ) 
                 {
@@ -370,7 +370,7 @@ return networkNameFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(0):
+            case 0:
             {
                 if( fieldId == 16747580 ) 
                 {
@@ -380,7 +380,7 @@ return networkNameFieldSpecified;
 }
                 break;
             }
-            case(1):
+            case 1:
             {
                 if( fieldId == 179261 ) 
                 {
@@ -388,7 +388,7 @@ return networkNameFieldSpecified;
 }
                 break;
             }
-            case(4):
+            case 4:
             {
                 if( fieldId == 786034 ) 
                 {
@@ -396,7 +396,7 @@ return networkNameFieldSpecified;
 }
                 break;
             }
-            case(5):
+            case 5:
             {
                 if( fieldId == 3355 ) 
                 {
@@ -404,7 +404,7 @@ return networkNameFieldSpecified;
 }
                 break;
             }
-            case(6):
+            case 6:
             {
                 if( fieldId == 15979716 ) 
                 {
@@ -413,7 +413,7 @@ return networkNameFieldSpecified;
 }
                 break;
             }
-            case(7):
+            case 7:
             {
                 if( fieldId == 1167587 ) 
                 {
@@ -502,7 +502,7 @@ return networkNameFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(0):
+            case 0:
             {
                 if( fieldId == 16747580 ) 
                 {
@@ -514,7 +514,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(1):
+            case 1:
             {
                 if( fieldId == 179261 ) 
                 {
@@ -523,7 +523,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(4):
+            case 4:
             {
                 if( fieldId == 786034 ) 
                 {
@@ -532,7 +532,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(5):
+            case 5:
             {
                 if( fieldId == 3355 ) 
                 {
@@ -541,7 +541,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(6):
+            case 6:
             {
                 if( fieldId == 15979716 ) 
                 {
@@ -550,7 +550,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(7):
+            case 7:
             {
                 if( fieldId == 1167587 ) 
                 {
@@ -611,7 +611,7 @@ return networkNameFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(0):
+            case 0:
             {
                 if( fieldId == 16747580 ) 
                 {
@@ -627,7 +627,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(1):
+            case 1:
             {
                 if( fieldId == 179261 ) 
                 {
@@ -643,7 +643,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(4):
+            case 4:
             {
                 if( fieldId == 786034 ) 
                 {
@@ -659,7 +659,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(5):
+            case 5:
             {
                 if( fieldId == 3355 ) 
                 {
@@ -675,7 +675,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(6):
+            case 6:
             {
                 if( fieldId == 15979716 ) 
                 {
@@ -691,7 +691,7 @@ return networkNameFieldSpecified;
                 }
                 break;
             }
-            case(7):
+            case 7:
             {
                 if( fieldId == 1167587 ) 
                 {
@@ -848,7 +848,7 @@ return networkNameFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(4):
+            case 4:
             {
                 if( fieldId == 12898824 ) 
                 {
@@ -865,7 +865,7 @@ return errorFieldSpecified;
                 }
                 break;
             }
-            case(6):
+            case 6:
             {
                 if( fieldId == 2438726 ) 
                 {
@@ -888,7 +888,7 @@ return clientIdFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(4):
+            case 4:
             {
                 if( fieldId == 12898824 ) 
                 {
@@ -896,7 +896,7 @@ return clientIdFieldSpecified;
 }
                 break;
             }
-            case(6):
+            case 6:
             {
                 if( fieldId == 2438726 ) 
                 {
@@ -951,7 +951,7 @@ return clientIdFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(4):
+            case 4:
             {
                 if( fieldId == 12898824 ) 
                 {
@@ -960,7 +960,7 @@ return clientIdFieldSpecified;
                 }
                 break;
             }
-            case(6):
+            case 6:
             {
                 if( fieldId == 2438726 ) 
                 {
@@ -993,7 +993,7 @@ return clientIdFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(4):
+            case 4:
             {
                 if( fieldId == 12898824 ) 
                 {
@@ -1009,7 +1009,7 @@ return clientIdFieldSpecified;
                 }
                 break;
             }
-            case(6):
+            case 6:
             {
                 if( fieldId == 2438726 ) 
                 {
@@ -1198,7 +1198,7 @@ return clientIdFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(1):
+            case 1:
             {
                 if( fieldId == 11680521 ) 
                 {
@@ -1216,7 +1216,7 @@ return clientListFieldSpecified;
                 }
                 break;
             }
-            case(4):
+            case 4:
             {
                 if( fieldId == 12898824 ) 
                 {
@@ -1231,7 +1231,7 @@ return errorFieldSpecified;
                 }
                 break;
             }
-            case(7):
+            case 7:
             {
                 if( fieldId == 1758567 ) 
                 {
@@ -1240,7 +1240,7 @@ return operationFieldSpecified;
                 }
                 break;
             }
-            case(9):
+            case 9:
             {
                 if( fieldId == 3465869 ) 
                 {
@@ -1269,7 +1269,7 @@ return headerFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(1):
+            case 1:
             {
                 if( fieldId == 11680521 ) 
                 {
@@ -1277,7 +1277,7 @@ return headerFieldSpecified;
 }
                 break;
             }
-            case(4):
+            case 4:
             {
                 if( fieldId == 12898824 ) 
                 {
@@ -1285,7 +1285,7 @@ return headerFieldSpecified;
 }
                 break;
             }
-            case(7):
+            case 7:
             {
                 if( fieldId == 1758567 ) 
                 {
@@ -1293,7 +1293,7 @@ return headerFieldSpecified;
 }
                 break;
             }
-            case(9):
+            case 9:
             {
                 if( fieldId == 3465869 ) 
                 {
@@ -1314,7 +1314,7 @@ return headerFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(1):
+            case 1:
             {
                 if( fieldId == 11680521 ) 
                     return new ClientError();
@@ -1359,7 +1359,7 @@ return headerFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(1):
+            case 1:
             {
                 if( fieldId == 11680521 ) 
                 {
@@ -1368,7 +1368,7 @@ return headerFieldSpecified;
                 }
                 break;
             }
-            case(4):
+            case 4:
             {
                 if( fieldId == 12898824 ) 
                 {
@@ -1377,7 +1377,7 @@ return headerFieldSpecified;
                 }
                 break;
             }
-            case(7):
+            case 7:
             {
                 if( fieldId == 1758567 ) 
                 {
@@ -1386,7 +1386,7 @@ return headerFieldSpecified;
                 }
                 break;
             }
-            case(9):
+            case 9:
             {
                 if( fieldId == 3465869 ) 
                 {
@@ -1428,7 +1428,7 @@ return headerFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(1):
+            case 1:
             {
                 if( fieldId == 11680521 ) 
                 {
@@ -1448,7 +1448,7 @@ return headerFieldSpecified;
                 }
                 break;
             }
-            case(4):
+            case 4:
             {
                 if( fieldId == 12898824 ) 
                 {
@@ -1464,7 +1464,7 @@ return headerFieldSpecified;
                 }
                 break;
             }
-            case(7):
+            case 7:
             {
                 if( fieldId == 1758567 ) 
                 {
@@ -1480,7 +1480,7 @@ return headerFieldSpecified;
                 }
                 break;
             }
-            case(9):
+            case 9:
             {
                 if( fieldId == 3465869 ) 
                 {
@@ -1575,7 +1575,7 @@ return headerFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(9):
+            case 9:
             {
                 if( fieldId == 3465869 ) 
                 {
@@ -1604,7 +1604,7 @@ return headerFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(9):
+            case 9:
             {
                 if( fieldId == 3465869 ) 
                 {
@@ -1648,7 +1648,7 @@ return headerFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(9):
+            case 9:
             {
                 if( fieldId == 3465869 ) 
                 {
@@ -1675,7 +1675,7 @@ return headerFieldSpecified;
         {
             switch(fieldId%10) 
             {
-            case(9):
+            case 9:
             {
                 if( fieldId == 3465869 ) 
                 {

@@ -266,20 +266,20 @@ namespace BelriTra {
             switch (num) {
             case 4:
                 if ((fieldId == 653064)) {
-                    return new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.BOOL, ((653064)), false, false);
+                    return new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.BOOL, 653064, false, false);
                 }
                 if ((fieldId == 11532714)) {
-                    return new XmlManagedMsg.Fdef("extractingClientList", XmlManagedMsg.PrimitiveType.CLASS, ((11532714)), true, false);
+                    return new XmlManagedMsg.Fdef("extractingClientList", XmlManagedMsg.PrimitiveType.CLASS, 11532714, true, false);
                 }
                 break;
             case 5:
                 if ((fieldId == 11118175)) {
-                    return new XmlManagedMsg.Fdef("appList", XmlManagedMsg.PrimitiveType.CLASS, ((11118175)), true, false);
+                    return new XmlManagedMsg.Fdef("appList", XmlManagedMsg.PrimitiveType.CLASS, 11118175, true, false);
                 }
                 break;
             case 9:
                 if ((fieldId == 11814849)) {
-                    return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CLASS, ((11814849)), true, false);
+                    return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CLASS, 11814849, true, false);
                 }
                 break;
             }
@@ -292,10 +292,10 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.BOOL, ((653064)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CLASS, ((11814849)), true, false));
-            list.Add(new XmlManagedMsg.Fdef("extractingClientList", XmlManagedMsg.PrimitiveType.CLASS, ((11532714)), true, false));
-            list.Add(new XmlManagedMsg.Fdef("appList", XmlManagedMsg.PrimitiveType.CLASS, ((11118175)), true, false));
+            list.Add(new XmlManagedMsg.Fdef("isConfigured", XmlManagedMsg.PrimitiveType.BOOL, 653064, false, false));
+            list.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CLASS, 11814849, true, false));
+            list.Add(new XmlManagedMsg.Fdef("extractingClientList", XmlManagedMsg.PrimitiveType.CLASS, 11532714, true, false));
+            list.Add(new XmlManagedMsg.Fdef("appList", XmlManagedMsg.PrimitiveType.CLASS, 11118175, true, false));
             return list;
         }
         
@@ -567,7 +567,7 @@ namespace BelriTra {
                 if ((fieldId == 97823)) {
                     // The fourth argument is false because bro is a single object rather than a
                     // list.
-                    return new XmlManagedMsg.Fdef("bro", XmlManagedMsg.PrimitiveType.CLASS, ((97823)), false, false);
+                    return new XmlManagedMsg.Fdef("bro", XmlManagedMsg.PrimitiveType.CLASS, 97823, false, false);
                 }
                 break;
             }
@@ -576,7 +576,7 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("bro", XmlManagedMsg.PrimitiveType.CLASS, ((97823)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("bro", XmlManagedMsg.PrimitiveType.CLASS, 97823, false, false));
             return list;
         }
         
@@ -702,7 +702,7 @@ namespace BelriTra {
             switch (num) {
             case 3:
                 if ((fieldId == 97823)) {
-                    return new XmlManagedMsg.Fdef("bro", XmlManagedMsg.PrimitiveType.CLASS, ((97823)), false, false);
+                    return new XmlManagedMsg.Fdef("bro", XmlManagedMsg.PrimitiveType.CLASS, 97823, false, false);
                 }
                 break;
             }
@@ -711,7 +711,7 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("bro", XmlManagedMsg.PrimitiveType.CLASS, ((97823)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("bro", XmlManagedMsg.PrimitiveType.CLASS, 97823, false, false));
             return list;
         }
         
@@ -838,7 +838,7 @@ namespace BelriTra {
             switch (num) {
             case 1:
                 if ((fieldId == 14151481)) {
-                    return new XmlManagedMsg.Fdef("fastCloud", XmlManagedMsg.PrimitiveType.CLASS, ((14151481)), false, false);
+                    return new XmlManagedMsg.Fdef("fastCloud", XmlManagedMsg.PrimitiveType.CLASS, 14151481, false, false);
                 }
                 break;
             }
@@ -847,7 +847,7 @@ namespace BelriTra {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            list.Add(new XmlManagedMsg.Fdef("fastCloud", XmlManagedMsg.PrimitiveType.CLASS, ((14151481)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("fastCloud", XmlManagedMsg.PrimitiveType.CLASS, 14151481, false, false));
             return list;
         }
         
@@ -1014,12 +1014,12 @@ namespace BelriTra {
             switch (num) {
             case 0:
                 if ((fieldId == 3575610)) {
-                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UINT32, ((3575610)), false, false);
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UINT32, 3575610, false, false);
                 }
                 break;
             case 2:
                 if ((fieldId == 633272)) {
-                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, ((633272)), false, false);
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                 }
                 break;
             }
@@ -1029,8 +1029,8 @@ namespace BelriTra {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order follows the declaration order: jobId first, then type.
-            list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, ((633272)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UINT32, ((3575610)), false, false));
+            list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
+            list.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.UINT32, 3575610, false, false));
             return list;
         }
         

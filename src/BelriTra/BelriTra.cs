@@ -158,7 +158,7 @@ namespace BelriTra
         /// cross-reference.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("CXBFConfigureDeviceRespEntry", "BelriTra", (int)218105471 /*0xD00067F*/);
+            return new XmlManagedMsg.Cdef("CXBFConfigureDeviceRespEntry", "BelriTra", 218105471 /*0xD00067F*/);
         }
                                                                                                 /// <summary>
                                                                                                 /// Reads one field by numeric id. Returns true only
@@ -175,7 +175,7 @@ namespace BelriTra
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        fieldValue = (object)this.errorCode;
+                        fieldValue = this.errorCode;
                         // The return value is the specified flag, not whether the id was found. A
                         // known field that was never assigned still fills fieldValue with its
                         // default (0 or null) but returns false.
@@ -184,13 +184,13 @@ namespace BelriTra
                     return false;
                 case 5:
                     if ((fieldId == 13334585)) {
-                        fieldValue = (object)this.errorString;
+                        fieldValue = this.errorString;
                         return this.errorStringFieldSpecified;
                     }
                     return false;
                 case 6:
                     if ((fieldId == 6028876)) {
-                        fieldValue = (object)this.oldVolumeName;
+                        fieldValue = this.oldVolumeName;
                         return this.oldVolumeNameFieldSpecified;
                     }
                     return false;
@@ -198,11 +198,11 @@ namespace BelriTra
                 // up.
                 case 9:
                     if ((fieldId == 13313689)) {
-                        fieldValue = (object)this.changedVolumeName;
+                        fieldValue = this.changedVolumeName;
                         return this.changedVolumeNameFieldSpecified;
                     }
                     if ((fieldId == 9277909)) {
-                        fieldValue = (object)this.volumeId;
+                        fieldValue = this.volumeId;
                         return this.volumeIdFieldSpecified;
                     }
                     return false;
@@ -284,21 +284,21 @@ int fieldId
             switch (fieldName) {
                 case "changedVolumeName":
                     // fieldId = 13313689
-                    return (int)13313689;
+                    return 13313689;
                 case "errorString":
                     // fieldId = 13334585
-                    return (int)13334585;
+                    return 13334585;
                 case "oldVolumeName":
                     // fieldId = 6028876
-                    return (int)6028876;
+                    return 6028876;
                 case "volumeId":
                     // fieldId = 9277909
-                    return (int)9277909;
+                    return 9277909;
                 case "errorCode":
                     // fieldId = 10268693
-                    return (int)10268693;
+                    return 10268693;
                 default:
-                    return (int)0;
+                    return 0;
             }
         }
                                                                        /// <summary>
@@ -523,7 +523,7 @@ int fieldId
         /// The type id is the signed int form of the hex value in the comment.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("CXBFConfigureDevicesResponse", "BelriTra", (int)218105473 /*0xD000681*/);
+            return new XmlManagedMsg.Cdef("CXBFConfigureDevicesResponse", "BelriTra", 218105473 /*0xD000681*/);
         }
                                                                                                 /// <summary>
                                                                                                 /// Reads by id using last-digit dispatch. 10268693 %
@@ -536,7 +536,7 @@ int fieldId
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        fieldValue = (object)this.errorCode;
+                        fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
                     }
                     return false;
@@ -607,12 +607,12 @@ int fieldId
             switch (fieldName) {
                 case "errorCode":
                     // fieldId = 10268693
-                    return (int)10268693;
+                    return 10268693;
                 case "failedVolumesList":
                     // fieldId = 15149146
-                    return (int)15149146;
+                    return 15149146;
                 default:
-                    return (int)0;
+                    return 0;
             }
         }
                                                                        public override XmlManagedMsg.Fdef getFieldDef(
@@ -860,7 +860,7 @@ int fieldId
         /// The type id is the signed int form of the hex value in the comment.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("NetAppSVSMRelation", "BelriTra", (int)222373501 /*0xD41267D*/);
+            return new XmlManagedMsg.Cdef("NetAppSVSMRelation", "BelriTra", 222373501 /*0xD41267D*/);
         }
                                                                                                 /// <summary>
                                                                                                 /// Reads one relation field by id. It returns the
@@ -878,31 +878,31 @@ int fieldId
                     // The id returned by getNameToFieldId for an unknown name is 0. It lands in
                     // this case but fails the full-id check and returns false.
                     if ((fieldId == 770020)) {
-                        fieldValue = (object)this.sSrcHostName;
+                        fieldValue = this.sSrcHostName;
                         return this.sSrcHostNameFieldSpecified;
                     }
                     return false;
                 case 1:
                     if ((fieldId == 16637801)) {
-                        fieldValue = (object)this.sRelationType;
+                        fieldValue = this.sRelationType;
                         return this.sRelationTypeFieldSpecified;
                     }
                     return false;
                 case 2:
                     if ((fieldId == 15582262)) {
-                        fieldValue = (object)this.sSrcPath;
+                        fieldValue = this.sSrcPath;
                         return this.sSrcPathFieldSpecified;
                     }
                     return false;
                 case 5:
                     if ((fieldId == 5502305)) {
-                        fieldValue = (object)this.sTgtHostName;
+                        fieldValue = this.sTgtHostName;
                         return this.sTgtHostNameFieldSpecified;
                     }
                     return false;
                 case 9:
                     if ((fieldId == 16662579)) {
-                        fieldValue = (object)this.sTgtPath;
+                        fieldValue = this.sTgtPath;
                         return this.sTgtPathFieldSpecified;
                     }
                     return false;
@@ -985,21 +985,21 @@ int fieldId
             switch (fieldName) {
                 case "sTgtHostName":
                     // fieldId = 5502305
-                    return (int)5502305;
+                    return 5502305;
                 case "sRelationType":
                     // fieldId = 16637801
-                    return (int)16637801;
+                    return 16637801;
                 case "sSrcPath":
                     // fieldId = 15582262
-                    return (int)15582262;
+                    return 15582262;
                 case "sTgtPath":
                     // fieldId = 16662579
-                    return (int)16662579;
+                    return 16662579;
                 case "sSrcHostName":
                     // fieldId = 770020
-                    return (int)770020;
+                    return 770020;
                 default:
-                    return (int)0;
+                    return 0;
             }
         }
                                                                        public override XmlManagedMsg.Fdef getFieldDef(
@@ -1200,7 +1200,7 @@ int fieldId
         /// The type id is the signed int form of the hex value in the comment.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("NetAppSVSMRelationList", "BelriTra", (int)222545083 /*0xD43C4BB*/);
+            return new XmlManagedMsg.Cdef("NetAppSVSMRelationList", "BelriTra", 222545083 /*0xD43C4BB*/);
         }
                                                                                                 public override bool getFieldValue(
             int fieldId
@@ -1263,9 +1263,9 @@ int fieldId
             switch (fieldName) {
                 case "lSVSMRelationList":
                     // fieldId = 1683907
-                    return (int)1683907;
+                    return 1683907;
                 default:
-                    return (int)0;
+                    return 0;
             }
         }
                                                                        public override XmlManagedMsg.Fdef getFieldDef(

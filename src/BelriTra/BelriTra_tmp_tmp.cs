@@ -147,7 +147,7 @@ namespace BelriTra
 			switch (fieldX) {
 				case 6: {
 						if (14945046 == fieldId) {
-							fieldValue = (object)LibraryId;
+							fieldValue = LibraryId;
 							return LibraryIdFieldSpecified;
 						}
 					}
@@ -156,11 +156,11 @@ namespace BelriTra
 				// after the other.
 				case 9: {
 						if (889209 == fieldId) {
-							fieldValue = (object)MountPathId;
+							fieldValue = MountPathId;
 							return MountPathIdFieldSpecified;
 						}
 						if (1894929 == fieldId) {
-							fieldValue = (object)deviceId;
+							fieldValue = deviceId;
 							return deviceIdFieldSpecified;
 						}
 					}
@@ -375,7 +375,7 @@ namespace BelriTra
 			switch (fieldX) {
 				case 6: {
 						if (2438726 == fieldId) {
-							fieldValue = (object)clientId;
+							fieldValue = clientId;
 							return clientIdFieldSpecified;
 						}
 					}
@@ -747,14 +747,14 @@ namespace BelriTra
 				// branch. It still matches nothing, because the only id here is 12071580.
 				case 0: {
 						if (12071580 == fieldId) {
-							fieldValue = (object)MediaAgentId;
+							fieldValue = MediaAgentId;
 							return MediaAgentIdFieldSpecified;
 						}
 					}
 					break;
 				case 1: {
 						if (13120441 == fieldId) {
-							fieldValue = (object)credentialAssocId;
+							fieldValue = credentialAssocId;
 							return credentialAssocIdFieldSpecified;
 						}
 					}
@@ -781,14 +781,14 @@ namespace BelriTra
 							return MountPathFieldSpecified;
 						}
 						if (6415056 == fieldId) {
-							fieldValue = (object)DeviceType;
+							fieldValue = DeviceType;
 							return DeviceTypeFieldSpecified;
 						}
 					}
 					break;
 				case 9: {
 						if (889209 == fieldId) {
-							fieldValue = (object)MountPathId;
+							fieldValue = MountPathId;
 							return MountPathIdFieldSpecified;
 						}
 					}
@@ -1182,7 +1182,7 @@ namespace BelriTra
 					break;
 				case 3: {
 						if (8113473 == fieldId) {
-							fieldValue = (object)operationType;
+							fieldValue = operationType;
 							return operationTypeFieldSpecified;
 						}
 					}

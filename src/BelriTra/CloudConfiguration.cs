@@ -188,7 +188,7 @@ namespace BelriTra {
         /// should not be changed independently of the rest of that layer.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return (new XmlManagedMsg.Cdef("CloudConfiguration", "BelriTra", (int)(231997665))); 
+            return (new XmlManagedMsg.Cdef("CloudConfiguration", "BelriTra", 231997665)); 
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {

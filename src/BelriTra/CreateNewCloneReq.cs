@@ -303,7 +303,7 @@ using System.Runtime.Serialization;
         /// uint and is kept as it stands, since nothing in this class derives or checks it.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("CreateNewCloneReq", "BelriTra", ((229116165)));
+            return new XmlManagedMsg.Cdef("CreateNewCloneReq", "BelriTra", 229116165);
         }
         
         /// <summary>
@@ -598,66 +598,66 @@ using System.Runtime.Serialization;
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 4320811)) {
-                        return new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.CLASS, ((4320811)), false, false);
+                        return new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.CLASS, 4320811, false, false);
                     }
                     if ((fieldId == 11371771)) {
-                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.CLASS, ((11371771)), false, false);
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.CLASS, 11371771, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 5141792)) {
-                        return new XmlManagedMsg.Fdef("reserveParam1", XmlManagedMsg.PrimitiveType.I4, ((5141792)), false, false);
+                        return new XmlManagedMsg.Fdef("reserveParam1", XmlManagedMsg.PrimitiveType.I4, 5141792, false, false);
                     }
                     if ((fieldId == 11594562)) {
-                        return new XmlManagedMsg.Fdef("refreshClone", XmlManagedMsg.PrimitiveType.BOOL, ((11594562)), false, false);
+                        return new XmlManagedMsg.Fdef("refreshClone", XmlManagedMsg.PrimitiveType.BOOL, 11594562, false, false);
                     }
                     if ((fieldId == 6525622)) {
-                        return new XmlManagedMsg.Fdef("sourceDatabase", XmlManagedMsg.PrimitiveType.STR, ((6525622)), false, false);
+                        return new XmlManagedMsg.Fdef("sourceDatabase", XmlManagedMsg.PrimitiveType.STR, 6525622, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 5141793)) {
-                        return new XmlManagedMsg.Fdef("reserveParam2", XmlManagedMsg.PrimitiveType.I4, ((5141793)), false, false);
+                        return new XmlManagedMsg.Fdef("reserveParam2", XmlManagedMsg.PrimitiveType.I4, 5141793, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 11748604)) {
-                        return new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.STR, ((11748604)), false, false);
+                        return new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.STR, 11748604, false, false);
                     }
                     if ((fieldId == 2148374)) {
-                        return new XmlManagedMsg.Fdef("tgtInstance", XmlManagedMsg.PrimitiveType.CLASS, ((2148374)), false, false);
+                        return new XmlManagedMsg.Fdef("tgtInstance", XmlManagedMsg.PrimitiveType.CLASS, 2148374, false, false);
                     }
                     if ((fieldId == 14418434)) {
-                        return new XmlManagedMsg.Fdef("strReserveParam", XmlManagedMsg.PrimitiveType.STR, ((14418434)), false, false);
+                        return new XmlManagedMsg.Fdef("strReserveParam", XmlManagedMsg.PrimitiveType.STR, 14418434, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 8972985)) {
-                        return new XmlManagedMsg.Fdef("creationType", XmlManagedMsg.PrimitiveType.ENM, ((8972985)), false, true);
+                        return new XmlManagedMsg.Fdef("creationType", XmlManagedMsg.PrimitiveType.ENM, 8972985, false, true);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 6457286)) {
-                        return new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.CLASS, ((6457286)), false, false);
+                        return new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.CLASS, 6457286, false, false);
                     }
                     if ((fieldId == 6689676)) {
-                        return new XmlManagedMsg.Fdef("tgtClient", XmlManagedMsg.PrimitiveType.CLASS, ((6689676)), false, false);
+                        return new XmlManagedMsg.Fdef("tgtClient", XmlManagedMsg.PrimitiveType.CLASS, 6689676, false, false);
                     }
                     if ((fieldId == 2168846)) {
-                        return new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.I4, ((2168846)), false, false);
+                        return new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.I4, 2168846, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 8843677)) {
-                        return new XmlManagedMsg.Fdef("reservePeriod", XmlManagedMsg.PrimitiveType.I4, ((8843677)), false, false);
+                        return new XmlManagedMsg.Fdef("reservePeriod", XmlManagedMsg.PrimitiveType.I4, 8843677, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 13702608)) {
-                        return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.CLASS, ((13702608)), false, false);
+                        return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.CLASS, 13702608, false, false);
                     }
                     if ((fieldId == 3810428)) {
-                        return new XmlManagedMsg.Fdef("refreshPeriod", XmlManagedMsg.PrimitiveType.I4, ((3810428)), false, false);
+                        return new XmlManagedMsg.Fdef("refreshPeriod", XmlManagedMsg.PrimitiveType.I4, 3810428, false, false);
                     }
                     return null;
                 default:
@@ -673,37 +673,37 @@ using System.Runtime.Serialization;
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef>    allFields = new List<XmlManagedMsg.Fdef>();
             // Field 1
-            allFields.Add(new XmlManagedMsg.Fdef("refreshPeriod", XmlManagedMsg.PrimitiveType.I4, ((3810428)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("refreshPeriod", XmlManagedMsg.PrimitiveType.I4, 3810428, false, false));
             // Field 2
-            allFields.Add(new XmlManagedMsg.Fdef("reserveParam1", XmlManagedMsg.PrimitiveType.I4, ((5141792)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("reserveParam1", XmlManagedMsg.PrimitiveType.I4, 5141792, false, false));
             // Field 3
-            allFields.Add(new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.STR, ((11748604)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tgtDatabase", XmlManagedMsg.PrimitiveType.STR, 11748604, false, false));
             // Field 4
-            allFields.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.I4, ((2168846)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("snapJobId", XmlManagedMsg.PrimitiveType.I4, 2168846, false, false));
             // Field 5
-            allFields.Add(new XmlManagedMsg.Fdef("reserveParam2", XmlManagedMsg.PrimitiveType.I4, ((5141793)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("reserveParam2", XmlManagedMsg.PrimitiveType.I4, 5141793, false, false));
             // Field 6
-            allFields.Add(new XmlManagedMsg.Fdef("creationType", XmlManagedMsg.PrimitiveType.ENM, ((8972985)), false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("creationType", XmlManagedMsg.PrimitiveType.ENM, 8972985, false, true));
             // Field 7
-            allFields.Add(new XmlManagedMsg.Fdef("refreshClone", XmlManagedMsg.PrimitiveType.BOOL, ((11594562)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("refreshClone", XmlManagedMsg.PrimitiveType.BOOL, 11594562, false, false));
             // Field 8
-            allFields.Add(new XmlManagedMsg.Fdef("sourceDatabase", XmlManagedMsg.PrimitiveType.STR, ((6525622)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceDatabase", XmlManagedMsg.PrimitiveType.STR, 6525622, false, false));
             // Field 9
-            allFields.Add(new XmlManagedMsg.Fdef("reservePeriod", XmlManagedMsg.PrimitiveType.I4, ((8843677)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("reservePeriod", XmlManagedMsg.PrimitiveType.I4, 8843677, false, false));
             // Field 10
-            allFields.Add(new XmlManagedMsg.Fdef("strReserveParam", XmlManagedMsg.PrimitiveType.STR, ((14418434)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("strReserveParam", XmlManagedMsg.PrimitiveType.STR, 14418434, false, false));
             // Field 11
-            allFields.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.CLASS, ((13702608)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.CLASS, 13702608, false, false));
             // Field 12
-            allFields.Add(new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.CLASS, ((6457286)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.CLASS, 6457286, false, false));
             // Field 13
-            allFields.Add(new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.CLASS, ((4320811)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subClient", XmlManagedMsg.PrimitiveType.CLASS, 4320811, false, false));
             // Field 14
-            allFields.Add(new XmlManagedMsg.Fdef("tgtClient", XmlManagedMsg.PrimitiveType.CLASS, ((6689676)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tgtClient", XmlManagedMsg.PrimitiveType.CLASS, 6689676, false, false));
             // Field 15
-            allFields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.CLASS, ((11371771)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.CLASS, 11371771, false, false));
             // Field 16
-            allFields.Add(new XmlManagedMsg.Fdef("tgtInstance", XmlManagedMsg.PrimitiveType.CLASS, ((2148374)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tgtInstance", XmlManagedMsg.PrimitiveType.CLASS, 2148374, false, false));
             return allFields;
         }
         

@@ -109,7 +109,7 @@ namespace BelriTra
                         // Callers therefore always get a non-null value, but must not treat it as
                         // real data.
                         if (userInfo == null) { fieldValue = new CommonDataContract.UserPassword(); return false; }
-                        fieldValue = (object) userInfo;
+                        fieldValue = userInfo;
                         return userInfoFieldSpecified;
                     }
                     break;
@@ -121,7 +121,7 @@ namespace BelriTra
                         // Same substitution for the web server. The placeholder is not stored back
                         // into the field.
                         if (webserver == null) { fieldValue = new CvEntitiesDataContract.WebServerEntity(); return false; }
-                        fieldValue = (object) webserver;
+                        fieldValue = webserver;
                         return webserverFieldSpecified;
                     }
                     break;
@@ -133,7 +133,7 @@ namespace BelriTra
                         // Same substitution for the engine. A field that was explicitly set to
                         // null also reports false here.
                         if (dcAnalyticsEngine == null) { fieldValue = new CvEntitiesDataContract.ClientEntity(); return false; }
-                        fieldValue = (object) dcAnalyticsEngine;
+                        fieldValue = dcAnalyticsEngine;
                         return dcAnalyticsEngineFieldSpecified;
                     }
                     break;

@@ -123,7 +123,7 @@ namespace BelriTra
 
 
       // Message interface
-      public override Cdef getClassDef() { return new Cdef("DataPathContents", "BelriTra",  (int)218103863); }
+      public override Cdef getClassDef() { return new Cdef("DataPathContents", "BelriTra",  218103863); }
       public override bool getFieldValue(int fieldId, ref object fieldValue)
       {
           // Dispatch on the last decimal digit first, then compare the full id. Each digit here

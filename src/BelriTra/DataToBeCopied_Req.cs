@@ -349,26 +349,26 @@ namespace BelriTra
             case 0:
                 switch (fieldId) {
                 case 1936120:
-                    return new Fdef("reserve4", PrimitiveType.STRING, ((1936120)), false, false);
+                    return new Fdef("reserve4", PrimitiveType.STRING, 1936120, false, false);
                 case 5571010:
                     // aggregationLevel is the only field whose last Fdef flag is true, and
                     // entities is the only one whose fourth flag is true. Keep these flags the
                     // same in getFieldDef and getAllFields.
-                    return new Fdef("aggregationLevel", PrimitiveType.ENUM, ((5571010)), false, true);
+                    return new Fdef("aggregationLevel", PrimitiveType.ENUM, 5571010, false, true);
                 default:
                     return null;
                 }
             case 7:
                 switch (fieldId) {
                 case 1936117:
-                    return new Fdef("reserve1", PrimitiveType.INT, ((1936117)), false, false);
+                    return new Fdef("reserve1", PrimitiveType.INT, 1936117, false, false);
                 default:
                     return null;
                 }
             case 8:
                 switch (fieldId) {
                 case 1936118:
-                    return new Fdef("reserve2", PrimitiveType.INT, ((1936118)), false, false);
+                    return new Fdef("reserve2", PrimitiveType.INT, 1936118, false, false);
                 default:
                     return null;
                 }
@@ -377,11 +377,11 @@ namespace BelriTra
                 case 11814849:
                     // The true flag here goes with the list-typed field. It must match the entry
                     // in getAllFields and the ListAttribute.
-                    return new Fdef("entities", PrimitiveType.REFERENCE, ((11814849)), true, false);
+                    return new Fdef("entities", PrimitiveType.REFERENCE, 11814849, true, false);
                 case 1936119:
-                    return new Fdef("reserve3", PrimitiveType.STRING, ((1936119)), false, false);
+                    return new Fdef("reserve3", PrimitiveType.STRING, 1936119, false, false);
                 case 16745369:
-                    return new Fdef("SaveResults", PrimitiveType.INT, ((16745369)), false, false);
+                    return new Fdef("SaveResults", PrimitiveType.INT, 16745369, false, false);
                 default:
                     return null;
                 }
@@ -396,13 +396,13 @@ namespace BelriTra
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> allfieldslist = new System.Collections.Generic.List<Fdef>();
-            allfieldslist.Add(new Fdef("reserve4", PrimitiveType.STRING, ((1936120)), false, false));
-            allfieldslist.Add(new Fdef("SaveResults", PrimitiveType.INT, ((16745369)), false, false));
-            allfieldslist.Add(new Fdef("aggregationLevel", PrimitiveType.ENUM, ((5571010)), false, true));
-            allfieldslist.Add(new Fdef("reserve1", PrimitiveType.INT, ((1936117)), false, false));
-            allfieldslist.Add(new Fdef("reserve3", PrimitiveType.STRING, ((1936119)), false, false));
-            allfieldslist.Add(new Fdef("reserve2", PrimitiveType.INT, ((1936118)), false, false));
-            allfieldslist.Add(new Fdef("entities", PrimitiveType.REFERENCE, ((11814849)), true, false));
+            allfieldslist.Add(new Fdef("reserve4", PrimitiveType.STRING, 1936120, false, false));
+            allfieldslist.Add(new Fdef("SaveResults", PrimitiveType.INT, 16745369, false, false));
+            allfieldslist.Add(new Fdef("aggregationLevel", PrimitiveType.ENUM, 5571010, false, true));
+            allfieldslist.Add(new Fdef("reserve1", PrimitiveType.INT, 1936117, false, false));
+            allfieldslist.Add(new Fdef("reserve3", PrimitiveType.STRING, 1936119, false, false));
+            allfieldslist.Add(new Fdef("reserve2", PrimitiveType.INT, 1936118, false, false));
+            allfieldslist.Add(new Fdef("entities", PrimitiveType.REFERENCE, 11814849, true, false));
             return allfieldslist;
         }
 

@@ -192,7 +192,7 @@ namespace BelriTra
                 case "entity":
                     return 10347491;
             }
-            return(0);
+            return 0;
         }
         
         /// <summary>

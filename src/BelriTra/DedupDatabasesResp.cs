@@ -141,7 +141,7 @@ namespace BelriTra
                 case "databaseList":
                     return 10617017;
             }
-            return(0);
+            return 0;
         }
         
         /// <summary>

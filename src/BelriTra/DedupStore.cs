@@ -178,7 +178,7 @@ namespace BelriTra
                 case "storeId":
                     return 11554268;
             }
-            return(0);
+            return 0;
         }
         
         /// <summary>

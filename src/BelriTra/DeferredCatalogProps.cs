@@ -701,48 +701,48 @@ namespace BelriTra {
                 switch (fieldId) {
                     // The arguments must stay in step with getAllFields and getNameToFieldId for
                     // this id.
-                    case 3575610: return new XmlManagedMsg.Fdef("type", (XmlManagedMsg.PrimitiveType)(2), 3575610, false, false);
+                    case 3575610: return new XmlManagedMsg.Fdef("type", (XmlManagedMsg.PrimitiveType) 2, 3575610, false, false);
                     default: return null;
                 }
                 case 2:
                 switch (fieldId) {
                     // List descriptor: type code 13 and the fourth argument true, matching the
                     // other two list fields.
-                    case 10755912: return new XmlManagedMsg.Fdef("archGroupToAppIncludes", (XmlManagedMsg.PrimitiveType)(13), 10755912, true, false);
-                            case 533182: return new XmlManagedMsg.Fdef("updatedProp", (XmlManagedMsg.PrimitiveType)(2), 533182, false, false);
+                    case 10755912: return new XmlManagedMsg.Fdef("archGroupToAppIncludes", (XmlManagedMsg.PrimitiveType) 13, 10755912, true, false);
+                            case 533182: return new XmlManagedMsg.Fdef("updatedProp", (XmlManagedMsg.PrimitiveType) 2, 533182, false, false);
                     default: return null;
                 }
                 case 3:
                 switch (fieldId) {
-                            case 1411663: return new XmlManagedMsg.Fdef("startTime", (XmlManagedMsg.PrimitiveType)(1), 1411663, false, false);
-                            case 9454443: return new XmlManagedMsg.Fdef("sourceCopyId", (XmlManagedMsg.PrimitiveType)(2), 9454443, false, false);
+                            case 1411663: return new XmlManagedMsg.Fdef("startTime", (XmlManagedMsg.PrimitiveType) 1, 1411663, false, false);
+                            case 9454443: return new XmlManagedMsg.Fdef("sourceCopyId", (XmlManagedMsg.PrimitiveType) 2, 9454443, false, false);
                     default: return null;
                 }
                 case 5:
                 switch (fieldId) {
-                    case 16405915: return new XmlManagedMsg.Fdef("archGroupToAppList", (XmlManagedMsg.PrimitiveType)(13), 16405915, true, false);
-                            case 13627015: return new XmlManagedMsg.Fdef("flags", (XmlManagedMsg.PrimitiveType)(2), 13627015, false, false);
-                            case 10298885: return new XmlManagedMsg.Fdef("dayNumber", (XmlManagedMsg.PrimitiveType)(2), 10298885, false, false);
+                    case 16405915: return new XmlManagedMsg.Fdef("archGroupToAppList", (XmlManagedMsg.PrimitiveType) 13, 16405915, true, false);
+                            case 13627015: return new XmlManagedMsg.Fdef("flags", (XmlManagedMsg.PrimitiveType) 2, 13627015, false, false);
+                            case 10298885: return new XmlManagedMsg.Fdef("dayNumber", (XmlManagedMsg.PrimitiveType) 2, 10298885, false, false);
                     default: return null;
                 }
                 case 7:
                 switch (fieldId) {
-                            case 9725267: return new XmlManagedMsg.Fdef("numOfReaders", (XmlManagedMsg.PrimitiveType)(2), 9725267, false, false);
-                            case 9774467: return new XmlManagedMsg.Fdef("enable", (XmlManagedMsg.PrimitiveType)(2), 9774467, false, false);
-                            case 349817: return new XmlManagedMsg.Fdef("infoFlags", (XmlManagedMsg.PrimitiveType)(2), 349817, false, false);
+                            case 9725267: return new XmlManagedMsg.Fdef("numOfReaders", (XmlManagedMsg.PrimitiveType) 2, 9725267, false, false);
+                            case 9774467: return new XmlManagedMsg.Fdef("enable", (XmlManagedMsg.PrimitiveType) 2, 9774467, false, false);
+                            case 349817: return new XmlManagedMsg.Fdef("infoFlags", (XmlManagedMsg.PrimitiveType) 2, 349817, false, false);
                     default: return null;
                 }
                 case 8:
                 switch (fieldId) {
-                            case 210628: return new XmlManagedMsg.Fdef("archGroupId", (XmlManagedMsg.PrimitiveType)(2), 210628, false, false);
-                            case 11101398: return new XmlManagedMsg.Fdef("deferredDays", (XmlManagedMsg.PrimitiveType)(2), 11101398, false, false);
+                            case 210628: return new XmlManagedMsg.Fdef("archGroupId", (XmlManagedMsg.PrimitiveType) 2, 210628, false, false);
+                            case 11101398: return new XmlManagedMsg.Fdef("deferredDays", (XmlManagedMsg.PrimitiveType) 2, 11101398, false, false);
                     default: return null;
                 }
                 case 9:
                 switch (fieldId) {
-                            case 10539239: return new XmlManagedMsg.Fdef("numPeriod", (XmlManagedMsg.PrimitiveType)(2), 10539239, false, false);
-                    case 773529: return new XmlManagedMsg.Fdef("archGroupToAppListWithExclude", (XmlManagedMsg.PrimitiveType)(13), 773529, true, false);
-                            case 9252089: return new XmlManagedMsg.Fdef("calendarId", (XmlManagedMsg.PrimitiveType)(2), 9252089, false, false);
+                            case 10539239: return new XmlManagedMsg.Fdef("numPeriod", (XmlManagedMsg.PrimitiveType) 2, 10539239, false, false);
+                    case 773529: return new XmlManagedMsg.Fdef("archGroupToAppListWithExclude", (XmlManagedMsg.PrimitiveType) 13, 773529, true, false);
+                            case 9252089: return new XmlManagedMsg.Fdef("calendarId", (XmlManagedMsg.PrimitiveType) 2, 9252089, false, false);
                     default: return null;
                 }
                 default: return null;

@@ -194,14 +194,14 @@ namespace BelriTra {
       if (((tmp8001 == 4) 
             && (fieldId == 12898824))) {
         XmlManagedMsg.Fdef tmp8011;
-        tmp8011 = new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType)(13)), 12898824, false, false);
+        tmp8011 = new XmlManagedMsg.Fdef("error", ((XmlManagedMsg.PrimitiveType) 13), 12898824, false, false);
         return tmp8011;
       }
       else {
         if (((tmp8001 == 9) 
               && (fieldId == 3465869))) {
           XmlManagedMsg.Fdef tmp8021;
-          tmp8021 = new XmlManagedMsg.Fdef("header", ((XmlManagedMsg.PrimitiveType)(13)), 3465869, false, false);
+          tmp8021 = new XmlManagedMsg.Fdef("header", ((XmlManagedMsg.PrimitiveType) 13), 3465869, false, false);
           return tmp8021;
         }
         else {
@@ -220,7 +220,7 @@ namespace BelriTra {
 tmp8091.Add(
   new XmlManagedMsg.Fdef(
     "header",
-    ((XmlManagedMsg.PrimitiveType)(13)),
+    ((XmlManagedMsg.PrimitiveType) 13),
     3465869, 
     false,
     false)
@@ -228,7 +228,7 @@ tmp8091.Add(
 tmp8091.Add(
   new XmlManagedMsg.Fdef(
     "error",
-    ((XmlManagedMsg.PrimitiveType)(13)),
+    ((XmlManagedMsg.PrimitiveType) 13),
     12898824, 
     false,
     false)
@@ -495,13 +495,13 @@ return tmp8091;
         tmp8931 = fieldId;
         if ((tmp8931 == 15076438)) {
           XmlManagedMsg.Fdef tmp8951;
-          tmp8951 = new XmlManagedMsg.Fdef("excludeCloudWithMaxNodeLimit", ((XmlManagedMsg.PrimitiveType)(11)), 15076438, false, false);
+          tmp8951 = new XmlManagedMsg.Fdef("excludeCloudWithMaxNodeLimit", ((XmlManagedMsg.PrimitiveType) 11), 15076438, false, false);
           return tmp8951;
         }
         else {
           if ((tmp8931 == 210628)) {
             XmlManagedMsg.Fdef tmp8961;
-            tmp8961 = new XmlManagedMsg.Fdef("archGroupId", ((XmlManagedMsg.PrimitiveType)(2)), 210628, false, false);
+            tmp8961 = new XmlManagedMsg.Fdef("archGroupId", ((XmlManagedMsg.PrimitiveType) 2), 210628, false, false);
             return tmp8961;
           }
           else {
@@ -519,7 +519,7 @@ return tmp8091;
 tmp8971.Add(
   new XmlManagedMsg.Fdef(
     "excludeCloudWithMaxNodeLimit",
-    ((XmlManagedMsg.PrimitiveType)(11)),
+    ((XmlManagedMsg.PrimitiveType) 11),
     15076438, 
     false,
     false)
@@ -527,7 +527,7 @@ tmp8971.Add(
 tmp8971.Add(
   new XmlManagedMsg.Fdef(
     "archGroupId",
-    ((XmlManagedMsg.PrimitiveType)(2)),
+    ((XmlManagedMsg.PrimitiveType) 2),
     210628, 
     false,
     false)
@@ -807,14 +807,14 @@ return tmp8971;
       if (((tmp9741 == 0) 
             && (fieldId == 2488410))) {
         XmlManagedMsg.Fdef tmp9751;
-        tmp9751 = new XmlManagedMsg.Fdef("fastClouds", ((XmlManagedMsg.PrimitiveType)(13)), 2488410, true, false);
+        tmp9751 = new XmlManagedMsg.Fdef("fastClouds", ((XmlManagedMsg.PrimitiveType) 13), 2488410, true, false);
         return tmp9751;
       }
       else {
         if (((tmp9741 == 7) 
               && (fieldId == 8061107))) {
           XmlManagedMsg.Fdef tmp9766;
-          tmp9766 = new XmlManagedMsg.Fdef("unityClouds", ((XmlManagedMsg.PrimitiveType)(13)), 8061107, true, false);
+          tmp9766 = new XmlManagedMsg.Fdef("unityClouds", ((XmlManagedMsg.PrimitiveType) 13), 8061107, true, false);
           return tmp9766;
         }
         else {
@@ -832,7 +832,7 @@ return tmp8971;
 tmp9771.Add(
   new XmlManagedMsg.Fdef(
     "unityClouds",
-    ((XmlManagedMsg.PrimitiveType)(13)),
+    ((XmlManagedMsg.PrimitiveType) 13),
     8061107, 
     true,
     false)
@@ -840,7 +840,7 @@ tmp9771.Add(
 tmp9771.Add(
   new XmlManagedMsg.Fdef(
     "fastClouds",
-    ((XmlManagedMsg.PrimitiveType)(13)),
+    ((XmlManagedMsg.PrimitiveType) 13),
     2488410, 
     true,
     false)
@@ -1236,35 +1236,35 @@ return tmp9771;
       if (((tmp11151 == 1) 
             && (fieldId == 4846801))) {
         XmlManagedMsg.Fdef tmp11161;
-        tmp11161 = new XmlManagedMsg.Fdef("isMultiNode", ((XmlManagedMsg.PrimitiveType)(11)), 4846801, false, false);
+        tmp11161 = new XmlManagedMsg.Fdef("isMultiNode", ((XmlManagedMsg.PrimitiveType) 11), 4846801, false, false);
         return tmp11161;
       }
       else {
         if (((tmp11151 == 3) 
               && (fieldId == 9835313))) {
           XmlManagedMsg.Fdef tmp11171;
-          tmp11171 = new XmlManagedMsg.Fdef("entityInfo", ((XmlManagedMsg.PrimitiveType)(13)), 9835313, false, false);
+          tmp11171 = new XmlManagedMsg.Fdef("entityInfo", ((XmlManagedMsg.PrimitiveType) 13), 9835313, false, false);
           return tmp11171;
         }
         else {
           if (((tmp11151 == 4) 
                 && (fieldId == 13488114))) {
             XmlManagedMsg.Fdef tmp11182;
-            tmp11182 = new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(1)), 13488114, false, false);
+            tmp11182 = new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType) 1), 13488114, false, false);
             return tmp11182;
           }
           else {
             if (((tmp11151 == 6) 
                   && (fieldId == 14578476))) {
               XmlManagedMsg.Fdef tmp11191;
-              tmp11191 = new XmlManagedMsg.Fdef("indexType", ((XmlManagedMsg.PrimitiveType)(17)), 14578476, false, true);
+              tmp11191 = new XmlManagedMsg.Fdef("indexType", ((XmlManagedMsg.PrimitiveType) 17), 14578476, false, true);
               return tmp11191;
             }
             else {
               if (((tmp11151 == 6) 
                     && (fieldId == 13962396))) {
                 XmlManagedMsg.Fdef tmp11196;
-                tmp11196 = new XmlManagedMsg.Fdef("engineType", ((XmlManagedMsg.PrimitiveType)(17)), 13962396, false, true);
+                tmp11196 = new XmlManagedMsg.Fdef("engineType", ((XmlManagedMsg.PrimitiveType) 17), 13962396, false, true);
                 return tmp11196;
               }
               else {
@@ -1286,7 +1286,7 @@ return tmp9771;
 tmp11211.Add(
   new XmlManagedMsg.Fdef(
     "indexType",
-    ((XmlManagedMsg.PrimitiveType)(17)),
+    ((XmlManagedMsg.PrimitiveType) 17),
     14578476, 
     false,
     true)
@@ -1294,7 +1294,7 @@ tmp11211.Add(
 tmp11211.Add(
   new XmlManagedMsg.Fdef(
     "isMultiNode",
-    ((XmlManagedMsg.PrimitiveType)(11)),
+    ((XmlManagedMsg.PrimitiveType) 11),
     4846801, 
     false,
     false)
@@ -1302,7 +1302,7 @@ tmp11211.Add(
 tmp11211.Add(
   new XmlManagedMsg.Fdef(
     "engineType",
-    ((XmlManagedMsg.PrimitiveType)(17)),
+    ((XmlManagedMsg.PrimitiveType) 17),
     13962396, 
     false,
     true)
@@ -1310,7 +1310,7 @@ tmp11211.Add(
 tmp11211.Add(
   new XmlManagedMsg.Fdef(
     "status",
-    ((XmlManagedMsg.PrimitiveType)(1)),
+    ((XmlManagedMsg.PrimitiveType) 1),
     13488114, 
     false,
     false)
@@ -1318,7 +1318,7 @@ tmp11211.Add(
 tmp11211.Add(
   new XmlManagedMsg.Fdef(
     "entityInfo",
-    ((XmlManagedMsg.PrimitiveType)(13)),
+    ((XmlManagedMsg.PrimitiveType) 13),
     9835313, 
     false,
     false)
@@ -1586,7 +1586,7 @@ return tmp11211;
         tmp12401 = fieldId;
         if ((tmp12401 == 10030644)) {
           XmlManagedMsg.Fdef tmp12411;
-          tmp12411 = new XmlManagedMsg.Fdef("fastCloudId", ((XmlManagedMsg.PrimitiveType)(4)), 10030644, false, false);
+          tmp12411 = new XmlManagedMsg.Fdef("fastCloudId", ((XmlManagedMsg.PrimitiveType) 4), 10030644, false, false);
           return tmp12411;
         }
         else {
@@ -1602,7 +1602,7 @@ return tmp11211;
 tmp12421.Add(
   new XmlManagedMsg.Fdef(
     "fastCloudId",
-    ((XmlManagedMsg.PrimitiveType)(4)),
+    ((XmlManagedMsg.PrimitiveType) 4),
     10030644, 
     false,
     false)

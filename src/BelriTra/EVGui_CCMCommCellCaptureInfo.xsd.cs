@@ -117,7 +117,7 @@ namespace BelriTra
                     if ((fieldId == 12560511)) {
                         // The true flag marks commCellDetail as a repeated field, unlike
                         // CommcellInfo's single commCell.
-                        return new XmlManagedMsg.Fdef("commCellDetail", XmlManagedMsg.PrimitiveType.Xref, ((12560511)), true, false);
+                        return new XmlManagedMsg.Fdef("commCellDetail", XmlManagedMsg.PrimitiveType.Xref, 12560511, true, false);
                     }
                     break;
             }
@@ -126,7 +126,7 @@ namespace BelriTra
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldsAndAttributes = new List<XmlManagedMsg.Fdef>();
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("commCellDetail", XmlManagedMsg.PrimitiveType.Xref, ((12560511)), true, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("commCellDetail", XmlManagedMsg.PrimitiveType.Xref, 12560511, true, false));
             return fieldsAndAttributes;
         }
         

@@ -773,66 +773,66 @@ namespace BelriTra
                         // Xref marks commCell as a nested message rather than a primitive. The
                         // fourth argument is false here because it is a single value; the list
                         // field in CCMCommCellCaptureInfo passes true.
-                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Xref, ((542350)), false, false);
+                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Xref, 542350, false, false);
                     }
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int, ((3575610)), false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int, 3575610, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 8072891)) {
-                        return new XmlManagedMsg.Fdef("passWord", XmlManagedMsg.PrimitiveType.String, ((8072891)), false, false);
+                        return new XmlManagedMsg.Fdef("passWord", XmlManagedMsg.PrimitiveType.String, 8072891, false, false);
                     }
                     if ((fieldId == 8897731)) {
-                        return new XmlManagedMsg.Fdef("encNumber", XmlManagedMsg.PrimitiveType.String, ((8897731)), false, false);
+                        return new XmlManagedMsg.Fdef("encNumber", XmlManagedMsg.PrimitiveType.String, 8897731, false, false);
                     }
                     if ((fieldId == 11657421)) {
-                        return new XmlManagedMsg.Fdef("IPAddress", XmlManagedMsg.PrimitiveType.String, ((11657421)), false, false);
+                        return new XmlManagedMsg.Fdef("IPAddress", XmlManagedMsg.PrimitiveType.String, 11657421, false, false);
                     }
                     if ((fieldId == 6677241)) {
-                        return new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.String, ((6677241)), false, false);
+                        return new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.String, 6677241, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 3871652)) {
-                        return new XmlManagedMsg.Fdef("ccOpMode", XmlManagedMsg.PrimitiveType.Int64, ((3871652)), false, false);
+                        return new XmlManagedMsg.Fdef("ccOpMode", XmlManagedMsg.PrimitiveType.Int64, 3871652, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 5243593)) {
-                        return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.Int64, ((5243593)), false, false);
+                        return new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.Int64, 5243593, false, false);
                     }
                     if ((fieldId == 14790623)) {
-                        return new XmlManagedMsg.Fdef("drIpAddress", XmlManagedMsg.PrimitiveType.String, ((14790623)), false, false);
+                        return new XmlManagedMsg.Fdef("drIpAddress", XmlManagedMsg.PrimitiveType.String, 14790623, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 1768694)) {
-                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, ((1768694)), false, false);
+                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int64, ((13627015)), false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int64, 13627015, false, false);
                     }
                     if ((fieldId == 757605)) {
-                        return new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.Int, ((757605)), false, false);
+                        return new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.Int, 757605, false, false);
                     }
                     if ((fieldId == 5823305)) {
-                        return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int64, ((5823305)), false, false);
+                        return new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int64, 5823305, false, false);
                     }
                     if ((fieldId == 729145)) {
-                        return new XmlManagedMsg.Fdef("TimeZone", XmlManagedMsg.PrimitiveType.String, ((729145)), false, false);
+                        return new XmlManagedMsg.Fdef("TimeZone", XmlManagedMsg.PrimitiveType.String, 729145, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 10812928)) {
-                        return new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.Int64, ((10812928)), false, false);
+                        return new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.Int64, 10812928, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 4878649)) {
-                        return new XmlManagedMsg.Fdef("smtpServer", XmlManagedMsg.PrimitiveType.String, ((4878649)), false, false);
+                        return new XmlManagedMsg.Fdef("smtpServer", XmlManagedMsg.PrimitiveType.String, 4878649, false, false);
                     }
                     break;
             }
@@ -845,22 +845,22 @@ namespace BelriTra
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fieldsAndAttributes = new List<XmlManagedMsg.Fdef>();
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("passWord", XmlManagedMsg.PrimitiveType.String, ((8072891)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.Int64, ((10812928)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("encNumber", XmlManagedMsg.PrimitiveType.String, ((8897731)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int64, ((13627015)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, ((1768694)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int, ((3575610)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.Int, ((757605)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int64, ((5823305)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("TimeZone", XmlManagedMsg.PrimitiveType.String, ((729145)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("smtpServer", XmlManagedMsg.PrimitiveType.String, ((4878649)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.Int64, ((5243593)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("IPAddress", XmlManagedMsg.PrimitiveType.String, ((11657421)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.String, ((6677241)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("drIpAddress", XmlManagedMsg.PrimitiveType.String, ((14790623)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("ccOpMode", XmlManagedMsg.PrimitiveType.Int64, ((3871652)), false, false));
-            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Xref, ((542350)), false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("passWord", XmlManagedMsg.PrimitiveType.String, 8072891, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("refTime", XmlManagedMsg.PrimitiveType.Int64, 10812928, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("encNumber", XmlManagedMsg.PrimitiveType.String, 8897731, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int64, 13627015, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.String, 1768694, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int, 3575610, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.Int, 757605, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("number", XmlManagedMsg.PrimitiveType.Int64, 5823305, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("TimeZone", XmlManagedMsg.PrimitiveType.String, 729145, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("smtpServer", XmlManagedMsg.PrimitiveType.String, 4878649, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("modified", XmlManagedMsg.PrimitiveType.Int64, 5243593, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("IPAddress", XmlManagedMsg.PrimitiveType.String, 11657421, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.String, 6677241, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("drIpAddress", XmlManagedMsg.PrimitiveType.String, 14790623, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("ccOpMode", XmlManagedMsg.PrimitiveType.Int64, 3871652, false, false));
+            fieldsAndAttributes.Add(new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Xref, 542350, false, false));
             return fieldsAndAttributes;
         }
         

@@ -196,15 +196,15 @@ namespace BelriTra
             {
                 case "ftpDetails":
                     {
-                        return ((int)(14322304));
+                        return 14322304;
                     }
                 case "httpDetails":
                     {
-                        return ((int)(13064346));
+                        return 13064346;
                     }
                 default:
                     {
-                        return (0);
+                        return 0;
                     }
             }
         }
@@ -518,15 +518,15 @@ namespace BelriTra
             {
                 case "siteInformation":
                     {
-                        return ((int)(12434277));
+                        return 12434277;
                     }
                 case "operation":
                     {
-                        return ((int)(1758567));
+                        return 1758567;
                     }
                 default:
                     {
-                        return (0);
+                        return 0;
                     }
             }
         }
@@ -835,15 +835,15 @@ namespace BelriTra
             {
                 case "siteInformation":
                     {
-                        return ((int)(12434277));
+                        return 12434277;
                     }
                 case "error":
                     {
-                        return ((int)(12898824));
+                        return 12898824;
                     }
                 default:
                     {
-                        return (0);
+                        return 0;
                     }
             }
         }
@@ -1152,15 +1152,15 @@ namespace BelriTra
             {
                 case "clientId":
                     {
-                        return ((int)(2438726));
+                        return 2438726;
                     }
                 case "clientName":
                     {
-                        return ((int)(11732214));
+                        return 11732214;
                     }
                 default:
                     {
-                        return (0);
+                        return 0;
                     }
             }
         }
@@ -1409,11 +1409,11 @@ namespace BelriTra
             {
                 case "error":
                     {
-                        return ((int)(12898824));
+                        return 12898824;
                     }
                 default:
                     {
-                        return (0);
+                        return 0;
                     }
             }
         }
@@ -1667,15 +1667,15 @@ namespace BelriTra
             {
                 case "client":
                     {
-                        return ((int)(1242059));
+                        return 1242059;
                     }
                 case "status":
                     {
-                        return ((int)(13488114));
+                        return 13488114;
                     }
                 default:
                     {
-                        return (0);
+                        return 0;
                     }
             }
         }

@@ -84,7 +84,7 @@ namespace BelriTra
 	        {
 	            // The class id shares its high byte with Header's id, and the two must stay
 	            // distinct.
-	            return new XmlManagedMsg.Cdef("ErrorInfo","BelriTra",(int)0x0d000002);
+	            return new XmlManagedMsg.Cdef("ErrorInfo","BelriTra",0x0d000002);
 	        }
 	
 	        /// <summary>

@@ -208,19 +208,19 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 3: {
                     if (fieldId == 10268693) {
-                        return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.INTEGER,((10268693)),false,false);
+                        return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.INTEGER,10268693,false,false);
                     }
                     return null;
                 }
                 case 7: {
                     if (fieldId == 12053727) {
-                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING,((12053727)),false,false);
+                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING,12053727,false,false);
                     }
                     return null;
                 }
                 case 8: {
                     if (fieldId == 9648988) {
-                        return new XmlManagedMsg.Fdef("blrConfigStatus",XmlManagedMsg.PrimitiveType.MESSAGE,((9648988)),true,false);
+                        return new XmlManagedMsg.Fdef("blrConfigStatus",XmlManagedMsg.PrimitiveType.MESSAGE,9648988,true,false);
                     }
                     return null;
                 }
@@ -464,13 +464,13 @@ namespace BelriTra {
                     if (fieldId == 4431222) {
                         // The fifth argument is true only for this enum field. It is the one field
                         // of ENUM type in this class.
-                        return new XmlManagedMsg.Fdef("pathDefinedAs",XmlManagedMsg.PrimitiveType.ENUM,((4431222)), false, true);
+                        return new XmlManagedMsg.Fdef("pathDefinedAs",XmlManagedMsg.PrimitiveType.ENUM,4431222, false, true);
                     }
                     return null;
                 }
                 case 9: {
                     if (fieldId == 3433509) {
-                        return new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING,((3433509)),false,false);
+                        return new XmlManagedMsg.Fdef("path",XmlManagedMsg.PrimitiveType.STRING,3433509,false,false);
                     }
                     return null;
                 }
@@ -683,13 +683,13 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 2: {
                     if (fieldId == 15715112) {
-                        return new XmlManagedMsg.Fdef("drivesInPair",XmlManagedMsg.PrimitiveType.MESSAGE,((15715112)),true,false);
+                        return new XmlManagedMsg.Fdef("drivesInPair",XmlManagedMsg.PrimitiveType.MESSAGE,15715112,true,false);
                     }
                     return null;
                 }
                 case 9: {
                     if (fieldId == 1242059) {
-                        return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.MESSAGE,((1242059)),false,false);
+                        return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.MESSAGE,1242059,false,false);
                     }
                     return null;
                 }
@@ -859,7 +859,7 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 4: {
                     if (fieldId == 2829894) {
-                        return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.INTEGER,((2829894)),false,false);
+                        return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.INTEGER,2829894,false,false);
                     }
                     return null;
                 }
@@ -1015,7 +1015,7 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 5: {
                     if (fieldId == 8221745) {
-                        return new XmlManagedMsg.Fdef("eligibleClients",XmlManagedMsg.PrimitiveType.MESSAGE,((8221745)),true,false);
+                        return new XmlManagedMsg.Fdef("eligibleClients",XmlManagedMsg.PrimitiveType.MESSAGE,8221745,true,false);
                     }
                     return null;
                 }

@@ -150,7 +150,7 @@ namespace BelriTra
                 case 4:
                     if ((fieldId == 9142044))
                     {
-                        return new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType)(13)), 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType) 13), 9142044, false, false);
                     }
 
 
@@ -164,7 +164,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType)(13)), 9142044, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType) 13), 9142044, false, false));
             return fdefs;
         }
 

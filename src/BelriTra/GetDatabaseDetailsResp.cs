@@ -115,7 +115,7 @@ namespace BelriTra
                         // null here. It still reports absent, even if null was explicitly
                         // assigned.
                         if (databaseDetails == null) { fieldValue = new System.Collections.Generic.List<BelriTra.DatabaseInfo>(); return false; }
-                        fieldValue = (object) databaseDetails;
+                        fieldValue = databaseDetails;
                         return databaseDetailsFieldSpecified;
                     }
                     // An int is never null, so the boxed value is returned as it is, including

@@ -109,7 +109,7 @@ namespace BelriTra
                         // A null list is returned as a new empty list and reported absent, so
                         // callers can iterate without a null check.
                         if (dcAnalyticsEngines == null) { fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>(); return false; }
-                        fieldValue = (object) dcAnalyticsEngines;
+                        fieldValue = dcAnalyticsEngines;
                         return dcAnalyticsEnginesFieldSpecified;
                     }
                     break;
@@ -121,7 +121,7 @@ namespace BelriTra
                         // A null error becomes a blank GenericResp that reports absent. The return
                         // value, not the object, tells whether an error was set.
                         if (error == null) { fieldValue = new GenericResp(); return false; }
-                        fieldValue = (object) error;
+                        fieldValue = error;
                         return errorFieldSpecified;
                     }
                     break;
@@ -133,7 +133,7 @@ namespace BelriTra
                         // Same empty-list substitution for the web servers. The new list is not
                         // stored back.
                         if (dcWebServers == null) { fieldValue = new System.Collections.Generic.List<DCWebServPackage>(); return false; }
-                        fieldValue = (object) dcWebServers;
+                        fieldValue = dcWebServers;
                         return dcWebServersFieldSpecified;
                     }
                     break;

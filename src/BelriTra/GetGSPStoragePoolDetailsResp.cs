@@ -126,7 +126,7 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 4: 
                     switch (fieldId) {
-                        case (12295894): {
+                        case 12295894: {
                             // A null object field returns a fresh empty instance with false, so
                             // callers that ignore the result still get a non-null value to work
                             // with.
@@ -143,7 +143,7 @@ namespace BelriTra
                     }
                 case 5: 
                     switch (fieldId) {
-                        case (13620575): {
+                        case 13620575: {
                             // A bool has no null state, so the default false is returned as-is and
                             // only the flag tells whether it was sent.
                             fieldValue = this.reSyncDDBs;
@@ -155,7 +155,7 @@ namespace BelriTra
                     }
                 case 9: 
                     switch (fieldId) {
-                        case (6770289): {
+                        case 6770289: {
                             // Null lists come back as new empty lists with false, never as null.
                             if (this.engines == null) {
                                 fieldValue = new System.Collections.Generic.List<DDBEngines>();
@@ -164,7 +164,7 @@ namespace BelriTra
                             fieldValue = this.engines;
                             return this.enginesFieldSpecified;
                         }
-                        case (10843129): {
+                        case 10843129: {
                             if (this.libraryList == null) {
                                 fieldValue = new System.Collections.Generic.List<LibraryDetails>();
                                 return false;
@@ -191,7 +191,7 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 4: 
                     switch (fieldId) {
-                        case (12295894): {
+                        case 12295894: {
                             this.libAndDeviceInfo = ((MMLibraryAndDevicePathInfo)(fieldValue));
                             break;
                         }
@@ -199,7 +199,7 @@ namespace BelriTra
                     break;
                 case 5: 
                     switch (fieldId) {
-                        case (13620575): {
+                        case 13620575: {
                             this.reSyncDDBs = ((bool)(fieldValue));
                             break;
                         }
@@ -207,11 +207,11 @@ namespace BelriTra
                     break;
                 case 9: 
                     switch (fieldId) {
-                        case (6770289): {
+                        case 6770289: {
                             this.engines = ((System.Collections.Generic.List<DDBEngines>)(fieldValue));
                             break;
                         }
-                        case (10843129): {
+                        case 10843129: {
                             this.libraryList = ((System.Collections.Generic.List<LibraryDetails>)(fieldValue));
                             break;
                         }
@@ -229,10 +229,10 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 9: 
                     switch (fieldId) {
-                        case (6770289): {
+                        case 6770289: {
                             return new DDBEngines();
                         }
-                        case (10843129): {
+                        case 10843129: {
                             return new LibraryDetails();
                         }
                         default: {
@@ -276,7 +276,7 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 4: 
                     switch (fieldId) {
-                        case (12295894): {
+                        case 12295894: {
                             return new XmlManagedMsg.Fdef("libAndDeviceInfo", XmlManagedMsg.PrimitiveType.OBJECT, 12295894, false, false);
                         }
                         default: {
@@ -285,7 +285,7 @@ namespace BelriTra
                     }
                 case 5: 
                     switch (fieldId) {
-                        case (13620575): {
+                        case 13620575: {
                             return new XmlManagedMsg.Fdef("reSyncDDBs", XmlManagedMsg.PrimitiveType.BOOL, 13620575, false, false);
                         }
                         default: {
@@ -294,10 +294,10 @@ namespace BelriTra
                     }
                 case 9: 
                     switch (fieldId) {
-                        case (6770289): {
+                        case 6770289: {
                             return new XmlManagedMsg.Fdef("engines", XmlManagedMsg.PrimitiveType.OBJECT, 6770289, true, false);
                         }
-                        case (10843129): {
+                        case 10843129: {
                             return new XmlManagedMsg.Fdef("libraryList", XmlManagedMsg.PrimitiveType.OBJECT, 10843129, true, false);
                         }
                         default: {
@@ -330,7 +330,7 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 4: 
                     switch (fieldId) {
-                        case (12295894): {
+                        case 12295894: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlElementAttribute() {
@@ -351,7 +351,7 @@ namespace BelriTra
                     }
                 case 5: 
                     switch (fieldId) {
-                        case (13620575): {
+                        case 13620575: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -370,7 +370,7 @@ namespace BelriTra
                     }
                 case 9: 
                     switch (fieldId) {
-                        case (6770289): {
+                        case 6770289: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlElementAttribute("engines") {
@@ -391,7 +391,7 @@ namespace BelriTra
                                 }
                             }
                         }
-                        case (10843129): {
+                        case 10843129: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLELEMENTATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlElementAttribute("libraryList") {

@@ -74,7 +74,7 @@ namespace BelriTra {
             // by the nested exact checks.
             switch(fieldId%10) {
             case 4: 
-                if(fieldId==(12898824)) {
+                if(fieldId==12898824) {
                     if(error==null) {
                         fieldValue=new ErrorInfo();
                         return false;
@@ -84,7 +84,7 @@ namespace BelriTra {
                     }
                 }
                 else {
-                if(fieldId==(13819804)) {
+                if(fieldId==13819804) {
                     // A null list yields a fresh empty list with false. That new list is not
                     // attached to the response, so items added to it are lost.
                     if(webServers==null) {
@@ -111,12 +111,12 @@ namespace BelriTra {
         public override void setFieldValue(Int32 fieldId,Object fieldValue) {
             switch(fieldId%10) {
             case 4: 
-                if(fieldId==(12898824)) {
+                if(fieldId==12898824) {
                     error=(ErrorInfo)fieldValue;
                 }
                 
                 else {
-                if(fieldId==(13819804)) {
+                if(fieldId==13819804) {
                     webServers=(List<WebServerDetails>)fieldValue;
                 }
                 
@@ -131,7 +131,7 @@ namespace BelriTra {
         public override Object getElementInstance(Int32 fieldId) {
             switch(fieldId%10) {
             case 4: 
-                if(fieldId==(13819804)) {
+                if(fieldId==13819804) {
                     return new WebServerDetails();
                 }
                 
@@ -159,12 +159,12 @@ namespace BelriTra {
         public override Fdef getFieldDef(Int32 fieldId) {
             switch(fieldId%10) {
             case 4: 
-                if(fieldId==(12898824)) {
+                if(fieldId==12898824) {
                     return new Fdef("error", PrimitiveType.MSG,12898824,  false, /* isEnum */ false);
                 }
                 
                 else {
-                if(fieldId==(13819804)) {
+                if(fieldId==13819804) {
                     return new Fdef("webServers", PrimitiveType.MSG,13819804,  true, /* isEnum */ false);
                 }
                 
@@ -183,7 +183,7 @@ namespace BelriTra {
         public override System.Attribute getFieldAttribute(Int32 fieldId,AttributeEnum attributeName) {
             switch(fieldId%10) {
             case 4: 
-                if(fieldId==(12898824)) {
+                if(fieldId==12898824) {
                     switch(attributeName) {
                     case AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute() {
@@ -198,7 +198,7 @@ namespace BelriTra {
                 // The list field answers three attribute kinds: XMLELEMENT, LIST and
                 // IMWSDATAMEMBER. The non-list error field answers only XMLELEMENT and
                 // IMWSDATAMEMBER.
-                if(fieldId==(13819804)) {
+                if(fieldId==13819804) {
                     switch(attributeName) {
                     case AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute("webServers") {

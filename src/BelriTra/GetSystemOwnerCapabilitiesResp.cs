@@ -45,7 +45,7 @@ namespace BelriTra
 			switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 5574582){ 
-                        fieldValue = (object)this.capabilities;
+                        fieldValue = this.capabilities;
                         return capabilitiesFieldSpecified;
                     }
                     break;

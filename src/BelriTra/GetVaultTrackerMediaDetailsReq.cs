@@ -162,22 +162,22 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 1:
-                    if (fieldId == (10037741)) { fieldValue = this.policyId; return (this.policyIdFieldSpecified); }
+                    if (fieldId == 10037741) { fieldValue = this.policyId; return (this.policyIdFieldSpecified); }
                     
                     return (false); 
         
                 case 2:
-                    if (fieldId == (6306172)) { fieldValue = this.containerId; return (this.containerIdFieldSpecified); }
+                    if (fieldId == 6306172) { fieldValue = this.containerId; return (this.containerIdFieldSpecified); }
                     
                     return (false); 
         
                 case 4:
-                    if (fieldId == (15110064)) { fieldValue = this.locationId; return (this.locationIdFieldSpecified); }
+                    if (fieldId == 15110064) { fieldValue = this.locationId; return (this.locationIdFieldSpecified); }
                     
                     return (false); 
         
                 case 7:
-                    if (fieldId == (4772337)) { fieldValue = this.actionId; return (this.actionIdFieldSpecified); }
+                    if (fieldId == 4772337) { fieldValue = this.actionId; return (this.actionIdFieldSpecified); }
                     
                     return (false); 
         
@@ -196,22 +196,22 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 1:
-                    if (fieldId == (10037741)) { this.policyId = ((int) (fieldValue)); return; }
+                    if (fieldId == 10037741) { this.policyId = ((int) (fieldValue)); return; }
                     
                     break; 
         
                 case 2:
-                    if (fieldId == (6306172)) { this.containerId = ((int) (fieldValue)); return; }
+                    if (fieldId == 6306172) { this.containerId = ((int) (fieldValue)); return; }
                     
                     break; 
         
                 case 4:
-                    if (fieldId == (15110064)) { this.locationId = ((int) (fieldValue)); return; }
+                    if (fieldId == 15110064) { this.locationId = ((int) (fieldValue)); return; }
                     
                     break; 
         
                 case 7:
-                    if (fieldId == (4772337)) { this.actionId = ((int) (fieldValue)); return; }
+                    if (fieldId == 4772337) { this.actionId = ((int) (fieldValue)); return; }
                     
                     break; 
         
@@ -242,16 +242,16 @@ namespace BelriTra
         { 
             switch (fieldName) 
             { 
-                case("policyId"): {return (10037741); }
+                case("policyId"): {return 10037741; }
                 
-                case("locationId"): {return (15110064); }
+                case("locationId"): {return 15110064; }
                 
-                case("actionId"): {return (4772337); }
+                case("actionId"): {return 4772337; }
                 
-                case("containerId"): {return (6306172); }
+                case("containerId"): {return 6306172; }
                 
                 default: 
-                    return (0); 
+                    return 0; 
             } 
         } 
         
@@ -264,22 +264,22 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 1:
-                    if (fieldId == (10037741)) { return (new XmlManagedMsg.Fdef ("policyId", XmlManagedMsg.PrimitiveType.Int32, 10037741, false, false)); }
+                    if (fieldId == 10037741) { return (new XmlManagedMsg.Fdef ("policyId", XmlManagedMsg.PrimitiveType.Int32, 10037741, false, false)); }
                     
                     break; 
         
                 case 2:
-                    if (fieldId == (6306172)) { return (new XmlManagedMsg.Fdef ("containerId", XmlManagedMsg.PrimitiveType.Int32, 6306172, false, false)); }
+                    if (fieldId == 6306172) { return (new XmlManagedMsg.Fdef ("containerId", XmlManagedMsg.PrimitiveType.Int32, 6306172, false, false)); }
                     
                     break; 
         
                 case 4:
-                    if (fieldId == (15110064)) { return (new XmlManagedMsg.Fdef ("locationId", XmlManagedMsg.PrimitiveType.Int32, 15110064, false, false)); }
+                    if (fieldId == 15110064) { return (new XmlManagedMsg.Fdef ("locationId", XmlManagedMsg.PrimitiveType.Int32, 15110064, false, false)); }
                     
                     break; 
         
                 case 7:
-                    if (fieldId == (4772337)) { return (new XmlManagedMsg.Fdef ("actionId", XmlManagedMsg.PrimitiveType.Int32, 4772337, false, false)); }
+                    if (fieldId == 4772337) { return (new XmlManagedMsg.Fdef ("actionId", XmlManagedMsg.PrimitiveType.Int32, 4772337, false, false)); }
                     
                     break; 
         

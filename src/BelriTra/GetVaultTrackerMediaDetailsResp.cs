@@ -58,7 +58,7 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 4:
-                    if (fieldId == (10600514)) 
+                    if (fieldId == 10600514) 
                     { 
                         // Returns false here even if the property was set to null explicitly, so
                         // null and "never set" look alike to the caller.
@@ -88,7 +88,7 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 4:
-                    if (fieldId == (10600514)) 
+                    if (fieldId == 10600514) 
                     { 
                         this.vaultTrackerMediaDetailsList = ((List<VaultTrackerMediaDetails>) (fieldValue)); return;
                     } 
@@ -125,10 +125,10 @@ namespace BelriTra
         { 
             switch (fieldName) 
             { 
-                case("vaultTrackerMediaDetailsList"): {return (10600514); }
+                case("vaultTrackerMediaDetailsList"): {return 10600514; }
                 
                 default: 
-                    return (0); 
+                    return 0; 
             } 
         } 
         
@@ -141,7 +141,7 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 4:
-                    if (fieldId == (10600514)) { return (new XmlManagedMsg.Fdef ("vaultTrackerMediaDetailsList", XmlManagedMsg.PrimitiveType.Class, 10600514, true, false)); }
+                    if (fieldId == 10600514) { return (new XmlManagedMsg.Fdef ("vaultTrackerMediaDetailsList", XmlManagedMsg.PrimitiveType.Class, 10600514, true, false)); }
                     
                     break; 
         

@@ -82,7 +82,7 @@ namespace BelriTra
 	        public override XmlManagedMsg.Cdef getClassDef()
 	        {
 	            // Shares its high byte with ErrorInfo's id. The id must stay unique and unchanged.
-	            return new XmlManagedMsg.Cdef("Header","BelriTra",(int)0x0d000001);
+	            return new XmlManagedMsg.Cdef("Header","BelriTra",0x0d000001);
 	        }
 	
 	        /// <summary>

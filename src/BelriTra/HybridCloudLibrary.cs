@@ -80,7 +80,7 @@ namespace BelriTra
                     if (fieldId == 9464854){ 
                         // Returns the current value, 2 if never assigned, together with whether it
                         // was set.
-                        fieldValue = (object)this.enableHybridCloud;
+                        fieldValue = this.enableHybridCloud;
                         return enableHybridCloudFieldSpecified;
                     }
                     break;

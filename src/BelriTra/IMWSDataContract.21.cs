@@ -167,7 +167,7 @@ namespace BelriTra {
             switch ((fieldId % 10 /*digitCount*/)) {
                 case 2: {
                     if (fieldId == 2008392) {
-                        return (new Fdef("vendor", ((PrimitiveType)(13)), 2008392, false, false));
+                        return (new Fdef("vendor", ((PrimitiveType) 13), 2008392, false, false));
                     }
                     else {
                         return null;
@@ -177,7 +177,7 @@ namespace BelriTra {
                     if (fieldId == 8838383) {
                         // Unlike vendor, assocType is flagged true in the last argument; it is
                         // also the only member mapped to an XML attribute rather than an element.
-                        return (new Fdef("assocType", ((PrimitiveType)(17)), 8838383, false, true));
+                        return (new Fdef("assocType", ((PrimitiveType) 17), 8838383, false, true));
                     }
                     else {
                         return null;
@@ -193,8 +193,8 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> defL = (new System.Collections.Generic.List<Fdef>());
-            defL.Add((new Fdef("assocType", ((PrimitiveType)(17)), 8838383, false, true)));
-            defL.Add((new Fdef("vendor", ((PrimitiveType)(13)), 2008392, false, false)));
+            defL.Add((new Fdef("assocType", ((PrimitiveType) 17), 8838383, false, true)));
+            defL.Add((new Fdef("vendor", ((PrimitiveType) 13), 2008392, false, false)));
             return defL;
         }
 
@@ -444,7 +444,7 @@ namespace BelriTra {
             switch ((fieldId % 10 /*digitCount*/)) {
                 case 2: {
                     if (fieldId == 2008392) {
-                        return (new Fdef("vendor", ((PrimitiveType)(13)), 2008392, false, false));
+                        return (new Fdef("vendor", ((PrimitiveType) 13), 2008392, false, false));
                     }
                     else {
                         return null;
@@ -452,7 +452,7 @@ namespace BelriTra {
                 }
                 case 3: {
                     if (fieldId == 11593073) {
-                        return (new Fdef("configs", ((PrimitiveType)(13)), 11593073, false, false));
+                        return (new Fdef("configs", ((PrimitiveType) 13), 11593073, false, false));
                     }
                     else {
                         return null;
@@ -460,7 +460,7 @@ namespace BelriTra {
                 }
                 case 4: {
                     if (fieldId == 12898824) {
-                        return (new Fdef("error", ((PrimitiveType)(13)), 12898824, false, false));
+                        return (new Fdef("error", ((PrimitiveType) 13), 12898824, false, false));
                     }
                     else {
                         return null;
@@ -474,9 +474,9 @@ namespace BelriTra {
             // Lists members in declaration order. This differs from getFieldDef, which is
             // organised by the last digit of the id.
             System.Collections.Generic.List<Fdef> defL = (new System.Collections.Generic.List<Fdef>());
-            defL.Add((new Fdef("configs", ((PrimitiveType)(13)), 11593073, false, false)));
-            defL.Add((new Fdef("vendor", ((PrimitiveType)(13)), 2008392, false, false)));
-            defL.Add((new Fdef("error", ((PrimitiveType)(13)), 12898824, false, false)));
+            defL.Add((new Fdef("configs", ((PrimitiveType) 13), 11593073, false, false)));
+            defL.Add((new Fdef("vendor", ((PrimitiveType) 13), 2008392, false, false)));
+            defL.Add((new Fdef("error", ((PrimitiveType) 13), 12898824, false, false)));
             return defL;
         }
 

@@ -141,7 +141,7 @@ namespace BelriTra {
                 case 4:
                     if (fieldId == 16744904)
                     {
-                        fieldValue = (object)silo_Done;
+                        fieldValue = silo_Done;
                         return silo_DoneFieldSpecified;
                     }
 
@@ -150,7 +150,7 @@ namespace BelriTra {
                 case 2:
                     if (fieldId == 443972)
                     {
-                        fieldValue = (object)silo_Tobe;
+                        fieldValue = silo_Tobe;
                         return silo_TobeFieldSpecified;
                     }
 
@@ -159,7 +159,7 @@ namespace BelriTra {
                 case 9:
                     if (fieldId == 2701979)
                     {
-                        fieldValue = (object)silo_All;
+                        fieldValue = silo_All;
                         return silo_AllFieldSpecified;
                     }
 
@@ -592,7 +592,7 @@ namespace BelriTra {
                 case 1:
                     if (fieldId == 4371981)
                     {
-                        fieldValue = (object)dataWritten;
+                        fieldValue = dataWritten;
                         return dataWrittenFieldSpecified;
                     }
 
@@ -601,12 +601,12 @@ namespace BelriTra {
                 case 9:
                     if (fieldId == 12548449)
                     {
-                        fieldValue = (object)streamNo;
+                        fieldValue = streamNo;
                         return streamNoFieldSpecified;
                     }
                     if (fieldId == 2105119)
                     {
-                        fieldValue = (object)estMediaSize;
+                        fieldValue = estMediaSize;
                         return estMediaSizeFieldSpecified;
                     }
 
@@ -615,7 +615,7 @@ namespace BelriTra {
                 case 5:
                     if (fieldId == 11022705)
                     {
-                        fieldValue = (object)applicationSize;
+                        fieldValue = applicationSize;
                         return applicationSizeFieldSpecified;
                     }
 
@@ -1296,7 +1296,7 @@ namespace BelriTra {
                 case 0:
                     if (fieldId == 3535960)
                     {
-                        fieldValue = (object)spId;
+                        fieldValue = spId;
                         return spIdFieldSpecified;
                     }
 
@@ -1305,7 +1305,7 @@ namespace BelriTra {
                 case 5:
                     if (fieldId == 8826925)
                     {
-                        fieldValue = (object)spCopyId;
+                        fieldValue = spCopyId;
                         return spCopyIdFieldSpecified;
                     }
 

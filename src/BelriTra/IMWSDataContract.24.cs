@@ -194,14 +194,14 @@ namespace BelriTra
                     // the result before treating the value as present.
                     if(fieldId == 2496823) { 
                         
-                        fieldValue = (object)this.totalSpaceMB; 
+                        fieldValue = this.totalSpaceMB; 
                         
                         return this.totalSpaceMBFieldSpecified; 
                     } 
                     
                     if(fieldId == 2685923) { 
                         
-                        fieldValue = (object)this.onlineDisks; 
+                        fieldValue = this.onlineDisks; 
                         
                         return this.onlineDisksFieldSpecified; 
                     } 
@@ -235,21 +235,21 @@ namespace BelriTra
                     
                     if(fieldId == 14278227) { 
                         
-                        fieldValue = (object)this.offlineDisks; 
+                        fieldValue = this.offlineDisks; 
                         
                         return this.offlineDisksFieldSpecified; 
                     } 
                     
                     if(fieldId == 2633747) { 
                         
-                        fieldValue = (object)this.consumedSpaceMB; 
+                        fieldValue = this.consumedSpaceMB; 
                         
                         return this.consumedSpaceMBFieldSpecified; 
                     } 
                     
                     if(fieldId == 15958287) { 
                         
-                        fieldValue = (object)this.freeSpaceMB; 
+                        fieldValue = this.freeSpaceMB; 
                         
                         return this.freeSpaceMBFieldSpecified; 
                     } 
@@ -260,7 +260,7 @@ namespace BelriTra
                     
                     if(fieldId == 12566649) { 
                         
-                        fieldValue = (object)this.numOfDisks; 
+                        fieldValue = this.numOfDisks; 
                         
                         return this.numOfDisksFieldSpecified; 
                     } 
@@ -788,7 +788,7 @@ namespace BelriTra
                     
                     if(fieldId == 6418680) { 
                         
-                        fieldValue = (object)this.compressionStatus; 
+                        fieldValue = this.compressionStatus; 
                         
                         return this.compressionStatusFieldSpecified; 
                     } 
@@ -799,7 +799,7 @@ namespace BelriTra
                     
                     if(fieldId == 3839406) { 
                         
-                        fieldValue = (object)this.isEditable; 
+                        fieldValue = this.isEditable; 
                         
                         return this.isEditableFieldSpecified; 
                     } 
@@ -810,7 +810,7 @@ namespace BelriTra
                     
                     if(fieldId == 1018689) { 
                         
-                        fieldValue = (object)this.enabled; 
+                        fieldValue = this.enabled; 
                         
                         return this.enabledFieldSpecified; 
                     } 
@@ -1124,7 +1124,7 @@ namespace BelriTra
                     
                     if(fieldId == 1841580) { 
                         
-                        fieldValue = (object)this.isUnixRegularSharePathMissing; 
+                        fieldValue = this.isUnixRegularSharePathMissing; 
                         
                         return this.isUnixRegularSharePathMissingFieldSpecified; 
                     } 
@@ -1135,7 +1135,7 @@ namespace BelriTra
                     
                     if(fieldId == 1507628) { 
                         
-                        fieldValue = (object)this.isWinRegularSharePathMissing; 
+                        fieldValue = this.isWinRegularSharePathMissing; 
                         
                         return this.isWinRegularSharePathMissingFieldSpecified; 
                     } 

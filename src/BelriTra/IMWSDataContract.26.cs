@@ -154,10 +154,10 @@ namespace BelriTra
                 if ((fieldId == 3050655)) {
                     // The two trailing booleans are false for scalar fields. The list field in the
                     // response messages passes true as the first of them.
-                    return new XmlManagedMsg.Fdef("cgId", XmlManagedMsg.PrimitiveType.PmInt32, ((3050655)), false, false);
+                    return new XmlManagedMsg.Fdef("cgId", XmlManagedMsg.PrimitiveType.PmInt32, 3050655, false, false);
                 }
                 if ((fieldId == 2828975)) {
-                    return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.PmInt32, ((2828975)), false, false);
+                    return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.PmInt32, 2828975, false, false);
                 }
                 return null;
             }
@@ -170,8 +170,8 @@ namespace BelriTra
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("cgId", XmlManagedMsg.PrimitiveType.PmInt32, ((3050655)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.PmInt32, ((2828975)), false, false));
+            lst.Add(new XmlManagedMsg.Fdef("cgId", XmlManagedMsg.PrimitiveType.PmInt32, 3050655, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.PmInt32, 2828975, false, false));
             return lst;
         }
         
@@ -446,19 +446,19 @@ namespace BelriTra
                     // The first true flag marks CloudControllerList as a repeated field. It
                     // matches the List attribute on the property and the fact that
                     // getElementInstance supplies items for this id.
-                    return new XmlManagedMsg.Fdef("CloudControllerList", XmlManagedMsg.PrimitiveType.PmElementRef, ((4213711)), true, false);
+                    return new XmlManagedMsg.Fdef("CloudControllerList", XmlManagedMsg.PrimitiveType.PmElementRef, 4213711, true, false);
                 }
                 return null;
             }
             else if (sw_index_13 == 2) {
                 if ((fieldId == 11458152)) {
-                    return new XmlManagedMsg.Fdef("useMediaAgent", XmlManagedMsg.PrimitiveType.PmBoolean, ((11458152)), false, false);
+                    return new XmlManagedMsg.Fdef("useMediaAgent", XmlManagedMsg.PrimitiveType.PmBoolean, 11458152, false, false);
                 }
                 return null;
             }
             else if (sw_index_13 == 8) {
                 if ((fieldId == 14163958)) {
-                    return new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, ((14163958)), false, false);
+                    return new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, 14163958, false, false);
                 }
                 return null;
             }
@@ -467,9 +467,9 @@ namespace BelriTra
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("useMediaAgent", XmlManagedMsg.PrimitiveType.PmBoolean, ((11458152)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, ((14163958)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("CloudControllerList", XmlManagedMsg.PrimitiveType.PmElementRef, ((4213711)), true, false));
+            lst.Add(new XmlManagedMsg.Fdef("useMediaAgent", XmlManagedMsg.PrimitiveType.PmBoolean, 11458152, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, 14163958, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("CloudControllerList", XmlManagedMsg.PrimitiveType.PmElementRef, 4213711, true, false));
             return lst;
         }
         
@@ -716,13 +716,13 @@ namespace BelriTra
             
             if (sw_index_20 == 1) {
                 if ((fieldId == 4213711)) {
-                    return new XmlManagedMsg.Fdef("CloudControllerList", XmlManagedMsg.PrimitiveType.PmElementRef, ((4213711)), true, false);
+                    return new XmlManagedMsg.Fdef("CloudControllerList", XmlManagedMsg.PrimitiveType.PmElementRef, 4213711, true, false);
                 }
                 return null;
             }
             else if (sw_index_20 == 8) {
                 if ((fieldId == 14163958)) {
-                    return new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, ((14163958)), false, false);
+                    return new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, 14163958, false, false);
                 }
                 return null;
             }
@@ -731,8 +731,8 @@ namespace BelriTra
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            lst.Add(new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, ((14163958)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("CloudControllerList", XmlManagedMsg.PrimitiveType.PmElementRef, ((4213711)), true, false));
+            lst.Add(new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, 14163958, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("CloudControllerList", XmlManagedMsg.PrimitiveType.PmElementRef, 4213711, true, false));
             return lst;
         }
         
@@ -989,19 +989,19 @@ namespace BelriTra
             
             if (sw_index_27 == 1) {
                 if ((fieldId == 13251811)) {
-                    return new XmlManagedMsg.Fdef("hostId", XmlManagedMsg.PrimitiveType.PmInt32, ((13251811)), false, false);
+                    return new XmlManagedMsg.Fdef("hostId", XmlManagedMsg.PrimitiveType.PmInt32, 13251811, false, false);
                 }
                 return null;
             }
             else if (sw_index_27 == 2) {
                 if ((fieldId == 11458152)) {
-                    return new XmlManagedMsg.Fdef("useMediaAgent", XmlManagedMsg.PrimitiveType.PmBoolean, ((11458152)), false, false);
+                    return new XmlManagedMsg.Fdef("useMediaAgent", XmlManagedMsg.PrimitiveType.PmBoolean, 11458152, false, false);
                 }
                 return null;
             }
             else if (sw_index_27 == 8) {
                 if ((fieldId == 14163958)) {
-                    return new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, ((14163958)), false, false);
+                    return new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, 14163958, false, false);
                 }
                 return null;
             }
@@ -1011,9 +1011,9 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order follows the declaration order: useMediaAgent, hostId, powerManagementInfo.
-            lst.Add(new XmlManagedMsg.Fdef("useMediaAgent", XmlManagedMsg.PrimitiveType.PmBoolean, ((11458152)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("hostId", XmlManagedMsg.PrimitiveType.PmInt32, ((13251811)), false, false));
-            lst.Add(new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, ((14163958)), false, false));
+            lst.Add(new XmlManagedMsg.Fdef("useMediaAgent", XmlManagedMsg.PrimitiveType.PmBoolean, 11458152, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("hostId", XmlManagedMsg.PrimitiveType.PmInt32, 13251811, false, false));
+            lst.Add(new XmlManagedMsg.Fdef("powerManagementInfo", XmlManagedMsg.PrimitiveType.PmElementRef, 14163958, false, false));
             return lst;
         }
         

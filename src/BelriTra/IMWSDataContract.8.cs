@@ -67,7 +67,7 @@ namespace BelriTra
         {
             switch (fieldId)
             {
-                case (int)0x40b3d4:
+                case 0x40b3d4:
 	            {
 	                // Callers always get a usable list back, even when nothing was set. They must
 	                // check the return value to tell "not set" from "set to an empty list".
@@ -93,7 +93,7 @@ namespace BelriTra
         {
             switch(fieldId)
             {
-                case (int)0x40b3d4:
+                case 0x40b3d4:
 	            {
 	                // Goes through the property so the presence flag is set as well, just as a
 	                // direct assignment would set it.
@@ -111,7 +111,7 @@ namespace BelriTra
         {
             switch (fieldId)
             {
-                case (int)0x40b3d4:
+                case 0x40b3d4:
                     return new BelriTra.GetSnapsCreatedDuringSnapBackupEntry();
             }
             return null;
@@ -128,7 +128,7 @@ namespace BelriTra
             {
 	            case "listOfSnaps":
                 {
-	                return (int)0x40b3d4;
+	                return 0x40b3d4;
                 }
                 default:
                 {
@@ -146,7 +146,7 @@ namespace BelriTra
         {
             switch (fieldId)
             {
-                 case (int)0x40b3d4:
+                 case 0x40b3d4:
 		        {
                     return new XmlManagedMsg.Fdef("listOfSnaps", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_LIST, 0x40b3d4, true, false);
                 }
@@ -174,7 +174,7 @@ namespace BelriTra
         {
              switch (fieldId)
             {
-                case (int)0x40b3d4:
+                case 0x40b3d4:
                 {
                     switch(attributeName)
                     {
@@ -332,19 +332,19 @@ namespace BelriTra
             {
                 // The clientId and appTypeId ids match the ones in the response class. Keep them
                 // the same in both classes when either one changes.
-                case (int)0x253646:
+                case 0x253646:
 	            {
 	                fieldValue = this.clientId;
 	                return this.clientIdFieldSpecified;
 	            }
 
-                case (int)0x4c5316:
+                case 0x4c5316:
 	            {
 	                fieldValue = this.qrVolumeId;
 	                return this.qrVolumeIdFieldSpecified;
 	            }
 
-                case (int)0x603b76:
+                case 0x603b76:
 	            {
 	                fieldValue = this.appTypeId;
 	                return this.appTypeIdFieldSpecified;
@@ -361,17 +361,17 @@ namespace BelriTra
         {
             switch(fieldId)
             {
-                case (int)0x253646:
+                case 0x253646:
 	            {
 	                this.clientId = (System.UInt64)fieldValue;
 	                break;
 	            }
-                case (int)0x4c5316:
+                case 0x4c5316:
 	            {
 	                this.qrVolumeId = (System.UInt64)fieldValue;
 	                break;
 	            }
-                case (int)0x603b76:
+                case 0x603b76:
 	            {
 	                this.appTypeId = (System.UInt64)fieldValue;
 	                break;
@@ -401,15 +401,15 @@ namespace BelriTra
             {
 	            case "clientId":
                 {
-	                return (int)0x253646;
+	                return 0x253646;
                 }
 	            case "appTypeId":
                 {
-	                return (int)0x603b76;
+	                return 0x603b76;
                 }
 	            case "qrVolumeId":
                 {
-	                return (int)0x4c5316;
+	                return 0x4c5316;
                 }
                 default:
                 {
@@ -423,15 +423,15 @@ namespace BelriTra
         {
             switch (fieldId)
             {
-                case (int)0x253646:
+                case 0x253646:
 		        {
                     return new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false);
                 }
-                case (int)0x4c5316:
+                case 0x4c5316:
 		        {
                     return new XmlManagedMsg.Fdef("qrVolumeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x4c5316, false, false);
                 }
-                case (int)0x603b76:
+                case 0x603b76:
 		        {
                     return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false);
                 }
@@ -461,7 +461,7 @@ namespace BelriTra
         {
              switch (fieldId)
             {
-                case (int)0x253646:
+                case 0x253646:
                 {
                     switch(attributeName)
                     {
@@ -476,7 +476,7 @@ namespace BelriTra
                     }
                     return null;
                 }
-                case (int)0x4c5316:
+                case 0x4c5316:
                 {
                     switch(attributeName)
                     {
@@ -491,7 +491,7 @@ namespace BelriTra
                     }
                     return null;
                 }
-                case (int)0x603b76:
+                case 0x603b76:
                 {
                     switch(attributeName)
                     {
@@ -660,7 +660,7 @@ namespace BelriTra
         {
             switch (fieldId)
             {
-                case (int)0x253646:
+                case 0x253646:
 	            {
 	                fieldValue = this.clientId;
 	                return this.clientIdFieldSpecified;
@@ -668,19 +668,19 @@ namespace BelriTra
 
                 // This id and the subclientId id appear only in this class. They must not clash
                 // with the ids of the other fields.
-                case (int)0xe187b:
+                case 0xe187b:
 	            {
 	                fieldValue = this.backupSetId;
 	                return this.backupSetIdFieldSpecified;
 	            }
 
-                case (int)0x603b76:
+                case 0x603b76:
 	            {
 	                fieldValue = this.appTypeId;
 	                return this.appTypeIdFieldSpecified;
 	            }
 
-                case (int)0xa4b486:
+                case 0xa4b486:
 	            {
 	                fieldValue = this.subclientId;
 	                return this.subclientIdFieldSpecified;
@@ -697,22 +697,22 @@ namespace BelriTra
         {
             switch(fieldId)
             {
-                case (int)0x253646:
+                case 0x253646:
 	            {
 	                this.clientId = (System.UInt64)fieldValue;
 	                break;
 	            }
-                case (int)0xe187b:
+                case 0xe187b:
 	            {
 	                this.backupSetId = (System.UInt64)fieldValue;
 	                break;
 	            }
-                case (int)0x603b76:
+                case 0x603b76:
 	            {
 	                this.appTypeId = (System.UInt64)fieldValue;
 	                break;
 	            }
-                case (int)0xa4b486:
+                case 0xa4b486:
 	            {
 	                this.subclientId = (System.UInt64)fieldValue;
 	                break;
@@ -735,19 +735,19 @@ namespace BelriTra
             {
 	            case "clientId":
                 {
-	                return (int)0x253646;
+	                return 0x253646;
                 }
 	            case "backupSetId":
                 {
-	                return (int)0xe187b;
+	                return 0xe187b;
                 }
 	            case "appTypeId":
                 {
-	                return (int)0x603b76;
+	                return 0x603b76;
                 }
 	            case "subclientId":
                 {
-	                return (int)0xa4b486;
+	                return 0xa4b486;
                 }
                 default:
                 {
@@ -761,19 +761,19 @@ namespace BelriTra
         {
             switch (fieldId)
             {
-                case (int)0x253646:
+                case 0x253646:
 		        {
                     return new XmlManagedMsg.Fdef("clientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x253646, false, false);
                 }
-                case (int)0xe187b:
+                case 0xe187b:
 		        {
                     return new XmlManagedMsg.Fdef("backupSetId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xe187b, false, false);
                 }
-                case (int)0x603b76:
+                case 0x603b76:
 		        {
                     return new XmlManagedMsg.Fdef("appTypeId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0x603b76, false, false);
                 }
-                case (int)0xa4b486:
+                case 0xa4b486:
 		        {
                     return new XmlManagedMsg.Fdef("subclientId", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.TYPE_UINT64, 0xa4b486, false, false);
                 }
@@ -804,7 +804,7 @@ namespace BelriTra
         {
              switch (fieldId)
             {
-                case (int)0x253646:
+                case 0x253646:
                 {
                     switch(attributeName)
                     {
@@ -819,7 +819,7 @@ namespace BelriTra
                     }
                     return null;
                 }
-                case (int)0xe187b:
+                case 0xe187b:
                 {
                     switch(attributeName)
                     {
@@ -834,7 +834,7 @@ namespace BelriTra
                     }
                     return null;
                 }
-                case (int)0x603b76:
+                case 0x603b76:
                 {
                     switch(attributeName)
                     {
@@ -849,7 +849,7 @@ namespace BelriTra
                     }
                     return null;
                 }
-                case (int)0xa4b486:
+                case 0xa4b486:
                 {
                     switch(attributeName)
                     {

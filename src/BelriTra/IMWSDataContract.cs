@@ -266,27 +266,27 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 3790640)) {
-                        return new XmlManagedMsg.Fdef("pageSize", global::XmlManagedMsg.PrimitiveType.ULong, ((3790640)), false, false);
+                        return new XmlManagedMsg.Fdef("pageSize", global::XmlManagedMsg.PrimitiveType.ULong, 3790640, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12520334)) {
-                        return new XmlManagedMsg.Fdef("itemId", global::XmlManagedMsg.PrimitiveType.ULong, ((12520334)), false, false);
+                        return new XmlManagedMsg.Fdef("itemId", global::XmlManagedMsg.PrimitiveType.ULong, 12520334, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 10543855)) {
-                        return new XmlManagedMsg.Fdef("dataPath", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((10543855)), false, false);
+                        return new XmlManagedMsg.Fdef("dataPath", global::XmlManagedMsg.PrimitiveType.UTF16_STR, 10543855, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 1586856)) {
-                        return new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, ((1586856)), false, false);
+                        return new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, 1586856, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10569217)) {
-                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false);
+                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, 10569217, false, false);
                     }
                     return null;
                 default:
@@ -300,11 +300,11 @@ namespace BelriTra {
         /// </summary>
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, ((1586856)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("itemId", global::XmlManagedMsg.PrimitiveType.ULong, ((12520334)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("pageSize", global::XmlManagedMsg.PrimitiveType.ULong, ((3790640)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("dataPath", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((10543855)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, 10569217, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, 1586856, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("itemId", global::XmlManagedMsg.PrimitiveType.ULong, 12520334, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("pageSize", global::XmlManagedMsg.PrimitiveType.ULong, 3790640, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("dataPath", global::XmlManagedMsg.PrimitiveType.UTF16_STR, 10543855, false, false));
             return flist;
         }
 
@@ -618,22 +618,22 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
-                        return new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, ((12873970)), false, false);
+                        return new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, 12873970, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 9192233)) {
                         // The fourth argument is true only for this field, which marks it as a
                         // list. Every scalar field passes false.
-                        return new XmlManagedMsg.Fdef("dataPathContents", global::XmlManagedMsg.PrimitiveType.COMPLEX, ((9192233)), true, false);
+                        return new XmlManagedMsg.Fdef("dataPathContents", global::XmlManagedMsg.PrimitiveType.COMPLEX, 9192233, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10569217)) {
-                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false);
+                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, 10569217, false, false);
                     }
                     if ((fieldId == 15587127)) {
-                        return new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((15587127)), false, false);
+                        return new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, 15587127, false, false);
                     }
                     return null;
                 default:
@@ -647,10 +647,10 @@ namespace BelriTra {
         /// </summary>
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, ((12873970)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((15587127)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("dataPathContents", global::XmlManagedMsg.PrimitiveType.COMPLEX, ((9192233)), true, false));
+            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, 10569217, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, 12873970, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, 15587127, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("dataPathContents", global::XmlManagedMsg.PrimitiveType.COMPLEX, 9192233, true, false));
             return flist;
         }
 
@@ -882,15 +882,15 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 1586856)) {
-                        return new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, ((1586856)), false, false);
+                        return new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, 1586856, false, false);
                     }
                     if ((fieldId == 2438726)) {
-                        return new XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.ULong, ((2438726)), false, false);
+                        return new XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10569217)) {
-                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false);
+                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, 10569217, false, false);
                     }
                     return null;
                 default:
@@ -900,9 +900,9 @@ namespace BelriTra {
 
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, ((1586856)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.ULong, ((2438726)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, 10569217, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("cvLocaleId", global::XmlManagedMsg.PrimitiveType.ULong, 1586856, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.ULong, 2438726, false, false));
             return flist;
         }
 
@@ -1119,15 +1119,15 @@ namespace BelriTra {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 12873970)) {
-                        return new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, ((12873970)), false, false);
+                        return new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, 12873970, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 10569217)) {
-                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false);
+                        return new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, 10569217, false, false);
                     }
                     if ((fieldId == 15587127)) {
-                        return new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((15587127)), false, false);
+                        return new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, 15587127, false, false);
                     }
                     return null;
                 default:
@@ -1137,9 +1137,9 @@ namespace BelriTra {
 
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, ((10569217)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, ((12873970)), false, false));
-            flist.Add(new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, ((15587127)), false, false));
+            flist.Add(new XmlManagedMsg.Fdef("rbSessionId", global::XmlManagedMsg.PrimitiveType.ULong, 10569217, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("errCode", global::XmlManagedMsg.PrimitiveType.ULong, 12873970, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("localizedErrMsg", global::XmlManagedMsg.PrimitiveType.UTF16_STR, 15587127, false, false));
             return flist;
         }
 

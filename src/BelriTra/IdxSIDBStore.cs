@@ -1713,7 +1713,7 @@ namespace BelriTra {
 		/// </summary>
 		public override object getElementInstance(int fieldId) { 
 			switch(fieldId%10) {
-			case (6): 
+			case 6: 
 				switch(fieldId) {
 				case 9418756:
 				    return new IdxAccessPath();

@@ -152,9 +152,9 @@ namespace BelriTra
             case 4:
                 switch (fieldId) {
                 case 16128844:
-                    return new Fdef("isRegistered", PrimitiveType.BOOLEAN, ((16128844)), false, false);
+                    return new Fdef("isRegistered", PrimitiveType.BOOLEAN, 16128844, false, false);
                 case 12898824:
-                    return new Fdef("error", PrimitiveType.REFERENCE, ((12898824)), false, false);
+                    return new Fdef("error", PrimitiveType.REFERENCE, 12898824, false, false);
                 default:
                     return null;
                 }
@@ -169,8 +169,8 @@ namespace BelriTra
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> allfieldslist = new System.Collections.Generic.List<Fdef>();
-            allfieldslist.Add(new Fdef("isRegistered", PrimitiveType.BOOLEAN, ((16128844)), false, false));
-            allfieldslist.Add(new Fdef("error", PrimitiveType.REFERENCE, ((12898824)), false, false));
+            allfieldslist.Add(new Fdef("isRegistered", PrimitiveType.BOOLEAN, 16128844, false, false));
+            allfieldslist.Add(new Fdef("error", PrimitiveType.REFERENCE, 12898824, false, false));
             return allfieldslist;
         }
 

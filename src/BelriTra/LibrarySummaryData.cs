@@ -665,91 +665,91 @@ namespace BelriTra
                 case 0:
                     if (fieldId == 15530700)
                     {
-                        return new Fdef("backedupDataSize", (PrimitiveType)(5), 15530700, false, false);
+                        return new Fdef("backedupDataSize", (PrimitiveType) 5, 15530700, false, false);
                         
                     }
                     if (fieldId == 8326650)
                     {
-                        return new Fdef("freeSpace", (PrimitiveType )(5), 8326650, false, false);
+                        return new Fdef("freeSpace", (PrimitiveType ) 5, 8326650, false, false);
                         
                     }
                     break;
                 case 1:
                     if (fieldId == 3983961)
                     {
-                        return new Fdef("jobsCount", (PrimitiveType)(1), 3983961, false, false);
+                        return new Fdef("jobsCount", (PrimitiveType) 1, 3983961, false, false);
                         
                     }
                     if (fieldId == 11371771)
                     {
-                        return new Fdef("appType", (PrimitiveType)(13), 11371771, false, false);
+                        return new Fdef("appType", (PrimitiveType) 13, 11371771, false, false);
                         
                     }
                     break;
                 case 2:
                     if (fieldId == 13164352)
                     {
-                        return new Fdef("backupSet", (PrimitiveType)(13), 13164352, false, false);
+                        return new Fdef("backupSet", (PrimitiveType) 13, 13164352, false, false);
                         
                     }
                     break;
                 case 3:
                     if (fieldId == 11395913)
                     {
-                        return new Fdef("usedSpace", (PrimitiveType)(5), 11395913, false, false);
+                        return new Fdef("usedSpace", (PrimitiveType) 5, 11395913, false, false);
                         
                     }
                     if (fieldId == 11434043)
                     {
-                        return new Fdef("applicationDataSize", (PrimitiveType)(5), 11434043, false, false);
+                        return new Fdef("applicationDataSize", (PrimitiveType) 5, 11434043, false, false);
                         
                     }
                     break;
                 case 4:
                     if (fieldId == 4910014)
                     {
-                        return new Fdef("mountpath", (PrimitiveType)(13), 4910014, false, false);
+                        return new Fdef("mountpath", (PrimitiveType) 13, 4910014, false, false);
                         
                     }
                     break;
                 case 6:
                     if (fieldId == 16061626)
                     {
-                        return new Fdef("capacity", (PrimitiveType)(5), 16061626, false, false);
+                        return new Fdef("capacity", (PrimitiveType) 5, 16061626, false, false);
                         
                     }
                     if (fieldId == 8202756)
                     {
-                        return new Fdef("sizeOnMedia", (PrimitiveType)(5), 8202756, false, false);
+                        return new Fdef("sizeOnMedia", (PrimitiveType) 5, 8202756, false, false);
                         
                     }
                     break;
                 case 7:
                     if (fieldId == 8609767)
                     {
-                        return new Fdef("clientsCount", (PrimitiveType)(1), 8609767, false, false);
+                        return new Fdef("clientsCount", (PrimitiveType) 1, 8609767, false, false);
                         
                     }
                     break;
                 case 9:
                     if (fieldId == 1479829)
                     {
-                        return new Fdef("instance", (PrimitiveType)(13), 1479829, false, false);
+                        return new Fdef("instance", (PrimitiveType) 13, 1479829, false, false);
                         
                     }
                     if (fieldId == 14483979)
                     {
-                        return new Fdef("subclient", (PrimitiveType)(13), 14483979, false, false);
+                        return new Fdef("subclient", (PrimitiveType) 13, 14483979, false, false);
                         
                     }
                     if (fieldId == 1242059)
                     {
-                        return new Fdef("client", (PrimitiveType)(13), 1242059, false, false);
+                        return new Fdef("client", (PrimitiveType) 13, 1242059, false, false);
                         
                     }
                     if (fieldId == 2105119)
                     {
-                        return new Fdef("estMediaSize", (PrimitiveType)(5), 2105119, false, false);
+                        return new Fdef("estMediaSize", (PrimitiveType) 5, 2105119, false, false);
                         
                     }
                     break;
@@ -764,21 +764,21 @@ namespace BelriTra
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = new List<Fdef>();
-            flist.Add(new Fdef("backedupDataSize", (PrimitiveType)(5), 15530700, false, false));
-            flist.Add(new Fdef("usedSpace", (PrimitiveType)(5), 11395913, false, false));
-            flist.Add(new Fdef("clientsCount", (PrimitiveType)(1), 8609767, false, false));
-            flist.Add(new Fdef("freeSpace", (PrimitiveType)(5), 8326650, false, false));
-            flist.Add(new Fdef("jobsCount", (PrimitiveType)(1), 3983961, false, false));
-            flist.Add(new Fdef("capacity", (PrimitiveType)(5), 16061626, false, false));
-            flist.Add(new Fdef("applicationDataSize", (PrimitiveType)(5), 11434043, false, false));
-            flist.Add(new Fdef("sizeOnMedia", (PrimitiveType)(5), 8202756, false, false));
-            flist.Add(new Fdef("estMediaSize", (PrimitiveType)(5), 2105119, false, false));
-            flist.Add(new Fdef("instance", (PrimitiveType)(13), 1479829, false, false));
-            flist.Add(new Fdef("backupSet", (PrimitiveType)(13), 13164352, false, false));
-            flist.Add(new Fdef("mountpath", (PrimitiveType)(13), 4910014, false, false));
-            flist.Add(new Fdef("appType", (PrimitiveType)(13), 11371771, false, false));
-            flist.Add(new Fdef("subclient", (PrimitiveType)(13), 14483979, false, false));
-            flist.Add(new Fdef("client", (PrimitiveType)(13), 1242059, false, false));
+            flist.Add(new Fdef("backedupDataSize", (PrimitiveType) 5, 15530700, false, false));
+            flist.Add(new Fdef("usedSpace", (PrimitiveType) 5, 11395913, false, false));
+            flist.Add(new Fdef("clientsCount", (PrimitiveType) 1, 8609767, false, false));
+            flist.Add(new Fdef("freeSpace", (PrimitiveType) 5, 8326650, false, false));
+            flist.Add(new Fdef("jobsCount", (PrimitiveType) 1, 3983961, false, false));
+            flist.Add(new Fdef("capacity", (PrimitiveType) 5, 16061626, false, false));
+            flist.Add(new Fdef("applicationDataSize", (PrimitiveType) 5, 11434043, false, false));
+            flist.Add(new Fdef("sizeOnMedia", (PrimitiveType) 5, 8202756, false, false));
+            flist.Add(new Fdef("estMediaSize", (PrimitiveType) 5, 2105119, false, false));
+            flist.Add(new Fdef("instance", (PrimitiveType) 13, 1479829, false, false));
+            flist.Add(new Fdef("backupSet", (PrimitiveType) 13, 13164352, false, false));
+            flist.Add(new Fdef("mountpath", (PrimitiveType) 13, 4910014, false, false));
+            flist.Add(new Fdef("appType", (PrimitiveType) 13, 11371771, false, false));
+            flist.Add(new Fdef("subclient", (PrimitiveType) 13, 14483979, false, false));
+            flist.Add(new Fdef("client", (PrimitiveType) 13, 1242059, false, false));
             return flist;
             
         }

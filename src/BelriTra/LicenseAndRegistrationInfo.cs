@@ -276,15 +276,15 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 2: 
                     switch (fieldId) {
-                        case (13052292): {
+                        case 13052292: {
                             fieldValue = this.licenseMode;
                             return this.licenseModeFieldSpecified;
                         }
-                        case (10027482): {
+                        case 10027482: {
                             fieldValue = this.isLicenseServer;
                             return this.isLicenseServerFieldSpecified;
                         }
-                        case (9812812): {
+                        case 9812812: {
                             fieldValue = this.encLic;
                             return this.encLicFieldSpecified;
                         }
@@ -294,7 +294,7 @@ namespace BelriTra
                     }
                 case 3: 
                     switch (fieldId) {
-                        case (5345153): {
+                        case 5345153: {
                             fieldValue = this.expiryDate;
                             return this.expiryDateFieldSpecified;
                         }
@@ -304,7 +304,7 @@ namespace BelriTra
                     }
                 case 4: 
                     switch (fieldId) {
-                        case (14758284): {
+                        case 14758284: {
                             fieldValue = this.licenseIpAddress;
                             return this.licenseIpAddressFieldSpecified;
                         }
@@ -314,11 +314,11 @@ namespace BelriTra
                     }
                 case 5: 
                     switch (fieldId) {
-                        case (11270185): {
+                        case 11270185: {
                             fieldValue = this.commcellId;
                             return this.commcellIdFieldSpecified;
                         }
-                        case (8018645): {
+                        case 8018645: {
                             fieldValue = this.serialNo;
                             return this.serialNoFieldSpecified;
                         }
@@ -328,15 +328,15 @@ namespace BelriTra
                     }
                 case 6: 
                     switch (fieldId) {
-                        case (5380226): {
+                        case 5380226: {
                             fieldValue = this.oemName;
                             return this.oemNameFieldSpecified;
                         }
-                        case (4976366): {
+                        case 4976366: {
                             fieldValue = this.csHostNameOrAddress;
                             return this.csHostNameOrAddressFieldSpecified;
                         }
-                        case (6058806): {
+                        case 6058806: {
                             fieldValue = this.updateTime;
                             return this.updateTimeFieldSpecified;
                         }
@@ -346,7 +346,7 @@ namespace BelriTra
                     }
                 case 9: 
                     switch (fieldId) {
-                        case (11235489): {
+                        case 11235489: {
                             fieldValue = this.regCode;
                             return this.regCodeFieldSpecified;
                         }
@@ -368,17 +368,17 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 2: 
                     switch (fieldId) {
-                        case (13052292): {
+                        case 13052292: {
                             // The assignment goes through the property, so
                             // licenseModeFieldSpecified becomes true.
                             this.licenseMode = ((int)(fieldValue));
                             break;
                         }
-                        case (10027482): {
+                        case 10027482: {
                             this.isLicenseServer = ((int)(fieldValue));
                             break;
                         }
-                        case (9812812): {
+                        case 9812812: {
                             this.encLic = ((string)(fieldValue));
                             break;
                         }
@@ -386,7 +386,7 @@ namespace BelriTra
                     break;
                 case 3: 
                     switch (fieldId) {
-                        case (5345153): {
+                        case 5345153: {
                             this.expiryDate = ((ulong)(fieldValue));
                             break;
                         }
@@ -394,7 +394,7 @@ namespace BelriTra
                     break;
                 case 4: 
                     switch (fieldId) {
-                        case (14758284): {
+                        case 14758284: {
                             this.licenseIpAddress = ((string)(fieldValue));
                             break;
                         }
@@ -402,11 +402,11 @@ namespace BelriTra
                     break;
                 case 5: 
                     switch (fieldId) {
-                        case (11270185): {
+                        case 11270185: {
                             this.commcellId = ((int)(fieldValue));
                             break;
                         }
-                        case (8018645): {
+                        case 8018645: {
                             this.serialNo = ((string)(fieldValue));
                             break;
                         }
@@ -414,15 +414,15 @@ namespace BelriTra
                     break;
                 case 6: 
                     switch (fieldId) {
-                        case (5380226): {
+                        case 5380226: {
                             this.oemName = ((string)(fieldValue));
                             break;
                         }
-                        case (4976366): {
+                        case 4976366: {
                             this.csHostNameOrAddress = ((string)(fieldValue));
                             break;
                         }
-                        case (6058806): {
+                        case 6058806: {
                             this.updateTime = ((int)(fieldValue));
                             break;
                         }
@@ -430,7 +430,7 @@ namespace BelriTra
                     break;
                 case 9: 
                     switch (fieldId) {
-                        case (11235489): {
+                        case 11235489: {
                             this.regCode = ((string)(fieldValue));
                             break;
                         }
@@ -505,13 +505,13 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 2: 
                     switch (fieldId) {
-                        case (13052292): {
+                        case 13052292: {
                             return new XmlManagedMsg.Fdef("licenseMode", XmlManagedMsg.PrimitiveType.INT, 13052292, false, false);
                         }
-                        case (10027482): {
+                        case 10027482: {
                             return new XmlManagedMsg.Fdef("isLicenseServer", XmlManagedMsg.PrimitiveType.INT, 10027482, false, false);
                         }
-                        case (9812812): {
+                        case 9812812: {
                             return new XmlManagedMsg.Fdef("encLic", XmlManagedMsg.PrimitiveType.STRING, 9812812, false, false);
                         }
                         default: {
@@ -520,7 +520,7 @@ namespace BelriTra
                     }
                 case 3: 
                     switch (fieldId) {
-                        case (5345153): {
+                        case 5345153: {
                             return new XmlManagedMsg.Fdef("expiryDate", XmlManagedMsg.PrimitiveType.ULONG, 5345153, false, false);
                         }
                         default: {
@@ -529,7 +529,7 @@ namespace BelriTra
                     }
                 case 4: 
                     switch (fieldId) {
-                        case (14758284): {
+                        case 14758284: {
                             return new XmlManagedMsg.Fdef("licenseIpAddress", XmlManagedMsg.PrimitiveType.STRING, 14758284, false, false);
                         }
                         default: {
@@ -538,10 +538,10 @@ namespace BelriTra
                     }
                 case 5: 
                     switch (fieldId) {
-                        case (11270185): {
+                        case 11270185: {
                             return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false);
                         }
-                        case (8018645): {
+                        case 8018645: {
                             return new XmlManagedMsg.Fdef("serialNo", XmlManagedMsg.PrimitiveType.STRING, 8018645, false, false);
                         }
                         default: {
@@ -550,13 +550,13 @@ namespace BelriTra
                     }
                 case 6: 
                     switch (fieldId) {
-                        case (5380226): {
+                        case 5380226: {
                             return new XmlManagedMsg.Fdef("oemName", XmlManagedMsg.PrimitiveType.STRING, 5380226, false, false);
                         }
-                        case (4976366): {
+                        case 4976366: {
                             return new XmlManagedMsg.Fdef("csHostNameOrAddress", XmlManagedMsg.PrimitiveType.STRING, 4976366, false, false);
                         }
-                        case (6058806): {
+                        case 6058806: {
                             return new XmlManagedMsg.Fdef("updateTime", XmlManagedMsg.PrimitiveType.INT, 6058806, false, false);
                         }
                         default: {
@@ -565,7 +565,7 @@ namespace BelriTra
                     }
                 case 9: 
                     switch (fieldId) {
-                        case (11235489): {
+                        case 11235489: {
                             return new XmlManagedMsg.Fdef("regCode", XmlManagedMsg.PrimitiveType.STRING, 11235489, false, false);
                         }
                         default: {
@@ -605,7 +605,7 @@ namespace BelriTra
             switch (fieldId % 10) {
                 case 2: 
                     switch (fieldId) {
-                        case (13052292): {
+                        case 13052292: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -618,7 +618,7 @@ namespace BelriTra
                                 }
                             }
                         }
-                        case (10027482): {
+                        case 10027482: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -631,7 +631,7 @@ namespace BelriTra
                                 }
                             }
                         }
-                        case (9812812): {
+                        case 9812812: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -650,7 +650,7 @@ namespace BelriTra
                     }
                 case 3: 
                     switch (fieldId) {
-                        case (5345153): {
+                        case 5345153: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -669,7 +669,7 @@ namespace BelriTra
                     }
                 case 4: 
                     switch (fieldId) {
-                        case (14758284): {
+                        case 14758284: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -688,7 +688,7 @@ namespace BelriTra
                     }
                 case 5: 
                     switch (fieldId) {
-                        case (11270185): {
+                        case 11270185: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -701,7 +701,7 @@ namespace BelriTra
                                 }
                             }
                         }
-                        case (8018645): {
+                        case 8018645: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -720,7 +720,7 @@ namespace BelriTra
                     }
                 case 6: 
                     switch (fieldId) {
-                        case (5380226): {
+                        case 5380226: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -733,7 +733,7 @@ namespace BelriTra
                                 }
                             }
                         }
-                        case (4976366): {
+                        case 4976366: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -746,7 +746,7 @@ namespace BelriTra
                                 }
                             }
                         }
-                        case (6058806): {
+                        case 6058806: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -765,7 +765,7 @@ namespace BelriTra
                     }
                 case 9: 
                     switch (fieldId) {
-                        case (11235489): {
+                        case 11235489: {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XMLATTRIBUTEATTRIBUTE: {
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -454,7 +454,7 @@ namespace BelriTra {
         /// with the field tables below, which the same layer reads by id.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("MMDevicePathInfo", "BelriTra", (int)(234417321));
+            return new XmlManagedMsg.Cdef("MMDevicePathInfo", "BelriTra", 234417321);
         }
     
         /// <summary>

@@ -95,7 +95,7 @@ namespace BelriTra {
             switch (fieldName) {
 
             case "sourceMediaList":
-                    return (int)2533575u;
+                    return 2533575;
                 default:
                 // 0 signals an unknown name to the caller.
                 return 0;

@@ -96,7 +96,7 @@ namespace BelriTra {
             switch (fieldName) {
 
             case "destinationLibraryList":
-                    return (int)2974475u;
+                    return 2974475;
                 default:
                 // 0 is the not-found result for names.
                 return 0;

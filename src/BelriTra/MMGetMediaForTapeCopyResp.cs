@@ -160,9 +160,9 @@ namespace BelriTra {
             switch (fieldName) {
 
             case "desthostList":
-                    return (int)11617032u;
+                    return 11617032;
             case "spareGroupMediaMap":
-                    return (int)10174688u;
+                    return 10174688;
                 default:
                 return 0;
             }

@@ -100,7 +100,7 @@ namespace BelriTra {
         /// <summary>
         /// Unset reads as 0, so 0 alone doesn't show whether flags was sent.
         /// </summary>
-        private ulong flagsField = ((ulong)(0));
+        private ulong flagsField = ((ulong) 0);
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -537,7 +537,7 @@ namespace BelriTra {
         /// <summary>
         /// Unset reads as 0. Check isofflineCodeSet to tell it apart from a real 0.
         /// </summary>
-        private ulong offlineCodeField = ((ulong)(0));
+        private ulong offlineCodeField = ((ulong) 0);
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -717,15 +717,15 @@ namespace BelriTra {
                 // reaches bucket 0 but matches no id there.
                 case 0:
                     switch(fieldId) {
-                        case (int)13917150: { // ctrlHostName
+                        case 13917150: { // ctrlHostName
                             fieldValue = ctrlHostName;
                             return ctrlHostNameFieldSpecified;
                         }
-                        case (int)14624020: { // arrayTypeFlags
+                        case 14624020: { // arrayTypeFlags
                             fieldValue = arrayTypeFlags;
                             return arrayTypeFlagsFieldSpecified;
                         }
-                        case (int)8733530: { // uniqueIdentifier
+                        case 8733530: { // uniqueIdentifier
                             fieldValue = uniqueIdentifier;
                             return uniqueIdentifierFieldSpecified;
                         }
@@ -734,11 +734,11 @@ namespace BelriTra {
                     }// End switch id
                 case 1:
                     switch(fieldId) {
-                        case (int)12965701: { // passwordEdit
+                        case 12965701: { // passwordEdit
                             fieldValue = passwordEdit;
                             return passwordEditFieldSpecified;
                         }
-                        case (int)8442551: { // isEnabled
+                        case 8442551: { // isEnabled
                             // isEnabled starts as true. A caller that reads fieldValue while
                             // ignoring the result gets true for an unset field.
                             fieldValue = isEnabled;
@@ -748,7 +748,7 @@ namespace BelriTra {
                     }// End switch id
                 case 2:
                     switch(fieldId) {
-                        case (int)7839602: { // securityAssociations
+                        case 7839602: { // securityAssociations
                             // A null class field is handed out as a fresh empty instance, with
                             // false as the result. This holds even if the field was explicitly set
                             // to null and its Specified flag is true.
@@ -760,7 +760,7 @@ namespace BelriTra {
                                 return securityAssociationsFieldSpecified;
                             }
                         }
-                        case (int)2008392: { // vendor
+                        case 2008392: { // vendor
                             // Same rule as securityAssociations: null becomes a new empty IdName
                             // and the result is false.
                             if(vendor == null) {
@@ -771,7 +771,7 @@ namespace BelriTra {
                                 return vendorFieldSpecified;
                             }
                         }
-                        case (int)14312162: { // credentialRecordType
+                        case 14312162: { // credentialRecordType
                             // Value-type fields are boxed as they are and returned with their
                             // Specified flag. An unset field still yields its initializer default,
                             // here 0.
@@ -782,11 +782,11 @@ namespace BelriTra {
                     }// End switch id
                 case 3:
                     switch(fieldId) {
-                        case (int)349703: { // offlineReason
+                        case 349703: { // offlineReason
                             fieldValue = offlineReason;
                             return offlineReasonFieldSpecified;
                         }
-                        case (int)1845883: { // userPswd
+                        case 1845883: { // userPswd
                             // A null userPswd yields an empty UserPassword and false. A caller
                             // can't tell "set to null" from "never set".
                             if(userPswd == null) {
@@ -797,7 +797,7 @@ namespace BelriTra {
                                 return userPswdFieldSpecified;
                             }
                         }
-                        case (int)9835313: { // entityInfo
+                        case 9835313: { // entityInfo
                             // A null entityInfo yields an empty EntityBaseInfo and false.
                             if(entityInfo == null) {
                                 fieldValue = new EntityBaseInfo();
@@ -807,7 +807,7 @@ namespace BelriTra {
                                 return entityInfoFieldSpecified;
                             }
                         }
-                        case (int)3853953: { // arrayInfoType
+                        case 3853953: { // arrayInfoType
                             fieldValue = arrayInfoType;
                             return arrayInfoTypeFieldSpecified;
                         }
@@ -815,7 +815,7 @@ namespace BelriTra {
                     }// End switch id
                 case 4:
                     switch(fieldId) {
-                        case (int)4728564: { // region
+                        case 4728564: { // region
                             // A null region yields an empty RegionEntity and false.
                             if(region == null) {
                                 fieldValue = new RegionEntity();
@@ -829,11 +829,11 @@ namespace BelriTra {
                     }// End switch id
                 case 5:
                     switch(fieldId) {
-                        case (int)13627015: { // flags
+                        case 13627015: { // flags
                             fieldValue = flags;
                             return flagsFieldSpecified;
                         }
-                        case (int)6363775: { // enableNetAppCloudAccount
+                        case 6363775: { // enableNetAppCloudAccount
                             fieldValue = enableNetAppCloudAccount;
                             return enableNetAppCloudAccountFieldSpecified;
                         }
@@ -841,11 +841,11 @@ namespace BelriTra {
                     }// End switch id
                 case 6:
                     switch(fieldId) {
-                        case (int)3507196: { // description
+                        case 3507196: { // description
                             fieldValue = description;
                             return descriptionFieldSpecified;
                         }
-                        case (int)953476: { // arrayName
+                        case 953476: { // arrayName
                             // A null arrayName yields an empty IdName and false.
                             if(arrayName == null) {
                                 fieldValue = new IdName();
@@ -855,11 +855,11 @@ namespace BelriTra {
                                 return arrayNameFieldSpecified;
                             }
                         }
-                        case (int)8554096: { // offlineCode
+                        case 8554096: { // offlineCode
                             fieldValue = offlineCode;
                             return offlineCodeFieldSpecified;
                         }
-                        case (int)8451646: { // savedCredential
+                        case 8451646: { // savedCredential
                             // A null savedCredential yields an empty CredentialEntity and false.
                             if (savedCredential == null) {
                                 fieldValue = new CredentialEntity();
@@ -874,7 +874,7 @@ namespace BelriTra {
                     }// End switch id
                 case 7:
                     switch(fieldId) {
-                        case (int)3269817: { // arraySecurity
+                        case 3269817: { // arraySecurity
                             // A null arraySecurity yields an empty EntitySecurity and false.
                             if(arraySecurity == null) {
                                 fieldValue = new EntitySecurity();
@@ -888,7 +888,7 @@ namespace BelriTra {
                     }// End switch id
                 case 8:
                     switch(fieldId) {
-                        case (int)757698: { // physicalArray
+                        case 757698: { // physicalArray
                             // A null physicalArray yields an empty IdName and false.
                             if(physicalArray == null) {
                                 fieldValue = new IdName();
@@ -898,7 +898,7 @@ namespace BelriTra {
                                 return physicalArrayFieldSpecified;
                             }
                         }
-                        case (int)5903118: { // aliasList
+                        case 5903118: { // aliasList
                             // A null aliasList yields a new empty list and false. That list isn't
                             // stored, so adding to it doesn't change this message.
                             if(aliasList == null) {
@@ -909,7 +909,7 @@ namespace BelriTra {
                                 return aliasListFieldSpecified;
                             }
                         }
-                        case (int)16234968: { // cloudVendorId
+                        case 16234968: { // cloudVendorId
                             fieldValue = cloudVendorId;
                             return cloudVendorIdFieldSpecified;
                         }
@@ -917,7 +917,7 @@ namespace BelriTra {
                     }// End switch id
                 case 9:
                     switch(fieldId) {
-                        case (int)1242059: { // client
+                        case 1242059: { // client
                             // A null client yields an empty IdName and false.
                             if(client == null) {
                                 fieldValue = new IdName();
@@ -927,11 +927,11 @@ namespace BelriTra {
                                 return clientFieldSpecified;
                             }
                         }
-                        case (int)1155379: { // arrayType
+                        case 1155379: { // arrayType
                             fieldValue = arrayType;
                             return arrayTypeFieldSpecified;
                         }
-                        case (int)13490789: { // VSVendor
+                        case 13490789: { // VSVendor
                             fieldValue = VSVendor;
                             return VSVendorFieldSpecified;
                         }
@@ -951,18 +951,18 @@ namespace BelriTra {
             switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
-                        case (int)13917150: { // ctrlHostName
+                        case 13917150: { // ctrlHostName
                             ctrlHostName = (string)fieldValue;
                             break;
                         }
-                        case (int)14624020: { // arrayTypeFlags
+                        case 14624020: { // arrayTypeFlags
                             // The cast needs a boxed MMSMArrayType. Any other boxed type throws
                             // InvalidCastException. Null throws NullReferenceException because it
                             // can't be unboxed.
                             arrayTypeFlags = (MMSMArrayType)fieldValue;
                             break;
                         }
-                        case (int)8733530: { // uniqueIdentifier
+                        case 8733530: { // uniqueIdentifier
                             uniqueIdentifier = (string)fieldValue;
                             break;
                         }
@@ -970,12 +970,12 @@ namespace BelriTra {
                     break;
                 case 1:
                     switch(fieldId) {
-                        case (int)12965701: { // passwordEdit
+                        case 12965701: { // passwordEdit
                             // Unboxing to bool throws on null or on a boxed value of another type.
                             passwordEdit = (bool)fieldValue;
                             break;
                         }
-                        case (int)8442551: { // isEnabled
+                        case 8442551: { // isEnabled
                             isEnabled = (bool)fieldValue;
                             break;
                         }
@@ -983,17 +983,17 @@ namespace BelriTra {
                     break;
                 case 2:
                     switch(fieldId) {
-                        case (int)7839602: { // securityAssociations
+                        case 7839602: { // securityAssociations
                             // A reference cast lets null through, which sets the field to null and
                             // marks it as specified.
                             securityAssociations = (SecurityAssociationForEntityList)fieldValue;
                             break;
                         }
-                        case (int)2008392: { // vendor
+                        case 2008392: { // vendor
                             vendor = (IdName)fieldValue;
                             break;
                         }
-                        case (int)14312162: { // credentialRecordType
+                        case 14312162: { // credentialRecordType
                             // The value must be a boxed int exactly. A boxed long or short throws
                             // even if it is in range.
                             credentialRecordType = (int)fieldValue;
@@ -1003,19 +1003,19 @@ namespace BelriTra {
                     break;
                 case 3:
                     switch(fieldId) {
-                        case (int)349703: { // offlineReason
+                        case 349703: { // offlineReason
                             offlineReason = (string)fieldValue;
                             break;
                         }
-                        case (int)1845883: { // userPswd
+                        case 1845883: { // userPswd
                             userPswd = (UserPassword)fieldValue;
                             break;
                         }
-                        case (int)9835313: { // entityInfo
+                        case 9835313: { // entityInfo
                             entityInfo = (EntityBaseInfo)fieldValue;
                             break;
                         }
-                        case (int)3853953: { // arrayInfoType
+                        case 3853953: { // arrayInfoType
                             arrayInfoType = (MMSMArrayInfoType)fieldValue;
                             break;
                         }
@@ -1023,7 +1023,7 @@ namespace BelriTra {
                     break;
                 case 4:
                     switch(fieldId) {
-                        case (int)4728564: { // region
+                        case 4728564: { // region
                             region = (RegionEntity)fieldValue;
                             break;
                         }
@@ -1031,13 +1031,13 @@ namespace BelriTra {
                     break;
                 case 5:
                     switch(fieldId) {
-                        case (int)13627015: { // flags
+                        case 13627015: { // flags
                             // The value must be a boxed ulong. A boxed int or long throws
                             // InvalidCastException.
                             flags = (ulong)fieldValue;
                             break;
                         }
-                        case (int)6363775: { // enableNetAppCloudAccount
+                        case 6363775: { // enableNetAppCloudAccount
                             enableNetAppCloudAccount = (bool)fieldValue;
                             break;
                         }
@@ -1045,19 +1045,19 @@ namespace BelriTra {
                     break;
                 case 6:
                     switch(fieldId) {
-                        case (int)3507196: { // description
+                        case 3507196: { // description
                             description = (string)fieldValue;
                             break;
                         }
-                        case (int)953476: { // arrayName
+                        case 953476: { // arrayName
                             arrayName = (IdName)fieldValue;
                             break;
                         }
-                        case (int)8554096: { // offlineCode
+                        case 8554096: { // offlineCode
                             offlineCode = (ulong)fieldValue;
                             break;
                         }
-                        case (int)8451646: { // savedCredential
+                        case 8451646: { // savedCredential
                             savedCredential = (CredentialEntity)fieldValue;
                             break;
                         }
@@ -1065,7 +1065,7 @@ namespace BelriTra {
                     break;
                 case 7:
                     switch(fieldId) {
-                        case (int)3269817: { // arraySecurity
+                        case 3269817: { // arraySecurity
                             arraySecurity = (EntitySecurity)fieldValue;
                             break;
                         }
@@ -1073,17 +1073,17 @@ namespace BelriTra {
                     break;
                 case 8:
                     switch(fieldId) {
-                        case (int)757698: { // physicalArray
+                        case 757698: { // physicalArray
                             physicalArray = (IdName)fieldValue;
                             break;
                         }
-                        case (int)5903118: { // aliasList
+                        case 5903118: { // aliasList
                             // The list is stored as given, not copied, so later changes by the
                             // caller show up here.
                             aliasList = (List<ArrayInterface>)fieldValue;
                             break;
                         }
-                        case (int)16234968: { // cloudVendorId
+                        case 16234968: { // cloudVendorId
                             // Only a boxed int is accepted here, as with credentialRecordType.
                             cloudVendorId = (int)fieldValue;
                             break;
@@ -1092,15 +1092,15 @@ namespace BelriTra {
                     break;
                 case 9:
                     switch(fieldId) {
-                        case (int)1242059: { // client
+                        case 1242059: { // client
                             client = (IdName)fieldValue;
                             break;
                         }
-                        case (int)1155379: { // arrayType
+                        case 1155379: { // arrayType
                             arrayType = (MMSMArrayType)fieldValue;
                             break;
                         }
-                        case (int)13490789: { // VSVendor
+                        case 13490789: { // VSVendor
                             // The boxed value must be the VSVendor enum type itself, not its
                             // underlying integer.
                             VSVendor = (CommonDataContract.VSVendor)fieldValue;
@@ -1119,7 +1119,7 @@ namespace BelriTra {
             switch(fieldId % 10) {
                 case 8: {
                     switch(fieldId) {
-                        case (int)5903118: {
+                        case 5903118: {
                             return new ArrayInterface(); // aliasList
                         }
                     }// End switch id
@@ -1177,81 +1177,81 @@ namespace BelriTra {
             switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
-                        case (int)13917150: return new XmlManagedMsg.Fdef("ctrlHostName", XmlManagedMsg.PrimitiveType.String, 13917150,false,false);
+                        case 13917150: return new XmlManagedMsg.Fdef("ctrlHostName", XmlManagedMsg.PrimitiveType.String, 13917150,false,false);
                         // The fifth argument is true only for enum fields. The fourth is true only
                         // for aliasList, the single list field.
-                        case (int)14624020: return new XmlManagedMsg.Fdef("arrayTypeFlags", XmlManagedMsg.PrimitiveType.ENUM, 14624020,false,true);
-                        case (int)8733530: return new XmlManagedMsg.Fdef("uniqueIdentifier", XmlManagedMsg.PrimitiveType.String, 8733530,false,false);
+                        case 14624020: return new XmlManagedMsg.Fdef("arrayTypeFlags", XmlManagedMsg.PrimitiveType.ENUM, 14624020,false,true);
+                        case 8733530: return new XmlManagedMsg.Fdef("uniqueIdentifier", XmlManagedMsg.PrimitiveType.String, 8733530,false,false);
                         default: break;
                     }// End switch id
                     break;
                 case 1:
                     switch(fieldId) {
-                        case (int)12965701: return new XmlManagedMsg.Fdef("passwordEdit", XmlManagedMsg.PrimitiveType.Boolean, 12965701,false,false);
-                        case (int)8442551: return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Boolean, 8442551,false,false);
+                        case 12965701: return new XmlManagedMsg.Fdef("passwordEdit", XmlManagedMsg.PrimitiveType.Boolean, 12965701,false,false);
+                        case 8442551: return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.Boolean, 8442551,false,false);
                         default: break;
                     }// End switch id
                     break;
                 case 2:
                     switch(fieldId) {
-                        case (int)7839602: return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.CLASS, 7839602,false,false);
-                        case (int)2008392: return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.CLASS, 2008392,false,false);
-                        case (int)14312162: return new XmlManagedMsg.Fdef("credentialRecordType", XmlManagedMsg.PrimitiveType.Int, 14312162,false,false);
+                        case 7839602: return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.CLASS, 7839602,false,false);
+                        case 2008392: return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.CLASS, 2008392,false,false);
+                        case 14312162: return new XmlManagedMsg.Fdef("credentialRecordType", XmlManagedMsg.PrimitiveType.Int, 14312162,false,false);
                         default: break;
                     }// End switch id
                     break;
                 case 3:
                     switch(fieldId) {
-                        case (int)349703: return new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.String, 349703,false,false);
-                        case (int)1845883: return new XmlManagedMsg.Fdef("userPswd", XmlManagedMsg.PrimitiveType.CLASS, 1845883,false,false);
-                        case (int)9835313: return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, 9835313,false,false);
-                        case (int)3853953: return new XmlManagedMsg.Fdef("arrayInfoType", XmlManagedMsg.PrimitiveType.ENUM, 3853953,false,true);
+                        case 349703: return new XmlManagedMsg.Fdef("offlineReason", XmlManagedMsg.PrimitiveType.String, 349703,false,false);
+                        case 1845883: return new XmlManagedMsg.Fdef("userPswd", XmlManagedMsg.PrimitiveType.CLASS, 1845883,false,false);
+                        case 9835313: return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, 9835313,false,false);
+                        case 3853953: return new XmlManagedMsg.Fdef("arrayInfoType", XmlManagedMsg.PrimitiveType.ENUM, 3853953,false,true);
                         default: break;
                     }// End switch id
                     break;
                 case 4:
                     switch(fieldId) {
-                        case (int)4728564: return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CLASS, 4728564,false,false);
+                        case 4728564: return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.CLASS, 4728564,false,false);
                         default: break;
                     }// End switch id
                     break;
                 case 5:
                     switch(fieldId) {
-                        case (int)13627015: return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015,false,false);
-                        case (int)6363775: return new XmlManagedMsg.Fdef("enableNetAppCloudAccount", XmlManagedMsg.PrimitiveType.Boolean, 6363775,false,false);
+                        case 13627015: return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.ULong, 13627015,false,false);
+                        case 6363775: return new XmlManagedMsg.Fdef("enableNetAppCloudAccount", XmlManagedMsg.PrimitiveType.Boolean, 6363775,false,false);
                         default: break;
                     }// End switch id
                     break;
                 case 6:
                     switch(fieldId) {
-                        case (int)3507196: return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196,false,false);
-                        case (int)953476: return new XmlManagedMsg.Fdef("arrayName", XmlManagedMsg.PrimitiveType.CLASS, 953476,false,false);
-                        case (int)8554096: return new XmlManagedMsg.Fdef("offlineCode", XmlManagedMsg.PrimitiveType.ULong, 8554096,false,false);
-                        case (int)8451646: return new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.CLASS, 8451646,false,false);
+                        case 3507196: return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196,false,false);
+                        case 953476: return new XmlManagedMsg.Fdef("arrayName", XmlManagedMsg.PrimitiveType.CLASS, 953476,false,false);
+                        case 8554096: return new XmlManagedMsg.Fdef("offlineCode", XmlManagedMsg.PrimitiveType.ULong, 8554096,false,false);
+                        case 8451646: return new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.CLASS, 8451646,false,false);
                         default: break;
                     }// End switch id
                     break;
                 case 7:
                     switch(fieldId) {
-                        case (int)3269817: return new XmlManagedMsg.Fdef("arraySecurity", XmlManagedMsg.PrimitiveType.CLASS, 3269817,false,false);
+                        case 3269817: return new XmlManagedMsg.Fdef("arraySecurity", XmlManagedMsg.PrimitiveType.CLASS, 3269817,false,false);
                         default: break;
                     }// End switch id
                     break;
                 case 8:
                     switch(fieldId) {
-                        case (int)757698: return new XmlManagedMsg.Fdef("physicalArray", XmlManagedMsg.PrimitiveType.CLASS, 757698,false,false);
+                        case 757698: return new XmlManagedMsg.Fdef("physicalArray", XmlManagedMsg.PrimitiveType.CLASS, 757698,false,false);
                         // aliasList is typed CLASS but flagged with true as the fourth argument,
                         // the same as its entry in getAllFields.
-                        case (int)5903118: return new XmlManagedMsg.Fdef("aliasList", XmlManagedMsg.PrimitiveType.CLASS, 5903118,true,false);
-                        case (int)16234968: return new XmlManagedMsg.Fdef("cloudVendorId", XmlManagedMsg.PrimitiveType.Int, 16234968,false,false);
+                        case 5903118: return new XmlManagedMsg.Fdef("aliasList", XmlManagedMsg.PrimitiveType.CLASS, 5903118,true,false);
+                        case 16234968: return new XmlManagedMsg.Fdef("cloudVendorId", XmlManagedMsg.PrimitiveType.Int, 16234968,false,false);
                         default: break;
                     }// End switch id
                     break;
                 case 9:
                     switch(fieldId) {
-                        case (int)1242059: return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CLASS, 1242059,false,false);
-                        case (int)1155379: return new XmlManagedMsg.Fdef("arrayType", XmlManagedMsg.PrimitiveType.ENUM, 1155379,false,true);
-                        case (int)13490789: return new XmlManagedMsg.Fdef("VSVendor", XmlManagedMsg.PrimitiveType.ENUM, 13490789, false, true);
+                        case 1242059: return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.CLASS, 1242059,false,false);
+                        case 1155379: return new XmlManagedMsg.Fdef("arrayType", XmlManagedMsg.PrimitiveType.ENUM, 1155379,false,true);
+                        case 13490789: return new XmlManagedMsg.Fdef("VSVendor", XmlManagedMsg.PrimitiveType.ENUM, 13490789, false, true);
                         default: break;
                     }// End switch id
                     break;
@@ -1308,7 +1308,7 @@ namespace BelriTra {
             switch(fieldId % 10) {
                 case 0:
                     switch(fieldId) {
-                        case (int)13917150: { // ctrlHostName
+                        case 13917150: { // ctrlHostName
                             switch(attributeName) {
                                 // Scalar fields answer only for XmlAttributeAttribute and
                                 // IMWSDataMember. These match the XmlAttribute declarations on
@@ -1318,14 +1318,14 @@ namespace BelriTra {
                             }
                             break;// End switch on attribute type.
                         }
-                        case (int)14624020: { // arrayTypeFlags
+                        case 14624020: { // arrayTypeFlags
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;// End switch on attribute type.
                         }
-                        case (int)8733530: { // uniqueIdentifier
+                        case 8733530: { // uniqueIdentifier
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1336,14 +1336,14 @@ namespace BelriTra {
                     break;
                 case 1:
                     switch(fieldId) {
-                        case (int)12965701: { // passwordEdit
+                        case 12965701: { // passwordEdit
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break; // End switch on attribute type.
                         }
-                        case (int)8442551: { // isEnabled
+                        case 8442551: { // isEnabled
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1354,7 +1354,7 @@ namespace BelriTra {
                     break;
                 case 2:
                     switch(fieldId) {
-                        case (int)7839602: { // securityAssociations
+                        case 7839602: { // securityAssociations
                             switch(attributeName) {
                                 // Class fields answer for XmlElementAttribute with the unqualified
                                 // form, matching their property declarations.
@@ -1363,14 +1363,14 @@ namespace BelriTra {
                             }
                             break;
                         }
-                        case (int)2008392: { // vendor
+                        case 2008392: { // vendor
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         }
-                        case (int)14312162: { // credentialRecordType
+                        case 14312162: { // credentialRecordType
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1381,28 +1381,28 @@ namespace BelriTra {
                     break;
                 case 3:
                     switch(fieldId) {
-                        case (int)349703: { // offlineReason
+                        case 349703: { // offlineReason
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break; // End switch on attribute type.
                         }
-                        case (int)1845883: { // userPswd
+                        case 1845883: { // userPswd
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         }
-                        case (int)9835313: { // entityInfo
+                        case 9835313: { // entityInfo
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         }
-                        case (int)3853953: { // arrayInfoType
+                        case 3853953: { // arrayInfoType
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1413,7 +1413,7 @@ namespace BelriTra {
                     break;
                 case 4:
                     switch(fieldId) {
-                        case (int)4728564: { // region
+                        case 4728564: { // region
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1424,14 +1424,14 @@ namespace BelriTra {
                     break;
                 case 5:
                     switch(fieldId) {
-                        case (int)13627015: { // flags
+                        case 13627015: { // flags
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break; // End switch on attribute type.
                         }
-                        case (int)6363775: { // enableNetAppCloudAccount
+                        case 6363775: { // enableNetAppCloudAccount
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1442,28 +1442,28 @@ namespace BelriTra {
                     break;
                 case 6:
                     switch(fieldId) {
-                        case (int)3507196: { // description
+                        case 3507196: { // description
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break; // End switch on attribute type.
                         }
-                        case (int)953476: { // arrayName
+                        case 953476: { // arrayName
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         }
-                        case (int)8554096: { // offlineCode
+                        case 8554096: { // offlineCode
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         }
-                        case (int)8451646: { // savedCredential
+                        case 8451646: { // savedCredential
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1474,7 +1474,7 @@ namespace BelriTra {
                     break;
                 case 7:
                     switch(fieldId) {
-                        case (int)3269817: { // arraySecurity
+                        case 3269817: { // arraySecurity
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1485,14 +1485,14 @@ namespace BelriTra {
                     break;
                 case 8:
                     switch(fieldId) {
-                        case (int)757698: { // physicalArray
+                        case 757698: { // physicalArray
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break; // End switch on attribute type.
                         }
-                        case (int)5903118: { // aliasList
+                        case 5903118: { // aliasList
                             switch(attributeName) {
                                 // The element name is given explicitly, matching the declared
                                 // XmlElementAttribute("aliasList").
@@ -1503,7 +1503,7 @@ namespace BelriTra {
                             }
                             break;
                         }
-                        case (int)16234968: { // cloudVendorId
+                        case 16234968: { // cloudVendorId
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
@@ -1514,21 +1514,21 @@ namespace BelriTra {
                     break;
                 case 9:
                     switch(fieldId) {
-                        case (int)1242059: { // client
+                        case 1242059: { // client
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         }
-                        case (int)1155379: { // arrayType
+                        case 1155379: { // arrayType
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         }
-                        case (int)13490789: { // VSVendor
+                        case 13490789: { // VSVendor
                             switch(attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember: return new XmlManagedMsg.IMWSDataMember();

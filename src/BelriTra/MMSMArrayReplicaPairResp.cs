@@ -118,9 +118,9 @@ namespace BelriTra
             switch (fieldName)
             {
                 case "copyId":
-                    return (int)4239216;
+                    return 4239216;
                 case "replPairList":
-                    return (int)8940327;
+                    return 8940327;
             }
             // An unknown name returns 0, which matches no field id in this class.
             return 0;

@@ -14,7 +14,7 @@ namespace BelriTra
         /// setters raise the flag, so the flag tells whether a value was ever assigned, including
         /// assignments that store the default value.
         /// </summary>
-        private ulong opsAllowedField = ((ulong)(0));
+        private ulong opsAllowedField = ((ulong) 0);
 
         /// <summary>
         /// This flag is public and can be written directly, so it can end up out of step with the
@@ -27,7 +27,7 @@ namespace BelriTra
 
         public bool notesFieldSpecified = false;
 
-        private ulong masterConfigIdField = ((ulong)(0));
+        private ulong masterConfigIdField = ((ulong) 0);
 
         public bool masterConfigIdFieldSpecified = false;
 
@@ -39,7 +39,7 @@ namespace BelriTra
 
         public bool userPswdFieldSpecified = false;
 
-        private ulong flagsField = ((ulong)(0));
+        private ulong flagsField = ((ulong) 0);
 
         public bool flagsFieldSpecified = false;
 
@@ -55,7 +55,7 @@ namespace BelriTra
 
         public bool checkRangeFieldSpecified = false;
 
-        private long maxValField = ((long)(0));
+        private long maxValField = ((long) 0);
 
         public bool maxValFieldSpecified = false;
 
@@ -63,7 +63,7 @@ namespace BelriTra
 
         public bool isOverriddenFieldSpecified = false;
 
-        private long minValField = ((long)(0));
+        private long minValField = ((long) 0);
 
         public bool minValFieldSpecified = false;
 

@@ -16,7 +16,7 @@ namespace BelriTra
   public class MMSMGetArrayListReq : CSMessageBase
   {
     
-    private ulong copyIdField = ((ulong)(0));
+    private ulong copyIdField = ((ulong) 0);
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -56,7 +56,7 @@ namespace BelriTra
     /// </summary>
     public bool copyIdFieldSpecified = false;
     
-    private ulong clientIdField = ((ulong)(0));
+    private ulong clientIdField = ((ulong) 0);
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -150,7 +150,7 @@ namespace BelriTra
 
     public bool vendorFieldSpecified = false;
 
-    private ulong appIdField = ((ulong)(0));
+    private ulong appIdField = ((ulong) 0);
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -184,7 +184,7 @@ namespace BelriTra
     /// Whole 64-bit value sent as one attribute. The meaning of its bits is not defined in this
     /// class.
     /// </summary>
-    private ulong flagsField = ((ulong)(0));
+    private ulong flagsField = ((ulong) 0);
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -214,7 +214,7 @@ namespace BelriTra
 
     public bool flagsFieldSpecified = false;
     
-    private ulong userIdField = ((ulong)(0));
+    private ulong userIdField = ((ulong) 0);
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]

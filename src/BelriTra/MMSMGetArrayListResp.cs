@@ -17,7 +17,7 @@ namespace BelriTra
   public class MMSMGetArrayListResp : CSMessageBase
   {
     
-    private ulong copyIdField = ((ulong)(0));
+    private ulong copyIdField = ((ulong) 0);
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -47,7 +47,7 @@ namespace BelriTra
 
     public bool copyIdFieldSpecified = false;
     
-    private ulong clientIdField = ((ulong)(0));
+    private ulong clientIdField = ((ulong) 0);
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -137,7 +137,7 @@ namespace BelriTra
 
     public bool vendorFieldSpecified = false;
 
-    private ulong appIdField = ((ulong)(0));
+    private ulong appIdField = ((ulong) 0);
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]

@@ -169,13 +169,13 @@ namespace BelriTra
             switch (fieldName)
             {
                 case "copyId":
-                    return (int)4239216;
+                    return 4239216;
                 case "srcArray":
-                    return (int)6738645;
+                    return 6738645;
                 case "vendor":
-                    return (int)2008392;
+                    return 2008392;
                 case "tgtArray":
-                    return (int)6674040;
+                    return 6674040;
             }
             // An unknown name returns 0, which matches no field id.
             return 0;

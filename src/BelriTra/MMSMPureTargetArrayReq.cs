@@ -186,13 +186,13 @@ namespace BelriTra
             switch (fieldName)
             {
                 case "copyId":
-                    return (int)4239216;
+                    return 4239216;
                 case "operation":
-                    return (int)1758567;
+                    return 1758567;
                 case "userId":
-                    return (int)2829894;
+                    return 2829894;
                 case "PureTargetArray":
-                    return (int)14649616;
+                    return 14649616;
             }
             // An unknown name returns 0, which matches no field id.
             return 0;

@@ -105,9 +105,9 @@ namespace BelriTra
             switch (fieldName)
             {
                 case "copyId":
-                    return (int)4239216;
+                    return 4239216;
                 case "PureTargetArray":
-                    return (int)14649616;
+                    return 14649616;
             }
             // An unknown name returns 0, which matches no field id.
             return 0;

@@ -174,11 +174,11 @@ namespace BelriTra {
             switch (fieldName) {
 
             case "mediaAgent":
-                    return (int)15937921u;
+                    return 15937921;
             case "flag":
-                    return (int)3145580u;
+                    return 3145580;
             case "sourceDestMediaMap":
-                    return (int)10096469u;
+                    return 10096469;
                 // Unknown names map to 0.
                 default:
                 return 0;

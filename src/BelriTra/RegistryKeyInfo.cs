@@ -75,7 +75,7 @@ namespace BelriTra
         /// Not covered by any Specified flag, and absent from the field tables below.
         /// getFieldValue, setFieldValue and getAllFields never see it.
         /// </summary>
-        private int passwordValFieldEncryptionType = (int)0;
+        private int passwordValFieldEncryptionType = 0;
 
         private int enabledField;
 

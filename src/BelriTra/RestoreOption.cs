@@ -152,7 +152,7 @@ namespace BelriTra
 					if ((14539262 == fieldId)) {
 						// The id and name here must match getNameToFieldId, getFieldValue and
 						// getAllFields. Changing one id without the others breaks lookup by name.
-						return new XmlManagedMsg.Fdef("virtualServerRestoreOptions", ((XmlManagedMsg.PrimitiveType)(13)), 14539262, false, false);
+						return new XmlManagedMsg.Fdef("virtualServerRestoreOptions", ((XmlManagedMsg.PrimitiveType) 13), 14539262, false, false);
 					}
 					return null;
 				default:
@@ -168,7 +168,7 @@ namespace BelriTra
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
 			// The single entry must stay in step with getFieldDef, including the type code and
 			// both flags.
-			allFields.Add(new XmlManagedMsg.Fdef("virtualServerRestoreOptions", ((XmlManagedMsg.PrimitiveType)(13)), 14539262, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("virtualServerRestoreOptions", ((XmlManagedMsg.PrimitiveType) 13), 14539262, false, false));
 			return allFields;
 		}
 		

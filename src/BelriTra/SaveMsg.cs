@@ -218,15 +218,15 @@ namespace BelriTra {
             // id in this class.
             switch (fieldName) {
                 case "hostServer":
-                    return(6501131);
+                    return 6501131;
                 case "vendorId":
-                    return(687235);
+                    return 687235;
                 case "cloudVendorLabelList":
-                    return(5242453);
+                    return 5242453;
                 case "vendorName":
-                    return(6270963);
+                    return 6270963;
                 default:
-                    return(0);
+                    return 0;
             }
         }
         
@@ -494,11 +494,11 @@ namespace BelriTra {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "dummy":
-                    return(12059816);
+                    return 12059816;
                 case "hdr":
-                    return(103158);
+                    return 103158;
                 default:
-                    return(0);
+                    return 0;
             }
         }
         
@@ -693,9 +693,9 @@ namespace BelriTra {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "cloudVendorList":
-                    return(15868443);
+                    return 15868443;
                 default:
-                    return(0);
+                    return 0;
             }
         }
         
@@ -930,13 +930,13 @@ namespace BelriTra {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "destCloudId":
-                    return(16084270);
+                    return 16084270;
                 case "enabled":
-                    return(1018689);
+                    return 1018689;
                 case "destCloudName":
-                    return(5317086);
+                    return 5317086;
                 default:
-                    return(0);
+                    return 0;
             }
         }
         
@@ -1200,15 +1200,15 @@ namespace BelriTra {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "entityName":
-                    return(9971982);
+                    return 9971982;
                 case "entityId":
-                    return(11829342);
+                    return 11829342;
                 case "enabled":
-                    return(1018689);
+                    return 1018689;
                 default:
                     // Returns 0 for any unknown name, which getFieldValue and setFieldValue then
                     // treat as no match.
-                    return(0);
+                    return 0;
             }
         }
         

@@ -498,7 +498,7 @@ namespace BelriTra {
             // negative id gives a zero or negative remainder in C#, so it matches no case, or case
             // 0 with no equal id, and is treated as unknown.
             switch ((fieldId % 10)) {
-                case ((int)(0)):
+                case 0:
                     // Each branch must check the full id, because several fields share a
                     // remainder. In case 3, five ids end in 3, and only the exact comparison tells
                     // them apart.
@@ -513,7 +513,7 @@ namespace BelriTra {
                         return this.overallDiskStatuStringFieldSpecified;
                     }
                     break;
-                case ((int)(2)):
+                case 2:
                     if ((fieldId == 1407172)) {
                         fieldValue = this.blockDevHealth;
                         return this.blockDevHealthFieldSpecified;
@@ -523,7 +523,7 @@ namespace BelriTra {
                         return this.vendorFieldSpecified;
                     }
                     break;
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 11159243)) {
                         fieldValue = this.fileSystem;
                         return this.fileSystemFieldSpecified;
@@ -545,7 +545,7 @@ namespace BelriTra {
                         return this.reconstructionProgressFieldSpecified;
                     }
                     break;
-                case ((int)(4)):
+                case 4:
                     if ((fieldId == 14279034)) {
                         fieldValue = this.subVolume;
                         return this.subVolumeFieldSpecified;
@@ -563,7 +563,7 @@ namespace BelriTra {
                         return this.granluarDiskStatusStringFieldSpecified;
                     }
                     break;
-                case ((int)(6)):
+                case 6:
                     if ((fieldId == 4233576)) {
                         fieldValue = this.brickDaemonStatusString;
                         return this.brickDaemonStatusStringFieldSpecified;
@@ -581,7 +581,7 @@ namespace BelriTra {
                         return this.diskSerialNumberFieldSpecified;
                     }
                     break;
-                case ((int)(8)):
+                case 8:
                     if ((fieldId == 3093398)) {
                         fieldValue = this.reconstructionStatus;
                         return this.reconstructionStatusFieldSpecified;
@@ -591,7 +591,7 @@ namespace BelriTra {
                         return this.brickHealthStringFieldSpecified;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 9293039)) {
                         fieldValue = this.product;
                         return this.productFieldSpecified;
@@ -621,7 +621,7 @@ namespace BelriTra {
             // means editing every switch in this class, plus getNameToFieldId and getAllFields, so
             // they stay in step.
             switch ((fieldId % 10)) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 8326650)) {
                         // This is an unboxing cast, so fieldValue must be a boxed long exactly. A
                         // boxed int, even a small one like 5, throws InvalidCastException, and
@@ -637,7 +637,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(2)):
+                case 2:
                     if ((fieldId == 1407172)) {
                         // The boxed value must be an int. A boxed long or short throws
                         // InvalidCastException, and null throws NullReferenceException.
@@ -649,7 +649,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 11159243)) {
                         this.fileSystem = ((string)(fieldValue));
                         break;
@@ -671,7 +671,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(4)):
+                case 4:
                     if ((fieldId == 14279034)) {
                         this.subVolume = ((string)(fieldValue));
                         break;
@@ -689,7 +689,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(6)):
+                case 6:
                     if ((fieldId == 4233576)) {
                         this.brickDaemonStatusString = ((string)(fieldValue));
                         break;
@@ -709,7 +709,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(8)):
+                case 8:
                     if ((fieldId == 3093398)) {
                         this.reconstructionStatus = ((int)(fieldValue));
                         break;
@@ -719,7 +719,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 9293039)) {
                         this.product = ((string)(fieldValue));
                         break;
@@ -810,89 +810,89 @@ namespace BelriTra {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 8326650)) {
                         // freeSpace and capacity are Int64. The other numeric fields are Int32,
                         // matching the long and int properties that setFieldValue unboxes to.
-                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, ((8326650)), false, false);
+                        return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, 8326650, false, false);
                     }
                     if ((fieldId == 14881320)) {
                         // The ...String status fields are declared as LocalizedString, not String.
                         // The readable text fields such as vendor and fileSystem stay String, so a
                         // type must be chosen per field when adding one.
-                        return new XmlManagedMsg.Fdef("overallDiskStatuString", XmlManagedMsg.PrimitiveType.LocalizedString, ((14881320)), false, false);
+                        return new XmlManagedMsg.Fdef("overallDiskStatuString", XmlManagedMsg.PrimitiveType.LocalizedString, 14881320, false, false);
                     }
                     break;
-                case ((int)(2)):
+                case 2:
                     if ((fieldId == 1407172)) {
-                        return new XmlManagedMsg.Fdef("blockDevHealth", XmlManagedMsg.PrimitiveType.Int32, ((1407172)), false, false);
+                        return new XmlManagedMsg.Fdef("blockDevHealth", XmlManagedMsg.PrimitiveType.Int32, 1407172, false, false);
                     }
                     if ((fieldId == 2008392)) {
-                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, ((2008392)), false, false);
+                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, 2008392, false, false);
                     }
                     break;
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 11159243)) {
-                        return new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.String, ((11159243)), false, false);
+                        return new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.String, 11159243, false, false);
                     }
                     if ((fieldId == 16438783)) {
-                        return new XmlManagedMsg.Fdef("deviceOSPath", XmlManagedMsg.PrimitiveType.String, ((16438783)), false, false);
+                        return new XmlManagedMsg.Fdef("deviceOSPath", XmlManagedMsg.PrimitiveType.String, 16438783, false, false);
                     }
                     if ((fieldId == 3818103)) {
-                        return new XmlManagedMsg.Fdef("brickDaemonStatus", XmlManagedMsg.PrimitiveType.Int32, ((3818103)), false, false);
+                        return new XmlManagedMsg.Fdef("brickDaemonStatus", XmlManagedMsg.PrimitiveType.Int32, 3818103, false, false);
                     }
                     if ((fieldId == 10166773)) {
-                        return new XmlManagedMsg.Fdef("blockDevHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((10166773)), false, false);
+                        return new XmlManagedMsg.Fdef("blockDevHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, 10166773, false, false);
                     }
                     if ((fieldId == 15453393)) {
-                        return new XmlManagedMsg.Fdef("reconstructionProgress", XmlManagedMsg.PrimitiveType.Int32, ((15453393)), false, false);
+                        return new XmlManagedMsg.Fdef("reconstructionProgress", XmlManagedMsg.PrimitiveType.Int32, 15453393, false, false);
                     }
                     break;
-                case ((int)(4)):
+                case 4:
                     if ((fieldId == 14279034)) {
-                        return new XmlManagedMsg.Fdef("subVolume", XmlManagedMsg.PrimitiveType.String, ((14279034)), false, false);
+                        return new XmlManagedMsg.Fdef("subVolume", XmlManagedMsg.PrimitiveType.String, 14279034, false, false);
                     }
                     if ((fieldId == 9900114)) {
-                        return new XmlManagedMsg.Fdef("physicalId", XmlManagedMsg.PrimitiveType.String, ((9900114)), false, false);
+                        return new XmlManagedMsg.Fdef("physicalId", XmlManagedMsg.PrimitiveType.String, 9900114, false, false);
                     }
                     if ((fieldId == 10625944)) {
-                        return new XmlManagedMsg.Fdef("diskId", XmlManagedMsg.PrimitiveType.Int32, ((10625944)), false, false);
+                        return new XmlManagedMsg.Fdef("diskId", XmlManagedMsg.PrimitiveType.Int32, 10625944, false, false);
                     }
                     if ((fieldId == 15701714)) {
-                        return new XmlManagedMsg.Fdef("granluarDiskStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((15701714)), false, false);
+                        return new XmlManagedMsg.Fdef("granluarDiskStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, 15701714, false, false);
                     }
                     break;
-                case ((int)(6)):
+                case 6:
                     if ((fieldId == 4233576)) {
-                        return new XmlManagedMsg.Fdef("brickDaemonStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((4233576)), false, false);
+                        return new XmlManagedMsg.Fdef("brickDaemonStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, 4233576, false, false);
                     }
                     if ((fieldId == 16061626)) {
-                        return new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.Int64, ((16061626)), false, false);
+                        return new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.Int64, 16061626, false, false);
                     }
                     if ((fieldId == 7543836)) {
-                        return new XmlManagedMsg.Fdef("overallDiskStatus", XmlManagedMsg.PrimitiveType.Int32, ((7543836)), false, false);
+                        return new XmlManagedMsg.Fdef("overallDiskStatus", XmlManagedMsg.PrimitiveType.Int32, 7543836, false, false);
                     }
                     if ((fieldId == 2645146)) {
-                        return new XmlManagedMsg.Fdef("diskSerialNumber", XmlManagedMsg.PrimitiveType.String, ((2645146)), false, false);
+                        return new XmlManagedMsg.Fdef("diskSerialNumber", XmlManagedMsg.PrimitiveType.String, 2645146, false, false);
                     }
                     break;
-                case ((int)(8)):
+                case 8:
                     if ((fieldId == 3093398)) {
-                        return new XmlManagedMsg.Fdef("reconstructionStatus", XmlManagedMsg.PrimitiveType.Int32, ((3093398)), false, false);
+                        return new XmlManagedMsg.Fdef("reconstructionStatus", XmlManagedMsg.PrimitiveType.Int32, 3093398, false, false);
                     }
                     if ((fieldId == 3243118)) {
-                        return new XmlManagedMsg.Fdef("brickHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((3243118)), false, false);
+                        return new XmlManagedMsg.Fdef("brickHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, 3243118, false, false);
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 9293039)) {
-                        return new XmlManagedMsg.Fdef("product", XmlManagedMsg.PrimitiveType.String, ((9293039)), false, false);
+                        return new XmlManagedMsg.Fdef("product", XmlManagedMsg.PrimitiveType.String, 9293039, false, false);
                     }
                     if ((fieldId == 3891709)) {
-                        return new XmlManagedMsg.Fdef("brickHealth", XmlManagedMsg.PrimitiveType.Int32, ((3891709)), false, false);
+                        return new XmlManagedMsg.Fdef("brickHealth", XmlManagedMsg.PrimitiveType.Int32, 3891709, false, false);
                     }
                     if ((fieldId == 14546759)) {
-                        return new XmlManagedMsg.Fdef("reconstructionStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((14546759)), false, false);
+                        return new XmlManagedMsg.Fdef("reconstructionStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, 14546759, false, false);
                     }
                     break;
             }
@@ -910,28 +910,28 @@ namespace BelriTra {
             fieldDefs = new List<XmlManagedMsg.Fdef>();
             // Each entry must use the same name, type and id as the matching branch in
             // getFieldDef.
-            fieldDefs.Add(new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.String, ((11159243)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("product", XmlManagedMsg.PrimitiveType.String, ((9293039)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("subVolume", XmlManagedMsg.PrimitiveType.String, ((14279034)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("deviceOSPath", XmlManagedMsg.PrimitiveType.String, ((16438783)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, ((8326650)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("physicalId", XmlManagedMsg.PrimitiveType.String, ((9900114)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("brickHealth", XmlManagedMsg.PrimitiveType.Int32, ((3891709)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("brickDaemonStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((4233576)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("overallDiskStatuString", XmlManagedMsg.PrimitiveType.LocalizedString, ((14881320)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("brickDaemonStatus", XmlManagedMsg.PrimitiveType.Int32, ((3818103)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("blockDevHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((10166773)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.Int64, ((16061626)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("overallDiskStatus", XmlManagedMsg.PrimitiveType.Int32, ((7543836)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("blockDevHealth", XmlManagedMsg.PrimitiveType.Int32, ((1407172)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("diskSerialNumber", XmlManagedMsg.PrimitiveType.String, ((2645146)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, ((2008392)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionStatus", XmlManagedMsg.PrimitiveType.Int32, ((3093398)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("diskId", XmlManagedMsg.PrimitiveType.Int32, ((10625944)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((14546759)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionProgress", XmlManagedMsg.PrimitiveType.Int32, ((15453393)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("granluarDiskStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, ((15701714)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("brickHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, ((3243118)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.String, 11159243, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("product", XmlManagedMsg.PrimitiveType.String, 9293039, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("subVolume", XmlManagedMsg.PrimitiveType.String, 14279034, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("deviceOSPath", XmlManagedMsg.PrimitiveType.String, 16438783, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, 8326650, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("physicalId", XmlManagedMsg.PrimitiveType.String, 9900114, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("brickHealth", XmlManagedMsg.PrimitiveType.Int32, 3891709, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("brickDaemonStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, 4233576, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("overallDiskStatuString", XmlManagedMsg.PrimitiveType.LocalizedString, 14881320, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("brickDaemonStatus", XmlManagedMsg.PrimitiveType.Int32, 3818103, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("blockDevHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, 10166773, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.Int64, 16061626, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("overallDiskStatus", XmlManagedMsg.PrimitiveType.Int32, 7543836, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("blockDevHealth", XmlManagedMsg.PrimitiveType.Int32, 1407172, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("diskSerialNumber", XmlManagedMsg.PrimitiveType.String, 2645146, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.String, 2008392, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionStatus", XmlManagedMsg.PrimitiveType.Int32, 3093398, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("diskId", XmlManagedMsg.PrimitiveType.Int32, 10625944, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, 14546759, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("reconstructionProgress", XmlManagedMsg.PrimitiveType.Int32, 15453393, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("granluarDiskStatusString", XmlManagedMsg.PrimitiveType.LocalizedString, 15701714, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("brickHealthString", XmlManagedMsg.PrimitiveType.LocalizedString, 3243118, false, false));
             return fieldDefs;
         }
         
@@ -942,7 +942,7 @@ namespace BelriTra {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId % 10)) {
-                case ((int)(0)):
+                case 0:
                     if ((fieldId == 8326650)) {
                         // These are new attribute instances, built with default settings. They do
                         // not repeat the IsRequired=false setting on the property.
@@ -966,7 +966,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(2)):
+                case 2:
                     if ((fieldId == 1407172)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -986,7 +986,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(3)):
+                case 3:
                     if ((fieldId == 11159243)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -1033,7 +1033,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(4)):
+                case 4:
                     if ((fieldId == 14279034)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -1071,7 +1071,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(6)):
+                case 6:
                     if ((fieldId == 4233576)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -1109,7 +1109,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(8)):
+                case 8:
                     if ((fieldId == 3093398)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -1129,7 +1129,7 @@ namespace BelriTra {
                         break;
                     }
                     break;
-                case ((int)(9)):
+                case 9:
                     if ((fieldId == 9293039)) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:

@@ -139,7 +139,7 @@ namespace BelriTra
 				case 9:
 					if ((3449699 == fieldId)) {
 						// The id, name and type code must match getAllFields and getNameToFieldId.
-						return new XmlManagedMsg.Fdef("prop", ((XmlManagedMsg.PrimitiveType)(13)), 3449699, false, false);
+						return new XmlManagedMsg.Fdef("prop", ((XmlManagedMsg.PrimitiveType) 13), 3449699, false, false);
 					}
 					return null;
 				default:
@@ -153,7 +153,7 @@ namespace BelriTra
 		/// <returns> List of Fdef.</returns>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-			allFields.Add(new XmlManagedMsg.Fdef("prop", ((XmlManagedMsg.PrimitiveType)(13)), 3449699, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("prop", ((XmlManagedMsg.PrimitiveType) 13), 3449699, false, false));
 			return allFields;
 		}
 		

@@ -152,7 +152,7 @@ namespace BelriTra
                 case 3:
                     if ((fieldId == 15554243))
                     {
-                        return new XmlManagedMsg.Fdef("backupSetProp", ((XmlManagedMsg.PrimitiveType)(13)), 15554243, false, false);
+                        return new XmlManagedMsg.Fdef("backupSetProp", ((XmlManagedMsg.PrimitiveType) 13), 15554243, false, false);
                     }
 
 
@@ -166,7 +166,7 @@ namespace BelriTra
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("backupSetProp", ((XmlManagedMsg.PrimitiveType)(13)), 15554243, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("backupSetProp", ((XmlManagedMsg.PrimitiveType) 13), 15554243, false, false));
             return fdefs;
         }
 

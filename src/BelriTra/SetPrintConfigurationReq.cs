@@ -78,7 +78,7 @@ namespace BelriTra {
             // 3151799 % 10 = 9 selects webServer, and an exact id check follows.
             switch(fieldId%10) {
             case 1: 
-                if(fieldId==(12335291)) {
+                if(fieldId==12335291) {
                     fieldValue=this.opType;
                     return opTypeFieldSpecified;
                 }
@@ -86,7 +86,7 @@ namespace BelriTra {
                     return false;
                 }
                 case 9: 
-                if(fieldId==(3151799)) {
+                if(fieldId==3151799) {
                     // When webServer is null, an empty WebServerDetails is returned with false.
                     // That placeholder is not stored back on the request.
                     if(webServer==null) {
@@ -112,13 +112,13 @@ namespace BelriTra {
         public override void setFieldValue(Int32 fieldId,Object fieldValue) {
             switch(fieldId%10) {
             case 1: 
-                if(fieldId==(12335291)) {
+                if(fieldId==12335291) {
                     this.opType=(PrintOpType)fieldValue;
                 }
                 
                 return;
                 case 9: 
-                if(fieldId==(3151799)) {
+                if(fieldId==3151799) {
                     webServer=(WebServerDetails)fieldValue;
                 }
                 
@@ -152,13 +152,13 @@ namespace BelriTra {
         public override Fdef getFieldDef(Int32 fieldId) {
             switch(fieldId%10) {
             case 1: 
-                if(fieldId==(12335291)) {
+                if(fieldId==12335291) {
                     return new Fdef("opType", PrimitiveType.ENUM_TYPE, 12335291, false, true);
                 }
                 
                 break;
                 case 9: 
-                if(fieldId==(3151799)) {
+                if(fieldId==3151799) {
                     return new Fdef("webServer", PrimitiveType.MSG,3151799,  false, /* isEnum */ false);
                 }
                 
@@ -181,7 +181,7 @@ namespace BelriTra {
         public override System.Attribute getFieldAttribute(Int32 fieldId,AttributeEnum attributeName) {
             switch(fieldId%10) {
             case 1: 
-                if(fieldId==(12335291)) {
+                if(fieldId==12335291) {
                     switch(attributeName) {
                     case AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -191,7 +191,7 @@ namespace BelriTra {
                 }
                 break;
             case 9: 
-                if(fieldId==(3151799)) {
+                if(fieldId==3151799) {
                     switch(attributeName) {
                     case AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute() {

@@ -241,23 +241,23 @@ namespace BelriTra
             case 1:
                 switch (fieldId) {
                 case 2995641:
-                    return new Fdef("major", PrimitiveType.BOOLEAN, ((2995641)), false, false);
+                    return new Fdef("major", PrimitiveType.BOOLEAN, 2995641, false, false);
                 default:
                     return null;
                 }
             case 2:
                 switch (fieldId) {
                 case 9393722:
-                    return new Fdef("critial", PrimitiveType.BOOLEAN, ((9393722)), false, false);
+                    return new Fdef("critial", PrimitiveType.BOOLEAN, 9393722, false, false);
                 default:
                     return null;
                 }
             case 3:
                 switch (fieldId) {
                 case 3237813:
-                    return new Fdef("minor", PrimitiveType.BOOLEAN, ((3237813)), false, false);
+                    return new Fdef("minor", PrimitiveType.BOOLEAN, 3237813, false, false);
                 case 96673:
-                    return new Fdef("all", PrimitiveType.BOOLEAN, ((96673)), false, false);
+                    return new Fdef("all", PrimitiveType.BOOLEAN, 96673, false, false);
                 default:
                     return null;
                 }
@@ -272,10 +272,10 @@ namespace BelriTra
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> allfieldslist = new System.Collections.Generic.List<Fdef>();
-            allfieldslist.Add(new Fdef("all", PrimitiveType.BOOLEAN, ((96673)), false, false));
-            allfieldslist.Add(new Fdef("major", PrimitiveType.BOOLEAN, ((2995641)), false, false));
-            allfieldslist.Add(new Fdef("minor", PrimitiveType.BOOLEAN, ((3237813)), false, false));
-            allfieldslist.Add(new Fdef("critial", PrimitiveType.BOOLEAN, ((9393722)), false, false));
+            allfieldslist.Add(new Fdef("all", PrimitiveType.BOOLEAN, 96673, false, false));
+            allfieldslist.Add(new Fdef("major", PrimitiveType.BOOLEAN, 2995641, false, false));
+            allfieldslist.Add(new Fdef("minor", PrimitiveType.BOOLEAN, 3237813, false, false));
+            allfieldslist.Add(new Fdef("critial", PrimitiveType.BOOLEAN, 9393722, false, false));
             return allfieldslist;
         }
 

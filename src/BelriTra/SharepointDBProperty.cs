@@ -315,25 +315,25 @@ namespace BelriTra
 			switch ((fieldId % 10)){
 				case 2:
 					if ((592602 == fieldId)) {
-						return new XmlManagedMsg.Fdef("lockDownRelease", ((XmlManagedMsg.PrimitiveType)(11)), 592602, false, false);
+						return new XmlManagedMsg.Fdef("lockDownRelease", ((XmlManagedMsg.PrimitiveType) 11), 592602, false, false);
 					}
 					return null;
 				case 4:
 					if ((10821084 == fieldId)) {
-						return new XmlManagedMsg.Fdef("sqlServerClient", ((XmlManagedMsg.PrimitiveType)(13)), 10821084, false, false);
+						return new XmlManagedMsg.Fdef("sqlServerClient", ((XmlManagedMsg.PrimitiveType) 13), 10821084, false, false);
 					}
 					return null;
 				case 5:
 					if ((14436375 == fieldId)) {
-						return new XmlManagedMsg.Fdef("indexPath", ((XmlManagedMsg.PrimitiveType)(8)), 14436375, false, false);
+						return new XmlManagedMsg.Fdef("indexPath", ((XmlManagedMsg.PrimitiveType) 8), 14436375, false, false);
 					}
 					if ((fieldId == 8820505)) {
-						return new XmlManagedMsg.Fdef("sqlHostedOnRemoteIIS", ((XmlManagedMsg.PrimitiveType)(11)), 8820505, false, false);
+						return new XmlManagedMsg.Fdef("sqlHostedOnRemoteIIS", ((XmlManagedMsg.PrimitiveType) 11), 8820505, false, false);
 					}
 					return null;
 				case 6:
 					if ((15629946 == fieldId)) {
-						return new XmlManagedMsg.Fdef("ssoUser", ((XmlManagedMsg.PrimitiveType)(13)), 15629946, false, false);
+						return new XmlManagedMsg.Fdef("ssoUser", ((XmlManagedMsg.PrimitiveType) 13), 15629946, false, false);
 					}
 					return null;
 				default:
@@ -349,11 +349,11 @@ namespace BelriTra
 			// The listing order differs from declaration order. Callers must look fields up by id
 			// or name, not by position.
 			List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>();
-			allFields.Add(new XmlManagedMsg.Fdef("lockDownRelease", ((XmlManagedMsg.PrimitiveType)(11)), 592602, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("indexPath", ((XmlManagedMsg.PrimitiveType)(8)), 14436375, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("sqlHostedOnRemoteIIS", ((XmlManagedMsg.PrimitiveType)(11)), 8820505, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("ssoUser", ((XmlManagedMsg.PrimitiveType)(13)), 15629946, false, false));
-			allFields.Add(new XmlManagedMsg.Fdef("sqlServerClient", ((XmlManagedMsg.PrimitiveType)(13)), 10821084, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("lockDownRelease", ((XmlManagedMsg.PrimitiveType) 11), 592602, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("indexPath", ((XmlManagedMsg.PrimitiveType) 8), 14436375, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("sqlHostedOnRemoteIIS", ((XmlManagedMsg.PrimitiveType) 11), 8820505, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("ssoUser", ((XmlManagedMsg.PrimitiveType) 13), 15629946, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("sqlServerClient", ((XmlManagedMsg.PrimitiveType) 13), 10821084, false, false));
 			return allFields;
 		}
 		

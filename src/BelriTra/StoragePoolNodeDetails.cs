@@ -894,21 +894,21 @@ namespace BelriTra {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 4271670)) {
-                        return new XmlManagedMsg.Fdef("blockNumber", XmlManagedMsg.PrimitiveType.Int, ((4271670)), false, false);
+                        return new XmlManagedMsg.Fdef("blockNumber", XmlManagedMsg.PrimitiveType.Int, 4271670, false, false);
                     }
                     if ((fieldId == 9689610)) {
-                        return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULongLong, ((9689610)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULongLong, 9689610, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 15937921)) {
-                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Message, ((15937921)), false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Message, 15937921, false, false);
                     }
                     if ((fieldId == 7759941)) {
-                        return new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.Int, ((7759941)), false, false);
+                        return new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.Int, 7759941, false, false);
                     }
                     if ((fieldId == 9689611)) {
-                        return new XmlManagedMsg.Fdef("reserved3", XmlManagedMsg.PrimitiveType.String, ((9689611)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved3", XmlManagedMsg.PrimitiveType.String, 9689611, false, false);
                     }
                     return null;
                 case 2:
@@ -917,48 +917,48 @@ namespace BelriTra {
                         // are declared CompressedString. reserved3, reserved4, devicePathOnNode
                         // and status are declared String. All of them are string properties, and
                         // setFieldValue casts them all the same way.
-                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.CompressedString, ((2008392)), false, false);
+                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.CompressedString, 2008392, false, false);
                     }
                     if ((fieldId == 9858862)) {
-                        return new XmlManagedMsg.Fdef("OSMappingVersion", XmlManagedMsg.PrimitiveType.CompressedString, ((9858862)), false, false);
+                        return new XmlManagedMsg.Fdef("OSMappingVersion", XmlManagedMsg.PrimitiveType.CompressedString, 9858862, false, false);
                     }
                     if ((fieldId == 11822282)) {
-                        return new XmlManagedMsg.Fdef("CVFSMappingVersion", XmlManagedMsg.PrimitiveType.CompressedString, ((11822282)), false, false);
+                        return new XmlManagedMsg.Fdef("CVFSMappingVersion", XmlManagedMsg.PrimitiveType.CompressedString, 11822282, false, false);
                     }
                     if ((fieldId == 9689612)) {
-                        return new XmlManagedMsg.Fdef("reserved4", XmlManagedMsg.PrimitiveType.String, ((9689612)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved4", XmlManagedMsg.PrimitiveType.String, 9689612, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 3406633)) {
-                        return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.CompressedString, ((3406633)), false, false);
+                        return new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.CompressedString, 3406633, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 15649154)) {
-                        return new XmlManagedMsg.Fdef("rootAccessDisabled", XmlManagedMsg.PrimitiveType.Bool, ((15649154)), false, false);
+                        return new XmlManagedMsg.Fdef("rootAccessDisabled", XmlManagedMsg.PrimitiveType.Bool, 15649154, false, false);
                     }
                     if ((fieldId == 15044604)) {
-                        return new XmlManagedMsg.Fdef("devicePathOnNode", XmlManagedMsg.PrimitiveType.String, ((15044604)), false, false);
+                        return new XmlManagedMsg.Fdef("devicePathOnNode", XmlManagedMsg.PrimitiveType.String, 15044604, false, false);
                     }
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, ((13488114)), false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 10066295)) {
                         // diskCapacity and diskFreeSpace are signed long properties but are
                         // declared ULongLong here.
-                        return new XmlManagedMsg.Fdef("diskCapacity", XmlManagedMsg.PrimitiveType.ULongLong, ((10066295)), false, false);
+                        return new XmlManagedMsg.Fdef("diskCapacity", XmlManagedMsg.PrimitiveType.ULongLong, 10066295, false, false);
                     }
                     if ((fieldId == 7020765)) {
-                        return new XmlManagedMsg.Fdef("diskFreeSpace", XmlManagedMsg.PrimitiveType.ULongLong, ((7020765)), false, false);
+                        return new XmlManagedMsg.Fdef("diskFreeSpace", XmlManagedMsg.PrimitiveType.ULongLong, 7020765, false, false);
                     }
                     if ((fieldId == 3306725)) {
-                        return new XmlManagedMsg.Fdef("platformVersion", XmlManagedMsg.PrimitiveType.CompressedString, ((3306725)), false, false);
+                        return new XmlManagedMsg.Fdef("platformVersion", XmlManagedMsg.PrimitiveType.CompressedString, 3306725, false, false);
                     }
                     if ((fieldId == 15129855)) {
-                        return new XmlManagedMsg.Fdef("ddbEnabled", XmlManagedMsg.PrimitiveType.Int, ((15129855)), false, false);
+                        return new XmlManagedMsg.Fdef("ddbEnabled", XmlManagedMsg.PrimitiveType.Int, 15129855, false, false);
                     }
                     return null;
                 case 8:
@@ -966,21 +966,21 @@ namespace BelriTra {
                         // This is the only Fdef whose fourth argument is true, and ddbStoreIdList
                         // is the only List-typed member. The type given, Int, is the type of each
                         // entry.
-                        return new XmlManagedMsg.Fdef("ddbStoreIdList", XmlManagedMsg.PrimitiveType.Int, ((4089688)), true, false);
+                        return new XmlManagedMsg.Fdef("ddbStoreIdList", XmlManagedMsg.PrimitiveType.Int, 4089688, true, false);
                     }
                     if ((fieldId == 8668468)) {
-                        return new XmlManagedMsg.Fdef("configuredInStoragePool", XmlManagedMsg.PrimitiveType.Int, ((8668468)), false, false);
+                        return new XmlManagedMsg.Fdef("configuredInStoragePool", XmlManagedMsg.PrimitiveType.Int, 8668468, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 4457239)) {
-                        return new XmlManagedMsg.Fdef("isHwCollectionSupported", XmlManagedMsg.PrimitiveType.Bool, ((4457239)), false, false);
+                        return new XmlManagedMsg.Fdef("isHwCollectionSupported", XmlManagedMsg.PrimitiveType.Bool, 4457239, false, false);
                     }
                     if ((fieldId == 6613459)) {
-                        return new XmlManagedMsg.Fdef("mediaAgentHostAttribute", XmlManagedMsg.PrimitiveType.Int, ((6613459)), false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgentHostAttribute", XmlManagedMsg.PrimitiveType.Int, 6613459, false, false);
                     }
                     if ((fieldId == 9689609)) {
-                        return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int, ((9689609)), false, false);
+                        return new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int, 9689609, false, false);
                     }
                     return null;
                 default:
@@ -998,28 +998,28 @@ namespace BelriTra {
             // The attribute-form members come first and the two element-form members,
             // ddbStoreIdList and mediaAgent, come last. This order differs from the declaration
             // order above.
-            fieldList.Add(new XmlManagedMsg.Fdef("rootAccessDisabled", XmlManagedMsg.PrimitiveType.Bool, ((15649154)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("diskCapacity", XmlManagedMsg.PrimitiveType.ULongLong, ((10066295)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("configuredInStoragePool", XmlManagedMsg.PrimitiveType.Int, ((8668468)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("isHwCollectionSupported", XmlManagedMsg.PrimitiveType.Bool, ((4457239)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.Int, ((7759941)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("diskFreeSpace", XmlManagedMsg.PrimitiveType.ULongLong, ((7020765)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.CompressedString, ((2008392)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("blockNumber", XmlManagedMsg.PrimitiveType.Int, ((4271670)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("mediaAgentHostAttribute", XmlManagedMsg.PrimitiveType.Int, ((6613459)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("platformVersion", XmlManagedMsg.PrimitiveType.CompressedString, ((3306725)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("reserved3", XmlManagedMsg.PrimitiveType.String, ((9689611)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("OSMappingVersion", XmlManagedMsg.PrimitiveType.CompressedString, ((9858862)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("devicePathOnNode", XmlManagedMsg.PrimitiveType.String, ((15044604)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("ddbEnabled", XmlManagedMsg.PrimitiveType.Int, ((15129855)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULongLong, ((9689610)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int, ((9689609)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.CompressedString, ((3406633)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("CVFSMappingVersion", XmlManagedMsg.PrimitiveType.CompressedString, ((11822282)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, ((13488114)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("reserved4", XmlManagedMsg.PrimitiveType.String, ((9689612)), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("ddbStoreIdList", XmlManagedMsg.PrimitiveType.Int, ((4089688)), true, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Message, ((15937921)), false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("rootAccessDisabled", XmlManagedMsg.PrimitiveType.Bool, 15649154, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("diskCapacity", XmlManagedMsg.PrimitiveType.ULongLong, 10066295, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("configuredInStoragePool", XmlManagedMsg.PrimitiveType.Int, 8668468, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isHwCollectionSupported", XmlManagedMsg.PrimitiveType.Bool, 4457239, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("driveId", XmlManagedMsg.PrimitiveType.Int, 7759941, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("diskFreeSpace", XmlManagedMsg.PrimitiveType.ULongLong, 7020765, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.CompressedString, 2008392, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("blockNumber", XmlManagedMsg.PrimitiveType.Int, 4271670, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("mediaAgentHostAttribute", XmlManagedMsg.PrimitiveType.Int, 6613459, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("platformVersion", XmlManagedMsg.PrimitiveType.CompressedString, 3306725, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("reserved3", XmlManagedMsg.PrimitiveType.String, 9689611, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("OSMappingVersion", XmlManagedMsg.PrimitiveType.CompressedString, 9858862, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("devicePathOnNode", XmlManagedMsg.PrimitiveType.String, 15044604, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("ddbEnabled", XmlManagedMsg.PrimitiveType.Int, 15129855, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.ULongLong, 9689610, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("reserved1", XmlManagedMsg.PrimitiveType.Int, 9689609, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("model", XmlManagedMsg.PrimitiveType.CompressedString, 3406633, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("CVFSMappingVersion", XmlManagedMsg.PrimitiveType.CompressedString, 11822282, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.String, 13488114, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("reserved4", XmlManagedMsg.PrimitiveType.String, 9689612, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("ddbStoreIdList", XmlManagedMsg.PrimitiveType.Int, 4089688, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.Message, 15937921, false, false));
             return fieldList;
         }
         

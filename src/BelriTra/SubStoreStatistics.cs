@@ -298,7 +298,7 @@ namespace BelriTra
                 case "connections":
                     return 13327701;
             }
-            return(0);
+            return 0;
         }
         
         /// <summary>

@@ -742,7 +742,7 @@ namespace BelriTra {
                 case 0: {
                     if ((fieldId == 8411220)) {
                         // backupStatus
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("backupStatus", ((XmlManagedMsg.PrimitiveType)(8)), 8411220, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("backupStatus", ((XmlManagedMsg.PrimitiveType) 8), 8411220, false, false);
                         return fdef;
                     }
                     return null;
@@ -750,12 +750,12 @@ namespace BelriTra {
                 case 1: {
                     if ((fieldId == 14554391)) {
                         // virtualFlag
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("virtualFlag", ((XmlManagedMsg.PrimitiveType)(8)), 14554391, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("virtualFlag", ((XmlManagedMsg.PrimitiveType) 8), 14554391, false, false);
                         return fdef;
                     }
                     if ((fieldId == 3193881)) {
                         // timeZone
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("timeZone", ((XmlManagedMsg.PrimitiveType)(8)), 3193881, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("timeZone", ((XmlManagedMsg.PrimitiveType) 8), 3193881, false, false);
                         return fdef;
                     }
                     return null;
@@ -763,17 +763,17 @@ namespace BelriTra {
                 case 3: {
                     if ((fieldId == 2143143)) {
                         // provisionedStorage
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("provisionedStorage", ((XmlManagedMsg.PrimitiveType)(8)), 2143143, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("provisionedStorage", ((XmlManagedMsg.PrimitiveType) 8), 2143143, false, false);
                         return fdef;
                     }
                     if ((fieldId == 12413043)) {
                         // platform
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("platform", ((XmlManagedMsg.PrimitiveType)(8)), 12413043, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("platform", ((XmlManagedMsg.PrimitiveType) 8), 12413043, false, false);
                         return fdef;
                     }
                     if ((fieldId == 12338153)) {
                         // installDate
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType)(8)), 12338153, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType) 8), 12338153, false, false);
                         return fdef;
                     }
                     return null;
@@ -781,12 +781,12 @@ namespace BelriTra {
                 case 4: {
                     if ((fieldId == 11732214)) {
                         // clientName
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientName", ((XmlManagedMsg.PrimitiveType)(8)), 11732214, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientName", ((XmlManagedMsg.PrimitiveType) 8), 11732214, false, false);
                         return fdef;
                     }
                     if ((fieldId == 16063704)) {
                         // version
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType)(8)), 16063704, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType) 8), 16063704, false, false);
                         return fdef;
                     }
                     return null;
@@ -794,12 +794,12 @@ namespace BelriTra {
                 case 5: {
                     if ((fieldId == 12940335)) {
                         // clientUpToDate
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientUpToDate", ((XmlManagedMsg.PrimitiveType)(8)), 12940335, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientUpToDate", ((XmlManagedMsg.PrimitiveType) 8), 12940335, false, false);
                         return fdef;
                     }
                     if ((fieldId == 6922975)) {
                         // clientReadiness
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientReadiness", ((XmlManagedMsg.PrimitiveType)(13)), 6922975, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("clientReadiness", ((XmlManagedMsg.PrimitiveType) 13), 6922975, false, false);
                         return fdef;
                     }
                     return null;
@@ -807,17 +807,17 @@ namespace BelriTra {
                 case 6: {
                     if ((fieldId == 3556)) {
                         // os
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("os", ((XmlManagedMsg.PrimitiveType)(8)), 3556, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("os", ((XmlManagedMsg.PrimitiveType) 8), 3556, false, false);
                         return fdef;
                     }
                     if ((fieldId == 11774326)) {
                         // cvInstallDate
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("cvInstallDate", ((XmlManagedMsg.PrimitiveType)(13)), 11774326, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("cvInstallDate", ((XmlManagedMsg.PrimitiveType) 13), 11774326, false, false);
                         return fdef;
                     }
                     if ((fieldId == 357266)) {
                         // configurationFile
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("configurationFile", ((XmlManagedMsg.PrimitiveType)(8)), 357266, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("configurationFile", ((XmlManagedMsg.PrimitiveType) 8), 357266, false, false);
                         return fdef;
                     }
                     return null;
@@ -825,7 +825,7 @@ namespace BelriTra {
                 case 8: {
                     if ((fieldId == 11222258)) {
                         // installDir
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("installDir", ((XmlManagedMsg.PrimitiveType)(8)), 11222258, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("installDir", ((XmlManagedMsg.PrimitiveType) 8), 11222258, false, false);
                         return fdef;
                     }
                     return null;
@@ -833,12 +833,12 @@ namespace BelriTra {
                 case 9: {
                     if ((fieldId == 1232979)) {
                         // hostName
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("hostName", ((XmlManagedMsg.PrimitiveType)(8)), 1232979, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("hostName", ((XmlManagedMsg.PrimitiveType) 8), 1232979, false, false);
                         return fdef;
                     }
                     if ((fieldId == 1236309)) {
                         // encryptionStatus
-                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("encryptionStatus", ((XmlManagedMsg.PrimitiveType)(9)), 1236309, false, false);
+                        XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("encryptionStatus", ((XmlManagedMsg.PrimitiveType) 9), 1236309, false, false);
                         return fdef;
                     }
                     return null;
@@ -855,22 +855,22 @@ namespace BelriTra {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> List1 = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            List1.Add(new XmlManagedMsg.Fdef("hostName", ((XmlManagedMsg.PrimitiveType)(8)), 1232979, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("os", ((XmlManagedMsg.PrimitiveType)(8)), 3556, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("clientName", ((XmlManagedMsg.PrimitiveType)(8)), 11732214, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("encryptionStatus", ((XmlManagedMsg.PrimitiveType)(9)), 1236309, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("provisionedStorage", ((XmlManagedMsg.PrimitiveType)(8)), 2143143, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("virtualFlag", ((XmlManagedMsg.PrimitiveType)(8)), 14554391, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("timeZone", ((XmlManagedMsg.PrimitiveType)(8)), 3193881, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("clientUpToDate", ((XmlManagedMsg.PrimitiveType)(8)), 12940335, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType)(8)), 16063704, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("platform", ((XmlManagedMsg.PrimitiveType)(8)), 12413043, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("backupStatus", ((XmlManagedMsg.PrimitiveType)(8)), 8411220, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType)(8)), 12338153, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("configurationFile", ((XmlManagedMsg.PrimitiveType)(8)), 357266, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("installDir", ((XmlManagedMsg.PrimitiveType)(8)), 11222258, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("cvInstallDate", ((XmlManagedMsg.PrimitiveType)(13)), 11774326, false, false));
-            List1.Add(new XmlManagedMsg.Fdef("clientReadiness", ((XmlManagedMsg.PrimitiveType)(13)), 6922975, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("hostName", ((XmlManagedMsg.PrimitiveType) 8), 1232979, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("os", ((XmlManagedMsg.PrimitiveType) 8), 3556, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("clientName", ((XmlManagedMsg.PrimitiveType) 8), 11732214, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("encryptionStatus", ((XmlManagedMsg.PrimitiveType) 9), 1236309, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("provisionedStorage", ((XmlManagedMsg.PrimitiveType) 8), 2143143, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("virtualFlag", ((XmlManagedMsg.PrimitiveType) 8), 14554391, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("timeZone", ((XmlManagedMsg.PrimitiveType) 8), 3193881, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("clientUpToDate", ((XmlManagedMsg.PrimitiveType) 8), 12940335, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType) 8), 16063704, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("platform", ((XmlManagedMsg.PrimitiveType) 8), 12413043, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("backupStatus", ((XmlManagedMsg.PrimitiveType) 8), 8411220, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType) 8), 12338153, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("configurationFile", ((XmlManagedMsg.PrimitiveType) 8), 357266, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("installDir", ((XmlManagedMsg.PrimitiveType) 8), 11222258, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("cvInstallDate", ((XmlManagedMsg.PrimitiveType) 13), 11774326, false, false));
+            List1.Add(new XmlManagedMsg.Fdef("clientReadiness", ((XmlManagedMsg.PrimitiveType) 13), 6922975, false, false));
             return List1;
         }
 

@@ -143,7 +143,7 @@ public class SummPageGetExportsInProgress : CSMessageBase {
                 return 2209460;    
             }
         }
-        return (0);
+        return 0;
     }
     public override Fdef getFieldDef(int fieldId)
     {

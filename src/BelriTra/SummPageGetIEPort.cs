@@ -233,7 +233,7 @@ public class SummPageGetIEPort : CSMessageBase {
                 return 14516370;    
             }
         }
-        return (0);
+        return 0;
     }
     public override Fdef getFieldDef(int fieldId)
     {

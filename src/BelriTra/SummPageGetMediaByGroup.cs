@@ -299,7 +299,7 @@ public class SummPageGetMediaByGroup : CSMessageBase {
                 return 7751965;    
             }
         }
-        return (0);
+        return 0;
     }
     /// <summary>
     /// Returns null for an id that is not one of the five listed. The Fdef values must match the

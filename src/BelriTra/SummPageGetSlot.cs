@@ -151,7 +151,7 @@ public class SummPageGetSlot : CSMessageBase {
                 return 3979603;    
             }
         }
-        return (0);
+        return 0;
     }
     public override Fdef getFieldDef(int fieldId)
     {

@@ -35,7 +35,7 @@ namespace BelriTra
         /// <summary>
         /// Starts at 0 and, unlike the other fields, has no companion Specified flag.
         /// </summary>
-        private int privateKeyPasswordFieldEncryptionType = (int)0;
+        private int privateKeyPasswordFieldEncryptionType = 0;
         
         private string regionNameField;
         public bool regionNameFieldSpecified = false;

@@ -320,7 +320,7 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 0:
-                    if (fieldId == (10565710)) 
+                    if (fieldId == 10565710) 
                     { 
                         // A null IdName comes back as a new empty IdName with false, so callers
                         // never receive null. A non-null value is returned as the same instance.
@@ -337,12 +337,12 @@ namespace BelriTra
                     return (false); 
         
                 case 1:
-                    if (fieldId == (1249311)) { fieldValue = this.mediaId; return (this.mediaIdFieldSpecified); }
+                    if (fieldId == 1249311) { fieldValue = this.mediaId; return (this.mediaIdFieldSpecified); }
                     
                     return (false); 
         
                 case 2:
-                    if (fieldId == (663792)) 
+                    if (fieldId == 663792) 
                     { 
                         if (this.sourceLocation == null) 
                         {
@@ -359,28 +359,28 @@ namespace BelriTra
                 // Two ids share this case, and each is compared in full. An id ending in 3 that
                 // matches neither gives false.
                 case 3:
-                    if (fieldId == (14227663)) { fieldValue = this.historyId; return (this.historyIdFieldSpecified); }
+                    if (fieldId == 14227663) { fieldValue = this.historyId; return (this.historyIdFieldSpecified); }
                     
-                    if (fieldId == (7941573)) { fieldValue = this.dueBackForReuseOn; return (this.dueBackForReuseOnFieldSpecified); }
+                    if (fieldId == 7941573) { fieldValue = this.dueBackForReuseOn; return (this.dueBackForReuseOnFieldSpecified); }
                     
                     return (false); 
         
                 case 4:
-                    if (fieldId == (11861684)) { fieldValue = this.exportError; return (this.exportErrorFieldSpecified); }
+                    if (fieldId == 11861684) { fieldValue = this.exportError; return (this.exportErrorFieldSpecified); }
                     
-                    if (fieldId == (1960064)) { fieldValue = this.barcode; return (this.barcodeFieldSpecified); }
+                    if (fieldId == 1960064) { fieldValue = this.barcode; return (this.barcodeFieldSpecified); }
                     
                     return (false); 
         
                 case 7:
-                    if (fieldId == (4772337)) { fieldValue = this.actionId; return (this.actionIdFieldSpecified); }
+                    if (fieldId == 4772337) { fieldValue = this.actionId; return (this.actionIdFieldSpecified); }
                     
                     return (false); 
         
                 // Case 9 holds both the container element and the state attribute. Only container
                 // has a null substitute; a null state comes back as null.
                 case 9:
-                    if (fieldId == (8473729)) 
+                    if (fieldId == 8473729) 
                     { 
                         if (this.container == null) 
                         {
@@ -392,7 +392,7 @@ namespace BelriTra
                         return (this.containerFieldSpecified); 
                     } 
                     
-                    if (fieldId == (9094289)) { fieldValue = this.state; return (this.stateFieldSpecified); }
+                    if (fieldId == 9094289) { fieldValue = this.state; return (this.stateFieldSpecified); }
                     
                     return (false); 
         
@@ -411,43 +411,43 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 0:
-                    if (fieldId == (10565710)) { this.currentLocation = ((IdName) (fieldValue)); return; }
+                    if (fieldId == 10565710) { this.currentLocation = ((IdName) (fieldValue)); return; }
                     
                     break; 
         
                 case 1:
-                    if (fieldId == (1249311)) { this.mediaId = ((int) (fieldValue)); return; }
+                    if (fieldId == 1249311) { this.mediaId = ((int) (fieldValue)); return; }
                     
                     break; 
         
                 case 2:
-                    if (fieldId == (663792)) { this.sourceLocation = ((IdName) (fieldValue)); return; }
+                    if (fieldId == 663792) { this.sourceLocation = ((IdName) (fieldValue)); return; }
                     
                     break; 
         
                 case 3:
-                    if (fieldId == (14227663)) { this.historyId = ((int) (fieldValue)); return; }
+                    if (fieldId == 14227663) { this.historyId = ((int) (fieldValue)); return; }
                     
-                    if (fieldId == (7941573)) { this.dueBackForReuseOn = ((string) (fieldValue)); return; }
+                    if (fieldId == 7941573) { this.dueBackForReuseOn = ((string) (fieldValue)); return; }
                     
                     break; 
         
                 case 4:
-                    if (fieldId == (11861684)) { this.exportError = ((string) (fieldValue)); return; }
+                    if (fieldId == 11861684) { this.exportError = ((string) (fieldValue)); return; }
                     
-                    if (fieldId == (1960064)) { this.barcode = ((string) (fieldValue)); return; }
+                    if (fieldId == 1960064) { this.barcode = ((string) (fieldValue)); return; }
                     
                     break; 
         
                 case 7:
-                    if (fieldId == (4772337)) { this.actionId = ((int) (fieldValue)); return; }
+                    if (fieldId == 4772337) { this.actionId = ((int) (fieldValue)); return; }
                     
                     break; 
         
                 case 9:
-                    if (fieldId == (8473729)) { this.container = ((IdName) (fieldValue)); return; }
+                    if (fieldId == 8473729) { this.container = ((IdName) (fieldValue)); return; }
                     
-                    if (fieldId == (9094289)) { this.state = ((string) (fieldValue)); return; }
+                    if (fieldId == 9094289) { this.state = ((string) (fieldValue)); return; }
                     
                     break; 
         
@@ -477,28 +477,28 @@ namespace BelriTra
         { 
             switch (fieldName) 
             { 
-                case("container"): {return (8473729); }
+                case("container"): {return 8473729; }
                 
-                case("exportError"): {return (11861684); }
+                case("exportError"): {return 11861684; }
                 
-                case("historyId"): {return (14227663); }
+                case("historyId"): {return 14227663; }
                 
-                case("actionId"): {return (4772337); }
+                case("actionId"): {return 4772337; }
                 
-                case("sourceLocation"): {return (663792); }
+                case("sourceLocation"): {return 663792; }
                 
-                case("state"): {return (9094289); }
+                case("state"): {return 9094289; }
                 
-                case("mediaId"): {return (1249311); }
+                case("mediaId"): {return 1249311; }
                 
-                case("dueBackForReuseOn"): {return (7941573); }
+                case("dueBackForReuseOn"): {return 7941573; }
                 
-                case("barcode"): {return (1960064); }
+                case("barcode"): {return 1960064; }
                 
-                case("currentLocation"): {return (10565710); }
+                case("currentLocation"): {return 10565710; }
                 
                 default: 
-                    return (0); 
+                    return 0; 
             } 
         } 
         
@@ -511,43 +511,43 @@ namespace BelriTra
             switch (fieldId%10) 
             { 
                 case 0:
-                    if (fieldId == (10565710)) { return (new XmlManagedMsg.Fdef ("currentLocation", XmlManagedMsg.PrimitiveType.Class, 10565710, false, false)); }
+                    if (fieldId == 10565710) { return (new XmlManagedMsg.Fdef ("currentLocation", XmlManagedMsg.PrimitiveType.Class, 10565710, false, false)); }
                     
                     break; 
         
                 case 1:
-                    if (fieldId == (1249311)) { return (new XmlManagedMsg.Fdef ("mediaId", XmlManagedMsg.PrimitiveType.Int32, 1249311, false, false)); }
+                    if (fieldId == 1249311) { return (new XmlManagedMsg.Fdef ("mediaId", XmlManagedMsg.PrimitiveType.Int32, 1249311, false, false)); }
                     
                     break; 
         
                 case 2:
-                    if (fieldId == (663792)) { return (new XmlManagedMsg.Fdef ("sourceLocation", XmlManagedMsg.PrimitiveType.Class, 663792, false, false)); }
+                    if (fieldId == 663792) { return (new XmlManagedMsg.Fdef ("sourceLocation", XmlManagedMsg.PrimitiveType.Class, 663792, false, false)); }
                     
                     break; 
         
                 case 3:
-                    if (fieldId == (14227663)) { return (new XmlManagedMsg.Fdef ("historyId", XmlManagedMsg.PrimitiveType.Int32, 14227663, false, false)); }
+                    if (fieldId == 14227663) { return (new XmlManagedMsg.Fdef ("historyId", XmlManagedMsg.PrimitiveType.Int32, 14227663, false, false)); }
                     
-                    if (fieldId == (7941573)) { return (new XmlManagedMsg.Fdef ("dueBackForReuseOn", XmlManagedMsg.PrimitiveType.String, 7941573, false, false)); }
+                    if (fieldId == 7941573) { return (new XmlManagedMsg.Fdef ("dueBackForReuseOn", XmlManagedMsg.PrimitiveType.String, 7941573, false, false)); }
                     
                     break; 
         
                 case 4:
-                    if (fieldId == (11861684)) { return (new XmlManagedMsg.Fdef ("exportError", XmlManagedMsg.PrimitiveType.String, 11861684, false, false)); }
+                    if (fieldId == 11861684) { return (new XmlManagedMsg.Fdef ("exportError", XmlManagedMsg.PrimitiveType.String, 11861684, false, false)); }
                     
-                    if (fieldId == (1960064)) { return (new XmlManagedMsg.Fdef ("barcode", XmlManagedMsg.PrimitiveType.String, 1960064, false, false)); }
+                    if (fieldId == 1960064) { return (new XmlManagedMsg.Fdef ("barcode", XmlManagedMsg.PrimitiveType.String, 1960064, false, false)); }
                     
                     break; 
         
                 case 7:
-                    if (fieldId == (4772337)) { return (new XmlManagedMsg.Fdef ("actionId", XmlManagedMsg.PrimitiveType.Int32, 4772337, false, false)); }
+                    if (fieldId == 4772337) { return (new XmlManagedMsg.Fdef ("actionId", XmlManagedMsg.PrimitiveType.Int32, 4772337, false, false)); }
                     
                     break; 
         
                 case 9:
-                    if (fieldId == (8473729)) { return (new XmlManagedMsg.Fdef ("container", XmlManagedMsg.PrimitiveType.Class, 8473729, false, false)); }
+                    if (fieldId == 8473729) { return (new XmlManagedMsg.Fdef ("container", XmlManagedMsg.PrimitiveType.Class, 8473729, false, false)); }
                     
-                    if (fieldId == (9094289)) { return (new XmlManagedMsg.Fdef ("state", XmlManagedMsg.PrimitiveType.String, 9094289, false, false)); }
+                    if (fieldId == 9094289) { return (new XmlManagedMsg.Fdef ("state", XmlManagedMsg.PrimitiveType.String, 9094289, false, false)); }
                     
                     break; 
         

@@ -103,7 +103,7 @@ namespace BelriTra {
             // same case and returns false.
             switch(fieldId%10) {
             case 5: 
-                if(fieldId==(1632025)) {
+                if(fieldId==1632025) {
                     // When the field is null, a fresh empty UserPassword is handed back and the
                     // call returns false. The caller therefore always gets a non-null object but
                     // learns that nothing was set. The new object is not stored on this message.
@@ -119,7 +119,7 @@ namespace BelriTra {
                     return false;
                 }
                 case 7: 
-                if(fieldId==(9460167)) {
+                if(fieldId==9460167) {
                     if(wsClient==null) {
                         fieldValue=new CvEntitiesDataContract.WebServerEntity();
                         return false;
@@ -134,7 +134,7 @@ namespace BelriTra {
                 case 9: 
                 // The enum is returned boxed whether or not it was set. The return value, not
                 // fieldValue, tells the caller whether it was assigned.
-                if(fieldId==(10137889)) {
+                if(fieldId==10137889) {
                     fieldValue=this.printConfigStatus;
                     return printConfigStatusFieldSpecified;
                 }
@@ -154,19 +154,19 @@ namespace BelriTra {
         public override void setFieldValue(Int32 fieldId,Object fieldValue) {
             switch(fieldId%10) {
             case 5: 
-                if(fieldId==(1632025)) {
+                if(fieldId==1632025) {
                     userInfo=(CommonDataContract.UserPassword)fieldValue;
                 }
                 
                 return;
                 case 7: 
-                if(fieldId==(9460167)) {
+                if(fieldId==9460167) {
                     wsClient=(CvEntitiesDataContract.WebServerEntity)fieldValue;
                 }
                 
                 return;
                 case 9: 
-                if(fieldId==(10137889)) {
+                if(fieldId==10137889) {
                     this.printConfigStatus=(PrintConfigStatus)fieldValue;
                 }
                 
@@ -209,19 +209,19 @@ namespace BelriTra {
         public override Fdef getFieldDef(Int32 fieldId) {
             switch(fieldId%10) {
             case 5: 
-                if(fieldId==(1632025)) {
+                if(fieldId==1632025) {
                     return new Fdef("userInfo", PrimitiveType.MSG,1632025,  false, /* isEnum */ false);
                 }
                 
                 break;
                 case 7: 
-                if(fieldId==(9460167)) {
+                if(fieldId==9460167) {
                     return new Fdef("wsClient", PrimitiveType.MSG,9460167,  false, /* isEnum */ false);
                 }
                 
                 break;
                 case 9: 
-                if(fieldId==(10137889)) {
+                if(fieldId==10137889) {
                     return new Fdef("printConfigStatus", PrimitiveType.ENUM_TYPE, 10137889, false, true);
                 }
                 
@@ -250,7 +250,7 @@ namespace BelriTra {
         public override System.Attribute getFieldAttribute(Int32 fieldId,AttributeEnum attributeName) {
             switch(fieldId%10) {
             case 5: 
-                if(fieldId==(1632025)) {
+                if(fieldId==1632025) {
                     switch(attributeName) {
                     case AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute() {
@@ -262,7 +262,7 @@ namespace BelriTra {
                 }
                 break;
             case 7: 
-                if(fieldId==(9460167)) {
+                if(fieldId==9460167) {
                     switch(attributeName) {
                     case AttributeEnum.XMLELEMENT : 
                         return new System.Xml.Serialization.XmlElementAttribute() {
@@ -274,7 +274,7 @@ namespace BelriTra {
                 }
                 break;
             case 9: 
-                if(fieldId==(10137889)) {
+                if(fieldId==10137889) {
                     switch(attributeName) {
                     case AttributeEnum.XMLATTRIBUTE : 
                         return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -303,7 +303,7 @@ namespace BelriTra {
         case "gatewayHostname": return 4031127;
         case "routeType": return 16673059;
       }
-      return (0);
+      return 0;
     }
 
     /// <summary>

@@ -109,7 +109,7 @@ namespace BelriTra {
         case "baselineVal": return 8390300;
         case "baselineDelta": return 10291315;
       }
-      return (0);
+      return 0;
     }
 
     public override XmlManagedMsg.Fdef   getFieldDef (int fieldId)

@@ -112,7 +112,7 @@ namespace BelriTra {
         case "name": return 3373707;
         case "id": return 3355;
       }
-      return (0);
+      return 0;
     }
 
     public override XmlManagedMsg.Fdef   getFieldDef (int fieldId)
