@@ -557,57 +557,57 @@ namespace BlockReplicationDataContract {
             switch (fieldId%10) {
                 case 0:
                     if ((fieldId == 1461090)) {
-                        return new XmlManagedMsg.Fdef("endSeqNum", XmlManagedMsg.PrimitiveType.Long, (1461090), false, false);
+                        return new XmlManagedMsg.Fdef("endSeqNum", XmlManagedMsg.PrimitiveType.Long, 1461090, false, false);
                     }
                     if ((fieldId == 6958290)) {
-                        return new XmlManagedMsg.Fdef("newVMUuId", XmlManagedMsg.PrimitiveType.String, (6958290), false, false);
+                        return new XmlManagedMsg.Fdef("newVMUuId", XmlManagedMsg.PrimitiveType.String, 6958290, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, (633272), false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 16304203)) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (16304203), false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 16479564)) {
-                        return new XmlManagedMsg.Fdef("bootType", XmlManagedMsg.PrimitiveType.Enum, (16479564), false, true);
+                        return new XmlManagedMsg.Fdef("bootType", XmlManagedMsg.PrimitiveType.Enum, 16479564, false, true);
                     }
                     if ((fieldId == 12956734)) {
-                        return new XmlManagedMsg.Fdef("streamList", XmlManagedMsg.PrimitiveType.Complex, (12956734), true, false);
+                        return new XmlManagedMsg.Fdef("streamList", XmlManagedMsg.PrimitiveType.Complex, 12956734, true, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 9247375)) {
-                        return new XmlManagedMsg.Fdef("srcName", XmlManagedMsg.PrimitiveType.String, (9247375), false, false);
+                        return new XmlManagedMsg.Fdef("srcName", XmlManagedMsg.PrimitiveType.String, 9247375, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 3341846)) {
-                        return new XmlManagedMsg.Fdef("srcVMUuId", XmlManagedMsg.PrimitiveType.String, (3341846), false, false);
+                        return new XmlManagedMsg.Fdef("srcVMUuId", XmlManagedMsg.PrimitiveType.String, 3341846, false, false);
                     }
                     if ((fieldId == 11683546)) {
-                        return new XmlManagedMsg.Fdef("rpTimeOfDay", XmlManagedMsg.PrimitiveType.ULong, (11683546), false, false);
+                        return new XmlManagedMsg.Fdef("rpTimeOfDay", XmlManagedMsg.PrimitiveType.ULong, 11683546, false, false);
                     }
                     if ((fieldId == 8034196)) {
-                        return new XmlManagedMsg.Fdef("rpOps", XmlManagedMsg.PrimitiveType.Complex, (8034196), false, false);
+                        return new XmlManagedMsg.Fdef("rpOps", XmlManagedMsg.PrimitiveType.Complex, 8034196, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 2780747)) {
-                        return new XmlManagedMsg.Fdef("extentSize", XmlManagedMsg.PrimitiveType.Int32, (2780747), false, false);
+                        return new XmlManagedMsg.Fdef("extentSize", XmlManagedMsg.PrimitiveType.Int32, 2780747, false, false);
                     }
                     if ((fieldId == 15392137)) {
-                        return new XmlManagedMsg.Fdef("srcSnapId", XmlManagedMsg.PrimitiveType.String, (15392137), false, false);
+                        return new XmlManagedMsg.Fdef("srcSnapId", XmlManagedMsg.PrimitiveType.String, 15392137, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 6566559)) {
-                        return new XmlManagedMsg.Fdef("newVMHost", XmlManagedMsg.PrimitiveType.String, (6566559), false, false);
+                        return new XmlManagedMsg.Fdef("newVMHost", XmlManagedMsg.PrimitiveType.String, 6566559, false, false);
                     }
                     return null;
                 default:
@@ -622,19 +622,19 @@ namespace BlockReplicationDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("extentSize", XmlManagedMsg.PrimitiveType.Int32, (2780747), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("srcName", XmlManagedMsg.PrimitiveType.String, (9247375), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("srcSnapId", XmlManagedMsg.PrimitiveType.String, (15392137), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("srcVMUuId", XmlManagedMsg.PrimitiveType.String, (3341846), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("rpTimeOfDay", XmlManagedMsg.PrimitiveType.ULong, (11683546), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, (633272), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (16304203), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("endSeqNum", XmlManagedMsg.PrimitiveType.Long, (1461090), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("bootType", XmlManagedMsg.PrimitiveType.Enum, (16479564), false, true));
-            ret.Add(new XmlManagedMsg.Fdef("newVMUuId", XmlManagedMsg.PrimitiveType.String, (6958290), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("newVMHost", XmlManagedMsg.PrimitiveType.String, (6566559), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("rpOps", XmlManagedMsg.PrimitiveType.Complex, (8034196), false, false));
-            ret.Add(new XmlManagedMsg.Fdef("streamList", XmlManagedMsg.PrimitiveType.Complex, (12956734), true, false));
+            ret.Add(new XmlManagedMsg.Fdef("extentSize", XmlManagedMsg.PrimitiveType.Int32, 2780747, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("srcName", XmlManagedMsg.PrimitiveType.String, 9247375, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("srcSnapId", XmlManagedMsg.PrimitiveType.String, 15392137, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("srcVMUuId", XmlManagedMsg.PrimitiveType.String, 3341846, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("rpTimeOfDay", XmlManagedMsg.PrimitiveType.ULong, 11683546, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("endSeqNum", XmlManagedMsg.PrimitiveType.Long, 1461090, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("bootType", XmlManagedMsg.PrimitiveType.Enum, 16479564, false, true));
+            ret.Add(new XmlManagedMsg.Fdef("newVMUuId", XmlManagedMsg.PrimitiveType.String, 6958290, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("newVMHost", XmlManagedMsg.PrimitiveType.String, 6566559, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("rpOps", XmlManagedMsg.PrimitiveType.Complex, 8034196, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("streamList", XmlManagedMsg.PrimitiveType.Complex, 12956734, true, false));
             return ret;
         }
         
