@@ -851,7 +851,7 @@ namespace CDRDataContract
                 case 0:
                     if (fieldId == 8160670)
                     {
-                        fieldValue = (object)this.ullLastCJUSN;
+                        fieldValue = this.ullLastCJUSN;
                         return this.ullLastCJUSNFieldSpecified;
                     }
                     if (fieldId == 13620450)
@@ -866,17 +866,17 @@ namespace CDRDataContract
                             fieldValue = (object)new List<ulong>();
                             return false;
                         }
-                        fieldValue = (object)this.ChildPairIds;
+                        fieldValue = this.ChildPairIds;
                         return this.ChildPairIdsFieldSpecified;
                     }
                     if (fieldId == 12419020)
                     {
-                        fieldValue = (object)this.szSnapId;
+                        fieldValue = this.szSnapId;
                         return this.szSnapIdFieldSpecified;
                     }
                     if (fieldId == 5000250)
                     {
-                        fieldValue = (object)this.ulState;
+                        fieldValue = this.ulState;
                         return this.ulStateFieldSpecified;
                     }
                     break;
@@ -884,7 +884,7 @@ namespace CDRDataContract
                 case 1:
                     if (fieldId == 7555511)
                     {
-                        fieldValue = (object)this.PairState;
+                        fieldValue = this.PairState;
                         return this.PairStateFieldSpecified;
                     }
                     break;
@@ -892,17 +892,17 @@ namespace CDRDataContract
                 case 2:
                     if (fieldId == 3545312)
                     {
-                        fieldValue = (object)this.PairCtxMagic;
+                        fieldValue = this.PairCtxMagic;
                         return this.PairCtxMagicFieldSpecified;
                     }
                     if (fieldId == 14239682)
                     {
-                        fieldValue = (object)this.ullLogOffset;
+                        fieldValue = this.ullLogOffset;
                         return this.ullLogOffsetFieldSpecified;
                     }
                     if (fieldId == 4462562)
                     {
-                        fieldValue = (object)this.ulStartLogNumber;
+                        fieldValue = this.ulStartLogNumber;
                         return this.ulStartLogNumberFieldSpecified;
                     }
                     break;
@@ -910,22 +910,22 @@ namespace CDRDataContract
                 case 3:
                     if (fieldId == 6195423)
                     {
-                        fieldValue = (object)this.szCollectFile;
+                        fieldValue = this.szCollectFile;
                         return this.szCollectFileFieldSpecified;
                     }
                     if (fieldId == 16112253)
                     {
-                        fieldValue = (object)this.szCurrentLogName;
+                        fieldValue = this.szCurrentLogName;
                         return this.szCurrentLogNameFieldSpecified;
                     }
                     if (fieldId == 1869333)
                     {
-                        fieldValue = (object)this.uRepSetId;
+                        fieldValue = this.uRepSetId;
                         return this.uRepSetIdFieldSpecified;
                     }
                     if (fieldId == 16768413)
                     {
-                        fieldValue = (object)this.szSnappedVolumePath;
+                        fieldValue = this.szSnappedVolumePath;
                         return this.szSnappedVolumePathFieldSpecified;
                     }
                     break;
@@ -933,17 +933,17 @@ namespace CDRDataContract
                 case 4:
                     if (fieldId == 13884354)
                     {
-                        fieldValue = (object)this.szSrcPath;
+                        fieldValue = this.szSrcPath;
                         return this.szSrcPathFieldSpecified;
                     }
                     if (fieldId == 10082224)
                     {
-                        fieldValue = (object)this.ulActiveLogNumber;
+                        fieldValue = this.ulActiveLogNumber;
                         return this.ulActiveLogNumberFieldSpecified;
                     }
                     if (fieldId == 381294)
                     {
-                        fieldValue = (object)this.szDestPath;
+                        fieldValue = this.szDestPath;
                         return this.szDestPathFieldSpecified;
                     }
                     break;
@@ -951,12 +951,12 @@ namespace CDRDataContract
                 case 5:
                     if (fieldId == 21975)
                     {
-                        fieldValue = (object)this.szOriginalVolumePath;
+                        fieldValue = this.szOriginalVolumePath;
                         return this.szOriginalVolumePathFieldSpecified;
                     }
                     if (fieldId == 6505665)
                     {
-                        fieldValue = (object)this.ullLogUSN;
+                        fieldValue = this.ullLogUSN;
                         return this.ullLogUSNFieldSpecified;
                     }
                     break;
@@ -964,17 +964,17 @@ namespace CDRDataContract
                 case 6:
                     if (fieldId == 14050756)
                     {
-                        fieldValue = (object)this.ullCollectFileOffset;
+                        fieldValue = this.ullCollectFileOffset;
                         return this.ullCollectFileOffsetFieldSpecified;
                     }
                     if (fieldId == 9554826)
                     {
-                        fieldValue = (object)this.szSrcMachine;
+                        fieldValue = this.szSrcMachine;
                         return this.szSrcMachineFieldSpecified;
                     }
                     if (fieldId == 9532976)
                     {
-                        fieldValue = (object)this.ulFlags;
+                        fieldValue = this.ulFlags;
                         return this.ulFlagsFieldSpecified;
                     }
                     break;
@@ -982,7 +982,7 @@ namespace CDRDataContract
                 case 7:
                     if (fieldId == 15768127)
                     {
-                        fieldValue = (object)this.ullSyncFileOffset;
+                        fieldValue = this.ullSyncFileOffset;
                         return this.ullSyncFileOffsetFieldSpecified;
                     }
                     break;
@@ -990,22 +990,22 @@ namespace CDRDataContract
                 case 8:
                     if (fieldId == 1477388)
                     {
-                        fieldValue = (object)this.ulPairId;
+                        fieldValue = this.ulPairId;
                         return this.ulPairIdFieldSpecified;
                     }
                     if (fieldId == 7202398)
                     {
-                        fieldValue = (object)this.szDestMachine;
+                        fieldValue = this.szDestMachine;
                         return this.szDestMachineFieldSpecified;
                     }
                     if (fieldId == 10724118)
                     {
-                        fieldValue = (object)this.ulParentPairId;
+                        fieldValue = this.ulParentPairId;
                         return this.ulParentPairIdFieldSpecified;
                     }
                     if (fieldId == 14147168)
                     {
-                        fieldValue = (object)this.IsDrive;
+                        fieldValue = this.IsDrive;
                         return this.IsDriveFieldSpecified;
                     }
                     break;
@@ -1013,7 +1013,7 @@ namespace CDRDataContract
                 case 9:
                     if (fieldId == 4597789)
                     {
-                        fieldValue = (object)this.ConfigId;
+                        fieldValue = this.ConfigId;
                         return this.ConfigIdFieldSpecified;
                     }
                     break;
