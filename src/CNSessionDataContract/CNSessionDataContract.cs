@@ -102,13 +102,13 @@ namespace CNSessionDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId == 14343711) {
                         fieldValue = this.errtype;
                         return this.errtypeFieldSpecified;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 10870264) {
                         fieldValue = this.close;
                         return this.closeFieldSpecified;
@@ -116,7 +116,7 @@ namespace CNSessionDataContract {
                     // The value is boxed as ulong here, so a caller unboxing it to another type
                     // such as long throws.
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 13986817) {
                         fieldValue = this.errnum;
                         return this.errnumFieldSpecified;
@@ -133,17 +133,17 @@ namespace CNSessionDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId == 14343711) {
                         this.errtype = ((uint)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 10870264) {
                         this.close = ((ulong)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 13986817) {
                         this.errnum = ((ulong)(fieldValue));
                     }
@@ -180,17 +180,17 @@ namespace CNSessionDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId == 14343711) {
                         return new XmlManagedMsg.Fdef("errtype", XmlManagedMsg.PrimitiveType.UInt32, 14343711, false, false);
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 10870264) {
                         return new XmlManagedMsg.Fdef("close", XmlManagedMsg.PrimitiveType.UInt64, 10870264, false, false);
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 13986817) {
                         return new XmlManagedMsg.Fdef("errnum", XmlManagedMsg.PrimitiveType.UInt64, 13986817, false, false);
                     }
@@ -214,7 +214,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId == 14343711) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -226,7 +226,7 @@ namespace CNSessionDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 10870264) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -238,7 +238,7 @@ namespace CNSessionDataContract {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 13986817) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -359,7 +359,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId == 3560141) {
                         fieldValue = this.time;
                         return this.timeFieldSpecified;
@@ -369,7 +369,7 @@ namespace CNSessionDataContract {
                         return this.ulServerPlatformTypeFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 13753519) {
                         fieldValue = this.ulClientPlatformType;
                         return this.ulClientPlatformTypeFieldSpecified;
@@ -385,7 +385,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     // The two digit-1 ids are tested in turn, so at most one field is written per
                     // call.
                     if (fieldId == 3560141) {
@@ -395,7 +395,7 @@ namespace CNSessionDataContract {
                             this.ulServerPlatformType = ((ulong)(fieldValue));
                         }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 13753519) {
                         this.ulClientPlatformType = ((ulong)(fieldValue));
                     }
@@ -431,7 +431,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId == 3560141) {
                         return new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.UInt64, 3560141, false, false);
                     }
@@ -439,7 +439,7 @@ namespace CNSessionDataContract {
                         return new XmlManagedMsg.Fdef("ulServerPlatformType", XmlManagedMsg.PrimitiveType.UInt64, 2860071, false, false);
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 13753519) {
                         return new XmlManagedMsg.Fdef("ulClientPlatformType", XmlManagedMsg.PrimitiveType.UInt64, 13753519, false, false);
                     }
@@ -463,7 +463,7 @@ namespace CNSessionDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId == 3560141) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -485,7 +485,7 @@ namespace CNSessionDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 13753519) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:

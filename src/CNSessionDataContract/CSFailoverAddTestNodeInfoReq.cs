@@ -104,7 +104,7 @@ namespace CNSessionDataContract {
             case 2:
                 if ((fieldId == 12135672)) {
                     // This Fdef must stay identical to the one in getAllFields.
-                    return new XmlManagedMsg.Fdef("testClientId", ((XmlManagedMsg.PrimitiveType)(1)), 12135672, false, false);
+                    return new XmlManagedMsg.Fdef("testClientId", ((XmlManagedMsg.PrimitiveType) 1), 12135672, false, false);
                 }
                 else {
                     return null;
@@ -117,7 +117,7 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("testClientId", ((XmlManagedMsg.PrimitiveType)(1)), 12135672, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("testClientId", ((XmlManagedMsg.PrimitiveType) 1), 12135672, false, false));
             return fields;
         }
         

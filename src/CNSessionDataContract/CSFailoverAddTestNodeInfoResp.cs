@@ -103,7 +103,7 @@ namespace CNSessionDataContract {
             case 3:
                 if ((fieldId == 10268693)) {
                     // PrimitiveType code 1 is the same code used for the other int fields.
-                    return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)(1)), 10268693, false, false);
+                    return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType) 1), 10268693, false, false);
                 }
                 else {
                     return null;
@@ -116,7 +116,7 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)(1)), 10268693, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType) 1), 10268693, false, false));
             return fields;
         }
         

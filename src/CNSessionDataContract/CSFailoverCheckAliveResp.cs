@@ -96,7 +96,7 @@ namespace CNSessionDataContract
                 case 3:
                     switch (fieldId) {
                         case 10268693: //errorCode
-                            fieldValue = (object)this.errorCode;
+                            fieldValue = this.errorCode;
                             // The value is always copied out for a known id. The return value
                             // reports whether it was actually assigned, so false can mean either
                             // an unknown id or a known field that was never set.

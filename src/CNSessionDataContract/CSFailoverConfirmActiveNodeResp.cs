@@ -220,7 +220,7 @@ namespace CNSessionDataContract
                 case 0:
                     switch (fieldId) {
                         case 3112710: //active
-                            fieldValue = (object)this.active;
+                            fieldValue = this.active;
                             // active is always copied out, but the return is true only once it has
                             // been assigned.
                             return activeFieldSpecified;
@@ -238,7 +238,7 @@ namespace CNSessionDataContract
                 case 3:
                     switch (fieldId) {
                         case 10268693: //errorCode
-                            fieldValue = (object)this.errorCode;
+                            fieldValue = this.errorCode;
                             return errorCodeFieldSpecified;
                         default:
                             return false;

@@ -131,7 +131,7 @@ namespace CNSessionDataContract
                 case 3:
                     switch (fieldId) {
                         case 1284493: //forceStop
-                            fieldValue = (object)this.forceStop;
+                            fieldValue = this.forceStop;
                             // For an unset forceStop this hands back true, the field's default,
                             // and returns false.
                             return forceStopFieldSpecified;

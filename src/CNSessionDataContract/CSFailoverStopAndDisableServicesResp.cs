@@ -93,7 +93,7 @@ namespace CNSessionDataContract
                 case 3:
                     switch (fieldId) {
                         case 10268693: //errorCode
-                            fieldValue = (object)this.errorCode;
+                            fieldValue = this.errorCode;
                             // For a known id the value is always copied out, but the return is
                             // true only after an explicit assignment.
                             return errorCodeFieldSpecified;

@@ -110,7 +110,7 @@ namespace CNSessionDataContract {
                 if ((fieldId == 10768071)) {
                     // The fourth argument marks guidList as a list, and its element type is given
                     // as "String" by the ListAttribute.
-                    return new XmlManagedMsg.Fdef("guidList", ((XmlManagedMsg.PrimitiveType)(8)), 10768071, true, false);
+                    return new XmlManagedMsg.Fdef("guidList", ((XmlManagedMsg.PrimitiveType) 8), 10768071, true, false);
                 }
                 else {
                     return null;
@@ -123,7 +123,7 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("guidList", ((XmlManagedMsg.PrimitiveType)(8)), 10768071, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("guidList", ((XmlManagedMsg.PrimitiveType) 8), 10768071, true, false));
             return fields;
         }
         

@@ -160,14 +160,14 @@ namespace CNSessionDataContract {
             switch (intswitchexpr25) {
             case 2:
                 if ((fieldId == 10209452)) {
-                    return new XmlManagedMsg.Fdef("lastCSDBSyncTime", ((XmlManagedMsg.PrimitiveType)(5)), 10209452, false, false);
+                    return new XmlManagedMsg.Fdef("lastCSDBSyncTime", ((XmlManagedMsg.PrimitiveType) 5), 10209452, false, false);
                 }
                 else {
                     return null;
                 }
             case 4:
                 if ((fieldId == 2438694)) {
-                    return new XmlManagedMsg.Fdef("clientID", ((XmlManagedMsg.PrimitiveType)(4)), 2438694, false, false);
+                    return new XmlManagedMsg.Fdef("clientID", ((XmlManagedMsg.PrimitiveType) 4), 2438694, false, false);
                 }
                 else {
                     return null;
@@ -183,8 +183,8 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("clientID", ((XmlManagedMsg.PrimitiveType)(4)), 2438694, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastCSDBSyncTime", ((XmlManagedMsg.PrimitiveType)(5)), 10209452, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("clientID", ((XmlManagedMsg.PrimitiveType) 4), 2438694, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastCSDBSyncTime", ((XmlManagedMsg.PrimitiveType) 5), 10209452, false, false));
             return fields;
         }
         

@@ -121,7 +121,7 @@ namespace CNSessionDataContract {
             case 1:
                 if ((fieldId == 4330161)) {
                     // The fourth argument is true because nodes is a list.
-                    return new XmlManagedMsg.Fdef("nodes", ((XmlManagedMsg.PrimitiveType)(13)), 4330161, true, false);
+                    return new XmlManagedMsg.Fdef("nodes", ((XmlManagedMsg.PrimitiveType) 13), 4330161, true, false);
                 }
                 else {
                     return null;
@@ -134,7 +134,7 @@ namespace CNSessionDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("nodes", ((XmlManagedMsg.PrimitiveType)(13)), 4330161, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("nodes", ((XmlManagedMsg.PrimitiveType) 13), 4330161, true, false));
             return fields;
         }
         

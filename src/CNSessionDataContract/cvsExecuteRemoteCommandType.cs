@@ -288,14 +288,14 @@ namespace CNSessionDataContract {
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) {
 			switch (fieldId % 10) {
-				case 0: if (fieldId ==   3018510) { return new XmlManagedMsg.Fdef ("nIgnoreClientAndVmName", (XmlManagedMsg.PrimitiveType)(2), 3018510, false, false); } else return null;
-				case 2: if (fieldId ==   2281662) { return new XmlManagedMsg.Fdef ("ulLocalCvdPort", (XmlManagedMsg.PrimitiveType)(4), 2281662, false, false); } else return null;
-				case 3: if (fieldId ==   9836683) { return new XmlManagedMsg.Fdef ("createConsoleWindow", (XmlManagedMsg.PrimitiveType)(1), 9836683, false, false); } else return null;
-				case 4: if (fieldId ==    959324) { return new XmlManagedMsg.Fdef ("commandLineArgs", (XmlManagedMsg.PrimitiveType)(8), 959324, false, false); } else return null;
-				case 5: if (fieldId ==   7933915) { return new XmlManagedMsg.Fdef ("remoteExecutableName", (XmlManagedMsg.PrimitiveType)(8), 7933915, false, false); } else if (fieldId ==   1948975) { return new XmlManagedMsg.Fdef ("connectBackServiceName", (XmlManagedMsg.PrimitiveType)(8), 1948975, false, false); } else if (fieldId ==   2015335) { return new XmlManagedMsg.Fdef ("ulPort_v6", (XmlManagedMsg.PrimitiveType)(4), 2015335, false, false); } else return null;
-				case 6: if (fieldId ==  12515256) { return new XmlManagedMsg.Fdef ("ulPort", (XmlManagedMsg.PrimitiveType)(4), 12515256, false, false); } else return null;
-				case 7: if (fieldId ==   7634917) { return new XmlManagedMsg.Fdef ("rcCat", (XmlManagedMsg.PrimitiveType)(17), 7634917, false, true); } else return null;
-				case 9: if (fieldId ==   2090299) { return new XmlManagedMsg.Fdef ("passSessionOnCommandLine", (XmlManagedMsg.PrimitiveType)(1), 2090299, false, false); } else return null;
+				case 0: if (fieldId ==   3018510) { return new XmlManagedMsg.Fdef ("nIgnoreClientAndVmName", (XmlManagedMsg.PrimitiveType) 2, 3018510, false, false); } else return null;
+				case 2: if (fieldId ==   2281662) { return new XmlManagedMsg.Fdef ("ulLocalCvdPort", (XmlManagedMsg.PrimitiveType) 4, 2281662, false, false); } else return null;
+				case 3: if (fieldId ==   9836683) { return new XmlManagedMsg.Fdef ("createConsoleWindow", (XmlManagedMsg.PrimitiveType) 1, 9836683, false, false); } else return null;
+				case 4: if (fieldId ==    959324) { return new XmlManagedMsg.Fdef ("commandLineArgs", (XmlManagedMsg.PrimitiveType) 8, 959324, false, false); } else return null;
+				case 5: if (fieldId ==   7933915) { return new XmlManagedMsg.Fdef ("remoteExecutableName", (XmlManagedMsg.PrimitiveType) 8, 7933915, false, false); } else if (fieldId ==   1948975) { return new XmlManagedMsg.Fdef ("connectBackServiceName", (XmlManagedMsg.PrimitiveType) 8, 1948975, false, false); } else if (fieldId ==   2015335) { return new XmlManagedMsg.Fdef ("ulPort_v6", (XmlManagedMsg.PrimitiveType) 4, 2015335, false, false); } else return null;
+				case 6: if (fieldId ==  12515256) { return new XmlManagedMsg.Fdef ("ulPort", (XmlManagedMsg.PrimitiveType) 4, 12515256, false, false); } else return null;
+				case 7: if (fieldId ==   7634917) { return new XmlManagedMsg.Fdef ("rcCat", (XmlManagedMsg.PrimitiveType) 17, 7634917, false, true); } else return null;
+				case 9: if (fieldId ==   2090299) { return new XmlManagedMsg.Fdef ("passSessionOnCommandLine", (XmlManagedMsg.PrimitiveType) 1, 2090299, false, false); } else return null;
 			}
 			return null;
 		}
@@ -305,16 +305,16 @@ namespace CNSessionDataContract {
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields () {
 			var tl = new List<XmlManagedMsg.Fdef>();
-			tl.Add(new XmlManagedMsg.Fdef ("nIgnoreClientAndVmName", (XmlManagedMsg.PrimitiveType)(2), 3018510, false, false));
-			tl.Add(new XmlManagedMsg.Fdef ("rcCat", (XmlManagedMsg.PrimitiveType)(17), 7634917, false, true));
-			tl.Add(new XmlManagedMsg.Fdef ("remoteExecutableName", (XmlManagedMsg.PrimitiveType)(8), 7933915, false, false));
-			tl.Add(new XmlManagedMsg.Fdef ("commandLineArgs", (XmlManagedMsg.PrimitiveType)(8), 959324, false, false));
-			tl.Add(new XmlManagedMsg.Fdef ("connectBackServiceName", (XmlManagedMsg.PrimitiveType)(8), 1948975, false, false));
-			tl.Add(new XmlManagedMsg.Fdef ("passSessionOnCommandLine", (XmlManagedMsg.PrimitiveType)(1), 2090299, false, false));
-			tl.Add(new XmlManagedMsg.Fdef ("ulPort", (XmlManagedMsg.PrimitiveType)(4), 12515256, false, false));
-			tl.Add(new XmlManagedMsg.Fdef ("ulPort_v6", (XmlManagedMsg.PrimitiveType)(4), 2015335, false, false));
-			tl.Add(new XmlManagedMsg.Fdef ("ulLocalCvdPort", (XmlManagedMsg.PrimitiveType)(4), 2281662, false, false));
-			tl.Add(new XmlManagedMsg.Fdef ("createConsoleWindow", (XmlManagedMsg.PrimitiveType)(1), 9836683, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("nIgnoreClientAndVmName", (XmlManagedMsg.PrimitiveType) 2, 3018510, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("rcCat", (XmlManagedMsg.PrimitiveType) 17, 7634917, false, true));
+			tl.Add(new XmlManagedMsg.Fdef ("remoteExecutableName", (XmlManagedMsg.PrimitiveType) 8, 7933915, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("commandLineArgs", (XmlManagedMsg.PrimitiveType) 8, 959324, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("connectBackServiceName", (XmlManagedMsg.PrimitiveType) 8, 1948975, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("passSessionOnCommandLine", (XmlManagedMsg.PrimitiveType) 1, 2090299, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("ulPort", (XmlManagedMsg.PrimitiveType) 4, 12515256, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("ulPort_v6", (XmlManagedMsg.PrimitiveType) 4, 2015335, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("ulLocalCvdPort", (XmlManagedMsg.PrimitiveType) 4, 2281662, false, false));
+			tl.Add(new XmlManagedMsg.Fdef ("createConsoleWindow", (XmlManagedMsg.PrimitiveType) 1, 9836683, false, false));
 			return tl;
 		}
 		/// <summary>
@@ -325,51 +325,51 @@ namespace CNSessionDataContract {
 		public override Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 				case 0: if (fieldId ==   3018510) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else break;
 				case 2: if (fieldId ==   2281662) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else break;
 				case 3: if (fieldId ==   9836683) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else break;
 				case 4: if (fieldId ==    959324) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else break;
 				case 5: if (fieldId ==   7933915) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else if (fieldId ==   1948975) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else if (fieldId ==   2015335) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else break;
 				case 6: if (fieldId ==  12515256) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else break;
 				case 7: if (fieldId ==   7634917) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else break;
 				case 9: if (fieldId ==   2090299) {
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(36)) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
-						if (attributeName == (XmlManagedMsg.AttributeEnum)(40)) { return new XmlManagedMsg.IMWSDataMember(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 36) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+						if (attributeName == (XmlManagedMsg.AttributeEnum) 40) { return new XmlManagedMsg.IMWSDataMember(); }
 						return null;
 					} else break;
 			}
@@ -381,9 +381,9 @@ namespace CNSessionDataContract {
 		/// equal to the XmlRootAttribute on the class.
 		/// </summary>
 		public override Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName) {
-			if (attributeName == (XmlManagedMsg.AttributeEnum)(39)) { return new XmlManagedMsg.IMWSDataContract();}
-			if (attributeName == (XmlManagedMsg.AttributeEnum)(34)) { return new System.SerializableAttribute();}
-			if (attributeName == (XmlManagedMsg.AttributeEnum)(35)) { return new System.Xml.Serialization.XmlRootAttribute("CNSession_cvsExecuteRemoteCommandType") {Namespace = "", IsNullable = false};}
+			if (attributeName == (XmlManagedMsg.AttributeEnum) 39) { return new XmlManagedMsg.IMWSDataContract();}
+			if (attributeName == (XmlManagedMsg.AttributeEnum) 34) { return new System.SerializableAttribute();}
+			if (attributeName == (XmlManagedMsg.AttributeEnum) 35) { return new System.Xml.Serialization.XmlRootAttribute("CNSession_cvsExecuteRemoteCommandType") {Namespace = "", IsNullable = false};}
 			return null;
 		}
 	}

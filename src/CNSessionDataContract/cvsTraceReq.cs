@@ -239,7 +239,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (2727690):
+                            case 2727690:
                                 fieldValue = this.tracePath;
                                 return this.tracePathFieldSpecified;
                         }
@@ -250,7 +250,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1204601):
+                            case 1204601:
                                 fieldValue = this.destinationClient;
                                 return this.destinationClientFieldSpecified;
                         }
@@ -258,7 +258,7 @@ namespace CNSessionDataContract
                         // the first switch does not match, control falls through to the second.
                         switch (fieldId)
                         {
-                            case (5035191):
+                            case 5035191:
                                 fieldValue = this.freshTrace;
                                 return this.freshTraceFieldSpecified;
                         }
@@ -269,7 +269,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (2027312):
+                            case 2027312:
                                 fieldValue = this.timeoutSec;
                                 return this.timeoutSecFieldSpecified;
                         }
@@ -280,7 +280,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (6457286):
+                            case 6457286:
                                 fieldValue = this.sourceClient;
                                 return this.sourceClientFieldSpecified;
                         }
@@ -291,7 +291,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (5575477):
+                            case 5575477:
                                 fieldValue = this.directOnly;
                                 return this.directOnlyFieldSpecified;
                         }
@@ -319,7 +319,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (2727690):
+                            case 2727690:
                                 this.tracePath = ((string)(fieldValue));
                                 break;
                         }
@@ -330,13 +330,13 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1204601):
+                            case 1204601:
                                 this.destinationClient = ((string)(fieldValue));
                                 break;
                         }
                         switch (fieldId)
                         {
-                            case (5035191):
+                            case 5035191:
                                 this.freshTrace = ((bool)(fieldValue));
                                 break;
                         }
@@ -347,7 +347,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (2027312):
+                            case 2027312:
                                 this.timeoutSec = ((int)(fieldValue));
                                 break;
                         }
@@ -358,7 +358,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (6457286):
+                            case 6457286:
                                 this.sourceClient = ((string)(fieldValue));
                                 break;
                         }
@@ -369,7 +369,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (5575477):
+                            case 5575477:
                                 this.directOnly = ((bool)(fieldValue));
                                 break;
                         }
@@ -436,7 +436,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (2727690):
+                            case 2727690:
                                 return new Fdef("tracePath", PrimitiveType.String, 2727690, false, false);
                         }
                         break;
@@ -446,12 +446,12 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1204601):
+                            case 1204601:
                                 return new Fdef("destinationClient", PrimitiveType.String, 1204601, false, false);
                         }
                         switch (fieldId)
                         {
-                            case (5035191):
+                            case 5035191:
                                 return new Fdef("freshTrace", PrimitiveType.Boolean, 5035191, false, false);
                         }
                         break;
@@ -461,7 +461,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (2027312):
+                            case 2027312:
                                 return new Fdef("timeoutSec", PrimitiveType.Int32, 2027312, false, false);
                         }
                         break;
@@ -471,7 +471,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (6457286):
+                            case 6457286:
                                 return new Fdef("sourceClient", PrimitiveType.String, 6457286, false, false);
                         }
                         break;
@@ -481,7 +481,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (5575477):
+                            case 5575477:
                                 return new Fdef("directOnly", PrimitiveType.Boolean, 5575477, false, false);
                         }
                         break;
@@ -520,7 +520,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (2727690):
+                            case 2727690:
                                 {
                                     switch (attributeName)
                                     {
@@ -546,7 +546,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1204601):
+                            case 1204601:
                                 {
                                     switch (attributeName)
                                     {
@@ -567,7 +567,7 @@ namespace CNSessionDataContract
                         }
                         switch (fieldId)
                         {
-                            case (5035191):
+                            case 5035191:
                                 {
                                     switch (attributeName)
                                     {
@@ -593,7 +593,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (2027312):
+                            case 2027312:
                                 {
                                     switch (attributeName)
                                     {
@@ -619,7 +619,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (6457286):
+                            case 6457286:
                                 {
                                     switch (attributeName)
                                     {
@@ -645,7 +645,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (5575477):
+                            case 5575477:
                                 {
                                     switch (attributeName)
                                     {

@@ -312,7 +312,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1219861):
+                            case 1219861:
                                 fieldValue = this.cvfwErrorString;
                                 return this.cvfwErrorStringFieldSpecified;
                         }
@@ -323,13 +323,13 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11878403):
+                            case 11878403:
                                 fieldValue = this.success;
                                 return this.successFieldSpecified;
                         }
                         switch (fieldId)
                         {
-                            case (16433873):
+                            case 16433873:
                                 // A null list is handed out as a new empty list together with
                                 // false. Callers that iterate over it never see null, and the
                                 // unset state is still reported.
@@ -348,7 +348,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11732214):
+                            case 11732214:
                                 fieldValue = this.clientName;
                                 return this.clientNameFieldSpecified;
                         }
@@ -359,7 +359,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (13334585):
+                            case 13334585:
                                 fieldValue = this.errorString;
                                 return this.errorStringFieldSpecified;
                         }
@@ -370,7 +370,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11072476):
+                            case 11072476:
                                 fieldValue = this.conType;
                                 return this.conTypeFieldSpecified;
                         }
@@ -381,7 +381,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11753298):
+                            case 11753298:
                                 fieldValue = this.fwRouteType;
                                 return this.fwRouteTypeFieldSpecified;
                         }
@@ -392,13 +392,13 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1232979):
+                            case 1232979:
                                 fieldValue = this.hostName;
                                 return this.hostNameFieldSpecified;
                         }
                         switch (fieldId)
                         {
-                            case (11871489):
+                            case 11871489:
                                 fieldValue = this.cvfwdPort;
                                 return this.cvfwdPortFieldSpecified;
                         }
@@ -424,7 +424,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1219861):
+                            case 1219861:
                                 this.cvfwErrorString = ((string)(fieldValue));
                                 break;
                         }
@@ -435,13 +435,13 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11878403):
+                            case 11878403:
                                 this.success = ((bool)(fieldValue));
                                 break;
                         }
                         switch (fieldId)
                         {
-                            case (16433873):
+                            case 16433873:
                                 this.traceInfoList = ((List<traceInfo>)(fieldValue));
                                 break;
                         }
@@ -452,7 +452,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11732214):
+                            case 11732214:
                                 this.clientName = ((string)(fieldValue));
                                 break;
                         }
@@ -463,7 +463,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (13334585):
+                            case 13334585:
                                 this.errorString = ((string)(fieldValue));
                                 break;
                         }
@@ -474,7 +474,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11072476):
+                            case 11072476:
                                 this.conType = ((CvFwConType)(fieldValue));
                                 break;
                         }
@@ -485,7 +485,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11753298):
+                            case 11753298:
                                 this.fwRouteType = ((FwRouteType)(fieldValue));
                                 break;
                         }
@@ -496,13 +496,13 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1232979):
+                            case 1232979:
                                 this.hostName = ((string)(fieldValue));
                                 break;
                         }
                         switch (fieldId)
                         {
-                            case (11871489):
+                            case 11871489:
                                 this.cvfwdPort = ((int)(fieldValue));
                                 break;
                         }
@@ -528,7 +528,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (16433873):
+                            case 16433873:
                                 return new traceInfo();
                         }
                         break;
@@ -575,7 +575,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1219861):
+                            case 1219861:
                                 return new Fdef("cvfwErrorString", PrimitiveType.String, 1219861, false, false);
                         }
                         break;
@@ -585,12 +585,12 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11878403):
+                            case 11878403:
                                 return new Fdef("success", PrimitiveType.Boolean, 11878403, false, false);
                         }
                         switch (fieldId)
                         {
-                            case (16433873):
+                            case 16433873:
                                 // The fourth argument is true only for the list field, and the
                                 // fifth is true only for the enum fields. getAllFields must use
                                 // the same flags.
@@ -603,7 +603,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11732214):
+                            case 11732214:
                                 return new Fdef("clientName", PrimitiveType.String, 11732214, false, false);
                         }
                         break;
@@ -613,7 +613,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (13334585):
+                            case 13334585:
                                 return new Fdef("errorString", PrimitiveType.String, 13334585, false, false);
                         }
                         break;
@@ -623,7 +623,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11072476):
+                            case 11072476:
                                 return new Fdef("conType", PrimitiveType.Enum, 11072476, false, true);
                         }
                         break;
@@ -633,7 +633,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11753298):
+                            case 11753298:
                                 return new Fdef("fwRouteType", PrimitiveType.Enum, 11753298, false, true);
                         }
                         break;
@@ -643,12 +643,12 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1232979):
+                            case 1232979:
                                 return new Fdef("hostName", PrimitiveType.String, 1232979, false, false);
                         }
                         switch (fieldId)
                         {
-                            case (11871489):
+                            case 11871489:
                                 return new Fdef("cvfwdPort", PrimitiveType.Int32, 11871489, false, false);
                         }
                         break;
@@ -688,7 +688,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1219861):
+                            case 1219861:
                                 {
                                     switch (attributeName)
                                     {
@@ -714,7 +714,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11878403):
+                            case 11878403:
                                 {
                                     switch (attributeName)
                                     {
@@ -735,7 +735,7 @@ namespace CNSessionDataContract
                         }
                         switch (fieldId)
                         {
-                            case (16433873):
+                            case 16433873:
                                 {
                                     switch (attributeName)
                                     {
@@ -771,7 +771,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11732214):
+                            case 11732214:
                                 {
                                     switch (attributeName)
                                     {
@@ -797,7 +797,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (13334585):
+                            case 13334585:
                                 {
                                     switch (attributeName)
                                     {
@@ -823,7 +823,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11072476):
+                            case 11072476:
                                 {
                                     switch (attributeName)
                                     {
@@ -849,7 +849,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (11753298):
+                            case 11753298:
                                 {
                                     switch (attributeName)
                                     {
@@ -875,7 +875,7 @@ namespace CNSessionDataContract
                     {
                         switch (fieldId)
                         {
-                            case (1232979):
+                            case 1232979:
                                 {
                                     switch (attributeName)
                                     {
@@ -896,7 +896,7 @@ namespace CNSessionDataContract
                         }
                         switch (fieldId)
                         {
-                            case (11871489):
+                            case 11871489:
                                 {
                                     switch (attributeName)
                                     {
