@@ -110,27 +110,27 @@ namespace CommonDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (2): /* Specified Fields */
+                case 2: /* Specified Fields */
                     switch (fieldId) {
-                        case (10734122): /* bool - [BOOL_FIELD] - [Not Specified] - System.Boolean class */
+                        case 10734122: /* bool - [BOOL_FIELD] - [Not Specified] - System.Boolean class */
                             fieldValue = this.sharedPath;
                             return this.sharedPathFieldSpecified;
                         default:
                             return false;
                     }
 
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (10626073): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 10626073: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             fieldValue = this.folderName;
                             return this.folderNameFieldSpecified;
                         default:
                             return false;
                     }
 
-                case (8): /* Specified Fields */
+                case 8: /* Specified Fields */
                     switch (fieldId) {
-                        case (3744508): /* CommonDataContract.UserPassword - [MESSAGE_FIELD] - [Plain] - CommonDataContract.UserPassword class */
+                        case 3744508: /* CommonDataContract.UserPassword - [MESSAGE_FIELD] - [Plain] - CommonDataContract.UserPassword class */
                             // A null credential returns false with a new empty UserPassword in
                             // fieldValue so the nested message is skipped.
                             if (this.credentials == null) {
@@ -154,25 +154,25 @@ namespace CommonDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (2): /* Specified Fields */
+                case 2: /* Specified Fields */
                     switch (fieldId) {
-                        case (10734122): /* bool - [BOOL_FIELD] - [Not Specified] - System.Boolean class */
+                        case 10734122: /* bool - [BOOL_FIELD] - [Not Specified] - System.Boolean class */
                             this.sharedPath = (System.Boolean)fieldValue;
                             break;
                     }
                     break;
 
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (10626073): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 10626073: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             this.folderName = (System.String)fieldValue;
                             break;
                     }
                     break;
 
-                case (8): /* Specified Fields */
+                case 8: /* Specified Fields */
                     switch (fieldId) {
-                        case (3744508): /* CommonDataContract.UserPassword - [MESSAGE_FIELD] - [Plain] - CommonDataContract.UserPassword class */
+                        case 3744508: /* CommonDataContract.UserPassword - [MESSAGE_FIELD] - [Plain] - CommonDataContract.UserPassword class */
                             this.credentials = (UserPassword)fieldValue;
                             break;
                     }
@@ -206,23 +206,23 @@ namespace CommonDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (2): /* Specified Fields */
+                case 2: /* Specified Fields */
                     switch (fieldId) {
-                        case (10734122): /* bool - [BOOL_FIELD] - [Not Specified] - System.Boolean class */
+                        case 10734122: /* bool - [BOOL_FIELD] - [Not Specified] - System.Boolean class */
                             return new Fdef("sharedPath",  PrimitiveType.BOOL_TYPE , 10734122, false, false);
                         default:
                             return null;
                     }
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (10626073): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 10626073: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             return new Fdef("folderName",  PrimitiveType.STRING_TYPE , 10626073, false, false);
                         default:
                             return null;
                     }
-                case (8): /* Specified Fields */
+                case 8: /* Specified Fields */
                     switch (fieldId) {
-                        case (3744508): /* CommonDataContract.UserPassword - [MESSAGE_FIELD] - [Plain] - CommonDataContract.UserPassword class */
+                        case 3744508: /* CommonDataContract.UserPassword - [MESSAGE_FIELD] - [Plain] - CommonDataContract.UserPassword class */
                             return new Fdef("credentials",  PrimitiveType.MESSAGE_TYPE , 3744508, false, false);
                         default:
                             return null;
@@ -246,9 +246,9 @@ namespace CommonDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (2): /* Specified Fields */
+                case 2: /* Specified Fields */
                     switch (fieldId) {
-                        case (10734122): /* bool - [BOOL_FIELD] - [Not Specified] - System.Boolean class */
+                        case 10734122: /* bool - [BOOL_FIELD] - [Not Specified] - System.Boolean class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                     return new XmlAttributeAttribute();
@@ -262,9 +262,9 @@ namespace CommonDataContract {
                             return null;
                     }
 
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (10626073): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 10626073: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                     return new XmlAttributeAttribute();
@@ -278,9 +278,9 @@ namespace CommonDataContract {
                             return null;
                     }
 
-                case (8): /* Specified Fields */
+                case 8: /* Specified Fields */
                     switch (fieldId) {
-                        case (3744508): /* CommonDataContract.UserPassword - [MESSAGE_FIELD] - [Plain] - CommonDataContract.UserPassword class */
+                        case 3744508: /* CommonDataContract.UserPassword - [MESSAGE_FIELD] - [Plain] - CommonDataContract.UserPassword class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                     return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};

@@ -111,27 +111,27 @@ namespace CommonDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (9026203): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 9026203: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             fieldValue = this.password;
                             return this.passwordFieldSpecified;
                         default:
                             return false;
                     }
 
-                case (4): /* Specified Fields */
+                case 4: /* Specified Fields */
                     switch (fieldId) {
-                        case (1768694): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 1768694: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             fieldValue = this.userName;
                             return this.userNameFieldSpecified;
                         default:
                             return false;
                     }
 
-                case (5): /* Specified Fields */
+                case 5: /* Specified Fields */
                     switch (fieldId) {
-                        case (14205295): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 14205295: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             fieldValue = this.domainName;
                             return this.domainNameFieldSpecified;
                         default:
@@ -149,25 +149,25 @@ namespace CommonDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (9026203): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 9026203: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             this.password = (System.String)fieldValue;
                             break;
                     }
                     break;
 
-                case (4): /* Specified Fields */
+                case 4: /* Specified Fields */
                     switch (fieldId) {
-                        case (1768694): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 1768694: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             this.userName = (System.String)fieldValue;
                             break;
                     }
                     break;
 
-                case (5): /* Specified Fields */
+                case 5: /* Specified Fields */
                     switch (fieldId) {
-                        case (14205295): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 14205295: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             this.domainName = (System.String)fieldValue;
                             break;
                     }
@@ -202,23 +202,23 @@ namespace CommonDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (9026203): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 9026203: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             return new Fdef("password",  PrimitiveType.STRING_TYPE , 9026203, false, false);
                         default:
                             return null;
                     }
-                case (4): /* Specified Fields */
+                case 4: /* Specified Fields */
                     switch (fieldId) {
-                        case (1768694): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 1768694: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             return new Fdef("userName",  PrimitiveType.STRING_TYPE , 1768694, false, false);
                         default:
                             return null;
                     }
-                case (5): /* Specified Fields */
+                case 5: /* Specified Fields */
                     switch (fieldId) {
-                        case (14205295): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 14205295: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             return new Fdef("domainName",  PrimitiveType.STRING_TYPE , 14205295, false, false);
                         default:
                             return null;
@@ -241,9 +241,9 @@ namespace CommonDataContract {
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (9026203): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 9026203: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                     return new XmlAttributeAttribute();
@@ -257,9 +257,9 @@ namespace CommonDataContract {
                             return null;
                     }
 
-                case (4): /* Specified Fields */
+                case 4: /* Specified Fields */
                     switch (fieldId) {
-                        case (1768694): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 1768694: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                     return new XmlAttributeAttribute();
@@ -273,9 +273,9 @@ namespace CommonDataContract {
                             return null;
                     }
 
-                case (5): /* Specified Fields */
+                case 5: /* Specified Fields */
                     switch (fieldId) {
-                        case (14205295): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 14205295: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                     return new XmlAttributeAttribute();

@@ -159,36 +159,36 @@ namespace CommonDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (9026203): /* byte[] - [BINARY_FIELD] - [Not Specified] - System.Byte[] class */
+                        case 9026203: /* byte[] - [BINARY_FIELD] - [Not Specified] - System.Byte[] class */
                             fieldValue = this.password;
                             return this.passwordFieldSpecified;
                         default:
                             return false;
                     }
 
-                case (4): /* Specified Fields */
+                case 4: /* Specified Fields */
                     switch (fieldId) {
-                        case (1768694): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 1768694: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             fieldValue = this.userName;
                             return this.userNameFieldSpecified;
                         default:
                             return false;
                     }
 
-                case (5): /* Specified Fields */
+                case 5: /* Specified Fields */
                     switch (fieldId) {
-                        case (14205295): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 14205295: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             fieldValue = this.domainName;
                             return this.domainNameFieldSpecified;
                         default:
                             return false;
                     }
 
-                case (6): /* Specified Fields */
+                case 6: /* Specified Fields */
                     switch (fieldId) {
-                        case (8451646): /* CvEntitiesDataContract.CredentialEntity - [MESSAGE_FIELD] - [Plain] - CvEntitiesDataContract.CredentialEntity class */
+                        case 8451646: /* CvEntitiesDataContract.CredentialEntity - [MESSAGE_FIELD] - [Plain] - CvEntitiesDataContract.CredentialEntity class */
                             // A null credential is reported as absent even if it was assigned,
                             // while fieldValue still gets a fresh empty instance, so a caller that
                             // ignores the false return sees a non-null object.
@@ -214,33 +214,33 @@ namespace CommonDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (9026203): /* byte[] - [BINARY_FIELD] - [Not Specified] - System.Byte[] class */
+                        case 9026203: /* byte[] - [BINARY_FIELD] - [Not Specified] - System.Byte[] class */
                             this.password = (System.Byte[])fieldValue;
                             break;
                     }
                     break;
 
-                case (4): /* Specified Fields */
+                case 4: /* Specified Fields */
                     switch (fieldId) {
-                        case (1768694): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 1768694: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             this.userName = (System.String)fieldValue;
                             break;
                     }
                     break;
 
-                case (5): /* Specified Fields */
+                case 5: /* Specified Fields */
                     switch (fieldId) {
-                        case (14205295): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 14205295: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             this.domainName = (System.String)fieldValue;
                             break;
                     }
                     break;
 
-                case (6): /* Specified Fields */
+                case 6: /* Specified Fields */
                     switch (fieldId) {
-                        case (8451646): /* CvEntitiesDataContract.CredentialEntity - [MESSAGE_FIELD] - [Plain] - CvEntitiesDataContract.CredentialEntity class */
+                        case 8451646: /* CvEntitiesDataContract.CredentialEntity - [MESSAGE_FIELD] - [Plain] - CvEntitiesDataContract.CredentialEntity class */
                             this.savedCredential = (CvEntitiesDataContract.CredentialEntity)fieldValue;
                             break;
                     }
@@ -280,30 +280,30 @@ namespace CommonDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (9026203): /* byte[] - [BINARY_FIELD] - [Not Specified] - System.Byte[] class */
+                        case 9026203: /* byte[] - [BINARY_FIELD] - [Not Specified] - System.Byte[] class */
                             return new Fdef("password",  PrimitiveType.BINARY_TYPE , 9026203, false, false);
                         default:
                             return null;
                     }
-                case (4): /* Specified Fields */
+                case 4: /* Specified Fields */
                     switch (fieldId) {
-                        case (1768694): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 1768694: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             return new Fdef("userName",  PrimitiveType.STRING_TYPE , 1768694, false, false);
                         default:
                             return null;
                     }
-                case (5): /* Specified Fields */
+                case 5: /* Specified Fields */
                     switch (fieldId) {
-                        case (14205295): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 14205295: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                             return new Fdef("domainName",  PrimitiveType.STRING_TYPE , 14205295, false, false);
                         default:
                             return null;
                     }
-                case (6): /* Specified Fields */
+                case 6: /* Specified Fields */
                     switch (fieldId) {
-                        case (8451646): /* CvEntitiesDataContract.CredentialEntity - [MESSAGE_FIELD] - [Plain] - CvEntitiesDataContract.CredentialEntity class */
+                        case 8451646: /* CvEntitiesDataContract.CredentialEntity - [MESSAGE_FIELD] - [Plain] - CvEntitiesDataContract.CredentialEntity class */
                             return new Fdef("savedCredential",  PrimitiveType.MESSAGE_TYPE , 8451646, false, false);
                         default:
                             return null;
@@ -332,9 +332,9 @@ namespace CommonDataContract {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (3): /* Specified Fields */
+                case 3: /* Specified Fields */
                     switch (fieldId) {
-                        case (9026203): /* byte[] - [BINARY_FIELD] - [Not Specified] - System.Byte[] class */
+                        case 9026203: /* byte[] - [BINARY_FIELD] - [Not Specified] - System.Byte[] class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                     return new XmlAttributeAttribute();
@@ -348,9 +348,9 @@ namespace CommonDataContract {
                             return null;
                     }
 
-                case (4): /* Specified Fields */
+                case 4: /* Specified Fields */
                     switch (fieldId) {
-                        case (1768694): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 1768694: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                     return new XmlAttributeAttribute();
@@ -364,9 +364,9 @@ namespace CommonDataContract {
                             return null;
                     }
 
-                case (5): /* Specified Fields */
+                case 5: /* Specified Fields */
                     switch (fieldId) {
-                        case (14205295): /* string - [STRING_FIELD] - [Not Specified] - System.String class */
+                        case 14205295: /* string - [STRING_FIELD] - [Not Specified] - System.String class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ATTRIBUTE_ATTRIBUTE:
                                     return new XmlAttributeAttribute();
@@ -380,9 +380,9 @@ namespace CommonDataContract {
                             return null;
                     }
 
-                case (6): /* Specified Fields */
+                case 6: /* Specified Fields */
                     switch (fieldId) {
-                        case (8451646): /* CvEntitiesDataContract.CredentialEntity - [MESSAGE_FIELD] - [Plain] - CvEntitiesDataContract.CredentialEntity class */
+                        case 8451646: /* CvEntitiesDataContract.CredentialEntity - [MESSAGE_FIELD] - [Plain] - CvEntitiesDataContract.CredentialEntity class */
                         	switch (attributeName) {
                                 case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                                     return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};

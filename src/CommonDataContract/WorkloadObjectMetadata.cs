@@ -257,13 +257,13 @@ namespace CommonDataContract {
             // remainder, matches no case and falls through to false. A new field id must go under
             // the case for its own last digit.
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     if (fieldId == 3575610) {
                         fieldValue = this.type;
                         return this.typeFieldSpecified;
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 9593911) {
                         fieldValue = this.jsonMetadata;
                         return this.jsonMetadataFieldSpecified;
@@ -277,7 +277,7 @@ namespace CommonDataContract {
                         return this.isContainerFieldSpecified;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 16684112) {
                         // A null list is handed out as a fresh empty list with false, even if the
                         // setter had marked it specified. That list is not stored on the message,
@@ -292,19 +292,19 @@ namespace CommonDataContract {
                         return this.rfcContainerListFieldSpecified;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 379114) {
                         fieldValue = this.sizeBytes;
                         return this.sizeBytesFieldSpecified;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 3373707) {
                         fieldValue = this.name;
                         return this.nameFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3433509) {
                         fieldValue = this.path;
                         return this.pathFieldSpecified;
@@ -339,14 +339,14 @@ namespace CommonDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     if (fieldId == 3575610) {
                         // Unboxing to the enum accepts only a boxed value of this enum or of its
                         // underlying integral type.
                         this.type = ((CommonDataContract.WorkloadObjectType)(fieldValue));
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 9593911) {
                         this.jsonMetadata = ((string)(fieldValue));
                     }
@@ -358,23 +358,23 @@ namespace CommonDataContract {
                             this.isContainer = ((bool)(fieldValue));
                         }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 16684112) {
                         // A null is accepted here, clears the list and still marks it as set.
                         this.rfcContainerList = ((List<string>)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 379114) {
                         this.sizeBytes = ((long)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 3373707) {
                         this.name = ((string)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3433509) {
                         this.path = ((string)(fieldValue));
                     }
@@ -395,7 +395,7 @@ namespace CommonDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (9):
+                case 9:
                     if (fieldId == 12738209) {
                         return new WorkloadObjectProp();
                     }
@@ -442,12 +442,12 @@ namespace CommonDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     if (fieldId == 3575610) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 9593911) {
                         return new XmlManagedMsg.Fdef("jsonMetadata", XmlManagedMsg.PrimitiveType.String, 9593911, false, false);
                     }
@@ -458,22 +458,22 @@ namespace CommonDataContract {
                         return new XmlManagedMsg.Fdef("isContainer", XmlManagedMsg.PrimitiveType.Bool, 12488311, false, false);
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 16684112) {
                         return new XmlManagedMsg.Fdef("rfcContainerList", XmlManagedMsg.PrimitiveType.String, 16684112, true, false);
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 379114) {
                         return new XmlManagedMsg.Fdef("sizeBytes", XmlManagedMsg.PrimitiveType.Int64, 379114, false, false);
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 3373707) {
                         return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3433509) {
                         return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.String, 3433509, false, false);
                     }
@@ -513,7 +513,7 @@ namespace CommonDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     if (fieldId == 3575610) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -525,7 +525,7 @@ namespace CommonDataContract {
                         }
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 9593911) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -557,7 +557,7 @@ namespace CommonDataContract {
                         }
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 16684112) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
@@ -571,7 +571,7 @@ namespace CommonDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 379114) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -583,7 +583,7 @@ namespace CommonDataContract {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 3373707) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -595,7 +595,7 @@ namespace CommonDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3433509) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
