@@ -620,32 +620,32 @@ namespace CvEntitiesDataContract
             switch (fieldName)
             {
                 case "workloadRegionId":
-                    return(14146502);
+                    return 14146502;
                 case "parent":
-                    return(11208874);
+                    return 11208874;
                 case "_type_":
-                    return(12041062);
+                    return 12041062;
                 case "newName":
-                    return(16304203);
+                    return 16304203;
                 case "activitySetId":
-                    return(9298766);
+                    return 9298766;
                 case "entityInfo":
-                    return(9835313);
+                    return 9835313;
                 case "flags":
-                    return(13627015);
+                    return 13627015;
                 case "GUID":
-                    return(2199177);
+                    return 2199177;
                 case "globalConfigInfo":
-                    return(12311315);
+                    return 12311315;
                 case "workloadRegionDisplayName":
-                    return(4872226);
+                    return 4872226;
                 case "activitySetName":
-                    return(10784766);
+                    return 10784766;
                 case "tags":
-                    return(3552281);
+                    return 3552281;
             }
             // 0 is never a valid field id in this class, so it can stand for "no such field".
-            return(0);
+            return 0;
         }
 
         /// <summary>

@@ -328,7 +328,7 @@ namespace CvEntitiesDataContract
                     // fieldValue, but the method returns false.
                     if (fieldId == 12844820)      // TimeZoneID
                     {
-          				fieldValue = (object)this.TimeZoneID;
+          				fieldValue = this.TimeZoneID;
           				return TimeZoneIDFieldSpecified;
                     }
                     break;
@@ -352,7 +352,7 @@ namespace CvEntitiesDataContract
                     // are told apart only by the full id.
                     if (fieldId == 3560141)      // time
                     {
-          				fieldValue = (object)this.time;
+          				fieldValue = this.time;
           				return timeFieldSpecified;
                     }
                     break;
@@ -361,14 +361,14 @@ namespace CvEntitiesDataContract
                     // this case.
                     if (fieldId == 14146502)      // workloadRegionId
                     {
-          				fieldValue = (object)this.workloadRegionId;
+          				fieldValue = this.workloadRegionId;
           				return workloadRegionIdFieldSpecified;
                     }
                     if (fieldId == 12041062)      // _type_
                     {
           				// _type_ starts as EntityType.TIME_ZONE, so a value is always present. It
           				// still reports false until the setter or setFieldValue has run.
-          				fieldValue = (object)this._type_;
+          				fieldValue = this._type_;
           				return _type_FieldSpecified;
                     }
                     break;

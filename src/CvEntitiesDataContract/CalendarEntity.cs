@@ -303,7 +303,7 @@ namespace CvEntitiesDataContract {
         /// value.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("CalendarEntity", "CvEntitiesDataContract", ((int)(302166241)));
+            return new XmlManagedMsg.Cdef("CalendarEntity", "CvEntitiesDataContract", 302166241);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -528,49 +528,49 @@ namespace CvEntitiesDataContract {
                     if ((fieldId == 3552281)) {
                         // The fourth argument is true only for tags, which matches it being the
                         // only list field; the fifth is true only for _type_, the only enum field.
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.TypeMessage, ((int)(3552281)), true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.TypeMessage, 3552281, true, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 14146502)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.TypeInt32, ((int)(14146502)), false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.TypeInt32, 14146502, false, false);
                     }
                     if ((fieldId == 12041062)) {
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.TypeEnum, ((int)(12041062)), false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.TypeEnum, 12041062, false, true);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 16304203)) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.TypeStr, ((int)(16304203)), false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.TypeStr, 16304203, false, false);
                     }
                     if ((fieldId == 9835313)) {
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.TypeMessage, ((int)(9835313)), false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.TypeMessage, 9835313, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.TypeMessage, ((int)(13627015)), false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.TypeMessage, 13627015, false, false);
                     }
                     if ((fieldId == 12311315)) {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.TypeMessage, ((int)(12311315)), false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.TypeMessage, 12311315, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 4872226)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.TypeStr, ((int)(4872226)), false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.TypeStr, 4872226, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 16259817)) {
-                        return new XmlManagedMsg.Fdef("calendarName", XmlManagedMsg.PrimitiveType.TypeStr, ((int)(16259817)), false, false);
+                        return new XmlManagedMsg.Fdef("calendarName", XmlManagedMsg.PrimitiveType.TypeStr, 16259817, false, false);
                     }
                     if ((fieldId == 2199177)) {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.TypeStr, ((int)(2199177)), false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.TypeStr, 2199177, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 9252089)) {
-                        return new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.TypeInt32, ((int)(9252089)), false, false);
+                        return new XmlManagedMsg.Fdef("calendarId", XmlManagedMsg.PrimitiveType.TypeInt32, 9252089, false, false);
                     }
                     return null;
             }

@@ -517,18 +517,18 @@ namespace CvEntitiesDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 6618281)) {
-                        return new XmlManagedMsg.Fdef("categoryName", global::XmlManagedMsg.PrimitiveType.STRING, ((int)(6618281)), false, false);
+                        return new XmlManagedMsg.Fdef("categoryName", global::XmlManagedMsg.PrimitiveType.STRING, 6618281, false, false);
                     }
                     if ((fieldId == 3552281)) {
-                        return new XmlManagedMsg.Fdef("tags", global::XmlManagedMsg.PrimitiveType.CLASS, ((int)(3552281)), true, false);
+                        return new XmlManagedMsg.Fdef("tags", global::XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 14146502)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", global::XmlManagedMsg.PrimitiveType.INT, ((int)(14146502)), false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", global::XmlManagedMsg.PrimitiveType.INT, 14146502, false, false);
                     }
                     if ((fieldId == 12041062)) {
-                        return new XmlManagedMsg.Fdef("_type_", global::XmlManagedMsg.PrimitiveType.ENUM, ((int)(12041062)), false, true);
+                        return new XmlManagedMsg.Fdef("_type_", global::XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true);
                     }
                     break;
                 case 3:
@@ -536,31 +536,31 @@ namespace CvEntitiesDataContract {
                         // newName, GUID and workloadRegionDisplayName are declared UTF8STRING,
                         // while categoryName is declared STRING. Keep these kinds as they are when
                         // editing, because both sides must agree on the encoding.
-                        return new XmlManagedMsg.Fdef("newName", global::XmlManagedMsg.PrimitiveType.UTF8STRING, ((int)(16304203)), false, false);
+                        return new XmlManagedMsg.Fdef("newName", global::XmlManagedMsg.PrimitiveType.UTF8STRING, 16304203, false, false);
                     }
                     if ((fieldId == 9835313)) {
-                        return new XmlManagedMsg.Fdef("entityInfo", global::XmlManagedMsg.PrimitiveType.CLASS, ((int)(9835313)), false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", global::XmlManagedMsg.PrimitiveType.CLASS, 9835313, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return new XmlManagedMsg.Fdef("flags", global::XmlManagedMsg.PrimitiveType.CLASS, ((int)(13627015)), false, false);
+                        return new XmlManagedMsg.Fdef("flags", global::XmlManagedMsg.PrimitiveType.CLASS, 13627015, false, false);
                     }
                     if ((fieldId == 12311315)) {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", global::XmlManagedMsg.PrimitiveType.CLASS, ((int)(12311315)), false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", global::XmlManagedMsg.PrimitiveType.CLASS, 12311315, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 4872226)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", global::XmlManagedMsg.PrimitiveType.UTF8STRING, ((int)(4872226)), false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", global::XmlManagedMsg.PrimitiveType.UTF8STRING, 4872226, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 2199177)) {
-                        return new XmlManagedMsg.Fdef("GUID", global::XmlManagedMsg.PrimitiveType.UTF8STRING, ((int)(2199177)), false, false);
+                        return new XmlManagedMsg.Fdef("GUID", global::XmlManagedMsg.PrimitiveType.UTF8STRING, 2199177, false, false);
                     }
                     if ((fieldId == 4685497)) {
-                        return new XmlManagedMsg.Fdef("categoryId", global::XmlManagedMsg.PrimitiveType.UINT, ((int)(4685497)), false, false);
+                        return new XmlManagedMsg.Fdef("categoryId", global::XmlManagedMsg.PrimitiveType.UINT, 4685497, false, false);
                     }
                     break;
             }
@@ -576,17 +576,17 @@ namespace CvEntitiesDataContract {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFieldsList;
             allFieldsList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFieldsList.Add(new XmlManagedMsg.Fdef("workloadRegionId", global::XmlManagedMsg.PrimitiveType.INT, ((int)(14146502)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("_type_", global::XmlManagedMsg.PrimitiveType.ENUM, ((int)(12041062)), false, true));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("newName", global::XmlManagedMsg.PrimitiveType.UTF8STRING, ((int)(16304203)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("GUID", global::XmlManagedMsg.PrimitiveType.UTF8STRING, ((int)(2199177)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", global::XmlManagedMsg.PrimitiveType.UTF8STRING, ((int)(4872226)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("categoryName", global::XmlManagedMsg.PrimitiveType.STRING, ((int)(6618281)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("categoryId", global::XmlManagedMsg.PrimitiveType.UINT, ((int)(4685497)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("entityInfo", global::XmlManagedMsg.PrimitiveType.CLASS, ((int)(9835313)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("flags", global::XmlManagedMsg.PrimitiveType.CLASS, ((int)(13627015)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", global::XmlManagedMsg.PrimitiveType.CLASS, ((int)(12311315)), false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("tags", global::XmlManagedMsg.PrimitiveType.CLASS, ((int)(3552281)), true, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("workloadRegionId", global::XmlManagedMsg.PrimitiveType.INT, 14146502, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("_type_", global::XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("newName", global::XmlManagedMsg.PrimitiveType.UTF8STRING, 16304203, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("GUID", global::XmlManagedMsg.PrimitiveType.UTF8STRING, 2199177, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", global::XmlManagedMsg.PrimitiveType.UTF8STRING, 4872226, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("categoryName", global::XmlManagedMsg.PrimitiveType.STRING, 6618281, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("categoryId", global::XmlManagedMsg.PrimitiveType.UINT, 4685497, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("entityInfo", global::XmlManagedMsg.PrimitiveType.CLASS, 9835313, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("flags", global::XmlManagedMsg.PrimitiveType.CLASS, 13627015, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", global::XmlManagedMsg.PrimitiveType.CLASS, 12311315, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("tags", global::XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false));
             return allFieldsList;
         }
         

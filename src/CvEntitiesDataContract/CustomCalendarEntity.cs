@@ -493,45 +493,45 @@ namespace CvEntitiesDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 3552281)) {
-                        return new XmlManagedMsg.Fdef("tags", ((XmlManagedMsg.PrimitiveType)(13)), 3552281, true, false);
+                        return new XmlManagedMsg.Fdef("tags", ((XmlManagedMsg.PrimitiveType) 13), 3552281, true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 14146502)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", ((XmlManagedMsg.PrimitiveType)(1)), 14146502, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", ((XmlManagedMsg.PrimitiveType) 1), 14146502, false, false);
                     } else if ((fieldId == 12041062)) {
-                        return new XmlManagedMsg.Fdef("_type_", ((XmlManagedMsg.PrimitiveType)(17)), 12041062, false, true);
+                        return new XmlManagedMsg.Fdef("_type_", ((XmlManagedMsg.PrimitiveType) 17), 12041062, false, true);
                     }
                     break;
                 case 3:
                     if ((fieldId == 16304203)) {
-                        return new XmlManagedMsg.Fdef("newName", ((XmlManagedMsg.PrimitiveType)(8)), 16304203, false, false);
+                        return new XmlManagedMsg.Fdef("newName", ((XmlManagedMsg.PrimitiveType) 8), 16304203, false, false);
                     } else if ((fieldId == 9835313)) {
-                        return new XmlManagedMsg.Fdef("entityInfo", ((XmlManagedMsg.PrimitiveType)(13)), 9835313, false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", ((XmlManagedMsg.PrimitiveType) 13), 9835313, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 7781194)) {
-                        return new XmlManagedMsg.Fdef("customCalendarId", ((XmlManagedMsg.PrimitiveType)(1)), 7781194, false, false);
+                        return new XmlManagedMsg.Fdef("customCalendarId", ((XmlManagedMsg.PrimitiveType) 1), 7781194, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(13)), 13627015, false, false);
+                        return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType) 13), 13627015, false, false);
                     } else if ((fieldId == 12311315)) {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", ((XmlManagedMsg.PrimitiveType)(13)), 12311315, false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", ((XmlManagedMsg.PrimitiveType) 13), 12311315, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 4872226)) {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", ((XmlManagedMsg.PrimitiveType)(8)), 4872226, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", ((XmlManagedMsg.PrimitiveType) 8), 4872226, false, false);
                     } else if ((fieldId == 12015866)) {
-                        return new XmlManagedMsg.Fdef("customCalendarName", ((XmlManagedMsg.PrimitiveType)(8)), 12015866, false, false);
+                        return new XmlManagedMsg.Fdef("customCalendarName", ((XmlManagedMsg.PrimitiveType) 8), 12015866, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 2199177)) {
-                        return new XmlManagedMsg.Fdef("GUID", ((XmlManagedMsg.PrimitiveType)(8)), 2199177, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", ((XmlManagedMsg.PrimitiveType) 8), 2199177, false, false);
                     }
                     break;
             }
@@ -546,57 +546,57 @@ namespace CvEntitiesDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             fields.Add(new XmlManagedMsg.Fdef("workloadRegionId",
-                    ((XmlManagedMsg.PrimitiveType)(1)),
+                    ((XmlManagedMsg.PrimitiveType) 1),
                     14146502,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("_type_",
-                    ((XmlManagedMsg.PrimitiveType)(17)),
+                    ((XmlManagedMsg.PrimitiveType) 17),
                     12041062,
                     false,
                     true));
             fields.Add(new XmlManagedMsg.Fdef("newName",
-                    ((XmlManagedMsg.PrimitiveType)(8)),
+                    ((XmlManagedMsg.PrimitiveType) 8),
                     16304203,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("GUID",
-                    ((XmlManagedMsg.PrimitiveType)(8)),
+                    ((XmlManagedMsg.PrimitiveType) 8),
                     2199177,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",
-                    ((XmlManagedMsg.PrimitiveType)(8)),
+                    ((XmlManagedMsg.PrimitiveType) 8),
                     4872226,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("customCalendarId",
-                    ((XmlManagedMsg.PrimitiveType)(1)),
+                    ((XmlManagedMsg.PrimitiveType) 1),
                     7781194,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("customCalendarName",
-                    ((XmlManagedMsg.PrimitiveType)(8)),
+                    ((XmlManagedMsg.PrimitiveType) 8),
                     12015866,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("entityInfo",
-                    ((XmlManagedMsg.PrimitiveType)(13)),
+                    ((XmlManagedMsg.PrimitiveType) 13),
                     9835313,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("flags",
-                    ((XmlManagedMsg.PrimitiveType)(13)),
+                    ((XmlManagedMsg.PrimitiveType) 13),
                     13627015,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo",
-                    ((XmlManagedMsg.PrimitiveType)(13)),
+                    ((XmlManagedMsg.PrimitiveType) 13),
                     12311315,
                     false,
                     false));
             fields.Add(new XmlManagedMsg.Fdef("tags",
-                    ((XmlManagedMsg.PrimitiveType)(13)),
+                    ((XmlManagedMsg.PrimitiveType) 13),
                     3552281,
                     true,
                     false));

@@ -293,21 +293,21 @@ namespace CvEntitiesDataContract {
                  case 6  :
 
                        switch(fieldId){
-                       case 429756: return new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.Astring, 429756,(bool)false,(bool)false);
+                       case 429756: return new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.Astring, 429756,false,false);
                        default : return null;
                        }
                  case 3  :
 
                        switch(fieldId){
-                       case 2722313: return new XmlManagedMsg.Fdef("entityId",XmlManagedMsg.PrimitiveType.ATint32, 2722313,(bool)false,(bool)false);
-                       case 1085243: return new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.ATint32, 1085243,(bool)false,(bool)false);
+                       case 2722313: return new XmlManagedMsg.Fdef("entityId",XmlManagedMsg.PrimitiveType.ATint32, 2722313,false,false);
+                       case 1085243: return new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.ATint32, 1085243,false,false);
                        default : return null;
                        }
                  case 2  :
 
                        switch(fieldId){
-                       case 2524452: return new XmlManagedMsg.Fdef("entityName",XmlManagedMsg.PrimitiveType.Astring, 2524452,(bool)false,(bool)false);
-                       case 1907432: return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.ATint32, 1907432,(bool)false,(bool)false);
+                       case 2524452: return new XmlManagedMsg.Fdef("entityName",XmlManagedMsg.PrimitiveType.Astring, 2524452,false,false);
+                       case 1907432: return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.ATint32, 1907432,false,false);
                        default : return null;
                        }
 
@@ -325,11 +325,11 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retval.Add(new XmlManagedMsg.Fdef("entityName",XmlManagedMsg.PrimitiveType.Astring, 2524452,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("entityId",XmlManagedMsg.PrimitiveType.ATint32, 2722313,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.Astring, 429756,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.ATint32, 1085243,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.ATint32, 1907432,(bool)false,(bool)false));
+            retval.Add(new XmlManagedMsg.Fdef("entityName",XmlManagedMsg.PrimitiveType.Astring, 2524452,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("entityId",XmlManagedMsg.PrimitiveType.ATint32, 2722313,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("clientName",XmlManagedMsg.PrimitiveType.Astring, 429756,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("appType",XmlManagedMsg.PrimitiveType.ATint32, 1085243,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.ATint32, 1907432,false,false));
             return retval;
         }
 
@@ -1032,7 +1032,7 @@ namespace CvEntitiesDataContract {
                  case 2  :
 
                        switch(fieldId){
-                       case 374372: return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.AclassPtr, 374372,(bool)true,(bool)false);
+                       case 374372: return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.AclassPtr, 374372,true,false);
                        default : return null;
                        }
 
@@ -1046,7 +1046,7 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retval.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.AclassPtr, 374372,(bool)true,(bool)false));
+            retval.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.AclassPtr, 374372,true,false));
             return retval;
         }
 
@@ -1721,51 +1721,51 @@ namespace CvEntitiesDataContract {
                  case 0  :
 
                        switch(fieldId){
-                       case 3575610: return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Aenum, 3575610,(bool)false,(bool)true);
-                       case 4137570: return new XmlManagedMsg.Fdef("mgalviVanmCellId",XmlManagedMsg.PrimitiveType.ATint32, 4137570,(bool)false,(bool)false);
+                       case 3575610: return new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Aenum, 3575610,false,true);
+                       case 4137570: return new XmlManagedMsg.Fdef("mgalviVanmCellId",XmlManagedMsg.PrimitiveType.ATint32, 4137570,false,false);
                        default : return null;
                        }
                  case 1  :
 
                        switch(fieldId){
-                       case 3552281: return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.AclassPtr, 3552281,(bool)true,(bool)false);
-                       case 7028281: return new XmlManagedMsg.Fdef("commCellName",XmlManagedMsg.PrimitiveType.Astring, 7028281,(bool)false,(bool)false);
-                       case 6677241: return new XmlManagedMsg.Fdef("csGUID",XmlManagedMsg.PrimitiveType.Astring, 6677241,(bool)false,(bool)false);
+                       case 3552281: return new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.AclassPtr, 3552281,true,false);
+                       case 7028281: return new XmlManagedMsg.Fdef("commCellName",XmlManagedMsg.PrimitiveType.Astring, 7028281,false,false);
+                       case 6677241: return new XmlManagedMsg.Fdef("csGUID",XmlManagedMsg.PrimitiveType.Astring, 6677241,false,false);
                        default : return null;
                        }
                  case 2  :
 
                        switch(fieldId){
-                       case 14146502: return new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.ATint32, 14146502,(bool)false,(bool)false);
-                       case 12041062: return new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Aenum, 12041062,(bool)false,(bool)true);
+                       case 14146502: return new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.ATint32, 14146502,false,false);
+                       case 12041062: return new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Aenum, 12041062,false,true);
                        default : return null;
                        }
                  case 3  :
 
                        switch(fieldId){
-                       case 9835313: return new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.AclassPtr, 9835313,(bool)false,(bool)false);
-                       case 16304203: return new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.Astring, 16304203,(bool)false,(bool)false);
+                       case 9835313: return new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.AclassPtr, 9835313,false,false);
+                       case 16304203: return new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.Astring, 16304203,false,false);
                        default : return null;
                        }
                  case 5  :
 
                        switch(fieldId){
-                       case 13627015: return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.AclassPtr, 13627015,(bool)false,(bool)false);
-                       case 12311315: return new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.AclassPtr, 12311315,(bool)false,(bool)false);
-                       case 11430775: return new XmlManagedMsg.Fdef("commCellNumber",XmlManagedMsg.PrimitiveType.ATint32, 11430775,(bool)false,(bool)false);
+                       case 13627015: return new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.AclassPtr, 13627015,false,false);
+                       case 12311315: return new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.AclassPtr, 12311315,false,false);
+                       case 11430775: return new XmlManagedMsg.Fdef("commCellNumber",XmlManagedMsg.PrimitiveType.ATint32, 11430775,false,false);
                        default : return null;
                        }
                  case 6  :
 
                        switch(fieldId){
-                       case 4872226: return new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.Astring, 4872226,(bool)false,(bool)false);
+                       case 4872226: return new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.Astring, 4872226,false,false);
                        default : return null;
                        }
                  case 7  :
 
                        switch(fieldId){
-                       case 2199177: return new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.Astring, 2199177,(bool)false,(bool)false);
-                       case 1107017: return new XmlManagedMsg.Fdef("commCellId",XmlManagedMsg.PrimitiveType.ATint32, 1107017,(bool)false,(bool)false);
+                       case 2199177: return new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.Astring, 2199177,false,false);
+                       case 1107017: return new XmlManagedMsg.Fdef("commCellId",XmlManagedMsg.PrimitiveType.ATint32, 1107017,false,false);
                        default : return null;
                        }
 
@@ -1780,21 +1780,21 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retval.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.Astring, 2199177,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.Astring, 4872226,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Aenum, 3575610,(bool)false,(bool)true));
-            retval.Add(new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.ATint32, 14146502,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Aenum, 12041062,(bool)false,(bool)true));
-            retval.Add(new XmlManagedMsg.Fdef("commCellName",XmlManagedMsg.PrimitiveType.Astring, 7028281,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.Astring, 16304203,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("commCellId",XmlManagedMsg.PrimitiveType.ATint32, 1107017,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("commCellNumber",XmlManagedMsg.PrimitiveType.ATint32, 11430775,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("csGUID",XmlManagedMsg.PrimitiveType.Astring, 6677241,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("mgalviVanmCellId",XmlManagedMsg.PrimitiveType.ATint32, 4137570,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.AclassPtr, 9835313,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.AclassPtr, 13627015,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.AclassPtr, 12311315,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.AclassPtr, 3552281,(bool)true,(bool)false));
+            retval.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.Astring, 2199177,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.Astring, 4872226,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("type",XmlManagedMsg.PrimitiveType.Aenum, 3575610,false,true));
+            retval.Add(new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.ATint32, 14146502,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Aenum, 12041062,false,true));
+            retval.Add(new XmlManagedMsg.Fdef("commCellName",XmlManagedMsg.PrimitiveType.Astring, 7028281,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.Astring, 16304203,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("commCellId",XmlManagedMsg.PrimitiveType.ATint32, 1107017,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("commCellNumber",XmlManagedMsg.PrimitiveType.ATint32, 11430775,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("csGUID",XmlManagedMsg.PrimitiveType.Astring, 6677241,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("mgalviVanmCellId",XmlManagedMsg.PrimitiveType.ATint32, 4137570,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.AclassPtr, 9835313,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.AclassPtr, 13627015,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.AclassPtr, 12311315,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.AclassPtr, 3552281,true,false));
             return retval;
         }
 
@@ -2148,14 +2148,14 @@ namespace CvEntitiesDataContract {
                  case 7  :
 
                        switch(fieldId){
-                       case 2331657: return new XmlManagedMsg.Fdef("routing_entity",XmlManagedMsg.PrimitiveType.AclassPtr, 2331657,(bool)false,(bool)false);
-                       case 2199177: return new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.Astring, 2199177,(bool)false,(bool)false);
+                       case 2331657: return new XmlManagedMsg.Fdef("routing_entity",XmlManagedMsg.PrimitiveType.AclassPtr, 2331657,false,false);
+                       case 2199177: return new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.Astring, 2199177,false,false);
                        default : return null;
                        }
                  case 8  :
 
                        switch(fieldId){
-                       case 8329278: return new XmlManagedMsg.Fdef("eventId",XmlManagedMsg.PrimitiveType.Astring, 8329278,(bool)false,(bool)false);
+                       case 8329278: return new XmlManagedMsg.Fdef("eventId",XmlManagedMsg.PrimitiveType.Astring, 8329278,false,false);
                        default : return null;
                        }
 
@@ -2169,9 +2169,9 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retval.Add(new XmlManagedMsg.Fdef("eventId",XmlManagedMsg.PrimitiveType.Astring, 8329278,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("routing_entity",XmlManagedMsg.PrimitiveType.AclassPtr, 2331657,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.Astring, 2199177,(bool)false,(bool)false));
+            retval.Add(new XmlManagedMsg.Fdef("eventId",XmlManagedMsg.PrimitiveType.Astring, 8329278,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("routing_entity",XmlManagedMsg.PrimitiveType.AclassPtr, 2331657,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.Astring, 2199177,false,false));
             return retval;
         }
 
@@ -2370,8 +2370,8 @@ namespace CvEntitiesDataContract {
                  case 4  :
 
                        switch(fieldId){
-                       case 11210674: return new XmlManagedMsg.Fdef("_instance_id",XmlManagedMsg.PrimitiveType.ATint32, 11210674,(bool)false,(bool)false);
-                       case 10532444: return new XmlManagedMsg.Fdef("_app_id",XmlManagedMsg.PrimitiveType.ATint32, 10532444,(bool)false,(bool)false);
+                       case 11210674: return new XmlManagedMsg.Fdef("_instance_id",XmlManagedMsg.PrimitiveType.ATint32, 11210674,false,false);
+                       case 10532444: return new XmlManagedMsg.Fdef("_app_id",XmlManagedMsg.PrimitiveType.ATint32, 10532444,false,false);
                        default : return null;
                        }
 
@@ -2385,8 +2385,8 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retval = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retval.Add(new XmlManagedMsg.Fdef("_instance_id",XmlManagedMsg.PrimitiveType.ATint32, 11210674,(bool)false,(bool)false));
-            retval.Add(new XmlManagedMsg.Fdef("_app_id",XmlManagedMsg.PrimitiveType.ATint32, 10532444,(bool)false,(bool)false));
+            retval.Add(new XmlManagedMsg.Fdef("_instance_id",XmlManagedMsg.PrimitiveType.ATint32, 11210674,false,false));
+            retval.Add(new XmlManagedMsg.Fdef("_app_id",XmlManagedMsg.PrimitiveType.ATint32, 10532444,false,false));
             return retval;
         }
 

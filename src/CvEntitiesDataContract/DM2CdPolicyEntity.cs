@@ -91,16 +91,16 @@ namespace CvEntitiesDataContract
       switch (fieldId % 10){
      // When the list is null, the caller gets a new empty list with false, so it never receives
      // null. The member itself stays null and keeps its Specified flag.
-     case (1): switch(fieldId){ case +3552281: if (this.tags == null) { fieldValue = (new List<Tag>()); return false; } fieldValue = this.tags; return this.tagsFieldSpecified;  default: return false; }
-     case (2): switch(fieldId){ case +14146502: fieldValue = this.workloadRegionId; return this.workloadRegionIdFieldSpecified;  case +12041062: fieldValue = this._type_; return this._type_FieldSpecified;  default: return false; }
+     case 1: switch(fieldId){ case +3552281: if (this.tags == null) { fieldValue = (new List<Tag>()); return false; } fieldValue = this.tags; return this.tagsFieldSpecified;  default: return false; }
+     case 2: switch(fieldId){ case +14146502: fieldValue = this.workloadRegionId; return this.workloadRegionIdFieldSpecified;  case +12041062: fieldValue = this._type_; return this._type_FieldSpecified;  default: return false; }
      // entityInfo, flags and globalConfigInfo below follow the same rule: a null member yields a
      // new default instance and false.
-     case (3): switch(fieldId){ case +16304203: fieldValue = this.newName; return this.newNameFieldSpecified;  case +9835313: if (this.entityInfo == null) { fieldValue = (new EntityBaseInfo()); return false; } fieldValue = this.entityInfo; return this.entityInfoFieldSpecified;  default: return false; }
-     case (4): switch(fieldId){ case +13848094: fieldValue = this.cdPolicyName; return this.cdPolicyNameFieldSpecified;  default: return false; }
-     case (5): switch(fieldId){ case +13627015: if (this.flags == null) { fieldValue = (new EntityFlags()); return false; } fieldValue = this.flags; return this.flagsFieldSpecified;  case +12311315: if (this.globalConfigInfo == null) { fieldValue = (new GlobalConfigInfo()); return false; } fieldValue = this.globalConfigInfo; return this.globalConfigInfoFieldSpecified;  default: return false; }
-     case (6): switch(fieldId){ case +4872226: fieldValue = this.workloadRegionDisplayName; return this.workloadRegionDisplayNameFieldSpecified;  default: return false; }
-     case (7): switch(fieldId){ case +2199177: fieldValue = this.GUID; return this.GUIDFieldSpecified;  default: return false; }
-     case (8): switch(fieldId){ case +9808238: fieldValue = this.cdPolicyId; return this.cdPolicyIdFieldSpecified;  default: return false; }
+     case 3: switch(fieldId){ case +16304203: fieldValue = this.newName; return this.newNameFieldSpecified;  case +9835313: if (this.entityInfo == null) { fieldValue = (new EntityBaseInfo()); return false; } fieldValue = this.entityInfo; return this.entityInfoFieldSpecified;  default: return false; }
+     case 4: switch(fieldId){ case +13848094: fieldValue = this.cdPolicyName; return this.cdPolicyNameFieldSpecified;  default: return false; }
+     case 5: switch(fieldId){ case +13627015: if (this.flags == null) { fieldValue = (new EntityFlags()); return false; } fieldValue = this.flags; return this.flagsFieldSpecified;  case +12311315: if (this.globalConfigInfo == null) { fieldValue = (new GlobalConfigInfo()); return false; } fieldValue = this.globalConfigInfo; return this.globalConfigInfoFieldSpecified;  default: return false; }
+     case 6: switch(fieldId){ case +4872226: fieldValue = this.workloadRegionDisplayName; return this.workloadRegionDisplayNameFieldSpecified;  default: return false; }
+     case 7: switch(fieldId){ case +2199177: fieldValue = this.GUID; return this.GUIDFieldSpecified;  default: return false; }
+     case 8: switch(fieldId){ case +9808238: fieldValue = this.cdPolicyId; return this.cdPolicyIdFieldSpecified;  default: return false; }
      default : return false;
         }
     }
@@ -112,17 +112,17 @@ namespace CvEntitiesDataContract
     public override void setFieldValue (int fieldId, object fieldValue) 
     {
       switch (fieldId % 10){
-     case (1): switch (fieldId) { case +3552281: this.tags = (List<Tag>)fieldValue; break;}break;
-     case (2): switch (fieldId) { case +14146502: this.workloadRegionId = (int)fieldValue; break;
+     case 1: switch (fieldId) { case +3552281: this.tags = (List<Tag>)fieldValue; break;}break;
+     case 2: switch (fieldId) { case +14146502: this.workloadRegionId = (int)fieldValue; break;
                      case +12041062: this._type_ = (EntityType)fieldValue; break;}break;
-     case (3): switch (fieldId) { case +16304203: this.newName = (string)fieldValue; break;
+     case 3: switch (fieldId) { case +16304203: this.newName = (string)fieldValue; break;
                      case +9835313: this.entityInfo = (EntityBaseInfo)fieldValue; break;}break;
-     case (4): switch (fieldId) { case +13848094: this.cdPolicyName = (string)fieldValue; break;}break;
-     case (5): switch (fieldId) { case +13627015: this.flags = (EntityFlags)fieldValue; break;
+     case 4: switch (fieldId) { case +13848094: this.cdPolicyName = (string)fieldValue; break;}break;
+     case 5: switch (fieldId) { case +13627015: this.flags = (EntityFlags)fieldValue; break;
                      case +12311315: this.globalConfigInfo = (GlobalConfigInfo)fieldValue; break;}break;
-     case (6): switch (fieldId) { case +4872226: this.workloadRegionDisplayName = (string)fieldValue; break;}break;
-     case (7): switch (fieldId) { case +2199177: this.GUID = (string)fieldValue; break;}break;
-     case (8): switch (fieldId) { case +9808238: this.cdPolicyId = (int)fieldValue; break;}break;
+     case 6: switch (fieldId) { case +4872226: this.workloadRegionDisplayName = (string)fieldValue; break;}break;
+     case 7: switch (fieldId) { case +2199177: this.GUID = (string)fieldValue; break;}break;
+     case 8: switch (fieldId) { case +9808238: this.cdPolicyId = (int)fieldValue; break;}break;
      default : break;
         }
     }
@@ -133,7 +133,7 @@ namespace CvEntitiesDataContract
      public override object getElementInstance (int fieldId)
      {
        switch (fieldId % 10){
-       case (1): switch (fieldId) { case +3552281: return new Tag(); default: return null; }
+       case 1: switch (fieldId) { case +3552281: return new Tag(); default: return null; }
        default : return null;
        }
    }
@@ -169,32 +169,32 @@ namespace CvEntitiesDataContract
      {
         switch (fieldId%10) {
        // The fourth argument is true only here, for tags, which is the only List member.
-       case (1): switch (fieldId) { case +3552281:return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.cef , +3552281, true, false);
+       case 1: switch (fieldId) { case +3552281:return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.cef , +3552281, true, false);
            default:return null;
         }
-       case (2): switch (fieldId) { case +14146502:return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.cint , +14146502, false, false);
+       case 2: switch (fieldId) { case +14146502:return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.cint , +14146502, false, false);
      // The fifth argument is true only for _type_.
      case +12041062:return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum , +12041062, false, true);
            default:return null;
         }
-       case (3): switch (fieldId) { case +16304203:return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.cstring , +16304203, false, false);
+       case 3: switch (fieldId) { case +16304203:return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.cstring , +16304203, false, false);
      case +9835313:return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.cef , +9835313, false, false);
            default:return null;
         }
-       case (4): switch (fieldId) { case +13848094:return new XmlManagedMsg.Fdef("cdPolicyName", XmlManagedMsg.PrimitiveType.cstring , +13848094, false, false);
+       case 4: switch (fieldId) { case +13848094:return new XmlManagedMsg.Fdef("cdPolicyName", XmlManagedMsg.PrimitiveType.cstring , +13848094, false, false);
            default:return null;
         }
-       case (5): switch (fieldId) { case +13627015:return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.cef , +13627015, false, false);
+       case 5: switch (fieldId) { case +13627015:return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.cef , +13627015, false, false);
      case +12311315:return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.cef , +12311315, false, false);
            default:return null;
         }
-       case (6): switch (fieldId) { case +4872226:return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.cstring , +4872226, false, false);
+       case 6: switch (fieldId) { case +4872226:return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.cstring , +4872226, false, false);
            default:return null;
         }
-       case (7): switch (fieldId) { case +2199177:return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.cstring , +2199177, false, false);
+       case 7: switch (fieldId) { case +2199177:return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.cstring , +2199177, false, false);
            default:return null;
         }
-       case (8): switch (fieldId) { case +9808238:return new XmlManagedMsg.Fdef("cdPolicyId", XmlManagedMsg.PrimitiveType.cint , +9808238, false, false);
+       case 8: switch (fieldId) { case +9808238:return new XmlManagedMsg.Fdef("cdPolicyId", XmlManagedMsg.PrimitiveType.cint , +9808238, false, false);
            default:return null;
         }
        default: return null;
@@ -229,7 +229,7 @@ namespace CvEntitiesDataContract
    public override Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName)
    {
         switch (fieldId % 10){
-       case (1): switch (fieldId) { 
+       case 1: switch (fieldId) { 
                                     case +3552281:switch (attributeName) {
       // The element name "tags" matches the XmlElement on the tags property. This keeps the
       // generic serializer and XmlSerializer producing the same element.
@@ -243,7 +243,7 @@ namespace CvEntitiesDataContract
       }
           default:break;
         } break;
-       case (2): switch (fieldId) { 
+       case 2: switch (fieldId) { 
                                     case +14146502:switch (attributeName) {
       case XmlManagedMsg.AttributeEnum.xmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ;
       case XmlManagedMsg.AttributeEnum.CSList:  return null;
@@ -264,7 +264,7 @@ namespace CvEntitiesDataContract
       }
           default:break;
         } break;
-       case (3): switch (fieldId) { 
+       case 3: switch (fieldId) { 
                                     case +16304203:switch (attributeName) {
       case XmlManagedMsg.AttributeEnum.xmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ;
       case XmlManagedMsg.AttributeEnum.CSList:  return null;
@@ -285,7 +285,7 @@ namespace CvEntitiesDataContract
       }
           default:break;
         } break;
-       case (4): switch (fieldId) { 
+       case 4: switch (fieldId) { 
                                     case +13848094:switch (attributeName) {
       case XmlManagedMsg.AttributeEnum.xmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ;
       case XmlManagedMsg.AttributeEnum.CSList:  return null;
@@ -297,7 +297,7 @@ namespace CvEntitiesDataContract
       }
           default:break;
         } break;
-       case (5): switch (fieldId) { 
+       case 5: switch (fieldId) { 
                                     case +13627015:switch (attributeName) {
       case XmlManagedMsg.AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ;
       case XmlManagedMsg.AttributeEnum.CSList:  return null;
@@ -318,7 +318,7 @@ namespace CvEntitiesDataContract
       }
           default:break;
         } break;
-       case (6): switch (fieldId) { 
+       case 6: switch (fieldId) { 
                                     case +4872226:switch (attributeName) {
       case XmlManagedMsg.AttributeEnum.xmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ;
       case XmlManagedMsg.AttributeEnum.CSList:  return null;
@@ -330,7 +330,7 @@ namespace CvEntitiesDataContract
       }
           default:break;
         } break;
-       case (7): switch (fieldId) { 
+       case 7: switch (fieldId) { 
                                     case +2199177:switch (attributeName) {
       case XmlManagedMsg.AttributeEnum.xmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ;
       case XmlManagedMsg.AttributeEnum.CSList:  return null;
@@ -342,7 +342,7 @@ namespace CvEntitiesDataContract
       }
           default:break;
         } break;
-       case (8): switch (fieldId) { 
+       case 8: switch (fieldId) { 
                                     case +9808238:switch (attributeName) {
       case XmlManagedMsg.AttributeEnum.xmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ;
       case XmlManagedMsg.AttributeEnum.CSList:  return null;

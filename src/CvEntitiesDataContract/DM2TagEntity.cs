@@ -599,7 +599,7 @@ namespace CvEntitiesDataContract
                     break;
             }
 
-            return (object) null;
+            return null;
         }
 
         /// <summary>

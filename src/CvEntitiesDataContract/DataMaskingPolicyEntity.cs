@@ -287,7 +287,7 @@ namespace CvEntitiesDataContract {
             switch(fieldId%10) {
                 case 0x01 :
                     if (fieldId == 0x9929ed) {
-                        fieldValue = (object)this.policyId; //DataMaskingPolicyEntity.policyId
+                        fieldValue = this.policyId; //DataMaskingPolicyEntity.policyId
                         return this.policyIdFieldSpecified;
                     }
                     if (fieldId == 0x363419) {
@@ -300,13 +300,13 @@ namespace CvEntitiesDataContract {
                 break;
                 case 0x02 :
                     if (fieldId == 0xd7dbc6) {
-                        fieldValue = (object)this.workloadRegionId; //DataMaskingPolicyEntity.workloadRegionId
+                        fieldValue = this.workloadRegionId; //DataMaskingPolicyEntity.workloadRegionId
                         return this.workloadRegionIdFieldSpecified;
                     }
                     if (fieldId == 0xb7bb66) {
                         // _type_ starts as DATA_MASKING_POLICY_ENTITY but reports false here until
                         // something assigns it through the property.
-                        fieldValue = (object)this._type_; //DataMaskingPolicyEntity._type_
+                        fieldValue = this._type_; //DataMaskingPolicyEntity._type_
                         return this._type_FieldSpecified;
                     }
                 break;

@@ -1220,36 +1220,36 @@ namespace CvEntitiesDataContract
                   // Fields serialized as XML attributes answer kind 36, and the element-form
                   // fields (flags, entityInfo, globalConfigInfo, tags) answer kind 37 instead.
                   // This mirrors the attributes on the properties above.
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 3575610:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 3823340:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 16675810:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 4137570:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1260,29 +1260,29 @@ namespace CvEntitiesDataContract
               case 1009551:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 2872941:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 7028281:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 6677241:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 3552281:
@@ -1291,16 +1291,16 @@ namespace CvEntitiesDataContract
                   // tags also answers kind 25 with a ListAttribute. Its name argument is the
                   // string shown here, which is independent of the one on the property's List
                   // attribute.
-                  case (XmlManagedMsg.AttributeEnum)(37): return new System.Xml.Serialization.XmlElementAttribute("tags") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                  case (XmlManagedMsg.AttributeEnum)(25): return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 37: return new System.Xml.Serialization.XmlElementAttribute("tags") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                  case (XmlManagedMsg.AttributeEnum) 25: return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 10644441:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1311,22 +1311,22 @@ namespace CvEntitiesDataContract
               case 14146502:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 12041062:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 118942:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1337,15 +1337,15 @@ namespace CvEntitiesDataContract
               case 9835313:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(37): return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 37: return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 16304203:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1356,8 +1356,8 @@ namespace CvEntitiesDataContract
               case 11732214:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1368,22 +1368,22 @@ namespace CvEntitiesDataContract
               case 13627015:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(37): return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 37: return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 11430775:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 12311315:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(37): return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 37: return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1394,29 +1394,29 @@ namespace CvEntitiesDataContract
               case 10005056:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 2438726:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 4872226:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 11510996:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1427,22 +1427,22 @@ namespace CvEntitiesDataContract
               case 1107017:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 2199177:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 12057227:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1453,22 +1453,22 @@ namespace CvEntitiesDataContract
               case 11057508:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 12831888:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               case 11169868:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1479,8 +1479,8 @@ namespace CvEntitiesDataContract
               case 1232979:
                   switch(attributeName)
                   {
-                  case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute();
-                  case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember();
+                  case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember();
                   default: return null;
                   }
               }
@@ -1503,11 +1503,11 @@ namespace CvEntitiesDataContract
           // step with the XmlRoot attribute on the class.
           switch(attributeName)
           {
-          case (XmlManagedMsg.AttributeEnum)(39):
+          case (XmlManagedMsg.AttributeEnum) 39:
               return new XmlManagedMsg.IMWSDataContract();
-          case (XmlManagedMsg.AttributeEnum)(34):
+          case (XmlManagedMsg.AttributeEnum) 34:
               return new System.SerializableAttribute();
-          case (XmlManagedMsg.AttributeEnum)(35):
+          case (XmlManagedMsg.AttributeEnum) 35:
               return new System.Xml.Serialization.XmlRootAttribute("CvEntities_InstanceEntity") {Namespace = "", IsNullable = false};
           }
           return null;

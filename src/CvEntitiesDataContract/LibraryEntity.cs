@@ -343,7 +343,7 @@ namespace CvEntitiesDataContract {
                     }
                     // The same list instance is returned, not a copy. Adding to it changes this
                     // message's tags.
-                    fieldValue = (object)tags;
+                    fieldValue = tags;
                     return tagsFieldSpecified;
                 case 14146502:
                     fieldValue = workloadRegionId;
@@ -466,27 +466,27 @@ namespace CvEntitiesDataContract {
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId) {
                 case 9835313:
-                    return new Fdef("entityInfo", (PrimitiveType)13, (int)9835313, false, false);
+                    return new Fdef("entityInfo", (PrimitiveType)13, 9835313, false, false);
                 case 12311315:
-                    return new Fdef("globalConfigInfo", (PrimitiveType)13, (int)12311315, false, false);
+                    return new Fdef("globalConfigInfo", (PrimitiveType)13, 12311315, false, false);
                 case 10894822:
-                    return new Fdef("libraryName", (PrimitiveType)9, (int)10894822, false, false);
+                    return new Fdef("libraryName", (PrimitiveType)9, 10894822, false, false);
                 case 4872226:
-                    return new Fdef("workloadRegionDisplayName", (PrimitiveType)8, (int)4872226, false, false);
+                    return new Fdef("workloadRegionDisplayName", (PrimitiveType)8, 4872226, false, false);
                 case 7465782:
-                    return new Fdef("libraryId", (PrimitiveType)1, (int)7465782, false, false);
+                    return new Fdef("libraryId", (PrimitiveType)1, 7465782, false, false);
                 case 3552281:
-                    return new Fdef("tags", (PrimitiveType)13, (int)3552281, true, false);
+                    return new Fdef("tags", (PrimitiveType)13, 3552281, true, false);
                 case 14146502:
-                    return new Fdef("workloadRegionId", (PrimitiveType)1, (int)14146502, false, false);
+                    return new Fdef("workloadRegionId", (PrimitiveType)1, 14146502, false, false);
                 case 12041062:
-                    return new Fdef("_type_", (PrimitiveType)17, (int)12041062, false, true);
+                    return new Fdef("_type_", (PrimitiveType)17, 12041062, false, true);
                 case 13627015:
-                    return new Fdef("flags", (PrimitiveType)13, (int)13627015, false, false);
+                    return new Fdef("flags", (PrimitiveType)13, 13627015, false, false);
                 case 2199177:
-                    return new Fdef("GUID", (PrimitiveType)8, (int)2199177, false, false);
+                    return new Fdef("GUID", (PrimitiveType)8, 2199177, false, false);
                 case 16304203:
-                    return new Fdef("newName", (PrimitiveType)8, (int)16304203, false, false);
+                    return new Fdef("newName", (PrimitiveType)8, 16304203, false, false);
                 default:
                     return null;
             }
@@ -498,17 +498,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldDefs = new System.Collections.Generic.List<Fdef>();
-            fieldDefs.Add(new Fdef("libraryName", (PrimitiveType)9, (int)10894822, false, false));
-            fieldDefs.Add(new Fdef("workloadRegionId", (PrimitiveType)1, (int)14146502, false, false));
-            fieldDefs.Add(new Fdef("_type_", (PrimitiveType)17, (int)12041062, false, true));
-            fieldDefs.Add(new Fdef("newName", (PrimitiveType)8, (int)16304203, false, false));
-            fieldDefs.Add(new Fdef("libraryId", (PrimitiveType)1, (int)7465782, false, false));
-            fieldDefs.Add(new Fdef("GUID", (PrimitiveType)8, (int)2199177, false, false));
-            fieldDefs.Add(new Fdef("workloadRegionDisplayName", (PrimitiveType)8, (int)4872226, false, false));
-            fieldDefs.Add(new Fdef("entityInfo", (PrimitiveType)13, (int)9835313, false, false));
-            fieldDefs.Add(new Fdef("flags", (PrimitiveType)13, (int)13627015, false, false));
-            fieldDefs.Add(new Fdef("globalConfigInfo", (PrimitiveType)13, (int)12311315, false, false));
-            fieldDefs.Add(new Fdef("tags", (PrimitiveType)13, (int)3552281, true, false));
+            fieldDefs.Add(new Fdef("libraryName", (PrimitiveType)9, 10894822, false, false));
+            fieldDefs.Add(new Fdef("workloadRegionId", (PrimitiveType)1, 14146502, false, false));
+            fieldDefs.Add(new Fdef("_type_", (PrimitiveType)17, 12041062, false, true));
+            fieldDefs.Add(new Fdef("newName", (PrimitiveType)8, 16304203, false, false));
+            fieldDefs.Add(new Fdef("libraryId", (PrimitiveType)1, 7465782, false, false));
+            fieldDefs.Add(new Fdef("GUID", (PrimitiveType)8, 2199177, false, false));
+            fieldDefs.Add(new Fdef("workloadRegionDisplayName", (PrimitiveType)8, 4872226, false, false));
+            fieldDefs.Add(new Fdef("entityInfo", (PrimitiveType)13, 9835313, false, false));
+            fieldDefs.Add(new Fdef("flags", (PrimitiveType)13, 13627015, false, false));
+            fieldDefs.Add(new Fdef("globalConfigInfo", (PrimitiveType)13, 12311315, false, false));
+            fieldDefs.Add(new Fdef("tags", (PrimitiveType)13, 3552281, true, false));
 
             return fieldDefs;
         }

@@ -530,47 +530,47 @@ namespace CvEntitiesDataContract {
             switch ((fieldId % 10)) {
             case 1: 
                 if (fieldId == 14903951) {
-                    return (new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, ((int)(14903951)), false, false));
+                    return (new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, 14903951, false, false));
                 }
                 if (fieldId == 3552281) {
-                    return (new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(3552281)), true, false));
+                    return (new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, 3552281, true, false));
                 }
                 break;
             case 2: 
                 if (fieldId == 14146502) {
-                    return (new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, ((int)(14146502)), false, false));
+                    return (new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false));
                 }
                 if (fieldId == 12041062) {
-                    return (new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, ((int)(12041062)), false, true));
+                    return (new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true));
                 }
                 break;
             case 3: 
                 if (fieldId == 16304203) {
-                    return (new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((int)(16304203)), false, false));
+                    return (new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
                 }
                 if (fieldId == 9835313) {
-                    return (new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(9835313)), false, false));
+                    return (new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, 9835313, false, false));
                 }
                 break;
             case 5: 
                 if (fieldId == 13627015) {
-                    return (new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(13627015)), false, false));
+                    return (new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, 13627015, false, false));
                 }
                 if (fieldId == 12311315) {
-                    return (new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(12311315)), false, false));
+                    return (new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, 12311315, false, false));
                 }
                 break;
             case 6: 
                 if (fieldId == 4872226) {
-                    return (new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, ((int)(4872226)), false, false));
+                    return (new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
                 }
                 break;
             case 7: 
                 if (fieldId == 2199177) {
-                    return (new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, ((int)(2199177)), false, false));
+                    return (new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
                 }
                 if (fieldId == 3419647) {
-                    return (new XmlManagedMsg.Fdef("osID", XmlManagedMsg.PrimitiveType.INT, ((int)(3419647)), false, false));
+                    return (new XmlManagedMsg.Fdef("osID", XmlManagedMsg.PrimitiveType.INT, 3419647, false, false));
                 }
                 break;
             }
@@ -584,17 +584,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, ((int)(14146502)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, ((int)(12041062)), false, true));
-            l.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, ((int)(16304203)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, ((int)(2199177)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, ((int)(4872226)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("osID", XmlManagedMsg.PrimitiveType.INT, ((int)(3419647)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, ((int)(14903951)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(9835313)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(13627015)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(12311315)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(3552281)), true, false));
+            l.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false));
+            l.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true));
+            l.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            l.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+            l.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
+            l.Add(new XmlManagedMsg.Fdef("osID", XmlManagedMsg.PrimitiveType.INT, 3419647, false, false));
+            l.Add(new XmlManagedMsg.Fdef("osName", XmlManagedMsg.PrimitiveType.STRING, 14903951, false, false));
+            l.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, 9835313, false, false));
+            l.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, 13627015, false, false));
+            l.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.OBJECT, 12311315, false, false));
+            l.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.OBJECT, 3552281, true, false));
             return l;
         }
 

@@ -291,7 +291,7 @@ namespace CvEntitiesDataContract
         {
             // The class name, namespace and numeric class id identify this message type to
             // XmlManagedMsg.
-            return new XmlManagedMsg.Cdef("PackageRepositoryEntity", "CvEntitiesDataContract", (int)302485523);
+            return new XmlManagedMsg.Cdef("PackageRepositoryEntity", "CvEntitiesDataContract", 302485523);
         }
         /// <summary>
         /// The fieldValue argument is written only for ids this class knows. The return value is
@@ -309,10 +309,10 @@ namespace CvEntitiesDataContract
                 case 1:
                     // The full id must still be compared, because several fields share a last
                     // digit.
-                    if (fieldId == (int)16595461) {
+                    if (fieldId == 16595461) {
                         fieldValue = this.repositoryId;
                         return repositoryIdFieldSpecified;
-                    } else if (fieldId == (int)3552281) {
+                    } else if (fieldId == 3552281) {
                         // A null tags list returns a fresh empty list and reports false. Callers
                         // therefore always get a usable list object, and the flag is not
                         // consulted. This means a list that was set to null reads as unset.
@@ -325,19 +325,19 @@ namespace CvEntitiesDataContract
                     }
                     return false;
                 case 2:
-                    if (fieldId == (int)14146502) {
+                    if (fieldId == 14146502) {
                         fieldValue = this.workloadRegionId;
                         return workloadRegionIdFieldSpecified;
-                    } else if (fieldId == (int)12041062) {
+                    } else if (fieldId == 12041062) {
                         fieldValue = this._type_;
                         return _type_FieldSpecified;
                     }
                     return false;
                 case 3:
-                    if (fieldId == (int)16304203) {
+                    if (fieldId == 16304203) {
                         fieldValue = this.newName;
                         return newNameFieldSpecified;
-                    } else if (fieldId == (int)9835313) {
+                    } else if (fieldId == 9835313) {
                         // As with tags, a null entityInfo returns a new default instance and
                         // false, even if entityInfoFieldSpecified is true.
                         if (this.entityInfo == null) {
@@ -346,13 +346,13 @@ namespace CvEntitiesDataContract
                         }
                         fieldValue = this.entityInfo;
                         return entityInfoFieldSpecified;
-                    } else if (fieldId == (int)10032373) {
+                    } else if (fieldId == 10032373) {
                         fieldValue = this.repositoryName;
                         return repositoryNameFieldSpecified;
                     }
                     return false;
                 case 5:
-                    if (fieldId == (int)13627015) {
+                    if (fieldId == 13627015) {
                         // A null flags object returns a new EntityFlags and false, whatever
                         // flagsFieldSpecified says.
                         if (this.flags == null) {
@@ -361,7 +361,7 @@ namespace CvEntitiesDataContract
                         }
                         fieldValue = this.flags;
                         return flagsFieldSpecified;
-                    } else if (fieldId == (int)12311315) {
+                    } else if (fieldId == 12311315) {
                         // A null globalConfigInfo returns a new GlobalConfigInfo and false,
                         // whatever globalConfigInfoFieldSpecified says.
                         if (this.globalConfigInfo == null) {
@@ -373,10 +373,10 @@ namespace CvEntitiesDataContract
                     }
                     return false;
                 case 6:
-                    if (fieldId == (int)4872226) {
+                    if (fieldId == 4872226) {
                         fieldValue = this.workloadRegionDisplayName;
                         return workloadRegionDisplayNameFieldSpecified;
-                    } else if (fieldId == (int)7028306) {
+                    } else if (fieldId == 7028306) {
                         fieldValue = this.repositoryDescription;
                         return repositoryDescriptionFieldSpecified;
                     }
@@ -384,7 +384,7 @@ namespace CvEntitiesDataContract
                 // Only GUID has an id ending in 7. No ids end in 0, 4, 8 or 9, so those fall
                 // through to false.
                 case 7:
-                    if (fieldId == (int)2199177) {
+                    if (fieldId == 2199177) {
                         fieldValue = this.GUID;
                         return GUIDFieldSpecified;
                     }
@@ -401,52 +401,52 @@ namespace CvEntitiesDataContract
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == (int)16595461) {
+                    if (fieldId == 16595461) {
                         // This is an unboxing cast, so fieldValue must be a boxed int. A null or
                         // another numeric type throws InvalidCastException or
                         // NullReferenceException. Assigning through the property also marks the
                         // field specified.
                         this.repositoryId = (int)fieldValue;
-                    } else if (fieldId == (int)3552281) {
+                    } else if (fieldId == 3552281) {
                         // A null value here is accepted and still marks tags as specified.
                         // getFieldValue will then report the list as unset.
                         this.tags = (List<Tag>)fieldValue;
                     }
                     break;
                 case 2:
-                    if (fieldId == (int)14146502) {
+                    if (fieldId == 14146502) {
                         this.workloadRegionId = (int)fieldValue;
-                    } else if (fieldId == (int)12041062) {
+                    } else if (fieldId == 12041062) {
                         // The value must be a boxed EntityType, or a boxed int unboxable as its
                         // underlying type. Anything else throws.
                         this._type_ = (EntityType)fieldValue;
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)16304203) {
+                    if (fieldId == 16304203) {
                         this.newName = (string)fieldValue;
-                    } else if (fieldId == (int)9835313) {
+                    } else if (fieldId == 9835313) {
                         this.entityInfo = (EntityBaseInfo)fieldValue;
-                    } else if (fieldId == (int)10032373) {
+                    } else if (fieldId == 10032373) {
                         this.repositoryName = (string)fieldValue;
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)13627015) {
+                    if (fieldId == 13627015) {
                         this.flags = (EntityFlags)fieldValue;
-                    } else if (fieldId == (int)12311315) {
+                    } else if (fieldId == 12311315) {
                         this.globalConfigInfo = (GlobalConfigInfo)fieldValue;
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)4872226) {
+                    if (fieldId == 4872226) {
                         this.workloadRegionDisplayName = (string)fieldValue;
-                    } else if (fieldId == (int)7028306) {
+                    } else if (fieldId == 7028306) {
                         this.repositoryDescription = (string)fieldValue;
                     }
                     break;
                 case 7:
-                    if (fieldId == (int)2199177) {
+                    if (fieldId == 2199177) {
                         this.GUID = (string)fieldValue;
                     }
                     break;
@@ -463,7 +463,7 @@ namespace CvEntitiesDataContract
             {
                 case 1:
                 // 3552281 % 10 = 1, so this is the only case that needs checking.
-                if (fieldId == (int)3552281) {
+                if (fieldId == 3552281) {
                     return new Tag ();
                 }
                 break;
@@ -479,29 +479,29 @@ namespace CvEntitiesDataContract
             switch (fieldName)
             {
                 case "workloadRegionId":
-                    return (int)14146502;
+                    return 14146502;
                 case "_type_":
-                    return (int)12041062;
+                    return 12041062;
                 case "newName":
-                    return (int)16304203;
+                    return 16304203;
                 case "entityInfo":
-                    return (int)9835313;
+                    return 9835313;
                 case "flags":
-                    return (int)13627015;
+                    return 13627015;
                 case "GUID":
-                    return (int)2199177;
+                    return 2199177;
                 case "globalConfigInfo":
-                    return (int)12311315;
+                    return 12311315;
                 case "workloadRegionDisplayName":
-                    return (int)4872226;
+                    return 4872226;
                 case "repositoryId":
-                    return (int)16595461;
+                    return 16595461;
                 case "repositoryDescription":
-                    return (int)7028306;
+                    return 7028306;
                 case "repositoryName":
-                    return (int)10032373;
+                    return 10032373;
                 case "tags":
-                    return (int)3552281;
+                    return 3552281;
             }
             return 0;
         }
@@ -515,47 +515,47 @@ namespace CvEntitiesDataContract
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == (int)16595461) {
+                    if (fieldId == 16595461) {
                         // The fourth argument is true only for tags, the list field. The fifth is
                         // true only for _type_.
-                        return new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.Int, (int)(16595461), false, false);
-                    } else if (fieldId == (int)3552281) {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(3552281), true, false);
+                        return new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.Int, 16595461, false, false);
+                    } else if (fieldId == 3552281) {
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.EnumComplex, 3552281, true, false);
                     }
                     break;
                 case 2:
-                    if (fieldId == (int)14146502) {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (int)(14146502), false, false);
-                    } else if (fieldId == (int)12041062) {
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, (int)(12041062), false, true);
+                    if (fieldId == 14146502) {
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502, false, false);
+                    } else if (fieldId == 12041062) {
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true);
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)16304203) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (int)(16304203), false, false);
-                    } else if (fieldId == (int)9835313) {
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(9835313), false, false);
-                    } else if (fieldId == (int)10032373) {
-                        return new XmlManagedMsg.Fdef("repositoryName", XmlManagedMsg.PrimitiveType.String, (int)(10032373), false, false);
+                    if (fieldId == 16304203) {
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false);
+                    } else if (fieldId == 9835313) {
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.EnumComplex, 9835313, false, false);
+                    } else if (fieldId == 10032373) {
+                        return new XmlManagedMsg.Fdef("repositoryName", XmlManagedMsg.PrimitiveType.String, 10032373, false, false);
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)13627015) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(13627015), false, false);
-                    } else if (fieldId == (int)12311315) {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(12311315), false, false);
+                    if (fieldId == 13627015) {
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.EnumComplex, 13627015, false, false);
+                    } else if (fieldId == 12311315) {
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.EnumComplex, 12311315, false, false);
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)4872226) {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, (int)(4872226), false, false);
-                    } else if (fieldId == (int)7028306) {
-                        return new XmlManagedMsg.Fdef("repositoryDescription", XmlManagedMsg.PrimitiveType.String, (int)(7028306), false, false);
+                    if (fieldId == 4872226) {
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false);
+                    } else if (fieldId == 7028306) {
+                        return new XmlManagedMsg.Fdef("repositoryDescription", XmlManagedMsg.PrimitiveType.String, 7028306, false, false);
                     }
                     break;
                 case 7:
-                    if (fieldId == (int)2199177) {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, (int)(2199177), false, false);
+                    if (fieldId == 2199177) {
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false);
                     }
                     break;
             }
@@ -570,18 +570,18 @@ namespace CvEntitiesDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-            fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (int)(14146502), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, (int)(12041062), false, true));
-            fieldList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, (int)(16304203), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, (int)(2199177), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, (int)(4872226), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.Int, (int)(16595461), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("repositoryDescription", XmlManagedMsg.PrimitiveType.String, (int)(7028306), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("repositoryName", XmlManagedMsg.PrimitiveType.String, (int)(10032373), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(9835313), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(13627015), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(12311315), false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.EnumComplex, (int)(3552281), true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, true));
+            fieldList.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("repositoryId", XmlManagedMsg.PrimitiveType.Int, 16595461, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("repositoryDescription", XmlManagedMsg.PrimitiveType.String, 7028306, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("repositoryName", XmlManagedMsg.PrimitiveType.String, 10032373, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.EnumComplex, 9835313, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.EnumComplex, 13627015, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.EnumComplex, 12311315, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.EnumComplex, 3552281, true, false));
             return fieldList;
         }
 
@@ -595,7 +595,7 @@ namespace CvEntitiesDataContract
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == (int)16595461) {
+                    if (fieldId == 16595461) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -603,7 +603,7 @@ namespace CvEntitiesDataContract
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
-                    } else if (fieldId == (int)3552281) {
+                    } else if (fieldId == 3552281) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -618,7 +618,7 @@ namespace CvEntitiesDataContract
                     }
                     break;
                 case 2:
-                    if (fieldId == (int)14146502) {
+                    if (fieldId == 14146502) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -626,7 +626,7 @@ namespace CvEntitiesDataContract
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
-                    } else if (fieldId == (int)12041062) {
+                    } else if (fieldId == 12041062) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -637,7 +637,7 @@ namespace CvEntitiesDataContract
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)16304203) {
+                    if (fieldId == 16304203) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -645,7 +645,7 @@ namespace CvEntitiesDataContract
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
-                    } else if (fieldId == (int)9835313) {
+                    } else if (fieldId == 9835313) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -653,7 +653,7 @@ namespace CvEntitiesDataContract
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
-                    } else if (fieldId == (int)10032373) {
+                    } else if (fieldId == 10032373) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -664,7 +664,7 @@ namespace CvEntitiesDataContract
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)13627015) {
+                    if (fieldId == 13627015) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -672,7 +672,7 @@ namespace CvEntitiesDataContract
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
-                    } else if (fieldId == (int)12311315) {
+                    } else if (fieldId == 12311315) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -683,7 +683,7 @@ namespace CvEntitiesDataContract
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)4872226) {
+                    if (fieldId == 4872226) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -691,7 +691,7 @@ namespace CvEntitiesDataContract
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
-                    } else if (fieldId == (int)7028306) {
+                    } else if (fieldId == 7028306) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
@@ -702,7 +702,7 @@ namespace CvEntitiesDataContract
                     }
                     break;
                 case 7:
-                    if (fieldId == (int)2199177) {
+                    if (fieldId == 2199177) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:

@@ -302,7 +302,7 @@ namespace CvEntitiesDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class name and namespace given to Cdef identify this type to the generic message
             // serializer. They must match the actual type name and namespace.
-            return new XmlManagedMsg.Cdef("QueryEntity", "CvEntitiesDataContract", (int) 302504619);
+            return new XmlManagedMsg.Cdef("QueryEntity", "CvEntitiesDataContract", 302504619);
         }
     
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -515,49 +515,49 @@ namespace CvEntitiesDataContract {
             switch ((fieldId % 10)) {
                 case 1:
                     if (fieldId == 3552281) {
-                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, (int) 3552281, true, false);
+                        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false);
                     }
                     if (fieldId == 790531) {
                         // queryId and workloadRegionId are declared as int properties but
                         // described to the serializer as UINT.
-                        return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, (int) 790531, false, false);
+                        return new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, 790531, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 14146502) {
-                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (int) 14146502, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502, false, false);
                     }
                     if (fieldId == 12041062) {
-                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, (int) 12041062, false, true);
+                        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true);
                     }
                     break;
                 case 3:
                     if (fieldId == 16304203) {
-                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (int) 16304203, false, false);
+                        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false);
                     }
                     if (fieldId == 9835313) {
-                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, (int) 9835313, false, false);
+                        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, 9835313, false, false);
                     }
                     if (fieldId == 4875123) {
-                        return new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.STRING, (int) 4875123, false, false);
+                        return new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.STRING, 4875123, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 13627015) {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CLASS, (int) 13627015, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CLASS, 13627015, false, false);
                     }
                     if (fieldId == 12311315) {
-                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, (int) 12311315, false, false);
+                        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, 12311315, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 4872226) {
-                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, (int) 4872226, false, false);
+                        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 2199177) {
-                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (int) 2199177, false, false);
+                        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
                     }
                     break;
             }
@@ -571,17 +571,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, (int) 14146502, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, (int) 12041062, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, (int) 16304203, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, (int) 2199177, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, (int) 4872226, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.STRING, (int) 4875123, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, (int) 790531, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, (int) 9835313, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CLASS, (int) 13627015, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, (int) 12311315, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, (int) 3552281, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.Int, 14146502, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queryName", XmlManagedMsg.PrimitiveType.STRING, 4875123, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("queryId", XmlManagedMsg.PrimitiveType.Int, 790531, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.CLASS, 9835313, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.CLASS, 13627015, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.CLASS, 12311315, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.CLASS, 3552281, true, false));
             return fields;
         }
     

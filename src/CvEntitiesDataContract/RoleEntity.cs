@@ -394,7 +394,7 @@ namespace CvEntitiesDataContract
                                 // A non-null list is returned by reference, so changes the caller
                                 // makes to it show up on this message. Those changes do not set
                                 // tagsFieldSpecified.
-                                fieldValue = (object)this.tags;
+                                fieldValue = this.tags;
                                 return this.tagsFieldSpecified;
                             }
                         default:
@@ -404,13 +404,13 @@ namespace CvEntitiesDataContract
                     switch (fieldId)
                     {
                         case 14146502:
-                            fieldValue = (object)this.workloadRegionId;
+                            fieldValue = this.workloadRegionId;
                             return this.workloadRegionIdFieldSpecified;
                         case 12041062:
                             // _type_ starts as ROLE_ENTITY, but its flag stays false until the
                             // property is assigned. This branch therefore yields ROLE_ENTITY with
                             // false for a message whose type was never set explicitly.
-                            fieldValue = (object)this._type_;
+                            fieldValue = this._type_;
                             return this._type_FieldSpecified;
                         default:
                             return false;
@@ -432,7 +432,7 @@ namespace CvEntitiesDataContract
                             }
                             else
                             {
-                                fieldValue = (object)this.entityInfo;
+                                fieldValue = this.entityInfo;
                                 return this.entityInfoFieldSpecified;
                             }
                         default:
@@ -451,7 +451,7 @@ namespace CvEntitiesDataContract
                             }
                             else
                             {
-                                fieldValue = (object)this.flags;
+                                fieldValue = this.flags;
                                 return this.flagsFieldSpecified;
                             }
                         case 12311315:
@@ -464,7 +464,7 @@ namespace CvEntitiesDataContract
                             }
                             else
                             {
-                                fieldValue = (object)this.globalConfigInfo;
+                                fieldValue = this.globalConfigInfo;
                                 return this.globalConfigInfoFieldSpecified;
                             }
                         default:
@@ -484,7 +484,7 @@ namespace CvEntitiesDataContract
                     switch (fieldId)
                     {
                         case 14107697:
-                            fieldValue = (object)this.roleId;
+                            fieldValue = this.roleId;
                             return this.roleIdFieldSpecified;
                         case 2199177:
                             fieldValue = this.GUID;

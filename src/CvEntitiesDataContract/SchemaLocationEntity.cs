@@ -300,7 +300,7 @@ namespace CvEntitiesDataContract {
         /// id.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("SchemaLocationEntity", "CvEntitiesDataContract", ((int)(315710489)));
+            return new Cdef("SchemaLocationEntity", "CvEntitiesDataContract", 315710489);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -310,7 +310,7 @@ namespace CvEntitiesDataContract {
             // the tags branch is tried.
             switch ((fieldId % 10)) {
                 case 1:
-                    if ((fieldId == ((int)(3552281)))) {
+                    if ((fieldId == 3552281)) {
                         // A null tags list yields a fresh empty list with false, so callers always
                         // get a non-null object but learn the field carries nothing.
                         if ((tags == null)) {
@@ -322,21 +322,21 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 2:
-                    if ((fieldId == ((int)(14146502)))) {
+                    if ((fieldId == 14146502)) {
                         fieldValue = workloadRegionId;
                         return workloadRegionIdFieldSpecified;
                     }
-                    if ((fieldId == ((int)(12041062)))) {
+                    if ((fieldId == 12041062)) {
                         fieldValue = _type_;
                         return _type_FieldSpecified;
                     }
                     break;
                 case 3:
-                    if ((fieldId == ((int)(16304203)))) {
+                    if ((fieldId == 16304203)) {
                         fieldValue = newName;
                         return newNameFieldSpecified;
                     }
-                    if ((fieldId == ((int)(9835313)))) {
+                    if ((fieldId == 9835313)) {
                         // Same rule as tags: a null entityInfo is reported as unset and replaced
                         // by a new empty EntityBaseInfo rather than handing back null.
                         if ((entityInfo == null)) {
@@ -348,7 +348,7 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 5:
-                    if ((fieldId == ((int)(13627015)))) {
+                    if ((fieldId == 13627015)) {
                         // Null flags are reported as unset, with a new EntityFlags as the
                         // placeholder value.
                         if ((flags == null)) {
@@ -358,7 +358,7 @@ namespace CvEntitiesDataContract {
                         fieldValue = flags;
                         return flagsFieldSpecified;
                     }
-                    if ((fieldId == ((int)(12311315)))) {
+                    if ((fieldId == 12311315)) {
                         // Null globalConfigInfo is reported as unset, with a new GlobalConfigInfo
                         // as the placeholder value.
                         if ((globalConfigInfo == null)) {
@@ -368,25 +368,25 @@ namespace CvEntitiesDataContract {
                         fieldValue = globalConfigInfo;
                         return globalConfigInfoFieldSpecified;
                     }
-                    if ((fieldId == ((int)(3132465)))) {
+                    if ((fieldId == 3132465)) {
                         fieldValue = schemaLocationId;
                         return schemaLocationIdFieldSpecified;
                     }
                     break;
                 case 6:
-                    if ((fieldId == ((int)(4872226)))) {
+                    if ((fieldId == 4872226)) {
                         fieldValue = workloadRegionDisplayName;
                         return workloadRegionDisplayNameFieldSpecified;
                     }
                     break;
                 case 7:
-                    if ((fieldId == ((int)(2199177)))) {
+                    if ((fieldId == 2199177)) {
                         fieldValue = GUID;
                         return GUIDFieldSpecified;
                     }
                     break;
                 case 9:
-                    if ((fieldId == ((int)(13232409)))) {
+                    if ((fieldId == 13232409)) {
                         fieldValue = schemaLocationUrl;
                         return schemaLocationUrlFieldSpecified;
                     }
@@ -402,18 +402,18 @@ namespace CvEntitiesDataContract {
             // specified, even when fieldValue is null for a reference type.
             switch ((fieldId % 10)) {
                 case 1:
-                    if ((fieldId == ((int)(3552281)))) {
+                    if ((fieldId == 3552281)) {
                         tags = ((System.Collections.Generic.List<Tag>)(fieldValue));
                     }
                     break;
                 case 2:
-                    if ((fieldId == ((int)(14146502)))) {
+                    if ((fieldId == 14146502)) {
                         // The cast unboxes, so fieldValue must be a boxed int; a null or another
                         // numeric type throws InvalidCastException or NullReferenceException.
                         workloadRegionId = ((int)(fieldValue));
                     }
                     else {
-                        if ((fieldId == ((int)(12041062)))) {
+                        if ((fieldId == 12041062)) {
                             // Unboxing to EntityType needs a boxed EntityType or a boxed value of
                             // its underlying type; null throws.
                             _type_ = ((EntityType)(fieldValue));
@@ -421,25 +421,25 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 3:
-                    if ((fieldId == ((int)(16304203)))) {
+                    if ((fieldId == 16304203)) {
                         newName = ((string)(fieldValue));
                     }
                     else {
-                        if ((fieldId == ((int)(9835313)))) {
+                        if ((fieldId == 9835313)) {
                             entityInfo = ((EntityBaseInfo)(fieldValue));
                         }
                     }
                     break;
                 case 5:
-                    if ((fieldId == ((int)(13627015)))) {
+                    if ((fieldId == 13627015)) {
                         flags = ((EntityFlags)(fieldValue));
                     }
                     else {
-                        if ((fieldId == ((int)(12311315)))) {
+                        if ((fieldId == 12311315)) {
                             globalConfigInfo = ((GlobalConfigInfo)(fieldValue));
                         }
                         else {
-                            if ((fieldId == ((int)(3132465)))) {
+                            if ((fieldId == 3132465)) {
                                 // fieldValue must be a boxed uint here, though getFieldDef
                                 // describes this field as INT; a boxed int will fail the unboxing
                                 // cast.
@@ -449,17 +449,17 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 6:
-                    if ((fieldId == ((int)(4872226)))) {
+                    if ((fieldId == 4872226)) {
                         workloadRegionDisplayName = ((string)(fieldValue));
                     }
                     break;
                 case 7:
-                    if ((fieldId == ((int)(2199177)))) {
+                    if ((fieldId == 2199177)) {
                         GUID = ((string)(fieldValue));
                     }
                     break;
                 case 9:
-                    if ((fieldId == ((int)(13232409)))) {
+                    if ((fieldId == 13232409)) {
                         schemaLocationUrl = ((string)(fieldValue));
                     }
                     // Unknown ids are ignored without error, so a misspelled id silently sets
@@ -476,7 +476,7 @@ namespace CvEntitiesDataContract {
             int switchVar;
             switchVar = ((fieldId % 10));
             if ((switchVar == 1)) {
-                if ((fieldId == ((int)(3552281)))) {
+                if ((fieldId == 3552281)) {
                     return new Tag();
                 }
             }
@@ -493,29 +493,29 @@ namespace CvEntitiesDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "schemaLocationUrl":
-                    return ((int)(13232409));
+                    return 13232409;
                 case "workloadRegionId":
-                    return ((int)(14146502));
+                    return 14146502;
                 case "_type_":
-                    return ((int)(12041062));
+                    return 12041062;
                 case "newName":
-                    return ((int)(16304203));
+                    return 16304203;
                 case "entityInfo":
-                    return ((int)(9835313));
+                    return 9835313;
                 case "flags":
-                    return ((int)(13627015));
+                    return 13627015;
                 case "GUID":
-                    return ((int)(2199177));
+                    return 2199177;
                 case "globalConfigInfo":
-                    return ((int)(12311315));
+                    return 12311315;
                 case "workloadRegionDisplayName":
-                    return ((int)(4872226));
+                    return 4872226;
                 case "schemaLocationId":
-                    return ((int)(3132465));
+                    return 3132465;
                 case "tags":
-                    return ((int)(3552281));
+                    return 3552281;
             }
-            return ((int)(0));
+            return 0;
         }
         
         /// <summary>
@@ -526,50 +526,50 @@ namespace CvEntitiesDataContract {
         public override Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
                 case 1:
-                    if ((fieldId == ((int)(3552281)))) {
-                        return new Fdef("tags", PrimitiveType.CLASS, ((int)(3552281)), true, false);
+                    if ((fieldId == 3552281)) {
+                        return new Fdef("tags", PrimitiveType.CLASS, 3552281, true, false);
                     }
                     break;
                 case 2:
-                    if ((fieldId == ((int)(14146502)))) {
-                        return new Fdef("workloadRegionId", PrimitiveType.VINT, ((int)(14146502)), false, false);
+                    if ((fieldId == 14146502)) {
+                        return new Fdef("workloadRegionId", PrimitiveType.VINT, 14146502, false, false);
                     }
-                    if ((fieldId == ((int)(12041062)))) {
-                        return new Fdef("_type_", PrimitiveType.ENUM, ((int)(12041062)), false, true);
+                    if ((fieldId == 12041062)) {
+                        return new Fdef("_type_", PrimitiveType.ENUM, 12041062, false, true);
                     }
                     break;
                 case 3:
-                    if ((fieldId == ((int)(16304203)))) {
-                        return new Fdef("newName", PrimitiveType.STRING, ((int)(16304203)), false, false);
+                    if ((fieldId == 16304203)) {
+                        return new Fdef("newName", PrimitiveType.STRING, 16304203, false, false);
                     }
-                    if ((fieldId == ((int)(9835313)))) {
-                        return new Fdef("entityInfo", PrimitiveType.CLASS, ((int)(9835313)), false, false);
+                    if ((fieldId == 9835313)) {
+                        return new Fdef("entityInfo", PrimitiveType.CLASS, 9835313, false, false);
                     }
                     break;
                 case 5:
-                    if ((fieldId == ((int)(13627015)))) {
-                        return new Fdef("flags", PrimitiveType.CLASS, ((int)(13627015)), false, false);
+                    if ((fieldId == 13627015)) {
+                        return new Fdef("flags", PrimitiveType.CLASS, 13627015, false, false);
                     }
-                    if ((fieldId == ((int)(12311315)))) {
-                        return new Fdef("globalConfigInfo", PrimitiveType.CLASS, ((int)(12311315)), false, false);
+                    if ((fieldId == 12311315)) {
+                        return new Fdef("globalConfigInfo", PrimitiveType.CLASS, 12311315, false, false);
                     }
-                    if ((fieldId == ((int)(3132465)))) {
-                        return new Fdef("schemaLocationId", PrimitiveType.UInt, ((int)(3132465)), false, false);
+                    if ((fieldId == 3132465)) {
+                        return new Fdef("schemaLocationId", PrimitiveType.UInt, 3132465, false, false);
                     }
                     break;
                 case 6:
-                    if ((fieldId == ((int)(4872226)))) {
-                        return new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, ((int)(4872226)), false, false);
+                    if ((fieldId == 4872226)) {
+                        return new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226, false, false);
                     }
                     break;
                 case 7:
-                    if ((fieldId == ((int)(2199177)))) {
-                        return new Fdef("GUID", PrimitiveType.STRING, ((int)(2199177)), false, false);
+                    if ((fieldId == 2199177)) {
+                        return new Fdef("GUID", PrimitiveType.STRING, 2199177, false, false);
                     }
                     break;
                 case 9:
-                    if ((fieldId == ((int)(13232409)))) {
-                        return new Fdef("schemaLocationUrl", PrimitiveType.STRING, ((int)(13232409)), false, false);
+                    if ((fieldId == 13232409)) {
+                        return new Fdef("schemaLocationUrl", PrimitiveType.STRING, 13232409, false, false);
                     }
                     break;
             }
@@ -582,17 +582,17 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("schemaLocationUrl", PrimitiveType.STRING, ((int)(13232409)), false, false));
-            fieldList.Add(new Fdef("workloadRegionId", PrimitiveType.VINT, ((int)(14146502)), false, false));
-            fieldList.Add(new Fdef("_type_", PrimitiveType.ENUM, ((int)(12041062)), false, true));
-            fieldList.Add(new Fdef("newName", PrimitiveType.STRING, ((int)(16304203)), false, false));
-            fieldList.Add(new Fdef("GUID", PrimitiveType.STRING, ((int)(2199177)), false, false));
-            fieldList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, ((int)(4872226)), false, false));
-            fieldList.Add(new Fdef("schemaLocationId", PrimitiveType.UInt, ((int)(3132465)), false, false));
-            fieldList.Add(new Fdef("entityInfo", PrimitiveType.CLASS, ((int)(9835313)), false, false));
-            fieldList.Add(new Fdef("flags", PrimitiveType.CLASS, ((int)(13627015)), false, false));
-            fieldList.Add(new Fdef("globalConfigInfo", PrimitiveType.CLASS, ((int)(12311315)), false, false));
-            fieldList.Add(new Fdef("tags", PrimitiveType.CLASS, ((int)(3552281)), true, false));
+            fieldList.Add(new Fdef("schemaLocationUrl", PrimitiveType.STRING, 13232409, false, false));
+            fieldList.Add(new Fdef("workloadRegionId", PrimitiveType.VINT, 14146502, false, false));
+            fieldList.Add(new Fdef("_type_", PrimitiveType.ENUM, 12041062, false, true));
+            fieldList.Add(new Fdef("newName", PrimitiveType.STRING, 16304203, false, false));
+            fieldList.Add(new Fdef("GUID", PrimitiveType.STRING, 2199177, false, false));
+            fieldList.Add(new Fdef("workloadRegionDisplayName", PrimitiveType.STRING, 4872226, false, false));
+            fieldList.Add(new Fdef("schemaLocationId", PrimitiveType.UInt, 3132465, false, false));
+            fieldList.Add(new Fdef("entityInfo", PrimitiveType.CLASS, 9835313, false, false));
+            fieldList.Add(new Fdef("flags", PrimitiveType.CLASS, 13627015, false, false));
+            fieldList.Add(new Fdef("globalConfigInfo", PrimitiveType.CLASS, 12311315, false, false));
+            fieldList.Add(new Fdef("tags", PrimitiveType.CLASS, 3552281, true, false));
             return fieldList;
         }
         
@@ -603,7 +603,7 @@ namespace CvEntitiesDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch ((fieldId % 10)) {
                 case 1:
-                    if ((fieldId == ((int)(3552281)))) {
+                    if ((fieldId == 3552281)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -618,7 +618,7 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 2:
-                    if ((fieldId == ((int)(14146502)))) {
+                    if ((fieldId == 14146502)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -627,7 +627,7 @@ namespace CvEntitiesDataContract {
                         }
                         return null;
                     }
-                    if ((fieldId == ((int)(12041062)))) {
+                    if ((fieldId == 12041062)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -638,7 +638,7 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 3:
-                    if ((fieldId == ((int)(16304203)))) {
+                    if ((fieldId == 16304203)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -647,7 +647,7 @@ namespace CvEntitiesDataContract {
                         }
                         return null;
                     }
-                    if ((fieldId == ((int)(9835313)))) {
+                    if ((fieldId == 9835313)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -658,7 +658,7 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 5:
-                    if ((fieldId == ((int)(13627015)))) {
+                    if ((fieldId == 13627015)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -667,7 +667,7 @@ namespace CvEntitiesDataContract {
                         }
                         return null;
                     }
-                    if ((fieldId == ((int)(12311315)))) {
+                    if ((fieldId == 12311315)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -676,7 +676,7 @@ namespace CvEntitiesDataContract {
                         }
                         return null;
                     }
-                    if ((fieldId == ((int)(3132465)))) {
+                    if ((fieldId == 3132465)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -687,7 +687,7 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 6:
-                    if ((fieldId == ((int)(4872226)))) {
+                    if ((fieldId == 4872226)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -698,7 +698,7 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 7:
-                    if ((fieldId == ((int)(2199177)))) {
+                    if ((fieldId == 2199177)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -709,7 +709,7 @@ namespace CvEntitiesDataContract {
                     }
                     break;
                 case 9:
-                    if ((fieldId == ((int)(13232409)))) {
+                    if ((fieldId == 13232409)) {
                         switch (attributeName) {
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -339,7 +339,7 @@ namespace CvEntitiesDataContract {
             // The class id passed here is a fixed constant; any peer that looks this type up by id
             // must use the same number, so it must not change while the message type keeps its
             // name and namespace.
-            return new XmlManagedMsg.Cdef("SubtaskEntity", "CvEntitiesDataContract", (int)315763688/*hashCode*/);
+            return new XmlManagedMsg.Cdef("SubtaskEntity", "CvEntitiesDataContract", 315763688/*hashCode*/);
         }
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {

@@ -291,7 +291,7 @@ namespace CvEntitiesDataContract {
       switch (fieldId%10) {
       case 1:
         switch (fieldId) {
-        case(3552281):
+        case 3552281:
           // A null tags list hands back a fresh empty list instead of null and reports the field
           // as unset, so a caller can iterate the result without a null check.
           if (this.tags == null) {
@@ -307,15 +307,15 @@ namespace CvEntitiesDataContract {
         }
       case 2:
         switch (fieldId) {
-        case(14146502):
+        case 14146502:
           // Value types are boxed here; an unset workloadRegionId still returns 0 in fieldValue,
           // so the return value, not the content, tells set from unset.
           fieldValue = this.workloadRegionId;
           return this.workloadRegionIdFieldSpecified;
-        case(12041062):
+        case 12041062:
           fieldValue = this._type_;
           return this._type_FieldSpecified;
-        case(6055122):
+        case 6055122:
           fieldValue = this.syslogId;
           return this.syslogIdFieldSpecified;
         default:
@@ -323,10 +323,10 @@ namespace CvEntitiesDataContract {
         }
       case 3:
         switch (fieldId) {
-        case(16304203):
+        case 16304203:
           fieldValue = this.newName;
           return this.newNameFieldSpecified;
-        case(9835313):
+        case 9835313:
           // Same rule as for tags: a null entityInfo yields a new empty EntityBaseInfo and false,
           // never a null reference.
           if (this.entityInfo == null) {
@@ -340,7 +340,7 @@ namespace CvEntitiesDataContract {
         }
       case 5:
         switch (fieldId) {
-        case(13627015):
+        case 13627015:
           // A null flags object yields a new empty EntityFlags and false, so callers always
           // receive an instance.
           if (this.flags == null) {
@@ -349,7 +349,7 @@ namespace CvEntitiesDataContract {
           }
           fieldValue = this.flags;
           return this.flagsFieldSpecified;
-        case(12311315):
+        case 12311315:
           // A null globalConfigInfo yields a new empty GlobalConfigInfo and false.
           if (this.globalConfigInfo == null) {
             fieldValue = new CvEntitiesDataContract.GlobalConfigInfo();
@@ -362,7 +362,7 @@ namespace CvEntitiesDataContract {
         }
       case 6:
         switch (fieldId) {
-        case(4872226):
+        case 4872226:
           fieldValue = this.workloadRegionDisplayName;
           return this.workloadRegionDisplayNameFieldSpecified;
         default:
@@ -370,7 +370,7 @@ namespace CvEntitiesDataContract {
         }
       case 7:
         switch (fieldId) {
-        case(2199177):
+        case 2199177:
           fieldValue = this.GUID;
           return this.GUIDFieldSpecified;
         default:
@@ -378,7 +378,7 @@ namespace CvEntitiesDataContract {
         }
       case 8:
         switch (fieldId) {
-        case(3460778):
+        case 3460778:
           fieldValue = this.syslogHostname;
           return this.syslogHostnameFieldSpecified;
         default:
@@ -394,7 +394,7 @@ namespace CvEntitiesDataContract {
       switch (fieldId%10) {
       case 1:
         switch (fieldId) {
-        case(3552281):
+        case 3552281:
           // Each cast throws InvalidCastException if fieldValue has the wrong runtime type, and
           // assigning through the property marks the field as specified even when the value is
           // null.
@@ -404,55 +404,55 @@ namespace CvEntitiesDataContract {
         break;
       case 2:
         switch (fieldId) {
-        case(14146502):
+        case 14146502:
           // Unboxing to int needs a boxed int exactly; a boxed long or short fails the cast.
           this.workloadRegionId = ((int)fieldValue);
         break;
-        case(12041062):
+        case 12041062:
           this._type_ = ((CvEntitiesDataContract.EntityType)fieldValue);
         break;
-        case(6055122):
+        case 6055122:
           this.syslogId = ((int)fieldValue);
         break;
         }
         break;
       case 3:
         switch (fieldId) {
-        case(16304203):
+        case 16304203:
           this.newName = ((string)fieldValue);
         break;
-        case(9835313):
+        case 9835313:
           this.entityInfo = ((CvEntitiesDataContract.EntityBaseInfo)fieldValue);
         break;
         }
         break;
       case 5:
         switch (fieldId) {
-        case(13627015):
+        case 13627015:
           this.flags = ((CvEntitiesDataContract.EntityFlags)fieldValue);
         break;
-        case(12311315):
+        case 12311315:
           this.globalConfigInfo = ((CvEntitiesDataContract.GlobalConfigInfo)fieldValue);
         break;
         }
         break;
       case 6:
         switch (fieldId) {
-        case(4872226):
+        case 4872226:
           this.workloadRegionDisplayName = ((string)fieldValue);
         break;
         }
         break;
       case 7:
         switch (fieldId) {
-        case(2199177):
+        case 2199177:
           this.GUID = ((string)fieldValue);
         break;
         }
         break;
       case 8:
         switch (fieldId) {
-        case(3460778):
+        case 3460778:
           this.syslogHostname = ((string)fieldValue);
         break;
         }
@@ -470,7 +470,7 @@ namespace CvEntitiesDataContract {
       switch (fieldId%10) {
       case 1:
         switch (fieldId) {
-        case(3552281):
+        case 3552281:
           return new CvEntitiesDataContract.Tag ();
         default:
           return null;
@@ -521,20 +521,20 @@ namespace CvEntitiesDataContract {
       switch (fieldId%10) {
       case 1:
         switch (fieldId) {
-        case(3552281):
+        case 3552281:
           return new XmlManagedMsg.Fdef ("tags", XmlManagedMsg.PrimitiveType.ClassRef, 3552281, true, false);
         default:
           return null;
         }
       case 2:
         switch (fieldId) {
-        case(14146502):
+        case 14146502:
           return new XmlManagedMsg.Fdef ("workloadRegionId", XmlManagedMsg.PrimitiveType.Int32, 14146502, false, 
             false);
-        case(12041062):
+        case 12041062:
           return new XmlManagedMsg.Fdef ("_type_", XmlManagedMsg.PrimitiveType.Enum, 12041062, false, 
             true);
-        case(6055122):
+        case 6055122:
           return new XmlManagedMsg.Fdef ("syslogId", XmlManagedMsg.PrimitiveType.Int32, 6055122, false, 
             false);
         default:
@@ -542,10 +542,10 @@ namespace CvEntitiesDataContract {
         }
       case 3:
         switch (fieldId) {
-        case(16304203):
+        case 16304203:
           return new XmlManagedMsg.Fdef ("newName", XmlManagedMsg.PrimitiveType.String, 16304203, false, 
             false);
-        case(9835313):
+        case 9835313:
           return new XmlManagedMsg.Fdef ("entityInfo", XmlManagedMsg.PrimitiveType.ClassRef, 9835313, false, 
             false);
         default:
@@ -553,10 +553,10 @@ namespace CvEntitiesDataContract {
         }
       case 5:
         switch (fieldId) {
-        case(13627015):
+        case 13627015:
           return new XmlManagedMsg.Fdef ("flags", XmlManagedMsg.PrimitiveType.ClassRef, 13627015, false, 
             false);
-        case(12311315):
+        case 12311315:
           return new XmlManagedMsg.Fdef ("globalConfigInfo", XmlManagedMsg.PrimitiveType.ClassRef, 12311315, false, 
             false);
         default:
@@ -564,7 +564,7 @@ namespace CvEntitiesDataContract {
         }
       case 6:
         switch (fieldId) {
-        case(4872226):
+        case 4872226:
           return new XmlManagedMsg.Fdef ("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.String, 4872226, false, 
             false);
         default:
@@ -572,7 +572,7 @@ namespace CvEntitiesDataContract {
         }
       case 7:
         switch (fieldId) {
-        case(2199177):
+        case 2199177:
           return new XmlManagedMsg.Fdef ("GUID", XmlManagedMsg.PrimitiveType.String, 2199177, false, 
             false);
         default:
@@ -580,7 +580,7 @@ namespace CvEntitiesDataContract {
         }
       case 8:
         switch (fieldId) {
-        case(3460778):
+        case 3460778:
           return new XmlManagedMsg.Fdef ("syslogHostname", XmlManagedMsg.PrimitiveType.String, 3460778, false, 
             false);
         default:
@@ -622,7 +622,7 @@ namespace CvEntitiesDataContract {
       switch (fieldId%10) {
       case 1:
         switch (fieldId) {
-        case(3552281):
+        case 3552281:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlElement):
             return new System.Xml.Serialization.XmlElementAttribute (
@@ -643,7 +643,7 @@ namespace CvEntitiesDataContract {
         }
       case 2:
         switch (fieldId) {
-        case(14146502):
+        case 14146502:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlAttribute):
             return new System.Xml.Serialization.XmlAttributeAttribute ();
@@ -652,7 +652,7 @@ namespace CvEntitiesDataContract {
           default:
             return null;
           }
-        case(12041062):
+        case 12041062:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlAttribute):
             return new System.Xml.Serialization.XmlAttributeAttribute ();
@@ -661,7 +661,7 @@ namespace CvEntitiesDataContract {
           default:
             return null;
           }
-        case(6055122):
+        case 6055122:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlAttribute):
             return new System.Xml.Serialization.XmlAttributeAttribute ();
@@ -675,7 +675,7 @@ namespace CvEntitiesDataContract {
         }
       case 3:
         switch (fieldId) {
-        case(16304203):
+        case 16304203:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlAttribute):
             return new System.Xml.Serialization.XmlAttributeAttribute ();
@@ -684,7 +684,7 @@ namespace CvEntitiesDataContract {
           default:
             return null;
           }
-        case(9835313):
+        case 9835313:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlElement):
             return new System.Xml.Serialization.XmlElementAttribute () {
@@ -700,7 +700,7 @@ namespace CvEntitiesDataContract {
         }
       case 5:
         switch (fieldId) {
-        case(13627015):
+        case 13627015:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlElement):
             return new System.Xml.Serialization.XmlElementAttribute () {
@@ -711,7 +711,7 @@ namespace CvEntitiesDataContract {
           default:
             return null;
           }
-        case(12311315):
+        case 12311315:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlElement):
             return new System.Xml.Serialization.XmlElementAttribute () {
@@ -727,7 +727,7 @@ namespace CvEntitiesDataContract {
         }
       case 6:
         switch (fieldId) {
-        case(4872226):
+        case 4872226:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlAttribute):
             return new System.Xml.Serialization.XmlAttributeAttribute ();
@@ -741,7 +741,7 @@ namespace CvEntitiesDataContract {
         }
       case 7:
         switch (fieldId) {
-        case(2199177):
+        case 2199177:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlAttribute):
             return new System.Xml.Serialization.XmlAttributeAttribute ();
@@ -755,7 +755,7 @@ namespace CvEntitiesDataContract {
         }
       case 8:
         switch (fieldId) {
-        case(3460778):
+        case 3460778:
           switch (attributeName) {
           case (XmlManagedMsg.AttributeEnum.XmlAttribute):
             return new System.Xml.Serialization.XmlAttributeAttribute ();

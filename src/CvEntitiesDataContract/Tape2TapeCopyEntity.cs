@@ -230,22 +230,22 @@ namespace CvEntitiesDataContract {
             switch ((fieldId % 10)) {
             case 0: 
                 if (fieldId == 3145580) {
-                    return (new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, ((int)(3145580)), false, false));
+                    return (new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, 3145580, false, false));
                 }
                 break;
             case 1: 
                 if (fieldId == 15724681) {
-                    return (new XmlManagedMsg.Fdef("sourceMedia", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(15724681)), false, false));
+                    return (new XmlManagedMsg.Fdef("sourceMedia", XmlManagedMsg.PrimitiveType.OBJECT, 15724681, false, false));
                 }
                 break;
             case 2: 
                 if (fieldId == 12041062) {
-                    return (new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, ((int)(12041062)), false, true));
+                    return (new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true));
                 }
                 break;
             case 9: 
                 if (fieldId == 12280019) {
-                    return (new XmlManagedMsg.Fdef("targetMedia", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(12280019)), false, false));
+                    return (new XmlManagedMsg.Fdef("targetMedia", XmlManagedMsg.PrimitiveType.OBJECT, 12280019, false, false));
                 }
                 break;
             }
@@ -258,10 +258,10 @@ namespace CvEntitiesDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            l.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, ((int)(12041062)), false, true));
-            l.Add(new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, ((int)(3145580)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("sourceMedia", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(15724681)), false, false));
-            l.Add(new XmlManagedMsg.Fdef("targetMedia", XmlManagedMsg.PrimitiveType.OBJECT, ((int)(12280019)), false, false));
+            l.Add(new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true));
+            l.Add(new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.INT, 3145580, false, false));
+            l.Add(new XmlManagedMsg.Fdef("sourceMedia", XmlManagedMsg.PrimitiveType.OBJECT, 15724681, false, false));
+            l.Add(new XmlManagedMsg.Fdef("targetMedia", XmlManagedMsg.PrimitiveType.OBJECT, 12280019, false, false));
             return l;
         }
 

@@ -578,23 +578,23 @@ namespace CvEntitiesDataContract {
             case 1:
                 switch (fieldId) {
                 case 3552281:
-                    return new Fdef("tags", PrimitiveType.T_OBJECT, ((int)(3552281)), true, false);
+                    return new Fdef("tags", PrimitiveType.T_OBJECT, 3552281, true, false);
                 }
                 break;
             case 2:
                 switch (fieldId) {
                 case 14146502:
-                    return new Fdef("workloadRegionId", PrimitiveType._SINT32_, ((int)(14146502)), false, false);
+                    return new Fdef("workloadRegionId", PrimitiveType._SINT32_, 14146502, false, false);
                 case 12041062:
-                    return new Fdef("_type_", PrimitiveType.T_ENUM, ((int)(12041062)), false, true);
+                    return new Fdef("_type_", PrimitiveType.T_ENUM, 12041062, false, true);
                 }
                 break;
             case 3:
                 switch (fieldId) {
                 case 16304203:
-                    return new Fdef("newName", PrimitiveType._STRING, ((int)(16304203)), false, false);
+                    return new Fdef("newName", PrimitiveType._STRING, 16304203, false, false);
                 case 9835313:
-                    return new Fdef("entityInfo", PrimitiveType.T_OBJECT, ((int)(9835313)), false, false);
+                    return new Fdef("entityInfo", PrimitiveType.T_OBJECT, 9835313, false, false);
                 }
                 break;
             case 4:
@@ -603,33 +603,33 @@ namespace CvEntitiesDataContract {
                     // trackingPolicyName is declared as T_STRING, while the other string fields
                     // use _STRING. getAllFields repeats the same choice, so the two methods must
                     // be kept in step if either changes.
-                    return new Fdef("trackingPolicyName", PrimitiveType.T_STRING, ((int)(7531764)), false, false);
+                    return new Fdef("trackingPolicyName", PrimitiveType.T_STRING, 7531764, false, false);
                 }
                 break;
             case 5:
                 switch (fieldId) {
                 case 13627015:
-                    return new Fdef("flags", PrimitiveType.T_OBJECT, ((int)(13627015)), false, false);
+                    return new Fdef("flags", PrimitiveType.T_OBJECT, 13627015, false, false);
                 case 12311315:
-                    return new Fdef("globalConfigInfo", PrimitiveType.T_OBJECT, ((int)(12311315)), false, false);
+                    return new Fdef("globalConfigInfo", PrimitiveType.T_OBJECT, 12311315, false, false);
                 }
                 break;
             case 6:
                 switch (fieldId) {
                 case 4872226:
-                    return new Fdef("workloadRegionDisplayName", PrimitiveType._STRING, ((int)(4872226)), false, false);
+                    return new Fdef("workloadRegionDisplayName", PrimitiveType._STRING, 4872226, false, false);
                 }
                 break;
             case 7:
                 switch (fieldId) {
                 case 2199177:
-                    return new Fdef("GUID", PrimitiveType._STRING, ((int)(2199177)), false, false);
+                    return new Fdef("GUID", PrimitiveType._STRING, 2199177, false, false);
                 }
                 break;
             case 8:
                 switch (fieldId) {
                 case 1770948:
-                    return new Fdef("trackingPolicyId", PrimitiveType._SINT32_, ((int)(1770948)), false, false);
+                    return new Fdef("trackingPolicyId", PrimitiveType._SINT32_, 1770948, false, false);
                 }
                 break;
             }
@@ -645,27 +645,27 @@ namespace CvEntitiesDataContract {
 
             System.Collections.Generic.List<Fdef>_all_fields = new List<Fdef>();
 
-            _all_fields.Add(new Fdef("workloadRegionId", PrimitiveType._SINT32_, ((int)(14146502)), false, false));
+            _all_fields.Add(new Fdef("workloadRegionId", PrimitiveType._SINT32_, 14146502, false, false));
 
-            _all_fields.Add(new Fdef("_type_", PrimitiveType.T_ENUM, ((int)(12041062)), false, true));
+            _all_fields.Add(new Fdef("_type_", PrimitiveType.T_ENUM, 12041062, false, true));
 
-            _all_fields.Add(new Fdef("newName", PrimitiveType._STRING, ((int)(16304203)), false, false));
+            _all_fields.Add(new Fdef("newName", PrimitiveType._STRING, 16304203, false, false));
 
-            _all_fields.Add(new Fdef("trackingPolicyName", PrimitiveType.T_STRING, ((int)(7531764)), false, false));
+            _all_fields.Add(new Fdef("trackingPolicyName", PrimitiveType.T_STRING, 7531764, false, false));
 
-            _all_fields.Add(new Fdef("GUID", PrimitiveType._STRING, ((int)(2199177)), false, false));
+            _all_fields.Add(new Fdef("GUID", PrimitiveType._STRING, 2199177, false, false));
 
-            _all_fields.Add(new Fdef("workloadRegionDisplayName", PrimitiveType._STRING, ((int)(4872226)), false, false));
+            _all_fields.Add(new Fdef("workloadRegionDisplayName", PrimitiveType._STRING, 4872226, false, false));
 
-            _all_fields.Add(new Fdef("trackingPolicyId", PrimitiveType._SINT32_, ((int)(1770948)), false, false));
+            _all_fields.Add(new Fdef("trackingPolicyId", PrimitiveType._SINT32_, 1770948, false, false));
 
-            _all_fields.Add(new Fdef("entityInfo", PrimitiveType.T_OBJECT, ((int)(9835313)), false, false));
+            _all_fields.Add(new Fdef("entityInfo", PrimitiveType.T_OBJECT, 9835313, false, false));
 
-            _all_fields.Add(new Fdef("flags", PrimitiveType.T_OBJECT, ((int)(13627015)), false, false));
+            _all_fields.Add(new Fdef("flags", PrimitiveType.T_OBJECT, 13627015, false, false));
 
-            _all_fields.Add(new Fdef("globalConfigInfo", PrimitiveType.T_OBJECT, ((int)(12311315)), false, false));
+            _all_fields.Add(new Fdef("globalConfigInfo", PrimitiveType.T_OBJECT, 12311315, false, false));
 
-            _all_fields.Add(new Fdef("tags", PrimitiveType.T_OBJECT, ((int)(3552281)), true, false));
+            _all_fields.Add(new Fdef("tags", PrimitiveType.T_OBJECT, 3552281, true, false));
 
 
             return _all_fields;
