@@ -303,7 +303,7 @@ namespace CymeFen {
         /// message, because the messaging layer identifies the class by it.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("AAMInstanceReq", "CymeFen", (int)253961564);
+            return new Cdef("AAMInstanceReq", "CymeFen", 253961564);
         }
 
         /// <summary>
@@ -524,51 +524,51 @@ namespace CymeFen {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 16443242)) {
-                        return new Fdef("lifecycle", PrimitiveType.PT_String, ((16443242)), false, false);
+                        return new Fdef("lifecycle", PrimitiveType.PT_String, 16443242, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 15762497)) {
-                        return new Fdef("license", PrimitiveType.PT_String, ((15762497)), false, false);
+                        return new Fdef("license", PrimitiveType.PT_String, 15762497, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 1479829)) {
-                        return new Fdef("instance", PrimitiveType.PT_Object, ((1479829)), false, false);
+                        return new Fdef("instance", PrimitiveType.PT_Object, 1479829, false, false);
                     }
                     if ((fieldId == 116969)) {
-                        return new Fdef("vpc", PrimitiveType.PT_Object, ((116969)), false, false);
+                        return new Fdef("vpc", PrimitiveType.PT_Object, 116969, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 6140665)) {
-                        return new Fdef("virtualization", PrimitiveType.PT_String, ((6140665)), false, false);
+                        return new Fdef("virtualization", PrimitiveType.PT_String, 6140665, false, false);
                     }
                     return null;
                 case 0:
                     if ((fieldId == 556270)) {
-                        return new Fdef("clientToken", PrimitiveType.PT_String, ((556270)), false, false);
+                        return new Fdef("clientToken", PrimitiveType.PT_String, 556270, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 96701)) {
-                        return new Fdef("ami", PrimitiveType.PT_Object, ((96701)), false, false);
+                        return new Fdef("ami", PrimitiveType.PT_Object, 96701, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 13976524)) {
-                        return new Fdef("reservation", PrimitiveType.PT_String, ((13976524)), false, false);
+                        return new Fdef("reservation", PrimitiveType.PT_String, 13976524, false, false);
                     }
                     if ((fieldId == 64154)) {
-                        return new Fdef("placementGroup", PrimitiveType.PT_String, ((64154)), false, false);
+                        return new Fdef("placementGroup", PrimitiveType.PT_String, 64154, false, false);
                     }
                     if ((fieldId == 3968194)) {
-                        return new Fdef("spotInstanceReqID", PrimitiveType.PT_String, ((3968194)), false, false);
+                        return new Fdef("spotInstanceReqID", PrimitiveType.PT_String, 3968194, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 14768686)) {
-                        return new Fdef("network", PrimitiveType.PT_Object, ((14768686)), false, false);
+                        return new Fdef("network", PrimitiveType.PT_Object, 14768686, false, false);
                     }
                     return null;
                 default:
@@ -582,17 +582,17 @@ namespace CymeFen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("lifecycle", PrimitiveType.PT_String, ((16443242)), false, false));
-            fields.Add(new Fdef("license", PrimitiveType.PT_String, ((15762497)), false, false));
-            fields.Add(new Fdef("virtualization", PrimitiveType.PT_String, ((6140665)), false, false));
-            fields.Add(new Fdef("clientToken", PrimitiveType.PT_String, ((556270)), false, false));
-            fields.Add(new Fdef("reservation", PrimitiveType.PT_String, ((13976524)), false, false));
-            fields.Add(new Fdef("placementGroup", PrimitiveType.PT_String, ((64154)), false, false));
-            fields.Add(new Fdef("spotInstanceReqID", PrimitiveType.PT_String, ((3968194)), false, false));
-            fields.Add(new Fdef("instance", PrimitiveType.PT_Object, ((1479829)), false, false));
-            fields.Add(new Fdef("vpc", PrimitiveType.PT_Object, ((116969)), false, false));
-            fields.Add(new Fdef("ami", PrimitiveType.PT_Object, ((96701)), false, false));
-            fields.Add(new Fdef("network", PrimitiveType.PT_Object, ((14768686)), false, false));
+            fields.Add(new Fdef("lifecycle", PrimitiveType.PT_String, 16443242, false, false));
+            fields.Add(new Fdef("license", PrimitiveType.PT_String, 15762497, false, false));
+            fields.Add(new Fdef("virtualization", PrimitiveType.PT_String, 6140665, false, false));
+            fields.Add(new Fdef("clientToken", PrimitiveType.PT_String, 556270, false, false));
+            fields.Add(new Fdef("reservation", PrimitiveType.PT_String, 13976524, false, false));
+            fields.Add(new Fdef("placementGroup", PrimitiveType.PT_String, 64154, false, false));
+            fields.Add(new Fdef("spotInstanceReqID", PrimitiveType.PT_String, 3968194, false, false));
+            fields.Add(new Fdef("instance", PrimitiveType.PT_Object, 1479829, false, false));
+            fields.Add(new Fdef("vpc", PrimitiveType.PT_Object, 116969, false, false));
+            fields.Add(new Fdef("ami", PrimitiveType.PT_Object, 96701, false, false));
+            fields.Add(new Fdef("network", PrimitiveType.PT_Object, 14768686, false, false));
             return fields;
         }
 

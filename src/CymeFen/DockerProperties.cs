@@ -123,7 +123,7 @@ namespace CymeFen {
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("DockerProperties", "CymeFen", (int)267907987);
+            return new Cdef("DockerProperties", "CymeFen", 267907987);
         }
 
         /// <summary>
@@ -232,20 +232,20 @@ namespace CymeFen {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 3303702)) {
-                        return new Fdef("volumeFromContainers", PrimitiveType.PT_String, ((3303702)), true, false);
+                        return new Fdef("volumeFromContainers", PrimitiveType.PT_String, 3303702, true, false);
                     }
                     if ((fieldId == 10053782)) {
-                        return new Fdef("accessContainers", PrimitiveType.PT_String, ((10053782)), true, false);
+                        return new Fdef("accessContainers", PrimitiveType.PT_String, 10053782, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 12164917)) {
-                        return new Fdef("templateId", PrimitiveType.PT_String, ((12164917)), false, false);
+                        return new Fdef("templateId", PrimitiveType.PT_String, 12164917, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 10870603)) {
-                        return new Fdef("command", PrimitiveType.PT_String, ((10870603)), false, false);
+                        return new Fdef("command", PrimitiveType.PT_String, 10870603, false, false);
                     }
                     return null;
                 default:
@@ -258,10 +258,10 @@ namespace CymeFen {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("templateId", PrimitiveType.PT_String, ((12164917)), false, false));
-            fields.Add(new Fdef("command", PrimitiveType.PT_String, ((10870603)), false, false));
-            fields.Add(new Fdef("volumeFromContainers", PrimitiveType.PT_String, ((3303702)), true, false));
-            fields.Add(new Fdef("accessContainers", PrimitiveType.PT_String, ((10053782)), true, false));
+            fields.Add(new Fdef("templateId", PrimitiveType.PT_String, 12164917, false, false));
+            fields.Add(new Fdef("command", PrimitiveType.PT_String, 10870603, false, false));
+            fields.Add(new Fdef("volumeFromContainers", PrimitiveType.PT_String, 3303702, true, false));
+            fields.Add(new Fdef("accessContainers", PrimitiveType.PT_String, 10053782, true, false));
             return fields;
         }
 

@@ -228,7 +228,7 @@ namespace CymeFen
                     {
                         if (fieldId == 3588185)
                         {
-                            return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.MESSAGE, ((3588185)), false, false);
+                            return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.MESSAGE, 3588185, false, false);
                         }
                         else
                         {
@@ -239,7 +239,7 @@ namespace CymeFen
                     {
                         if (fieldId == 3465869)
                         {
-                            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.MESSAGE, ((3465869)), false, false);
+                            return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.MESSAGE, 3465869, false, false);
                         }
                         else
                         {

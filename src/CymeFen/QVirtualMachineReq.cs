@@ -1650,7 +1650,7 @@ namespace CymeFen {
                         {
                                 case 0:
                                 {
-                                        if(fieldId == (4665180))
+                                        if(fieldId == 4665180)
                                         {
                                                 // A null complex member is reported as a fresh empty
                                                 // instance with false. Callers therefore get a
@@ -1666,17 +1666,17 @@ namespace CymeFen {
                                         }
                                         // Strings are returned as stored, including null, because
                                         // there is no null substitution for them.
-                                        if(fieldId == (926140))
+                                        if(fieldId == 926140)
                                         {
                                                 fieldValue = this.guestOS;
                                                 return this.guestOSFieldSpecified;
                                         }
-                                        if(fieldId == (4341750))
+                                        if(fieldId == 4341750)
                                         {
                                                 fieldValue = this.wakeOnLan;
                                                 return this.wakeOnLanFieldSpecified;
                                         }
-                                        if(fieldId == (11345560))
+                                        if(fieldId == 11345560)
                                         {
                                                 if(this.dvdDrive == null)
                                                 {
@@ -1686,12 +1686,12 @@ namespace CymeFen {
                                                 fieldValue = this.dvdDrive;
                                                 return this.dvdDriveFieldSpecified;
                                         }
-                                        if(fieldId == (10088060))
+                                        if(fieldId == 10088060)
                                         {
                                                 fieldValue = this.Health;
                                                 return this.HealthFieldSpecified;
                                         }
-                                        if(fieldId == (8742780))
+                                        if(fieldId == 8742780)
                                         {
                                                 fieldValue = this.guestOSVersion;
                                                 return this.guestOSVersionFieldSpecified;
@@ -1700,22 +1700,22 @@ namespace CymeFen {
                                 }
                                 case 1:
                                 {
-                                        if(fieldId == (3420081))
+                                        if(fieldId == 3420081)
                                         {
                                                 fieldValue = this.moref;
                                                 return this.morefFieldSpecified;
                                         }
-                                        if(fieldId == (6241621))
+                                        if(fieldId == 6241621)
                                         {
                                                 fieldValue = this.synchronizeGuestTime;
                                                 return this.synchronizeGuestTimeFieldSpecified;
                                         }
-                                        if(fieldId == (16498771))
+                                        if(fieldId == 16498771)
                                         {
                                                 fieldValue = this.Hostname;
                                                 return this.HostnameFieldSpecified;
                                         }
-                                        if(fieldId == (3387251))
+                                        if(fieldId == 3387251)
                                         {
                                                 if(this.dockerProperties == null)
                                                 {
@@ -1725,12 +1725,12 @@ namespace CymeFen {
                                                 fieldValue = this.dockerProperties;
                                                 return this.dockerPropertiesFieldSpecified;
                                         }
-                                        if(fieldId == (11808381))
+                                        if(fieldId == 11808381)
                                         {
                                                 fieldValue = this.toolsVersion;
                                                 return this.toolsVersionFieldSpecified;
                                         }
-                                        if(fieldId == (2475471))
+                                        if(fieldId == 2475471)
                                         {
                                                 if(this.permission == null)
                                                 {
@@ -1740,7 +1740,7 @@ namespace CymeFen {
                                                 fieldValue = this.permission;
                                                 return this.permissionFieldSpecified;
                                         }
-                                        if(fieldId == (5643451))
+                                        if(fieldId == 5643451)
                                         {
                                                 fieldValue = this.runScriptsAfterPoweringOn;
                                                 return this.runScriptsAfterPoweringOnFieldSpecified;
@@ -1749,7 +1749,7 @@ namespace CymeFen {
                                 }
                                 case 2:
                                 {
-                                        if(fieldId == (4518852))
+                                        if(fieldId == 4518852)
                                         {
                                                 if(this.hpvProcessor == null)
                                                 {
@@ -1759,37 +1759,37 @@ namespace CymeFen {
                                                 fieldValue = this.hpvProcessor;
                                                 return this.hpvProcessorFieldSpecified;
                                         }
-                                        if(fieldId == (3928752))
+                                        if(fieldId == 3928752)
                                         {
                                                 fieldValue = this.onReset;
                                                 return this.onResetFieldSpecified;
                                         }
-                                        if(fieldId == (3163682))
+                                        if(fieldId == 3163682)
                                         {
                                                 fieldValue = this.CPUIdentificationMask;
                                                 return this.CPUIdentificationMaskFieldSpecified;
                                         }
-                                        if(fieldId == (10430092))
+                                        if(fieldId == 10430092)
                                         {
                                                 fieldValue = this.powerState;
                                                 return this.powerStateFieldSpecified;
                                         }
-                                        if(fieldId == (16114662))
+                                        if(fieldId == 16114662)
                                         {
                                                 fieldValue = this.numEthernetCards;
                                                 return this.numEthernetCardsFieldSpecified;
                                         }
-                                        if(fieldId == (1421192))
+                                        if(fieldId == 1421192)
                                         {
                                                 fieldValue = this.disableAcceleration;
                                                 return this.disableAccelerationFieldSpecified;
                                         }
-                                        if(fieldId == (633272))
+                                        if(fieldId == 633272)
                                         {
                                                 fieldValue = this.jobId;
                                                 return this.jobIdFieldSpecified;
                                         }
-                                        if(fieldId == (2135132))
+                                        if(fieldId == 2135132)
                                         {
                                                 fieldValue = this.enableLogging;
                                                 return this.enableLoggingFieldSpecified;
@@ -1798,27 +1798,27 @@ namespace CymeFen {
                                 }
                                 case 3:
                                 {
-                                        if(fieldId == (10453633))
+                                        if(fieldId == 10453633)
                                         {
                                                 fieldValue = this.onStop;
                                                 return this.onStopFieldSpecified;
                                         }
-                                        if(fieldId == (16117843))
+                                        if(fieldId == 16117843)
                                         {
                                                 fieldValue = this.connectionState;
                                                 return this.connectionStateFieldSpecified;
                                         }
-                                        if(fieldId == (6642893))
+                                        if(fieldId == 6642893)
                                         {
                                                 fieldValue = this.ipAddress;
                                                 return this.ipAddressFieldSpecified;
                                         }
-                                        if(fieldId == (16696903))
+                                        if(fieldId == 16696903)
                                         {
                                                 fieldValue = this.forceBIOSSetup;
                                                 return this.forceBIOSSetupFieldSpecified;
                                         }
-                                        if(fieldId == (7032363))
+                                        if(fieldId == 7032363)
                                         {
                                                 if(this.videoCard == null)
                                                 {
@@ -1828,12 +1828,12 @@ namespace CymeFen {
                                                 fieldValue = this.videoCard;
                                                 return this.videoCardFieldSpecified;
                                         }
-                                        if(fieldId == (15040033))
+                                        if(fieldId == 15040033)
                                         {
                                                 fieldValue = this.VMVersion;
                                                 return this.VMVersionFieldSpecified;
                                         }
-                                        if(fieldId == (12338153))
+                                        if(fieldId == 12338153)
                                         {
                                                 fieldValue = this.installDate;
                                                 return this.installDateFieldSpecified;
@@ -1842,22 +1842,22 @@ namespace CymeFen {
                                 }
                                 case 4:
                                 {
-                                        if(fieldId == (9142044))
+                                        if(fieldId == 9142044)
                                         {
                                                 fieldValue = this.appId;
                                                 return this.appIdFieldSpecified;
                                         }
-                                        if(fieldId == (144674))
+                                        if(fieldId == 144674)
                                         {
                                                 fieldValue = this.runScriptsBeforeSuspending;
                                                 return this.runScriptsBeforeSuspendingFieldSpecified;
                                         }
-                                        if(fieldId == (12451854))
+                                        if(fieldId == 12451854)
                                         {
                                                 fieldValue = this.dataCollectionTimestamp;
                                                 return this.dataCollectionTimestampFieldSpecified;
                                         }
-                                        if(fieldId == (12054754))
+                                        if(fieldId == 12054754)
                                         {
                                                 if(this.scsiController == null)
                                                 {
@@ -1867,19 +1867,19 @@ namespace CymeFen {
                                                 fieldValue = this.scsiController;
                                                 return this.scsiControllerFieldSpecified;
                                         }
-                                        if(fieldId == (13659654))
+                                        if(fieldId == 13659654)
                                         {
                                                 fieldValue = this.workingLocation;
                                                 return this.workingLocationFieldSpecified;
                                         }
                                         // Unlike the other complex members, this one has no
                                         // null-to-instance substitution.
-                                        if(fieldId == (15247884))
+                                        if(fieldId == 15247884)
                                         {
                                                 fieldValue = this.debuggingAndStatistics;
                                                 return this.debuggingAndStatisticsFieldSpecified;
                                         }
-                                        if(fieldId == (12783664))
+                                        if(fieldId == 12783664)
                                         {
                                                 if(this.performance == null)
                                                 {
@@ -1889,7 +1889,7 @@ namespace CymeFen {
                                                 fieldValue = this.performance;
                                                 return this.performanceFieldSpecified;
                                         }
-                                        if(fieldId == (16611844))
+                                        if(fieldId == 16611844)
                                         {
                                                 if(this.diskUsage == null)
                                                 {
@@ -1903,12 +1903,12 @@ namespace CymeFen {
                                 }
                                 case 5:
                                 {
-                                        if(fieldId == (4366685))
+                                        if(fieldId == 4366685)
                                         {
                                                 fieldValue = this.onSuspend;
                                                 return this.onSuspendFieldSpecified;
                                         }
-                                        if(fieldId == (7119695))
+                                        if(fieldId == 7119695)
                                         {
                                                 if(this.adapter == null)
                                                 {
@@ -1918,22 +1918,22 @@ namespace CymeFen {
                                                 fieldValue = this.adapter;
                                                 return this.adapterFieldSpecified;
                                         }
-                                        if(fieldId == (16464095))
+                                        if(fieldId == 16464095)
                                         {
                                                 fieldValue = this.bootTime;
                                                 return this.bootTimeFieldSpecified;
                                         }
-                                        if(fieldId == (3184265))
+                                        if(fieldId == 3184265)
                                         {
                                                 fieldValue = this.guid;
                                                 return this.guidFieldSpecified;
                                         }
-                                        if(fieldId == (13750805))
+                                        if(fieldId == 13750805)
                                         {
                                                 fieldValue = this.supportPV;
                                                 return this.supportPVFieldSpecified;
                                         }
-                                        if(fieldId == (11551355))
+                                        if(fieldId == 11551355)
                                         {
                                                 if(this.storage == null)
                                                 {
@@ -1943,7 +1943,7 @@ namespace CymeFen {
                                                 fieldValue = this.storage;
                                                 return this.storageFieldSpecified;
                                         }
-                                        if(fieldId == (13943455))
+                                        if(fieldId == 13943455)
                                         {
                                                 if(this.alarmInfo == null)
                                                 {
@@ -1953,22 +1953,22 @@ namespace CymeFen {
                                                 fieldValue = this.alarmInfo;
                                                 return this.alarmInfoFieldSpecified;
                                         }
-                                        if(fieldId == (10106455))
+                                        if(fieldId == 10106455)
                                         {
                                                 fieldValue = this.fullDataCollection;
                                                 return this.fullDataCollectionFieldSpecified;
                                         }
-                                        if(fieldId == (12806825))
+                                        if(fieldId == 12806825)
                                         {
                                                 fieldValue = this.runScriptsAfterResuming;
                                                 return this.runScriptsAfterResumingFieldSpecified;
                                         }
-                                        if(fieldId == (12809645))
+                                        if(fieldId == 12809645)
                                         {
                                                 fieldValue = this.toolsStatus;
                                                 return this.toolsStatusFieldSpecified;
                                         }
-                                        if(fieldId == (3788875))
+                                        if(fieldId == 3788875)
                                         {
                                                 if(this.hardDisks == null)
                                                 {
@@ -1982,27 +1982,27 @@ namespace CymeFen {
                                 }
                                 case 6:
                                 {
-                                        if(fieldId == (8258936))
+                                        if(fieldId == 8258936)
                                         {
                                                 fieldValue = this.runScriptsBeforeShuttingdownGuest;
                                                 return this.runScriptsBeforeShuttingdownGuestFieldSpecified;
                                         }
-                                        if(fieldId == (357266))
+                                        if(fieldId == 357266)
                                         {
                                                 fieldValue = this.configurationFile;
                                                 return this.configurationFileFieldSpecified;
                                         }
-                                        if(fieldId == (6472866))
+                                        if(fieldId == 6472866)
                                         {
                                                 fieldValue = this.vendorType;
                                                 return this.vendorTypeFieldSpecified;
                                         }
-                                        if(fieldId == (4007036))
+                                        if(fieldId == 4007036)
                                         {
                                                 fieldValue = this.DNSHostName;
                                                 return this.DNSHostNameFieldSpecified;
                                         }
-                                        if(fieldId == (5214386))
+                                        if(fieldId == 5214386)
                                         {
                                                 // A null snapshot list is reported as an empty list
                                                 // with false, so callers can iterate without a null
@@ -2019,7 +2019,7 @@ namespace CymeFen {
                                 }
                                 case 7:
                                 {
-                                        if(fieldId == (195597))
+                                        if(fieldId == 195597)
                                         {
                                                 if(this.instancedetails == null)
                                                 {
@@ -2029,22 +2029,22 @@ namespace CymeFen {
                                                 fieldValue = this.instancedetails;
                                                 return this.instancedetailsFieldSpecified;
                                         }
-                                        if(fieldId == (14199797))
+                                        if(fieldId == 14199797)
                                         {
                                                 fieldValue = this.onTimeInMilliSec;
                                                 return this.onTimeInMilliSecFieldSpecified;
                                         }
-                                        if(fieldId == (3373707))
+                                        if(fieldId == 3373707)
                                         {
                                                 fieldValue = this.name;
                                                 return this.nameFieldSpecified;
                                         }
-                                        if(fieldId == (8951217))
+                                        if(fieldId == 8951217)
                                         {
                                                 fieldValue = this.bootDelay;
                                                 return this.bootDelayFieldSpecified;
                                         }
-                                        if(fieldId == (3130067))
+                                        if(fieldId == 3130067)
                                         {
                                                 if(this.serialPortList == null)
                                                 {
@@ -2058,17 +2058,17 @@ namespace CymeFen {
                                 }
                                 case 8:
                                 {
-                                        if(fieldId == (13310418))
+                                        if(fieldId == 13310418)
                                         {
                                                 fieldValue = this.fromDirectDatabaseAccess;
                                                 return this.fromDirectDatabaseAccessFieldSpecified;
                                         }
-                                        if(fieldId == (6426108))
+                                        if(fieldId == 6426108)
                                         {
                                                 fieldValue = this.rdpConnection;
                                                 return this.rdpConnectionFieldSpecified;
                                         }
-                                        if(fieldId == (98728))
+                                        if(fieldId == 98728)
                                         {
                                                 if(this.cpu == null)
                                                 {
@@ -2078,7 +2078,7 @@ namespace CymeFen {
                                                 fieldValue = this.cpu;
                                                 return this.cpuFieldSpecified;
                                         }
-                                        if(fieldId == (12998248))
+                                        if(fieldId == 12998248)
                                         {
                                                 if(this.ideList == null)
                                                 {
@@ -2088,32 +2088,32 @@ namespace CymeFen {
                                                 fieldValue = this.ideList;
                                                 return this.ideListFieldSpecified;
                                         }
-                                        if(fieldId == (2633478))
+                                        if(fieldId == 2633478)
                                         {
                                                 fieldValue = this.sshConnection;
                                                 return this.sshConnectionFieldSpecified;
                                         }
-                                        if(fieldId == (3179778))
+                                        if(fieldId == 3179778)
                                         {
                                                 fieldValue = this.vmGuestSize;
                                                 return this.vmGuestSizeFieldSpecified;
                                         }
-                                        if(fieldId == (15889348))
+                                        if(fieldId == 15889348)
                                         {
                                                 fieldValue = this.isTemplate;
                                                 return this.isTemplateFieldSpecified;
                                         }
-                                        if(fieldId == (13580018))
+                                        if(fieldId == 13580018)
                                         {
                                                 fieldValue = this.suspendOnStandby;
                                                 return this.suspendOnStandbyFieldSpecified;
                                         }
-                                        if(fieldId == (8697048))
+                                        if(fieldId == 8697048)
                                         {
                                                 fieldValue = this.iterationId;
                                                 return this.iterationIdFieldSpecified;
                                         }
-                                        if(fieldId == (14489138))
+                                        if(fieldId == 14489138)
                                         {
                                                 fieldValue = this.checkToolsBeforePoweron;
                                                 return this.checkToolsBeforePoweronFieldSpecified;
@@ -2122,17 +2122,17 @@ namespace CymeFen {
                                 }
                                 case 9:
                                 {
-                                        if(fieldId == (2523439))
+                                        if(fieldId == 2523439)
                                         {
                                                 fieldValue = this.VirtType;
                                                 return this.VirtTypeFieldSpecified;
                                         }
-                                        if(fieldId == (8831119))
+                                        if(fieldId == 8831119)
                                         {
                                                 fieldValue = this.locationType;
                                                 return this.locationTypeFieldSpecified;
                                         }
-                                        if(fieldId == (12762369))
+                                        if(fieldId == 12762369)
                                         {
                                                 if(this.memory == null)
                                                 {
@@ -2142,12 +2142,12 @@ namespace CymeFen {
                                                 fieldValue = this.memory;
                                                 return this.memoryFieldSpecified;
                                         }
-                                        if(fieldId == (1018689))
+                                        if(fieldId == 1018689)
                                         {
                                                 fieldValue = this.enabled;
                                                 return this.enabledFieldSpecified;
                                         }
-                                        if(fieldId == (10950999))
+                                        if(fieldId == 10950999)
                                         {
                                                 fieldValue = this.disableNPIV;
                                                 return this.disableNPIVFieldSpecified;
@@ -2175,35 +2175,35 @@ namespace CymeFen {
                     // InvalidCastException. A null passed for a value-type field such as bool,
                     // int, long or ulong throws on unboxing, while null is accepted for strings
                     // and classes.
-                    if(fieldId == (4665180))
+                    if(fieldId == 4665180)
                         this.wwnInfo = (VVMWWNInfo)fieldValue;
-                    else if(fieldId == (926140))
+                    else if(fieldId == 926140)
                         this.guestOS = (string)fieldValue;
-                    else if(fieldId == (4341750))
+                    else if(fieldId == 4341750)
                         this.wakeOnLan = (string)fieldValue;
-                    else if(fieldId == (11345560))
+                    else if(fieldId == 11345560)
                         this.dvdDrive = (VDVDDrive)fieldValue;
-                    else if(fieldId == (10088060))
+                    else if(fieldId == 10088060)
                         this.Health = (string)fieldValue;
-                    else if(fieldId == (8742780))
+                    else if(fieldId == 8742780)
                         this.guestOSVersion = (string)fieldValue;
                     break;
                 }
                 case 1:
                 {
-                    if(fieldId == (3420081))
+                    if(fieldId == 3420081)
                         this.moref = (string)fieldValue;
-                    else if(fieldId == (6241621))
+                    else if(fieldId == 6241621)
                         this.synchronizeGuestTime = (bool)fieldValue;
-                    else if(fieldId == (16498771))
+                    else if(fieldId == 16498771)
                         this.Hostname = (string)fieldValue;
-                    else if(fieldId == (3387251))
+                    else if(fieldId == 3387251)
                         this.dockerProperties = (DockerProperties)fieldValue;
-                    else if(fieldId == (11808381))
+                    else if(fieldId == 11808381)
                         this.toolsVersion = (int)fieldValue;
-                    else if(fieldId == (2475471))
+                    else if(fieldId == 2475471)
                         this.permission = (VVMPermissionInfo)fieldValue;
-                    else if(fieldId == (5643451))
+                    else if(fieldId == 5643451)
                         this.runScriptsAfterPoweringOn = (bool)fieldValue;
                     break;
                 }
@@ -2211,151 +2211,151 @@ namespace CymeFen {
                 {
                     // jobId is cast to ulong. A boxed long or int is rejected here even when the
                     // number fits, because unboxing needs the exact type.
-                    if(fieldId == (4518852))
+                    if(fieldId == 4518852)
                         this.hpvProcessor = (VVMHyperVProcessor)fieldValue;
-                    else if(fieldId == (3928752))
+                    else if(fieldId == 3928752)
                         this.onReset = (string)fieldValue;
-                    else if(fieldId == (3163682))
+                    else if(fieldId == 3163682)
                         this.CPUIdentificationMask = (int)fieldValue;
-                    else if(fieldId == (10430092))
+                    else if(fieldId == 10430092)
                         this.powerState = (VPowerState)fieldValue;
-                    else if(fieldId == (16114662))
+                    else if(fieldId == 16114662)
                         this.numEthernetCards = (int)fieldValue;
-                    else if(fieldId == (1421192))
+                    else if(fieldId == 1421192)
                         this.disableAcceleration = (bool)fieldValue;
-                    else if(fieldId == (633272))
+                    else if(fieldId == 633272)
                         this.jobId = (ulong)fieldValue;
-                    else if(fieldId == (2135132))
+                    else if(fieldId == 2135132)
                         this.enableLogging = (bool)fieldValue;
                     break;
                 }
                 case 3:
                 {
-                    if(fieldId == (10453633))
+                    if(fieldId == 10453633)
                         this.onStop = (string)fieldValue;
-                    else if(fieldId == (16117843))
+                    else if(fieldId == 16117843)
                         this.connectionState = (VMConnectionState)fieldValue;
-                    else if(fieldId == (6642893))
+                    else if(fieldId == 6642893)
                         this.ipAddress = (string)fieldValue;
-                    else if(fieldId == (16696903))
+                    else if(fieldId == 16696903)
                         this.forceBIOSSetup = (int)fieldValue;
-                    else if(fieldId == (7032363))
+                    else if(fieldId == 7032363)
                         this.videoCard = (VVideoCard)fieldValue;
-                    else if(fieldId == (15040033))
+                    else if(fieldId == 15040033)
                         this.VMVersion = (int)fieldValue;
-                    else if(fieldId == (12338153))
+                    else if(fieldId == 12338153)
                         this.installDate = (string)fieldValue;
                     break;
                 }
                 case 4:
                 {
-                    if(fieldId == (9142044))
+                    if(fieldId == 9142044)
                         this.appId = (int)fieldValue;
-                    else if(fieldId == (144674))
+                    else if(fieldId == 144674)
                         this.runScriptsBeforeSuspending = (bool)fieldValue;
-                    else if(fieldId == (12451854))
+                    else if(fieldId == 12451854)
                         this.dataCollectionTimestamp = (string)fieldValue;
-                    else if(fieldId == (12054754))
+                    else if(fieldId == 12054754)
                         this.scsiController = (VScsiController)fieldValue;
-                    else if(fieldId == (13659654))
+                    else if(fieldId == 13659654)
                         this.workingLocation = (string)fieldValue;
-                    else if(fieldId == (15247884))
+                    else if(fieldId == 15247884)
                         this.debuggingAndStatistics = (VMDebuggingAndStatistics)fieldValue;
-                    else if(fieldId == (12783664))
+                    else if(fieldId == 12783664)
                         this.performance = (VVMPerformanceInfo)fieldValue;
-                    else if(fieldId == (16611844))
+                    else if(fieldId == 16611844)
                         this.diskUsage = (VVMDiskUsage)fieldValue;
                     break;
                 }
                 case 5:
                 {
-                    if(fieldId == (4366685))
+                    if(fieldId == 4366685)
                         this.onSuspend = (string)fieldValue;
-                    else if(fieldId == (7119695))
+                    else if(fieldId == 7119695)
                         this.adapter = (VVMNetworkAdapterList)fieldValue;
-                    else if(fieldId == (16464095))
+                    else if(fieldId == 16464095)
                         this.bootTime = (string)fieldValue;
-                    else if(fieldId == (3184265))
+                    else if(fieldId == 3184265)
                         this.guid = (string)fieldValue;
-                    else if(fieldId == (13750805))
+                    else if(fieldId == 13750805)
                         this.supportPV = (bool)fieldValue;
-                    else if(fieldId == (11551355))
+                    else if(fieldId == 11551355)
                         this.storage = (VVMStorageViewInfo)fieldValue;
-                    else if(fieldId == (13943455))
+                    else if(fieldId == 13943455)
                         this.alarmInfo = (VVMTriggeredAlarmInfo)fieldValue;
-                    else if(fieldId == (10106455))
+                    else if(fieldId == 10106455)
                         this.fullDataCollection = (bool)fieldValue;
-                    else if(fieldId == (12806825))
+                    else if(fieldId == 12806825)
                         this.runScriptsAfterResuming = (bool)fieldValue;
-                    else if(fieldId == (12809645))
+                    else if(fieldId == 12809645)
                         this.toolsStatus = (VMToolsStatus)fieldValue;
-                    else if(fieldId == (3788875))
+                    else if(fieldId == 3788875)
                         this.hardDisks = (VVMHardDiskList)fieldValue;
                     break;
                 }
                 case 6:
                 {
-                    if(fieldId == (8258936))
+                    if(fieldId == 8258936)
                         this.runScriptsBeforeShuttingdownGuest = (bool)fieldValue;
-                    else if(fieldId == (357266))
+                    else if(fieldId == 357266)
                         this.configurationFile = (string)fieldValue;
-                    else if(fieldId == (6472866))
+                    else if(fieldId == 6472866)
                         this.vendorType = (int)fieldValue;
-                    else if(fieldId == (4007036))
+                    else if(fieldId == 4007036)
                         this.DNSHostName = (string)fieldValue;
-                    else if(fieldId == (5214386))
+                    else if(fieldId == 5214386)
                         this.snapShotInfo = (System.Collections.Generic.List<VMSnapShot>)fieldValue;
                     break;
                 }
                 case 7:
                 {
-                    if(fieldId == (195597))
+                    if(fieldId == 195597)
                         this.instancedetails = (AAMInstanceReq)fieldValue;
-                    else if(fieldId == (14199797))
+                    else if(fieldId == 14199797)
                         this.onTimeInMilliSec = (long)fieldValue;
-                    else if(fieldId == (3373707))
+                    else if(fieldId == 3373707)
                         this.name = (string)fieldValue;
-                    else if(fieldId == (8951217))
+                    else if(fieldId == 8951217)
                         this.bootDelay = (int)fieldValue;
-                    else if(fieldId == (3130067))
+                    else if(fieldId == 3130067)
                         this.serialPortList = (VVMSerialPortList)fieldValue;
                     break;
                 }
                 case 8:
                 {
-                    if(fieldId == (13310418))
+                    if(fieldId == 13310418)
                         this.fromDirectDatabaseAccess = (bool)fieldValue;
-                    else if(fieldId == (6426108))
+                    else if(fieldId == 6426108)
                         this.rdpConnection = (string)fieldValue;
-                    else if(fieldId == (98728))
+                    else if(fieldId == 98728)
                         this.cpu = (VVMCPUInfo)fieldValue;
-                    else if(fieldId == (12998248))
+                    else if(fieldId == 12998248)
                         this.ideList = (VVMIDEControllerList)fieldValue;
-                    else if(fieldId == (2633478))
+                    else if(fieldId == 2633478)
                         this.sshConnection = (string)fieldValue;
-                    else if(fieldId == (3179778))
+                    else if(fieldId == 3179778)
                         this.vmGuestSize = (long)fieldValue;
-                    else if(fieldId == (15889348))
+                    else if(fieldId == 15889348)
                         this.isTemplate = (bool)fieldValue;
-                    else if(fieldId == (13580018))
+                    else if(fieldId == 13580018)
                         this.suspendOnStandby = (bool)fieldValue;
-                    else if(fieldId == (8697048))
+                    else if(fieldId == 8697048)
                         this.iterationId = (long)fieldValue;
-                    else if(fieldId == (14489138))
+                    else if(fieldId == 14489138)
                         this.checkToolsBeforePoweron = (bool)fieldValue;
                     break;
                 }
                 case 9:
                 {
-                    if(fieldId == (2523439))
+                    if(fieldId == 2523439)
                         this.VirtType = (int)fieldValue;
-                    else if(fieldId == (8831119))
+                    else if(fieldId == 8831119)
                         this.locationType = (VMSLocationType)fieldValue;
-                    else if(fieldId == (12762369))
+                    else if(fieldId == 12762369)
                         this.memory = (VVMMemoryInfo)fieldValue;
-                    else if(fieldId == (1018689))
+                    else if(fieldId == 1018689)
                         this.enabled = (bool)fieldValue;
-                    else if(fieldId == (10950999))
+                    else if(fieldId == 10950999)
                         this.disableNPIV = (bool)fieldValue;
                     break;
                 }
@@ -2374,7 +2374,7 @@ namespace CymeFen {
             case 6:
                 switch(fieldId)
                 {
-                        case(5214386):
+                        case 5214386:
                             return new VMSnapShot();
                     default:
                         return null;
@@ -2391,79 +2391,79 @@ namespace CymeFen {
         /// </summary>
         public override int getNameToFieldId(string fieldName){
             switch(fieldName){
-                case "hpvProcessor" : return (4518852);
-                case "moref" : return (3420081);
-                case "runScriptsBeforeShuttingdownGuest" : return (8258936);
-                case "VirtType" : return (2523439);
-                case "locationType" : return (8831119);
-                case "synchronizeGuestTime" : return (6241621);
-                case "onReset" : return (3928752);
-                case "instancedetails" : return (195597);
-                case "CPUIdentificationMask" : return (3163682);
-                case "powerState" : return (10430092);
-                case "numEthernetCards" : return (16114662);
-                case "appId" : return (9142044);
-                case "configurationFile" : return (357266);
-                case "fromDirectDatabaseAccess" : return (13310418);
-                case "wwnInfo" : return (4665180);
-                case "disableAcceleration" : return (1421192);
-                case "onStop" : return (10453633);
-                case "rdpConnection" : return (6426108);
-                case "onSuspend" : return (4366685);
-                case "runScriptsBeforeSuspending" : return (144674);
-                case "adapter" : return (7119695);
-                case "bootTime" : return (16464095);
-                case "connectionState" : return (16117843);
-                case "Hostname" : return (16498771);
-                case "ipAddress" : return (6642893);
-                case "cpu" : return (98728);
-                case "onTimeInMilliSec" : return (14199797);
-                case "ideList" : return (12998248);
-                case "sshConnection" : return (2633478);
-                case "dataCollectionTimestamp" : return (12451854);
-                case "jobId" : return (633272);
-                case "guestOS" : return (926140);
-                case "vmGuestSize" : return (3179778);
-                case "wakeOnLan" : return (4341750);
-                case "dvdDrive" : return (11345560);
-                case "isTemplate" : return (15889348);
-                case "name" : return (3373707);
-                case "guid" : return (3184265);
-                case "bootDelay" : return (8951217);
-                case "forceBIOSSetup" : return (16696903);
-                case "suspendOnStandby" : return (13580018);
-                case "vendorType" : return (6472866);
-                case "videoCard" : return (7032363);
-                case "dockerProperties" : return (3387251);
-                case "DNSHostName" : return (4007036);
-                case "memory" : return (12762369);
-                case "VMVersion" : return (15040033);
-                case "supportPV" : return (13750805);
-                case "toolsVersion" : return (11808381);
-                case "storage" : return (11551355);
-                case "alarmInfo" : return (13943455);
-                case "fullDataCollection" : return (10106455);
-                case "enabled" : return (1018689);
-                case "scsiController" : return (12054754);
-                case "installDate" : return (12338153);
-                case "workingLocation" : return (13659654);
-                case "iterationId" : return (8697048);
-                case "debuggingAndStatistics" : return (15247884);
-                case "Health" : return (10088060);
-                case "runScriptsAfterResuming" : return (12806825);
-                case "permission" : return (2475471);
-                case "runScriptsAfterPoweringOn" : return (5643451);
-                case "toolsStatus" : return (12809645);
-                case "checkToolsBeforePoweron" : return (14489138);
-                case "disableNPIV" : return (10950999);
-                case "hardDisks" : return (3788875);
-                case "performance" : return (12783664);
-                case "guestOSVersion" : return (8742780);
-                case "diskUsage" : return (16611844);
-                case "enableLogging" : return (2135132);
-                case "serialPortList" : return (3130067);
-                case "snapShotInfo" : return (5214386);
-                default : return (0);
+                case "hpvProcessor" : return 4518852;
+                case "moref" : return 3420081;
+                case "runScriptsBeforeShuttingdownGuest" : return 8258936;
+                case "VirtType" : return 2523439;
+                case "locationType" : return 8831119;
+                case "synchronizeGuestTime" : return 6241621;
+                case "onReset" : return 3928752;
+                case "instancedetails" : return 195597;
+                case "CPUIdentificationMask" : return 3163682;
+                case "powerState" : return 10430092;
+                case "numEthernetCards" : return 16114662;
+                case "appId" : return 9142044;
+                case "configurationFile" : return 357266;
+                case "fromDirectDatabaseAccess" : return 13310418;
+                case "wwnInfo" : return 4665180;
+                case "disableAcceleration" : return 1421192;
+                case "onStop" : return 10453633;
+                case "rdpConnection" : return 6426108;
+                case "onSuspend" : return 4366685;
+                case "runScriptsBeforeSuspending" : return 144674;
+                case "adapter" : return 7119695;
+                case "bootTime" : return 16464095;
+                case "connectionState" : return 16117843;
+                case "Hostname" : return 16498771;
+                case "ipAddress" : return 6642893;
+                case "cpu" : return 98728;
+                case "onTimeInMilliSec" : return 14199797;
+                case "ideList" : return 12998248;
+                case "sshConnection" : return 2633478;
+                case "dataCollectionTimestamp" : return 12451854;
+                case "jobId" : return 633272;
+                case "guestOS" : return 926140;
+                case "vmGuestSize" : return 3179778;
+                case "wakeOnLan" : return 4341750;
+                case "dvdDrive" : return 11345560;
+                case "isTemplate" : return 15889348;
+                case "name" : return 3373707;
+                case "guid" : return 3184265;
+                case "bootDelay" : return 8951217;
+                case "forceBIOSSetup" : return 16696903;
+                case "suspendOnStandby" : return 13580018;
+                case "vendorType" : return 6472866;
+                case "videoCard" : return 7032363;
+                case "dockerProperties" : return 3387251;
+                case "DNSHostName" : return 4007036;
+                case "memory" : return 12762369;
+                case "VMVersion" : return 15040033;
+                case "supportPV" : return 13750805;
+                case "toolsVersion" : return 11808381;
+                case "storage" : return 11551355;
+                case "alarmInfo" : return 13943455;
+                case "fullDataCollection" : return 10106455;
+                case "enabled" : return 1018689;
+                case "scsiController" : return 12054754;
+                case "installDate" : return 12338153;
+                case "workingLocation" : return 13659654;
+                case "iterationId" : return 8697048;
+                case "debuggingAndStatistics" : return 15247884;
+                case "Health" : return 10088060;
+                case "runScriptsAfterResuming" : return 12806825;
+                case "permission" : return 2475471;
+                case "runScriptsAfterPoweringOn" : return 5643451;
+                case "toolsStatus" : return 12809645;
+                case "checkToolsBeforePoweron" : return 14489138;
+                case "disableNPIV" : return 10950999;
+                case "hardDisks" : return 3788875;
+                case "performance" : return 12783664;
+                case "guestOSVersion" : return 8742780;
+                case "diskUsage" : return 16611844;
+                case "enableLogging" : return 2135132;
+                case "serialPortList" : return 3130067;
+                case "snapShotInfo" : return 5214386;
+                default : return 0;
             }
         }
 
@@ -2478,210 +2478,210 @@ namespace CymeFen {
                 case 0:
                     switch(fieldId)
                     {
-                        case(4665180): 
-                            return new XmlManagedMsg.Fdef("wwnInfo",XmlManagedMsg.PrimitiveType.C,(4665180),false,false);
-                        case(926140): 
-                            return new XmlManagedMsg.Fdef("guestOS",XmlManagedMsg.PrimitiveType.S,(926140),false,false);
-                        case(4341750): 
-                            return new XmlManagedMsg.Fdef("wakeOnLan",XmlManagedMsg.PrimitiveType.S,(4341750),false,false);
-                        case(11345560): 
-                            return new XmlManagedMsg.Fdef("dvdDrive",XmlManagedMsg.PrimitiveType.C,(11345560),false,false);
-                        case(10088060): 
-                            return new XmlManagedMsg.Fdef("Health",XmlManagedMsg.PrimitiveType.S,(10088060),false,false);
-                        case(8742780): 
-                            return new XmlManagedMsg.Fdef("guestOSVersion",XmlManagedMsg.PrimitiveType.S,(8742780),false,false);
+                        case 4665180: 
+                            return new XmlManagedMsg.Fdef("wwnInfo",XmlManagedMsg.PrimitiveType.C,4665180,false,false);
+                        case 926140: 
+                            return new XmlManagedMsg.Fdef("guestOS",XmlManagedMsg.PrimitiveType.S,926140,false,false);
+                        case 4341750: 
+                            return new XmlManagedMsg.Fdef("wakeOnLan",XmlManagedMsg.PrimitiveType.S,4341750,false,false);
+                        case 11345560: 
+                            return new XmlManagedMsg.Fdef("dvdDrive",XmlManagedMsg.PrimitiveType.C,11345560,false,false);
+                        case 10088060: 
+                            return new XmlManagedMsg.Fdef("Health",XmlManagedMsg.PrimitiveType.S,10088060,false,false);
+                        case 8742780: 
+                            return new XmlManagedMsg.Fdef("guestOSVersion",XmlManagedMsg.PrimitiveType.S,8742780,false,false);
                     }
                     return null;
                 case 1:
                     switch(fieldId)
                     {
-                        case(3420081): 
-                            return new XmlManagedMsg.Fdef("moref",XmlManagedMsg.PrimitiveType.S,(3420081),false,false);
-                        case(6241621): 
-                            return new XmlManagedMsg.Fdef("synchronizeGuestTime",XmlManagedMsg.PrimitiveType.O,(6241621),false,false);
-                        case(16498771): 
-                            return new XmlManagedMsg.Fdef("Hostname",XmlManagedMsg.PrimitiveType.S,(16498771),false,false);
-                        case(3387251): 
-                            return new XmlManagedMsg.Fdef("dockerProperties",XmlManagedMsg.PrimitiveType.C,(3387251),false,false);
-                        case(11808381): 
-                            return new XmlManagedMsg.Fdef("toolsVersion",XmlManagedMsg.PrimitiveType.I,(11808381),false,false);
-                        case(2475471): 
-                            return new XmlManagedMsg.Fdef("permission",XmlManagedMsg.PrimitiveType.C,(2475471),false,false);
-                        case(5643451): 
-                            return new XmlManagedMsg.Fdef("runScriptsAfterPoweringOn",XmlManagedMsg.PrimitiveType.O,(5643451),false,false);
+                        case 3420081: 
+                            return new XmlManagedMsg.Fdef("moref",XmlManagedMsg.PrimitiveType.S,3420081,false,false);
+                        case 6241621: 
+                            return new XmlManagedMsg.Fdef("synchronizeGuestTime",XmlManagedMsg.PrimitiveType.O,6241621,false,false);
+                        case 16498771: 
+                            return new XmlManagedMsg.Fdef("Hostname",XmlManagedMsg.PrimitiveType.S,16498771,false,false);
+                        case 3387251: 
+                            return new XmlManagedMsg.Fdef("dockerProperties",XmlManagedMsg.PrimitiveType.C,3387251,false,false);
+                        case 11808381: 
+                            return new XmlManagedMsg.Fdef("toolsVersion",XmlManagedMsg.PrimitiveType.I,11808381,false,false);
+                        case 2475471: 
+                            return new XmlManagedMsg.Fdef("permission",XmlManagedMsg.PrimitiveType.C,2475471,false,false);
+                        case 5643451: 
+                            return new XmlManagedMsg.Fdef("runScriptsAfterPoweringOn",XmlManagedMsg.PrimitiveType.O,5643451,false,false);
                     }
                     return null;
                 case 2:
                     switch(fieldId)
                     {
-                        case(4518852): 
-                            return new XmlManagedMsg.Fdef("hpvProcessor",XmlManagedMsg.PrimitiveType.C,(4518852),false,false);
-                        case(3928752): 
-                            return new XmlManagedMsg.Fdef("onReset",XmlManagedMsg.PrimitiveType.S,(3928752),false,false);
-                        case(3163682): 
-                            return new XmlManagedMsg.Fdef("CPUIdentificationMask",XmlManagedMsg.PrimitiveType.I,(3163682),false,false);
-                        case(10430092): 
+                        case 4518852: 
+                            return new XmlManagedMsg.Fdef("hpvProcessor",XmlManagedMsg.PrimitiveType.C,4518852,false,false);
+                        case 3928752: 
+                            return new XmlManagedMsg.Fdef("onReset",XmlManagedMsg.PrimitiveType.S,3928752,false,false);
+                        case 3163682: 
+                            return new XmlManagedMsg.Fdef("CPUIdentificationMask",XmlManagedMsg.PrimitiveType.I,3163682,false,false);
+                        case 10430092: 
                             // Members of kind E are the enum-typed ones (powerState,
                             // connectionState, debuggingAndStatistics, toolsStatus, locationType),
                             // and only they pass true as the last flag.
-                            return new XmlManagedMsg.Fdef("powerState",XmlManagedMsg.PrimitiveType.E,(10430092),false,
+                            return new XmlManagedMsg.Fdef("powerState",XmlManagedMsg.PrimitiveType.E,10430092,false,
                                 true);
-                        case(16114662): 
-                            return new XmlManagedMsg.Fdef("numEthernetCards",XmlManagedMsg.PrimitiveType.I,(16114662),false,false);
-                        case(1421192): 
-                            return new XmlManagedMsg.Fdef("disableAcceleration",XmlManagedMsg.PrimitiveType.O,(1421192),false,false);
-                        case(633272): 
+                        case 16114662: 
+                            return new XmlManagedMsg.Fdef("numEthernetCards",XmlManagedMsg.PrimitiveType.I,16114662,false,false);
+                        case 1421192: 
+                            return new XmlManagedMsg.Fdef("disableAcceleration",XmlManagedMsg.PrimitiveType.O,1421192,false,false);
+                        case 633272: 
                             // jobId is the only ulong member and the only one of kind H.
                             // vmGuestSize and iterationId are long with kind X, while
                             // onTimeInMilliSec, also long, uses kind L. Keep each kind as it is,
                             // because the reader decodes by these codes.
-                            return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.H,(633272),false,false);
-                        case(2135132): 
-                            return new XmlManagedMsg.Fdef("enableLogging",XmlManagedMsg.PrimitiveType.O,(2135132),false,false);
+                            return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.H,633272,false,false);
+                        case 2135132: 
+                            return new XmlManagedMsg.Fdef("enableLogging",XmlManagedMsg.PrimitiveType.O,2135132,false,false);
                     }
                     return null;
                 case 3:
                     switch(fieldId)
                     {
-                        case(10453633): 
-                            return new XmlManagedMsg.Fdef("onStop",XmlManagedMsg.PrimitiveType.S,(10453633),false,false);
-                        case(16117843): 
-                            return new XmlManagedMsg.Fdef("connectionState",XmlManagedMsg.PrimitiveType.E,(16117843),false,
+                        case 10453633: 
+                            return new XmlManagedMsg.Fdef("onStop",XmlManagedMsg.PrimitiveType.S,10453633,false,false);
+                        case 16117843: 
+                            return new XmlManagedMsg.Fdef("connectionState",XmlManagedMsg.PrimitiveType.E,16117843,false,
                                 true);
-                        case(6642893): 
-                            return new XmlManagedMsg.Fdef("ipAddress",XmlManagedMsg.PrimitiveType.S,(6642893),false,false);
-                        case(16696903): 
-                            return new XmlManagedMsg.Fdef("forceBIOSSetup",XmlManagedMsg.PrimitiveType.I,(16696903),false,false);
-                        case(7032363): 
-                            return new XmlManagedMsg.Fdef("videoCard",XmlManagedMsg.PrimitiveType.C,(7032363),false,false);
-                        case(15040033): 
-                            return new XmlManagedMsg.Fdef("VMVersion",XmlManagedMsg.PrimitiveType.I,(15040033),false,false);
-                        case(12338153): 
-                            return new XmlManagedMsg.Fdef("installDate",XmlManagedMsg.PrimitiveType.S,(12338153),false,false);
+                        case 6642893: 
+                            return new XmlManagedMsg.Fdef("ipAddress",XmlManagedMsg.PrimitiveType.S,6642893,false,false);
+                        case 16696903: 
+                            return new XmlManagedMsg.Fdef("forceBIOSSetup",XmlManagedMsg.PrimitiveType.I,16696903,false,false);
+                        case 7032363: 
+                            return new XmlManagedMsg.Fdef("videoCard",XmlManagedMsg.PrimitiveType.C,7032363,false,false);
+                        case 15040033: 
+                            return new XmlManagedMsg.Fdef("VMVersion",XmlManagedMsg.PrimitiveType.I,15040033,false,false);
+                        case 12338153: 
+                            return new XmlManagedMsg.Fdef("installDate",XmlManagedMsg.PrimitiveType.S,12338153,false,false);
                     }
                     return null;
                 case 4:
                     switch(fieldId)
                     {
-                        case(9142044): 
-                            return new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.I,(9142044),false,false);
-                        case(144674): 
-                            return new XmlManagedMsg.Fdef("runScriptsBeforeSuspending",XmlManagedMsg.PrimitiveType.O,(144674),false,false);
-                        case(12451854): 
-                            return new XmlManagedMsg.Fdef("dataCollectionTimestamp",XmlManagedMsg.PrimitiveType.S,(12451854),false,false);
-                        case(12054754): 
-                            return new XmlManagedMsg.Fdef("scsiController",XmlManagedMsg.PrimitiveType.C,(12054754),false,false);
-                        case(13659654): 
-                            return new XmlManagedMsg.Fdef("workingLocation",XmlManagedMsg.PrimitiveType.S,(13659654),false,false);
-                        case(15247884): 
-                            return new XmlManagedMsg.Fdef("debuggingAndStatistics",XmlManagedMsg.PrimitiveType.E,(15247884),false,
+                        case 9142044: 
+                            return new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.I,9142044,false,false);
+                        case 144674: 
+                            return new XmlManagedMsg.Fdef("runScriptsBeforeSuspending",XmlManagedMsg.PrimitiveType.O,144674,false,false);
+                        case 12451854: 
+                            return new XmlManagedMsg.Fdef("dataCollectionTimestamp",XmlManagedMsg.PrimitiveType.S,12451854,false,false);
+                        case 12054754: 
+                            return new XmlManagedMsg.Fdef("scsiController",XmlManagedMsg.PrimitiveType.C,12054754,false,false);
+                        case 13659654: 
+                            return new XmlManagedMsg.Fdef("workingLocation",XmlManagedMsg.PrimitiveType.S,13659654,false,false);
+                        case 15247884: 
+                            return new XmlManagedMsg.Fdef("debuggingAndStatistics",XmlManagedMsg.PrimitiveType.E,15247884,false,
                                 true);
-                        case(12783664): 
-                            return new XmlManagedMsg.Fdef("performance",XmlManagedMsg.PrimitiveType.C,(12783664),false,false);
-                        case(16611844): 
-                            return new XmlManagedMsg.Fdef("diskUsage",XmlManagedMsg.PrimitiveType.C,(16611844),false,false);
+                        case 12783664: 
+                            return new XmlManagedMsg.Fdef("performance",XmlManagedMsg.PrimitiveType.C,12783664,false,false);
+                        case 16611844: 
+                            return new XmlManagedMsg.Fdef("diskUsage",XmlManagedMsg.PrimitiveType.C,16611844,false,false);
                     }
                     return null;
                 case 5:
                     switch(fieldId)
                     {
-                        case(4366685): 
-                            return new XmlManagedMsg.Fdef("onSuspend",XmlManagedMsg.PrimitiveType.S,(4366685),false,false);
-                        case(7119695): 
-                            return new XmlManagedMsg.Fdef("adapter",XmlManagedMsg.PrimitiveType.C,(7119695),false,false);
-                        case(16464095): 
-                            return new XmlManagedMsg.Fdef("bootTime",XmlManagedMsg.PrimitiveType.S,(16464095),false,false);
-                        case(3184265): 
-                            return new XmlManagedMsg.Fdef("guid",XmlManagedMsg.PrimitiveType.S,(3184265),false,false);
-                        case(13750805): 
-                            return new XmlManagedMsg.Fdef("supportPV",XmlManagedMsg.PrimitiveType.O,(13750805),false,false);
-                        case(11551355): 
-                            return new XmlManagedMsg.Fdef("storage",XmlManagedMsg.PrimitiveType.C,(11551355),false,false);
-                        case(13943455): 
-                            return new XmlManagedMsg.Fdef("alarmInfo",XmlManagedMsg.PrimitiveType.C,(13943455),false,false);
-                        case(10106455): 
-                            return new XmlManagedMsg.Fdef("fullDataCollection",XmlManagedMsg.PrimitiveType.O,(10106455),false,false);
-                        case(12806825): 
-                            return new XmlManagedMsg.Fdef("runScriptsAfterResuming",XmlManagedMsg.PrimitiveType.O,(12806825),false,false);
-                        case(12809645): 
-                            return new XmlManagedMsg.Fdef("toolsStatus",XmlManagedMsg.PrimitiveType.E,(12809645),false,
+                        case 4366685: 
+                            return new XmlManagedMsg.Fdef("onSuspend",XmlManagedMsg.PrimitiveType.S,4366685,false,false);
+                        case 7119695: 
+                            return new XmlManagedMsg.Fdef("adapter",XmlManagedMsg.PrimitiveType.C,7119695,false,false);
+                        case 16464095: 
+                            return new XmlManagedMsg.Fdef("bootTime",XmlManagedMsg.PrimitiveType.S,16464095,false,false);
+                        case 3184265: 
+                            return new XmlManagedMsg.Fdef("guid",XmlManagedMsg.PrimitiveType.S,3184265,false,false);
+                        case 13750805: 
+                            return new XmlManagedMsg.Fdef("supportPV",XmlManagedMsg.PrimitiveType.O,13750805,false,false);
+                        case 11551355: 
+                            return new XmlManagedMsg.Fdef("storage",XmlManagedMsg.PrimitiveType.C,11551355,false,false);
+                        case 13943455: 
+                            return new XmlManagedMsg.Fdef("alarmInfo",XmlManagedMsg.PrimitiveType.C,13943455,false,false);
+                        case 10106455: 
+                            return new XmlManagedMsg.Fdef("fullDataCollection",XmlManagedMsg.PrimitiveType.O,10106455,false,false);
+                        case 12806825: 
+                            return new XmlManagedMsg.Fdef("runScriptsAfterResuming",XmlManagedMsg.PrimitiveType.O,12806825,false,false);
+                        case 12809645: 
+                            return new XmlManagedMsg.Fdef("toolsStatus",XmlManagedMsg.PrimitiveType.E,12809645,false,
                                 true);
-                        case(3788875): 
-                            return new XmlManagedMsg.Fdef("hardDisks",XmlManagedMsg.PrimitiveType.C,(3788875),false,false);
+                        case 3788875: 
+                            return new XmlManagedMsg.Fdef("hardDisks",XmlManagedMsg.PrimitiveType.C,3788875,false,false);
                     }
                     return null;
                 case 6:
                     switch(fieldId)
                     {
-                        case(8258936): 
-                            return new XmlManagedMsg.Fdef("runScriptsBeforeShuttingdownGuest",XmlManagedMsg.PrimitiveType.O,(8258936),false,false);
-                        case(357266): 
-                            return new XmlManagedMsg.Fdef("configurationFile",XmlManagedMsg.PrimitiveType.S,(357266),false,false);
-                        case(6472866): 
-                            return new XmlManagedMsg.Fdef("vendorType",XmlManagedMsg.PrimitiveType.I,(6472866),false,false);
-                        case(4007036): 
-                            return new XmlManagedMsg.Fdef("DNSHostName",XmlManagedMsg.PrimitiveType.S,(4007036),false,false);
-                        case(5214386): 
+                        case 8258936: 
+                            return new XmlManagedMsg.Fdef("runScriptsBeforeShuttingdownGuest",XmlManagedMsg.PrimitiveType.O,8258936,false,false);
+                        case 357266: 
+                            return new XmlManagedMsg.Fdef("configurationFile",XmlManagedMsg.PrimitiveType.S,357266,false,false);
+                        case 6472866: 
+                            return new XmlManagedMsg.Fdef("vendorType",XmlManagedMsg.PrimitiveType.I,6472866,false,false);
+                        case 4007036: 
+                            return new XmlManagedMsg.Fdef("DNSHostName",XmlManagedMsg.PrimitiveType.S,4007036,false,false);
+                        case 5214386: 
                             // The fourth argument true marks this member as a list.
                             // getElementInstance creates its items.
-                            return new XmlManagedMsg.Fdef("snapShotInfo",XmlManagedMsg.PrimitiveType.C,(5214386),true,
+                            return new XmlManagedMsg.Fdef("snapShotInfo",XmlManagedMsg.PrimitiveType.C,5214386,true,
                                 false);
                     }
                     return null;
                 case 7:
                     switch(fieldId)
                     {
-                        case(195597): 
-                            return new XmlManagedMsg.Fdef("instancedetails",XmlManagedMsg.PrimitiveType.C,(195597),false,false);
-                        case(14199797): 
-                            return new XmlManagedMsg.Fdef("onTimeInMilliSec",XmlManagedMsg.PrimitiveType.L,(14199797),false,false);
-                        case(3373707): 
-                            return new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.S,(3373707),false,false);
-                        case(8951217): 
-                            return new XmlManagedMsg.Fdef("bootDelay",XmlManagedMsg.PrimitiveType.I,(8951217),false,false);
-                        case(3130067): 
-                            return new XmlManagedMsg.Fdef("serialPortList",XmlManagedMsg.PrimitiveType.C,(3130067),false,false);
+                        case 195597: 
+                            return new XmlManagedMsg.Fdef("instancedetails",XmlManagedMsg.PrimitiveType.C,195597,false,false);
+                        case 14199797: 
+                            return new XmlManagedMsg.Fdef("onTimeInMilliSec",XmlManagedMsg.PrimitiveType.L,14199797,false,false);
+                        case 3373707: 
+                            return new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.S,3373707,false,false);
+                        case 8951217: 
+                            return new XmlManagedMsg.Fdef("bootDelay",XmlManagedMsg.PrimitiveType.I,8951217,false,false);
+                        case 3130067: 
+                            return new XmlManagedMsg.Fdef("serialPortList",XmlManagedMsg.PrimitiveType.C,3130067,false,false);
                     }
                     return null;
                 case 8:
                     switch(fieldId)
                     {
-                        case(13310418): 
-                            return new XmlManagedMsg.Fdef("fromDirectDatabaseAccess",XmlManagedMsg.PrimitiveType.O,(13310418),false,false);
-                        case(6426108): 
-                            return new XmlManagedMsg.Fdef("rdpConnection",XmlManagedMsg.PrimitiveType.S,(6426108),false,false);
-                        case(98728): 
-                            return new XmlManagedMsg.Fdef("cpu",XmlManagedMsg.PrimitiveType.C,(98728),false,false);
-                        case(12998248): 
-                            return new XmlManagedMsg.Fdef("ideList",XmlManagedMsg.PrimitiveType.C,(12998248),false,false);
-                        case(2633478): 
-                            return new XmlManagedMsg.Fdef("sshConnection",XmlManagedMsg.PrimitiveType.S,(2633478),false,false);
-                        case(3179778): 
-                            return new XmlManagedMsg.Fdef("vmGuestSize",XmlManagedMsg.PrimitiveType.X,(3179778),false,false);
-                        case(15889348): 
-                            return new XmlManagedMsg.Fdef("isTemplate",XmlManagedMsg.PrimitiveType.O,(15889348),false,false);
-                        case(13580018): 
-                            return new XmlManagedMsg.Fdef("suspendOnStandby",XmlManagedMsg.PrimitiveType.O,(13580018),false,false);
-                        case(8697048): 
-                            return new XmlManagedMsg.Fdef("iterationId",XmlManagedMsg.PrimitiveType.X,(8697048),false,false);
-                        case(14489138): 
-                            return new XmlManagedMsg.Fdef("checkToolsBeforePoweron",XmlManagedMsg.PrimitiveType.O,(14489138),false,false);
+                        case 13310418: 
+                            return new XmlManagedMsg.Fdef("fromDirectDatabaseAccess",XmlManagedMsg.PrimitiveType.O,13310418,false,false);
+                        case 6426108: 
+                            return new XmlManagedMsg.Fdef("rdpConnection",XmlManagedMsg.PrimitiveType.S,6426108,false,false);
+                        case 98728: 
+                            return new XmlManagedMsg.Fdef("cpu",XmlManagedMsg.PrimitiveType.C,98728,false,false);
+                        case 12998248: 
+                            return new XmlManagedMsg.Fdef("ideList",XmlManagedMsg.PrimitiveType.C,12998248,false,false);
+                        case 2633478: 
+                            return new XmlManagedMsg.Fdef("sshConnection",XmlManagedMsg.PrimitiveType.S,2633478,false,false);
+                        case 3179778: 
+                            return new XmlManagedMsg.Fdef("vmGuestSize",XmlManagedMsg.PrimitiveType.X,3179778,false,false);
+                        case 15889348: 
+                            return new XmlManagedMsg.Fdef("isTemplate",XmlManagedMsg.PrimitiveType.O,15889348,false,false);
+                        case 13580018: 
+                            return new XmlManagedMsg.Fdef("suspendOnStandby",XmlManagedMsg.PrimitiveType.O,13580018,false,false);
+                        case 8697048: 
+                            return new XmlManagedMsg.Fdef("iterationId",XmlManagedMsg.PrimitiveType.X,8697048,false,false);
+                        case 14489138: 
+                            return new XmlManagedMsg.Fdef("checkToolsBeforePoweron",XmlManagedMsg.PrimitiveType.O,14489138,false,false);
                     }
                     return null;
                 case 9:
                     switch(fieldId)
                     {
-                        case(2523439): 
-                            return new XmlManagedMsg.Fdef("VirtType",XmlManagedMsg.PrimitiveType.I,(2523439),false,false);
-                        case(8831119): 
-                            return new XmlManagedMsg.Fdef("locationType",XmlManagedMsg.PrimitiveType.E,(8831119),false,
+                        case 2523439: 
+                            return new XmlManagedMsg.Fdef("VirtType",XmlManagedMsg.PrimitiveType.I,2523439,false,false);
+                        case 8831119: 
+                            return new XmlManagedMsg.Fdef("locationType",XmlManagedMsg.PrimitiveType.E,8831119,false,
                                 true);
-                        case(12762369): 
-                            return new XmlManagedMsg.Fdef("memory",XmlManagedMsg.PrimitiveType.C,(12762369),false,false);
-                        case(1018689): 
-                            return new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.O,(1018689),false,false);
-                        case(10950999): 
-                            return new XmlManagedMsg.Fdef("disableNPIV",XmlManagedMsg.PrimitiveType.O,(10950999),false,false);
+                        case 12762369: 
+                            return new XmlManagedMsg.Fdef("memory",XmlManagedMsg.PrimitiveType.C,12762369,false,false);
+                        case 1018689: 
+                            return new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.O,1018689,false,false);
+                        case 10950999: 
+                            return new XmlManagedMsg.Fdef("disableNPIV",XmlManagedMsg.PrimitiveType.O,10950999,false,false);
                     }
                     return null;
             }
@@ -2698,78 +2698,78 @@ namespace CymeFen {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
 
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldArr=new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldArr.Add(new XmlManagedMsg.Fdef("moref",XmlManagedMsg.PrimitiveType.S,(3420081),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("runScriptsBeforeShuttingdownGuest",XmlManagedMsg.PrimitiveType.O,(8258936),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("VirtType",XmlManagedMsg.PrimitiveType.I,(2523439),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("locationType",XmlManagedMsg.PrimitiveType.E,(8831119),false,true));
-            fieldArr.Add(new XmlManagedMsg.Fdef("synchronizeGuestTime",XmlManagedMsg.PrimitiveType.O,(6241621),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("onReset",XmlManagedMsg.PrimitiveType.S,(3928752),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("CPUIdentificationMask",XmlManagedMsg.PrimitiveType.I,(3163682),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("powerState",XmlManagedMsg.PrimitiveType.E,(10430092),false,true));
-            fieldArr.Add(new XmlManagedMsg.Fdef("numEthernetCards",XmlManagedMsg.PrimitiveType.I,(16114662),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.I,(9142044),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("configurationFile",XmlManagedMsg.PrimitiveType.S,(357266),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("fromDirectDatabaseAccess",XmlManagedMsg.PrimitiveType.O,(13310418),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("disableAcceleration",XmlManagedMsg.PrimitiveType.O,(1421192),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("onStop",XmlManagedMsg.PrimitiveType.S,(10453633),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("rdpConnection",XmlManagedMsg.PrimitiveType.S,(6426108),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("onSuspend",XmlManagedMsg.PrimitiveType.S,(4366685),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("runScriptsBeforeSuspending",XmlManagedMsg.PrimitiveType.O,(144674),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("bootTime",XmlManagedMsg.PrimitiveType.S,(16464095),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("connectionState",XmlManagedMsg.PrimitiveType.E,(16117843),false,true));
-            fieldArr.Add(new XmlManagedMsg.Fdef("Hostname",XmlManagedMsg.PrimitiveType.S,(16498771),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("ipAddress",XmlManagedMsg.PrimitiveType.S,(6642893),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("onTimeInMilliSec",XmlManagedMsg.PrimitiveType.L,(14199797),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("sshConnection",XmlManagedMsg.PrimitiveType.S,(2633478),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("dataCollectionTimestamp",XmlManagedMsg.PrimitiveType.S,(12451854),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.H,(633272),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("guestOS",XmlManagedMsg.PrimitiveType.S,(926140),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("vmGuestSize",XmlManagedMsg.PrimitiveType.X,(3179778),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("wakeOnLan",XmlManagedMsg.PrimitiveType.S,(4341750),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("isTemplate",XmlManagedMsg.PrimitiveType.O,(15889348),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.S,(3373707),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("guid",XmlManagedMsg.PrimitiveType.S,(3184265),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("bootDelay",XmlManagedMsg.PrimitiveType.I,(8951217),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("forceBIOSSetup",XmlManagedMsg.PrimitiveType.I,(16696903),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("suspendOnStandby",XmlManagedMsg.PrimitiveType.O,(13580018),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("vendorType",XmlManagedMsg.PrimitiveType.I,(6472866),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("DNSHostName",XmlManagedMsg.PrimitiveType.S,(4007036),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("VMVersion",XmlManagedMsg.PrimitiveType.I,(15040033),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("supportPV",XmlManagedMsg.PrimitiveType.O,(13750805),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("toolsVersion",XmlManagedMsg.PrimitiveType.I,(11808381),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("fullDataCollection",XmlManagedMsg.PrimitiveType.O,(10106455),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.O,(1018689),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("installDate",XmlManagedMsg.PrimitiveType.S,(12338153),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("workingLocation",XmlManagedMsg.PrimitiveType.S,(13659654),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("iterationId",XmlManagedMsg.PrimitiveType.X,(8697048),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("debuggingAndStatistics",XmlManagedMsg.PrimitiveType.E,(15247884),false,true));
-            fieldArr.Add(new XmlManagedMsg.Fdef("Health",XmlManagedMsg.PrimitiveType.S,(10088060),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("runScriptsAfterResuming",XmlManagedMsg.PrimitiveType.O,(12806825),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("runScriptsAfterPoweringOn",XmlManagedMsg.PrimitiveType.O,(5643451),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("toolsStatus",XmlManagedMsg.PrimitiveType.E,(12809645),false,true));
-            fieldArr.Add(new XmlManagedMsg.Fdef("checkToolsBeforePoweron",XmlManagedMsg.PrimitiveType.O,(14489138),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("disableNPIV",XmlManagedMsg.PrimitiveType.O,(10950999),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("guestOSVersion",XmlManagedMsg.PrimitiveType.S,(8742780),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("enableLogging",XmlManagedMsg.PrimitiveType.O,(2135132),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("hpvProcessor",XmlManagedMsg.PrimitiveType.C,(4518852),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("instancedetails",XmlManagedMsg.PrimitiveType.C,(195597),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("wwnInfo",XmlManagedMsg.PrimitiveType.C,(4665180),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("adapter",XmlManagedMsg.PrimitiveType.C,(7119695),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("cpu",XmlManagedMsg.PrimitiveType.C,(98728),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("ideList",XmlManagedMsg.PrimitiveType.C,(12998248),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("dvdDrive",XmlManagedMsg.PrimitiveType.C,(11345560),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("videoCard",XmlManagedMsg.PrimitiveType.C,(7032363),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("dockerProperties",XmlManagedMsg.PrimitiveType.C,(3387251),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("memory",XmlManagedMsg.PrimitiveType.C,(12762369),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("storage",XmlManagedMsg.PrimitiveType.C,(11551355),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("alarmInfo",XmlManagedMsg.PrimitiveType.C,(13943455),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("scsiController",XmlManagedMsg.PrimitiveType.C,(12054754),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("permission",XmlManagedMsg.PrimitiveType.C,(2475471),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("hardDisks",XmlManagedMsg.PrimitiveType.C,(3788875),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("performance",XmlManagedMsg.PrimitiveType.C,(12783664),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("diskUsage",XmlManagedMsg.PrimitiveType.C,(16611844),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("serialPortList",XmlManagedMsg.PrimitiveType.C,(3130067),false,false));
-            fieldArr.Add(new XmlManagedMsg.Fdef("snapShotInfo",XmlManagedMsg.PrimitiveType.C,(5214386),true,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("moref",XmlManagedMsg.PrimitiveType.S,3420081,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("runScriptsBeforeShuttingdownGuest",XmlManagedMsg.PrimitiveType.O,8258936,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("VirtType",XmlManagedMsg.PrimitiveType.I,2523439,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("locationType",XmlManagedMsg.PrimitiveType.E,8831119,false,true));
+            fieldArr.Add(new XmlManagedMsg.Fdef("synchronizeGuestTime",XmlManagedMsg.PrimitiveType.O,6241621,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("onReset",XmlManagedMsg.PrimitiveType.S,3928752,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("CPUIdentificationMask",XmlManagedMsg.PrimitiveType.I,3163682,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("powerState",XmlManagedMsg.PrimitiveType.E,10430092,false,true));
+            fieldArr.Add(new XmlManagedMsg.Fdef("numEthernetCards",XmlManagedMsg.PrimitiveType.I,16114662,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("appId",XmlManagedMsg.PrimitiveType.I,9142044,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("configurationFile",XmlManagedMsg.PrimitiveType.S,357266,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("fromDirectDatabaseAccess",XmlManagedMsg.PrimitiveType.O,13310418,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("disableAcceleration",XmlManagedMsg.PrimitiveType.O,1421192,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("onStop",XmlManagedMsg.PrimitiveType.S,10453633,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("rdpConnection",XmlManagedMsg.PrimitiveType.S,6426108,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("onSuspend",XmlManagedMsg.PrimitiveType.S,4366685,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("runScriptsBeforeSuspending",XmlManagedMsg.PrimitiveType.O,144674,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("bootTime",XmlManagedMsg.PrimitiveType.S,16464095,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("connectionState",XmlManagedMsg.PrimitiveType.E,16117843,false,true));
+            fieldArr.Add(new XmlManagedMsg.Fdef("Hostname",XmlManagedMsg.PrimitiveType.S,16498771,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("ipAddress",XmlManagedMsg.PrimitiveType.S,6642893,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("onTimeInMilliSec",XmlManagedMsg.PrimitiveType.L,14199797,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("sshConnection",XmlManagedMsg.PrimitiveType.S,2633478,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("dataCollectionTimestamp",XmlManagedMsg.PrimitiveType.S,12451854,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.H,633272,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("guestOS",XmlManagedMsg.PrimitiveType.S,926140,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("vmGuestSize",XmlManagedMsg.PrimitiveType.X,3179778,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("wakeOnLan",XmlManagedMsg.PrimitiveType.S,4341750,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("isTemplate",XmlManagedMsg.PrimitiveType.O,15889348,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.S,3373707,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("guid",XmlManagedMsg.PrimitiveType.S,3184265,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("bootDelay",XmlManagedMsg.PrimitiveType.I,8951217,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("forceBIOSSetup",XmlManagedMsg.PrimitiveType.I,16696903,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("suspendOnStandby",XmlManagedMsg.PrimitiveType.O,13580018,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("vendorType",XmlManagedMsg.PrimitiveType.I,6472866,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("DNSHostName",XmlManagedMsg.PrimitiveType.S,4007036,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("VMVersion",XmlManagedMsg.PrimitiveType.I,15040033,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("supportPV",XmlManagedMsg.PrimitiveType.O,13750805,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("toolsVersion",XmlManagedMsg.PrimitiveType.I,11808381,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("fullDataCollection",XmlManagedMsg.PrimitiveType.O,10106455,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("enabled",XmlManagedMsg.PrimitiveType.O,1018689,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("installDate",XmlManagedMsg.PrimitiveType.S,12338153,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("workingLocation",XmlManagedMsg.PrimitiveType.S,13659654,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("iterationId",XmlManagedMsg.PrimitiveType.X,8697048,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("debuggingAndStatistics",XmlManagedMsg.PrimitiveType.E,15247884,false,true));
+            fieldArr.Add(new XmlManagedMsg.Fdef("Health",XmlManagedMsg.PrimitiveType.S,10088060,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("runScriptsAfterResuming",XmlManagedMsg.PrimitiveType.O,12806825,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("runScriptsAfterPoweringOn",XmlManagedMsg.PrimitiveType.O,5643451,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("toolsStatus",XmlManagedMsg.PrimitiveType.E,12809645,false,true));
+            fieldArr.Add(new XmlManagedMsg.Fdef("checkToolsBeforePoweron",XmlManagedMsg.PrimitiveType.O,14489138,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("disableNPIV",XmlManagedMsg.PrimitiveType.O,10950999,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("guestOSVersion",XmlManagedMsg.PrimitiveType.S,8742780,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("enableLogging",XmlManagedMsg.PrimitiveType.O,2135132,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("hpvProcessor",XmlManagedMsg.PrimitiveType.C,4518852,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("instancedetails",XmlManagedMsg.PrimitiveType.C,195597,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("wwnInfo",XmlManagedMsg.PrimitiveType.C,4665180,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("adapter",XmlManagedMsg.PrimitiveType.C,7119695,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("cpu",XmlManagedMsg.PrimitiveType.C,98728,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("ideList",XmlManagedMsg.PrimitiveType.C,12998248,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("dvdDrive",XmlManagedMsg.PrimitiveType.C,11345560,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("videoCard",XmlManagedMsg.PrimitiveType.C,7032363,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("dockerProperties",XmlManagedMsg.PrimitiveType.C,3387251,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("memory",XmlManagedMsg.PrimitiveType.C,12762369,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("storage",XmlManagedMsg.PrimitiveType.C,11551355,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("alarmInfo",XmlManagedMsg.PrimitiveType.C,13943455,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("scsiController",XmlManagedMsg.PrimitiveType.C,12054754,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("permission",XmlManagedMsg.PrimitiveType.C,2475471,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("hardDisks",XmlManagedMsg.PrimitiveType.C,3788875,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("performance",XmlManagedMsg.PrimitiveType.C,12783664,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("diskUsage",XmlManagedMsg.PrimitiveType.C,16611844,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("serialPortList",XmlManagedMsg.PrimitiveType.C,3130067,false,false));
+            fieldArr.Add(new XmlManagedMsg.Fdef("snapShotInfo",XmlManagedMsg.PrimitiveType.C,5214386,true,false));
             return fieldArr;
         }
 
@@ -2783,7 +2783,7 @@ namespace CymeFen {
             switch(fieldId%10){
                 case 0:
                     switch(fieldId){
-                        case (4665180): 
+                        case 4665180: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -2791,7 +2791,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (926140): 
+                        case 926140: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2799,7 +2799,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (4341750): 
+                        case 4341750: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2807,7 +2807,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (11345560): 
+                        case 11345560: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -2815,7 +2815,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (10088060): 
+                        case 10088060: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2823,7 +2823,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (8742780): 
+                        case 8742780: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2835,7 +2835,7 @@ namespace CymeFen {
                     return null;
                 case 1:
                     switch(fieldId){
-                        case (3420081): 
+                        case 3420081: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2843,7 +2843,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (6241621): 
+                        case 6241621: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2851,7 +2851,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (16498771): 
+                        case 16498771: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2859,7 +2859,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (3387251): 
+                        case 3387251: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -2867,7 +2867,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (11808381): 
+                        case 11808381: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2875,7 +2875,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (2475471): 
+                        case 2475471: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -2883,7 +2883,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (5643451): 
+                        case 5643451: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2895,7 +2895,7 @@ namespace CymeFen {
                     return null;
                 case 2:
                     switch(fieldId){
-                        case (4518852): 
+                        case 4518852: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -2903,7 +2903,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (3928752): 
+                        case 3928752: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2911,7 +2911,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (3163682): 
+                        case 3163682: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2919,7 +2919,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (10430092): 
+                        case 10430092: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2927,7 +2927,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (16114662): 
+                        case 16114662: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2935,7 +2935,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (1421192): 
+                        case 1421192: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2943,7 +2943,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (633272): 
+                        case 633272: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2951,7 +2951,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (2135132): 
+                        case 2135132: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2963,7 +2963,7 @@ namespace CymeFen {
                     return null;
                 case 3:
                     switch(fieldId){
-                        case (10453633): 
+                        case 10453633: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2971,7 +2971,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (16117843): 
+                        case 16117843: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2979,7 +2979,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (6642893): 
+                        case 6642893: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2987,7 +2987,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (16696903): 
+                        case 16696903: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -2995,7 +2995,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (7032363): 
+                        case 7032363: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3003,7 +3003,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (15040033): 
+                        case 15040033: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3011,7 +3011,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (12338153): 
+                        case 12338153: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3023,7 +3023,7 @@ namespace CymeFen {
                     return null;
                 case 4:
                     switch(fieldId){
-                        case (9142044): 
+                        case 9142044: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3031,7 +3031,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (144674): 
+                        case 144674: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3039,7 +3039,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (12451854): 
+                        case 12451854: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3047,7 +3047,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (12054754): 
+                        case 12054754: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3055,7 +3055,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (13659654): 
+                        case 13659654: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3063,7 +3063,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (15247884): 
+                        case 15247884: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3071,7 +3071,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (12783664): 
+                        case 12783664: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3079,7 +3079,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (16611844): 
+                        case 16611844: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3091,7 +3091,7 @@ namespace CymeFen {
                     return null;
                 case 5:
                     switch(fieldId){
-                        case (4366685): 
+                        case 4366685: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3099,7 +3099,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (7119695): 
+                        case 7119695: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3107,7 +3107,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (16464095): 
+                        case 16464095: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3115,7 +3115,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (3184265): 
+                        case 3184265: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3123,7 +3123,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (13750805): 
+                        case 13750805: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3131,7 +3131,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (11551355): 
+                        case 11551355: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3139,7 +3139,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (13943455): 
+                        case 13943455: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3147,7 +3147,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (10106455): 
+                        case 10106455: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3155,7 +3155,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (12806825): 
+                        case 12806825: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3163,7 +3163,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (12809645): 
+                        case 12809645: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3171,7 +3171,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (3788875): 
+                        case 3788875: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3183,7 +3183,7 @@ namespace CymeFen {
                     return null;
                 case 6:
                     switch(fieldId){
-                        case (8258936): 
+                        case 8258936: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3191,7 +3191,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (357266): 
+                        case 357266: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3199,7 +3199,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (6472866): 
+                        case 6472866: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3207,7 +3207,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (4007036): 
+                        case 4007036: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3215,7 +3215,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (5214386): 
+                        case 5214386: 
                         {
                             switch(attributeName){
                                 // The element name is given explicitly here, matching the
@@ -3230,7 +3230,7 @@ namespace CymeFen {
                     return null;
                 case 7:
                     switch(fieldId){
-                        case (195597): 
+                        case 195597: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3238,7 +3238,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (14199797): 
+                        case 14199797: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3246,7 +3246,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (3373707): 
+                        case 3373707: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3254,7 +3254,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (8951217): 
+                        case 8951217: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3262,7 +3262,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (3130067): 
+                        case 3130067: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3274,7 +3274,7 @@ namespace CymeFen {
                     return null;
                 case 8:
                     switch(fieldId){
-                        case (13310418): 
+                        case 13310418: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3282,7 +3282,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (6426108): 
+                        case 6426108: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3290,7 +3290,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (98728): 
+                        case 98728: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3298,7 +3298,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (12998248): 
+                        case 12998248: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3306,7 +3306,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (2633478): 
+                        case 2633478: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3314,7 +3314,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (3179778): 
+                        case 3179778: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3322,7 +3322,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (15889348): 
+                        case 15889348: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3330,7 +3330,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (13580018): 
+                        case 13580018: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3338,7 +3338,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (8697048): 
+                        case 8697048: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3346,7 +3346,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (14489138): 
+                        case 14489138: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3358,7 +3358,7 @@ namespace CymeFen {
                     return null;
                 case 9:
                     switch(fieldId){
-                        case (2523439): 
+                        case 2523439: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3366,7 +3366,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (8831119): 
+                        case 8831119: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3374,7 +3374,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (12762369): 
+                        case 12762369: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -3382,7 +3382,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (1018689): 
+                        case 1018689: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -3390,7 +3390,7 @@ namespace CymeFen {
                                 default: return null;   
                             }
                         }
-                        case (10950999): 
+                        case 10950999: 
                         {
                             switch(attributeName){
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();

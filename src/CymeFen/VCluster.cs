@@ -160,12 +160,12 @@ namespace CymeFen
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 15581131)) {
-                        return new XmlManagedMsg.Fdef("hosts", XmlManagedMsg.PrimitiveType.PT_arrayOfString, ((15581131)), true, false);
+                        return new XmlManagedMsg.Fdef("hosts", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 15581131, true, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_arrayOfString, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 3373707, false, false);
                     }
                     break;
             }
@@ -177,8 +177,8 @@ namespace CymeFen
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_arrayOfString, ((3373707)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("hosts", XmlManagedMsg.PrimitiveType.PT_arrayOfString, ((15581131)), true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 3373707, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("hosts", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 15581131, true, false));
             return fdefs;
         }
         

@@ -314,32 +314,32 @@ namespace CymeFen {
             switch(fieldId % 10) {
                 case 3:
                     if (fieldId==9236993) {
-                        return new XmlManagedMsg.Fdef("deviceName",XmlManagedMsg.PrimitiveType.string_,(9236993),false,false);
+                        return new XmlManagedMsg.Fdef("deviceName",XmlManagedMsg.PrimitiveType.string_,9236993,false,false);
                     }
                     break;
                 case 4:
                     if (fieldId==16732854) {
-                        return new XmlManagedMsg.Fdef("needsCleaning",XmlManagedMsg.PrimitiveType.bool_,(16732854),false,false);
+                        return new XmlManagedMsg.Fdef("needsCleaning",XmlManagedMsg.PrimitiveType.bool_,16732854,false,false);
                     }
                     break;
                 case 5:
                     if (fieldId==12006655) {
-                        return new XmlManagedMsg.Fdef("isConnected",XmlManagedMsg.PrimitiveType.bool_,(12006655),false,false);
+                        return new XmlManagedMsg.Fdef("isConnected",XmlManagedMsg.PrimitiveType.bool_,12006655,false,false);
                     }
                     break;
                 case 6:
                     if (fieldId==2064116) {
-                        return new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,(2064116),false,false);
+                        return new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,2064116,false,false);
                     }
                     break;
                 case 8:
                     if (fieldId==4630438) {
-                        return new XmlManagedMsg.Fdef("summary",XmlManagedMsg.PrimitiveType.string_,(4630438),false,false);
+                        return new XmlManagedMsg.Fdef("summary",XmlManagedMsg.PrimitiveType.string_,4630438,false,false);
                     }
                     break;
                 case 9:
                     if (fieldId==5528489) {
-                        return new XmlManagedMsg.Fdef("defBlockSize",XmlManagedMsg.PrimitiveType.int64_,(5528489),false,false);
+                        return new XmlManagedMsg.Fdef("defBlockSize",XmlManagedMsg.PrimitiveType.int64_,5528489,false,false);
                     }
                     break;
             }
@@ -351,12 +351,12 @@ namespace CymeFen {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("summary",XmlManagedMsg.PrimitiveType.string_,(4630438),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("isConnected",XmlManagedMsg.PrimitiveType.bool_,(12006655),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("needsCleaning",XmlManagedMsg.PrimitiveType.bool_,(16732854),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,(2064116),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("deviceName",XmlManagedMsg.PrimitiveType.string_,(9236993),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("defBlockSize",XmlManagedMsg.PrimitiveType.int64_,(5528489),false,false));
+            fields.Add(new XmlManagedMsg.Fdef("summary",XmlManagedMsg.PrimitiveType.string_,4630438,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("isConnected",XmlManagedMsg.PrimitiveType.bool_,12006655,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("needsCleaning",XmlManagedMsg.PrimitiveType.bool_,16732854,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,2064116,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("deviceName",XmlManagedMsg.PrimitiveType.string_,9236993,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("defBlockSize",XmlManagedMsg.PrimitiveType.int64_,5528489,false,false));
             return fields;
         }
         /// <summary>

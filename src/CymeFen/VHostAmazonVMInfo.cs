@@ -163,12 +163,12 @@ namespace CymeFen
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 14479834)) {
-                        return new XmlManagedMsg.Fdef("KeyPairs", XmlManagedMsg.PrimitiveType.PT_arrayOfString, ((14479834)), true, false);
+                        return new XmlManagedMsg.Fdef("KeyPairs", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 14479834, true, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 1415508)) {
-                        return new XmlManagedMsg.Fdef("SecurityGroups", XmlManagedMsg.PrimitiveType.PT_arrayOfString, ((1415508)), true, false);
+                        return new XmlManagedMsg.Fdef("SecurityGroups", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 1415508, true, false);
                     }
                     break;
             }
@@ -177,8 +177,8 @@ namespace CymeFen
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("SecurityGroups", XmlManagedMsg.PrimitiveType.PT_arrayOfString, ((1415508)), true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("KeyPairs", XmlManagedMsg.PrimitiveType.PT_arrayOfString, ((14479834)), true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("SecurityGroups", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 1415508, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("KeyPairs", XmlManagedMsg.PrimitiveType.PT_arrayOfString, 14479834, true, false));
             return fdefs;
         }
         

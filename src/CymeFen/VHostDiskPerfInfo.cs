@@ -50,7 +50,7 @@ namespace CymeFen {
         /// type.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostDiskPerfInfo", "CymeFen", ((256645682)));
+            return new XmlManagedMsg.Cdef("VHostDiskPerfInfo", "CymeFen", 256645682);
         }
         
         /// <summary>

@@ -47,7 +47,7 @@ namespace CymeFen {
         /// breaks matching with existing messages.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostMemoryPerfInfo", "CymeFen", ((261852694)));
+            return new XmlManagedMsg.Cdef("VHostMemoryPerfInfo", "CymeFen", 261852694);
         }
         
         /// <summary>

@@ -45,7 +45,7 @@ namespace CymeFen {
         /// still match it.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostNetworkPerfInfo", "CymeFen", ((255060103)));
+            return new XmlManagedMsg.Cdef("VHostNetworkPerfInfo", "CymeFen", 255060103);
         }
         
         /// <summary>

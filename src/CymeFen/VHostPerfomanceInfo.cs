@@ -108,7 +108,7 @@ namespace CymeFen {
         /// Framework identity for the aggregate type. Keep the class id stable.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostPerfomanceInfo", "CymeFen", ((267820258)));
+            return new XmlManagedMsg.Cdef("VHostPerfomanceInfo", "CymeFen", 267820258);
         }
         
         /// <summary>

@@ -319,30 +319,30 @@ namespace CymeFen
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 5406480)) {
-                        return new XmlManagedMsg.Fdef("other", XmlManagedMsg.PrimitiveType.PT_int, ((5406480)), false, false);
+                        return new XmlManagedMsg.Fdef("other", XmlManagedMsg.PrimitiveType.PT_int, 5406480, false, false);
                     }
                     if ((fieldId == 13679780)) {
-                        return new XmlManagedMsg.Fdef("swapFiles", XmlManagedMsg.PrimitiveType.PT_int, ((13679780)), false, false);
+                        return new XmlManagedMsg.Fdef("swapFiles", XmlManagedMsg.PrimitiveType.PT_int, 13679780, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 9193712)) {
-                        return new XmlManagedMsg.Fdef("otherVMFiles", XmlManagedMsg.PrimitiveType.PT_int, ((9193712)), false, false);
+                        return new XmlManagedMsg.Fdef("otherVMFiles", XmlManagedMsg.PrimitiveType.PT_int, 9193712, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 13059627)) {
-                        return new XmlManagedMsg.Fdef("virtualDisks", XmlManagedMsg.PrimitiveType.PT_int, ((13059627)), false, false);
+                        return new XmlManagedMsg.Fdef("virtualDisks", XmlManagedMsg.PrimitiveType.PT_int, 13059627, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 3151468)) {
-                        return new XmlManagedMsg.Fdef("free", XmlManagedMsg.PrimitiveType.PT_int, ((3151468)), false, false);
+                        return new XmlManagedMsg.Fdef("free", XmlManagedMsg.PrimitiveType.PT_int, 3151468, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 6284079)) {
-                        return new XmlManagedMsg.Fdef("snapshots", XmlManagedMsg.PrimitiveType.PT_int, ((6284079)), false, false);
+                        return new XmlManagedMsg.Fdef("snapshots", XmlManagedMsg.PrimitiveType.PT_int, 6284079, false, false);
                     }
                     break;
             }
@@ -355,12 +355,12 @@ namespace CymeFen
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("snapshots", XmlManagedMsg.PrimitiveType.PT_int, ((6284079)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("other", XmlManagedMsg.PrimitiveType.PT_int, ((5406480)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("swapFiles", XmlManagedMsg.PrimitiveType.PT_int, ((13679780)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("free", XmlManagedMsg.PrimitiveType.PT_int, ((3151468)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("otherVMFiles", XmlManagedMsg.PrimitiveType.PT_int, ((9193712)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("virtualDisks", XmlManagedMsg.PrimitiveType.PT_int, ((13059627)), false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("snapshots", XmlManagedMsg.PrimitiveType.PT_int, 6284079, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("other", XmlManagedMsg.PrimitiveType.PT_int, 5406480, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("swapFiles", XmlManagedMsg.PrimitiveType.PT_int, 13679780, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("free", XmlManagedMsg.PrimitiveType.PT_int, 3151468, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("otherVMFiles", XmlManagedMsg.PrimitiveType.PT_int, 9193712, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("virtualDisks", XmlManagedMsg.PrimitiveType.PT_int, 13059627, false, false));
             return fdefs;
         }
         

@@ -44,7 +44,7 @@ namespace CymeFen {
         /// Type name, namespace and class id used by the framework. The id must stay stable.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("VHostSystemPerfInfo", "CymeFen", ((263992644)));
+            return new XmlManagedMsg.Cdef("VHostSystemPerfInfo", "CymeFen", 263992644);
         }
         
         /// <summary>

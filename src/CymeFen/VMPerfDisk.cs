@@ -253,7 +253,7 @@ namespace CymeFen
                 case 0:
                     switch (fieldId) {
                         case 9618870:
-                            fieldValue = (object)this.collectedTime;
+                            fieldValue = this.collectedTime;
                             // The return value is the "was set" flag, not whether the id is known.
                             // A known but unset field still writes its default value (0 or null)
                             // into fieldValue and returns false.

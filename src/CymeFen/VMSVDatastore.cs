@@ -282,48 +282,48 @@ namespace CymeFen
                // known but never-assigned field still writes its default (0 or null) into
                // fieldValue and returns false, the same result as an unknown id, which leaves
                // fieldValue untouched.
-               if (fieldId == (8326650)) { fieldValue = this.freeSpace; return this.freeSpaceFieldSpecified; }
+               if (fieldId == 8326650) { fieldValue = this.freeSpace; return this.freeSpaceFieldSpecified; }
                // Two ids share the final digit 0, so both are tested in turn within this bucket.
-               if (fieldId == (11029270)) { fieldValue = this.multiPathingstatus; return this.multiPathingstatusFieldSpecified; }
+               if (fieldId == 11029270) { fieldValue = this.multiPathingstatus; return this.multiPathingstatusFieldSpecified; }
                return false ;
             
             
             case 1: 
-               if (fieldId == (3420081)) { fieldValue = this.moref; return this.morefFieldSpecified; }
+               if (fieldId == 3420081) { fieldValue = this.moref; return this.morefFieldSpecified; }
                return false ;
             
             
             case 3: 
-               if (fieldId == (7072933)) { fieldValue = this.fileSystemType; return this.fileSystemTypeFieldSpecified; }
-               if (fieldId == (7848073)) { fieldValue = this.connectivityStatus; return this.connectivityStatusFieldSpecified; }
+               if (fieldId == 7072933) { fieldValue = this.fileSystemType; return this.fileSystemTypeFieldSpecified; }
+               if (fieldId == 7848073) { fieldValue = this.connectivityStatus; return this.connectivityStatusFieldSpecified; }
                return false ;
             
             
             case 4: 
-               if (fieldId == (12461474)) { fieldValue = this.snapshotSpace; return this.snapshotSpaceFieldSpecified; }
-               if (fieldId == (8628894)) { fieldValue = this.virtualDiskSpace; return this.virtualDiskSpaceFieldSpecified; }
+               if (fieldId == 12461474) { fieldValue = this.snapshotSpace; return this.snapshotSpaceFieldSpecified; }
+               if (fieldId == 8628894) { fieldValue = this.virtualDiskSpace; return this.virtualDiskSpaceFieldSpecified; }
                return false ;
             
             
             case 6: 
-               if (fieldId == (16061626)) { fieldValue = this.capacity; return this.capacityFieldSpecified; }
+               if (fieldId == 16061626) { fieldValue = this.capacity; return this.capacityFieldSpecified; }
                return false ;
             
             
             case 7: 
-               if (fieldId == (2448867)) { fieldValue = this.spaceUsed; return this.spaceUsedFieldSpecified; }
+               if (fieldId == 2448867) { fieldValue = this.spaceUsed; return this.spaceUsedFieldSpecified; }
                // Bucket 7 holds four ids. The tests run in sequence, and the first exact match
                // returns.
-               if (fieldId == (412577)) { fieldValue = this.sharedSpace; return this.sharedSpaceFieldSpecified; }
-               if (fieldId == (3373707)) { fieldValue = this.name; return this.nameFieldSpecified; }
-               if (fieldId == (9106227)) { fieldValue = this.swapSpace; return this.swapSpaceFieldSpecified; }
+               if (fieldId == 412577) { fieldValue = this.sharedSpace; return this.sharedSpaceFieldSpecified; }
+               if (fieldId == 3373707) { fieldValue = this.name; return this.nameFieldSpecified; }
+               if (fieldId == 9106227) { fieldValue = this.swapSpace; return this.swapSpaceFieldSpecified; }
                return false ;
             
             
             case 9: 
-               if (fieldId == (3601339)) { fieldValue = this.uuid; return this.uuidFieldSpecified; }
-               if (fieldId == (77009)) { fieldValue = this.numVirtualDisks; return this.numVirtualDisksFieldSpecified; }
-               if (fieldId == (4620159)) { fieldValue = this.otherVMSpace; return this.otherVMSpaceFieldSpecified; }
+               if (fieldId == 3601339) { fieldValue = this.uuid; return this.uuidFieldSpecified; }
+               if (fieldId == 77009) { fieldValue = this.numVirtualDisks; return this.numVirtualDisksFieldSpecified; }
+               if (fieldId == 4620159) { fieldValue = this.otherVMSpace; return this.otherVMSpaceFieldSpecified; }
                return false ;
             
                // Ids ending in 2, 5 or 8 are not used by any field, so they always land here.
@@ -344,42 +344,42 @@ namespace CymeFen
                // long field, or a null passed for a long or int field, throws InvalidCastException
                // or NullReferenceException instead of converting. Assigning through the property
                // also sets the Specified flag.
-               if (fieldId == (8326650)) { this.freeSpace = (long)fieldValue;  return ; }
+               if (fieldId == 8326650) { this.freeSpace = (long)fieldValue;  return ; }
                // A null string is accepted, and it still marks the field as specified.
-               if (fieldId == (11029270)) { this.multiPathingstatus = (string)fieldValue;  return ; }
+               if (fieldId == 11029270) { this.multiPathingstatus = (string)fieldValue;  return ; }
                break;
             
             case 1: 
-               if (fieldId == (3420081)) { this.moref = (string)fieldValue;  return ; }
+               if (fieldId == 3420081) { this.moref = (string)fieldValue;  return ; }
                break;
             
             case 3: 
-               if (fieldId == (7072933)) { this.fileSystemType = (string)fieldValue;  return ; }
-               if (fieldId == (7848073)) { this.connectivityStatus = (string)fieldValue;  return ; }
+               if (fieldId == 7072933) { this.fileSystemType = (string)fieldValue;  return ; }
+               if (fieldId == 7848073) { this.connectivityStatus = (string)fieldValue;  return ; }
                break;
             
             case 4: 
-               if (fieldId == (12461474)) { this.snapshotSpace = (long)fieldValue;  return ; }
-               if (fieldId == (8628894)) { this.virtualDiskSpace = (long)fieldValue;  return ; }
+               if (fieldId == 12461474) { this.snapshotSpace = (long)fieldValue;  return ; }
+               if (fieldId == 8628894) { this.virtualDiskSpace = (long)fieldValue;  return ; }
                break;
             
             case 6: 
-               if (fieldId == (16061626)) { this.capacity = (long)fieldValue;  return ; }
+               if (fieldId == 16061626) { this.capacity = (long)fieldValue;  return ; }
                break;
             
             case 7: 
-               if (fieldId == (2448867)) { this.spaceUsed = (long)fieldValue;  return ; }
-               if (fieldId == (412577)) { this.sharedSpace = (long)fieldValue;  return ; }
-               if (fieldId == (3373707)) { this.name = (string)fieldValue;  return ; }
-               if (fieldId == (9106227)) { this.swapSpace = (long)fieldValue;  return ; }
+               if (fieldId == 2448867) { this.spaceUsed = (long)fieldValue;  return ; }
+               if (fieldId == 412577) { this.sharedSpace = (long)fieldValue;  return ; }
+               if (fieldId == 3373707) { this.name = (string)fieldValue;  return ; }
+               if (fieldId == 9106227) { this.swapSpace = (long)fieldValue;  return ; }
                break;
             
             case 9: 
-               if (fieldId == (3601339)) { this.uuid = (string)fieldValue;  return ; }
+               if (fieldId == 3601339) { this.uuid = (string)fieldValue;  return ; }
                // numVirtualDisks is the only int field, so it needs a boxed int; every other
                // numeric field needs a boxed long.
-               if (fieldId == (77009)) { this.numVirtualDisks = (int)fieldValue;  return ; }
-               if (fieldId == (4620159)) { this.otherVMSpace = (long)fieldValue;  return ; }
+               if (fieldId == 77009) { this.numVirtualDisks = (int)fieldValue;  return ; }
+               if (fieldId == 4620159) { this.otherVMSpace = (long)fieldValue;  return ; }
                break;
             } // case
         } //end of setFieldValue
@@ -439,45 +439,45 @@ namespace CymeFen
             switch(fieldId%10)
  {
             case 0: 
-               if (fieldId == (8326650)) { return new Fdef("freeSpace", PrimitiveType.sLong, 8326650, false, false);} 
-               if (fieldId == (11029270)) { return new Fdef("multiPathingstatus", PrimitiveType.sString, 11029270, false, false);} 
+               if (fieldId == 8326650) { return new Fdef("freeSpace", PrimitiveType.sLong, 8326650, false, false);} 
+               if (fieldId == 11029270) { return new Fdef("multiPathingstatus", PrimitiveType.sString, 11029270, false, false);} 
                return null ;
             
             
             case 1: 
-               if (fieldId == (3420081)) { return new Fdef("moref", PrimitiveType.sString, 3420081, false, false);} 
+               if (fieldId == 3420081) { return new Fdef("moref", PrimitiveType.sString, 3420081, false, false);} 
                return null ;
             
             
             case 3: 
-               if (fieldId == (7072933)) { return new Fdef("fileSystemType", PrimitiveType.sString, 7072933, false, false);} 
-               if (fieldId == (7848073)) { return new Fdef("connectivityStatus", PrimitiveType.sString, 7848073, false, false);} 
+               if (fieldId == 7072933) { return new Fdef("fileSystemType", PrimitiveType.sString, 7072933, false, false);} 
+               if (fieldId == 7848073) { return new Fdef("connectivityStatus", PrimitiveType.sString, 7848073, false, false);} 
                return null ;
             
             
             case 4: 
-               if (fieldId == (12461474)) { return new Fdef("snapshotSpace", PrimitiveType.sLong, 12461474, false, false);} 
-               if (fieldId == (8628894)) { return new Fdef("virtualDiskSpace", PrimitiveType.sLong, 8628894, false, false);} 
+               if (fieldId == 12461474) { return new Fdef("snapshotSpace", PrimitiveType.sLong, 12461474, false, false);} 
+               if (fieldId == 8628894) { return new Fdef("virtualDiskSpace", PrimitiveType.sLong, 8628894, false, false);} 
                return null ;
             
             
             case 6: 
-               if (fieldId == (16061626)) { return new Fdef("capacity", PrimitiveType.sLong, 16061626, false, false);} 
+               if (fieldId == 16061626) { return new Fdef("capacity", PrimitiveType.sLong, 16061626, false, false);} 
                return null ;
             
             
             case 7: 
-               if (fieldId == (2448867)) { return new Fdef("spaceUsed", PrimitiveType.sLong, 2448867, false, false);} 
-               if (fieldId == (412577)) { return new Fdef("sharedSpace", PrimitiveType.sLong, 412577, false, false);} 
-               if (fieldId == (3373707)) { return new Fdef("name", PrimitiveType.sString, 3373707, false, false);} 
-               if (fieldId == (9106227)) { return new Fdef("swapSpace", PrimitiveType.sLong, 9106227, false, false);} 
+               if (fieldId == 2448867) { return new Fdef("spaceUsed", PrimitiveType.sLong, 2448867, false, false);} 
+               if (fieldId == 412577) { return new Fdef("sharedSpace", PrimitiveType.sLong, 412577, false, false);} 
+               if (fieldId == 3373707) { return new Fdef("name", PrimitiveType.sString, 3373707, false, false);} 
+               if (fieldId == 9106227) { return new Fdef("swapSpace", PrimitiveType.sLong, 9106227, false, false);} 
                return null ;
             
             
             case 9: 
-               if (fieldId == (3601339)) { return new Fdef("uuid", PrimitiveType.sString, 3601339, false, false);} 
-               if (fieldId == (77009)) { return new Fdef("numVirtualDisks", PrimitiveType.sInt, 77009, false, false);} 
-               if (fieldId == (4620159)) { return new Fdef("otherVMSpace", PrimitiveType.sLong, 4620159, false, false);} 
+               if (fieldId == 3601339) { return new Fdef("uuid", PrimitiveType.sString, 3601339, false, false);} 
+               if (fieldId == 77009) { return new Fdef("numVirtualDisks", PrimitiveType.sInt, 77009, false, false);} 
+               if (fieldId == 4620159) { return new Fdef("otherVMSpace", PrimitiveType.sLong, 4620159, false, false);} 
                return null ;
             
                default:
@@ -521,45 +521,45 @@ namespace CymeFen
             switch(fieldId%10)
  {
             case 0: 
-               if (fieldId == (8326650)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
-               if (fieldId == (11029270)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 8326650) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 11029270) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
                return null ;
             
             
             case 1: 
-               if (fieldId == (3420081)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 3420081) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
                return null ;
             
             
             case 3: 
-               if (fieldId == (7072933)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
-               if (fieldId == (7848073)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 7072933) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 7848073) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
                return null ;
             
             
             case 4: 
-               if (fieldId == (12461474)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
-               if (fieldId == (8628894)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 12461474) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 8628894) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
                return null ;
             
             
             case 6: 
-               if (fieldId == (16061626)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 16061626) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
                return null ;
             
             
             case 7: 
-               if (fieldId == (2448867)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
-               if (fieldId == (412577)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
-               if (fieldId == (3373707)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
-               if (fieldId == (9106227)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 2448867) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 412577) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 3373707) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 9106227) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
                return null ;
             
             
             case 9: 
-               if (fieldId == (3601339)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
-               if (fieldId == (77009)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
-               if (fieldId == (4620159)) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 3601339) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 77009) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
+               if (fieldId == 4620159) { switch (attributeName) { case AttributeEnum.XMLATTRIBUTE:  return new System.Xml.Serialization.XmlAttributeAttribute();  case AttributeEnum.DATAMEMBER:  return new IMWSDataMember();  default: return null; }} 
                return null ;
             
                default:

@@ -182,15 +182,15 @@ namespace CymeFen {
             switch(fieldId % 10) {
                 case 6:
                     if (fieldId==2064116) {
-                        return new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,(2064116),false,false);
+                        return new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,2064116,false,false);
                     }
                     break;
                 case 9:
                     if (fieldId==9094289) {
-                        return new XmlManagedMsg.Fdef("state",XmlManagedMsg.PrimitiveType.Int,(9094289),false,false);
+                        return new XmlManagedMsg.Fdef("state",XmlManagedMsg.PrimitiveType.Int,9094289,false,false);
                     }
                     if (fieldId==13565749) {
-                        return new XmlManagedMsg.Fdef("timeOfLastReset",XmlManagedMsg.PrimitiveType.string_,(13565749),false,false);
+                        return new XmlManagedMsg.Fdef("timeOfLastReset",XmlManagedMsg.PrimitiveType.string_,13565749,false,false);
                     }
                     break;
             }
@@ -198,9 +198,9 @@ namespace CymeFen {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,(2064116),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("state",XmlManagedMsg.PrimitiveType.Int,(9094289),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("timeOfLastReset",XmlManagedMsg.PrimitiveType.string_,(13565749),false,false));
+            fields.Add(new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,2064116,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("state",XmlManagedMsg.PrimitiveType.Int,9094289,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("timeOfLastReset",XmlManagedMsg.PrimitiveType.string_,13565749,false,false));
             return fields;
         }
         /// <summary>

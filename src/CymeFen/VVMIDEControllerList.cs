@@ -110,7 +110,7 @@ fieldValue = new List<VVMIDEController>(); return false;
             switch(fieldId % 10) {
                 case 9:
                     if (fieldId==7615309) {
-                        return new XmlManagedMsg.Fdef("ideControllers",XmlManagedMsg.PrimitiveType.ref_,(7615309),true,false);
+                        return new XmlManagedMsg.Fdef("ideControllers",XmlManagedMsg.PrimitiveType.ref_,7615309,true,false);
                     }
                     break;
             }
@@ -118,7 +118,7 @@ fieldValue = new List<VVMIDEController>(); return false;
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("ideControllers",XmlManagedMsg.PrimitiveType.ref_,(7615309),true,false));
+            fields.Add(new XmlManagedMsg.Fdef("ideControllers",XmlManagedMsg.PrimitiveType.ref_,7615309,true,false));
             return fields;
         }
         /// <summary>

@@ -179,17 +179,17 @@ namespace CymeFen {
             switch(fieldId % 10) {
                 case 1:
                     if (fieldId==11020611) {
-                        return new XmlManagedMsg.Fdef("maxSpeed",XmlManagedMsg.PrimitiveType.Int,(11020611),false,false);
+                        return new XmlManagedMsg.Fdef("maxSpeed",XmlManagedMsg.PrimitiveType.Int,11020611,false,false);
                     }
                     break;
                 case 3:
                     if (fieldId==8978503) {
-                        return new XmlManagedMsg.Fdef("speed",XmlManagedMsg.PrimitiveType.int64_,(8978503),false,false);
+                        return new XmlManagedMsg.Fdef("speed",XmlManagedMsg.PrimitiveType.int64_,8978503,false,false);
                     }
                     break;
                 case 6:
                     if (fieldId==2064116) {
-                        return new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,(2064116),false,false);
+                        return new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,2064116,false,false);
                     }
                     break;
             }
@@ -197,9 +197,9 @@ namespace CymeFen {
         }
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,(2064116),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("maxSpeed",XmlManagedMsg.PrimitiveType.Int,(11020611),false,false));
-            fields.Add(new XmlManagedMsg.Fdef("speed",XmlManagedMsg.PrimitiveType.int64_,(8978503),false,false));
+            fields.Add(new XmlManagedMsg.Fdef("label",XmlManagedMsg.PrimitiveType.string_,2064116,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("maxSpeed",XmlManagedMsg.PrimitiveType.Int,11020611,false,false));
+            fields.Add(new XmlManagedMsg.Fdef("speed",XmlManagedMsg.PrimitiveType.int64_,8978503,false,false));
             return fields;
         }
         /// <summary>
