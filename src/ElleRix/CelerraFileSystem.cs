@@ -431,7 +431,7 @@ namespace ElleRix
             // case matching its own last digit or it will never be found.
             switch (fieldId % 10)
                 {
-                case (0):
+                case 0:
                     // The id constants in getFieldValue, setFieldValue, getNameToFieldId,
                     // getFieldDef, getAllFields and getFieldAttribute must all agree; changing one
                     // without the others breaks lookup by name or by id.
@@ -454,14 +454,14 @@ namespace ElleRix
                         return this.fileSystemNameFieldSpecified;
                         }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 15225421)
                         {
                         fieldValue = this.automaticExtensionEnabled;
                         return this.automaticExtensionEnabledFieldSpecified;
                         }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 12734262)
                         {
                         fieldValue = this.renrilioId;
@@ -483,21 +483,21 @@ namespace ElleRix
                         return this.spaceFreeFieldSpecified;
                         }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 15221253)
                         {
                         fieldValue = this.usedInodes;
                         return this.usedInodesFieldSpecified;
                         }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 2448867)
                         {
                         fieldValue = this.spaceUsed;
                         return this.spaceUsedFieldSpecified;
                         }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 12726348)
                         {
                         fieldValue = this.totalInodes;
@@ -523,7 +523,7 @@ namespace ElleRix
             // ignored.
             switch (fieldId % 10)
                 {
-                case (0):
+                case 0:
                     if (fieldId == 3960180)
                         {
                         this.freeInodes = (long)fieldValue;
@@ -539,13 +539,13 @@ namespace ElleRix
                         this.fileSystemName = (string)fieldValue;
                         }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 15225421)
                         {
                         this.automaticExtensionEnabled = (bool)fieldValue;
                         }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 12734262)
                         {
                         this.renrilioId = (int)fieldValue;
@@ -563,19 +563,19 @@ namespace ElleRix
                         this.spaceFree = (long)fieldValue;
                         }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 15221253)
                         {
                         this.usedInodes = (long)fieldValue;
                         }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 2448867)
                         {
                         this.spaceUsed = (long)fieldValue;
                         }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 12726348)
                         {
                         this.totalInodes = (long)fieldValue;
@@ -641,7 +641,7 @@ namespace ElleRix
             // definition.
             switch (fieldId%10)
                 {
-                case (0):
+                case 0:
                     if (fieldId == 3960180)
                         {
                         // The final two flags are false for all scalar fields here; only the list
@@ -657,13 +657,13 @@ namespace ElleRix
                         return new Fdef("fileSystemName" ,PrimitiveType.STRING ,	6871030, false, false);
                         }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 15225421)
                         {
                         return new Fdef("automaticExtensionEnabled" ,PrimitiveType.BOOL ,	15225421, false, false);
                         }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 12734262)
                         {
                         return new Fdef("renrilioId" ,PrimitiveType.INT32 ,	12734262, false, false);
@@ -681,19 +681,19 @@ namespace ElleRix
                         return new Fdef("spaceFree" ,PrimitiveType.INT64 ,	2001042, false, false);
                         }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 15221253)
                         {
                         return new Fdef("usedInodes" ,PrimitiveType.INT64 ,	15221253, false, false);
                         }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 2448867)
                         {
                         return new Fdef("spaceUsed" ,PrimitiveType.INT64 ,	2448867, false, false);
                         }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 12726348)
                         {
                         return new Fdef("totalInodes" ,PrimitiveType.INT64 ,	12726348, false, false);
@@ -735,7 +735,7 @@ namespace ElleRix
             // XmlAttribute and DataMember markings; any other kind returns null.
             switch (fieldId%10)
                 {
-                case (0):
+                case 0:
                     if (fieldId == 3960180)
                         {
                         switch (attributeName)
@@ -767,7 +767,7 @@ namespace ElleRix
                             }
                         }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 15225421)
                         {
                         switch (attributeName)
@@ -779,7 +779,7 @@ namespace ElleRix
                             }
                         }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 12734262)
                         {
                         switch (attributeName)
@@ -821,7 +821,7 @@ namespace ElleRix
                             }
                         }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 15221253)
                         {
                         switch (attributeName)
@@ -833,7 +833,7 @@ namespace ElleRix
                             }
                         }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 2448867)
                         {
                         switch (attributeName)
@@ -845,7 +845,7 @@ namespace ElleRix
                             }
                         }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 12726348)
                         {
                         switch (attributeName)

@@ -843,7 +843,7 @@ namespace ElleRix {
         /// Defaults to 1 rather than 0, but the specified flag stays false until the property is
         /// assigned. getFieldValue therefore returns the 1 with a false result.
         /// </summary>
-        private uint intervalUnitsField = ((uint)(1));
+        private uint intervalUnitsField = ((uint) 1);
 
         /// <summary>
         /// Defaults to 0 with no specified flag set. Nothing here rejects 0 or relates the value to

@@ -96,7 +96,7 @@ namespace ElleRix {
             case 0: {
             switch(fieldId ){
             case 8950480: { 
-                fieldValue = (object) this.filerType;
+                fieldValue = this.filerType;
                 return this.filerTypeFieldSpecified;
             }
             default: { return false;}
@@ -106,7 +106,7 @@ namespace ElleRix {
             switch(fieldId ){
             case 2438726: { 
                 // The value is boxed as a ulong, so setFieldValue needs a boxed ulong in return.
-                fieldValue = (object) this.clientId;
+                fieldValue = this.clientId;
                 return this.clientIdFieldSpecified;
             }
             default: { return false;}
@@ -115,7 +115,7 @@ namespace ElleRix {
             case 7: {
             switch(fieldId ){
             case 654897: { 
-                fieldValue = (object) this.filerId;
+                fieldValue = this.filerId;
                 return this.filerIdFieldSpecified;
             }
             default: { return false;}

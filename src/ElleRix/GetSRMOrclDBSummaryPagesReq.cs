@@ -70,7 +70,7 @@ namespace ElleRix
                 case 1:
                     if ((fieldId == 3075641))
                     {
-                        fieldValue = ((object)(this.dbId));
+                        fieldValue = this.dbId;
                         return this.dbIdFieldSpecified;
                     }
                     break;

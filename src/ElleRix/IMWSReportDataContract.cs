@@ -205,12 +205,12 @@ namespace ElleRix{
 			{
 					case 1:
 						if ((fieldId == 13418021)) {
-							return new Fdef("resources", XmlManagedMsg.PrimitiveType.LIST, ((13418021)), true, false);
+							return new Fdef("resources", XmlManagedMsg.PrimitiveType.LIST, 13418021, true, false);
 						}
 						return null;
 					case 2:
 						if ((fieldId == 11818862)) {
-							return new Fdef("opCode", XmlManagedMsg.PrimitiveType.ENUM, ((11818862)), false, true);
+							return new Fdef("opCode", XmlManagedMsg.PrimitiveType.ENUM, 11818862, false, true);
 						}
 						return null;
 					default:
@@ -225,8 +225,8 @@ namespace ElleRix{
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-			fieldList.Add(new Fdef("opCode", XmlManagedMsg.PrimitiveType.ENUM, ((11818862)), false, true));
-			fieldList.Add(new Fdef("resources", XmlManagedMsg.PrimitiveType.LIST, ((13418021)), true, false));
+			fieldList.Add(new Fdef("opCode", XmlManagedMsg.PrimitiveType.ENUM, 11818862, false, true));
+			fieldList.Add(new Fdef("resources", XmlManagedMsg.PrimitiveType.LIST, 13418021, true, false));
 			return fieldList;
 		}
 		
@@ -497,17 +497,17 @@ namespace ElleRix{
 			{
 					case 1:
 						if ((fieldId == 11371771)) {
-							return new Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, ((11371771)), false, false);
+							return new Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771, false, false);
 						}
 						return null;
 					case 4:
 						if ((fieldId == 12772174)) {
-							return new Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, ((12772174)), false, false);
+							return new Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174, false, false);
 						}
 						return null;
 					case 6:
 						if ((fieldId == 2438726)) {
-							return new Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, ((2438726)), false, false);
+							return new Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false);
 						}
 						return null;
 					default:
@@ -522,9 +522,9 @@ namespace ElleRix{
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-			fieldList.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, ((2438726)), false, false));
-			fieldList.Add(new Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, ((11371771)), false, false));
-			fieldList.Add(new Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, ((12772174)), false, false));
+			fieldList.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
+			fieldList.Add(new Fdef("appType", XmlManagedMsg.PrimitiveType.UINT64, 11371771, false, false));
+			fieldList.Add(new Fdef("opcode", XmlManagedMsg.PrimitiveType.UINT64, 12772174, false, false));
 			return fieldList;
 		}
 		
@@ -789,17 +789,17 @@ namespace ElleRix{
 			{
 					case 4:
 						if ((fieldId == 9887574)) {
-							return new Fdef("numberOfFLDFileEntries", XmlManagedMsg.PrimitiveType.INT64, ((9887574)), false, false);
+							return new Fdef("numberOfFLDFileEntries", XmlManagedMsg.PrimitiveType.INT64, 9887574, false, false);
 						}
 						return null;
 					case 8:
 						if ((fieldId == 13338338)) {
-							return new Fdef("IsSRMFLALicenceConsumed", XmlManagedMsg.PrimitiveType.BOOL, ((13338338)), false, false);
+							return new Fdef("IsSRMFLALicenceConsumed", XmlManagedMsg.PrimitiveType.BOOL, 13338338, false, false);
 						}
 						return null;
 					case 9:
 						if ((fieldId == 2249309)) {
-							return new Fdef("IsSRMEnabled", XmlManagedMsg.PrimitiveType.BOOL, ((2249309)), false, false);
+							return new Fdef("IsSRMEnabled", XmlManagedMsg.PrimitiveType.BOOL, 2249309, false, false);
 						}
 						return null;
 					default:
@@ -810,9 +810,9 @@ namespace ElleRix{
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-			fieldList.Add(new Fdef("numberOfFLDFileEntries", XmlManagedMsg.PrimitiveType.INT64, ((9887574)), false, false));
-			fieldList.Add(new Fdef("IsSRMFLALicenceConsumed", XmlManagedMsg.PrimitiveType.BOOL, ((13338338)), false, false));
-			fieldList.Add(new Fdef("IsSRMEnabled", XmlManagedMsg.PrimitiveType.BOOL, ((2249309)), false, false));
+			fieldList.Add(new Fdef("numberOfFLDFileEntries", XmlManagedMsg.PrimitiveType.INT64, 9887574, false, false));
+			fieldList.Add(new Fdef("IsSRMFLALicenceConsumed", XmlManagedMsg.PrimitiveType.BOOL, 13338338, false, false));
+			fieldList.Add(new Fdef("IsSRMEnabled", XmlManagedMsg.PrimitiveType.BOOL, 2249309, false, false));
 			return fieldList;
 		}
 		
@@ -1003,7 +1003,7 @@ namespace ElleRix{
 			{
 					case 6:
 						if ((fieldId == 2438726)) {
-							return new Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, ((2438726)), false, false);
+							return new Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false);
 						}
 						return null;
 					default:
@@ -1014,7 +1014,7 @@ namespace ElleRix{
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-			fieldList.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, ((2438726)), false, false));
+			fieldList.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false));
 			return fieldList;
 		}
 		
@@ -1178,7 +1178,7 @@ namespace ElleRix{
 			{
 					case 1:
 						if ((fieldId == 3857521)) {
-							return new Fdef("xmClientInfoProp", XmlManagedMsg.PrimitiveType.STRING, ((3857521)), false, false);
+							return new Fdef("xmClientInfoProp", XmlManagedMsg.PrimitiveType.STRING, 3857521, false, false);
 						}
 						return null;
 					default:
@@ -1189,7 +1189,7 @@ namespace ElleRix{
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-			fieldList.Add(new Fdef("xmClientInfoProp", XmlManagedMsg.PrimitiveType.STRING, ((3857521)), false, false));
+			fieldList.Add(new Fdef("xmClientInfoProp", XmlManagedMsg.PrimitiveType.STRING, 3857521, false, false));
 			return fieldList;
 		}
 		
@@ -1353,7 +1353,7 @@ namespace ElleRix{
 			{
 					case 8:
 						if ((fieldId == 10794118)) {
-							return new Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT64, ((10794118)), false, false);
+							return new Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT64, 10794118, false, false);
 						}
 						return null;
 					default:
@@ -1364,7 +1364,7 @@ namespace ElleRix{
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-			fieldList.Add(new Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT64, ((10794118)), false, false));
+			fieldList.Add(new Fdef("subclientId", XmlManagedMsg.PrimitiveType.UINT64, 10794118, false, false));
 			return fieldList;
 		}
 		

@@ -378,25 +378,25 @@ namespace ElleRix {
         public override int getNameToFieldId(String fieldName) {
             switch (fieldName) {
             case "storagePoolName":
-                return(14816354);
+                return 14816354;
             case "costCategory":
-                return(12170219);
+                return 12170219;
             case "costCategoryEnabled":
-                return(8601814);
+                return 8601814;
             case "name":
-                return(3373707);
+                return 3373707;
             case "model":
-                return(3406633);
+                return 3406633;
             case "costCategoryId":
-                return(1863270);
+                return 1863270;
             case "id":
-                return(3355);
+                return 3355;
             case "type":
-                return(3575610);
+                return 3575610;
             case "fileSystemName":
-                return(6871030);
+                return 6871030;
             default:
-                return(0);
+                return 0;
             }
         }
 

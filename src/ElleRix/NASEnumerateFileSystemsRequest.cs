@@ -107,14 +107,14 @@ namespace ElleRix
             // both must keep the same placement in every lookup method below.
             switch (fieldId % 10)
                 {
-                case (6):
+                case 6:
                     if (fieldId == 2438726)
                         {
                         fieldValue = this.clientId;
                         return this.clientIdFieldSpecified;
                         }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 654897)
                         {
                         fieldValue = this.filerId;
@@ -130,7 +130,7 @@ namespace ElleRix
             {
             switch (fieldId % 10)
                 {
-                case (6):
+                case 6:
                     if (fieldId == 2438726)
                         {
                         // Throws InvalidCastException unless fieldValue is a boxed ulong, and
@@ -138,7 +138,7 @@ namespace ElleRix
                         this.clientId = (ulong)fieldValue;
                         }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 654897)
                         {
                         this.filerId = (int)fieldValue;
@@ -176,13 +176,13 @@ namespace ElleRix
             {
             switch (fieldId%10)
                 {
-                case (6):
+                case 6:
                     if (fieldId == 2438726)
                         {
                         return new Fdef("clientId" ,PrimitiveType.UINT64 ,	2438726, false, false);
                         }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 654897)
                         {
                         return new Fdef("filerId" ,PrimitiveType.INT32 ,	654897, false, false);
@@ -206,7 +206,7 @@ namespace ElleRix
             {
             switch (fieldId%10)
                 {
-                case (6):
+                case 6:
                     if (fieldId == 2438726)
                         {
                         switch (attributeName)
@@ -218,7 +218,7 @@ namespace ElleRix
                             }
                         }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 654897)
                         {
                         switch (attributeName)

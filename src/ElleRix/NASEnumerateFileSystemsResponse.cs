@@ -67,7 +67,7 @@ namespace ElleRix
             {
             switch (fieldId % 10)
                 {
-                case (8):
+                case 8:
                     if (fieldId == 10392328)
                         {
                         // A null list is reported to generic callers as a new empty list with
@@ -94,7 +94,7 @@ namespace ElleRix
             {
             switch (fieldId % 10)
                 {
-                case (8):
+                case 8:
                     if (fieldId == 10392328)
                         {
                         // The value must be a List of CelerraFileSystem; an array or another
@@ -110,7 +110,7 @@ namespace ElleRix
             {
             switch (fieldId%10)
                 {
-                case (8):
+                case 8:
                     if (fieldId == 10392328)
                         {
                         // Gives the generic reader a fresh element to fill for each list item of
@@ -138,7 +138,7 @@ namespace ElleRix
             {
             switch (fieldId%10)
                 {
-                case (8):
+                case 8:
                     if (fieldId == 10392328)
                         {
                         // The first flag is true only for this list field, unlike every scalar
@@ -163,7 +163,7 @@ namespace ElleRix
             {
             switch (fieldId%10)
                 {
-                case (8):
+                case 8:
                     if (fieldId == 10392328)
                         {
                         switch (attributeName)

@@ -126,11 +126,11 @@ namespace ElleRix {
         public override int getNameToFieldId(String fieldName) {
             switch (fieldName) {
             case "clientId":
-                return(2438726);
+                return 2438726;
             case "filerId":
-                return(654897);
+                return 654897;
             default:
-                return(0);
+                return 0;
             }
         }
 

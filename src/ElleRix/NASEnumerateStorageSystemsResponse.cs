@@ -101,9 +101,9 @@ namespace ElleRix {
         public override int getNameToFieldId(String fieldName) {
             switch (fieldName) {
             case "storageSystems":
-                return(12351785);
+                return 12351785;
             default:
-                return(0);
+                return 0;
             }
         }
 

@@ -292,7 +292,7 @@ namespace ElleRix {
             // Value types are boxed here, so setFieldValue must unbox them to exactly the same
             // type.
             case 14037170: { 
-                fieldValue = (object) this.dataMoverId;
+                fieldValue = this.dataMoverId;
                 return this.dataMoverIdFieldSpecified;
             }
             default: { return false;}
@@ -301,7 +301,7 @@ namespace ElleRix {
             case 2: {
             switch(fieldId ){
             case 5869692: { 
-                fieldValue = (object) this.networkShareName;
+                fieldValue = this.networkShareName;
                 return this.networkShareNameFieldSpecified;
             }
             default: { return false;}
@@ -310,11 +310,11 @@ namespace ElleRix {
             case 4: {
             switch(fieldId ){
             case 691864: { 
-                fieldValue = (object) this.protocol;
+                fieldValue = this.protocol;
                 return this.protocolFieldSpecified;
             }
             case 15002444: { 
-                fieldValue = (object) this.networkShareId;
+                fieldValue = this.networkShareId;
                 return this.networkShareIdFieldSpecified;
             }
             default: { return false;}
@@ -323,11 +323,11 @@ namespace ElleRix {
             case 6: {
             switch(fieldId ){
             case 6792096: { 
-                fieldValue = (object) this.vFiler;
+                fieldValue = this.vFiler;
                 return this.vFilerFieldSpecified;
             }
             case 15979716: { 
-                fieldValue = (object) this.domain;
+                fieldValue = this.domain;
                 return this.domainFieldSpecified;
             }
             default: { return false;}
@@ -336,7 +336,7 @@ namespace ElleRix {
             case 7: {
             switch(fieldId ){
             case 2448867: { 
-                fieldValue = (object) this.spaceUsed;
+                fieldValue = this.spaceUsed;
                 return this.spaceUsedFieldSpecified;
             }
             default: { return false;}
@@ -345,7 +345,7 @@ namespace ElleRix {
             case 8: {
             switch(fieldId ){
             case 988258: { 
-                fieldValue = (object) this.dataMoverName;
+                fieldValue = this.dataMoverName;
                 return this.dataMoverNameFieldSpecified;
             }
             default: { return false;}
@@ -354,15 +354,15 @@ namespace ElleRix {
             case 9: {
             switch(fieldId ){
             case 3433509: { 
-                fieldValue = (object) this.path;
+                fieldValue = this.path;
                 return this.pathFieldSpecified;
             }
             case 7378419: { 
-                fieldValue = (object) this.freeSpaceOnVolume;
+                fieldValue = this.freeSpaceOnVolume;
                 return this.freeSpaceOnVolumeFieldSpecified;
             }
             case 10487379: { 
-                fieldValue = (object) this.netBiosName;
+                fieldValue = this.netBiosName;
                 return this.netBiosNameFieldSpecified;
             }
             default: { return false;}

@@ -51,7 +51,7 @@ namespace ElleRix {
             case 1:
                 {
                     switch (fieldId){
-                    case (3075641): {
+                    case 3075641: {
                         fieldValue = this.dbId;
                         return this.dbIdFieldSpecified;
                     }
@@ -72,7 +72,7 @@ namespace ElleRix {
             case 1:
                 {
                     switch (fieldId){
-                    case (3075641): {
+                    case 3075641: {
                         this.dbId = ((ulong)(fieldValue));
                         return ;
                     }
@@ -115,7 +115,7 @@ namespace ElleRix {
             case 1:
                 {
                     switch (fieldId){
-                    case (3075641): {
+                    case 3075641: {
                         return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULONGLONG, 3075641, false, false);
                     }
                     }
@@ -141,7 +141,7 @@ namespace ElleRix {
             case 1:
                 {
                     switch (fieldId){
-                    case (3075641):
+                    case 3075641:
                         {
                             switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlAttribute :
@@ -319,7 +319,7 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (2495494): {
+                    case 2495494: {
                         // A null list hands back a new empty list and reports false, so callers
                         // can iterate safely while still seeing the field as absent.
                         if ((this.physicalDevices == null)) {
@@ -329,7 +329,7 @@ namespace ElleRix {
                         fieldValue = this.physicalDevices;
                         return this.physicalDevicesFieldSpecified;
                     }
-                    case (11881934): {
+                    case 11881934: {
                         // Same rule as physicalDevices: null becomes an empty list and the result
                         // is false.
                         if ((this.storageUsageHistory == null)) {
@@ -345,7 +345,7 @@ namespace ElleRix {
             case 7:
                 {
                     switch (fieldId){
-                    case (7679727): {
+                    case 7679727: {
                         // Same null rule for the size distribution list.
                         if ((this.mbDbDistributionBySize == null)) {
                             fieldValue = (new System.Collections.Generic.List<DistributionBySize>());
@@ -354,7 +354,7 @@ namespace ElleRix {
                         fieldValue = this.mbDbDistributionBySize;
                         return this.mbDbDistributionBySizeFieldSpecified;
                     }
-                    case (10250967): {
+                    case 10250967: {
                         // For the single database record, null hands back a blank
                         // SRMExchMailBoxDBData rather than a list, and reports false.
                         if ((this.exchMailBoxDataBase == null)) {
@@ -382,11 +382,11 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (2495494): {
+                    case 2495494: {
                         this.physicalDevices = ((System.Collections.Generic.List<SRMDiskProperties>)(fieldValue));
                         return ;
                     }
-                    case (11881934): {
+                    case 11881934: {
                         this.storageUsageHistory = ((System.Collections.Generic.List<StorageUsageHistory>)(fieldValue));
                         return ;
                     }
@@ -397,11 +397,11 @@ namespace ElleRix {
             case 7:
                 {
                     switch (fieldId){
-                    case (7679727): {
+                    case 7679727: {
                         this.mbDbDistributionBySize = ((System.Collections.Generic.List<DistributionBySize>)(fieldValue));
                         return ;
                     }
-                    case (10250967): {
+                    case 10250967: {
                         this.exchMailBoxDataBase = ((SRMExchMailBoxDBData)(fieldValue));
                         return ;
                     }
@@ -422,10 +422,10 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (2495494): {
+                    case 2495494: {
                         return new SRMDiskProperties();
                     }
-                    case (11881934): {
+                    case 11881934: {
                         return new StorageUsageHistory();
                     }
                     }
@@ -434,7 +434,7 @@ namespace ElleRix {
             case 7:
                 {
                     switch (fieldId){
-                    case (7679727): {
+                    case 7679727: {
                         return new DistributionBySize();
                     }
                     }
@@ -473,10 +473,10 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (2495494): {
+                    case 2495494: {
                         return new XmlManagedMsg.Fdef("physicalDevices", XmlManagedMsg.PrimitiveType.OBJECT, 2495494, true, false);
                     }
-                    case (11881934): {
+                    case 11881934: {
                         return new XmlManagedMsg.Fdef("storageUsageHistory", XmlManagedMsg.PrimitiveType.OBJECT, 11881934, true, false);
                     }
                     }
@@ -485,10 +485,10 @@ namespace ElleRix {
             case 7:
                 {
                     switch (fieldId){
-                    case (7679727): {
+                    case 7679727: {
                         return new XmlManagedMsg.Fdef("mbDbDistributionBySize", XmlManagedMsg.PrimitiveType.OBJECT, 7679727, true, false);
                     }
-                    case (10250967): {
+                    case 10250967: {
                         return new XmlManagedMsg.Fdef("exchMailBoxDataBase", XmlManagedMsg.PrimitiveType.OBJECT, 10250967, false, false);
                     }
                     }
@@ -522,7 +522,7 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (2495494):
+                    case 2495494:
                         {
                             switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlElement :
@@ -536,7 +536,7 @@ namespace ElleRix {
                                 return null;
                             }
                         }
-                    case (11881934):
+                    case 11881934:
                         {
                             switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlElement :
@@ -556,7 +556,7 @@ namespace ElleRix {
             case 7:
                 {
                     switch (fieldId){
-                    case (7679727):
+                    case 7679727:
                         {
                             switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlElement :
@@ -570,7 +570,7 @@ namespace ElleRix {
                                 return null;
                             }
                         }
-                    case (10250967):
+                    case 10250967:
                         {
                             switch (attributeName){
                             // The element attribute has no explicit name, matching the declaration

@@ -87,7 +87,7 @@ namespace ElleRix {
             case 5:
                 {
                     switch (fieldId){
-                    case (13107455): {
+                    case 13107455: {
                         fieldValue = this.storageGroupId;
                         return this.storageGroupIdFieldSpecified;
                     }
@@ -99,7 +99,7 @@ namespace ElleRix {
             case 6:
                 {
                     switch (fieldId){
-                    case (3371966): {
+                    case 3371966: {
                         fieldValue = this.serverId;
                         return this.serverIdFieldSpecified;
                     }
@@ -120,7 +120,7 @@ namespace ElleRix {
             case 5:
                 {
                     switch (fieldId){
-                    case (13107455): {
+                    case 13107455: {
                         this.storageGroupId = ((ulong)(fieldValue));
                         return ;
                     }
@@ -131,7 +131,7 @@ namespace ElleRix {
             case 6:
                 {
                     switch (fieldId){
-                    case (3371966): {
+                    case 3371966: {
                         this.serverId = ((ulong)(fieldValue));
                         return ;
                     }
@@ -177,7 +177,7 @@ namespace ElleRix {
             case 5:
                 {
                     switch (fieldId){
-                    case (13107455): {
+                    case 13107455: {
                         return new XmlManagedMsg.Fdef("storageGroupId", XmlManagedMsg.PrimitiveType.ULONGLONG, 13107455, false, false);
                     }
                     }
@@ -186,7 +186,7 @@ namespace ElleRix {
             case 6:
                 {
                     switch (fieldId){
-                    case (3371966): {
+                    case 3371966: {
                         return new XmlManagedMsg.Fdef("serverId", XmlManagedMsg.PrimitiveType.ULONGLONG, 3371966, false, false);
                     }
                     }
@@ -217,7 +217,7 @@ namespace ElleRix {
             case 5:
                 {
                     switch (fieldId){
-                    case (13107455):
+                    case 13107455:
                         {
                             switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlAttribute :
@@ -234,7 +234,7 @@ namespace ElleRix {
             case 6:
                 {
                     switch (fieldId){
-                    case (3371966):
+                    case 3371966:
                         {
                             switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlAttribute :
@@ -333,7 +333,7 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (15790204): {
+                    case 15790204: {
                         // A null list hands back a fresh empty list so callers can iterate without
                         // a null check. It still reports false, whatever the Specified flag says.
                         if ((this.exchMailBoxDataBases == null)) {
@@ -360,7 +360,7 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (15790204): {
+                    case 15790204: {
                         this.exchMailBoxDataBases = ((System.Collections.Generic.List<SRMExchMailBoxDBData>)(fieldValue));
                         return ;
                     }
@@ -381,7 +381,7 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (15790204): {
+                    case 15790204: {
                         return new SRMExchMailBoxDBData();
                     }
                     }
@@ -409,7 +409,7 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (15790204): {
+                    case 15790204: {
                         return new XmlManagedMsg.Fdef("exchMailBoxDataBases", XmlManagedMsg.PrimitiveType.OBJECT, 15790204, true, false);
                     }
                     }
@@ -436,7 +436,7 @@ namespace ElleRix {
             case 4:
                 {
                     switch (fieldId){
-                    case (15790204):
+                    case 15790204:
                         {
                             switch (attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlElement :

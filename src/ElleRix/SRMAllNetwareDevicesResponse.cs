@@ -111,7 +111,7 @@ namespace ElleRix {
             if ((retVal == 1)) {
                 retVal = (fieldId - 16297181);
                 if ((retVal == 0)) {
-                    return new XmlManagedMsg.Fdef("devices", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((16297181)), true, false);
+                    return new XmlManagedMsg.Fdef("devices", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 16297181, true, false);
                 }
     
                 return null;
@@ -124,7 +124,7 @@ namespace ElleRix {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fDefs.Add(new XmlManagedMsg.Fdef("devices", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((16297181)), true, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("devices", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 16297181, true, false));
             return fDefs;
         }
         

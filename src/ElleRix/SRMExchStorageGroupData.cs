@@ -304,7 +304,7 @@ namespace ElleRix
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef()
     {
-    	return new XmlManagedMsg.Cdef("SRMExchStorageGroupData", "ElleRix", ((int)(268435645)));
+    	return new XmlManagedMsg.Cdef("SRMExchStorageGroupData", "ElleRix", 268435645);
     }
     
     /// <summary>

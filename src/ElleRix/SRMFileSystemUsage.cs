@@ -599,56 +599,56 @@ namespace ElleRix {
             switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 11901300)) {
-                        return new XmlManagedMsg.Fdef("avgDirCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((11901300)), false, false);
+                        return new XmlManagedMsg.Fdef("avgDirCount", XmlManagedMsg.PrimitiveType.PT_INT64, 11901300, false, false);
                     }
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PT_INT32, ((3575610)), false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PT_INT32, 3575610, false, false);
                     }
                     if ((fieldId == 13675650)) {
-                        return new XmlManagedMsg.Fdef("dirCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((13675650)), false, false);
+                        return new XmlManagedMsg.Fdef("dirCount", XmlManagedMsg.PrimitiveType.PT_INT64, 13675650, false, false);
                     }
                     if ((fieldId == 10174990)) {
-                        return new XmlManagedMsg.Fdef("compressedCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((10174990)), false, false);
+                        return new XmlManagedMsg.Fdef("compressedCount", XmlManagedMsg.PrimitiveType.PT_INT64, 10174990, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 6660523)) {
-                        return new XmlManagedMsg.Fdef("encryptedCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((6660523)), false, false);
+                        return new XmlManagedMsg.Fdef("encryptedCount", XmlManagedMsg.PrimitiveType.PT_INT64, 6660523, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 858255)) {
-                        return new XmlManagedMsg.Fdef("avgFileSize", XmlManagedMsg.PrimitiveType.PT_INT64, ((858255)), false, false);
+                        return new XmlManagedMsg.Fdef("avgFileSize", XmlManagedMsg.PrimitiveType.PT_INT64, 858255, false, false);
                     }
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.PT_INT32, ((3355)), false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.PT_INT32, 3355, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 10829876)) {
-                        return new XmlManagedMsg.Fdef("rowType", XmlManagedMsg.PrimitiveType.PT_INT32, ((10829876)), false, false);
+                        return new XmlManagedMsg.Fdef("rowType", XmlManagedMsg.PrimitiveType.PT_INT32, 10829876, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 4886817)) {
-                        return new XmlManagedMsg.Fdef("maxFileSize", XmlManagedMsg.PrimitiveType.PT_INT64, ((4886817)), false, false);
+                        return new XmlManagedMsg.Fdef("maxFileSize", XmlManagedMsg.PrimitiveType.PT_INT64, 4886817, false, false);
                     }
                     if ((fieldId == 16677107)) {
-                        return new XmlManagedMsg.Fdef("fileCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((16677107)), false, false);
+                        return new XmlManagedMsg.Fdef("fileCount", XmlManagedMsg.PrimitiveType.PT_INT64, 16677107, false, false);
                     }
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, ((3373707)), false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 1944339)) {
-                        return new XmlManagedMsg.Fdef("avgTreeDepth", XmlManagedMsg.PrimitiveType.PT_INT64, ((1944339)), false, false);
+                        return new XmlManagedMsg.Fdef("avgTreeDepth", XmlManagedMsg.PrimitiveType.PT_INT64, 1944339, false, false);
                     }
                     if ((fieldId == 9389249)) {
-                        return new XmlManagedMsg.Fdef("maxTreeDepth", XmlManagedMsg.PrimitiveType.PT_INT64, ((9389249)), false, false);
+                        return new XmlManagedMsg.Fdef("maxTreeDepth", XmlManagedMsg.PrimitiveType.PT_INT64, 9389249, false, false);
                     }
                     if ((fieldId == 12339919)) {
-                        return new XmlManagedMsg.Fdef("sparseCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((12339919)), false, false);
+                        return new XmlManagedMsg.Fdef("sparseCount", XmlManagedMsg.PrimitiveType.PT_INT64, 12339919, false, false);
                     }
                     break;
             }
@@ -662,20 +662,20 @@ namespace ElleRix {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("avgDirCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((11901300)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("avgFileSize", XmlManagedMsg.PrimitiveType.PT_INT64, ((858255)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("maxFileSize", XmlManagedMsg.PrimitiveType.PT_INT64, ((4886817)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PT_INT32, ((3575610)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("fileCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((16677107)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("avgTreeDepth", XmlManagedMsg.PrimitiveType.PT_INT64, ((1944339)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("maxTreeDepth", XmlManagedMsg.PrimitiveType.PT_INT64, ((9389249)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("encryptedCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((6660523)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("rowType", XmlManagedMsg.PrimitiveType.PT_INT32, ((10829876)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dirCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((13675650)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sparseCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((12339919)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("compressedCount", XmlManagedMsg.PrimitiveType.PT_INT64, ((10174990)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, ((3373707)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.PT_INT32, ((3355)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("avgDirCount", XmlManagedMsg.PrimitiveType.PT_INT64, 11901300, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("avgFileSize", XmlManagedMsg.PrimitiveType.PT_INT64, 858255, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("maxFileSize", XmlManagedMsg.PrimitiveType.PT_INT64, 4886817, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PT_INT32, 3575610, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fileCount", XmlManagedMsg.PrimitiveType.PT_INT64, 16677107, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("avgTreeDepth", XmlManagedMsg.PrimitiveType.PT_INT64, 1944339, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("maxTreeDepth", XmlManagedMsg.PrimitiveType.PT_INT64, 9389249, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("encryptedCount", XmlManagedMsg.PrimitiveType.PT_INT64, 6660523, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rowType", XmlManagedMsg.PrimitiveType.PT_INT32, 10829876, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dirCount", XmlManagedMsg.PrimitiveType.PT_INT64, 13675650, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sparseCount", XmlManagedMsg.PrimitiveType.PT_INT64, 12339919, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("compressedCount", XmlManagedMsg.PrimitiveType.PT_INT64, 10174990, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.PT_INT32, 3355, false, false));
             return fields;
         }
 

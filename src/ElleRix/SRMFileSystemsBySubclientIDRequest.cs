@@ -89,7 +89,7 @@ namespace ElleRix {
 
 					if(fieldId == 2438726)
 					{
-						fieldValue = (object)clientId;
+						fieldValue = clientId;
 						return this.clientIdFieldSpecified;
 					}
 
@@ -99,7 +99,7 @@ namespace ElleRix {
 
 					if(fieldId == 10794118)
 					{
-						fieldValue = (object)subclientId;
+						fieldValue = subclientId;
 						return this.subclientIdFieldSpecified;
 					}
 

@@ -208,17 +208,17 @@ namespace ElleRix {
                         // The first true flag marks this field as a list, unlike every scalar
                         // field in SRMFileSystemUsage. Element objects for it come from
                         // getElementInstance.
-                        return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.PT_RESP, ((5709591)), true, false);
+                        return new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.PT_RESP, 5709591, true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 2701042)) {
-                        return new XmlManagedMsg.Fdef("usages", XmlManagedMsg.PrimitiveType.PT_RESP, ((2701042)), true, false);
+                        return new XmlManagedMsg.Fdef("usages", XmlManagedMsg.PrimitiveType.PT_RESP, 2701042, true, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 10392328)) {
-                        return new XmlManagedMsg.Fdef("fileSystems", XmlManagedMsg.PrimitiveType.PT_RESP, ((10392328)), true, false);
+                        return new XmlManagedMsg.Fdef("fileSystems", XmlManagedMsg.PrimitiveType.PT_RESP, 10392328, true, false);
                     }
                     break;
             }
@@ -230,9 +230,9 @@ namespace ElleRix {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The order here is advisories, fileSystems, usages, which is the declaration order.
             // It is not the order of the id buckets.
-            fields.Add(new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.PT_RESP, ((5709591)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("fileSystems", XmlManagedMsg.PrimitiveType.PT_RESP, ((10392328)), true, false));
-            fields.Add(new XmlManagedMsg.Fdef("usages", XmlManagedMsg.PrimitiveType.PT_RESP, ((2701042)), true, false));
+            fields.Add(new XmlManagedMsg.Fdef("advisories", XmlManagedMsg.PrimitiveType.PT_RESP, 5709591, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("fileSystems", XmlManagedMsg.PrimitiveType.PT_RESP, 10392328, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("usages", XmlManagedMsg.PrimitiveType.PT_RESP, 2701042, true, false));
             return fields;
         }
 

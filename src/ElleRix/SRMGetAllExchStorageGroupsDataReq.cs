@@ -49,7 +49,7 @@ namespace ElleRix
     
     public override XmlManagedMsg.Cdef getClassDef()
     {
-    	return new XmlManagedMsg.Cdef("SRMGetAllExchStorageGroupsDataReq", "ElleRix", ((int)(268435646)));
+    	return new XmlManagedMsg.Cdef("SRMGetAllExchStorageGroupsDataReq", "ElleRix", 268435646);
     }
     
     /// <summary>

@@ -37,7 +37,7 @@ namespace ElleRix {
         
     
     public override XmlManagedMsg.Cdef getClassDef() {
-    	return new XmlManagedMsg.Cdef("SRMGetAllExchStorageGroupsDataResp", "ElleRix", ((int)(268435647)));
+    	return new XmlManagedMsg.Cdef("SRMGetAllExchStorageGroupsDataResp", "ElleRix", 268435647);
     }
     
     /// <summary>

@@ -143,7 +143,7 @@ namespace ElleRix {
             if ((retVal == 6)) {
                 retVal = (fieldId - 2438726);
                 if ((retVal == 0)) {
-                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IMW_UINT64, ((2438726)), false, false);
+                    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IMW_UINT64, 2438726, false, false);
                 }
     
                 return null;
@@ -153,7 +153,7 @@ namespace ElleRix {
                 if ((retVal == 8)) {
                     retVal = (fieldId - 12831888);
                     if ((retVal == 0)) {
-                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IMW_UINT64, ((12831888)), false, false);
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IMW_UINT64, 12831888, false, false);
                     }
         
                     return null;
@@ -166,8 +166,8 @@ namespace ElleRix {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fDefs.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IMW_UINT64, ((2438726)), false, false));
-            fDefs.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IMW_UINT64, ((12831888)), false, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IMW_UINT64, 2438726, false, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.IMW_UINT64, 12831888, false, false));
             return fDefs;
         }
         

@@ -106,7 +106,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 2438726: /*clientId*/
-					fieldValue = (object) clientId; 
+					fieldValue = clientId; 
 					return this.clientIdFieldSpecified;
 					
 					default:
@@ -123,7 +123,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 10457800: /*serverAliasId*/
-					fieldValue = (object) serverAliasId; 
+					fieldValue = serverAliasId; 
 					return this.serverAliasIdFieldSpecified;
 					
 					default:
@@ -224,13 +224,13 @@ namespace ElleRix
             switch(fieldName)
             {
                 case "clientId":
-                return(2438726);
+                return 2438726;
                 
                 case "serverAliasId":
-                return(10457800);
+                return 10457800;
                 
                 default:
-                return(0);
+                return 0;
             }
         }
         

@@ -46,7 +46,7 @@ case 6:  // ElleRix.SRMGetVirtualServerRootSummaryPage
     switch(fieldId){
     case 2438726: // ElleRix.SRMGetVirtualServerRootSummaryPage.clientId (4,1)
         // The value is always copied out; the return value tells whether it was ever assigned.
-        fieldValue=(object) this.clientId; return clientIdFieldSpecified;
+        fieldValue=this.clientId; return clientIdFieldSpecified;
     }
     break;
 }

@@ -290,7 +290,7 @@ namespace ElleRix {
             if ((retVal == 1)) {
                 retVal = (fieldId - 3967111);
                 if ((retVal == 0)) {
-                    return new XmlManagedMsg.Fdef("sectorSize", XmlManagedMsg.PrimitiveType.IMW_UINT64, ((3967111)), false, false);
+                    return new XmlManagedMsg.Fdef("sectorSize", XmlManagedMsg.PrimitiveType.IMW_UINT64, 3967111, false, false);
                 }
     
                 return null;
@@ -300,7 +300,7 @@ namespace ElleRix {
                 if ((retVal == 5)) {
                     retVal = (fieldId - 7715145);
                     if ((retVal == 0)) {
-                        return new XmlManagedMsg.Fdef("sectorCount", XmlManagedMsg.PrimitiveType.IMW_INT64, ((7715145)), false, false);
+                        return new XmlManagedMsg.Fdef("sectorCount", XmlManagedMsg.PrimitiveType.IMW_INT64, 7715145, false, false);
                     }
         
                     return null;
@@ -310,7 +310,7 @@ namespace ElleRix {
                     if ((retVal == 6)) {
                         retVal = (fieldId - 16061626);
                         if ((retVal == 0)) {
-                            return new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.IMW_INT64, ((16061626)), false, false);
+                            return new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.IMW_INT64, 16061626, false, false);
                         }
             
                         return null;
@@ -320,7 +320,7 @@ namespace ElleRix {
                         if ((retVal == 7)) {
                             retVal = (fieldId - 3373707);
                             if ((retVal == 0)) {
-                                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IMW_STRING, ((3373707)), false, false);
+                                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IMW_STRING, 3373707, false, false);
                             }
                 
                             return null;
@@ -330,7 +330,7 @@ namespace ElleRix {
                             if ((retVal == 9)) {
                                 retVal = (fieldId - 1894929);
                                 if ((retVal == 0)) {
-                                    return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.IMW_UINT64, ((1894929)), false, false);
+                                    return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.IMW_UINT64, 1894929, false, false);
                                 }
                     
                                 return null;
@@ -350,11 +350,11 @@ namespace ElleRix {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IMW_STRING, ((3373707)), false, false));
-            fDefs.Add(new XmlManagedMsg.Fdef("sectorSize", XmlManagedMsg.PrimitiveType.IMW_UINT64, ((3967111)), false, false));
-            fDefs.Add(new XmlManagedMsg.Fdef("sectorCount", XmlManagedMsg.PrimitiveType.IMW_INT64, ((7715145)), false, false));
-            fDefs.Add(new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.IMW_UINT64, ((1894929)), false, false));
-            fDefs.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.IMW_INT64, ((16061626)), false, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.IMW_STRING, 3373707, false, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("sectorSize", XmlManagedMsg.PrimitiveType.IMW_UINT64, 3967111, false, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("sectorCount", XmlManagedMsg.PrimitiveType.IMW_INT64, 7715145, false, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.IMW_UINT64, 1894929, false, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.IMW_INT64, 16061626, false, false));
             return fDefs;
         }
         

@@ -331,7 +331,7 @@ namespace ElleRix {
                 if ((retVal == 0)) {
                     // The first flag passed to Fdef is true for every list field here and false
                     // for the scalar fields in the other files.
-                    return new XmlManagedMsg.Fdef("modTimes", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((2720100)), true, false);
+                    return new XmlManagedMsg.Fdef("modTimes", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 2720100, true, false);
                 }
     
                 return null;
@@ -341,7 +341,7 @@ namespace ElleRix {
                 if ((retVal == 2)) {
                     retVal = (fieldId - 1638942);
                     if ((retVal == 0)) {
-                        return new XmlManagedMsg.Fdef("distsByType", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((1638942)), true, false);
+                        return new XmlManagedMsg.Fdef("distsByType", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 1638942, true, false);
                     }
         
                     return null;
@@ -351,7 +351,7 @@ namespace ElleRix {
                     if ((retVal == 5)) {
                         retVal = (fieldId - 1594085);
                         if ((retVal == 0)) {
-                            return new XmlManagedMsg.Fdef("distsBySize", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((1594085)), true, false);
+                            return new XmlManagedMsg.Fdef("distsBySize", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 1594085, true, false);
                         }
             
                         return null;
@@ -361,7 +361,7 @@ namespace ElleRix {
                         if ((retVal == 8)) {
                             retVal = (fieldId - 14098498);
                             if ((retVal == 0)) {
-                                return new XmlManagedMsg.Fdef("accessTimes", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((14098498)), true, false);
+                                return new XmlManagedMsg.Fdef("accessTimes", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 14098498, true, false);
                             }
                 
                             return null;
@@ -380,10 +380,10 @@ namespace ElleRix {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fDefs.Add(new XmlManagedMsg.Fdef("accessTimes", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((14098498)), true, false));
-            fDefs.Add(new XmlManagedMsg.Fdef("distsByType", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((1638942)), true, false));
-            fDefs.Add(new XmlManagedMsg.Fdef("modTimes", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((2720100)), true, false));
-            fDefs.Add(new XmlManagedMsg.Fdef("distsBySize", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, ((1594085)), true, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("accessTimes", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 14098498, true, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("distsByType", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 1638942, true, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("modTimes", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 2720100, true, false));
+            fDefs.Add(new XmlManagedMsg.Fdef("distsBySize", XmlManagedMsg.PrimitiveType.IMW_MESSAGE_OBJECT, 1594085, true, false));
             return fDefs;
         }
         

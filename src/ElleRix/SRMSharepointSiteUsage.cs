@@ -163,33 +163,33 @@ switch(x){
 case 0:  // ElleRix.SRMSharepointSiteUsage
     switch(fieldId){
     case 9563300: // ElleRix.SRMSharepointSiteUsage.totalHits (5,0)
-        fieldValue=(object) this.totalHits; return totalHitsFieldSpecified;
+        fieldValue=this.totalHits; return totalHitsFieldSpecified;
     case 9260010: // ElleRix.SRMSharepointSiteUsage.lastMonthHits (5,0)
-        fieldValue=(object) this.lastMonthHits; return lastMonthHitsFieldSpecified;
+        fieldValue=this.lastMonthHits; return lastMonthHitsFieldSpecified;
     }
     break;
 case 1:  // ElleRix.SRMSharepointSiteUsage
     switch(fieldId){
     case 3718121: // ElleRix.SRMSharepointSiteUsage.virtualServerId (4,1)
-        fieldValue=(object) this.virtualServerId; return virtualServerIdFieldSpecified;
+        fieldValue=this.virtualServerId; return virtualServerIdFieldSpecified;
     }
     break;
 case 5:  // ElleRix.SRMSharepointSiteUsage
     switch(fieldId){
     case 503165: // ElleRix.SRMSharepointSiteUsage.virtualServerAliasId (4,5)
-        fieldValue=(object) this.virtualServerAliasId; return virtualServerAliasIdFieldSpecified;
+        fieldValue=this.virtualServerAliasId; return virtualServerAliasIdFieldSpecified;
     }
     break;
 case 7:  // ElleRix.SRMSharepointSiteUsage
     switch(fieldId){
     case 3373707: // ElleRix.SRMSharepointSiteUsage.name (9,7)
-        fieldValue=(object) this.name; return nameFieldSpecified;
+        fieldValue=this.name; return nameFieldSpecified;
     }
     break;
 case 9:  // ElleRix.SRMSharepointSiteUsage
     switch(fieldId){
     case 9600249: // ElleRix.SRMSharepointSiteUsage.dailyHits (5,9)
-        fieldValue=(object) this.dailyHits; return dailyHitsFieldSpecified;
+        fieldValue=this.dailyHits; return dailyHitsFieldSpecified;
     }
     break;
 }

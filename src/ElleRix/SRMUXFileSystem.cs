@@ -351,34 +351,34 @@ int fieldNum;
 fieldNum = (fieldId % 10);
     if ((fieldNum == 0)) {
 if ((fieldId == 3393830)) {
-return new XmlManagedMsg.Fdef("fileSystemID", XmlManagedMsg.PrimitiveType.UInt64, ((3393830)), false, false);
+return new XmlManagedMsg.Fdef("fileSystemID", XmlManagedMsg.PrimitiveType.UInt64, 3393830, false, false);
 }
 if ((fieldId == 8326650)) {
-return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, ((8326650)), false, false);
+return new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, 8326650, false, false);
 }
 if ((fieldId == 6871030)) {
-return new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.String, ((6871030)), false, false);
+return new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.String, 6871030, false, false);
 }
 }
     if ((fieldNum == 3)) {
 if ((fieldId == 11395913)) {
-return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, ((11395913)), false, false);
+return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913, false, false);
 }
 if ((fieldId == 10765393)) {
-return new XmlManagedMsg.Fdef("percentFree", XmlManagedMsg.PrimitiveType.Long, ((10765393)), false, false);
+return new XmlManagedMsg.Fdef("percentFree", XmlManagedMsg.PrimitiveType.Long, 10765393, false, false);
 }
 if ((fieldId == 7072933)) {
-return new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.Int, ((7072933)), false, false);
+return new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.Int, 7072933, false, false);
 }
 }
     if ((fieldNum == 4)) {
 if ((fieldId == 8966174)) {
-return new XmlManagedMsg.Fdef("totalCapacity", XmlManagedMsg.PrimitiveType.Int64, ((8966174)), false, false);
+return new XmlManagedMsg.Fdef("totalCapacity", XmlManagedMsg.PrimitiveType.Int64, 8966174, false, false);
 }
 }
     if ((fieldNum == 8)) {
 if ((fieldId == 11213218)) {
-return new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Long, ((11213218)), false, false);
+return new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Long, 11213218, false, false);
 }
 }
         return null;
@@ -390,14 +390,14 @@ return new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Long, (
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields;
 allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-allFields.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, ((11395913)), false, false));
-allFields.Add(new XmlManagedMsg.Fdef("fileSystemID", XmlManagedMsg.PrimitiveType.UInt64, ((3393830)), false, false));
-allFields.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, ((8326650)), false, false));
-allFields.Add(new XmlManagedMsg.Fdef("percentFree", XmlManagedMsg.PrimitiveType.Long, ((10765393)), false, false));
-allFields.Add(new XmlManagedMsg.Fdef("totalCapacity", XmlManagedMsg.PrimitiveType.Int64, ((8966174)), false, false));
-allFields.Add(new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Long, ((11213218)), false, false));
-allFields.Add(new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.String, ((6871030)), false, false));
-allFields.Add(new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.Int, ((7072933)), false, false));
+allFields.Add(new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913, false, false));
+allFields.Add(new XmlManagedMsg.Fdef("fileSystemID", XmlManagedMsg.PrimitiveType.UInt64, 3393830, false, false));
+allFields.Add(new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, 8326650, false, false));
+allFields.Add(new XmlManagedMsg.Fdef("percentFree", XmlManagedMsg.PrimitiveType.Long, 10765393, false, false));
+allFields.Add(new XmlManagedMsg.Fdef("totalCapacity", XmlManagedMsg.PrimitiveType.Int64, 8966174, false, false));
+allFields.Add(new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Long, 11213218, false, false));
+allFields.Add(new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.String, 6871030, false, false));
+allFields.Add(new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.Int, 7072933, false, false));
 return allFields;
 }
 /// <summary>

@@ -252,7 +252,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 10870613: /*databaseType*/
-					fieldValue = (object) databaseType; 
+					fieldValue = databaseType; 
 					return this.databaseTypeFieldSpecified;
 					
 					default:
@@ -267,11 +267,11 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 13008486: /*sqlServerInstance*/
-					fieldValue = (object) sqlServerInstance; 
+					fieldValue = sqlServerInstance; 
 					return this.sqlServerInstanceFieldSpecified;
 					
 					case 12367126: /*costCategoryName*/
-					fieldValue = (object) costCategoryName; 
+					fieldValue = costCategoryName; 
 					return this.costCategoryNameFieldSpecified;
 					
 					default:
@@ -284,11 +284,11 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 11138568: /*siteCount*/
-					fieldValue = (object) siteCount; 
+					fieldValue = siteCount; 
 					return this.siteCountFieldSpecified;
 					
 					case 11184118: /*databaseId*/
-					fieldValue = (object) databaseId; 
+					fieldValue = databaseId; 
 					return this.databaseIdFieldSpecified;
 					
 					default:
@@ -299,7 +299,7 @@ namespace ElleRix
 				switch(fieldId)
 				{
 					case 11109709: /*databaseStatus*/
-					fieldValue = (object) databaseStatus; 
+					fieldValue = databaseStatus; 
 					return this.databaseStatusFieldSpecified;
 					
 					default:
@@ -312,11 +312,11 @@ namespace ElleRix
 					// An id of 0 from getNameToFieldId for an unknown name lands in this bucket,
 					// matches nothing and returns false.
 					case 10668710: /*databaseName*/
-					fieldValue = (object) databaseName; 
+					fieldValue = databaseName; 
 					return this.databaseNameFieldSpecified;
 					
 					case 1863270: /*costCategoryId*/
-					fieldValue = (object) costCategoryId; 
+					fieldValue = costCategoryId; 
 					return this.costCategoryIdFieldSpecified;
 					
 					default:
@@ -467,31 +467,31 @@ namespace ElleRix
             switch(fieldName)
             {
                 case "sqlServerInstance":
-                return(13008486);
+                return 13008486;
                 
                 case "databaseType":
-                return(10870613);
+                return 10870613;
                 
                 case "siteCount":
-                return(11138568);
+                return 11138568;
                 
                 case "databaseName":
-                return(10668710);
+                return 10668710;
                 
                 case "databaseStatus":
-                return(11109709);
+                return 11109709;
                 
                 case "costCategoryId":
-                return(1863270);
+                return 1863270;
                 
                 case "costCategoryName":
-                return(12367126);
+                return 12367126;
                 
                 case "databaseId":
-                return(11184118);
+                return 11184118;
                 
                 default:
-                return(0);
+                return 0;
             }
         }
         

@@ -151,7 +151,7 @@ namespace ElleRix
 						fieldValue = (object) new List<SRMAdvisory>();
 						return false;
 					}
-					fieldValue = (object) advisories; 
+					fieldValue = advisories; 
 					return this.advisoriesFieldSpecified;
 					
 					default:
@@ -167,7 +167,7 @@ namespace ElleRix
 						fieldValue = (object) new List<SRMVirtualServerPerUserData>();
 						return false;
 					}
-					fieldValue = (object) perUserData; 
+					fieldValue = perUserData; 
 					return this.perUserDataFieldSpecified;
 					
 					default:
@@ -185,7 +185,7 @@ namespace ElleRix
 						fieldValue = (object) new List<SRMVirtualServerDatabase>();
 						return false;
 					}
-					fieldValue = (object) databases; 
+					fieldValue = databases; 
 					return this.databasesFieldSpecified;
 					
 					case 8488494: /*virtualServer*/
@@ -198,7 +198,7 @@ namespace ElleRix
 						fieldValue = (object) new SRMVirtualServer();
 						return false;
 					}
-					fieldValue = (object) virtualServer; 
+					fieldValue = virtualServer; 
 					return this.virtualServerFieldSpecified;
 					
 					default:
@@ -337,19 +337,19 @@ namespace ElleRix
             switch(fieldName)
             {
                 case "perUserData":
-                return(7477842);
+                return 7477842;
                 
                 case "advisories":
-                return(5709591);
+                return 5709591;
                 
                 case "databases":
-                return(7937624);
+                return 7937624;
                 
                 case "virtualServer":
-                return(8488494);
+                return 8488494;
                 
                 default:
-                return(0);
+                return 0;
             }
         }
         

@@ -138,31 +138,31 @@ switch(x){
 case 0:  // ElleRix.SRMVirtualServerUtilization
     switch(fieldId){
     case 12431910: // ElleRix.SRMVirtualServerUtilization.numSites (4,0)
-        fieldValue=(object) this.numSites; return numSitesFieldSpecified;
+        fieldValue=this.numSites; return numSitesFieldSpecified;
     }
     break;
 case 1:  // ElleRix.SRMVirtualServerUtilization
     switch(fieldId){
     case 3718121: // ElleRix.SRMVirtualServerUtilization.virtualServerId (4,1)
-        fieldValue=(object) this.virtualServerId; return virtualServerIdFieldSpecified;
+        fieldValue=this.virtualServerId; return virtualServerIdFieldSpecified;
     }
     break;
 case 4:  // ElleRix.SRMVirtualServerUtilization
     switch(fieldId){
     case 11332824: // ElleRix.SRMVirtualServerUtilization.storageUsed (5,4)
-        fieldValue=(object) this.storageUsed; return storageUsedFieldSpecified;
+        fieldValue=this.storageUsed; return storageUsedFieldSpecified;
     }
     break;
 case 5:  // ElleRix.SRMVirtualServerUtilization
     switch(fieldId){
     case 503165: // ElleRix.SRMVirtualServerUtilization.virtualServerAliasId (4,5)
-        fieldValue=(object) this.virtualServerAliasId; return virtualServerAliasIdFieldSpecified;
+        fieldValue=this.virtualServerAliasId; return virtualServerAliasIdFieldSpecified;
     }
     break;
 case 7:  // ElleRix.SRMVirtualServerUtilization
     switch(fieldId){
     case 3373707: // ElleRix.SRMVirtualServerUtilization.name (9,7)
-        fieldValue=(object) this.name; return nameFieldSpecified;
+        fieldValue=this.name; return nameFieldSpecified;
     }
     break;
 }

@@ -98,14 +98,14 @@ namespace ElleRix
                 case 0:
                     if ((fieldId == 10142900))
                     {
-                        fieldValue = ((object)(this.aggregateVolumeId));
+                        fieldValue = this.aggregateVolumeId;
                         return this.aggregateVolumeIdFieldSpecified;
                     }
                     break;
                 case 6:
                     if ((fieldId == 2438726))
                     {
-                        fieldValue = ((object)(this.clientId));
+                        fieldValue = this.clientId;
                         return this.clientIdFieldSpecified;
                     }
                     break;

@@ -65,7 +65,7 @@ namespace ElleRix {
         
     
     public override XmlManagedMsg.Cdef getClassDef() {
-    	return new XmlManagedMsg.Cdef("StorageUsageHistory", "ElleRix", ((int)(268435648)));
+    	return new XmlManagedMsg.Cdef("StorageUsageHistory", "ElleRix", 268435648);
     }
     
     /// <summary>
