@@ -591,7 +591,7 @@ namespace ExchangeVirtualAgentDataContract {
 				case "contentMbxGuid" : return 2904051;
 				// An unknown name returns 0. No field uses 0, so callers can treat it as "not
 				// found".
-				default: return(0);
+				default: return 0;
 				}
 			}
 		/// <summary>

@@ -166,7 +166,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)0: 
+                case 0: 
                     if ((fieldId == 5517870)) {
                         fieldValue = this.channelName;
                         return this.channelNameFieldSpecified;
@@ -175,7 +175,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return false;
                     }
                 break;
-                case (int)1: 
+                case 1: 
                     if ((fieldId == 7254531)) {
                         fieldValue = this.fullDeltaLink;
                         return this.fullDeltaLinkFieldSpecified;
@@ -184,7 +184,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return false;
                     }
                 break;
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 2114514)) {
                         fieldValue = this.deltaLink;
                         return this.deltaLinkFieldSpecified;
@@ -197,7 +197,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return false;
                     }
                 break;
-                case (int)5: 
+                case 5: 
                     if ((fieldId == 14876045)) {
                         fieldValue = this.nextLink;
                         return this.nextLinkFieldSpecified;
@@ -206,7 +206,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return false;
                     }
                 break;
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 4571227)) {
                         // Array is set to null - this is not valid
                         if ((this.listPostPageInfo == null)) {
@@ -230,17 +230,17 @@ namespace ExchangeVirtualAgentDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int quot = fieldId % 10;
             switch(quot) {
-                case (int)0: 
+                case 0: 
                     if ((fieldId == 5517870)) {
                         this.channelName = ((string)(fieldValue));
                     }
                 break;
-                case (int)1: 
+                case 1: 
                     if ((fieldId == 7254531)) {
                         this.fullDeltaLink = ((string)(fieldValue));
                     }
                 break;
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 2114514)) {
                         this.deltaLink = ((string)(fieldValue));
                     }
@@ -248,12 +248,12 @@ namespace ExchangeVirtualAgentDataContract {
                         this.channelId = ((string)(fieldValue));
                     }
                 break;
-                case (int)5: 
+                case 5: 
                     if ((fieldId == 14876045)) {
                         this.nextLink = ((string)(fieldValue));
                     }
                 break;
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 4571227)) {
                         this.listPostPageInfo = ((System.Collections.Generic.List<PostPageInfo>)(fieldValue));
                     }
@@ -268,7 +268,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override object getElementInstance(int fieldId) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 4571227)) {
                             return new PostPageInfo();
                     }
@@ -306,7 +306,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int quot = fieldId % 10;
             switch(quot) {
-                case (int)0: 
+                case 0: 
                     if ((fieldId == 5517870)) {
                         return new XmlManagedMsg.Fdef("channelName", XmlManagedMsg.PrimitiveType.str, 5517870, false, false);
                     }
@@ -314,7 +314,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)1: 
+                case 1: 
                     if ((fieldId == 7254531)) {
                         return new XmlManagedMsg.Fdef("fullDeltaLink", XmlManagedMsg.PrimitiveType.str, 7254531, false, false);
                     }
@@ -322,7 +322,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 2114514)) {
                         return new XmlManagedMsg.Fdef("deltaLink", XmlManagedMsg.PrimitiveType.str, 2114514, false, false);
                     }
@@ -333,7 +333,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)5: 
+                case 5: 
                     if ((fieldId == 14876045)) {
                         return new XmlManagedMsg.Fdef("nextLink", XmlManagedMsg.PrimitiveType.str, 14876045, false, false);
                     }
@@ -341,7 +341,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 4571227)) {
                         // This is the only field here whose list flag is true.
                         return new XmlManagedMsg.Fdef("listPostPageInfo", XmlManagedMsg.PrimitiveType.composite, 4571227, true, false);
@@ -377,7 +377,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)0: 
+                case 0: 
                     if ((fieldId == 5517870)) {
                         switch(attributeName) {
                         // Field channelName_XmlAttribute_20
@@ -403,7 +403,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 4571227)) {
                             switch (attributeName) {
                         // Field listPostPageInfo_XmlElement_21
@@ -436,7 +436,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)1: 
+                case 1: 
                     if ((fieldId == 7254531)) {
                         switch (attributeName) {
                         // Field fullDeltaLink_XmlAttribute_22
@@ -461,7 +461,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 2114514)) {
                             switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -505,7 +505,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)5: 
+                case 5: 
                     if ((fieldId == 14876045)) {
                         switch(attributeName) {
                         // Field nextLink_XmlAttribute_25

@@ -90,7 +90,7 @@ namespace ExchangeVirtualAgentDataContract
                     switch(fieldId)
                     {
                         case 10827976:
-                            fieldValue = (object)folderType;
+                            fieldValue = folderType;
                             return this.folderTypeFieldSpecified;
                         default:
                         break;
@@ -100,7 +100,7 @@ namespace ExchangeVirtualAgentDataContract
                     switch(fieldId)
                     {
                         case 3128557:
-                            fieldValue = (object)itemType;
+                            fieldValue = itemType;
                             return this.itemTypeFieldSpecified;
                         default:
                         break;
@@ -110,10 +110,10 @@ namespace ExchangeVirtualAgentDataContract
                     switch(fieldId)
                     {
                         case 10594119:
-                            fieldValue = (object)retryCount;
+                            fieldValue = retryCount;
                             return this.retryCountFieldSpecified;
                         case 5679069:
-                            fieldValue = (object)hiddenItem;
+                            fieldValue = hiddenItem;
                             return this.hiddenItemFieldSpecified;
                         case 561079:
                             fieldValue = fileId;

@@ -69,7 +69,7 @@ namespace ExchangeVirtualAgentDataContract
                     switch(fieldId)
                     {
                         case 10594119:
-                            fieldValue = (object)retryCount;
+                            fieldValue = retryCount;
                             return this.retryCountFieldSpecified;
                         default:
                         break;

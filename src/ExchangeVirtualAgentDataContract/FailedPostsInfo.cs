@@ -56,7 +56,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 6692376)) {
                         // Array is set to null - this is not valid
                         if ((this.listFailedPosts == null)) {
@@ -83,7 +83,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int quot = fieldId % 10;
             switch(quot) {
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 6692376)) {
                         this.listFailedPosts = ((System.Collections.Generic.List<FailedPost>)(fieldValue));
                     }
@@ -98,7 +98,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override object getElementInstance(int fieldId) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 6692376)) {
                         return new FailedPost();
                     }
@@ -125,7 +125,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int quot = fieldId % 10;
             switch(quot) {
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 6692376)) {
                         // The fourth argument is true only for this list field, so it appears to
                         // mark the field as a list of composites.
@@ -151,7 +151,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 6692376)) {
                             switch(attributeName) {
 						case XmlManagedMsg.AttributeEnum.XmlElement:

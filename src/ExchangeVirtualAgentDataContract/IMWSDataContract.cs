@@ -167,17 +167,17 @@ namespace ExchangeVirtualAgentDataContract {
             // name, including null, maps to 0, and 0 matches no field id.
             switch (fieldName) {
                 case "syncProcessTime":
-                    return(14713921);
+                    return 14713921;
                 case "syncStartTime":
-                    return(413172);
+                    return 413172;
                 case "syncEndTime":
-                    return(5952301);
+                    return 5952301;
                 case "status":
-                    return(13488114);
+                    return 13488114;
             }
             // 0 is the "no such field" value. No real field id here ends in a digit that would let
             // 0 match.
-            return(0);
+            return 0;
         }
 
         /// <summary>
@@ -529,19 +529,19 @@ namespace ExchangeVirtualAgentDataContract {
         public override Int32 getNameToFieldId(String fieldName) {
             switch (fieldName) {
                 case "result":
-                    return(5097501);
+                    return 5097501;
                 case "totalSyncCount":
-                    return(13721680);
+                    return 13721680;
                 case "totalItemSyncCount":
-                    return(4840573);
+                    return 4840573;
                 case "indexingGuid":
-                    return(5212281);
+                    return 5212281;
                 case "totalFolderSyncCount":
-                    return(5913218);
+                    return 5913218;
                 case "lastSyncStatus":
-                    return(13230499);
+                    return 13230499;
             }
-            return(0);
+            return 0;
         }
 
         /// <summary>

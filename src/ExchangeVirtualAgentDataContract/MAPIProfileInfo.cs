@@ -274,7 +274,7 @@ namespace ExchangeVirtualAgentDataContract {
         /// The name and namespace strings must stay equal to the class name and its namespace.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return (new XmlManagedMsg.Cdef("MAPIProfileInfo", "ExchangeVirtualAgentDataContract", ((int)(1843750186))));
+            return (new XmlManagedMsg.Cdef("MAPIProfileInfo", "ExchangeVirtualAgentDataContract", 1843750186));
         }
         
         /// <summary>

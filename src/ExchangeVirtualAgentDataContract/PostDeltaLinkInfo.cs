@@ -73,7 +73,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 2114514)) {
                         fieldValue = this.deltaLink;
                         return this.deltaLinkFieldSpecified;
@@ -96,7 +96,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int quot = fieldId % 10;
             switch(quot) {
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 2114514)) {
                         this.deltaLink = ((string)(fieldValue));
                     }
@@ -129,7 +129,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int quot = fieldId % 10;
             switch(quot) {
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 2114514)) {
                         return new XmlManagedMsg.Fdef("deltaLink", XmlManagedMsg.PrimitiveType.str, 2114514, false, false);
                     }
@@ -158,7 +158,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 2114514)) {
                             switch(attributeName) {
                         //*******************XmlSerializer Attributes*********************

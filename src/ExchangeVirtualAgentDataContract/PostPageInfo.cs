@@ -118,7 +118,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)1: 
+                case 1: 
                     if ((fieldId == 4185961)) {
                         // The long is boxed, so the caller receives a copy and not a live
                         // reference.
@@ -129,7 +129,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return false;
                     }
                 break;
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 1748064)) {
                         fieldValue = this.pageUrl;
                         return this.pageUrlFieldSpecified;
@@ -138,7 +138,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return false;
                     }
                 break;
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 15414116)) {
                         // Composite type is set to null - this is not valid
                         if ((this.failedPostsInfo == null)) {
@@ -152,7 +152,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return false;
                     }
                 break;
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 3630227)) {
                         fieldValue = this.offset;
                         return this.offsetFieldSpecified;
@@ -172,22 +172,22 @@ namespace ExchangeVirtualAgentDataContract {
         public override void setFieldValue(int fieldId, object fieldValue) {
             int quot = fieldId % 10;
             switch(quot) {
-                case (int)1: 
+                case 1: 
                     if ((fieldId == 4185961)) {
                         this.successfulItemsCount = ((long)(fieldValue));
                     }
                 break;
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 1748064)) {
                         this.pageUrl = ((string)(fieldValue));
                     }
                 break;
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 15414116)) {
                         this.failedPostsInfo = ((FailedPostsInfo)(fieldValue));
                     }
                 break;
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 3630227)) {
                         this.offset = ((long)(fieldValue));
                     }
@@ -221,7 +221,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int quot = fieldId % 10;
             switch(quot) {
-                case (int)1: 
+                case 1: 
                     if ((fieldId == 4185961)) {
                         return new XmlManagedMsg.Fdef("successfulItemsCount", XmlManagedMsg.PrimitiveType.int64, 4185961, false, false);
                     }
@@ -229,7 +229,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 1748064)) {
                         return new XmlManagedMsg.Fdef("pageUrl", XmlManagedMsg.PrimitiveType.str, 1748064, false, false);
                     }
@@ -237,7 +237,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 15414116)) {
                         return new XmlManagedMsg.Fdef("failedPostsInfo", XmlManagedMsg.PrimitiveType.composite, 15414116, false, false);
                     }
@@ -245,7 +245,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 3630227)) {
                         return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.int64, 3630227, false, false);
                     }
@@ -277,7 +277,7 @@ namespace ExchangeVirtualAgentDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         	int quot = fieldId % 10;
             switch(quot) {
-                case (int)1: 
+                case 1: 
                     if ((fieldId == 4185961)) {
                             switch(attributeName) {
                         //************XmlSerializer Attributes *********************
@@ -302,7 +302,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)4: 
+                case 4: 
                     if ((fieldId == 1748064)) {
                             switch (attributeName) {
 						 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -328,7 +328,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)6: 
+                case 6: 
                     if ((fieldId == 15414116)) {
                             switch(attributeName) {
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -354,7 +354,7 @@ namespace ExchangeVirtualAgentDataContract {
                         return null;
                     }
                 break;
-                case (int)7: 
+                case 7: 
                     if ((fieldId == 3630227)) {
                             switch(attributeName) {
 						 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
