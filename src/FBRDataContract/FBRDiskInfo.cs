@@ -533,7 +533,7 @@ namespace FBRDataContract
 					case "childDisks":
 						return 4494010;
 				}
-				return (0);
+				return 0;
 			}
 			/// <summary>
 			/// The fourth Fdef argument is true only for childDisks, the one list field. The ids

@@ -421,7 +421,7 @@ namespace FBRDataContract {
                         case 2500120:
                             // The two false arguments are the same for every field of this class.
                             // Keep them identical in getAllFields.
-                            return new XmlManagedMsg.Fdef("useDhcp", (XmlManagedMsg.PrimitiveType)(11), 2500120, false, false);
+                            return new XmlManagedMsg.Fdef("useDhcp", (XmlManagedMsg.PrimitiveType) 11, 2500120, false, false);
                         default:
                             return null;
                     }
@@ -429,11 +429,11 @@ namespace FBRDataContract {
                 case 1:
                     switch (fieldId) {
                         case 5478321:
-                            return new XmlManagedMsg.Fdef("alternateWins", (XmlManagedMsg.PrimitiveType)(8), 5478321, false, false);
+                            return new XmlManagedMsg.Fdef("alternateWins", (XmlManagedMsg.PrimitiveType) 8, 5478321, false, false);
                         case 6107561:
-                            return new XmlManagedMsg.Fdef("sourceGateway", (XmlManagedMsg.PrimitiveType)(8), 6107561, false, false);
+                            return new XmlManagedMsg.Fdef("sourceGateway", (XmlManagedMsg.PrimitiveType) 8, 6107561, false, false);
                         case 140231:
-                            return new XmlManagedMsg.Fdef("primaryDNS", (XmlManagedMsg.PrimitiveType)(8), 140231, false, false);
+                            return new XmlManagedMsg.Fdef("primaryDNS", (XmlManagedMsg.PrimitiveType) 8, 140231, false, false);
                         default:
                             return null;
                     }
@@ -441,11 +441,11 @@ namespace FBRDataContract {
                 case 6:
                     switch (fieldId) {
                         case 2873176:
-                            return new XmlManagedMsg.Fdef("sourceSubnet", (XmlManagedMsg.PrimitiveType)(8), 2873176, false, false);
+                            return new XmlManagedMsg.Fdef("sourceSubnet", (XmlManagedMsg.PrimitiveType) 8, 2873176, false, false);
                         case 1496706:
-                            return new XmlManagedMsg.Fdef("sourceIP", (XmlManagedMsg.PrimitiveType)(8), 1496706, false, false);
+                            return new XmlManagedMsg.Fdef("sourceIP", (XmlManagedMsg.PrimitiveType) 8, 1496706, false, false);
                         case 11046486:
-                            return new XmlManagedMsg.Fdef("destinationGateway", (XmlManagedMsg.PrimitiveType)(8), 11046486, false, false);
+                            return new XmlManagedMsg.Fdef("destinationGateway", (XmlManagedMsg.PrimitiveType) 8, 11046486, false, false);
                         default:
                             return null;
                     }
@@ -453,7 +453,7 @@ namespace FBRDataContract {
                 case 7:
                     switch (fieldId) {
                         case 14397707:
-                            return new XmlManagedMsg.Fdef("destinationSubnet", (XmlManagedMsg.PrimitiveType)(8), 14397707, false, false);
+                            return new XmlManagedMsg.Fdef("destinationSubnet", (XmlManagedMsg.PrimitiveType) 8, 14397707, false, false);
                         default:
                             return null;
                     }
@@ -461,11 +461,11 @@ namespace FBRDataContract {
                 case 9:
                     switch (fieldId) {
                         case 4555189:
-                            return new XmlManagedMsg.Fdef("destinationIP", (XmlManagedMsg.PrimitiveType)(8), 4555189, false, false);
+                            return new XmlManagedMsg.Fdef("destinationIP", (XmlManagedMsg.PrimitiveType) 8, 4555189, false, false);
                         case 6110799:
-                            return new XmlManagedMsg.Fdef("alternateDNS", (XmlManagedMsg.PrimitiveType)(8), 6110799, false, false);
+                            return new XmlManagedMsg.Fdef("alternateDNS", (XmlManagedMsg.PrimitiveType) 8, 6110799, false, false);
                         case 4940089:
-                            return new XmlManagedMsg.Fdef("primaryWins", (XmlManagedMsg.PrimitiveType)(8), 4940089, false, false);
+                            return new XmlManagedMsg.Fdef("primaryWins", (XmlManagedMsg.PrimitiveType) 8, 4940089, false, false);
                         default:
                             return null;
                     }
@@ -480,18 +480,18 @@ namespace FBRDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> to = new List<XmlManagedMsg.Fdef>();
-            to.Add(new XmlManagedMsg.Fdef("destinationIP", (XmlManagedMsg.PrimitiveType)(8), 4555189, false, false));
-            to.Add(new XmlManagedMsg.Fdef("destinationSubnet", (XmlManagedMsg.PrimitiveType)(8), 14397707, false, false));
-            to.Add(new XmlManagedMsg.Fdef("alternateDNS", (XmlManagedMsg.PrimitiveType)(8), 6110799, false, false));
-            to.Add(new XmlManagedMsg.Fdef("primaryWins", (XmlManagedMsg.PrimitiveType)(8), 4940089, false, false));
-            to.Add(new XmlManagedMsg.Fdef("alternateWins", (XmlManagedMsg.PrimitiveType)(8), 5478321, false, false));
-            to.Add(new XmlManagedMsg.Fdef("sourceSubnet", (XmlManagedMsg.PrimitiveType)(8), 2873176, false, false));
-            to.Add(new XmlManagedMsg.Fdef("sourceIP", (XmlManagedMsg.PrimitiveType)(8), 1496706, false, false));
-            to.Add(new XmlManagedMsg.Fdef("sourceGateway", (XmlManagedMsg.PrimitiveType)(8), 6107561, false, false));
-            to.Add(new XmlManagedMsg.Fdef("primaryDNS", (XmlManagedMsg.PrimitiveType)(8), 140231, false, false));
-            to.Add(new XmlManagedMsg.Fdef("destinationGateway", (XmlManagedMsg.PrimitiveType)(8), 11046486, false, false));
+            to.Add(new XmlManagedMsg.Fdef("destinationIP", (XmlManagedMsg.PrimitiveType) 8, 4555189, false, false));
+            to.Add(new XmlManagedMsg.Fdef("destinationSubnet", (XmlManagedMsg.PrimitiveType) 8, 14397707, false, false));
+            to.Add(new XmlManagedMsg.Fdef("alternateDNS", (XmlManagedMsg.PrimitiveType) 8, 6110799, false, false));
+            to.Add(new XmlManagedMsg.Fdef("primaryWins", (XmlManagedMsg.PrimitiveType) 8, 4940089, false, false));
+            to.Add(new XmlManagedMsg.Fdef("alternateWins", (XmlManagedMsg.PrimitiveType) 8, 5478321, false, false));
+            to.Add(new XmlManagedMsg.Fdef("sourceSubnet", (XmlManagedMsg.PrimitiveType) 8, 2873176, false, false));
+            to.Add(new XmlManagedMsg.Fdef("sourceIP", (XmlManagedMsg.PrimitiveType) 8, 1496706, false, false));
+            to.Add(new XmlManagedMsg.Fdef("sourceGateway", (XmlManagedMsg.PrimitiveType) 8, 6107561, false, false));
+            to.Add(new XmlManagedMsg.Fdef("primaryDNS", (XmlManagedMsg.PrimitiveType) 8, 140231, false, false));
+            to.Add(new XmlManagedMsg.Fdef("destinationGateway", (XmlManagedMsg.PrimitiveType) 8, 11046486, false, false));
             // useDhcp is the only entry with type code 11, matching its bool property.
-            to.Add(new XmlManagedMsg.Fdef("useDhcp", (XmlManagedMsg.PrimitiveType)(11), 2500120, false, false));
+            to.Add(new XmlManagedMsg.Fdef("useDhcp", (XmlManagedMsg.PrimitiveType) 11, 2500120, false, false));
             return to;
         }
         /// <summary>
