@@ -325,7 +325,7 @@ namespace GalaxyOperationsDataContract
                 case 1:
                     if (fieldId == 7873161)
                     {
-                        fieldValue = (object)retryNo;
+                        fieldValue = retryNo;
                         return retryNoFieldSpecified;
                     }
                     
@@ -348,7 +348,7 @@ namespace GalaxyOperationsDataContract
                     {
                         // alertId is always returned, even when unset, in which case the value is
                         // 0 and the result false.
-                        fieldValue = (object)alertId;
+                        fieldValue = alertId;
                         return alertIdFieldSpecified;
                     }
                     
@@ -357,7 +357,7 @@ namespace GalaxyOperationsDataContract
                 case 7:
                     if (fieldId == 15211847)
                     {
-                        fieldValue = (object)retryHours;
+                        fieldValue = retryHours;
                         return retryHoursFieldSpecified;
                     }
                     

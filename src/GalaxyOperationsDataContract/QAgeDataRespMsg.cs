@@ -193,7 +193,7 @@ namespace GalaxyOperationsDataContract
                     if (fieldId == 633272)
                     {
                         // Unset jobId returns 0 with false.
-                        fieldValue = (object)jobId;
+                        fieldValue = jobId;
                         return jobIdFieldSpecified;
                     }
                     

@@ -750,49 +750,49 @@ namespace GalaxyOperationsDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "startNewMedia":
-                    return (10977446);
+                    return 10977446;
                 case "extendedOptions":
-                    return (10882853);
+                    return 10882853;
                 case "markMediaFull":
-                    return (10740806);
+                    return 10740806;
                 case "transLocation":
-                    return (10014333);
+                    return 10014333;
                 case "session":
-                    return (5276310);
+                    return 5276310;
                 case "archGroupName":
-                    return (1236468);
+                    return 1236468;
                 case "archGroupId":
-                    return (210628);
+                    return 210628;
                 case "mediaStatus":
-                    return (14659830);
+                    return 14659830;
                 case "priority":
-                    return (8944036);
+                    return 8944036;
                 case "startSuspended":
-                    return (14071705);
+                    return 14071705;
                 case "retryHours":
-                    return (15211847);
+                    return 15211847;
                 case "copyId":
-                    return (4239216);
+                    return 4239216;
                 case "expLocation":
-                    return (12722418);
+                    return 12722418;
                 case "retryNo":
-                    return (7873161);
+                    return 7873161;
                 case "selRecentFull":
-                    return (1484676);
+                    return 1484676;
                 case "copyName":
-                    return (13949856);
+                    return 13949856;
                 case "header":
-                    return (3465869);
+                    return 3465869;
                 case "jobDescription":
-                    return (4573183);
+                    return 4573183;
                 case "streamCount":
-                    return (7651695);
+                    return 7651695;
                 case "alertId":
-                    return (5024663);
+                    return 5024663;
                 case "useVMS":
-                    return (2803093);
+                    return 2803093;
             }
-            return (0);
+            return 0;
         }
 
         /// <summary>

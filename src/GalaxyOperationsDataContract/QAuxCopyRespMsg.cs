@@ -210,7 +210,7 @@ namespace GalaxyOperationsDataContract
                     {
                         // jobId is always returned, even when unset, and the result then carries 0
                         // with false.
-                        fieldValue = (object)jobId;
+                        fieldValue = jobId;
                         return jobIdFieldSpecified;
                     }
                     

@@ -978,7 +978,7 @@ namespace GalaxyOperationsDataContract
         {
             switch(fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                             if(fieldId == 1531890)
                             {
@@ -1000,7 +1000,7 @@ namespace GalaxyOperationsDataContract
                             }
                             else { return null; }
                     }
-                case (1):
+                case 1:
                     {
                             if(fieldId == 11378991)
                             {
@@ -1016,7 +1016,7 @@ namespace GalaxyOperationsDataContract
                             }
                             else { return null; }
                     }
-                case (3):
+                case 3:
                     {
                             if(fieldId == 14163343)
                             {
@@ -1028,7 +1028,7 @@ namespace GalaxyOperationsDataContract
                             }
                             else { return null; }
                     }
-                case (4):
+                case 4:
                     {
                             if(fieldId == 11198184)
                             {
@@ -1036,7 +1036,7 @@ namespace GalaxyOperationsDataContract
                             }
                             else { return null; }
                     }
-                case (5):
+                case 5:
                     {
                             if(fieldId == 5941615)
                             {
@@ -1048,7 +1048,7 @@ namespace GalaxyOperationsDataContract
                             }
                             else { return null; }
                     }
-                case (6):
+                case 6:
                     {
                             if(fieldId == 14713126)
                             {
@@ -1082,7 +1082,7 @@ namespace GalaxyOperationsDataContract
                             }
                             else { return null; }
                     }
-                case (7):
+                case 7:
                     {
                             if(fieldId == 12028757)
                             {
@@ -1090,7 +1090,7 @@ namespace GalaxyOperationsDataContract
                             }
                             else { return null; }
                     }
-                case (8):
+                case 8:
                     {
                             if(fieldId == 15892678)
                             {
@@ -1098,7 +1098,7 @@ namespace GalaxyOperationsDataContract
                             }
                             else { return null; }
                     }
-                case (9):
+                case 9:
                     {
                             if(fieldId == 14376389)
                             {
@@ -1156,7 +1156,7 @@ namespace GalaxyOperationsDataContract
         {
             switch(fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                             if(fieldId == 1531890)
                             {
@@ -1229,7 +1229,7 @@ namespace GalaxyOperationsDataContract
                             // here and returns null.
                             break;
                     }
-                case (1):
+                case 1:
                     {
                             if(fieldId == 11378991)
                             {
@@ -1278,7 +1278,7 @@ namespace GalaxyOperationsDataContract
                             }
                             break;
                     }
-                case (3):
+                case 3:
                     {
                             if(fieldId == 14163343)
                             {
@@ -1312,7 +1312,7 @@ namespace GalaxyOperationsDataContract
                             }
                             break;
                     }
-                case (4):
+                case 4:
                     {
                             if(fieldId == 11198184)
                             {
@@ -1331,7 +1331,7 @@ namespace GalaxyOperationsDataContract
                             }
                             break;
                     }
-                case (5):
+                case 5:
                     {
                             if(fieldId == 5941615)
                             {
@@ -1365,7 +1365,7 @@ namespace GalaxyOperationsDataContract
                             }
                             break;
                     }
-                case (6):
+                case 6:
                     {
                             if(fieldId == 14713126)
                             {
@@ -1474,7 +1474,7 @@ namespace GalaxyOperationsDataContract
                             }
                             break;
                     }
-                case (7):
+                case 7:
                     {
                             if(fieldId == 12028757)
                             {
@@ -1493,7 +1493,7 @@ namespace GalaxyOperationsDataContract
                             }
                             break;
                     }
-                case (8):
+                case 8:
                     {
                             if(fieldId == 15892678)
                             {
@@ -1512,7 +1512,7 @@ namespace GalaxyOperationsDataContract
                             }
                             break;
                     }
-                case (9):
+                case 9:
                     {
                             if(fieldId == 14376389)
                             {

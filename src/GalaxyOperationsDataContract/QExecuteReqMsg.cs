@@ -427,21 +427,21 @@ namespace GalaxyOperationsDataContract {
         /// </summary>
         public override int getNameToFieldId (string fieldName) {
             switch (fieldName) {
-                case "reqFormat" : return (11873845);
-                case "binaryData" : return (8292171);
-                case "session" : return (5276310);
-                case "flags" : return (13627015);
-                case "header" : return (3465869);
-                case "insert" : return (7389881);
-                case "rootTag" : return (4359000);
-                case "responseFormat" : return (5374872);
-                case "xmlInput" : return (1576435);
-                case "moniker" : return (11573851);
-                case "machineUserInfo" : return (10180736);
-                case "optionValues" : return (4728311);
+                case "reqFormat" : return 11873845;
+                case "binaryData" : return 8292171;
+                case "session" : return 5276310;
+                case "flags" : return 13627015;
+                case "header" : return 3465869;
+                case "insert" : return 7389881;
+                case "rootTag" : return 4359000;
+                case "responseFormat" : return 5374872;
+                case "xmlInput" : return 1576435;
+                case "moniker" : return 11573851;
+                case "machineUserInfo" : return 10180736;
+                case "optionValues" : return 4728311;
             }
 
-            return (0);
+            return 0;
         }
 
         /// <summary>

@@ -223,14 +223,14 @@ namespace GalaxyOperationsDataContract {
         /// </summary>
         public override int getNameToFieldId (string fieldName) {
             switch (fieldName) {
-                case "output" : return (1120513);
-                case "binaryData" : return (8292171);
-                case "header" : return (3465869);
-                case "error" : return (12898824);
-                case "lastMessageInResp" : return (5983878);
+                case "output" : return 1120513;
+                case "binaryData" : return 8292171;
+                case "header" : return 3465869;
+                case "error" : return 12898824;
+                case "lastMessageInResp" : return 5983878;
             }
 
-            return (0);
+            return 0;
         }
 
         public override Fdef getFieldDef (int fieldId) {

@@ -113,7 +113,7 @@ namespace GalaxyOperationsDataContract
 	        /// </summary>
 	        public override XmlManagedMsg.Cdef getClassDef()
 	        {
-	            return new XmlManagedMsg.Cdef("QPseudoMountInfo","GalaxyOperationsDataContract",(int)0x0500014c);
+	            return new XmlManagedMsg.Cdef("QPseudoMountInfo","GalaxyOperationsDataContract",0x0500014c);
 	        }
 	
 	        /// <summary>

@@ -447,7 +447,7 @@ namespace GalaxyOperationsDataContract
             switch(fieldId % 0x0000000a) {
                 case 0: 
                     switch((int)fieldId) {
-                        case (int)0x00508296: //5276310
+                        case 0x00508296: //5276310
 							//session
                             if (session == null)
                             {
@@ -465,7 +465,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                 case 1: 
                     switch((int)fieldId) {
-                        case (int)0x00ad84fb: //11371771
+                        case 0x00ad84fb: //11371771
 							//appType
                             fieldValue = appType;   //field type: Int64
                             return appTypeFieldSpecified;
@@ -474,7 +474,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                 case 2: 
                     switch((int)fieldId) {
-                        case (int)0x00361fe8: //3547112
+                        case 0x00361fe8: //3547112
 							//toTime
                             fieldValue = toTime;   //field type: Int64
                             return toTimeFieldSpecified;
@@ -483,7 +483,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                 case 3: 
                     switch((int)fieldId) {
-                        case (int)0x00a27707: //10647303
+                        case 0x00a27707: //10647303
 							//diskSrc
                             fieldValue = diskSrc;   //field type: String
                             return diskSrcFieldSpecified;
@@ -492,11 +492,11 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                 case 4: 
                     switch((int)fieldId) {
-                        case (int)0x009ed65c: //10409564
+                        case 0x009ed65c: //10409564
 							//extentPrefix
                             fieldValue = extentPrefix;   //field type: String
                             return extentPrefixFieldSpecified;
-                        case (int)0x00a22398: //10625944
+                        case 0x00a22398: //10625944
 							//diskId
                             fieldValue = diskId;   //field type: String
                             return diskIdFieldSpecified;
@@ -505,15 +505,15 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                 case 5: 
                     switch((int)fieldId) {
-                        case (int)0x00abf829: //11270185
+                        case 0x00abf829: //11270185
 							//commcellId
                             fieldValue = commcellId;   //field type: Int32
                             return commcellIdFieldSpecified;
-                        case (int)0x00a1dd0d: //10607885
+                        case 0x00a1dd0d: //10607885
 							//destClient
                             fieldValue = destClient;   //field type: String
                             return destClientFieldSpecified;
-                        case (int)0x008ae1a7: //9101735
+                        case 0x008ae1a7: //9101735
 							//fsType
                             fieldValue = fsType;   //field type: Int64
                             return fsTypeFieldSpecified;
@@ -522,7 +522,7 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                 case 8: 
                     switch((int)fieldId) {
-                        case (int)0x00a4b486: //10794118
+                        case 0x00a4b486: //10794118
 							//subclientId
                             fieldValue = subclientId;   //field type: Int64
                             return subclientIdFieldSpecified;
@@ -531,11 +531,11 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                 case 7: 
                     switch((int)fieldId) {
-                        case (int)0x00cff997: //13629847
+                        case 0x00cff997: //13629847
 							//fromTime
                             fieldValue = fromTime;   //field type: Int64
                             return fromTimeFieldSpecified;
-                        case (int)0x001ad567: //1758567
+                        case 0x001ad567: //1758567
 							//operation
                             fieldValue = operation;   //field type: String
                             return operationFieldSpecified;
@@ -544,15 +544,15 @@ namespace GalaxyOperationsDataContract
                     } //switch field hash
                 case 9: 
                     switch((int)fieldId) {
-                        case (int)0x00169495: //1479829
+                        case 0x00169495: //1479829
 							//instance
                             fieldValue = instance;   //field type: String
                             return instanceFieldSpecified;
-                        case (int)0x00c5c889: //12961929
+                        case 0x00c5c889: //12961929
 							//stagingFolder
                             fieldValue = stagingFolder;   //field type: String
                             return stagingFolderFieldSpecified;
-                        case (int)0x0034e28d: //3465869
+                        case 0x0034e28d: //3465869
 							//header
                             if (header == null)
                             {
@@ -578,7 +578,7 @@ namespace GalaxyOperationsDataContract
             switch(fieldId % 0x0000000a) {
                 case 0: 
                     switch((int)fieldId) {
-                        case (int)0x00508296: //5276310
+                        case 0x00508296: //5276310
 							//session
                             session = (QSessionInfoMsg) fieldValue;
                             break;
@@ -586,7 +586,7 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 1: 
                     switch((int)fieldId) {
-                        case (int)0x00ad84fb: //11371771
+                        case 0x00ad84fb: //11371771
 							//appType
                             appType = (Int64) fieldValue;
                             break;
@@ -594,7 +594,7 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 2: 
                     switch((int)fieldId) {
-                        case (int)0x00361fe8: //3547112
+                        case 0x00361fe8: //3547112
 							//toTime
                             toTime = (Int64) fieldValue;
                             break;
@@ -602,7 +602,7 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 3: 
                     switch((int)fieldId) {
-                        case (int)0x00a27707: //10647303
+                        case 0x00a27707: //10647303
 							//diskSrc
                             diskSrc = (string) fieldValue;
                             break;
@@ -610,11 +610,11 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 4: 
                     switch((int)fieldId) {
-                        case (int)0x009ed65c: //10409564
+                        case 0x009ed65c: //10409564
 							//extentPrefix
                             extentPrefix = (string) fieldValue;
                             break;
-                        case (int)0x00a22398: //10625944
+                        case 0x00a22398: //10625944
 							//diskId
                             diskId = (string) fieldValue;
                             break;
@@ -622,15 +622,15 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 5: 
                     switch((int)fieldId) {
-                        case (int)0x00abf829: //11270185
+                        case 0x00abf829: //11270185
 							//commcellId
                             commcellId = (Int32) fieldValue;
                             break;
-                        case (int)0x00a1dd0d: //10607885
+                        case 0x00a1dd0d: //10607885
 							//destClient
                             destClient = (string) fieldValue;
                             break;
-                        case (int)0x008ae1a7: //9101735
+                        case 0x008ae1a7: //9101735
 							//fsType
                             fsType = (Int64) fieldValue;
                             break;
@@ -638,7 +638,7 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 8: 
                     switch((int)fieldId) {
-                        case (int)0x00a4b486: //10794118
+                        case 0x00a4b486: //10794118
 							//subclientId
                             subclientId = (Int64) fieldValue;
                             break;
@@ -646,11 +646,11 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 7: 
                     switch((int)fieldId) {
-                        case (int)0x00cff997: //13629847
+                        case 0x00cff997: //13629847
 							//fromTime
                             fromTime = (Int64) fieldValue;
                             break;
-                        case (int)0x001ad567: //1758567
+                        case 0x001ad567: //1758567
 							//operation
                             operation = (string) fieldValue;
                             break;
@@ -658,15 +658,15 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 9: 
                     switch((int)fieldId) {
-                        case (int)0x00169495: //1479829
+                        case 0x00169495: //1479829
 							//instance
                             instance = (string) fieldValue;
                             break;
-                        case (int)0x00c5c889: //12961929
+                        case 0x00c5c889: //12961929
 							//stagingFolder
                             stagingFolder = (string) fieldValue;
                             break;
-                        case (int)0x0034e28d: //3465869
+                        case 0x0034e28d: //3465869
 							//header
                             header = (QHeaderMsg) fieldValue;
                             break;
@@ -742,7 +742,7 @@ namespace GalaxyOperationsDataContract
             switch(fieldId % 0x0000000a) {
                 case 0: 
                     switch((int)fieldId) {
-                        case (int)0x00508296: //5276310
+                        case 0x00508296: //5276310
 							//session
                             return new XmlManagedMsg.Fdef("session",
                                 XmlManagedMsg.PrimitiveType.isMsg,
@@ -751,7 +751,7 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 1: 
                     switch((int)fieldId) {
-                        case (int)0x00ad84fb: //11371771
+                        case 0x00ad84fb: //11371771
 							//appType
                             return new XmlManagedMsg.Fdef("appType",
                                 XmlManagedMsg.PrimitiveType.isInt64,
@@ -760,7 +760,7 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 2: 
                     switch((int)fieldId) {
-                        case (int)0x00361fe8: //3547112
+                        case 0x00361fe8: //3547112
 							//toTime
                             return new XmlManagedMsg.Fdef("toTime",
                                 XmlManagedMsg.PrimitiveType.isInt64,
@@ -769,7 +769,7 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 3: 
                     switch((int)fieldId) {
-                        case (int)0x00a27707: //10647303
+                        case 0x00a27707: //10647303
 							//diskSrc
                             return new XmlManagedMsg.Fdef("diskSrc",
                                 XmlManagedMsg.PrimitiveType.isString,
@@ -778,12 +778,12 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 4: 
                     switch((int)fieldId) {
-                        case (int)0x009ed65c: //10409564
+                        case 0x009ed65c: //10409564
 							//extentPrefix
                             return new XmlManagedMsg.Fdef("extentPrefix",
                                 XmlManagedMsg.PrimitiveType.isString,
                                 0x009ed65c, false, false);
-                        case (int)0x00a22398: //10625944
+                        case 0x00a22398: //10625944
 							//diskId
                             return new XmlManagedMsg.Fdef("diskId",
                                 XmlManagedMsg.PrimitiveType.isString,
@@ -792,17 +792,17 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 5: 
                     switch((int)fieldId) {
-                        case (int)0x00abf829: //11270185
+                        case 0x00abf829: //11270185
 							//commcellId
                             return new XmlManagedMsg.Fdef("commcellId",
                                 XmlManagedMsg.PrimitiveType.isInt32,
                                 0x00abf829, false, false);
-                        case (int)0x00a1dd0d: //10607885
+                        case 0x00a1dd0d: //10607885
 							//destClient
                             return new XmlManagedMsg.Fdef("destClient",
                                 XmlManagedMsg.PrimitiveType.isString,
                                 0x00a1dd0d, false, false);
-                        case (int)0x008ae1a7: //9101735
+                        case 0x008ae1a7: //9101735
 							//fsType
                             return new XmlManagedMsg.Fdef("fsType",
                                 XmlManagedMsg.PrimitiveType.isInt64,
@@ -811,7 +811,7 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 8: 
                     switch((int)fieldId) {
-                        case (int)0x00a4b486: //10794118
+                        case 0x00a4b486: //10794118
 							//subclientId
                             return new XmlManagedMsg.Fdef("subclientId",
                                 XmlManagedMsg.PrimitiveType.isInt64,
@@ -820,12 +820,12 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 7: 
                     switch((int)fieldId) {
-                        case (int)0x00cff997: //13629847
+                        case 0x00cff997: //13629847
 							//fromTime
                             return new XmlManagedMsg.Fdef("fromTime",
                                 XmlManagedMsg.PrimitiveType.isInt64,
                                 0x00cff997, false, false);
-                        case (int)0x001ad567: //1758567
+                        case 0x001ad567: //1758567
 							//operation
                             return new XmlManagedMsg.Fdef("operation",
                                 XmlManagedMsg.PrimitiveType.isString,
@@ -834,17 +834,17 @@ namespace GalaxyOperationsDataContract
                     break;
                 case 9: 
                     switch((int)fieldId) {
-                        case (int)0x00169495: //1479829
+                        case 0x00169495: //1479829
 							//instance
                             return new XmlManagedMsg.Fdef("instance",
                                 XmlManagedMsg.PrimitiveType.isString,
                                 0x00169495, false, false);
-                        case (int)0x00c5c889: //12961929
+                        case 0x00c5c889: //12961929
 							//stagingFolder
                             return new XmlManagedMsg.Fdef("stagingFolder",
                                 XmlManagedMsg.PrimitiveType.isString,
                                 0x00c5c889, false, false);
-                        case (int)0x0034e28d: //3465869
+                        case 0x0034e28d: //3465869
 							//header
                             return new XmlManagedMsg.Fdef("header",
                                 XmlManagedMsg.PrimitiveType.isMsg,

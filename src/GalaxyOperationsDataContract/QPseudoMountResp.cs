@@ -143,7 +143,7 @@ namespace GalaxyOperationsDataContract
 	        /// </summary>
 	        public override XmlManagedMsg.Cdef getClassDef()
 	        {
-	            return new XmlManagedMsg.Cdef("QPseudoMountResp","GalaxyOperationsDataContract",(int)0x0500014b);
+	            return new XmlManagedMsg.Cdef("QPseudoMountResp","GalaxyOperationsDataContract",0x0500014b);
 	        }
 	
 	        /// <summary>

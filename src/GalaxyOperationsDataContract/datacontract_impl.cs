@@ -72,7 +72,7 @@ public override Cdef getClassDef() { return new Cdef("QMachineUserInfo", "Galaxy
 public override bool getFieldValue(int fieldId, ref object fieldValue) {
 switch (fieldId) {
  case 114800:
-fieldValue = (object) uId;
+fieldValue = uId;
 return (this.uIdFieldSpecified);
 
  case 9809056:
@@ -114,11 +114,11 @@ return(null);
 public override int getNameToFieldId(string fieldName) {
 switch (fieldName) {
 case "uId":
-  return (114800);
+  return 114800;
 case "uName":
-  return (9809056);
+  return 9809056;
 default:
-return(0);
+return 0;
 }
 }
 
@@ -308,7 +308,7 @@ public override Cdef getClassDef() { return new Cdef("QBackupRespMsg", "GalaxyOp
 public override bool getFieldValue(int fieldId, ref object fieldValue) {
 switch (fieldId) {
  case 633272:
-fieldValue = (object) jobId;
+fieldValue = jobId;
 return (this.jobIdFieldSpecified);
 
  case 232741:
@@ -369,15 +369,15 @@ return(null);
 public override int getNameToFieldId(string fieldName) {
 switch (fieldName) {
 case "jobId":
-  return (633272);
+  return 633272;
 case "convertedXml":
-  return (232741);
+  return 232741;
 case "header":
-  return (3465869);
+  return 3465869;
 case "error":
-  return (12898824);
+  return 12898824;
 default:
-return(0);
+return 0;
 }
 }
 
@@ -630,13 +630,13 @@ return(null);
 public override int getNameToFieldId(string fieldName) {
 switch (fieldName) {
 case "session":
-  return (5276310);
+  return 5276310;
 case "backupMsg":
-  return (13159007);
+  return 13159007;
 case "header":
-  return (3465869);
+  return 3465869;
 default:
-return(0);
+return 0;
 }
 }
 
@@ -838,11 +838,11 @@ return(null);
 public override int getNameToFieldId(string fieldName) {
 switch (fieldName) {
 case "header":
-  return (3465869);
+  return 3465869;
 case "error":
-  return (12898824);
+  return 12898824;
 default:
-return(0);
+return 0;
 }
 }
 
@@ -983,7 +983,7 @@ public override Cdef getClassDef() { return new Cdef("QSQLDb", "GalaxyOperations
 public override bool getFieldValue(int fieldId, ref object fieldValue) {
 switch (fieldId) {
  case 3355:
-fieldValue = (object) id;
+fieldValue = id;
 return (this.idFieldSpecified);
 
  case 3373707:
@@ -1017,11 +1017,11 @@ return(null);
 public override int getNameToFieldId(string fieldName) {
 switch (fieldName) {
 case "name":
-  return (3373707);
+  return 3373707;
 case "id":
-  return (3355);
+  return 3355;
 default:
-return(0);
+return 0;
 }
 }
 
