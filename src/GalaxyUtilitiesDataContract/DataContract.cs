@@ -89,7 +89,7 @@ public class QMasterDrivePool  : CSMessageBase {
         switch (fieldId % 10) {
             case 3 : {
                 if (fieldId == 0x006f4cbf) { 
-                    fieldValue = (object) masterDrivePoolId; 
+                    fieldValue = masterDrivePoolId; 
                     // The value is handed out even when unset, as the int default 0. The bool
                     // result, not the value, tells the caller whether it was supplied.
                     return masterDrivePoolIdFieldSpecified;} 
@@ -448,19 +448,19 @@ public class QGetMasterDrivePoolsReqMsg  : CSMessageBase {
             }
             case 1 : { 
                 if (fieldId == 0x00abf8cf) { 
-                    fieldValue = (object) commcellNo; 
+                    fieldValue = commcellNo; 
                     return commcellNoFieldSpecified;} 
                 break; 
             }
             case 2 : { 
                 if (fieldId == 0x00ecde7c) { 
-                    fieldValue = (object) mediaAgentId; 
+                    fieldValue = mediaAgentId; 
                     return mediaAgentIdFieldSpecified;} 
                 if (fieldId == 0x00a63de6) { 
                     fieldValue = libraryName; 
                     return libraryNameFieldSpecified;} 
                 if (fieldId == 0x0071eb36) { 
-                    fieldValue = (object) libraryId; 
+                    fieldValue = libraryId; 
                     return libraryIdFieldSpecified;} 
                 break; 
             }

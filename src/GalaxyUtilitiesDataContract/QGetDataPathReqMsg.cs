@@ -211,8 +211,8 @@ namespace GalaxyUtilitiesDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)0:
-                    if (fieldId == (int)5276310)
+                case 0:
+                    if (fieldId == 5276310)
                     {
                         // For an unset (null) member, the caller gets a fresh empty instance
                         // rather than null, together with false. Callers should rely on the return
@@ -228,8 +228,8 @@ namespace GalaxyUtilitiesDataContract
                         return this.sessionFieldSpecified;
                     }
                     return false;
-                case (int)6:
-                    if (fieldId == (int)851876)
+                case 6:
+                    if (fieldId == 851876)
                     {
                         if (libraryNameList == null )
                         {
@@ -240,8 +240,8 @@ namespace GalaxyUtilitiesDataContract
                         return this.libraryNameListFieldSpecified;
                     }
                     return false;
-                case (int)8:
-                    if (fieldId == (int)3794538)
+                case 8:
+                    if (fieldId == 3794538)
                     {
                         if (mediaAgentNameList == null )
                         {
@@ -252,8 +252,8 @@ namespace GalaxyUtilitiesDataContract
                         return this.mediaAgentNameListFieldSpecified;
                     }
                     return false;
-                case (int)9:
-                    if (fieldId == (int)2781359)
+                case 9:
+                    if (fieldId == 2781359)
                     {
                         if (drivePoolNameList == null )
                         {
@@ -263,7 +263,7 @@ namespace GalaxyUtilitiesDataContract
                         fieldValue = drivePoolNameList; 
                         return this.drivePoolNameListFieldSpecified;
                     }
-                    if (fieldId == (int)3793439)
+                    if (fieldId == 3793439)
                     {
                         if (scratchPoolNameList == null )
                         {
@@ -273,7 +273,7 @@ namespace GalaxyUtilitiesDataContract
                         fieldValue = scratchPoolNameList; 
                         return this.scratchPoolNameListFieldSpecified;
                     }
-                    if (fieldId == (int)3465869)
+                    if (fieldId == 3465869)
                     {
                         if (header == null )
                         {
@@ -301,39 +301,39 @@ namespace GalaxyUtilitiesDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)0:
-                    if (fieldId == (int)5276310)
+                case 0:
+                    if (fieldId == 5276310)
                     {
                         session  = ((QSessionInfoMsg)(fieldValue));
                         break;
                     }
                     break;
-                case (int)6:
-                    if (fieldId == (int)851876)
+                case 6:
+                    if (fieldId == 851876)
                     {{
                         libraryNameList  = ((System.Collections.Generic.List<string>)(fieldValue));
                         break;
                     }}
                     break;
-                case (int)8:
-                    if (fieldId == (int)3794538)
+                case 8:
+                    if (fieldId == 3794538)
                     {{
                         mediaAgentNameList  = ((System.Collections.Generic.List<string>)(fieldValue));
                         break;
                     }}
                     break;
-                case (int)9:
-                    if (fieldId == (int)2781359)
+                case 9:
+                    if (fieldId == 2781359)
                     {
                         drivePoolNameList  = ((System.Collections.Generic.List<string>)(fieldValue));
                         break;
                     }
-                    if (fieldId == (int)3793439)
+                    if (fieldId == 3793439)
                     {
                         scratchPoolNameList  = ((System.Collections.Generic.List<string>)(fieldValue));
                         break;
                     }
-                    if (fieldId == (int)3465869)
+                    if (fieldId == 3465869)
                     {
                         header  = ((QHeaderMsg)(fieldValue));
                         break;
@@ -363,17 +363,17 @@ namespace GalaxyUtilitiesDataContract
             switch (fieldName)
             {
                  case "mediaAgentNameList":
-                    return (int)3794538;
+                    return 3794538;
                  case "drivePoolNameList":
-                    return (int)2781359;
+                    return 2781359;
                  case "session":
-                    return (int)5276310;
+                    return 5276310;
                  case "scratchPoolNameList":
-                    return (int)3793439;
+                    return 3793439;
                  case "libraryNameList":
-                    return (int)851876;
+                    return 851876;
                  case "header":
-                    return (int)3465869;
+                    return 3465869;
                  default:
                     return 0;
             };
@@ -387,34 +387,34 @@ namespace GalaxyUtilitiesDataContract
         {
              switch (fieldId % 10)
             {
-                case (int)0:
-                    if (fieldId == (int)5276310)
+                case 0:
+                    if (fieldId == 5276310)
                     {
                         return new XmlManagedMsg.Fdef("session", (XmlManagedMsg.PrimitiveType)13, 5276310, false, false);
                     }
                     return null;
-                case (int)6:
-                    if (fieldId == (int)851876)
+                case 6:
+                    if (fieldId == 851876)
                     {
                         return new XmlManagedMsg.Fdef("libraryNameList", (XmlManagedMsg.PrimitiveType)9, 851876, true, false);
                     }
                     return null;
-                case (int)8:
-                    if (fieldId == (int)3794538)
+                case 8:
+                    if (fieldId == 3794538)
                     {
                         return new XmlManagedMsg.Fdef("mediaAgentNameList", (XmlManagedMsg.PrimitiveType)9, 3794538, true, false);
                     }
                     return null;
-                case (int)9:
-                    if (fieldId == (int)2781359)
+                case 9:
+                    if (fieldId == 2781359)
                     {
                         return new XmlManagedMsg.Fdef("drivePoolNameList", (XmlManagedMsg.PrimitiveType)9, 2781359, true, false);
                     }
-                    if (fieldId == (int)3793439)
+                    if (fieldId == 3793439)
                     {
                         return new XmlManagedMsg.Fdef("scratchPoolNameList", (XmlManagedMsg.PrimitiveType)9, 3793439, true, false);
                     }
-                    if (fieldId == (int)3465869)
+                    if (fieldId == 3465869)
                     {
                         return new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, 3465869, false, false);
                     }
@@ -448,8 +448,8 @@ namespace GalaxyUtilitiesDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)0:
-                    if (fieldId == (int)5276310)
+                case 0:
+                    if (fieldId == 5276310)
                     {
                         switch (attributeName)
                         {
@@ -464,8 +464,8 @@ namespace GalaxyUtilitiesDataContract
                         }
                     }
                     return null;
-                case (int)6:
-                    if (fieldId == (int)851876)
+                case 6:
+                    if (fieldId == 851876)
                     {
                         switch (attributeName)
                         {
@@ -480,8 +480,8 @@ namespace GalaxyUtilitiesDataContract
                         }
                     }
                     return null;
-                case (int)8:
-                    if (fieldId == (int)3794538)
+                case 8:
+                    if (fieldId == 3794538)
                     {
                         switch (attributeName)
                         {
@@ -496,8 +496,8 @@ namespace GalaxyUtilitiesDataContract
                         }
                     }
                     return null;
-                case (int)9:
-                    if (fieldId == (int)2781359)
+                case 9:
+                    if (fieldId == 2781359)
                     {
                         switch (attributeName)
                         {
@@ -511,7 +511,7 @@ namespace GalaxyUtilitiesDataContract
                                 return null;
                         }
                     }
-                    if (fieldId == (int)3793439)
+                    if (fieldId == 3793439)
                     {
                         switch (attributeName)
                         {
@@ -525,7 +525,7 @@ namespace GalaxyUtilitiesDataContract
                                 return null;
                         }
                     }
-                    if (fieldId == (int)3465869)
+                    if (fieldId == 3465869)
                     {
                         switch (attributeName)
                         {

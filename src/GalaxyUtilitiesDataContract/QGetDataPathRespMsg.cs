@@ -203,8 +203,8 @@ namespace GalaxyUtilitiesDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)1:
-                    if (fieldId == (int)15580351)
+                case 1:
+                    if (fieldId == 15580351)
                     {
                         // When unset, returns an empty List<int> with false instead of null. The
                         // boolean result, not the object, says whether the field was present.
@@ -219,8 +219,8 @@ namespace GalaxyUtilitiesDataContract
                         return this.drivePoolIdListFieldSpecified;
                     }
                     return false;
-                case (int)2:
-                    if (fieldId == (int)10585332)
+                case 2:
+                    if (fieldId == 10585332)
                     {
                         if (libraryIdList == null )
                         {
@@ -231,8 +231,8 @@ namespace GalaxyUtilitiesDataContract
                         return this.libraryIdListFieldSpecified;
                     }
                     return false;
-                case (int)4:
-                    if (fieldId == (int)12898824)
+                case 4:
+                    if (fieldId == 12898824)
                     {
                         if (error == null )
                         {
@@ -243,8 +243,8 @@ namespace GalaxyUtilitiesDataContract
                         return this.errorFieldSpecified;
                     }
                     return false;
-                case (int)8:
-                    if (fieldId == (int)4547898)
+                case 8:
+                    if (fieldId == 4547898)
                     {
                         if (mediaAgentIdList == null )
                         {
@@ -255,8 +255,8 @@ namespace GalaxyUtilitiesDataContract
                         return this.mediaAgentIdListFieldSpecified;
                     }
                     return false;
-                case (int)9:
-                    if (fieldId == (int)707119)
+                case 9:
+                    if (fieldId == 707119)
                     {
                         if (scratchPoolIdList == null )
                         {
@@ -266,7 +266,7 @@ namespace GalaxyUtilitiesDataContract
                         fieldValue = scratchPoolIdList; 
                         return this.scratchPoolIdListFieldSpecified;
                     }
-                    if (fieldId == (int)3465869)
+                    if (fieldId == 3465869)
                     {
                         if (header == null )
                         {
@@ -292,41 +292,41 @@ namespace GalaxyUtilitiesDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)1:
-                    if (fieldId == (int)15580351)
+                case 1:
+                    if (fieldId == 15580351)
                     {
                         drivePoolIdList  = ((System.Collections.Generic.List<int>)(fieldValue));
                         break;
                     }
                     break;
-                case (int)2:
-                    if (fieldId == (int)10585332)
+                case 2:
+                    if (fieldId == 10585332)
                     {
                         libraryIdList  = ((System.Collections.Generic.List<int>)(fieldValue));
                         break;
                     }
                     break;
-                case (int)4:
-                    if (fieldId == (int)12898824)
+                case 4:
+                    if (fieldId == 12898824)
                     {
                         error  = ((QErrorMsg)(fieldValue));
                         break;
                     }
                     break;
-                case (int)8:
-                    if (fieldId == (int)4547898)
+                case 8:
+                    if (fieldId == 4547898)
                     {
                         mediaAgentIdList  = ((System.Collections.Generic.List<int>)(fieldValue));
                         break;
                     }
                     break;
-                case (int)9:
-                    if (fieldId == (int)707119)
+                case 9:
+                    if (fieldId == 707119)
                     {
                         scratchPoolIdList  = ((System.Collections.Generic.List<int>)(fieldValue));
                         break;
                     }
-                    if (fieldId == (int)3465869)
+                    if (fieldId == 3465869)
                     {
                         header  = ((QHeaderMsg)(fieldValue));
                         break;
@@ -354,17 +354,17 @@ namespace GalaxyUtilitiesDataContract
             switch (fieldName)
             {
                  case "drivePoolIdList":
-                    return (int)15580351;
+                    return 15580351;
                  case "libraryIdList":
-                    return (int)10585332;
+                    return 10585332;
                  case "scratchPoolIdList":
-                    return (int)707119;
+                    return 707119;
                  case "header":
-                    return (int)3465869;
+                    return 3465869;
                  case "error":
-                    return (int)12898824;
+                    return 12898824;
                  case "mediaAgentIdList":
-                    return (int)4547898;
+                    return 4547898;
                  default:
                     return 0;
             };
@@ -377,36 +377,36 @@ namespace GalaxyUtilitiesDataContract
         {
              switch (fieldId % 10)
             {
-                case (int)1:
-                    if (fieldId == (int)15580351)
+                case 1:
+                    if (fieldId == 15580351)
                     {
                         return new XmlManagedMsg.Fdef("drivePoolIdList", (XmlManagedMsg.PrimitiveType)1, 15580351, true, false);
                     }
                     return null;
-                case (int)2:
-                    if (fieldId == (int)10585332)
+                case 2:
+                    if (fieldId == 10585332)
                     {
                         return new XmlManagedMsg.Fdef("libraryIdList", (XmlManagedMsg.PrimitiveType)1, 10585332, true, false);
                     }
                     return null;
-                case (int)4:
-                    if (fieldId == (int)12898824)
+                case 4:
+                    if (fieldId == 12898824)
                     {
                         return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)13, 12898824, false, false);
                     }
                     return null;
-                case (int)8:
-                    if (fieldId == (int)4547898)
+                case 8:
+                    if (fieldId == 4547898)
                     {
                         return new XmlManagedMsg.Fdef("mediaAgentIdList", (XmlManagedMsg.PrimitiveType)1, 4547898, true, false);
                     }
                     return null;
-                case (int)9:
-                    if (fieldId == (int)707119)
+                case 9:
+                    if (fieldId == 707119)
                     {
                         return new XmlManagedMsg.Fdef("scratchPoolIdList", (XmlManagedMsg.PrimitiveType)1, 707119, true, false);
                     }
-                    if (fieldId == (int)3465869)
+                    if (fieldId == 3465869)
                     {
                         return new XmlManagedMsg.Fdef("header", (XmlManagedMsg.PrimitiveType)13, 3465869, false, false);
                     }
@@ -440,8 +440,8 @@ namespace GalaxyUtilitiesDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)1:
-                    if (fieldId == (int)15580351)
+                case 1:
+                    if (fieldId == 15580351)
                     {
                         switch (attributeName)
                         {
@@ -456,8 +456,8 @@ namespace GalaxyUtilitiesDataContract
                         }
                     }
                     return null;
-                case (int)2:
-                    if (fieldId == (int)10585332)
+                case 2:
+                    if (fieldId == 10585332)
                     {
                         switch (attributeName)
                         {
@@ -472,8 +472,8 @@ namespace GalaxyUtilitiesDataContract
                         }
                     }
                     return null;
-                case (int)4:
-                    if (fieldId == (int)12898824)
+                case 4:
+                    if (fieldId == 12898824)
                     {
                         switch (attributeName)
                         {
@@ -488,8 +488,8 @@ namespace GalaxyUtilitiesDataContract
                         }
                     }
                     return null;
-                case (int)8:
-                    if (fieldId == (int)4547898)
+                case 8:
+                    if (fieldId == 4547898)
                     {
                         switch (attributeName)
                         {
@@ -504,8 +504,8 @@ namespace GalaxyUtilitiesDataContract
                         }
                     }
                     return null;
-                case (int)9:
-                    if (fieldId == (int)707119)
+                case 9:
+                    if (fieldId == 707119)
                     {
                         switch (attributeName)
                         {
@@ -519,7 +519,7 @@ namespace GalaxyUtilitiesDataContract
                                 return null;
                         }
                     }
-                    if (fieldId == (int)3465869)
+                    if (fieldId == 3465869)
                     {
                         switch (attributeName)
                         {

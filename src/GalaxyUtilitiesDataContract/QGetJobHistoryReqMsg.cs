@@ -450,19 +450,19 @@ namespace GalaxyUtilitiesDataContract
                     {
                         // The int is boxed, so the caller gets a copy, and changing it does not
                         // alter the message.
-                        fieldValue = (object)appType;
+                        fieldValue = appType;
                         return appTypeFieldSpecified;
                     }
                     // backupSetId:100663540, type: int, linkType:PrimitiveType
                     if (fieldId == 923771)
                     {
-                        fieldValue = (object)backupSetId;
+                        fieldValue = backupSetId;
                         return backupSetIdFieldSpecified;
                     }
                     // jobType:100663540, type: int, linkType:PrimitiveType
                     if (fieldId == 4946071)
                     {
-                        fieldValue = (object)jobType;
+                        fieldValue = jobType;
                         return jobTypeFieldSpecified;
                     }
                     return false;
@@ -471,7 +471,7 @@ namespace GalaxyUtilitiesDataContract
                     // subClientId:100663540, type: int, linkType:PrimitiveType
                     if (fieldId == 8329382)
                     {
-                        fieldValue = (object)subClientId;
+                        fieldValue = subClientId;
                         return subClientIdFieldSpecified;
                     }
                     return false;
@@ -495,7 +495,7 @@ namespace GalaxyUtilitiesDataContract
                     // status:100663540, type: int, linkType:PrimitiveType
                     if (fieldId == 13488114)
                     {
-                        fieldValue = (object)status;
+                        fieldValue = status;
                         return statusFieldSpecified;
                     }
                     // endTime:100663540, type: QTime, linkType:InlineType
@@ -514,7 +514,7 @@ namespace GalaxyUtilitiesDataContract
                     // clientId:100663540, type: int, linkType:PrimitiveType
                     if (fieldId == 2438726)
                     {
-                        fieldValue = (object)clientId;
+                        fieldValue = clientId;
                         return clientIdFieldSpecified;
                     }
                     return false;
@@ -523,7 +523,7 @@ namespace GalaxyUtilitiesDataContract
                     // commCellId:100663540, type: int, linkType:PrimitiveType
                     if (fieldId == 1107017)
                     {
-                        fieldValue = (object)commCellId;
+                        fieldValue = commCellId;
                         return commCellIdFieldSpecified;
                     }
                     return false;
@@ -532,7 +532,7 @@ namespace GalaxyUtilitiesDataContract
                     // instanceId:100663540, type: int, linkType:PrimitiveType
                     if (fieldId == 12831888)
                     {
-                        fieldValue = (object)instanceId;
+                        fieldValue = instanceId;
                         return instanceIdFieldSpecified;
                     }
                     return false;

@@ -241,7 +241,7 @@ namespace GalaxyUtilitiesDataContract {
             // getFieldDef and getFieldAttribute. Adding or renumbering a field means updating
             // every one of them, plus getNameToFieldId and getAllFields.
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     // Unknown ids that share a bucket with a real one, such as 0 from
                     // getNameToFieldId, fail this equality test and return false without touching
                     // fieldValue.
@@ -259,7 +259,7 @@ namespace GalaxyUtilitiesDataContract {
                         return this.jobsFieldSpecified;
                     }
                     return false;
-                case (1):
+                case 1:
                     // Two ids end in 1, so both are tested here. The same holds for the pair
                     // ending in 7.
                     if ((fieldId == 9992401)) {
@@ -273,7 +273,7 @@ namespace GalaxyUtilitiesDataContract {
                         return this.waitingJobsFieldSpecified;
                     }
                     return false;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         // Same rule as jobs: a null error comes back as a fresh QErrorMsg with
                         // false, and the instance is not kept.
@@ -285,13 +285,13 @@ namespace GalaxyUtilitiesDataContract {
                         return this.errorFieldSpecified;
                     }
                     return false;
-                case (5):
+                case 5:
                     if ((fieldId == 12544105)) {
                         fieldValue = this.queuedJobs;
                         return this.queuedJobsFieldSpecified;
                     }
                     return false;
-                case (7):
+                case 7:
                     if ((fieldId == 8613557)) {
                         fieldValue = this.runningJobs;
                         return this.runningJobsFieldSpecified;
@@ -301,7 +301,7 @@ namespace GalaxyUtilitiesDataContract {
                         return this.pendingJobsFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if ((fieldId == 3465869)) {
                         // Same rule as jobs: a null header comes back as a fresh QHeaderMsg with
                         // false, and the instance is not kept.
@@ -323,7 +323,7 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 3267670)) {
                         // The cast accepts null, which stores null and still sets
                         // jobsFieldSpecified to true. A value of another type throws
@@ -331,7 +331,7 @@ namespace GalaxyUtilitiesDataContract {
                         this.jobs = ((System.Collections.Generic.List<QJob>)(fieldValue));
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 9992401)) {
                         // Unboxing requires a boxed int exactly. A null value throws
                         // NullReferenceException, and a boxed long or short throws
@@ -342,17 +342,17 @@ namespace GalaxyUtilitiesDataContract {
                         this.waitingJobs = ((int)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         this.error = ((QErrorMsg)(fieldValue));
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 12544105)) {
                         this.queuedJobs = ((int)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 8613557)) {
                         this.runningJobs = ((int)(fieldValue));
                     }
@@ -360,7 +360,7 @@ namespace GalaxyUtilitiesDataContract {
                         this.pendingJobs = ((int)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 3465869)) {
                         this.header = ((QHeaderMsg)(fieldValue));
                     }
@@ -374,7 +374,7 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 3267670)) {
                         return new QJob();
                     }
@@ -421,14 +421,14 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 3267670)) {
                         // jobs is the only field that passes true as the fourth argument, and it
                         // is also the only List-typed field.
                         return new XmlManagedMsg.Fdef("jobs", XmlManagedMsg.PrimitiveType.Object, 3267670, true, false);
                     }
                     return null;
-                case (1):
+                case 1:
                     if ((fieldId == 9992401)) {
                         return new XmlManagedMsg.Fdef("suspendedJobs", XmlManagedMsg.PrimitiveType.Int32, 9992401, false, false);
                     }
@@ -436,17 +436,17 @@ namespace GalaxyUtilitiesDataContract {
                         return new XmlManagedMsg.Fdef("waitingJobs", XmlManagedMsg.PrimitiveType.Int32, 3078211, false, false);
                     }
                     return null;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Object, 12898824, false, false);
                     }
                     return null;
-                case (5):
+                case 5:
                     if ((fieldId == 12544105)) {
                         return new XmlManagedMsg.Fdef("queuedJobs", XmlManagedMsg.PrimitiveType.Int32, 12544105, false, false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if ((fieldId == 8613557)) {
                         return new XmlManagedMsg.Fdef("runningJobs", XmlManagedMsg.PrimitiveType.Int32, 8613557, false, false);
                     }
@@ -454,7 +454,7 @@ namespace GalaxyUtilitiesDataContract {
                         return new XmlManagedMsg.Fdef("pendingJobs", XmlManagedMsg.PrimitiveType.Int32, 5715597, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 3465869)) {
                         return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Object, 3465869, false, false);
                     }
@@ -487,7 +487,7 @@ namespace GalaxyUtilitiesDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch ((fieldId % 10)) {
-                case (0):
+                case 0:
                     if ((fieldId == 3267670)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute)) {
                             // The element name is given explicitly because the property attribute
@@ -503,7 +503,7 @@ namespace GalaxyUtilitiesDataContract {
                         return null;
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 9992401)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -523,7 +523,7 @@ namespace GalaxyUtilitiesDataContract {
                         return null;
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 12898824)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute)) {
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -534,7 +534,7 @@ namespace GalaxyUtilitiesDataContract {
                         return null;
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 12544105)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -545,7 +545,7 @@ namespace GalaxyUtilitiesDataContract {
                         return null;
                     }
                     break;
-                case (7):
+                case 7:
                     if ((fieldId == 8613557)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -565,7 +565,7 @@ namespace GalaxyUtilitiesDataContract {
                         return null;
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 3465869)) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute)) {
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

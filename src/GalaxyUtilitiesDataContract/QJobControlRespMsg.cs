@@ -91,7 +91,7 @@ namespace GalaxyUtilitiesDataContract {
             
             switch (index)
             {
-                case (4):
+                case 4:
                     if (fieldId== 12898824)
                     {
                         // A null error yields a fresh QErrorMsg and false, even if
@@ -108,7 +108,7 @@ namespace GalaxyUtilitiesDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId== 3465869)
                     {
                         if (header == null)
@@ -138,13 +138,13 @@ namespace GalaxyUtilitiesDataContract {
             
             switch (index)
             {
-                 case (4) :
+                 case 4 :
                     if (fieldId== 12898824)
                     {
                         error = (QErrorMsg) fieldValue;
                     }
                     break;
-                 case (9) :
+                 case 9 :
                     if (fieldId== 3465869)
                     {
                         header = (QHeaderMsg) fieldValue;
@@ -190,7 +190,7 @@ namespace GalaxyUtilitiesDataContract {
             int index = fieldId % 10;
             switch (index)
             {
-                case (4):
+                case 4:
                     if (fieldId== 12898824)
                     {
                         return new Fdef(
@@ -201,7 +201,7 @@ namespace GalaxyUtilitiesDataContract {
                                false);
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId== 3465869)
                     {
                         return new Fdef(
@@ -237,7 +237,7 @@ namespace GalaxyUtilitiesDataContract {
             int index = fieldId % 10;
             switch (index)
             {
-                case (4):
+                case 4:
                     if (fieldId == 12898824)
                     {
                         switch (attributeName)
@@ -251,7 +251,7 @@ namespace GalaxyUtilitiesDataContract {
                         } // end field switch
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3465869)
                     {
                         switch (attributeName)

@@ -238,7 +238,7 @@ namespace GalaxyUtilitiesDataContract {
             switch (index)
             {
                 // Bucket 0 holds both session (5276310) and operationId (12263650).
-                case (0):
+                case 0:
                     if (fieldId== 5276310)
                     {
                         if (session == null)
@@ -262,7 +262,7 @@ namespace GalaxyUtilitiesDataContract {
                     }
                     break;
                 // Bucket 1 holds commcellNo (11270351) and retainDate (5524051).
-                case (1):
+                case 1:
                     if (fieldId== 11270351)
                     {
                           fieldValue = commcellNo;
@@ -285,7 +285,7 @@ namespace GalaxyUtilitiesDataContract {
                         }
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId== 633272)
                     {
                           // jobId is boxed as long (Int64). Callers must unbox it as long, not
@@ -295,7 +295,7 @@ namespace GalaxyUtilitiesDataContract {
                           return jobIdFieldSpecified;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId== 13047195)
                     {
                           fieldValue = retainDateInfinity;
@@ -303,7 +303,7 @@ namespace GalaxyUtilitiesDataContract {
                           return retainDateInfinityFieldSpecified;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId== 13949856)
                     {
                           fieldValue = copyName;
@@ -311,7 +311,7 @@ namespace GalaxyUtilitiesDataContract {
                           return copyNameFieldSpecified;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId== 1236468)
                     {
                           fieldValue = archGroupName;
@@ -319,7 +319,7 @@ namespace GalaxyUtilitiesDataContract {
                           return archGroupNameFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId== 3465869)
                     {
                         if (header == null)
@@ -349,7 +349,7 @@ namespace GalaxyUtilitiesDataContract {
             
             switch (index)
             {
-                 case (0) :
+                 case 0 :
                     if (fieldId== 5276310)
                     {
                         session = (QSessionInfoMsg) fieldValue;
@@ -359,7 +359,7 @@ namespace GalaxyUtilitiesDataContract {
                         operationId = (int) fieldValue;
                     }
                     break;
-                 case (1) :
+                 case 1 :
                     if (fieldId== 11270351)
                     {
                         commcellNo = (int) fieldValue;
@@ -369,32 +369,32 @@ namespace GalaxyUtilitiesDataContract {
                         retainDate = (QTime) fieldValue;
                     }
                     break;
-                 case (2) :
+                 case 2 :
                     if (fieldId== 633272)
                     {
                         // Passing a boxed int here fails. The value must be a boxed long.
                         jobId = (long) fieldValue;
                     }
                     break;
-                 case (5) :
+                 case 5 :
                     if (fieldId== 13047195)
                     {
                         retainDateInfinity = (int) fieldValue;
                     }
                     break;
-                 case (6) :
+                 case 6 :
                     if (fieldId== 13949856)
                     {
                         copyName = (string) fieldValue;
                     }
                     break;
-                 case (8) :
+                 case 8 :
                     if (fieldId== 1236468)
                     {
                         archGroupName = (string) fieldValue;
                     }
                     break;
-                 case (9) :
+                 case 9 :
                     if (fieldId== 3465869)
                     {
                         header = (QHeaderMsg) fieldValue;
@@ -453,7 +453,7 @@ namespace GalaxyUtilitiesDataContract {
             int index = fieldId % 10;
             switch (index)
             {
-                case (0):
+                case 0:
                     if (fieldId== 5276310)
                     {
                         return new Fdef(
@@ -473,7 +473,7 @@ namespace GalaxyUtilitiesDataContract {
                                false);
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId== 11270351)
                     {
                         return new Fdef(
@@ -493,7 +493,7 @@ namespace GalaxyUtilitiesDataContract {
                                false);
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId== 633272)
                     {
                         return new Fdef(
@@ -504,7 +504,7 @@ namespace GalaxyUtilitiesDataContract {
                                false);
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId== 13047195)
                     {
                         return new Fdef(
@@ -515,7 +515,7 @@ namespace GalaxyUtilitiesDataContract {
                                false);
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId== 13949856)
                     {
                         return new Fdef(
@@ -526,7 +526,7 @@ namespace GalaxyUtilitiesDataContract {
                                false);
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId== 1236468)
                     {
                         return new Fdef(
@@ -537,7 +537,7 @@ namespace GalaxyUtilitiesDataContract {
                                false);
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId== 3465869)
                     {
                         return new Fdef(
@@ -581,7 +581,7 @@ namespace GalaxyUtilitiesDataContract {
             int index = fieldId % 10;
             switch (index)
             {
-                case (0):
+                case 0:
                     if (fieldId == 5276310)
                     {
                         switch (attributeName)
@@ -605,7 +605,7 @@ namespace GalaxyUtilitiesDataContract {
                         } // end field switch
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 11270351)
                     {
                         switch (attributeName)
@@ -629,7 +629,7 @@ namespace GalaxyUtilitiesDataContract {
                         } // end field switch
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         switch (attributeName)
@@ -641,7 +641,7 @@ namespace GalaxyUtilitiesDataContract {
                         } // end field switch
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 13047195)
                     {
                         switch (attributeName)
@@ -653,7 +653,7 @@ namespace GalaxyUtilitiesDataContract {
                         } // end field switch
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 13949856)
                     {
                         switch (attributeName)
@@ -665,7 +665,7 @@ namespace GalaxyUtilitiesDataContract {
                         } // end field switch
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 1236468)
                     {
                         switch (attributeName)
@@ -677,7 +677,7 @@ namespace GalaxyUtilitiesDataContract {
                         } // end field switch
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3465869)
                     {
                         switch (attributeName)

@@ -85,7 +85,7 @@ namespace GalaxyUtilitiesDataContract {
             
             switch (index)
             {
-                case (4):
+                case 4:
                     if (fieldId== 12898824)
                     {
                         if (error == null)
@@ -100,7 +100,7 @@ namespace GalaxyUtilitiesDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId== 3465869)
                     {
                         if (header == null)
@@ -129,13 +129,13 @@ namespace GalaxyUtilitiesDataContract {
             
             switch (index)
             {
-                 case (4) :
+                 case 4 :
                     if (fieldId== 12898824)
                     {
                         error = (QErrorMsg) fieldValue;
                     }
                     break;
-                 case (9) :
+                 case 9 :
                     if (fieldId== 3465869)
                     {
                         header = (QHeaderMsg) fieldValue;
@@ -180,7 +180,7 @@ namespace GalaxyUtilitiesDataContract {
             int index = fieldId % 10;
             switch (index)
             {
-                case (4):
+                case 4:
                     if (fieldId== 12898824)
                     {
                         return new Fdef(
@@ -191,7 +191,7 @@ namespace GalaxyUtilitiesDataContract {
                                false);
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId== 3465869)
                     {
                         return new Fdef(
@@ -226,7 +226,7 @@ namespace GalaxyUtilitiesDataContract {
             int index = fieldId % 10;
             switch (index)
             {
-                case (4):
+                case 4:
                     if (fieldId == 12898824)
                     {
                         switch (attributeName)
@@ -240,7 +240,7 @@ namespace GalaxyUtilitiesDataContract {
                         } // end field switch
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3465869)
                     {
                         switch (attributeName)

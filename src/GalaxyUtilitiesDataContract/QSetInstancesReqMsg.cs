@@ -670,7 +670,7 @@ namespace GalaxyUtilitiesDataContract
 						// Value-type fields such as the ints are returned boxed even when unset,
 						// so they read as 0. The bool return, not the value, is what says whether
 						// the field was supplied.
-						fieldValue=(object)instanceName;
+						fieldValue=instanceName;
 						return instanceNameFieldSpecified;
 						}
 					else if(fieldId==5276310)	/* session */
@@ -684,7 +684,7 @@ namespace GalaxyUtilitiesDataContract
 							return false;
 							}
 						else 
-							fieldValue=(object)session;
+							fieldValue=session;
 						// A nested message that is not null can still return false here. That
 						// happens when the field was given a value without going through the
 						// property setter, so the Specified flag was never raised.
@@ -692,7 +692,7 @@ namespace GalaxyUtilitiesDataContract
 						}
 					else if(fieldId==12263650)	/* operationId */
 						{
-						fieldValue=(object)operationId;
+						fieldValue=operationId;
 						return operationIdFieldSpecified;
 						}
 					break;
@@ -701,17 +701,17 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if(fieldId==11270351)	/* commcellNo */
 						{
-						fieldValue=(object)commcellNo;
+						fieldValue=commcellNo;
 						return commcellNoFieldSpecified;
 						}
 					else if(fieldId==11371771)	/* appType */
 						{
-						fieldValue=(object)appType;
+						fieldValue=appType;
 						return appTypeFieldSpecified;
 						}
 					else if(fieldId==1828161)	/* logPolicyName */
 						{
-						fieldValue=(object)logPolicyName;
+						fieldValue=logPolicyName;
 						return logPolicyNameFieldSpecified;
 						}
 					break;
@@ -726,12 +726,12 @@ namespace GalaxyUtilitiesDataContract
 							return false;
 							}
 						else 
-							fieldValue=(object)setDB2InsReq;
+							fieldValue=setDB2InsReq;
 						return setDB2InsReqFieldSpecified;
 						}
 					else if(fieldId==11637582)	/* defaultPolicyId */
 						{
-						fieldValue=(object)defaultPolicyId;
+						fieldValue=defaultPolicyId;
 						return defaultPolicyIdFieldSpecified;
 						}
 					break;
@@ -740,12 +740,12 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if(fieldId==9026203)	/* password */
 						{
-						fieldValue=(object)password;
+						fieldValue=password;
 						return passwordFieldSpecified;
 						}
 					else if(fieldId==5221713)	/* logPolicyId */
 						{
-						fieldValue=(object)logPolicyId;
+						fieldValue=logPolicyId;
 						return logPolicyIdFieldSpecified;
 						}
 					break;
@@ -754,7 +754,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if(fieldId==11732214)	/* clientName */
 						{
-						fieldValue=(object)clientName;
+						fieldValue=clientName;
 						return clientNameFieldSpecified;
 						}
 					break;
@@ -763,7 +763,7 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if(fieldId==2438726)	/* clientId */
 						{
-						fieldValue=(object)clientId;
+						fieldValue=clientId;
 						return clientIdFieldSpecified;
 						}
 					else if(fieldId==14303996)	/* setSqlInsReq */
@@ -774,7 +774,7 @@ namespace GalaxyUtilitiesDataContract
 							return false;
 							}
 						else 
-							fieldValue=(object)setSqlInsReq;
+							fieldValue=setSqlInsReq;
 						return setSqlInsReqFieldSpecified;
 						}
 					else if(fieldId==940656)	/* setOracleInsReq */
@@ -785,7 +785,7 @@ namespace GalaxyUtilitiesDataContract
 							return false;
 							}
 						else 
-							fieldValue=(object)setOracleInsReq;
+							fieldValue=setOracleInsReq;
 						return setOracleInsReqFieldSpecified;
 						}
 					break;
@@ -794,17 +794,17 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if(fieldId==2795947)	/* cmdlinePolicyName */
 						{
-						fieldValue=(object)cmdlinePolicyName;
+						fieldValue=cmdlinePolicyName;
 						return cmdlinePolicyNameFieldSpecified;
 						}
 					else if(fieldId==3703867)	/* cmdlinePolicyId */
 						{
-						fieldValue=(object)cmdlinePolicyId;
+						fieldValue=cmdlinePolicyId;
 						return cmdlinePolicyIdFieldSpecified;
 						}
 					else if(fieldId==3599307)	/* user */
 						{
-						fieldValue=(object)user;
+						fieldValue=user;
 						return userFieldSpecified;
 						}
 					break;
@@ -813,17 +813,17 @@ namespace GalaxyUtilitiesDataContract
 				{
 					if(fieldId==10239998)	/* defaultPolicyName */
 						{
-						fieldValue=(object)defaultPolicyName;
+						fieldValue=defaultPolicyName;
 						return defaultPolicyNameFieldSpecified;
 						}
 					else if(fieldId==11169868)	/* appName */
 						{
-						fieldValue=(object)appName;
+						fieldValue=appName;
 						return appNameFieldSpecified;
 						}
 					else if(fieldId==12831888)	/* instanceId */
 						{
-						fieldValue=(object)instanceId;
+						fieldValue=instanceId;
 						return instanceIdFieldSpecified;
 						}
 					break;
@@ -838,7 +838,7 @@ namespace GalaxyUtilitiesDataContract
 							return false;
 							}
 						else 
-							fieldValue=(object)header;
+							fieldValue=header;
 						return headerFieldSpecified;
 						}
 					break;

@@ -427,7 +427,7 @@ namespace GalaxyUtilitiesDataContract {
             // placed under the case for its own last digit, or it will never be found. A negative
             // id gives a negative remainder, matches no case and falls through to false.
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     // Each id tested here must equal the one returned by getNameToFieldId for the
                     // same property.
                     if ((fieldId == 265780)) {
@@ -453,13 +453,13 @@ namespace GalaxyUtilitiesDataContract {
                     // Reached when an id shares the last digit of a known field but matches none
                     // of them.
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 2598121)) {
                         fieldValue = RuleSchemaFlag;
                         return RuleSchemaFlagFieldSpecified;
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11258563)) {
                         fieldValue = PreserveMediaNotVerified;
                         return PreserveMediaNotVerifiedFieldSpecified;
@@ -473,13 +473,13 @@ namespace GalaxyUtilitiesDataContract {
                         return NumSlotsFreeFieldSpecified;
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 5734944)) {
                         fieldValue = SkipMediaInDrive;
                         return SkipMediaInDriveFieldSpecified;
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 9485655)) {
                         fieldValue = RuleId;
                         return RuleIdFieldSpecified;
@@ -493,7 +493,7 @@ namespace GalaxyUtilitiesDataContract {
                         return RetentionCyclesFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13877689)) {
                         fieldValue = EraseBeforeExport;
                         return EraseBeforeExportFieldSpecified;
@@ -521,7 +521,7 @@ namespace GalaxyUtilitiesDataContract {
             // Uses the same last-digit bucketing as getFieldValue. Both switches must list the
             // same ids under the same cases.
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     if ((fieldId == 265780)) {
                         // The unboxing cast needs a boxed Int32. A boxed long, short or string
                         // throws InvalidCastException rather than being converted.
@@ -545,13 +545,13 @@ namespace GalaxyUtilitiesDataContract {
                         return;
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 2598121)) {
                         RuleSchemaFlag = ((int)(fieldValue));
                         return;
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11258563)) {
                         PreserveMediaNotVerified = ((int)(fieldValue));
                         return;
@@ -565,13 +565,13 @@ namespace GalaxyUtilitiesDataContract {
                         return;
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 5734944)) {
                         SkipMediaInDrive = ((int)(fieldValue));
                         return;
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 9485655)) {
                         RuleId = ((int)(fieldValue));
                         return;
@@ -585,7 +585,7 @@ namespace GalaxyUtilitiesDataContract {
                         return;
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13877689)) {
                         EraseBeforeExport = ((int)(fieldValue));
                         return;
@@ -664,7 +664,7 @@ namespace GalaxyUtilitiesDataContract {
             // The same last-digit bucketing as getFieldValue applies here. Name, type and id must
             // match getAllFields and getNameToFieldId.
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     if ((fieldId == 265780)) {
                         return new XmlManagedMsg.Fdef("LimitCount", XmlManagedMsg.PrimitiveType.XB_INT32, 265780, false, false);
                     }
@@ -681,12 +681,12 @@ namespace GalaxyUtilitiesDataContract {
                         return new XmlManagedMsg.Fdef("MediaStatus", XmlManagedMsg.PrimitiveType.XB_INT32, 4806870, false, false);
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 2598121)) {
                         return new XmlManagedMsg.Fdef("RuleSchemaFlag", XmlManagedMsg.PrimitiveType.XB_INT32, 2598121, false, false);
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11258563)) {
                         return new XmlManagedMsg.Fdef("PreserveMediaNotVerified", XmlManagedMsg.PrimitiveType.XB_INT32, 11258563, false, false);
                     }
@@ -697,12 +697,12 @@ namespace GalaxyUtilitiesDataContract {
                         return new XmlManagedMsg.Fdef("NumSlotsFree", XmlManagedMsg.PrimitiveType.XB_INT32, 5643643, false, false);
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 5734944)) {
                         return new XmlManagedMsg.Fdef("SkipMediaInDrive", XmlManagedMsg.PrimitiveType.XB_INT32, 5734944, false, false);
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 9485655)) {
                         return new XmlManagedMsg.Fdef("RuleId", XmlManagedMsg.PrimitiveType.XB_INT32, 9485655, false, false);
                     }
@@ -713,7 +713,7 @@ namespace GalaxyUtilitiesDataContract {
                         return new XmlManagedMsg.Fdef("RetentionCycles", XmlManagedMsg.PrimitiveType.XB_INT32, 9943275, false, false);
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13877689)) {
                         return new XmlManagedMsg.Fdef("EraseBeforeExport", XmlManagedMsg.PrimitiveType.XB_INT32, 13877689, false, false);
                     }
@@ -763,7 +763,7 @@ namespace GalaxyUtilitiesDataContract {
             // The same last-digit bucketing applies here. An unknown id, or an attribute kind not
             // listed in the inner switch, returns null.
             switch (fieldId % 10) {
-                case (0):
+                case 0:
                     if ((fieldId == 265780)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -825,7 +825,7 @@ namespace GalaxyUtilitiesDataContract {
                         }
                     }
                     break;
-                case (1):
+                case 1:
                     if ((fieldId == 2598121)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -839,7 +839,7 @@ namespace GalaxyUtilitiesDataContract {
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if ((fieldId == 11258563)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -877,7 +877,7 @@ namespace GalaxyUtilitiesDataContract {
                         }
                     }
                     break;
-                case (4):
+                case 4:
                     if ((fieldId == 5734944)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -891,7 +891,7 @@ namespace GalaxyUtilitiesDataContract {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if ((fieldId == 9485655)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
@@ -929,7 +929,7 @@ namespace GalaxyUtilitiesDataContract {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 13877689)) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
