@@ -1779,7 +1779,7 @@ namespace GalteRen {
                         // regularNotifications and escalatedNotifications hold enum values. The
                         // placeholder is the zero value of NotificationType, whatever that member
                         // means.
-                        return ((NotificationType)(0));
+                        return ((NotificationType) 0);
                     }
                     return null;
                 case 1:
@@ -1821,7 +1821,7 @@ namespace GalteRen {
                     if ((fieldId == 3157935)) {
                         // criteriasSelected is an enum list, so it gets AlertCriteriaType zero
                         // rather than an object.
-                        return ((AlertCriteriaType)(0));
+                        return ((AlertCriteriaType) 0);
                     }
                     return null;
                 case 6:
@@ -1832,7 +1832,7 @@ namespace GalteRen {
                         return new IdIdName();
                     }
                     if ((fieldId == 4741526)) {
-                        return ((NotificationType)(0));
+                        return ((NotificationType) 0);
                     }
                     if ((fieldId == 13926)) {
                         return new IdIdName();
@@ -1982,173 +1982,173 @@ namespace GalteRen {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 373910)) {
-                        return new XmlManagedMsg.Fdef("subscriptionBased", ((XmlManagedMsg.PrimitiveType)(11)), 373910, false, false);
+                        return new XmlManagedMsg.Fdef("subscriptionBased", ((XmlManagedMsg.PrimitiveType) 11), 373910, false, false);
                     }
                     if ((fieldId == 11013170)) {
-                        return new XmlManagedMsg.Fdef("userGroupList", ((XmlManagedMsg.PrimitiveType)(13)), 11013170, true, false);
+                        return new XmlManagedMsg.Fdef("userGroupList", ((XmlManagedMsg.PrimitiveType) 13), 11013170, true, false);
                     }
                     if ((fieldId == 11310130)) {
-                        return new XmlManagedMsg.Fdef("externalGroupList", ((XmlManagedMsg.PrimitiveType)(13)), 11310130, true, false);
+                        return new XmlManagedMsg.Fdef("externalGroupList", ((XmlManagedMsg.PrimitiveType) 13), 11310130, true, false);
                     }
                     if ((fieldId == 8708780)) {
-                        return new XmlManagedMsg.Fdef("regularNotifications", ((XmlManagedMsg.PrimitiveType)(17)), 8708780, true, true);
+                        return new XmlManagedMsg.Fdef("regularNotifications", ((XmlManagedMsg.PrimitiveType) 17), 8708780, true, true);
                     }
                     if ((fieldId == 15044820)) {
-                        return new XmlManagedMsg.Fdef("sendIndividualNotificationForVM", ((XmlManagedMsg.PrimitiveType)(11)), 15044820, false, false);
+                        return new XmlManagedMsg.Fdef("sendIndividualNotificationForVM", ((XmlManagedMsg.PrimitiveType) 11), 15044820, false, false);
                     }
                     if ((fieldId == 7473100)) {
-                        return new XmlManagedMsg.Fdef("sendIndividualNotification", ((XmlManagedMsg.PrimitiveType)(11)), 7473100, false, false);
+                        return new XmlManagedMsg.Fdef("sendIndividualNotification", ((XmlManagedMsg.PrimitiveType) 11), 7473100, false, false);
                     }
                     if ((fieldId == 16233790)) {
-                        return new XmlManagedMsg.Fdef("eventCriteriaXML", ((XmlManagedMsg.PrimitiveType)(9)), 16233790, false, false);
+                        return new XmlManagedMsg.Fdef("eventCriteriaXML", ((XmlManagedMsg.PrimitiveType) 9), 16233790, false, false);
                     }
                     // An unknown id yields null, so callers must check before using the result.
                     return null;
                 case 1:
                     if ((fieldId == 8381561)) {
-                        return new XmlManagedMsg.Fdef("alertSeverity", ((XmlManagedMsg.PrimitiveType)(17)), 8381561, false, true);
+                        return new XmlManagedMsg.Fdef("alertSeverity", ((XmlManagedMsg.PrimitiveType) 17), 8381561, false, true);
                     }
                     if ((fieldId == 790531)) {
-                        return new XmlManagedMsg.Fdef("queryId", ((XmlManagedMsg.PrimitiveType)(1)), 790531, false, false);
+                        return new XmlManagedMsg.Fdef("queryId", ((XmlManagedMsg.PrimitiveType) 1), 790531, false, false);
                     }
                     if ((fieldId == 1717001)) {
-                        return new XmlManagedMsg.Fdef("userList", ((XmlManagedMsg.PrimitiveType)(13)), 1717001, true, false);
+                        return new XmlManagedMsg.Fdef("userList", ((XmlManagedMsg.PrimitiveType) 13), 1717001, true, false);
                     }
                     if ((fieldId == 10950791)) {
-                        return new XmlManagedMsg.Fdef("queryHasDynamicRecipients", ((XmlManagedMsg.PrimitiveType)(11)), 10950791, false, false);
+                        return new XmlManagedMsg.Fdef("queryHasDynamicRecipients", ((XmlManagedMsg.PrimitiveType) 11), 10950791, false, false);
                     }
                     if ((fieldId == 8205151)) {
-                        return new XmlManagedMsg.Fdef("checkForEventParams", ((XmlManagedMsg.PrimitiveType)(1)), 8205151, false, false);
+                        return new XmlManagedMsg.Fdef("checkForEventParams", ((XmlManagedMsg.PrimitiveType) 1), 8205151, false, false);
                     }
                     if ((fieldId == 2707091)) {
-                        return new XmlManagedMsg.Fdef("tagBasedRecipients", ((XmlManagedMsg.PrimitiveType)(13)), 2707091, true, false);
+                        return new XmlManagedMsg.Fdef("tagBasedRecipients", ((XmlManagedMsg.PrimitiveType) 13), 2707091, true, false);
                     }
                     if ((fieldId == 10518731)) {
-                        return new XmlManagedMsg.Fdef("minJobCountForJobAnomaly", ((XmlManagedMsg.PrimitiveType)(1)), 10518731, false, false);
+                        return new XmlManagedMsg.Fdef("minJobCountForJobAnomaly", ((XmlManagedMsg.PrimitiveType) 1), 10518731, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 7839602)) {
-                        return new XmlManagedMsg.Fdef("securityAssociations", ((XmlManagedMsg.PrimitiveType)(13)), 7839602, false, false);
+                        return new XmlManagedMsg.Fdef("securityAssociations", ((XmlManagedMsg.PrimitiveType) 13), 7839602, false, false);
                     }
                     if ((fieldId == 12805602)) {
-                        return new XmlManagedMsg.Fdef("senderEmailId", ((XmlManagedMsg.PrimitiveType)(9)), 12805602, false, false);
+                        return new XmlManagedMsg.Fdef("senderEmailId", ((XmlManagedMsg.PrimitiveType) 9), 12805602, false, false);
                     }
                     if ((fieldId == 4977762)) {
-                        return new XmlManagedMsg.Fdef("notifMsgs", ((XmlManagedMsg.PrimitiveType)(13)), 4977762, true, false);
+                        return new XmlManagedMsg.Fdef("notifMsgs", ((XmlManagedMsg.PrimitiveType) 13), 4977762, true, false);
                     }
                     if ((fieldId == 13385062)) {
-                        return new XmlManagedMsg.Fdef("nonGalaxyUserListCc", ((XmlManagedMsg.PrimitiveType)(13)), 13385062, true, false);
+                        return new XmlManagedMsg.Fdef("nonGalaxyUserListCc", ((XmlManagedMsg.PrimitiveType) 13), 13385062, true, false);
                     }
                     if ((fieldId == 3699072)) {
                         // webhookGUID, customQueryDetailsXml, xmlEntityList and recipient use a
                         // different string type code from the other string fields. Keep each code
                         // as it stands, because getAllFields repeats it.
-                        return new XmlManagedMsg.Fdef("webhookGUID", ((XmlManagedMsg.PrimitiveType)(8)), 3699072, false, false);
+                        return new XmlManagedMsg.Fdef("webhookGUID", ((XmlManagedMsg.PrimitiveType) 8), 3699072, false, false);
                     }
                     if ((fieldId == 15087232)) {
-                        return new XmlManagedMsg.Fdef("appTypeFilters", ((XmlManagedMsg.PrimitiveType)(13)), 15087232, false, false);
+                        return new XmlManagedMsg.Fdef("appTypeFilters", ((XmlManagedMsg.PrimitiveType) 13), 15087232, false, false);
                     }
                     if ((fieldId == 5744952)) {
-                        return new XmlManagedMsg.Fdef("recipientsList", ((XmlManagedMsg.PrimitiveType)(13)), 5744952, true, false);
+                        return new XmlManagedMsg.Fdef("recipientsList", ((XmlManagedMsg.PrimitiveType) 13), 5744952, true, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 3725503)) {
-                        return new XmlManagedMsg.Fdef("associationList", ((XmlManagedMsg.PrimitiveType)(13)), 3725503, true, false);
+                        return new XmlManagedMsg.Fdef("associationList", ((XmlManagedMsg.PrimitiveType) 13), 3725503, true, false);
                     }
                     if ((fieldId == 12611123)) {
-                        return new XmlManagedMsg.Fdef("runCommands", ((XmlManagedMsg.PrimitiveType)(13)), 12611123, true, false);
+                        return new XmlManagedMsg.Fdef("runCommands", ((XmlManagedMsg.PrimitiveType) 13), 12611123, true, false);
                     }
                     if ((fieldId == 16164363)) {
-                        return new XmlManagedMsg.Fdef("periodicNotificationInterval", ((XmlManagedMsg.PrimitiveType)(1)), 16164363, false, false);
+                        return new XmlManagedMsg.Fdef("periodicNotificationInterval", ((XmlManagedMsg.PrimitiveType) 1), 16164363, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 2292914)) {
-                        return new XmlManagedMsg.Fdef("escalationSeverity", ((XmlManagedMsg.PrimitiveType)(17)), 2292914, false, true);
+                        return new XmlManagedMsg.Fdef("escalationSeverity", ((XmlManagedMsg.PrimitiveType) 17), 2292914, false, true);
                     }
                     if ((fieldId == 9834074)) {
-                        return new XmlManagedMsg.Fdef("locale", ((XmlManagedMsg.PrimitiveType)(13)), 9834074, false, false);
+                        return new XmlManagedMsg.Fdef("locale", ((XmlManagedMsg.PrimitiveType) 13), 9834074, false, false);
                     }
                     if ((fieldId == 2646264)) {
-                        return new XmlManagedMsg.Fdef("senderDisplayName", ((XmlManagedMsg.PrimitiveType)(9)), 2646264, false, false);
+                        return new XmlManagedMsg.Fdef("senderDisplayName", ((XmlManagedMsg.PrimitiveType) 9), 2646264, false, false);
                     }
                     if ((fieldId == 14955184)) {
-                        return new XmlManagedMsg.Fdef("userGroupListBcc", ((XmlManagedMsg.PrimitiveType)(13)), 14955184, true, false);
+                        return new XmlManagedMsg.Fdef("userGroupListBcc", ((XmlManagedMsg.PrimitiveType) 13), 14955184, true, false);
                     }
                     if ((fieldId == 14178354)) {
-                        return new XmlManagedMsg.Fdef("externalGroupListCc", ((XmlManagedMsg.PrimitiveType)(13)), 14178354, true, false);
+                        return new XmlManagedMsg.Fdef("externalGroupListCc", ((XmlManagedMsg.PrimitiveType) 13), 14178354, true, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 3157935)) {
-                        return new XmlManagedMsg.Fdef("criteriasSelected", ((XmlManagedMsg.PrimitiveType)(17)), 3157935, true, true);
+                        return new XmlManagedMsg.Fdef("criteriasSelected", ((XmlManagedMsg.PrimitiveType) 17), 3157935, true, true);
                     }
                     if ((fieldId == 16160465)) {
-                        return new XmlManagedMsg.Fdef("alertTokenRuleGroupXml", ((XmlManagedMsg.PrimitiveType)(9)), 16160465, false, false);
+                        return new XmlManagedMsg.Fdef("alertTokenRuleGroupXml", ((XmlManagedMsg.PrimitiveType) 9), 16160465, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 3320496)) {
-                        return new XmlManagedMsg.Fdef("externalGroupListBcc", ((XmlManagedMsg.PrimitiveType)(13)), 3320496, true, false);
+                        return new XmlManagedMsg.Fdef("externalGroupListBcc", ((XmlManagedMsg.PrimitiveType) 13), 3320496, true, false);
                     }
                     if ((fieldId == 12282876)) {
-                        return new XmlManagedMsg.Fdef("nonGalaxyUserListBcc", ((XmlManagedMsg.PrimitiveType)(13)), 12282876, true, false);
+                        return new XmlManagedMsg.Fdef("nonGalaxyUserListBcc", ((XmlManagedMsg.PrimitiveType) 13), 12282876, true, false);
                     }
                     if ((fieldId == 9013596)) {
-                        return new XmlManagedMsg.Fdef("alert", ((XmlManagedMsg.PrimitiveType)(13)), 9013596, false, false);
+                        return new XmlManagedMsg.Fdef("alert", ((XmlManagedMsg.PrimitiveType) 13), 9013596, false, false);
                     }
                     if ((fieldId == 4741526)) {
-                        return new XmlManagedMsg.Fdef("escalatedNotifications", ((XmlManagedMsg.PrimitiveType)(17)), 4741526, true, true);
+                        return new XmlManagedMsg.Fdef("escalatedNotifications", ((XmlManagedMsg.PrimitiveType) 17), 4741526, true, true);
                     }
                     if ((fieldId == 5209516)) {
-                        return new XmlManagedMsg.Fdef("customQueryDetailsXml", ((XmlManagedMsg.PrimitiveType)(8)), 5209516, false, false);
+                        return new XmlManagedMsg.Fdef("customQueryDetailsXml", ((XmlManagedMsg.PrimitiveType) 8), 5209516, false, false);
                     }
                     if ((fieldId == 13926)) {
-                        return new XmlManagedMsg.Fdef("nonGalaxyUserList", ((XmlManagedMsg.PrimitiveType)(13)), 13926, true, false);
+                        return new XmlManagedMsg.Fdef("nonGalaxyUserList", ((XmlManagedMsg.PrimitiveType) 13), 13926, true, false);
                     }
                     if ((fieldId == 14012466)) {
-                        return new XmlManagedMsg.Fdef("userGroupListCc", ((XmlManagedMsg.PrimitiveType)(13)), 14012466, true, false);
+                        return new XmlManagedMsg.Fdef("userGroupListCc", ((XmlManagedMsg.PrimitiveType) 13), 14012466, true, false);
                     }
                     if ((fieldId == 15932056)) {
-                        return new XmlManagedMsg.Fdef("xmlEntityList", ((XmlManagedMsg.PrimitiveType)(8)), 15932056, false, false);
+                        return new XmlManagedMsg.Fdef("xmlEntityList", ((XmlManagedMsg.PrimitiveType) 8), 15932056, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 5889887)) {
-                        return new XmlManagedMsg.Fdef("criteria", ((XmlManagedMsg.PrimitiveType)(13)), 5889887, true, false);
+                        return new XmlManagedMsg.Fdef("criteria", ((XmlManagedMsg.PrimitiveType) 13), 5889887, true, false);
                     }
                     if ((fieldId == 15987297)) {
-                        return new XmlManagedMsg.Fdef("associatedJobIds", ((XmlManagedMsg.PrimitiveType)(1)), 15987297, true, false);
+                        return new XmlManagedMsg.Fdef("associatedJobIds", ((XmlManagedMsg.PrimitiveType) 1), 15987297, true, false);
                     }
                     if ((fieldId == 14289017)) {
-                        return new XmlManagedMsg.Fdef("userListBcc", ((XmlManagedMsg.PrimitiveType)(13)), 14289017, true, false);
+                        return new XmlManagedMsg.Fdef("userListBcc", ((XmlManagedMsg.PrimitiveType) 13), 14289017, true, false);
                     }
                     if ((fieldId == 1909367)) {
-                        return new XmlManagedMsg.Fdef("queryReturnsHTMLFormattedOutput", ((XmlManagedMsg.PrimitiveType)(11)), 1909367, false, false);
+                        return new XmlManagedMsg.Fdef("queryReturnsHTMLFormattedOutput", ((XmlManagedMsg.PrimitiveType) 11), 1909367, false, false);
                     }
                     if ((fieldId == 12709807)) {
-                        return new XmlManagedMsg.Fdef("alertProperties", ((XmlManagedMsg.PrimitiveType)(13)), 12709807, false, false);
+                        return new XmlManagedMsg.Fdef("alertProperties", ((XmlManagedMsg.PrimitiveType) 13), 12709807, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 9518578)) {
-                        return new XmlManagedMsg.Fdef("webhookId", ((XmlManagedMsg.PrimitiveType)(1)), 9518578, false, false);
+                        return new XmlManagedMsg.Fdef("webhookId", ((XmlManagedMsg.PrimitiveType) 1), 9518578, false, false);
                     }
                     if ((fieldId == 3330388)) {
-                        return new XmlManagedMsg.Fdef("reportingParams", ((XmlManagedMsg.PrimitiveType)(13)), 3330388, false, false);
+                        return new XmlManagedMsg.Fdef("reportingParams", ((XmlManagedMsg.PrimitiveType) 13), 3330388, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 5872969)) {
-                        return new XmlManagedMsg.Fdef("userListCc", ((XmlManagedMsg.PrimitiveType)(13)), 5872969, true, false);
+                        return new XmlManagedMsg.Fdef("userListCc", ((XmlManagedMsg.PrimitiveType) 13), 5872969, true, false);
                     }
                     if ((fieldId == 1018689)) {
-                        return new XmlManagedMsg.Fdef("enabled", ((XmlManagedMsg.PrimitiveType)(11)), 1018689, false, false);
+                        return new XmlManagedMsg.Fdef("enabled", ((XmlManagedMsg.PrimitiveType) 11), 1018689, false, false);
                     }
                     if ((fieldId == 14774809)) {
-                        return new XmlManagedMsg.Fdef("recipient", ((XmlManagedMsg.PrimitiveType)(8)), 14774809, false, false);
+                        return new XmlManagedMsg.Fdef("recipient", ((XmlManagedMsg.PrimitiveType) 8), 14774809, false, false);
                     }
                     return null;
             }
@@ -2163,55 +2163,55 @@ namespace GalteRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("alertSeverity", ((XmlManagedMsg.PrimitiveType)(17)), 8381561, false, true));
-            result.Add(new XmlManagedMsg.Fdef("queryId", ((XmlManagedMsg.PrimitiveType)(1)), 790531, false, false));
-            result.Add(new XmlManagedMsg.Fdef("escalationSeverity", ((XmlManagedMsg.PrimitiveType)(17)), 2292914, false, true));
-            result.Add(new XmlManagedMsg.Fdef("subscriptionBased", ((XmlManagedMsg.PrimitiveType)(11)), 373910, false, false));
-            result.Add(new XmlManagedMsg.Fdef("queryHasDynamicRecipients", ((XmlManagedMsg.PrimitiveType)(11)), 10950791, false, false));
-            result.Add(new XmlManagedMsg.Fdef("senderEmailId", ((XmlManagedMsg.PrimitiveType)(9)), 12805602, false, false));
-            result.Add(new XmlManagedMsg.Fdef("checkForEventParams", ((XmlManagedMsg.PrimitiveType)(1)), 8205151, false, false));
-            result.Add(new XmlManagedMsg.Fdef("alertTokenRuleGroupXml", ((XmlManagedMsg.PrimitiveType)(9)), 16160465, false, false));
-            result.Add(new XmlManagedMsg.Fdef("sendIndividualNotificationForVM", ((XmlManagedMsg.PrimitiveType)(11)), 15044820, false, false));
-            result.Add(new XmlManagedMsg.Fdef("webhookGUID", ((XmlManagedMsg.PrimitiveType)(8)), 3699072, false, false));
-            result.Add(new XmlManagedMsg.Fdef("sendIndividualNotification", ((XmlManagedMsg.PrimitiveType)(11)), 7473100, false, false));
-            result.Add(new XmlManagedMsg.Fdef("eventCriteriaXML", ((XmlManagedMsg.PrimitiveType)(9)), 16233790, false, false));
-            result.Add(new XmlManagedMsg.Fdef("enabled", ((XmlManagedMsg.PrimitiveType)(11)), 1018689, false, false));
-            result.Add(new XmlManagedMsg.Fdef("senderDisplayName", ((XmlManagedMsg.PrimitiveType)(9)), 2646264, false, false));
-            result.Add(new XmlManagedMsg.Fdef("customQueryDetailsXml", ((XmlManagedMsg.PrimitiveType)(8)), 5209516, false, false));
-            result.Add(new XmlManagedMsg.Fdef("webhookId", ((XmlManagedMsg.PrimitiveType)(1)), 9518578, false, false));
-            result.Add(new XmlManagedMsg.Fdef("queryReturnsHTMLFormattedOutput", ((XmlManagedMsg.PrimitiveType)(11)), 1909367, false, false));
-            result.Add(new XmlManagedMsg.Fdef("xmlEntityList", ((XmlManagedMsg.PrimitiveType)(8)), 15932056, false, false));
-            result.Add(new XmlManagedMsg.Fdef("minJobCountForJobAnomaly", ((XmlManagedMsg.PrimitiveType)(1)), 10518731, false, false));
-            result.Add(new XmlManagedMsg.Fdef("recipient", ((XmlManagedMsg.PrimitiveType)(8)), 14774809, false, false));
-            result.Add(new XmlManagedMsg.Fdef("periodicNotificationInterval", ((XmlManagedMsg.PrimitiveType)(1)), 16164363, false, false));
-            result.Add(new XmlManagedMsg.Fdef("externalGroupListBcc", ((XmlManagedMsg.PrimitiveType)(13)), 3320496, true, false));
-            result.Add(new XmlManagedMsg.Fdef("securityAssociations", ((XmlManagedMsg.PrimitiveType)(13)), 7839602, false, false));
-            result.Add(new XmlManagedMsg.Fdef("criteria", ((XmlManagedMsg.PrimitiveType)(13)), 5889887, true, false));
-            result.Add(new XmlManagedMsg.Fdef("associationList", ((XmlManagedMsg.PrimitiveType)(13)), 3725503, true, false));
-            result.Add(new XmlManagedMsg.Fdef("userListCc", ((XmlManagedMsg.PrimitiveType)(13)), 5872969, true, false));
-            result.Add(new XmlManagedMsg.Fdef("associatedJobIds", ((XmlManagedMsg.PrimitiveType)(1)), 15987297, true, false));
-            result.Add(new XmlManagedMsg.Fdef("userList", ((XmlManagedMsg.PrimitiveType)(13)), 1717001, true, false));
-            result.Add(new XmlManagedMsg.Fdef("userGroupList", ((XmlManagedMsg.PrimitiveType)(13)), 11013170, true, false));
-            result.Add(new XmlManagedMsg.Fdef("externalGroupList", ((XmlManagedMsg.PrimitiveType)(13)), 11310130, true, false));
-            result.Add(new XmlManagedMsg.Fdef("criteriasSelected", ((XmlManagedMsg.PrimitiveType)(17)), 3157935, true, true));
-            result.Add(new XmlManagedMsg.Fdef("userListBcc", ((XmlManagedMsg.PrimitiveType)(13)), 14289017, true, false));
-            result.Add(new XmlManagedMsg.Fdef("regularNotifications", ((XmlManagedMsg.PrimitiveType)(17)), 8708780, true, true));
-            result.Add(new XmlManagedMsg.Fdef("notifMsgs", ((XmlManagedMsg.PrimitiveType)(13)), 4977762, true, false));
-            result.Add(new XmlManagedMsg.Fdef("nonGalaxyUserListCc", ((XmlManagedMsg.PrimitiveType)(13)), 13385062, true, false));
-            result.Add(new XmlManagedMsg.Fdef("tagBasedRecipients", ((XmlManagedMsg.PrimitiveType)(13)), 2707091, true, false));
-            result.Add(new XmlManagedMsg.Fdef("nonGalaxyUserListBcc", ((XmlManagedMsg.PrimitiveType)(13)), 12282876, true, false));
-            result.Add(new XmlManagedMsg.Fdef("locale", ((XmlManagedMsg.PrimitiveType)(13)), 9834074, false, false));
-            result.Add(new XmlManagedMsg.Fdef("userGroupListBcc", ((XmlManagedMsg.PrimitiveType)(13)), 14955184, true, false));
-            result.Add(new XmlManagedMsg.Fdef("alert", ((XmlManagedMsg.PrimitiveType)(13)), 9013596, false, false));
-            result.Add(new XmlManagedMsg.Fdef("escalatedNotifications", ((XmlManagedMsg.PrimitiveType)(17)), 4741526, true, true));
-            result.Add(new XmlManagedMsg.Fdef("nonGalaxyUserList", ((XmlManagedMsg.PrimitiveType)(13)), 13926, true, false));
-            result.Add(new XmlManagedMsg.Fdef("reportingParams", ((XmlManagedMsg.PrimitiveType)(13)), 3330388, false, false));
-            result.Add(new XmlManagedMsg.Fdef("appTypeFilters", ((XmlManagedMsg.PrimitiveType)(13)), 15087232, false, false));
-            result.Add(new XmlManagedMsg.Fdef("userGroupListCc", ((XmlManagedMsg.PrimitiveType)(13)), 14012466, true, false));
-            result.Add(new XmlManagedMsg.Fdef("externalGroupListCc", ((XmlManagedMsg.PrimitiveType)(13)), 14178354, true, false));
-            result.Add(new XmlManagedMsg.Fdef("alertProperties", ((XmlManagedMsg.PrimitiveType)(13)), 12709807, false, false));
-            result.Add(new XmlManagedMsg.Fdef("recipientsList", ((XmlManagedMsg.PrimitiveType)(13)), 5744952, true, false));
-            result.Add(new XmlManagedMsg.Fdef("runCommands", ((XmlManagedMsg.PrimitiveType)(13)), 12611123, true, false));
+            result.Add(new XmlManagedMsg.Fdef("alertSeverity", ((XmlManagedMsg.PrimitiveType) 17), 8381561, false, true));
+            result.Add(new XmlManagedMsg.Fdef("queryId", ((XmlManagedMsg.PrimitiveType) 1), 790531, false, false));
+            result.Add(new XmlManagedMsg.Fdef("escalationSeverity", ((XmlManagedMsg.PrimitiveType) 17), 2292914, false, true));
+            result.Add(new XmlManagedMsg.Fdef("subscriptionBased", ((XmlManagedMsg.PrimitiveType) 11), 373910, false, false));
+            result.Add(new XmlManagedMsg.Fdef("queryHasDynamicRecipients", ((XmlManagedMsg.PrimitiveType) 11), 10950791, false, false));
+            result.Add(new XmlManagedMsg.Fdef("senderEmailId", ((XmlManagedMsg.PrimitiveType) 9), 12805602, false, false));
+            result.Add(new XmlManagedMsg.Fdef("checkForEventParams", ((XmlManagedMsg.PrimitiveType) 1), 8205151, false, false));
+            result.Add(new XmlManagedMsg.Fdef("alertTokenRuleGroupXml", ((XmlManagedMsg.PrimitiveType) 9), 16160465, false, false));
+            result.Add(new XmlManagedMsg.Fdef("sendIndividualNotificationForVM", ((XmlManagedMsg.PrimitiveType) 11), 15044820, false, false));
+            result.Add(new XmlManagedMsg.Fdef("webhookGUID", ((XmlManagedMsg.PrimitiveType) 8), 3699072, false, false));
+            result.Add(new XmlManagedMsg.Fdef("sendIndividualNotification", ((XmlManagedMsg.PrimitiveType) 11), 7473100, false, false));
+            result.Add(new XmlManagedMsg.Fdef("eventCriteriaXML", ((XmlManagedMsg.PrimitiveType) 9), 16233790, false, false));
+            result.Add(new XmlManagedMsg.Fdef("enabled", ((XmlManagedMsg.PrimitiveType) 11), 1018689, false, false));
+            result.Add(new XmlManagedMsg.Fdef("senderDisplayName", ((XmlManagedMsg.PrimitiveType) 9), 2646264, false, false));
+            result.Add(new XmlManagedMsg.Fdef("customQueryDetailsXml", ((XmlManagedMsg.PrimitiveType) 8), 5209516, false, false));
+            result.Add(new XmlManagedMsg.Fdef("webhookId", ((XmlManagedMsg.PrimitiveType) 1), 9518578, false, false));
+            result.Add(new XmlManagedMsg.Fdef("queryReturnsHTMLFormattedOutput", ((XmlManagedMsg.PrimitiveType) 11), 1909367, false, false));
+            result.Add(new XmlManagedMsg.Fdef("xmlEntityList", ((XmlManagedMsg.PrimitiveType) 8), 15932056, false, false));
+            result.Add(new XmlManagedMsg.Fdef("minJobCountForJobAnomaly", ((XmlManagedMsg.PrimitiveType) 1), 10518731, false, false));
+            result.Add(new XmlManagedMsg.Fdef("recipient", ((XmlManagedMsg.PrimitiveType) 8), 14774809, false, false));
+            result.Add(new XmlManagedMsg.Fdef("periodicNotificationInterval", ((XmlManagedMsg.PrimitiveType) 1), 16164363, false, false));
+            result.Add(new XmlManagedMsg.Fdef("externalGroupListBcc", ((XmlManagedMsg.PrimitiveType) 13), 3320496, true, false));
+            result.Add(new XmlManagedMsg.Fdef("securityAssociations", ((XmlManagedMsg.PrimitiveType) 13), 7839602, false, false));
+            result.Add(new XmlManagedMsg.Fdef("criteria", ((XmlManagedMsg.PrimitiveType) 13), 5889887, true, false));
+            result.Add(new XmlManagedMsg.Fdef("associationList", ((XmlManagedMsg.PrimitiveType) 13), 3725503, true, false));
+            result.Add(new XmlManagedMsg.Fdef("userListCc", ((XmlManagedMsg.PrimitiveType) 13), 5872969, true, false));
+            result.Add(new XmlManagedMsg.Fdef("associatedJobIds", ((XmlManagedMsg.PrimitiveType) 1), 15987297, true, false));
+            result.Add(new XmlManagedMsg.Fdef("userList", ((XmlManagedMsg.PrimitiveType) 13), 1717001, true, false));
+            result.Add(new XmlManagedMsg.Fdef("userGroupList", ((XmlManagedMsg.PrimitiveType) 13), 11013170, true, false));
+            result.Add(new XmlManagedMsg.Fdef("externalGroupList", ((XmlManagedMsg.PrimitiveType) 13), 11310130, true, false));
+            result.Add(new XmlManagedMsg.Fdef("criteriasSelected", ((XmlManagedMsg.PrimitiveType) 17), 3157935, true, true));
+            result.Add(new XmlManagedMsg.Fdef("userListBcc", ((XmlManagedMsg.PrimitiveType) 13), 14289017, true, false));
+            result.Add(new XmlManagedMsg.Fdef("regularNotifications", ((XmlManagedMsg.PrimitiveType) 17), 8708780, true, true));
+            result.Add(new XmlManagedMsg.Fdef("notifMsgs", ((XmlManagedMsg.PrimitiveType) 13), 4977762, true, false));
+            result.Add(new XmlManagedMsg.Fdef("nonGalaxyUserListCc", ((XmlManagedMsg.PrimitiveType) 13), 13385062, true, false));
+            result.Add(new XmlManagedMsg.Fdef("tagBasedRecipients", ((XmlManagedMsg.PrimitiveType) 13), 2707091, true, false));
+            result.Add(new XmlManagedMsg.Fdef("nonGalaxyUserListBcc", ((XmlManagedMsg.PrimitiveType) 13), 12282876, true, false));
+            result.Add(new XmlManagedMsg.Fdef("locale", ((XmlManagedMsg.PrimitiveType) 13), 9834074, false, false));
+            result.Add(new XmlManagedMsg.Fdef("userGroupListBcc", ((XmlManagedMsg.PrimitiveType) 13), 14955184, true, false));
+            result.Add(new XmlManagedMsg.Fdef("alert", ((XmlManagedMsg.PrimitiveType) 13), 9013596, false, false));
+            result.Add(new XmlManagedMsg.Fdef("escalatedNotifications", ((XmlManagedMsg.PrimitiveType) 17), 4741526, true, true));
+            result.Add(new XmlManagedMsg.Fdef("nonGalaxyUserList", ((XmlManagedMsg.PrimitiveType) 13), 13926, true, false));
+            result.Add(new XmlManagedMsg.Fdef("reportingParams", ((XmlManagedMsg.PrimitiveType) 13), 3330388, false, false));
+            result.Add(new XmlManagedMsg.Fdef("appTypeFilters", ((XmlManagedMsg.PrimitiveType) 13), 15087232, false, false));
+            result.Add(new XmlManagedMsg.Fdef("userGroupListCc", ((XmlManagedMsg.PrimitiveType) 13), 14012466, true, false));
+            result.Add(new XmlManagedMsg.Fdef("externalGroupListCc", ((XmlManagedMsg.PrimitiveType) 13), 14178354, true, false));
+            result.Add(new XmlManagedMsg.Fdef("alertProperties", ((XmlManagedMsg.PrimitiveType) 13), 12709807, false, false));
+            result.Add(new XmlManagedMsg.Fdef("recipientsList", ((XmlManagedMsg.PrimitiveType) 13), 5744952, true, false));
+            result.Add(new XmlManagedMsg.Fdef("runCommands", ((XmlManagedMsg.PrimitiveType) 13), 12611123, true, false));
             return result;
         }
         

@@ -96,7 +96,7 @@ namespace GalteRen
                         case 2829862:
                             // The boxed uint for userID must be unboxed as uint, and the other two
                             // as int.
-                            fieldValue = (object)this.userID;
+                            fieldValue = this.userID;
                             return userIDFieldSpecified;
                     }
                     break;
@@ -104,7 +104,7 @@ namespace GalteRen
                     switch(fieldId)
                     {
                         case 2094723:
-                            fieldValue = (object)this.alertGroup;
+                            fieldValue = this.alertGroup;
                             return alertGroupFieldSpecified;
                     }
                     break;
@@ -112,7 +112,7 @@ namespace GalteRen
                     switch(fieldId)
                     {
                         case 12481966:
-                            fieldValue = (object)this.organizationId;
+                            fieldValue = this.organizationId;
                             return organizationIdFieldSpecified;
                     }
                     break;

@@ -243,14 +243,14 @@ namespace GalteRen {
             switch ((fieldId % 10)) {
                 case 2:
                 if ((fieldId == 3361042)) {
-                    return new XmlManagedMsg.Fdef("msgs", ((XmlManagedMsg.PrimitiveType)(13)), 3361042, true, false);
+                    return new XmlManagedMsg.Fdef("msgs", ((XmlManagedMsg.PrimitiveType) 13), 3361042, true, false);
                 }
                 else {
                     return null;
                 }
                 case 5:
                 if ((fieldId == 7027255)) {
-                    return new XmlManagedMsg.Fdef("tokenList", ((XmlManagedMsg.PrimitiveType)(13)), 7027255, true, false);
+                    return new XmlManagedMsg.Fdef("tokenList", ((XmlManagedMsg.PrimitiveType) 13), 7027255, true, false);
                 }
                 else {
                     return null;
@@ -259,7 +259,7 @@ namespace GalteRen {
                 if ((fieldId == 10017669)) {
                     // Its type code and final flag must stay identical to the entry in
                     // getAllFields.
-                    return new XmlManagedMsg.Fdef("notifTypesSupported", ((XmlManagedMsg.PrimitiveType)(17)), 10017669, true, true);
+                    return new XmlManagedMsg.Fdef("notifTypesSupported", ((XmlManagedMsg.PrimitiveType) 17), 10017669, true, true);
                 }
                 else {
                     return null;
@@ -275,9 +275,9 @@ namespace GalteRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> def = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            def.Add(new XmlManagedMsg.Fdef("msgs", ((XmlManagedMsg.PrimitiveType)(13)), 3361042, true, false));
-            def.Add(new XmlManagedMsg.Fdef("tokenList", ((XmlManagedMsg.PrimitiveType)(13)), 7027255, true, false));
-            def.Add(new XmlManagedMsg.Fdef("notifTypesSupported", ((XmlManagedMsg.PrimitiveType)(17)), 10017669, true, true));
+            def.Add(new XmlManagedMsg.Fdef("msgs", ((XmlManagedMsg.PrimitiveType) 13), 3361042, true, false));
+            def.Add(new XmlManagedMsg.Fdef("tokenList", ((XmlManagedMsg.PrimitiveType) 13), 7027255, true, false));
+            def.Add(new XmlManagedMsg.Fdef("notifTypesSupported", ((XmlManagedMsg.PrimitiveType) 17), 10017669, true, true));
             return def;
         }
         

@@ -355,7 +355,7 @@ namespace GalteRen
                 case "tokenType":
                     return 7280851;
                 default:
-                    return (0);
+                    return 0;
             }
         }
 

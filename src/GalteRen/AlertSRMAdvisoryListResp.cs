@@ -141,7 +141,7 @@ namespace GalteRen {
             switch ((fieldId % 10)) {
                 case 2:
                 if ((fieldId == 3168152)) {
-                    return new XmlManagedMsg.Fdef("srmAsdvisories", ((XmlManagedMsg.PrimitiveType)(13)), 3168152, true, false);
+                    return new XmlManagedMsg.Fdef("srmAsdvisories", ((XmlManagedMsg.PrimitiveType) 13), 3168152, true, false);
                 }
                 else {
                     return null;
@@ -157,7 +157,7 @@ namespace GalteRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> def = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            def.Add(new XmlManagedMsg.Fdef("srmAsdvisories", ((XmlManagedMsg.PrimitiveType)(13)), 3168152, true, false));
+            def.Add(new XmlManagedMsg.Fdef("srmAsdvisories", ((XmlManagedMsg.PrimitiveType) 13), 3168152, true, false));
             return def;
         }
         

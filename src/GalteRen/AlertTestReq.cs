@@ -157,14 +157,14 @@ namespace GalteRen {
             switch ((fieldId % 10)) {
                 case 3:
                 if ((fieldId == 5024663)) {
-                    return new XmlManagedMsg.Fdef("alertId", ((XmlManagedMsg.PrimitiveType)(1)), 5024663, false, false);
+                    return new XmlManagedMsg.Fdef("alertId", ((XmlManagedMsg.PrimitiveType) 1), 5024663, false, false);
                 }
                 else {
                     return null;
                 }
                 case 7:
                 if ((fieldId == 14740117)) {
-                    return new XmlManagedMsg.Fdef("escalation", ((XmlManagedMsg.PrimitiveType)(1)), 14740117, false, false);
+                    return new XmlManagedMsg.Fdef("escalation", ((XmlManagedMsg.PrimitiveType) 1), 14740117, false, false);
                 }
                 else {
                     return null;
@@ -180,8 +180,8 @@ namespace GalteRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> def = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            def.Add(new XmlManagedMsg.Fdef("escalation", ((XmlManagedMsg.PrimitiveType)(1)), 14740117, false, false));
-            def.Add(new XmlManagedMsg.Fdef("alertId", ((XmlManagedMsg.PrimitiveType)(1)), 5024663, false, false));
+            def.Add(new XmlManagedMsg.Fdef("escalation", ((XmlManagedMsg.PrimitiveType) 1), 14740117, false, false));
+            def.Add(new XmlManagedMsg.Fdef("alertId", ((XmlManagedMsg.PrimitiveType) 1), 5024663, false, false));
             return def;
         }
         

@@ -123,7 +123,7 @@ namespace GalteRen {
             switch ((fieldId % 10)) {
                 case 5:
                 if ((fieldId == 2887435)) {
-                    return new XmlManagedMsg.Fdef("alertDetailList", ((XmlManagedMsg.PrimitiveType)(13)), 2887435, true, false);
+                    return new XmlManagedMsg.Fdef("alertDetailList", ((XmlManagedMsg.PrimitiveType) 13), 2887435, true, false);
                 }
                 else {
                     return null;
@@ -135,7 +135,7 @@ namespace GalteRen {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> def = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            def.Add(new XmlManagedMsg.Fdef("alertDetailList", ((XmlManagedMsg.PrimitiveType)(13)), 2887435, true, false));
+            def.Add(new XmlManagedMsg.Fdef("alertDetailList", ((XmlManagedMsg.PrimitiveType) 13), 2887435, true, false));
             return def;
         }
         

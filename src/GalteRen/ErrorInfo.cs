@@ -121,7 +121,7 @@ namespace GalteRen
         public override object getElementInstance(int fieldId){
 		switch(fieldId %10){
 		}
-            return (object)null;
+            return null;
 		}
     
     /// <summary>

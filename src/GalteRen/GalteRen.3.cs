@@ -165,7 +165,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 3560141 ):
+                        case 3560141:
                         {
                        
                             fieldValue = time;
@@ -183,7 +183,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 111003 ):
+                        case 111003:
                         {
                        
                             fieldValue = pit;
@@ -201,7 +201,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 3523467 ):
+                        case 3523467:
                         {
                        
                             fieldValue = scId;
@@ -219,7 +219,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 6277488 ):
+                        case 6277488:
                         {
                        
                             // A null list is handed out as a new empty list, so callers can
@@ -270,7 +270,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 3560141 ):
+                        case 3560141:
                         {
                             time = (int)fieldValue;
                             break;
@@ -287,7 +287,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 111003 ):
+                        case 111003:
                         {
                             pit = (int)fieldValue;
                             break;
@@ -304,7 +304,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 3523467 ):
+                        case 3523467:
                         {
                             scId = (int)fieldValue;
                             break;
@@ -321,7 +321,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 6277488 ):
+                        case 6277488:
                         {
                             // The list reference is stored as given, and a null value also sets
                             // propsFieldSpecified to true.
@@ -352,7 +352,7 @@ namespace GalteRen {
                  {
                     switch (fieldId) {
 
-                        case ( 6277488 ):
+                        case 6277488:
                             return new SPAdd( );
 
                         default: 
@@ -376,16 +376,16 @@ namespace GalteRen {
             switch ( fieldName ) {
         
                 case "pit": // find
-                    return ( 111003 );
+                    return 111003;
 
                 case "time": // find
-                    return ( 3560141 );
+                    return 3560141;
 
                 case "scId": // find
-                    return ( 3523467 );
+                    return 3523467;
 
                 case "props": // find
-                    return ( 6277488 );
+                    return 6277488;
 
                 default:
                     return 0;
@@ -404,7 +404,7 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 3560141 ):
+                        case 3560141:
                             return ( new Fdef( "time", XmlManagedMsg.PrimitiveType.CS_INT,  3560141, false, false ));
 
 
@@ -418,7 +418,7 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 111003 ):
+                        case 111003:
                             return ( new Fdef( "pit", XmlManagedMsg.PrimitiveType.CS_INT,  111003, false, false ));
 
 
@@ -432,7 +432,7 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 3523467 ):
+                        case 3523467:
                             return ( new Fdef( "scId", XmlManagedMsg.PrimitiveType.CS_INT,  3523467, false, false ));
 
 
@@ -446,7 +446,7 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 6277488 ):
+                        case 6277488:
                             // CS_CLASS with the list flag set tells the message layer to treat
                             // props as a list of class instances, which getElementInstance creates
                             // one at a time.
@@ -499,7 +499,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 3560141 ):
+                        case 3560141:
                         {
                         
                             switch (attributeName) { 
@@ -528,7 +528,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 111003 ):
+                        case 111003:
                         {
                         
                             switch (attributeName) { 
@@ -555,7 +555,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 3523467 ):
+                        case 3523467:
                         {
                         
                             switch (attributeName) { 
@@ -582,7 +582,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 6277488 ):
+                        case 6277488:
                         {
                         
                             // Only props is an XML element; the integer fields are XML attributes.
@@ -1004,7 +1004,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 14355401 ):
+                        case 14355401:
                         {
                        
                             fieldValue = ccNumber;
@@ -1012,7 +1012,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 3046811 ):
+                        case 3046811:
                         {
                        
                             fieldValue = ccId;
@@ -1020,7 +1020,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 11371771 ):
+                        case 11371771:
                         {
                        
                             fieldValue = appType;
@@ -1028,7 +1028,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 2573081 ):
+                        case 2573081:
                         {
                        
                             fieldValue = archiveFileId;
@@ -1036,7 +1036,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 8607261 ):
+                        case 8607261:
                         {
                        
                             // String fields are returned as stored, including null, and the
@@ -1056,7 +1056,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 11622883 ):
+                        case 11622883:
                         {
                        
                             fieldValue = refCopyId;
@@ -1074,7 +1074,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 9142044 ):
+                        case 9142044:
                         {
                        
                             fieldValue = appId;
@@ -1092,7 +1092,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 12020625 ):
+                        case 12020625:
                         {
                        
                             fieldValue = archiveFileOffset;
@@ -1100,7 +1100,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 16377255 ):
+                        case 16377255:
                         {
                        
                             fieldValue = turboguid; 
@@ -1118,7 +1118,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 158696 ):
+                        case 158696:
                         {
                        
                             fieldValue = searchPathId;
@@ -1136,7 +1136,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 12008758 ):
+                        case 12008758:
                         {
                        
                             fieldValue = modifiedTime;
@@ -1144,7 +1144,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 7143318 ):
+                        case 7143318:
                         {
                        
                             fieldValue = documentId;
@@ -1162,7 +1162,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 2475559 ):
+                        case 2475559:
                         {
                        
                             fieldValue = fileName;
@@ -1195,35 +1195,35 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 14355401 ):
+                        case 14355401:
                         {
                             ccNumber = (int)fieldValue;
                             break;
                                         
                         }
 
-                        case ( 3046811 ):
+                        case 3046811:
                         {
                             ccId = (int)fieldValue;
                             break;
                                         
                         }
 
-                        case ( 11371771 ):
+                        case 11371771:
                         {
                             appType = (int)fieldValue;
                             break;
                                         
                         }
 
-                        case ( 2573081 ):
+                        case 2573081:
                         {
                             archiveFileId = (int)fieldValue;
                             break;
                                         
                         }
 
-                        case ( 8607261 ):
+                        case 8607261:
                         {
                             exchLinkName = (string)fieldValue;
                             break;
@@ -1240,7 +1240,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 11622883 ):
+                        case 11622883:
                         {
                             refCopyId = (int)fieldValue;
                             break;
@@ -1257,7 +1257,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 9142044 ):
+                        case 9142044:
                         {
                             appId = (int)fieldValue;
                             break;
@@ -1274,7 +1274,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 12020625 ):
+                        case 12020625:
                         {
                             // This must be a boxed long. A boxed int passed here throws instead of
                             // widening to long.
@@ -1283,7 +1283,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 16377255 ):
+                        case 16377255:
                         {
                             turboguid = (string)fieldValue;
                             break;
@@ -1300,7 +1300,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 158696 ):
+                        case 158696:
                         {
                             searchPathId = (int)fieldValue;
                             break;
@@ -1317,14 +1317,14 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 12008758 ):
+                        case 12008758:
                         {
                             modifiedTime = (int)fieldValue;
                             break;
                                         
                         }
 
-                        case ( 7143318 ):
+                        case 7143318:
                         {
                             documentId = (string)fieldValue;
                             break;
@@ -1341,7 +1341,7 @@ namespace GalteRen {
                       
                     switch (fieldId) { 
                     
-                        case ( 2475559 ):
+                        case 2475559:
                         {
                             fileName = (string)fieldValue;
                             break;
@@ -1380,43 +1380,43 @@ namespace GalteRen {
             switch ( fieldName ) {
         
                 case "modifiedTime": // find
-                    return ( 12008758 );
+                    return 12008758;
 
                 case "fileName": // find
-                    return ( 2475559 );
+                    return 2475559;
 
                 case "archiveFileOffset": // find
-                    return ( 12020625 );
+                    return 12020625;
 
                 case "searchPathId": // find
-                    return ( 158696 );
+                    return 158696;
 
                 case "ccNumber": // find
-                    return ( 14355401 );
+                    return 14355401;
 
                 case "refCopyId": // find
-                    return ( 11622883 );
+                    return 11622883;
 
                 case "ccId": // find
-                    return ( 3046811 );
+                    return 3046811;
 
                 case "appType": // find
-                    return ( 11371771 );
+                    return 11371771;
 
                 case "appId": // find
-                    return ( 9142044 );
+                    return 9142044;
 
                 case "documentId": // find
-                    return ( 7143318 );
+                    return 7143318;
 
                 case "archiveFileId": // find
-                    return ( 2573081 );
+                    return 2573081;
 
                 case "exchLinkName": // find
-                    return ( 8607261 );
+                    return 8607261;
 
                 case "turboguid": // find
-                    return ( 16377255 );
+                    return 16377255;
 
                 default:
                     return 0;
@@ -1435,19 +1435,19 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 14355401 ):
+                        case 14355401:
                             return ( new Fdef( "ccNumber", XmlManagedMsg.PrimitiveType.CS_INT,  14355401, false, false ));
 
-                        case ( 3046811 ):
+                        case 3046811:
                             return ( new Fdef( "ccId", XmlManagedMsg.PrimitiveType.CS_INT,  3046811, false, false ));
 
-                        case ( 11371771 ):
+                        case 11371771:
                             return ( new Fdef( "appType", XmlManagedMsg.PrimitiveType.CS_INT,  11371771, false, false ));
 
-                        case ( 2573081 ):
+                        case 2573081:
                             return ( new Fdef( "archiveFileId", XmlManagedMsg.PrimitiveType.CS_INT,  2573081, false, false ));
 
-                        case ( 8607261 ):
+                        case 8607261:
                             return ( new Fdef( "exchLinkName", XmlManagedMsg.PrimitiveType.CS_STRING,  8607261, false, false ));
 
 
@@ -1461,7 +1461,7 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 11622883 ):
+                        case 11622883:
                             return ( new Fdef( "refCopyId", XmlManagedMsg.PrimitiveType.CS_INT,  11622883, false, false ));
 
 
@@ -1475,7 +1475,7 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 9142044 ):
+                        case 9142044:
                             return ( new Fdef( "appId", XmlManagedMsg.PrimitiveType.CS_INT,  9142044, false, false ));
 
 
@@ -1489,10 +1489,10 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 12020625 ):
+                        case 12020625:
                             return ( new Fdef( "archiveFileOffset", XmlManagedMsg.PrimitiveType.CS_LONG,  12020625, false, false ));
 
-                        case ( 16377255 ):
+                        case 16377255:
                             return ( new Fdef( "turboguid", XmlManagedMsg.PrimitiveType.CS_STRING,  16377255, false, false ));
 
 
@@ -1506,7 +1506,7 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 158696 ):
+                        case 158696:
                             return ( new Fdef( "searchPathId", XmlManagedMsg.PrimitiveType.CS_INT,  158696, false, false ));
 
 
@@ -1520,10 +1520,10 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 12008758 ):
+                        case 12008758:
                             return ( new Fdef( "modifiedTime", XmlManagedMsg.PrimitiveType.CS_INT,  12008758, false, false ));
 
-                        case ( 7143318 ):
+                        case 7143318:
                             return ( new Fdef( "documentId", XmlManagedMsg.PrimitiveType.CS_STRING,  7143318, false, false ));
 
 
@@ -1537,7 +1537,7 @@ namespace GalteRen {
                 {
                     switch (fieldId) {
 
-                        case ( 2475559 ):
+                        case 2475559:
                             return ( new Fdef( "fileName", XmlManagedMsg.PrimitiveType.CS_STRING,  2475559, false, false ));
 
 
@@ -1602,7 +1602,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 14355401 ):
+                        case 14355401:
                         {
                         
                             switch (attributeName) { 
@@ -1620,7 +1620,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 3046811 ):
+                        case 3046811:
                         {
                         
                             switch (attributeName) { 
@@ -1638,7 +1638,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 11371771 ):
+                        case 11371771:
                         {
                         
                             switch (attributeName) { 
@@ -1656,7 +1656,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 2573081 ):
+                        case 2573081:
                         {
                         
                             switch (attributeName) { 
@@ -1674,7 +1674,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 8607261 ):
+                        case 8607261:
                         {
                         
                             switch (attributeName) { 
@@ -1701,7 +1701,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 11622883 ):
+                        case 11622883:
                         {
                         
                             switch (attributeName) { 
@@ -1728,7 +1728,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 9142044 ):
+                        case 9142044:
                         {
                         
                             switch (attributeName) { 
@@ -1755,7 +1755,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 12020625 ):
+                        case 12020625:
                         {
                         
                             switch (attributeName) { 
@@ -1773,7 +1773,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 16377255 ):
+                        case 16377255:
                         {
                         
                             switch (attributeName) { 
@@ -1800,7 +1800,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 158696 ):
+                        case 158696:
                         {
                         
                             switch (attributeName) { 
@@ -1827,7 +1827,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 12008758 ):
+                        case 12008758:
                         {
                         
                             switch (attributeName) { 
@@ -1845,7 +1845,7 @@ namespace GalteRen {
                                         
                         }
 
-                        case ( 7143318 ):
+                        case 7143318:
                         {
                         
                             switch (attributeName) { 
@@ -1872,7 +1872,7 @@ namespace GalteRen {
                 { 
                     switch (fieldId) { 
                     
-                        case ( 2475559 ):
+                        case 2475559:
                         {
                         
                             switch (attributeName) { 

@@ -87,7 +87,7 @@ namespace GalteRen
         public override object getElementInstance(int fieldId) {
 		switch(fieldId %10){
 		}
-            return (object)null;
+            return null;
 		}
     
     public override int getNameToFieldId(string fieldName){

@@ -332,32 +332,32 @@ namespace GalteRen
                         // Type code 13 and the list flag are shared with the other object and list
                         // fields in this file. They must stay in step with the List attribute on
                         // tokVal.
-                        return new Fdef("tokVal", ((PrimitiveType)(13)), 4213681, true, false);
+                        return new Fdef("tokVal", ((PrimitiveType) 13), 4213681, true, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 14005362)) {
-                        return new Fdef("escalated", ((PrimitiveType)(1)), 14005362, false, false);
+                        return new Fdef("escalated", ((PrimitiveType) 1), 14005362, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11270185)) {
-                        return new Fdef("commcellId", ((PrimitiveType)(1)), 11270185, false, false);
+                        return new Fdef("commcellId", ((PrimitiveType) 1), 11270185, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 16459986)) {
-                        return new Fdef("index", ((PrimitiveType)(1)), 16459986, false, false);
+                        return new Fdef("index", ((PrimitiveType) 1), 16459986, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 15434648)) {
-                        return new Fdef("contentState", ((PrimitiveType)(1)), 15434648, false, false);
+                        return new Fdef("contentState", ((PrimitiveType) 1), 15434648, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 2709279)) {
-                        return new Fdef("supportedFormatType", ((PrimitiveType)(1)), 2709279, false, false);
+                        return new Fdef("supportedFormatType", ((PrimitiveType) 1), 2709279, false, false);
                     }
                     break;
             }
@@ -371,12 +371,12 @@ namespace GalteRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new Fdef("commcellId", ((PrimitiveType)(1)), 11270185, false, false));
-            fields.Add(new Fdef("contentState", ((PrimitiveType)(1)), 15434648, false, false));
-            fields.Add(new Fdef("supportedFormatType", ((PrimitiveType)(1)), 2709279, false, false));
-            fields.Add(new Fdef("escalated", ((PrimitiveType)(1)), 14005362, false, false));
-            fields.Add(new Fdef("index", ((PrimitiveType)(1)), 16459986, false, false));
-            fields.Add(new Fdef("tokVal", ((PrimitiveType)(13)), 4213681, true, false));
+            fields.Add(new Fdef("commcellId", ((PrimitiveType) 1), 11270185, false, false));
+            fields.Add(new Fdef("contentState", ((PrimitiveType) 1), 15434648, false, false));
+            fields.Add(new Fdef("supportedFormatType", ((PrimitiveType) 1), 2709279, false, false));
+            fields.Add(new Fdef("escalated", ((PrimitiveType) 1), 14005362, false, false));
+            fields.Add(new Fdef("index", ((PrimitiveType) 1), 16459986, false, false));
+            fields.Add(new Fdef("tokVal", ((PrimitiveType) 13), 4213681, true, false));
             return fields;
         }
         
@@ -665,15 +665,15 @@ namespace GalteRen
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 14217794)) {
-                        return new Fdef("details", ((PrimitiveType)(13)), 14217794, true, false);
+                        return new Fdef("details", ((PrimitiveType) 13), 14217794, true, false);
                     }
                     if ((fieldId == 9834074)) {
-                        return new Fdef("locale", ((PrimitiveType)(13)), 9834074, false, false);
+                        return new Fdef("locale", ((PrimitiveType) 13), 9834074, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 4121695)) {
-                        return new Fdef("alertEntity", ((PrimitiveType)(13)), 4121695, false, false);
+                        return new Fdef("alertEntity", ((PrimitiveType) 13), 4121695, false, false);
                     }
                     break;
             }
@@ -687,9 +687,9 @@ namespace GalteRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new Fdef("alertEntity", ((PrimitiveType)(13)), 4121695, false, false));
-            fields.Add(new Fdef("details", ((PrimitiveType)(13)), 14217794, true, false));
-            fields.Add(new Fdef("locale", ((PrimitiveType)(13)), 9834074, false, false));
+            fields.Add(new Fdef("alertEntity", ((PrimitiveType) 13), 4121695, false, false));
+            fields.Add(new Fdef("details", ((PrimitiveType) 13), 14217794, true, false));
+            fields.Add(new Fdef("locale", ((PrimitiveType) 13), 9834074, false, false));
             return fields;
         }
         
@@ -877,14 +877,14 @@ namespace GalteRen
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 10268693)) {
-                        return new Fdef("errorCode", ((PrimitiveType)(1)), 10268693, false, false);
+                        return new Fdef("errorCode", ((PrimitiveType) 1), 10268693, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 12053727)) {
                         // Type code 8 is used for errorMessage. The string field in SPDel uses 9,
                         // and getAllFields must repeat the same code for each field.
-                        return new Fdef("errorMessage", ((PrimitiveType)(8)), 12053727, false, false);
+                        return new Fdef("errorMessage", ((PrimitiveType) 8), 12053727, false, false);
                     }
                     break;
             }
@@ -894,8 +894,8 @@ namespace GalteRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new Fdef("errorMessage", ((PrimitiveType)(8)), 12053727, false, false));
-            fields.Add(new Fdef("errorCode", ((PrimitiveType)(1)), 10268693, false, false));
+            fields.Add(new Fdef("errorMessage", ((PrimitiveType) 8), 12053727, false, false));
+            fields.Add(new Fdef("errorCode", ((PrimitiveType) 1), 10268693, false, false));
             return fields;
         }
         
@@ -1071,12 +1071,12 @@ namespace GalteRen
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new Fdef("type", ((PrimitiveType)(1)), 3575610, false, false);
+                        return new Fdef("type", ((PrimitiveType) 1), 3575610, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new Fdef("name", ((PrimitiveType)(9)), 3373707, false, false);
+                        return new Fdef("name", ((PrimitiveType) 9), 3373707, false, false);
                     }
                     break;
             }
@@ -1086,8 +1086,8 @@ namespace GalteRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new Fdef("name", ((PrimitiveType)(9)), 3373707, false, false));
-            fields.Add(new Fdef("type", ((PrimitiveType)(1)), 3575610, false, false));
+            fields.Add(new Fdef("name", ((PrimitiveType) 9), 3373707, false, false));
+            fields.Add(new Fdef("type", ((PrimitiveType) 1), 3575610, false, false));
             return fields;
         }
         

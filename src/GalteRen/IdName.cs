@@ -130,7 +130,7 @@ namespace GalteRen
         {
 		switch(fieldId %10){
 		}
-            return (object)null;
+            return null;
 		}
 
         /// <summary>

@@ -222,18 +222,18 @@ namespace GalteRen {
             switch ((fieldId % 10)) {
                 case 3:
                 if ((fieldId == 16229603)) {
-                    return new XmlManagedMsg.Fdef("searchId", ((XmlManagedMsg.PrimitiveType)(1)), 16229603, false, false);
+                    return new XmlManagedMsg.Fdef("searchId", ((XmlManagedMsg.PrimitiveType) 1), 16229603, false, false);
                 }
                 else {
                     return null;
                 }
                 case 8:
                 if ((fieldId == 5775598)) {
-                    return new XmlManagedMsg.Fdef("paths", ((XmlManagedMsg.PrimitiveType)(13)), 5775598, true, false);
+                    return new XmlManagedMsg.Fdef("paths", ((XmlManagedMsg.PrimitiveType) 13), 5775598, true, false);
                 }
                 else {
                     if ((fieldId == 103158)) {
-                        return new XmlManagedMsg.Fdef("hdr", ((XmlManagedMsg.PrimitiveType)(13)), 103158, false, false);
+                        return new XmlManagedMsg.Fdef("hdr", ((XmlManagedMsg.PrimitiveType) 13), 103158, false, false);
                     }
                     else {
                         return null;
@@ -250,9 +250,9 @@ namespace GalteRen {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> def = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            def.Add(new XmlManagedMsg.Fdef("searchId", ((XmlManagedMsg.PrimitiveType)(1)), 16229603, false, false));
-            def.Add(new XmlManagedMsg.Fdef("paths", ((XmlManagedMsg.PrimitiveType)(13)), 5775598, true, false));
-            def.Add(new XmlManagedMsg.Fdef("hdr", ((XmlManagedMsg.PrimitiveType)(13)), 103158, false, false));
+            def.Add(new XmlManagedMsg.Fdef("searchId", ((XmlManagedMsg.PrimitiveType) 1), 16229603, false, false));
+            def.Add(new XmlManagedMsg.Fdef("paths", ((XmlManagedMsg.PrimitiveType) 13), 5775598, true, false));
+            def.Add(new XmlManagedMsg.Fdef("hdr", ((XmlManagedMsg.PrimitiveType) 13), 103158, false, false));
             return def;
         }
         

@@ -185,7 +185,7 @@ namespace GalteRen
                 case "localeID":
                     return 4974837;
                 default:
-                    return (0);
+                    return 0;
             }
         }
 

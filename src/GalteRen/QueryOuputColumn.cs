@@ -227,13 +227,13 @@ namespace GalteRen
 			switch (fieldName)
 			{
 				case  "sqlDataType":
-					return (8618482);
+					return 8618482;
 				case  "origColumnDataType":
-					return (8324123);
+					return 8324123;
 				case  "isPrimaryKey":
-					return (7159239);
+					return 7159239;
 				case  "columnName":
-					return (8267521);
+					return 8267521;
 				default:
 					return 0;
 			}

@@ -118,7 +118,7 @@ namespace GalteRen
 			switch (fieldName)
 			{
 				case  "queryOutputCols":
-					return (16346748);
+					return 16346748;
 				default:
 					return 0;
 			}

@@ -366,7 +366,7 @@ namespace GalteRen
                 case "rssFeedLocation":
                     return 14651109;
                 default:
-                    return (0);
+                    return 0;
             }
         }
 

@@ -184,12 +184,12 @@ namespace GalteRen
                         case 3145580:
                             // The uint is boxed, so a caller must unbox it as uint; casting the
                             // object straight to int throws.
-                            fieldValue = (object)this.flag;
+                            fieldValue = this.flag;
                             // Returns the value even when unset, so a caller must check the result
                             // before trusting a 0.
                             return flagFieldSpecified;
                         case 8906060:
-                            fieldValue = (object)this.schedTemplateId;
+                            fieldValue = this.schedTemplateId;
                             return schedTemplateIdFieldSpecified;
                     }
                     break;
@@ -197,7 +197,7 @@ namespace GalteRen
                     switch(fieldId)
                     {
                         case 2438726:
-                            fieldValue = (object)this.clientId;
+                            fieldValue = this.clientId;
                             return clientIdFieldSpecified;
                     }
                     break;
@@ -205,7 +205,7 @@ namespace GalteRen
                     switch(fieldId)
                     {
                         case 10462007:
-                            fieldValue = (object)this.serverGroupId;
+                            fieldValue = this.serverGroupId;
                             return serverGroupIdFieldSpecified;
                     }
                     break;
@@ -213,13 +213,13 @@ namespace GalteRen
                     switch(fieldId)
                     {
                         case 12831888:
-                            fieldValue = (object)this.instanceId;
+                            fieldValue = this.instanceId;
                             return instanceIdFieldSpecified;
                         case 6306678:
-                            fieldValue = (object)this.appTypeId;
+                            fieldValue = this.appTypeId;
                             return appTypeIdFieldSpecified;
                         case 9988198:
-                            fieldValue = (object)this.backupSetNameId;
+                            fieldValue = this.backupSetNameId;
                             return backupSetNameIdFieldSpecified;
                     }
                     break;
@@ -227,7 +227,7 @@ namespace GalteRen
                     switch(fieldId)
                     {
                         case 15162129:
-                            fieldValue = (object)this.subClientNameId;
+                            fieldValue = this.subClientNameId;
                             return subClientNameIdFieldSpecified;
                     }
                     break;
