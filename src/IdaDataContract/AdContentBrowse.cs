@@ -214,7 +214,7 @@ namespace IdaDataContract {
         /// for it and end on the bucket's return null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)10) {
+            switch (fieldId % 10) {
                 case 4  :  //for fields parent
              {
                     if ((fieldId == 11208874)) { //for field id parent

@@ -97,7 +97,7 @@ namespace IdaDataContract
             {
               if(fieldId == 758674)
               {
-                fieldValue = (object)iopsLimit;
+                fieldValue = iopsLimit;
                 return iopsLimitFieldSpecified;
              }
              return false;
@@ -107,7 +107,7 @@ namespace IdaDataContract
             {
               if(fieldId == 7720308)
               {
-                fieldValue = (object)volumeType;
+                fieldValue = volumeType;
                 return volumeTypeFieldSpecified;
              }
              return false;

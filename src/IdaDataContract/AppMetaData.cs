@@ -90,7 +90,7 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 0:
                     switch (fieldId) {
-                        case (3575610):
+                        case 3575610:
                             // The int is boxed into fieldValue. The result still depends on the
                             // Specified flag, because the default 0 cannot show whether the field
                             // was set.
@@ -100,14 +100,14 @@ namespace IdaDataContract {
                     return false;
                 case 5:
                     switch (fieldId) {
-                        case (11309425):
+                        case 11309425:
                             fieldValue = this.value;
                             return this.valueFieldSpecified;
                     }
                     return false;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             fieldValue = this.name;
                             return this.nameFieldSpecified;
                     }
@@ -119,7 +119,7 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 0:
                     switch (fieldId) {
-                        case (3575610):
+                        case 3575610:
                             // An unboxing cast: fieldValue must be a boxed int. A null or a boxed
                             // long here throws an exception.
                             this.type = ((int)(fieldValue));
@@ -128,14 +128,14 @@ namespace IdaDataContract {
                     break;
                 case 5:
                     switch (fieldId) {
-                        case (11309425):
+                        case 11309425:
                             this.value = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             this.name = ((string)(fieldValue));
                             break;
                     }
@@ -169,19 +169,19 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 0:
                     switch (fieldId) {
-                        case (3575610):
+                        case 3575610:
                             return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Int32, 3575610, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
-                        case (11309425):
+                        case 11309425:
                             return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     break;
@@ -203,7 +203,7 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 0:
                     switch (fieldId) {
-                        case (3575610):
+                        case 3575610:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -216,7 +216,7 @@ namespace IdaDataContract {
                     break;
                 case 5:
                     switch (fieldId) {
-                        case (11309425):
+                        case 11309425:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -229,7 +229,7 @@ namespace IdaDataContract {
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (3373707):
+                        case 3373707:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -69,13 +69,13 @@ namespace IdaDataContract {
             switch (fieldId % 10) {
 case 5:
 if (fieldId == 7686935) {
-fieldValue = (object)this.snapArchFileId;
+fieldValue = this.snapArchFileId;
 return snapArchFileIdFieldSpecified;
 }
 return false;
 case 9:
 if (fieldId == 4244079) {
-fieldValue = (object)this.tapeArchFileId;
+fieldValue = this.tapeArchFileId;
 return tapeArchFileIdFieldSpecified;
 }
 return false;

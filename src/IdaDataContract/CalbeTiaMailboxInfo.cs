@@ -1660,247 +1660,247 @@ public class CalbeTiaMailboxInfo : CSMessageBase
     public override Fdef getFieldDef(int fieldId) {
         switch(fieldId%10) {
             case 0: {
-              if (fieldId==(10668710)) {
+              if (fieldId==10668710) {
                   return new Fdef("databaseName", PrimitiveType.STRING, 10668710,
                                 false, false);
               }
-              if (fieldId==(15156290)) {
+              if (fieldId==15156290) {
                   return new Fdef("discoveryInProgress", PrimitiveType.BOOLEAN, 15156290,
                                 false, false);
               }
-              if (fieldId==(5519980)) {
+              if (fieldId==5519980) {
                   return new Fdef("lastTrueUpTime", PrimitiveType.OBJECT, 5519980,
                                 false, false);
               }
-              if (fieldId==(12849030)) {
+              if (fieldId==12849030) {
                   return new Fdef("userPassword", PrimitiveType.OBJECT, 12849030,
                                 false, false);
               }
               break;
             }
             case 1: {
-              if (fieldId==(16124791)) {
+              if (fieldId==16124791) {
                   return new Fdef("numberOfEmails", PrimitiveType.LONG, 16124791,
                                 false, false);
               }
-              if (fieldId==(255771)) {
+              if (fieldId==255771) {
                   return new Fdef("lastCleanupTime", PrimitiveType.OBJECT, 255771,
                                 false, false);
               }
-              if (fieldId==(11781011)) {
+              if (fieldId==11781011) {
                   return new Fdef("totalItemsCount", PrimitiveType.LONG, 11781011,
                                 false, false);
               }
-              if (fieldId==(5954811)) {
+              if (fieldId==5954811) {
                   return new Fdef("aliasName", PrimitiveType.STRING, 5954811,
                                 false, false);
               }
-              if (fieldId==(8606881)) {
+              if (fieldId==8606881) {
                   return new Fdef("lastAttemptJobId", PrimitiveType.INT, 8606881,
                                 false, false);
               }
-              if (fieldId==(9423421)) {
+              if (fieldId==9423421) {
                   return new Fdef("immutableId", PrimitiveType.STRING, 9423421,
                                 false, false);
               }
-              if (fieldId==(2872941)) {
+              if (fieldId==2872941) {
                   return new Fdef("displayName", PrimitiveType.STRING, 2872941,
                                 false, false);
               }
               break;
             }
             case 2: {
-              if (fieldId==(11554232)) {
+              if (fieldId==11554232) {
                   return new Fdef("azureGuid", PrimitiveType.STRING, 11554232,
                                 false, false);
               }
-              if (fieldId==(14640852)) {
+              if (fieldId==14640852) {
                   return new Fdef("categoryUpdateTime", PrimitiveType.OBJECT, 14640852,
                                 false, false);
               }
-              if (fieldId==(14057462)) {
+              if (fieldId==14057462) {
                   return new Fdef("ciItemCount", PrimitiveType.LONG, 14057462,
                                 false, false);
               }
-              if (fieldId==(12898932)) {
+              if (fieldId==12898932) {
                   return new Fdef("passwordSMTPProp", PrimitiveType.STRING, 12898932,
                                 false, false);
               }
-              if (fieldId==(1892812)) {
+              if (fieldId==1892812) {
                   return new Fdef("smtpAdrress", PrimitiveType.STRING, 1892812,
                                 false, false);
               }
-              if (fieldId==(5622532)) {
+              if (fieldId==5622532) {
                   return new Fdef("initialCreated", PrimitiveType.OBJECT, 5622532,
                                 false, false);
               }
-              if (fieldId==(6107392)) {
+              if (fieldId==6107392) {
                   // The true fourth argument marks this as the only collection field. It pairs
                   // with the element factory in getElementInstance and the ListAttribute on the
                   // property.
                   return new Fdef("calbeTiaClients", PrimitiveType.OBJECT, 6107392,
                                 true, false);
               }
-              if (fieldId==(8243212)) {
+              if (fieldId==8243212) {
                   return new Fdef("enableAutoIPDetection", PrimitiveType.BOOLEAN, 8243212,
                                 false, false);
               }
-              if (fieldId==(7460102)) {
+              if (fieldId==7460102) {
                   return new Fdef("associated", PrimitiveType.BOOLEAN, 7460102,
                                 false, false);
               }
               break;
             }
             case 3: {
-              if (fieldId==(9853723)) {
+              if (fieldId==9853723) {
                   return new Fdef("lastAttemptfailedCount", PrimitiveType.LONG, 9853723,
                                 false, false);
               }
-              if (fieldId==(2197813)) {
+              if (fieldId==2197813) {
                   // The true fifth argument appears only on ENUM fields here. It is set for
                   // exchangeVersion, mailBoxType, msExchRecipientTypeDetails and associationType.
                   return new Fdef("exchangeVersion", PrimitiveType.ENUM, 2197813,
                                 false, true);
               }
-              if (fieldId==(5243593)) {
+              if (fieldId==5243593) {
                   return new Fdef("modified", PrimitiveType.OBJECT, 5243593,
                                 false, false);
               }
-              if (fieldId==(9011753)) {
+              if (fieldId==9011753) {
                   return new Fdef("lastAttemptStatus", PrimitiveType.INT, 9011753,
                                 false, false);
               }
-              if (fieldId==(3367543)) {
+              if (fieldId==3367543) {
                   return new Fdef("lastAttemptfailureReason", PrimitiveType.STRING, 3367543,
                                 false, false);
               }
-              if (fieldId==(9659093)) {
+              if (fieldId==9659093) {
                   return new Fdef("mailboxSize", PrimitiveType.LONG, 9659093,
                                 false, false);
               }
-              if (fieldId==(3296743)) {
+              if (fieldId==3296743) {
                   return new Fdef("categoryNumber", PrimitiveType.INT, 3296743,
                                 false, false);
               }
-              if (fieldId==(2077253)) {
+              if (fieldId==2077253) {
                   return new Fdef("isMailboxPropertiesset", PrimitiveType.BOOLEAN, 2077253,
                                 false, false);
               }
-              if (fieldId==(4720563)) {
+              if (fieldId==4720563) {
                   return new Fdef("certificateFile", PrimitiveType.STRING, 4720563,
                                 false, false);
               }
               break;
             }
             case 4: {
-              if (fieldId==(4951234)) {
+              if (fieldId==4951234) {
                   return new Fdef("certificateName", PrimitiveType.STRING, 4951234,
                                 false, false);
               }
-              if (fieldId==(14100164)) {
+              if (fieldId==14100164) {
                   return new Fdef("lastAttemptTime", PrimitiveType.OBJECT, 14100164,
                                 false, false);
               }
-              if (fieldId==(1346184)) {
+              if (fieldId==1346184) {
                   return new Fdef("IdxCollectionTime", PrimitiveType.OBJECT, 1346184,
                                 false, false);
               }
-              if (fieldId==(9978694)) {
+              if (fieldId==9978694) {
                   return new Fdef("exchangeServer", PrimitiveType.STRING, 9978694,
                                 false, false);
               }
-              if (fieldId==(9500264)) {
+              if (fieldId==9500264) {
                   return new Fdef("objectGuid", PrimitiveType.STRING, 9500264,
                                 false, false);
               }
               break;
             }
             case 5: {
-              if (fieldId==(2581905)) {
+              if (fieldId==2581905) {
                   return new Fdef("inactiveItemCount", PrimitiveType.LONG, 2581905,
                                 false, false);
               }
-              if (fieldId==(12169095)) {
+              if (fieldId==12169095) {
                   return new Fdef("lastRFCUploadTime", PrimitiveType.OBJECT, 12169095,
                                 false, false);
               }
-              if (fieldId==(8764005)) {
+              if (fieldId==8764005) {
                   return new Fdef("whiteListIPs", PrimitiveType.STRING, 8764005,
                                 false, false);
               }
               break;
             }
             case 6: {
-              if (fieldId==(3777196)) {
+              if (fieldId==3777196) {
                   return new Fdef("associationName", PrimitiveType.STRING, 3777196,
                                 false, false);
               }
-              if (fieldId==(13412846)) {
+              if (fieldId==13412846) {
                   return new Fdef("mailBoxType", PrimitiveType.ENUM, 13412846,
                                 false, true);
               }
-              if (fieldId==(5144296)) {
+              if (fieldId==5144296) {
                   return new Fdef("created", PrimitiveType.OBJECT, 5144296,
                                 false, false);
               }
-              if (fieldId==(3507196)) {
+              if (fieldId==3507196) {
                   return new Fdef("description", PrimitiveType.STRING, 3507196,
                                 false, false);
               }
-              if (fieldId==(3426896)) {
+              if (fieldId==3426896) {
                   return new Fdef("licensingStatus", PrimitiveType.INT, 3426896,
                                 false, false);
               }
-              if (fieldId==(8145036)) {
+              if (fieldId==8145036) {
                   return new Fdef("isAutoDiscoveredUser", PrimitiveType.BOOLEAN, 8145036,
                                 false, false);
               }
               break;
             }
             case 7: {
-              if (fieldId==(16394427)) {
+              if (fieldId==16394427) {
                   return new Fdef("mailboxCount", PrimitiveType.LONG, 16394427,
                                 false, false);
               }
-              if (fieldId==(3599307)) {
+              if (fieldId==3599307) {
                   return new Fdef("user", PrimitiveType.OBJECT, 3599307,
                                 false, false);
               }
               break;
             }
             case 8: {
-              if (fieldId==(7199338)) {
+              if (fieldId==7199338) {
                   return new Fdef("categoryQuery", PrimitiveType.OBJECT, 7199338,
                                 false, false);
               }
               break;
             }
             case 9: {
-              if (fieldId==(16233339)) {
+              if (fieldId==16233339) {
                   return new Fdef("lastArchiveJobRanTime", PrimitiveType.OBJECT, 16233339,
                                 false, false);
               }
-              if (fieldId==(15005289)) {
+              if (fieldId==15005289) {
                   return new Fdef("lastCITime", PrimitiveType.OBJECT, 15005289,
                                 false, false);
               }
-              if (fieldId==(10277389)) {
+              if (fieldId==10277389) {
                   return new Fdef("msExchRecipientTypeDetails", PrimitiveType.ENUM, 10277389,
                                 false, true);
               }
-              if (fieldId==(15043399)) {
+              if (fieldId==15043399) {
                   return new Fdef("totalBackupSize", PrimitiveType.LONG, 15043399,
                                 false, false);
               }
-              if (fieldId==(13119)) {
+              if (fieldId==13119) {
                   return new Fdef("inactiveItemSize", PrimitiveType.LONG, 13119,
                                 false, false);
               }
-              if (fieldId==(9300939)) {
+              if (fieldId==9300939) {
                   return new Fdef("lastCiJobRanTime", PrimitiveType.OBJECT, 9300939,
                                 false, false);
               }
-              if (fieldId==(3979099)) {
+              if (fieldId==3979099) {
                   return new Fdef("associationType", PrimitiveType.ENUM, 3979099,
                                 false, true);
               }

@@ -107,7 +107,7 @@ namespace IdaDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CheckDBConfigReadiness", "IdaDataContract", (int)372827394);
+            return new XmlManagedMsg.Cdef("CheckDBConfigReadiness", "IdaDataContract", 372827394);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == (int)10212101)
+                    if (fieldId == 10212101)
                     {
                         // A null list returns a new empty list together with false, so callers
                         // never see null.
@@ -133,19 +133,19 @@ namespace IdaDataContract {
                     }
                     return false;
                 case 3:
-                    if (fieldId == (int)10268693) {
+                    if (fieldId == 10268693) {
                         fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
                     }
                     return false;
                 case 5:
-                    if (fieldId == (int)12626175) {
+                    if (fieldId == 12626175) {
                         fieldValue = this.statusCode;
                         return this.statusCodeFieldSpecified;
                     }
                     return false;
                 case 7:
-                    if (fieldId == (int)3373707) {
+                    if (fieldId == 3373707) {
                         fieldValue = this.name;
                         return this.nameFieldSpecified;
                     }
@@ -164,23 +164,23 @@ namespace IdaDataContract {
             switch ((fieldId % 10))
             {
                 case 1:
-                    if ((fieldId == (int)10212101))
+                    if ((fieldId == 10212101))
                     {
                         this.errorArgs = ((System.Collections.Generic.List<string>)(fieldValue));
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)10268693) {
+                    if (fieldId == 10268693) {
                         this.errorCode = ((uint)(fieldValue));
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)12626175) {
+                    if (fieldId == 12626175) {
                         this.statusCode = ((uint)(fieldValue));
                     }
                     break;
                 case 7:
-                    if ((fieldId == (int)3373707)) {
+                    if ((fieldId == 3373707)) {
                         this.name = ((string)(fieldValue));
                     }
                     break;
@@ -203,13 +203,13 @@ namespace IdaDataContract {
             switch (fieldName)
             {
                 case "name":
-                    return (int)3373707;
+                    return 3373707;
                 case "errorCode":
-                    return (int)10268693;
+                    return 10268693;
                 case "errorArgs":
-                    return (int)10212101;
+                    return 10212101;
                 case "statusCode":
-                    return (int)12626175;
+                    return 12626175;
             }
             return 0;
         }
@@ -219,22 +219,22 @@ namespace IdaDataContract {
             switch ((fieldId % 10))
             {
                 case 1:
-                    if (fieldId == (int)10212101) {
+                    if (fieldId == 10212101) {
                         return new XmlManagedMsg.Fdef("errorArgs", XmlManagedMsg.PrimitiveType.String, 10212101, true, false);
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)10268693) {
+                    if (fieldId == 10268693) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Uint32, 10268693, false, false);
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)12626175) {
+                    if (fieldId == 12626175) {
                         return new XmlManagedMsg.Fdef("statusCode", XmlManagedMsg.PrimitiveType.Uint32, 12626175, false, false);
                     }
                     break;
                 case 7:
-                    if (fieldId == (int)3373707) {
+                    if (fieldId == 3373707) {
                         return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     break;
@@ -270,7 +270,7 @@ namespace IdaDataContract {
             switch ((fieldId % 10))
             {
                 case 1:
-                    if (fieldId == (int)10212101)
+                    if (fieldId == 10212101)
                     {
                         switch (attributeName)
                         {
@@ -284,7 +284,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)10268693)
+                    if (fieldId == 10268693)
                     {
                         switch (attributeName)
                         {
@@ -296,7 +296,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)12626175)
+                    if (fieldId == 12626175)
                     {
                         switch (attributeName)
                         {
@@ -308,7 +308,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 7:
-                    if (fieldId == (int)3373707)
+                    if (fieldId == 3373707)
                     {
                         switch (attributeName)
                         {

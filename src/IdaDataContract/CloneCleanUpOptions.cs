@@ -308,7 +308,7 @@ namespace IdaDataContract
         {
             // The class definition pairs the name and namespace with a fixed numeric id. Changing
             // the id is likely to break any code that looks the class up by it.
-            return new XmlManagedMsg.Cdef("CloneCleanUpOptions", "IdaDataContract", (int)379793879);
+            return new XmlManagedMsg.Cdef("CloneCleanUpOptions", "IdaDataContract", 379793879);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -320,7 +320,7 @@ namespace IdaDataContract
 
             switch (selectWithinClass)
             {
-                case (0):
+                case 0:
                     if (fieldId == 12849030)
                     {
                         // For a null userPassword, the caller gets a fresh empty UserPassword
@@ -342,7 +342,7 @@ namespace IdaDataContract
                         return this.cloneDirFieldSpecified;
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 4958831)
                     {
                         // A null snapMount is returned as an empty list with false, so an empty
@@ -356,7 +356,7 @@ namespace IdaDataContract
                         return this.snapMountFieldSpecified;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 6940352)
                     {
                         // A string field reports true once set even if it was set to null, so
@@ -365,21 +365,21 @@ namespace IdaDataContract
                         return this.destDbFieldSpecified;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 3446913)
                     {
                         fieldValue = (string)this.port;
                         return this.portFieldSpecified;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 1768694)
                     {
                         fieldValue = (string)this.userName;
                         return this.userNameFieldSpecified;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 14193305)
                     {
                         fieldValue = (string)this.srcInstance;
@@ -391,7 +391,7 @@ namespace IdaDataContract
                         return this.dataDirFieldSpecified;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 14188246)
                     {
                         fieldValue = (string)this.binaryLocation;
@@ -410,7 +410,7 @@ namespace IdaDataContract
                         return this.runCommandFieldSpecified;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 9035138)
                     {
                         fieldValue = (string)this.srcDb;
@@ -422,7 +422,7 @@ namespace IdaDataContract
                         return this.stagingPathFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 347619)
                     {
                         fieldValue = (string)this.dataDirectory;
@@ -462,7 +462,7 @@ namespace IdaDataContract
 
             switch (selectWithinClass)
             {
-                case (0):
+                case 0:
                     if (fieldId == 12849030)
                     {
                         // Assigning through the property marks the field as specified even when
@@ -477,35 +477,35 @@ namespace IdaDataContract
                         return;
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 4958831)
                     {
                         this.snapMount = (List<string>)fieldValue;
                         return;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 6940352)
                     {
                         this.destDb = (string)fieldValue;
                         return;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 3446913)
                     {
                         this.port = (string)fieldValue;
                         return;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 1768694)
                     {
                         this.userName = (string)fieldValue;
                         return;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 14193305)
                     {
                         this.srcInstance = (string)fieldValue;
@@ -517,7 +517,7 @@ namespace IdaDataContract
                         return;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 14188246)
                     {
                         this.binaryLocation = (string)fieldValue;
@@ -529,7 +529,7 @@ namespace IdaDataContract
                         return;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 9035138)
                     {
                         this.srcDb = (string)fieldValue;
@@ -541,7 +541,7 @@ namespace IdaDataContract
                         return;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 347619)
                     {
                         this.dataDirectory = (string)fieldValue;
@@ -711,7 +711,7 @@ namespace IdaDataContract
             int selectWithinClass = fieldId % 10;
             switch (selectWithinClass)
             {
-                case (0):
+                case 0:
                     if (fieldId == 12849030)
                     {
                         // The two list fields and userPassword are serialized as elements and
@@ -745,7 +745,7 @@ namespace IdaDataContract
                         break;
                     }
                     break;
-                case (1):
+                case 1:
                     if (fieldId == 4958831)
                     {
                         switch (attributeName)
@@ -769,7 +769,7 @@ namespace IdaDataContract
                         break;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 6940352)
                     {
                         switch (attributeName)
@@ -782,7 +782,7 @@ namespace IdaDataContract
                         break;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 3446913)
                     {
                         switch (attributeName)
@@ -795,7 +795,7 @@ namespace IdaDataContract
                         break;
                     }
                     break;
-                case (4):
+                case 4:
                     if (fieldId == 1768694)
                     {
                         switch (attributeName)
@@ -808,7 +808,7 @@ namespace IdaDataContract
                         break;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 14193305)
                     {
                         switch (attributeName)
@@ -832,7 +832,7 @@ namespace IdaDataContract
                         break;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 14188246)
                     {
                         switch (attributeName)
@@ -864,7 +864,7 @@ namespace IdaDataContract
                         break;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 9035138)
                     {
                         switch (attributeName)
@@ -888,7 +888,7 @@ namespace IdaDataContract
                         break;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 347619)
                     {
                         switch (attributeName)

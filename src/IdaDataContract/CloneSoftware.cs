@@ -114,7 +114,7 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 5:
                     switch (fieldId) {
-                        case (4562905):
+                        case 4562905:
                             // A null proxy field gives a new empty entity with false. Callers must
                             // check the result rather than whether fieldValue is null.
                             if (((object)this.proxyClient == null)) {
@@ -123,7 +123,7 @@ namespace IdaDataContract {
                             }
                             fieldValue = this.proxyClient;
                             return this.proxyClientFieldSpecified;
-                        case (5141795):
+                        case 5141795:
                             if (((object)this.proxyInstance == null)) {
                                 fieldValue = new CvEntitiesDataContract.InstanceEntity();
                                 return false;
@@ -134,14 +134,14 @@ namespace IdaDataContract {
                     return false;
                 case 7:
                     switch (fieldId) {
-                        case (11569977):
+                        case 11569977:
                             fieldValue = this.localMedia;
                             return this.localMediaFieldSpecified;
                     }
                     return false;
                 case 9:
                     switch (fieldId) {
-                        case (12805889):
+                        case 12805889:
                             // The enum is boxed as its own enum type. setFieldValue then unboxes
                             // it with a cast to CloneSoftwareType.
                             fieldValue = this.cloneSoftType;
@@ -156,24 +156,24 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 5:
                     switch (fieldId) {
-                        case (4562905):
+                        case 4562905:
                             this.proxyClient = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                             break;
-                        case (5141795):
+                        case 5141795:
                             this.proxyInstance = ((CvEntitiesDataContract.InstanceEntity)(fieldValue));
                             break;
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (11569977):
+                        case 11569977:
                             this.localMedia = ((string)(fieldValue));
                             break;
                     }
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (12805889):
+                        case 12805889:
                             // The unbox needs a boxed CloneSoftwareType or a boxed value of its
                             // underlying type. Any other boxed type throws an exception.
                             this.cloneSoftType = ((global::IdaDataContract.CloneSoftwareType)(fieldValue));
@@ -208,21 +208,21 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 5:
                     switch (fieldId) {
-                        case (4562905):
+                        case 4562905:
                             return new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.Object, 4562905, false, false);
-                        case (5141795):
+                        case 5141795:
                             return new XmlManagedMsg.Fdef("proxyInstance", XmlManagedMsg.PrimitiveType.Object, 5141795, false, false);
                     }
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (11569977):
+                        case 11569977:
                             return new XmlManagedMsg.Fdef("localMedia", XmlManagedMsg.PrimitiveType.String, 11569977, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (12805889):
+                        case 12805889:
                             return new XmlManagedMsg.Fdef("cloneSoftType", XmlManagedMsg.PrimitiveType.Enum, 12805889, false, true);
                     }
                     break;
@@ -249,7 +249,7 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 5:
                     switch (fieldId) {
-                        case (4562905):
+                        case 4562905:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     System.Xml.Serialization.XmlElementAttribute attr_0 = new System.Xml.Serialization.XmlElementAttribute();
@@ -260,7 +260,7 @@ namespace IdaDataContract {
                                 default:
                                     return null;
                             }
-                        case (5141795):
+                        case 5141795:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     System.Xml.Serialization.XmlElementAttribute attr_1 = new System.Xml.Serialization.XmlElementAttribute();
@@ -275,7 +275,7 @@ namespace IdaDataContract {
                     break;
                 case 7:
                     switch (fieldId) {
-                        case (11569977):
+                        case 11569977:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -288,7 +288,7 @@ namespace IdaDataContract {
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (12805889):
+                        case 12805889:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

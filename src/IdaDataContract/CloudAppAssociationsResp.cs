@@ -68,7 +68,7 @@ namespace IdaDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CloudAppAssociationsResp", "IdaDataContract", (int) 379139822/*CloudAppAssociationsResp*/);
+            return new XmlManagedMsg.Cdef("CloudAppAssociationsResp", "IdaDataContract", 379139822/*CloudAppAssociationsResp*/);
         }
         
         /// <summary>
@@ -80,7 +80,7 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 2:
-                if (fieldId == (int)3496912/*.resp*/) {
+                if (fieldId == 3496912/*.resp*/) {
                     if (this.resp == null) {
                         fieldValue = new GenericResp();
                         return false;
@@ -90,7 +90,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 9:
-                if (fieldId == (int)13163649/*.association*/) {
+                if (fieldId == 13163649/*.association*/) {
                     if (this.association == null) {
                         fieldValue = new CloudAppAssociation();
                         return false;
@@ -112,13 +112,13 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 2:
-                if (fieldId == (int)3496912/*.resp*/) {
+                if (fieldId == 3496912/*.resp*/) {
                     this.resp = (GenericResp) fieldValue;
                     break;
                 }
                 break;
             case 9:
-                if (fieldId == (int)13163649/*.association*/) {
+                if (fieldId == 13163649/*.association*/) {
                     this.association = (CloudAppAssociation) fieldValue;
                     break;
                 }
@@ -156,12 +156,12 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 2:
-                if (fieldId == (int)3496912/*.resp*/) {
+                if (fieldId == 3496912/*.resp*/) {
                     return new XmlManagedMsg.Fdef("resp", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 3496912/*.resp*/, false, false);
                 }
                 break;
             case 9:
-                if (fieldId == (int)13163649/*.association*/) {
+                if (fieldId == 13163649/*.association*/) {
                     return new XmlManagedMsg.Fdef("association", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 13163649/*.association*/, false, false);
                 }
                 break;
@@ -182,7 +182,7 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 2:
-                if (fieldId == (int)3496912/*.resp*/) {
+                if (fieldId == 3496912/*.resp*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:
@@ -196,7 +196,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 9:
-                if (fieldId == (int)13163649/*.association*/) {
+                if (fieldId == 13163649/*.association*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:

@@ -109,7 +109,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     {
                         if (fieldId == 633272)
                         {
@@ -118,7 +118,7 @@ namespace IdaDataContract
                         }
                         else { return false; }
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -150,7 +150,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     {
                         if (fieldId == 633272)
                         {
@@ -158,7 +158,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -177,7 +177,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -209,7 +209,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     {
                         if (fieldId == 633272)
                         {
@@ -217,7 +217,7 @@ namespace IdaDataContract
                         }
                         else { return null; }
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -248,7 +248,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     {
                         if (fieldId == 633272)
                         {
@@ -264,7 +264,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {

@@ -140,7 +140,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 9721990)
                         {
@@ -151,7 +151,7 @@ namespace IdaDataContract
                         }
                         else { return false; }
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 16254276)
                         {
@@ -177,7 +177,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 9721990)
                         {
@@ -185,7 +185,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 16254276)
                         {
@@ -236,7 +236,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 9721990)
                         {
@@ -244,7 +244,7 @@ namespace IdaDataContract
                         }
                         else { return null; }
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 16254276)
                         {
@@ -280,7 +280,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     {
                         if (fieldId == 9721990)
                         {
@@ -296,7 +296,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 16254276)
                         {

@@ -65,24 +65,24 @@ namespace IdaDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
            switch (fieldId % 10) {
-           case (0):
+           case 0:
               if ((fieldId == 13979520)) {
                  fieldValue = this.stream;
                  return this.streamFieldSpecified;
               }
 
               break;
-           case (1):
-           case (2):
-           case (3):
-           case (4):
-           case (5):
-           case (7):
-           case (8):
-           case (9):
+           case 1:
+           case 2:
+           case 3:
+           case 4:
+           case 5:
+           case 7:
+           case 8:
+           case 9:
            default:
               break;
-           case (6):
+           case 6:
               if ((fieldId == 2438726)) {
                  fieldValue = this.clientId;
                  return this.clientIdFieldSpecified;
@@ -100,23 +100,23 @@ namespace IdaDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
            switch (fieldId % 10) {
-           case (0):
+           case 0:
               if ((fieldId == 13979520)) {
                  this.stream = (int)fieldValue;
               }
 
               break;
-           case (1):
-           case (2):
-           case (3):
-           case (4):
-           case (5):
-           case (7):
-           case (8):
-           case (9):
+           case 1:
+           case 2:
+           case 3:
+           case 4:
+           case 5:
+           case 7:
+           case 8:
+           case 9:
            default:
               break;
-           case (6):
+           case 6:
               if ((fieldId == 2438726)) {
                  this.clientId = (ulong)fieldValue;
               }
@@ -127,16 +127,16 @@ namespace IdaDataContract {
 
         public override System.Object getElementInstance(int fieldId) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
-           case (2):
-           case (3):
-           case (4):
-           case (5):
-           case (6):
-           case (7):
-           case (8):
-           case (9):
+           case 0:
+           case 1:
+           case 2:
+           case 3:
+           case 4:
+           case 5:
+           case 6:
+           case 7:
+           case 8:
+           case 9:
            default:
               break;
            }
@@ -153,23 +153,23 @@ namespace IdaDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
            switch (fieldId % 10) {
-           case (0):
+           case 0:
               if ((fieldId == 13979520)) {
                  return new XmlManagedMsg.Fdef("stream", XmlManagedMsg.PrimitiveType.Int, 13979520, false, false);
               }
 
               break;
-           case (1):
-           case (2):
-           case (3):
-           case (4):
-           case (5):
-           case (7):
-           case (8):
-           case (9):
+           case 1:
+           case 2:
+           case 3:
+           case 4:
+           case 5:
+           case 7:
+           case 8:
+           case 9:
            default:
               break;
-           case (6):
+           case 6:
               if ((fieldId == 2438726)) {
                  return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false);
               }
@@ -189,7 +189,7 @@ namespace IdaDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
            switch (fieldId % 10) {
-           case (0):
+           case 0:
               if ((fieldId == 13979520)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlAttributes):
@@ -204,17 +204,17 @@ namespace IdaDataContract {
               }
 
               break;
-           case (1):
-           case (2):
-           case (3):
-           case (4):
-           case (5):
-           case (7):
-           case (8):
-           case (9):
+           case 1:
+           case 2:
+           case 3:
+           case 4:
+           case 5:
+           case 7:
+           case 8:
+           case 9:
            default:
               break;
-           case (6):
+           case 6:
               if ((fieldId == 2438726)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlAttributes):

@@ -43,11 +43,11 @@ namespace IdaDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
+           case 0:
+           case 1:
            default:
               break;
-           case (2):
+           case 2:
               if ((fieldId == 11279062)) {
                  if (this.clientsInfo == null) { fieldValue = new System.Collections.Generic.List<DAGCliInfo>();return false;}
                  fieldValue = this.clientsInfo;
@@ -55,13 +55,13 @@ namespace IdaDataContract {
               }
 
               break;
-           case (3):
-           case (4):
-           case (5):
-           case (6):
-           case (7):
-           case (8):
-           case (9):
+           case 3:
+           case 4:
+           case 5:
+           case 6:
+           case 7:
+           case 8:
+           case 9:
               break;
            }
 
@@ -70,11 +70,11 @@ namespace IdaDataContract {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
+           case 0:
+           case 1:
            default:
               break;
-           case (2):
+           case 2:
               if ((fieldId == 11279062)) {
                  // Storing null here still marks the list as specified. getFieldValue will then
                  // hand out an empty list but report it as unset.
@@ -82,13 +82,13 @@ namespace IdaDataContract {
               }
 
               break;
-           case (3):
-           case (4):
-           case (5):
-           case (6):
-           case (7):
-           case (8):
-           case (9):
+           case 3:
+           case 4:
+           case 5:
+           case 6:
+           case 7:
+           case 8:
+           case 9:
               break;
            }
         }
@@ -98,23 +98,23 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
+           case 0:
+           case 1:
            default:
               break;
-           case (2):
+           case 2:
               if ((fieldId == 11279062)) {
                  return new DAGCliInfo();
               }
 
               break;
-           case (3):
-           case (4):
-           case (5):
-           case (6):
-           case (7):
-           case (8):
-           case (9):
+           case 3:
+           case 4:
+           case 5:
+           case 6:
+           case 7:
+           case 8:
+           case 9:
               break;
            }
            return null;
@@ -129,23 +129,23 @@ namespace IdaDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
+           case 0:
+           case 1:
            default:
               break;
-           case (2):
+           case 2:
               if ((fieldId == 11279062)) {
                  return new XmlManagedMsg.Fdef("clientsInfo", XmlManagedMsg.PrimitiveType.STRUCT, 11279062, true, false);
               }
 
               break;
-           case (3):
-           case (4):
-           case (5):
-           case (6):
-           case (7):
-           case (8):
-           case (9):
+           case 3:
+           case 4:
+           case 5:
+           case 6:
+           case 7:
+           case 8:
+           case 9:
               break;
            }
 
@@ -160,11 +160,11 @@ namespace IdaDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
+           case 0:
+           case 1:
            default:
               break;
-           case (2):
+           case 2:
               if ((fieldId == 11279062)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlElements):
@@ -184,13 +184,13 @@ namespace IdaDataContract {
               }
 
               break;
-           case (3):
-           case (4):
-           case (5):
-           case (6):
-           case (7):
-           case (8):
-           case (9):
+           case 3:
+           case 4:
+           case 5:
+           case 6:
+           case 7:
+           case 8:
+           case 9:
               break;
            }
 

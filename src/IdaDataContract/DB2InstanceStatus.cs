@@ -316,7 +316,7 @@ namespace IdaDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("DB2InstanceStatus", "IdaDataContract", (int)384206203);
+            return new XmlManagedMsg.Cdef("DB2InstanceStatus", "IdaDataContract", 384206203);
         }
 
         /// <summary>
@@ -332,17 +332,17 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == (int)9839870) {
+                    if (fieldId == 9839870) {
                         fieldValue = this.serviceOwner;
                         return this.serviceOwnerFieldSpecified;
                     }
-                    if (fieldId == (int)113870) {
+                    if (fieldId == 113870) {
                         fieldValue = this.sid;
                         return this.sidFieldSpecified;
                     }
                     return false;
                 case 1:
-                    if (fieldId == (int)10212101)
+                    if (fieldId == 10212101)
                     {
                         // A null list is handed back as a fresh empty list and reported as unset,
                         // even if errorArgsFieldSpecified is true. Callers therefore never receive
@@ -357,17 +357,17 @@ namespace IdaDataContract {
                     }
                     return false;
                 case 3:
-                    if (fieldId == (int)10268693) {
+                    if (fieldId == 10268693) {
                         fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
                     }
                     return false;
                 case 4:
-                    if (fieldId == (int)16063704) {
+                    if (fieldId == 16063704) {
                         fieldValue = this.version;
                         return this.versionFieldSpecified;
                     }
-                    if (fieldId == (int)2998844)
+                    if (fieldId == 2998844)
                     {
                         // Same null handling as errorArgs: a null dbList comes back as an empty
                         // list with false.
@@ -381,35 +381,35 @@ namespace IdaDataContract {
                     }
                     return false;
                 case 5:
-                    if (fieldId == (int)8076735) {
+                    if (fieldId == 8076735) {
                         // The bool and uint fields are boxed into fieldValue. setFieldValue
                         // unboxes them again with exact-type casts.
                         fieldValue = this.archiveLogEnabled;
                         return this.archiveLogEnabledFieldSpecified;
                     }
-                    if (fieldId == (int)2885245) {
+                    if (fieldId == 2885245) {
                         fieldValue = this.dbHome;
                         return this.dbHomeFieldSpecified;
                     }
-                    if (fieldId == (int)12626175) {
+                    if (fieldId == 12626175) {
                         fieldValue = this.statusCode;
                         return this.statusCodeFieldSpecified;
                     }
                     return false;
                 case 6:
-                    if (fieldId == (int)15979716) {
+                    if (fieldId == 15979716) {
                         fieldValue = this.domain;
                         return this.domainFieldSpecified;
                     }
                     return false;
                 case 7:
-                    if (fieldId == (int)3276137) {
+                    if (fieldId == 3276137) {
                         fieldValue = this.dbUser;
                         return this.dbUserFieldSpecified;
                     }
                     return false;
                 case 9:
-                    if (fieldId == (int)14759369)
+                    if (fieldId == 14759369)
                     {
                         // A null nested message comes back as a new empty CheckDBUserGroup and
                         // reports false, regardless of the flag.
@@ -421,7 +421,7 @@ namespace IdaDataContract {
                         fieldValue = this.groupCheck;
                         return this.groupCheckFieldSpecified;
                     }
-                    if (fieldId == (int)9225029)
+                    if (fieldId == 9225029)
                     {
                         if ((this.permsCheck == null))
                         {
@@ -447,49 +447,49 @@ namespace IdaDataContract {
             switch ((fieldId % 10))
             {
                 case 0:
-                    if (fieldId == (int)9839870) {
+                    if (fieldId == 9839870) {
                         this.serviceOwner = ((string)(fieldValue));
                     }
                     else {
-                        if ((fieldId == (int)113870)) {
+                        if ((fieldId == 113870)) {
                             this.sid = ((string)(fieldValue));
                         }
                     }
                     break;
                 case 1:
-                    if (fieldId == (int)10212101) {
+                    if (fieldId == 10212101) {
                         this.errorArgs = ((System.Collections.Generic.List<string>)(fieldValue));
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)10268693) {
+                    if (fieldId == 10268693) {
                         // Unboxing needs a boxed uint exactly. A boxed int or long throws
                         // InvalidCastException, and null throws NullReferenceException.
                         this.errorCode = ((uint)(fieldValue));
                     }
                     break;
                 case 4:
-                    if (fieldId == (int)16063704) {
+                    if (fieldId == 16063704) {
                         this.version = ((string)(fieldValue));
                     }
                     else {
-                        if (fieldId == (int)2998844) {
+                        if (fieldId == 2998844) {
                             this.dbList = ((System.Collections.Generic.List<IdaDataContract.CheckDBConfigReadiness>)(fieldValue));
                         }
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)8076735) {
+                    if (fieldId == 8076735) {
                         // Unboxing to bool has the same rule: null or another boxed type throws
                         // here.
                         this.archiveLogEnabled = ((bool)(fieldValue));
                     }
                     else {
-                        if ((fieldId == (int)2885245)) {
+                        if ((fieldId == 2885245)) {
                             this.dbHome = ((string)(fieldValue));
                         }
                         else {
-                            if ((fieldId == (int)12626175))
+                            if ((fieldId == 12626175))
                             {
                                 this.statusCode = ((uint)(fieldValue));
                             }
@@ -497,25 +497,25 @@ namespace IdaDataContract {
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)15979716)
+                    if (fieldId == 15979716)
                     {
                         this.domain = ((string)(fieldValue));
                     }
                     break;
                 case 7:
-                    if ((fieldId == (int)3276137))
+                    if ((fieldId == 3276137))
                     {
                         this.dbUser = ((string)(fieldValue));
                     }
                     break;
                 case 9:
-                    if (fieldId == (int)14759369) {
+                    if (fieldId == 14759369) {
                         // A null or a matching object passes this cast. Any other type throws
                         // InvalidCastException.
                         this.groupCheck = ((IdaDataContract.CheckDBUserGroup)(fieldValue));
                     }
                     else {
-                        if ((fieldId == (int)9225029))
+                        if ((fieldId == 9225029))
                         {
                             this.permsCheck = ((IdaDataContract.CheckDBUserPerms)(fieldValue));
                         }
@@ -530,7 +530,7 @@ namespace IdaDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             if ((fieldId % 10) == 4) {
-                if (fieldId == (int)2998844) {
+                if (fieldId == 2998844) {
                     return new IdaDataContract.CheckDBConfigReadiness();
                 }
             }
@@ -547,31 +547,31 @@ namespace IdaDataContract {
             switch (fieldName)
             {
                 case "archiveLogEnabled":
-                    return (int)8076735;
+                    return 8076735;
                 case "serviceOwner":
-                    return (int)9839870;
+                    return 9839870;
                 case "groupCheck":
-                    return (int)14759369;
+                    return 14759369;
                 case "permsCheck":
-                    return (int)9225029;
+                    return 9225029;
                 case "errorCode":
-                    return (int)10268693;
+                    return 10268693;
                 case "version":
-                    return (int)16063704;
+                    return 16063704;
                 case "sid":
-                    return (int)113870;
+                    return 113870;
                 case "dbHome":
-                    return (int)2885245;
+                    return 2885245;
                 case "dbList":
-                    return (int)2998844;
+                    return 2998844;
                 case "domain":
-                    return (int)15979716;
+                    return 15979716;
                 case "dbUser":
-                    return (int)3276137;
+                    return 3276137;
                 case "errorArgs":
-                    return (int)10212101;
+                    return 10212101;
                 case "statusCode":
-                    return (int)12626175;
+                    return 12626175;
             }
             return 0;
         }
@@ -584,59 +584,59 @@ namespace IdaDataContract {
             switch ((fieldId % 10))
             {
                 case 0:
-                    if (fieldId == (int)9839870) {
+                    if (fieldId == 9839870) {
                         return new XmlManagedMsg.Fdef("serviceOwner", XmlManagedMsg.PrimitiveType.String, 9839870, false, false);
                     }
-                    if (fieldId == (int)113870) {
+                    if (fieldId == 113870) {
                         return new XmlManagedMsg.Fdef("sid", XmlManagedMsg.PrimitiveType.String, 113870, false, false);
                     }
                     break;
                 case 1:
-                    if (fieldId == (int)10212101) {
+                    if (fieldId == 10212101) {
                         // The fourth argument is true only for the two list fields, errorArgs and
                         // dbList.
                         return new XmlManagedMsg.Fdef("errorArgs", XmlManagedMsg.PrimitiveType.String, 10212101, true, false);
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)10268693) {
+                    if (fieldId == 10268693) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Uint32, 10268693, false, false);
                     }
                     break;
                 case 4:
-                    if (fieldId == (int)16063704) {
+                    if (fieldId == 16063704) {
                         return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, 16063704, false, false);
                     }
-                    if (fieldId == (int)2998844) {
+                    if (fieldId == 2998844) {
                         return new XmlManagedMsg.Fdef("dbList", XmlManagedMsg.PrimitiveType.IdaObj, 2998844, true, false);
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)8076735) {
+                    if (fieldId == 8076735) {
                         return new XmlManagedMsg.Fdef("archiveLogEnabled", XmlManagedMsg.PrimitiveType.Bool, 8076735, false, false);
                     }
-                    if (fieldId == (int)2885245) {
+                    if (fieldId == 2885245) {
                         return new XmlManagedMsg.Fdef("dbHome", XmlManagedMsg.PrimitiveType.String, 2885245, false, false);
                     }
-                    if (fieldId == (int)12626175) {
+                    if (fieldId == 12626175) {
                         return new XmlManagedMsg.Fdef("statusCode", XmlManagedMsg.PrimitiveType.Uint32, 12626175, false, false);
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)15979716) {
+                    if (fieldId == 15979716) {
                         return new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.String, 15979716, false, false);
                     }
                     break;
                 case 7:
-                    if (fieldId == (int)3276137) {
+                    if (fieldId == 3276137) {
                         return new XmlManagedMsg.Fdef("dbUser", XmlManagedMsg.PrimitiveType.String, 3276137, false, false);
                     }
                     break;
                 case 9:
-                    if (fieldId == (int)14759369) {
+                    if (fieldId == 14759369) {
                         return new XmlManagedMsg.Fdef("groupCheck", XmlManagedMsg.PrimitiveType.IdaObj, 14759369, false, false);
                     }
-                    if (fieldId == (int)9225029) {
+                    if (fieldId == 9225029) {
                         return new XmlManagedMsg.Fdef("permsCheck", XmlManagedMsg.PrimitiveType.IdaObj, 9225029, false, false);
                     }
                     break;
@@ -692,7 +692,7 @@ namespace IdaDataContract {
             switch ((fieldId % 10))
             {
                 case 0:
-                    if (fieldId == (int)9839870)
+                    if (fieldId == 9839870)
                     {
                         switch (attributeName)
                         {
@@ -702,7 +702,7 @@ namespace IdaDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if (fieldId == (int)113870)
+                    if (fieldId == 113870)
                     {
                         switch (attributeName)
                         {
@@ -714,7 +714,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 1:
-                    if (fieldId == (int)10212101)
+                    if (fieldId == 10212101)
                     {
                         switch (attributeName)
                         {
@@ -728,7 +728,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 3:
-                    if (fieldId == (int)10268693)
+                    if (fieldId == 10268693)
                     {
                         switch (attributeName)
                         {
@@ -740,7 +740,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 4:
-                    if (fieldId == (int)16063704)
+                    if (fieldId == 16063704)
                     {
                         switch (attributeName)
                         {
@@ -750,7 +750,7 @@ namespace IdaDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if (fieldId == (int)2998844)
+                    if (fieldId == 2998844)
                     {
                         switch (attributeName)
                         {
@@ -764,7 +764,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)8076735)
+                    if (fieldId == 8076735)
                     {
                         switch (attributeName)
                         {
@@ -774,7 +774,7 @@ namespace IdaDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if (fieldId == (int)2885245)
+                    if (fieldId == 2885245)
                     {
                         switch (attributeName)
                         {
@@ -784,7 +784,7 @@ namespace IdaDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if (fieldId == (int)12626175)
+                    if (fieldId == 12626175)
                     {
                         switch (attributeName)
                         {
@@ -796,7 +796,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)15979716)
+                    if (fieldId == 15979716)
                     {
                         switch (attributeName)
                         {
@@ -808,7 +808,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 7:
-                    if (fieldId == (int)3276137)
+                    if (fieldId == 3276137)
                     {
                         switch (attributeName)
                         {
@@ -820,7 +820,7 @@ namespace IdaDataContract {
                     }
                     break;
                 case 9:
-                    if (fieldId == (int)14759369)
+                    if (fieldId == 14759369)
                     {
                         switch (attributeName)
                         {
@@ -832,7 +832,7 @@ namespace IdaDataContract {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if (fieldId == (int)9225029)
+                    if (fieldId == 9225029)
                     {
                         switch (attributeName)
                         {

@@ -170,14 +170,14 @@ namespace IdaDataContract
             // Ida_DINameValue.value
             if (fieldId == 11309425)
             {
-              return new Fdef("value",(PrimitiveType) (8), 11309425, false, false);
+              return new Fdef("value",(PrimitiveType) 8, 11309425, false, false);
             }
             return null;
           case 7:
             // Ida_DINameValue.name
             if (fieldId == 3373707)
             {
-              return new Fdef("name",(PrimitiveType) (8), 3373707, false, false);
+              return new Fdef("name",(PrimitiveType) 8, 3373707, false, false);
             }
             return null;
           default:
@@ -191,8 +191,8 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
           List<Fdef> fields = new List<Fdef>(2);
-          fields.Add(new Fdef("name",(PrimitiveType) (8), 3373707, false, false));
-          fields.Add(new Fdef("value",(PrimitiveType) (8), 11309425, false, false));
+          fields.Add(new Fdef("name",(PrimitiveType) 8, 3373707, false, false));
+          fields.Add(new Fdef("value",(PrimitiveType) 8, 11309425, false, false));
           return fields;
         }
 
@@ -206,9 +206,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -221,9 +221,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -239,11 +239,11 @@ namespace IdaDataContract
         {
           switch (attributeName)
           {
-          case (AttributeEnum) (39):
+          case (AttributeEnum) 39:
             return new IMWSDataContract();
-          case (AttributeEnum) (34):
+          case (AttributeEnum) 34:
             return new global::System.SerializableAttribute();
-          case (AttributeEnum) (35):
+          case (AttributeEnum) 35:
             return new global::System.Xml.Serialization.XmlRootAttribute("Ida_DINameValue") { Namespace = "", IsNullable = false };
           default:
             return null;

@@ -197,7 +197,7 @@ namespace IdaDataContract {
                 case 2:
                     if ((fieldId == 11403632))
                     {
-                        return new XmlManagedMsg.Fdef("outputStr", ((XmlManagedMsg.PrimitiveType)(8)), 11403632, false, false);
+                        return new XmlManagedMsg.Fdef("outputStr", ((XmlManagedMsg.PrimitiveType) 8), 11403632, false, false);
                     }
                 break;
                 case 4:
@@ -205,13 +205,13 @@ namespace IdaDataContract {
                     {
                         // respType is the only field here whose last flag is true, unlike the two
                         // string fields. Keep this in step with getAllFields.
-                        return new XmlManagedMsg.Fdef("respType", ((XmlManagedMsg.PrimitiveType)(17)), 11204394, false, true);
+                        return new XmlManagedMsg.Fdef("respType", ((XmlManagedMsg.PrimitiveType) 17), 11204394, false, true);
                     }
                 break;
                 case 9:
                     if ((fieldId == 2475559))
                     {
-                        return new XmlManagedMsg.Fdef("fileName", ((XmlManagedMsg.PrimitiveType)(8)), 2475559, false, false);
+                        return new XmlManagedMsg.Fdef("fileName", ((XmlManagedMsg.PrimitiveType) 8), 2475559, false, false);
                     }
                 break;
                 default:
@@ -226,9 +226,9 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flist=new List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("respType", ((XmlManagedMsg.PrimitiveType)(17)), 11204394, false, true));
-            flist.Add(new XmlManagedMsg.Fdef("fileName", ((XmlManagedMsg.PrimitiveType)(8)), 2475559, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("outputStr", ((XmlManagedMsg.PrimitiveType)(8)), 11403632, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("respType", ((XmlManagedMsg.PrimitiveType) 17), 11204394, false, true));
+            flist.Add(new XmlManagedMsg.Fdef("fileName", ((XmlManagedMsg.PrimitiveType) 8), 2475559, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("outputStr", ((XmlManagedMsg.PrimitiveType) 8), 11403632, false, false));
             return flist;
         }
         /// <summary>

@@ -290,7 +290,7 @@ namespace IdaDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-             return new XmlManagedMsg.Cdef("CreateLabRequest", "IdaDataContract", (int)372782718);
+             return new XmlManagedMsg.Cdef("CreateLabRequest", "IdaDataContract", 372782718);
         }
 
         /// <summary>
@@ -1241,7 +1241,7 @@ namespace IdaDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-             return new XmlManagedMsg.Cdef("CreateLabResponse", "IdaDataContract", (int)385240626);
+             return new XmlManagedMsg.Cdef("CreateLabResponse", "IdaDataContract", 385240626);
         }
 
         /// <summary>
@@ -1549,7 +1549,7 @@ namespace IdaDataContract
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-             return new XmlManagedMsg.Cdef("DeleteLabRequest", "IdaDataContract", (int)381832301);
+             return new XmlManagedMsg.Cdef("DeleteLabRequest", "IdaDataContract", 381832301);
         }
 
         /// <summary>

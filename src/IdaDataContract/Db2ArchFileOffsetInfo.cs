@@ -168,35 +168,35 @@ namespace IdaDataContract {
             switch (fieldId % 10) {
 case 0:
 if (fieldId == 15035980) {
-fieldValue = (object)this.backupPiece;
+fieldValue = this.backupPiece;
 return backupPieceFieldSpecified;
 }
 return false;
 case 2:
 if (fieldId == 633272) {
-fieldValue = (object)this.jobId;
+fieldValue = this.jobId;
 return jobIdFieldSpecified;
 }
 return false;
 case 3:
 if (fieldId == 11270153) {
-fieldValue = (object)this.commcellID;
+fieldValue = this.commcellID;
 return commcellIDFieldSpecified;
 }
 return false;
 case 7:
 if (fieldId == 3630227) {
-fieldValue = (object)this.offset;
+fieldValue = this.offset;
 return offsetFieldSpecified;
 }
 if (fieldId == 15877997) {
-fieldValue = (object)this.archfileID;
+fieldValue = this.archfileID;
 return archfileIDFieldSpecified;
 }
 return false;
 case 8:
 if (fieldId == 10794118) {
-fieldValue = (object)this.subclientId;
+fieldValue = this.subclientId;
 return subclientIdFieldSpecified;
 }
 return false;

@@ -154,7 +154,7 @@ namespace IdaDataContract {
         /// bucket 8, so their order here does not matter, but both ids must be checked.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)10) {
+            switch (fieldId % 10) {
                 case 8  :  //for fields groupName,stoPaths
              {
                     if ((fieldId == 9997738)) { //for field id groupName

@@ -113,7 +113,7 @@ namespace IdaDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)10) {
+            switch (fieldId % 10) {
                 case 8  :  //for fields storageGroup
              {
                     if ((fieldId == 2824388)) { //for field id storageGroup

@@ -267,12 +267,12 @@ namespace IdaDataContract {
                     {
                         if (fieldId == 10668710)
                         {
-                            fieldValue = (object)this.databaseName;
+                            fieldValue = this.databaseName;
                             return this.databaseNameFieldSpecified;
                         }
                         else if (fieldId == 3252440)
                         {
-                            fieldValue = (object)this.dbType;
+                            fieldValue = this.dbType;
                             return this.dbTypeFieldSpecified;
                         }
                         return false;
@@ -281,7 +281,7 @@ namespace IdaDataContract {
                     {
                         if (fieldId == 1183002)
                         {
-                            fieldValue = (object)this.dbUniqueName;
+                            fieldValue = this.dbUniqueName;
                             return this.dbUniqueNameFieldSpecified;
                         }
                         return false;
@@ -290,7 +290,7 @@ namespace IdaDataContract {
                     {
                         if (fieldId == 14417444)
                         {
-                            fieldValue = (object)this.pseudoClientId;
+                            fieldValue = this.pseudoClientId;
                             return this.pseudoClientIdFieldSpecified;
                         }
                         return false;
@@ -299,12 +299,12 @@ namespace IdaDataContract {
                     {
                         if (fieldId == 5250516)
                         {
-                            fieldValue = (object)this.markedNew;
+                            fieldValue = this.markedNew;
                             return this.markedNewFieldSpecified;
                         }
                         else if (fieldId == 11184086)
                         {
-                            fieldValue = (object)this.databaseID;
+                            fieldValue = this.databaseID;
                             return this.databaseIDFieldSpecified;
                         }
                         return false;
@@ -322,7 +322,7 @@ namespace IdaDataContract {
                                 fieldValue = new System.Collections.Generic.List<DiscoverRACInstance>(); 
                                 return false;
                             }
-                            fieldValue = (object)this.instanceList;
+                            fieldValue = this.instanceList;
                             return this.instanceListFieldSpecified;
                         }
                         return false;
@@ -331,7 +331,7 @@ namespace IdaDataContract {
                     {
                         if (fieldId == 11491268)
                         {
-                            fieldValue = (object)this.racInstanceId;
+                            fieldValue = this.racInstanceId;
                             return this.racInstanceIdFieldSpecified;
                         }
                         return false;

@@ -216,7 +216,7 @@ namespace IdaDataContract {
                         // compared; an id such as 10 also reaches case 0 and must not match.
                         if (fieldId == 340160)
                         {
-                            fieldValue = (object)this.instanceName;
+                            fieldValue = this.instanceName;
                             return this.instanceNameFieldSpecified;
                         }
                         return false;
@@ -225,7 +225,7 @@ namespace IdaDataContract {
                     {
                         if (fieldId == 15129551)
                         {
-                            fieldValue = (object)this.osUser;
+                            fieldValue = this.osUser;
                             return this.osUserFieldSpecified;
                         }
                         return false;
@@ -236,7 +236,7 @@ namespace IdaDataContract {
                         {
                             // runState is boxed as a bool, so callers must unbox it as bool, not
                             // as string.
-                            fieldValue = (object)this.runState;
+                            fieldValue = this.runState;
                             return this.runStateFieldSpecified;
                         }
                         return false;
@@ -245,12 +245,12 @@ namespace IdaDataContract {
                     {
                         if (fieldId == 15584173)
                         {
-                            fieldValue = (object)this.nodeName;
+                            fieldValue = this.nodeName;
                             return this.nodeNameFieldSpecified;
                         }
                         else if (fieldId == 11106173)
                         {
-                            fieldValue = (object)this.oracleHome;
+                            fieldValue = this.oracleHome;
                             return this.oracleHomeFieldSpecified;
                         }
                         return false;
@@ -259,7 +259,7 @@ namespace IdaDataContract {
                     {
                         if (fieldId == 11732214)
                         {
-                            fieldValue = (object)this.clientName;
+                            fieldValue = this.clientName;
                             return this.clientNameFieldSpecified;
                         }
                         return false;

@@ -315,30 +315,30 @@ namespace IdaDataContract
                     if ((fieldId == 9082531)) {
                         // Value-type fields are boxed into object. The flag, not the value, tells
                         // whether false or 0 was really sent.
-                        fieldValue = (object)this.distributed;
+                        fieldValue = this.distributed;
                         return distributedFieldSpecified;
                     }
                     break;
                 case 2:
                     if ((fieldId == 15264102)) {
-                        fieldValue = (object)this.ftiEnabled;
+                        fieldValue = this.ftiEnabled;
                         return ftiEnabledFieldSpecified;
                     }
                     break;
                 case 3:
                     if ((fieldId == 10870613)) {
-                        fieldValue = (object)this.databaseType;
+                        fieldValue = this.databaseType;
                         return databaseTypeFieldSpecified;
                     }
                     break;
                 case 6:
                     if ((fieldId == 14829796)) {
-                        fieldValue = (object)this.dbClientId;
+                        fieldValue = this.dbClientId;
                         return dbClientIdFieldSpecified;
                     }
                     if ((fieldId == 3037956))
                     {
-                        fieldValue = (object)this.docbaseId;
+                        fieldValue = this.docbaseId;
                         return docbaseIdFieldSpecified;
                     }
                     break;

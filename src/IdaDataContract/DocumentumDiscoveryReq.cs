@@ -79,7 +79,7 @@ namespace IdaDataContract
             switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 2438726)) {
-                        fieldValue = (object)this.clientId;
+                        fieldValue = this.clientId;
                         return clientIdFieldSpecified;
                     }
                     break;

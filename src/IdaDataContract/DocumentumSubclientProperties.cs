@@ -105,15 +105,15 @@ namespace IdaDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
-           case (2):
-           case (5):
-           case (6):
-           case (9):
+           case 0:
+           case 1:
+           case 2:
+           case 5:
+           case 6:
+           case 9:
            default:
               break;
-           case (3):
+           case 3:
               if ((fieldId == 1338913)) {
                  if (this.saProperties == null) { fieldValue = new SASubclientProperties();return false;}
                  fieldValue = this.saProperties;
@@ -121,7 +121,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (4):
+           case 4:
               if ((fieldId == 2113774)) {
                  if (this.ftiProperties == null) { fieldValue = new FTISubClientProperties();return false;}
                  fieldValue = this.ftiProperties;
@@ -129,7 +129,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (7):
+           case 7:
               if ((fieldId == 9465937)) {
                  if (this.dbProperties == null) { fieldValue = new DBSubclientProperties();return false;}
                  fieldValue = this.dbProperties;
@@ -137,7 +137,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (8):
+           case 8:
               if ((fieldId == 12748388)) {
                  if (this.sdProperties == null) { fieldValue = new StorageDeviceSubclientProperties();return false;}
                  fieldValue = this.sdProperties;
@@ -156,33 +156,33 @@ namespace IdaDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
-           case (2):
-           case (5):
-           case (6):
-           case (9):
+           case 0:
+           case 1:
+           case 2:
+           case 5:
+           case 6:
+           case 9:
            default:
               break;
-           case (3):
+           case 3:
               if ((fieldId == 1338913)) {
                  this.saProperties = (SASubclientProperties)fieldValue;
               }
 
               break;
-           case (4):
+           case 4:
               if ((fieldId == 2113774)) {
                  this.ftiProperties = (FTISubClientProperties)fieldValue;
               }
 
               break;
-           case (7):
+           case 7:
               if ((fieldId == 9465937)) {
                  this.dbProperties = (DBSubclientProperties)fieldValue;
               }
 
               break;
-           case (8):
+           case 8:
               if ((fieldId == 12748388)) {
                  this.sdProperties = (StorageDeviceSubclientProperties)fieldValue;
               }
@@ -197,16 +197,16 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
-           case (2):
-           case (3):
-           case (4):
-           case (5):
-           case (6):
-           case (7):
-           case (8):
-           case (9):
+           case 0:
+           case 1:
+           case 2:
+           case 3:
+           case 4:
+           case 5:
+           case 6:
+           case 7:
+           case 8:
+           case 9:
            default:
               break;
            }
@@ -230,33 +230,33 @@ namespace IdaDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
-           case (2):
-           case (5):
-           case (6):
-           case (9):
+           case 0:
+           case 1:
+           case 2:
+           case 5:
+           case 6:
+           case 9:
            default:
               break;
-           case (3):
+           case 3:
               if ((fieldId == 1338913)) {
                  return new XmlManagedMsg.Fdef("saProperties", XmlManagedMsg.PrimitiveType.STRUCT, 1338913, false, false);
               }
 
               break;
-           case (4):
+           case 4:
               if ((fieldId == 2113774)) {
                  return new XmlManagedMsg.Fdef("ftiProperties", XmlManagedMsg.PrimitiveType.STRUCT, 2113774, false, false);
               }
 
               break;
-           case (7):
+           case 7:
               if ((fieldId == 9465937)) {
                  return new XmlManagedMsg.Fdef("dbProperties", XmlManagedMsg.PrimitiveType.STRUCT, 9465937, false, false);
               }
 
               break;
-           case (8):
+           case 8:
               if ((fieldId == 12748388)) {
                  return new XmlManagedMsg.Fdef("sdProperties", XmlManagedMsg.PrimitiveType.STRUCT, 12748388, false, false);
               }
@@ -286,15 +286,15 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
-           case (2):
-           case (5):
-           case (6):
-           case (9):
+           case 0:
+           case 1:
+           case 2:
+           case 5:
+           case 6:
+           case 9:
            default:
               break;
-           case (3):
+           case 3:
               if ((fieldId == 1338913)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlElements):
@@ -309,7 +309,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (4):
+           case 4:
               if ((fieldId == 2113774)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlElements):
@@ -324,7 +324,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (7):
+           case 7:
               if ((fieldId == 9465937)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlElements):
@@ -339,7 +339,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (8):
+           case 8:
               if ((fieldId == 12748388)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlElements):

@@ -220,21 +220,21 @@ namespace IdaDataContract
             // Ida_EncryptionOption.encryptionKey
             if (fieldId == 14107612)
             {
-              return new Fdef("encryptionKey",(PrimitiveType) (8), 14107612, false, false);
+              return new Fdef("encryptionKey",(PrimitiveType) 8, 14107612, false, false);
             }
             return null;
           case 3:
             // Ida_EncryptionOption.encryptionKeyName
             if (fieldId == 12510343)
             {
-              return new Fdef("encryptionKeyName",(PrimitiveType) (8), 12510343, false, false);
+              return new Fdef("encryptionKeyName",(PrimitiveType) 8, 12510343, false, false);
             }
             return null;
           case 8:
             // Ida_EncryptionOption.isEncrypted
             if (fieldId == 7175098)
             {
-              return new Fdef("isEncrypted",(PrimitiveType) (11), 7175098, false, false);
+              return new Fdef("isEncrypted",(PrimitiveType) 11, 7175098, false, false);
             }
             return null;
           default:
@@ -245,9 +245,9 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
           List<Fdef> fields = new List<Fdef>(3);
-          fields.Add(new Fdef("isEncrypted",(PrimitiveType) (11), 7175098, false, false));
-          fields.Add(new Fdef("encryptionKeyName",(PrimitiveType) (8), 12510343, false, false));
-          fields.Add(new Fdef("encryptionKey",(PrimitiveType) (8), 14107612, false, false));
+          fields.Add(new Fdef("isEncrypted",(PrimitiveType) 11, 7175098, false, false));
+          fields.Add(new Fdef("encryptionKeyName",(PrimitiveType) 8, 12510343, false, false));
+          fields.Add(new Fdef("encryptionKey",(PrimitiveType) 8, 14107612, false, false));
           return fields;
         }
 
@@ -261,9 +261,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -276,9 +276,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -291,9 +291,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -312,11 +312,11 @@ namespace IdaDataContract
         {
           switch (attributeName)
           {
-          case (AttributeEnum) (39):
+          case (AttributeEnum) 39:
             return new IMWSDataContract();
-          case (AttributeEnum) (34):
+          case (AttributeEnum) 34:
             return new global::System.SerializableAttribute();
-          case (AttributeEnum) (35):
+          case (AttributeEnum) 35:
             return new global::System.Xml.Serialization.XmlRootAttribute("Ida_EncryptionOption") { Namespace = "", IsNullable = false };
           default:
             return null;

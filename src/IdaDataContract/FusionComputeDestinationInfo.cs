@@ -268,15 +268,15 @@ namespace IdaDataContract
             switch ( fieldName )
             {
                 case "newName":
-                    return (int)16304203;
+                    return 16304203;
                 case "datastore":
-                    return (int)7422839;
+                    return 7422839;
                 case "datastoreClusterName":
-                    return (int)2545582;
+                    return 2545582;
                 case "vmGuid":
-                    return (int)8250848;
+                    return 8250848;
                 case "destinationHost":
-                    return (int)15464150;
+                    return 15464150;
             }
             return 0;
         }

@@ -72,7 +72,7 @@ namespace IdaDataContract {
 switch (index) {
 case 2:
 if (fieldId == 633272) {
-fieldValue = (object)this.jobId;
+fieldValue = this.jobId;
 return jobIdFieldSpecified;
 }
 if (fieldId == 3496912) {
@@ -81,7 +81,7 @@ fieldValue = new Db2ArchFileOffsetInfo();
 return false;
 }
 else {
-fieldValue = (object)this.resp;
+fieldValue = this.resp;
 return respFieldSpecified;
 }
 }

@@ -318,7 +318,7 @@ namespace IdaDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("GetExchangeMailboxesForClient", "IdaDataContract", (int) 373148427/*GetExchangeMailboxesForClient*/);
+            return new XmlManagedMsg.Cdef("GetExchangeMailboxesForClient", "IdaDataContract", 373148427/*GetExchangeMailboxesForClient*/);
         }
         
         /// <summary>
@@ -334,13 +334,13 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 0:
-                if (fieldId == (int)2202500/*.level*/) {
+                if (fieldId == 2202500/*.level*/) {
                     // Value-type fields are returned even when unset, so a false result with a
                     // value means the value is only the default.
                     fieldValue = this.level;
                     return levelFieldSpecified;
                 }
-                else if (fieldId == (int)6747840/*.slaFilter*/) {
+                else if (fieldId == 6747840/*.slaFilter*/) {
                     // When the field is null, the caller gets a fresh empty instance instead of
                     // null, with false. That placeholder is not stored, so the field stays null
                     // and unspecified.
@@ -351,19 +351,19 @@ namespace IdaDataContract {
                     fieldValue = this.slaFilter;
                     return slaFilterFieldSpecified;
                 }
-                else if (fieldId == (int)3037910/*.bIncludePublicFolders*/) {
+                else if (fieldId == 3037910/*.bIncludePublicFolders*/) {
                     fieldValue = this.bIncludePublicFolders;
                     return bIncludePublicFoldersFieldSpecified;
                 }
                 break;
             case 1:
-                if (fieldId == (int)8249171/*.bIncludeDeleted*/) {
+                if (fieldId == 8249171/*.bIncludeDeleted*/) {
                     fieldValue = this.bIncludeDeleted;
                     return bIncludeDeletedFieldSpecified;
                 }
                 break;
             case 2:
-                if (fieldId == (int)10627702/*.searchInfo*/) {
+                if (fieldId == 10627702/*.searchInfo*/) {
                     if (this.searchInfo == null) {
                         fieldValue = new SearchInfo();
                         return false;
@@ -371,7 +371,7 @@ namespace IdaDataContract {
                     fieldValue = this.searchInfo;
                     return searchInfoFieldSpecified;
                 }
-                else if (fieldId == (int)9681412/*.filterInfoList*/) {
+                else if (fieldId == 9681412/*.filterInfoList*/) {
                     // A null list becomes an empty list for the caller, which keeps the empty list
                     // separate from the stored null.
                     if (this.filterInfoList == null) {
@@ -383,7 +383,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 3:
-                if (fieldId == (int)14950213/*.emailAssociation*/) {
+                if (fieldId == 14950213/*.emailAssociation*/) {
                     if (this.emailAssociation == null) {
                         fieldValue = new EmailPolicyAssociation();
                         return false;
@@ -391,13 +391,13 @@ namespace IdaDataContract {
                     fieldValue = this.emailAssociation;
                     return emailAssociationFieldSpecified;
                 }
-                else if (fieldId == (int)6272633/*.discoverMailboxes*/) {
+                else if (fieldId == 6272633/*.discoverMailboxes*/) {
                     fieldValue = this.discoverMailboxes;
                     return discoverMailboxesFieldSpecified;
                 }
                 break;
             case 4:
-                if (fieldId == (int)10885004/*.paging*/) {
+                if (fieldId == 10885004/*.paging*/) {
                     if (this.paging == null) {
                         fieldValue = new databrowseDataContract.BrowsePaging();
                         return false;
@@ -407,7 +407,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 6:
-                if (fieldId == (int)576376/*.filter*/) {
+                if (fieldId == 576376/*.filter*/) {
                     if (this.filter == null) {
                         fieldValue = new EmailDiscoverFilter();
                         return false;
@@ -417,13 +417,13 @@ namespace IdaDataContract {
                 }
                 break;
             case 7:
-                if (fieldId == (int)3169987/*.discoverType*/) {
+                if (fieldId == 3169987/*.discoverType*/) {
                     fieldValue = this.discoverType;
                     return discoverTypeFieldSpecified;
                 }
                 break;
             case 8:
-                if (fieldId == (int)10111578/*.pagingInfo*/) {
+                if (fieldId == 10111578/*.pagingInfo*/) {
                     if (this.pagingInfo == null) {
                         fieldValue = new PagingInfo();
                         return false;
@@ -431,7 +431,7 @@ namespace IdaDataContract {
                     fieldValue = this.pagingInfo;
                     return pagingInfoFieldSpecified;
                 }
-                else if (fieldId == (int)577388/*.sortInfo*/) {
+                else if (fieldId == 577388/*.sortInfo*/) {
                     if (this.sortInfo == null) {
                         fieldValue = new SortInfo();
                         return false;
@@ -457,69 +457,69 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 0:
-                if (fieldId == (int)2202500/*.level*/) {
+                if (fieldId == 2202500/*.level*/) {
                     this.level = (ListPropertyLevels) fieldValue;
                     break;
                 }
-                else if (fieldId == (int)6747840/*.slaFilter*/) {
+                else if (fieldId == 6747840/*.slaFilter*/) {
                     this.slaFilter = (Office365ItemsSelectionBySLA) fieldValue;
                     break;
                 }
-                else if (fieldId == (int)3037910/*.bIncludePublicFolders*/) {
+                else if (fieldId == 3037910/*.bIncludePublicFolders*/) {
                     this.bIncludePublicFolders = (bool) fieldValue;
                     break;
                 }
                 break;
             case 1:
-                if (fieldId == (int)8249171/*.bIncludeDeleted*/) {
+                if (fieldId == 8249171/*.bIncludeDeleted*/) {
                     this.bIncludeDeleted = (bool) fieldValue;
                     break;
                 }
                 break;
             case 2:
-                if (fieldId == (int)10627702/*.searchInfo*/) {
+                if (fieldId == 10627702/*.searchInfo*/) {
                     this.searchInfo = (SearchInfo) fieldValue;
                     break;
                 }
-                else if (fieldId == (int)9681412/*.filterInfoList*/) {
+                else if (fieldId == 9681412/*.filterInfoList*/) {
                     this.filterInfoList = (List<FilterInfo>) fieldValue;
                     break;
                 }
                 break;
             case 3:
-                if (fieldId == (int)14950213/*.emailAssociation*/) {
+                if (fieldId == 14950213/*.emailAssociation*/) {
                     this.emailAssociation = (EmailPolicyAssociation) fieldValue;
                     break;
                 }
-                else if (fieldId == (int)6272633/*.discoverMailboxes*/) {
+                else if (fieldId == 6272633/*.discoverMailboxes*/) {
                     this.discoverMailboxes = (bool) fieldValue;
                     break;
                 }
                 break;
             case 4:
-                if (fieldId == (int)10885004/*.paging*/) {
+                if (fieldId == 10885004/*.paging*/) {
                     this.paging = (databrowseDataContract.BrowsePaging) fieldValue;
                     break;
                 }
                 break;
             case 6:
-                if (fieldId == (int)576376/*.filter*/) {
+                if (fieldId == 576376/*.filter*/) {
                     this.filter = (EmailDiscoverFilter) fieldValue;
                     break;
                 }
                 break;
             case 7:
-                if (fieldId == (int)3169987/*.discoverType*/) {
+                if (fieldId == 3169987/*.discoverType*/) {
                     this.discoverType = (EmailDiscoverByType) fieldValue;
                     break;
                 }
                 break;
             case 8:
-                if (fieldId == (int)10111578/*.pagingInfo*/) {
+                if (fieldId == 10111578/*.pagingInfo*/) {
                     this.pagingInfo = (PagingInfo) fieldValue;
                     break;
                 }
-                else if (fieldId == (int)577388/*.sortInfo*/) {
+                else if (fieldId == 577388/*.sortInfo*/) {
                     this.sortInfo = (SortInfo) fieldValue;
                     break;
                 }
@@ -536,7 +536,7 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 2:
-                if (fieldId == (int)9681412/*.filterInfoList*/) return new FilterInfo();
+                if (fieldId == 9681412/*.filterInfoList*/) return new FilterInfo();
                 else break;
             }
             return null;
@@ -577,57 +577,57 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 0:
-                if (fieldId == (int)2202500/*.level*/) {
+                if (fieldId == 2202500/*.level*/) {
                     return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, 2202500/*.level*/, false, true);
                 }
-                else if (fieldId == (int)6747840/*.slaFilter*/) {
+                else if (fieldId == 6747840/*.slaFilter*/) {
                     return new XmlManagedMsg.Fdef("slaFilter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 6747840/*.slaFilter*/, false, false);
                 }
-                else if (fieldId == (int)3037910/*.bIncludePublicFolders*/) {
+                else if (fieldId == 3037910/*.bIncludePublicFolders*/) {
                     return new XmlManagedMsg.Fdef("bIncludePublicFolders", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 3037910/*.bIncludePublicFolders*/, false, false);
                 }
                 break;
             case 1:
-                if (fieldId == (int)8249171/*.bIncludeDeleted*/) {
+                if (fieldId == 8249171/*.bIncludeDeleted*/) {
                     return new XmlManagedMsg.Fdef("bIncludeDeleted", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 8249171/*.bIncludeDeleted*/, false, false);
                 }
                 break;
             case 2:
-                if (fieldId == (int)10627702/*.searchInfo*/) {
+                if (fieldId == 10627702/*.searchInfo*/) {
                     return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10627702/*.searchInfo*/, false, false);
                 }
-                else if (fieldId == (int)9681412/*.filterInfoList*/) {
+                else if (fieldId == 9681412/*.filterInfoList*/) {
                     return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 9681412/*.filterInfoList*/, true, false);
                 }
                 break;
             case 3:
-                if (fieldId == (int)14950213/*.emailAssociation*/) {
+                if (fieldId == 14950213/*.emailAssociation*/) {
                     return new XmlManagedMsg.Fdef("emailAssociation", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 14950213/*.emailAssociation*/, false, false);
                 }
-                else if (fieldId == (int)6272633/*.discoverMailboxes*/) {
+                else if (fieldId == 6272633/*.discoverMailboxes*/) {
                     return new XmlManagedMsg.Fdef("discoverMailboxes", XmlManagedMsg.PrimitiveType.CE_TI_BOOL, 6272633/*.discoverMailboxes*/, false, false);
                 }
                 break;
             case 4:
-                if (fieldId == (int)10885004/*.paging*/) {
+                if (fieldId == 10885004/*.paging*/) {
                     return new XmlManagedMsg.Fdef("paging", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10885004/*.paging*/, false, false);
                 }
                 break;
             case 6:
-                if (fieldId == (int)576376/*.filter*/) {
+                if (fieldId == 576376/*.filter*/) {
                     return new XmlManagedMsg.Fdef("filter", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 576376/*.filter*/, false, false);
                 }
                 break;
             case 7:
-                if (fieldId == (int)3169987/*.discoverType*/) {
+                if (fieldId == 3169987/*.discoverType*/) {
                     return new XmlManagedMsg.Fdef("discoverType", XmlManagedMsg.PrimitiveType.CE_TI_EQ_INT, 3169987/*.discoverType*/, false, true);
                 }
                 break;
             case 8:
-                if (fieldId == (int)10111578/*.pagingInfo*/) {
+                if (fieldId == 10111578/*.pagingInfo*/) {
                     return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 10111578/*.pagingInfo*/, false, false);
                 }
-                else if (fieldId == (int)577388/*.sortInfo*/) {
+                else if (fieldId == 577388/*.sortInfo*/) {
                     return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.CE_TI_CLASS, 577388/*.sortInfo*/, false, false);
                 }
                 break;
@@ -669,7 +669,7 @@ namespace IdaDataContract {
             switch (fieldId % 10)
             {
             case 0:
-                if (fieldId == (int)2202500/*.level*/) {
+                if (fieldId == 2202500/*.level*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XATTR:
@@ -679,7 +679,7 @@ namespace IdaDataContract {
                     default: break;
                     }
                 }
-                else if (fieldId == (int)6747840/*.slaFilter*/) {
+                else if (fieldId == 6747840/*.slaFilter*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:
@@ -691,7 +691,7 @@ namespace IdaDataContract {
                     default: break;
                     }
                 }
-                else if (fieldId == (int)3037910/*.bIncludePublicFolders*/) {
+                else if (fieldId == 3037910/*.bIncludePublicFolders*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XATTR:
@@ -703,7 +703,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 1:
-                if (fieldId == (int)8249171/*.bIncludeDeleted*/) {
+                if (fieldId == 8249171/*.bIncludeDeleted*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XATTR:
@@ -715,7 +715,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 2:
-                if (fieldId == (int)10627702/*.searchInfo*/) {
+                if (fieldId == 10627702/*.searchInfo*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:
@@ -727,7 +727,7 @@ namespace IdaDataContract {
                     default: break;
                     }
                 }
-                else if (fieldId == (int)9681412/*.filterInfoList*/) {
+                else if (fieldId == 9681412/*.filterInfoList*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:
@@ -745,7 +745,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 3:
-                if (fieldId == (int)14950213/*.emailAssociation*/) {
+                if (fieldId == 14950213/*.emailAssociation*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:
@@ -757,7 +757,7 @@ namespace IdaDataContract {
                     default: break;
                     }
                 }
-                else if (fieldId == (int)6272633/*.discoverMailboxes*/) {
+                else if (fieldId == 6272633/*.discoverMailboxes*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XATTR:
@@ -769,7 +769,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 4:
-                if (fieldId == (int)10885004/*.paging*/) {
+                if (fieldId == 10885004/*.paging*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:
@@ -783,7 +783,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 6:
-                if (fieldId == (int)576376/*.filter*/) {
+                if (fieldId == 576376/*.filter*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:
@@ -797,7 +797,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 7:
-                if (fieldId == (int)3169987/*.discoverType*/) {
+                if (fieldId == 3169987/*.discoverType*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XATTR:
@@ -809,7 +809,7 @@ namespace IdaDataContract {
                 }
                 break;
             case 8:
-                if (fieldId == (int)10111578/*.pagingInfo*/) {
+                if (fieldId == 10111578/*.pagingInfo*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:
@@ -821,7 +821,7 @@ namespace IdaDataContract {
                     default: break;
                     }
                 }
-                else if (fieldId == (int)577388/*.sortInfo*/) {
+                else if (fieldId == 577388/*.sortInfo*/) {
                     switch (attributeName)
                     {
                     case AttributeEnum.CE_XELEMENT:

@@ -274,7 +274,7 @@ namespace IdaDataContract {
         /// so a negative id falls to default.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)10) {
+            switch (fieldId % 10) {
                 case 0  :  //for fields proxyClientID,srcClientID
              {
                     if ((fieldId == 6100660)) { //for field id proxyClientID

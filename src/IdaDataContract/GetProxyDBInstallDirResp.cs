@@ -160,7 +160,7 @@ namespace IdaDataContract {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)10) {
+            switch (fieldId % 10) {
                 case 4  :  //for fields errorResp
              {
                     if ((fieldId == 10706424)) { //for field id errorResp

@@ -40,7 +40,7 @@ namespace IdaDataContract
         /// The explicit zero matches the default for int, so errCode still reads as unset until
         /// something is assigned to it.
         /// </summary>
-        private int errCodeField = ((int)(0));
+        private int errCodeField = 0;
         
         public bool errCodeFieldSpecified = false;
 

@@ -247,7 +247,7 @@ namespace IdaDataContract
             // will never be matched.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     {
                         if (fieldId == 8676911)
                         {
@@ -267,7 +267,7 @@ namespace IdaDataContract
                         }
                         else { return false; }
                     }
-                case (2):
+                case 2:
                     {
                         if (fieldId == 633272)
                         {
@@ -278,7 +278,7 @@ namespace IdaDataContract
                         }
                         else { return false; }
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 10328664)
                         {
@@ -287,7 +287,7 @@ namespace IdaDataContract
                         }
                         else { return false; }
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -304,7 +304,7 @@ namespace IdaDataContract
                         }
                         else { return false; }
                     }
-                case (7):
+                case 7:
                     {
                         if (fieldId == 10530567)
                         {
@@ -313,7 +313,7 @@ namespace IdaDataContract
                         }
                         else { return false; }
                     }
-                case (8):
+                case 8:
                     {
                         if (fieldId == 1335638)
                         {
@@ -336,7 +336,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     {
                         if (fieldId == 8676911)
                         {
@@ -344,7 +344,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (2):
+                case 2:
                     {
                         if (fieldId == 633272)
                         {
@@ -354,7 +354,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 10328664)
                         {
@@ -362,7 +362,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -370,7 +370,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (7):
+                case 7:
                     {
                         if (fieldId == 10530567)
                         {
@@ -378,7 +378,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (8):
+                case 8:
                     {
                         if (fieldId == 1335638)
                         {
@@ -398,7 +398,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -443,7 +443,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     {
                         if (fieldId == 8676911)
                         {
@@ -451,7 +451,7 @@ namespace IdaDataContract
                         }
                         else { return null; }
                     }
-                case (2):
+                case 2:
                     {
                         if (fieldId == 633272)
                         {
@@ -459,7 +459,7 @@ namespace IdaDataContract
                         }
                         else { return null; }
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 10328664)
                         {
@@ -467,7 +467,7 @@ namespace IdaDataContract
                         }
                         else { return null; }
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -475,7 +475,7 @@ namespace IdaDataContract
                         }
                         else { return null; }
                     }
-                case (7):
+                case 7:
                     {
                         if (fieldId == 10530567)
                         {
@@ -483,7 +483,7 @@ namespace IdaDataContract
                         }
                         else { return null; }
                     }
-                case (8):
+                case 8:
                     {
                         if (fieldId == 1335638)
                         {
@@ -520,7 +520,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     {
                         if (fieldId == 8676911)
                         {
@@ -540,7 +540,7 @@ namespace IdaDataContract
                         // method then falls through to the final null.
                         break;
                     }
-                case (2):
+                case 2:
                     {
                         if (fieldId == 633272)
                         {
@@ -556,7 +556,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (4):
+                case 4:
                     {
                         if (fieldId == 10328664)
                         {
@@ -572,7 +572,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (6):
+                case 6:
                     {
                         if (fieldId == 7261166)
                         {
@@ -590,7 +590,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (7):
+                case 7:
                     {
                         if (fieldId == 10530567)
                         {
@@ -606,7 +606,7 @@ namespace IdaDataContract
                         }
                         break;
                     }
-                case (8):
+                case 8:
                     {
                         if (fieldId == 1335638)
                         {

@@ -268,7 +268,7 @@ namespace IdaDataContract
 				case "userGuid": 
 					return 1579252;
 			}
-			return (0);
+			return 0;
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
 		{

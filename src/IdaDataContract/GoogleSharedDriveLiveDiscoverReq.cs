@@ -273,7 +273,7 @@ namespace IdaDataContract
 				case "pageToken": 
 					return 1157290;
 			}
-			return (0);
+			return 0;
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
 		{

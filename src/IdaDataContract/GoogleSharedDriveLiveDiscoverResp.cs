@@ -276,7 +276,7 @@ namespace IdaDataContract
 				case "errorCode": 
 					return 10268693;
 			}
-			return (0);
+			return 0;
 		}
 		/// <summary>
 		/// errorMessage is typed ErrorString_type, not String_type. Keep that distinction wherever

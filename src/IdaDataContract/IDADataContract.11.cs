@@ -58,7 +58,7 @@ namespace IdaDataContract
         // Generated code for XmlManagedMsgBase base class
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("EmailConfigurationPolicies", "IdaDataContract", (int)370454090);
+            return new XmlManagedMsg.Cdef("EmailConfigurationPolicies", "IdaDataContract", 370454090);
         }
         
         // Generated code for XmlManagedMsgBase base class
@@ -328,7 +328,7 @@ namespace IdaDataContract
         // Generated code for XmlManagedMsgBase base class
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("EmailAdditionalOptions", "IdaDataContract", (int)374655067);
+            return new XmlManagedMsg.Cdef("EmailAdditionalOptions", "IdaDataContract", 374655067);
         }
         
         // Generated code for XmlManagedMsgBase base class
@@ -725,7 +725,7 @@ namespace IdaDataContract
         // Generated code for XmlManagedMsgBase base class
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("EmailPolicyAssociation", "IdaDataContract", (int)379443155);
+            return new XmlManagedMsg.Cdef("EmailPolicyAssociation", "IdaDataContract", 379443155);
         }
         
         // Generated code for XmlManagedMsgBase base class
@@ -1152,7 +1152,7 @@ namespace IdaDataContract
         // Generated code for XmlManagedMsgBase base class
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("SetEmailPolicyAssociationReq", "IdaDataContract", (int)379231689);
+            return new XmlManagedMsg.Cdef("SetEmailPolicyAssociationReq", "IdaDataContract", 379231689);
         }
         
         // Generated code for XmlManagedMsgBase base class

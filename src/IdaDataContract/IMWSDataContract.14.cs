@@ -621,7 +621,7 @@ namespace IdaDataContract
         /// The explicit 0 equals the CLR default. requestId still counts as unset until its setter
         /// runs.
         /// </summary>
-        private long requestIdField =((long)(0));
+        private long requestIdField =((long) 0);
 
         public bool requestIdFieldSpecified = false;
     

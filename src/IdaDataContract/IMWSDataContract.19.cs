@@ -242,7 +242,7 @@ namespace IdaDataContract {
             case XmlManagedMsg.AttributeEnum.xsiSerializable:
               return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.xsiRoot:
-              return new System.Xml.Serialization.XmlRootAttribute((string) "Ida_CloudAppDiscoverResp"){Namespace = "", IsNullable = false};
+              return new System.Xml.Serialization.XmlRootAttribute("Ida_CloudAppDiscoverResp"){Namespace = "", IsNullable = false};
             case XmlManagedMsg.AttributeEnum.imwsContract:
               return new XmlManagedMsg.IMWSDataContract();
           }
@@ -370,7 +370,7 @@ namespace IdaDataContract {
             case XmlManagedMsg.AttributeEnum.xsiSerializable:
               return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.xsiRoot:
-              return new System.Xml.Serialization.XmlRootAttribute((string) "Ida_SetCloudAppUserBackupStats"){Namespace = "", IsNullable = false};
+              return new System.Xml.Serialization.XmlRootAttribute("Ida_SetCloudAppUserBackupStats"){Namespace = "", IsNullable = false};
             case XmlManagedMsg.AttributeEnum.imwsContract:
               return new XmlManagedMsg.IMWSDataContract();
             // Only this message also reports a stored-procedure attribute, naming the procedure
@@ -490,7 +490,7 @@ namespace IdaDataContract {
             case XmlManagedMsg.AttributeEnum.xsiSerializable:
               return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.xsiRoot:
-              return new System.Xml.Serialization.XmlRootAttribute((string) "Ida_GetOffice365SPV2PseudoClientsReq"){Namespace = "", IsNullable = false};
+              return new System.Xml.Serialization.XmlRootAttribute("Ida_GetOffice365SPV2PseudoClientsReq"){Namespace = "", IsNullable = false};
             case XmlManagedMsg.AttributeEnum.imwsContract:
               return new XmlManagedMsg.IMWSDataContract();
           }
@@ -723,7 +723,7 @@ namespace IdaDataContract {
             case XmlManagedMsg.AttributeEnum.xsiSerializable:
               return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.xsiRoot:
-              return new System.Xml.Serialization.XmlRootAttribute((string) "Ida_GetOffice365SPV2PseudoClientsResp"){Namespace = "", IsNullable = false};
+              return new System.Xml.Serialization.XmlRootAttribute("Ida_GetOffice365SPV2PseudoClientsResp"){Namespace = "", IsNullable = false};
             case XmlManagedMsg.AttributeEnum.imwsContract:
               return new XmlManagedMsg.IMWSDataContract();
           }
@@ -895,7 +895,7 @@ namespace IdaDataContract {
             case XmlManagedMsg.AttributeEnum.xsiSerializable:
               return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.xsiRoot:
-              return new System.Xml.Serialization.XmlRootAttribute((string) "Ida_GetOffice365SPV2MemberServerReq"){Namespace = "", IsNullable = false};
+              return new System.Xml.Serialization.XmlRootAttribute("Ida_GetOffice365SPV2MemberServerReq"){Namespace = "", IsNullable = false};
             case XmlManagedMsg.AttributeEnum.imwsContract:
               return new XmlManagedMsg.IMWSDataContract();
           }

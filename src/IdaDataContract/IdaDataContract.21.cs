@@ -209,7 +209,7 @@ namespace IdaDataContract {
         /// layer. Changing any of them breaks the match with peers that use the same contract.
         /// </summary>
         public override global::XmlManagedMsg.Cdef getClassDef() {
-            return new global::XmlManagedMsg.Cdef("ThreatScanPolicyDetail", "IdaDataContract", ((int)(377048474)));
+            return new global::XmlManagedMsg.Cdef("ThreatScanPolicyDetail", "IdaDataContract", 377048474);
         }
         
         /// <summary>
@@ -746,7 +746,7 @@ namespace IdaDataContract {
         }
         
         public override global::XmlManagedMsg.Cdef getClassDef() {
-            return new global::XmlManagedMsg.Cdef("ThreatNexusPolicyDetail", "IdaDataContract", ((int)(369843880)));
+            return new global::XmlManagedMsg.Cdef("ThreatNexusPolicyDetail", "IdaDataContract", 369843880);
         }
         
         /// <summary>
@@ -1118,7 +1118,7 @@ namespace IdaDataContract {
         /// contract.
         /// </summary>
         public override global::XmlManagedMsg.Cdef getClassDef() {
-            return new global::XmlManagedMsg.Cdef("CSPM_DSPM", "IdaDataContract", ((int)(379398494)));
+            return new global::XmlManagedMsg.Cdef("CSPM_DSPM", "IdaDataContract", 379398494);
         }
         
         /// <summary>

@@ -907,7 +907,7 @@ namespace IdaDataContract {
                              // The bool is boxed into fieldValue. Unlike the complex fields, there
                              // is no null case here, so an unset field returns false with the
                              // value false.
-                             fieldValue = (object) this.useProxy; return useProxyFieldSpecified;
+                             fieldValue = this.useProxy; return useProxyFieldSpecified;
 
                         default:
                             return false;

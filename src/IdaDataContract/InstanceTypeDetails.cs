@@ -312,34 +312,34 @@ namespace IdaDataContract
             // Ida_InstanceTypeDetails.cpuCores
             if (fieldId == 5872620)
             {
-              return new Fdef("cpuCores",(PrimitiveType) (9), 5872620, false, false);
+              return new Fdef("cpuCores",(PrimitiveType) 9, 5872620, false, false);
             }
             return null;
           case 3:
             // Ida_InstanceTypeDetails.instanceType
             if (fieldId == 542063)
             {
-              return new Fdef("instanceType",(PrimitiveType) (13), 542063, false, false);
+              return new Fdef("instanceType",(PrimitiveType) 13, 542063, false, false);
             }
             // Ida_InstanceTypeDetails.maxDiskSizeGB
             else
             if (fieldId == 15044893)
             {
-              return new Fdef("maxDiskSizeGB",(PrimitiveType) (1), 15044893, false, false);
+              return new Fdef("maxDiskSizeGB",(PrimitiveType) 1, 15044893, false, false);
             }
             return null;
           case 7:
             // Ida_InstanceTypeDetails.cpuUnits
             if (fieldId == 5680807)
             {
-              return new Fdef("cpuUnits",(PrimitiveType) (9), 5680807, false, false);
+              return new Fdef("cpuUnits",(PrimitiveType) 9, 5680807, false, false);
             }
             return null;
           case 9:
             // Ida_InstanceTypeDetails.memory
             if (fieldId == 12762369)
             {
-              return new Fdef("memory",(PrimitiveType) (9), 12762369, false, false);
+              return new Fdef("memory",(PrimitiveType) 9, 12762369, false, false);
             }
             return null;
           default:
@@ -354,11 +354,11 @@ namespace IdaDataContract
         public override List<Fdef> getAllFields()
         {
           List<Fdef> fields = new List<Fdef>(5);
-          fields.Add(new Fdef("cpuUnits",(PrimitiveType) (9), 5680807, false, false));
-          fields.Add(new Fdef("memory",(PrimitiveType) (9), 12762369, false, false));
-          fields.Add(new Fdef("cpuCores",(PrimitiveType) (9), 5872620, false, false));
-          fields.Add(new Fdef("maxDiskSizeGB",(PrimitiveType) (1), 15044893, false, false));
-          fields.Add(new Fdef("instanceType",(PrimitiveType) (13), 542063, false, false));
+          fields.Add(new Fdef("cpuUnits",(PrimitiveType) 9, 5680807, false, false));
+          fields.Add(new Fdef("memory",(PrimitiveType) 9, 12762369, false, false));
+          fields.Add(new Fdef("cpuCores",(PrimitiveType) 9, 5872620, false, false));
+          fields.Add(new Fdef("maxDiskSizeGB",(PrimitiveType) 1, 15044893, false, false));
+          fields.Add(new Fdef("instanceType",(PrimitiveType) 13, 542063, false, false));
           return fields;
         }
 
@@ -377,9 +377,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -392,9 +392,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (37):
+              case (AttributeEnum) 37:
                 return new global::System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -406,9 +406,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -421,9 +421,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -436,9 +436,9 @@ namespace IdaDataContract
             {
               switch (attributeName)
               {
-              case (AttributeEnum) (36):
+              case (AttributeEnum) 36:
                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-              case (AttributeEnum) (40):
+              case (AttributeEnum) 40:
                 return new IMWSDataMember();
               default:
                 return null;
@@ -458,11 +458,11 @@ namespace IdaDataContract
         {
           switch (attributeName)
           {
-          case (AttributeEnum) (39):
+          case (AttributeEnum) 39:
             return new IMWSDataContract();
-          case (AttributeEnum) (34):
+          case (AttributeEnum) 34:
             return new global::System.SerializableAttribute();
-          case (AttributeEnum) (35):
+          case (AttributeEnum) 35:
             return new global::System.Xml.Serialization.XmlRootAttribute("Ida_InstanceTypeDetails") { Namespace = "", IsNullable = false };
           default:
             return null;

@@ -102,7 +102,7 @@ namespace IdaDataContract {
             // case for its own last digit, or it is never matched. An id with a matching digit but
             // no exact match returns false here.
             switch(fieldId % 10) {
-                case (2): {
+                case 2: {
                         if (fieldId == 9886532) {
                             fieldValue = total;
                             // total is a value type and is never null. Whether it was ever
@@ -112,7 +112,7 @@ namespace IdaDataContract {
                         }
                         return false;
                     }
-                case (3): {
+                case 3: {
                         if (fieldId == 11998273) {
                             // A null response yields a fresh empty GenericResp plus false. The
                             // caller therefore always receives a non-null object, but must treat
@@ -128,7 +128,7 @@ namespace IdaDataContract {
                         }
                         return false;
                     }
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             // A null list is returned as a new empty list with false. An empty
                             // list that was actually assigned returns true instead, so the two
@@ -155,7 +155,7 @@ namespace IdaDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-                case (2): {
+                case 2: {
                         if (fieldId == 9886532) {
                             // Unboxing requires a boxed Int32 exactly. A boxed long or short
                             // throws InvalidCastException, and null throws NullReferenceException.
@@ -163,13 +163,13 @@ namespace IdaDataContract {
                         }
                         break;
                     }
-                case (3): {
+                case 3: {
                         if (fieldId == 11998273) {
                             this.response = (IdaDataContract.GenericResp)fieldValue;
                         }
                         break;
                     }
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             this.rpObjectList = ((List<IdaDataContract.RecoveryPointsObject>)(fieldValue));
                         }
@@ -184,7 +184,7 @@ namespace IdaDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch(fieldId % 10) {
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             return new IdaDataContract.RecoveryPointsObject();
                         }
@@ -216,19 +216,19 @@ namespace IdaDataContract {
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-                case (2): {
+                case 2: {
                         if (fieldId == 9886532) {
                             return new Fdef("total", PrimitiveType.Int32, 9886532, false, false);
                         }
                         break;
                     }
-                case (3): {
+                case 3: {
                         if (fieldId == 11998273) {
                             return new Fdef("response", PrimitiveType.CSMessageBase, 11998273, false, false);
                         }
                         break;
                     }
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             return new Fdef("rpObjectList", PrimitiveType.CSMessageBase, 9356635, true, false);
                         }
@@ -260,7 +260,7 @@ namespace IdaDataContract {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-                case (2): {
+                case 2: {
                         if (fieldId == 9886532) {
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttribute: {
@@ -273,7 +273,7 @@ namespace IdaDataContract {
                         }
                         break;
                     }
-                case (3): {
+                case 3: {
                         if (fieldId == 11998273) {
                             switch (attributeName) {
                                 case AttributeEnum.XmlElement: {
@@ -288,7 +288,7 @@ Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                         }
                         break;
                     }
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             switch (attributeName) {
                                 case AttributeEnum.XmlElement: {
@@ -377,7 +377,7 @@ Namespace = "", IsNullable = false
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId % 10) {
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             // Null is reported as an empty list with false, so an unset list never
                             // serializes as an empty one.
@@ -398,7 +398,7 @@ Namespace = "", IsNullable = false
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             // A cast failure throws InvalidCastException if the value is not a
                             // List of RecoveryPointsObject. A null value passes the cast and still
@@ -416,7 +416,7 @@ Namespace = "", IsNullable = false
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch(fieldId % 10) {
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             return new IdaDataContract.RecoveryPointsObject();
                         }
@@ -436,7 +436,7 @@ Namespace = "", IsNullable = false
 
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             return new Fdef("rpObjectList", PrimitiveType.CSMessageBase, 9356635, true, false);
                         }
@@ -455,7 +455,7 @@ Namespace = "", IsNullable = false
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-                case (5): {
+                case 5: {
                         if (fieldId == 9356635) {
                             switch (attributeName) {
                                 case AttributeEnum.XmlElement: {
@@ -546,7 +546,7 @@ name = "AppSetLiveBrowseRecoveryPoints"
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId % 10) {
-                case (3): {
+                case 3: {
                         if (fieldId == 11998273) {
                             // A null response is returned as an empty GenericResp with false,
                             // never as null.
@@ -567,7 +567,7 @@ name = "AppSetLiveBrowseRecoveryPoints"
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-                case (3): {
+                case 3: {
                         if (fieldId == 11998273) {
                             this.response = (IdaDataContract.GenericResp)fieldValue;
                         }
@@ -595,7 +595,7 @@ name = "AppSetLiveBrowseRecoveryPoints"
 
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-                case (3): {
+                case 3: {
                         if (fieldId == 11998273) {
                             return new Fdef("response", PrimitiveType.CSMessageBase, 11998273, false, false);
                         }
@@ -614,7 +614,7 @@ name = "AppSetLiveBrowseRecoveryPoints"
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-                case (3): {
+                case 3: {
                         if (fieldId == 11998273) {
                             switch (attributeName) {
                                 case AttributeEnum.XmlElement: {
@@ -693,7 +693,7 @@ Namespace = "", IsNullable = false
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId % 10) {
-        case (9): {
+        case 9: {
                 if (fieldId == 6649629) {
                     // A null object yields a new empty RecoveryPointsObject with false, so callers
                     // are never handed null.
@@ -715,7 +715,7 @@ Namespace = "", IsNullable = false
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-        case (9): {
+        case 9: {
                 if (fieldId == 6649629) {
                     // Setting through the property marks the field specified, even for null.
                     this.rpObject = ((IdaDataContract.RecoveryPointsObject)(fieldValue));
@@ -745,7 +745,7 @@ Namespace = "", IsNullable = false
 
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-        case (9): {
+        case 9: {
                 if (fieldId == 6649629) {
                     // The fourth argument is false here, unlike rpObjectList, because this is one
                     // object rather than a collection.
@@ -766,7 +766,7 @@ Namespace = "", IsNullable = false
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-        case (9): {
+        case 9: {
                 if (fieldId == 6649629) {
                     switch (attributeName) {
                         case AttributeEnum.XmlElement: {
@@ -880,7 +880,7 @@ Namespace = "", IsNullable = false
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId % 10) {
-        case (2): {
+        case 2: {
                 if (fieldId == 9146742) {
                     // The ulong is boxed here. The flag alone tells whether it was set, because an
                     // unassigned id reads as 0.
@@ -889,7 +889,7 @@ Namespace = "", IsNullable = false
                 }
                 return false;
             }
-        case (3): {
+        case 3: {
                 if (fieldId == 11998273) {
                     if ((this.response == null)) {
                         fieldValue = new GenericResp();
@@ -909,7 +909,7 @@ Namespace = "", IsNullable = false
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-        case (2): {
+        case 2: {
                 if (fieldId == 9146742) {
                     // The unboxing needs a boxed UInt64 exactly. A boxed long with the same
                     // numeric value throws InvalidCastException.
@@ -917,7 +917,7 @@ Namespace = "", IsNullable = false
                 }
                 break;
             }
-        case (3): {
+        case 3: {
                 if (fieldId == 11998273) {
                     this.response = ((IdaDataContract.GenericResp)(fieldValue));
                 }
@@ -945,13 +945,13 @@ Namespace = "", IsNullable = false
 
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-        case (2): {
+        case 2: {
                 if (fieldId == 9146742) {
                     return new Fdef("recoveryPointId", PrimitiveType.UInt64, 9146742, false, false);
                 }
                 break;
             }
-        case (3): {
+        case 3: {
                 if (fieldId == 11998273) {
                     return new Fdef("response", PrimitiveType.CSMessageBase, 11998273, false, false);
                 }
@@ -976,7 +976,7 @@ Namespace = "", IsNullable = false
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-        case (2): {
+        case 2: {
                 if (fieldId == 9146742) {
                     switch (attributeName) {
                         // recoveryPointId is serialized as an XML attribute, not as a child
@@ -991,7 +991,7 @@ Namespace = "", IsNullable = false
                 }
                 break;
             }
-        case (3): {
+        case 3: {
                 if (fieldId == 11998273) {
                     switch (attributeName) {
                         case AttributeEnum.XmlElement: {
@@ -1071,7 +1071,7 @@ Namespace = "", IsNullable = false
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId % 10) {
-        case (2): {
+        case 2: {
                 if (fieldId == 9146742) {
                     // The value is returned even when it was never set. The caller must rely on
                     // the returned flag, since 0 is also the default.
@@ -1087,7 +1087,7 @@ Namespace = "", IsNullable = false
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-        case (2): {
+        case 2: {
                 if (fieldId == 9146742) {
                     // A boxed UInt64 is required. Any other boxed integer type throws
                     // InvalidCastException.
@@ -1118,7 +1118,7 @@ Namespace = "", IsNullable = false
 
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
-        case (2): {
+        case 2: {
                 if (fieldId == 9146742) {
                     return new Fdef("recoveryPointId", PrimitiveType.UInt64, 9146742, false, false);
                 }
@@ -1137,7 +1137,7 @@ Namespace = "", IsNullable = false
 
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId % 10) {
-        case (2): {
+        case 2: {
                 if (fieldId == 9146742) {
                     switch (attributeName) {
                         case AttributeEnum.XmlAttribute: {

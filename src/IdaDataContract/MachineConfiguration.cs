@@ -175,7 +175,7 @@ namespace IdaDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (8665890): 
+                        case 8665890: 
                             // When the field is null, the caller gets a fresh empty instance
                             // instead of null, and false. So a returned object does not mean the
                             // field was set.
@@ -185,7 +185,7 @@ namespace IdaDataContract {
                             }
                             fieldValue = this.vmUser;
                             return this.vmUserFieldSpecified;
-                        case (14515920): 
+                        case 14515920: 
                             if (((object)this.operatingSystem == null)) {
                                 fieldValue = new CvEntitiesDataContract.OperatingSystemEntity();
                                 return false;
@@ -196,14 +196,14 @@ namespace IdaDataContract {
                     return false;
                 case 1:
                     switch (fieldId) {
-                        case (1218641): 
+                        case 1218641: 
                             if (((object)this.vmTemplate == null)) {
                                 fieldValue = new VirtualMachine();
                                 return false;
                             }
                             fieldValue = this.vmTemplate;
                             return this.vmTemplateFieldSpecified;
-                        case (4308861): 
+                        case 4308861: 
                             if (((object)this.advVMProperties == null)) {
                                 fieldValue = new AdvancedVMProperties();
                                 return false;
@@ -214,7 +214,7 @@ namespace IdaDataContract {
                     return false;
                 case 3:
                     switch (fieldId) {
-                        case (15245943): 
+                        case 15245943: 
                             if (((object)this.vmInstType == null)) {
                                 fieldValue = new InstanceTypeDetails();
                                 return false;
@@ -225,7 +225,7 @@ namespace IdaDataContract {
                     return false;
                 case 9:
                     switch (fieldId) {
-                        case (6367269): 
+                        case 6367269: 
                             // A null list comes back as a new empty list with false, in the same
                             // way as a null object field.
                             if ((this.storageVol_list == null)) {
@@ -248,34 +248,34 @@ namespace IdaDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (8665890): 
+                        case 8665890: 
                             this.vmUser = ((CommonDataContract.UserPassword)(fieldValue));
                             break;
-                        case (14515920): 
+                        case 14515920: 
                             this.operatingSystem = ((CvEntitiesDataContract.OperatingSystemEntity)(fieldValue));
                             break;
                     }
                     break;
                 case 1:
                     switch (fieldId) {
-                        case (1218641): 
+                        case 1218641: 
                             this.vmTemplate = ((VirtualMachine)(fieldValue));
                             break;
-                        case (4308861): 
+                        case 4308861: 
                             this.advVMProperties = ((AdvancedVMProperties)(fieldValue));
                             break;
                     }
                     break;
                 case 3:
                     switch (fieldId) {
-                        case (15245943): 
+                        case 15245943: 
                             this.vmInstType = ((InstanceTypeDetails)(fieldValue));
                             break;
                     }
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (6367269): 
+                        case 6367269: 
                             this.storageVol_list = ((System.Collections.Generic.List<CloudStorageVolume>)(fieldValue));
                             break;
                     }
@@ -290,7 +290,7 @@ namespace IdaDataContract {
             switch ((fieldId%10)) {
                 case 9:
                     switch (fieldId) {
-                        case (6367269):
+                        case 6367269:
                             return new CloudStorageVolume();
                     }
                     break;
@@ -326,29 +326,29 @@ namespace IdaDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (8665890):
+                        case 8665890:
                             return new XmlManagedMsg.Fdef("vmUser", XmlManagedMsg.PrimitiveType.Object, 8665890, false, false);
-                        case (14515920):
+                        case 14515920:
                             return new XmlManagedMsg.Fdef("operatingSystem", XmlManagedMsg.PrimitiveType.Object, 14515920, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId) {
-                        case (1218641):
+                        case 1218641:
                             return new XmlManagedMsg.Fdef("vmTemplate", XmlManagedMsg.PrimitiveType.Object, 1218641, false, false);
-                        case (4308861):
+                        case 4308861:
                             return new XmlManagedMsg.Fdef("advVMProperties", XmlManagedMsg.PrimitiveType.Object, 4308861, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId) {
-                        case (15245943):
+                        case 15245943:
                             return new XmlManagedMsg.Fdef("vmInstType", XmlManagedMsg.PrimitiveType.Object, 15245943, false, false);
                     }
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (6367269):
+                        case 6367269:
                             return new XmlManagedMsg.Fdef("storageVol_list", XmlManagedMsg.PrimitiveType.Object, 6367269, true, false);
                     }
                     break;
@@ -377,7 +377,7 @@ namespace IdaDataContract {
             switch (fieldId%10) {
                 case 0:
                     switch (fieldId) {
-                        case (8665890):
+                        case 8665890:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     System.Xml.Serialization.XmlElementAttribute attr_0 = new System.Xml.Serialization.XmlElementAttribute();
@@ -388,7 +388,7 @@ namespace IdaDataContract {
                                 default:
                                     return null;
                             }
-                        case (14515920):
+                        case 14515920:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     System.Xml.Serialization.XmlElementAttribute attr_1 = new System.Xml.Serialization.XmlElementAttribute();
@@ -403,7 +403,7 @@ namespace IdaDataContract {
                     break;
                 case 1:
                     switch (fieldId) {
-                        case (1218641):
+                        case 1218641:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     System.Xml.Serialization.XmlElementAttribute attr_2 = new System.Xml.Serialization.XmlElementAttribute();
@@ -414,7 +414,7 @@ namespace IdaDataContract {
                                 default:
                                     return null;
                             }
-                        case (4308861):
+                        case 4308861:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     System.Xml.Serialization.XmlElementAttribute attr_3 = new System.Xml.Serialization.XmlElementAttribute();
@@ -429,7 +429,7 @@ namespace IdaDataContract {
                     break;
                 case 3:
                     switch (fieldId) {
-                        case (15245943):
+                        case 15245943:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     System.Xml.Serialization.XmlElementAttribute attr_4 = new System.Xml.Serialization.XmlElementAttribute();
@@ -444,7 +444,7 @@ namespace IdaDataContract {
                     break;
                 case 9:
                     switch (fieldId) {
-                        case (6367269):
+                        case 6367269:
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                     // The element name passed here must match the one on the

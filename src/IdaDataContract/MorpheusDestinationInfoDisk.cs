@@ -90,14 +90,14 @@ namespace IdaDataContract
             {
                 case 11551355:
                 {
-                    fieldValue = (object)(storage);
+                    fieldValue = storage;
                     return storageFieldSpecified;
                 }
                 // Id 3373707 is also used for name in IdName, so a change here should be checked
                 // against that class.
                 case 3373707:
                 {
-                    fieldValue = (object)(name);
+                    fieldValue = name;
                     return nameFieldSpecified;
                 }
                 default: return false;

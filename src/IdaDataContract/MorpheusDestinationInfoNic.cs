@@ -123,18 +123,18 @@ namespace IdaDataContract
             {
                 case 8668563:
                 {
-                    fieldValue = (object)(sourceNetwork);
+                    fieldValue = sourceNetwork;
                     return sourceNetworkFieldSpecified;
                 }
                 // networkName is the only field id not also used in ProxmoxDestinationInfoNic.
                 case 5341657:
                 {
-                    fieldValue = (object)(networkName);
+                    fieldValue = networkName;
                     return networkNameFieldSpecified;
                 }
                 case 13607488:
                 {
-                    fieldValue = (object)(destinationNetwork);
+                    fieldValue = destinationNetwork;
                     return destinationNetworkFieldSpecified;
                 }
                 default: return false;

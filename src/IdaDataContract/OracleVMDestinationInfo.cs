@@ -280,15 +280,15 @@ namespace IdaDataContract
             switch ( fieldName )
             {
                 case "destinationHypervisor":
-                    return (int)13965765;
+                    return 13965765;
                 case "newName":
-                    return (int)16304203;
+                    return 16304203;
                 case "nics":
-                    return (int)3381099;
+                    return 3381099;
                 case "repository":
-                    return (int)4643658;
+                    return 4643658;
                 case "vmGuid":
-                    return (int)8250848;
+                    return 8250848;
             }
             return 0;
         }

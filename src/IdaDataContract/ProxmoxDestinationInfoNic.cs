@@ -97,12 +97,12 @@ namespace IdaDataContract
                 // MorpheusDestinationInfoNic, so both classes must stay aligned on them.
                 case 8668563:
                 {
-                    fieldValue = (object)(sourceNetwork);
+                    fieldValue = sourceNetwork;
                     return sourceNetworkFieldSpecified;
                 }
                 case 13607488:
                 {
-                    fieldValue = (object)(destinationNetwork);
+                    fieldValue = destinationNetwork;
                     return destinationNetworkFieldSpecified;
                 }
                 default: return false;

@@ -286,7 +286,7 @@ namespace IdaDataContract
                 // Returns true only when the field was assigned. fieldValue still receives the
                 // current value, which may be an initializer default such as 730, so a false
                 // return means the value was never set rather than that it is missing.
-                case (int)0:
+                case 0:
                     if (fieldId == 3575610) {
                         fieldValue = (X.RetentionType)(this.type);
                         return this.typeFieldSpecified;
@@ -295,7 +295,7 @@ namespace IdaDataContract
                     }
                 // This bucket holds two fields, and every id they share the last digit with has to
                 // be tested here. An id that ends in 1 but matches neither field returns false.
-                case (int)1:
+                case 1:
                     if (fieldId == 10987221) {
                         fieldValue = (int)(this.numOfPrevVersionsForRetainedFiles);
                         return this.numOfPrevVersionsForRetainedFilesFieldSpecified;
@@ -307,35 +307,35 @@ namespace IdaDataContract
                             return false;
                         }
                     }
-                case (int)2:
+                case 2:
                     if (fieldId == 5774702) {
                         fieldValue = (int)(this.numOfDaysToCopyData);
                         return this.numOfDaysToCopyDataFieldSpecified;
                     } else {
                         return false;
                     }
-                case (int)3:
+                case 3:
                     if (fieldId == 12911123) {
                         fieldValue = (bool)(this.keepPrevVersions);
                         return this.keepPrevVersionsFieldSpecified;
                     } else {
                         return false;
                     }
-                case (int)4:
+                case 4:
                     if (fieldId == 1325844) {
                         fieldValue = (int)(this.numOfDaysForDeconfiguredClients);
                         return this.numOfDaysForDeconfiguredClientsFieldSpecified;
                     } else {
                         return false;
                     }
-                case (int)5:
+                case 5:
                     if (fieldId == 16600055) {
                         fieldValue = (int)(this.numOfDaysForDaysBasedRetention);
                         return this.numOfDaysForDaysBasedRetentionFieldSpecified;
                     } else {
                         return false;
                     }
-                case (int)7:
+                case 7:
                     if (fieldId == 12960947) {
                         fieldValue = (int)(this.numOfDaysForDeletedFiles);
                         return this.numOfDaysForDeletedFilesFieldSpecified;
@@ -358,7 +358,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 3575610) {
                         // The cast unboxes to the enum, so the object passed in must be a boxed
                         // RetentionType. A boxed value of any other type throws.
@@ -366,7 +366,7 @@ namespace IdaDataContract
                     } else {
                     }
                     break;
-                case (int)1:
+                case 1:
                     if (fieldId == 10987221) {
                         this.numOfPrevVersionsForRetainedFiles = (int)fieldValue;
                     } else {
@@ -376,31 +376,31 @@ namespace IdaDataContract
                         }
                     }
                     break;
-                case (int)2:
+                case 2:
                     if (fieldId == 5774702) {
                         this.numOfDaysToCopyData = (int)fieldValue;
                     } else {
                     }
                     break;
-                case (int)3:
+                case 3:
                     if (fieldId == 12911123) {
                         this.keepPrevVersions = (bool)fieldValue;
                     } else {
                     }
                     break;
-                case (int)4:
+                case 4:
                     if (fieldId == 1325844) {
                         this.numOfDaysForDeconfiguredClients = (int)fieldValue;
                     } else {
                     }
                     break;
-                case (int)5:
+                case 5:
                     if (fieldId == 16600055) {
                         this.numOfDaysForDaysBasedRetention = (int)fieldValue;
                     } else {
                     }
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 12960947) {
                         this.numOfDaysForDeletedFiles = (int)fieldValue;
                     } else {
@@ -454,13 +454,13 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 3575610) {
                         return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.PT_enum, 3575610 , false, true);
                     } else {
                         return null;
                     }
-                case (int)1:
+                case 1:
                     if (fieldId == 10987221) {
                         return new XmlManagedMsg.Fdef("numOfPrevVersionsForRetainedFiles", XmlManagedMsg.PrimitiveType.PT_int, 10987221 , false, false);
                     } else {
@@ -470,31 +470,31 @@ namespace IdaDataContract
                             return null;
                         }
                     }
-                case (int)2:
+                case 2:
                     if (fieldId == 5774702) {
                         return new XmlManagedMsg.Fdef("numOfDaysToCopyData", XmlManagedMsg.PrimitiveType.PT_int, 5774702 , false, false);
                     } else {
                         return null;
                     }
-                case (int)3:
+                case 3:
                     if (fieldId == 12911123) {
                         return new XmlManagedMsg.Fdef("keepPrevVersions", XmlManagedMsg.PrimitiveType.PT_bool, 12911123 , false, false);
                     } else {
                         return null;
                     }
-                case (int)4:
+                case 4:
                     if (fieldId == 1325844) {
                         return new XmlManagedMsg.Fdef("numOfDaysForDeconfiguredClients", XmlManagedMsg.PrimitiveType.PT_int, 1325844 , false, false);
                     } else {
                         return null;
                     }
-                case (int)5:
+                case 5:
                     if (fieldId == 16600055) {
                         return new XmlManagedMsg.Fdef("numOfDaysForDaysBasedRetention", XmlManagedMsg.PrimitiveType.PT_int, 16600055 , false, false);
                     } else {
                         return null;
                     }
-                case (int)7:
+                case 7:
                     if (fieldId == 12960947) {
                         return new XmlManagedMsg.Fdef("numOfDaysForDeletedFiles", XmlManagedMsg.PrimitiveType.PT_int, 12960947 , false, false);
                     } else {
@@ -528,7 +528,7 @@ namespace IdaDataContract
         {
             switch (fieldId % 10)
             {
-                case (int)0:
+                case 0:
                     if (fieldId == 3575610) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -539,7 +539,7 @@ namespace IdaDataContract
                     } else {
                     }
                     break;
-                case (int)1:
+                case 1:
                     if (fieldId == 10987221) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -559,7 +559,7 @@ namespace IdaDataContract
                         }
                     }
                     break;
-                case (int)2:
+                case 2:
                     if (fieldId == 5774702) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -570,7 +570,7 @@ namespace IdaDataContract
                     } else {
                     }
                     break;
-                case (int)3:
+                case 3:
                     if (fieldId == 12911123) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -581,7 +581,7 @@ namespace IdaDataContract
                     } else {
                     }
                     break;
-                case (int)4:
+                case 4:
                     if (fieldId == 1325844) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -592,7 +592,7 @@ namespace IdaDataContract
                     } else {
                     }
                     break;
-                case (int)5:
+                case 5:
                     if (fieldId == 16600055) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -603,7 +603,7 @@ namespace IdaDataContract
                     } else {
                     }
                     break;
-                case (int)7:
+                case 7:
                     if (fieldId == 12960947) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
@@ -716,7 +716,7 @@ namespace IdaDataContract
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (int)7:
+                case 7:
                     if (fieldId == 15214647) {
                         // A null list gives back a new, empty list and a return of false, so the
                         // caller never sees null. That empty list is not stored on the object.
@@ -732,7 +732,7 @@ namespace IdaDataContract
                     } else {
                         return false;
                     }
-                case (int)8:
+                case 8:
                     if (fieldId == 1017328) {
                         if (deletedExtractionPolicyList == null)
                         {
@@ -750,7 +750,7 @@ namespace IdaDataContract
         }
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-                case (int)7:
+                case 7:
                     if (fieldId == 15214647) {
                         // The list is stored by reference and is not copied. A null value is
                         // accepted and marks the field as specified.
@@ -758,7 +758,7 @@ namespace IdaDataContract
                     } else {
                     }
                     break;
-                case (int)8:
+                case 8:
                     if (fieldId == 1017328) {
                         this.deletedExtractionPolicyList = (System.Collections.Generic.List<MireRel.ContainerTags>) fieldValue;
                     } else {
@@ -772,13 +772,13 @@ namespace IdaDataContract
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (int)7:
+                case 7:
                     if (fieldId == 15214647) {
                         return new MireRel.ContainerTags();
                     } else {
                         return null;
                     }
-                case (int)8:
+                case 8:
                     if (fieldId == 1017328) {
                         return new MireRel.ContainerTags();
                     } else {
@@ -800,7 +800,7 @@ namespace IdaDataContract
         }
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (int)7:
+                case 7:
                     if (fieldId == 15214647) {
                         // The fourth argument is true only for these list fields. It is false for
                         // every scalar field in RetentionFilePolicy.
@@ -808,7 +808,7 @@ namespace IdaDataContract
                     } else {
                         return null;
                     }
-                case (int)8:
+                case 8:
                     if (fieldId == 1017328) {
                         return new XmlManagedMsg.Fdef("deletedExtractionPolicyList", XmlManagedMsg.PrimitiveType.PT_list, 1017328 , true, false);
                     } else {
@@ -826,7 +826,7 @@ namespace IdaDataContract
         }
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (int)7:
+                case 7:
                     if (fieldId == 15214647) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
@@ -842,7 +842,7 @@ namespace IdaDataContract
                     } else {
                     }
                     break;
-                case (int)8:
+                case 8:
                     if (fieldId == 1017328) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:

@@ -306,7 +306,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 14679391 )
 
@@ -320,7 +320,7 @@ namespace IdaDataContract
 
                     return false;
 
-                case ( 3 ):
+                case 3:
 
                     if ( fieldId == 6445433 )
 
@@ -334,7 +334,7 @@ namespace IdaDataContract
 
                     return false;
 
-                case ( 5 ):
+                case 5:
 
                     if ( fieldId == 13408775 )
 
@@ -350,7 +350,7 @@ namespace IdaDataContract
 
                     return false;
 
-                case ( 9 ):
+                case 9:
 
                     if ( fieldId == 15076349 )
 
@@ -392,7 +392,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 14679391 )
 
@@ -408,7 +408,7 @@ namespace IdaDataContract
 
 
 
-                case ( 3 ):
+                case 3:
 
                     if ( fieldId == 6445433 )
 
@@ -424,7 +424,7 @@ namespace IdaDataContract
 
 
 
-                case ( 5 ):
+                case 5:
 
                     if ( fieldId == 13408775 )
 
@@ -440,7 +440,7 @@ namespace IdaDataContract
 
 
 
-                case ( 9 ):
+                case 9:
 
                     if ( fieldId == 15076349 )
 
@@ -555,7 +555,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 14679391 )
 
@@ -571,7 +571,7 @@ namespace IdaDataContract
 
 
 
-                case ( 3 ):
+                case 3:
 
                     if ( fieldId == 6445433 )
 
@@ -587,7 +587,7 @@ namespace IdaDataContract
 
 
 
-                case ( 5 ):
+                case 5:
 
                     if ( fieldId == 13408775 )
 
@@ -603,7 +603,7 @@ namespace IdaDataContract
 
 
 
-                case ( 9 ):
+                case 9:
 
                     if ( fieldId == 15076349 )
 
@@ -669,7 +669,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 14679391 )
 
@@ -713,7 +713,7 @@ namespace IdaDataContract
 
 
 
-                case ( 3 ):
+                case 3:
 
                     if ( fieldId == 6445433 )
 
@@ -757,7 +757,7 @@ namespace IdaDataContract
 
 
 
-                case ( 5 ):
+                case 5:
 
                     if ( fieldId == 13408775 )
 
@@ -801,7 +801,7 @@ namespace IdaDataContract
 
 
 
-                case ( 9 ):
+                case 9:
 
                     if ( fieldId == 15076349 )
 

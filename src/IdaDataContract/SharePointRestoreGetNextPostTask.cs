@@ -188,7 +188,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 10037040 )
 
@@ -204,7 +204,7 @@ namespace IdaDataContract
 
                     return false;
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 1799481 )
 
@@ -244,7 +244,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 10037040 )
 
@@ -260,7 +260,7 @@ namespace IdaDataContract
 
 
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 1799481 )
 
@@ -358,7 +358,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 10037040 )
 
@@ -374,7 +374,7 @@ namespace IdaDataContract
 
 
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 1799481 )
 
@@ -431,7 +431,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 10037040 )
 
@@ -475,7 +475,7 @@ namespace IdaDataContract
 
 
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 1799481 )
 

@@ -189,7 +189,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 10037040 )
 
@@ -205,7 +205,7 @@ namespace IdaDataContract
 
                     return false;
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 1799481 )
 
@@ -245,7 +245,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 10037040 )
 
@@ -261,7 +261,7 @@ namespace IdaDataContract
 
 
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 1799481 )
 
@@ -361,7 +361,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 10037040 )
 
@@ -377,7 +377,7 @@ namespace IdaDataContract
 
 
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 1799481 )
 
@@ -434,7 +434,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 10037040 )
 
@@ -478,7 +478,7 @@ namespace IdaDataContract
 
 
 
-                case ( 1 ):
+                case 1:
 
                     if ( fieldId == 1799481 )
 

@@ -308,7 +308,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 2787350 )
 
@@ -352,7 +352,7 @@ namespace IdaDataContract
 
                     return false;
 
-                case ( 3 ):
+                case 3:
 
                     if ( fieldId == 11998273 )
 
@@ -384,7 +384,7 @@ namespace IdaDataContract
 
                     return false;
 
-                case ( 4 ):
+                case 4:
 
                     if ( fieldId == 6387344 )
 
@@ -420,7 +420,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 2787350 )
 
@@ -444,7 +444,7 @@ namespace IdaDataContract
 
 
 
-                case ( 3 ):
+                case 3:
 
                     if ( fieldId == 11998273 )
 
@@ -460,7 +460,7 @@ namespace IdaDataContract
 
 
 
-                case ( 4 ):
+                case 4:
 
                     if ( fieldId == 6387344 )
 
@@ -492,7 +492,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 2787350 )
 
@@ -583,7 +583,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 2787350 )
 
@@ -609,7 +609,7 @@ namespace IdaDataContract
 
 
 
-                case ( 3 ):
+                case 3:
 
                     if ( fieldId == 11998273 )
 
@@ -625,7 +625,7 @@ namespace IdaDataContract
 
 
 
-                case ( 4 ):
+                case 4:
 
                     if ( fieldId == 6387344 )
 
@@ -691,7 +691,7 @@ namespace IdaDataContract
 
             {
 
-                case ( 0 ):
+                case 0:
 
                     if ( fieldId == 2787350 )
 
@@ -787,7 +787,7 @@ namespace IdaDataContract
 
 
 
-                case ( 3 ):
+                case 3:
 
                     if ( fieldId == 11998273 )
 
@@ -835,7 +835,7 @@ namespace IdaDataContract
 
 
 
-                case ( 4 ):
+                case 4:
 
                     if ( fieldId == 6387344 )
 

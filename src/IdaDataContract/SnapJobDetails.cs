@@ -298,25 +298,25 @@ namespace IdaDataContract {
                 case 0:
                     if ((fieldId == 9689610))
                     {
-                        return new XmlManagedMsg.Fdef("reserved2", ((XmlManagedMsg.PrimitiveType)(8)), 9689610, false, false);
+                        return new XmlManagedMsg.Fdef("reserved2", ((XmlManagedMsg.PrimitiveType) 8), 9689610, false, false);
                     }
                 break;
                 case 1:
                     if ((fieldId == 15937921))
                     {
-                        return new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType)(8)), 15937921, false, false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType) 8), 15937921, false, false);
                     }
                 break;
                 case 2:
                     if ((fieldId == 633272))
                     {
-                        return new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(5)), 633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType) 5), 633272, false, false);
                     }
                 break;
                 case 6:
                     if ((fieldId == 5490716))
                     {
-                        return new XmlManagedMsg.Fdef("backupType", ((XmlManagedMsg.PrimitiveType)(5)), 5490716, false, false);
+                        return new XmlManagedMsg.Fdef("backupType", ((XmlManagedMsg.PrimitiveType) 5), 5490716, false, false);
                     }
                 break;
                 case 7:
@@ -324,13 +324,13 @@ namespace IdaDataContract {
                     {
                         // backupTime has its own type code, distinct from the signed long fields.
                         // This matches its ulong declaration.
-                        return new XmlManagedMsg.Fdef("backupTime", ((XmlManagedMsg.PrimitiveType)(4)), 5475247, false, false);
+                        return new XmlManagedMsg.Fdef("backupTime", ((XmlManagedMsg.PrimitiveType) 4), 5475247, false, false);
                     }
                 break;
                 case 9:
                     if ((fieldId == 9689609))
                     {
-                        return new XmlManagedMsg.Fdef("reserved1", ((XmlManagedMsg.PrimitiveType)(5)), 9689609, false, false);
+                        return new XmlManagedMsg.Fdef("reserved1", ((XmlManagedMsg.PrimitiveType) 5), 9689609, false, false);
                     }
                 break;
                 default:
@@ -345,12 +345,12 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flist=new List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType)(5)), 633272, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType)(8)), 15937921, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("reserved2", ((XmlManagedMsg.PrimitiveType)(8)), 9689610, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("reserved1", ((XmlManagedMsg.PrimitiveType)(5)), 9689609, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("backupTime", ((XmlManagedMsg.PrimitiveType)(4)), 5475247, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("backupType", ((XmlManagedMsg.PrimitiveType)(5)), 5490716, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("jobId", ((XmlManagedMsg.PrimitiveType) 5), 633272, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("mediaAgent", ((XmlManagedMsg.PrimitiveType) 8), 15937921, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("reserved2", ((XmlManagedMsg.PrimitiveType) 8), 9689610, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("reserved1", ((XmlManagedMsg.PrimitiveType) 5), 9689609, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("backupTime", ((XmlManagedMsg.PrimitiveType) 4), 5475247, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("backupType", ((XmlManagedMsg.PrimitiveType) 5), 5490716, false, false));
             return flist;
         }
         /// <summary>

@@ -231,7 +231,7 @@ namespace IdaDataContract
                 fieldValue = new CvEntitiesDataContract.CVDate();
                 return false;
                 }
-                fieldValue = (object)createTime;
+                fieldValue = createTime;
                 return createTimeFieldSpecified;
              }
              return false;
@@ -246,14 +246,14 @@ namespace IdaDataContract
                 fieldValue = new VW_ManagedObjectReference();
                     return false;
                 }
-                fieldValue = (object)parentMoRef;
+                fieldValue = parentMoRef;
                 return parentMoRefFieldSpecified;
              }
              else if(fieldId == 5351055)
              {
                 // String fields skip the null check, so fieldValue can come back null while the
                 // method returns true if null was assigned explicitly.
-                fieldValue = (object)snapShotName;
+                fieldValue = snapShotName;
                 return snapShotNameFieldSpecified;
              }
              return false;
@@ -268,7 +268,7 @@ namespace IdaDataContract
                 fieldValue = new CvEntitiesDataContract.VirtualMachineEntity();
                 return false;
                 }
-                fieldValue = (object)virtualMachine;
+                fieldValue = virtualMachine;
                 return virtualMachineFieldSpecified;
              }
              return false;
@@ -278,7 +278,7 @@ namespace IdaDataContract
             {
               if(fieldId == 5057173)
               {
-                fieldValue = (object)snapShotDesc;
+                fieldValue = snapShotDesc;
                 return snapShotDescFieldSpecified;
              }
              return false;
@@ -293,7 +293,7 @@ namespace IdaDataContract
                 fieldValue = new VW_ManagedObjectReference();
                     return false;
                 }
-                fieldValue = (object)moRef;
+                fieldValue = moRef;
                 return moRefFieldSpecified;
              }
              else if(fieldId == 16415509)
@@ -303,7 +303,7 @@ namespace IdaDataContract
                 fieldValue = new VHardDisk();
                 return false;
               }
-              fieldValue = (object)sourceVolume;
+              fieldValue = sourceVolume;
                 return sourceVolumeFieldSpecified;
              }
              return false;

@@ -167,21 +167,21 @@ namespace IdaDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
            switch (fieldId % 10) {
-           case (0):
-           case (2):
-           case (4):
-           case (7):
-           case (9):
+           case 0:
+           case 2:
+           case 4:
+           case 7:
+           case 9:
            default:
               break;
-           case (1):
+           case 1:
               if ((fieldId == 11603251)) {
                  fieldValue = this.noDataThresholdStreams;
                  return this.noDataThresholdStreamsFieldSpecified;
               }
 
               break;
-           case (3):
+           case 3:
               if ((fieldId == 10344273)) {
                  fieldValue = this.noOfDataStreams;
                  return this.noOfDataStreamsFieldSpecified;
@@ -190,7 +190,7 @@ namespace IdaDataContract {
               break;
            // Two fields end in 5 (4658145 and 2994855), so both ids are checked inside this one
            // case.
-           case (5):
+           case 5:
               if ((fieldId == 4658145)) {
                  fieldValue = this.dataThreshold;
                  return this.dataThresholdFieldSpecified;
@@ -202,14 +202,14 @@ namespace IdaDataContract {
               }
 
               break;
-           case (6):
+           case 6:
               if ((fieldId == 10691976)) {
                  fieldValue = this.storagePolicyId;
                  return this.storagePolicyIdFieldSpecified;
               }
 
               break;
-           case (8):
+           case 8:
               if ((fieldId == 1755898)) {
                  // A null list is handed out as a new empty list and reported as unset, so callers
                  // never get null. That empty list is not stored, so adding to it does not change
@@ -232,26 +232,26 @@ namespace IdaDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
            switch (fieldId % 10) {
-           case (0):
-           case (2):
-           case (4):
-           case (7):
-           case (9):
+           case 0:
+           case 2:
+           case 4:
+           case 7:
+           case 9:
            default:
               break;
-           case (1):
+           case 1:
               if ((fieldId == 11603251)) {
                  this.noDataThresholdStreams = (int)fieldValue;
               }
 
               break;
-           case (3):
+           case 3:
               if ((fieldId == 10344273)) {
                  this.noOfDataStreams = (int)fieldValue;
               }
 
               break;
-           case (5):
+           case 5:
               if ((fieldId == 4658145)) {
                  this.dataThreshold = (bool)fieldValue;
               }
@@ -261,13 +261,13 @@ namespace IdaDataContract {
               }
 
               break;
-           case (6):
+           case 6:
               if ((fieldId == 10691976)) {
                  this.storagePolicyId = (int)fieldValue;
               }
 
               break;
-           case (8):
+           case 8:
               if ((fieldId == 1755898)) {
                  // A null here is stored as is but still marks the list as specified.
                  this.saClientStreams = (System.Collections.Generic.List<SAClientStreams>)fieldValue;
@@ -283,23 +283,23 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Object getElementInstance(int fieldId) {
            switch (fieldId % 10) {
-           case (0):
-           case (1):
-           case (2):
-           case (3):
-           case (4):
-           case (5):
-           case (6):
-           case (7):
+           case 0:
+           case 1:
+           case 2:
+           case 3:
+           case 4:
+           case 5:
+           case 6:
+           case 7:
            default:
               break;
-           case (8):
+           case 8:
               if ((fieldId == 1755898)) {
                  return new SAClientStreams();
               }
 
               break;
-           case (9):
+           case 9:
               break;
            }
            return null;
@@ -324,14 +324,14 @@ namespace IdaDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
            switch (fieldId % 10) {
-           case (0):
-           case (2):
-           case (4):
-           case (7):
-           case (9):
+           case 0:
+           case 2:
+           case 4:
+           case 7:
+           case 9:
            default:
               break;
-           case (1):
+           case 1:
               if ((fieldId == 11603251)) {
                  // The wire type is UINT32 but the property is a signed int. setFieldValue casts
                  // with (int), so the boxed value passed in must be an int.
@@ -339,13 +339,13 @@ namespace IdaDataContract {
               }
 
               break;
-           case (3):
+           case 3:
               if ((fieldId == 10344273)) {
                  return new XmlManagedMsg.Fdef("noOfData"+"Streams", XmlManagedMsg.PrimitiveType.Int, 10344273, false, false);
               }
 
               break;
-           case (5):
+           case 5:
               if ((fieldId == 4658145)) {
                  return new XmlManagedMsg.Fdef("data"+"Threshold", XmlManagedMsg.PrimitiveType.BOOL, 4658145, false, false);
               }
@@ -355,13 +355,13 @@ namespace IdaDataContract {
               }
 
               break;
-           case (6):
+           case 6:
               if ((fieldId == 10691976)) {
                  return new XmlManagedMsg.Fdef("storagePolicy"+"Id", XmlManagedMsg.PrimitiveType.Int, 10691976, false, false);
               }
 
               break;
-           case (8):
+           case 8:
               if ((fieldId == 1755898)) {
                  // The fourth argument is true only for this list field, which matches the
                  // ListAttribute on the property.
@@ -391,14 +391,14 @@ namespace IdaDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
            switch (fieldId % 10) {
-           case (0):
-           case (2):
-           case (4):
-           case (7):
-           case (9):
+           case 0:
+           case 2:
+           case 4:
+           case 7:
+           case 9:
            default:
               break;
-           case (1):
+           case 1:
               if ((fieldId == 11603251)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlAttributes):
@@ -413,7 +413,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (3):
+           case 3:
               if ((fieldId == 10344273)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlAttributes):
@@ -428,7 +428,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (5):
+           case 5:
               if ((fieldId == 4658145)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlAttributes):
@@ -456,7 +456,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (6):
+           case 6:
               if ((fieldId == 10691976)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlAttributes):
@@ -471,7 +471,7 @@ namespace IdaDataContract {
               }
 
               break;
-           case (8):
+           case 8:
               if ((fieldId == 1755898)) {
                  switch (attributeName) {
                  case (XmlManagedMsg.AttributeEnum.xmlElements):

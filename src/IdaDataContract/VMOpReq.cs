@@ -844,7 +844,7 @@ public class VMOpReq : CSMessageBase {
         /// Class descriptor for the messaging layer. The numeric class id must stay stable, because
         /// peers identify this message type by it.
         /// </summary>
-        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("VMOpReq", "IdaDataContract", (int)373979782); }
+        public override XmlManagedMsg.Cdef getClassDef() { return new XmlManagedMsg.Cdef("VMOpReq", "IdaDataContract", 373979782); }
 
 
         /// <summary>
@@ -863,27 +863,27 @@ public class VMOpReq : CSMessageBase {
             {
 
                 case 0:				// last digit of field Id    
-                    if (fieldId == (int)13801050)
+                    if (fieldId == 13801050)
                     {							// field Id                    
                         fieldValue = retainDisksDuringReplication;
                         return retainDisksDuringReplicationFieldSpecified;
                     }
-                    else if (fieldId == (int)13543770)
+                    else if (fieldId == 13543770)
                     {							// field Id                    
                         fieldValue = vMeRestoreType;
                         return vMeRestoreTypeFieldSpecified;
                     }
-                    else if (fieldId == (int)8538010)
+                    else if (fieldId == 8538010)
                     {							// field Id                    
                         fieldValue = deploymentOption;
                         return deploymentOptionFieldSpecified;
                     }
-                    else if (fieldId == (int)9689610)
+                    else if (fieldId == 9689610)
                     {							// field Id                    
                         fieldValue = reserved2;
                         return reserved2FieldSpecified;
                     }
-                    else if (fieldId == (int)16192260)
+                    else if (fieldId == 16192260)
                     {							// field Id                    
                         // A null list comes back as an empty list with false, so callers never
                         // receive null for this field.
@@ -891,7 +891,7 @@ public class VMOpReq : CSMessageBase {
                         else fieldValue = configValues;
                         return configValuesFieldSpecified;
                     }
-                    else if (fieldId == (int)7813000)
+                    else if (fieldId == 7813000)
                     {							// field Id                    
                         fieldValue = createDisksFromSnapshot;
                         return createDisksFromSnapshotFieldSpecified;
@@ -900,12 +900,12 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 1:				// last digit of field Id    
-                    if (fieldId == (int)3548861)
+                    if (fieldId == 3548861)
                     {							// field Id                    
                         fieldValue = useLinkedClone;
                         return useLinkedCloneFieldSpecified;
                     }
-                    else if (fieldId == (int)8303621)
+                    else if (fieldId == 8303621)
                     {							// field Id                    
                         // Null complex children are replaced by a fresh empty instance and
                         // reported as absent, whatever the Specified flag says. The same pattern
@@ -918,27 +918,27 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 2:				// last digit of field Id    
-                    if (fieldId == (int)6100692)
+                    if (fieldId == 6100692)
                     {							// field Id                    
                         fieldValue = proxyClientId;
                         return proxyClientIdFieldSpecified;
                     }
-                    else if (fieldId == (int)2008392)
+                    else if (fieldId == 2008392)
                     {							// field Id                    
                         fieldValue = vendor;
                         return vendorFieldSpecified;
                     }
-                    else if (fieldId == (int)13413142)
+                    else if (fieldId == 13413142)
                     {							// field Id                    
                         fieldValue = restoreAsManagedVM;
                         return restoreAsManagedVMFieldSpecified;
                     }
-                    else if (fieldId == (int)15574602)
+                    else if (fieldId == 15574602)
                     {							// field Id                    
                         fieldValue = isoPath;
                         return isoPathFieldSpecified;
                     }
-                    else if (fieldId == (int)633272)
+                    else if (fieldId == 633272)
                     {							// field Id                    
                         fieldValue = jobId;
                         return jobIdFieldSpecified;
@@ -947,13 +947,13 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 3:				// last digit of field Id    
-                    if (fieldId == (int)9026203)
+                    if (fieldId == 9026203)
                     {							// field Id                    
                         if (password == null) { fieldValue = new CommonDataContract.UserPassword(); return false; }
                         else fieldValue = password;
                         return passwordFieldSpecified;
                     }
-                    else if (fieldId == (int)8420633)
+                    else if (fieldId == 8420633)
                     {							// field Id                    
                         fieldValue = convertFullVM;
                         return convertFullVMFieldSpecified;
@@ -962,22 +962,22 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 4:				// last digit of field Id    
-                    if (fieldId == (int)9834074)
+                    if (fieldId == 9834074)
                     {							// field Id                    
                         fieldValue = locale;
                         return localeFieldSpecified;
                     }
-                    else if (fieldId == (int)1406594)
+                    else if (fieldId == 1406594)
                     {							// field Id                    
                         fieldValue = vmTargetType;
                         return vmTargetTypeFieldSpecified;
                     }
-                    else if (fieldId == (int)10198714)
+                    else if (fieldId == 10198714)
                     {							// field Id                    
                         fieldValue = freeAgentStreams;
                         return freeAgentStreamsFieldSpecified;
                     }
-                    else if (fieldId == (int)13941114)
+                    else if (fieldId == 13941114)
                     {							// field Id                    
                         if (vmEntity == null) { fieldValue = new CvEntitiesDataContract.VirtualMachineEntity(); return false; }
                         else fieldValue = vmEntity;
@@ -987,22 +987,22 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 5:				// last digit of field Id    
-                    if (fieldId == (int)13627015)
+                    if (fieldId == 13627015)
                     {							// field Id                    
                         fieldValue = flags;
                         return flagsFieldSpecified;
                     }
-                    else if (fieldId == (int)15086445)
+                    else if (fieldId == 15086445)
                     {							// field Id                    
                         fieldValue = overwriteExistingVM;
                         return overwriteExistingVMFieldSpecified;
                     }
-                    else if (fieldId == (int)15790945)
+                    else if (fieldId == 15790945)
                     {							// field Id                    
                         fieldValue = extensionRestorePolicy;
                         return extensionRestorePolicyFieldSpecified;
                     }
-                    else if (fieldId == (int)3044085)
+                    else if (fieldId == 3044085)
                     {							// field Id                    
                         fieldValue = vmSrcHost;
                         return vmSrcHostFieldSpecified;
@@ -1011,25 +1011,25 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 6:				// last digit of field Id    
-                    if (fieldId == (int)3734506)
+                    if (fieldId == 3734506)
                     {							// field Id                    
                         if (recoveryGroup == null) { fieldValue = new CvEntitiesDataContract.ReplicationGroupEntity(); return false; }
                         else fieldValue = recoveryGroup;
                         return recoveryGroupFieldSpecified;
                     }
-                    else if (fieldId == (int)11016956)
+                    else if (fieldId == 11016956)
                     {							// field Id                    
                         if (volumeConfig == null) { fieldValue = new AmazonVolumeConfig(); return false; }
                         else fieldValue = volumeConfig;
                         return volumeConfigFieldSpecified;
                     }
-                    else if (fieldId == (int)7489936)
+                    else if (fieldId == 7489936)
                     {							// field Id                    
                         if (vmAllocPolicy == null) { fieldValue = new CvEntitiesDataContract.VMAllocationPolicyEntity(); return false; }
                         else fieldValue = vmAllocPolicy;
                         return vmAllocPolicyFieldSpecified;
                     }
-                    else if (fieldId == (int)4621096)
+                    else if (fieldId == 4621096)
                     {							// field Id                    
                         fieldValue = cloneFromOsDisk;
                         return cloneFromOsDiskFieldSpecified;
@@ -1038,28 +1038,28 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 7:				// last digit of field Id    
-                    if (fieldId == (int)13076677)
+                    if (fieldId == 13076677)
                     {							// field Id                    
                         if (datastoreInfo == null) { fieldValue = new BrideRenDatastoreInfo(); return false; }
                         else fieldValue = datastoreInfo;
                         return datastoreInfoFieldSpecified;
                     }
-                    else if (fieldId == (int)10223187)
+                    else if (fieldId == 10223187)
                     {							// field Id                    
                         fieldValue = useWindowsServerBYOL;
                         return useWindowsServerBYOLFieldSpecified;
                     }
-                    else if (fieldId == (int)5191507)
+                    else if (fieldId == 5191507)
                     {							// field Id                    
                         fieldValue = bRefreshSrcHost;
                         return bRefreshSrcHostFieldSpecified;
                     }
-                    else if (fieldId == (int)6164347)
+                    else if (fieldId == 6164347)
                     {							// field Id                    
                         fieldValue = powerOnVM;
                         return powerOnVMFieldSpecified;
                     }
-                    else if (fieldId == (int)11338437)
+                    else if (fieldId == 11338437)
                     {							// field Id                    
                         fieldValue = accessNodeDeploymentType;
                         return accessNodeDeploymentTypeFieldSpecified;
@@ -1068,24 +1068,24 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 8:				// last digit of field Id    
-                    if (fieldId == (int)5717978)
+                    if (fieldId == 5717978)
                     {							// field Id                    
                         if (oneTouchResponse == null) { fieldValue = new ResponseFileDataContract.ResponseFileBean(); return false; }
                         else fieldValue = oneTouchResponse;
                         return oneTouchResponseFieldSpecified;
                     }
-                    else if (fieldId == (int)13518848)
+                    else if (fieldId == 13518848)
                     {							// field Id                    
                         if (sourceVmInfo == null) { fieldValue = new VirtualMachine(); return false; }
                         else fieldValue = sourceVmInfo;
                         return sourceVmInfoFieldSpecified;
                     }
-                    else if (fieldId == (int)1576588)
+                    else if (fieldId == 1576588)
                     {							// field Id                    
                         fieldValue = createPublicIp;
                         return createPublicIpFieldSpecified;
                     }
-                    else if (fieldId == (int)15743318)
+                    else if (fieldId == 15743318)
                     {							// field Id                    
                         fieldValue = deleteClient;
                         return deleteClientFieldSpecified;
@@ -1094,28 +1094,28 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 9:				// last digit of field Id    
-                    if (fieldId == (int)15758579)
+                    if (fieldId == 15758579)
                     {							// field Id                    
                         fieldValue = numberOfVmsToCreate;
                         return numberOfVmsToCreateFieldSpecified;
                     }
-                    else if (fieldId == (int)13281239)
+                    else if (fieldId == 13281239)
                     {							// field Id                    
                         fieldValue = doLinkedCloneFromLocalTemplateCopy;
                         return doLinkedCloneFromLocalTemplateCopyFieldSpecified;
                     }
-                    else if (fieldId == (int)15923759)
+                    else if (fieldId == 15923759)
                     {							// field Id                    
                         if (accessNodeAssoc == null) { fieldValue = new AccessNodeAssociation(); return false; }
                         else fieldValue = accessNodeAssoc;
                         return accessNodeAssocFieldSpecified;
                     }
-                    else if (fieldId == (int)804449)
+                    else if (fieldId == 804449)
                     {							// field Id                    
                         fieldValue = deleteVMFolderFromStaging;
                         return deleteVMFolderFromStagingFieldSpecified;
                     }
-                    else if (fieldId == (int)15310939)
+                    else if (fieldId == 15310939)
                     {							// field Id                    
                         fieldValue = updateStorageAccount;
                         return updateStorageAccountFieldSpecified;
@@ -1145,29 +1145,29 @@ public class VMOpReq : CSMessageBase {
             {
 
                 case 0:				// last digit of field Id    
-                    if (fieldId == (int)13801050)
+                    if (fieldId == 13801050)
                     {							// field Id                    
                         retainDisksDuringReplication = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)13543770)
+                    else if (fieldId == 13543770)
                     {							// field Id                    
                         vMeRestoreType = (VirtualizeMeRestoreType)fieldValue;
                     }
-                    else if (fieldId == (int)8538010)
+                    else if (fieldId == 8538010)
                     {							// field Id                    
                         deploymentOption = (string)fieldValue;
                     }
-                    else if (fieldId == (int)9689610)
+                    else if (fieldId == 9689610)
                     {							// field Id                    
                         reserved2 = (string)fieldValue;
                     }
-                    else if (fieldId == (int)16192260)
+                    else if (fieldId == 16192260)
                     {							// field Id                    
                         // The list is stored by reference, not copied, so later changes by the
                         // caller show through.
                         configValues = (List<VMOptionValue>)fieldValue;
                     }
-                    else if (fieldId == (int)7813000)
+                    else if (fieldId == 7813000)
                     {							// field Id                    
                         createDisksFromSnapshot = (bool)fieldValue;
                     }
@@ -1176,11 +1176,11 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 1:				// last digit of field Id    
-                    if (fieldId == (int)3548861)
+                    if (fieldId == 3548861)
                     {							// field Id                    
                         useLinkedClone = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)8303621)
+                    else if (fieldId == 8303621)
                     {							// field Id                    
                         vmInfo = (VirtualMachine)fieldValue;
                     }
@@ -1189,26 +1189,26 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 2:				// last digit of field Id    
-                    if (fieldId == (int)6100692)
+                    if (fieldId == 6100692)
                     {							// field Id                    
                         proxyClientId = (int)fieldValue;
                     }
-                    else if (fieldId == (int)2008392)
+                    else if (fieldId == 2008392)
                     {							// field Id                    
                         // The enum is unboxed directly. An integer boxed as int cannot be unboxed
                         // as VSVendor in this cast and throws; the value must arrive already as
                         // the enum type.
                         vendor = (VSVendor)fieldValue;
                     }
-                    else if (fieldId == (int)13413142)
+                    else if (fieldId == 13413142)
                     {							// field Id                    
                         restoreAsManagedVM = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)15574602)
+                    else if (fieldId == 15574602)
                     {							// field Id                    
                         isoPath = (string)fieldValue;
                     }
-                    else if (fieldId == (int)633272)
+                    else if (fieldId == 633272)
                     {							// field Id                    
                         jobId = (int)fieldValue;
                     }
@@ -1217,11 +1217,11 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 3:				// last digit of field Id    
-                    if (fieldId == (int)9026203)
+                    if (fieldId == 9026203)
                     {							// field Id                    
                         password = (CommonDataContract.UserPassword)fieldValue;
                     }
-                    else if (fieldId == (int)8420633)
+                    else if (fieldId == 8420633)
                     {							// field Id                    
                         convertFullVM = (bool)fieldValue;
                     }
@@ -1230,122 +1230,122 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 4:				// last digit of field Id    
-                    if (fieldId == (int)9834074)
+                    if (fieldId == 9834074)
                     {							// field Id                    
                         locale = (string)fieldValue;
                     }
-                    else if (fieldId == (int)1406594)
+                    else if (fieldId == 1406594)
                     {							// field Id                    
                         vmTargetType = (VMTargetType)fieldValue;
                     }
-                    else if (fieldId == (int)10198714)
+                    else if (fieldId == 10198714)
                     {							// field Id                    
                         freeAgentStreams = (int)fieldValue;
                     }
-                    else if (fieldId == (int)13941114)
+                    else if (fieldId == 13941114)
                     {							// field Id                    
                         vmEntity = (CvEntitiesDataContract.VirtualMachineEntity)fieldValue;
                     }
                     break;
 
                 case 5:				// last digit of field Id    
-                    if (fieldId == (int)13627015)
+                    if (fieldId == 13627015)
                     {							// field Id                    
                         flags = (int)fieldValue;
                     }
-                    else if (fieldId == (int)15086445)
+                    else if (fieldId == 15086445)
                     {							// field Id                    
                         overwriteExistingVM = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)15790945)
+                    else if (fieldId == 15790945)
                     {							// field Id                    
                         extensionRestorePolicy = (PrireVio.VMExtensionRestorePolicy)fieldValue;
                     }
-                    else if (fieldId == (int)3044085)
+                    else if (fieldId == 3044085)
                     {							// field Id                    
                         vmSrcHost = (string)fieldValue;
                     }
                     break;
 
                 case 6:				// last digit of field Id    
-                    if (fieldId == (int)3734506)
+                    if (fieldId == 3734506)
                     {							// field Id                    
                         recoveryGroup = (CvEntitiesDataContract.ReplicationGroupEntity)fieldValue;
                     }
-                    else if (fieldId == (int)11016956)
+                    else if (fieldId == 11016956)
                     {							// field Id                    
                         volumeConfig = (AmazonVolumeConfig)fieldValue;
                     }
-                    else if (fieldId == (int)7489936)
+                    else if (fieldId == 7489936)
                     {							// field Id                    
                         vmAllocPolicy = (CvEntitiesDataContract.VMAllocationPolicyEntity)fieldValue;
                     }
-                    else if (fieldId == (int)4621096)
+                    else if (fieldId == 4621096)
                     {							// field Id                    
                         cloneFromOsDisk = (bool)fieldValue;
                     }
                     break;
 
                 case 7:				// last digit of field Id    
-                    if (fieldId == (int)13076677)
+                    if (fieldId == 13076677)
                     {							// field Id                    
                         datastoreInfo = (BrideRenDatastoreInfo)fieldValue;
                     }
-                    else if (fieldId == (int)10223187)
+                    else if (fieldId == 10223187)
                     {							// field Id                    
                         useWindowsServerBYOL = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)5191507)
+                    else if (fieldId == 5191507)
                     {							// field Id                    
                         bRefreshSrcHost = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)6164347)
+                    else if (fieldId == 6164347)
                     {							// field Id                    
                         powerOnVM = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)11338437)
+                    else if (fieldId == 11338437)
                     {							// field Id                    
                         accessNodeDeploymentType = (AccessNodeDeploymentType)fieldValue;
                     }
                     break;
 
                 case 8:				// last digit of field Id    
-                    if (fieldId == (int)5717978)
+                    if (fieldId == 5717978)
                     {							// field Id                    
                         oneTouchResponse = (ResponseFileDataContract.ResponseFileBean)fieldValue;
                     }
-                    else if (fieldId == (int)13518848)
+                    else if (fieldId == 13518848)
                     {							// field Id                    
                         sourceVmInfo = (VirtualMachine)fieldValue;
                     }
-                    else if (fieldId == (int)1576588)
+                    else if (fieldId == 1576588)
                     {							// field Id                    
                         createPublicIp = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)15743318)
+                    else if (fieldId == 15743318)
                     {							// field Id                    
                         deleteClient = (bool)fieldValue;
                     }
                     break;
 
                 case 9:				// last digit of field Id    
-                    if (fieldId == (int)15758579)
+                    if (fieldId == 15758579)
                     {							// field Id                    
                         numberOfVmsToCreate = (int)fieldValue;
                     }
-                    else if (fieldId == (int)13281239)
+                    else if (fieldId == 13281239)
                     {							// field Id                    
                         doLinkedCloneFromLocalTemplateCopy = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)15923759)
+                    else if (fieldId == 15923759)
                     {							// field Id                    
                         accessNodeAssoc = (AccessNodeAssociation)fieldValue;
                     }
-                    else if (fieldId == (int)804449)
+                    else if (fieldId == 804449)
                     {							// field Id                    
                         deleteVMFolderFromStaging = (bool)fieldValue;
                     }
-                    else if (fieldId == (int)15310939)
+                    else if (fieldId == 15310939)
                     {							// field Id                    
                         updateStorageAccount = (bool)fieldValue;
                     }
@@ -1365,7 +1365,7 @@ public class VMOpReq : CSMessageBase {
             {
 
                 case 0:
-                    if (fieldId == (int)16192260)
+                    if (fieldId == 16192260)
                     {
                         return new VMOptionValue();
                     }
@@ -1441,207 +1441,207 @@ public class VMOpReq : CSMessageBase {
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId == (int)13801050)
+                    if (fieldId == 13801050)
                     {
-                        return new XmlManagedMsg.Fdef("retainDisksDuringReplication", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)13801050);
+                        return new XmlManagedMsg.Fdef("retainDisksDuringReplication", XmlManagedMsg.PrimitiveType.BOOLEAN, 13801050);
                     }
-                    else if (fieldId == (int)13543770)
+                    else if (fieldId == 13543770)
                     {
-                        return new XmlManagedMsg.Fdef("vMeRestoreType", XmlManagedMsg.PrimitiveType.ENUM, (int)13543770, false, true);
+                        return new XmlManagedMsg.Fdef("vMeRestoreType", XmlManagedMsg.PrimitiveType.ENUM, 13543770, false, true);
                     }
-                    else if (fieldId == (int)8538010)
+                    else if (fieldId == 8538010)
                     {
-                        return new XmlManagedMsg.Fdef("deploymentOption", XmlManagedMsg.PrimitiveType.STRING, (int)8538010);
+                        return new XmlManagedMsg.Fdef("deploymentOption", XmlManagedMsg.PrimitiveType.STRING, 8538010);
                     }
-                    else if (fieldId == (int)9689610)
+                    else if (fieldId == 9689610)
                     {
-                        return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.STRING, (int)9689610);
+                        return new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.STRING, 9689610);
                     }
-                    else if (fieldId == (int)16192260)
+                    else if (fieldId == 16192260)
                     {
                         // The only definition whose first extra argument is true, the same as the
                         // configValues entry in getAllFields.
-                        return new XmlManagedMsg.Fdef("configValues", XmlManagedMsg.PrimitiveType.COMPLEX, (int)16192260, true, false);
+                        return new XmlManagedMsg.Fdef("configValues", XmlManagedMsg.PrimitiveType.COMPLEX, 16192260, true, false);
                     }
-                    else if (fieldId == (int)7813000)
+                    else if (fieldId == 7813000)
                     {
-                        return new XmlManagedMsg.Fdef("createDisksFromSnapshot", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)7813000);
+                        return new XmlManagedMsg.Fdef("createDisksFromSnapshot", XmlManagedMsg.PrimitiveType.BOOLEAN, 7813000);
                     }
 
                     break;
 
                 case 1:
-                    if (fieldId == (int)3548861)
+                    if (fieldId == 3548861)
                     {
-                        return new XmlManagedMsg.Fdef("useLinkedClone", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)3548861);
+                        return new XmlManagedMsg.Fdef("useLinkedClone", XmlManagedMsg.PrimitiveType.BOOLEAN, 3548861);
                     }
-                    else if (fieldId == (int)8303621)
+                    else if (fieldId == 8303621)
                     {
-                        return new XmlManagedMsg.Fdef("vmInfo", XmlManagedMsg.PrimitiveType.COMPLEX, (int)8303621);
+                        return new XmlManagedMsg.Fdef("vmInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 8303621);
                     }
 
                     break;
 
                 case 2:
-                    if (fieldId == (int)6100692)
+                    if (fieldId == 6100692)
                     {
-                        return new XmlManagedMsg.Fdef("proxyClientId", XmlManagedMsg.PrimitiveType.INT, (int)6100692);
+                        return new XmlManagedMsg.Fdef("proxyClientId", XmlManagedMsg.PrimitiveType.INT, 6100692);
                     }
-                    else if (fieldId == (int)2008392)
+                    else if (fieldId == 2008392)
                     {
-                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, (int)2008392, false, true);
+                        return new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, 2008392, false, true);
                     }
-                    else if (fieldId == (int)13413142)
+                    else if (fieldId == 13413142)
                     {
-                        return new XmlManagedMsg.Fdef("restoreAsManagedVM", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)13413142);
+                        return new XmlManagedMsg.Fdef("restoreAsManagedVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 13413142);
                     }
-                    else if (fieldId == (int)15574602)
+                    else if (fieldId == 15574602)
                     {
-                        return new XmlManagedMsg.Fdef("isoPath", XmlManagedMsg.PrimitiveType.STRING, (int)15574602);
+                        return new XmlManagedMsg.Fdef("isoPath", XmlManagedMsg.PrimitiveType.STRING, 15574602);
                     }
-                    else if (fieldId == (int)633272)
+                    else if (fieldId == 633272)
                     {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT, (int)633272);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT, 633272);
                     }
 
                     break;
 
                 case 3:
-                    if (fieldId == (int)9026203)
+                    if (fieldId == 9026203)
                     {
-                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.COMPLEX, (int)9026203, false, false);
+                        return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.COMPLEX, 9026203, false, false);
                     }
-                    else if (fieldId == (int)8420633)
+                    else if (fieldId == 8420633)
                     {
-                        return new XmlManagedMsg.Fdef("convertFullVM", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)8420633);
+                        return new XmlManagedMsg.Fdef("convertFullVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 8420633);
                     }
 
                     break;
 
                 case 4:
-                    if (fieldId == (int)9834074)
+                    if (fieldId == 9834074)
                     {
-                        return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.STRING, (int)9834074);
+                        return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.STRING, 9834074);
                     }
-                    else if (fieldId == (int)1406594)
+                    else if (fieldId == 1406594)
                     {
-                        return new XmlManagedMsg.Fdef("vmTargetType", XmlManagedMsg.PrimitiveType.ENUM, (int)1406594, false, true);
+                        return new XmlManagedMsg.Fdef("vmTargetType", XmlManagedMsg.PrimitiveType.ENUM, 1406594, false, true);
                     }
-                    else if (fieldId == (int)10198714)
+                    else if (fieldId == 10198714)
                     {
-                        return new XmlManagedMsg.Fdef("freeAgentStreams", XmlManagedMsg.PrimitiveType.INT, (int)10198714);
+                        return new XmlManagedMsg.Fdef("freeAgentStreams", XmlManagedMsg.PrimitiveType.INT, 10198714);
                     }
-                    else if (fieldId == (int)13941114)
+                    else if (fieldId == 13941114)
                     {
-                        return new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.COMPLEX, (int)13941114);
+                        return new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.COMPLEX, 13941114);
                     }
 
                     break;
 
                 case 5:
-                    if (fieldId == (int)13627015)
+                    if (fieldId == 13627015)
                     {
-                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, (int)13627015);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015);
                     }
-                    else if (fieldId == (int)15086445)
+                    else if (fieldId == 15086445)
                     {
-                        return new XmlManagedMsg.Fdef("overwriteExistingVM", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)15086445);
+                        return new XmlManagedMsg.Fdef("overwriteExistingVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 15086445);
                     }
-                    else if (fieldId == (int)15790945)
+                    else if (fieldId == 15790945)
                     {
-                        return new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.ENUM, (int)15790945, false, true);
+                        return new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.ENUM, 15790945, false, true);
                     }
-                    else if (fieldId == (int)3044085)
+                    else if (fieldId == 3044085)
                     {
-                        return new XmlManagedMsg.Fdef("vmSrcHost", XmlManagedMsg.PrimitiveType.STRING, (int)3044085);
+                        return new XmlManagedMsg.Fdef("vmSrcHost", XmlManagedMsg.PrimitiveType.STRING, 3044085);
                     }
 
                     break;
 
                 case 6:
-                    if (fieldId == (int)3734506)
+                    if (fieldId == 3734506)
                     {
-                        return new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.COMPLEX, (int)3734506);
+                        return new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.COMPLEX, 3734506);
                     }
-                    else if (fieldId == (int)11016956)
+                    else if (fieldId == 11016956)
                     {
-                        return new XmlManagedMsg.Fdef("volumeConfig", XmlManagedMsg.PrimitiveType.COMPLEX, (int)11016956, false, false);
+                        return new XmlManagedMsg.Fdef("volumeConfig", XmlManagedMsg.PrimitiveType.COMPLEX, 11016956, false, false);
                     }
-                    else if (fieldId == (int)7489936)
+                    else if (fieldId == 7489936)
                     {
-                        return new XmlManagedMsg.Fdef("vmAllocPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (int)7489936);
+                        return new XmlManagedMsg.Fdef("vmAllocPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 7489936);
                     }
-                    else if (fieldId == (int)4621096)
+                    else if (fieldId == 4621096)
                     {
-                        return new XmlManagedMsg.Fdef("cloneFromOsDisk", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)4621096);
+                        return new XmlManagedMsg.Fdef("cloneFromOsDisk", XmlManagedMsg.PrimitiveType.BOOLEAN, 4621096);
                     }
 
                     break;
 
                 case 7:
-                    if (fieldId == (int)13076677)
+                    if (fieldId == 13076677)
                     {
-                        return new XmlManagedMsg.Fdef("datastoreInfo", XmlManagedMsg.PrimitiveType.COMPLEX, (int)13076677);
+                        return new XmlManagedMsg.Fdef("datastoreInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 13076677);
                     }
-                    else if (fieldId == (int)10223187)
+                    else if (fieldId == 10223187)
                     {
-                        return new XmlManagedMsg.Fdef("useWindowsServerBYOL", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)10223187);
+                        return new XmlManagedMsg.Fdef("useWindowsServerBYOL", XmlManagedMsg.PrimitiveType.BOOLEAN, 10223187);
                     }
-                    else if (fieldId == (int)5191507)
+                    else if (fieldId == 5191507)
                     {
-                        return new XmlManagedMsg.Fdef("bRefreshSrcHost", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)5191507);
+                        return new XmlManagedMsg.Fdef("bRefreshSrcHost", XmlManagedMsg.PrimitiveType.BOOLEAN, 5191507);
                     }
-                    else if (fieldId == (int)6164347)
+                    else if (fieldId == 6164347)
                     {
-                        return new XmlManagedMsg.Fdef("powerOnVM", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)6164347);
+                        return new XmlManagedMsg.Fdef("powerOnVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 6164347);
                     }
-                    else if (fieldId == (int)11338437)
+                    else if (fieldId == 11338437)
                     {
-                        return new XmlManagedMsg.Fdef("accessNodeDeploymentType", XmlManagedMsg.PrimitiveType.ENUM, (int)11338437, false, true);
+                        return new XmlManagedMsg.Fdef("accessNodeDeploymentType", XmlManagedMsg.PrimitiveType.ENUM, 11338437, false, true);
                     }
 
                     break;
 
                 case 8:
-                    if (fieldId == (int)5717978)
+                    if (fieldId == 5717978)
                     {
-                        return new XmlManagedMsg.Fdef("oneTouchResponse", XmlManagedMsg.PrimitiveType.COMPLEX, (int)5717978);
+                        return new XmlManagedMsg.Fdef("oneTouchResponse", XmlManagedMsg.PrimitiveType.COMPLEX, 5717978);
                     }
-                    else if (fieldId == (int)13518848)
+                    else if (fieldId == 13518848)
                     {
-                        return new XmlManagedMsg.Fdef("sourceVmInfo", XmlManagedMsg.PrimitiveType.COMPLEX, (int)13518848);
+                        return new XmlManagedMsg.Fdef("sourceVmInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 13518848);
                     }
-                    else if (fieldId == (int)1576588)
+                    else if (fieldId == 1576588)
                     {
-                        return new XmlManagedMsg.Fdef("createPublicIp", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)1576588);
+                        return new XmlManagedMsg.Fdef("createPublicIp", XmlManagedMsg.PrimitiveType.BOOLEAN, 1576588);
                     }
-                    else if (fieldId == (int)15743318)
+                    else if (fieldId == 15743318)
                     {
-                        return new XmlManagedMsg.Fdef("deleteClient", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)15743318);
+                        return new XmlManagedMsg.Fdef("deleteClient", XmlManagedMsg.PrimitiveType.BOOLEAN, 15743318);
                     }
 
                     break;
 
                 case 9:
-                    if (fieldId == (int)15758579)
+                    if (fieldId == 15758579)
                     {
-                        return new XmlManagedMsg.Fdef("numberOfVmsToCreate", XmlManagedMsg.PrimitiveType.INT, (int)15758579);
+                        return new XmlManagedMsg.Fdef("numberOfVmsToCreate", XmlManagedMsg.PrimitiveType.INT, 15758579);
                     }
-                    else if (fieldId == (int)13281239)
+                    else if (fieldId == 13281239)
                     {
-                        return new XmlManagedMsg.Fdef("doLinkedCloneFromLocalTemplateCopy", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)13281239);
+                        return new XmlManagedMsg.Fdef("doLinkedCloneFromLocalTemplateCopy", XmlManagedMsg.PrimitiveType.BOOLEAN, 13281239);
                     }
-                    else if (fieldId == (int)15923759)
+                    else if (fieldId == 15923759)
                     {
-                        return new XmlManagedMsg.Fdef("accessNodeAssoc", XmlManagedMsg.PrimitiveType.COMPLEX, (int)15923759);
+                        return new XmlManagedMsg.Fdef("accessNodeAssoc", XmlManagedMsg.PrimitiveType.COMPLEX, 15923759);
                     }
-                    else if (fieldId == (int)804449)
+                    else if (fieldId == 804449)
                     {
-                        return new XmlManagedMsg.Fdef("deleteVMFolderFromStaging", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)804449);
+                        return new XmlManagedMsg.Fdef("deleteVMFolderFromStaging", XmlManagedMsg.PrimitiveType.BOOLEAN, 804449);
                     }
-                    else if (fieldId == (int)15310939)
+                    else if (fieldId == 15310939)
                     {
-                        return new XmlManagedMsg.Fdef("updateStorageAccount", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)15310939);
+                        return new XmlManagedMsg.Fdef("updateStorageAccount", XmlManagedMsg.PrimitiveType.BOOLEAN, 15310939);
                     }
 
                     break;
@@ -1660,47 +1660,47 @@ public class VMOpReq : CSMessageBase {
         {
             var fieldDefs = new List<XmlManagedMsg.Fdef>();
 
-            fieldDefs.Add(new XmlManagedMsg.Fdef("numberOfVmsToCreate", XmlManagedMsg.PrimitiveType.INT, (int)15758579));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, (int)13627015));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("retainDisksDuringReplication", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)13801050));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("useWindowsServerBYOL", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)10223187));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("proxyClientId", XmlManagedMsg.PrimitiveType.INT, (int)6100692));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("useLinkedClone", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)3548861));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("overwriteExistingVM", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)15086445));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.STRING, (int)9834074));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.ENUM, (int)15790945, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("createPublicIp", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)1576588));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vMeRestoreType", XmlManagedMsg.PrimitiveType.ENUM, (int)13543770, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, (int)2008392, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vmTargetType", XmlManagedMsg.PrimitiveType.ENUM, (int)1406594, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("deploymentOption", XmlManagedMsg.PrimitiveType.STRING, (int)8538010));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.STRING, (int)9689610));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("convertFullVM", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)8420633));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("restoreAsManagedVM", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)13413142));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vmSrcHost", XmlManagedMsg.PrimitiveType.STRING, (int)3044085));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("bRefreshSrcHost", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)5191507));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("doLinkedCloneFromLocalTemplateCopy", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)13281239));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("freeAgentStreams", XmlManagedMsg.PrimitiveType.INT, (int)10198714));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("powerOnVM", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)6164347));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("deleteClient", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)15743318));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("isoPath", XmlManagedMsg.PrimitiveType.STRING, (int)15574602));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("accessNodeDeploymentType", XmlManagedMsg.PrimitiveType.ENUM, (int)11338437, false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("deleteVMFolderFromStaging", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)804449));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloneFromOsDisk", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)4621096));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT, (int)633272));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("updateStorageAccount", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)15310939));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("createDisksFromSnapshot", XmlManagedMsg.PrimitiveType.BOOLEAN, (int)7813000));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("datastoreInfo", XmlManagedMsg.PrimitiveType.COMPLEX, (int)13076677));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("oneTouchResponse", XmlManagedMsg.PrimitiveType.COMPLEX, (int)5717978));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("sourceVmInfo", XmlManagedMsg.PrimitiveType.COMPLEX, (int)13518848));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.COMPLEX, (int)9026203, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.COMPLEX, (int)3734506));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("volumeConfig", XmlManagedMsg.PrimitiveType.COMPLEX, (int)11016956, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("accessNodeAssoc", XmlManagedMsg.PrimitiveType.COMPLEX, (int)15923759));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vmAllocPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, (int)7489936));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.COMPLEX, (int)13941114));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("configValues", XmlManagedMsg.PrimitiveType.COMPLEX, (int)16192260, true, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("vmInfo", XmlManagedMsg.PrimitiveType.COMPLEX, (int)8303621));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("numberOfVmsToCreate", XmlManagedMsg.PrimitiveType.INT, 15758579));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT, 13627015));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("retainDisksDuringReplication", XmlManagedMsg.PrimitiveType.BOOLEAN, 13801050));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("useWindowsServerBYOL", XmlManagedMsg.PrimitiveType.BOOLEAN, 10223187));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("proxyClientId", XmlManagedMsg.PrimitiveType.INT, 6100692));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("useLinkedClone", XmlManagedMsg.PrimitiveType.BOOLEAN, 3548861));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("overwriteExistingVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 15086445));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.STRING, 9834074));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("extensionRestorePolicy", XmlManagedMsg.PrimitiveType.ENUM, 15790945, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("createPublicIp", XmlManagedMsg.PrimitiveType.BOOLEAN, 1576588));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vMeRestoreType", XmlManagedMsg.PrimitiveType.ENUM, 13543770, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vendor", XmlManagedMsg.PrimitiveType.ENUM, 2008392, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vmTargetType", XmlManagedMsg.PrimitiveType.ENUM, 1406594, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("deploymentOption", XmlManagedMsg.PrimitiveType.STRING, 8538010));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("reserved2", XmlManagedMsg.PrimitiveType.STRING, 9689610));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("convertFullVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 8420633));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("restoreAsManagedVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 13413142));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vmSrcHost", XmlManagedMsg.PrimitiveType.STRING, 3044085));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("bRefreshSrcHost", XmlManagedMsg.PrimitiveType.BOOLEAN, 5191507));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("doLinkedCloneFromLocalTemplateCopy", XmlManagedMsg.PrimitiveType.BOOLEAN, 13281239));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("freeAgentStreams", XmlManagedMsg.PrimitiveType.INT, 10198714));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("powerOnVM", XmlManagedMsg.PrimitiveType.BOOLEAN, 6164347));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("deleteClient", XmlManagedMsg.PrimitiveType.BOOLEAN, 15743318));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("isoPath", XmlManagedMsg.PrimitiveType.STRING, 15574602));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("accessNodeDeploymentType", XmlManagedMsg.PrimitiveType.ENUM, 11338437, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("deleteVMFolderFromStaging", XmlManagedMsg.PrimitiveType.BOOLEAN, 804449));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloneFromOsDisk", XmlManagedMsg.PrimitiveType.BOOLEAN, 4621096));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.INT, 633272));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("updateStorageAccount", XmlManagedMsg.PrimitiveType.BOOLEAN, 15310939));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("createDisksFromSnapshot", XmlManagedMsg.PrimitiveType.BOOLEAN, 7813000));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("datastoreInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 13076677));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("oneTouchResponse", XmlManagedMsg.PrimitiveType.COMPLEX, 5717978));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("sourceVmInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 13518848));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.COMPLEX, 9026203, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("recoveryGroup", XmlManagedMsg.PrimitiveType.COMPLEX, 3734506));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("volumeConfig", XmlManagedMsg.PrimitiveType.COMPLEX, 11016956, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("accessNodeAssoc", XmlManagedMsg.PrimitiveType.COMPLEX, 15923759));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vmAllocPolicy", XmlManagedMsg.PrimitiveType.COMPLEX, 7489936));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vmEntity", XmlManagedMsg.PrimitiveType.COMPLEX, 13941114));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("configValues", XmlManagedMsg.PrimitiveType.COMPLEX, 16192260, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("vmInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 8303621));
 
             return fieldDefs;
         }
@@ -1720,7 +1720,7 @@ public class VMOpReq : CSMessageBase {
             {
 
                 case 0:
-                    if (fieldId == (int)13801050)
+                    if (fieldId == 13801050)
                     {
                         switch (attributeName)
                         {
@@ -1731,7 +1731,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)13543770)
+                    else if (fieldId == 13543770)
                     {
                         switch (attributeName)
                         {
@@ -1742,7 +1742,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)8538010)
+                    else if (fieldId == 8538010)
                     {
                         switch (attributeName)
                         {
@@ -1753,7 +1753,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)9689610)
+                    else if (fieldId == 9689610)
                     {
                         switch (attributeName)
                         {
@@ -1764,7 +1764,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)16192260)
+                    else if (fieldId == 16192260)
                     {
                         switch (attributeName)
                         {
@@ -1783,7 +1783,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)7813000)
+                    else if (fieldId == 7813000)
                     {
                         switch (attributeName)
                         {
@@ -1798,7 +1798,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 1:
-                    if (fieldId == (int)3548861)
+                    if (fieldId == 3548861)
                     {
                         switch (attributeName)
                         {
@@ -1809,7 +1809,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)8303621)
+                    else if (fieldId == 8303621)
                     {
                         switch (attributeName)
                         {
@@ -1829,7 +1829,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 2:
-                    if (fieldId == (int)6100692)
+                    if (fieldId == 6100692)
                     {
                         switch (attributeName)
                         {
@@ -1840,7 +1840,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)2008392)
+                    else if (fieldId == 2008392)
                     {
                         switch (attributeName)
                         {
@@ -1851,7 +1851,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)13413142)
+                    else if (fieldId == 13413142)
                     {
                         switch (attributeName)
                         {
@@ -1862,7 +1862,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)15574602)
+                    else if (fieldId == 15574602)
                     {
                         switch (attributeName)
                         {
@@ -1873,7 +1873,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)633272)
+                    else if (fieldId == 633272)
                     {
                         switch (attributeName)
                         {
@@ -1888,7 +1888,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 3:
-                    if (fieldId == (int)9026203)
+                    if (fieldId == 9026203)
                     {
                         switch (attributeName)
                         {
@@ -1902,7 +1902,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)8420633)
+                    else if (fieldId == 8420633)
                     {
                         switch (attributeName)
                         {
@@ -1917,7 +1917,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 4:
-                    if (fieldId == (int)9834074)
+                    if (fieldId == 9834074)
                     {
                         switch (attributeName)
                         {
@@ -1928,7 +1928,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)1406594)
+                    else if (fieldId == 1406594)
                     {
                         switch (attributeName)
                         {
@@ -1939,7 +1939,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)10198714)
+                    else if (fieldId == 10198714)
                     {
                         switch (attributeName)
                         {
@@ -1950,7 +1950,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)13941114)
+                    else if (fieldId == 13941114)
                     {
                         switch (attributeName)
                         {
@@ -1968,7 +1968,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 5:
-                    if (fieldId == (int)13627015)
+                    if (fieldId == 13627015)
                     {
                         switch (attributeName)
                         {
@@ -1979,7 +1979,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)15086445)
+                    else if (fieldId == 15086445)
                     {
                         switch (attributeName)
                         {
@@ -1990,7 +1990,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)15790945)
+                    else if (fieldId == 15790945)
                     {
                         switch (attributeName)
                         {
@@ -2001,7 +2001,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)3044085)
+                    else if (fieldId == 3044085)
                     {
                         switch (attributeName)
                         {
@@ -2016,7 +2016,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 6:
-                    if (fieldId == (int)3734506)
+                    if (fieldId == 3734506)
                     {
                         switch (attributeName)
                         {
@@ -2030,7 +2030,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)11016956)
+                    else if (fieldId == 11016956)
                     {
                         switch (attributeName)
                         {
@@ -2044,7 +2044,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)7489936)
+                    else if (fieldId == 7489936)
                     {
                         switch (attributeName)
                         {
@@ -2058,7 +2058,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)4621096)
+                    else if (fieldId == 4621096)
                     {
                         switch (attributeName)
                         {
@@ -2073,7 +2073,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 7:
-                    if (fieldId == (int)13076677)
+                    if (fieldId == 13076677)
                     {
                         switch (attributeName)
                         {
@@ -2087,7 +2087,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)10223187)
+                    else if (fieldId == 10223187)
                     {
                         switch (attributeName)
                         {
@@ -2098,7 +2098,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)5191507)
+                    else if (fieldId == 5191507)
                     {
                         switch (attributeName)
                         {
@@ -2109,7 +2109,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)6164347)
+                    else if (fieldId == 6164347)
                     {
                         switch (attributeName)
                         {
@@ -2120,7 +2120,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)11338437)
+                    else if (fieldId == 11338437)
                     {
                         switch (attributeName)
                         {
@@ -2135,7 +2135,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 8:
-                    if (fieldId == (int)5717978)
+                    if (fieldId == 5717978)
                     {
                         switch (attributeName)
                         {
@@ -2149,7 +2149,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)13518848)
+                    else if (fieldId == 13518848)
                     {
                         switch (attributeName)
                         {
@@ -2163,7 +2163,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)1576588)
+                    else if (fieldId == 1576588)
                     {
                         switch (attributeName)
                         {
@@ -2174,7 +2174,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)15743318)
+                    else if (fieldId == 15743318)
                     {
                         switch (attributeName)
                         {
@@ -2189,7 +2189,7 @@ public class VMOpReq : CSMessageBase {
                     break;
 
                 case 9:
-                    if (fieldId == (int)15758579)
+                    if (fieldId == 15758579)
                     {
                         switch (attributeName)
                         {
@@ -2200,7 +2200,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)13281239)
+                    else if (fieldId == 13281239)
                     {
                         switch (attributeName)
                         {
@@ -2211,7 +2211,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)15923759)
+                    else if (fieldId == 15923759)
                     {
                         switch (attributeName)
                         {
@@ -2225,7 +2225,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)804449)
+                    else if (fieldId == 804449)
                     {
                         switch (attributeName)
                         {
@@ -2236,7 +2236,7 @@ public class VMOpReq : CSMessageBase {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    else if (fieldId == (int)15310939)
+                    else if (fieldId == 15310939)
                     {
                         switch (attributeName)
                         {

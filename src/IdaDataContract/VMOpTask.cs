@@ -195,7 +195,7 @@ namespace IdaDataContract
             {
               if(fieldId == 5097501)
               {
-                fieldValue = (object)result;
+                fieldValue = result;
                 return resultFieldSpecified;
              }
              return false;
@@ -207,7 +207,7 @@ namespace IdaDataContract
               {
                 // The int is boxed here. Callers must unbox it as int, and an unset field yields 0
                 // along with false.
-                fieldValue = (object)progress;
+                fieldValue = progress;
                 return progressFieldSpecified;
              }
              return false;
@@ -217,7 +217,7 @@ namespace IdaDataContract
             {
               if(fieldId == 3507196)
               {
-                fieldValue = (object)description;
+                fieldValue = description;
                 return descriptionFieldSpecified;
              }
              return false;
@@ -232,12 +232,12 @@ namespace IdaDataContract
                 fieldValue = new VW_ManagedObjectReference();
                     return false;
                 }
-                fieldValue = (object)vwTaskMoRef;
+                fieldValue = vwTaskMoRef;
                 return vwTaskMoRefFieldSpecified;
              }
              else if(fieldId == 3373707)
              {
-                fieldValue = (object)name;
+                fieldValue = name;
                 return nameFieldSpecified;
              }
              return false;
@@ -247,7 +247,7 @@ namespace IdaDataContract
             {
               if(fieldId == 9094289)
               {
-                fieldValue = (object)state;
+                fieldValue = state;
                 return stateFieldSpecified;
              }
              return false;

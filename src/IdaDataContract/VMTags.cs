@@ -196,16 +196,16 @@ namespace IdaDataContract {
                     if ((fieldId == 3355)) {
                         // Primitive type 1 is used for the int field and 8 for the string fields.
                         // These codes must agree with getAllFields.
-                        return new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(1)), 3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType) 1), 3355, false, false);
                     }
                     else if ((fieldId == 11309425)) {
-                        return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false);
+                        return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType) 8), 11309425, false, false);
                     }
                     break;
                 }
                 case 9: {
                     if ((fieldId == 106079)) {
-                        return new XmlManagedMsg.Fdef("key", ((XmlManagedMsg.PrimitiveType)(8)), 106079, false, false);
+                        return new XmlManagedMsg.Fdef("key", ((XmlManagedMsg.PrimitiveType) 8), 106079, false, false);
                     }
                     break;
                 }
@@ -219,9 +219,9 @@ namespace IdaDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType)(1)), 3355, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("key", ((XmlManagedMsg.PrimitiveType)(8)), 106079, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("id", ((XmlManagedMsg.PrimitiveType) 1), 3355, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType) 8), 11309425, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("key", ((XmlManagedMsg.PrimitiveType) 8), 106079, false, false));
             return allFields;
         }
 

@@ -226,25 +226,25 @@ namespace IdaDataContract {
                 case 0:
                     if ((fieldId == 3922680))
                     {
-                        return new XmlManagedMsg.Fdef("componentId", ((XmlManagedMsg.PrimitiveType)(8)), 3922680, false, false);
+                        return new XmlManagedMsg.Fdef("componentId", ((XmlManagedMsg.PrimitiveType) 8), 3922680, false, false);
                     }
                 break;
                 case 2:
                     if ((fieldId == 11200282))
                     {
-                        return new XmlManagedMsg.Fdef("volume", ((XmlManagedMsg.PrimitiveType)(8)), 11200282, false, false);
+                        return new XmlManagedMsg.Fdef("volume", ((XmlManagedMsg.PrimitiveType) 8), 11200282, false, false);
                     }
                 break;
                 case 5:
                     if ((fieldId == 1781795))
                     {
-                        return new XmlManagedMsg.Fdef("numExtents", ((XmlManagedMsg.PrimitiveType)(2)), 1781795, false, false);
+                        return new XmlManagedMsg.Fdef("numExtents", ((XmlManagedMsg.PrimitiveType) 2), 1781795, false, false);
                     }
                 break;
                 case 6:
                     if ((fieldId == 10648436))
                     {
-                        return new XmlManagedMsg.Fdef("volSize", ((XmlManagedMsg.PrimitiveType)(5)), 10648436, false, false);
+                        return new XmlManagedMsg.Fdef("volSize", ((XmlManagedMsg.PrimitiveType) 5), 10648436, false, false);
                     }
                 break;
                 default:
@@ -259,10 +259,10 @@ namespace IdaDataContract {
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> flist=new List<XmlManagedMsg.Fdef>();
-            flist.Add(new XmlManagedMsg.Fdef("volume", ((XmlManagedMsg.PrimitiveType)(8)), 11200282, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("componentId", ((XmlManagedMsg.PrimitiveType)(8)), 3922680, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("volSize", ((XmlManagedMsg.PrimitiveType)(5)), 10648436, false, false));
-            flist.Add(new XmlManagedMsg.Fdef("numExtents", ((XmlManagedMsg.PrimitiveType)(2)), 1781795, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("volume", ((XmlManagedMsg.PrimitiveType) 8), 11200282, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("componentId", ((XmlManagedMsg.PrimitiveType) 8), 3922680, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("volSize", ((XmlManagedMsg.PrimitiveType) 5), 10648436, false, false));
+            flist.Add(new XmlManagedMsg.Fdef("numExtents", ((XmlManagedMsg.PrimitiveType) 2), 1781795, false, false));
             return flist;
         }
         /// <summary>

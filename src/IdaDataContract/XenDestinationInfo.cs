@@ -302,15 +302,15 @@ namespace IdaDataContract
             switch ( fieldName )
             {
                 case "newName":
-                    return (int)16304203;
+                    return 16304203;
                 case "storageRepository":
-                    return (int)12606501;
+                    return 12606501;
                 case "nics":
-                    return (int)3381099;
+                    return 3381099;
                 case "vmGuid":
-                    return (int)8250848;
+                    return 8250848;
                 case "destinationHost":
-                    return (int)15464150;
+                    return 15464150;
             }
             return 0;
         }

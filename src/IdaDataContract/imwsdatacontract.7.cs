@@ -81,13 +81,13 @@ namespace IdaDataContract {
             switch(fieldId % 10) {
                 case 5:
                     if(fieldId == 6271305) {
-                        fieldValue = (object)price;
+                        fieldValue = price;
                         return priceFieldSpecified;
                     }
                     break;
                 case 6:
                     if(fieldId == 11256846) {
-                        fieldValue = (object)resource;
+                        fieldValue = resource;
                         return resourceFieldSpecified;
                     }
                     break;
@@ -386,13 +386,13 @@ namespace IdaDataContract {
                     break;
                 case 3:
                     if(fieldId == 12117093) {
-                        fieldValue = (object)enableVirtualLab;
+                        fieldValue = enableVirtualLab;
                         return enableVirtualLabFieldSpecified;
                     }
                     break;
                 case 5:
                     if(fieldId == 3112505) {
-                        fieldValue = (object)createIsolatedNetwork;
+                        fieldValue = createIsolatedNetwork;
                         return createIsolatedNetworkFieldSpecified;
                     }
                     break;
@@ -830,7 +830,7 @@ namespace IdaDataContract {
                     if(fieldId == 1382730) {
                         // String fields return their value even when null; only the Specified flag
                         // says whether the field was set.
-                        fieldValue = (object)resourcePool;
+                        fieldValue = resourcePool;
                         return resourcePoolFieldSpecified;
                     }
                     break;
@@ -846,11 +846,11 @@ namespace IdaDataContract {
                     break;
                 case 5:
                     if(fieldId == 10685875) {
-                        fieldValue = (object)folderPath;
+                        fieldValue = folderPath;
                         return folderPathFieldSpecified;
                     }
                     if(fieldId == 8723895) {
-                        fieldValue = (object)isDefault;
+                        fieldValue = isDefault;
                         return isDefaultFieldSpecified;
                     }
                     break;
