@@ -138,32 +138,32 @@ namespace IndexingDataContract {
                 
                 case 0:  /* afileId */
 
-                    if ((fieldId == (int)4522840)) {
-                        fieldValue = ((object)(this.afileId));
+                    if ((fieldId == 4522840)) {
+                        fieldValue = this.afileId;
                         return this.afileIdFieldSpecified;
                     }
                     return false;
                 
                 case 1:  /* dataWritten */
 
-                    if ((fieldId == (int)4371981)) {
-                        fieldValue = ((object)(this.dataWritten));
+                    if ((fieldId == 4371981)) {
+                        fieldValue = this.dataWritten;
                         return this.dataWrittenFieldSpecified;
                     }
                     return false;
                 
                 case 4:  /* chunkId */
 
-                    if ((fieldId == (int)2442344)) {
-                        fieldValue = ((object)(this.chunkId));
+                    if ((fieldId == 2442344)) {
+                        fieldValue = this.chunkId;
                         return this.chunkIdFieldSpecified;
                     }
                     return false;
                 
                 case 6:  /* ddbBlockCount */
 
-                    if ((fieldId == (int)1300996)) {
-                        fieldValue = ((object)(this.ddbBlockCount));
+                    if ((fieldId == 1300996)) {
+                        fieldValue = this.ddbBlockCount;
                         return this.ddbBlockCountFieldSpecified;
                     }
                     return false;
@@ -184,7 +184,7 @@ namespace IndexingDataContract {
                 
                 case 0:  /* afileId */
 
-                    if ((fieldId == (int)4522840)) {
+                    if ((fieldId == 4522840)) {
                         // Setting through the property also marks the field as set. This way a
                         // value written by id is reported as present by getFieldValue and the
                         // is...Set properties.
@@ -194,21 +194,21 @@ namespace IndexingDataContract {
                 
                 case 1:  /* dataWritten */
 
-                    if ((fieldId == (int)4371981)) {
+                    if ((fieldId == 4371981)) {
                         this.dataWritten = ((long)(fieldValue));
                     }
                     break;
                 
                 case 4:  /* chunkId */
 
-                    if ((fieldId == (int)2442344)) {
+                    if ((fieldId == 2442344)) {
                         this.chunkId = ((long)(fieldValue));
                     }
                     break;
                 
                 case 6:  /* ddbBlockCount */
 
-                    if ((fieldId == (int)1300996)) {
+                    if ((fieldId == 1300996)) {
                         this.ddbBlockCount = ((long)(fieldValue));
                     }
                     break;
@@ -251,7 +251,7 @@ namespace IndexingDataContract {
                 
                 case 0:  /* afileId */
 
-                    if ((fieldId == (int)4522840)) {
+                    if ((fieldId == 4522840)) {
                         return new XmlManagedMsg.Fdef((string)
                                 "afileId"
                                 , XmlManagedMsg.PrimitiveType.UINT32
@@ -264,7 +264,7 @@ namespace IndexingDataContract {
                 
                 case 1:  /* dataWritten */
 
-                    if ((fieldId == (int)4371981)) {
+                    if ((fieldId == 4371981)) {
                         return new XmlManagedMsg.Fdef((string)
                                 "dataWritten"
                                 , XmlManagedMsg.PrimitiveType.INT64
@@ -277,7 +277,7 @@ namespace IndexingDataContract {
                 
                 case 4:  /* chunkId */
 
-                    if ((fieldId == (int)2442344)) {
+                    if ((fieldId == 2442344)) {
                         return new XmlManagedMsg.Fdef((string)
                                 "chunkId"
                                 , XmlManagedMsg.PrimitiveType.INT64
@@ -290,7 +290,7 @@ namespace IndexingDataContract {
                 
                 case 6:  /* ddbBlockCount */
 
-                    if ((fieldId == (int)1300996)) {
+                    if ((fieldId == 1300996)) {
                         return new XmlManagedMsg.Fdef((string)
                                 "ddbBlockCount"
                                 , XmlManagedMsg.PrimitiveType.INT64
@@ -353,7 +353,7 @@ namespace IndexingDataContract {
             {
                 case 0:
                     /* afileId */
-                    if ((fieldId == (int)4522840))
+                    if ((fieldId == 4522840))
                     {
                         switch (attributeName)
                         {
@@ -370,7 +370,7 @@ namespace IndexingDataContract {
                     break;
                 case 1:
                     /* dataWritten */
-                    if ((fieldId == (int)4371981))
+                    if ((fieldId == 4371981))
                     {
                         switch (attributeName)
                         {
@@ -387,7 +387,7 @@ namespace IndexingDataContract {
                     break;
                 case 4:
                     /* chunkId */
-                    if ((fieldId == (int)2442344))
+                    if ((fieldId == 2442344))
                     {
                         switch (attributeName)
                         {
@@ -404,7 +404,7 @@ namespace IndexingDataContract {
                     break;
                 case 6:
                     /* ddbBlockCount */
-                    if ((fieldId == (int)1300996))
+                    if ((fieldId == 1300996))
                     {
                         switch (attributeName)
                         {

@@ -94,7 +94,7 @@ namespace IndexingDataContract
 
 			switch (id)
 			{
-				case (0):
+				case 0:
                     if (fieldId == 5542110)
                     {
                         fieldValue = indexClosed;
@@ -104,7 +104,7 @@ namespace IndexingDataContract
                         return indexClosedFieldSpecified; // indicates if the primitive value has been set (except bool)
                     }
                     break;
-				case (4):
+				case 4:
                     if (fieldId == 12898824)
                     {
                         fieldValue = error;
@@ -128,7 +128,7 @@ namespace IndexingDataContract
 			int id = (fieldId % 10);
 			switch (id)
 			{
-				case (0):
+				case 0:
                     if (fieldId == 5542110)
                     {
                         // The cast throws InvalidCastException if fieldValue is not a boxed bool,
@@ -136,7 +136,7 @@ namespace IndexingDataContract
                         indexClosed = (bool)fieldValue;
                     }
                     break;
-				case (4):
+				case 4:
                     if (fieldId == 12898824)
                     {
                         // A null fieldValue is accepted, and it still marks error as set.
@@ -188,7 +188,7 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
 			switch (id)
 			{
-				case (0):
+				case 0:
                     if (fieldId == 5542110)
                     {
                         // The id here has to match the one in getNameToFieldId, getAllFields and
@@ -196,7 +196,7 @@ namespace IndexingDataContract
                         return new Fdef("indexClosed", PrimitiveType.Boolean, 5542110, false, false);
                     }
                     break;
-				case (4):
+				case 4:
                     if (fieldId == 12898824)
                     {
                         return new Fdef("error", PrimitiveType.String, 12898824, false, false);
@@ -227,7 +227,7 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
             switch (id)
 			{
-				case (0):
+				case 0:
                     if (fieldId == 5542110)
                     {
                         switch (attributeName)
@@ -245,7 +245,7 @@ namespace IndexingDataContract
 
                     }
                     break;
-				case (4):
+				case 4:
                     if (fieldId == 12898824)
                     {
                         switch (attributeName)

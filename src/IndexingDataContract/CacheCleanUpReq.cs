@@ -123,7 +123,7 @@ namespace IndexingDataContract {
     	/// getFieldDef and getFieldAttribute.
     	/// </summary>
     	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
     	        case 1:
     	        {
@@ -167,7 +167,7 @@ namespace IndexingDataContract {
     	/// InvalidCastException, and a null value throws for the bool field.
     	/// </summary>
     	public override void setFieldValue(int fieldId, object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
     	        case 1:
     	        {
@@ -202,7 +202,7 @@ namespace IndexingDataContract {
     	/// No field of this message is an element, so every id yields null.
     	/// </summary>
     	public override object getElementInstance(int fieldId) {
-    		int fieldIdMod = (int)(fieldId % (10));
+    		int fieldIdMod = (int)(fieldId % 10);
     		switch (fieldIdMod) { // 10
     		default: { return null; }
     		}
@@ -222,7 +222,7 @@ namespace IndexingDataContract {
     	}
 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
     	        case 1:
     	        {
@@ -270,7 +270,7 @@ namespace IndexingDataContract {
     	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
     	 	// Returns new attribute instances that mirror the attributes declared on each
     	 	// property, so a change to one must be made to both.
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
     	        case 1:
     	        {

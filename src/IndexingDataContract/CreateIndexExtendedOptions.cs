@@ -194,7 +194,7 @@ namespace IndexingDataContract
 				{
 					if (fieldId == 6289399)
 					{
-						fieldValue = (object)this.format;
+						fieldValue = this.format;
 						return this.formatFieldSpecified;
 					}
 					break;

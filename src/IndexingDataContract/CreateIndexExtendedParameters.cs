@@ -273,7 +273,7 @@ namespace IndexingDataContract
 					{
 						// Boxed values are copies. Changing the returned object does not change
 						// delimiter.
-						fieldValue = (object)delimiter;
+						fieldValue = delimiter;
 						return this.delimiterFieldSpecified;
 					}
 					break;
@@ -282,7 +282,7 @@ namespace IndexingDataContract
 				{
 					if (fieldId == 633272)
 					{
-						fieldValue = (object)jobId;
+						fieldValue = jobId;
 						return this.jobIdFieldSpecified;
 					}
 					break;
@@ -335,7 +335,7 @@ namespace IndexingDataContract
 					// directly, with no null check, since a long cannot be null.
 					if (fieldId == 2168846)
 					{
-						fieldValue = (object)snapJobId;
+						fieldValue = snapJobId;
 						return this.snapJobIdFieldSpecified;
 					}
 					break;

@@ -243,22 +243,22 @@ namespace IndexingDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId%10){
-                case (0):{       // INT64
-                    if(fieldId==(9333510)){
+                case 0:{       // INT64
+                    if(fieldId==9333510){
                         fieldValue=this.afileNumber;
                         return afileNumberFieldSpecified;
                     }
                     break;
                 }
-                case (2):{       // STRING
-                    if(fieldId==(8191562)){
+                case 2:{       // STRING
+                    if(fieldId==8191562){
                         fieldValue=this.extentCRC;
                         return extentCRCFieldSpecified;
                     }
                     break;
                 }
-                case (3):{       // UINT32
-                    if(fieldId==(3530753)){
+                case 3:{       // UINT32
+                    if(fieldId==3530753){
                         fieldValue=this.size;
                         return sizeFieldSpecified;
                     }
@@ -266,19 +266,19 @@ namespace IndexingDataContract {
                 }
                 // id (3355) is a plain UINT32 but lands in this branch because 3355 % 10 = 5. The
                 // comment tag on the case reflects the digit, not the type of every member.
-                case (5):{       // UINT32_FLAGS
-                    if(fieldId==(13627015)){
+                case 5:{       // UINT32_FLAGS
+                    if(fieldId==13627015){
                         fieldValue=this.flags;
                         return flagsFieldSpecified;
                     }
-                    if(fieldId==(3355)){
+                    if(fieldId==3355){
                         fieldValue=this.id;
                         return idFieldSpecified;
                     }
                     break;
                 }
-                case (6):{       // INT32
-                    if(fieldId==(66996)){
+                case 6:{       // INT32
+                    if(fieldId==66996){
                         fieldValue=this.CRC;
                         return CRCFieldSpecified;
                     }
@@ -286,12 +286,12 @@ namespace IndexingDataContract {
                 }
                 // Two INT64 fields share last digit 7: offset 3630227 and backupTime 5475247. Each
                 // is told apart by the exact comparison.
-                case (7):{       // INT64
-                    if(fieldId==(3630227)){
+                case 7:{       // INT64
+                    if(fieldId==3630227){
                         fieldValue=this.offset;
                         return offsetFieldSpecified;
                     }
-                    if(fieldId==(5475247)){
+                    if(fieldId==5475247){
                         fieldValue=this.backupTime;
                         return backupTimeFieldSpecified;
                     }
@@ -308,44 +308,44 @@ namespace IndexingDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId%10){
-                case (0):{       // INT64
-                    if(fieldId==(9333510)){
+                case 0:{       // INT64
+                    if(fieldId==9333510){
                         afileNumber=(long)fieldValue;
                     }
                     break;
                 }
-                case (2):{       // STRING
-                    if(fieldId==(8191562)){
+                case 2:{       // STRING
+                    if(fieldId==8191562){
                         extentCRC=(string)fieldValue;
                     }
                     break;
                 }
-                case (3):{       // UINT32
-                    if(fieldId==(3530753)){
+                case 3:{       // UINT32
+                    if(fieldId==3530753){
                         size=(uint)fieldValue;
                     }
                     break;
                 }
-                case (5):{       // UINT32_FLAGS
-                    if(fieldId==(13627015)){
+                case 5:{       // UINT32_FLAGS
+                    if(fieldId==13627015){
                         flags=(uint)fieldValue;
                     }
-                    if(fieldId==(3355)){
+                    if(fieldId==3355){
                         id=(uint)fieldValue;
                     }
                     break;
                 }
-                case (6):{       // INT32
-                    if(fieldId==(66996)){
+                case 6:{       // INT32
+                    if(fieldId==66996){
                         CRC=(int)fieldValue;
                     }
                     break;
                 }
-                case (7):{       // INT64
-                    if(fieldId==(3630227)){
+                case 7:{       // INT64
+                    if(fieldId==3630227){
                         offset=(long)fieldValue;
                     }
-                    if(fieldId==(5475247)){
+                    if(fieldId==5475247){
                         backupTime=(long)fieldValue;
                     }
                     break;
@@ -367,35 +367,35 @@ namespace IndexingDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName){
                 case ("size"):{       // UINT32
-                    return (3530753);
+                    return 3530753;
                     break;
                 }
                 case ("offset"):{       // INT64
-                    return (3630227);
+                    return 3630227;
                     break;
                 }
                 case ("CRC"):{       // INT32
-                    return (66996);
+                    return 66996;
                     break;
                 }
                 case ("extentCRC"):{       // STRING
-                    return (8191562);
+                    return 8191562;
                     break;
                 }
                 case ("afileNumber"):{       // INT64
-                    return (9333510);
+                    return 9333510;
                     break;
                 }
                 case ("flags"):{       // UINT32_FLAGS
-                    return (13627015);
+                    return 13627015;
                     break;
                 }
                 case ("id"):{       // UINT32
-                    return (3355);
+                    return 3355;
                     break;
                 }
                 case ("backupTime"):{       // INT64
-                    return (5475247);
+                    return 5475247;
                     break;
                 }
             }
@@ -409,52 +409,52 @@ namespace IndexingDataContract {
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10){
-                case (0):{       // INT64
-                    if(fieldId==(9333510)){
-                        return new Fdef("afileNumber", PrimitiveType.INT64, (9333510), false, false);
+                case 0:{       // INT64
+                    if(fieldId==9333510){
+                        return new Fdef("afileNumber", PrimitiveType.INT64, 9333510, false, false);
                         break;
                     }
                     break;
                 }
-                case (2):{       // STRING
-                    if(fieldId==(8191562)){
-                        return new Fdef("extentCRC", PrimitiveType.STRING, (8191562), false, false);
+                case 2:{       // STRING
+                    if(fieldId==8191562){
+                        return new Fdef("extentCRC", PrimitiveType.STRING, 8191562, false, false);
                         break;
                     }
                     break;
                 }
-                case (3):{       // UINT32
-                    if(fieldId==(3530753)){
-                        return new Fdef("size", PrimitiveType.UINT32, (3530753), false, false);
+                case 3:{       // UINT32
+                    if(fieldId==3530753){
+                        return new Fdef("size", PrimitiveType.UINT32, 3530753, false, false);
                         break;
                     }
                     break;
                 }
-                case (5):{       // UINT32_FLAGS
-                    if(fieldId==(13627015)){
-                        return new Fdef("flags", PrimitiveType.UINT32, (13627015), false, false);
+                case 5:{       // UINT32_FLAGS
+                    if(fieldId==13627015){
+                        return new Fdef("flags", PrimitiveType.UINT32, 13627015, false, false);
                         break;
                     }
-                    if(fieldId==(3355)){
-                        return new Fdef("id", PrimitiveType.UINT32, (3355), false, false);
-                        break;
-                    }
-                    break;
-                }
-                case (6):{       // INT32
-                    if(fieldId==(66996)){
-                        return new Fdef("CRC", PrimitiveType.INT32, (66996), false, false);
+                    if(fieldId==3355){
+                        return new Fdef("id", PrimitiveType.UINT32, 3355, false, false);
                         break;
                     }
                     break;
                 }
-                case (7):{       // INT64
-                    if(fieldId==(3630227)){
-                        return new Fdef("offset", PrimitiveType.INT64, (3630227), false, false);
+                case 6:{       // INT32
+                    if(fieldId==66996){
+                        return new Fdef("CRC", PrimitiveType.INT32, 66996, false, false);
                         break;
                     }
-                    if(fieldId==(5475247)){
-                        return new Fdef("backupTime", PrimitiveType.INT64, (5475247), false, false);
+                    break;
+                }
+                case 7:{       // INT64
+                    if(fieldId==3630227){
+                        return new Fdef("offset", PrimitiveType.INT64, 3630227, false, false);
+                        break;
+                    }
+                    if(fieldId==5475247){
+                        return new Fdef("backupTime", PrimitiveType.INT64, 5475247, false, false);
                         break;
                     }
                     break;
@@ -470,14 +470,14 @@ namespace IndexingDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add( new Fdef("size", PrimitiveType.UINT32, (3530753), false, false));
-            l.Add( new Fdef("offset", PrimitiveType.INT64, (3630227), false, false));
-            l.Add( new Fdef("CRC", PrimitiveType.INT32, (66996), false, false));
-            l.Add( new Fdef("extentCRC", PrimitiveType.STRING, (8191562), false, false));
-            l.Add( new Fdef("afileNumber", PrimitiveType.INT64, (9333510), false, false));
-            l.Add( new Fdef("flags", PrimitiveType.UINT32, (13627015), false, false));
-            l.Add( new Fdef("id", PrimitiveType.UINT32, (3355), false, false));
-            l.Add( new Fdef("backupTime", PrimitiveType.INT64, (5475247), false, false));
+            l.Add( new Fdef("size", PrimitiveType.UINT32, 3530753, false, false));
+            l.Add( new Fdef("offset", PrimitiveType.INT64, 3630227, false, false));
+            l.Add( new Fdef("CRC", PrimitiveType.INT32, 66996, false, false));
+            l.Add( new Fdef("extentCRC", PrimitiveType.STRING, 8191562, false, false));
+            l.Add( new Fdef("afileNumber", PrimitiveType.INT64, 9333510, false, false));
+            l.Add( new Fdef("flags", PrimitiveType.UINT32, 13627015, false, false));
+            l.Add( new Fdef("id", PrimitiveType.UINT32, 3355, false, false));
+            l.Add( new Fdef("backupTime", PrimitiveType.INT64, 5475247, false, false));
             return l;
         }
         
@@ -488,8 +488,8 @@ namespace IndexingDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId%10){
-            case (0):{        // INT64
-                if(fieldId==(9333510)){
+            case 0:{        // INT64
+                if(fieldId==9333510){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -505,8 +505,8 @@ namespace IndexingDataContract {
                     }
                     }}break;
                 }
-            case (2):{        // STRING
-                if(fieldId==(8191562)){
+            case 2:{        // STRING
+                if(fieldId==8191562){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -522,8 +522,8 @@ namespace IndexingDataContract {
                     }
                     }}break;
                 }
-            case (3):{        // UINT32
-                if(fieldId==(3530753)){
+            case 3:{        // UINT32
+                if(fieldId==3530753){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -541,8 +541,8 @@ namespace IndexingDataContract {
                 }
             // Both ids with last digit 5 are checked in turn here. Each inner switch returns on
             // every path, so control reaches the outer break only when neither id matches.
-            case (5):{        // UINT32_FLAGS
-                if(fieldId==(13627015)){
+            case 5:{        // UINT32_FLAGS
+                if(fieldId==13627015){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -557,7 +557,7 @@ namespace IndexingDataContract {
                         break;
                     }
                     }}
-                if(fieldId==(3355)){
+                if(fieldId==3355){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -573,8 +573,8 @@ namespace IndexingDataContract {
                     }
                     }}break;
                 }
-            case (6):{        // INT32
-                if(fieldId==(66996)){
+            case 6:{        // INT32
+                if(fieldId==66996){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -590,8 +590,8 @@ namespace IndexingDataContract {
                     }
                     }}break;
                 }
-            case (7):{        // INT64
-                if(fieldId==(3630227)){
+            case 7:{        // INT64
+                if(fieldId==3630227){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -606,7 +606,7 @@ namespace IndexingDataContract {
                         break;
                     }
                     }}
-                if(fieldId==(5475247)){
+                if(fieldId==5475247){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();

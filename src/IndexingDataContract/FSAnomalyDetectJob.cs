@@ -163,12 +163,12 @@ namespace IndexingDataContract {
             switch (fieldId % 10) {
                 case 0 :
                     if ((fieldId == 3145580)) {
-                        return new Fdef("flag", PrimitiveType.UInt64, (3145580), false, false);
+                        return new Fdef("flag", PrimitiveType.UInt64, 3145580, false, false);
                     }
                     return null;
                 case 2 :
                     if ((fieldId == 633272)) {
-                        return new Fdef("jobId", PrimitiveType.Int64, (633272), false, false);
+                        return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
                     }
                     return null;
                 default:
@@ -178,8 +178,8 @@ namespace IndexingDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("jobId", PrimitiveType.Int64, (633272), false, false));
-            list.Add(new Fdef("flag", PrimitiveType.UInt64, (3145580), false, false));
+            list.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+            list.Add(new Fdef("flag", PrimitiveType.UInt64, 3145580, false, false));
             return list;
         }
 

@@ -527,52 +527,52 @@ namespace IndexingDataContract {
             switch (fieldId % 10) {
                 case 1 :
                     if ((fieldId == 11371771)) {
-                        return new Fdef("appType", PrimitiveType.Int32, (11371771), false, false);
+                        return new Fdef("appType", PrimitiveType.Int32, 11371771, false, false);
                     }
                     if ((fieldId == 3923061)) {
-                        return new Fdef("deletedFoldersUpperThreshold", PrimitiveType.Double, (3923061), false, false);
+                        return new Fdef("deletedFoldersUpperThreshold", PrimitiveType.Double, 3923061, false, false);
                     }
                     return null;
                 case 2 :
                     if ((fieldId == 633272)) {
-                        return new Fdef("jobId", PrimitiveType.Int64, (633272), false, false);
+                        return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
                     }
                     return null;
                 case 3 :
                     if ((fieldId == 15257033)) {
-                        return new Fdef("backupSetGUID", PrimitiveType.String, (15257033), false, false);
+                        return new Fdef("backupSetGUID", PrimitiveType.String, 15257033, false, false);
                     }
                     return null;
                 case 4 :
                     if ((fieldId == 11732214)) {
-                        return new Fdef("clientName", PrimitiveType.String, (11732214), false, false);
+                        return new Fdef("clientName", PrimitiveType.String, 11732214, false, false);
                     }
                     if ((fieldId == 13124854)) {
-                        return new Fdef("deletedFoldersLowerThreshold", PrimitiveType.Double, (13124854), false, false);
+                        return new Fdef("deletedFoldersLowerThreshold", PrimitiveType.Double, 13124854, false, false);
                     }
                     if ((fieldId == 498664)) {
-                        return new Fdef("deletedFilesLowerThreshold", PrimitiveType.Double, (498664), false, false);
+                        return new Fdef("deletedFilesLowerThreshold", PrimitiveType.Double, 498664, false, false);
                     }
                     return null;
                 case 5 :
                     if ((fieldId == 11270185)) {
-                        return new Fdef("commcellId", PrimitiveType.UInt64, (11270185), false, false);
+                        return new Fdef("commcellId", PrimitiveType.UInt64, 11270185, false, false);
                     }
                     if ((fieldId == 7756705)) {
-                        return new Fdef("addedFilesLowerThreshold", PrimitiveType.Double, (7756705), false, false);
+                        return new Fdef("addedFilesLowerThreshold", PrimitiveType.Double, 7756705, false, false);
                     }
                     return null;
                 case 7 :
                     if ((fieldId == 3050537)) {
-                        return new Fdef("dbName", PrimitiveType.String, (3050537), false, false);
+                        return new Fdef("dbName", PrimitiveType.String, 3050537, false, false);
                     }
                     if ((fieldId == 8074087)) {
-                        return new Fdef("deletedFilesUpperThreshold", PrimitiveType.Double, (8074087), false, false);
+                        return new Fdef("deletedFilesUpperThreshold", PrimitiveType.Double, 8074087, false, false);
                     }
                     return null;
                 case 8 :
                     if ((fieldId == 15332128)) {
-                        return new Fdef("addedFilesUpperThreshold", PrimitiveType.Double, (15332128), false, false);
+                        return new Fdef("addedFilesUpperThreshold", PrimitiveType.Double, 15332128, false, false);
                     }
                     return null;
                 default:
@@ -586,18 +586,18 @@ namespace IndexingDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("jobId", PrimitiveType.Int64, (633272), false, false));
-            list.Add(new Fdef("backupSetGUID", PrimitiveType.String, (15257033), false, false));
-            list.Add(new Fdef("commcellId", PrimitiveType.UInt64, (11270185), false, false));
-            list.Add(new Fdef("clientName", PrimitiveType.String, (11732214), false, false));
-            list.Add(new Fdef("appType", PrimitiveType.Int32, (11371771), false, false));
-            list.Add(new Fdef("dbName", PrimitiveType.String, (3050537), false, false));
-            list.Add(new Fdef("addedFilesLowerThreshold", PrimitiveType.Double, (7756705), false, false));
-            list.Add(new Fdef("addedFilesUpperThreshold", PrimitiveType.Double, (15332128), false, false));
-            list.Add(new Fdef("deletedFilesUpperThreshold", PrimitiveType.Double, (8074087), false, false));
-            list.Add(new Fdef("deletedFoldersLowerThreshold", PrimitiveType.Double, (13124854), false, false));
-            list.Add(new Fdef("deletedFoldersUpperThreshold", PrimitiveType.Double, (3923061), false, false));
-            list.Add(new Fdef("deletedFilesLowerThreshold", PrimitiveType.Double, (498664), false, false));
+            list.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+            list.Add(new Fdef("backupSetGUID", PrimitiveType.String, 15257033, false, false));
+            list.Add(new Fdef("commcellId", PrimitiveType.UInt64, 11270185, false, false));
+            list.Add(new Fdef("clientName", PrimitiveType.String, 11732214, false, false));
+            list.Add(new Fdef("appType", PrimitiveType.Int32, 11371771, false, false));
+            list.Add(new Fdef("dbName", PrimitiveType.String, 3050537, false, false));
+            list.Add(new Fdef("addedFilesLowerThreshold", PrimitiveType.Double, 7756705, false, false));
+            list.Add(new Fdef("addedFilesUpperThreshold", PrimitiveType.Double, 15332128, false, false));
+            list.Add(new Fdef("deletedFilesUpperThreshold", PrimitiveType.Double, 8074087, false, false));
+            list.Add(new Fdef("deletedFoldersLowerThreshold", PrimitiveType.Double, 13124854, false, false));
+            list.Add(new Fdef("deletedFoldersUpperThreshold", PrimitiveType.Double, 3923061, false, false));
+            list.Add(new Fdef("deletedFilesLowerThreshold", PrimitiveType.Double, 498664, false, false));
             return list;
         }
 

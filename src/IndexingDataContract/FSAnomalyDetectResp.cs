@@ -152,12 +152,12 @@ namespace IndexingDataContract {
                     if ((fieldId == 842465)) {
                         // The true flag marks the repeated field, unlike the scalar fields, which
                         // pass false.
-                        return new Fdef("anomalies", PrimitiveType.Message, (842465), true, false);
+                        return new Fdef("anomalies", PrimitiveType.Message, 842465, true, false);
                     }
                     return null;
                 case 7 :
                     if ((fieldId == 15400967)) {
-                        return new Fdef("message", PrimitiveType.String, (15400967), false, false);
+                        return new Fdef("message", PrimitiveType.String, 15400967, false, false);
                     }
                     return null;
                 default:
@@ -167,8 +167,8 @@ namespace IndexingDataContract {
 
         public override List<Fdef> getAllFields() {
             List<Fdef> list = new List<Fdef>();
-            list.Add(new Fdef("message", PrimitiveType.String, (15400967), false, false));
-            list.Add(new Fdef("anomalies", PrimitiveType.Message, (842465), true, false));
+            list.Add(new Fdef("message", PrimitiveType.String, 15400967, false, false));
+            list.Add(new Fdef("anomalies", PrimitiveType.Message, 842465, true, false));
             return list;
         }
 

@@ -152,28 +152,28 @@ public class GetCloudServerReq : CSMessageBase {
         switch(fieldId % 10) {
             case 2:
                 if((fieldId == 9146742)) {
-                    return new XmlManagedMsg.Fdef("recoveryPointId", (XmlManagedMsg.PrimitiveType)1, (9146742), false, false);
+                    return new XmlManagedMsg.Fdef("recoveryPointId", (XmlManagedMsg.PrimitiveType)1, 9146742, false, false);
                 }
                 else {
                     return null;
                 }
             case 5:
                 if((fieldId == 2611985)) {
-                    return new XmlManagedMsg.Fdef("corePrefix", (XmlManagedMsg.PrimitiveType)8, (2611985), false, false);
+                    return new XmlManagedMsg.Fdef("corePrefix", (XmlManagedMsg.PrimitiveType)8, 2611985, false, false);
                 }
                 else {
                     return null;
                 }
             case 7:
                 if((fieldId == 3050537)) {
-                    return new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, (3050537), false, false);
+                    return new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, 3050537, false, false);
                 }
                 else {
                     // This id differs from IdxPostCompactionOp's backupsetGuid, because the field
                     // name is spelled differently, so the two contracts do not share this field
                     // id.
                     if((fieldId == 11548137)) {
-                        return new XmlManagedMsg.Fdef("backupsetGUID", (XmlManagedMsg.PrimitiveType)8, (11548137), false, false);
+                        return new XmlManagedMsg.Fdef("backupsetGUID", (XmlManagedMsg.PrimitiveType)8, 11548137, false, false);
                     }
                     else {
                         return null;
@@ -181,7 +181,7 @@ public class GetCloudServerReq : CSMessageBase {
                 }
             case 9:
                 if((fieldId == 15004699)) {
-                    return new XmlManagedMsg.Fdef("indexServerClientId", (XmlManagedMsg.PrimitiveType)4, (15004699), false, false);
+                    return new XmlManagedMsg.Fdef("indexServerClientId", (XmlManagedMsg.PrimitiveType)4, 15004699, false, false);
                 }
                 else {
                     return null;
@@ -308,11 +308,11 @@ public class GetCloudServerReq : CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields =  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("corePrefix", (XmlManagedMsg.PrimitiveType)8, (2611985), false, false));
-        fields.Add(new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, (3050537), false, false));
-        fields.Add(new XmlManagedMsg.Fdef("backupsetGUID", (XmlManagedMsg.PrimitiveType)8, (11548137), false, false));
-        fields.Add(new XmlManagedMsg.Fdef("recoveryPointId", (XmlManagedMsg.PrimitiveType)1, (9146742), false, false));
-        fields.Add(new XmlManagedMsg.Fdef("indexServerClientId", (XmlManagedMsg.PrimitiveType)4, (15004699), false, false));
+        fields.Add(new XmlManagedMsg.Fdef("corePrefix", (XmlManagedMsg.PrimitiveType)8, 2611985, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, 3050537, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("backupsetGUID", (XmlManagedMsg.PrimitiveType)8, 11548137, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("recoveryPointId", (XmlManagedMsg.PrimitiveType)1, 9146742, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("indexServerClientId", (XmlManagedMsg.PrimitiveType)4, 15004699, false, false));
         return fields;
     }
 

@@ -151,21 +151,21 @@ namespace IndexingDataContract
                     {
                         // Boxed as int; the result is the flag, so an unset field still hands out
                         // 0.
-                        fieldValue = (object)this.fileType; 
+                        fieldValue = this.fileType; 
                         return this.fileTypeFieldSpecified;
                     }
                     break;
                 case 3:
                     if (fieldId == 8191223) //Indexing_GetDependentJobInfoReq.currentJobAfileCtime
                     {
-                        fieldValue = (object)this.currentJobAfileCtime; 
+                        fieldValue = this.currentJobAfileCtime; 
                         return this.currentJobAfileCtimeFieldSpecified;
                     }
                     break;
                 case 4:
                     if (fieldId == 634264) //Indexing_GetDependentJobInfoReq.jobid
                     {
-                        fieldValue = (object)this.jobid; 
+                        fieldValue = this.jobid; 
                         return this.jobidFieldSpecified;
                     }
                     break;
@@ -174,14 +174,14 @@ namespace IndexingDataContract
                     {
                         // A string is returned as is and may be null; the flag, not the value,
                         // tells whether it was set.
-                        fieldValue = (object)this.appGuid; 
+                        fieldValue = this.appGuid; 
                         return this.appGuidFieldSpecified;
                     }
                     break;
                 case 8:
                     if (fieldId == 6058548) //Indexing_GetDependentJobInfoReq.dbPropAfileCtime
                     {
-                        fieldValue = (object)this.dbPropAfileCtime; 
+                        fieldValue = this.dbPropAfileCtime; 
                         return this.dbPropAfileCtimeFieldSpecified;
                     }
                     break;

@@ -67,7 +67,7 @@ namespace IndexingDataContract
                 case 9:
                     if (fieldId == 9319929) //Indexing_GetDependentJobInfoResp.dependentJobId
                     {
-                        fieldValue = (object)this.dependentJobId; 
+                        fieldValue = this.dependentJobId; 
                         // Hands out 0 with false when the id was never set.
                         return this.dependentJobIdFieldSpecified;
                     }

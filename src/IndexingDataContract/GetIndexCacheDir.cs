@@ -54,7 +54,7 @@ namespace IndexingDataContract {
     	/// 633272 % 10 = 2, so jobId is found only under case 2.
     	/// </summary>
     	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 2:
                 {
@@ -79,7 +79,7 @@ namespace IndexingDataContract {
     	/// InvalidCastException.
     	/// </summary>
     	public override void setFieldValue(int fieldId, object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 2:
                 {
@@ -93,7 +93,7 @@ namespace IndexingDataContract {
     	}
 
     	public override object getElementInstance(int fieldId) {
-    		int fieldIdMod = (int)(fieldId % (10));
+    		int fieldIdMod = (int)(fieldId % 10);
     		switch (fieldIdMod) { // 10
     		default: { return null; }
     		}
@@ -110,7 +110,7 @@ namespace IndexingDataContract {
     	}
 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 2:
                 {
@@ -138,7 +138,7 @@ namespace IndexingDataContract {
     	
     	/* Get optional attribute data of a field. */
     	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 2:
                 {

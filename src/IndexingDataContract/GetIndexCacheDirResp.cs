@@ -52,7 +52,7 @@ namespace IndexingDataContract {
     	/// 2692523 % 10 = 3, so cacheDir is found only under case 3.
     	/// </summary>
     	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 3:
                 {
@@ -77,7 +77,7 @@ namespace IndexingDataContract {
     	/// set.
     	/// </summary>
     	public override void setFieldValue(int fieldId, object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 3:
                 {
@@ -94,7 +94,7 @@ namespace IndexingDataContract {
     	/// No element fields here, so the result is always null.
     	/// </summary>
     	public override object getElementInstance(int fieldId) {
-    		int fieldIdMod = (int)(fieldId % (10));
+    		int fieldIdMod = (int)(fieldId % 10);
     		switch (fieldIdMod) { // 10
     		default: { return null; }
     		}
@@ -111,7 +111,7 @@ namespace IndexingDataContract {
     	}
 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 3:
                 {
@@ -139,7 +139,7 @@ namespace IndexingDataContract {
     	
     	/* Get optional attribute data of a field. */
     	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 3:
                 {

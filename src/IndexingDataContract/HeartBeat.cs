@@ -52,7 +52,7 @@ public class HeartBeat : CSMessageBase {
         switch(fieldId % 10) {
             case 6:
                 if((fieldId == 15394076)) {
-                    return new XmlManagedMsg.Fdef("heartBeat", (XmlManagedMsg.PrimitiveType)11, (15394076), false, false);
+                    return new XmlManagedMsg.Fdef("heartBeat", (XmlManagedMsg.PrimitiveType)11, 15394076, false, false);
                 }
                 else {
                     return null;
@@ -65,7 +65,7 @@ public class HeartBeat : CSMessageBase {
         switch(fieldId % 10) {
             case 6:
                 if((fieldId == 15394076)) {
-                    fieldValue = ((object)(this.heartBeat));
+                    fieldValue = this.heartBeat;
                     return this.heartBeatFieldSpecified;
                 }
                 else {
@@ -108,7 +108,7 @@ public class HeartBeat : CSMessageBase {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields =  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("heartBeat", (XmlManagedMsg.PrimitiveType)11, (15394076), false, false));
+        fields.Add(new XmlManagedMsg.Fdef("heartBeat", (XmlManagedMsg.PrimitiveType)11, 15394076, false, false));
         return fields;
     }
 

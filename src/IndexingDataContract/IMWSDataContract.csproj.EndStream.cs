@@ -55,7 +55,7 @@ namespace IndexingDataContract
                            fieldValue = (object) new StreamInfo();
                            return false;
                            }
-                           fieldValue = (object) this.streamInfo;
+                           fieldValue = this.streamInfo;
                            return streamInfoFieldSpecified; 
                         } else {
                            return false;

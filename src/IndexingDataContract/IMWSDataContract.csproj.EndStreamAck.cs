@@ -54,7 +54,7 @@ namespace IndexingDataContract
                 case 4:
                 {
                         if (fieldId == 12898824 ) {
-                           fieldValue = (object) this.error;
+                           fieldValue = this.error;
                            return errorFieldSpecified; 
                         } else {
                            return false;

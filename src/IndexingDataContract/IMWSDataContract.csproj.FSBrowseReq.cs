@@ -168,7 +168,7 @@ namespace IndexingDataContract
                 case 5:
                 {
                         if (fieldId == 2364975 ) {
-                           fieldValue = (object) this.starttime;
+                           fieldValue = this.starttime;
                            return starttimeFieldSpecified; 
                         } else {
                            return false;
@@ -179,10 +179,10 @@ namespace IndexingDataContract
                         // Ids 8816286 and 4322856 both end in 6, so this branch has to tell them
                         // apart by the full id.
                         if (fieldId == 8816286 ) {
-                           fieldValue = (object) this.options;
+                           fieldValue = this.options;
                            return optionsFieldSpecified; 
                         } else if (fieldId == 4322856 ) {
-                           fieldValue = (object) this.endtime;
+                           fieldValue = this.endtime;
                            return endtimeFieldSpecified; 
                         } else {
                            return false;
@@ -191,7 +191,7 @@ namespace IndexingDataContract
                 case 8:
                 {
                         if (fieldId == 15662218 ) {
-                           fieldValue = (object) this.nVersion;
+                           fieldValue = this.nVersion;
                            return nVersionFieldSpecified; 
                         } else {
                            return false;
@@ -200,7 +200,7 @@ namespace IndexingDataContract
                 case 9:
                 {
                         if (fieldId == 3433509 ) {
-                           fieldValue = (object) this.path;
+                           fieldValue = this.path;
                            return pathFieldSpecified; 
                         } else {
                            return false;

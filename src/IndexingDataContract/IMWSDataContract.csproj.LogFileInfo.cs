@@ -76,7 +76,7 @@ namespace IndexingDataContract
                 case 3:
                 {
                         if (fieldId == 11035443 ) {
-                           fieldValue = (object) this.crc32;
+                           fieldValue = this.crc32;
                            return crc32FieldSpecified; 
                         } else {
                            return false;
@@ -85,7 +85,7 @@ namespace IndexingDataContract
                 case 8:
                 {
                         if (fieldId == 5753568 ) {
-                           fieldValue = (object) this.logFile;
+                           fieldValue = this.logFile;
                            return logFileFieldSpecified; 
                         } else {
                            return false;

@@ -70,7 +70,7 @@ namespace IndexingDataContract {
             // % 10 = 1, 13632938 % 10 = 8.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     // Field: 7317271 idxDbEngineType
                     if (fieldId == 7317271)
                     {
@@ -80,7 +80,7 @@ namespace IndexingDataContract {
                         return idxDbEngineTypeFieldSpecified;
                     }
                     break;
-                case (8):
+                case 8:
                     // Field: 13632938 maClientName
                     if (fieldId == 13632938)
                     {
@@ -100,7 +100,7 @@ namespace IndexingDataContract {
             // match. Unknown ids are ignored without error.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     // Field: 7317271 idxDbEngineType
                     if (fieldId == 7317271)
                     {
@@ -111,7 +111,7 @@ namespace IndexingDataContract {
                         this.idxDbEngineType = ((AppDataContract.IdxDbEngineType)(fieldValue));
                     }
                     break;
-                case (8):
+                case 8:
                     // Field: 13632938 maClientName
                     if (fieldId == 13632938)
                     {
@@ -127,7 +127,7 @@ namespace IndexingDataContract {
         {
             // This type has no repeated complex fields, so no id ever produces an element
             // instance.
-            int tagId = fieldId % (10);
+            int tagId = fieldId % 10;
             switch (tagId)
             {
                 default:
@@ -154,7 +154,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (1):    // Repeated-field = false && Primitive = false    hit set=1, id=7317271 idxDbEngineType
+                case 1:    // Repeated-field = false && Primitive = false    hit set=1, id=7317271 idxDbEngineType
                     if (fieldId == 7317271)
                     {
                         // This definition must stay identical to the matching entry in
@@ -162,7 +162,7 @@ namespace IndexingDataContract {
                         return new Fdef("idxDbEngineType", PrimitiveType.__BYTE__CUSTOM, 7317271, false, true);
                     }
                     break;
-                case (8):    // Repeated-field = false && Primitive = false    hit set=8, id=13632938 maClientName
+                case 8:    // Repeated-field = false && Primitive = false    hit set=8, id=13632938 maClientName
                     if (fieldId == 13632938)
                     {
                         return new Fdef("maClientName", PrimitiveType.__BYTE__FIXED, 13632938, false, false);
@@ -185,7 +185,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (1):    // Repeated-field = false && Primitive = false    hit set=1 id=7317271 idxDbEngineType
+                case 1:    // Repeated-field = false && Primitive = false    hit set=1 id=7317271 idxDbEngineType
                     if (fieldId == 7317271)
                     {
                         switch (attributeName)
@@ -199,7 +199,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (8):    // Repeated-field = false && Primitive = false    hit set=8 id=13632938 maClientName
+                case 8:    // Repeated-field = false && Primitive = false    hit set=8 id=13632938 maClientName
                     if (fieldId == 13632938)
                     {
                         switch (attributeName)
@@ -443,7 +443,7 @@ namespace IndexingDataContract {
             // is checked in turn within its case.
             switch (fieldId % 10)
             {
-                case (1):
+                case 1:
                     // Field: 923771 backupSetId
                     if (fieldId == 923771)
                     {
@@ -457,7 +457,7 @@ namespace IndexingDataContract {
                         return appTypeFieldSpecified;
                     }
                     break;
-                case (4):
+                case 4:
                     // Field: 11802154 isTAEnabled
                     if (fieldId == 11802154)
                     {
@@ -465,7 +465,7 @@ namespace IndexingDataContract {
                         return isTAEnabledFieldSpecified;
                     }
                     break;
-                case (6):
+                case 6:
                     // Field: 2438726 clientId
                     if (fieldId == 2438726)
                     {
@@ -473,7 +473,7 @@ namespace IndexingDataContract {
                         return clientIdFieldSpecified;
                     }
                     break;
-                case (8):
+                case 8:
                     // Field: 10794118 subclientId
                     if (fieldId == 10794118)
                     {
@@ -493,7 +493,7 @@ namespace IndexingDataContract {
                         return databaseGuidFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     // Field: 15288809 backupSetGuid
                     if (fieldId == 15288809)
                     {
@@ -511,7 +511,7 @@ namespace IndexingDataContract {
             {
                 // The else-if chain has the same effect as the separate ifs in getFieldValue,
                 // because at most one full id can match.
-                case (1):
+                case 1:
                     // Field: 923771 backupSetId
                     if (fieldId == 923771)
                     {
@@ -525,21 +525,21 @@ namespace IndexingDataContract {
                         this.appType = ((int)(fieldValue));
                     }
                     break;
-                case (4):
+                case 4:
                     // Field: 11802154 isTAEnabled
                     if (fieldId == 11802154)
                     {
                         this.isTAEnabled = ((bool)(fieldValue));
                     }
                     break;
-                case (6):
+                case 6:
                     // Field: 2438726 clientId
                     if (fieldId == 2438726)
                     {
                         this.clientId = ((int)(fieldValue));
                     }
                     break;
-                case (8):
+                case 8:
                     // Field: 10794118 subclientId
                     if (fieldId == 10794118)
                     {
@@ -558,7 +558,7 @@ namespace IndexingDataContract {
                         this.databaseGuid = ((string)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     // Field: 15288809 backupSetGuid
                     if (fieldId == 15288809)
                     {
@@ -571,7 +571,7 @@ namespace IndexingDataContract {
 
         public override object getElementInstance(int fieldId)
         {
-            int tagId = fieldId % (10);
+            int tagId = fieldId % 10;
             switch (tagId)
             {
                 // No member of this type is a repeated complex element, so this always returns
@@ -616,7 +616,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (1):    // Repeated-field = false && Primitive = false    hit set=1, id=923771 backupSetId
+                case 1:    // Repeated-field = false && Primitive = false    hit set=1, id=923771 backupSetId
                     if (fieldId == 923771)
                     {
                         return new Fdef("backupSetId", PrimitiveType.__INT, 923771, false, false);
@@ -627,19 +627,19 @@ namespace IndexingDataContract {
                         return new Fdef("appType", PrimitiveType.__INT, 11371771, false, false);
                     }
                     break;
-                case (4):    // Repeated-field = false && Primitive = false    hit set=4, id=11802154 isTAEnabled
+                case 4:    // Repeated-field = false && Primitive = false    hit set=4, id=11802154 isTAEnabled
                     if (fieldId == 11802154)
                     {
                         return new Fdef("isTAEnabled", PrimitiveType.__BOOLEAN, 11802154, false, false);
                     }
                     break;
-                case (6):    // Repeated-field = false && Primitive = false    hit set=6, id=2438726 clientId
+                case 6:    // Repeated-field = false && Primitive = false    hit set=6, id=2438726 clientId
                     if (fieldId == 2438726)
                     {
                         return new Fdef("clientId", PrimitiveType.__INT, 2438726, false, false);
                     }
                     break;
-                case (8):    // Repeated-field = false && Primitive = false    hit set=8, id=10794118 subclientId
+                case 8:    // Repeated-field = false && Primitive = false    hit set=8, id=10794118 subclientId
                     if (fieldId == 10794118)
                     {
                         return new Fdef("subclientId", PrimitiveType.__INT, 10794118, false, false);
@@ -655,7 +655,7 @@ namespace IndexingDataContract {
                         return new Fdef("databaseGuid", PrimitiveType.__BYTE__FIXED, 10479268, false, false);
                     }
                     break;
-                case (9):    // Repeated-field = false && Primitive = false    hit set=9, id=15288809 backupSetGuid
+                case 9:    // Repeated-field = false && Primitive = false    hit set=9, id=15288809 backupSetGuid
                     if (fieldId == 15288809)
                     {
                         return new Fdef("backupSetGuid", PrimitiveType.__BYTE__FIXED, 15288809, false, false);
@@ -688,7 +688,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (1):    // Repeated-field = false && Primitive = false    hit set=1 id=923771 backupSetId
+                case 1:    // Repeated-field = false && Primitive = false    hit set=1 id=923771 backupSetId
                     if (fieldId == 923771)
                     {
                         switch (attributeName)
@@ -715,7 +715,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (4):    // Repeated-field = false && Primitive = false    hit set=4 id=11802154 isTAEnabled
+                case 4:    // Repeated-field = false && Primitive = false    hit set=4 id=11802154 isTAEnabled
                     if (fieldId == 11802154)
                     {
                         switch (attributeName)
@@ -729,7 +729,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (6):    // Repeated-field = false && Primitive = false    hit set=6 id=2438726 clientId
+                case 6:    // Repeated-field = false && Primitive = false    hit set=6 id=2438726 clientId
                     if (fieldId == 2438726)
                     {
                         switch (attributeName)
@@ -743,7 +743,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (8):    // Repeated-field = false && Primitive = false    hit set=8 id=10794118 subclientId
+                case 8:    // Repeated-field = false && Primitive = false    hit set=8 id=10794118 subclientId
                     if (fieldId == 10794118)
                     {
                         switch (attributeName)
@@ -783,7 +783,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (9):    // Repeated-field = false && Primitive = false    hit set=9 id=15288809 backupSetGuid
+                case 9:    // Repeated-field = false && Primitive = false    hit set=9 id=15288809 backupSetGuid
                     if (fieldId == 15288809)
                     {
                         switch (attributeName)
@@ -880,7 +880,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (8):
+                case 8:
                     // Field: 12795848 subclients
                     if (fieldId == 12795848)
                     {
@@ -903,7 +903,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (8):
+                case 8:
                     // Field: 12795848 subclients
                     if (fieldId == 12795848)
                     {
@@ -920,10 +920,10 @@ namespace IndexingDataContract {
         {
             // The serializer calls this to get a fresh ThreatAnalysisEnabledSubclient for each
             // repeated subclients element it reads. Other ids return null.
-            int tagId = fieldId % (10);
+            int tagId = fieldId % 10;
             switch (tagId)
             {
-                case (8):    // Element repeated-field = true && primitive = false. hit set = 8, id = 12795848 subclients
+                case 8:    // Element repeated-field = true && primitive = false. hit set = 8, id = 12795848 subclients
                     if (fieldId == 12795848)
                         return new ThreatAnalysisEnabledSubclient();
                     break;
@@ -946,7 +946,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (8):    // Repeated-field = true && Primitive = false     hit set=8, id=12795848 subclients
+                case 8:    // Repeated-field = true && Primitive = false     hit set=8, id=12795848 subclients
                     if (fieldId == 12795848)
                     {
                         // The arguments mark the field as repeated and of complex type. They must
@@ -971,7 +971,7 @@ namespace IndexingDataContract {
             {
                 // Being a list, this field answers XmlElement and ListAttribute rather than
                 // XmlAttribute.
-                case (8):    // Repeated-field = true && Primitive = false    hit set=8 id=12795848 subclients
+                case 8:    // Repeated-field = true && Primitive = false    hit set=8 id=12795848 subclients
                     if (fieldId == 12795848)
                     {
                         switch (attributeName)

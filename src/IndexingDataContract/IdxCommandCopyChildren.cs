@@ -99,12 +99,12 @@ namespace IndexingDataContract
                 case 8:
                     if (fieldId == 11136888)
                     {
-                        fieldValue = (object)aFileId;
+                        fieldValue = aFileId;
                         return aFileIdFieldSpecified;
                     }
                     if (fieldId == 14009658)
                     {
-                        fieldValue = (object)copyPath;
+                        fieldValue = copyPath;
                         return copyPathFieldSpecified;
                     }
                 // A case for digit 8 that does not match either id returns false and leaves

@@ -180,14 +180,14 @@ namespace IndexingDataContract
                 case 2:
                     if (fieldId == 11062292)
                     {
-                        fieldValue = (object)isSnap;
+                        fieldValue = isSnap;
                         return isSnapFieldSpecified;
                     }
                 return false;
                 case 4:
                     if (fieldId == 5451424)
                     {
-                        fieldValue = (object)viewId;
+                        fieldValue = viewId;
                         return viewIdFieldSpecified;
                     }
                     if (fieldId == 5751274)
@@ -199,7 +199,7 @@ namespace IndexingDataContract
                             fieldValue = new List<IdxCommandCopyChildren>();
                             return false;
                         }
-                        fieldValue = (object)parameters;
+                        fieldValue = parameters;
                         return parametersFieldSpecified;
                     }
                 return false;
@@ -213,7 +213,7 @@ namespace IndexingDataContract
                             fieldValue = new List<long>();
                             return false;
                         }
-                        fieldValue = (object)sourceJobIds;
+                        fieldValue = sourceJobIds;
                         return sourceJobIdsFieldSpecified;
                     }
                 return false;
@@ -222,7 +222,7 @@ namespace IndexingDataContract
                     // digit-9 case like the others.
                     if (fieldId == 504769)
                     {
-                        fieldValue = (object)isBlockLevel;
+                        fieldValue = isBlockLevel;
                         return isBlockLevelFieldSpecified;
                     }
                 return false;

@@ -78,11 +78,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)4): 
+                case 4: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)13488114):
+                        case 13488114:
                         {
                             fieldValue = status;
                             return this.statusFieldSpecified;
@@ -93,11 +93,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)8): 
+                case 8: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)4559428):
+                        case 4559428:
                         {
                             fieldValue = reason;
                             return this.reasonFieldSpecified;
@@ -120,11 +120,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)4): 
+                case 4: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)13488114):
+                        case 13488114:
                         {
                             // The unboxing cast must match exactly. A boxed int or a null passed
                             // for this bool throws InvalidCastException or NullReferenceException.
@@ -136,11 +136,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)8): 
+                case 8: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)4559428):
+                        case 4559428:
                         {
                             // A null passes the string cast and still marks reason as set, so a
                             // field explicitly set to null counts as set.
@@ -193,11 +193,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)4): 
+                case 4: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)13488114):
+                        case 13488114:
                         {
                             return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.PT_BOOLEAN, 13488114, false, false);
                         }
@@ -205,11 +205,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)8): 
+                case 8: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)4559428):
+                        case 4559428:
                         {
                             return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.PT_STRING, 4559428, false, false);
                         }
@@ -242,11 +242,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)4): 
+                case 4: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)13488114):
+                        case 13488114:
                         {
                             switch (attributeName)
                             { 
@@ -268,11 +268,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)8): 
+                case 8: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)4559428):
+                        case 4559428:
                         {
                             switch (attributeName)
                             { 
@@ -462,11 +462,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)1): 
+                case 1: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11371771):
+                        case 11371771:
                         {
                             fieldValue = appType;
                             return this.appTypeFieldSpecified;
@@ -475,11 +475,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)2): 
+                case 2: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)633272):
+                        case 633272:
                         {
                             fieldValue = jobId;
                             return this.jobIdFieldSpecified;
@@ -488,11 +488,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)5): 
+                case 5: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11270185):
+                        case 11270185:
                         {
                             fieldValue = commcellId;
                             return this.commcellIdFieldSpecified;
@@ -501,11 +501,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)6): 
+                case 6: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)5490716):
+                        case 5490716:
                         {
                             fieldValue = backupType;
                             return this.backupTypeFieldSpecified;
@@ -514,11 +514,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)7): 
+                case 7: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11548137):
+                        case 11548137:
                         {
                             fieldValue = backupsetGUID;
                             return this.backupsetGUIDFieldSpecified;
@@ -527,11 +527,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)9): 
+                case 9: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)2829319):
+                        case 2829319:
                         {
                             fieldValue = dbGUID;
                             return this.dbGUIDFieldSpecified;
@@ -550,11 +550,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)1): 
+                case 1: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11371771):
+                        case 11371771:
                         {
                             // The casts must match the declared types exactly. appType needs a
                             // boxed uint and jobId a boxed long, so a boxed int for either throws
@@ -566,11 +566,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)2): 
+                case 2: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)633272):
+                        case 633272:
                         {
                             jobId  = (long)fieldValue;                            
                             break;
@@ -579,11 +579,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)5): 
+                case 5: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11270185):
+                        case 11270185:
                         {
                             commcellId  = (int)fieldValue;                            
                             break;
@@ -592,11 +592,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)6): 
+                case 6: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)5490716):
+                        case 5490716:
                         {
                             backupType  = (int)fieldValue;                            
                             break;
@@ -605,11 +605,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)7): 
+                case 7: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11548137):
+                        case 11548137:
                         {
                             backupsetGUID  = (string)fieldValue;                            
                             break;
@@ -618,11 +618,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)9): 
+                case 9: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)2829319):
+                        case 2829319:
                         {
                             dbGUID  = (string)fieldValue;                            
                             break;
@@ -674,11 +674,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)1): 
+                case 1: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11371771):
+                        case 11371771:
                         {
                             return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PT_UINT, 11371771, false, false);
                         }
@@ -686,11 +686,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)2): 
+                case 2: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)633272):
+                        case 633272:
                         {
                             return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_LONG, 633272, false, false);
                         }
@@ -698,11 +698,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)5): 
+                case 5: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11270185):
+                        case 11270185:
                         {
                             return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.PT_INT, 11270185, false, false);
                         }
@@ -710,11 +710,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)6): 
+                case 6: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)5490716):
+                        case 5490716:
                         {
                             return new XmlManagedMsg.Fdef("backupType", XmlManagedMsg.PrimitiveType.PT_INT, 5490716, false, false);
                         }
@@ -722,11 +722,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)7): 
+                case 7: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11548137):
+                        case 11548137:
                         {
                             return new XmlManagedMsg.Fdef("backupsetGUID", XmlManagedMsg.PrimitiveType.PT_STRING, 11548137, false, false);
                         }
@@ -734,11 +734,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)9): 
+                case 9: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)2829319):
+                        case 2829319:
                         {
                             return new XmlManagedMsg.Fdef("dbGUID", XmlManagedMsg.PrimitiveType.PT_STRING, 2829319, false, false);
                         }
@@ -771,11 +771,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)1): 
+                case 1: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11371771):
+                        case 11371771:
                         {
                             switch (attributeName)
                             { 
@@ -797,11 +797,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)2): 
+                case 2: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)633272):
+                        case 633272:
                         {
                             switch (attributeName)
                             { 
@@ -823,11 +823,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)5): 
+                case 5: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11270185):
+                        case 11270185:
                         {
                             switch (attributeName)
                             { 
@@ -849,11 +849,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)6): 
+                case 6: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)5490716):
+                        case 5490716:
                         {
                             switch (attributeName)
                             { 
@@ -875,11 +875,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)7): 
+                case 7: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11548137):
+                        case 11548137:
                         {
                             switch (attributeName)
                             { 
@@ -901,11 +901,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)9): 
+                case 9: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)2829319):
+                        case 2829319:
                         {
                             switch (attributeName)
                             { 
@@ -1117,11 +1117,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)1): 
+                case 1: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11371771):
+                        case 11371771:
                         {
                             fieldValue = appType;
                             return this.appTypeFieldSpecified;
@@ -1130,11 +1130,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)2): 
+                case 2: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)633272):
+                        case 633272:
                         {
                             fieldValue = jobId;
                             return this.jobIdFieldSpecified;
@@ -1143,11 +1143,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)3): 
+                case 3: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)15257033):
+                        case 15257033:
                         {
                             fieldValue = backupSetGUID;
                             return this.backupSetGUIDFieldSpecified;
@@ -1157,7 +1157,7 @@ namespace IndexingDataContract
                         // sit under the same bucket and are told apart by the full id. Renumbering
                         // either field must keep this inner switch in step with every other lookup
                         // method.
-                        case ((int)1944983):
+                        case 1944983:
                         {
                             // When the list was never assigned, the caller still gets an empty
                             // list rather than null, but the return value is false so it can tell
@@ -1175,11 +1175,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)6): 
+                case 6: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)2438726):
+                        case 2438726:
                         {
                             fieldValue = clientId;
                             return this.clientIdFieldSpecified;
@@ -1188,11 +1188,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)7): 
+                case 7: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)3050537):
+                        case 3050537:
                         {
                             fieldValue = dbName;
                             return this.dbNameFieldSpecified;
@@ -1201,11 +1201,11 @@ namespace IndexingDataContract
                     return false;
                 }
 
-                case ((int)8): 
+                case 8: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)6091538):
+                        case 6091538:
                         {
                             fieldValue = jobStartTime;
                             return this.jobStartTimeFieldSpecified;
@@ -1224,11 +1224,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)1): 
+                case 1: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11371771):
+                        case 11371771:
                         {
                             appType  = (uint)fieldValue;                            
                             break;
@@ -1237,11 +1237,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)2): 
+                case 2: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)633272):
+                        case 633272:
                         {
                             jobId  = (long)fieldValue;                            
                             break;
@@ -1250,17 +1250,17 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)3): 
+                case 3: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)15257033):
+                        case 15257033:
                         {
                             backupSetGUID  = (string)fieldValue;                            
                             break;
                         }
 
-                        case ((int)1944983):
+                        case 1944983:
                         {
                             // The value must be a List of exactly this element type. Any other
                             // collection throws on the cast. A null is stored and marks the list
@@ -1272,11 +1272,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)6): 
+                case 6: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)2438726):
+                        case 2438726:
                         {
                             clientId  = (int)fieldValue;                            
                             break;
@@ -1285,11 +1285,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)7): 
+                case 7: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)3050537):
+                        case 3050537:
                         {
                             dbName  = (string)fieldValue;                            
                             break;
@@ -1298,11 +1298,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)8): 
+                case 8: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)6091538):
+                        case 6091538:
                         {
                             // jobStartTime needs a boxed ulong. A boxed long or int throws on the
                             // unboxing cast.
@@ -1371,11 +1371,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)1): 
+                case 1: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11371771):
+                        case 11371771:
                         {
                             return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PT_UINT, 11371771, false, false);
                         }
@@ -1383,11 +1383,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)2): 
+                case 2: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)633272):
+                        case 633272:
                         {
                             return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.PT_LONG, 633272, false, false);
                         }
@@ -1395,16 +1395,16 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)3): 
+                case 3: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)15257033):
+                        case 15257033:
                         {
                             return new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.PT_STRING, 15257033, false, false);
                         }
 
-                        case ((int)1944983):
+                        case 1944983:
                         {
                             // The fourth argument is true only for this field, unlike every scalar
                             // field, which lines up with it being a list of nested messages of
@@ -1415,11 +1415,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)6): 
+                case 6: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)2438726):
+                        case 2438726:
                         {
                             return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false);
                         }
@@ -1427,11 +1427,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)7): 
+                case 7: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)3050537):
+                        case 3050537:
                         {
                             return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.PT_STRING, 3050537, false, false);
                         }
@@ -1439,11 +1439,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)8): 
+                case 8: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)6091538):
+                        case 6091538:
                         {
                             return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.PT_ULONG, 6091538, false, false);
                         }
@@ -1480,11 +1480,11 @@ namespace IndexingDataContract
             int sel = ((int)(fieldId % 10));
             switch (sel)
             {  
-                case ((int)1): 
+                case 1: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)11371771):
+                        case 11371771:
                         {
                             switch (attributeName)
                             { 
@@ -1506,11 +1506,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)2): 
+                case 2: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)633272):
+                        case 633272:
                         {
                             switch (attributeName)
                             { 
@@ -1532,11 +1532,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)3): 
+                case 3: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)15257033):
+                        case 15257033:
                         {
                             switch (attributeName)
                             { 
@@ -1555,7 +1555,7 @@ namespace IndexingDataContract
                             }
                         }
 
-                        case ((int)1944983):
+                        case 1944983:
                         {
                             // The element name and unqualified form here must match the attribute
                             // on the subclientInfoList property, so that both ways of describing
@@ -1590,11 +1590,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)6): 
+                case 6: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)2438726):
+                        case 2438726:
                         {
                             switch (attributeName)
                             { 
@@ -1616,11 +1616,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)7): 
+                case 7: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)3050537):
+                        case 3050537:
                         {
                             switch (attributeName)
                             { 
@@ -1642,11 +1642,11 @@ namespace IndexingDataContract
                     break;
                 }
 
-                case ((int)8): 
+                case 8: 
                 {
                     switch(fieldId)
                     { 
-                        case ((int)6091538):
+                        case 6091538:
                         {
                             switch (attributeName)
                             { 

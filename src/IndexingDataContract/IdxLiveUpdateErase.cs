@@ -90,14 +90,14 @@ namespace IndexingDataContract
                     {
                         // This returns the current string, which may be null, and leaves it to the
                         // caller to check the returned flag.
-                        fieldValue = (object)objectGuid;
+                        fieldValue = objectGuid;
                         return objectGuidFieldSpecified;
                     }
                 return false;
                 case 7:
                     if (fieldId == 850817)
                     {
-                        fieldValue = (object)versionGuid;
+                        fieldValue = versionGuid;
                         return versionGuidFieldSpecified;
                     }
                 return false;

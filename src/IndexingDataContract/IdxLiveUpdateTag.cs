@@ -132,21 +132,21 @@ namespace IndexingDataContract
                             fieldValue = new List<string>();
                             return false;
                         }
-                        fieldValue = (object)tags;
+                        fieldValue = tags;
                         return tagsFieldSpecified;
                     }
                 return false;
                 case 4:
                     if (fieldId == 9500264)
                     {
-                        fieldValue = (object)objectGuid;
+                        fieldValue = objectGuid;
                         return objectGuidFieldSpecified;
                     }
                 return false;
                 case 7:
                     if (fieldId == 850817)
                     {
-                        fieldValue = (object)versionGuid;
+                        fieldValue = versionGuid;
                         return versionGuidFieldSpecified;
                     }
                 return false;

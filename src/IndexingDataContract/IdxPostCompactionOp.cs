@@ -111,11 +111,11 @@ public class IdxPostCompactionOp : CSMessageBase {
         switch(fieldId % 10) {
             case 3:
                 if((fieldId == 6173883)) {
-                    return new XmlManagedMsg.Fdef("OPType", (XmlManagedMsg.PrimitiveType)17, (6173883), false, true);
+                    return new XmlManagedMsg.Fdef("OPType", (XmlManagedMsg.PrimitiveType)17, 6173883, false, true);
                 }
                 else {
                     if((fieldId == 11579913)) {
-                        return new XmlManagedMsg.Fdef("backupsetGuid", (XmlManagedMsg.PrimitiveType)8, (11579913), false, false);
+                        return new XmlManagedMsg.Fdef("backupsetGuid", (XmlManagedMsg.PrimitiveType)8, 11579913, false, false);
                     }
                     else {
                         return null;
@@ -123,7 +123,7 @@ public class IdxPostCompactionOp : CSMessageBase {
                 }
             case 7:
                 if((fieldId == 3050537)) {
-                    return new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, (3050537), false, false);
+                    return new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, 3050537, false, false);
                 }
                 else {
                     return null;
@@ -228,9 +228,9 @@ public class IdxPostCompactionOp : CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields =  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("OPType", (XmlManagedMsg.PrimitiveType)17, (6173883), false, true));
-        fields.Add(new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, (3050537), false, false));
-        fields.Add(new XmlManagedMsg.Fdef("backupsetGuid", (XmlManagedMsg.PrimitiveType)8, (11579913), false, false));
+        fields.Add(new XmlManagedMsg.Fdef("OPType", (XmlManagedMsg.PrimitiveType)17, 6173883, false, true));
+        fields.Add(new XmlManagedMsg.Fdef("dbName", (XmlManagedMsg.PrimitiveType)8, 3050537, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("backupsetGuid", (XmlManagedMsg.PrimitiveType)8, 11579913, false, false));
         return fields;
     }
 

@@ -78,11 +78,11 @@ public class IndexCacheSpaceForecastResp : CSMessageBase {
         switch(fieldId % 10) {
             case 4:
                 if((fieldId == 2043514)) {
-                    return new XmlManagedMsg.Fdef("predictedValues", (XmlManagedMsg.PrimitiveType)7, (2043514), true, false);
+                    return new XmlManagedMsg.Fdef("predictedValues", (XmlManagedMsg.PrimitiveType)7, 2043514, true, false);
                 }
                 else {
                     if((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)8, (12898824), false, false);
+                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)8, 12898824, false, false);
                     }
                     else {
                         return null;
@@ -166,8 +166,8 @@ public class IndexCacheSpaceForecastResp : CSMessageBase {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields =  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)8, (12898824), false, false));
-        fields.Add(new XmlManagedMsg.Fdef("predictedValues", (XmlManagedMsg.PrimitiveType)7, (2043514), true, false));
+        fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)8, 12898824, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("predictedValues", (XmlManagedMsg.PrimitiveType)7, 2043514, true, false));
         return fields;
     }
 

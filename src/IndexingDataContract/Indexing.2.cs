@@ -238,7 +238,7 @@ public class IdxConfigurationChanged : CSMessageBase{
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch (fieldId % 10) {
-			case (3): {
+			case 3: {
 				if (fieldId == 7861263) {
 					switch (attributeName) {
 					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
@@ -256,7 +256,7 @@ public class IdxConfigurationChanged : CSMessageBase{
 						return null;
 					}
 				}
-			case (5): {
+			case 5: {
 				if (fieldId == 13627015) {
 					switch (attributeName) {
 					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
@@ -274,7 +274,7 @@ public class IdxConfigurationChanged : CSMessageBase{
 						return null;
 					}
 				}
-			case (8): {
+			case 8: {
 				if (fieldId == 7907268) {
 					switch (attributeName) {
 					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
@@ -571,7 +571,7 @@ public class IndexMigrationEntry : CSMessageBase{
 
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 			switch (fieldId % 10) {
-			case (5): {
+			case 5: {
 				if (fieldId == 7707335) {
 					switch (attributeName) {
 					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
@@ -589,7 +589,7 @@ public class IndexMigrationEntry : CSMessageBase{
 						return null;
 					}
 				}
-			case (6): {
+			case 6: {
 				if (fieldId == 11256366) {
 					switch (attributeName) {
 					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
@@ -607,7 +607,7 @@ public class IndexMigrationEntry : CSMessageBase{
 						return null;
 					}
 				}
-			case (8): {
+			case 8: {
 				if (fieldId == 10479268) {
 					switch (attributeName) {
 					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {
@@ -625,7 +625,7 @@ public class IndexMigrationEntry : CSMessageBase{
 						return null;
 					}
 				}
-			case (9): {
+			case 9: {
 				if (fieldId == 15288809) {
 					switch (attributeName) {
 					case (XmlManagedMsg.AttributeEnum.IMWSDataMember): {

@@ -359,7 +359,7 @@ public class SetExchangeIdxLicensingStats : CSMessageBase
             case 1758567:
             // Value types are boxed here. Callers must unbox to the exact type:
             // ExchangeIdxLicensingStatsOp for operation, and ulong for subclientId.
-            fieldValue = (object)operation;   
+            fieldValue = operation;   
             foundMatch=operationFieldSpecified; break;
             default: foundMatch=false; break;
           }
@@ -370,7 +370,7 @@ public class SetExchangeIdxLicensingStats : CSMessageBase
             case 10794118:
             // Presence is reported separately from the value, because an unassigned subclientId
             // still reads as 0.
-            fieldValue = (object)subclientId;   
+            fieldValue = subclientId;   
             foundMatch=subclientIdFieldSpecified; break;
             default: foundMatch=false; break;
           }
@@ -830,7 +830,7 @@ public class MailboxStats : CSMessageBase
           switch (fieldId)
           {
             case 13549841:
-            fieldValue = (object)itemsIndexed;   
+            fieldValue = itemsIndexed;   
             foundMatch=itemsIndexedFieldSpecified; break;
             default: foundMatch=false; break;
           }
@@ -840,10 +840,10 @@ public class MailboxStats : CSMessageBase
           {
             case 3530753:
             // Every counter is returned as a boxed long. Unboxing it as int throws.
-            fieldValue = (object)size;   
+            fieldValue = size;   
             foundMatch=sizeFieldSpecified; break;
             case 14683053:
-            fieldValue = (object)inactiveItemsContentIndexed;   
+            fieldValue = inactiveItemsContentIndexed;   
             foundMatch=inactiveItemsContentIndexedFieldSpecified; break;
             default: foundMatch=false; break;
           }
@@ -852,13 +852,13 @@ public class MailboxStats : CSMessageBase
           switch (fieldId)
           {
             case 2894108:
-            fieldValue = (object)inactiveItemsIndexed;   
+            fieldValue = inactiveItemsIndexed;   
             foundMatch=inactiveItemsIndexedFieldSpecified; break;
             case 16089868:
-            fieldValue = (object)inactiveSize;   
+            fieldValue = inactiveSize;   
             foundMatch=inactiveSizeFieldSpecified; break;
             case 16090648:
-            fieldValue = (object)itemsContentIndexed;   
+            fieldValue = itemsContentIndexed;   
             foundMatch=itemsContentIndexedFieldSpecified; break;
             default: foundMatch=false; break;
           }

@@ -97,7 +97,7 @@ namespace IndexingDataContract {
                     return false;
                 case 7:
                     if (fieldId == 0xd18aeb) {
-                        fieldValue = (object)this.force;
+                        fieldValue = this.force;
                         return this.forceFieldSpecified;
                     }
                     return false;
@@ -502,7 +502,7 @@ namespace IndexingDataContract {
                     return false;
                 case 3:
                     if (fieldId == 0x4784b9) {
-                        fieldValue = (object)this.skipSendingJobCommit;
+                        fieldValue = this.skipSendingJobCommit;
                         return this.skipSendingJobCommitFieldSpecified;
                     }
                     return false;
@@ -518,7 +518,7 @@ namespace IndexingDataContract {
                         return this.streamInfoFieldSpecified;
                     }
                     if (fieldId == 0x7e3d92) {
-                        fieldValue = (object)this.skipDeepLogValidation;
+                        fieldValue = this.skipDeepLogValidation;
                         return this.skipDeepLogValidationFieldSpecified;
                     }
                     return false;

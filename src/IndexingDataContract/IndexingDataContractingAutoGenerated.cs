@@ -142,7 +142,7 @@ namespace IndexingDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef cdef1 = new XmlManagedMsg.Cdef("CommitedJobLogInfo", "IndexingDataContract", (818655339));
+            XmlManagedMsg.Cdef cdef1 = new XmlManagedMsg.Cdef("CommitedJobLogInfo", "IndexingDataContract", 818655339);
             return cdef1;
         }
         
@@ -268,30 +268,30 @@ namespace IndexingDataContract {
             switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
-                        XmlManagedMsg.Fdef fdef2 = new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, (633272), false, false);
+                        XmlManagedMsg.Fdef fdef2 = new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
                         return fdef2;
                     }
                     break;
                 case 3:
                     if ((fieldId == 1411663)) {
-                        XmlManagedMsg.Fdef fdef3 = new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int64, (1411663), false, false);
+                        XmlManagedMsg.Fdef fdef3 = new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int64, 1411663, false, false);
                         return fdef3;
                     }
                     break;
                 case 4:
                     if ((fieldId == 3369544)) {
-                        XmlManagedMsg.Fdef fdef4 = new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.Int64, (3369544), false, false);
+                        XmlManagedMsg.Fdef fdef4 = new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.Int64, 3369544, false, false);
                         return fdef4;
                     }
                     break;
                 case 7:
                     if ((fieldId == 1107017)) {
-                        XmlManagedMsg.Fdef fdef5 = new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.Int64, (1107017), false, false);
+                        XmlManagedMsg.Fdef fdef5 = new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.Int64, 1107017, false, false);
                         return fdef5;
                     }
                     if ((fieldId == 754977)) {
                         // bkpType is declared as uint but described as Int32 to the message layer.
-                        XmlManagedMsg.Fdef fdef6 = new XmlManagedMsg.Fdef("bkpType", XmlManagedMsg.PrimitiveType.UInt, (754977), false, false);
+                        XmlManagedMsg.Fdef fdef6 = new XmlManagedMsg.Fdef("bkpType", XmlManagedMsg.PrimitiveType.UInt, 754977, false, false);
                         return fdef6;
                     }
                     break;
@@ -304,11 +304,11 @@ namespace IndexingDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, (633272), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.Int64, (1107017), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("bkpType", XmlManagedMsg.PrimitiveType.UInt, (754977), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int64, (1411663), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.Int64, (3369544), false, false));
+            retList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.Int64, 1107017, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("bkpType", XmlManagedMsg.PrimitiveType.UInt, 754977, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int64, 1411663, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.Int64, 3369544, false, false));
             return retList;
         }
         /// <summary>
@@ -469,7 +469,7 @@ namespace IndexingDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef cdef7 = new XmlManagedMsg.Cdef("CommitedJobLogInfoList", "IndexingDataContract", (813410217));
+            XmlManagedMsg.Cdef cdef7 = new XmlManagedMsg.Cdef("CommitedJobLogInfoList", "IndexingDataContract", 813410217);
             return cdef7;
         }
         
@@ -568,13 +568,13 @@ namespace IndexingDataContract {
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_11) {
                 case 6:
                     if ((fieldId == 10980426)) {
-                        XmlManagedMsg.Fdef fdef8 = new XmlManagedMsg.Fdef("appGuid", XmlManagedMsg.PrimitiveType.String, (10980426), false, false);
+                        XmlManagedMsg.Fdef fdef8 = new XmlManagedMsg.Fdef("appGuid", XmlManagedMsg.PrimitiveType.String, 10980426, false, false);
                         return fdef8;
                     }
                     if ((fieldId == 15800716)) {
                         // The fourth argument is true only for list fields. commitedJobs is a
                         // Custom type, so its items are created through getElementInstance.
-                        XmlManagedMsg.Fdef fdef9 = new XmlManagedMsg.Fdef("commitedJobs", XmlManagedMsg.PrimitiveType.Custom, (15800716), true, false);
+                        XmlManagedMsg.Fdef fdef9 = new XmlManagedMsg.Fdef("commitedJobs", XmlManagedMsg.PrimitiveType.Custom, 15800716, true, false);
                         return fdef9;
                     }
                     break;
@@ -583,8 +583,8 @@ namespace IndexingDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("appGuid", XmlManagedMsg.PrimitiveType.String, (10980426), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("commitedJobs", XmlManagedMsg.PrimitiveType.Custom, (15800716), true, false));
+            retList.Add(new XmlManagedMsg.Fdef("appGuid", XmlManagedMsg.PrimitiveType.String, 10980426, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("commitedJobs", XmlManagedMsg.PrimitiveType.Custom, 15800716, true, false));
             return retList;
         }
         /// <summary>
@@ -708,7 +708,7 @@ namespace IndexingDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef cdef10 = new XmlManagedMsg.Cdef("FileViewValidComponent", "IndexingDataContract", (815620386));
+            XmlManagedMsg.Cdef cdef10 = new XmlManagedMsg.Cdef("FileViewValidComponent", "IndexingDataContract", 815620386);
             return cdef10;
         }
         
@@ -777,7 +777,7 @@ namespace IndexingDataContract {
             switch(fieldId % 10) {
                 case 4:
                     if ((fieldId == 2206194)) {
-                        XmlManagedMsg.Fdef fdef11 = new XmlManagedMsg.Fdef("validByCriteria", XmlManagedMsg.PrimitiveType.String, (2206194), false, false);
+                        XmlManagedMsg.Fdef fdef11 = new XmlManagedMsg.Fdef("validByCriteria", XmlManagedMsg.PrimitiveType.String, 2206194, false, false);
                         return fdef11;
                     }
                     break;
@@ -785,7 +785,7 @@ namespace IndexingDataContract {
                     if ((fieldId == 1823547)) {
                         // The last argument is true only for this enumeration field. Elsewhere in
                         // the file it is false.
-                        XmlManagedMsg.Fdef fdef12 = new XmlManagedMsg.Fdef("validComponentType", XmlManagedMsg.PrimitiveType.Enumeration, (1823547), false, true);
+                        XmlManagedMsg.Fdef fdef12 = new XmlManagedMsg.Fdef("validComponentType", XmlManagedMsg.PrimitiveType.Enumeration, 1823547, false, true);
                         return fdef12;
                     }
                     break;
@@ -794,8 +794,8 @@ namespace IndexingDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("validComponentType", XmlManagedMsg.PrimitiveType.Enumeration, (1823547), false, true));
-            retList.Add(new XmlManagedMsg.Fdef("validByCriteria", XmlManagedMsg.PrimitiveType.String, (2206194), false, false));
+            retList.Add(new XmlManagedMsg.Fdef("validComponentType", XmlManagedMsg.PrimitiveType.Enumeration, 1823547, false, true));
+            retList.Add(new XmlManagedMsg.Fdef("validByCriteria", XmlManagedMsg.PrimitiveType.String, 2206194, false, false));
             return retList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -881,7 +881,7 @@ namespace IndexingDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef cdef13 = new XmlManagedMsg.Cdef("FileViewValidComponents", "IndexingDataContract", (806273937));
+            XmlManagedMsg.Cdef cdef13 = new XmlManagedMsg.Cdef("FileViewValidComponents", "IndexingDataContract", 806273937);
             return cdef13;
         }
         
@@ -968,7 +968,7 @@ namespace IndexingDataContract {
             switch(handlerId__DraratoVariable_temp__assigned_value__switch_value_29) {
                 case 0:
                     if ((fieldId == 13378610)) {
-                        XmlManagedMsg.Fdef fdef14 = new XmlManagedMsg.Fdef("validComponents", XmlManagedMsg.PrimitiveType.Custom, (13378610), true, false);
+                        XmlManagedMsg.Fdef fdef14 = new XmlManagedMsg.Fdef("validComponents", XmlManagedMsg.PrimitiveType.Custom, 13378610, true, false);
                         return fdef14;
                     }
                     break;
@@ -977,7 +977,7 @@ namespace IndexingDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("validComponents", XmlManagedMsg.PrimitiveType.Custom, (13378610), true, false));
+            retList.Add(new XmlManagedMsg.Fdef("validComponents", XmlManagedMsg.PrimitiveType.Custom, 13378610, true, false));
             return retList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -1114,7 +1114,7 @@ namespace IndexingDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef cdef17 = new XmlManagedMsg.Cdef("GetSetIndexSchemaAndPartitioningReq", "IndexingDataContract", (808419958));
+            XmlManagedMsg.Cdef cdef17 = new XmlManagedMsg.Cdef("GetSetIndexSchemaAndPartitioningReq", "IndexingDataContract", 808419958);
             return cdef17;
         }
         
@@ -1199,17 +1199,17 @@ namespace IndexingDataContract {
             switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 633272)) {
-                        XmlManagedMsg.Fdef fdef18 = new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, (633272), false, false);
+                        XmlManagedMsg.Fdef fdef18 = new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
                         return fdef18;
                     }
                     if ((fieldId == 4888792)) {
-                        XmlManagedMsg.Fdef fdef19 = new XmlManagedMsg.Fdef("filesCount", XmlManagedMsg.PrimitiveType.Int64, (4888792), false, false);
+                        XmlManagedMsg.Fdef fdef19 = new XmlManagedMsg.Fdef("filesCount", XmlManagedMsg.PrimitiveType.Int64, 4888792, false, false);
                         return fdef19;
                     }
                     break;
                 case 5:
                     if ((fieldId == 11270185)) {
-                        XmlManagedMsg.Fdef fdef20 = new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int64, (11270185), false, false);
+                        XmlManagedMsg.Fdef fdef20 = new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int64, 11270185, false, false);
                         return fdef20;
                     }
                     break;
@@ -1218,9 +1218,9 @@ namespace IndexingDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            retList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, (633272), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int64, (11270185), false, false));
-            retList.Add(new XmlManagedMsg.Fdef("filesCount", XmlManagedMsg.PrimitiveType.Int64, (4888792), false, false));
+            retList.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int64, 11270185, false, false));
+            retList.Add(new XmlManagedMsg.Fdef("filesCount", XmlManagedMsg.PrimitiveType.Int64, 4888792, false, false));
             return retList;
         }
         /// <summary>

@@ -214,7 +214,7 @@ namespace IndexingDataContract {
             // A negative id gives a negative remainder in C#, and an id ending in 0 has no case.
             // Both fall through to false.
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId==(uint)7317271) {
                         // fieldValue is written before the flag is checked. For an unset field the
                         // caller gets the default value together with a false return.
@@ -226,13 +226,13 @@ namespace IndexingDataContract {
                         return this.odsGuidFieldSpecified;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId==(uint)633272) {
                         fieldValue = this.jobId;
                         return this.jobIdFieldSpecified;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId==(uint)3050537) {
                         fieldValue = this.dbName;
                         return this.dbNameFieldSpecified;
@@ -246,7 +246,7 @@ namespace IndexingDataContract {
                         return this.bkpTypeFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId==(uint)12316879) {
                         fieldValue = this.reconTaskId;
                         return this.reconTaskIdFieldSpecified;
@@ -268,7 +268,7 @@ namespace IndexingDataContract {
         /// </summary>
         override public void setFieldValue (int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (1):
+                case 1:
                     if (fieldId==(uint)7317271) {
                         // The cast requires a boxed IdxDbEngineType, or a boxed value of its
                         // underlying integral type.
@@ -280,7 +280,7 @@ namespace IndexingDataContract {
                         break;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId==(uint)633272) {
                         // Going through the property, not the backing field, is what marks
                         // jobIdFieldSpecified.
@@ -288,7 +288,7 @@ namespace IndexingDataContract {
                         break;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId==(uint)3050537) {
                         this.dbName = (string)fieldValue;
                         break;
@@ -302,7 +302,7 @@ namespace IndexingDataContract {
                         break;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId==(uint)12316879) {
                         this.reconTaskId = (uint)fieldValue;
                         break;
@@ -334,27 +334,27 @@ namespace IndexingDataContract {
         override public int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case ("jobId"):
-                    return (int) 633272;
+                    return 633272;
                 case ("reconTaskId"):
-                    return (int) 12316879;
+                    return 12316879;
                 case ("dbName"):
-                    return (int) 3050537;
+                    return 3050537;
                 case ("idxDbEngineType"):
-                    return (int) 7317271;
+                    return 7317271;
                 case ("dbGroup"):
-                    return (int) 4724897;
+                    return 4724897;
                 case ("odsGuid"):
-                    return (int) 15657191;
+                    return 15657191;
                 case ("bkpType"):
-                    return (int) 754977;
+                    return 754977;
                 case ("failed"):
-                    return (int) 9868349;
+                    return 9868349;
                 default:
                     break;
             }
             // 0 means "no such field". Since 0 % 10 = 0 has no case in the lookups, passing it on
             // returns false or null rather than touching a field.
-            return (int) 0;
+            return 0;
         }
         
         /// <summary>
@@ -362,7 +362,7 @@ namespace IndexingDataContract {
         /// </summary>
         override public Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case ((int) 1):
+                case 1:
                     if (fieldId==(uint)7317271) {
                         // idxDbEngineType is the only field whose last Fdef argument is true.
                         // getAllFields must carry the same value.
@@ -372,12 +372,12 @@ namespace IndexingDataContract {
                         return new Fdef("odsGuid", PrimitiveType.MwsString, 15657191, false, false);
                     }
                     break;
-                case ((int) 2):
+                case 2:
                     if (fieldId==(uint)633272) {
                         return new Fdef("jobId", PrimitiveType.MwsInt64, 633272, false, false);
                     }
                     break;
-                case ((int) 7):
+                case 7:
                     if (fieldId==(uint)3050537) {
                         return new Fdef("dbName", PrimitiveType.MwsString, 3050537, false, false);
                     }
@@ -388,7 +388,7 @@ namespace IndexingDataContract {
                         return new Fdef("bkpType", PrimitiveType.MwsUint32, 754977, false, false);
                     }
                     break;
-                case ((int) 9):
+                case 9:
                     if (fieldId==(uint)12316879) {
                         return new Fdef("reconTaskId", PrimitiveType.MwsUint32, 12316879, false, false);
                     }
@@ -424,7 +424,7 @@ namespace IndexingDataContract {
         /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case ((int) 1):
+                case 1:
                     if (fieldId==(uint)7317271) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttr):
@@ -444,7 +444,7 @@ namespace IndexingDataContract {
                         return null;
                     }
                     break;
-                case ((int) 2):
+                case 2:
                     if (fieldId==(uint)633272) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttr):
@@ -455,7 +455,7 @@ namespace IndexingDataContract {
                         return null;
                     }
                     break;
-                case ((int) 7):
+                case 7:
                     if (fieldId==(uint)3050537) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttr):
@@ -484,7 +484,7 @@ namespace IndexingDataContract {
                         return null;
                     }
                     break;
-                case ((int) 9):
+                case 9:
                     if (fieldId==(uint)12316879) {
                         switch (attributeName) {
                             case (XmlManagedMsg.AttributeEnum.xmlAttr):

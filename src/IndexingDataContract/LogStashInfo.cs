@@ -333,7 +333,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 3458534)
                     {
                         // uint and long values are boxed into fieldValue. Callers that unbox them
@@ -347,7 +347,7 @@ namespace IndexingDataContract
                         return clientNameFieldSpecified;
                     }
                     return false;
-                case (5):
+                case 5:
                     if (fieldId == 11270185)
                     {
                         fieldValue = this.commcellId;
@@ -373,14 +373,14 @@ namespace IndexingDataContract
                         return remotePathFieldSpecified;
                     }
                     return false;
-                case (6):
+                case 6:
                     if (fieldId == 5490716)
                     {
                         fieldValue = this.backupType;
                         return backupTypeFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if (fieldId == 3873019)
                     {
 						// Same null handling as completeUploads: the caller gets an empty list and
@@ -417,7 +417,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 3458534)
                     {
                         // Setting through the property also raises uploadIntervalFieldSpecified.
@@ -428,7 +428,7 @@ namespace IndexingDataContract
                         this.clientName = (string)fieldValue;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 11270185)
                     {
                         this.commcellId = (long)fieldValue;
@@ -444,13 +444,13 @@ namespace IndexingDataContract
                         this.remotePath = (string)fieldValue;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 5490716)
                     {
                         this.backupType = (uint)fieldValue;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3873019)
                     {
                         // The list is stored by reference. getFieldValue will later report a null
@@ -480,13 +480,13 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (5):
+                case 5:
                     if (fieldId == 9107225)
                     {
                         return new IndexingDataContract.LogStashUpload();
                     }
                     return null;
-                case (9):
+                case 9:
                     if (fieldId == 3873019)
                     {
                         return new IndexingDataContract.LogStashUpload();
@@ -525,7 +525,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 3458534)
                     {
                         return new XmlManagedMsg.Fdef("uploadInterval", PrimitiveType.UInt, 3458534, false, false);
@@ -535,7 +535,7 @@ namespace IndexingDataContract
                         return new XmlManagedMsg.Fdef("clientName", PrimitiveType.String, 11732214, false, false);
                     }
                     return null;
-                case (5):
+                case 5:
                     if (fieldId == 11270185)
                     {
                         return new XmlManagedMsg.Fdef("commcellId", PrimitiveType.Int64, 11270185, false, false);
@@ -551,13 +551,13 @@ namespace IndexingDataContract
                         return new XmlManagedMsg.Fdef("remotePath", PrimitiveType.String, 998795, false, false);
                     }
                     return null;
-                case (6):
+                case 6:
                     if (fieldId == 5490716)
                     {
                         return new XmlManagedMsg.Fdef("backupType", PrimitiveType.UInt, 5490716, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if (fieldId == 3873019)
                     {
                         return new XmlManagedMsg.Fdef("pendingUploads", PrimitiveType.ObjectList, 3873019, true, false);
@@ -602,7 +602,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 3458534)
                     {
                         switch (attributeName)
@@ -622,7 +622,7 @@ namespace IndexingDataContract
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 11270185)
                     {
                         switch (attributeName)
@@ -654,7 +654,7 @@ namespace IndexingDataContract
                         }
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 5490716)
                     {
                         switch (attributeName)
@@ -665,7 +665,7 @@ namespace IndexingDataContract
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3873019)
                     {
                         switch (attributeName)

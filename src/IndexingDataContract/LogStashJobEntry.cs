@@ -140,7 +140,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         // jobId and mountPathId are boxed as long and bkpType as int. Callers must
@@ -149,14 +149,14 @@ namespace IndexingDataContract
                         return jobIdFieldSpecified;
                     }
                     return false;
-                case (7):
+                case 7:
                     if (fieldId == 754977)
                     {
                         fieldValue = this.bkpType;
                         return bkpTypeFieldSpecified;
                     }
                     return false;
-                case (9):
+                case 9:
                     if (fieldId == 10742169)
                     {
                         fieldValue = this.mountPathId;
@@ -176,19 +176,19 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         this.jobId = (long)fieldValue;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 754977)
                     {
                         this.bkpType = (int)fieldValue;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 10742169)
                     {
                         // A value boxed as int rather than long fails here, even though the same
@@ -234,19 +234,19 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         return new XmlManagedMsg.Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
                     }
                     return null;
-                case (7):
+                case 7:
                     if (fieldId == 754977)
                     {
                         return new XmlManagedMsg.Fdef("bkpType", PrimitiveType.SByte, 754977, false, false);
                     }
                     return null;
-                case (9):
+                case 9:
                     if (fieldId == 10742169)
                     {
                         return new XmlManagedMsg.Fdef("mountPathId", PrimitiveType.Long, 10742169, false, false);
@@ -277,7 +277,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         switch (attributeName)
@@ -288,7 +288,7 @@ namespace IndexingDataContract
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 754977)
                     {
                         switch (attributeName)
@@ -299,7 +299,7 @@ namespace IndexingDataContract
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 10742169)
                     {
                         switch (attributeName)

@@ -121,7 +121,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     if (fieldId == 12499680)
                     {
                         fieldValue = this.sourcePath;
@@ -131,7 +131,7 @@ namespace IndexingDataContract
                         return sourcePathFieldSpecified;
                     }
                     return false;
-                case (3):
+                case 3:
                     if (fieldId == 15689043)
                     {
                         fieldValue = this.destinationPath;
@@ -151,7 +151,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     if (fieldId == 12499680)
                     {
                         // The cast to string accepts null, which still marks the field as
@@ -159,7 +159,7 @@ namespace IndexingDataContract
                         this.sourcePath = (string)fieldValue;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 15689043)
                     {
                         this.destinationPath = (string)fieldValue;
@@ -198,7 +198,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     if (fieldId == 12499680)
                     {
                         // The first bool argument is false for both string fields here, while the
@@ -206,7 +206,7 @@ namespace IndexingDataContract
                         return new XmlManagedMsg.Fdef("sourcePath", PrimitiveType.String, 12499680, false, false);
                     }
                     return null;
-                case (3):
+                case 3:
                     if (fieldId == 15689043)
                     {
                         return new XmlManagedMsg.Fdef("destinationPath", PrimitiveType.String, 15689043, false, false);
@@ -236,7 +236,7 @@ namespace IndexingDataContract
         {
             switch (fieldId % 10)
             {
-                case (0):
+                case 0:
                     if (fieldId == 12499680)
                     {
                         switch (attributeName)
@@ -247,7 +247,7 @@ namespace IndexingDataContract
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 15689043)
                     {
                         switch (attributeName)

@@ -297,14 +297,14 @@ namespace IndexingDataContract {
             // is never reached, and the method then reports it as not set.
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 634264)
                     {
                         fieldValue = this.jobid;
                         return this.jobidFieldSpecified;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 12325083)
                     {
                         fieldValue = this.apptype;
@@ -316,7 +316,7 @@ namespace IndexingDataContract {
                         return this.pseudoIndexSrvAppIdFieldSpecified;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 3050537)
                     {
                         fieldValue = this.dbName;
@@ -328,14 +328,14 @@ namespace IndexingDataContract {
                         return this.dbGroupFieldSpecified;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 13962396)
                     {
                         fieldValue = this.engineType;
                         return this.engineTypeFieldSpecified;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 11550538)
                     {
                         fieldValue = this.mangaledHostName;
@@ -357,7 +357,7 @@ namespace IndexingDataContract {
                         return this.streamInfoFieldSpecified;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 8973652)
                     {
                         fieldValue = this.updateLastCheckpointTime;
@@ -386,13 +386,13 @@ namespace IndexingDataContract {
             // added to only one of them is readable but not writable, or the reverse.
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 634264)
                     {
                         this.jobid = (System.Int64)fieldValue;
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 12325083)
                     {
                         this.apptype = (System.UInt32)fieldValue;
@@ -402,7 +402,7 @@ namespace IndexingDataContract {
                         this.pseudoIndexSrvAppId = (System.UInt32)fieldValue;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 3050537)
                     {
                         this.dbName = (string)fieldValue;
@@ -412,13 +412,13 @@ namespace IndexingDataContract {
                         this.dbGroup = (string)fieldValue;
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 13962396)
                     {
                         this.engineType = (IdxDbEngineType)fieldValue;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 11550538)
                     {
                         this.mangaledHostName = (string)fieldValue;
@@ -430,7 +430,7 @@ namespace IndexingDataContract {
                         this.streamInfo = (BackupStreamParams)fieldValue;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 8973652)
                     {
                         this.updateLastCheckpointTime = (System.Boolean)fieldValue;
@@ -498,13 +498,13 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 634264)
                     {
                         return new XmlManagedMsg.Fdef("jobid", XmlManagedMsg.PrimitiveType.LONG, 634264, false, false);
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 12325083)
                     {
                         return new XmlManagedMsg.Fdef("apptype", XmlManagedMsg.PrimitiveType.UInt, 12325083, false, false);
@@ -514,7 +514,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef("pseudoIndexSrvAppId", XmlManagedMsg.PrimitiveType.UInt, 6553913, false, false);
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 3050537)
                     {
                         return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 3050537, false, false);
@@ -524,7 +524,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef("dbGroup", XmlManagedMsg.PrimitiveType.STRING, 4724897, false, false);
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 13962396)
                     {
                         // engineType is the only field here whose last Fdef flag is true, and it
@@ -532,7 +532,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef("engineType", XmlManagedMsg.PrimitiveType.ENUM, 13962396, false, true);
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 11550538)
                     {
                         return new XmlManagedMsg.Fdef("mangaledHostName", XmlManagedMsg.PrimitiveType.STRING, 11550538, false, false);
@@ -542,7 +542,7 @@ namespace IndexingDataContract {
                         return new XmlManagedMsg.Fdef("streamInfo", XmlManagedMsg.PrimitiveType.CUSTOM, 12871758, false, false);
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 8973652)
                     {
                         return new XmlManagedMsg.Fdef("updateLastCheckpointTime", XmlManagedMsg.PrimitiveType.BOOL, 8973652, false, false);
@@ -586,7 +586,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (4):
+                case 4:
                     if (fieldId == 634264)
                     {
                         switch (attributeName)
@@ -598,7 +598,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (3):
+                case 3:
                     if (fieldId == 12325083)
                     {
                         switch (attributeName)
@@ -620,7 +620,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 3050537)
                     {
                         switch (attributeName)
@@ -642,7 +642,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (6):
+                case 6:
                     if (fieldId == 13962396)
                     {
                         switch (attributeName)
@@ -654,7 +654,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 11550538)
                     {
                         switch (attributeName)
@@ -678,7 +678,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 8973652)
                     {
                         switch (attributeName)
@@ -799,7 +799,7 @@ namespace IndexingDataContract {
             // serves both fields.
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if (fieldId == 10268693)
                     {
                         fieldValue = this.errorCode;
@@ -822,7 +822,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if (fieldId == 10268693)
                     {
                         this.errorCode = (System.Int32)fieldValue;
@@ -865,7 +865,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if (fieldId == 10268693)
                     {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
@@ -891,7 +891,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if (fieldId == 10268693)
                     {
                         switch (attributeName)
@@ -1058,14 +1058,14 @@ namespace IndexingDataContract {
             // also reaches case 0, but it fails the exact match, so it is still rejected.
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if (fieldId == 16230583)
                     {
                         fieldValue = this.logAfileCtime;
                         return this.logAfileCtimeFieldSpecified;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         fieldValue = this.jobId;
@@ -1073,7 +1073,7 @@ namespace IndexingDataContract {
                     }
                     break;
                 // 943468 % 10 = 8, so bitmapBlob is found only under case 8.
-                case (8):
+                case 8:
                     if (fieldId == 943468)
                     {
                         // The stored array itself is returned, not a copy, so changes made by the
@@ -1082,7 +1082,7 @@ namespace IndexingDataContract {
                         return this.bitmapBlobFieldSpecified;
                     }
                     break;
-                case (0):
+                case 0:
                     if (fieldId == 10948650)
                     {
                         fieldValue = this.appGUID;
@@ -1097,26 +1097,26 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if (fieldId == 16230583)
                     {
                         this.logAfileCtime = (System.Int64)fieldValue;
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         this.jobId = (System.Int64)fieldValue;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 943468)
                     {
                         // The array reference passed in is kept as given.
                         this.bitmapBlob = (byte[])fieldValue;
                     }
                     break;
-                case (0):
+                case 0:
                     if (fieldId == 10948650)
                     {
                         this.appGUID = (string)fieldValue;
@@ -1155,25 +1155,25 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if (fieldId == 16230583)
                     {
                         return new XmlManagedMsg.Fdef("logAfileCtime", XmlManagedMsg.PrimitiveType.LONG, 16230583, false, false);
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.LONG, 633272, false, false);
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 943468)
                     {
                         return new XmlManagedMsg.Fdef("bitmapBlob", XmlManagedMsg.PrimitiveType.BYTEARRAY, 943468, false, false);
                     }
                     break;
-                case (0):
+                case 0:
                     if (fieldId == 10948650)
                     {
                         return new XmlManagedMsg.Fdef("appGUID", XmlManagedMsg.PrimitiveType.STRING, 10948650, false, false);
@@ -1204,7 +1204,7 @@ namespace IndexingDataContract {
         {
             switch (fieldId % 10)
             {
-                case (3):
+                case 3:
                     if (fieldId == 16230583)
                     {
                         switch (attributeName)
@@ -1216,7 +1216,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (2):
+                case 2:
                     if (fieldId == 633272)
                     {
                         switch (attributeName)
@@ -1228,7 +1228,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 943468)
                     {
                         switch (attributeName)
@@ -1240,7 +1240,7 @@ namespace IndexingDataContract {
                         }
                     }
                     break;
-                case (0):
+                case 0:
                     if (fieldId == 10948650)
                     {
                         switch (attributeName)

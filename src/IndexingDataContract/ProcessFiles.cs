@@ -136,7 +136,7 @@ namespace IndexingDataContract {
     	/// Ids end in 2, 6, 7 and 8 here, so each field has its own case.
     	/// </summary>
     	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 2:
                 {
@@ -194,7 +194,7 @@ namespace IndexingDataContract {
     	/// Anything else throws InvalidCastException.
     	/// </summary>
     	public override void setFieldValue(int fieldId, object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 2:
                 {
@@ -234,7 +234,7 @@ namespace IndexingDataContract {
     	}
 
     	public override object getElementInstance(int fieldId) {
-    		int fieldIdMod = (int)(fieldId % (10));
+    		int fieldIdMod = (int)(fieldId % 10);
     		switch (fieldIdMod) { // 10
     		default: { return null; }
     		}
@@ -251,7 +251,7 @@ namespace IndexingDataContract {
     	}
 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 2:
                 {
@@ -309,7 +309,7 @@ namespace IndexingDataContract {
     	
     	/* Get optional attribute data of a field. */
     	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 2:
                 {

@@ -105,7 +105,7 @@ namespace IndexingDataContract {
     	/// The ids end in 3, 5 and 6, so each field has its own case.
     	/// </summary>
     	public override bool getFieldValue(int fieldId, ref object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 3:
                 {
@@ -149,7 +149,7 @@ namespace IndexingDataContract {
     	/// InvalidCastException.
     	/// </summary>
     	public override void setFieldValue(int fieldId, object fieldValue) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 3:
                 {
@@ -179,7 +179,7 @@ namespace IndexingDataContract {
     	}
 
     	public override object getElementInstance(int fieldId) {
-    		int fieldIdMod = (int)(fieldId % (10));
+    		int fieldIdMod = (int)(fieldId % 10);
     		switch (fieldIdMod) { // 10
     		default: { return null; }
     		}
@@ -198,7 +198,7 @@ namespace IndexingDataContract {
     	}
 
     	public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 3:
                 {
@@ -244,7 +244,7 @@ namespace IndexingDataContract {
     	
     	/* Get optional attribute data of a field. */
     	public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-    	 	switch (fieldId % (10))
+    	 	switch (fieldId % 10)
     	    {
                 case 3:
                 {

@@ -77,7 +77,7 @@ namespace IndexingDataContract
         /// <summary>
         /// Reading low before it is set returns 0, with lowFieldSpecified still false.
         /// </summary>
-        private long lowField = ((long)(0));
+        private long lowField = ((long) 0);
         
         [XmlAttribute()]
         [DataMember]

@@ -76,14 +76,14 @@ public class RoutingParams : CSMessageBase {
         switch(fieldId % 10) {
             case 2:
                 if((fieldId == 8667922)) {
-                    return new XmlManagedMsg.Fdef("vmUuid", (XmlManagedMsg.PrimitiveType)8, (8667922), false, false);
+                    return new XmlManagedMsg.Fdef("vmUuid", (XmlManagedMsg.PrimitiveType)8, 8667922, false, false);
                 }
                 else {
                     return null;
                 }
             case 3:
                 if((fieldId == 15423943)) {
-                    return new XmlManagedMsg.Fdef("turboGuid", (XmlManagedMsg.PrimitiveType)8, (15423943), false, false);
+                    return new XmlManagedMsg.Fdef("turboGuid", (XmlManagedMsg.PrimitiveType)8, 15423943, false, false);
                 }
                 else {
                     return null;
@@ -162,8 +162,8 @@ public class RoutingParams : CSMessageBase {
 
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fields =  new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fields.Add(new XmlManagedMsg.Fdef("vmUuid", (XmlManagedMsg.PrimitiveType)8, (8667922), false, false));
-        fields.Add(new XmlManagedMsg.Fdef("turboGuid", (XmlManagedMsg.PrimitiveType)8, (15423943), false, false));
+        fields.Add(new XmlManagedMsg.Fdef("vmUuid", (XmlManagedMsg.PrimitiveType)8, 8667922, false, false));
+        fields.Add(new XmlManagedMsg.Fdef("turboGuid", (XmlManagedMsg.PrimitiveType)8, 15423943, false, false));
         return fields;
     }
 

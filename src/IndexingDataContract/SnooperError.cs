@@ -126,7 +126,7 @@ namespace IndexingDataContract
 				{
 					if (fieldId == 633272)
 					{
-						fieldValue = (object)jobId;
+						fieldValue = jobId;
 						return this.jobIdFieldSpecified;
 					}
 					break;

@@ -118,7 +118,7 @@ namespace IndexingDataContract
 
 			switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 3552281)
                     {
                         // When tags is null, the caller gets a new empty list rather than null,
@@ -138,7 +138,7 @@ namespace IndexingDataContract
                         return tagsFieldSpecified;
                     }
                     break;
-				case (2):
+				case 2:
                     if (fieldId == 2829862)
                     {
                         fieldValue = userID;
@@ -166,7 +166,7 @@ namespace IndexingDataContract
 			int id = (fieldId % 10);
 			switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 3552281)
                     {
                         // A null fieldValue casts without error, and it sets tags to null while
@@ -174,7 +174,7 @@ namespace IndexingDataContract
                         tags = (List<registryStruct>)fieldValue;
                     }
                     break;
-				case (2):
+				case 2:
                     if (fieldId == 2829862)
                     {
                         // Only a boxed ulong unboxes here. A boxed long or int throws
@@ -200,7 +200,7 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
             switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 3552281)
                     {
                         // Provides a fresh registryStruct for each entry of tags, with all of its
@@ -238,7 +238,7 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
 			switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 3552281)
                     {
                         // tags is the only list field. Its true flag and Object type set it apart
@@ -246,7 +246,7 @@ namespace IndexingDataContract
                         return new Fdef("tags", PrimitiveType.Object, 3552281, true, false);
                     }
                     break;
-				case (2):
+				case 2:
                     if (fieldId == 2829862)
                     {
                         return new Fdef("userID", PrimitiveType.UInt64, 2829862, false, false);
@@ -280,7 +280,7 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
             switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 3552281)
                     {
                         switch (attributeName)
@@ -300,7 +300,7 @@ namespace IndexingDataContract
 
                     }
                     break;
-				case (2):
+				case 2:
                     if (fieldId == 2829862)
                     {
                         switch (attributeName)

@@ -65,7 +65,7 @@ namespace IndexingDataContract
 
 			switch (id)
 			{
-				case (3):
+				case 3:
                     if (fieldId == 10268693)
                     {
                         fieldValue = errorCode;
@@ -89,7 +89,7 @@ namespace IndexingDataContract
 			int id = (fieldId % 10);
 			switch (id)
 			{
-				case (3):
+				case 3:
                     if (fieldId == 10268693)
                     {
                         // The cast needs a boxed int. A null or a boxed value of another type
@@ -138,7 +138,7 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
 			switch (id)
 			{
-				case (3):
+				case 3:
                     if (fieldId == 10268693)
                     {
                         // This must stay in step with getAllFields and getNameToFieldId.
@@ -167,7 +167,7 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
             switch (id)
 			{
-				case (3):
+				case 3:
                     if (fieldId == 10268693)
                     {
                         switch (attributeName)

@@ -159,34 +159,34 @@ namespace IndexingDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch(fieldId%10){
-                case (0):{       // UINT32
-                    if(fieldId==(9333510)){
+                case 0:{       // UINT32
+                    if(fieldId==9333510){
                         fieldValue=this.afileNumber;
                         return afileNumberFieldSpecified;
                     }
                     break;
                 }
-                case (5):{       // UINT32_FLAGS
-                    if(fieldId==(13627015)){
+                case 5:{       // UINT32_FLAGS
+                    if(fieldId==13627015){
                         fieldValue=this.flags;
                         return flagsFieldSpecified;
                     }
                     break;
                 }
-                case (7):{       // INT64
-                    if(fieldId==(3630227)){
+                case 7:{       // INT64
+                    if(fieldId==3630227){
                         fieldValue=this.offset;
                         return offsetFieldSpecified;
                     }
-                    if(fieldId==(5475247)){
+                    if(fieldId==5475247){
                         fieldValue=this.backupTime;
                         return backupTimeFieldSpecified;
                     }
                     break;
                 }
                 // path is the only field ending in 9, so this case exists only in this class.
-                case (9):{       // STRING
-                    if(fieldId==(3433509)){
+                case 9:{       // STRING
+                    if(fieldId==3433509){
                         fieldValue=this.path;
                         return pathFieldSpecified;
                     }
@@ -203,29 +203,29 @@ namespace IndexingDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch(fieldId%10){
-                case (0):{       // UINT32
-                    if(fieldId==(9333510)){
+                case 0:{       // UINT32
+                    if(fieldId==9333510){
                         afileNumber=(uint)fieldValue;
                     }
                     break;
                 }
-                case (5):{       // UINT32_FLAGS
-                    if(fieldId==(13627015)){
+                case 5:{       // UINT32_FLAGS
+                    if(fieldId==13627015){
                         flags=(uint)fieldValue;
                     }
                     break;
                 }
-                case (7):{       // INT64
-                    if(fieldId==(3630227)){
+                case 7:{       // INT64
+                    if(fieldId==3630227){
                         offset=(long)fieldValue;
                     }
-                    if(fieldId==(5475247)){
+                    if(fieldId==5475247){
                         backupTime=(long)fieldValue;
                     }
                     break;
                 }
-                case (9):{       // STRING
-                    if(fieldId==(3433509)){
+                case 9:{       // STRING
+                    if(fieldId==3433509){
                         path=(string)fieldValue;
                     }
                     break;
@@ -245,23 +245,23 @@ namespace IndexingDataContract {
         public override int getNameToFieldId(string fieldName) {
             switch(fieldName){
                 case ("path"):{       // STRING
-                    return (3433509);
+                    return 3433509;
                     break;
                 }
                 case ("offset"):{       // INT64
-                    return (3630227);
+                    return 3630227;
                     break;
                 }
                 case ("flags"):{       // UINT32_FLAGS
-                    return (13627015);
+                    return 13627015;
                     break;
                 }
                 case ("afileNumber"):{       // UINT32
-                    return (9333510);
+                    return 9333510;
                     break;
                 }
                 case ("backupTime"):{       // INT64
-                    return (5475247);
+                    return 5475247;
                     break;
                 }
             }
@@ -274,34 +274,34 @@ namespace IndexingDataContract {
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10){
-                case (0):{       // UINT32
-                    if(fieldId==(9333510)){
-                        return new Fdef("afileNumber", PrimitiveType.UINT32, (9333510), false, false);
+                case 0:{       // UINT32
+                    if(fieldId==9333510){
+                        return new Fdef("afileNumber", PrimitiveType.UINT32, 9333510, false, false);
                         break;
                     }
                     break;
                 }
-                case (5):{       // UINT32_FLAGS
-                    if(fieldId==(13627015)){
-                        return new Fdef("flags", PrimitiveType.UINT32, (13627015), false, false);
+                case 5:{       // UINT32_FLAGS
+                    if(fieldId==13627015){
+                        return new Fdef("flags", PrimitiveType.UINT32, 13627015, false, false);
                         break;
                     }
                     break;
                 }
-                case (7):{       // INT64
-                    if(fieldId==(3630227)){
-                        return new Fdef("offset", PrimitiveType.INT64, (3630227), false, false);
+                case 7:{       // INT64
+                    if(fieldId==3630227){
+                        return new Fdef("offset", PrimitiveType.INT64, 3630227, false, false);
                         break;
                     }
-                    if(fieldId==(5475247)){
-                        return new Fdef("backupTime", PrimitiveType.INT64, (5475247), false, false);
+                    if(fieldId==5475247){
+                        return new Fdef("backupTime", PrimitiveType.INT64, 5475247, false, false);
                         break;
                     }
                     break;
                 }
-                case (9):{       // STRING
-                    if(fieldId==(3433509)){
-                        return new Fdef("path", PrimitiveType.STRING, (3433509), false, false);
+                case 9:{       // STRING
+                    if(fieldId==3433509){
+                        return new Fdef("path", PrimitiveType.STRING, 3433509, false, false);
                         break;
                     }
                     break;
@@ -316,11 +316,11 @@ namespace IndexingDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> l = new List<Fdef>();
-            l.Add( new Fdef("path", PrimitiveType.STRING, (3433509), false, false));
-            l.Add( new Fdef("offset", PrimitiveType.INT64, (3630227), false, false));
-            l.Add( new Fdef("flags", PrimitiveType.UINT32, (13627015), false, false));
-            l.Add( new Fdef("afileNumber", PrimitiveType.UINT32, (9333510), false, false));
-            l.Add( new Fdef("backupTime", PrimitiveType.INT64, (5475247), false, false));
+            l.Add( new Fdef("path", PrimitiveType.STRING, 3433509, false, false));
+            l.Add( new Fdef("offset", PrimitiveType.INT64, 3630227, false, false));
+            l.Add( new Fdef("flags", PrimitiveType.UINT32, 13627015, false, false));
+            l.Add( new Fdef("afileNumber", PrimitiveType.UINT32, 9333510, false, false));
+            l.Add( new Fdef("backupTime", PrimitiveType.INT64, 5475247, false, false));
             return l;
         }
         
@@ -331,8 +331,8 @@ namespace IndexingDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch(fieldId%10){
-            case (0):{        // UINT32
-                if(fieldId==(9333510)){
+            case 0:{        // UINT32
+                if(fieldId==9333510){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -348,8 +348,8 @@ namespace IndexingDataContract {
                     }
                     }}break;
                 }
-            case (5):{        // UINT32_FLAGS
-                if(fieldId==(13627015)){
+            case 5:{        // UINT32_FLAGS
+                if(fieldId==13627015){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -365,8 +365,8 @@ namespace IndexingDataContract {
                     }
                     }}break;
                 }
-            case (7):{        // INT64
-                if(fieldId==(3630227)){
+            case 7:{        // INT64
+                if(fieldId==3630227){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -381,7 +381,7 @@ namespace IndexingDataContract {
                         break;
                     }
                     }}
-                if(fieldId==(5475247)){
+                if(fieldId==5475247){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();
@@ -397,8 +397,8 @@ namespace IndexingDataContract {
                     }
                     }}break;
                 }
-            case (9):{        // STRING
-                if(fieldId==(3433509)){
+            case 9:{        // STRING
+                if(fieldId==3433509){
                     switch(attributeName){
                     case AttributeEnum.XML_ATTRIBUTE:{
                         return new XmlAttributeAttribute();

@@ -115,12 +115,12 @@ namespace IndexingDataContract
                     {
                         // The int is boxed; the return value is the specified flag, so an unset
                         // field still yields its 0 here.
-                        fieldValue = (object)this.indexServerId; 
+                        fieldValue = this.indexServerId; 
                         return this.indexServerIdFieldSpecified;
                     }
                     if (fieldId == 7659682) //Indexing_UpdateIdxSrvrForVSAGlobalSearch.vsaSubclientId
                     {
-                        fieldValue = (object)this.vsaSubclientId; 
+                        fieldValue = this.vsaSubclientId; 
                         return this.vsaSubclientIdFieldSpecified;
                     }
                     break;

@@ -161,7 +161,7 @@ namespace IndexingDataContract
 
 			switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 10875171)
                     {
                         fieldValue = tagGUID;
@@ -169,7 +169,7 @@ namespace IndexingDataContract
                         return tagGUIDFieldSpecified; // indicates if the primitive value has been set (except bool)
                     }
                     break;
-				case (2):
+				case 2:
                     if (fieldId == 11298292)
                     {
                         // tagType is boxed as RegistryStructTagType, not as its underlying
@@ -179,7 +179,7 @@ namespace IndexingDataContract
                         return tagTypeFieldSpecified; // indicates if the primitive value has been set (except bool)
                     }
                     break;
-				case (3):
+				case 3:
                     if (fieldId == 15831543)
                     {
                         fieldValue = tagValue;
@@ -187,7 +187,7 @@ namespace IndexingDataContract
                         return tagValueFieldSpecified; // indicates if the primitive value has been set (except bool)
                     }
                     break;
-				case (5):
+				case 5:
                     if (fieldId == 3079825)
                     {
                         fieldValue = desc;
@@ -195,7 +195,7 @@ namespace IndexingDataContract
                         return descFieldSpecified; // indicates if the primitive value has been set (except bool)
                     }
                     break;
-				case (9):
+				case 9:
                     if (fieldId == 11096389)
                     {
                         fieldValue = tagName;
@@ -218,13 +218,13 @@ namespace IndexingDataContract
 			int id = (fieldId % 10);
 			switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 10875171)
                     {
                         tagGUID = (string)fieldValue;
                     }
                     break;
-				case (2):
+				case 2:
                     if (fieldId == 11298292)
                     {
                         // The cast needs a boxed RegistryStructTagType. A boxed int of the
@@ -233,20 +233,20 @@ namespace IndexingDataContract
                         tagType = (RegistryStructTagType)fieldValue;
                     }
                     break;
-				case (3):
+				case 3:
                     if (fieldId == 15831543)
                     {
                         // A null or a non-int fieldValue throws here.
                         tagValue = (int)fieldValue;
                     }
                     break;
-				case (5):
+				case 5:
                     if (fieldId == 3079825)
                     {
                         desc = (string)fieldValue;
                     }
                     break;
-				case (9):
+				case 9:
                     if (fieldId == 11096389)
                     {
                         tagName = (string)fieldValue;
@@ -301,13 +301,13 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
 			switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 10875171)
                     {
                         return new Fdef("tagGUID", PrimitiveType.String, 10875171, false, false);
                     }
                     break;
-				case (2):
+				case 2:
                     if (fieldId == 11298292)
                     {
                         // tagType is the only field whose last flag is true, and its type is
@@ -315,19 +315,19 @@ namespace IndexingDataContract
                         return new Fdef("tagType", PrimitiveType.Enum, 11298292, false, true);
                     }
                     break;
-				case (3):
+				case 3:
                     if (fieldId == 15831543)
                     {
                         return new Fdef("tagValue", PrimitiveType.Int32, 15831543, false, false);
                     }
                     break;
-				case (5):
+				case 5:
                     if (fieldId == 3079825)
                     {
                         return new Fdef("desc", PrimitiveType.String, 3079825, false, false);
                     }
                     break;
-				case (9):
+				case 9:
                     if (fieldId == 11096389)
                     {
                         return new Fdef("tagName", PrimitiveType.String, 11096389, false, false);
@@ -364,7 +364,7 @@ namespace IndexingDataContract
             int id = (fieldId % 10);
             switch (id)
 			{
-				case (1):
+				case 1:
                     if (fieldId == 10875171)
                     {
                         switch (attributeName)
@@ -380,7 +380,7 @@ namespace IndexingDataContract
 
                     }
                     break;
-				case (2):
+				case 2:
                     if (fieldId == 11298292)
                     {
                         switch (attributeName)
@@ -396,7 +396,7 @@ namespace IndexingDataContract
 
                     }
                     break;
-				case (3):
+				case 3:
                     if (fieldId == 15831543)
                     {
                         switch (attributeName)
@@ -412,7 +412,7 @@ namespace IndexingDataContract
 
                     }
                     break;
-				case (5):
+				case 5:
                     if (fieldId == 3079825)
                     {
                         switch (attributeName)
@@ -428,7 +428,7 @@ namespace IndexingDataContract
 
                     }
                     break;
-				case (9):
+				case 9:
                     if (fieldId == 11096389)
                     {
                         switch (attributeName)
