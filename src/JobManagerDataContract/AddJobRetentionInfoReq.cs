@@ -194,8 +194,8 @@ public class AddJobRetentionInfoReq : CSMessageBase
     public override int getNameToFieldId(string fieldName)
     {
       switch(fieldName) {
-        case "jobId": return (int)633272;
-        case "commCell": return (int)542350;
+        case "jobId": return 633272;
+        case "commCell": return 542350;
         default: return 0;
       }
     }

@@ -85,7 +85,7 @@ namespace JobManagerDataContract
                             fieldValue = (object) new GenericResp();
                             return false;
                         }
-                        fieldValue = (object) error;  
+                        fieldValue = error;  
                         return errorFieldSpecified;
                     }
                     break;

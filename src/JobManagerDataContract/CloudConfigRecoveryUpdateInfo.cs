@@ -117,14 +117,14 @@ namespace JobManagerDataContract
                 case 3:
                     if (fieldId == 7763943) // recoveryStatus
                     {
-                        fieldValue = (object) this.recoveryStatus;
+                        fieldValue = this.recoveryStatus;
                         return recoveryStatusFieldSpecified;
                     }
                     break;
                 case 8:
                     if (fieldId == 5890158) // failureReason
                     {
-                        fieldValue = (object) this.failureReason;
+                        fieldValue = this.failureReason;
                         return failureReasonFieldSpecified;
                     }
                     break;

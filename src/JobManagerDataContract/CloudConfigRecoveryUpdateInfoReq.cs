@@ -145,7 +145,7 @@ namespace JobManagerDataContract
                     if ( fieldId == 633240 )
                     {
 
-                        fieldValue = ( object )this.jobID;
+                        fieldValue = this.jobID;
                         return jobIDFieldSpecified;
                     }
                     break;
@@ -154,7 +154,7 @@ namespace JobManagerDataContract
                     if ( fieldId == 9142044 ) 
                     {
 
-                        fieldValue = ( object )this.appId;
+                        fieldValue = this.appId;
                         return appIdFieldSpecified;
                     }
                     break;
@@ -170,7 +170,7 @@ namespace JobManagerDataContract
                             fieldValue = ( object )new CloudConfigRecoveryUpdateInfo();
                             return false;
                         }
-                        fieldValue = ( object )this.cloudConfigRecoveryUpdateInfo;
+                        fieldValue = this.cloudConfigRecoveryUpdateInfo;
                         return cloudConfigRecoveryUpdateInfoFieldSpecified;
                     }
                     break;

@@ -247,7 +247,7 @@ namespace JobManagerDataContract
                 // to false and leave fieldValue untouched.
                 switch (fieldId % 10)
                 {
-                    case (2):
+                    case 2:
                         if (fieldId == 633272)
                         {
                             fieldValue = jobId;
@@ -268,7 +268,7 @@ namespace JobManagerDataContract
                         }
 
                         return false;
-                    case (4):
+                    case 4:
                         if (fieldId == 15535014)
                         {
                             if (RFCCounters == null)
@@ -281,7 +281,7 @@ namespace JobManagerDataContract
                         }
 
                         return false;
-                    case (5):
+                    case 5:
                         if (fieldId == 11270185)
                         {
                             fieldValue = commcellId;
@@ -294,7 +294,7 @@ namespace JobManagerDataContract
                         }
 
                         return false;
-                    case (6):
+                    case 6:
                         if (fieldId == 11823376)
                         {
                             if (SourceMailboxCounters == null)
@@ -307,7 +307,7 @@ namespace JobManagerDataContract
                         }
 
                         return false;
-                    case (8):
+                    case 8:
                         if (fieldId == 7521318)
                         {
                             if (SourceMailboxStats == null)
@@ -335,7 +335,7 @@ namespace JobManagerDataContract
                 // An unknown id is ignored silently; no field or specified flag changes.
                 switch (fieldId % 10)
                 {
-                    case (2):
+                    case 2:
                         if (fieldId == 633272)
                         {
                             jobId = (long)fieldValue;
@@ -346,14 +346,14 @@ namespace JobManagerDataContract
                         }
 
                         break;
-                    case (4):
+                    case 4:
                         if (fieldId == 15535014)
                         {
                             RFCCounters = (RFCInfo)fieldValue;
                         }
 
                         break;
-                    case (5):
+                    case 5:
                         if (fieldId == 11270185)
                         {
                             commcellId = (int)fieldValue;
@@ -364,14 +364,14 @@ namespace JobManagerDataContract
                         }
 
                         break;
-                    case (6):
+                    case 6:
                         if (fieldId == 11823376)
                         {
                             SourceMailboxCounters = (ExchMailboxCounters)fieldValue;
                         }
 
                         break;
-                    case (8):
+                    case 8:
                         if (fieldId == 7521318)
                         {
                             SourceMailboxStats = (List<ExchMbStatusTab>)fieldValue;
@@ -392,7 +392,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (8):
+                    case 8:
                         if (fieldId == 7521318)
                         {
                             return new ExchMbStatusTab();
@@ -439,7 +439,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (2):
+                    case 2:
                         if (fieldId == 633272)
                         {
                             return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
@@ -450,14 +450,14 @@ namespace JobManagerDataContract
                         }
 
                         return null;
-                    case (4):
+                    case 4:
                         if (fieldId == 15535014)
                         {
                             return new Fdef("RFCCounters", PrimitiveType.CSArray, 15535014, false, false);
                         }
 
                         return null;
-                    case (5):
+                    case 5:
                         if (fieldId == 11270185)
                         {
                             return new Fdef("commcellId", PrimitiveType.Int32, 11270185, false, false);
@@ -468,14 +468,14 @@ namespace JobManagerDataContract
                         }
 
                         return null;
-                    case (6):
+                    case 6:
                         if (fieldId == 11823376)
                         {
                             return new Fdef("SourceMailboxCounters", PrimitiveType.CSArray, 11823376, false, false);
                         }
 
                         return null;
-                    case (8):
+                    case 8:
                         if (fieldId == 7521318)
                         {
                             return new Fdef("SourceMailboxStats", PrimitiveType.CSArray, 7521318, true, false);
@@ -514,7 +514,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (2):
+                    case 2:
                         if (fieldId == 633272)
                         {
                             switch (attributeName)
@@ -543,7 +543,7 @@ namespace JobManagerDataContract
                         // A matching last digit with an unmatched full id breaks out of the switch
                         // and returns null below.
                         break;
-                    case (4):
+                    case 4:
                         if (fieldId == 15535014)
                         {
                             switch (attributeName)
@@ -558,7 +558,7 @@ namespace JobManagerDataContract
                         }
 
                         break;
-                    case (5):
+                    case 5:
                         if (fieldId == 11270185)
                         {
                             switch (attributeName)
@@ -585,7 +585,7 @@ namespace JobManagerDataContract
                         }
 
                         break;
-                    case (6):
+                    case 6:
                         if (fieldId == 11823376)
                         {
                             switch (attributeName)
@@ -600,7 +600,7 @@ namespace JobManagerDataContract
                         }
 
                         break;
-                    case (8):
+                    case 8:
                         if (fieldId == 7521318)
                         {
                             switch (attributeName)

@@ -235,9 +235,9 @@ public class GetClientThrottleInfoReq : CSMessageBase
     public override int getNameToFieldId(string fieldName)
     {
       switch(fieldName) {
-        case "jobId": return (int)633272;
-        case "entity": return (int)10347491;
-        case "calledFromAutoWakeUpThread": return (int)4284543;
+        case "jobId": return 633272;
+        case "entity": return 10347491;
+        case "calledFromAutoWakeUpThread": return 4284543;
         default: return 0;
       }
     }

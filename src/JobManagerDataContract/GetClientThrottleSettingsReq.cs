@@ -186,8 +186,8 @@ public class GetClientThrottleSettingsReq : CSMessageBase
     public override int getNameToFieldId(string fieldName)
     {
       switch(fieldName) {
-        case "jobId": return (int)633272;
-        case "entity": return (int)10347491;
+        case "jobId": return 633272;
+        case "entity": return 10347491;
         default: return 0;
       }
     }

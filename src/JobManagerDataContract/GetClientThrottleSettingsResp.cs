@@ -370,12 +370,12 @@ public class GetClientThrottleSettingsResp : CSMessageBase
     public override int getNameToFieldId(string fieldName)
     {
       switch(fieldName) {
-        case "clientGroup": return (int)5421428;
-        case "synthClientGroup": return (int)13568152;
-        case "dataThresHold": return (int)3704833;
-        case "logThresHold": return (int)15548839;
-        case "synthThresHold": return (int)10559663;
-        case "excludeImmediate": return (int)6876919;
+        case "clientGroup": return 5421428;
+        case "synthClientGroup": return 13568152;
+        case "dataThresHold": return 3704833;
+        case "logThresHold": return 15548839;
+        case "synthThresHold": return 10559663;
+        case "excludeImmediate": return 6876919;
         default: return 0;
       }
     }

@@ -67,7 +67,7 @@ public class GetMAForJobReq : CSMessageBase
 	/// </summary>
 	public override Cdef getClassDef()
 	{
-		return new Cdef("GetMAForJobReq","JobManagerDataContract", (int)361936288);
+		return new Cdef("GetMAForJobReq","JobManagerDataContract", 361936288);
 	}
 
 	/// <summary>
@@ -78,7 +78,7 @@ public class GetMAForJobReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (9): 
+			case 9: 
 		        
 	            if (fieldId == 14483979)
 		        {
@@ -111,7 +111,7 @@ public class GetMAForJobReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (9): 
+			case 9: 
 		        
 	            if (fieldId == 14483979)
 		            subclient = (SubClientEntity)fieldValue;
@@ -132,7 +132,7 @@ public class GetMAForJobReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (9): 
+			case 9: 
 		        
 		        return null;
 			
@@ -163,7 +163,7 @@ public class GetMAForJobReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (9): 
+			case 9: 
 		        
 	            if (fieldId == 14483979)
 		            return new Fdef("subclient", PrimitiveType.CustomClass, 14483979,  false, false);
@@ -192,7 +192,7 @@ public class GetMAForJobReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (9): 
+			case 9: 
 		        
 	            if (fieldId == 14483979)
 		        {								

@@ -67,7 +67,7 @@ public class GetMAForJobResp : CSMessageBase
 	/// </summary>
 	public override Cdef getClassDef()
 	{
-		return new Cdef("GetMAForJobResp","JobManagerDataContract", (int)365166350);
+		return new Cdef("GetMAForJobResp","JobManagerDataContract", 365166350);
 	}
 
 	/// <summary>
@@ -78,7 +78,7 @@ public class GetMAForJobResp : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (1): 
+			case 1: 
 		        
 	            if (fieldId == 15937921)
 		        {
@@ -112,7 +112,7 @@ public class GetMAForJobResp : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (1): 
+			case 1: 
 		        
 	            if (fieldId == 15937921)
 		            mediaAgent = (MediaAgentEntity)fieldValue;
@@ -132,7 +132,7 @@ public class GetMAForJobResp : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (1): 
+			case 1: 
 		        
 		        return null;
 			
@@ -163,7 +163,7 @@ public class GetMAForJobResp : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (1): 
+			case 1: 
 		        
 	            if (fieldId == 15937921)
 		            return new Fdef("mediaAgent", PrimitiveType.CustomClass, 15937921,  false, false);
@@ -192,7 +192,7 @@ public class GetMAForJobResp : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (1): 
+			case 1: 
 		        
 	            if (fieldId == 15937921)
 		        {								

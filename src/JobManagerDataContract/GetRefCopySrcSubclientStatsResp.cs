@@ -112,7 +112,7 @@ namespace JobManagerDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 8479060)) {
-                        return new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, ((8479060)), false, false);
+                        return new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, 8479060, false, false);
                     }
 
                     break;
@@ -122,7 +122,7 @@ namespace JobManagerDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fc = new List<XmlManagedMsg.Fdef>();
-            fc.Add(new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, ((8479060)), false, false));
+            fc.Add(new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, 8479060, false, false));
             return fc;
         }
         

@@ -168,14 +168,14 @@ namespace JobManagerDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 2:
-                    if (fieldId == (int)633272) {
+                    if (fieldId == 633272) {
                         // The first false marks jobId as a single value, not a list; compare the
                         // true given to the list fields of the other messages.
                         return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.INT64,633272,false,false) ;
                     }
                     break;
                 case 4:
-                    if (fieldId == (int)8650654) {
+                    if (fieldId == 8650654) {
                         return new XmlManagedMsg.Fdef("jobControlOptions",XmlManagedMsg.PrimitiveType.MESSAGE,8650654,false,false) ;
                     }
                     break;
@@ -197,7 +197,7 @@ namespace JobManagerDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 2:
-                    if (fieldId == (int)633272) {
+                    if (fieldId == 633272) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -207,7 +207,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 4:
-                    if (fieldId == (int)8650654) {
+                    if (fieldId == 8650654) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute{Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -394,13 +394,13 @@ namespace JobManagerDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 0:
-                    if (fieldId == (int)3267670) {
+                    if (fieldId == 3267670) {
                         // The true marks jobs as a repeated field, one "jobs" element per entry.
                         return new XmlManagedMsg.Fdef("jobs",XmlManagedMsg.PrimitiveType.MESSAGE,3267670,true,false) ;
                     }
                     break;
                 case 4:
-                    if (fieldId == (int)8650654) {
+                    if (fieldId == 8650654) {
                         return new XmlManagedMsg.Fdef("jobControlOptions",XmlManagedMsg.PrimitiveType.MESSAGE,8650654,false,false) ;
                     }
                     break;
@@ -418,7 +418,7 @@ namespace JobManagerDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 0:
-                    if (fieldId == (int)3267670) {
+                    if (fieldId == 3267670) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("jobs"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -431,7 +431,7 @@ namespace JobManagerDataContract {
                     }
                     break;
                 case 4:
-                    if (fieldId == (int)8650654) {
+                    if (fieldId == 8650654) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute{Form = System.Xml.Schema.XmlSchemaForm.Unqualified};

@@ -106,7 +106,7 @@ namespace JobManagerDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 9:
-                    if (fieldId == (int)8966549) {
+                    if (fieldId == 8966549) {
                         return new XmlManagedMsg.Fdef("jobFilter",XmlManagedMsg.PrimitiveType.MESSAGE,8966549,false,false) ;
                     }
                     break;
@@ -123,7 +123,7 @@ namespace JobManagerDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 9:
-                    if (fieldId == (int)8966549) {
+                    if (fieldId == 8966549) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute{Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -258,7 +258,7 @@ namespace JobManagerDataContract {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 3:
-                    if (fieldId == (int)3076183) {
+                    if (fieldId == 3076183) {
                         // The true marks days as a repeated field.
                         return new XmlManagedMsg.Fdef("days",XmlManagedMsg.PrimitiveType.MESSAGE,3076183,true,false) ;
                     }
@@ -276,7 +276,7 @@ namespace JobManagerDataContract {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 3:
-                    if (fieldId == (int)3076183) {
+                    if (fieldId == 3076183) {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("days"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};

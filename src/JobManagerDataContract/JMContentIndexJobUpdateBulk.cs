@@ -238,21 +238,21 @@ namespace JobManagerDataContract {
                 case 0:
                     switch (fieldId) {
                         case 633240: 
-                            return new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType)(5)), 633240, false, false);
+                            return new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType) 5), 633240, false, false);
                     }
                     return null;
                 case 6:
                     switch (fieldId) {
                         case 8578336: 
-                            return new XmlManagedMsg.Fdef("ciJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 8578336, true, false);
+                            return new XmlManagedMsg.Fdef("ciJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 8578336, true, false);
                     }
                     return null;
                 case 9:
                     switch (fieldId) {
                         case 2263649: 
-                            return new XmlManagedMsg.Fdef("ackExpected", ((XmlManagedMsg.PrimitiveType)(11)), 2263649, false, false);
+                            return new XmlManagedMsg.Fdef("ackExpected", ((XmlManagedMsg.PrimitiveType) 11), 2263649, false, false);
                         case 9878009: 
-                            return new XmlManagedMsg.Fdef("token", ((XmlManagedMsg.PrimitiveType)(8)), 9878009, false, false);
+                            return new XmlManagedMsg.Fdef("token", ((XmlManagedMsg.PrimitiveType) 8), 9878009, false, false);
                     }
                     return null;
                 default:
@@ -266,10 +266,10 @@ namespace JobManagerDataContract {
       /// </summary>
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType)(5)), 633240, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("ackExpected", ((XmlManagedMsg.PrimitiveType)(11)), 2263649, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("token", ((XmlManagedMsg.PrimitiveType)(8)), 9878009, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("ciJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 8578336, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType) 5), 633240, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("ackExpected", ((XmlManagedMsg.PrimitiveType) 11), 2263649, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("token", ((XmlManagedMsg.PrimitiveType) 8), 9878009, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("ciJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 8578336, true, false));
         return fdefs;
       }
 

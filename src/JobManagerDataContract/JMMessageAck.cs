@@ -182,15 +182,15 @@ namespace JobManagerDataContract {
                 case 3:
                     switch (fieldId) {
                         case 10268693: 
-                            return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)(5)), 10268693, false, false);
+                            return new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType) 5), 10268693, false, false);
                     }
                     return null;
                 case 5:
                     switch (fieldId) {
                         case 13334585: 
-                            return new XmlManagedMsg.Fdef("errorString", ((XmlManagedMsg.PrimitiveType)(8)), 13334585, false, false);
+                            return new XmlManagedMsg.Fdef("errorString", ((XmlManagedMsg.PrimitiveType) 8), 13334585, false, false);
                         case 13627015: 
-                            return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(5)), 13627015, false, false);
+                            return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType) 5), 13627015, false, false);
                     }
                     return null;
                 default:
@@ -204,9 +204,9 @@ namespace JobManagerDataContract {
       /// </summary>
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("errorString", ((XmlManagedMsg.PrimitiveType)(8)), 13334585, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(5)), 13627015, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType)(5)), 10268693, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("errorString", ((XmlManagedMsg.PrimitiveType) 8), 13334585, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType) 5), 13627015, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("errorCode", ((XmlManagedMsg.PrimitiveType) 5), 10268693, false, false));
         return fdefs;
       }
 

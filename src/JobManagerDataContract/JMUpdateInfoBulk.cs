@@ -410,39 +410,39 @@ namespace JobManagerDataContract {
                 case 0:
                     switch (fieldId) {
                         case 633240: 
-                            return new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType)(5)), 633240, false, false);
+                            return new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType) 5), 633240, false, false);
                     }
                     return null;
                 case 1:
                     switch (fieldId) {
                         case 11264351: 
-                            return new XmlManagedMsg.Fdef("bkpJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 11264351, true, false);
+                            return new XmlManagedMsg.Fdef("bkpJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 11264351, true, false);
                     }
                     return null;
                 case 3:
                     switch (fieldId) {
                         case 13735203: 
-                            return new XmlManagedMsg.Fdef("archChckJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 13735203, true, false);
+                            return new XmlManagedMsg.Fdef("archChckJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 13735203, true, false);
                     }
                     return null;
                 case 4:
                     switch (fieldId) {
                         case 3457154: 
-                            return new XmlManagedMsg.Fdef("auxJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 3457154, true, false);
+                            return new XmlManagedMsg.Fdef("auxJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 3457154, true, false);
                     }
                     return null;
                 case 6:
                     switch (fieldId) {
                         case 8578336: 
-                            return new XmlManagedMsg.Fdef("ciJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 8578336, true, false);
+                            return new XmlManagedMsg.Fdef("ciJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 8578336, true, false);
                     }
                     return null;
                 case 9:
                     switch (fieldId) {
                         case 2263649: 
-                            return new XmlManagedMsg.Fdef("ackExpected", ((XmlManagedMsg.PrimitiveType)(11)), 2263649, false, false);
+                            return new XmlManagedMsg.Fdef("ackExpected", ((XmlManagedMsg.PrimitiveType) 11), 2263649, false, false);
                         case 9878009: 
-                            return new XmlManagedMsg.Fdef("token", ((XmlManagedMsg.PrimitiveType)(8)), 9878009, false, false);
+                            return new XmlManagedMsg.Fdef("token", ((XmlManagedMsg.PrimitiveType) 8), 9878009, false, false);
                     }
                     return null;
                 default:
@@ -457,13 +457,13 @@ namespace JobManagerDataContract {
       /// </summary>
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-        fdefs.Add(new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType)(5)), 633240, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("ackExpected", ((XmlManagedMsg.PrimitiveType)(11)), 2263649, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("token", ((XmlManagedMsg.PrimitiveType)(8)), 9878009, false, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("archChckJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 13735203, true, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("ciJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 8578336, true, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("bkpJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 11264351, true, false));
-        fdefs.Add(new XmlManagedMsg.Fdef("auxJobUpdate", ((XmlManagedMsg.PrimitiveType)(13)), 3457154, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType) 5), 633240, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("ackExpected", ((XmlManagedMsg.PrimitiveType) 11), 2263649, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("token", ((XmlManagedMsg.PrimitiveType) 8), 9878009, false, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("archChckJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 13735203, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("ciJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 8578336, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("bkpJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 11264351, true, false));
+        fdefs.Add(new XmlManagedMsg.Fdef("auxJobUpdate", ((XmlManagedMsg.PrimitiveType) 13), 3457154, true, false));
         return fdefs;
       }
 

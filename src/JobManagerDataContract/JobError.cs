@@ -80,7 +80,7 @@ namespace JobManagerDataContract {
                 case 2:
                     switch(fieldId) {
                         case 633272:
-                            fieldValue = (object)this.jobId;
+                            fieldValue = this.jobId;
                             return this.jobIdFieldSpecified;
                     }
                     return false;

@@ -748,7 +748,7 @@ namespace JobManagerDataContract {
             this.showAnomalousField = false;
             // The default lookup value is 300, but it is written straight to the backing field.
             // iscompletedJobLookupTimeSet therefore stays false until the property is assigned.
-            this.completedJobLookupTimeField = ((int)(300));
+            this.completedJobLookupTimeField = 300;
             this.showAgedJobsField = true;
         }
 

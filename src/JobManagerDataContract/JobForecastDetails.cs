@@ -280,14 +280,14 @@ public Boolean anomalyTimeFieldSpecified = false;
                 // nothing for it.
                 switch (fieldId%10)
                 {
-					case (int)0:
+					case 0:
 						if(fieldId == 1789040)
 						{
 							fieldValue = anomalyTime;
 							return anomalyTimeFieldSpecified;
 						}
 						break;
-					case (int)1:
+					case 1:
 						if(fieldId == 12335291)
 						{
 							fieldValue = opType;
@@ -299,7 +299,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 							return bkpLvlFieldSpecified;
 						}
 						break;
-					case (int)2:
+					case 2:
 						if(fieldId == 633272)
 						{
 							fieldValue = jobId;
@@ -311,21 +311,21 @@ public Boolean anomalyTimeFieldSpecified = false;
 							return subClientIdFieldSpecified;
 						}
 						break;
-					case (int)4:
+					case 4:
 						if(fieldId == 13363794)
 						{
 							fieldValue = plainForecastTime;
 							return plainForecastTimeFieldSpecified;
 						}
 						break;
-					case (int)5:
+					case 5:
 						if(fieldId == 11270185)
 						{
 							fieldValue = commcellId;
 							return commcellIdFieldSpecified;
 						}
 						break;
-					case (int)7:
+					case 7:
 						if(fieldId == 16530917)
 						{
 							fieldValue = updateSubClientProp;
@@ -346,14 +346,14 @@ public Boolean anomalyTimeFieldSpecified = false;
         {
 			switch (fieldId%10)
 			{
-					case (int)0:
+					case 0:
 						if(fieldId == 1789040)
 						{
 							anomalyTime = (double)fieldValue;
 							 return;
 						}
 						break;
-					case (int)1:
+					case 1:
 						if(fieldId == 12335291)
 						{
 							opType = (int)fieldValue;
@@ -365,7 +365,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 							 return;
 						}
 						break;
-					case (int)2:
+					case 2:
 						if(fieldId == 633272)
 						{
 							// jobId is the only Int64 field, so it needs a boxed long here.
@@ -378,21 +378,21 @@ public Boolean anomalyTimeFieldSpecified = false;
 							 return;
 						}
 						break;
-					case (int)4:
+					case 4:
 						if(fieldId == 13363794)
 						{
 							plainForecastTime = (double)fieldValue;
 							 return;
 						}
 						break;
-					case (int)5:
+					case 5:
 						if(fieldId == 11270185)
 						{
 							commcellId = (int)fieldValue;
 							 return;
 						}
 						break;
-					case (int)7:
+					case 7:
 						if(fieldId == 16530917)
 						{
 							updateSubClientProp = (int)fieldValue;
@@ -446,7 +446,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 		{
 			switch (fieldId%10)
 			{
-				case (int)0:
+				case 0:
 					if(fieldId == 1789040)
 					{
 						return new XmlManagedMsg.Fdef("anomalyTime",
@@ -456,7 +456,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 										  false);
 					}
 					break;
-				case (int)1:
+				case 1:
 					if(fieldId == 12335291)
 					{
 						return new XmlManagedMsg.Fdef("opType",
@@ -474,7 +474,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 										  false);
 					}
 					break;
-				case (int)2:
+				case 2:
 					if(fieldId == 633272)
 					{
 						return new XmlManagedMsg.Fdef("jobId",
@@ -492,7 +492,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 										  false);
 					}
 					break;
-				case (int)4:
+				case 4:
 					if(fieldId == 13363794)
 					{
 						return new XmlManagedMsg.Fdef("plainForecastTime",
@@ -502,7 +502,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 										  false);
 					}
 					break;
-				case (int)5:
+				case 5:
 					if(fieldId == 11270185)
 					{
 						return new XmlManagedMsg.Fdef("commcellId",
@@ -512,7 +512,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 										  false);
 					}
 					break;
-				case (int)7:
+				case 7:
 					if(fieldId == 16530917)
 					{
 						return new XmlManagedMsg.Fdef("updateSubClientProp",
@@ -584,7 +584,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 		{
 			switch (fieldId%10)
 			{
-				case (int)0:
+				case 0:
 					if(fieldId == 1789040)
 					{
 						switch(attributeName)
@@ -598,7 +598,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 						}
 					}
 					break;
-				case (int)1:
+				case 1:
 					if(fieldId == 12335291)
 					{
 						switch(attributeName)
@@ -624,7 +624,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 						}
 					}
 					break;
-				case (int)2:
+				case 2:
 					if(fieldId == 633272)
 					{
 						switch(attributeName)
@@ -650,7 +650,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 						}
 					}
 					break;
-				case (int)4:
+				case 4:
 					if(fieldId == 13363794)
 					{
 						switch(attributeName)
@@ -664,7 +664,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 						}
 					}
 					break;
-				case (int)5:
+				case 5:
 					if(fieldId == 11270185)
 					{
 						switch(attributeName)
@@ -678,7 +678,7 @@ public Boolean anomalyTimeFieldSpecified = false;
 						}
 					}
 					break;
-				case (int)7:
+				case 7:
 					if(fieldId == 16530917)
 					{
 						switch(attributeName)

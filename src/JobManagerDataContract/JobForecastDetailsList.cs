@@ -60,7 +60,7 @@ public Boolean jobInfoFieldSpecified = false;
         {                   
                 switch (fieldId%10)
                 {
-					case (int)9:
+					case 9:
 						if(fieldId == 4607499)
 						{
 							if(this.jobInfo == null)
@@ -83,7 +83,7 @@ public Boolean jobInfoFieldSpecified = false;
         {
 			switch (fieldId%10)
 			{
-					case (int)9:
+					case 9:
 						if(fieldId == 4607499)
 						{
 							// The cast needs a List<JobForecastDetails>; a null fieldValue passes
@@ -102,7 +102,7 @@ public Boolean jobInfoFieldSpecified = false;
         {
 			switch (fieldId%10)
 			{
-					case (int)9:
+					case 9:
 						if(fieldId == 4607499)
 						{
 							return new JobForecastDetails();
@@ -128,7 +128,7 @@ public Boolean jobInfoFieldSpecified = false;
 		{
 			switch (fieldId%10)
 			{
-				case (int)9:
+				case 9:
 					if(fieldId == 4607499)
 					{
 						// The fourth argument is true only for this list field and false for every
@@ -159,7 +159,7 @@ public Boolean jobInfoFieldSpecified = false;
 		{
 			switch (fieldId%10)
 			{
-				case (int)9:
+				case 9:
 					if(fieldId == 4607499)
 					{
 						switch(attributeName)

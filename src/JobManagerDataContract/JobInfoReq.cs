@@ -40,7 +40,7 @@ namespace JobManagerDataContract
             switch (fieldId)
             {
                 case 1106985:
-                    fieldValue = (object)commCellID;
+                    fieldValue = commCellID;
                     return this.commCellIDFieldSpecified;
                 case 12564308:
                     // A null list is handed out as a fresh empty list so callers can iterate
@@ -54,7 +54,7 @@ namespace JobManagerDataContract
                     fieldValue = queryInfoList;
                     return this.queryInfoListFieldSpecified;
                 case 4974837:
-                    fieldValue = (object)localeID;
+                    fieldValue = localeID;
                     return this.localeIDFieldSpecified;
             }
             return false;

@@ -82,13 +82,13 @@ namespace JobManagerDataContract
            switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (14939700)) { fieldValue = this.clientGroupNames; return clientGroupNamesFieldSpecified;}
+                    if(fieldId == 14939700) { fieldValue = this.clientGroupNames; return clientGroupNamesFieldSpecified;}
                     return false;
                 case 1:
                     // The return value is the Specified flag, not success: a field that exists but
                     // was never assigned still copies its default into fieldValue and returns
                     // false.
-                    if(fieldId == (11276971)) { fieldValue = this.activityDisabled; return activityDisabledFieldSpecified;}
+                    if(fieldId == 11276971) { fieldValue = this.activityDisabled; return activityDisabledFieldSpecified;}
                     return false;
             }
             return false;
@@ -100,12 +100,12 @@ namespace JobManagerDataContract
                     // The cast throws InvalidCastException if fieldValue is not a
                     // string-compatible object; a null is accepted and still marks the field as
                     // specified, since it goes through the property setter.
-                    if(fieldId == (14939700)) { this.clientGroupNames = (string) fieldValue;}
+                    if(fieldId == 14939700) { this.clientGroupNames = (string) fieldValue;}
                     break;
                 case 1:
                     // Unboxing requires exactly a boxed bool; a null or a boxed int throws here
                     // rather than being converted.
-                    if(fieldId == (11276971)) { this.activityDisabled = (bool) fieldValue;}
+                    if(fieldId == 11276971) { this.activityDisabled = (bool) fieldValue;}
                     break;
 
             }
@@ -139,10 +139,10 @@ namespace JobManagerDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (14939700)) { return new Fdef("clientGroupNames", PrimitiveType.STRING, 14939700, false, false);}
+                    if(fieldId == 14939700) { return new Fdef("clientGroupNames", PrimitiveType.STRING, 14939700, false, false);}
                     return null;
                 case 1:
-                    if(fieldId == (11276971)) { return new Fdef("activityDisabled", PrimitiveType.BOOLEAN, 11276971, false, false);}
+                    if(fieldId == 11276971) { return new Fdef("activityDisabled", PrimitiveType.BOOLEAN, 11276971, false, false);}
                     return null;
             }
             return null;
@@ -170,7 +170,7 @@ namespace JobManagerDataContract
             switch (fieldId % 10) 
             {
                 case 0: 
-                    if(fieldId == (14939700))
+                    if(fieldId == 14939700)
                     {
                         switch (attributeName)
                         {
@@ -181,7 +181,7 @@ namespace JobManagerDataContract
                     }
                     break;
                 case 1: 
-                    if(fieldId == (11276971))
+                    if(fieldId == 11276971)
                     {
                         switch (attributeName)
                         {
@@ -305,13 +305,13 @@ namespace JobManagerDataContract
            switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (633240)) { fieldValue = this.jobID; return jobIDFieldSpecified;}
+                    if(fieldId == 633240) { fieldValue = this.jobID; return jobIDFieldSpecified;}
                     return false;
                 case 5:
-                    if(fieldId == (1106985)) { fieldValue = this.commCellID; return commCellIDFieldSpecified;}
+                    if(fieldId == 1106985) { fieldValue = this.commCellID; return commCellIDFieldSpecified;}
                     return false;
                 case 9:
-                    if(fieldId == (5043279)) { fieldValue = this.displayApplicationSize; return displayApplicationSizeFieldSpecified;}
+                    if(fieldId == 5043279) { fieldValue = this.displayApplicationSize; return displayApplicationSizeFieldSpecified;}
                     return false;
             }
             return false;
@@ -320,15 +320,15 @@ namespace JobManagerDataContract
          switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (633240)) { this.jobID = (int) fieldValue;}
+                    if(fieldId == 633240) { this.jobID = (int) fieldValue;}
                     break;
                 case 5:
-                    if(fieldId == (1106985)) { this.commCellID = (int) fieldValue;}
+                    if(fieldId == 1106985) { this.commCellID = (int) fieldValue;}
                     break;
                 case 9:
                     // Unboxing needs a boxed long; a boxed int for the size throws
                     // InvalidCastException even though the value would fit.
-                    if(fieldId == (5043279)) { this.displayApplicationSize = (long) fieldValue;}
+                    if(fieldId == 5043279) { this.displayApplicationSize = (long) fieldValue;}
                     break;
 
             }
@@ -359,13 +359,13 @@ namespace JobManagerDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (633240)) { return new Fdef("jobID", PrimitiveType.INT32, 633240, false, false);}
+                    if(fieldId == 633240) { return new Fdef("jobID", PrimitiveType.INT32, 633240, false, false);}
                     return null;
                 case 5:
-                    if(fieldId == (1106985)) { return new Fdef("commCellID", PrimitiveType.INT32, 1106985, false, false);}
+                    if(fieldId == 1106985) { return new Fdef("commCellID", PrimitiveType.INT32, 1106985, false, false);}
                     return null;
                 case 9:
-                    if(fieldId == (5043279)) { return new Fdef("displayApplicationSize", PrimitiveType.INT64, 5043279, false, false);}
+                    if(fieldId == 5043279) { return new Fdef("displayApplicationSize", PrimitiveType.INT64, 5043279, false, false);}
                     return null;
             }
             return null;
@@ -386,7 +386,7 @@ namespace JobManagerDataContract
             switch (fieldId % 10) 
             {
                 case 0: 
-                    if(fieldId == (633240))
+                    if(fieldId == 633240)
                     {
                         switch (attributeName)
                         {
@@ -397,7 +397,7 @@ namespace JobManagerDataContract
                     }
                     break;
                 case 5: 
-                    if(fieldId == (1106985))
+                    if(fieldId == 1106985)
                     {
                         switch (attributeName)
                         {
@@ -408,7 +408,7 @@ namespace JobManagerDataContract
                     }
                     break;
                 case 9: 
-                    if(fieldId == (5043279))
+                    if(fieldId == 5043279)
                     {
                         switch (attributeName)
                         {
@@ -504,11 +504,11 @@ namespace JobManagerDataContract
                 case 0:
                     // The same id 633240 is INT32 in UpdateJobDisplayApplicationSizeReq but INT64
                     // here, so the boxed type a caller passes must match this class.
-                    if(fieldId == (633240)) { fieldValue = this.jobID; return jobIDFieldSpecified;}
+                    if(fieldId == 633240) { fieldValue = this.jobID; return jobIDFieldSpecified;}
                     // A null commCell yields a fresh empty CommCellEntity and false, so callers
                     // always get a non-null object but can tell it was never set; the fresh
                     // instance is not stored back.
-                    if(fieldId == (542350)) { if (this.commCell == null) { fieldValue = new CvEntitiesDataContract.CommCellEntity(); return false;} else fieldValue = this.commCell; return commCellFieldSpecified;}
+                    if(fieldId == 542350) { if (this.commCell == null) { fieldValue = new CvEntitiesDataContract.CommCellEntity(); return false;} else fieldValue = this.commCell; return commCellFieldSpecified;}
                     return false;
 
             }
@@ -518,10 +518,10 @@ namespace JobManagerDataContract
          switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (633240)) { this.jobID = (long) fieldValue;}
+                    if(fieldId == 633240) { this.jobID = (long) fieldValue;}
                     // No break between the two checks, but the ids differ, so at most one
                     // assignment runs per call.
-                    if(fieldId == (542350)) { this.commCell = (CvEntitiesDataContract.CommCellEntity) fieldValue;}
+                    if(fieldId == 542350) { this.commCell = (CvEntitiesDataContract.CommCellEntity) fieldValue;}
                     break;
 
             }
@@ -551,8 +551,8 @@ namespace JobManagerDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if(fieldId == (633240)) { return new Fdef("jobID", PrimitiveType.Long, 633240, false, false);}
-                    if(fieldId == (542350)) { return new Fdef("commCell", PrimitiveType.ENTITY, 542350, false, false);}
+                    if(fieldId == 633240) { return new Fdef("jobID", PrimitiveType.Long, 633240, false, false);}
+                    if(fieldId == 542350) { return new Fdef("commCell", PrimitiveType.ENTITY, 542350, false, false);}
                     return null;
 
             }
@@ -573,7 +573,7 @@ namespace JobManagerDataContract
             switch (fieldId % 10) 
             {
                 case 0: 
-                    if(fieldId == (633240))
+                    if(fieldId == 633240)
                     {
                         switch (attributeName)
                         {
@@ -582,7 +582,7 @@ namespace JobManagerDataContract
                             default: return null;
                         }
                     }
-                    if(fieldId == (542350))
+                    if(fieldId == 542350)
                     {
                         switch (attributeName)
                         {
@@ -754,17 +754,17 @@ namespace JobManagerDataContract
            switch (fieldId % 10)
             {
                 case 2:
-                    if(fieldId == (633272)) { fieldValue = this.jobId; return jobIdFieldSpecified;}
-                    if(fieldId == (6799982)) { fieldValue = this.totFiles2Xfered; return totFiles2XferedFieldSpecified;}
+                    if(fieldId == 633272) { fieldValue = this.jobId; return jobIdFieldSpecified;}
+                    if(fieldId == 6799982) { fieldValue = this.totFiles2Xfered; return totFiles2XferedFieldSpecified;}
                     return false;
                 case 4:
-                    if(fieldId == (16638904)) { fieldValue = this.totalCompBytes; return totalCompBytesFieldSpecified;}
+                    if(fieldId == 16638904) { fieldValue = this.totalCompBytes; return totalCompBytesFieldSpecified;}
                     return false;
                 case 7:
-                    if(fieldId == (15358527)) { fieldValue = this.totalUncompBytes; return totalUncompBytesFieldSpecified;}
+                    if(fieldId == 15358527) { fieldValue = this.totalUncompBytes; return totalUncompBytesFieldSpecified;}
                     return false;
                 case 8:
-                    if(fieldId == (15306858)) { fieldValue = this.totSuccess; return totSuccessFieldSpecified;}
+                    if(fieldId == 15306858) { fieldValue = this.totSuccess; return totSuccessFieldSpecified;}
                     return false;
             }
             return false;
@@ -773,17 +773,17 @@ namespace JobManagerDataContract
          switch (fieldId % 10)
             {
                 case 2:
-                    if(fieldId == (633272)) { this.jobId = (long) fieldValue;}
-                    if(fieldId == (6799982)) { this.totFiles2Xfered = (long) fieldValue;}
+                    if(fieldId == 633272) { this.jobId = (long) fieldValue;}
+                    if(fieldId == 6799982) { this.totFiles2Xfered = (long) fieldValue;}
                     break;
                 case 4:
-                    if(fieldId == (16638904)) { this.totalCompBytes = (long) fieldValue;}
+                    if(fieldId == 16638904) { this.totalCompBytes = (long) fieldValue;}
                     break;
                 case 7:
-                    if(fieldId == (15358527)) { this.totalUncompBytes = (long) fieldValue;}
+                    if(fieldId == 15358527) { this.totalUncompBytes = (long) fieldValue;}
                     break;
                 case 8:
-                    if(fieldId == (15306858)) { this.totSuccess = (long) fieldValue;}
+                    if(fieldId == 15306858) { this.totSuccess = (long) fieldValue;}
                     break;
 
             }
@@ -816,17 +816,17 @@ namespace JobManagerDataContract
             switch (fieldId % 10)
             {
                 case 2:
-                    if(fieldId == (633272)) { return new Fdef("jobId", PrimitiveType.INT64, 633272, false, false);}
-                    if(fieldId == (6799982)) { return new Fdef("totFiles2Xfered", PrimitiveType.INT64, 6799982, false, false);}
+                    if(fieldId == 633272) { return new Fdef("jobId", PrimitiveType.INT64, 633272, false, false);}
+                    if(fieldId == 6799982) { return new Fdef("totFiles2Xfered", PrimitiveType.INT64, 6799982, false, false);}
                     return null;
                 case 4:
-                    if(fieldId == (16638904)) { return new Fdef("totalCompBytes", PrimitiveType.INT64, 16638904, false, false);}
+                    if(fieldId == 16638904) { return new Fdef("totalCompBytes", PrimitiveType.INT64, 16638904, false, false);}
                     return null;
                 case 7:
-                    if(fieldId == (15358527)) { return new Fdef("totalUncompBytes", PrimitiveType.INT64, 15358527, false, false);}
+                    if(fieldId == 15358527) { return new Fdef("totalUncompBytes", PrimitiveType.INT64, 15358527, false, false);}
                     return null;
                 case 8:
-                    if(fieldId == (15306858)) { return new Fdef("totSuccess", PrimitiveType.INT64, 15306858, false, false);}
+                    if(fieldId == 15306858) { return new Fdef("totSuccess", PrimitiveType.INT64, 15306858, false, false);}
                     return null;
             }
             return null;
@@ -849,7 +849,7 @@ namespace JobManagerDataContract
             switch (fieldId % 10) 
             {
                 case 2: 
-                    if(fieldId == (633272))
+                    if(fieldId == 633272)
                     {
                         switch (attributeName)
                         {
@@ -858,7 +858,7 @@ namespace JobManagerDataContract
                             default: return null;
                         }
                     }
-                    if(fieldId == (6799982))
+                    if(fieldId == 6799982)
                     {
                         switch (attributeName)
                         {
@@ -869,7 +869,7 @@ namespace JobManagerDataContract
                     }
                     break;
                 case 4: 
-                    if(fieldId == (16638904))
+                    if(fieldId == 16638904)
                     {
                         switch (attributeName)
                         {
@@ -880,7 +880,7 @@ namespace JobManagerDataContract
                     }
                     break;
                 case 7: 
-                    if(fieldId == (15358527))
+                    if(fieldId == 15358527)
                     {
                         switch (attributeName)
                         {
@@ -891,7 +891,7 @@ namespace JobManagerDataContract
                     }
                     break;
                 case 8: 
-                    if(fieldId == (15306858))
+                    if(fieldId == 15306858)
                     {
                         switch (attributeName)
                         {
@@ -961,7 +961,7 @@ namespace JobManagerDataContract
                     // A null list yields a new empty list and false, so callers can iterate
                     // without a null check; the empty list is not stored back, so a later call
                     // gets another new one.
-                    if(fieldId == (16258912)) { if (this.childJobsInfo == null) { fieldValue = new List<VMEChildJobInfo>(); return false;} else fieldValue = this.childJobsInfo; return childJobsInfoFieldSpecified;}
+                    if(fieldId == 16258912) { if (this.childJobsInfo == null) { fieldValue = new List<VMEChildJobInfo>(); return false;} else fieldValue = this.childJobsInfo; return childJobsInfoFieldSpecified;}
                     return false;
             }
             return false;
@@ -970,7 +970,7 @@ namespace JobManagerDataContract
          switch (fieldId % 10)
             {
                 case 2:
-                    if(fieldId == (16258912)) { this.childJobsInfo = (List<VMEChildJobInfo>) fieldValue;}
+                    if(fieldId == 16258912) { this.childJobsInfo = (List<VMEChildJobInfo>) fieldValue;}
                     break;
 
             }
@@ -984,7 +984,7 @@ namespace JobManagerDataContract
                 case 2:
                     // Supplies a blank VMEChildJobInfo so a reader can fill one list element at a
                     // time before adding it to childJobsInfo.
-                    if(fieldId == (16258912)) { return new VMEChildJobInfo();}
+                    if(fieldId == 16258912) { return new VMEChildJobInfo();}
                     return null;
             }
             return null;
@@ -1006,7 +1006,7 @@ namespace JobManagerDataContract
                 case 2:
                     // The true flag marks this field as a list, unlike every other field in these
                     // classes.
-                    if(fieldId == (16258912)) { return new Fdef("childJobsInfo", PrimitiveType.ENTITY, 16258912, true, false);}
+                    if(fieldId == 16258912) { return new Fdef("childJobsInfo", PrimitiveType.ENTITY, 16258912, true, false);}
                     return null;
             }
             return null;
@@ -1024,7 +1024,7 @@ namespace JobManagerDataContract
             switch (fieldId % 10) 
             {
                 case 2: 
-                    if(fieldId == (16258912))
+                    if(fieldId == 16258912)
                     {
                         switch (attributeName)
                         {

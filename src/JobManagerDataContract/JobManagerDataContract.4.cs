@@ -244,7 +244,7 @@ namespace JobManagerDataContract {
                             fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                             return (false);
                         }
-                        fieldValue = (object) (this.srcCopy);
+                        fieldValue = this.srcCopy;
                         // The returned flag reports whether the field was ever assigned, not
                         // whether the value differs from its default.
                         return (srcCopyFieldSpecified);
@@ -253,7 +253,7 @@ namespace JobManagerDataContract {
                 case 3:
                     if (fieldId == 4903883) 
                     { 
-                        fieldValue = (object) (this.BytesXferred);
+                        fieldValue = this.BytesXferred;
                         return (BytesXferredFieldSpecified);
                     }
                     break;
@@ -267,21 +267,21 @@ namespace JobManagerDataContract {
                             fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                             return (false);
                         }
-                        fieldValue = (object) (this.destCopy);
+                        fieldValue = this.destCopy;
                         return (destCopyFieldSpecified);
                     }
                     break;
                 case 6:
                     if (fieldId == 12377226) 
                     { 
-                        fieldValue = (object) (this.mediaUsageTime);
+                        fieldValue = this.mediaUsageTime;
                         return (mediaUsageTimeFieldSpecified);
                     }
                     break;
                 case 7:
                     if (fieldId == 15823167) 
                     { 
-                        fieldValue = (object) (this.muxFactor);
+                        fieldValue = this.muxFactor;
                         return (muxFactorFieldSpecified);
                     }
                     break;
@@ -290,17 +290,17 @@ namespace JobManagerDataContract {
                 case 8:
                     if (fieldId == 5890158) 
                     { 
-                        fieldValue = (object) (this.failureReason);
+                        fieldValue = this.failureReason;
                         return (failureReasonFieldSpecified);
                     }
                     if (fieldId == 4484908) 
                     { 
-                        fieldValue = (object) (this.destCombinedStreams);
+                        fieldValue = this.destCombinedStreams;
                         return (destCombinedStreamsFieldSpecified);
                     }
                     if (fieldId == 7762138) 
                     { 
-                        fieldValue = (object) (this.dataToCopy);
+                        fieldValue = this.dataToCopy;
                         return (dataToCopyFieldSpecified);
                     }
                     break;
@@ -761,18 +761,18 @@ namespace JobManagerDataContract {
                 case 1:
                     if (fieldId == 13299751) 
                     { 
-                        fieldValue = (object) (this.averageThroughput);
+                        fieldValue = this.averageThroughput;
                         return (averageThroughputFieldSpecified);
                     }
                     break;
                 case 7:
                     if (fieldId == 6741127) 
                     { 
-                        fieldValue = (object) (this.percentageTime);
+                        fieldValue = this.percentageTime;
                         return (percentageTimeFieldSpecified);
                     } else if (fieldId == 16731267) 
                     { 
-                        fieldValue = (object) (this.currentThroughput);
+                        fieldValue = this.currentThroughput;
                         return (currentThroughputFieldSpecified);
                     }
                     break;
@@ -1050,21 +1050,21 @@ namespace JobManagerDataContract {
                 case 0:
                     if (fieldId == 1439360) 
                     { 
-                        fieldValue = (object) (this.currentLookups);
+                        fieldValue = this.currentLookups;
                         return (currentLookupsFieldSpecified);
                     }
                     break;
                 case 2:
                     if (fieldId == 10589532) 
                     { 
-                        fieldValue = (object) (this.averageLookups);
+                        fieldValue = this.averageLookups;
                         return (averageLookupsFieldSpecified);
                     }
                     break;
                 case 7:
                     if (fieldId == 6741127) 
                     { 
-                        fieldValue = (object) (this.percentageTime);
+                        fieldValue = this.percentageTime;
                         return (percentageTimeFieldSpecified);
                     }
                     break;

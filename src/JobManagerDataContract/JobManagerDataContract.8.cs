@@ -84,7 +84,7 @@ public class RFCInfo : CSMessageBase
     /// The class id passed to Cdef names this message type to the messaging layer. Keep it
     /// unchanged so existing serialized messages still map to this class.
     /// </summary>
-    public override Cdef getClassDef()   { return new Cdef("RFCInfo", "JobManagerDataContract", (int) 0x150535DD); }
+    public override Cdef getClassDef()   { return new Cdef("RFCInfo", "JobManagerDataContract", 0x150535DD); }
     /// <summary>
     /// The return value is the field's Specified flag, not whether the id was found. An unknown id
     /// returns false and leaves fieldValue as it was passed in.
@@ -291,7 +291,7 @@ public class AllExchMbStatsMap : CSMessageBase
 
 
 
-    public override Cdef getClassDef()   { return new Cdef("AllExchMbStatsMap", "JobManagerDataContract", (int) 0x15C5DB4B); }
+    public override Cdef getClassDef()   { return new Cdef("AllExchMbStatsMap", "JobManagerDataContract", 0x15C5DB4B); }
     public override bool getFieldValue (int fieldId, ref object fieldValue)  { 
         int last = fieldId % 10; 
         switch (last) { 
@@ -419,7 +419,7 @@ public class GetArchiveIndexParamForJob : CSMessageBase
     public bool issubClientIDSet { get { return subClientIDFieldSpecified; } set { } }
 
 
-    public override Cdef getClassDef()   { return new Cdef("GetArchiveIndexParamForJob", "JobManagerDataContract", (int) 0x1595A9BB); }
+    public override Cdef getClassDef()   { return new Cdef("GetArchiveIndexParamForJob", "JobManagerDataContract", 0x1595A9BB); }
     public override bool getFieldValue (int fieldId, ref object fieldValue)  { 
         switch (fieldId % 10) { 
             case 0: 

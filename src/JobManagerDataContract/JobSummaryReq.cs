@@ -56,7 +56,7 @@ namespace JobManagerDataContract {
                 case 7:
                     switch(fieldId) {
                         case 13608147:
-                            fieldValue = (object)this.jobSummaryAggregationType;
+                            fieldValue = this.jobSummaryAggregationType;
                             return this.jobSummaryAggregationTypeFieldSpecified;
                     }
                     return false;

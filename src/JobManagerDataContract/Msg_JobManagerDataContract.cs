@@ -582,7 +582,7 @@ namespace JobManagerDataContract {
                 case 4946071:
                     // An unset int comes back as its default 0, boxed, with a false return;
                     // callers must check the return value to tell unset from zero.
-                    fieldValue = ((object)(this.jobType));
+                    fieldValue = this.jobType;
                     return this.jobTypeFieldSpecified;
                 default:
                     return false;
@@ -592,7 +592,7 @@ namespace JobManagerDataContract {
                 // jobId, jobToken and argv all end in 2 and share this case: 633272, 2030652 and
                 // 3002592.
                 case 633272:
-                    fieldValue = ((object)(this.jobId));
+                    fieldValue = this.jobId;
                     return this.jobIdFieldSpecified;
                 case 2030652:
                     // Strings are returned as they are, so an unset jobToken yields null with a
@@ -611,7 +611,7 @@ namespace JobManagerDataContract {
                 // argc (3002573) and sMAClientName (14740893) both end in 3. argc and argv have
                 // nearby ids but different last digits, so they land in separate cases.
                 case 3002573:
-                    fieldValue = ((object)(this.argc));
+                    fieldValue = this.argc;
                     return this.argcFieldSpecified;
                 case 14740893:
                     fieldValue = ((string)(this.sMAClientName));

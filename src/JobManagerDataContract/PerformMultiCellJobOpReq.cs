@@ -192,7 +192,7 @@ namespace JobManagerDataContract {
                 case 1:
                     switch(fieldId) {
                         case 4946071:
-                            fieldValue = (object)this.jobType;
+                            fieldValue = this.jobType;
                             return this.jobTypeFieldSpecified;
                     }
                     return false;
@@ -213,7 +213,7 @@ namespace JobManagerDataContract {
                 case 6:
                     switch(fieldId) {
                         case 8944036:
-                            fieldValue = (object)this.priority;
+                            fieldValue = this.priority;
                             return this.priorityFieldSpecified;
                     }
                     return false;
@@ -227,7 +227,7 @@ namespace JobManagerDataContract {
                             fieldValue = this.assoc;
                             return this.assocFieldSpecified;
                         case 15400967:
-                            fieldValue = (object)this.message;
+                            fieldValue = this.message;
                             return this.messageFieldSpecified;
                     }
                     return false;

@@ -114,14 +114,14 @@ namespace JobManagerDataContract
                 case 2:
                     if (fieldId == 633272) // jobId
                     {
-                        fieldValue = (object) this.jobId;
+                        fieldValue = this.jobId;
                         return jobIdFieldSpecified;
                     }
                     break;
                 case 9:
                     if (fieldId == 3651649) // JobReason
                     {
-                        fieldValue = (object) this.JobReason;
+                        fieldValue = this.JobReason;
                         return JobReasonFieldSpecified;
                     }
                     break;

@@ -59,7 +59,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (0):
+                    case 0:
                         if (fieldId == 5570460)
                         {
                             // The substitute instance exists only so callers never get null; the
@@ -83,7 +83,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (0):
+                    case 0:
                         if (fieldId == 5570460)
                         {
                             // The cast throws if fieldValue is not a SQLRestoreJobInfo; a null
@@ -128,7 +128,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (0):
+                    case 0:
                         if (fieldId == 5570460)
                         {
                             return new Fdef("sqlInfo", PrimitiveType.CSArray, 5570460, false, false);
@@ -153,7 +153,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (0):
+                    case 0:
                         if (fieldId == 5570460)
                         {
                             switch (attributeName)

@@ -117,7 +117,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (2):
+                    case 2:
                         if (fieldId == 633272)
                         {
                             fieldValue = jobId;
@@ -125,7 +125,7 @@ namespace JobManagerDataContract
                         }
 
                         return false;
-                    case (5):
+                    case 5:
                         if (fieldId == 11270185)
                         {
                             fieldValue = commcellId;
@@ -133,7 +133,7 @@ namespace JobManagerDataContract
                         }
 
                         return false;
-                    case (8):
+                    case 8:
                         // 3198 % 10 is 8, which is why the db list sits under case 8.
                         if (fieldId == 3198)
                         {
@@ -158,7 +158,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (2):
+                    case 2:
                         if (fieldId == 633272)
                         {
                             // The value must be a boxed long; a boxed int throws
@@ -167,14 +167,14 @@ namespace JobManagerDataContract
                         }
 
                         break;
-                    case (5):
+                    case 5:
                         if (fieldId == 11270185)
                         {
                             commcellId = (int)fieldValue;
                         }
 
                         break;
-                    case (8):
+                    case 8:
                         if (fieldId == 3198)
                         {
                             db = (List<SQLRestoreStatusTab>)fieldValue;
@@ -195,7 +195,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (8):
+                    case 8:
                         if (fieldId == 3198)
                         {
                             return new SQLRestoreStatusTab();
@@ -226,21 +226,21 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (2):
+                    case 2:
                         if (fieldId == 633272)
                         {
                             return new Fdef("jobId", PrimitiveType.Long, 633272, false, false);
                         }
 
                         return null;
-                    case (5):
+                    case 5:
                         if (fieldId == 11270185)
                         {
                             return new Fdef("commcellId", PrimitiveType.Int32, 11270185, false, false);
                         }
 
                         return null;
-                    case (8):
+                    case 8:
                         if (fieldId == 3198)
                         {
                             // true marks db as a list field; it must agree with getAllFields and
@@ -269,7 +269,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (2):
+                    case 2:
                         if (fieldId == 633272)
                         {
                             switch (attributeName)
@@ -284,7 +284,7 @@ namespace JobManagerDataContract
                         }
 
                         break;
-                    case (5):
+                    case 5:
                         if (fieldId == 11270185)
                         {
                             switch (attributeName)
@@ -299,7 +299,7 @@ namespace JobManagerDataContract
                         }
 
                         break;
-                    case (8):
+                    case 8:
                         if (fieldId == 3198)
                         {
                             switch (attributeName)

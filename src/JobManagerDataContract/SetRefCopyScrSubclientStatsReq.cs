@@ -196,19 +196,19 @@ namespace JobManagerDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 8479060)) {
-                        return new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, ((8479060)), false, false);
+                        return new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, 8479060, false, false);
                     }
 
                     break;
                 case 2:
                     if ((fieldId == 633272)) {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eINT32, ((633272)), false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eINT32, 633272, false, false);
                     }
 
                     break;
                 case 3:
                     if ((fieldId == 15874633)) {
-                        return new XmlManagedMsg.Fdef("refAppId", XmlManagedMsg.PrimitiveType.eINT32, ((15874633)), false, false);
+                        return new XmlManagedMsg.Fdef("refAppId", XmlManagedMsg.PrimitiveType.eINT32, 15874633, false, false);
                     }
 
                     break;
@@ -222,9 +222,9 @@ namespace JobManagerDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fc = new List<XmlManagedMsg.Fdef>();
-            fc.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eINT32, ((633272)), false, false));
-            fc.Add(new XmlManagedMsg.Fdef("refAppId", XmlManagedMsg.PrimitiveType.eINT32, ((15874633)), false, false));
-            fc.Add(new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, ((8479060)), false, false));
+            fc.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.eINT32, 633272, false, false));
+            fc.Add(new XmlManagedMsg.Fdef("refAppId", XmlManagedMsg.PrimitiveType.eINT32, 15874633, false, false));
+            fc.Add(new XmlManagedMsg.Fdef("subclientStats", XmlManagedMsg.PrimitiveType.eSequence, 8479060, false, false));
             return fc;
         }
         

@@ -105,7 +105,7 @@ namespace JobManagerDataContract {
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 5097152)) {
-                        return new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.eSequence, ((5097152)), false, false);
+                        return new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.eSequence, 5097152, false, false);
                     }
 
                     break;
@@ -115,7 +115,7 @@ namespace JobManagerDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fc = new List<XmlManagedMsg.Fdef>();
-            fc.Add(new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.eSequence, ((5097152)), false, false));
+            fc.Add(new XmlManagedMsg.Fdef("retVal", XmlManagedMsg.PrimitiveType.eSequence, 5097152, false, false));
             return fc;
         }
         

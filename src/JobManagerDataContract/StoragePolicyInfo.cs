@@ -58,7 +58,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (0):
+                    case 0:
                         if (fieldId == 13202930)
                         {
                             // A null list is returned as a new empty list with false, so an absent
@@ -82,7 +82,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (0):
+                    case 0:
                         if (fieldId == 13202930)
                         {
                             // Expects exactly a List<string>; other enumerables throw on the cast.
@@ -124,7 +124,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (0):
+                    case 0:
                         if (fieldId == 13202930)
                         {
                             // Typed as String with the list flag true, unlike the record lists,
@@ -151,7 +151,7 @@ namespace JobManagerDataContract
             {
                 switch (fieldId % 10)
                 {
-                    case (0):
+                    case 0:
                         if (fieldId == 13202930)
                         {
                             switch (attributeName)

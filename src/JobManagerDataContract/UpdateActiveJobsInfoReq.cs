@@ -98,7 +98,7 @@ public class UpdateActiveJobsInfoReq : CSMessageBase
 	/// </summary>
 	public override Cdef getClassDef()
 	{
-		return new Cdef("UpdateActiveJobsInfoReq","JobManagerDataContract", (int)363976459);
+		return new Cdef("UpdateActiveJobsInfoReq","JobManagerDataContract", 363976459);
 	}
 
 	/// <summary>
@@ -110,7 +110,7 @@ public class UpdateActiveJobsInfoReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (5): 
+			case 5: 
 		        
 	            if (fieldId == 10292145)
 		        {
@@ -158,7 +158,7 @@ public class UpdateActiveJobsInfoReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (5): 
+			case 5: 
 		        
 	            if (fieldId == 10292145)
 		            remoteClient = (ClientEntity)fieldValue;
@@ -181,7 +181,7 @@ public class UpdateActiveJobsInfoReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (5): 
+			case 5: 
 		        
 				if (fieldId == 4005475)
 				
@@ -219,7 +219,7 @@ public class UpdateActiveJobsInfoReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (5): 
+			case 5: 
 		        
 	            if (fieldId == 10292145)
 		            return new Fdef("remoteClient", PrimitiveType.CustomClass, 10292145,  false, false);
@@ -255,7 +255,7 @@ public class UpdateActiveJobsInfoReq : CSMessageBase
 	{
 		switch(fieldId % 10)
 		{
-			case (5): 
+			case 5: 
 		        
 	            if (fieldId == 10292145)
 		        {								

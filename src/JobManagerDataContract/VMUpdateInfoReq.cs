@@ -52,7 +52,7 @@ namespace JobManagerDataContract
             switch (fieldId)
             {
                 case 633240:
-                    fieldValue = (object)jobID;
+                    fieldValue = jobID;
                     return this.jobIDFieldSpecified;
                 // jobToken is passed through as is and may be null; unlike the list, it is not
                 // replaced with an empty value.
@@ -60,7 +60,7 @@ namespace JobManagerDataContract
                     fieldValue = jobToken;
                     return this.jobTokenFieldSpecified;
                 case 9142044:
-                    fieldValue = (object)appId;
+                    fieldValue = appId;
                     return this.appIdFieldSpecified;
                 // A null list yields a new empty list and false, so iterating the result is always
                 // possible.
@@ -75,10 +75,10 @@ namespace JobManagerDataContract
                 // Uses the same id as commCellID in JobInfoReq, so code looking up fields by id
                 // treats both the same way.
                 case 1106985:
-                    fieldValue = (object)commCellID;
+                    fieldValue = commCellID;
                     return this.commCellIDFieldSpecified;
                 case 574401:
-                    fieldValue = (object)regionBasedBackup;
+                    fieldValue = regionBasedBackup;
                     return this.regionBasedBackupFieldSpecified;
             }
             return false;

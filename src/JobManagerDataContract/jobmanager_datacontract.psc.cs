@@ -150,7 +150,7 @@ namespace JobManagerDataContract {
             return new XmlManagedMsg.Cdef(
              "RefreshClientCacheUpdatedJobInfo",
              "JobManagerDataContract",
-             (int)359537836);
+             359537836);
         }
         
         /// <summary>
@@ -165,7 +165,7 @@ namespace JobManagerDataContract {
             switch (fieldId % 10){
                case 0:{
                   switch (fieldId)  {
-                     case (int)14046370: {
+                     case 14046370: {
                         fieldValue = lastJobID;
                         return lastJobIDFieldSpecified;
                      }       
@@ -178,7 +178,7 @@ namespace JobManagerDataContract {
 
                case 1:{
                   switch (fieldId)  {
-                     case (int)4168731: {
+                     case 4168731: {
                         fieldValue = lastDataProtectedTime;
                         return lastDataProtectedTimeFieldSpecified;
                      }       
@@ -191,12 +191,12 @@ namespace JobManagerDataContract {
 
                case 5:{
                   switch (fieldId)  {
-                     case (int)5893145: {
+                     case 5893145: {
                         fieldValue = lastJobStatus;
                         return lastJobStatusFieldSpecified;
                      }       
 
-                     case (int)13252325: {
+                     case 13252325: {
                         fieldValue = lastBackupTime;
                         return lastBackupTimeFieldSpecified;
                      }       
@@ -209,7 +209,7 @@ namespace JobManagerDataContract {
 
                case 6:{
                   switch (fieldId)  {
-                     case (int)2438726: {
+                     case 2438726: {
                         fieldValue = clientId;
                         return clientIdFieldSpecified;
                      }       
@@ -222,7 +222,7 @@ namespace JobManagerDataContract {
 
                case 9:{
                   switch (fieldId)  {
-                     case (int)10403959: {
+                     case 10403959: {
                         fieldValue = failureReasonMessageEnglish;
                         return failureReasonMessageEnglishFieldSpecified;
                      }       
@@ -249,7 +249,7 @@ namespace JobManagerDataContract {
             switch (fieldId % 10){
                case 0:{
                   switch (fieldId) {
-                     case (int)14046370: {
+                     case 14046370: {
                         // The value goes through the property setter rather than the backing
                         // field, so the matching Specified flag is also set to true.
                         this.lastJobID = (long)fieldValue;
@@ -261,7 +261,7 @@ namespace JobManagerDataContract {
 
                case 1:{
                   switch (fieldId) {
-                     case (int)4168731: {
+                     case 4168731: {
                         this.lastDataProtectedTime = (long)fieldValue;
                         break;
                      }  
@@ -271,12 +271,12 @@ namespace JobManagerDataContract {
 
                case 5:{
                   switch (fieldId) {
-                     case (int)5893145: {
+                     case 5893145: {
                         this.lastJobStatus = (int)fieldValue;
                         break;
                      }  
 
-                     case (int)13252325: {
+                     case 13252325: {
                         this.lastBackupTime = (long)fieldValue;
                         break;
                      }  
@@ -286,7 +286,7 @@ namespace JobManagerDataContract {
 
                case 6:{
                   switch (fieldId) {
-                     case (int)2438726: {
+                     case 2438726: {
                         this.clientId = (int)fieldValue;
                         break;
                      }  
@@ -296,7 +296,7 @@ namespace JobManagerDataContract {
 
                case 9:{
                   switch (fieldId) {
-                     case (int)10403959: {
+                     case 10403959: {
                         // Assigning null still marks the field as specified. After that,
                         // getFieldValue reports it as set even though the value is null.
                         this.failureReasonMessageEnglish = (string)fieldValue;
@@ -356,36 +356,36 @@ namespace JobManagerDataContract {
             switch (fieldId % 10){
                case 0:{
                   switch (fieldId){
-                     case (int)14046370: return new XmlManagedMsg.Fdef("lastJobID",XmlManagedMsg.PrimitiveType.Long,14046370,false,false);
+                     case 14046370: return new XmlManagedMsg.Fdef("lastJobID",XmlManagedMsg.PrimitiveType.Long,14046370,false,false);
                      default: return null;
                   }
                } 
 
                case 1:{
                   switch (fieldId){
-                     case (int)4168731: return new XmlManagedMsg.Fdef("lastDataProtectedTime",XmlManagedMsg.PrimitiveType.Long,4168731,false,false);
+                     case 4168731: return new XmlManagedMsg.Fdef("lastDataProtectedTime",XmlManagedMsg.PrimitiveType.Long,4168731,false,false);
                      default: return null;
                   }
                } 
 
                case 5:{
                   switch (fieldId){
-                     case (int)5893145: return new XmlManagedMsg.Fdef("lastJobStatus",XmlManagedMsg.PrimitiveType.Int32,5893145,false,false);
-                     case (int)13252325: return new XmlManagedMsg.Fdef("lastBackupTime",XmlManagedMsg.PrimitiveType.Long,13252325,false,false);
+                     case 5893145: return new XmlManagedMsg.Fdef("lastJobStatus",XmlManagedMsg.PrimitiveType.Int32,5893145,false,false);
+                     case 13252325: return new XmlManagedMsg.Fdef("lastBackupTime",XmlManagedMsg.PrimitiveType.Long,13252325,false,false);
                      default: return null;
                   }
                } 
 
                case 6:{
                   switch (fieldId){
-                     case (int)2438726: return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false);
+                     case 2438726: return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.Int32,2438726,false,false);
                      default: return null;
                   }
                } 
 
                case 9:{
                   switch (fieldId){
-                     case (int)10403959: return new XmlManagedMsg.Fdef("failureReasonMessageEnglish",XmlManagedMsg.PrimitiveType.Text,10403959,false,false);
+                     case 10403959: return new XmlManagedMsg.Fdef("failureReasonMessageEnglish",XmlManagedMsg.PrimitiveType.Text,10403959,false,false);
                      default: return null;
                   }
                } 
@@ -422,7 +422,7 @@ namespace JobManagerDataContract {
             switch (fieldId % 10){ 
                case 0:{
                   switch (fieldId) {
-                     case (int)14046370:{
+                     case 14046370:{
                         switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlAttributeAttribute:
                                return new System.Xml.Serialization.XmlAttributeAttribute();                     
@@ -437,7 +437,7 @@ namespace JobManagerDataContract {
 
                case 1:{
                   switch (fieldId) {
-                     case (int)4168731:{
+                     case 4168731:{
                         switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlAttributeAttribute:
                                return new System.Xml.Serialization.XmlAttributeAttribute();                     
@@ -452,7 +452,7 @@ namespace JobManagerDataContract {
 
                case 5:{
                   switch (fieldId) {
-                     case (int)5893145:{
+                     case 5893145:{
                         switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlAttributeAttribute:
                                return new System.Xml.Serialization.XmlAttributeAttribute();                     
@@ -462,7 +462,7 @@ namespace JobManagerDataContract {
                         }              
                      }
 
-                     case (int)13252325:{
+                     case 13252325:{
                         switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlAttributeAttribute:
                                return new System.Xml.Serialization.XmlAttributeAttribute();                     
@@ -477,7 +477,7 @@ namespace JobManagerDataContract {
 
                case 6:{
                   switch (fieldId) {
-                     case (int)2438726:{
+                     case 2438726:{
                         switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlAttributeAttribute:
                                return new System.Xml.Serialization.XmlAttributeAttribute();                     
@@ -492,7 +492,7 @@ namespace JobManagerDataContract {
 
                case 9:{
                   switch (fieldId) {
-                     case (int)10403959:{
+                     case 10403959:{
                         switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.SystemXmlSerializationXmlAttributeAttribute:
                                return new System.Xml.Serialization.XmlAttributeAttribute();                     
