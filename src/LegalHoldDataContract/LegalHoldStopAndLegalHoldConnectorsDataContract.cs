@@ -109,7 +109,7 @@ namespace LegalHoldDataContract {
             switch (id) {
                 case 8:
                     if ((fieldId == 1564148)) {
-                        return new Fdef("comments", ((global::XmlManagedMsg.PrimitiveType)(8)), 1564148, false, false);
+                        return new Fdef("comments", ((global::XmlManagedMsg.PrimitiveType) 8), 1564148, false, false);
                     }
                     break;
             }
@@ -118,7 +118,7 @@ namespace LegalHoldDataContract {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fs = new List<XmlManagedMsg.Fdef>();
-            fs.Add(new Fdef("comments", ((global::XmlManagedMsg.PrimitiveType)(8)), 1564148, false, false));
+            fs.Add(new Fdef("comments", ((global::XmlManagedMsg.PrimitiveType) 8), 1564148, false, false));
             return fs;
         }
         
@@ -430,25 +430,25 @@ namespace LegalHoldDataContract {
             switch (id) {
                 case 0:
                     if ((fieldId == 13085340)) {
-                        return new Fdef("attribute", ((global::XmlManagedMsg.PrimitiveType)(1)), 13085340, false, false);
+                        return new Fdef("attribute", ((global::XmlManagedMsg.PrimitiveType) 1), 13085340, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 9456213)) {
-                        return new Fdef("tagId", ((global::XmlManagedMsg.PrimitiveType)(8)), 9456213, false, false);
+                        return new Fdef("tagId", ((global::XmlManagedMsg.PrimitiveType) 8), 9456213, false, false);
                     }
                     if ((fieldId == 15831543)) {
-                        return new Fdef("tagValue", ((global::XmlManagedMsg.PrimitiveType)(8)), 15831543, false, false);
+                        return new Fdef("tagValue", ((global::XmlManagedMsg.PrimitiveType) 8), 15831543, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 179454)) {
-                        return new Fdef("category", ((global::XmlManagedMsg.PrimitiveType)(8)), 179454, false, false);
+                        return new Fdef("category", ((global::XmlManagedMsg.PrimitiveType) 8), 179454, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 4345537)) {
-                        return new Fdef("notes", ((global::XmlManagedMsg.PrimitiveType)(8)), 4345537, false, false);
+                        return new Fdef("notes", ((global::XmlManagedMsg.PrimitiveType) 8), 4345537, false, false);
                     }
                     break;
             }
@@ -461,11 +461,11 @@ namespace LegalHoldDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fs = new List<XmlManagedMsg.Fdef>();
-            fs.Add(new Fdef("notes", ((global::XmlManagedMsg.PrimitiveType)(8)), 4345537, false, false));
-            fs.Add(new Fdef("tagId", ((global::XmlManagedMsg.PrimitiveType)(8)), 9456213, false, false));
-            fs.Add(new Fdef("tagValue", ((global::XmlManagedMsg.PrimitiveType)(8)), 15831543, false, false));
-            fs.Add(new Fdef("attribute", ((global::XmlManagedMsg.PrimitiveType)(1)), 13085340, false, false));
-            fs.Add(new Fdef("category", ((global::XmlManagedMsg.PrimitiveType)(8)), 179454, false, false));
+            fs.Add(new Fdef("notes", ((global::XmlManagedMsg.PrimitiveType) 8), 4345537, false, false));
+            fs.Add(new Fdef("tagId", ((global::XmlManagedMsg.PrimitiveType) 8), 9456213, false, false));
+            fs.Add(new Fdef("tagValue", ((global::XmlManagedMsg.PrimitiveType) 8), 15831543, false, false));
+            fs.Add(new Fdef("attribute", ((global::XmlManagedMsg.PrimitiveType) 1), 13085340, false, false));
+            fs.Add(new Fdef("category", ((global::XmlManagedMsg.PrimitiveType) 8), 179454, false, false));
             return fs;
         }
         
@@ -672,7 +672,7 @@ namespace LegalHoldDataContract {
             switch (id) {
                 case 6:
                     if ((fieldId == 114586)) {
-                        return new Fdef("tag", ((global::XmlManagedMsg.PrimitiveType)(13)), 114586, true, false);
+                        return new Fdef("tag", ((global::XmlManagedMsg.PrimitiveType) 13), 114586, true, false);
                     }
                     break;
             }
@@ -681,7 +681,7 @@ namespace LegalHoldDataContract {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fs = new List<XmlManagedMsg.Fdef>();
-            fs.Add(new Fdef("tag", ((global::XmlManagedMsg.PrimitiveType)(13)), 114586, true, false));
+            fs.Add(new Fdef("tag", ((global::XmlManagedMsg.PrimitiveType) 13), 114586, true, false));
             return fs;
         }
         
