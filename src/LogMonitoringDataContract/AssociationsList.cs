@@ -85,10 +85,10 @@ namespace LogMonitoringDataContract
 		
 		public override int getNameToFieldId(String fieldName) {
 			switch(fieldName) {
-				case "associations": return( 5420050 );
+				case "associations": return 5420050;
 			}
 
-			return( 0 );
+			return 0;
 		}
 		
 

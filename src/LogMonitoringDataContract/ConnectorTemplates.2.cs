@@ -122,7 +122,7 @@ public partial class ConnectorTemplates : CSMessageBase {
             switch (id) {
                 case 0:
                     if ((fieldId == 537540)) {
-                        return new Fdef("policyStatus", ((global::XmlManagedMsg.PrimitiveType)(1)), 537540, false, false);
+                        return new Fdef("policyStatus", ((global::XmlManagedMsg.PrimitiveType) 1), 537540, false, false);
                     }
                     break;
             }
@@ -131,7 +131,7 @@ public partial class ConnectorTemplates : CSMessageBase {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fs = new List<XmlManagedMsg.Fdef>();
-            fs.Add(new Fdef("policyStatus", ((global::XmlManagedMsg.PrimitiveType)(1)), 537540, false, false));
+            fs.Add(new Fdef("policyStatus", ((global::XmlManagedMsg.PrimitiveType) 1), 537540, false, false));
             return fs;
         }
         

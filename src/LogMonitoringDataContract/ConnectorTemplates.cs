@@ -134,7 +134,7 @@ namespace LogMonitoringDataContract {
             switch (id) {
                 case 7:
                     if ((fieldId == 2016057)) {
-                        return new Fdef("templates", ((global::XmlManagedMsg.PrimitiveType)(13)), 2016057, true, false);
+                        return new Fdef("templates", ((global::XmlManagedMsg.PrimitiveType) 13), 2016057, true, false);
                     }
                     break;
             }
@@ -143,7 +143,7 @@ namespace LogMonitoringDataContract {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> fs = new List<XmlManagedMsg.Fdef>();
-            fs.Add(new Fdef("templates", ((global::XmlManagedMsg.PrimitiveType)(13)), 2016057, true, false));
+            fs.Add(new Fdef("templates", ((global::XmlManagedMsg.PrimitiveType) 13), 2016057, true, false));
             return fs;
         }
         

@@ -112,11 +112,11 @@ namespace LogMonitoringDataContract
 		
 		public override int getNameToFieldId(String fieldName) {
 			switch(fieldName) {
-				case "op": return( 3553 );
-				case "criteria": return( 5889887 );
+				case "op": return 3553;
+				case "criteria": return 5889887;
 			}
 
-			return( 0 );
+			return 0;
 		}
 		
 

@@ -147,12 +147,12 @@ namespace LogMonitoringDataContract
 		
 		public override int getNameToFieldId(String fieldName) {
 			switch(fieldName) {
-				case "criteriaId": return( 6261978 );
-				case "errorMessage": return( 12053727 );
-				case "errorCode": return( 10268693 );
+				case "criteriaId": return 6261978;
+				case "errorMessage": return 12053727;
+				case "errorCode": return 10268693;
 			}
 
-			return( 0 );
+			return 0;
 		}
 		
 

@@ -120,11 +120,11 @@ namespace LogMonitoringDataContract
 		/// </summary>
 		public override int getNameToFieldId(String fieldName) {
 			switch(fieldName) {
-				case "monitoringPolicyTypeId": return( 4055599 );
-				case "monitoringPolicyId": return( 3369557 );
+				case "monitoringPolicyTypeId": return 4055599;
+				case "monitoringPolicyId": return 3369557;
 			}
 
-			return( 0 );
+			return 0;
 		}
 		
 

@@ -78,10 +78,10 @@ namespace LogMonitoringDataContract
 		
 		public override int getNameToFieldId(String fieldName) {
 			switch(fieldName) {
-				case "lmTemplate": return( 3419419 );
+				case "lmTemplate": return 3419419;
 			}
 
-			return( 0 );
+			return 0;
 		}
 		
 

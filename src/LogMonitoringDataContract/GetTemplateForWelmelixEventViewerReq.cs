@@ -46,7 +46,7 @@ namespace LogMonitoringDataContract
 			switch(fieldName) {
 			}
 
-			return( 0 );
+			return 0;
 		}
 		
 

@@ -14,7 +14,7 @@ namespace LogMonitoringDataContract
         /// Starts at 0 like any int, but internetGatewayFieldSpecified stays false until the setter
         /// runs, so 0 here is distinguishable from an explicitly sent 0.
         /// </summary>
-        private int internetGatewayField = ((int)(0));
+        private int internetGatewayField = 0;
         
         private LMAddDocumentBucketsToCIReq docReqField;
         
