@@ -248,7 +248,7 @@ namespace MDMDataContract {
 				case "deviceAssoc" : return 6447967;
 				case "status" : return 13488114;
 			}
-			return(0);		
+			return 0;		
 		}
 		/// <summary>
 		/// Each switch bucket must agree with the id's last digit, e.g. 4772337 and 6447967 both

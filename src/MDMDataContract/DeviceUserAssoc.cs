@@ -164,7 +164,7 @@ namespace MDMDataContract {
                 case "mdmUser": return 0xD43AA1;
                 case "device": return 0x6B1E56;
                 case "policy": return 0x6DA532;
-                default: return(0);
+                default: return 0;
             }
         } // End of getNameToFieldId
 

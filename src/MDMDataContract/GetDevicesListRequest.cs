@@ -162,7 +162,7 @@ namespace MDMDataContract {
 				case "levels" : return 1168751;
 				case "users" : return 10915336;
 			}
-			return(0);		
+			return 0;		
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{

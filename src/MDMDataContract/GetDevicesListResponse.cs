@@ -132,7 +132,7 @@ namespace MDMDataContract {
 				case "devices" : return 16297181;
 				case "error" : return 12898824;
 			}
-			return(0);		
+			return 0;		
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{

@@ -262,7 +262,7 @@ namespace MDMDataContract {
         /// All three are passed through unchanged.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("InDeviceApplicationInfo", "MDMDataContract", ((int)(1172851875)));
+            return new XmlManagedMsg.Cdef("InDeviceApplicationInfo", "MDMDataContract", 1172851875);
         }
         
         /// <summary>
@@ -468,23 +468,23 @@ namespace MDMDataContract {
             switch ((fieldId % 10)) {
             case 0:
                 if ((fieldId == 3575610)) {
-                    return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(8)), 3575610, false, false);
+                    return new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 8), 3575610, false, false);
                 }
                 break;
             case 1:
                 if ((fieldId == 1127331)) {
-                    return new XmlManagedMsg.Fdef("appPermissions", ((XmlManagedMsg.PrimitiveType)(8)), 1127331, false, false);
+                    return new XmlManagedMsg.Fdef("appPermissions", ((XmlManagedMsg.PrimitiveType) 8), 1127331, false, false);
                 }
                 else if ((fieldId == 11780891)) {
-                    return new XmlManagedMsg.Fdef("appDescription", ((XmlManagedMsg.PrimitiveType)(8)), 11780891, false, false);
+                    return new XmlManagedMsg.Fdef("appDescription", ((XmlManagedMsg.PrimitiveType) 8), 11780891, false, false);
                 }
                 else if ((fieldId == 2992471)) {
                     // attributes is the only field here whose definition passes true in the fourth
                     // argument, matching its List type and its entry in getElementInstance.
-                    return new XmlManagedMsg.Fdef("attributes", ((XmlManagedMsg.PrimitiveType)(13)), 2992471, true, false);
+                    return new XmlManagedMsg.Fdef("attributes", ((XmlManagedMsg.PrimitiveType) 13), 2992471, true, false);
                 }
                 else if ((fieldId == 2789361)) {
-                    return new XmlManagedMsg.Fdef("packageName", ((XmlManagedMsg.PrimitiveType)(8)), 2789361, false, false);
+                    return new XmlManagedMsg.Fdef("packageName", ((XmlManagedMsg.PrimitiveType) 8), 2789361, false, false);
                 }
                 break;
             case 3:
@@ -492,31 +492,31 @@ namespace MDMDataContract {
                     // The two ulong date fields share type code 4, and every string field shares
                     // code 8. Changing a property's type means changing its code in both this
                     // method and getAllFields.
-                    return new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType)(4)), 12338153, false, false);
+                    return new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType) 4), 12338153, false, false);
                 }
                 else if ((fieldId == 2753493)) {
-                    return new XmlManagedMsg.Fdef("Location", ((XmlManagedMsg.PrimitiveType)(8)), 2753493, false, false);
+                    return new XmlManagedMsg.Fdef("Location", ((XmlManagedMsg.PrimitiveType) 8), 2753493, false, false);
                 }
                 break;
             case 4:
                 if ((fieldId == 16063704)) {
-                    return new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType)(8)), 16063704, false, false);
+                    return new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType) 8), 16063704, false, false);
                 }
                 else if ((fieldId == 11326914)) {
-                    return new XmlManagedMsg.Fdef("appSize", ((XmlManagedMsg.PrimitiveType)(8)), 11326914, false, false);
+                    return new XmlManagedMsg.Fdef("appSize", ((XmlManagedMsg.PrimitiveType) 8), 11326914, false, false);
                 }
                 break;
             case 8:
                 if ((fieldId == 11169868)) {
-                    return new XmlManagedMsg.Fdef("appName", ((XmlManagedMsg.PrimitiveType)(8)), 11169868, false, false);
+                    return new XmlManagedMsg.Fdef("appName", ((XmlManagedMsg.PrimitiveType) 8), 11169868, false, false);
                 }
                 break;
             case 9:
                 if ((fieldId == 5574679)) {
-                    return new XmlManagedMsg.Fdef("updateDate", ((XmlManagedMsg.PrimitiveType)(4)), 5574679, false, false);
+                    return new XmlManagedMsg.Fdef("updateDate", ((XmlManagedMsg.PrimitiveType) 4), 5574679, false, false);
                 }
                 else if ((fieldId == 10641099)) {
-                    return new XmlManagedMsg.Fdef("dataSize", ((XmlManagedMsg.PrimitiveType)(8)), 10641099, false, false);
+                    return new XmlManagedMsg.Fdef("dataSize", ((XmlManagedMsg.PrimitiveType) 8), 10641099, false, false);
                 }
                 break;
             }
@@ -529,18 +529,18 @@ namespace MDMDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("updateDate", ((XmlManagedMsg.PrimitiveType)(4)), 5574679, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("appPermissions", ((XmlManagedMsg.PrimitiveType)(8)), 1127331, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType)(4)), 12338153, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("appName", ((XmlManagedMsg.PrimitiveType)(8)), 11169868, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("appDescription", ((XmlManagedMsg.PrimitiveType)(8)), 11780891, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("dataSize", ((XmlManagedMsg.PrimitiveType)(8)), 10641099, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("packageName", ((XmlManagedMsg.PrimitiveType)(8)), 2789361, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType)(8)), 3575610, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType)(8)), 16063704, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("appSize", ((XmlManagedMsg.PrimitiveType)(8)), 11326914, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("Location", ((XmlManagedMsg.PrimitiveType)(8)), 2753493, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("attributes", ((XmlManagedMsg.PrimitiveType)(13)), 2992471, true, false));
+            ret.Add(new XmlManagedMsg.Fdef("updateDate", ((XmlManagedMsg.PrimitiveType) 4), 5574679, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("appPermissions", ((XmlManagedMsg.PrimitiveType) 8), 1127331, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("installDate", ((XmlManagedMsg.PrimitiveType) 4), 12338153, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("appName", ((XmlManagedMsg.PrimitiveType) 8), 11169868, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("appDescription", ((XmlManagedMsg.PrimitiveType) 8), 11780891, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("dataSize", ((XmlManagedMsg.PrimitiveType) 8), 10641099, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("packageName", ((XmlManagedMsg.PrimitiveType) 8), 2789361, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("type", ((XmlManagedMsg.PrimitiveType) 8), 3575610, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("version", ((XmlManagedMsg.PrimitiveType) 8), 16063704, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("appSize", ((XmlManagedMsg.PrimitiveType) 8), 11326914, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("Location", ((XmlManagedMsg.PrimitiveType) 8), 2753493, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("attributes", ((XmlManagedMsg.PrimitiveType) 13), 2992471, true, false));
             return ret;
         }
         

@@ -112,7 +112,7 @@ namespace MDMDataContract {
             switch (fieldName) {
                 case "latitude": return 0x2BAC6C;
                 case "longitude": return 0x3009AF;
-                default: return(0);
+                default: return 0;
             }
         } // End of getNameToFieldId
 

@@ -118,7 +118,7 @@ namespace MDMDataContract {
         /// passed through unchanged.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ServicesInfo", "MDMDataContract", ((int)(1162337868)));
+            return new XmlManagedMsg.Cdef("ServicesInfo", "MDMDataContract", 1162337868);
         }
         
         /// <summary>
@@ -229,25 +229,25 @@ namespace MDMDataContract {
             switch ((fieldId % 10)) {
             case 6:
                 if ((fieldId == 5420126)) {
-                    return new XmlManagedMsg.Fdef("memoryUsed", ((XmlManagedMsg.PrimitiveType)(8)), 5420126, false, false);
+                    return new XmlManagedMsg.Fdef("memoryUsed", ((XmlManagedMsg.PrimitiveType) 8), 5420126, false, false);
                 }
                 break;
             case 7:
                 if ((fieldId == 12057227)) {
-                    return new XmlManagedMsg.Fdef("applicationId", ((XmlManagedMsg.PrimitiveType)(8)), 12057227, false, false);
+                    return new XmlManagedMsg.Fdef("applicationId", ((XmlManagedMsg.PrimitiveType) 8), 12057227, false, false);
                 }
                 break;
             case 8:
                 if ((fieldId == 8906028)) {
-                    return new XmlManagedMsg.Fdef("runningTime", ((XmlManagedMsg.PrimitiveType)(8)), 8906028, false, false);
+                    return new XmlManagedMsg.Fdef("runningTime", ((XmlManagedMsg.PrimitiveType) 8), 8906028, false, false);
                 }
                 else if ((fieldId == 807648)) {
-                    return new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType)(8)), 807648, false, false);
+                    return new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType) 8), 807648, false, false);
                 }
                 break;
             case 9:
                 if ((fieldId == 10865659)) {
-                    return new XmlManagedMsg.Fdef("applicationName", ((XmlManagedMsg.PrimitiveType)(8)), 10865659, false, false);
+                    return new XmlManagedMsg.Fdef("applicationName", ((XmlManagedMsg.PrimitiveType) 8), 10865659, false, false);
                 }
                 break;
             }
@@ -260,11 +260,11 @@ namespace MDMDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            ret.Add(new XmlManagedMsg.Fdef("runningTime", ((XmlManagedMsg.PrimitiveType)(8)), 8906028, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType)(8)), 807648, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("applicationId", ((XmlManagedMsg.PrimitiveType)(8)), 12057227, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("memoryUsed", ((XmlManagedMsg.PrimitiveType)(8)), 5420126, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("applicationName", ((XmlManagedMsg.PrimitiveType)(8)), 10865659, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("runningTime", ((XmlManagedMsg.PrimitiveType) 8), 8906028, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType) 8), 807648, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("applicationId", ((XmlManagedMsg.PrimitiveType) 8), 12057227, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("memoryUsed", ((XmlManagedMsg.PrimitiveType) 8), 5420126, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("applicationName", ((XmlManagedMsg.PrimitiveType) 8), 10865659, false, false));
             return ret;
         }
         

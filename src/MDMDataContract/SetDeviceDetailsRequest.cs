@@ -128,7 +128,7 @@ namespace MDMDataContract {
 				case "operationType" : return 8113473;
 				case "deviceEntities" : return 16323639;
 			}
-			return(0);		
+			return 0;		
 		}
 		public override Fdef getFieldDef(int fieldId)
 		{
