@@ -149,9 +149,9 @@ namespace MediaManagerDataContract
     /// </summary>
     public override int getNameToFieldId(String fieldName) {
         switch (fieldName) {
-        case "errorMessage": return (12053727);
-        case "accepted": return (958375);
-        case "errorCode": return (10268693);
+        case "errorMessage": return 12053727;
+        case "accepted": return 958375;
+        case "errorCode": return 10268693;
         default: return 0;
         }
     }

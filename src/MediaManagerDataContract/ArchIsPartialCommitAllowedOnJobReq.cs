@@ -113,8 +113,8 @@ namespace MediaManagerDataContract
     /// </summary>
     public override int getNameToFieldId(String fieldName) {
         switch (fieldName) {
-        case "jobId": return (633272);
-        case "commCellId": return (1107017);
+        case "jobId": return 633272;
+        case "commCellId": return 1107017;
         default: return 0;
         }
     }

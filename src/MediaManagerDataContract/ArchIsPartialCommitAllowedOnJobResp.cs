@@ -148,9 +148,9 @@ namespace MediaManagerDataContract
     /// </summary>
     public override int getNameToFieldId(String fieldName) {
         switch (fieldName) {
-        case "errorString": return (13334585);
-        case "isPartialCommitAllowedOnJob": return (13806788);
-        case "errorCode": return (10268693);
+        case "errorString": return 13334585;
+        case "isPartialCommitAllowedOnJob": return 13806788;
+        case "errorCode": return 10268693;
         default: return 0;
         }
     }

@@ -257,7 +257,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 16281150)
                         {
-                            return new XmlManagedMsg.Fdef("evCode", XmlManagedMsg.PrimitiveType.ULong, ((16281150)), false, false);
+                            return new XmlManagedMsg.Fdef("evCode", XmlManagedMsg.PrimitiveType.ULong, 16281150, false, false);
                         }
                         return null;
                     }
@@ -265,7 +265,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 13793242)
                         {
-                            return new XmlManagedMsg.Fdef("sParam", XmlManagedMsg.PrimitiveType.TypeString, ((13793242)), true, false);
+                            return new XmlManagedMsg.Fdef("sParam", XmlManagedMsg.PrimitiveType.TypeString, 13793242, true, false);
                         }
                         return null;
                     }
@@ -273,7 +273,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 12714404)
                         {
-                            return new XmlManagedMsg.Fdef("iParam", XmlManagedMsg.PrimitiveType.ULong, ((12714404)), true, false);
+                            return new XmlManagedMsg.Fdef("iParam", XmlManagedMsg.PrimitiveType.ULong, 12714404, true, false);
                         }
                         return null;
                     }
@@ -291,9 +291,9 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldDefList = new List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("evCode", XmlManagedMsg.PrimitiveType.ULong, ((16281150)), false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("iParam", XmlManagedMsg.PrimitiveType.ULong, ((12714404)), true, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("sParam", XmlManagedMsg.PrimitiveType.TypeString, ((13793242)), true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("evCode", XmlManagedMsg.PrimitiveType.ULong, 16281150, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("iParam", XmlManagedMsg.PrimitiveType.ULong, 12714404, true, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("sParam", XmlManagedMsg.PrimitiveType.TypeString, 13793242, true, false));
             return fieldDefList;
         }
 
@@ -529,7 +529,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 11718640)
                         {
-                            return new XmlManagedMsg.Fdef("xmlMessage", XmlManagedMsg.PrimitiveType.TypeString, ((11718640)), false, false);
+                            return new XmlManagedMsg.Fdef("xmlMessage", XmlManagedMsg.PrimitiveType.TypeString, 11718640, false, false);
                         }
                         return null;
                     }
@@ -543,7 +543,7 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldDefList = new List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("xmlMessage", XmlManagedMsg.PrimitiveType.TypeString, ((11718640)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("xmlMessage", XmlManagedMsg.PrimitiveType.TypeString, 11718640, false, false));
             return fieldDefList;
         }
 
@@ -714,7 +714,7 @@ namespace MediaManagerDataContract
                     {
                         if (fieldId == 1249311)
                         {
-                            return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.UInt, ((1249311)), false, false);
+                            return new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.UInt, 1249311, false, false);
                         }
                         return null;
                     }
@@ -728,7 +728,7 @@ namespace MediaManagerDataContract
         public override List<Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> fieldDefList = new List<XmlManagedMsg.Fdef>();
-            fieldDefList.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.UInt, ((1249311)), false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.UInt, 1249311, false, false));
             return fieldDefList;
         }
 

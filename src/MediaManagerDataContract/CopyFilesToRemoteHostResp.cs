@@ -54,7 +54,7 @@ namespace MediaManagerDataContract {
     
               case 3:
                   if (fieldId == 403483) {
-                      fieldValue = (object) this.filesCopied;
+                      fieldValue = this.filesCopied;
                       return this.filesCopiedFieldSpecified;
                   }
                   else

@@ -182,10 +182,10 @@ namespace MediaManagerDataContract
     /// </summary>
     public override int getNameToFieldId(String fieldName) {
         switch (fieldName) {
-        case "opType": return (12335291);
-        case "adminSharesEnabled": return (7967006);
-        case "hostId": return (13251811);
-        case "status": return (13488114);
+        case "opType": return 12335291;
+        case "adminSharesEnabled": return 7967006;
+        case "hostId": return 13251811;
+        case "status": return 13488114;
         default: return 0;
         }
     }

@@ -1242,7 +1242,7 @@ namespace MediaManagerDataContract
           if (fieldId == 10268693)
           {
             // Begin Fieldname;errorCode;
-            fieldValue = (object)errorCode;
+            fieldValue = errorCode;
             return errorCodeFieldSpecified;
             // End 
           }
@@ -1252,7 +1252,7 @@ namespace MediaManagerDataContract
           if (fieldId == 8875815)
           {
             // Begin Fieldname;agrID;
-            fieldValue = (object)agrID;
+            fieldValue = agrID;
             return agrIDFieldSpecified;
             // End 
           }
@@ -1260,7 +1260,7 @@ namespace MediaManagerDataContract
             if (fieldId == 2367035)
           {
             // Begin Fieldname;agrcpyID;
-            fieldValue = (object)agrcpyID;
+            fieldValue = agrcpyID;
             return agrcpyIDFieldSpecified;
             // End 
           }

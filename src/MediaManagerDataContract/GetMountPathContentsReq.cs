@@ -112,8 +112,8 @@ namespace MediaManagerDataContract
     /// </summary>
     public override int getNameToFieldId(String fieldName) {
         switch (fieldName) {
-        case "mountpathId": return (4128121);
-        case "deviceId": return (1894929);
+        case "mountpathId": return 4128121;
+        case "deviceId": return 1894929;
         default: return 0;
         }
     }

@@ -110,13 +110,13 @@ namespace MediaManagerDataContract
             switch (__v_021__)
             {
                 case 8:
-                    if (fieldId == (4910168))
+                    if (fieldId == 4910168)
                     {
                         fieldValue = this.lastJobCopiedTime;
                         return lastJobCopiedTimeFieldSpecified;
                     }
 
-                    if (fieldId == (5334428))
+                    if (fieldId == 5334428)
                     {
                         // When the list was never assigned, the caller still gets an empty list
                         // instead of null, and the false return marks the field as not present.
@@ -135,7 +135,7 @@ namespace MediaManagerDataContract
 
                     return false;
                 case 9:
-                    if (fieldId == (9464419))
+                    if (fieldId == 9464419)
                     {
                         fieldValue = this.cvmaRequestID;
                         return cvmaRequestIDFieldSpecified;
@@ -157,15 +157,15 @@ namespace MediaManagerDataContract
                     // The casts assume the stored type: lastJobCopiedTime is unboxed as long. A
                     // boxed int or any other type throws InvalidCastException instead of
                     // converting.
-                    if (fieldId == (4910168))
+                    if (fieldId == 4910168)
                         this.lastJobCopiedTime = ((long)fieldValue);
-                    else if (fieldId == (5334428))
+                    else if (fieldId == 5334428)
                         this.mountPathList =
                             ((System.Collections.Generic.List<MediaManagerDataContract.MountPathDRInfoWriteStatus>)
                                 fieldValue);
                     break;
                 case 9:
-                    if (fieldId == (9464419))
+                    if (fieldId == 9464419)
                         this.cvmaRequestID = ((string)fieldValue);
                     break;
             }
@@ -181,7 +181,7 @@ namespace MediaManagerDataContract
             switch (__v_029__)
             {
                 case 8:
-                    if (fieldId == (5334428))
+                    if (fieldId == 5334428)
                         return new MediaManagerDataContract.MountPathDRInfoWriteStatus();
                     return null;
             }
@@ -219,17 +219,17 @@ namespace MediaManagerDataContract
             switch (__v_039__)
             {
                 case 8:
-                    if (fieldId == (4910168))
+                    if (fieldId == 4910168)
                         return new XmlManagedMsg.Fdef("lastJobCopiedTime", XmlManagedMsg.PrimitiveType.T_INT64,
                             4910168,
                             false, false);
-                    if (fieldId == (5334428))
+                    if (fieldId == 5334428)
                         return new XmlManagedMsg.Fdef("mountPathList", XmlManagedMsg.PrimitiveType.T_CLASS, 5334428,
                             true,
                             false);
                     return null;
                 case 9:
-                    if (fieldId == (9464419))
+                    if (fieldId == 9464419)
                         return new XmlManagedMsg.Fdef("cvmaRequestID", XmlManagedMsg.PrimitiveType.T_STRING,
                             9464419, false,
                             false);
@@ -422,7 +422,7 @@ namespace MediaManagerDataContract
             switch (__v_022__)
             {
                 case 3:
-                    if (fieldId == (10268693))
+                    if (fieldId == 10268693)
                     {
                         // The int is boxed into fieldValue. The returned flag tells whether
                         // errorCode was ever assigned, since a value of 0 alone cannot show that.
@@ -432,13 +432,13 @@ namespace MediaManagerDataContract
 
                     return false;
                 case 9:
-                    if (fieldId == (10742169))
+                    if (fieldId == 10742169)
                     {
                         fieldValue = this.mountPathId;
                         return mountPathIdFieldSpecified;
                     }
 
-                    if (fieldId == (8765659))
+                    if (fieldId == 8765659)
                     {
                         fieldValue = this.drVolListFilesCount;
                         return drVolListFilesCountFieldSpecified;
@@ -457,13 +457,13 @@ namespace MediaManagerDataContract
                 case 3:
                     // Each cast unboxes to int exactly. A boxed long or short here would throw
                     // instead of being converted.
-                    if (fieldId == (10268693))
+                    if (fieldId == 10268693)
                         this.errorCode = ((int)fieldValue);
                     break;
                 case 9:
-                    if (fieldId == (10742169))
+                    if (fieldId == 10742169)
                         this.mountPathId = ((int)fieldValue);
-                    else if (fieldId == (8765659))
+                    else if (fieldId == 8765659)
                         this.drVolListFilesCount = ((int)fieldValue);
                     break;
             }
@@ -508,17 +508,17 @@ namespace MediaManagerDataContract
             switch (__v_040__)
             {
                 case 3:
-                    if (fieldId == (10268693))
+                    if (fieldId == 10268693)
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.T_INT32, 10268693,
                             false,
                             false);
                     return null;
                 case 9:
-                    if (fieldId == (10742169))
+                    if (fieldId == 10742169)
                         return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.T_INT32, 10742169,
                             false,
                             false);
-                    if (fieldId == (8765659))
+                    if (fieldId == 8765659)
                         return new XmlManagedMsg.Fdef("drVolListFilesCount", XmlManagedMsg.PrimitiveType.T_INT32,
                             8765659, false,
                             false);
@@ -673,13 +673,13 @@ namespace MediaManagerDataContract
             switch (__v_024__)
             {
                 case 9:
-                    if (fieldId == (9464419))
+                    if (fieldId == 9464419)
                     {
                         fieldValue = this.cvmaRequestID;
                         return cvmaRequestIDFieldSpecified;
                     }
 
-                    if (fieldId == (8497879))
+                    if (fieldId == 8497879)
                     {
                         // A null list is reported as a new empty list with false, the same
                         // convention the write response uses for its list.
@@ -705,9 +705,9 @@ namespace MediaManagerDataContract
             switch (__v_028__)
             {
                 case 9:
-                    if (fieldId == (9464419))
+                    if (fieldId == 9464419)
                         this.cvmaRequestID = ((string)fieldValue);
-                    else if (fieldId == (8497879))
+                    else if (fieldId == 8497879)
                         this.mpPruneStatusList =
                             ((System.Collections.Generic.List
                                 <MediaManagerDataContract.MountPathDRInfoPruneStatus>)fieldValue);
@@ -725,7 +725,7 @@ namespace MediaManagerDataContract
             switch (__v_032__)
             {
                 case 9:
-                    if (fieldId == (8497879))
+                    if (fieldId == 8497879)
                         return new MediaManagerDataContract.MountPathDRInfoPruneStatus();
                     return null;
             }
@@ -758,11 +758,11 @@ namespace MediaManagerDataContract
             switch (__v_042__)
             {
                 case 9:
-                    if (fieldId == (9464419))
+                    if (fieldId == 9464419)
                         return new XmlManagedMsg.Fdef("cvmaRequestID", XmlManagedMsg.PrimitiveType.T_STRING,
                             9464419, false,
                             false);
-                    if (fieldId == (8497879))
+                    if (fieldId == 8497879)
                         return new XmlManagedMsg.Fdef("mpPruneStatusList", XmlManagedMsg.PrimitiveType.T_CLASS,
                             8497879, true,
                             false);
@@ -907,7 +907,7 @@ namespace MediaManagerDataContract
             switch (__v_020__)
             {
                 case 1:
-                    if (fieldId == (1525161))
+                    if (fieldId == 1525161)
                     {
                         fieldValue = this.lastArchFileReceived;
                         return lastArchFileReceivedFieldSpecified;
@@ -915,7 +915,7 @@ namespace MediaManagerDataContract
 
                     return false;
                 case 4:
-                    if (fieldId == (9142044))
+                    if (fieldId == 9142044)
                     {
                         fieldValue = this.appId;
                         return appIdFieldSpecified;
@@ -934,11 +934,11 @@ namespace MediaManagerDataContract
                 case 1:
                     // Assigning a value marks lastArchFileReceived as specified, so a caller
                     // sending 0 is different from a caller that never set it.
-                    if (fieldId == (1525161))
+                    if (fieldId == 1525161)
                         this.lastArchFileReceived = ((int)fieldValue);
                     break;
                 case 4:
-                    if (fieldId == (9142044))
+                    if (fieldId == 9142044)
                         this.appId = ((int)fieldValue);
                     break;
             }
@@ -983,13 +983,13 @@ namespace MediaManagerDataContract
             switch (__v_038__)
             {
                 case 1:
-                    if (fieldId == (1525161))
+                    if (fieldId == 1525161)
                         return new XmlManagedMsg.Fdef("lastArchFileReceived", XmlManagedMsg.PrimitiveType.T_INT32,
                             1525161, false,
                             false);
                     return null;
                 case 4:
-                    if (fieldId == (9142044))
+                    if (fieldId == 9142044)
                         return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.T_INT32, 9142044,
                             false,
                             false);

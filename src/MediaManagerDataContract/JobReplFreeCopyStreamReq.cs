@@ -182,7 +182,7 @@ namespace MediaManagerDataContract
             }
             else if (newFieldId == 5) {
                 if (fieldId==0x005D9909) {
-                    fieldValue = (object) svcGuid;
+                    fieldValue = svcGuid;
                     return svcGuidFieldSpecified;
                 }
                 if (fieldId==0x00F58A7F) {

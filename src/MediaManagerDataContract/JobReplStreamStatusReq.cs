@@ -156,7 +156,7 @@ namespace MediaManagerDataContract
             }
             else if (newFieldId == 5) {
                 if (fieldId==0x005D9909) {
-                    fieldValue = (object) svcGuid;
+                    fieldValue = svcGuid;
                     return svcGuidFieldSpecified;
                 }
             }

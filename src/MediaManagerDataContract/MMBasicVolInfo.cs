@@ -87,7 +87,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     /* storeId */
                     if (11554268 == fieldId) {
                         fieldValue = this.storeId;
@@ -95,7 +95,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (9): {
+                case 9: {
                     /* volumeId */
                     if (9277909 == fieldId) {
                         fieldValue = this.volumeId;
@@ -117,7 +117,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     /* storeId */
                     if (11554268 == fieldId) {
                         this.storeId = ((Int32)(fieldValue));
@@ -125,7 +125,7 @@ namespace MediaManagerDataContract {
                 }
                 break;
                 // Both checks run one after the other, but at most one can match a given id.
-                case (9): {
+                case 9: {
                     /* volumeId */
                     if (9277909 == fieldId) {
                         this.volumeId = ((Int32)(fieldValue));
@@ -167,14 +167,14 @@ namespace MediaManagerDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     /* storeId */
                     if (11554268 == fieldId) {
                         return new XmlManagedMsg.Fdef("storeId", XmlManagedMsg.PrimitiveType.SInt32, 11554268, false, false);
                     }
                 }
                 break;
-                case (9): {
+                case 9: {
                     /* volumeId */
                     if (9277909 == fieldId) {
                         return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.SInt32, 9277909, false, false);
@@ -208,7 +208,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     /* storeId */
                     if (11554268 == fieldId) {
                         switch (attributeName) {
@@ -225,7 +225,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (9): {
+                case 9: {
                     /* volumeId */
                     if (9277909 == fieldId) {
                         switch (attributeName) {

@@ -89,7 +89,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
-                case (4): {
+                case 4: {
                     /* volumesIdList */
                     if (1408594 == fieldId) {
                         // A null list comes back as a new empty List<int> with false, so readers
@@ -103,7 +103,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (6): {
+                case 6: {
                     /* storagePoolId */
                     if (6893746 == fieldId) {
                         fieldValue = this.storagePoolId;
@@ -111,7 +111,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (8): {
+                case 8: {
                     /* selVerfWorkflowJobId */
                     if (11409308 == fieldId) {
                         fieldValue = this.selVerfWorkflowJobId;
@@ -125,7 +125,7 @@ namespace MediaManagerDataContract {
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-                case (4): {
+                case 4: {
                     /* volumesIdList */
                     if (1408594 == fieldId) {
                         // The cast keeps the reference that was passed in. Later changes made by
@@ -134,7 +134,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (6): {
+                case 6: {
                     /* storagePoolId */
                     if (6893746 == fieldId) {
                         // The value must be a boxed Int32. A boxed long or a boxed short fails to
@@ -143,7 +143,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (8): {
+                case 8: {
                     /* selVerfWorkflowJobId */
                     if (11409308 == fieldId) {
                         // The value must be a boxed Int64, to match the long property.
@@ -179,7 +179,7 @@ namespace MediaManagerDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (4): {
+                case 4: {
                     /* volumesIdList */
                     if (1408594 == fieldId) {
                         // The element type is reported as SInt32 and the list flag is true. This
@@ -188,14 +188,14 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (6): {
+                case 6: {
                     /* storagePoolId */
                     if (6893746 == fieldId) {
                         return new XmlManagedMsg.Fdef("storagePoolId", XmlManagedMsg.PrimitiveType.SInt32, 6893746, false, false);
                     }
                 }
                 break;
-                case (8): {
+                case 8: {
                     /* selVerfWorkflowJobId */
                     if (11409308 == fieldId) {
                         return new XmlManagedMsg.Fdef("selVerfWorkflowJobId", XmlManagedMsg.PrimitiveType.SInt64, 11409308, false, false);
@@ -223,7 +223,7 @@ namespace MediaManagerDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (4): {
+                case 4: {
                     /* volumesIdList */
                     if (1408594 == fieldId) {
                         switch (attributeName) {
@@ -243,7 +243,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (6): {
+                case 6: {
                     /* storagePoolId */
                     if (6893746 == fieldId) {
                         switch (attributeName) {
@@ -260,7 +260,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (8): {
+                case 8: {
                     /* selVerfWorkflowJobId */
                     if (11409308 == fieldId) {
                         switch (attributeName) {

@@ -170,14 +170,14 @@ namespace MediaManagerDataContract
 			// id.
 			switch( fieldName )
 			{
-				case "requestId": return( 6067210 );
-				case "driveList": return( 8317256 );
-				case "flags": return( 13627015 );
-				case "reserveStruct": return( 7931825 );
-				case "requestHeader": return( 416252 );
-				case "status": return( 13488114 );
+				case "requestId": return 6067210;
+				case "driveList": return 8317256;
+				case "flags": return 13627015;
+				case "reserveStruct": return 7931825;
+				case "requestHeader": return 416252;
+				case "status": return 13488114;
 			}
-			return( 0 );
+			return 0;
 		}
 
 		/// <summary>

@@ -259,36 +259,36 @@ namespace MediaManagerDataContract
 			switch (fieldId%10) {
 				case 0:
 					if ((fieldId == 1980830)) {
-						 fieldValue = (object)this.reserveField;
+						 fieldValue = this.reserveField;
 						 return (reserveFieldFieldSpecified);
 					} else {
 					   return false;
 					}
 				case 1:
 					if ((fieldId == 5797221)) {
-						 fieldValue = (object)this.cartridgeType;
+						 fieldValue = this.cartridgeType;
 						 return (cartridgeTypeFieldSpecified);
 					} else {
 					   return false;
 					}
 				case 2:
 					if ((fieldId == 7465782)) {
-						 fieldValue = (object)this.libraryId;
+						 fieldValue = this.libraryId;
 						 return (libraryIdFieldSpecified);
 					} else {
 					   return false;
 					}
 				case 4:
 					if ((fieldId == 16255464)) {
-						 fieldValue = (object)this.isOccupied;
+						 fieldValue = this.isOccupied;
 						 return (isOccupiedFieldSpecified);
 					} else {
 						if ((fieldId == 4511054)) {
-							 fieldValue = (object)this.cartridgePCL;
+							 fieldValue = this.cartridgePCL;
 							 return (cartridgePCLFieldSpecified);
 						} else {
 							if ((fieldId == 10056294)) {
-								 fieldValue = (object)this.isBayAccessible;
+								 fieldValue = this.isBayAccessible;
 								 return (isBayAccessibleFieldSpecified);
 							} else {
 							   return false;
@@ -297,11 +297,11 @@ namespace MediaManagerDataContract
 					}
 				case 5:
 					if ((fieldId == 3778985)) {
-						 fieldValue = (object)this.slotName;
+						 fieldValue = this.slotName;
 						 return (slotNameFieldSpecified);
 					} else {
 						if ((fieldId == 7785925)) {
-							 fieldValue = (object)this.bayName;
+							 fieldValue = this.bayName;
 							 return (bayNameFieldSpecified);
 						} else {
 						   return false;
@@ -309,18 +309,18 @@ namespace MediaManagerDataContract
 					}
 				case 6:
 					if ((fieldId == 7831896)) {
-						 fieldValue = (object)this.elementAddress;
+						 fieldValue = this.elementAddress;
 						 return (elementAddressFieldSpecified);
 					} else {
 					   return false;
 					}
 				case 8:
 					if ((fieldId == 6461568)) {
-						 fieldValue = (object)this.isAccessible;
+						 fieldValue = this.isAccessible;
 						 return (isAccessibleFieldSpecified);
 					} else {
 						if ((fieldId == 3980888)) {
-							 fieldValue = (object)this.slotType;
+							 fieldValue = this.slotType;
 							 return (slotTypeFieldSpecified);
 						} else {
 						   return false;

@@ -121,11 +121,11 @@ namespace MediaManagerDataContract
 			switch (fieldId%10) {
 				case 1:
 					if ((fieldId == 7920621)) {
-						 fieldValue = (object)this.reserveString;
+						 fieldValue = this.reserveString;
 						 return (reserveStringFieldSpecified);
 					} else {
 						if ((fieldId == 11074131)) {
-							 fieldValue = (object)this.reserveField1;
+							 fieldValue = this.reserveField1;
 							 return (reserveField1FieldSpecified);
 						} else {
 						   return false;
@@ -141,11 +141,11 @@ namespace MediaManagerDataContract
 							       fieldValue = new List < MMLibrarySlotInfo >();
 							       return false;
 		                      }
-							 fieldValue = (object)this.slotList;
+							 fieldValue = this.slotList;
 							 return (slotListFieldSpecified);
 						} else {
 						if ((fieldId == 11074132)) {
-							 fieldValue = (object)this.reserveField2;
+							 fieldValue = this.reserveField2;
 							 return (reserveField2FieldSpecified);
 						} else {
 						   return false;

@@ -158,7 +158,7 @@ namespace MediaManagerDataContract {
     
               case 7:
                   if (fieldId == 1573467) {
-                      fieldValue = (object) this.msgType;
+                      fieldValue = this.msgType;
                       return this.msgTypeFieldSpecified;
                   }
                   else

@@ -106,7 +106,7 @@ namespace MediaManagerDataContract {
     
               case 4:
                   if (fieldId == 3589214) {
-                      fieldValue = (object) this.errorNum;
+                      fieldValue = this.errorNum;
                       return this.errorNumFieldSpecified;
                   }
                   else

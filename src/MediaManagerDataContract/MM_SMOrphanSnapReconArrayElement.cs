@@ -265,7 +265,7 @@ switch(fieldId)
 {
 case 655410:
 {
-fieldValue = (object)this.arrayDbId;
+fieldValue = this.arrayDbId;
 // The return value reports whether the field was ever assigned, so a caller can tell an unset
 // field from one explicitly set to 0.
 return arrayDbIdFieldSpecified;
@@ -277,12 +277,12 @@ switch(fieldId)
 {
 case 2731305:
 {
-fieldValue = (object)this.oldestSnapTimeUTCForCleanup;
+fieldValue = this.oldestSnapTimeUTCForCleanup;
 return oldestSnapTimeUTCForCleanupFieldSpecified;
 };
 case 13627015:
 {
-fieldValue = (object)this.flags;
+fieldValue = this.flags;
 return flagsFieldSpecified;
 };
 }
@@ -292,12 +292,12 @@ switch(fieldId)
 {
 case 2438726:
 {
-fieldValue = (object)this.clientId;
+fieldValue = this.clientId;
 return clientIdFieldSpecified;
 };
 case 13836856:
 {
-fieldValue = (object)this.commcellNum;
+fieldValue = this.commcellNum;
 return commcellNumFieldSpecified;
 };
 }
@@ -307,12 +307,12 @@ switch(fieldId)
 {
 case 2445397:
 {
-fieldValue = (object)this.accessNodeMAId;
+fieldValue = this.accessNodeMAId;
 return accessNodeMAIdFieldSpecified;
 };
 case 3368167:
 {
-fieldValue = (object)this.snapEngineId;
+fieldValue = this.snapEngineId;
 return snapEngineIdFieldSpecified;
 };
 }
@@ -322,7 +322,7 @@ switch(fieldId)
 {
 case 13245048:
 {
-fieldValue = (object)this.companyId;
+fieldValue = this.companyId;
 return companyIdFieldSpecified;
 };
 }

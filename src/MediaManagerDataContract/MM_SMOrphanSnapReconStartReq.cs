@@ -191,7 +191,7 @@ if(this.arrayList == null)
 fieldValue = new List<MM_SMOrphanSnapReconArrayElement>();
 return false;
 }
-fieldValue = (object)this.arrayList;
+fieldValue = this.arrayList;
 return arrayListFieldSpecified;
 };
 }
@@ -201,7 +201,7 @@ switch(fieldId)
 {
 case 13627015:
 {
-fieldValue = (object)this.flags;
+fieldValue = this.flags;
 return flagsFieldSpecified;
 };
 }
@@ -211,12 +211,12 @@ switch(fieldId)
 {
 case 11794387:
 {
-fieldValue = (object)this.coolOffWindowHrs;
+fieldValue = this.coolOffWindowHrs;
 return coolOffWindowHrsFieldSpecified;
 };
 case 11009627:
 {
-fieldValue = (object)this.batchSize;
+fieldValue = this.batchSize;
 return batchSizeFieldSpecified;
 };
 }

@@ -240,7 +240,7 @@ namespace MediaManagerDataContract
         /// value, 0xa000015.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("QVerifyMediaReqMsg","MediaManagerDataContract",(int)0xa000014);
+            return new Cdef("QVerifyMediaReqMsg","MediaManagerDataContract",0xa000014);
         }
         
         /// <summary>
@@ -725,7 +725,7 @@ namespace MediaManagerDataContract
         /// The class id given to Cdef is one above the request's 0xa000014.
         /// </summary>
         public override Cdef getClassDef() {
-            return new Cdef("QVerifyMediaRespMsg","MediaManagerDataContract",(int)0xa000015);
+            return new Cdef("QVerifyMediaRespMsg","MediaManagerDataContract",0xa000015);
         }
         
         /// <summary>

@@ -89,9 +89,9 @@ namespace MediaManagerDataContract
    // field id must go under the case for its own last digit. An unknown id returns false and
    // leaves fieldValue as the caller passed it.
    switch(fieldId % 10) {
-             case 3: if (fieldId == (int)0x009CB015) {fieldValue = this.errorCode; return errorCodeFieldSpecified; };
+             case 3: if (fieldId == 0x009CB015) {fieldValue = this.errorCode; return errorCodeFieldSpecified; };
                      return false;
-             case 5: if (fieldId == (int)0x00CB7839) {fieldValue = this.errorString; return errorStringFieldSpecified; };
+             case 5: if (fieldId == 0x00CB7839) {fieldValue = this.errorString; return errorStringFieldSpecified; };
                      return false;
    }
    return false;
@@ -105,9 +105,9 @@ namespace MediaManagerDataContract
              // The casts unbox exactly. A boxed value of another numeric type, such as a long,
              // throws InvalidCastException, and a null value throws as well. An unknown id is
              // ignored without error.
-             case 3: if (fieldId == (int)0x009CB015) {this.errorCode = (ulong)fieldValue; };
+             case 3: if (fieldId == 0x009CB015) {this.errorCode = (ulong)fieldValue; };
                      break;
-             case 5: if (fieldId == (int)0x00CB7839) {this.errorString = (string)fieldValue; };
+             case 5: if (fieldId == 0x00CB7839) {this.errorString = (string)fieldValue; };
                      break;
    }
         }
@@ -143,9 +143,9 @@ namespace MediaManagerDataContract
             switch(fieldId % 10) {
     // The Fdef here must stay identical to the entry in getAllFields and to the id in
     // getNameToFieldId. The three lists are kept in step by hand.
-    case 3: if (fieldId == (int)0x009CB015) { return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XMSG_UINT64, 0x009CB015, false, false);};
+    case 3: if (fieldId == 0x009CB015) { return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.XMSG_UINT64, 0x009CB015, false, false);};
                     break;
-    case 5: if (fieldId == (int)0x00CB7839) { return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x00CB7839, false, false);};
+    case 5: if (fieldId == 0x00CB7839) { return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x00CB7839, false, false);};
                     break;
     default: break;
     }
@@ -169,14 +169,14 @@ namespace MediaManagerDataContract
             switch(fieldId % 10) {
                 // Only the XmlAttribute and IMWSDataMember attributes are described. Any other
                 // attribute kind asked for gives null.
-                case 3: if (fieldId == (int)0x009CB015) {
+                case 3: if (fieldId == 0x009CB015) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
                     break;
-                case 5: if (fieldId == (int)0x00CB7839) {
+                case 5: if (fieldId == 0x00CB7839) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();

@@ -209,19 +209,19 @@ public QHeaderMsg header {
    // Ids are grouped by their last decimal digit. Several ids share case 9, so they are checked
    // one after another until one matches exactly.
    switch(fieldId % 10) {
-             case 1: if (fieldId == (int)0x001BAC7F) {fieldValue = this.sessionLoginFlag; return sessionLoginFlagFieldSpecified; };
+             case 1: if (fieldId == 0x001BAC7F) {fieldValue = this.sessionLoginFlag; return sessionLoginFlagFieldSpecified; };
                      return false;
-             case 2: if (fieldId == (int)0x0041F0C0) {fieldValue = this.ismulticcrequest; return ismulticcrequestFieldSpecified; };
+             case 2: if (fieldId == 0x0041F0C0) {fieldValue = this.ismulticcrequest; return ismulticcrequestFieldSpecified; };
                      return false;
-             case 5: if (fieldId == (int)0x00309689) {fieldValue = this.guid; return guidFieldSpecified; };
+             case 5: if (fieldId == 0x00309689) {fieldValue = this.guid; return guidFieldSpecified; };
                      return false;
-             case 9: if (fieldId == (int)0x0069431B) {fieldValue = this.csName; return csNameFieldSpecified; };
+             case 9: if (fieldId == 0x0069431B) {fieldValue = this.csName; return csNameFieldSpecified; };
                      // A null header never comes back as null. The caller gets a new empty
                      // QHeaderMsg with false, so it can fill that instance in without a null
                      // check, but the object is not stored back in header.
-                     if (fieldId == (int)0x0034E28D) {if (this.header == null) { fieldValue = new QHeaderMsg(); return false;} else {fieldValue = this.header; return headerFieldSpecified; }};
-                     if (fieldId == (int)0x003A3E31) {fieldValue = this.sessionID; return sessionIDFieldSpecified; };
-                     if (fieldId == (int)0x00D138BD) {fieldValue = this.samlTokenString; return samlTokenStringFieldSpecified; };
+                     if (fieldId == 0x0034E28D) {if (this.header == null) { fieldValue = new QHeaderMsg(); return false;} else {fieldValue = this.header; return headerFieldSpecified; }};
+                     if (fieldId == 0x003A3E31) {fieldValue = this.sessionID; return sessionIDFieldSpecified; };
+                     if (fieldId == 0x00D138BD) {fieldValue = this.samlTokenString; return samlTokenStringFieldSpecified; };
                      return false;
    }
    return false;
@@ -234,18 +234,18 @@ public QHeaderMsg header {
    switch(fieldId % 10) {
              // An int cast of a null or differently typed boxed value throws. The same holds for
              // the bool cast below.
-             case 1: if (fieldId == (int)0x001BAC7F) {this.sessionLoginFlag = (int)fieldValue; };
+             case 1: if (fieldId == 0x001BAC7F) {this.sessionLoginFlag = (int)fieldValue; };
                      break;
-             case 2: if (fieldId == (int)0x0041F0C0) {this.ismulticcrequest = (bool)fieldValue; };
+             case 2: if (fieldId == 0x0041F0C0) {this.ismulticcrequest = (bool)fieldValue; };
                      break;
-             case 5: if (fieldId == (int)0x00309689) {this.guid = (string)fieldValue; };
+             case 5: if (fieldId == 0x00309689) {this.guid = (string)fieldValue; };
                      break;
-             case 9: if (fieldId == (int)0x0069431B) {this.csName = (string)fieldValue; };
+             case 9: if (fieldId == 0x0069431B) {this.csName = (string)fieldValue; };
                      // Here a null value is accepted and stored, and header is still marked as
                      // set.
-                     if (fieldId == (int)0x0034E28D) {this.header = (QHeaderMsg)fieldValue; };
-                     if (fieldId == (int)0x003A3E31) {this.sessionID = (string)fieldValue; };
-                     if (fieldId == (int)0x00D138BD) {this.samlTokenString = (string)fieldValue; };
+                     if (fieldId == 0x0034E28D) {this.header = (QHeaderMsg)fieldValue; };
+                     if (fieldId == 0x003A3E31) {this.sessionID = (string)fieldValue; };
+                     if (fieldId == 0x00D138BD) {this.samlTokenString = (string)fieldValue; };
                      break;
    }
         }
@@ -286,16 +286,16 @@ public QHeaderMsg header {
             switch(fieldId % 10) {
     // Types here must agree with the property types: sessionLoginFlag is Int32, ismulticcrequest
     // is Bool, and header is a nested message.
-    case 1: if (fieldId == (int)0x001BAC7F) { return new XmlManagedMsg.Fdef("sessionLoginFlag", XmlManagedMsg.PrimitiveType.XMSG_INT32, 0x001BAC7F, false, false);};
+    case 1: if (fieldId == 0x001BAC7F) { return new XmlManagedMsg.Fdef("sessionLoginFlag", XmlManagedMsg.PrimitiveType.XMSG_INT32, 0x001BAC7F, false, false);};
                     break;
-    case 2: if (fieldId == (int)0x0041F0C0) { return new XmlManagedMsg.Fdef("ismulticcrequest", XmlManagedMsg.PrimitiveType.XMSG_BOOL, 0x0041F0C0, false, false);};
+    case 2: if (fieldId == 0x0041F0C0) { return new XmlManagedMsg.Fdef("ismulticcrequest", XmlManagedMsg.PrimitiveType.XMSG_BOOL, 0x0041F0C0, false, false);};
                     break;
-    case 5: if (fieldId == (int)0x00309689) { return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x00309689, false, false);};
+    case 5: if (fieldId == 0x00309689) { return new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x00309689, false, false);};
                     break;
-    case 9: if (fieldId == (int)0x0069431B) { return new XmlManagedMsg.Fdef("csName", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x0069431B, false, false);};
-                    if (fieldId == (int)0x0034E28D) { return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.XMSG_NESTEDMSG, 0x0034E28D, false, false);};
-                    if (fieldId == (int)0x003A3E31) { return new XmlManagedMsg.Fdef("sessionID", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x003A3E31, false, false);};
-                    if (fieldId == (int)0x00D138BD) { return new XmlManagedMsg.Fdef("samlTokenString", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x00D138BD, false, false);};
+    case 9: if (fieldId == 0x0069431B) { return new XmlManagedMsg.Fdef("csName", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x0069431B, false, false);};
+                    if (fieldId == 0x0034E28D) { return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.XMSG_NESTEDMSG, 0x0034E28D, false, false);};
+                    if (fieldId == 0x003A3E31) { return new XmlManagedMsg.Fdef("sessionID", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x003A3E31, false, false);};
+                    if (fieldId == 0x00D138BD) { return new XmlManagedMsg.Fdef("samlTokenString", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x00D138BD, false, false);};
                     break;
     default: break;
     }
@@ -326,28 +326,28 @@ public QHeaderMsg header {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId % 10) {
-                case 1: if (fieldId == (int)0x001BAC7F) {
+                case 1: if (fieldId == 0x001BAC7F) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
                     break;
-                case 2: if (fieldId == (int)0x0041F0C0) {
+                case 2: if (fieldId == 0x0041F0C0) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
                     break;
-                case 5: if (fieldId == (int)0x00309689) {
+                case 5: if (fieldId == 0x00309689) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
                     break;
-                case 9: if (fieldId == (int)0x0069431B) {
+                case 9: if (fieldId == 0x0069431B) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
@@ -355,19 +355,19 @@ public QHeaderMsg header {
                          };};
                     // Header answers to XmlElement, not XmlAttribute. Asking it for XmlAttribute
                     // gives null, and the scalar fields likewise give null for XmlElement.
-                    if (fieldId == (int)0x0034E28D) {
+                    if (fieldId == 0x0034E28D) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
-                    if (fieldId == (int)0x003A3E31) {
+                    if (fieldId == 0x003A3E31) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
-                    if (fieldId == (int)0x00D138BD) {
+                    if (fieldId == 0x00D138BD) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();

@@ -158,16 +158,16 @@ namespace MediaManagerDataContract
    // The case is the id's last decimal digit. unixTime and timeZone share case 1 and are told
    // apart by an exact compare.
    switch(fieldId % 10) {
-             case 1: if (fieldId == (int)0x00C69C75) {fieldValue = this.unixTime; return unixTimeFieldSpecified; };
-                     if (fieldId == (int)0x0030BC19) {fieldValue = this.timeZone; return timeZoneFieldSpecified; };
+             case 1: if (fieldId == 0x00C69C75) {fieldValue = this.unixTime; return unixTimeFieldSpecified; };
+                     if (fieldId == 0x0030BC19) {fieldValue = this.timeZone; return timeZoneFieldSpecified; };
                      // An id that shares a digit but matches neither field returns false, with
                      // fieldValue left unchanged.
                      return false;
-             case 2: if (fieldId == (int)0x00CD049E) {fieldValue = this.strTime; return strTimeFieldSpecified; };
+             case 2: if (fieldId == 0x00CD049E) {fieldValue = this.strTime; return strTimeFieldSpecified; };
                      return false;
-             case 4: if (fieldId == (int)0x00FC6358) {fieldValue = this.dsflags; return dsflagsFieldSpecified; };
+             case 4: if (fieldId == 0x00FC6358) {fieldValue = this.dsflags; return dsflagsFieldSpecified; };
                      return false;
-             case 7: if (fieldId == (int)0x00376493) {fieldValue = this.offset; return offsetFieldSpecified; };
+             case 7: if (fieldId == 0x00376493) {fieldValue = this.offset; return offsetFieldSpecified; };
                      return false;
    }
    return false;
@@ -180,14 +180,14 @@ namespace MediaManagerDataContract
    switch(fieldId % 10) {
              // The int casts unbox exactly. A long, a short or null in fieldValue throws instead
              // of converting.
-             case 1: if (fieldId == (int)0x00C69C75) {this.unixTime = (int)fieldValue; };
-                     if (fieldId == (int)0x0030BC19) {this.timeZone = (string)fieldValue; };
+             case 1: if (fieldId == 0x00C69C75) {this.unixTime = (int)fieldValue; };
+                     if (fieldId == 0x0030BC19) {this.timeZone = (string)fieldValue; };
                      break;
-             case 2: if (fieldId == (int)0x00CD049E) {this.strTime = (string)fieldValue; };
+             case 2: if (fieldId == 0x00CD049E) {this.strTime = (string)fieldValue; };
                      break;
-             case 4: if (fieldId == (int)0x00FC6358) {this.dsflags = (int)fieldValue; };
+             case 4: if (fieldId == 0x00FC6358) {this.dsflags = (int)fieldValue; };
                      break;
-             case 7: if (fieldId == (int)0x00376493) {this.offset = (int)fieldValue; };
+             case 7: if (fieldId == 0x00376493) {this.offset = (int)fieldValue; };
                      break;
    }
         }
@@ -225,14 +225,14 @@ namespace MediaManagerDataContract
             switch(fieldId % 10) {
     // Each Fdef here must repeat the id and type used in getAllFields. The value type check in
     // setFieldValue relies on these types being honoured.
-    case 1: if (fieldId == (int)0x00C69C75) { return new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.XMSG_INT32, 0x00C69C75, false, false);};
-                    if (fieldId == (int)0x0030BC19) { return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x0030BC19, false, false);};
+    case 1: if (fieldId == 0x00C69C75) { return new XmlManagedMsg.Fdef("unixTime", XmlManagedMsg.PrimitiveType.XMSG_INT32, 0x00C69C75, false, false);};
+                    if (fieldId == 0x0030BC19) { return new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x0030BC19, false, false);};
                     break;
-    case 2: if (fieldId == (int)0x00CD049E) { return new XmlManagedMsg.Fdef("strTime", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x00CD049E, false, false);};
+    case 2: if (fieldId == 0x00CD049E) { return new XmlManagedMsg.Fdef("strTime", XmlManagedMsg.PrimitiveType.XMSG_STRING, 0x00CD049E, false, false);};
                     break;
-    case 4: if (fieldId == (int)0x00FC6358) { return new XmlManagedMsg.Fdef("dsflags", XmlManagedMsg.PrimitiveType.XMSG_INT32, 0x00FC6358, false, false);};
+    case 4: if (fieldId == 0x00FC6358) { return new XmlManagedMsg.Fdef("dsflags", XmlManagedMsg.PrimitiveType.XMSG_INT32, 0x00FC6358, false, false);};
                     break;
-    case 7: if (fieldId == (int)0x00376493) { return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.XMSG_INT32, 0x00376493, false, false);};
+    case 7: if (fieldId == 0x00376493) { return new XmlManagedMsg.Fdef("offset", XmlManagedMsg.PrimitiveType.XMSG_INT32, 0x00376493, false, false);};
                     break;
     default: break;
     }
@@ -259,34 +259,34 @@ namespace MediaManagerDataContract
             switch(fieldId % 10) {
                 // Every QTime field is an XML attribute. Other attribute kinds, including
                 // XmlElement, give null.
-                case 1: if (fieldId == (int)0x00C69C75) {
+                case 1: if (fieldId == 0x00C69C75) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
-                    if (fieldId == (int)0x0030BC19) {
-                         switch (attributeName) {
-                           case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
-                           case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
-                           default: break;
-                         };};
-                    break;
-                case 2: if (fieldId == (int)0x00CD049E) {
+                    if (fieldId == 0x0030BC19) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
                     break;
-                case 4: if (fieldId == (int)0x00FC6358) {
+                case 2: if (fieldId == 0x00CD049E) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
                            default: break;
                          };};
                     break;
-                case 7: if (fieldId == (int)0x00376493) {
+                case 4: if (fieldId == 0x00FC6358) {
+                         switch (attributeName) {
+                           case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                           case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();
+                           default: break;
+                         };};
+                    break;
+                case 7: if (fieldId == 0x00376493) {
                          switch (attributeName) {
                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                            case XmlManagedMsg.AttributeEnum.IMWSDataMemberType: return new XmlManagedMsg.IMWSDataMember();

@@ -510,57 +510,57 @@ namespace MediaManagerDataContract {
             {
                 case 1:
                     if (fieldId == 36901) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("estimatedCompletionTime", XmlManagedMsg.PrimitiveType.STRING, ((36901)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("estimatedCompletionTime", XmlManagedMsg.PrimitiveType.STRING, 36901, false, false);
                         return f;
                     }
                     break;
                 case 3:
                     if (fieldId == 10661463) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("RBLId", XmlManagedMsg.PrimitiveType.STRING, ((10661463)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("RBLId", XmlManagedMsg.PrimitiveType.STRING, 10661463, false, false);
                         return f;
                     }
                     if (fieldId == 5554733) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.DOUBLE, ((5554733)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.DOUBLE, 5554733, false, false);
                         return f;
                     }
                     if (fieldId == 1411663) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING, ((1411663)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING, 1411663, false, false);
                         return f;
                     }
                     if (fieldId == 6495613) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("targetSid", XmlManagedMsg.PrimitiveType.STRING, ((6495613)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("targetSid", XmlManagedMsg.PrimitiveType.STRING, 6495613, false, false);
                         return f;
                     }
                     break;
                 case 4:
                     if (fieldId == 3936484) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("targetHostname", XmlManagedMsg.PrimitiveType.STRING, ((3936484)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("targetHostname", XmlManagedMsg.PrimitiveType.STRING, 3936484, false, false);
                         return f;
                     }
                     if (fieldId == 13488114) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, ((13488114)), false, true);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true);
                         return f;
                     }
                     break;
                 case 5:
                     if (fieldId == 8207035) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("pendingReason", XmlManagedMsg.PrimitiveType.ENUM, ((8207035)), false, true);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("pendingReason", XmlManagedMsg.PrimitiveType.ENUM, 8207035, false, true);
                         return f;
                     }
                     break;
                 case 7:
                     if (fieldId == 10482877) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("completedContainers", XmlManagedMsg.PrimitiveType.INT, ((10482877)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("completedContainers", XmlManagedMsg.PrimitiveType.INT, 10482877, false, false);
                         return f;
                     }
                     break;
                 case 8:
                     if (fieldId == 3847798) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("totalContainers", XmlManagedMsg.PrimitiveType.INT, ((3847798)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("totalContainers", XmlManagedMsg.PrimitiveType.INT, 3847798, false, false);
                         return f;
                     }
                     if (fieldId == 12256438) {
-                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("lastTouchTime", XmlManagedMsg.PrimitiveType.STRING, ((12256438)), false, false);
+                        XmlManagedMsg.Fdef f = new XmlManagedMsg.Fdef("lastTouchTime", XmlManagedMsg.PrimitiveType.STRING, 12256438, false, false);
                         return f;
                     }
                     break;
@@ -577,17 +577,17 @@ namespace MediaManagerDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
 		    System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("completedContainers", XmlManagedMsg.PrimitiveType.INT, ((10482877)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("RBLId", XmlManagedMsg.PrimitiveType.STRING, ((10661463)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("estimatedCompletionTime", XmlManagedMsg.PrimitiveType.STRING, ((36901)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("pendingReason", XmlManagedMsg.PrimitiveType.ENUM, ((8207035)), false, true));
-            fl.Add(new XmlManagedMsg.Fdef("targetHostname", XmlManagedMsg.PrimitiveType.STRING, ((3936484)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.DOUBLE, ((5554733)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING, ((1411663)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("totalContainers", XmlManagedMsg.PrimitiveType.INT, ((3847798)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("lastTouchTime", XmlManagedMsg.PrimitiveType.STRING, ((12256438)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("targetSid", XmlManagedMsg.PrimitiveType.STRING, ((6495613)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, ((13488114)), false, true));
+            fl.Add(new XmlManagedMsg.Fdef("completedContainers", XmlManagedMsg.PrimitiveType.INT, 10482877, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("RBLId", XmlManagedMsg.PrimitiveType.STRING, 10661463, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("estimatedCompletionTime", XmlManagedMsg.PrimitiveType.STRING, 36901, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("pendingReason", XmlManagedMsg.PrimitiveType.ENUM, 8207035, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("targetHostname", XmlManagedMsg.PrimitiveType.STRING, 3936484, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("progress", XmlManagedMsg.PrimitiveType.DOUBLE, 5554733, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.STRING, 1411663, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("totalContainers", XmlManagedMsg.PrimitiveType.INT, 3847798, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("lastTouchTime", XmlManagedMsg.PrimitiveType.STRING, 12256438, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("targetSid", XmlManagedMsg.PrimitiveType.STRING, 6495613, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ENUM, 13488114, false, true));
             return fl;
         }
 

@@ -107,7 +107,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
-                case (0): {
+                case 0: {
                     /* clientToken */
                     if (556270 == fieldId) {
                         fieldValue = this.clientToken;
@@ -117,7 +117,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (2): {
+                case 2: {
                     /* jobId */
                     if (633272 == fieldId) {
                         fieldValue = this.jobId;
@@ -125,7 +125,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (5): {
+                case 5: {
                     /* flags */
                     if (13627015 == fieldId) {
                         fieldValue = this.flags;
@@ -143,21 +143,21 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-                case (0): {
+                case 0: {
                     /* clientToken */
                     if (556270 == fieldId) {
                         this.clientToken = ((UInt64)(fieldValue));
                     }
                 }
                 break;
-                case (2): {
+                case 2: {
                     /* jobId */
                     if (633272 == fieldId) {
                         this.jobId = ((UInt64)(fieldValue));
                     }
                 }
                 break;
-                case (5): {
+                case 5: {
                     /* flags */
                     if (13627015 == fieldId) {
                         this.flags = ((UInt64)(fieldValue));
@@ -196,21 +196,21 @@ namespace MediaManagerDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (0): {
+                case 0: {
                     /* clientToken */
                     if (556270 == fieldId) {
                         return new XmlManagedMsg.Fdef("clientToken", XmlManagedMsg.PrimitiveType.UInt64, 556270, false, false);
                     }
                 }
                 break;
-                case (2): {
+                case 2: {
                     /* jobId */
                     if (633272 == fieldId) {
                         return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt64, 633272, false, false);
                     }
                 }
                 break;
-                case (5): {
+                case 5: {
                     /* flags */
                     if (13627015 == fieldId) {
                         return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.UInt64, 13627015, false, false);
@@ -242,7 +242,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (0): {
+                case 0: {
                     /* clientToken */
                     if (556270 == fieldId) {
                         switch (attributeName) {
@@ -259,7 +259,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (2): {
+                case 2: {
                     /* jobId */
                     if (633272 == fieldId) {
                         switch (attributeName) {
@@ -276,7 +276,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (5): {
+                case 5: {
                     /* flags */
                     if (13627015 == fieldId) {
                         switch (attributeName) {

@@ -62,7 +62,7 @@ namespace MediaManagerDataContract {
 
         public override Boolean getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     /* resources */
                     if (13418021 == fieldId) {
                         // A null list is reported as an empty list with false, so callers never
@@ -77,7 +77,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (4): {
+                case 4: {
                     /* error */
                     if (12898824 == fieldId) {
                         // The cast to object forces a reference comparison, so any == overload on
@@ -97,14 +97,14 @@ namespace MediaManagerDataContract {
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     /* resources */
                     if (13418021 == fieldId) {
                         this.resources = ((System.Collections.Generic.List<ResourceReservationInfo>)(fieldValue));
                     }
                 }
                 break;
-                case (4): {
+                case 4: {
                     /* error */
                     if (12898824 == fieldId) {
                         this.error = ((QErrorMsg)(fieldValue));
@@ -120,7 +120,7 @@ namespace MediaManagerDataContract {
         /// </summary>
         public override Object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     /* resources */
                     if (13418021 == fieldId) {
                         return new ResourceReservationInfo();
@@ -144,7 +144,7 @@ namespace MediaManagerDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     /* resources */
                     if (13418021 == fieldId) {
                         // The fourth argument is true only for the list field, which is consistent
@@ -153,7 +153,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (4): {
+                case 4: {
                     /* error */
                     if (12898824 == fieldId) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.ComplexType, 12898824, false, false);
@@ -175,7 +175,7 @@ namespace MediaManagerDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     /* resources */
                     if (13418021 == fieldId) {
                         switch (attributeName) {
@@ -197,7 +197,7 @@ namespace MediaManagerDataContract {
                     }
                 }
                 break;
-                case (4): {
+                case 4: {
                     /* error */
                     if (12898824 == fieldId) {
                         switch (attributeName) {
