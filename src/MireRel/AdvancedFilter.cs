@@ -22,7 +22,7 @@ namespace MireRel
     public class AdvancedFilter : CSMessageBase
     {
         /// <summary>property</summary>
-        private bool ignoreGroupingResultsField = (bool) true;
+        private bool ignoreGroupingResultsField = true;
 
         /// <summary>
         /// This defaults to true, unlike the other flags, but isignoreGroupingResultsSet stays
@@ -50,7 +50,7 @@ namespace MireRel
         /// The flag is public and can be changed directly, so it can disagree with the backing
         /// value if written by hand.
         /// </summary>
-        public bool ignoreGroupingResultsFieldSpecified = (bool) false;
+        public bool ignoreGroupingResultsFieldSpecified = false;
         /// <summary>
         ///   Property Checker for the whole class grouping
         ///   property</summary>
@@ -89,7 +89,7 @@ namespace MireRel
             }
         }
 
-        public bool requestFileTypesFieldSpecified = (bool) false;
+        public bool requestFileTypesFieldSpecified = false;
         /// <summary>
         ///   Property Checker for the whole class grouping
         ///   property</summary>
@@ -123,7 +123,7 @@ namespace MireRel
             }
         }
 
-        public bool groupByPagingDataFieldSpecified = (bool) false;
+        public bool groupByPagingDataFieldSpecified = false;
         /// <summary>
         ///   Property Checker for the whole class grouping
         ///   property</summary>
@@ -140,7 +140,7 @@ namespace MireRel
         }
 
         /// <summary>property</summary>
-        private bool ignoreResultItemsField = (bool) false;
+        private bool ignoreResultItemsField = false;
 
         [XmlAttribute()]
         [DataMemberAttribute()]
@@ -157,7 +157,7 @@ namespace MireRel
             }
         }
 
-        public bool ignoreResultItemsFieldSpecified = (bool) false;
+        public bool ignoreResultItemsFieldSpecified = false;
         /// <summary>
         ///   Property Checker for the whole class grouping
         ///   property</summary>
@@ -191,7 +191,7 @@ namespace MireRel
             }
         }
 
-        public bool groupByColumnFieldSpecified = (bool) false;
+        public bool groupByColumnFieldSpecified = false;
         /// <summary>
         ///   Property Checker for the whole class grouping
         ///   property</summary>
@@ -228,7 +228,7 @@ namespace MireRel
             }
         }
 
-        public bool whereClausesFieldSpecified = (bool) false;
+        public bool whereClausesFieldSpecified = false;
         /// <summary>
         ///   Property Checker for the whole class grouping
         ///   property</summary>
@@ -245,7 +245,7 @@ namespace MireRel
         }
 
         /// <summary>property</summary>
-        private bool fetchRecentEntriesField = (bool) false;
+        private bool fetchRecentEntriesField = false;
 
         [XmlAttribute()]
         [DataMemberAttribute()]
@@ -262,7 +262,7 @@ namespace MireRel
             }
         }
 
-        public bool fetchRecentEntriesFieldSpecified = (bool) false;
+        public bool fetchRecentEntriesFieldSpecified = false;
         /// <summary>
         ///   Property Checker for the whole class grouping
         ///   property</summary>
@@ -536,8 +536,8 @@ namespace MireRel
                     if ((fieldId == 88620))
                     {
                         return new XmlManagedMsg.Fdef("groupByColumn",
-                             ((XmlManagedMsg.PrimitiveType) (8)), (
-                             (88620)), false, false);
+                             ((XmlManagedMsg.PrimitiveType) 8), (
+                             88620), false, false);
                     }
 
                     return null;
@@ -545,8 +545,8 @@ namespace MireRel
                     if ((fieldId == 14744061))
                     {
                         return new XmlManagedMsg.Fdef("whereClauses",
-                             ((XmlManagedMsg.PrimitiveType) (13)), (
-                             (14744061)), true, false);
+                             ((XmlManagedMsg.PrimitiveType) 13), (
+                             14744061), true, false);
                     }
 
                     return null;
@@ -554,8 +554,8 @@ namespace MireRel
                     if ((fieldId == 7203953))
                     {
                         return new XmlManagedMsg.Fdef("ignoreResultItems",
-                             ((XmlManagedMsg.PrimitiveType) (11)), (
-                             (7203953)), false, false);
+                             ((XmlManagedMsg.PrimitiveType) 11), (
+                             7203953), false, false);
                     }
 
                     return null;
@@ -563,8 +563,8 @@ namespace MireRel
                     if ((fieldId == 15939905))
                     {
                         return new XmlManagedMsg.Fdef(
-                            "ignoreGroupingResults", ((XmlManagedMsg.PrimitiveType) (11)),
-                             ((15939905)), false, false);
+                            "ignoreGroupingResults", ((XmlManagedMsg.PrimitiveType) 11),
+                             15939905, false, false);
                     }
 
                     return null;
@@ -572,8 +572,8 @@ namespace MireRel
                     if ((fieldId == 13377166))
                     {
                         return new XmlManagedMsg.Fdef(
-                            "requestFileTypes", ((XmlManagedMsg.PrimitiveType) (17)),
-                             ((13377166)), true, true);
+                            "requestFileTypes", ((XmlManagedMsg.PrimitiveType) 17),
+                             13377166, true, true);
                     }
                     else
                     {
@@ -581,8 +581,8 @@ namespace MireRel
                         {
                             return new XmlManagedMsg.Fdef(
                                 "groupByPagingData",
-                                 ((XmlManagedMsg.PrimitiveType) (13)), (
-                                 (7274796)), false, false);
+                                 ((XmlManagedMsg.PrimitiveType) 13), (
+                                 7274796), false, false);
                         }
 
                         return null;
@@ -591,8 +591,8 @@ namespace MireRel
                     if ((fieldId == 7696667))
                     {
                         return new XmlManagedMsg.Fdef(
-                            "fetchRecentEntries", ((XmlManagedMsg.PrimitiveType) (11)),
-                             ((7696667)), false, false);
+                            "fetchRecentEntries", ((XmlManagedMsg.PrimitiveType) 11),
+                             7696667, false, false);
                     }
 
                     return null;
@@ -606,13 +606,13 @@ namespace MireRel
             // The capacity of 7 matches the seven fields of this message. The order here differs
             // from the declaration order, so nothing should rely on it matching.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>(7);
-            list.Add(new XmlManagedMsg.Fdef("ignoreGroupingResults", ((XmlManagedMsg.PrimitiveType)(11)), ((15939905)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("ignoreResultItems", ((XmlManagedMsg.PrimitiveType)(11)), ((7203953)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("groupByColumn", ((XmlManagedMsg.PrimitiveType)(8)), ((88620)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("fetchRecentEntries", ((XmlManagedMsg.PrimitiveType)(11)), ((7696667)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("requestFileTypes", ((XmlManagedMsg.PrimitiveType)(17)), ((13377166)), true, true));
-            list.Add(new XmlManagedMsg.Fdef("groupByPagingData", ((XmlManagedMsg.PrimitiveType)(13)), ((7274796)), false, false));
-            list.Add(new XmlManagedMsg.Fdef("whereClauses", ((XmlManagedMsg.PrimitiveType)(13)), ((14744061)), true, false));
+            list.Add(new XmlManagedMsg.Fdef("ignoreGroupingResults", ((XmlManagedMsg.PrimitiveType) 11), 15939905, false, false));
+            list.Add(new XmlManagedMsg.Fdef("ignoreResultItems", ((XmlManagedMsg.PrimitiveType) 11), 7203953, false, false));
+            list.Add(new XmlManagedMsg.Fdef("groupByColumn", ((XmlManagedMsg.PrimitiveType) 8), 88620, false, false));
+            list.Add(new XmlManagedMsg.Fdef("fetchRecentEntries", ((XmlManagedMsg.PrimitiveType) 11), 7696667, false, false));
+            list.Add(new XmlManagedMsg.Fdef("requestFileTypes", ((XmlManagedMsg.PrimitiveType) 17), 13377166, true, true));
+            list.Add(new XmlManagedMsg.Fdef("groupByPagingData", ((XmlManagedMsg.PrimitiveType) 13), 7274796, false, false));
+            list.Add(new XmlManagedMsg.Fdef("whereClauses", ((XmlManagedMsg.PrimitiveType) 13), 14744061, true, false));
             return list;
         }
 

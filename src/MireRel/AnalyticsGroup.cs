@@ -40,7 +40,7 @@ namespace MireRel {
 				case 0:
 					switch(fieldId) {
 						 // hasBrowse
-						case ( 10897860 ) :
+						case 10897860 :
 							// hasBrowse has no backing field among those declared at the top; it
 							// is declared lower down with an initializer of false.
 							fieldValue = this.hasBrowse;
@@ -53,7 +53,7 @@ namespace MireRel {
 				case 1:
 					switch(fieldId) {
 						 // clientGroupId
-						case ( 9057711 ) :
+						case 9057711 :
 							fieldValue = this.clientGroupId;
 							return this.clientGroupIdFieldSpecified;
 							break;
@@ -64,7 +64,7 @@ namespace MireRel {
 				case 5:
 					switch(fieldId) {
 						 // clientGroupName
-						case ( 14011935 ) :
+						case 14011935 :
 							fieldValue = this.clientGroupName;
 							return this.clientGroupNameFieldSpecified;
 							break;
@@ -75,12 +75,12 @@ namespace MireRel {
 				case 7:
 					switch(fieldId) {
 						 // sizeInBytes
-						case ( 8787717 ) :
+						case 8787717 :
 							fieldValue = this.sizeInBytes;
 							return this.sizeInBytesFieldSpecified;
 							break;
 						 // lastAnalyticsTime
-						case ( 7811197 ) :
+						case 7811197 :
 							fieldValue = this.lastAnalyticsTime;
 							return this.lastAnalyticsTimeFieldSpecified;
 							break;
@@ -91,7 +91,7 @@ namespace MireRel {
 				case 8:
 					switch(fieldId) {
 						 // analyticsClients
-						case ( 11968418 ) :
+						case 11968418 :
 							// When the list is null, a new empty list is handed back with false,
 							// so callers always get a non-null list. The empty list is not stored
 							// on this object.
@@ -124,7 +124,7 @@ namespace MireRel {
 				case 0:
 					switch(fieldId) {
 					 // hasBrowse
-					case ( 10897860 ) :
+					case 10897860 :
 						this.hasBrowse = (System.Boolean) fieldValue;
 						break;
 					}
@@ -132,7 +132,7 @@ namespace MireRel {
 				case 1:
 					switch(fieldId) {
 					 // clientGroupId
-					case ( 9057711 ) :
+					case 9057711 :
 						this.clientGroupId = (System.Int32) fieldValue;
 						break;
 					}
@@ -140,7 +140,7 @@ namespace MireRel {
 				case 5:
 					switch(fieldId) {
 					 // clientGroupName
-					case ( 14011935 ) :
+					case 14011935 :
 						this.clientGroupName = (System.String) fieldValue;
 						break;
 					}
@@ -148,11 +148,11 @@ namespace MireRel {
 				case 7:
 					switch(fieldId) {
 					 // sizeInBytes
-					case ( 8787717 ) :
+					case 8787717 :
 						this.sizeInBytes = (System.Int64) fieldValue;
 						break;
 					 // lastAnalyticsTime
-					case ( 7811197 ) :
+					case 7811197 :
 						this.lastAnalyticsTime = (System.Int32) fieldValue;
 						break;
 					}
@@ -160,7 +160,7 @@ namespace MireRel {
 				case 8:
 					switch(fieldId) {
 					 // analyticsClients
-					case ( 11968418 ) :
+					case 11968418 :
 						// Stores the given list reference as is; a null value still marks the
 						// field as specified.
 						this.analyticsClients = (System.Collections.Generic.List<AnalyticsClient>) fieldValue;
@@ -176,10 +176,10 @@ namespace MireRel {
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId){
 			 switch(fieldId%10) {
-				case ( 8 ) :
+				case 8 :
 					 switch(fieldId) {
 					 // analyticsClients
-					 case ( 11968418 ) :
+					 case 11968418 :
 							 return new AnalyticsClient();
 							 break;
 						default:
@@ -226,7 +226,7 @@ namespace MireRel {
 			switch(fieldId%10){
 				case 0:
 					switch(fieldId) {
-						case ( 10897860 ) :
+						case 10897860 :
 							return new XmlManagedMsg.Fdef( "hasBrowse", XmlManagedMsg.PrimitiveType.BOOL, 10897860, false, false ); 
 		  					break;
 						default :
@@ -235,7 +235,7 @@ namespace MireRel {
 					break;
 				case 1:
 					switch(fieldId) {
-						case ( 9057711 ) :
+						case 9057711 :
 							return new XmlManagedMsg.Fdef( "clientGroupId", XmlManagedMsg.PrimitiveType.INT, 9057711, false, false ); 
 		  					break;
 						default :
@@ -244,7 +244,7 @@ namespace MireRel {
 					break;
 				case 5:
 					switch(fieldId) {
-						case ( 14011935 ) :
+						case 14011935 :
 							return new XmlManagedMsg.Fdef( "clientGroupName", XmlManagedMsg.PrimitiveType.STRING, 14011935, false, false ); 
 		  					break;
 						default :
@@ -253,10 +253,10 @@ namespace MireRel {
 					break;
 				case 7:
 					switch(fieldId) {
-						case ( 8787717 ) :
+						case 8787717 :
 							return new XmlManagedMsg.Fdef( "sizeInBytes", XmlManagedMsg.PrimitiveType.LONGLONG, 8787717, false, false ); 
 		  					break;
-						case ( 7811197 ) :
+						case 7811197 :
 							return new XmlManagedMsg.Fdef( "lastAnalyticsTime", XmlManagedMsg.PrimitiveType.INT, 7811197, false, false ); 
 		  					break;
 						default :
@@ -265,7 +265,7 @@ namespace MireRel {
 					break;
 				case 8:
 					switch(fieldId) {
-						case ( 11968418 ) :
+						case 11968418 :
 							// The fourth argument is true only for the list field, so it appears
 							// to mark repeated elements.
 							return new XmlManagedMsg.Fdef( "analyticsClients", XmlManagedMsg.PrimitiveType.COMPLEX, 11968418, true, false); 
@@ -305,7 +305,7 @@ namespace MireRel {
 				case 0:
 					switch(fieldId) {
 						 // hasBrowse
-						case ( 10897860 ) :
+						case 10897860 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -325,7 +325,7 @@ namespace MireRel {
 				case 1:
 					switch(fieldId) {
 						 // clientGroupId
-						case ( 9057711 ) :
+						case 9057711 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -345,7 +345,7 @@ namespace MireRel {
 				case 5:
 					switch(fieldId) {
 						 // clientGroupName
-						case ( 14011935 ) :
+						case 14011935 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -365,7 +365,7 @@ namespace MireRel {
 				case 7:
 					switch(fieldId) {
 						 // sizeInBytes
-						case ( 8787717 ) :
+						case 8787717 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -379,7 +379,7 @@ namespace MireRel {
 							 }
 							 break;
 						 // lastAnalyticsTime
-						case ( 7811197 ) :
+						case 7811197 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -399,7 +399,7 @@ namespace MireRel {
 				case 8:
 					switch(fieldId) {
 						 // analyticsClients
-						case ( 11968418 ) :
+						case 11968418 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlElement :
 									 	return new System.Xml.Serialization.XmlElementAttribute("analyticsClients") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -29,7 +29,7 @@ namespace MireRel {
 				case 2:
 					switch(fieldId) {
 						 // analyticsGroups
-						case ( 10233082 ) :
+						case 10233082 :
 							if ( this.analyticsGroups == null ) {
 								fieldValue = new System.Collections.Generic.List<AnalyticsGroup>();
 								return false;
@@ -44,7 +44,7 @@ namespace MireRel {
 				case 4:
 					switch(fieldId) {
 						 // analyticsSummary
-						case ( 11649344 ) :
+						case 11649344 :
 							// Returns a new, unstored AnalyticsSummary with false when the field
 							// is null. Callers must check the return value before treating that
 							// object as real data.
@@ -62,7 +62,7 @@ namespace MireRel {
 				case 8:
 					switch(fieldId) {
 						 // analyticsReqType
-						case ( 11228818 ) :
+						case 11228818 :
 							// An enum value comes back boxed as AnalyticsReqType. If it was never
 							// set, its value is the initializer Client and the method returns
 							// false.
@@ -76,7 +76,7 @@ namespace MireRel {
 				case 9:
 					switch(fieldId) {
 						 // err
-						case ( 100709 ) :
+						case 100709 :
 							if ( this.err == null ) {
 								fieldValue = new Error();
 								return false;
@@ -104,7 +104,7 @@ namespace MireRel {
 				case 2:
 					switch(fieldId) {
 					 // analyticsGroups
-					case ( 10233082 ) :
+					case 10233082 :
 						this.analyticsGroups = (System.Collections.Generic.List<AnalyticsGroup>) fieldValue;
 						break;
 					}
@@ -112,7 +112,7 @@ namespace MireRel {
 				case 4:
 					switch(fieldId) {
 					 // analyticsSummary
-					case ( 11649344 ) :
+					case 11649344 :
 						this.analyticsSummary = (AnalyticsSummary) fieldValue;
 						break;
 					}
@@ -120,7 +120,7 @@ namespace MireRel {
 				case 8:
 					switch(fieldId) {
 					 // analyticsReqType
-					case ( 11228818 ) :
+					case 11228818 :
 						this.analyticsReqType = (AnalyticsReqType) fieldValue;
 						break;
 					}
@@ -128,7 +128,7 @@ namespace MireRel {
 				case 9:
 					switch(fieldId) {
 					 // err
-					case ( 100709 ) :
+					case 100709 :
 						this.err = (Error) fieldValue;
 						break;
 					}
@@ -142,10 +142,10 @@ namespace MireRel {
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId){
 			 switch(fieldId%10) {
-				case ( 2 ) :
+				case 2 :
 					 switch(fieldId) {
 					 // analyticsGroups
-					 case ( 10233082 ) :
+					 case 10233082 :
 							 return new AnalyticsGroup();
 							 break;
 						default:
@@ -178,7 +178,7 @@ namespace MireRel {
 			switch(fieldId%10){
 				case 2:
 					switch(fieldId) {
-						case ( 10233082 ) :
+						case 10233082 :
 							return new XmlManagedMsg.Fdef( "analyticsGroups", XmlManagedMsg.PrimitiveType.COMPLEX, 10233082, true, false); 
 		  					break;
 						default :
@@ -187,7 +187,7 @@ namespace MireRel {
 					break;
 				case 4:
 					switch(fieldId) {
-						case ( 11649344 ) :
+						case 11649344 :
 							return new XmlManagedMsg.Fdef( "analyticsSummary", XmlManagedMsg.PrimitiveType.COMPLEX, 11649344, false, false); 
 		  					break;
 						default :
@@ -196,7 +196,7 @@ namespace MireRel {
 					break;
 				case 8:
 					switch(fieldId) {
-						case ( 11228818 ) :
+						case 11228818 :
 							// This field is the only one whose fifth argument is true, and it is
 							// also the only enum field.
 							return new XmlManagedMsg.Fdef( "analyticsReqType", XmlManagedMsg.PrimitiveType.ENUM, 11228818, false, true); 
@@ -207,7 +207,7 @@ namespace MireRel {
 					break;
 				case 9:
 					switch(fieldId) {
-						case ( 100709 ) :
+						case 100709 :
 							return new XmlManagedMsg.Fdef( "err", XmlManagedMsg.PrimitiveType.COMPLEX, 100709, false, false); 
 		  					break;
 						default :
@@ -235,7 +235,7 @@ namespace MireRel {
 				case 2:
 					switch(fieldId) {
 						 // analyticsGroups
-						case ( 10233082 ) :
+						case 10233082 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlElement :
 									 	return new System.Xml.Serialization.XmlElementAttribute("analyticsGroups") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -261,7 +261,7 @@ namespace MireRel {
 				case 4:
 					switch(fieldId) {
 						 // analyticsSummary
-						case ( 11649344 ) :
+						case 11649344 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlElement :
 									 	// An empty XmlElementAttribute makes the element name
@@ -283,7 +283,7 @@ namespace MireRel {
 				case 8:
 					switch(fieldId) {
 						 // analyticsReqType
-						case ( 11228818 ) :
+						case 11228818 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -303,7 +303,7 @@ namespace MireRel {
 				case 9:
 					switch(fieldId) {
 						 // err
-						case ( 100709 ) :
+						case 100709 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlElement :
 									 	return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};

@@ -193,7 +193,7 @@ namespace MireRel
             switch (fieldId%10) {
             case 2:
                 if ((fieldId==0xe34bbe)) {
-                    fieldValue = (object)this.jobPhase;
+                    fieldValue = this.jobPhase;
                     return this.jobPhaseFieldSpecified;
                 }
                 return false;
@@ -219,7 +219,7 @@ namespace MireRel
                     return this.hdfLocationFieldSpecified;
                 }
                 if ((fieldId==0xd1b)) {
-                    fieldValue = (object)this.id;
+                    fieldValue = this.id;
                     return this.idFieldSpecified;
                 }
                 return false;

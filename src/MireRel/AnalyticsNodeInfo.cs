@@ -1300,139 +1300,139 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((3575610)), false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING_ENUM, 3575610, false, true);
                     }
                     else if ((fieldId == 3334240)) {
-                        return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, ((3334240)), false, false);
+                        return new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, 3334240, false, false);
                     }
                     else if ((fieldId == 3694740)) {
-                        return new XmlManagedMsg.Fdef("nodeStatus", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((3694740)), false, true);
+                        return new XmlManagedMsg.Fdef("nodeStatus", XmlManagedMsg.PrimitiveType.STRING_ENUM, 3694740, false, true);
                     }
                     else {
                         return null;
                     }
                 case 1:
                     if ((fieldId == 12006831)) {
-                        return new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.STRING, ((12006831)), false, false);
+                        return new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.STRING, 12006831, false, false);
                     }
                     else {
                         return null;
                     }
                 case 2:
                     if ((fieldId == 9146742)) {
-                        return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.INTEGER, ((9146742)), false, false);
+                        return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.INTEGER, 9146742, false, false);
                     }
                     else {
                         return null;
                     }
                 case 3:
                     if ((fieldId == 10993383)) {
-                        return new XmlManagedMsg.Fdef("indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.INTEGER, ((10993383)), false, false);
+                        return new XmlManagedMsg.Fdef("indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.INTEGER, 10993383, false, false);
                     }
                     else if ((fieldId == 8031933)) {
-                        return new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.STRING, ((8031933)), false, false);
+                        return new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.STRING, 8031933, false, false);
                     }
                     else if ((fieldId == 8551133)) {
-                        return new XmlManagedMsg.Fdef("engineID", XmlManagedMsg.PrimitiveType.STRING, ((8551133)), false, false);
+                        return new XmlManagedMsg.Fdef("engineID", XmlManagedMsg.PrimitiveType.STRING, 8551133, false, false);
                     }
                     else if ((fieldId == 2808093)) {
-                        return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((2808093)), false, true);
+                        return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_ENUM, 2808093, false, true);
                     }
                     else if ((fieldId == 13760493)) {
-                        return new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.STRING, ((13760493)), false, false);
+                        return new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.STRING, 13760493, false, false);
                     }
                     else if ((fieldId == 10909403)) {
-                        return new XmlManagedMsg.Fdef("multiNodeDataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, ((10909403)), false, false);
+                        return new XmlManagedMsg.Fdef("multiNodeDataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, 10909403, false, false);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 13824)) {
-                        return new XmlManagedMsg.Fdef("isDefaultCIServer", XmlManagedMsg.PrimitiveType.BOOLEAN, ((13824)), false, false);
+                        return new XmlManagedMsg.Fdef("isDefaultCIServer", XmlManagedMsg.PrimitiveType.BOOLEAN, 13824, false, false);
                     }
                     else if ((fieldId == 11732214)) {
-                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, ((11732214)), false, false);
+                        return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false);
                     }
                     else if ((fieldId == 16063704)) {
-                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, ((16063704)), false, false);
+                        return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false);
                     }
                     else if ((fieldId == 15680154)) {
-                        return new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.INTEGER, ((15680154)), false, false);
+                        return new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.INTEGER, 15680154, false, false);
                     }
                     else if ((fieldId == 10956304)) {
-                        return new XmlManagedMsg.Fdef("cloudID", XmlManagedMsg.PrimitiveType.INTEGER, ((10956304)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudID", XmlManagedMsg.PrimitiveType.INTEGER, 10956304, false, false);
                     }
                     else if ((fieldId == 9750764)) {
-                        return new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, ((9750764)), false, false);
+                        return new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, 9750764, false, false);
                     }
                     else {
                         return null;
                     }
                 case 5:
                     if ((fieldId == 1316855)) {
-                        return new XmlManagedMsg.Fdef("schemaVersion", XmlManagedMsg.PrimitiveType.INTEGER, ((1316855)), false, false);
+                        return new XmlManagedMsg.Fdef("schemaVersion", XmlManagedMsg.PrimitiveType.INTEGER, 1316855, false, false);
                     }
                     else if ((fieldId == 2383495)) {
-                        return new XmlManagedMsg.Fdef("cloudStatus", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((2383495)), false, true);
+                        return new XmlManagedMsg.Fdef("cloudStatus", XmlManagedMsg.PrimitiveType.STRING_ENUM, 2383495, false, true);
                     }
                     else if ((fieldId == 10173885)) {
-                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((10173885)), false, true);
+                        return new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.STRING_ENUM, 10173885, false, true);
                     }
                     else {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 1028486)) {
-                        return new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.STRING, ((1028486)), false, false);
+                        return new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.STRING, 1028486, false, false);
                     }
                     else if ((fieldId == 6439666)) {
-                        return new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.INTEGER, ((6439666)), false, false);
+                        return new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.INTEGER, 6439666, false, false);
                     }
                     else if ((fieldId == 13179926)) {
-                        return new XmlManagedMsg.Fdef("isMultiNodeDataSource", XmlManagedMsg.PrimitiveType.BOOLEAN, ((13179926)), false, false);
+                        return new XmlManagedMsg.Fdef("isMultiNodeDataSource", XmlManagedMsg.PrimitiveType.BOOLEAN, 13179926, false, false);
                     }
                     else if ((fieldId == 2438726)) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INTEGER, ((2438726)), false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INTEGER, 2438726, false, false);
                     }
                     else if ((fieldId == 4473726)) {
-                        return new XmlManagedMsg.Fdef("clientMangledName", XmlManagedMsg.PrimitiveType.STRING, ((4473726)), false, false);
+                        return new XmlManagedMsg.Fdef("clientMangledName", XmlManagedMsg.PrimitiveType.STRING, 4473726, false, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 10504227)) {
-                        return new XmlManagedMsg.Fdef("internalCloudName", XmlManagedMsg.PrimitiveType.STRING, ((10504227)), false, false);
+                        return new XmlManagedMsg.Fdef("internalCloudName", XmlManagedMsg.PrimitiveType.STRING, 10504227, false, false);
                     }
                     else if ((fieldId == 901387)) {
-                        return new XmlManagedMsg.Fdef("rolesInfo", XmlManagedMsg.PrimitiveType.INTEGER, ((901387)), true, false);
+                        return new XmlManagedMsg.Fdef("rolesInfo", XmlManagedMsg.PrimitiveType.INTEGER, 901387, true, false);
                     }
                     else if ((fieldId == 9241707)) {
-                        return new XmlManagedMsg.Fdef("isUnity", XmlManagedMsg.PrimitiveType.BOOLEAN, ((9241707)), false, false);
+                        return new XmlManagedMsg.Fdef("isUnity", XmlManagedMsg.PrimitiveType.BOOLEAN, 9241707, false, false);
                     }
                     else {
                         return null;
                     }
                 case 8:
                     if ((fieldId == 3744508)) {
-                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MSG_INSTANCE, ((3744508)), false, false);
+                        return new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MSG_INSTANCE, 3744508, false, false);
                     }
                     else if ((fieldId == 98318)) {
-                        return new XmlManagedMsg.Fdef("ccn", XmlManagedMsg.PrimitiveType.INTEGER, ((98318)), false, false);
+                        return new XmlManagedMsg.Fdef("ccn", XmlManagedMsg.PrimitiveType.INTEGER, 98318, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 1232979)) {
-                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, ((1232979)), false, false);
+                        return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false);
                     }
                     else if ((fieldId == 8398229)) {
-                        return new XmlManagedMsg.Fdef("collections", XmlManagedMsg.PrimitiveType.STRING, ((8398229)), true, false);
+                        return new XmlManagedMsg.Fdef("collections", XmlManagedMsg.PrimitiveType.STRING, 8398229, true, false);
                     }
                     else if ((fieldId == 15004699)) {
-                        return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INTEGER, ((15004699)), false, false);
+                        return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INTEGER, 15004699, false, false);
                     }
                     else {
                         return null;
@@ -1449,39 +1449,39 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fl.Add(new XmlManagedMsg.Fdef("isDefaultCIServer", XmlManagedMsg.PrimitiveType.BOOLEAN, ((13824)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.INTEGER, ((10993383)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, ((1232979)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("internalCloudName", XmlManagedMsg.PrimitiveType.STRING, ((10504227)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, ((11732214)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.STRING, ((8031933)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.STRING, ((1028486)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((3575610)), false, true));
-            fl.Add(new XmlManagedMsg.Fdef("ccn", XmlManagedMsg.PrimitiveType.INTEGER, ((98318)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.INTEGER, ((6439666)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, ((3334240)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.STRING, ((12006831)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("engineID", XmlManagedMsg.PrimitiveType.STRING, ((8551133)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("isMultiNodeDataSource", XmlManagedMsg.PrimitiveType.BOOLEAN, ((13179926)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INTEGER, ((2438726)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("schemaVersion", XmlManagedMsg.PrimitiveType.INTEGER, ((1316855)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("cloudStatus", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((2383495)), false, true));
-            fl.Add(new XmlManagedMsg.Fdef("isUnity", XmlManagedMsg.PrimitiveType.BOOLEAN, ((9241707)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((10173885)), false, true));
-            fl.Add(new XmlManagedMsg.Fdef("nodeStatus", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((3694740)), false, true));
-            fl.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, ((16063704)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.INTEGER, ((15680154)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("cloudID", XmlManagedMsg.PrimitiveType.INTEGER, ((10956304)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_ENUM, ((2808093)), false, true));
-            fl.Add(new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, ((9750764)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("clientMangledName", XmlManagedMsg.PrimitiveType.STRING, ((4473726)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.STRING, ((13760493)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.INTEGER, ((9146742)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("multiNodeDataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, ((10909403)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INTEGER, ((15004699)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MSG_INSTANCE, ((3744508)), false, false));
-            fl.Add(new XmlManagedMsg.Fdef("rolesInfo", XmlManagedMsg.PrimitiveType.INTEGER, ((901387)), true, false));
-            fl.Add(new XmlManagedMsg.Fdef("collections", XmlManagedMsg.PrimitiveType.STRING, ((8398229)), true, false));
+            fl.Add(new XmlManagedMsg.Fdef("isDefaultCIServer", XmlManagedMsg.PrimitiveType.BOOLEAN, 13824, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.INTEGER, 10993383, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.STRING, 1232979, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("internalCloudName", XmlManagedMsg.PrimitiveType.STRING, 10504227, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.STRING, 11732214, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("roles", XmlManagedMsg.PrimitiveType.STRING, 8031933, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("cIServerURL", XmlManagedMsg.PrimitiveType.STRING, 1028486, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING_ENUM, 3575610, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("ccn", XmlManagedMsg.PrimitiveType.INTEGER, 98318, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("basePort", XmlManagedMsg.PrimitiveType.INTEGER, 6439666, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, 3334240, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("context", XmlManagedMsg.PrimitiveType.STRING, 12006831, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("engineID", XmlManagedMsg.PrimitiveType.STRING, 8551133, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("isMultiNodeDataSource", XmlManagedMsg.PrimitiveType.BOOLEAN, 13179926, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.INTEGER, 2438726, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("schemaVersion", XmlManagedMsg.PrimitiveType.INTEGER, 1316855, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("cloudStatus", XmlManagedMsg.PrimitiveType.STRING_ENUM, 2383495, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("isUnity", XmlManagedMsg.PrimitiveType.BOOLEAN, 9241707, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.STRING_ENUM, 10173885, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("nodeStatus", XmlManagedMsg.PrimitiveType.STRING_ENUM, 3694740, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("backupSetType", XmlManagedMsg.PrimitiveType.INTEGER, 15680154, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("cloudID", XmlManagedMsg.PrimitiveType.INTEGER, 10956304, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.STRING_ENUM, 2808093, false, true));
+            fl.Add(new XmlManagedMsg.Fdef("entityGUID", XmlManagedMsg.PrimitiveType.STRING, 9750764, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("clientMangledName", XmlManagedMsg.PrimitiveType.STRING, 4473726, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("engineName", XmlManagedMsg.PrimitiveType.STRING, 13760493, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.INTEGER, 9146742, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("multiNodeDataSourceId", XmlManagedMsg.PrimitiveType.INTEGER, 10909403, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.INTEGER, 15004699, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("credentials", XmlManagedMsg.PrimitiveType.MSG_INSTANCE, 3744508, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("rolesInfo", XmlManagedMsg.PrimitiveType.INTEGER, 901387, true, false));
+            fl.Add(new XmlManagedMsg.Fdef("collections", XmlManagedMsg.PrimitiveType.STRING, 8398229, true, false));
             return fl;
         }
         

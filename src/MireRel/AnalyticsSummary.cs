@@ -35,12 +35,12 @@ namespace MireRel {
 				case 1:
 					switch(fieldId) {
 						 // clientGroupCount
-						case ( 5206011 ) :
+						case 5206011 :
 							fieldValue = this.clientGroupCount;
 							return this.clientGroupCountFieldSpecified;
 							break;
 						 // itemsCount
-						case ( 2183471 ) :
+						case 2183471 :
 							fieldValue = this.itemsCount;
 							return this.itemsCountFieldSpecified;
 							break;
@@ -51,7 +51,7 @@ namespace MireRel {
 				case 4:
 					switch(fieldId) {
 						 // clientCount
-						case ( 1643524 ) :
+						case 1643524 :
 							fieldValue = this.clientCount;
 							return this.clientCountFieldSpecified;
 							break;
@@ -62,7 +62,7 @@ namespace MireRel {
 				case 5:
 					switch(fieldId) {
 						 // commcellId
-						case ( 11270185 ) :
+						case 11270185 :
 							fieldValue = this.commcellId;
 							return this.commcellIdFieldSpecified;
 							break;
@@ -73,7 +73,7 @@ namespace MireRel {
 				case 7:
 					switch(fieldId) {
 						 // sizeInBytes
-						case ( 8787717 ) :
+						case 8787717 :
 							fieldValue = this.sizeInBytes;
 							return this.sizeInBytesFieldSpecified;
 							break;
@@ -97,11 +97,11 @@ namespace MireRel {
 				case 1:
 					switch(fieldId) {
 					 // clientGroupCount
-					case ( 5206011 ) :
+					case 5206011 :
 						this.clientGroupCount = (System.Int64) fieldValue;
 						break;
 					 // itemsCount
-					case ( 2183471 ) :
+					case 2183471 :
 						this.itemsCount = (System.Int64) fieldValue;
 						break;
 					}
@@ -109,7 +109,7 @@ namespace MireRel {
 				case 4:
 					switch(fieldId) {
 					 // clientCount
-					case ( 1643524 ) :
+					case 1643524 :
 						this.clientCount = (System.Int64) fieldValue;
 						break;
 					}
@@ -117,7 +117,7 @@ namespace MireRel {
 				case 5:
 					switch(fieldId) {
 					 // commcellId
-					case ( 11270185 ) :
+					case 11270185 :
 						this.commcellId = (System.Int32) fieldValue;
 						break;
 					}
@@ -125,7 +125,7 @@ namespace MireRel {
 				case 7:
 					switch(fieldId) {
 					 // sizeInBytes
-					case ( 8787717 ) :
+					case 8787717 :
 						this.sizeInBytes = (System.Int64) fieldValue;
 						break;
 					}
@@ -171,13 +171,13 @@ namespace MireRel {
 			switch(fieldId%10){
 				case 1:
 					switch(fieldId) {
-						case ( 5206011 ) :
+						case 5206011 :
 							// clientGroupCount and clientCount are declared as LONG here, while
 							// sizeInBytes and itemsCount are declared as LONGLONG, even though all
 							// four properties are C# long.
 							return new XmlManagedMsg.Fdef( "clientGroupCount", XmlManagedMsg.PrimitiveType.LONG, 5206011, false, false ); 
 		  					break;
-						case ( 2183471 ) :
+						case 2183471 :
 							return new XmlManagedMsg.Fdef( "itemsCount", XmlManagedMsg.PrimitiveType.LONGLONG, 2183471, false, false ); 
 		  					break;
 						default :
@@ -186,7 +186,7 @@ namespace MireRel {
 					break;
 				case 4:
 					switch(fieldId) {
-						case ( 1643524 ) :
+						case 1643524 :
 							return new XmlManagedMsg.Fdef( "clientCount", XmlManagedMsg.PrimitiveType.LONG, 1643524, false, false ); 
 		  					break;
 						default :
@@ -195,7 +195,7 @@ namespace MireRel {
 					break;
 				case 5:
 					switch(fieldId) {
-						case ( 11270185 ) :
+						case 11270185 :
 							return new XmlManagedMsg.Fdef( "commcellId", XmlManagedMsg.PrimitiveType.INT, 11270185, false, false ); 
 		  					break;
 						default :
@@ -204,7 +204,7 @@ namespace MireRel {
 					break;
 				case 7:
 					switch(fieldId) {
-						case ( 8787717 ) :
+						case 8787717 :
 							return new XmlManagedMsg.Fdef( "sizeInBytes", XmlManagedMsg.PrimitiveType.LONGLONG, 8787717, false, false ); 
 		  					break;
 						default :
@@ -239,7 +239,7 @@ namespace MireRel {
 				case 1:
 					switch(fieldId) {
 						 // clientGroupCount
-						case ( 5206011 ) :
+						case 5206011 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -253,7 +253,7 @@ namespace MireRel {
 							 }
 							 break;
 						 // itemsCount
-						case ( 2183471 ) :
+						case 2183471 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -273,7 +273,7 @@ namespace MireRel {
 				case 4:
 					switch(fieldId) {
 						 // clientCount
-						case ( 1643524 ) :
+						case 1643524 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -293,7 +293,7 @@ namespace MireRel {
 				case 5:
 					switch(fieldId) {
 						 // commcellId
-						case ( 11270185 ) :
+						case 11270185 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -313,7 +313,7 @@ namespace MireRel {
 				case 7:
 					switch(fieldId) {
 						 // sizeInBytes
-						case ( 8787717 ) :
+						case 8787717 :
 							 switch (attributeName) {
 							 	 case XmlManagedMsg.AttributeEnum.XmlAttribute :
 									 	return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -118,8 +118,8 @@ namespace MireRel
         {
             switch (fieldName)
             {
-                case "subclientId": return(10794118);
-                default: return(0);
+                case "subclientId": return 10794118;
+                default: return 0;
             }
         }
 

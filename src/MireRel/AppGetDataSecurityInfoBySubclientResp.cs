@@ -120,8 +120,8 @@ namespace MireRel
         {
             switch (fieldName)
             {
-                case "datasecurityPlanIds": return(3102341);
-                default: return(0);
+                case "datasecurityPlanIds": return 3102341;
+                default: return 0;
             }
         }
 

@@ -441,7 +441,7 @@ namespace MireRel
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            return (object) null;
+            return null;
         }
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace MireRel
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("AuxiliaryApplicationRequest",
-				(string)"MireRel",
+				"MireRel",
 				250247781
 			);
 		}
@@ -220,8 +220,8 @@ namespace MireRel
 						"userId", //fieldName
 						XmlManagedMsg.PrimitiveType.IntType, //fieldType
 						2829894, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -233,8 +233,8 @@ namespace MireRel
 						"applications", //fieldName
 						XmlManagedMsg.PrimitiveType.StringType, //fieldType
 						14460195, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -246,8 +246,8 @@ namespace MireRel
 						"clientId", //fieldName
 						XmlManagedMsg.PrimitiveType.IntType, //fieldType
 						2438726, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -259,9 +259,9 @@ namespace MireRel
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, 2829894, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("applications", XmlManagedMsg.PrimitiveType.StringType, 14460195, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.IntType, 2829894, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("applications", XmlManagedMsg.PrimitiveType.StringType, 14460195, false, false));
 			return fieldList;
 		}
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -206,7 +206,7 @@ namespace MireRel {
                     break;
                 }
             }
-            return (bool) false;
+            return false;
         }
 
         /// <summary>
@@ -612,7 +612,7 @@ namespace MireRel {
                     break;
                 }
             }
-            return (bool) false;
+            return false;
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
@@ -927,7 +927,7 @@ namespace MireRel {
                     break;
                 }
             }
-            return (bool) false;
+            return false;
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
@@ -1149,7 +1149,7 @@ namespace MireRel {
                     break;
                 }
             }
-            return (bool) false;
+            return false;
         }
 
         public override void setFieldValue(int fieldId, Object fieldValue) {

@@ -250,7 +250,7 @@ namespace MireRel {
 				case 0:
 					if (fieldId == 2700500)
 					{
-						fieldValue = (object)currCIEngineType;
+						fieldValue = currCIEngineType;
 						return currCIEngineTypeFieldSpecified;
 						
 					}
@@ -261,7 +261,7 @@ namespace MireRel {
 				case 1:
 					if (fieldId == 790531)
 					{
-						fieldValue = (object)this.queryId;
+						fieldValue = this.queryId;
 						return queryIdFieldSpecified;
 						
 					}
@@ -274,7 +274,7 @@ namespace MireRel {
 						// errListFieldSpecified is true. Callers therefore never receive null for
 						// a class-typed field.
 						if ((object)this.errList == null){fieldValue = new System.Collections.Generic.List<Error>();return false;}
-						fieldValue = (object)this.errList;
+						fieldValue = this.errList;
 						return errListFieldSpecified;
 						
 					}
@@ -285,14 +285,14 @@ namespace MireRel {
 					{
 						// String fields return their value as is, so a set field can report true
 						// with a null value.
-						fieldValue = (object)this.enginename;
+						fieldValue = this.enginename;
 						return enginenameFieldSpecified;
 						
 					}
 					if (fieldId == 8540735)
 					{
 						if ((object)this.facetResults == null){fieldValue = new databrowseDataContract.FacetResults();return false;}
-						fieldValue = (object)this.facetResults;
+						fieldValue = this.facetResults;
 						return facetResultsFieldSpecified;
 						
 					}
@@ -302,13 +302,13 @@ namespace MireRel {
 					if (fieldId == 10763237)
 					{
 						if ((object)this.searchResult == null){fieldValue = new GDownloadCenterResultItems();return false;}
-						fieldValue = (object)this.searchResult;
+						fieldValue = this.searchResult;
 						return searchResultFieldSpecified;
 						
 					}
 					if (fieldId == 8552157)
 					{
-						fieldValue = (object)this.engineid;
+						fieldValue = this.engineid;
 						return engineidFieldSpecified;
 						
 					}
@@ -318,7 +318,7 @@ namespace MireRel {
 					if (fieldId == 8815128)
 					{
 						if ((object)this.proccessingInfo == null){fieldValue = new GProcessingInfo();return false;}
-						fieldValue = (object)this.proccessingInfo;
+						fieldValue = this.proccessingInfo;
 						return proccessingInfoFieldSpecified;
 						
 					}

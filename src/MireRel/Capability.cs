@@ -73,7 +73,7 @@ namespace MireRel {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (5): {
+                case 5: {
                         if ((fieldId == 5589075)) {
                             fieldValue = capabilityId;
                             // The return value reports whether the field was set, not whether a
@@ -83,7 +83,7 @@ namespace MireRel {
                         }
                         return false;
                     }
-                case (7): {
+                case 7: {
                         if ((fieldId == 2541507)) {
                             fieldValue = capabilityName;
                             return capabilityNameFieldSpecified;
@@ -102,7 +102,7 @@ namespace MireRel {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (5): {
+                case 5: {
                         if ((fieldId == 5589075)) {
                             // Going through the property marks the field as specified. Unboxing
                             // null here throws rather than leaving the id unset.
@@ -110,7 +110,7 @@ namespace MireRel {
                         }
                         break;
                     }
-                case (7): {
+                case 7: {
                         if ((fieldId == 2541507)) {
                             this.capabilityName = ((string)(fieldValue));
                         }
@@ -149,13 +149,13 @@ namespace MireRel {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (5): {
+                case 5: {
                         if ((fieldId == 5589075)) {
                             return new XmlManagedMsg.Fdef("capabilityId", XmlManagedMsg.PrimitiveType.PtInt, 5589075, false, false);
                         }
                         return null;
                     }
-                case (7): {
+                case 7: {
                         if ((fieldId == 2541507)) {
                             return new XmlManagedMsg.Fdef("capabilityName", XmlManagedMsg.PrimitiveType.PtString, 2541507, false, false);
                         }
@@ -184,7 +184,7 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (5): {
+                case 5: {
                         if ((fieldId == 5589075)) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute: {
@@ -200,7 +200,7 @@ namespace MireRel {
                         }
                         break;
                     }
-                case (7): {
+                case 7: {
                         if ((fieldId == 2541507)) {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute: {

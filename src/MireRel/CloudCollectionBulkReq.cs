@@ -54,7 +54,7 @@ namespace MireRel {
         public bool collectionRequestsFieldSpecified = false;
 
         public override Cdef getClassDef() {
-            return new Cdef("CloudCollectionBulkReq", "MireRel", (int)236779545);
+            return new Cdef("CloudCollectionBulkReq", "MireRel", 236779545);
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
                 case 6:
-                    if (fieldId == (int)5108866) {
+                    if (fieldId == 5108866) {
                         // Callers always receive a non-null list, but false marks it as never set.
                         if (this.collectionRequests == null) {
                             fieldValue = new List<CloudCollectionReq>();
@@ -80,7 +80,7 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
                 case 6:
-                    if (fieldId == (int)5108866) {
+                    if (fieldId == 5108866) {
                         // The value must be a List<CloudCollectionReq> or null; any other list
                         // type throws on the cast.
                         this.collectionRequests = ((List<CloudCollectionReq> )(fieldValue));
@@ -99,7 +99,7 @@ namespace MireRel {
             int fieldNo = fieldId % 10;
             switch (fieldNo) {
                 case 6:
-                    if (fieldId == (int)5108866) {
+                    if (fieldId == 5108866) {
                         return new CloudCollectionReq();
                     }
                     break;
@@ -109,7 +109,7 @@ namespace MireRel {
         
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-                case "collectionRequests": return (int)5108866;
+                case "collectionRequests": return 5108866;
             }
             // 0 stands for "no such field".
             return 0;
@@ -118,7 +118,7 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 6:
-                    if (fieldId == (int)5108866) {
+                    if (fieldId == 5108866) {
                         // The fourth argument is true because this field is a list.
                         return new XmlManagedMsg.Fdef("collectionRequests", XmlManagedMsg.PrimitiveType.Node, 5108866, true, false);
                     }
@@ -139,7 +139,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 6:
-                    if (fieldId == (int)5108866) {
+                    if (fieldId == 5108866) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("collectionRequests") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -85,7 +85,7 @@ namespace MireRel {
         public bool errorFieldSpecified = false;
 
         public override Cdef getClassDef() {
-            return new Cdef("CloudCollectionBulkResp", "MireRel", (int)243403701);
+            return new Cdef("CloudCollectionBulkResp", "MireRel", 243403701);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
                 case 4:
-                    if (fieldId == (int)12898824) {
+                    if (fieldId == 12898824) {
                         // Gives callers a placeholder Error, but false tells them no error was
                         // supplied.
                         if (this.error == null) {
@@ -107,7 +107,7 @@ namespace MireRel {
                     }
                     return false;
                 case 5:
-                    if (fieldId == (int)7710975) {
+                    if (fieldId == 7710975) {
                         // An empty list paired with false means the list was never set, not that
                         // it was sent empty.
                         if (this.collectionResponse == null) {
@@ -129,13 +129,13 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
                 case 4:
-                    if (fieldId == (int)12898824) {
+                    if (fieldId == 12898824) {
                         this.error = ((Error)(fieldValue));
                         return ;
                     }
                     return ;
                 case 5:
-                    if (fieldId == (int)7710975) {
+                    if (fieldId == 7710975) {
                         this.collectionResponse = ((List<CloudCollectionResp> )(fieldValue));
                         return ;
                     }
@@ -152,7 +152,7 @@ namespace MireRel {
             int fieldNo = fieldId % 10;
             switch (fieldNo) {
                 case 5:
-                    if (fieldId == (int)7710975) {
+                    if (fieldId == 7710975) {
                         return new CloudCollectionResp();
                     }
                     break;
@@ -165,8 +165,8 @@ namespace MireRel {
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-                case "collectionResponse": return (int)7710975;
-                case "error": return (int)12898824;
+                case "collectionResponse": return 7710975;
+                case "error": return 12898824;
             }
             return 0;
         }
@@ -174,12 +174,12 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 4:
-                    if (fieldId == (int)12898824) {
+                    if (fieldId == 12898824) {
                         return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Node, 12898824, false, false);
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)7710975) {
+                    if (fieldId == 7710975) {
                         // The fourth argument is true only for the list field; error is a single
                         // node.
                         return new XmlManagedMsg.Fdef("collectionResponse", XmlManagedMsg.PrimitiveType.Node, 7710975, true, false);
@@ -206,7 +206,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 4:
-                    if (fieldId == (int)12898824) {
+                    if (fieldId == 12898824) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -217,7 +217,7 @@ namespace MireRel {
                     }
                     break;
                 case 5:
-                    if (fieldId == (int)7710975) {
+                    if (fieldId == 7710975) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("collectionResponse") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

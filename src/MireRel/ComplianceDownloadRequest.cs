@@ -415,41 +415,41 @@ public class ComplianceDownloadRequest : CSMessageBase {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId==6233880)) {
-                        return new XmlManagedMsg.Fdef("originatingContainer", ((XmlManagedMsg.PrimitiveType)(13)), 6233880, false, false);
+                        return new XmlManagedMsg.Fdef("originatingContainer", ((XmlManagedMsg.PrimitiveType) 13), 6233880, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId==9654211)) {
-                        return new XmlManagedMsg.Fdef("restoreToInboxClientId", ((XmlManagedMsg.PrimitiveType)(1)), 9654211, false, false);
+                        return new XmlManagedMsg.Fdef("restoreToInboxClientId", ((XmlManagedMsg.PrimitiveType) 1), 9654211, false, false);
                     }
                     else if ((fieldId==3357091)) {
-                        return new XmlManagedMsg.Fdef("mode", ((XmlManagedMsg.PrimitiveType)(17)), 3357091, false, true);
+                        return new XmlManagedMsg.Fdef("mode", ((XmlManagedMsg.PrimitiveType) 17), 3357091, false, true);
                     }
                     else if ((fieldId==3054851)) {
-                        return new XmlManagedMsg.Fdef("grouping", ((XmlManagedMsg.PrimitiveType)(17)), 3054851, false, true);
+                        return new XmlManagedMsg.Fdef("grouping", ((XmlManagedMsg.PrimitiveType) 17), 3054851, false, true);
                     }
                     break;
                 case 3:
                     if ((fieldId==15689043)) {
-                        return new XmlManagedMsg.Fdef("destinationPath", ((XmlManagedMsg.PrimitiveType)(8)), 15689043, false, false);
+                        return new XmlManagedMsg.Fdef("destinationPath", ((XmlManagedMsg.PrimitiveType) 8), 15689043, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId==11198184)) {
-                        return new XmlManagedMsg.Fdef("restoreType", ((XmlManagedMsg.PrimitiveType)(1)), 11198184, false, false);
+                        return new XmlManagedMsg.Fdef("restoreType", ((XmlManagedMsg.PrimitiveType) 1), 11198184, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId==8816286)) {
-                        return new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType)(13)), 8816286, false, false);
+                        return new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType) 13), 8816286, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId==3916799)) {
-                        return new XmlManagedMsg.Fdef("destContainer", ((XmlManagedMsg.PrimitiveType)(13)), 3916799, false, false);
+                        return new XmlManagedMsg.Fdef("destContainer", ((XmlManagedMsg.PrimitiveType) 13), 3916799, false, false);
                     }
                     else if ((fieldId==15604569)) {
-                        return new XmlManagedMsg.Fdef("downLoadDesc", ((XmlManagedMsg.PrimitiveType)(9)), 15604569, false, false);
+                        return new XmlManagedMsg.Fdef("downLoadDesc", ((XmlManagedMsg.PrimitiveType) 9), 15604569, false, false);
                     }
                     break;
             }
@@ -462,15 +462,15 @@ public class ComplianceDownloadRequest : CSMessageBase {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("restoreToInboxClientId", ((XmlManagedMsg.PrimitiveType)(1)), 9654211, false, false));
-            result.Add(new XmlManagedMsg.Fdef("mode", ((XmlManagedMsg.PrimitiveType)(17)), 3357091, false, true));
-            result.Add(new XmlManagedMsg.Fdef("restoreType", ((XmlManagedMsg.PrimitiveType)(1)), 11198184, false, false));
-            result.Add(new XmlManagedMsg.Fdef("downLoadDesc", ((XmlManagedMsg.PrimitiveType)(9)), 15604569, false, false));
-            result.Add(new XmlManagedMsg.Fdef("destinationPath", ((XmlManagedMsg.PrimitiveType)(8)), 15689043, false, false));
-            result.Add(new XmlManagedMsg.Fdef("grouping", ((XmlManagedMsg.PrimitiveType)(17)), 3054851, false, true));
-            result.Add(new XmlManagedMsg.Fdef("destContainer", ((XmlManagedMsg.PrimitiveType)(13)), 3916799, false, false));
-            result.Add(new XmlManagedMsg.Fdef("originatingContainer", ((XmlManagedMsg.PrimitiveType)(13)), 6233880, false, false));
-            result.Add(new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType)(13)), 8816286, false, false));
+            result.Add(new XmlManagedMsg.Fdef("restoreToInboxClientId", ((XmlManagedMsg.PrimitiveType) 1), 9654211, false, false));
+            result.Add(new XmlManagedMsg.Fdef("mode", ((XmlManagedMsg.PrimitiveType) 17), 3357091, false, true));
+            result.Add(new XmlManagedMsg.Fdef("restoreType", ((XmlManagedMsg.PrimitiveType) 1), 11198184, false, false));
+            result.Add(new XmlManagedMsg.Fdef("downLoadDesc", ((XmlManagedMsg.PrimitiveType) 9), 15604569, false, false));
+            result.Add(new XmlManagedMsg.Fdef("destinationPath", ((XmlManagedMsg.PrimitiveType) 8), 15689043, false, false));
+            result.Add(new XmlManagedMsg.Fdef("grouping", ((XmlManagedMsg.PrimitiveType) 17), 3054851, false, true));
+            result.Add(new XmlManagedMsg.Fdef("destContainer", ((XmlManagedMsg.PrimitiveType) 13), 3916799, false, false));
+            result.Add(new XmlManagedMsg.Fdef("originatingContainer", ((XmlManagedMsg.PrimitiveType) 13), 6233880, false, false));
+            result.Add(new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType) 13), 8816286, false, false));
             return result;
         }
         

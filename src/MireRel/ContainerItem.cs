@@ -63,7 +63,7 @@ namespace MireRel
           case 6:
             if (fieldId == 13230396)
             {
-              fieldValue = (object)ContainerID;
+              fieldValue = ContainerID;
               // The return value is the specified flag, not success; a field assigned null through
               // its setter still returns true with a null value.
               return ContainerIDFieldSpecified;
@@ -72,7 +72,7 @@ namespace MireRel
           case 8:
             if (fieldId == 14238348)
             {
-              fieldValue = (object)ContainerName;
+              fieldValue = ContainerName;
               return ContainerNameFieldSpecified;
             }
             return false;

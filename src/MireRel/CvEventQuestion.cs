@@ -216,7 +216,7 @@ namespace MireRel {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric class id identifies this type to the messaging layer. It has to stay
             // fixed while peers that use it exchange messages.
-            return new XmlManagedMsg.Cdef("CvEventQuestion","MireRel",(235062989));
+            return new XmlManagedMsg.Cdef("CvEventQuestion","MireRel",235062989);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -228,10 +228,10 @@ namespace MireRel {
                 case 0:
                     switch(fieldId) {
                         case 10635860:
-                            fieldValue = (object)(isEdit);
+                            fieldValue = isEdit;
                             return this.isEditFieldSpecified;
                         case 429050:
-                            fieldValue = (object)(eventQuestionType);
+                            fieldValue = eventQuestionType;
                             return this.eventQuestionTypeFieldSpecified;
                         // An id whose last digit matches a case but which is not a known field
                         // returns false and leaves fieldValue unchanged.
@@ -241,10 +241,10 @@ namespace MireRel {
                 case 6:
                     switch(fieldId) {
                         case 12828056:
-                            fieldValue = (object)(eventQuestionTitle);
+                            fieldValue = eventQuestionTitle;
                             return this.eventQuestionTitleFieldSpecified;
                         case 1416296:
-                            fieldValue = (object)(customQuestionStats);
+                            fieldValue = customQuestionStats;
                             return this.customQuestionStatsFieldSpecified;
                         default:
                             return false;
@@ -259,10 +259,10 @@ namespace MireRel {
                                 fieldValue = new System.Collections.Generic.List<CvEventQuestionOption>();
                                 return false;
                             }
-                            fieldValue = (object)(this.eventQuestionOptions);
+                            fieldValue = this.eventQuestionOptions;
                             return this.eventQuestionOptionsFieldSpecified;
                         case 305878:
-                            fieldValue = (object)(isDeleteResponse);
+                            fieldValue = isDeleteResponse;
                             return this.isDeleteResponseFieldSpecified;
                         default:
                             return false;
@@ -270,7 +270,7 @@ namespace MireRel {
                 case 9:
                     switch(fieldId) {
                         case 2636219:
-                            fieldValue = (object)(eventQuestionID);
+                            fieldValue = eventQuestionID;
                             return this.eventQuestionIDFieldSpecified;
                         case 7981649:
                             // A null questionXml is reported as unset, and the caller gets a fresh
@@ -279,7 +279,7 @@ namespace MireRel {
                                 fieldValue = new CvEventCommonXml();
                                 return false;
                             }
-                            fieldValue = (object)(this.questionXml);
+                            fieldValue = this.questionXml;
                             return this.questionXmlFieldSpecified;
                         case 12235009:
                             // Same as the options list: a null response list returns false
@@ -288,7 +288,7 @@ namespace MireRel {
                                 fieldValue = new System.Collections.Generic.List<CvEventResponse>();
                                 return false;
                             }
-                            fieldValue = (object)(this.eventQuestionResponse);
+                            fieldValue = this.eventQuestionResponse;
                             return this.eventQuestionResponseFieldSpecified;
                         default:
                             return false;

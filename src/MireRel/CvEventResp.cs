@@ -322,7 +322,7 @@ namespace MireRel
 			// exact id. For example, 4053460 % 10 = 0 and 11093601 % 10 = 1. Both 11093601 and
 			// 3552281 end in 1, so they share a bucket. A new id must go under the case for its
 			// own last digit, or it will never be reached.
-			switch(fieldId % (10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)
@@ -446,7 +446,7 @@ namespace MireRel
 		/// </summary>
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
-			switch(fieldId % (10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)
@@ -524,7 +524,7 @@ namespace MireRel
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			switch(fieldId % (10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)
@@ -594,7 +594,7 @@ namespace MireRel
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId)
 		{
-			switch(fieldId % (10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)
@@ -684,7 +684,7 @@ namespace MireRel
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 		{
-			switch(fieldId % (10))
+			switch(fieldId % 10)
 			{
 				case 0:
 					switch(fieldId)

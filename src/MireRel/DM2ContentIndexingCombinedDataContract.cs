@@ -51,8 +51,8 @@ namespace MireRel {
             // different buckets. An unknown id falls through and returns false, leaving fieldValue
             // as the caller passed it in.
             switch (fieldId % 10) {
-                case (int)1786750 % 10:
-                    if (fieldId == (int)1786750) {
+                case 1786750 % 10:
+                    if (fieldId == 1786750) {
                         fieldValue = this.inputDSXML;
                         // Returns whether the field was ever assigned, not whether it is non-null.
                         // A property set to null still reports true, because the setter flips the
@@ -60,8 +60,8 @@ namespace MireRel {
                         return this.inputDSXMLFieldSpecified;
                     }
                     break;
-                case (int)2829894 % 10:
-                    if (fieldId == (int)2829894) {
+                case 2829894 % 10:
+                    if (fieldId == 2829894) {
                         fieldValue = this.userId;
                         return this.userIdFieldSpecified;
                     }
@@ -78,14 +78,14 @@ namespace MireRel {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (int)1786750 % 10:
-                    if (fieldId == (int)1786750) {
+                case 1786750 % 10:
+                    if (fieldId == 1786750) {
                         this.inputDSXML=((string)(fieldValue));
                         return;
                     }
                     break;
-                case (int)2829894 % 10:
-                    if (fieldId == (int)2829894) {
+                case 2829894 % 10:
+                    if (fieldId == 2829894) {
                         // This is an unboxing cast: a null or a differently typed boxed number
                         // throws InvalidCastException, not a conversion error.
                         this.userId=((int)(fieldValue));
@@ -109,9 +109,9 @@ namespace MireRel {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "inputDSXML":
-                    return (int)1786750;
+                    return 1786750;
                 case "userId":
-                    return (int)2829894;
+                    return 2829894;
                 default:
                     return 0;
             }
@@ -123,13 +123,13 @@ namespace MireRel {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (int)1786750 % 10:
-                    if (fieldId == (int)1786750) {
+                case 1786750 % 10:
+                    if (fieldId == 1786750) {
                         return new XmlManagedMsg.Fdef("inputDSXML", XmlManagedMsg.PrimitiveType.String, 1786750, false, false);
                     }
                     break;
-                case (int)2829894 % 10:
-                    if (fieldId == (int)2829894) {
+                case 2829894 % 10:
+                    if (fieldId == 2829894) {
                         return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Int32, 2829894, false, false);
                     }
                     break;
@@ -154,8 +154,8 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (int)1786750 % 10:
-                    if (fieldId == (int)1786750) {
+                case 1786750 % 10:
+                    if (fieldId == 1786750) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -164,8 +164,8 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (int)2829894 % 10:
-                    if (fieldId == (int)2829894) {
+                case 2829894 % 10:
+                    if (fieldId == 2829894) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -239,8 +239,8 @@ namespace MireRel {
             // There is a single field here, so the bucket is 10794118 % 10 = 8, and any other id
             // returns false.
             switch (fieldId % 10) {
-                case (int)10794118 % 10:
-                    if (fieldId == (int)10794118) {
+                case 10794118 % 10:
+                    if (fieldId == 10794118) {
                         fieldValue = this.subclientId;
                         return this.subclientIdFieldSpecified;
                     }
@@ -251,8 +251,8 @@ namespace MireRel {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (int)10794118 % 10:
-                    if (fieldId == (int)10794118) {
+                case 10794118 % 10:
+                    if (fieldId == 10794118) {
                         // This throws if fieldValue is null or is not a boxed int.
                         this.subclientId=((int)(fieldValue));
                         return;
@@ -273,7 +273,7 @@ namespace MireRel {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "subclientId":
-                    return (int)10794118;
+                    return 10794118;
                 default:
                     return 0;
             }
@@ -281,8 +281,8 @@ namespace MireRel {
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (int)10794118 % 10:
-                    if (fieldId == (int)10794118) {
+                case 10794118 % 10:
+                    if (fieldId == 10794118) {
                         return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.Int32, 10794118, false, false);
                     }
                     break;
@@ -298,8 +298,8 @@ namespace MireRel {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (int)10794118 % 10:
-                    if (fieldId == (int)10794118) {
+                case 10794118 % 10:
+                    if (fieldId == 10794118) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -400,28 +400,28 @@ namespace MireRel {
             // 13334585 % 10 = 5, and 12831888 % 10 = 8. A new id sharing a bucket still needs the
             // exact-match check that each case already does.
             switch (fieldId % 10) {
-                case (int)10268693 % 10:
-                    if (fieldId == (int)10268693) {
+                case 10268693 % 10:
+                    if (fieldId == 10268693) {
                         // errorCode is boxed as uint. Readers expecting an int must unbox it as
                         // uint first.
                         fieldValue = this.errorCode;
                         return this.errorCodeFieldSpecified;
                     }
                     break;
-                case (int)13001584 % 10:
-                    if (fieldId == (int)13001584) {
+                case 13001584 % 10:
+                    if (fieldId == 13001584) {
                         fieldValue = this.attrVal;
                         return this.attrValFieldSpecified;
                     }
                     break;
-                case (int)13334585 % 10:
-                    if (fieldId == (int)13334585) {
+                case 13334585 % 10:
+                    if (fieldId == 13334585) {
                         fieldValue = this.errorString;
                         return this.errorStringFieldSpecified;
                     }
                     break;
-                case (int)12831888 % 10:
-                    if (fieldId == (int)12831888) {
+                case 12831888 % 10:
+                    if (fieldId == 12831888) {
                         fieldValue = this.instanceId;
                         return this.instanceIdFieldSpecified;
                     }
@@ -432,29 +432,29 @@ namespace MireRel {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (int)10268693 % 10:
-                    if (fieldId == (int)10268693) {
+                case 10268693 % 10:
+                    if (fieldId == 10268693) {
                         // The unboxing cast requires a boxed uint. A boxed int with the same
                         // numeric value still throws.
                         this.errorCode=((uint)(fieldValue));
                         return;
                     }
                     break;
-                case (int)13001584 % 10:
-                    if (fieldId == (int)13001584) {
+                case 13001584 % 10:
+                    if (fieldId == 13001584) {
                         this.attrVal=((int)(fieldValue));
                         return;
                     }
                     break;
-                case (int)13334585 % 10:
-                    if (fieldId == (int)13334585) {
+                case 13334585 % 10:
+                    if (fieldId == 13334585) {
                         // A null string is accepted and still marks errorString as specified.
                         this.errorString=((string)(fieldValue));
                         return;
                     }
                     break;
-                case (int)12831888 % 10:
-                    if (fieldId == (int)12831888) {
+                case 12831888 % 10:
+                    if (fieldId == 12831888) {
                         this.instanceId=((int)(fieldValue));
                         return;
                     }
@@ -471,13 +471,13 @@ namespace MireRel {
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
                 case "errorString":
-                    return (int)13334585;
+                    return 13334585;
                 case "instanceId":
-                    return (int)12831888;
+                    return 12831888;
                 case "attrVal":
-                    return (int)13001584;
+                    return 13001584;
                 case "errorCode":
-                    return (int)10268693;
+                    return 10268693;
                 default:
                     return 0;
             }
@@ -490,23 +490,23 @@ namespace MireRel {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (int)10268693 % 10:
-                    if (fieldId == (int)10268693) {
+                case 10268693 % 10:
+                    if (fieldId == 10268693) {
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false);
                     }
                     break;
-                case (int)13001584 % 10:
-                    if (fieldId == (int)13001584) {
+                case 13001584 % 10:
+                    if (fieldId == 13001584) {
                         return new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.Int32, 13001584, false, false);
                     }
                     break;
-                case (int)13334585 % 10:
-                    if (fieldId == (int)13334585) {
+                case 13334585 % 10:
+                    if (fieldId == 13334585) {
                         return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.WString, 13334585, false, false);
                     }
                     break;
-                case (int)12831888 % 10:
-                    if (fieldId == (int)12831888) {
+                case 12831888 % 10:
+                    if (fieldId == 12831888) {
                         return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Int32, 12831888, false, false);
                     }
                     break;
@@ -529,8 +529,8 @@ namespace MireRel {
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (int)10268693 % 10:
-                    if (fieldId == (int)10268693) {
+                case 10268693 % 10:
+                    if (fieldId == 10268693) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -539,8 +539,8 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (int)13001584 % 10:
-                    if (fieldId == (int)13001584) {
+                case 13001584 % 10:
+                    if (fieldId == 13001584) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -549,8 +549,8 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (int)13334585 % 10:
-                    if (fieldId == (int)13334585) {
+                case 13334585 % 10:
+                    if (fieldId == 13334585) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -559,8 +559,8 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (int)12831888 % 10:
-                    if (fieldId == (int)12831888) {
+                case 12831888 % 10:
+                    if (fieldId == 12831888) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -186,15 +186,15 @@ namespace MireRel {
             switch (fieldId % 10) {
             	case 4:
             	if (fieldId == 13540144) {
-            		return new Fdef("LegalHoldSPID", PrimitiveType.STRING, ((13540144)), false, false);
+            		return new Fdef("LegalHoldSPID", PrimitiveType.STRING, 13540144, false, false);
             	}
             	if (fieldId == 14906924) {
-            		return new Fdef("LHDefRetentionDays", PrimitiveType.STRING, ((14906924)), false, false);
+            		return new Fdef("LHDefRetentionDays", PrimitiveType.STRING, 14906924, false, false);
             	}
             	return null;
             	case 6:
             	if (fieldId == 13139716) {
-            		return new Fdef("LHSPName", PrimitiveType.STRING, ((13139716)), false, false);
+            		return new Fdef("LHSPName", PrimitiveType.STRING, 13139716, false, false);
             	}
             	return null;
             }
@@ -207,9 +207,9 @@ namespace MireRel {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("LHSPName", PrimitiveType.STRING, ((13139716)), false, false));
-            fdefList.Add(new Fdef("LegalHoldSPID", PrimitiveType.STRING, ((13540144)), false, false));
-            fdefList.Add(new Fdef("LHDefRetentionDays", PrimitiveType.STRING, ((14906924)), false, false));
+            fdefList.Add(new Fdef("LHSPName", PrimitiveType.STRING, 13139716, false, false));
+            fdefList.Add(new Fdef("LegalHoldSPID", PrimitiveType.STRING, 13540144, false, false));
+            fdefList.Add(new Fdef("LHDefRetentionDays", PrimitiveType.STRING, 14906924, false, false));
             return fdefList;
         }
         
@@ -424,12 +424,12 @@ namespace MireRel {
             	if (fieldId == 13136803) {
             		// The fourth argument is true only for the two list fields in this class;
             		// every scalar field here passes false.
-            		return new Fdef("errList", PrimitiveType.COMPLEX, ((13136803)), true, false);
+            		return new Fdef("errList", PrimitiveType.COMPLEX, 13136803, true, false);
             	}
             	return null;
             	case 9:
             	if (fieldId == 8803169) {
-            		return new Fdef("lhSPDataList", PrimitiveType.COMPLEX, ((8803169)), true, false);
+            		return new Fdef("lhSPDataList", PrimitiveType.COMPLEX, 8803169, true, false);
             	}
             	return null;
             }
@@ -438,8 +438,8 @@ namespace MireRel {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("lhSPDataList", PrimitiveType.COMPLEX, ((8803169)), true, false));
-            fdefList.Add(new Fdef("errList", PrimitiveType.COMPLEX, ((13136803)), true, false));
+            fdefList.Add(new Fdef("lhSPDataList", PrimitiveType.COMPLEX, 8803169, true, false));
+            fdefList.Add(new Fdef("errList", PrimitiveType.COMPLEX, 13136803, true, false));
             return fdefList;
         }
         
@@ -584,7 +584,7 @@ namespace MireRel {
             switch (fieldId % 10) {
             	case 4:
             	if (fieldId == 15845144) {
-            		return new Fdef("legalHold", PrimitiveType.COMPLEX, ((15845144)), false, false);
+            		return new Fdef("legalHold", PrimitiveType.COMPLEX, 15845144, false, false);
             	}
             	return null;
             }
@@ -593,7 +593,7 @@ namespace MireRel {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("legalHold", PrimitiveType.COMPLEX, ((15845144)), false, false));
+            fdefList.Add(new Fdef("legalHold", PrimitiveType.COMPLEX, 15845144, false, false));
             return fdefList;
         }
         
@@ -791,15 +791,15 @@ namespace MireRel {
             switch (fieldId % 10) {
             	case 3:
             	if (fieldId == 9891173) {
-            		return new Fdef("totalSize", PrimitiveType.INT64, ((9891173)), false, false);
+            		return new Fdef("totalSize", PrimitiveType.INT64, 9891173, false, false);
             	}
             	if (fieldId == 1754743) {
-            		return new Fdef("failedContents", PrimitiveType.INT64, ((1754743)), false, false);
+            		return new Fdef("failedContents", PrimitiveType.INT64, 1754743, false, false);
             	}
             	return null;
             	case 4:
             	if (fieldId == 3103514) {
-            		return new Fdef("contents", PrimitiveType.INT64, ((3103514)), false, false);
+            		return new Fdef("contents", PrimitiveType.INT64, 3103514, false, false);
             	}
             	return null;
             }
@@ -808,9 +808,9 @@ namespace MireRel {
         
         public override List<Fdef> getAllFields() {
             List<Fdef> fdefList = new List<Fdef>();
-            fdefList.Add(new Fdef("totalSize", PrimitiveType.INT64, ((9891173)), false, false));
-            fdefList.Add(new Fdef("contents", PrimitiveType.INT64, ((3103514)), false, false));
-            fdefList.Add(new Fdef("failedContents", PrimitiveType.INT64, ((1754743)), false, false));
+            fdefList.Add(new Fdef("totalSize", PrimitiveType.INT64, 9891173, false, false));
+            fdefList.Add(new Fdef("contents", PrimitiveType.INT64, 3103514, false, false));
+            fdefList.Add(new Fdef("failedContents", PrimitiveType.INT64, 1754743, false, false));
             return fdefList;
         }
         
@@ -998,12 +998,12 @@ namespace MireRel {
             	if (fieldId == 5967623) {
             		// Only the enum fields pass true as the last Fdef argument; every other field
             		// in these classes passes false.
-            		return new Fdef("logMode", PrimitiveType.ENUM, ((5967623)), false, true);
+            		return new Fdef("logMode", PrimitiveType.ENUM, 5967623, false, true);
             	}
             	return null;
             	case 8:
             	if (fieldId == 16020128) {
-            		return new Fdef("logLevel", PrimitiveType.ENUM, ((16020128)), false, true);
+            		return new Fdef("logLevel", PrimitiveType.ENUM, 16020128, false, true);
             	}
             	return null;
             }
@@ -1014,8 +1014,8 @@ namespace MireRel {
             List<Fdef> fdefList = new List<Fdef>();
             // This order, logLevel then logMode, follows the property declarations. It does not
             // follow the digit cases used in the lookup methods.
-            fdefList.Add(new Fdef("logLevel", PrimitiveType.ENUM, ((16020128)), false, true));
-            fdefList.Add(new Fdef("logMode", PrimitiveType.ENUM, ((5967623)), false, true));
+            fdefList.Add(new Fdef("logLevel", PrimitiveType.ENUM, 16020128, false, true));
+            fdefList.Add(new Fdef("logMode", PrimitiveType.ENUM, 5967623, false, true));
             return fdefList;
         }
         

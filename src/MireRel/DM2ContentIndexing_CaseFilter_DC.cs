@@ -91,7 +91,7 @@ namespace MireRel
             if (this.reviewSetCriteria == null)  {
                 fieldValue = new List<ReviewSetDetailsReq>();
                 return false;}
-            fieldValue = (object) this.reviewSetCriteria;
+            fieldValue = this.reviewSetCriteria;
             // This returns the Specified flag rather than true, but the flag is already true
             // whenever the property is non-null through the setter. It can differ only if the
             // public flag field was changed directly.
@@ -103,7 +103,7 @@ namespace MireRel
             if (this.dataTypes == null)  {
                 fieldValue = new List<ReviewSetDataTypes>();
                 return false;}
-            fieldValue = (object) this.dataTypes;
+            fieldValue = this.dataTypes;
             return this.dataTypesFieldSpecified;
         }
         return false;
@@ -368,7 +368,7 @@ namespace MireRel
             if ((object) this.reviewSetHoldDetail == null)  {
                 fieldValue = new HoldByReviewSet();
                 return false;}
-            fieldValue = (object) this.reviewSetHoldDetail;
+            fieldValue = this.reviewSetHoldDetail;
             return this.reviewSetHoldDetailFieldSpecified;
         }
         return false;
@@ -376,7 +376,7 @@ namespace MireRel
         if (fieldId == 2515004)   {
             // filterOperator is an enum, so it always has a value, even when it was never
             // assigned. The return value is the only way to tell whether the field was set.
-            fieldValue = (object) this.filterOperator;
+            fieldValue = this.filterOperator;
             return this.filterOperatorFieldSpecified;
         }
         return false;
@@ -385,7 +385,7 @@ namespace MireRel
             if ((object) this.refCopyCriteria == null)  {
                 fieldValue = new databrowseDataContract.ReferenceCopyContents();
                 return false;}
-            fieldValue = (object) this.refCopyCriteria;
+            fieldValue = this.refCopyCriteria;
             return this.refCopyCriteriaFieldSpecified;
         }
         return false;
@@ -672,7 +672,7 @@ namespace MireRel
             if (this.clientOrClientGroupEntities == null)  {
                 fieldValue = new List<CvEntitiesDataContract.GenericEntity>();
                 return false;}
-            fieldValue = (object) this.clientOrClientGroupEntities;
+            fieldValue = this.clientOrClientGroupEntities;
             return this.clientOrClientGroupEntitiesFieldSpecified;
         }
         return false;
@@ -680,7 +680,7 @@ namespace MireRel
         if (fieldId == 8557635)   {
             // groupOperator and holdType are enums and are boxed, so unset fields return their
             // default value together with false.
-            fieldValue = (object) this.groupOperator;
+            fieldValue = this.groupOperator;
             return this.groupOperatorFieldSpecified;
         }
         if (fieldId == 1090555)   {
@@ -689,13 +689,13 @@ namespace MireRel
             if (this.filters == null)  {
                 fieldValue = new List<CaseFilter>();
                 return false;}
-            fieldValue = (object) this.filters;
+            fieldValue = this.filters;
             return this.filtersFieldSpecified;
         }
         return false;
         case 7:
         if (fieldId == 4358297)   {
-            fieldValue = (object) this.holdType;
+            fieldValue = this.holdType;
             return this.holdTypeFieldSpecified;
         }
         return false;
@@ -981,7 +981,7 @@ namespace MireRel
             if ((object) this.galaxyEntity == null)  {
                 fieldValue = new CvEntitiesDataContract.GenericEntity();
                 return false;}
-            fieldValue = (object) this.galaxyEntity;
+            fieldValue = this.galaxyEntity;
             return this.galaxyEntityFieldSpecified;
         }
         return false;
@@ -989,11 +989,11 @@ namespace MireRel
         // Two string ids share last digit 6 (10685956 and 6682186). A null string is returned as
         // null, not replaced with an empty string, unlike the complex members.
         if (fieldId == 10685956)   {
-            fieldValue = (object) this.dataType;
+            fieldValue = this.dataType;
             return this.dataTypeFieldSpecified;
         }
         if (fieldId == 6682186)   {
-            fieldValue = (object) this.assetType;
+            fieldValue = this.assetType;
             return this.assetTypeFieldSpecified;
         }
         return false;

@@ -510,10 +510,10 @@ namespace MireRel {
                             // assigned, so an unset oemId comes back as 0 and an unset
                             // annotationManagement as false. Only the returned flag shows whether
                             // the value was actually set.
-                            fieldValue = (object)this.oemId;
+                            fieldValue = this.oemId;
                             return oemIdFieldSpecified;
                         case 2838738: 
-                            fieldValue = (object)this.annotationManagement;
+                            fieldValue = this.annotationManagement;
                             return annotationManagementFieldSpecified;
                         default: 
                             break;

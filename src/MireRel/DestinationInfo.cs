@@ -102,7 +102,7 @@ namespace MireRel {
       switch ((fieldId % 10)) {
         case 6:
           if ((fieldId == 8913526)) {
-            return new XmlManagedMsg.Fdef("cloudDestDetailInfo",((XmlManagedMsg.PrimitiveType)(13)),8913526,false,false);
+            return new XmlManagedMsg.Fdef("cloudDestDetailInfo",((XmlManagedMsg.PrimitiveType) 13),8913526,false,false);
           }
           return null;
         default:
@@ -112,7 +112,7 @@ namespace MireRel {
     
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      list.Add(new XmlManagedMsg.Fdef("cloudDestDetailInfo",((XmlManagedMsg.PrimitiveType)(13)),8913526,false,false));
+      list.Add(new XmlManagedMsg.Fdef("cloudDestDetailInfo",((XmlManagedMsg.PrimitiveType) 13),8913526,false,false));
       return list;
     }
     

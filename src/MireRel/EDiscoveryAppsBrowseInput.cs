@@ -162,10 +162,10 @@ namespace MireRel
 			// under its own last digit.
 			switch( fieldId%10 )
 			{
-				case(1):
+				case 1:
 					switch( fieldId )
 					{
-						case(923771):
+						case 923771:
 							fieldValue = this.backupSetId;
 							return this.backupSetIdFieldSpecified;
 
@@ -173,10 +173,10 @@ namespace MireRel
 							return false;
 					}
 				
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(542063):
+						case 542063:
 							fieldValue = this.instanceType;
 							return this.instanceTypeFieldSpecified;
 
@@ -184,10 +184,10 @@ namespace MireRel
 							return false;
 					}
 				
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(9078544):
+						case 9078544:
 							// A null spItem gives back a new empty SharePointItem and false, so
 							// callers never get null here and must rely on the return value.
 							if (this.spItem == null) {
@@ -202,12 +202,12 @@ namespace MireRel
 							return false;
 					}
 				
-				case(8):
+				case 8:
 					switch( fieldId )
 					{
 						// This uses the same id as instanceId in EDiscoveryBrowseBackupSetDetail.
 						// Field ids for the same name are shared across these classes.
-						case(12831888):
+						case 12831888:
 							fieldValue = this.instanceId;
 							return this.instanceIdFieldSpecified;
 
@@ -229,36 +229,36 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(1):
+				case 1:
 					switch( fieldId )
 					{
-						case(923771):
+						case 923771:
 							// Unboxing needs an actual boxed int. A null or a boxed long throws
 							// here, before the property is set.
 							this.backupSetId = ( int ) fieldValue;
 							break;
 					}
 					break;
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(542063):
+						case 542063:
 							this.instanceType = ( int ) fieldValue;
 							break;
 					}
 					break;
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(9078544):
+						case 9078544:
 							this.spItem = ( AppDataContract.SharePointItem ) fieldValue;
 							break;
 					}
 					break;
-				case(8):
+				case 8:
 					switch( fieldId )
 					{
-						case(12831888):
+						case 12831888:
 							this.instanceId = ( int ) fieldValue;
 							break;
 					}
@@ -317,40 +317,40 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(1):
+				case 1:
 					switch( fieldId )
 					{
-						case(923771):
+						case 923771:
 							return new XmlManagedMsg.Fdef( "backupSetId", XmlManagedMsg.PrimitiveType.enum_int, 923771, false/*isArray*/, false );
 
 						default:
 							return null;
 					}
 				
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(542063):
+						case 542063:
 							return new XmlManagedMsg.Fdef( "instanceType", XmlManagedMsg.PrimitiveType.enum_int, 542063, false/*isArray*/, false );
 
 						default:
 							return null;
 					}
 				
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(9078544):
+						case 9078544:
 							return new XmlManagedMsg.Fdef( "spItem", XmlManagedMsg.PrimitiveType.enum_Object, 9078544, false/*isArray*/, false );
 
 						default:
 							return null;
 					}
 				
-				case(8):
+				case 8:
 					switch( fieldId )
 					{
-						case(12831888):
+						case 12831888:
 							return new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.enum_int, 12831888, false/*isArray*/, false );
 
 						default:
@@ -391,10 +391,10 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(1):
+				case 1:
 					switch( fieldId )
 					{
-						case(923771):
+						case 923771:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlAttributeAttribute):
@@ -408,10 +408,10 @@ namespace MireRel
 					}
 					break;
 				
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(542063):
+						case 542063:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlAttributeAttribute):
@@ -425,10 +425,10 @@ namespace MireRel
 					}
 					break;
 				
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(9078544):
+						case 9078544:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlElementAttribute):
@@ -445,10 +445,10 @@ namespace MireRel
 					}
 					break;
 				
-				case(8):
+				case 8:
 					switch( fieldId )
 					{
-						case(12831888):
+						case 12831888:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlAttributeAttribute):

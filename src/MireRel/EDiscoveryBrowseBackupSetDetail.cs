@@ -201,10 +201,10 @@ namespace MireRel
 			// must go under the case of its own last digit, or it will never be found.
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(12999523):
+						case 12999523:
 							// A null list comes back as a new empty list together with false.
 							// Callers therefore never receive null, but they must check the return
 							// value to tell "absent" from "empty".
@@ -222,10 +222,10 @@ namespace MireRel
 							return false;
 					}
 				
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(16504744):
+						case 16504744:
 							if (this.subClients == null) {
 								fieldValue = new List<EDiscoveryBrowseSubClientDetail>();
 								return false;
@@ -238,10 +238,10 @@ namespace MireRel
 							return false;
 					}
 				
-				case(5):
+				case 5:
 					switch( fieldId )
 					{
-						case(11769355):
+						case 11769355:
 							// Scalar fields always return their current value, even when unset.
 							// The bool result is the only sign of whether the value is real or
 							// just the default (0 or null).
@@ -252,10 +252,10 @@ namespace MireRel
 							return false;
 					}
 				
-				case(7):
+				case 7:
 					switch( fieldId )
 					{
-						case(13699227):
+						case 13699227:
 							fieldValue = this.backupsetId;
 							return this.backupsetIdFieldSpecified;
 
@@ -263,10 +263,10 @@ namespace MireRel
 							return false;
 					}
 				
-				case(8):
+				case 8:
 					switch( fieldId )
 					{
-						case(12831888):
+						case 12831888:
 							fieldValue = this.instanceId;
 							return this.instanceIdFieldSpecified;
 
@@ -291,44 +291,44 @@ namespace MireRel
 			// null cannot be unboxed.
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(12999523):
+						case 12999523:
 							// Going through the property also sets the matching Specified flag,
 							// even when fieldValue is null.
 							this.spItems = ( List<AppDataContract.SharePointItem> ) fieldValue;
 							break;
 					}
 					break;
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(16504744):
+						case 16504744:
 							this.subClients = ( List<EDiscoveryBrowseSubClientDetail> ) fieldValue;
 							break;
 					}
 					break;
-				case(5):
+				case 5:
 					switch( fieldId )
 					{
-						case(11769355):
+						case 11769355:
 							this.backupsetName = ( string ) fieldValue;
 							break;
 					}
 					break;
-				case(7):
+				case 7:
 					switch( fieldId )
 					{
-						case(13699227):
+						case 13699227:
 							this.backupsetId = ( int ) fieldValue;
 							break;
 					}
 					break;
-				case(8):
+				case 8:
 					switch( fieldId )
 					{
-						case(12831888):
+						case 12831888:
 							this.instanceId = ( int ) fieldValue;
 							break;
 					}
@@ -347,19 +347,19 @@ namespace MireRel
 			// fill list items. Scalar ids and unknown ids get null.
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(12999523):
+						case 12999523:
 							return new AppDataContract.SharePointItem();
 							
 						default:
 							return null;
 					}
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(16504744):
+						case 16504744:
 							return new EDiscoveryBrowseSubClientDetail();
 
 						default:
@@ -408,10 +408,10 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(12999523):
+						case 12999523:
 							// The fourth argument marks spItems as an array. It must agree with
 							// the isArray value in getAllFields and with the List type of the
 							// property.
@@ -421,40 +421,40 @@ namespace MireRel
 							return null;
 					}
 				
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(16504744):
+						case 16504744:
 							return new XmlManagedMsg.Fdef( "subClients", XmlManagedMsg.PrimitiveType.enum_Object, 16504744, true/*isArray*/, false );
 
 						default:
 							return null;
 					}
 				
-				case(5):
+				case 5:
 					switch( fieldId )
 					{
-						case(11769355):
+						case 11769355:
 							return new XmlManagedMsg.Fdef( "backupsetName", XmlManagedMsg.PrimitiveType.enum_string, 11769355, false/*isArray*/, false );
 
 						default:
 							return null;
 					}
 				
-				case(7):
+				case 7:
 					switch( fieldId )
 					{
-						case(13699227):
+						case 13699227:
 							return new XmlManagedMsg.Fdef( "backupsetId", XmlManagedMsg.PrimitiveType.enum_int, 13699227, false/*isArray*/, false );
 
 						default:
 							return null;
 					}
 				
-				case(8):
+				case 8:
 					switch( fieldId )
 					{
-						case(12831888):
+						case 12831888:
 							return new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.enum_int, 12831888, false/*isArray*/, false );
 
 						default:
@@ -496,10 +496,10 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(12999523):
+						case 12999523:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlElementAttribute):
@@ -518,10 +518,10 @@ namespace MireRel
 					}
 					break;
 				
-				case(4):
+				case 4:
 					switch( fieldId )
 					{
-						case(16504744):
+						case 16504744:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlElementAttribute):
@@ -537,10 +537,10 @@ namespace MireRel
 					}
 					break;
 				
-				case(5):
+				case 5:
 					switch( fieldId )
 					{
-						case(11769355):
+						case 11769355:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlAttributeAttribute):
@@ -554,10 +554,10 @@ namespace MireRel
 					}
 					break;
 				
-				case(7):
+				case 7:
 					switch( fieldId )
 					{
-						case(13699227):
+						case 13699227:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlAttributeAttribute):
@@ -571,10 +571,10 @@ namespace MireRel
 					}
 					break;
 				
-				case(8):
+				case 8:
 					switch( fieldId )
 					{
-						case(12831888):
+						case 12831888:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlAttributeAttribute):

@@ -73,10 +73,10 @@ namespace MireRel
 			// digit returns false straight away.
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(5441843):
+						case 5441843:
 							// A null list yields a new empty list and false, so callers get a
 							// usable list but must look at the result. A non-null list is returned
 							// by reference.
@@ -106,10 +106,10 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(5441843):
+						case 5441843:
 							// A value that is not a List<EDiscoveryBrowseBackupSetDetail> throws
 							// InvalidCastException. A null value is accepted and still marks the
 							// field as specified.
@@ -129,10 +129,10 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(5441843):
+						case 5441843:
 							// This creates one element for the reader to fill for each backupSets
 							// entry.
 							return new EDiscoveryBrowseBackupSetDetail();
@@ -169,10 +169,10 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(5441843):
+						case 5441843:
 							return new XmlManagedMsg.Fdef( "backupSets", XmlManagedMsg.PrimitiveType.enum_Object, 5441843, true/*isArray*/, false );
 
 						default:
@@ -208,10 +208,10 @@ namespace MireRel
 		{
 			switch( fieldId%10 )
 			{
-				case(3):
+				case 3:
 					switch( fieldId )
 					{
-						case(5441843):
+						case 5441843:
 							switch( attributeName )
 							{
 								case(AttributeEnum.XmlElementAttribute):

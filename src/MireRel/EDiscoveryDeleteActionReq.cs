@@ -151,12 +151,12 @@ namespace MireRel
             switch (fieldId % 10) {
                 case 3:
                     if (15014423 == fieldId) {
-                        return new Fdef("deleteFromBackup", (PrimitiveType)(11), 15014423, false, false);
+                        return new Fdef("deleteFromBackup", (PrimitiveType) 11, 15014423, false, false);
                     }
                     break;
                 case 6:
                     if (2438726 == fieldId) {
-                        return new Fdef("clientId", (PrimitiveType)(1), 2438726, false, false);
+                        return new Fdef("clientId", (PrimitiveType) 1, 2438726, false, false);
                     }
                     break;
             }
@@ -169,8 +169,8 @@ namespace MireRel
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("deleteFromBackup", (PrimitiveType)(11), 15014423, false, false));
-            fields.Add(new Fdef("clientId", (PrimitiveType)(1), 2438726, false, false));
+            fields.Add(new Fdef("deleteFromBackup", (PrimitiveType) 11, 15014423, false, false));
+            fields.Add(new Fdef("clientId", (PrimitiveType) 1, 2438726, false, false));
             return fields;
         }
 

@@ -85,7 +85,7 @@ namespace MireRel {
         public bool datasourcesFieldSpecified = false;
 
         public override Cdef getClassDef() {
-            return new Cdef("EDiscoveryGenericDatasource", "MireRel", (int)248260049);
+            return new Cdef("EDiscoveryGenericDatasource", "MireRel", 248260049);
         }
 
         /// <summary>
@@ -94,14 +94,14 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref Object fieldValue) {
             switch (fieldId % 10) {
                 case 3:
-                    if (fieldId == (int)10238943) {
+                    if (fieldId == 10238943) {
                         // The enum is boxed, so callers must unbox it as EDiscoveryAgentType.
                         fieldValue = this.agentType;
                         return this.agentTypeFieldSpecified;
                     }
                     return false;
                 case 8:
-                    if (fieldId == (int)16423118) {
+                    if (fieldId == 16423118) {
                         // Callers always get a list instance; false marks it as never set.
                         if (this.datasources == null) {
                             fieldValue = new List<SEDataSource>();
@@ -118,7 +118,7 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
                 case 3:
-                    if (fieldId == (int)10238943) {
+                    if (fieldId == 10238943) {
                         // The value must be a boxed EDiscoveryAgentType; a null value or a boxed
                         // int throws on the cast.
                         this.agentType = ((EDiscoveryAgentType)(fieldValue));
@@ -126,7 +126,7 @@ namespace MireRel {
                     }
                     return ;
                 case 8:
-                    if (fieldId == (int)16423118) {
+                    if (fieldId == 16423118) {
                         // The caller's list is stored by reference and also marks the field as
                         // set.
                         this.datasources = ((List<SEDataSource> )(fieldValue));
@@ -145,7 +145,7 @@ namespace MireRel {
             int fieldNo = fieldId % 10;
             switch (fieldNo) {
                 case 8:
-                    if (fieldId == (int)16423118) {
+                    if (fieldId == 16423118) {
                         return new SEDataSource();
                     }
                     break;
@@ -158,8 +158,8 @@ namespace MireRel {
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-                case "agentType": return (int)10238943;
-                case "datasources": return (int)16423118;
+                case "agentType": return 10238943;
+                case "datasources": return 16423118;
             }
             return 0;
         }
@@ -167,14 +167,14 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 3:
-                    if (fieldId == (int)10238943) {
+                    if (fieldId == 10238943) {
                         // The fifth argument is true only on this enum field, and the fourth is
                         // false because the field is not a list.
                         return new XmlManagedMsg.Fdef("agentType", XmlManagedMsg.PrimitiveType.Enum, 10238943, false, true);
                     }
                     break;
                 case 8:
-                    if (fieldId == (int)16423118) {
+                    if (fieldId == 16423118) {
                         // The fourth argument is true because datasources is a list.
                         return new XmlManagedMsg.Fdef("datasources", XmlManagedMsg.PrimitiveType.Node, 16423118, true, false);
                     }
@@ -200,7 +200,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 3:
-                    if (fieldId == (int)10238943) {
+                    if (fieldId == 10238943) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -211,7 +211,7 @@ namespace MireRel {
                     }
                     break;
                 case 8:
-                    if (fieldId == (int)16423118) {
+                    if (fieldId == 16423118) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("datasources") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

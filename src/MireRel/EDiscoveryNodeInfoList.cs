@@ -217,7 +217,7 @@ namespace MireRel
 			// Dispatch is first on the last decimal digit of the id, then on the full id. A new
 			// field must go in the case for its id % 10, or it is never found. Example: 15532480 %
 			// 10 = 0 and 2498012 % 10 = 2. Ids ending in 3, 5, 7, 8 or 9 return false at once.
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 
 				case 0:
 					switch (fieldId) {
@@ -317,7 +317,7 @@ namespace MireRel
 
 			// This uses the same last-digit split as getFieldValue, and the two must stay in step.
 			// An unknown id does nothing and throws nothing.
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 
 				case 0:
 					switch (fieldId) {
@@ -381,7 +381,7 @@ namespace MireRel
 			// This returns a fresh element for list-valued ids only. The two count fields and
 			// error have no case and yield null, which callers can take to mean the field is not a
 			// list.
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 
 				case 0:
 					switch (fieldId) {
@@ -458,7 +458,7 @@ namespace MireRel
 		/// </summary>
 		override public XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 				case 0:
 					switch (fieldId) {
 						case 15532480:
@@ -524,7 +524,7 @@ namespace MireRel
 		}
 
 		override public Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch (fieldId % (int)10) {
+			switch (fieldId % 10) {
 				case 0:
 					switch (fieldId) {
 						case 15532480:

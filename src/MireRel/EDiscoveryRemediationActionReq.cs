@@ -516,51 +516,51 @@ namespace MireRel
             switch (fieldId % 10) {
                 case 0:
                     if (3334240 == fieldId) {
-                        return new Fdef("dataSourceId", (PrimitiveType)(1), 3334240, false, false);
+                        return new Fdef("dataSourceId", (PrimitiveType) 1, 3334240, false, false);
                     }
                     break;
                 case 1:
                     if (13548151 == fieldId) {
-                        return new Fdef("files", (PrimitiveType)(8), 13548151, false, false);
+                        return new Fdef("files", (PrimitiveType) 8, 13548151, false, false);
                     }
                     break;
                 case 2:
                     if (8329382 == fieldId) {
-                        return new Fdef("subClientId", (PrimitiveType)(1), 8329382, false, false);
+                        return new Fdef("subClientId", (PrimitiveType) 1, 8329382, false, false);
                     }
                     else if (1953622 == fieldId) {
-                        return new Fdef("subClientName", (PrimitiveType)(8), 1953622, false, false);
+                        return new Fdef("subClientName", (PrimitiveType) 8, 1953622, false, false);
                     }
                     break;
                 case 5:
                     if (5443435 == fieldId) {
-                        return new Fdef("isBulkOperation", (PrimitiveType)(11), 5443435, false, false);
+                        return new Fdef("isBulkOperation", (PrimitiveType) 11, 5443435, false, false);
                     }
                     break;
                 case 6:
                     if (8508576 == fieldId) {
-                        return new Fdef("isAllFiles", (PrimitiveType)(11), 8508576, false, false);
+                        return new Fdef("isAllFiles", (PrimitiveType) 11, 8508576, false, false);
                     }
                     break;
                 case 7:
                     if (13809157 == fieldId) {
-                        return new Fdef("handlerId", (PrimitiveType)(1), 13809157, false, false);
+                        return new Fdef("handlerId", (PrimitiveType) 1, 13809157, false, false);
                     }
                     break;
                 case 8:
                     if (11169868 == fieldId) {
-                        return new Fdef("appName", (PrimitiveType)(8), 11169868, false, false);
+                        return new Fdef("appName", (PrimitiveType) 8, 11169868, false, false);
                     }
                     else if (12555288 == fieldId) {
-                        return new Fdef("isIncludeSensitive", (PrimitiveType)(11), 12555288, false, false);
+                        return new Fdef("isIncludeSensitive", (PrimitiveType) 11, 12555288, false, false);
                     }
                     break;
                 case 9:
                     if (13039559 == fieldId) {
-                        return new Fdef("searchRequest", (PrimitiveType)(8), 13039559, false, false);
+                        return new Fdef("searchRequest", (PrimitiveType) 8, 13039559, false, false);
                     }
                     else if (16748789 == fieldId) {
-                        return new Fdef("handlerName", (PrimitiveType)(8), 16748789, false, false);
+                        return new Fdef("handlerName", (PrimitiveType) 8, 16748789, false, false);
                     }
                     break;
             }
@@ -575,17 +575,17 @@ namespace MireRel
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> fields = new List<Fdef>();
-            fields.Add(new Fdef("searchRequest", (PrimitiveType)(8), 13039559, false, false));
-            fields.Add(new Fdef("isAllFiles", (PrimitiveType)(11), 8508576, false, false));
-            fields.Add(new Fdef("dataSourceId", (PrimitiveType)(1), 3334240, false, false));
-            fields.Add(new Fdef("appName", (PrimitiveType)(8), 11169868, false, false));
-            fields.Add(new Fdef("handlerId", (PrimitiveType)(1), 13809157, false, false));
-            fields.Add(new Fdef("isIncludeSensitive", (PrimitiveType)(11), 12555288, false, false));
-            fields.Add(new Fdef("isBulkOperation", (PrimitiveType)(11), 5443435, false, false));
-            fields.Add(new Fdef("files", (PrimitiveType)(8), 13548151, false, false));
-            fields.Add(new Fdef("subClientId", (PrimitiveType)(1), 8329382, false, false));
-            fields.Add(new Fdef("handlerName", (PrimitiveType)(8), 16748789, false, false));
-            fields.Add(new Fdef("subClientName", (PrimitiveType)(8), 1953622, false, false));
+            fields.Add(new Fdef("searchRequest", (PrimitiveType) 8, 13039559, false, false));
+            fields.Add(new Fdef("isAllFiles", (PrimitiveType) 11, 8508576, false, false));
+            fields.Add(new Fdef("dataSourceId", (PrimitiveType) 1, 3334240, false, false));
+            fields.Add(new Fdef("appName", (PrimitiveType) 8, 11169868, false, false));
+            fields.Add(new Fdef("handlerId", (PrimitiveType) 1, 13809157, false, false));
+            fields.Add(new Fdef("isIncludeSensitive", (PrimitiveType) 11, 12555288, false, false));
+            fields.Add(new Fdef("isBulkOperation", (PrimitiveType) 11, 5443435, false, false));
+            fields.Add(new Fdef("files", (PrimitiveType) 8, 13548151, false, false));
+            fields.Add(new Fdef("subClientId", (PrimitiveType) 1, 8329382, false, false));
+            fields.Add(new Fdef("handlerName", (PrimitiveType) 8, 16748789, false, false));
+            fields.Add(new Fdef("subClientName", (PrimitiveType) 8, 1953622, false, false));
             return fields;
         }
 

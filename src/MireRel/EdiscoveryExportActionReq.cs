@@ -185,17 +185,17 @@ namespace MireRel {
       switch ((fieldId % 10)) {
         case 0:
           if ((fieldId == 9287280)) {
-            return new XmlManagedMsg.Fdef("destInfo",((XmlManagedMsg.PrimitiveType)(13)),9287280,false,false);
+            return new XmlManagedMsg.Fdef("destInfo",((XmlManagedMsg.PrimitiveType) 13),9287280,false,false);
           }
           return null;
         case 2:
           if ((fieldId == 3079842)) {
-            return new XmlManagedMsg.Fdef("dest",((XmlManagedMsg.PrimitiveType)(17)),3079842,false,true);
+            return new XmlManagedMsg.Fdef("dest",((XmlManagedMsg.PrimitiveType) 17),3079842,false,true);
           }
           return null;
         case 9:
           if ((fieldId == 13039559)) {
-            return new XmlManagedMsg.Fdef("searchRequest",((XmlManagedMsg.PrimitiveType)(13)),13039559,false,false);
+            return new XmlManagedMsg.Fdef("searchRequest",((XmlManagedMsg.PrimitiveType) 13),13039559,false,false);
           }
           return null;
         default:
@@ -208,9 +208,9 @@ namespace MireRel {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      list.Add(new XmlManagedMsg.Fdef("dest",((XmlManagedMsg.PrimitiveType)(17)),3079842,false,true));
-      list.Add(new XmlManagedMsg.Fdef("searchRequest",((XmlManagedMsg.PrimitiveType)(13)),13039559,false,false));
-      list.Add(new XmlManagedMsg.Fdef("destInfo",((XmlManagedMsg.PrimitiveType)(13)),9287280,false,false));
+      list.Add(new XmlManagedMsg.Fdef("dest",((XmlManagedMsg.PrimitiveType) 17),3079842,false,true));
+      list.Add(new XmlManagedMsg.Fdef("searchRequest",((XmlManagedMsg.PrimitiveType) 13),13039559,false,false));
+      list.Add(new XmlManagedMsg.Fdef("destInfo",((XmlManagedMsg.PrimitiveType) 13),9287280,false,false));
       return list;
     }
     

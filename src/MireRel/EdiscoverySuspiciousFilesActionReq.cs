@@ -463,44 +463,44 @@ namespace MireRel {
       switch ((fieldId % 10)) {
         case 1:
           if ((fieldId == 2175081)) {
-            return new XmlManagedMsg.Fdef("dsType",((XmlManagedMsg.PrimitiveType)(17)),2175081,false,true);
+            return new XmlManagedMsg.Fdef("dsType",((XmlManagedMsg.PrimitiveType) 17),2175081,false,true);
           }
           if ((fieldId == 13548151)) {
-            return new XmlManagedMsg.Fdef("files",((XmlManagedMsg.PrimitiveType)(8)),13548151,true,false);
+            return new XmlManagedMsg.Fdef("files",((XmlManagedMsg.PrimitiveType) 8),13548151,true,false);
           }
           if ((fieldId == 14388181)) {
-            return new XmlManagedMsg.Fdef("entityIds",((XmlManagedMsg.PrimitiveType)(1)),14388181,true,false);
+            return new XmlManagedMsg.Fdef("entityIds",((XmlManagedMsg.PrimitiveType) 1),14388181,true,false);
           }
           if ((fieldId == 5029091)) {
-            return new XmlManagedMsg.Fdef("isExtendedSecurity",((XmlManagedMsg.PrimitiveType)(11)),5029091,false,false);
+            return new XmlManagedMsg.Fdef("isExtendedSecurity",((XmlManagedMsg.PrimitiveType) 11),5029091,false,false);
           }
           return null;
         case 2:
           if ((fieldId == 3112502)) {
-            return new XmlManagedMsg.Fdef("action",((XmlManagedMsg.PrimitiveType)(17)),3112502,false,true);
+            return new XmlManagedMsg.Fdef("action",((XmlManagedMsg.PrimitiveType) 17),3112502,false,true);
           }
           return null;
         case 4:
           if ((fieldId == 11732214)) {
-            return new XmlManagedMsg.Fdef("clientName",((XmlManagedMsg.PrimitiveType)(8)),11732214,false,false);
+            return new XmlManagedMsg.Fdef("clientName",((XmlManagedMsg.PrimitiveType) 8),11732214,false,false);
           }
           return null;
         case 5:
           if ((fieldId == 10173885)) {
-            return new XmlManagedMsg.Fdef("entityType",((XmlManagedMsg.PrimitiveType)(17)),10173885,false,true);
+            return new XmlManagedMsg.Fdef("entityType",((XmlManagedMsg.PrimitiveType) 17),10173885,false,true);
           }
           return null;
         case 6:
           if ((fieldId == 4937546)) {
-            return new XmlManagedMsg.Fdef("handler",((XmlManagedMsg.PrimitiveType)(8)),4937546,false,false);
+            return new XmlManagedMsg.Fdef("handler",((XmlManagedMsg.PrimitiveType) 8),4937546,false,false);
           }
           if ((fieldId == 7712626)) {
-            return new XmlManagedMsg.Fdef("isAsync",((XmlManagedMsg.PrimitiveType)(11)),7712626,false,false);
+            return new XmlManagedMsg.Fdef("isAsync",((XmlManagedMsg.PrimitiveType) 11),7712626,false,false);
           }
           return null;
         case 9:
           if ((fieldId == 13039559)) {
-            return new XmlManagedMsg.Fdef("searchRequest",((XmlManagedMsg.PrimitiveType)(13)),13039559,false,false);
+            return new XmlManagedMsg.Fdef("searchRequest",((XmlManagedMsg.PrimitiveType) 13),13039559,false,false);
           }
           return null;
         default:
@@ -513,16 +513,16 @@ namespace MireRel {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-      list.Add(new XmlManagedMsg.Fdef("handler",((XmlManagedMsg.PrimitiveType)(8)),4937546,false,false));
-      list.Add(new XmlManagedMsg.Fdef("clientName",((XmlManagedMsg.PrimitiveType)(8)),11732214,false,false));
-      list.Add(new XmlManagedMsg.Fdef("entityType",((XmlManagedMsg.PrimitiveType)(17)),10173885,false,true));
-      list.Add(new XmlManagedMsg.Fdef("isAsync",((XmlManagedMsg.PrimitiveType)(11)),7712626,false,false));
-      list.Add(new XmlManagedMsg.Fdef("dsType",((XmlManagedMsg.PrimitiveType)(17)),2175081,false,true));
-      list.Add(new XmlManagedMsg.Fdef("action",((XmlManagedMsg.PrimitiveType)(17)),3112502,false,true));
-      list.Add(new XmlManagedMsg.Fdef("isExtendedSecurity",((XmlManagedMsg.PrimitiveType)(11)),5029091,false,false));
-      list.Add(new XmlManagedMsg.Fdef("searchRequest",((XmlManagedMsg.PrimitiveType)(13)),13039559,false,false));
-      list.Add(new XmlManagedMsg.Fdef("files",((XmlManagedMsg.PrimitiveType)(8)),13548151,true,false));
-      list.Add(new XmlManagedMsg.Fdef("entityIds",((XmlManagedMsg.PrimitiveType)(1)),14388181,true,false));
+      list.Add(new XmlManagedMsg.Fdef("handler",((XmlManagedMsg.PrimitiveType) 8),4937546,false,false));
+      list.Add(new XmlManagedMsg.Fdef("clientName",((XmlManagedMsg.PrimitiveType) 8),11732214,false,false));
+      list.Add(new XmlManagedMsg.Fdef("entityType",((XmlManagedMsg.PrimitiveType) 17),10173885,false,true));
+      list.Add(new XmlManagedMsg.Fdef("isAsync",((XmlManagedMsg.PrimitiveType) 11),7712626,false,false));
+      list.Add(new XmlManagedMsg.Fdef("dsType",((XmlManagedMsg.PrimitiveType) 17),2175081,false,true));
+      list.Add(new XmlManagedMsg.Fdef("action",((XmlManagedMsg.PrimitiveType) 17),3112502,false,true));
+      list.Add(new XmlManagedMsg.Fdef("isExtendedSecurity",((XmlManagedMsg.PrimitiveType) 11),5029091,false,false));
+      list.Add(new XmlManagedMsg.Fdef("searchRequest",((XmlManagedMsg.PrimitiveType) 13),13039559,false,false));
+      list.Add(new XmlManagedMsg.Fdef("files",((XmlManagedMsg.PrimitiveType) 8),13548151,true,false));
+      list.Add(new XmlManagedMsg.Fdef("entityIds",((XmlManagedMsg.PrimitiveType) 1),14388181,true,false));
       return list;
     }
     

@@ -150,12 +150,12 @@ public class EditDownloadReq : CSMessageBase {
             switch ((fieldId % 10)) {
                 case 5:
                     if ((fieldId==8240345)) {
-                        return new XmlManagedMsg.Fdef("downloadContainer", ((XmlManagedMsg.PrimitiveType)(13)), 8240345, false, false);
+                        return new XmlManagedMsg.Fdef("downloadContainer", ((XmlManagedMsg.PrimitiveType) 13), 8240345, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId==8816286)) {
-                        return new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType)(13)), 8816286, false, false);
+                        return new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType) 13), 8816286, false, false);
                     }
                     break;
             }
@@ -164,8 +164,8 @@ public class EditDownloadReq : CSMessageBase {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("downloadContainer", ((XmlManagedMsg.PrimitiveType)(13)), 8240345, false, false));
-            result.Add(new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType)(13)), 8816286, false, false));
+            result.Add(new XmlManagedMsg.Fdef("downloadContainer", ((XmlManagedMsg.PrimitiveType) 13), 8240345, false, false));
+            result.Add(new XmlManagedMsg.Fdef("options", ((XmlManagedMsg.PrimitiveType) 13), 8816286, false, false));
             return result;
         }
         

@@ -130,7 +130,7 @@ namespace MireRel {
                 case 4:
                     if (fieldId == 978334)
                     {
-                        fieldValue = ((object)(this.smtpmailbox));
+                        fieldValue = this.smtpmailbox;
                         // fieldValue is written even when the flag was never set. The false return
                         // then means "not specified", not "unknown id".
                         return this.smtpmailboxFieldSpecified;
@@ -141,7 +141,7 @@ namespace MireRel {
                 case 5:
                     if (fieldId == 11574685)
                     {
-                        fieldValue = ((object)(this.journalmailbox));
+                        fieldValue = this.journalmailbox;
                         return this.journalmailboxFieldSpecified;
                     }
                     return false;
@@ -149,7 +149,7 @@ namespace MireRel {
                 case 7:
                     if (fieldId == 5296777)
                     {
-                        fieldValue = ((object)(this.usermailbox));
+                        fieldValue = this.usermailbox;
                         return this.usermailboxFieldSpecified;
                     }
                     return false;

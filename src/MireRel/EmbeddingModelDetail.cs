@@ -312,9 +312,9 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 13120441:
-                            return new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.SM_INT, ((13120441)), false, false);
+                            return new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.SM_INT, 13120441, false, false);
                         case 15994521:
-                            return new XmlManagedMsg.Fdef("chunkOverlaps", XmlManagedMsg.PrimitiveType.SM_INT, ((15994521)), false, false);
+                            return new XmlManagedMsg.Fdef("chunkOverlaps", XmlManagedMsg.PrimitiveType.SM_INT, 15994521, false, false);
                     }
                     break;
                 
@@ -322,9 +322,9 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 2436436:
-                            return new XmlManagedMsg.Fdef("modelName", XmlManagedMsg.PrimitiveType.SM_STRING, ((2436436)), false, false);
+                            return new XmlManagedMsg.Fdef("modelName", XmlManagedMsg.PrimitiveType.SM_STRING, 2436436, false, false);
                         case 16177946:
-                            return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.SM_COPY, ((16177946)), false, false);
+                            return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.SM_COPY, 16177946, false, false);
                     }
                     break;
                 
@@ -332,7 +332,7 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 15366158:
-                            return new XmlManagedMsg.Fdef("chunkSize", XmlManagedMsg.PrimitiveType.SM_INT, ((15366158)), false, false);
+                            return new XmlManagedMsg.Fdef("chunkSize", XmlManagedMsg.PrimitiveType.SM_INT, 15366158, false, false);
                     }
                     break;
                 
@@ -340,9 +340,9 @@ namespace MireRel
                     switch (fieldId)
                     {
                         case 462909:
-                            return new XmlManagedMsg.Fdef("modelDimension", XmlManagedMsg.PrimitiveType.SM_INT, ((462909)), false, false);
+                            return new XmlManagedMsg.Fdef("modelDimension", XmlManagedMsg.PrimitiveType.SM_INT, 462909, false, false);
                         case 2638339:
-                            return new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.SM_ENUM, ((2638339)), false, true);
+                            return new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.SM_ENUM, 2638339, false, true);
                     }
                     break;
             }
@@ -357,13 +357,13 @@ namespace MireRel
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("modelName", XmlManagedMsg.PrimitiveType.SM_STRING, ((2436436)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.SM_INT, ((13120441)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("chunkSize", XmlManagedMsg.PrimitiveType.SM_INT, ((15366158)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("modelDimension", XmlManagedMsg.PrimitiveType.SM_INT, ((462909)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.SM_ENUM, ((2638339)), false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("chunkOverlaps", XmlManagedMsg.PrimitiveType.SM_INT, ((15994521)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.SM_COPY, ((16177946)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("modelName", XmlManagedMsg.PrimitiveType.SM_STRING, 2436436, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.SM_INT, 13120441, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("chunkSize", XmlManagedMsg.PrimitiveType.SM_INT, 15366158, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("modelDimension", XmlManagedMsg.PrimitiveType.SM_INT, 462909, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.SM_ENUM, 2638339, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("chunkOverlaps", XmlManagedMsg.PrimitiveType.SM_INT, 15994521, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.SM_COPY, 16177946, false, false));
             return fieldDefs;
         }
 

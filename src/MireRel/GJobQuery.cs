@@ -116,7 +116,7 @@ namespace MireRel {
                     {
                         case 9669910:
                         {
-                            return new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.String, 9669910, (bool) false, (bool) false);
+                            return new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.String, 9669910, false, false);
                         }
                         default:
                             return null;
@@ -129,7 +129,7 @@ namespace MireRel {
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.String, 9669910, (bool) false, (bool) false));
+            allFields.Add(new XmlManagedMsg.Fdef("backupJobId", XmlManagedMsg.PrimitiveType.String, 9669910, false, false));
             return allFields;
         }
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

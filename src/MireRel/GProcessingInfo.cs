@@ -485,7 +485,7 @@ namespace MireRel {
             // will never match.
             switch(fieldId%10)
             {
-                case(0):
+                case 0:
                     if (fieldId == 3055530)
                     {
                         fieldValue = keywords;
@@ -502,7 +502,7 @@ namespace MireRel {
                         return totalHitsFieldSpecified;
                     }
                     break;
-                case(1):
+                case 1:
                     if (fieldId == 14003961)
                     {
                         fieldValue = queryString;
@@ -514,7 +514,7 @@ namespace MireRel {
                         return modeFieldSpecified;
                     }
                     break;
-                case(2):
+                case 2:
                     if (fieldId == 1838042)
                     {
                         fieldValue = fromResultOffset;
@@ -526,7 +526,7 @@ namespace MireRel {
                         return updatedRowsFieldSpecified;
                     }
                     break;
-                case(3):
+                case 3:
                     if (fieldId == 4375333)
                     {
                         fieldValue = timeTakenSeconds;
@@ -543,7 +543,7 @@ namespace MireRel {
                         return transformedQueryFieldSpecified;
                     }
                     break;
-                case(4):
+                case 4:
                     if (fieldId == 4998284)
                     {
                         // A null list is handed back as a fresh empty list so callers can iterate
@@ -562,7 +562,7 @@ namespace MireRel {
                         return nextCursorMarkFieldSpecified;
                     }
                     break;
-                case(6):
+                case 6:
                     if (fieldId == 15215426)
                     {
                         fieldValue = searchRequestId;
@@ -574,7 +574,7 @@ namespace MireRel {
                         return sampledHitsFieldSpecified;
                     }
                     break;
-                case(7):
+                case 7:
                     if (fieldId == 14625367)
                     {
                         // Same rule as appliedBuckets: null becomes an empty list and the field
@@ -587,7 +587,7 @@ namespace MireRel {
                         return navigatorFieldSpecified;
                     }
                     break;
-                case(9):
+                case 9:
                     if (fieldId == 10593359)
                     {
                         fieldValue = searchHint;
@@ -610,7 +610,7 @@ namespace MireRel {
         {
             switch(fieldId%10)
             {
-                case(0):
+                case 0:
                     if (fieldId == 3055530)
                     {
                         // The casts are exact. A boxed value of another type, such as an int for a
@@ -630,7 +630,7 @@ namespace MireRel {
                         break;
                     }
                     break;
-                case(1):
+                case 1:
                     if (fieldId == 14003961)
                     {
                         queryString =(string) fieldValue;
@@ -644,7 +644,7 @@ namespace MireRel {
                         break;
                     }
                     break;
-                case(2):
+                case 2:
                     if (fieldId == 1838042)
                     {
                         fromResultOffset =(long) fieldValue;
@@ -656,7 +656,7 @@ namespace MireRel {
                         break;
                     }
                     break;
-                case(3):
+                case 3:
                     if (fieldId == 4375333)
                     {
                         timeTakenSeconds =(string) fieldValue;
@@ -673,7 +673,7 @@ namespace MireRel {
                         break;
                     }
                     break;
-                case(4):
+                case 4:
                     if (fieldId == 4998284)
                     {
                         // The list is stored as given, not copied, so later changes made by the
@@ -687,7 +687,7 @@ namespace MireRel {
                         break;
                     }
                     break;
-                case(6):
+                case 6:
                     if (fieldId == 15215426)
                     {
                         searchRequestId =(string) fieldValue;
@@ -699,14 +699,14 @@ namespace MireRel {
                         break;
                     }
                     break;
-                case(7):
+                case 7:
                     if (fieldId == 14625367)
                     {
                         navigator = (System.Collections.Generic.List<GNavigator>)fieldValue;
                         break;
                     }
                     break;
-                case(9):
+                case 9:
                     if (fieldId == 10593359)
                     {
                         searchHint =(string) fieldValue;
@@ -726,7 +726,7 @@ namespace MireRel {
         {
             switch(fieldId%10)
             {
-                case(7):
+                case 7:
                     if (fieldId == 14625367)
                     {
                         return new GNavigator();
@@ -793,7 +793,7 @@ namespace MireRel {
         {
             switch(fieldId%10)
             {
-                case(0):
+                case 0:
                     if (fieldId == 3055530)
                     {
                         // keywords and searchHint are declared WString, while the other text
@@ -810,7 +810,7 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("totalHits", XmlManagedMsg.PrimitiveType.Long, 0x0091eca4, false, false);
                     }
                     break;
-                case(1):
+                case 1:
                     if (fieldId == 14003961)
                     {
                         return new XmlManagedMsg.Fdef("queryString", XmlManagedMsg.PrimitiveType.String, 0x00d5aef9, false, false);
@@ -820,7 +820,7 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.Enum, 0x003339a3, false, true);
                     }
                     break;
-                case(2):
+                case 2:
                     if (fieldId == 1838042)
                     {
                         return new XmlManagedMsg.Fdef("fromResultOffset", XmlManagedMsg.PrimitiveType.Long, 0x001c0bda, false, false);
@@ -830,7 +830,7 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("updatedRows", XmlManagedMsg.PrimitiveType.Long, 0x00090134, false, false);
                     }
                     break;
-                case(3):
+                case 3:
                     if (fieldId == 4375333)
                     {
                         return new XmlManagedMsg.Fdef("timeTakenSeconds", XmlManagedMsg.PrimitiveType.String, 0x0042c325, false, false);
@@ -844,7 +844,7 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("transformedQuery", XmlManagedMsg.PrimitiveType.String, 0x00684a7d, false, false);
                     }
                     break;
-                case(4):
+                case 4:
                     if (fieldId == 4998284)
                     {
                         return new XmlManagedMsg.Fdef("appliedBuckets", XmlManagedMsg.PrimitiveType.String, 0x004c448c, true, false);
@@ -854,7 +854,7 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("nextCursorMark", XmlManagedMsg.PrimitiveType.String, 0x00eb8696, false, false);
                     }
                     break;
-                case(6):
+                case 6:
                     if (fieldId == 15215426)
                     {
                         return new XmlManagedMsg.Fdef("searchRequestId", XmlManagedMsg.PrimitiveType.String, 0x00e82b42, false, false);
@@ -864,13 +864,13 @@ namespace MireRel {
                         return new XmlManagedMsg.Fdef("sampledHits", XmlManagedMsg.PrimitiveType.Long, 0x0055065a, false, false);
                     }
                     break;
-                case(7):
+                case 7:
                     if (fieldId == 14625367)
                     {
                         return new XmlManagedMsg.Fdef("navigator", XmlManagedMsg.PrimitiveType.Complex, 0x00df2a57, true, false);
                     }
                     break;
-                case(9):
+                case 9:
                     if (fieldId == 10593359)
                     {
                         return new XmlManagedMsg.Fdef("searchHint", XmlManagedMsg.PrimitiveType.WString, 0x00a1a44f, false, false);
@@ -918,7 +918,7 @@ namespace MireRel {
         {
             switch(fieldId%10)
             {
-                case(0):
+                case 0:
                     if (fieldId == 3055530)
                     {
                         switch (attributeName)
@@ -950,7 +950,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case(1):
+                case 1:
                     if (fieldId == 14003961)
                     {
                         switch (attributeName)
@@ -972,7 +972,7 @@ namespace MireRel {
                         } 
                     }
                     break;
-                case(2):
+                case 2:
                     if (fieldId == 1838042)
                     {
                         switch (attributeName)
@@ -994,7 +994,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case(3):
+                case 3:
                     if (fieldId == 4375333)
                     {
                         switch (attributeName)
@@ -1026,7 +1026,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case(4):
+                case 4:
                     if (fieldId == 4998284)
                     {
                         switch (attributeName)
@@ -1054,7 +1054,7 @@ namespace MireRel {
 
                     }
                     break;
-                case(6):
+                case 6:
                     if (fieldId == 15215426)
                     {
                         switch (attributeName)
@@ -1076,7 +1076,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case(7):
+                case 7:
                     if (fieldId == 14625367)
                     {
                         switch (attributeName)
@@ -1092,7 +1092,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case(9):
+                case 9:
                     if (fieldId == 10593359)
                     {
                         switch (attributeName)

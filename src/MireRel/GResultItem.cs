@@ -1350,27 +1350,27 @@ public class GResultItem: CSMessageBase {
             case 0:
                 if (fieldId == 8158450)
                 {
-                    fieldValue = (object)ciJobId;
+                    fieldValue = ciJobId;
                     return ciJobIdFieldSpecified;
                 }
                 else if (fieldId == 8928670)
                 {
-                    fieldValue = (object)refcopyClientName;
+                    fieldValue = refcopyClientName;
                     return refcopyClientNameFieldSpecified;
                 }
                 else if (fieldId == 234010)
                 {
-                    fieldValue = (object)itemAddedTime;
+                    fieldValue = itemAddedTime;
                     return itemAddedTimeFieldSpecified;
                 }
                 else if (fieldId == 3334240)
                 {
-                    fieldValue = (object)dataSourceId;
+                    fieldValue = dataSourceId;
                     return dataSourceIdFieldSpecified;
                 }
                 else if (fieldId == 13757990)
                 {
-                    fieldValue = (object)backupEndTime;
+                    fieldValue = backupEndTime;
                     return backupEndTimeFieldSpecified;
                 }
                 else return false;
@@ -1382,176 +1382,176 @@ public class GResultItem: CSMessageBase {
                     // taken as a value that was set. The same pattern repeats for every
                     // class-typed field in this method.
                     if (this.tags == null) {  fieldValue = new GTags();  return false; }
-                    fieldValue = (object)tags;
+                    fieldValue = tags;
                     return tagsFieldSpecified;
                 }
                 else if (fieldId == 15608401)
                 {
-                    fieldValue = (object)accessTime;
+                    fieldValue = accessTime;
                     return accessTimeFieldSpecified;
                 }
                 else if (fieldId == 11371771)
                 {
-                    fieldValue = (object)appType;
+                    fieldValue = appType;
                     return appTypeFieldSpecified;
                 }
                 else if (fieldId == 9548401)
                 {
-                    fieldValue = (object)tranClientID;
+                    fieldValue = tranClientID;
                     return tranClientIDFieldSpecified;
                 }
                 else if (fieldId == 11270351)
                 {
-                    fieldValue = (object)commcellNo;
+                    fieldValue = commcellNo;
                     return commcellNoFieldSpecified;
                 }
                 else if (fieldId == 2535361)
                 {
-                    fieldValue = (object)filePath;
+                    fieldValue = filePath;
                     return filePathFieldSpecified;
                 }
                 else if (fieldId == 10347491)
                 {
-                    fieldValue = (object)entity;
+                    fieldValue = entity;
                     return entityFieldSpecified;
                 }
                 else return false;
             case 2:
                 if (fieldId == 11834172)
                 {
-                    fieldValue = (object)rsolrCloudId;
+                    fieldValue = rsolrCloudId;
                     return rsolrCloudIdFieldSpecified;
                 }
                 else if (fieldId == 4058392)
                 {
-                    fieldValue = (object)sizeKB;
+                    fieldValue = sizeKB;
                     return sizeKBFieldSpecified;
                 }
                 else if (fieldId == 633272)
                 {
-                    fieldValue = (object)jobId;
+                    fieldValue = jobId;
                     return jobIdFieldSpecified;
                 }
                 else if (fieldId == 12000132)
                 {
                     if (this.customProperties == null) {  fieldValue = new NameValueMaps();  return false; }
-                    fieldValue = (object)customProperties;
+                    fieldValue = customProperties;
                     return customPropertiesFieldSpecified;
                 }
                 else if (fieldId == 12248462)
                 {
-                    fieldValue = (object)MIMEType;
+                    fieldValue = MIMEType;
                     return MIMETypeFieldSpecified;
                 }
                 else if (fieldId == 4116592)
                 {
-                    fieldValue = (object)aFileOffset;
+                    fieldValue = aFileOffset;
                     return aFileOffsetFieldSpecified;
                 }
                 else if (fieldId == 13873702)
                 {
                     if (this.geoLocation == null) {  fieldValue = new AppDataContract.GeoLocation();  return false; }
-                    fieldValue = (object)geoLocation;
+                    fieldValue = geoLocation;
                     return geoLocationFieldSpecified;
                 }
                 else return false;
             case 3:
                 if (fieldId == 2831913)
                 {
-                    fieldValue = (object)dynTeaser;
+                    fieldValue = dynTeaser;
                     return dynTeaserFieldSpecified;
                 }
                 else if (fieldId == 13323603)
                 {
-                    fieldValue = (object)refcopyAppType;
+                    fieldValue = refcopyAppType;
                     return refcopyAppTypeFieldSpecified;
                 }
                 else if (fieldId == 15423943)
                 {
-                    fieldValue = (object)turboGuid;
+                    fieldValue = turboGuid;
                     return turboGuidFieldSpecified;
                 }
                 else if (fieldId == 2027343)
                 {
                     if (this.metaData == null) {  fieldValue = new GResultItemMetaData();  return false; }
-                    fieldValue = (object)metaData;
+                    fieldValue = metaData;
                     return metaDataFieldSpecified;
                 }
                 else return false;
             case 4:
                 if (fieldId == 9142044)
                 {
-                    fieldValue = (object)appId;
+                    fieldValue = appId;
                     return appIdFieldSpecified;
                 }
                 else if (fieldId == 5132524)
                 {
-                    fieldValue = (object)thumbnail;
+                    fieldValue = thumbnail;
                     return thumbnailFieldSpecified;
                 }
                 else if (fieldId == 11732214)
                 {
-                    fieldValue = (object)clientName;
+                    fieldValue = clientName;
                     return clientNameFieldSpecified;
                 }
                 else if (fieldId == 9598784)
                 {
                     if (this.security == null) {  fieldValue = new GSecurity();  return false; }
-                    fieldValue = (object)security;
+                    fieldValue = security;
                     return securityFieldSpecified;
                 }
                 else if (fieldId == 6931334)
                 {
-                    fieldValue = (object)htmlsource;
+                    fieldValue = htmlsource;
                     return htmlsourceFieldSpecified;
                 }
                 else return false;
             case 5:
                 if (fieldId == 10685875)
                 {
-                    fieldValue = (object)folderPath;
+                    fieldValue = folderPath;
                     return folderPathFieldSpecified;
                 }
                 else if (fieldId == 8399675)
                 {
-                    fieldValue = (object)cvObjectGuid;
+                    fieldValue = cvObjectGuid;
                     return cvObjectGuidFieldSpecified;
                 }
                 else if (fieldId == 14520065)
                 {
-                    fieldValue = (object)isDuplicate;
+                    fieldValue = isDuplicate;
                     return isDuplicateFieldSpecified;
                 }
                 else if (fieldId == 15042715)
                 {
-                    fieldValue = (object)docVector;
+                    fieldValue = docVector;
                     return docVectorFieldSpecified;
                 }
                 else return false;
             case 6:
                 if (fieldId == 10956336)
                 {
-                    fieldValue = (object)cloudId;
+                    fieldValue = cloudId;
                     return cloudIdFieldSpecified;
                 }
                 else if (fieldId == 10685956)
                 {
-                    fieldValue = (object)dataType;
+                    fieldValue = dataType;
                     return dataTypeFieldSpecified;
                 }
                 else if (fieldId == 7138336)
                 {
-                    fieldValue = (object)restoreStatus;
+                    fieldValue = restoreStatus;
                     return restoreStatusFieldSpecified;
                 }
                 else if (fieldId == 2438726)
                 {
-                    fieldValue = (object)clientId;
+                    fieldValue = clientId;
                     return clientIdFieldSpecified;
                 }
                 else if (fieldId == 9691766)
                 {
-                    fieldValue = (object)ticks;
+                    fieldValue = ticks;
                     return ticksFieldSpecified;
                 }
                 else return false;
@@ -1559,121 +1559,119 @@ public class GResultItem: CSMessageBase {
                 if (fieldId == 7542387)
                 {
                     if (this.appSpecific == null) {  fieldValue = new PrireTorSpecificResult();  return false; }
-                    fieldValue = (object)appSpecific;
+                    fieldValue = appSpecific;
                     return appSpecificFieldSpecified;
                 }
                 else if (fieldId == 15429987)
                 {
                     if (this.shareDetails == null) {  fieldValue = new ShareDetails();  return false; }
-                    fieldValue = (object)shareDetails;
+                    fieldValue = shareDetails;
                     return shareDetailsFieldSpecified;
                 }
                 else if (fieldId == 6591087)
                 {
-                    fieldValue = (object)viewsourceurl;
+                    fieldValue = viewsourceurl;
                     return viewsourceurlFieldSpecified;
                 }
                 else if (fieldId == 6598227)
                 {
-                    fieldValue = (object)parentGuid;
+                    fieldValue = parentGuid;
                     return parentGuidFieldSpecified;
                 }
                 else if (fieldId == 14404107)
                 {
-                    fieldValue = (object)ResultItemID;
+                    fieldValue = ResultItemID;
                     return ResultItemIDFieldSpecified;
                 }
                 else if (fieldId == 1418947)
                 {
-                    fieldValue = (object)aFileLength;
+                    fieldValue = aFileLength;
                     return aFileLengthFieldSpecified;
                 }
                 else if (fieldId == 2748097)
                 {
-                    fieldValue = (object)itemHash;
+                    fieldValue = itemHash;
                     return itemHashFieldSpecified;
                 }
                 else if (fieldId == 5475247)
                 {
-                    fieldValue = (object)backupTime;
+                    fieldValue = backupTime;
                     return backupTimeFieldSpecified;
                 }
                 else return false;
             case 8:
                 if (fieldId == 12008758)
                 {
-                    fieldValue = (object)modifiedTime;
+                    fieldValue = modifiedTime;
                     return modifiedTimeFieldSpecified;
                 }
                 else if (fieldId == 5307358)
                 {
-                    fieldValue = (object)folderPathHTML;
+                    fieldValue = folderPathHTML;
                     return folderPathHTMLFieldSpecified;
                 }
                 else if (fieldId == 8166898)
                 {
-                    fieldValue = (object)dateAdded;
+                    fieldValue = dateAdded;
                     return dateAddedFieldSpecified;
                 }
                 else if (fieldId == 3492908)
                 {
-                    // Unlike its neighbours this line has no explicit object cast, but the double
-                    // is boxed the same way by assignment to object.
                     fieldValue = rank;
                     return rankFieldSpecified;
                 }
                 else if (fieldId == 8739228)
                 {
-                    fieldValue = (object)refcopyClientGuid;
+                    fieldValue = refcopyClientGuid;
                     return refcopyClientGuidFieldSpecified;
                 }
                 else if (fieldId == 15120328)
                 {
-                    fieldValue = (object)mediaIsPruned;
+                    fieldValue = mediaIsPruned;
                     return mediaIsPrunedFieldSpecified;
                 }
                 else if (fieldId == 1727058)
                 {
-                    fieldValue = (object)fileNameHTML;
+                    fieldValue = fileNameHTML;
                     return fileNameHTMLFieldSpecified;
                 }
                 else if (fieldId == 12620558)
                 {
-                    fieldValue = (object)pushError;
+                    fieldValue = pushError;
                     return pushErrorFieldSpecified;
                 }
                 else if (fieldId == 11136888)
                 {
-                    fieldValue = (object)aFileId;
+                    fieldValue = aFileId;
                     return aFileIdFieldSpecified;
                 }
                 else if (fieldId == 7143318)
                 {
-                    fieldValue = (object)documentId;
+                    fieldValue = documentId;
                     return documentIdFieldSpecified;
                 }
                 else return false;
             case 9:
                 if (fieldId == 2475559)
                 {
-                    fieldValue = (object)fileName;
+                    fieldValue = fileName;
                     return fileNameFieldSpecified;
                 }
                 else if (fieldId == 10844299)
                 {
-                    fieldValue = (object)dateDeleted;
+                    fieldValue = dateDeleted;
                     return dateDeletedFieldSpecified;
                 }
                 else if (fieldId == 14692309)
                 {
                     if (this.nfsCacheInfo == null) {  fieldValue = new NFSCacheInfo();  return false; }
-                    fieldValue = (object)nfsCacheInfo;
+                    fieldValue = nfsCacheInfo;
                     return nfsCacheInfoFieldSpecified;
                 }
                 else if (fieldId == 6141229)
                 {
                     if (this.shareFolder == null) {  fieldValue = new CvEntitiesDataContract.SyncWebFolderEntity();  return false; }
-                    fieldValue = (object)shareFolder;
+                    fieldValue = shareFolder;
                     return shareFolderFieldSpecified;
                 }
                 else return false;

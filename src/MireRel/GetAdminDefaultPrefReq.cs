@@ -107,7 +107,7 @@ public class GetAdminDefaultPrefReq : CSMessageBase
     public override Cdef getClassDef ()
     {
         // Class id for late loading. It must differ from the ids of the other message classes.
-        return new XmlManagedMsg.Cdef ( "GetAdminDefaultPrefReq", "MireRel", (int)237998099);
+        return new XmlManagedMsg.Cdef ( "GetAdminDefaultPrefReq", "MireRel", 237998099);
     }
     
     /// <summary>

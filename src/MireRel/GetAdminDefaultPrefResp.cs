@@ -137,7 +137,7 @@ public class GetAdminDefaultPrefResp : CSMessageBase
     {
         // The number passed here is this class's id for late loading and must stay unique among
         // message classes.
-        return new XmlManagedMsg.Cdef ( "GetAdminDefaultPrefResp", "MireRel", (int)247624443);
+        return new XmlManagedMsg.Cdef ( "GetAdminDefaultPrefResp", "MireRel", 247624443);
     }
     
     /// <summary>

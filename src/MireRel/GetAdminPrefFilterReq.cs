@@ -104,7 +104,7 @@ public class GetAdminPrefFilterReq : CSMessageBase
     public override Cdef getClassDef ()
     {
         // Class id for late loading, used to tell this message apart from the other requests.
-        return new XmlManagedMsg.Cdef ( "GetAdminPrefFilterReq", "MireRel", (int)247090666);
+        return new XmlManagedMsg.Cdef ( "GetAdminPrefFilterReq", "MireRel", 247090666);
     }
     
     /// <summary>

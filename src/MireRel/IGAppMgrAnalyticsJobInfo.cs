@@ -524,7 +524,7 @@ namespace MireRel
             }
             // 0 falls in bucket 0 but equals no id, so passing it on gives false or null rather
             // than an error.
-            return (int)0;
+            return 0;
         }
         /// <summary>
         /// Returns the type descriptor for one field. The name, primitive type and id must agree

@@ -200,7 +200,7 @@ namespace MireRel
                 default:
                     break;
             }
-            return (int)0;
+            return 0;
         }
         /// <summary>
         /// Per-field descriptors. The list field's descriptor carries true as its fourth argument,

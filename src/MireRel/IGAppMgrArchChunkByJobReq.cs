@@ -315,7 +315,7 @@ namespace MireRel
         /// The class identifier for the messaging layer; it must not change while peers depend on
         /// it.
         /// </summary>
-        public override Cdef getClassDef() { return new Cdef((string)"IGAppMgrArchChunkByJobReq","MireRel",235535674);}
+        public override Cdef getClassDef() { return new Cdef("IGAppMgrArchChunkByJobReq","MireRel",235535674);}
     
 
 
@@ -329,74 +329,74 @@ namespace MireRel
         // A new field id must go in the case for its own last digit, or it will never be found.
         switch(fieldId % 10)
         {
-            case (0):
+            case 0:
                 {
                     if (fieldId == 15914470)
                     {
-                        fieldValue = (object)this.preferAccessible;
+                        fieldValue = this.preferAccessible;
                         return this.preferAccessibleFieldSpecified;
                     }
                     if (fieldId == 16748450)
                     {
-                        fieldValue = (object)this.excludeInvalidAF;
+                        fieldValue = this.excludeInvalidAF;
                         return this.excludeInvalidAFFieldSpecified;
                     }
                   return false;
                 }
                 // Ids 15167831 and 12336991 both end in 1.
-                case (1):
+                case 1:
                 {
                     if (fieldId == 15167831)
                     {
-                        fieldValue = (object)this.includeAgedData;
+                        fieldValue = this.includeAgedData;
                         return this.includeAgedDataFieldSpecified;
                     }
                     if (fieldId == 12336991)
                     {
-                        fieldValue = (object)this.copyPrecedence;
+                        fieldValue = this.copyPrecedence;
                         return this.copyPrecedenceFieldSpecified;
                     }
                   return false;
                 }
                 // Ids 633272 and 648552 both end in 2; only jobId in this bucket is a long.
-                case (2):
+                case 2:
                 {
                     if (fieldId == 633272)
                     {
-                        fieldValue = (object)this.jobId;
+                        fieldValue = this.jobId;
                         return this.jobIdFieldSpecified;
                     }
                     if (fieldId == 648552)
                     {
-                        fieldValue = (object)this.excludeSystemState;
+                        fieldValue = this.excludeSystemState;
                         return this.excludeSystemStateFieldSpecified;
                     }
                   return false;
                 }
                 // No field id ends in 3, 5, 8 or 9, so those digits fall through to default.
-                case (4):
+                case 4:
                 {
                     if (fieldId == 8973484)
                     {
-                        fieldValue = (object)this.remoteClientId;
+                        fieldValue = this.remoteClientId;
                         return this.remoteClientIdFieldSpecified;
                     }
                   return false;
                 }
-                case (6):
+                case 6:
                 {
                     if (fieldId == 10685956)
                     {
-                        fieldValue = (object)this.dataType;
+                        fieldValue = this.dataType;
                         return this.dataTypeFieldSpecified;
                     }
                   return false;
                 }
-                case (7):
+                case 7:
                 {
                     if (fieldId == 1107017)
                     {
-                        fieldValue = (object)this.commCellId;
+                        fieldValue = this.commCellId;
                         return this.commCellIdFieldSpecified;
                     }
                   return false;
@@ -416,7 +416,7 @@ namespace MireRel
     {
         switch(fieldId % 10)
         {
-            case (0):
+            case 0:
                 {
                     if (fieldId == 15914470)
                     {
@@ -428,7 +428,7 @@ namespace MireRel
                     }
                     break;
                 }
-                case (1):
+                case 1:
                 {
                     if (fieldId == 15167831)
                     {
@@ -440,7 +440,7 @@ namespace MireRel
                     }
                     break;
                 }
-                case (2):
+                case 2:
                 {
                     if (fieldId == 633272)
                     {
@@ -454,7 +454,7 @@ namespace MireRel
                     }
                     break;
                 }
-                case (4):
+                case 4:
                 {
                     if (fieldId == 8973484)
                     {
@@ -462,7 +462,7 @@ namespace MireRel
                     }
                     break;
                 }
-                case (6):
+                case 6:
                 {
                     if (fieldId == 10685956)
                     {
@@ -470,7 +470,7 @@ namespace MireRel
                     }
                     break;
                 }
-                case (7):
+                case 7:
                 {
                     if (fieldId == 1107017)
                     {
@@ -541,63 +541,63 @@ namespace MireRel
     {
         switch(fieldId % 10)
         {
-            case (0):
+            case 0:
                 {
                     if (fieldId == 15914470)
                     {
-                        return new Fdef((string)"preferAccessible", PrimitiveType.INT32, 15914470,false,false);
+                        return new Fdef("preferAccessible", PrimitiveType.INT32, 15914470,false,false);
                     }
                     if (fieldId == 16748450)
                     {
-                        return new Fdef((string)"excludeInvalidAF", PrimitiveType.INT32, 16748450,false,false);
+                        return new Fdef("excludeInvalidAF", PrimitiveType.INT32, 16748450,false,false);
                     }
                     return null;
                 }
-                case (1):
+                case 1:
                 {
                     if (fieldId == 15167831)
                     {
-                        return new Fdef((string)"includeAgedData", PrimitiveType.INT32, 15167831,false,false);
+                        return new Fdef("includeAgedData", PrimitiveType.INT32, 15167831,false,false);
                     }
                     if (fieldId == 12336991)
                     {
-                        return new Fdef((string)"copyPrecedence", PrimitiveType.INT32, 12336991,false,false);
+                        return new Fdef("copyPrecedence", PrimitiveType.INT32, 12336991,false,false);
                     }
                     return null;
                 }
-                case (2):
+                case 2:
                 {
                     if (fieldId == 633272)
                     {
-                        return new Fdef((string)"jobId", PrimitiveType.INT64, 633272,false,false);
+                        return new Fdef("jobId", PrimitiveType.INT64, 633272,false,false);
                     }
                     if (fieldId == 648552)
                     {
-                        return new Fdef((string)"excludeSystemState", PrimitiveType.INT32, 648552,false,false);
+                        return new Fdef("excludeSystemState", PrimitiveType.INT32, 648552,false,false);
                     }
                     return null;
                 }
-                case (4):
+                case 4:
                 {
                     if (fieldId == 8973484)
                     {
-                        return new Fdef((string)"remoteClientId", PrimitiveType.INT32, 8973484,false,false);
+                        return new Fdef("remoteClientId", PrimitiveType.INT32, 8973484,false,false);
                     }
                     return null;
                 }
-                case (6):
+                case 6:
                 {
                     if (fieldId == 10685956)
                     {
-                        return new Fdef((string)"dataType", PrimitiveType.INT32, 10685956,false,false);
+                        return new Fdef("dataType", PrimitiveType.INT32, 10685956,false,false);
                     }
                     return null;
                 }
-                case (7):
+                case 7:
                 {
                     if (fieldId == 1107017)
                     {
-                        return new Fdef((string)"commCellId", PrimitiveType.INT64, 1107017,false,false);
+                        return new Fdef("commCellId", PrimitiveType.INT64, 1107017,false,false);
                     }
                     return null;
                 }
@@ -616,31 +616,31 @@ namespace MireRel
         List<Fdef> list = new List<Fdef>();
 
         {
-            list.Add(new Fdef((string)"includeAgedData", PrimitiveType.INT32, (int)15167831 ,false,false));
+            list.Add(new Fdef("includeAgedData", PrimitiveType.INT32, 15167831 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"jobId", PrimitiveType.INT64, (int)633272 ,false,false));
+            list.Add(new Fdef("jobId", PrimitiveType.INT64, 633272 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"excludeSystemState", PrimitiveType.INT32, (int)648552 ,false,false));
+            list.Add(new Fdef("excludeSystemState", PrimitiveType.INT32, 648552 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"copyPrecedence", PrimitiveType.INT32, (int)12336991 ,false,false));
+            list.Add(new Fdef("copyPrecedence", PrimitiveType.INT32, 12336991 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"preferAccessible", PrimitiveType.INT32, (int)15914470 ,false,false));
+            list.Add(new Fdef("preferAccessible", PrimitiveType.INT32, 15914470 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"remoteClientId", PrimitiveType.INT32, (int)8973484 ,false,false));
+            list.Add(new Fdef("remoteClientId", PrimitiveType.INT32, 8973484 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"dataType", PrimitiveType.INT32, (int)10685956 ,false,false));
+            list.Add(new Fdef("dataType", PrimitiveType.INT32, 10685956 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"commCellId", PrimitiveType.INT64, (int)1107017 ,false,false));
+            list.Add(new Fdef("commCellId", PrimitiveType.INT64, 1107017 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"excludeInvalidAF", PrimitiveType.INT32, (int)16748450 ,false,false));
+            list.Add(new Fdef("excludeInvalidAF", PrimitiveType.INT32, 16748450 ,false,false));
         }
         return list;
     }
@@ -653,7 +653,7 @@ namespace MireRel
     {
         switch(fieldId % 10)
         {
-            case (0):
+            case 0:
                 {
                     if (fieldId == 15914470)
                     {
@@ -681,7 +681,7 @@ namespace MireRel
                     }
                     return null;
                 }
-                case (1):
+                case 1:
                 {
                     if (fieldId == 15167831)
                     {
@@ -709,7 +709,7 @@ namespace MireRel
                     }
                     return null;
                 }
-                case (2):
+                case 2:
                 {
                     if (fieldId == 633272)
                     {
@@ -737,7 +737,7 @@ namespace MireRel
                     }
                     return null;
                 }
-                case (4):
+                case 4:
                 {
                     if (fieldId == 8973484)
                     {
@@ -753,7 +753,7 @@ namespace MireRel
                     }
                     return null;
                 }
-                case (6):
+                case 6:
                 {
                     if (fieldId == 10685956)
                     {
@@ -769,7 +769,7 @@ namespace MireRel
                     }
                     return null;
                 }
-                case (7):
+                case 7:
                 {
                     if (fieldId == 1107017)
                     {

@@ -176,8 +176,8 @@ namespace MireRel {
                         case 9306163: 
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -187,8 +187,8 @@ namespace MireRel {
                         case 14158089: 
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -200,10 +200,10 @@ namespace MireRel {
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum)(39) : return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum)(35) : return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrDSTypePropInfo")
+                case (XmlManagedMsg.AttributeEnum) 39 : return new XmlManagedMsg.IMWSDataContract();
+                case (XmlManagedMsg.AttributeEnum) 35 : return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrDSTypePropInfo")
 { Namespace="", IsNullable=false};
-                case (XmlManagedMsg.AttributeEnum)(34) : return new SerializableAttribute();
+                case (XmlManagedMsg.AttributeEnum) 34 : return new SerializableAttribute();
                 default : return null;
             }
         }

@@ -166,11 +166,11 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 7723520)) {
-                        return new XmlManagedMsg.Fdef("propertyName", XmlManagedMsg.PrimitiveType.PT_String, ((7723520)), false, false);
+                        return new XmlManagedMsg.Fdef("propertyName", XmlManagedMsg.PrimitiveType.PT_String, 7723520, false, false);
                     }
                     else {
                         if ((fieldId == 11935900)) {
-                            return new XmlManagedMsg.Fdef("propertyValue", XmlManagedMsg.PrimitiveType.PT_String, ((11935900)), false, false);
+                            return new XmlManagedMsg.Fdef("propertyValue", XmlManagedMsg.PrimitiveType.PT_String, 11935900, false, false);
                         }
                         else {
                             return null;
@@ -178,7 +178,7 @@ namespace MireRel {
                     }
                 case 6:
                     if ((fieldId == 5798976)) {
-                        return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.PT_Int32, ((5798976)), false, false);
+                        return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.PT_Int32, 5798976, false, false);
                     }
                     else {
                         return null;
@@ -192,9 +192,9 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsVector = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldsVector.Add(new XmlManagedMsg.Fdef("propertyName", XmlManagedMsg.PrimitiveType.PT_String, ((7723520)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.PT_Int32, ((5798976)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("propertyValue", XmlManagedMsg.PrimitiveType.PT_String, ((11935900)), false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("propertyName", XmlManagedMsg.PrimitiveType.PT_String, 7723520, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.PT_Int32, 5798976, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("propertyValue", XmlManagedMsg.PrimitiveType.PT_String, 11935900, false, false));
             return fieldsVector;
         }
         /// <summary>

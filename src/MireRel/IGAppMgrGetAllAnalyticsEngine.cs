@@ -209,8 +209,8 @@ namespace MireRel {
                         case 3575610: 
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -220,8 +220,8 @@ namespace MireRel {
                         case 2829894: 
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -231,8 +231,8 @@ namespace MireRel {
                         case 13342538: 
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -244,10 +244,10 @@ namespace MireRel {
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum)(39) : return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum)(35) : return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetAllAnalyticsEngine")
+                case (XmlManagedMsg.AttributeEnum) 39 : return new XmlManagedMsg.IMWSDataContract();
+                case (XmlManagedMsg.AttributeEnum) 35 : return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetAllAnalyticsEngine")
 { Namespace="", IsNullable=false};
-                case (XmlManagedMsg.AttributeEnum)(34) : return new SerializableAttribute();
+                case (XmlManagedMsg.AttributeEnum) 34 : return new SerializableAttribute();
                 default : return null;
             }
         }

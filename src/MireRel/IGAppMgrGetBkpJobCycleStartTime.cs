@@ -100,14 +100,14 @@ namespace MireRel
                 case 2:
                     if (fieldId == 8329382) // subClientId - 8329382
                     {
-                        fieldValue = (object)subClientId;
+                        fieldValue = subClientId;
                         return this.subClientIdFieldSpecified;
                     }
                     return false;
                 case 4:
                     if (fieldId == 3369544) // endTime - 3369544
                     {
-                        fieldValue = (object)endTime;
+                        fieldValue = endTime;
                         return this.endTimeFieldSpecified;
                     }
                     return false;

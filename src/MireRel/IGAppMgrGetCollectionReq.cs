@@ -365,46 +365,46 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 2406090)) {
-                        return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.PT_String, ((2406090)), false, false);
+                        return new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.PT_String, 2406090, false, false);
                     }
                     else {
                         return null;
                     }
                 case 1:
                     if ((fieldId == 16742651)) {
-                        return new XmlManagedMsg.Fdef("actualCoreNames", XmlManagedMsg.PrimitiveType.PT_String, ((16742651)), false, false);
+                        return new XmlManagedMsg.Fdef("actualCoreNames", XmlManagedMsg.PrimitiveType.PT_String, 16742651, false, false);
                     }
                     else {
                         return null;
                     }
                 case 2:
                     if ((fieldId == 9094242)) {
-                        return new XmlManagedMsg.Fdef("start", XmlManagedMsg.PrimitiveType.PT_Int32, ((9094242)), false, false);
+                        return new XmlManagedMsg.Fdef("start", XmlManagedMsg.PrimitiveType.PT_Int32, 9094242, false, false);
                     }
                     else {
                         return null;
                     }
                 case 3:
                     if ((fieldId == 7929333)) {
-                        return new XmlManagedMsg.Fdef("batchCount", XmlManagedMsg.PrimitiveType.PT_Int32, ((7929333)), false, false);
+                        return new XmlManagedMsg.Fdef("batchCount", XmlManagedMsg.PrimitiveType.PT_Int32, 7929333, false, false);
                     }
                     else {
                         return null;
                     }
                 case 4:
                     if ((fieldId == 2829894)) {
-                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PT_Int32, ((2829894)), false, false);
+                        return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PT_Int32, 2829894, false, false);
                     }
                     else {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 2438726)) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_Int32, ((2438726)), false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_Int32, 2438726, false, false);
                     }
                     else {
                         if ((fieldId == 10956336)) {
-                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.PT_Int32, ((10956336)), false, false);
+                            return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.PT_Int32, 10956336, false, false);
                         }
                         else {
                             return null;
@@ -412,7 +412,7 @@ namespace MireRel {
                     }
                 case 8:
                     if ((fieldId == 4279578)) {
-                        return new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.PT_Int32, ((4279578)), false, false);
+                        return new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.PT_Int32, 4279578, false, false);
                     }
                     else {
                         return null;
@@ -427,14 +427,14 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsVector = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldsVector.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_Int32, ((2438726)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("actualCoreNames", XmlManagedMsg.PrimitiveType.PT_String, ((16742651)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.PT_Int32, ((10956336)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("start", XmlManagedMsg.PrimitiveType.PT_Int32, ((9094242)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.PT_Int32, ((4279578)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PT_Int32, ((2829894)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("batchCount", XmlManagedMsg.PrimitiveType.PT_Int32, ((7929333)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.PT_String, ((2406090)), false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_Int32, 2438726, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("actualCoreNames", XmlManagedMsg.PrimitiveType.PT_String, 16742651, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.PT_Int32, 10956336, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("start", XmlManagedMsg.PrimitiveType.PT_Int32, 9094242, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.PT_Int32, 4279578, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.PT_Int32, 2829894, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("batchCount", XmlManagedMsg.PrimitiveType.PT_Int32, 7929333, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.PT_String, 2406090, false, false));
             return fieldsVector;
         }
         /// <summary>

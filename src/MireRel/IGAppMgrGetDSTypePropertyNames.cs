@@ -135,8 +135,8 @@ namespace MireRel {
                                 // Attribute code 36 answers with XmlAttribute and code 40 with
                                 // IMWSDataMember. These mirror the attributes declared on the
                                 // typeName property.
-                                case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -150,10 +150,10 @@ namespace MireRel {
             {
                 // These mirror the class-level attributes: 39 for the data contract, 35 for
                 // XmlRoot with the same root name, and 34 for Serializable.
-                case (XmlManagedMsg.AttributeEnum)(39) : return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum)(35) : return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetDSTypePropertyNames")
+                case (XmlManagedMsg.AttributeEnum) 39 : return new XmlManagedMsg.IMWSDataContract();
+                case (XmlManagedMsg.AttributeEnum) 35 : return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetDSTypePropertyNames")
 { Namespace="", IsNullable=false};
-                case (XmlManagedMsg.AttributeEnum)(34) : return new SerializableAttribute();
+                case (XmlManagedMsg.AttributeEnum) 34 : return new SerializableAttribute();
                 default : return null;
             }
         }

@@ -223,8 +223,8 @@ namespace MireRel {
                         case 10268693: 
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -234,8 +234,8 @@ namespace MireRel {
                         case 13334585: 
                             switch (attributeName)
                             {
-                                case (XmlManagedMsg.AttributeEnum)(36): return new System.Xml.Serialization.XmlAttributeAttribute(); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 36: return new System.Xml.Serialization.XmlAttributeAttribute(); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -247,13 +247,13 @@ namespace MireRel {
                             {
                                 // The list answers to codes 37 (XmlElement), 25 (List) and 40, not
                                 // to code 36. This matches its element-style declaration.
-                                case (XmlManagedMsg.AttributeEnum)(37): return new System.Xml.Serialization.XmlElementAttribute("dsTypePropList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified }; 
+                                case (XmlManagedMsg.AttributeEnum) 37: return new System.Xml.Serialization.XmlElementAttribute("dsTypePropList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified }; 
                                 // This list type name uses the DM2ContentIndexingMsg namespace,
                                 // while the attribute on the property names
                                 // MireRel. Callers that read one or the
                                 // other will see different strings.
-                                case (XmlManagedMsg.AttributeEnum)(25): return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.IGAppMgrDSTypePropInfo"); 
-                                case (XmlManagedMsg.AttributeEnum)(40): return new XmlManagedMsg.IMWSDataMember(); 
+                                case (XmlManagedMsg.AttributeEnum) 25: return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.IGAppMgrDSTypePropInfo"); 
+                                case (XmlManagedMsg.AttributeEnum) 40: return new XmlManagedMsg.IMWSDataMember(); 
                                 default : return null;
                             }
                         default : return null;
@@ -265,10 +265,10 @@ namespace MireRel {
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum)(39) : return new XmlManagedMsg.IMWSDataContract();
-                case (XmlManagedMsg.AttributeEnum)(35) : return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetDSTypePropertyNamesResp")
+                case (XmlManagedMsg.AttributeEnum) 39 : return new XmlManagedMsg.IMWSDataContract();
+                case (XmlManagedMsg.AttributeEnum) 35 : return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetDSTypePropertyNamesResp")
 { Namespace="", IsNullable=false};
-                case (XmlManagedMsg.AttributeEnum)(34) : return new SerializableAttribute();
+                case (XmlManagedMsg.AttributeEnum) 34 : return new SerializableAttribute();
                 default : return null;
             }
         }

@@ -124,14 +124,14 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (8): // subclientId
+                case 8: // subclientId
                     if (fieldId == 10794118)
                     {
                         fieldValue = subclientId;
                         return subclientIdFieldSpecified;
                     }
                     break;
-                case (1): // guidList
+                case 1: // guidList
                     if (fieldId == 10768071)
                     {
                         fieldValue = guidList;
@@ -162,11 +162,11 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (8): // subclientId
+                case 8: // subclientId
                     if (fieldId == 10794118)
                         subclientId = (int)fieldValue;
                     break;
-                case (1): // guidList
+                case 1: // guidList
                     // The else-if is needed because both fields share the last digit 1.
                     if (fieldId == 10768071)
                         guidList = (string)fieldValue;
@@ -220,11 +220,11 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (8): // subclientId
+                case 8: // subclientId
                     if (fieldId == 10794118)
                         return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.ePrimitiveTypeInt32, 10794118, false, false);
                     break;
-                case (1): // guidList
+                case 1: // guidList
                     if (fieldId == 10768071)
                         return new XmlManagedMsg.Fdef("guidList", (XmlManagedMsg.PrimitiveType)8, 10768071, false, false);
                     if (fieldId == 16051801)
@@ -251,7 +251,7 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (8): // subclientId
+                case 8: // subclientId
                     if (fieldId == 10794118)
                     {
                         switch (attributeName)
@@ -263,7 +263,7 @@ namespace MireRel
                     break;
                 // Both ids in this bucket get the same pair of attributes, XmlAttribute and
                 // IMWSDataMember.
-                case (1): // guidList
+                case 1: // guidList
                     if (fieldId == 10768071)
                     {
                         switch (attributeName)

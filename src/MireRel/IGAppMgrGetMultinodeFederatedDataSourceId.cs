@@ -205,24 +205,24 @@ namespace MireRel
                         // sourceType and subSourceType are declared as str, while the error
                         // strings in the reply messages are wstr. The string kinds are not
                         // interchangeable on the wire.
-                        return new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.str, ((12641781)), false, false);
+                        return new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.str, 12641781, false, false);
                     }
                     return null;
                 }
             case 6:
                 {
                     if ((fieldId == 10956336)) {
-                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.I4, ((10956336)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.I4, 10956336, false, false);
                     }
                     if ((fieldId == 5798976)) {
-                        return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.I4, ((5798976)), false, false);
+                        return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.I4, 5798976, false, false);
                     }
                     return null;
                 }
             case 9:
                 {
                     if ((fieldId == 2863189)) {
-                        return new XmlManagedMsg.Fdef("subSourceType", XmlManagedMsg.PrimitiveType.str, ((2863189)), false, false);
+                        return new XmlManagedMsg.Fdef("subSourceType", XmlManagedMsg.PrimitiveType.str, 2863189, false, false);
                     }
                     return null;
                 }
@@ -239,10 +239,10 @@ namespace MireRel
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.str, ((12641781)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.I4, ((10956336)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.I4, ((5798976)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("subSourceType", XmlManagedMsg.PrimitiveType.str, ((2863189)), false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("sourceType", XmlManagedMsg.PrimitiveType.str, 12641781, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.I4, 10956336, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.I4, 5798976, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("subSourceType", XmlManagedMsg.PrimitiveType.str, 2863189, false, false));
             return fdefs;
         }
         

@@ -177,21 +177,21 @@ namespace MireRel
             case 1:
                 {
                     if ((fieldId == 12061541)) {
-                        return new XmlManagedMsg.Fdef("multinodeDsId", XmlManagedMsg.PrimitiveType.I4, ((12061541)), false, false);
+                        return new XmlManagedMsg.Fdef("multinodeDsId", XmlManagedMsg.PrimitiveType.I4, 12061541, false, false);
                     }
                     return null;
                 }
             case 3:
                 {
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.uint32, ((10268693)), false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.uint32, 10268693, false, false);
                     }
                     return null;
                 }
             case 5:
                 {
                     if ((fieldId == 13334585)) {
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.wstr, ((13334585)), false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.wstr, 13334585, false, false);
                     }
                     return null;
                 }
@@ -208,9 +208,9 @@ namespace MireRel
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.wstr, ((13334585)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.uint32, ((10268693)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("multinodeDsId", XmlManagedMsg.PrimitiveType.I4, ((12061541)), false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.wstr, 13334585, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.uint32, 10268693, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("multinodeDsId", XmlManagedMsg.PrimitiveType.I4, 12061541, false, false));
             return fdefs;
         }
         

@@ -123,21 +123,21 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (3): // errorCode
+                case 3: // errorCode
                     if (fieldId == 10268693)
                     {
                         fieldValue = errorCode;
                         return errorCodeFieldSpecified;
                     }
                     break;
-                case (5): // errorString
+                case 5: // errorString
                     if (fieldId == 13334585)
                     {
                         fieldValue = errorString;
                         return errorStringFieldSpecified;
                     }
                     break;
-                case (8): // oemId
+                case 8: // oemId
                     if (fieldId == 4963538)
                     {
                         fieldValue = oemId;
@@ -161,15 +161,15 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (3): // errorCode
+                case 3: // errorCode
                     if (fieldId == 10268693)
                         errorCode = (uint)fieldValue;
                     break;
-                case (5): // errorString
+                case 5: // errorString
                     if (fieldId == 13334585)
                         errorString = (string)fieldValue;
                     break;
-                case (8): // oemId
+                case 8: // oemId
                     if (fieldId == 4963538)
                         oemId = (int)fieldValue;
                     break;
@@ -227,15 +227,15 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (3): // errorCode
+                case 3: // errorCode
                     if (fieldId == 10268693)
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ePrimitiveTypeUInt32, 10268693, false, false);
                     break;
-                case (5): // errorString
+                case 5: // errorString
                     if (fieldId == 13334585)
                         return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.ePrimitiveTypeString, 13334585, false, false);
                     break;
-                case (8): // oemId
+                case 8: // oemId
                     if (fieldId == 4963538)
                         return new XmlManagedMsg.Fdef("oemId", XmlManagedMsg.PrimitiveType.ePrimitiveTypeInt32, 4963538, false, false);
                     break;
@@ -264,7 +264,7 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (3): // errorCode
+                case 3: // errorCode
                     if (fieldId == 10268693)
                     {
                         switch (attributeName)
@@ -274,7 +274,7 @@ namespace MireRel
                         }//switch
                     }
                     break;
-                case (5): // errorString
+                case 5: // errorString
                     if (fieldId == 13334585)
                     {
                         switch (attributeName)
@@ -284,7 +284,7 @@ namespace MireRel
                         }//switch
                     }
                     break;
-                case (8): // oemId
+                case 8: // oemId
                     if (fieldId == 4963538)
                     {
                         switch (attributeName)

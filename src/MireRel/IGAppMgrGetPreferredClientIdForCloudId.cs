@@ -165,17 +165,17 @@ namespace MireRel
             case 0:
                 {
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.str, ((3575610)), false, false);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.str, 3575610, false, false);
                     }
                     if ((fieldId == 550420)) {
-                        return new XmlManagedMsg.Fdef("orderByClause", XmlManagedMsg.PrimitiveType.I4, ((550420)), false, false);
+                        return new XmlManagedMsg.Fdef("orderByClause", XmlManagedMsg.PrimitiveType.I4, 550420, false, false);
                     }
                     return null;
                 }
             case 6:
                 {
                     if ((fieldId == 10956336)) {
-                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.I4, ((10956336)), false, false);
+                        return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.I4, 10956336, false, false);
                     }
                     return null;
                 }
@@ -191,9 +191,9 @@ namespace MireRel
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.I4, ((10956336)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.str, ((3575610)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("orderByClause", XmlManagedMsg.PrimitiveType.I4, ((550420)), false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.I4, 10956336, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.str, 3575610, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("orderByClause", XmlManagedMsg.PrimitiveType.I4, 550420, false, false));
             return fdefs;
         }
         

@@ -91,7 +91,7 @@ namespace MireRel
         /// The number here is the class identifier handed to the messaging layer; changing it
         /// breaks matching with peers that know the old value.
         /// </summary>
-        public override Cdef getClassDef() { return new Cdef((string)"IGAppMgrGetRoleMasterInfoReq","MireRel",235518295);}
+        public override Cdef getClassDef() { return new Cdef("IGAppMgrGetRoleMasterInfoReq","MireRel",235518295);}
     
 
 
@@ -105,16 +105,16 @@ namespace MireRel
         // 2213120), so every other digit falls straight to default.
         switch(fieldId % 10)
         {
-            case (0):
+            case 0:
                 {
                     if (fieldId == 7169180)
                     {
-                        fieldValue = (object)this.ignoreSystemRoles;
+                        fieldValue = this.ignoreSystemRoles;
                         return this.ignoreSystemRolesFieldSpecified;
                     }
                     if (fieldId == 2213120)
                     {
-                        fieldValue = (object)this.getSolrCloudRoles;
+                        fieldValue = this.getSolrCloudRoles;
                         return this.getSolrCloudRolesFieldSpecified;
                     }
                   return false;
@@ -134,7 +134,7 @@ namespace MireRel
     {
         switch(fieldId % 10)
         {
-            case (0):
+            case 0:
                 {
                     if (fieldId == 7169180)
                     {
@@ -193,15 +193,15 @@ namespace MireRel
     {
         switch(fieldId % 10)
         {
-            case (0):
+            case 0:
                 {
                     if (fieldId == 7169180)
                     {
-                        return new Fdef((string)"ignoreSystemRoles", PrimitiveType.BOOL, 7169180,false,false);
+                        return new Fdef("ignoreSystemRoles", PrimitiveType.BOOL, 7169180,false,false);
                     }
                     if (fieldId == 2213120)
                     {
-                        return new Fdef((string)"getSolrCloudRoles", PrimitiveType.BOOL, 2213120,false,false);
+                        return new Fdef("getSolrCloudRoles", PrimitiveType.BOOL, 2213120,false,false);
                     }
                     return null;
                 }
@@ -219,10 +219,10 @@ namespace MireRel
         List<Fdef> list = new List<Fdef>();
 
         {
-            list.Add(new Fdef((string)"ignoreSystemRoles", PrimitiveType.BOOL, (int)7169180 ,false,false));
+            list.Add(new Fdef("ignoreSystemRoles", PrimitiveType.BOOL, 7169180 ,false,false));
         }
         {
-            list.Add(new Fdef((string)"getSolrCloudRoles", PrimitiveType.BOOL, (int)2213120 ,false,false));
+            list.Add(new Fdef("getSolrCloudRoles", PrimitiveType.BOOL, 2213120 ,false,false));
         }
         return list;
     }
@@ -235,7 +235,7 @@ namespace MireRel
     {
         switch(fieldId % 10)
         {
-            case (0):
+            case 0:
                 {
                     if (fieldId == 7169180)
                     {

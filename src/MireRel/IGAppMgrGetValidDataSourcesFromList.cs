@@ -42,9 +42,9 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (2): 
+                case 2: 
                     switch (fieldId) {
-                        case (6586622): 
+                        case 6586622: 
                             fieldValue = datasourceIdList;
                             // The return reports whether the list was set; the value can be null
                             // when it was not.
@@ -58,9 +58,9 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (2): 
+                case 2: 
                     switch (fieldId) {
-                        case (6586622): 
+                        case 6586622: 
                             // Only a string or null is accepted; any other boxed type throws
                             // InvalidCastException.
                             this.datasourceIdList = ((string)(fieldValue));
@@ -90,9 +90,9 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (2): 
+                case 2: 
                     switch (fieldId) {
-                        case (6586622): 
+                        case 6586622: 
                             // This field is typed PrimitiveType.String, whereas errorString in the
                             // responses uses StringType.
                             return new XmlManagedMsg.Fdef("datasourceIdList", XmlManagedMsg.PrimitiveType.String, 6586622, false, false);
@@ -112,9 +112,9 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (2): 
+                case 2: 
                     switch (fieldId) {
-                        case (6586622): 
+                        case 6586622: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

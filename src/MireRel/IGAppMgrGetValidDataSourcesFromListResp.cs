@@ -94,24 +94,24 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch (fieldId % 10) {
-                case (3): 
+                case 3: 
                     switch (fieldId) {
-                        case (10268693): 
+                        case 10268693: 
                             fieldValue = errorCode;
                             return errorCodeFieldSpecified;
                     }
                     return false;
-                case (5): 
+                case 5: 
                     switch (fieldId) {
-                        case (13334585): 
+                        case 13334585: 
                             fieldValue = errorString;
                             return errorStringFieldSpecified;
                     }
                     return false;
                 // validDSList id 2552009 ends in 9, the only field in this digit bucket.
-                case (9): 
+                case 9: 
                     switch (fieldId) {
-                        case (2552009): 
+                        case 2552009: 
                             // A null list is replaced by a new empty list and reported as unset,
                             // so callers always get a list object and never a null here.
                             if ((validDSList == null)) {
@@ -129,23 +129,23 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (3): 
+                case 3: 
                     switch (fieldId) {
-                        case (10268693): 
+                        case 10268693: 
                             this.errorCode = ((uint)(fieldValue));
                             break;
                     }
                     break;
-                case (5): 
+                case 5: 
                     switch (fieldId) {
-                        case (13334585): 
+                        case 13334585: 
                             this.errorString = ((string)(fieldValue));
                             break;
                     }
                     break;
-                case (9): 
+                case 9: 
                     switch (fieldId) {
-                        case (2552009): 
+                        case 2552009: 
                             // The cast accepts only a List<int> or null; the list object is stored
                             // as given, so later changes by the caller show through this message.
                             this.validDSList = ((System.Collections.Generic.List<int>)(fieldValue));
@@ -178,21 +178,21 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (3): 
+                case 3: 
                     switch (fieldId) {
-                        case (10268693): 
+                        case 10268693: 
                             return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false);
                     }
                     return null;
-                case (5): 
+                case 5: 
                     switch (fieldId) {
-                        case (13334585): 
+                        case 13334585: 
                             return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585, false, false);
                     }
                     return null;
-                case (9): 
+                case 9: 
                     switch (fieldId) {
-                        case (2552009): 
+                        case 2552009: 
                             // The fourth argument is true only for this list field, which marks it
                             // as repeated; its element type is given as Integer.
                             return new XmlManagedMsg.Fdef("validDSList", XmlManagedMsg.PrimitiveType.Integer, 2552009, true, false);
@@ -215,9 +215,9 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (3): 
+                case 3: 
                     switch (fieldId) {
-                        case (10268693): 
+                        case 10268693: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -227,9 +227,9 @@ namespace MireRel {
                             return null;
                     }
                     return null;
-                case (5): 
+                case 5: 
                     switch (fieldId) {
-                        case (13334585): 
+                        case 13334585: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -239,9 +239,9 @@ namespace MireRel {
                             return null;
                     }
                     return null;
-                case (9): 
+                case 9: 
                     switch (fieldId) {
-                        case (2552009): 
+                        case 2552009: 
                             switch (attributeName) {
                                 // The list field answers XmlElementAttribute, ListAttribute and
                                 // IMWSDataMemberAttribute, and not XmlAttribute, matching the

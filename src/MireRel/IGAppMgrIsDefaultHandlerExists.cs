@@ -50,9 +50,9 @@ namespace MireRel {
             // 5798976 % 10 = 6; a new id must go under the case for its own last digit or it will
             // never be found.
             switch (fieldId % 10) {
-                case (6): 
+                case 6: 
                     switch (fieldId) {
-                        case (5798976): 
+                        case 5798976: 
                             fieldValue = datasourceId;
                             // The value is always written out, but the return tells the caller
                             // whether it was actually set; a false return with 0 means "absent",
@@ -67,9 +67,9 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (6): 
+                case 6: 
                     switch (fieldId) {
-                        case (5798976): 
+                        case 5798976: 
                             // The unboxing cast needs a boxed int exactly; a boxed long or a
                             // string throws InvalidCastException. Unknown ids are silently
                             // ignored.
@@ -101,9 +101,9 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (6): 
+                case 6: 
                     switch (fieldId) {
-                        case (5798976): 
+                        case 5798976: 
                             // The id here must equal the one used in getFieldValue, setFieldValue
                             // and getNameToFieldId, or lookups by name and by id disagree.
                             return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976, false, false);
@@ -123,9 +123,9 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (6): 
+                case 6: 
                     switch (fieldId) {
-                        case (5798976): 
+                        case 5798976: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

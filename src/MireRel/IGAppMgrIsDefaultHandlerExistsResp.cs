@@ -91,23 +91,23 @@ namespace MireRel {
             // Ids are grouped by last digit: 11117160 → 0, 10268693 → 3, 13334585 → 5. The order
             // of cases does not matter, but each id must sit under its own digit.
             switch (fieldId % 10) {
-                case (0): 
+                case 0: 
                     switch (fieldId) {
-                        case (11117160): 
+                        case 11117160: 
                             fieldValue = searchViewId;
                             return searchViewIdFieldSpecified;
                     }
                     return false;
-                case (3): 
+                case 3: 
                     switch (fieldId) {
-                        case (10268693): 
+                        case 10268693: 
                             fieldValue = errorCode;
                             return errorCodeFieldSpecified;
                     }
                     return false;
-                case (5): 
+                case 5: 
                     switch (fieldId) {
-                        case (13334585): 
+                        case 13334585: 
                             fieldValue = errorString;
                             return errorStringFieldSpecified;
                     }
@@ -119,25 +119,25 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             switch (fieldId % 10) {
-                case (0): 
+                case 0: 
                     switch (fieldId) {
-                        case (11117160): 
+                        case 11117160: 
                             this.searchViewId = (int)fieldValue;
                             break;
                     }
                     break;
-                case (3): 
+                case 3: 
                     switch (fieldId) {
-                        case (10268693): 
+                        case 10268693: 
                             // A boxed int here, even a small one such as 0, fails the unboxing
                             // cast to uint.
                             this.errorCode = (uint)fieldValue;
                             break;
                     }
                     break;
-                case (5): 
+                case 5: 
                     switch (fieldId) {
-                        case (13334585): 
+                        case 13334585: 
                             this.errorString = (string)fieldValue;
                             break;
                     }
@@ -171,24 +171,24 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10) {
-                case (0): 
+                case 0: 
                     switch (fieldId) {
-                        case (11117160): 
+                        case 11117160: 
                             return new XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.Integer, 11117160, false, false);
                     }
                     return null;
-                case (3): 
+                case 3: 
                     switch (fieldId) {
-                        case (10268693): 
+                        case 10268693: 
                             // errorCode is described as UnsignedInt and errorString as StringType;
                             // these types must match the CLR property types or conversion by the
                             // message layer will not line up.
                             return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UnsignedInt, 10268693, false, false);
                     }
                     return null;
-                case (5): 
+                case 5: 
                     switch (fieldId) {
-                        case (13334585): 
+                        case 13334585: 
                             return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.StringType, 13334585, false, false);
                     }
                     return null;
@@ -212,9 +212,9 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10) {
-                case (0): 
+                case 0: 
                     switch (fieldId) {
-                        case (11117160): 
+                        case 11117160: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -224,9 +224,9 @@ namespace MireRel {
                             return null;
                     }
                     return null;
-                case (3): 
+                case 3: 
                     switch (fieldId) {
-                        case (10268693): 
+                        case 10268693: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -236,9 +236,9 @@ namespace MireRel {
                             return null;
                     }
                     return null;
-                case (5): 
+                case 5: 
                     switch (fieldId) {
-                        case (13334585): 
+                        case 13334585: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -129,21 +129,21 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (3): // errorCode
+                case 3: // errorCode
                     if (fieldId == 10268693)
                     {
                         fieldValue = errorCode;
                         return errorCodeFieldSpecified;
                     }
                     break;
-                case (5): // errorString
+                case 5: // errorString
                     if (fieldId == 13334585)
                     {
                         fieldValue = errorString;
                         return errorStringFieldSpecified;
                     }
                     break;
-                case (9): // pathDetails
+                case 9: // pathDetails
                     if (fieldId == 7348829)
                     {
                         // A null list is handed back as an empty list so callers never receive
@@ -175,15 +175,15 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (3): // errorCode
+                case 3: // errorCode
                     if (fieldId == 10268693)
                         errorCode = (uint)fieldValue;
                     break;
-                case (5): // errorString
+                case 5: // errorString
                     if (fieldId == 13334585)
                         errorString = (string)fieldValue;
                     break;
-                case (9): // pathDetails
+                case 9: // pathDetails
                     if (fieldId == 7348829)
                         pathDetails = (List<IGAppMgrMailboxDetails>)fieldValue;
                     break;
@@ -202,7 +202,7 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (9): // pathDetails
+                case 9: // pathDetails
                     if (fieldId == 7348829)
                         return new IGAppMgrMailboxDetails();
                     break;
@@ -248,15 +248,15 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (3): // errorCode
+                case 3: // errorCode
                     if (fieldId == 10268693)
                         return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.ePrimitiveTypeUInt32, 10268693, false, false);
                     break;
-                case (5): // errorString
+                case 5: // errorString
                     if (fieldId == 13334585)
                         return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.ePrimitiveTypeString, 13334585, false, false);
                     break;
-                case (9): // pathDetails
+                case 9: // pathDetails
                     if (fieldId == 7348829)
                         return new XmlManagedMsg.Fdef("pathDetails", XmlManagedMsg.PrimitiveType.ePrimitiveTypeObject, 7348829, true, false);
                     break;
@@ -285,7 +285,7 @@ namespace MireRel
         {
             switch (fieldId % 10)
             {
-                case (3): // errorCode
+                case 3: // errorCode
                     if (fieldId == 10268693)
                     {
                         switch (attributeName)
@@ -295,7 +295,7 @@ namespace MireRel
                         }//switch
                     }
                     break;
-                case (5): // errorString
+                case 5: // errorString
                     if (fieldId == 13334585)
                     {
                         switch (attributeName)
@@ -305,7 +305,7 @@ namespace MireRel
                         }//switch
                     }
                     break;
-                case (9): // pathDetails
+                case 9: // pathDetails
                     if (fieldId == 7348829)
                     {
                         switch (attributeName)

@@ -214,28 +214,28 @@ namespace MireRel {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 11996211)) {
-                        return new XmlManagedMsg.Fdef("datasourceIds", XmlManagedMsg.PrimitiveType.PT_String, ((11996211)), false, false);
+                        return new XmlManagedMsg.Fdef("datasourceIds", XmlManagedMsg.PrimitiveType.PT_String, 11996211, false, false);
                     }
                     else {
                         return null;
                     }
                 case 6:
                     if ((fieldId == 5798976)) {
-                        return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.PT_Int32, ((5798976)), false, false);
+                        return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.PT_Int32, 5798976, false, false);
                     }
                     else {
                         return null;
                     }
                 case 7:
                     if ((fieldId == 13471027)) {
-                        return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.PT_String, ((13471027)), false, false);
+                        return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.PT_String, 13471027, false, false);
                     }
                     else {
                         return null;
                     }
                 case 9:
                     if ((fieldId == 13491669)) {
-                        return new XmlManagedMsg.Fdef("property", XmlManagedMsg.PrimitiveType.PT_String, ((13491669)), false, false);
+                        return new XmlManagedMsg.Fdef("property", XmlManagedMsg.PrimitiveType.PT_String, 13491669, false, false);
                     }
                     else {
                         return null;
@@ -252,10 +252,10 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsVector = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldsVector.Add(new XmlManagedMsg.Fdef("datasourceIds", XmlManagedMsg.PrimitiveType.PT_String, ((11996211)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.PT_Int32, ((5798976)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("property", XmlManagedMsg.PrimitiveType.PT_String, ((13491669)), false, false));
-            fieldsVector.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.PT_String, ((13471027)), false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("datasourceIds", XmlManagedMsg.PrimitiveType.PT_String, 11996211, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.PT_Int32, 5798976, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("property", XmlManagedMsg.PrimitiveType.PT_String, 13491669, false, false));
+            fieldsVector.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.PT_String, 13471027, false, false));
             return fieldsVector;
         }
         /// <summary>

@@ -191,17 +191,17 @@ namespace MireRel
                     if ((fieldId == 15969463)) {
                         // The fourth argument is true only for the list field, so it appears to
                         // mark a repeated element.
-                        return new XmlManagedMsg.Fdef("dsTypeInfo", XmlManagedMsg.PrimitiveType.structure, ((15969463)), true, false);
+                        return new XmlManagedMsg.Fdef("dsTypeInfo", XmlManagedMsg.PrimitiveType.structure, 15969463, true, false);
                     }
                     if ((fieldId == 10268693)) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.uint32, ((10268693)), false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.uint32, 10268693, false, false);
                     }
                     return null;
                 }
             case 5:
                 {
                     if ((fieldId == 13334585)) {
-                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.wstr, ((13334585)), false, false);
+                        return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.wstr, 13334585, false, false);
                     }
                     return null;
                 }
@@ -218,9 +218,9 @@ namespace MireRel
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.wstr, ((13334585)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.uint32, ((10268693)), false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("dsTypeInfo", XmlManagedMsg.PrimitiveType.structure, ((15969463)), true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.wstr, 13334585, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.uint32, 10268693, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("dsTypeInfo", XmlManagedMsg.PrimitiveType.structure, 15969463, true, false));
             return fdefs;
         }
         

@@ -130,34 +130,34 @@ namespace MireRel {
             // 10956336 and 5798976 both land in case 6, so the inner switch must list every id of
             // that digit.
             switch (fieldId % 10) {
-                case (4): 
+                case 4: 
                     switch (fieldId) {
-                        case (2482294): 
+                        case 2482294: 
                             fieldValue = forceDelete;
                             // A false return means forceDelete was never set, and the value
                             // written out is then the default 0.
                             return forceDeleteFieldSpecified;
-                        case (2829894): 
+                        case 2829894: 
                             fieldValue = userId;
                             return userIdFieldSpecified;
                     }
                     return false;
-                case (6): 
+                case 6: 
                     switch (fieldId) {
-                        case (10956336): 
+                        case 10956336: 
                             fieldValue = cloudId;
                             return cloudIdFieldSpecified;
                         // This datasourceId id, 5798976, is the same number used by the
                         // default-handler request, so the same field name maps to the same id
                         // across messages.
-                        case (5798976): 
+                        case 5798976: 
                             fieldValue = datasourceId;
                             return datasourceIdFieldSpecified;
                     }
                     return false;
-                case (8): 
+                case 8: 
                     switch (fieldId) {
-                        case (4279578): 
+                        case 4279578: 
                             fieldValue = coreId;
                             return coreIdFieldSpecified;
                     }
@@ -171,31 +171,31 @@ namespace MireRel {
             // Unmatched ids fall through each break with no change and no error, so a mistyped id
             // is silently dropped.
             switch (fieldId % 10) {
-                case (4): 
+                case 4: 
                     switch (fieldId) {
-                        case (2482294): 
+                        case 2482294: 
                             // Each of these casts requires a boxed int; other numeric boxes throw
                             // InvalidCastException.
                             this.forceDelete = (int)fieldValue;
                             break;
-                        case (2829894): 
+                        case 2829894: 
                             this.userId = (int)fieldValue;
                             break;
                     }
                     break;
-                case (6): 
+                case 6: 
                     switch (fieldId) {
-                        case (10956336): 
+                        case 10956336: 
                             this.cloudId = (int)fieldValue;
                             break;
-                        case (5798976): 
+                        case 5798976: 
                             this.datasourceId = (int)fieldValue;
                             break;
                     }
                     break;
-                case (8): 
+                case 8: 
                     switch (fieldId) {
-                        case (4279578): 
+                        case 4279578: 
                             this.coreId = (int)fieldValue;
                             break;
                     }
@@ -234,25 +234,25 @@ namespace MireRel {
             // The Fdef ids here must match those in getFieldValue and setFieldValue, or metadata
             // and value access point at different fields.
             switch (fieldId % 10) {
-                case (4): 
+                case 4: 
                     switch (fieldId) {
-                        case (2482294): 
+                        case 2482294: 
                             return new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.Integer, 2482294, false, false);
-                        case (2829894): 
+                        case 2829894: 
                             return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Integer, 2829894, false, false);
                     }
                     return null;
-                case (6): 
+                case 6: 
                     switch (fieldId) {
-                        case (10956336): 
+                        case 10956336: 
                             return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, 10956336, false, false);
-                        case (5798976): 
+                        case 5798976: 
                             return new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.Integer, 5798976, false, false);
                     }
                     return null;
-                case (8): 
+                case 8: 
                     switch (fieldId) {
-                        case (4279578): 
+                        case 4279578: 
                             return new XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.Integer, 4279578, false, false);
                     }
                     return null;
@@ -280,9 +280,9 @@ namespace MireRel {
             // Every field here is an XML attribute and a data member; any other attribute kind
             // asked for returns null.
             switch (fieldId % 10) {
-                case (4): 
+                case 4: 
                     switch (fieldId) {
-                        case (2482294): 
+                        case 2482294: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -290,7 +290,7 @@ namespace MireRel {
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
-                        case (2829894): 
+                        case 2829894: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -300,9 +300,9 @@ namespace MireRel {
                             return null;
                     }
                     return null;
-                case (6): 
+                case 6: 
                     switch (fieldId) {
-                        case (10956336): 
+                        case 10956336: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -310,7 +310,7 @@ namespace MireRel {
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
-                        case (5798976): 
+                        case 5798976: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -320,9 +320,9 @@ namespace MireRel {
                             return null;
                     }
                     return null;
-                case (8): 
+                case 8: 
                     switch (fieldId) {
-                        case (4279578): 
+                        case 4279578: 
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute): 
                                     return new System.Xml.Serialization.XmlAttributeAttribute();

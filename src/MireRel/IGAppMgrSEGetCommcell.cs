@@ -125,7 +125,7 @@ namespace MireRel
                 // not written, named or described.
                 if (fieldId == 2986563)
                 { // flaReq, 2986563, uint32, null
-            				fieldValue = (object)this.flaReq;
+            				fieldValue = this.flaReq;
             				return this.flaReqFieldSpecified; // optional
             			}
             
@@ -134,7 +134,7 @@ namespace MireRel
             case 4:
                 if (fieldId == 2829894)
                 { // userId, 2829894, uint32, null
-            				fieldValue = (object)this.userId;
+            				fieldValue = this.userId;
             				return this.userIdFieldSpecified; // optional
             			}
             
@@ -143,7 +143,7 @@ namespace MireRel
             case 5:
                 if (fieldId == 11270185)
                 { // commcellId, 11270185, uint32, null
-            				fieldValue = (object)this.commcellId;
+            				fieldValue = this.commcellId;
             				return this.commcellIdFieldSpecified; // optional
             			}
             

@@ -411,7 +411,7 @@ namespace MireRel
             
                 if (fieldId == 15085624)
                 { // proxyPortNumber, 15085624, uint32, null
-            				fieldValue = (object)this.proxyPortNumber;
+            				fieldValue = this.proxyPortNumber;
             				return this.proxyPortNumberFieldSpecified; // optional
             			}
             
@@ -420,7 +420,7 @@ namespace MireRel
             case 5:
                 if (fieldId == 13627015)
                 { // flags, 13627015, int32, null
-            				fieldValue = (object)this.flags;
+            				fieldValue = this.flags;
             				return this.flagsFieldSpecified; // optional
             			}
             
@@ -428,7 +428,7 @@ namespace MireRel
                 // this case.
                 if (fieldId == 3355)
                 { // id, 3355, int32, null
-            				fieldValue = (object)this.id;
+            				fieldValue = this.id;
             				return this.idFieldSpecified; // optional
             			}
             
@@ -443,7 +443,7 @@ namespace MireRel
             case 6:
                 if (fieldId == 2438726)
                 { // clientId, 2438726, uint32, null
-            				fieldValue = (object)this.clientId;
+            				fieldValue = this.clientId;
             				return this.clientIdFieldSpecified; // optional
             			}
             
@@ -461,7 +461,7 @@ namespace MireRel
             case 8:
                 if (fieldId == 14340968)
                 { // remoteRegistered, 14340968, uint32, null
-            				fieldValue = (object)this.remoteRegistered;
+            				fieldValue = this.remoteRegistered;
             				return this.remoteRegisteredFieldSpecified; // optional
             			}
             

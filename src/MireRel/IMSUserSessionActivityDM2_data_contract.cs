@@ -93,7 +93,7 @@ namespace MireRel {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class id and names identify this type to the message layer, so they must not
             // change once messages are exchanged.
-            return new XmlManagedMsg.Cdef("UserSessionInfo", "MireRel", (int)240572281);
+            return new XmlManagedMsg.Cdef("UserSessionInfo", "MireRel", 240572281);
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -374,7 +374,7 @@ public class GetUserPreferenceResp: CSMessageBase {
     public override XmlManagedMsg.Cdef getClassDef() {
         // The class id and names identify this reply type to the message layer, so they must not
         // change once messages are exchanged.
-        return new XmlManagedMsg.Cdef("GetUserPreferenceResp", "MireRel", (int)238358988);
+        return new XmlManagedMsg.Cdef("GetUserPreferenceResp", "MireRel", 238358988);
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -384,7 +384,7 @@ public class GetUserPreferenceResp: CSMessageBase {
                     // totalRecords is a value type, so the boxed value is always returned, and it
                     // is 0 when never set. Only the return value says whether it was actually
                     // supplied.
-                    fieldValue = (object)this.totalRecords;
+                    fieldValue = this.totalRecords;
                     return totalRecordsFieldSpecified;
                 }                                                                       
                  return false; 
@@ -631,7 +631,7 @@ public class GetUserSessionDetailsResp: CSMessageBase {
     public override XmlManagedMsg.Cdef getClassDef() {
         // The class id and names identify this reply type to the message layer, so they must not
         // change once messages are exchanged.
-        return new XmlManagedMsg.Cdef("GetUserSessionDetailsResp", "MireRel", (int)236576445);
+        return new XmlManagedMsg.Cdef("GetUserSessionDetailsResp", "MireRel", 236576445);
     }
     
     /// <summary>
@@ -653,7 +653,7 @@ public class GetUserSessionDetailsResp: CSMessageBase {
                  return false; 
             case 2:                                                                     
                 if (fieldId==10249822) {                                             
-                    fieldValue = (object)this.totalRecords;
+                    fieldValue = this.totalRecords;
                     return totalRecordsFieldSpecified;
                 }                                                                       
                  return false; 
@@ -896,7 +896,7 @@ public class GetCIServerResp: CSMessageBase {
     public override XmlManagedMsg.Cdef getClassDef() {
         // The class id and names identify this reply type to the message layer, so they must not
         // change once messages are exchanged.
-        return new XmlManagedMsg.Cdef("GetCIServerResp", "MireRel", (int)241875183);
+        return new XmlManagedMsg.Cdef("GetCIServerResp", "MireRel", 241875183);
     }
     
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -916,7 +916,7 @@ public class GetCIServerResp: CSMessageBase {
                  return false; 
             case 2:                                                                     
                 if (fieldId==10249822) {                                             
-                    fieldValue = (object)this.totalRecords;
+                    fieldValue = this.totalRecords;
                     return totalRecordsFieldSpecified;
                 }                                                                       
                  return false; 

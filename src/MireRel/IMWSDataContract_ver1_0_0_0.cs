@@ -129,7 +129,7 @@ namespace MireRel {
             // narrows the search, so each new field id must go under the case for its last digit.
             // For example, 2331 % 10 = 1 and 11963312 % 10 = 2.
             switch(fieldId%10) {
-            case (1): {
+            case 1: {
                 if (fieldId==2331) {
                     fieldValue = this.ID;
                     return this.IDFieldSpecified;
@@ -137,7 +137,7 @@ namespace MireRel {
                 return false;
             }
 
-            case (2): {
+            case 2: {
                 if (fieldId==11963312) {
                     // if the object is null/empty, constructor will initialize it
                     if (defaultValue == null) {  fieldValue = new Value();   return false;    }
@@ -147,7 +147,7 @@ namespace MireRel {
                 return false;
             }
 
-            case (7): {
+            case 7: {
                 if (fieldId==13785587) {
                     // if the object is null/empty, constructor will initialize it
                     if (possibleValues == null) {  fieldValue = new List<Value>();   return false;    }
@@ -172,7 +172,7 @@ namespace MireRel {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue ){
             switch(fieldId%10) {
-            case (1): {
+            case 1: {
                 if (fieldId==2331) {
                     // The unboxing cast requires a boxed int; any other boxed numeric type throws
                     // InvalidCastException.
@@ -181,14 +181,14 @@ namespace MireRel {
             }
             break;
 
-            case (2): {
+            case 2: {
                 if (fieldId==11963312) {
                     this.defaultValue = ((Value)fieldValue);
                 }
             }
             break;
 
-            case (7): {
+            case 7: {
                 if (fieldId==13785587) {
                     this.possibleValues = ((List<Value>)fieldValue);
                 }
@@ -241,21 +241,21 @@ namespace MireRel {
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
-            case (1): {
+            case 1: {
                 if (fieldId==2331) {
                     return new Fdef("ID", XmlManagedMsg.PrimitiveType.INT, 2331, false, false);
                 }
                 return null;
             }
 
-            case (2): {
+            case 2: {
                 if (fieldId==11963312) {
                     return new Fdef("defaultValue", XmlManagedMsg.PrimitiveType.OBJECT, 11963312, false, false);
                 }
                 return null;
             }
 
-            case (7): {
+            case 7: {
                 if (fieldId==13785587) {
                     return new Fdef("possibleValues", XmlManagedMsg.PrimitiveType.OBJECT, 13785587, true, false);
                 }
@@ -286,7 +286,7 @@ namespace MireRel {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
-            case (1): {
+            case 1: {
                 if (fieldId==2331) {
                     switch(attributeName) {
                         case AttributeEnum.xmlAttribute:
@@ -303,7 +303,7 @@ namespace MireRel {
             }
             break;
 
-            case (2): {
+            case 2: {
                 if (fieldId==11963312) {
                     switch(attributeName) {
                         case AttributeEnum.xmlElement:
@@ -320,7 +320,7 @@ namespace MireRel {
             }
             break;
 
-            case (7): {
+            case 7: {
                 if (fieldId==13785587) {
                     switch(attributeName) {
                         case AttributeEnum.xmlElement:
@@ -495,7 +495,7 @@ namespace MireRel {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue ) {
             switch(fieldId%10) {
-            case (1): {
+            case 1: {
                 // mode ends in 1, locateSSODomain in 5, and domain and username both in 6, which
                 // decides the switch case each one falls under.
                 if (fieldId==3357091) {
@@ -505,7 +505,7 @@ namespace MireRel {
                 return false;
             }
 
-            case (5): {
+            case 5: {
                 if (fieldId==15179905) {
                     fieldValue = this.locateSSODomain;
                     return this.locateSSODomainFieldSpecified;
@@ -513,7 +513,7 @@ namespace MireRel {
                 return false;
             }
 
-            case (6): {
+            case 6: {
                 if (fieldId==15979716) {
                     fieldValue = this.domain;
                     return this.domainFieldSpecified;
@@ -530,7 +530,7 @@ namespace MireRel {
         
         public override void setFieldValue(int fieldId, object fieldValue ){
             switch(fieldId%10) {
-            case (1): {
+            case 1: {
                 if (fieldId==3357091) {
                     // A boxed value of the enum, or of its underlying integer type, unboxes to
                     // SiteMode; any other type throws.
@@ -539,7 +539,7 @@ namespace MireRel {
             }
             break;
 
-            case (5): {
+            case 5: {
                 if (fieldId==15179905) {
                     // The cast needs a boxed bool; a null fieldValue throws NullReferenceException
                     // here.
@@ -548,7 +548,7 @@ namespace MireRel {
             }
             break;
 
-            case (6): {
+            case 6: {
                 if (fieldId==15979716) {
                     this.domain = ((string)fieldValue);
                 }
@@ -583,7 +583,7 @@ namespace MireRel {
         
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
-            case (1): {
+            case 1: {
                 if (fieldId==3357091) {
                     // The final true marks mode as an enum field; the same flag is set for
                     // propertyState.
@@ -592,14 +592,14 @@ namespace MireRel {
                 return null;
             }
 
-            case (5): {
+            case 5: {
                 if (fieldId==15179905) {
                     return new Fdef("locateSSODomain", XmlManagedMsg.PrimitiveType.BOOL, 15179905, false, false);
                 }
                 return null;
             }
 
-            case (6): {
+            case 6: {
                 if (fieldId==15979716) {
                     return new Fdef("domain", XmlManagedMsg.PrimitiveType.STRING, 15979716, false, false);
                 }
@@ -623,7 +623,7 @@ namespace MireRel {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
-            case (1): {
+            case 1: {
                 if (fieldId==3357091) {
                     switch(attributeName) {
                         case AttributeEnum.xmlAttribute:
@@ -640,7 +640,7 @@ namespace MireRel {
             }
             break;
 
-            case (5): {
+            case 5: {
                 if (fieldId==15179905) {
                     switch(attributeName) {
                         case AttributeEnum.xmlAttribute:
@@ -657,7 +657,7 @@ namespace MireRel {
             }
             break;
 
-            case (6): {
+            case 6: {
                 if (fieldId==15979716) {
                     switch(attributeName) {
                         case AttributeEnum.xmlAttribute:
@@ -769,7 +769,7 @@ namespace MireRel {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue ) {
             switch(fieldId%10) {
-            case (7): {
+            case 7: {
                 if (fieldId==8832047) {
                     // if the object is null/empty, constructor will initialize it
                     if (domains == null) {  fieldValue = new List<DomainInfo>();   return false;    }
@@ -779,7 +779,7 @@ namespace MireRel {
                 return false;
             }
 
-            case (9): {
+            case 9: {
                 // err uses id 100709, which ends in 9, so it is under case 9 while domains is
                 // under case 7.
                 if (fieldId==100709) {
@@ -796,14 +796,14 @@ namespace MireRel {
         
         public override void setFieldValue(int fieldId, object fieldValue ){
             switch(fieldId%10) {
-            case (7): {
+            case 7: {
                 if (fieldId==8832047) {
                     this.domains = ((List<DomainInfo>)fieldValue);
                 }
             }
             break;
 
-            case (9): {
+            case 9: {
                 if (fieldId==100709) {
                     this.err = ((Error)fieldValue);
                 }
@@ -838,14 +838,14 @@ namespace MireRel {
         
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
-            case (7): {
+            case 7: {
                 if (fieldId==8832047) {
                     return new Fdef("domains", XmlManagedMsg.PrimitiveType.OBJECT, 8832047, true, false);
                 }
                 return null;
             }
 
-            case (9): {
+            case 9: {
                 if (fieldId==100709) {
                     return new Fdef("err", XmlManagedMsg.PrimitiveType.OBJECT, 100709, false, false);
                 }
@@ -864,7 +864,7 @@ namespace MireRel {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
-            case (7): {
+            case 7: {
                 if (fieldId==8832047) {
                     switch(attributeName) {
                         case AttributeEnum.xmlElement:
@@ -887,7 +887,7 @@ namespace MireRel {
             }
             break;
 
-            case (9): {
+            case 9: {
                 if (fieldId==100709) {
                     switch(attributeName) {
                         case AttributeEnum.xmlElement:
@@ -991,7 +991,7 @@ namespace MireRel {
             switch(fieldId%10) {
             // Both fields of this response end in 4, so one case holds both and the exact id picks
             // between them.
-            case (4): {
+            case 4: {
                 if (fieldId==15410444) {
                     // propertyVal is an int and defaults to 0; only propertyValFieldSpecified
                     // tells whether it was sent.
@@ -1010,7 +1010,7 @@ namespace MireRel {
         
         public override void setFieldValue(int fieldId, object fieldValue ){
             switch(fieldId%10) {
-            case (4): {
+            case 4: {
                 if (fieldId==15410444) {
                     this.propertyVal = ((int)fieldValue);
                 }
@@ -1043,7 +1043,7 @@ namespace MireRel {
         
         public override Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
-            case (4): {
+            case 4: {
                 if (fieldId==15410444) {
                     return new Fdef("propertyVal", XmlManagedMsg.PrimitiveType.INT, 15410444, false, false);
                 }
@@ -1066,7 +1066,7 @@ namespace MireRel {
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
-            case (4): {
+            case 4: {
                 if (fieldId==15410444) {
                     switch(attributeName) {
                         case AttributeEnum.xmlAttribute:

@@ -46,7 +46,7 @@ namespace MireRel
             case 2:
                 if (fieldId == 5574582)
                 {
-                    fieldValue = (object)capabilities; // Int64
+                    fieldValue = capabilities; // Int64
                     // The return value reports whether the field was set, not whether a value
                     // exists. An unset field still writes its default (0, false or null) into
                     // fieldValue but returns false.
@@ -54,7 +54,7 @@ namespace MireRel
                 }
                 if (fieldId == 1579252)
                 {
-                    fieldValue = (object)userGuid; // CHAR_STR_PTR
+                    fieldValue = userGuid; // CHAR_STR_PTR
                     return userGuidFieldSpecified;
                 }
                 break;
@@ -62,12 +62,12 @@ namespace MireRel
             case 4:
                 if (fieldId == 1768694)
                 {
-                    fieldValue = (object)userName; // CHAR_STR_PTR
+                    fieldValue = userName; // CHAR_STR_PTR
                     return userNameFieldSpecified;
                 }
                 if (fieldId == 2829894)
                 {
-                    fieldValue = (object)userId; // Int
+                    fieldValue = userId; // Int
                     return userIdFieldSpecified;
                 }
                 break;
@@ -75,7 +75,7 @@ namespace MireRel
             case 8:
                 if (fieldId == 4251098)
                 {
-                    fieldValue = (object)exclude; // Bool
+                    fieldValue = exclude; // Bool
                     return excludeFieldSpecified;
                 }
                 break;
@@ -445,7 +445,7 @@ namespace MireRel
             case 2:
                 if (fieldId == 5574582)
                 {
-                    fieldValue = (object)capabilities; // Int64
+                    fieldValue = capabilities; // Int64
                     return capabilitiesFieldSpecified;
                 }
                 break;
@@ -453,7 +453,7 @@ namespace MireRel
             case 6:
                 if (fieldId == 8215546)
                 {
-                    fieldValue = (object)groupId; // Int
+                    fieldValue = groupId; // Int
                     return groupIdFieldSpecified;
                 }
                 break;
@@ -461,12 +461,12 @@ namespace MireRel
             case 8:
                 if (fieldId == 9997738)
                 {
-                    fieldValue = (object)groupName; // STRING
+                    fieldValue = groupName; // STRING
                     return groupNameFieldSpecified;
                 }
                 if (fieldId == 4251098)
                 {
-                    fieldValue = (object)exclude; // Bool
+                    fieldValue = exclude; // Bool
                     return excludeFieldSpecified;
                 }
                 break;
@@ -777,7 +777,7 @@ namespace MireRel
             case 0:
                 if (fieldId == 3823340)
                 {
-                    fieldValue = (object)providerId; // Int
+                    fieldValue = providerId; // Int
                     return providerIdFieldSpecified;
                 }
                 break;
@@ -785,7 +785,7 @@ namespace MireRel
             case 2:
                 if (fieldId == 5574582)
                 {
-                    fieldValue = (object)capabilities; // Int64
+                    fieldValue = capabilities; // Int64
                     return capabilitiesFieldSpecified;
                 }
                 break;
@@ -793,7 +793,7 @@ namespace MireRel
             case 6:
                 if (fieldId == 8215546)
                 {
-                    fieldValue = (object)groupId; // Int
+                    fieldValue = groupId; // Int
                     return groupIdFieldSpecified;
                 }
                 break;
@@ -801,12 +801,12 @@ namespace MireRel
             case 8:
                 if (fieldId == 9997738)
                 {
-                    fieldValue = (object)groupName; // STRING
+                    fieldValue = groupName; // STRING
                     return groupNameFieldSpecified;
                 }
                 if (fieldId == 4251098)
                 {
-                    fieldValue = (object)exclude; // Bool
+                    fieldValue = exclude; // Bool
                     return excludeFieldSpecified;
                 }
                 break;

@@ -296,7 +296,7 @@ namespace MireRel
 
         public override object getElementInstance(int fieldId)
         {
-            return (object)null;
+            return null;
         }
 
         public override int getNameToFieldId(string fieldName)

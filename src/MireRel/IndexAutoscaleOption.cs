@@ -122,7 +122,7 @@ namespace MireRel
 					if ((fieldId == 6107766)) {
 						// The true flag here matches the list field; getAllFields repeats this
 						// definition, so both must change together.
-						return new XmlManagedMsg.Fdef("scaleIndexInfo", XmlManagedMsg.PrimitiveType.complexType, ((6107766)), true, false);
+						return new XmlManagedMsg.Fdef("scaleIndexInfo", XmlManagedMsg.PrimitiveType.complexType, 6107766, true, false);
 					}
 					break;
 			}
@@ -132,7 +132,7 @@ namespace MireRel
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fielddefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fielddefs.Add(new XmlManagedMsg.Fdef("scaleIndexInfo", XmlManagedMsg.PrimitiveType.complexType, ((6107766)), true, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("scaleIndexInfo", XmlManagedMsg.PrimitiveType.complexType, 6107766, true, false));
 			return fielddefs;
 
 		}

@@ -981,34 +981,34 @@ namespace MireRel {
             case 0:
 			    if (fieldId == 8326650)
 			    {
-				    fieldValue = (object)this.freeSpace;
+				    fieldValue = this.freeSpace;
 				    return this.freeSpaceFieldSpecified;
 			    }
 			    if (fieldId == 3575610)
 			    {
-				    fieldValue = (object)this.type;
+				    fieldValue = this.type;
 				    return this.typeFieldSpecified;
 			    }
 			    if (fieldId == 3823340)
 			    {
-				    fieldValue = (object)this.providerId;
+				    fieldValue = this.providerId;
 				    return this.providerIdFieldSpecified;
 			    }
 			    if (fieldId == 16675810)
 			    {
-				    fieldValue = (object)this.clientSkewTime;
+				    fieldValue = this.clientSkewTime;
 				    return this.clientSkewTimeFieldSpecified;
 			    }
 			    if (fieldId == 4137570)
 			    {
-				    fieldValue = (object)this.mgalviVanmCellId;
+				    fieldValue = this.mgalviVanmCellId;
 				    return this.mgalviVanmCellIdFieldSpecified;
 			    }
                 return false;
 			case 1:
 			    if (fieldId == 1009551)
 			    {
-				    fieldValue = (object)this.serviceType;
+				    fieldValue = this.serviceType;
 				    return this.serviceTypeFieldSpecified;
 			    }
 			    if (fieldId == 2872941)
@@ -1018,7 +1018,7 @@ namespace MireRel {
 			    }
 			    if (fieldId == 6811691)
 			    {
-				    fieldValue = (object)this.totalCount;
+				    fieldValue = this.totalCount;
 				    return this.totalCountFieldSpecified;
 			    }
 			    if (fieldId == 7028281)
@@ -1053,29 +1053,29 @@ namespace MireRel {
 			case 2:
 			    if (fieldId == 12393662)
 			    {
-				    fieldValue = (object)this.lastSyncTime;
+				    fieldValue = this.lastSyncTime;
 				    return this.lastSyncTimeFieldSpecified;
 			    }
 			    if (fieldId == 14146502)
 			    {
-				    fieldValue = (object)this.workloadRegionId;
+				    fieldValue = this.workloadRegionId;
 				    return this.workloadRegionIdFieldSpecified;
 			    }
 			    if (fieldId == 12041062)
 			    {
-				    fieldValue = (object)this._type_;
+				    fieldValue = this._type_;
 				    return this._type_FieldSpecified;
 			    }
 			    if (fieldId == 4820202)
 			    {
-				    fieldValue = (object)this.totalEntitiesCount;
+				    fieldValue = this.totalEntitiesCount;
 				    return this.totalEntitiesCountFieldSpecified;
 			    }
                 return false;
 			case 3:
 			    if (fieldId == 3246523)
 			    {
-				    fieldValue = (object)this.totalSizeOfFiles;
+				    fieldValue = this.totalSizeOfFiles;
 				    return this.totalSizeOfFilesFieldSpecified;
 			    }
 			    if (fieldId == 9835313)
@@ -1099,7 +1099,7 @@ namespace MireRel {
 			case 4:
 			    if (fieldId == 6761764)
 			    {
-				    fieldValue = (object)this.totalUsers;
+				    fieldValue = this.totalUsers;
 				    return this.totalUsersFieldSpecified;
 			    }
 			    if (fieldId == 11732214)
@@ -1128,12 +1128,12 @@ namespace MireRel {
 			    }
 			    if (fieldId == 9449375)
 			    {
-				    fieldValue = (object)this.totalDocs;
+				    fieldValue = this.totalDocs;
 				    return this.totalDocsFieldSpecified;
 			    }
 			    if (fieldId == 11430775)
 			    {
-				    fieldValue = (object)this.commCellNumber;
+				    fieldValue = this.commCellNumber;
 				    return this.commCellNumberFieldSpecified;
 			    }
 			    if (fieldId == 12311315)
@@ -1150,7 +1150,7 @@ namespace MireRel {
 			    }
 			    if (fieldId == 11651595)
 			    {
-				    fieldValue = (object)this.totalEntitiesAssociated;
+				    fieldValue = this.totalEntitiesAssociated;
 				    return this.totalEntitiesAssociatedFieldSpecified;
 			    }
                 return false;
@@ -1162,7 +1162,7 @@ namespace MireRel {
 			    }
 			    if (fieldId == 2438726)
 			    {
-				    fieldValue = (object)this.clientId;
+				    fieldValue = this.clientId;
 				    return this.clientIdFieldSpecified;
 			    }
 			    if (fieldId == 4872226)
@@ -1179,7 +1179,7 @@ namespace MireRel {
 			case 7:
 			    if (fieldId == 1107017)
 			    {
-				    fieldValue = (object)this.commCellId;
+				    fieldValue = this.commCellId;
 				    return this.commCellIdFieldSpecified;
 			    }
 			    if (fieldId == 2199177)
@@ -1208,7 +1208,7 @@ namespace MireRel {
 			    }
 			    if (fieldId == 11332098)
 			    {
-				    fieldValue = (object)this.isContentIndexed;
+				    fieldValue = this.isContentIndexed;
 				    return this.isContentIndexedFieldSpecified;
 			    }
                 return false;
@@ -1220,7 +1220,7 @@ namespace MireRel {
 			    }
 			    if (fieldId == 16731319)
 			    {
-				    fieldValue = (object)this.commissionedTime;
+				    fieldValue = this.commissionedTime;
 				    return this.commissionedTimeFieldSpecified;
 			    }
                 return false;

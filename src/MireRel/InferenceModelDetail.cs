@@ -199,7 +199,7 @@ namespace MireRel {
                     switch (fieldId)
                     {
                         case 13120441:
-                            return new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.SM_INT, ((13120441)), false, false);
+                            return new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.SM_INT, 13120441, false, false);
                     }
                     break;
                 
@@ -207,7 +207,7 @@ namespace MireRel {
                     switch (fieldId)
                     {
                         case 16177946:
-                            return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.SM_COPY, ((16177946)), false, false);
+                            return new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.SM_COPY, 16177946, false, false);
                     }
                     break;
                 
@@ -215,7 +215,7 @@ namespace MireRel {
                     switch (fieldId)
                     {
                         case 2638339:
-                            return new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.SM_ENUM, ((2638339)), false, true);
+                            return new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.SM_ENUM, 2638339, false, true);
                     }
                     break;
             }
@@ -229,9 +229,9 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.SM_INT, ((13120441)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.SM_ENUM, ((2638339)), false, true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.SM_COPY, ((16177946)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.SM_INT, 13120441, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("modelType", XmlManagedMsg.PrimitiveType.SM_ENUM, 2638339, false, true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("credentialEntity", XmlManagedMsg.PrimitiveType.SM_COPY, 16177946, false, false));
             return fieldDefs;
         }
 

@@ -102,7 +102,7 @@ namespace MireRel
         
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("MBDelegate", "MireRel", ((int)(241952314)));
+            return new XmlManagedMsg.Cdef("MBDelegate", "MireRel", 241952314);
         }
         
         /// <summary>

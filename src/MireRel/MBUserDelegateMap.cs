@@ -76,7 +76,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("MBUserDelegateMap", "MireRel", ((int)(237262455)));
+            return new XmlManagedMsg.Cdef("MBUserDelegateMap", "MireRel", 237262455);
         }
         
         /// <summary>

@@ -51,9 +51,9 @@ namespace MireRel {
             // case 8. Any other id, including 0 or a negative id, falls to a default and returns
             // false.
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     switch (fieldId) {
-                        case (5158): {
+                        case 5158: {
                             // A null list is never handed out. The caller gets a new empty list
                             // and false, so it can iterate without a null check and still tell
                             // that the field was absent.
@@ -85,9 +85,9 @@ namespace MireRel {
             // Ids that do not match are ignored silently. No exception is thrown, so a wrong id
             // shows up only as a field that was never set.
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     switch (fieldId) {
-                        case (5158): {
+                        case 5158: {
                             // The cast throws InvalidCastException for any value that is not a
                             // List<RstSearchItem>. A null value passes the cast, and because it
                             // goes through the property setter the field is then marked as
@@ -107,9 +107,9 @@ namespace MireRel {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     switch (fieldId) {
-                        case (5158): {
+                        case 5158: {
                             return new RstSearchItem();
                         }
                         default: {
@@ -140,9 +140,9 @@ namespace MireRel {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     switch (fieldId) {
-                        case (5158): {
+                        case 5158: {
                             // The fourth argument is true only for list fields: it is true here
                             // and false in every single-object option class below. The id must
                             // match the one used in getNameToFieldId and getAllFields.
@@ -174,9 +174,9 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (8): {
+                case 8: {
                     switch (fieldId) {
-                        case (5158): {
+                        case 5158: {
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.cli): {
                                     return new System.Xml.Serialization.XmlElementAttribute("searchPaths") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -273,9 +273,9 @@ namespace MireRel {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (6): {
+                case 6: {
                     switch (fieldId) {
-                        case (2137716): {
+                        case 2137716: {
                             // When the field is null, the caller gets a new SaveToFile and false
                             // instead of null.
                             if ((this.saveToFile == null)) {
@@ -300,9 +300,9 @@ namespace MireRel {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (6): {
+                case 6: {
                     switch (fieldId) {
-                        case (2137716): {
+                        case 2137716: {
                             // The cast throws for a value of the wrong type. A null value is
                             // stored and marks the field as specified.
                             this.saveToFile = (SaveToFile)fieldValue;
@@ -338,9 +338,9 @@ namespace MireRel {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (6): {
+                case 6: {
                     switch (fieldId) {
-                        case (2137716): {
+                        case 2137716: {
                             return new XmlManagedMsg.Fdef("saveToFile", XmlManagedMsg.PrimitiveType.t_object, 2137716, false, false);
                         }
                         default: {
@@ -362,9 +362,9 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (6): {
+                case 6: {
                     switch (fieldId) {
-                        case (2137716): {
+                        case 2137716: {
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.cli): {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -446,9 +446,9 @@ namespace MireRel {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (5719391): {
+                        case 5719391: {
                             // When the field is null, the caller gets a new SendEmail and false
                             // instead of null.
                             if ((this.sendMail == null)) {
@@ -473,9 +473,9 @@ namespace MireRel {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (5719391): {
+                        case 5719391: {
                             // The cast throws for a value of the wrong type. A null value is
                             // stored and marks the field as specified.
                             this.sendMail = (SendEmail)fieldValue;
@@ -508,9 +508,9 @@ namespace MireRel {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (5719391): {
+                        case 5719391: {
                             return new XmlManagedMsg.Fdef("sendMail", XmlManagedMsg.PrimitiveType.t_object, 5719391, false, false);
                         }
                         default: {
@@ -532,9 +532,9 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (5719391): {
+                        case 5719391: {
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.cli): {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -616,9 +616,9 @@ namespace MireRel {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (3): {
+                case 3: {
                     switch (fieldId) {
-                        case (83233): {
+                        case 83233: {
                             // When the field is null, the caller gets a new TagItem and false
                             // instead of null.
                             if ((this.webUITags == null)) {
@@ -643,9 +643,9 @@ namespace MireRel {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (3): {
+                case 3: {
                     switch (fieldId) {
-                        case (83233): {
+                        case 83233: {
                             this.webUITags = (TagItem)fieldValue;
                             break;
                         }
@@ -676,9 +676,9 @@ namespace MireRel {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (3): {
+                case 3: {
                     switch (fieldId) {
-                        case (83233): {
+                        case 83233: {
                             return new XmlManagedMsg.Fdef("webUITags", XmlManagedMsg.PrimitiveType.t_object, 83233, false, false);
                         }
                         default: {
@@ -700,9 +700,9 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (3): {
+                case 3: {
                     switch (fieldId) {
-                        case (83233): {
+                        case 83233: {
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.cli): {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -786,9 +786,9 @@ namespace MireRel {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (3552281): {
+                        case 3552281: {
                             // A null list is replaced with a new empty list and false, so the
                             // caller can tell that the field is absent without having to handle
                             // null.
@@ -814,9 +814,9 @@ namespace MireRel {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (3552281): {
+                        case 3552281: {
                             // The cast throws unless the value is a List<TagOperation>. A null
                             // value still marks the field as specified.
                             this.tags = (System.Collections.Generic.List<TagOperation>)fieldValue;
@@ -830,9 +830,9 @@ namespace MireRel {
 
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (3552281): {
+                        case 3552281: {
                             // The element instance is blank; the caller fills it in and adds it to
                             // tags.
                             return new TagOperation();
@@ -861,9 +861,9 @@ namespace MireRel {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (3552281): {
+                        case 3552281: {
                             return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.t_object, 3552281, true, false);
                         }
                         default: {
@@ -885,9 +885,9 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (1): {
+                case 1: {
                     switch (fieldId) {
-                        case (3552281): {
+                        case 3552281: {
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.cli): {
                                     return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -974,9 +974,9 @@ namespace MireRel {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (4): {
+                case 4: {
                     switch (fieldId) {
-                        case (15845144): {
+                        case 15845144: {
                             // When the field is null, the caller gets a new LegalHoldAction and
                             // false instead of null.
                             if ((this.legalHold == null)) {
@@ -1001,9 +1001,9 @@ namespace MireRel {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (4): {
+                case 4: {
                     switch (fieldId) {
-                        case (15845144): {
+                        case 15845144: {
                             this.legalHold = (LegalHoldAction)fieldValue;
                             break;
                         }
@@ -1034,9 +1034,9 @@ namespace MireRel {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (4): {
+                case 4: {
                     switch (fieldId) {
-                        case (15845144): {
+                        case 15845144: {
                             return new XmlManagedMsg.Fdef("legalHold", XmlManagedMsg.PrimitiveType.t_object, 15845144, false, false);
                         }
                         default: {
@@ -1058,9 +1058,9 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (4): {
+                case 4: {
                     switch (fieldId) {
-                        case (15845144): {
+                        case 15845144: {
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.cli): {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -1143,9 +1143,9 @@ namespace MireRel {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (0): {
+                case 0: {
                     switch (fieldId) {
-                        case (3357570): {
+                        case 3357570: {
                             // When the field is null, the caller gets a new MossOption and false
                             // instead of null.
                             if ((this.moss == null)) {
@@ -1170,9 +1170,9 @@ namespace MireRel {
 
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (0): {
+                case 0: {
                     switch (fieldId) {
-                        case (3357570): {
+                        case 3357570: {
                             // The cast throws for a value of the wrong type. A null value is
                             // stored and marks the field as specified.
                             this.moss = (MossOption)fieldValue;
@@ -1205,9 +1205,9 @@ namespace MireRel {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (0): {
+                case 0: {
                     switch (fieldId) {
-                        case (3357570): {
+                        case 3357570: {
                             return new XmlManagedMsg.Fdef("moss", XmlManagedMsg.PrimitiveType.t_object, 3357570, false, false);
                         }
                         default: {
@@ -1229,9 +1229,9 @@ namespace MireRel {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (0): {
+                case 0: {
                     switch (fieldId) {
-                        case (3357570): {
+                        case 3357570: {
                             switch (attributeName) {
                                 case (XmlManagedMsg.AttributeEnum.cli): {
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -85,7 +85,7 @@ namespace MireRel {
         /// match with peers that use the same definition.
         /// </summary>
         public override Cdef getClassDef() {
-             return new Cdef("IGAppMgrGetEntityHashInfos", "MireRel", (int)238754323);
+             return new Cdef("IGAppMgrGetEntityHashInfos", "MireRel", 238754323);
         }
 
         /// <summary>
@@ -377,7 +377,7 @@ namespace MireRel {
         # region ManagedDMS
 
         public override Cdef getClassDef() {
-             return new Cdef("EntityHashInfo", "MireRel", (int)246080511);
+             return new Cdef("EntityHashInfo", "MireRel", 246080511);
         }
 
         /// <summary>
@@ -695,7 +695,7 @@ namespace MireRel {
         /// Class id distinct from the request's, so the two messages cannot be confused by id.
         /// </summary>
         public override Cdef getClassDef() {
-             return new Cdef("IGAppMgrGetEntityHashInfosResp", "MireRel", (int)240167043);
+             return new Cdef("IGAppMgrGetEntityHashInfosResp", "MireRel", 240167043);
         }
 
         /// <summary>
@@ -968,7 +968,7 @@ namespace MireRel {
         /// Class id distinct from the other three messages in this namespace.
         /// </summary>
         public override Cdef getClassDef() {
-             return new Cdef("IGAppMgrGetCreatorIdForEntity", "MireRel", (int)246876518);
+             return new Cdef("IGAppMgrGetCreatorIdForEntity", "MireRel", 246876518);
         }
 
         /// <summary>

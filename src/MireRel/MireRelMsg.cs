@@ -181,7 +181,7 @@ namespace MireRel {
         case 0: 
         {
                 if (fieldId == 0x0032E060) {
-                    fieldValue=(object)dataSourceId;
+                    fieldValue=dataSourceId;
                     // The return value reports whether the field was ever assigned, not whether it
                     // holds a value. An unset int still yields 0 through fieldValue, with false
                     // returned.
@@ -192,7 +192,7 @@ namespace MireRel {
         case 1: 
         {
                 if (fieldId == 0x00C0E5F5) {
-                    fieldValue=(object)sourceType;
+                    fieldValue=sourceType;
                     return sourceTypeFieldSpecified;
                 }
         }
@@ -200,7 +200,7 @@ namespace MireRel {
         case 6: 
         {
                 if (fieldId == 0x00A72E30) {
-                    fieldValue=(object)cloudId;
+                    fieldValue=cloudId;
                     return cloudIdFieldSpecified;
                 }
         }
@@ -216,11 +216,11 @@ namespace MireRel {
         case 9: 
         {
                 if (fieldId == 0x0059D435) {
-                    fieldValue=(object)subsourceType;
+                    fieldValue=subsourceType;
                     return subsourceTypeFieldSpecified;
                 }
                 if (fieldId == 0x00E4F41B) {
-                    fieldValue=(object)indexServerClientId;
+                    fieldValue=indexServerClientId;
                     return indexServerClientIdFieldSpecified;
                 }
         }
@@ -817,11 +817,11 @@ namespace MireRel {
         case 1: 
         {
                 if (fieldId == 0x003339A3) {
-                    fieldValue=(object)mode;
+                    fieldValue=mode;
                     return modeFieldSpecified;
                 }
                 if (fieldId == 0x00AD84FB) {
-                    fieldValue=(object)appType;
+                    fieldValue=appType;
                     return appTypeFieldSpecified;
                 }
         }
@@ -829,7 +829,7 @@ namespace MireRel {
         case 2: 
         {
                 if (fieldId == 0x007F18A6) {
-                    fieldValue=(object)subClientId;
+                    fieldValue=subClientId;
                     return subClientIdFieldSpecified;
                 }
         }

@@ -133,7 +133,7 @@ namespace MireRel {
         /// with messages built elsewhere.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("MossOption", "MireRel", (int) 243688119);
+            return new XmlManagedMsg.Cdef("MossOption", "MireRel", 243688119);
         }
 
         /// <summary>
@@ -250,20 +250,20 @@ namespace MireRel {
             switch (index) {
                 case 3:
                     if (fieldId == 12845573) {
-                        return new XmlManagedMsg.Fdef("selectedRecordRoutingName", XmlManagedMsg.PrimitiveType.MwsString, (int) 12845573, false, false);
+                        return new XmlManagedMsg.Fdef("selectedRecordRoutingName", XmlManagedMsg.PrimitiveType.MwsString, 12845573, false, false);
                     }
                     if (fieldId == 2829623) {
-                        return new XmlManagedMsg.Fdef("recordConnectorId", XmlManagedMsg.PrimitiveType.MwsLong, (int) 2829623, false, false);
+                        return new XmlManagedMsg.Fdef("recordConnectorId", XmlManagedMsg.PrimitiveType.MwsLong, 2829623, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15478117) {
-                        return new XmlManagedMsg.Fdef("mossServer", XmlManagedMsg.PrimitiveType.MwsLong, (int) 15478117, false, false);
+                        return new XmlManagedMsg.Fdef("mossServer", XmlManagedMsg.PrimitiveType.MwsLong, 15478117, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 14709298) {
-                        return new XmlManagedMsg.Fdef("routingRuleCriterias", XmlManagedMsg.PrimitiveType.Collection, (int) 14709298, true, false);
+                        return new XmlManagedMsg.Fdef("routingRuleCriterias", XmlManagedMsg.PrimitiveType.Collection, 14709298, true, false);
                     }
                     break;
             }
@@ -276,10 +276,10 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("selectedRecordRoutingName", XmlManagedMsg.PrimitiveType.MwsString, (int) 12845573, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("mossServer", XmlManagedMsg.PrimitiveType.MwsLong, (int) 15478117, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("recordConnectorId", XmlManagedMsg.PrimitiveType.MwsLong, (int) 2829623, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("routingRuleCriterias", XmlManagedMsg.PrimitiveType.Collection, (int) 14709298, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("selectedRecordRoutingName", XmlManagedMsg.PrimitiveType.MwsString, 12845573, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("mossServer", XmlManagedMsg.PrimitiveType.MwsLong, 15478117, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("recordConnectorId", XmlManagedMsg.PrimitiveType.MwsLong, 2829623, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("routingRuleCriterias", XmlManagedMsg.PrimitiveType.Collection, 14709298, true, false));
             return fdefList;
         }
 

@@ -405,40 +405,40 @@ namespace MireRel {
                         // The fourth argument is true only for the connections list in
                         // GetConnectionPropertyResp. The fifth is true only for the two enum-typed
                         // fields, sourceType and subsourceType.
-                        return new XmlManagedMsg.Fdef("attribute", (XmlManagedMsg.PrimitiveType)(1), 13085340, false, false);
+                        return new XmlManagedMsg.Fdef("attribute", (XmlManagedMsg.PrimitiveType) 1, 13085340, false, false);
                     }
                     return null;
                 case 1:
                     if (fieldId == 12641781) {
-                        return new XmlManagedMsg.Fdef("sourceType", (XmlManagedMsg.PrimitiveType)(17), 12641781, false, true);
+                        return new XmlManagedMsg.Fdef("sourceType", (XmlManagedMsg.PrimitiveType) 17, 12641781, false, true);
                     }
                     return null;
                 case 3:
                     if (fieldId == 4423803) {
-                        return new XmlManagedMsg.Fdef("schemaType", (XmlManagedMsg.PrimitiveType)(8), 4423803, false, false);
+                        return new XmlManagedMsg.Fdef("schemaType", (XmlManagedMsg.PrimitiveType) 8, 4423803, false, false);
                     }
                     else if (fieldId == 8705833) {
-                        return new XmlManagedMsg.Fdef("ciserver", (XmlManagedMsg.PrimitiveType)(13), 8705833, false, false);
+                        return new XmlManagedMsg.Fdef("ciserver", (XmlManagedMsg.PrimitiveType) 13, 8705833, false, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 3507196) {
-                        return new XmlManagedMsg.Fdef("description", (XmlManagedMsg.PrimitiveType)(8), 3507196, false, false);
+                        return new XmlManagedMsg.Fdef("description", (XmlManagedMsg.PrimitiveType) 8, 3507196, false, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 8789577) {
-                        return new XmlManagedMsg.Fdef("collectionName", (XmlManagedMsg.PrimitiveType)(8), 8789577, false, false);
+                        return new XmlManagedMsg.Fdef("collectionName", (XmlManagedMsg.PrimitiveType) 8, 8789577, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 14158618) {
-                        return new XmlManagedMsg.Fdef("additionalCollectionProperty", (XmlManagedMsg.PrimitiveType)(13), 14158618, false, false);
+                        return new XmlManagedMsg.Fdef("additionalCollectionProperty", (XmlManagedMsg.PrimitiveType) 13, 14158618, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 5887029) {
-                        return new XmlManagedMsg.Fdef("subsourceType", (XmlManagedMsg.PrimitiveType)(17), 5887029, false, true);
+                        return new XmlManagedMsg.Fdef("subsourceType", (XmlManagedMsg.PrimitiveType) 17, 5887029, false, true);
                     }
                     return null;
                 default:
@@ -453,14 +453,14 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("sourceType", (XmlManagedMsg.PrimitiveType)(17), 12641781, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("schemaType", (XmlManagedMsg.PrimitiveType)(8), 4423803, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("description", (XmlManagedMsg.PrimitiveType)(8), 3507196, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("attribute", (XmlManagedMsg.PrimitiveType)(1), 13085340, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("subsourceType", (XmlManagedMsg.PrimitiveType)(17), 5887029, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("collectionName", (XmlManagedMsg.PrimitiveType)(8), 8789577, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("additionalCollectionProperty", (XmlManagedMsg.PrimitiveType)(13), 14158618, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ciserver", (XmlManagedMsg.PrimitiveType)(13), 8705833, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sourceType", (XmlManagedMsg.PrimitiveType) 17, 12641781, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("schemaType", (XmlManagedMsg.PrimitiveType) 8, 4423803, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("description", (XmlManagedMsg.PrimitiveType) 8, 3507196, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("attribute", (XmlManagedMsg.PrimitiveType) 1, 13085340, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("subsourceType", (XmlManagedMsg.PrimitiveType) 17, 5887029, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("collectionName", (XmlManagedMsg.PrimitiveType) 8, 8789577, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("additionalCollectionProperty", (XmlManagedMsg.PrimitiveType) 13, 14158618, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ciserver", (XmlManagedMsg.PrimitiveType) 13, 8705833, false, false));
             return fields;
         }
         
@@ -751,12 +751,12 @@ namespace MireRel {
                     if (fieldId == 13327701) {
                         // The fourth argument true marks connections as the only list field in
                         // this file. It pairs with the element factory in getElementInstance.
-                        return new XmlManagedMsg.Fdef("connections", (XmlManagedMsg.PrimitiveType)(13), 13327701, true, false);
+                        return new XmlManagedMsg.Fdef("connections", (XmlManagedMsg.PrimitiveType) 13, 13327701, true, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 12898824) {
-                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)(13), 12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false);
                     }
                     return null;
                 default:
@@ -769,8 +769,8 @@ namespace MireRel {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // error comes before connections here, which is the reverse of the bucket order in the
             // switches.
-            fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType)(13), 12898824, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("connections", (XmlManagedMsg.PrimitiveType)(13), 13327701, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", (XmlManagedMsg.PrimitiveType) 13, 12898824, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("connections", (XmlManagedMsg.PrimitiveType) 13, 13327701, true, false));
             return fields;
         }
         
@@ -1019,17 +1019,17 @@ namespace MireRel {
             switch (fieldId%10) {
                 case 4:
                     if (fieldId == 828704) {
-                        return new XmlManagedMsg.Fdef("collectionReq", (XmlManagedMsg.PrimitiveType)(13), 828704, false, false);
+                        return new XmlManagedMsg.Fdef("collectionReq", (XmlManagedMsg.PrimitiveType) 13, 828704, false, false);
                     }
                     return null;
                 case 8:
                     if (fieldId == 4279578) {
-                        return new XmlManagedMsg.Fdef("coreId", (XmlManagedMsg.PrimitiveType)(1), 4279578, false, false);
+                        return new XmlManagedMsg.Fdef("coreId", (XmlManagedMsg.PrimitiveType) 1, 4279578, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 14179429) {
-                        return new XmlManagedMsg.Fdef("dataSource", (XmlManagedMsg.PrimitiveType)(13), 14179429, false, false);
+                        return new XmlManagedMsg.Fdef("dataSource", (XmlManagedMsg.PrimitiveType) 13, 14179429, false, false);
                     }
                     return null;
                 default:
@@ -1040,9 +1040,9 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("coreId", (XmlManagedMsg.PrimitiveType)(1), 4279578, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("collectionReq", (XmlManagedMsg.PrimitiveType)(13), 828704, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("dataSource", (XmlManagedMsg.PrimitiveType)(13), 14179429, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("coreId", (XmlManagedMsg.PrimitiveType) 1, 4279578, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("collectionReq", (XmlManagedMsg.PrimitiveType) 13, 828704, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataSource", (XmlManagedMsg.PrimitiveType) 13, 14179429, false, false));
             return fields;
         }
         

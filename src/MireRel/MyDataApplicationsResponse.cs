@@ -299,7 +299,7 @@ namespace MireRel
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("MyDataApplicationsResponse",
-				(string)"MireRel",
+				"MireRel",
 				235831098
 			);
 		}
@@ -562,8 +562,8 @@ namespace MireRel
 						"IsSharePointEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						9497830, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -575,8 +575,8 @@ namespace MireRel
 						"IsDriveEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						15423681, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				/* 6895331: IsSyncAllowed: bool */
 				else if (fieldId == 6895331)
@@ -584,8 +584,8 @@ namespace MireRel
 						"IsSyncAllowed", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						6895331, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -597,8 +597,8 @@ namespace MireRel
 						"IsVMEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						3454592, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -610,8 +610,8 @@ namespace MireRel
 						"IsSharesEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						10771203, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				/* 8119603: IsOneDriveEnabled: bool */
 				else if (fieldId == 8119603)
@@ -619,8 +619,8 @@ namespace MireRel
 						"IsOneDriveEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						8119603, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -632,8 +632,8 @@ namespace MireRel
 						"IsCustomPropertyEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						2265297, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				/* 11401427: IsComputersEnabled: bool */
 				else if (fieldId == 11401427)
@@ -641,8 +641,8 @@ namespace MireRel
 						"IsComputersEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						11401427, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -654,8 +654,8 @@ namespace MireRel
 						"IsDeleteClientAuthWorkflowEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						8057818, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -667,8 +667,8 @@ namespace MireRel
 						"IsEmailEnabled", //fieldName
 						XmlManagedMsg.PrimitiveType.BoolType, //fieldType
 						8949359, //fieldId
-						(bool)false, //isObjectType
-						(bool)false //isArray
+						false, //isObjectType
+						false //isArray
 					);
 				else
 					return null;
@@ -684,16 +684,16 @@ namespace MireRel
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fieldList = new List<XmlManagedMsg.Fdef>();
-			fieldList.Add(new XmlManagedMsg.Fdef("IsDeleteClientAuthWorkflowEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8057818, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsCustomPropertyEnabled", XmlManagedMsg.PrimitiveType.BoolType, 2265297, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsVMEnabled", XmlManagedMsg.PrimitiveType.BoolType, 3454592, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsSharePointEnabled", XmlManagedMsg.PrimitiveType.BoolType, 9497830, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsSharesEnabled", XmlManagedMsg.PrimitiveType.BoolType, 10771203, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsEmailEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8949359, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsOneDriveEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8119603, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsDriveEnabled", XmlManagedMsg.PrimitiveType.BoolType, 15423681, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsSyncAllowed", XmlManagedMsg.PrimitiveType.BoolType, 6895331, (bool)false, (bool)false));
-			fieldList.Add(new XmlManagedMsg.Fdef("IsComputersEnabled", XmlManagedMsg.PrimitiveType.BoolType, 11401427, (bool)false, (bool)false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsDeleteClientAuthWorkflowEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8057818, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsCustomPropertyEnabled", XmlManagedMsg.PrimitiveType.BoolType, 2265297, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsVMEnabled", XmlManagedMsg.PrimitiveType.BoolType, 3454592, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsSharePointEnabled", XmlManagedMsg.PrimitiveType.BoolType, 9497830, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsSharesEnabled", XmlManagedMsg.PrimitiveType.BoolType, 10771203, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsEmailEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8949359, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsOneDriveEnabled", XmlManagedMsg.PrimitiveType.BoolType, 8119603, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsDriveEnabled", XmlManagedMsg.PrimitiveType.BoolType, 15423681, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsSyncAllowed", XmlManagedMsg.PrimitiveType.BoolType, 6895331, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("IsComputersEnabled", XmlManagedMsg.PrimitiveType.BoolType, 11401427, false, false));
 			return fieldList;
 		}
 		/// <summary>

@@ -396,7 +396,7 @@ namespace MireRel {
                             // The list is declared WString, while the scalar string fields are
                             // declared String. Keep this in step with the ListAttribute("String")
                             // on the property.
-                            return new XmlManagedMsg.Fdef("deleteBucketNames", XmlManagedMsg.PrimitiveType.WString, 13220051, (bool) true, (bool) false);
+                            return new XmlManagedMsg.Fdef("deleteBucketNames", XmlManagedMsg.PrimitiveType.WString, 13220051, true, false);
                         }
                         default:
                             return null;
@@ -408,11 +408,11 @@ namespace MireRel {
                     {
                         case 9712533:
                         {
-                            return new XmlManagedMsg.Fdef("bucketName", XmlManagedMsg.PrimitiveType.String, 9712533, (bool) false, (bool) false);
+                            return new XmlManagedMsg.Fdef("bucketName", XmlManagedMsg.PrimitiveType.String, 9712533, false, false);
                         }
                         case 12029813:
                         {
-                            return new XmlManagedMsg.Fdef("deleteBucket", XmlManagedMsg.PrimitiveType.Int, 12029813, (bool) false, (bool) false);
+                            return new XmlManagedMsg.Fdef("deleteBucket", XmlManagedMsg.PrimitiveType.Int, 12029813, false, false);
                         }
                         default:
                             return null;
@@ -424,7 +424,7 @@ namespace MireRel {
                     {
                         case 747665:
                         {
-                            return new XmlManagedMsg.Fdef("navigationBranchId", XmlManagedMsg.PrimitiveType.String, 747665, (bool) false, (bool) false);
+                            return new XmlManagedMsg.Fdef("navigationBranchId", XmlManagedMsg.PrimitiveType.String, 747665, false, false);
                         }
                         default:
                             return null;
@@ -436,11 +436,11 @@ namespace MireRel {
                     {
                         case 8816286:
                         {
-                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Int, 8816286, (bool) false, (bool) false);
+                            return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Int, 8816286, false, false);
                         }
                         case 15215426:
                         {
-                            return new XmlManagedMsg.Fdef("searchRequestId", XmlManagedMsg.PrimitiveType.String, 15215426, (bool) false, (bool) false);
+                            return new XmlManagedMsg.Fdef("searchRequestId", XmlManagedMsg.PrimitiveType.String, 15215426, false, false);
                         }
                         default:
                             return null;
@@ -458,12 +458,12 @@ namespace MireRel {
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             global::System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("bucketName", XmlManagedMsg.PrimitiveType.String, 9712533, (bool) false, (bool) false));
-            allFields.Add(new XmlManagedMsg.Fdef("deleteBucket", XmlManagedMsg.PrimitiveType.Int, 12029813, (bool) false, (bool) false));
-            allFields.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Int, 8816286, (bool) false, (bool) false));
-            allFields.Add(new XmlManagedMsg.Fdef("searchRequestId", XmlManagedMsg.PrimitiveType.String, 15215426, (bool) false, (bool) false));
-            allFields.Add(new XmlManagedMsg.Fdef("navigationBranchId", XmlManagedMsg.PrimitiveType.String, 747665, (bool) false, (bool) false));
-            allFields.Add(new XmlManagedMsg.Fdef("deleteBucketNames", XmlManagedMsg.PrimitiveType.WString, 13220051, (bool) true, (bool) false));
+            allFields.Add(new XmlManagedMsg.Fdef("bucketName", XmlManagedMsg.PrimitiveType.String, 9712533, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("deleteBucket", XmlManagedMsg.PrimitiveType.Int, 12029813, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Int, 8816286, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("searchRequestId", XmlManagedMsg.PrimitiveType.String, 15215426, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("navigationBranchId", XmlManagedMsg.PrimitiveType.String, 747665, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("deleteBucketNames", XmlManagedMsg.PrimitiveType.WString, 13220051, true, false));
             return allFields;
         }
         /// <summary>

@@ -70,7 +70,7 @@ namespace MireRel {
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("ParamNameValuePair", "MireRel", (int) 249330227);
+            return new XmlManagedMsg.Cdef("ParamNameValuePair", "MireRel", 249330227);
         }
 
         /// <summary>
@@ -148,10 +148,10 @@ namespace MireRel {
                         // Marked Enum with the last flag true, unlike the string field.
                         // This is how the layer is told the value is the ParamName type rather
                         // than a primitive.
-                        return new XmlManagedMsg.Fdef("paramName", XmlManagedMsg.PrimitiveType.Enum, (int) 7600312, false, true);
+                        return new XmlManagedMsg.Fdef("paramName", XmlManagedMsg.PrimitiveType.Enum, 7600312, false, true);
                     }
                     if (fieldId == 8116452) {
-                        return new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.MwsString, (int) 8116452, false, false);
+                        return new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.MwsString, 8116452, false, false);
                     }
                     break;
             }
@@ -163,8 +163,8 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("paramName", XmlManagedMsg.PrimitiveType.Enum, (int) 7600312, false, true));
-            fdefList.Add(new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.MwsString, (int) 8116452, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("paramName", XmlManagedMsg.PrimitiveType.Enum, 7600312, false, true));
+            fdefList.Add(new XmlManagedMsg.Fdef("paramValue", XmlManagedMsg.PrimitiveType.MwsString, 8116452, false, false));
             return fdefList;
         }
 

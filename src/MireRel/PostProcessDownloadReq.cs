@@ -79,14 +79,14 @@ namespace MireRel
 				case 2:
 					switch (fieldId) {
 						// Id 633272 ends in 2, so it is matched under case 2.
-						case (int)633272:
+						case 633272:
 							fieldValue = jobId;
 							return this.jobIdFieldSpecified;
 					}
 					break;
 				case 5:
 					switch (fieldId) {
-						case (int)9097155:
+						case 9097155:
 							fieldValue = downloadId;
 							return this.downloadIdFieldSpecified;
 					}
@@ -100,7 +100,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 2:
 					switch (fieldId) {
-						case (int)633272:
+						case 633272:
 							// Unboxing requires exactly an Int64; a boxed int, for example, throws
 							// InvalidCastException.
 							jobId = ((System.Int64)(fieldValue));
@@ -109,7 +109,7 @@ namespace MireRel
 					break;
 				case 5:
 					switch (fieldId) {
-						case (int)9097155:
+						case 9097155:
 							downloadId = ((System.String)(fieldValue));
 							break;
 					}
@@ -131,9 +131,9 @@ namespace MireRel
 		{
 			switch (fieldName) {
 				case "jobId":
-					return (int)633272;
+					return 633272;
 				case "downloadId":
-					return (int)9097155;
+					return 9097155;
 			}
 			// Zero means the field name is unknown.
 			return 0;
@@ -144,7 +144,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 2:
 					switch (fieldId) {
-						case (int)633272:
+						case 633272:
 							// Declared as Long to match the Int64 property, with false for not a
 							// list.
 							return new XmlManagedMsg.Fdef("jobId", PrimitiveType.Long, System.Int32.Parse("633272"), false, false);
@@ -152,7 +152,7 @@ namespace MireRel
 					break;
 				case 5:
 					switch (fieldId) {
-						case (int)9097155:
+						case 9097155:
 							return new XmlManagedMsg.Fdef("downloadId", PrimitiveType.String, System.Int32.Parse("9097155"), false, false);
 					}
 					break;
@@ -173,7 +173,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 2:
 					switch (fieldId) {
-						case (int)633272:
+						case 633272:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -186,7 +186,7 @@ namespace MireRel
 					break;
 				case 5:
 					switch (fieldId) {
-						case (int)9097155:
+						case 9097155:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -79,14 +79,14 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 2:
 					switch (fieldId) {
-						case (int)13755942:
+						case 13755942:
 							fieldValue = pendingItemsCount;
 							return this.pendingItemsCountFieldSpecified;
 					}
 					break;
 				case 4:
 					switch (fieldId) {
-						case (int)12898824:
+						case 12898824:
 							// A null error is returned as an empty Error with false, so callers
 							// never get null back.
 							if ((null == error)) {
@@ -106,7 +106,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 2:
 					switch (fieldId) {
-						case (int)13755942:
+						case 13755942:
 							// Needs a boxed Int64; any other numeric type throws
 							// InvalidCastException.
 							pendingItemsCount = ((System.Int64)(fieldValue));
@@ -115,7 +115,7 @@ namespace MireRel
 					break;
 				case 4:
 					switch (fieldId) {
-						case (int)12898824:
+						case 12898824:
 							error = ((MireRel.Error)(fieldValue));
 							break;
 					}
@@ -139,11 +139,11 @@ namespace MireRel
 				case "pendingItemsCount":
 					// This id must match the one used in getFieldValue, setFieldValue and
 					// getFieldDef.
-					return (int)13755942;
+					return 13755942;
 				case "error":
 					// The error field id is the same in both response classes; ids only need to be
 					// unique within a class.
-					return (int)12898824;
+					return 12898824;
 			}
 			return 0;
 		}
@@ -153,13 +153,13 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 2:
 					switch (fieldId) {
-						case (int)13755942:
+						case 13755942:
 							return new XmlManagedMsg.Fdef("pendingItemsCount", PrimitiveType.Long, System.Int32.Parse("13755942"), false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) {
-						case (int)12898824:
+						case 12898824:
 							return new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.Int32.Parse("12898824"), false, false);
 					}
 					break;
@@ -181,7 +181,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 2:
 					switch (fieldId) {
-						case (int)13755942:
+						case 13755942:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -194,7 +194,7 @@ namespace MireRel
 					break;
 				case 4:
 					switch (fieldId) {
-						case (int)12898824:
+						case 12898824:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };

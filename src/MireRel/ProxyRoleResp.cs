@@ -156,11 +156,11 @@ namespace MireRel
 					if ((fieldId == 10475524)) {
 						// Fields typed MetadataEnumValue are passed with true in the last flag;
 						// complex and string fields pass false.
-						return new XmlManagedMsg.Fdef("proxyRole", XmlManagedMsg.PrimitiveType.MetadataEnumValue, ((10475524)), false, true);
+						return new XmlManagedMsg.Fdef("proxyRole", XmlManagedMsg.PrimitiveType.MetadataEnumValue, 10475524, false, true);
 					}
 					else {
 						if ((fieldId == 12898824)) {
-							return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.complexType, ((12898824)), false, false);
+							return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.complexType, 12898824, false, false);
 						}
 					}
 					break;
@@ -171,8 +171,8 @@ namespace MireRel
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fielddefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fielddefs.Add(new XmlManagedMsg.Fdef("proxyRole", XmlManagedMsg.PrimitiveType.MetadataEnumValue, ((10475524)), false, true));
-			fielddefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.complexType, ((12898824)), false, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("proxyRole", XmlManagedMsg.PrimitiveType.MetadataEnumValue, 10475524, false, true));
+			fielddefs.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.complexType, 12898824, false, false));
 			return fielddefs;
 
 		}

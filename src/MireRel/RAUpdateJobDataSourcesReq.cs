@@ -101,7 +101,7 @@ namespace MireRel {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             bool _result;
             switch ((fieldId % 10)) {
-                case (2):
+                case 2:
                     // The inner exact-id test is what rejects any other id that merely ends in 2.
                     if ((fieldId == 633272)) {
                         fieldValue = this.jobId;
@@ -110,7 +110,7 @@ namespace MireRel {
                     }
                     _result = false;
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 2698259)) {
                         // A null list is reported as unset and handed back as a fresh empty list,
                         // so callers never receive null here even if the set flag is true.
@@ -140,12 +140,12 @@ namespace MireRel {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch ((fieldId % 10)) {
-                case (2):
+                case 2:
                     if ((fieldId == 633272)) {
                         this.jobId = ((long)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if ((fieldId == 2698259)) {
                         this.dataSourceIds = ((System.Collections.Generic.List<CvEntitiesDataContract.DataSourceEntity>)(fieldValue));
                     }
@@ -246,7 +246,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch ((fieldId % 10)) {
-                case (2):
+                case 2:
                     if ((fieldId == 633272)) {
                         switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlAttribute: {
@@ -258,7 +258,7 @@ namespace MireRel {
                         }
                     }
                     return null;
-                case (9):
+                case 9:
                     if ((fieldId == 2698259)) {
                         switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlElement: {

@@ -84,13 +84,13 @@ namespace MireRel {
         public override bool  getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId %10) {
                 case 0://type
-                    if (fieldId == (3575610)) {
+                    if (fieldId == 3575610) {
                         fieldValue = type;
                         return typeFieldSpecified;
                     }
                     return false;
                 case 9://recordConnectors
-                    if (fieldId == (2256119)) {
+                    if (fieldId == 2256119) {
                         // A null list produces an empty list and a return of false. An empty but
                         // non-null list returns true when the flag is set.
                         if (recordConnectors == null)
@@ -113,10 +113,10 @@ namespace MireRel {
         public override void  setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId %10) {
                 case 0://type
-                    if (fieldId == (3575610)) type = ((CommonDataContract.OperationType)(fieldValue));
+                    if (fieldId == 3575610) type = ((CommonDataContract.OperationType)(fieldValue));
                     break;
                 case 9://recordConnectors
-                    if (fieldId == (2256119)) recordConnectors = ((System.Collections.Generic.List<RecordConnector>)(fieldValue));
+                    if (fieldId == 2256119) recordConnectors = ((System.Collections.Generic.List<RecordConnector>)(fieldValue));
                     break;
             }
         }
@@ -128,7 +128,7 @@ namespace MireRel {
         public override object getElementInstance(int fieldId) {
             switch(fieldId %10) {
                 case 9:
-                    if (fieldId == (2256119))
+                    if (fieldId == 2256119)
                     {
                         return new RecordConnector();
                     }else
@@ -154,12 +154,12 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId %10) {
                 case 0://type
-                    if (fieldId == (3575610)) return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);//ENUM
+                    if (fieldId == 3575610) return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);//ENUM
                     break;
                 case 9://recordConnectors
                     // The fourth argument is true only here, which marks recordConnectors as a
                     // list of CUSTOM items.
-                    if (fieldId == (2256119)) return new XmlManagedMsg.Fdef("recordConnectors", XmlManagedMsg.PrimitiveType.CUSTOM, 2256119, true, false);//CUSTOM
+                    if (fieldId == 2256119) return new XmlManagedMsg.Fdef("recordConnectors", XmlManagedMsg.PrimitiveType.CUSTOM, 2256119, true, false);//CUSTOM
                     break;
             }
             return null;
@@ -175,7 +175,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId %10) {
                 case 0://type
-                    if (fieldId == (3575610)) {
+                    if (fieldId == 3575610) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -185,7 +185,7 @@ namespace MireRel {
                     }
                     break;
                 case 9://recordConnectors
-                    if (fieldId == (2256119)) {
+                    if (fieldId == 2256119) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("recordConnectors"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};

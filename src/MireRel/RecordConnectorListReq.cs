@@ -253,7 +253,7 @@ namespace MireRel {
         public override bool  getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId %10) {
                 case 0://groups
-                    if (fieldId == (4053460)) {
+                    if (fieldId == 4053460) {
                         // As elsewhere, a null list yields an empty list and false, so callers
                         // never get null.
                         if (groups == null)
@@ -264,11 +264,11 @@ namespace MireRel {
                         fieldValue = groups;
                         return groupsFieldSpecified;
                     }
-                    if (fieldId == (2505340)) {
+                    if (fieldId == 2505340) {
                         fieldValue = disabled;
                         return disabledFieldSpecified;
                     }
-                    if (fieldId == (13085340)) {
+                    if (fieldId == 13085340) {
                         // A null attribute gives a new AttributeFlag and false, which marks the
                         // field as absent.
                         if (attribute == null)
@@ -281,29 +281,29 @@ namespace MireRel {
                     }
                     return false;
                 case 2://userGuid
-                    if (fieldId == (1579252)) {
+                    if (fieldId == 1579252) {
                         fieldValue = userGuid;
                         return userGuidFieldSpecified;
                     }
                     return false;
                 case 3://isTableOutput
-                    if (fieldId == (15092453)) {
+                    if (fieldId == 15092453) {
                         fieldValue = isTableOutput;
                         return isTableOutputFieldSpecified;
                     }
                     return false;
                 case 4://userName
-                    if (fieldId == (1768694)) {
+                    if (fieldId == 1768694) {
                         fieldValue = userName;
                         return userNameFieldSpecified;
                     }
-                    if (fieldId == (15044344)) {
+                    if (fieldId == 15044344) {
                         fieldValue = getRecordConnectorOptions;
                         return getRecordConnectorOptionsFieldSpecified;
                     }
                     return false;
                 case 5://domainName
-                    if (fieldId == (14205295)) {
+                    if (fieldId == 14205295) {
                         fieldValue = domainName;
                         return domainNameFieldSpecified;
                     }
@@ -319,22 +319,22 @@ namespace MireRel {
         public override void  setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId %10) {
                 case 0://groups
-                    if (fieldId == (4053460)) groups = ((System.Collections.Generic.List<string>)(fieldValue));
-                    else if (fieldId == (2505340)) disabled = ((int)(fieldValue));
-                    else if (fieldId == (13085340)) attribute = ((AttributeFlag)(fieldValue));
+                    if (fieldId == 4053460) groups = ((System.Collections.Generic.List<string>)(fieldValue));
+                    else if (fieldId == 2505340) disabled = ((int)(fieldValue));
+                    else if (fieldId == 13085340) attribute = ((AttributeFlag)(fieldValue));
                     break;
                 case 2://userGuid
-                    if (fieldId == (1579252)) userGuid = ((string)(fieldValue));
+                    if (fieldId == 1579252) userGuid = ((string)(fieldValue));
                     break;
                 case 3://isTableOutput
-                    if (fieldId == (15092453)) isTableOutput = ((bool)(fieldValue));
+                    if (fieldId == 15092453) isTableOutput = ((bool)(fieldValue));
                     break;
                 case 4://userName
-                    if (fieldId == (1768694)) userName = ((string)(fieldValue));
-                    else if (fieldId == (15044344)) getRecordConnectorOptions = ((DM2GetEntityOptions)(fieldValue));
+                    if (fieldId == 1768694) userName = ((string)(fieldValue));
+                    else if (fieldId == 15044344) getRecordConnectorOptions = ((DM2GetEntityOptions)(fieldValue));
                     break;
                 case 5://domainName
-                    if (fieldId == (14205295)) domainName = ((string)(fieldValue));
+                    if (fieldId == 14205295) domainName = ((string)(fieldValue));
                     break;
             }
         }
@@ -382,24 +382,24 @@ namespace MireRel {
                 case 0://groups
                     // Marked as a list of STRING, which matches ListAttribute("String") on the
                     // property.
-                    if (fieldId == (4053460)) return new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.STRING, 4053460, true, false);//STRING
-                    if (fieldId == (2505340)) return new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.INT, 2505340, false, false);//INT
-                    if (fieldId == (13085340)) return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.CUSTOM, 13085340, false, false);//CUSTOM
+                    if (fieldId == 4053460) return new XmlManagedMsg.Fdef("groups", XmlManagedMsg.PrimitiveType.STRING, 4053460, true, false);//STRING
+                    if (fieldId == 2505340) return new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.INT, 2505340, false, false);//INT
+                    if (fieldId == 13085340) return new XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.CUSTOM, 13085340, false, false);//CUSTOM
                     break;
                 case 2://userGuid
-                    if (fieldId == (1579252)) return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.GUID, 1579252, false, false);//GUID
+                    if (fieldId == 1579252) return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.GUID, 1579252, false, false);//GUID
                     break;
                 case 3://isTableOutput
-                    if (fieldId == (15092453)) return new XmlManagedMsg.Fdef("isTableOutput", XmlManagedMsg.PrimitiveType.BOOL, 15092453, false, false);//BOOL
+                    if (fieldId == 15092453) return new XmlManagedMsg.Fdef("isTableOutput", XmlManagedMsg.PrimitiveType.BOOL, 15092453, false, false);//BOOL
                     break;
                 case 4://userName
-                    if (fieldId == (1768694)) return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false);//STRING
+                    if (fieldId == 1768694) return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false);//STRING
                     // ENUM fields pass true as the last argument, the same as type in the other
                     // messages.
-                    if (fieldId == (15044344)) return new XmlManagedMsg.Fdef("getRecordConnectorOptions", XmlManagedMsg.PrimitiveType.ENUM, 15044344, false, true);//ENUM
+                    if (fieldId == 15044344) return new XmlManagedMsg.Fdef("getRecordConnectorOptions", XmlManagedMsg.PrimitiveType.ENUM, 15044344, false, true);//ENUM
                     break;
                 case 5://domainName
-                    if (fieldId == (14205295)) return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295, false, false);//STRING
+                    if (fieldId == 14205295) return new XmlManagedMsg.Fdef("domainName", XmlManagedMsg.PrimitiveType.STRING, 14205295, false, false);//STRING
                     break;
             }
             return null;
@@ -429,7 +429,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId %10) {
                 case 0://groups
-                    if (fieldId == (4053460)) {
+                    if (fieldId == 4053460) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute("groups"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -441,7 +441,7 @@ namespace MireRel {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if (fieldId == (2505340)) {
+                    if (fieldId == 2505340) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -449,7 +449,7 @@ namespace MireRel {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if (fieldId == (13085340)) {
+                    if (fieldId == 13085340) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -459,7 +459,7 @@ namespace MireRel {
                     }
                     break;
                 case 2://userGuid
-                    if (fieldId == (1579252)) {
+                    if (fieldId == 1579252) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -469,7 +469,7 @@ namespace MireRel {
                     }
                     break;
                 case 3://isTableOutput
-                    if (fieldId == (15092453)) {
+                    if (fieldId == 15092453) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -479,7 +479,7 @@ namespace MireRel {
                     }
                     break;
                 case 4://userName
-                    if (fieldId == (1768694)) {
+                    if (fieldId == 1768694) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -487,7 +487,7 @@ namespace MireRel {
                                 return new XmlManagedMsg.IMWSDataMember();
                         }
                     }
-                    if (fieldId == (15044344)) {
+                    if (fieldId == 15044344) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -497,7 +497,7 @@ namespace MireRel {
                     }
                     break;
                 case 5://domainName
-                    if (fieldId == (14205295)) {
+                    if (fieldId == 14205295) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -120,19 +120,19 @@ namespace MireRel {
         public override bool  getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId %10) {
                 case 0://type
-                    if (fieldId == (3575610)) {
+                    if (fieldId == 3575610) {
                         fieldValue = type;
                         return typeFieldSpecified;
                     }
                     return false;
                 case 2://userGuid
-                    if (fieldId == (1579252)) {
+                    if (fieldId == 1579252) {
                         fieldValue = userGuid;
                         return userGuidFieldSpecified;
                     }
                     return false;
                 case 9://rcInfo
-                    if (fieldId == (1992319)) {
+                    if (fieldId == 1992319) {
                         // Callers always get a non-null object back, but the false return tells
                         // them to ignore it and treat the field as absent.
                         if (rcInfo == null)
@@ -155,13 +155,13 @@ namespace MireRel {
         public override void  setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId %10) {
                 case 0://type
-                    if (fieldId == (3575610)) type = ((CommonDataContract.OperationType)(fieldValue));
+                    if (fieldId == 3575610) type = ((CommonDataContract.OperationType)(fieldValue));
                     break;
                 case 2://userGuid
-                    if (fieldId == (1579252)) userGuid = ((string)(fieldValue));
+                    if (fieldId == 1579252) userGuid = ((string)(fieldValue));
                     break;
                 case 9://rcInfo
-                    if (fieldId == (1992319)) rcInfo = ((RecordConnector)(fieldValue));
+                    if (fieldId == 1992319) rcInfo = ((RecordConnector)(fieldValue));
                     break;
             }
         }
@@ -201,13 +201,13 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId %10) {
                 case 0://type
-                    if (fieldId == (3575610)) return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);//ENUM
+                    if (fieldId == 3575610) return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);//ENUM
                     break;
                 case 2://userGuid
-                    if (fieldId == (1579252)) return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.GUID, 1579252, false, false);//GUID
+                    if (fieldId == 1579252) return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.GUID, 1579252, false, false);//GUID
                     break;
                 case 9://rcInfo
-                    if (fieldId == (1992319)) return new XmlManagedMsg.Fdef("rcInfo", XmlManagedMsg.PrimitiveType.CUSTOM, 1992319, false, false);//CUSTOM
+                    if (fieldId == 1992319) return new XmlManagedMsg.Fdef("rcInfo", XmlManagedMsg.PrimitiveType.CUSTOM, 1992319, false, false);//CUSTOM
                     break;
             }
             return null;
@@ -233,7 +233,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId %10) {
                 case 0://type
-                    if (fieldId == (3575610)) {
+                    if (fieldId == 3575610) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -243,7 +243,7 @@ namespace MireRel {
                     }
                     break;
                 case 2://userGuid
-                    if (fieldId == (1579252)) {
+                    if (fieldId == 1579252) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -253,7 +253,7 @@ namespace MireRel {
                     }
                     break;
                 case 9://rcInfo
-                    if (fieldId == (1992319)) {
+                    if (fieldId == 1992319) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};

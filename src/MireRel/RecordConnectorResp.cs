@@ -54,7 +54,7 @@ namespace MireRel {
         public override bool  getFieldValue(int fieldId, ref object fieldValue) {
             switch(fieldId %10) {
                 case 5://id
-                    if (fieldId == (3355)) {
+                    if (fieldId == 3355) {
                         fieldValue = id;
                         return idFieldSpecified;
                     }
@@ -69,7 +69,7 @@ namespace MireRel {
         public override void  setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId %10) {
                 case 5://id
-                    if (fieldId == (3355)) id = ((int)(fieldValue));
+                    if (fieldId == 3355) id = ((int)(fieldValue));
                     break;
             }
         }
@@ -96,7 +96,7 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId %10) {
                 case 5://id
-                    if (fieldId == (3355)) return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);//INT
+                    if (fieldId == 3355) return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT, 3355, false, false);//INT
                     break;
             }
             return null;
@@ -114,7 +114,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId %10) {
                 case 5://id
-                    if (fieldId == (3355)) {
+                    if (fieldId == 3355) {
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -159,7 +159,7 @@ namespace MireRel {
         /// the name strings, breaks matching with messages built against the current values.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef("RecordRoutingRule", "MireRel", (int) 236316593);
+            return new XmlManagedMsg.Cdef("RecordRoutingRule", "MireRel", 236316593);
         }
 
         /// <summary>
@@ -301,29 +301,29 @@ namespace MireRel {
             switch (index) {
                 case 0:
                     if (fieldId == 13387260) {
-                        return new XmlManagedMsg.Fdef("recordRoutingRuleName", XmlManagedMsg.PrimitiveType.MwsString, (int) 13387260, false, false);
+                        return new XmlManagedMsg.Fdef("recordRoutingRuleName", XmlManagedMsg.PrimitiveType.MwsString, 13387260, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 1026665) {
-                        return new XmlManagedMsg.Fdef("documentLibaryName", XmlManagedMsg.PrimitiveType.MwsString, (int) 1026665, false, false);
+                        return new XmlManagedMsg.Fdef("documentLibaryName", XmlManagedMsg.PrimitiveType.MwsString, 1026665, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 3507196) {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.MwsString, (int) 3507196, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.MwsString, 3507196, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 13471027) {
                         // The first flag is true only for the collection field, and the same holds
                         // in getAllFields.
-                        return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Collection, (int) 13471027, true, false);
+                        return new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Collection, 13471027, true, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 4783198) {
-                        return new XmlManagedMsg.Fdef("contenttypeName", XmlManagedMsg.PrimitiveType.MwsString, (int) 4783198, false, false);
+                        return new XmlManagedMsg.Fdef("contenttypeName", XmlManagedMsg.PrimitiveType.MwsString, 4783198, false, false);
                     }
                     break;
             }
@@ -336,11 +336,11 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fdefList.Add(new XmlManagedMsg.Fdef("recordRoutingRuleName", XmlManagedMsg.PrimitiveType.MwsString, (int) 13387260, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("documentLibaryName", XmlManagedMsg.PrimitiveType.MwsString, (int) 1026665, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("contenttypeName", XmlManagedMsg.PrimitiveType.MwsString, (int) 4783198, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.MwsString, (int) 3507196, false, false));
-            fdefList.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Collection, (int) 13471027, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("recordRoutingRuleName", XmlManagedMsg.PrimitiveType.MwsString, 13387260, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("documentLibaryName", XmlManagedMsg.PrimitiveType.MwsString, 1026665, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("contenttypeName", XmlManagedMsg.PrimitiveType.MwsString, 4783198, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.MwsString, 3507196, false, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("properties", XmlManagedMsg.PrimitiveType.Collection, 13471027, true, false));
             return fdefList;
         }
 

@@ -472,14 +472,14 @@ namespace MireRel
         {
             switch (fieldName)
             {
-                case "workloadTypes": return(11755330);
-                case "dataSummary": return(16596124);
-                case "regionId": return(14304047);
-                case "riskCategories": return(16684619);
-                case "regionName": return(5798815);
-                case "resourceCount": return(14087585);
-                case "riskScore": return(9981187);
-                default: return(0);
+                case "workloadTypes": return 11755330;
+                case "dataSummary": return 16596124;
+                case "regionId": return 14304047;
+                case "riskCategories": return 16684619;
+                case "regionName": return 5798815;
+                case "resourceCount": return 14087585;
+                case "riskScore": return 9981187;
+                default: return 0;
             }
         }
 

@@ -239,10 +239,10 @@ namespace MireRel
         {
             switch (fieldName)
             {
-                case "errorString": return(13334585);
-                case "errorCode": return(10268693);
-                case "regionRiskOverviewList": return(3387706);
-                default: return(0);
+                case "errorString": return 13334585;
+                case "errorCode": return 10268693;
+                case "regionRiskOverviewList": return 3387706;
+                default: return 0;
             }
         }
 

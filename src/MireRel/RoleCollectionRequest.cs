@@ -185,7 +185,7 @@ namespace MireRel {
         public override Cdef getClassDef() {
             // The class id passed here must stay in step with what peers expect; the field ids
             // below belong to this class.
-            return new Cdef("RoleCollectionRequest", "MireRel", (int)243931163);
+            return new Cdef("RoleCollectionRequest", "MireRel", 243931163);
         }
 
         /// <summary>
@@ -198,23 +198,23 @@ namespace MireRel {
             // 8 and 15004699 in 9.
             switch (fieldId % 10) {
                 case 1:
-                    if (fieldId == (int)2064151) {
+                    if (fieldId == 2064151) {
                         fieldValue = this.moduleName;
                         return this.moduleNameFieldSpecified;
                     }
-                    if (fieldId == (int)1655841) {
+                    if (fieldId == 1655841) {
                         fieldValue = this.roleName;
                         return this.roleNameFieldSpecified;
                     }
                     return false;
                 case 6:
-                    if (fieldId == (int)10956336) {
+                    if (fieldId == 10956336) {
                         fieldValue = this.cloudId;
                         return this.cloudIdFieldSpecified;
                     }
                     return false;
                 case 8:
-                    if (fieldId == (int)14158618) {
+                    if (fieldId == 14158618) {
                         // A null node comes back as a fresh empty NameValueMaps so callers need no
                         // null check, but the false result marks it as absent.
                         if (this.additionalCollectionProperty == null) {
@@ -226,7 +226,7 @@ namespace MireRel {
                     }
                     return false;
                 case 9:
-                    if (fieldId == (int)15004699) {
+                    if (fieldId == 15004699) {
                         fieldValue = this.indexServerClientId;
                         return this.indexServerClientIdFieldSpecified;
                     }
@@ -242,17 +242,17 @@ namespace MireRel {
         public override void setFieldValue(int fieldId, Object fieldValue) {
             switch (fieldId % 10) {
                 case 1:
-                    if (fieldId == (int)2064151) {
+                    if (fieldId == 2064151) {
                         this.moduleName = ((System.String)(fieldValue));
                         return ;
                     }
-                    if (fieldId == (int)1655841) {
+                    if (fieldId == 1655841) {
                         this.roleName = ((System.String)(fieldValue));
                         return ;
                     }
                     return ;
                 case 6:
-                    if (fieldId == (int)10956336) {
+                    if (fieldId == 10956336) {
                         // Unboxing requires a boxed Int32; a null or a boxed value of another type
                         // throws here instead of being converted.
                         this.cloudId = ((System.Int32)(fieldValue));
@@ -260,13 +260,13 @@ namespace MireRel {
                     }
                     return ;
                 case 8:
-                    if (fieldId == (int)14158618) {
+                    if (fieldId == 14158618) {
                         this.additionalCollectionProperty = ((NameValueMaps)(fieldValue));
                         return ;
                     }
                     return ;
                 case 9:
-                    if (fieldId == (int)15004699) {
+                    if (fieldId == 15004699) {
                         this.indexServerClientId = ((System.Int32)(fieldValue));
                         return ;
                     }
@@ -291,11 +291,11 @@ namespace MireRel {
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {
-                case "additionalCollectionProperty": return (int)14158618;
-                case "cloudId": return (int)10956336;
-                case "moduleName": return (int)2064151;
-                case "roleName": return (int)1655841;
-                case "indexServerClientId": return (int)15004699;
+                case "additionalCollectionProperty": return 14158618;
+                case "cloudId": return 10956336;
+                case "moduleName": return 2064151;
+                case "roleName": return 1655841;
+                case "indexServerClientId": return 15004699;
             }
             return 0;
         }
@@ -306,28 +306,28 @@ namespace MireRel {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 1:
-                    if (fieldId == (int)2064151) {
+                    if (fieldId == 2064151) {
                         // The fourth and fifth Fdef arguments are false for every field here;
                         // among the shown classes the fourth is true only on list fields and the
                         // fifth only on the enum field.
                         return new XmlManagedMsg.Fdef("moduleName", XmlManagedMsg.PrimitiveType.String, 2064151, false, false);
                     }
-                    if (fieldId == (int)1655841) {
+                    if (fieldId == 1655841) {
                         return new XmlManagedMsg.Fdef("roleName", XmlManagedMsg.PrimitiveType.String, 1655841, false, false);
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)10956336) {
+                    if (fieldId == 10956336) {
                         return new XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.Integer, 10956336, false, false);
                     }
                     break;
                 case 8:
-                    if (fieldId == (int)14158618) {
+                    if (fieldId == 14158618) {
                         return new XmlManagedMsg.Fdef("additionalCollectionProperty", XmlManagedMsg.PrimitiveType.Node, 14158618, false, false);
                     }
                     break;
                 case 9:
-                    if (fieldId == (int)15004699) {
+                    if (fieldId == 15004699) {
                         return new XmlManagedMsg.Fdef("indexServerClientId", XmlManagedMsg.PrimitiveType.Integer, 15004699, false, false);
                     }
                     break;
@@ -356,7 +356,7 @@ namespace MireRel {
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId % 10) {
                 case 1:
-                    if (fieldId == (int)2064151) {
+                    if (fieldId == 2064151) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -365,7 +365,7 @@ namespace MireRel {
                         }
                         break ;
                     }
-                    if (fieldId == (int)1655841) {
+                    if (fieldId == 1655841) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -376,7 +376,7 @@ namespace MireRel {
                     }
                     break;
                 case 6:
-                    if (fieldId == (int)10956336) {
+                    if (fieldId == 10956336) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -387,7 +387,7 @@ namespace MireRel {
                     }
                     break;
                 case 8:
-                    if (fieldId == (int)14158618) {
+                    if (fieldId == 14158618) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // Form is set to Unqualified to match the XmlElementAttribute on
@@ -400,7 +400,7 @@ namespace MireRel {
                     }
                     break;
                 case 9:
-                    if (fieldId == (int)15004699) {
+                    if (fieldId == 15004699) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -146,7 +146,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 1:
 					switch (fieldId) {
-						case (int)7480041:
+						case 7480041:
 							// A null list yields an empty list and false, so callers always get a
 							// non-null value and learn that the field is unset.
 							if ((null == coreNames)) {
@@ -161,14 +161,14 @@ namespace MireRel
 					break;
 				case 2:
 					switch (fieldId) {
-						case (int)15411332:
+						case 15411332:
 							fieldValue = federatedDataSourceId;
 							return this.federatedDataSourceIdFieldSpecified;
 					}
 					break;
 				case 4:
 					switch (fieldId) {
-						case (int)6586254:
+						case 6586254:
 							if ((null == clientEntity)) {
 								fieldValue = new CvEntitiesDataContract.ClientEntity();
 								return false;
@@ -179,7 +179,7 @@ namespace MireRel
 					break;
 				case 9:
 					switch (fieldId) {
-						case (int)7989359:
+						case 7989359:
 							if ((null == federatedDataSourceIds)) {
 								fieldValue = new List<int>();
 								return false;
@@ -201,7 +201,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 1:
 					switch (fieldId) {
-						case (int)7480041:
+						case 7480041:
 							// Assigning through the property rather than the field, so the
 							// Specified flag is raised as well.
 							coreNames = ((List<string>)(fieldValue));
@@ -210,21 +210,21 @@ namespace MireRel
 					break;
 				case 2:
 					switch (fieldId) {
-						case (int)15411332:
+						case 15411332:
 							federatedDataSourceId = ((int)(fieldValue));
 							break;
 					}
 					break;
 				case 4:
 					switch (fieldId) {
-						case (int)6586254:
+						case 6586254:
 							clientEntity = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
 							break;
 					}
 					break;
 				case 9:
 					switch (fieldId) {
-						case (int)7989359:
+						case 7989359:
 							federatedDataSourceIds = ((List<int>)(fieldValue));
 							break;
 					}
@@ -247,13 +247,13 @@ namespace MireRel
 		{
 			switch (fieldName) {
 				case "federatedDataSourceIds":
-					return (int)7989359;
+					return 7989359;
 				case "clientEntity":
-					return (int)6586254;
+					return 6586254;
 				case "coreNames":
-					return (int)7480041;
+					return 7480041;
 				case "federatedDataSourceId":
-					return (int)15411332;
+					return 15411332;
 			}
 			// Zero means no such field name; none of the ids in this class is zero.
 			return 0;
@@ -264,7 +264,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 1:
 					switch (fieldId) {
-						case (int)7480041:
+						case 7480041:
 							// The fourth argument true marks this as a list field; the ids and
 							// names here must match those used in getFieldValue and
 							// getNameToFieldId.
@@ -273,19 +273,19 @@ namespace MireRel
 					break;
 				case 2:
 					switch (fieldId) {
-						case (int)15411332:
+						case 15411332:
 							return new XmlManagedMsg.Fdef("federatedDataSourceId", PrimitiveType.Int, System.Int32.Parse("15411332"), false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) {
-						case (int)6586254:
+						case 6586254:
 							return new XmlManagedMsg.Fdef("clientEntity", PrimitiveType.MessageBase, System.Int32.Parse("6586254"), false, false);
 					}
 					break;
 				case 9:
 					switch (fieldId) {
-						case (int)7989359:
+						case 7989359:
 							return new XmlManagedMsg.Fdef("federatedDataSourceIds", PrimitiveType.Int, System.Int32.Parse("7989359"), true, false);
 					}
 					break;
@@ -310,7 +310,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 1:
 					switch (fieldId) {
-						case (int)7480041:
+						case 7480041:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute("coreNames") { Form = XmlSchemaForm.Unqualified };
@@ -325,7 +325,7 @@ namespace MireRel
 					break;
 				case 2:
 					switch (fieldId) {
-						case (int)15411332:
+						case 15411332:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -338,7 +338,7 @@ namespace MireRel
 					break;
 				case 4:
 					switch (fieldId) {
-						case (int)6586254:
+						case 6586254:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
@@ -351,7 +351,7 @@ namespace MireRel
 					break;
 				case 9:
 					switch (fieldId) {
-						case (int)7989359:
+						case 7989359:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute("federatedDataSourceIds") { Form = XmlSchemaForm.Unqualified };

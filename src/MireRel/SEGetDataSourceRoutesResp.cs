@@ -80,7 +80,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 4:
 					switch (fieldId) {
-						case (int)14391114:
+						case 14391114:
 							if ((null == routes)) {
 								// Returns a fresh empty SEDataSourceRoutes with false, so callers
 								// never get null back.
@@ -89,7 +89,7 @@ namespace MireRel
 							}
 							fieldValue = routes;
 							return this.routesFieldSpecified;
-						case (int)12898824:
+						case 12898824:
 							if ((null == error)) {
 								fieldValue = new MireRel.Error();
 								return false;
@@ -107,12 +107,12 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 4:
 					switch (fieldId) {
-						case (int)14391114:
+						case 14391114:
 							routes = ((MireRel.SEDataSourceRoutes)(fieldValue));
 							break;
 						// Only the two known ids are handled; any other id is ignored without
 						// error.
-						case (int)12898824:
+						case 12898824:
 							error = ((MireRel.Error)(fieldValue));
 							break;
 					}
@@ -134,9 +134,9 @@ namespace MireRel
 		{
 			switch (fieldName) {
 				case "routes":
-					return (int)14391114;
+					return 14391114;
 				case "error":
-					return (int)12898824;
+					return 12898824;
 			}
 			// Zero stands for an unknown field name.
 			return 0;
@@ -147,9 +147,9 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 4:
 					switch (fieldId) {
-						case (int)14391114:
+						case 14391114:
 							return new XmlManagedMsg.Fdef("routes", PrimitiveType.MessageBase, System.Int32.Parse("14391114"), false, false);
-						case (int)12898824:
+						case 12898824:
 							return new XmlManagedMsg.Fdef("error", PrimitiveType.MessageBase, System.Int32.Parse("12898824"), false, false);
 					}
 					break;
@@ -172,7 +172,7 @@ namespace MireRel
 			switch (fieldId % 10) {
 				case 4:
 					switch (fieldId) {
-						case (int)14391114:
+						case 14391114:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };
@@ -181,7 +181,7 @@ namespace MireRel
 								default:
 									return null;
 							}
-						case (int)12898824:
+						case 12898824:
 							switch ((int)attributeName) {
 								case (int)XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = XmlSchemaForm.Unqualified };

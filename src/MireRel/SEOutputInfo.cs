@@ -77,7 +77,7 @@ namespace MireRel
             switch (fieldId%10) {
             case 6:
                 if ((fieldId==0xb28cd0)) {
-                    fieldValue = (object)this.rowsCnt;
+                    fieldValue = this.rowsCnt;
                     return this.rowsCntFieldSpecified;
                 }
                 return false;

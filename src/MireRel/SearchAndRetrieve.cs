@@ -420,31 +420,31 @@ namespace MireRel
                     {
                         // Value types are boxed, so the caller gets a copy. Changing it does not
                         // change this message.
-                        fieldValue = (object)taskId;
+                        fieldValue = taskId;
                         return this.taskIdFieldSpecified;
                     }
                     return false;
                 case 1:
                     if (fieldId == 16210211) // attachment - 16210211
                     {
-                        fieldValue = (object)attachment;
+                        fieldValue = attachment;
                         return this.attachmentFieldSpecified;
                     }
                     else if (fieldId == 16426881) // compressed - 16426881
                     {
-                        fieldValue = (object)compressed;
+                        fieldValue = compressed;
                         return this.compressedFieldSpecified;
                     }
                     return false;
                 case 2:
                     if (fieldId == 633272) // jobId - 633272
                     {
-                        fieldValue = (object)jobId;
+                        fieldValue = jobId;
                         return this.jobIdFieldSpecified;
                     }
                     else if (fieldId == 8732732) // retrieve - 8732732
                     {
-                        fieldValue = (object)retrieve;
+                        fieldValue = retrieve;
                         return this.retrieveFieldSpecified;
                     }
                     return false;
@@ -475,7 +475,7 @@ namespace MireRel
                 case 7:
                     if (fieldId == 3385617) // emailToUsers - 3385617
                     {
-                        fieldValue = (object)emailToUsers;
+                        fieldValue = emailToUsers;
                         return this.emailToUsersFieldSpecified;
                     }
                     return false;
@@ -487,7 +487,7 @@ namespace MireRel
                     }
                     else if (fieldId == 3091028) // saveTofile - 3091028
                     {
-                        fieldValue = (object)saveTofile;
+                        fieldValue = saveTofile;
                         return this.saveTofileFieldSpecified;
                     }
                     return false;

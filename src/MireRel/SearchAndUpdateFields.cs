@@ -160,14 +160,14 @@ namespace MireRel
 			switch ((fieldId % 10)) {
 				case 3:
 					if ((fieldId == 10005223)) {
-						return new XmlManagedMsg.Fdef("updateTagIds", XmlManagedMsg.PrimitiveType.complexType, ((10005223)), false, false);
+						return new XmlManagedMsg.Fdef("updateTagIds", XmlManagedMsg.PrimitiveType.complexType, 10005223, false, false);
 					}
 					break;
 				case 8:
 					if ((fieldId == 2435298)) {
 						// The true flag marks updateFields as repeated; updateTagIds is one nested
 						// element, so it passes false.
-						return new XmlManagedMsg.Fdef("updateFields", XmlManagedMsg.PrimitiveType.complexType, ((2435298)), true, false);
+						return new XmlManagedMsg.Fdef("updateFields", XmlManagedMsg.PrimitiveType.complexType, 2435298, true, false);
 					}
 					break;
 			}
@@ -177,8 +177,8 @@ namespace MireRel
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fielddefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fielddefs.Add(new XmlManagedMsg.Fdef("updateFields", XmlManagedMsg.PrimitiveType.complexType, ((2435298)), true, false));
-			fielddefs.Add(new XmlManagedMsg.Fdef("updateTagIds", XmlManagedMsg.PrimitiveType.complexType, ((10005223)), false, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("updateFields", XmlManagedMsg.PrimitiveType.complexType, 2435298, true, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("updateTagIds", XmlManagedMsg.PrimitiveType.complexType, 10005223, false, false));
 			return fielddefs;
 
 		}

@@ -244,7 +244,7 @@ namespace MireRel {
                             return false;
                         }
                         else {
-                            fieldValue = (object)(appTypeSpecific);
+                            fieldValue = appTypeSpecific;
                             // A non-null object can still return false here: the specified flag is
                             // a public field that can be cleared separately from the object
                             // itself.
@@ -257,7 +257,7 @@ namespace MireRel {
                             return false;
                         }
                         else {
-                            fieldValue = (object)(cFieldsAllUsers);
+                            fieldValue = cFieldsAllUsers;
                             return cFieldsAllUsersFieldSpecified;
                         }
                     }
@@ -266,23 +266,23 @@ namespace MireRel {
                     if(fieldId == 633272) {
                         // jobId has no null check, so a string field that was never assigned comes
                         // back as null with false.
-                        fieldValue = (object)(jobId);
+                        fieldValue = jobId;
                         return jobIdFieldSpecified;
                     }
                     if(fieldId == 11291592) {
                         // Integer fields always hold a value, 0 by default, so only the returned
                         // flag separates an explicit 0 from a field that was never set.
-                        fieldValue = (object)(namedBackupTime);
+                        fieldValue = namedBackupTime;
                         return namedBackupTimeFieldSpecified;
                     }
                     break;
                 case 5:
                     if(fieldId == 6247255) {
-                        fieldValue = (object)(namedReceiveTime);
+                        fieldValue = namedReceiveTime;
                         return namedReceiveTimeFieldSpecified;
                     }
                     if(fieldId == 14703375) {
-                        fieldValue = (object)(namedModifiedTime);
+                        fieldValue = namedModifiedTime;
                         return namedModifiedTimeFieldSpecified;
                     }
                     break;
@@ -293,7 +293,7 @@ namespace MireRel {
                             return false;
                         }
                         else {
-                            fieldValue = (object)(searchReq90);
+                            fieldValue = searchReq90;
                             return searchReq90FieldSpecified;
                         }
                     }
@@ -305,7 +305,7 @@ namespace MireRel {
                             return false;
                         }
                         else {
-                            fieldValue = (object)(cFieldsAdminComp);
+                            fieldValue = cFieldsAdminComp;
                             return cFieldsAdminCompFieldSpecified;
                         }
                     }
@@ -317,7 +317,7 @@ namespace MireRel {
                             return false;
                         }
                         else {
-                            fieldValue = (object)(selectedCIEngine);
+                            fieldValue = selectedCIEngine;
                             return selectedCIEngineFieldSpecified;
                         }
                     }

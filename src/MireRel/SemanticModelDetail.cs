@@ -177,7 +177,7 @@ namespace MireRel {
                     switch (fieldId)
                     {
                         case 13922563:
-                            return new XmlManagedMsg.Fdef("embeddingModelDetail", XmlManagedMsg.PrimitiveType.SM_COPY, ((13922563)), false, false);
+                            return new XmlManagedMsg.Fdef("embeddingModelDetail", XmlManagedMsg.PrimitiveType.SM_COPY, 13922563, false, false);
                     }
                     break;
                 
@@ -185,7 +185,7 @@ namespace MireRel {
                     switch (fieldId)
                     {
                         case 7577345:
-                            return new XmlManagedMsg.Fdef("inferenceModelDetail", XmlManagedMsg.PrimitiveType.SM_COPY, ((7577345)), false, false);
+                            return new XmlManagedMsg.Fdef("inferenceModelDetail", XmlManagedMsg.PrimitiveType.SM_COPY, 7577345, false, false);
                     }
                     break;
             }
@@ -200,8 +200,8 @@ namespace MireRel {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("inferenceModelDetail", XmlManagedMsg.PrimitiveType.SM_COPY, ((7577345)), false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("embeddingModelDetail", XmlManagedMsg.PrimitiveType.SM_COPY, ((13922563)), false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("inferenceModelDetail", XmlManagedMsg.PrimitiveType.SM_COPY, 7577345, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("embeddingModelDetail", XmlManagedMsg.PrimitiveType.SM_COPY, 13922563, false, false));
             return fieldDefs;
         }
 

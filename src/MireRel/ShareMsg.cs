@@ -95,7 +95,7 @@ namespace MireRel {
             // then must equal 13855286 exactly. A new field's id has to be added under the case
             // for its last digit, or it will never be reached.
             switch (fieldId % 10) {
-                case (6):
+                case 6:
                     if (fieldId == 13855286) {
                         // When the list is null, the caller still gets an empty list rather than
                         // null, but the return value is false, so "unset" is signalled by the
@@ -111,7 +111,7 @@ namespace MireRel {
                         return userDetailsAndCapabilitiesFieldSpecified;
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 4631327) {
                         if (userGroupDetailsAndCapabilities == null) {
                             fieldValue = new System.Collections.Generic.List<UserGroupDetailsAndCapabilities>();
@@ -121,7 +121,7 @@ namespace MireRel {
                         return userGroupDetailsAndCapabilitiesFieldSpecified;
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3748639) {
                         if (externalGroupDetailsAndCapabilities == null) {
                             fieldValue = new System.Collections.Generic.List<ExternalGroupDetailsAndCapabilities>();
@@ -141,19 +141,19 @@ namespace MireRel {
             // Assigning through the property raises the specified flag even when the value is
             // null, so a field set this way reports as set on the next read.
             switch (fieldId % 10) {
-                case (6):
+                case 6:
                     if (fieldId == 13855286) {
                         // The cast throws InvalidCastException when fieldValue is not exactly this
                         // list type. A null fieldValue passes the cast and stores null.
                         userDetailsAndCapabilities = ((System.Collections.Generic.List<UserDetailsAndCapabilities>)(fieldValue));
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 4631327) {
                         userGroupDetailsAndCapabilities = ((System.Collections.Generic.List<UserGroupDetailsAndCapabilities>)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3748639) {
                         externalGroupDetailsAndCapabilities = ((System.Collections.Generic.List<ExternalGroupDetailsAndCapabilities>)(fieldValue));
                     }
@@ -167,17 +167,17 @@ namespace MireRel {
         /// </summary>
         public override object getElementInstance(int fieldId) {
             switch (fieldId % 10) {
-                case (6):
+                case 6:
                     if (fieldId == 13855286) {
                         return new UserDetailsAndCapabilities();
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 4631327) {
                         return new UserGroupDetailsAndCapabilities();
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3748639) {
                         return new ExternalGroupDetailsAndCapabilities();
                     }
@@ -209,19 +209,19 @@ namespace MireRel {
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (6):
+                case 6:
                     if (fieldId == 13855286) {
-                        return new Fdef("userDetailsAndCapabilities", PrimitiveType.Elem, (13855286), true, false);
+                        return new Fdef("userDetailsAndCapabilities", PrimitiveType.Elem, 13855286, true, false);
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 4631327) {
-                        return new Fdef("userGroupDetailsAndCapabilities", PrimitiveType.Elem, (4631327), true, false);
+                        return new Fdef("userGroupDetailsAndCapabilities", PrimitiveType.Elem, 4631327, true, false);
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3748639) {
-                        return new Fdef("externalGroupDetailsAndCapabilities", PrimitiveType.Elem, (3748639), true, false);
+                        return new Fdef("externalGroupDetailsAndCapabilities", PrimitiveType.Elem, 3748639, true, false);
                     }
                     break;
             }
@@ -233,9 +233,9 @@ namespace MireRel {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("userDetailsAndCapabilities", PrimitiveType.Elem, (13855286), true, false));
-            fieldList.Add(new Fdef("externalGroupDetailsAndCapabilities", PrimitiveType.Elem, (3748639), true, false));
-            fieldList.Add(new Fdef("userGroupDetailsAndCapabilities", PrimitiveType.Elem, (4631327), true, false));
+            fieldList.Add(new Fdef("userDetailsAndCapabilities", PrimitiveType.Elem, 13855286, true, false));
+            fieldList.Add(new Fdef("externalGroupDetailsAndCapabilities", PrimitiveType.Elem, 3748639, true, false));
+            fieldList.Add(new Fdef("userGroupDetailsAndCapabilities", PrimitiveType.Elem, 4631327, true, false));
             return fieldList;
         }
         
@@ -245,7 +245,7 @@ namespace MireRel {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (6):
+                case 6:
                     if (fieldId == 13855286) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -261,7 +261,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (7):
+                case 7:
                     if (fieldId == 4631327) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -273,7 +273,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 3748639) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -425,7 +425,7 @@ namespace MireRel {
             // The last decimal digit picks the case. Here 11829342 and 1579252 both end in 2, so
             // case 2 tests them one after the other.
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if (fieldId == 11829342) {
                         // The int is boxed into fieldValue. It is returned even when unset, in
                         // which case it is 0 and the return value is false.
@@ -437,13 +437,13 @@ namespace MireRel {
                         return userGuidFieldSpecified;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 10173885) {
                         fieldValue = this.entityType;
                         return entityTypeFieldSpecified;
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 7819208) {
                         // A null list object yields a new empty instance and a false return, the
                         // same pattern used for the list fields.
@@ -461,7 +461,7 @@ namespace MireRel {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if (fieldId == 11829342) {
                         // The unboxing cast requires a boxed int. A null or a value of another
                         // numeric type throws.
@@ -473,14 +473,14 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 10173885) {
                         // The cast accepts a boxed DM2EntityType or its underlying integral type.
                         // It does not check that the value is a defined member.
                         entityType = ((DM2EntityType)(fieldValue));
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 7819208) {
                         shareUserAndGroupCapabilityList = ((ShareUserAndGroupCapabilityList)(fieldValue));
                     }
@@ -514,24 +514,24 @@ namespace MireRel {
         
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if (fieldId == 11829342) {
-                        return new Fdef("entityId", PrimitiveType.Int, (11829342), false, false);
+                        return new Fdef("entityId", PrimitiveType.Int, 11829342, false, false);
                     }
                     if (fieldId == 1579252) {
-                        return new Fdef("userGuid", PrimitiveType.String, (1579252), false, false);
+                        return new Fdef("userGuid", PrimitiveType.String, 1579252, false, false);
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 10173885) {
                         // The last flag is true only for the enum field. The list fields in the
                         // capability list class instead set the first flag.
-                        return new Fdef("entityType", PrimitiveType.EnumClass, (10173885), false, true);
+                        return new Fdef("entityType", PrimitiveType.EnumClass, 10173885, false, true);
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 7819208) {
-                        return new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.Elem, (7819208), false, false);
+                        return new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.Elem, 7819208, false, false);
                     }
                     break;
             }
@@ -540,16 +540,16 @@ namespace MireRel {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("entityType", PrimitiveType.EnumClass, (10173885), false, true));
-            fieldList.Add(new Fdef("entityId", PrimitiveType.Int, (11829342), false, false));
-            fieldList.Add(new Fdef("userGuid", PrimitiveType.String, (1579252), false, false));
-            fieldList.Add(new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.Elem, (7819208), false, false));
+            fieldList.Add(new Fdef("entityType", PrimitiveType.EnumClass, 10173885, false, true));
+            fieldList.Add(new Fdef("entityId", PrimitiveType.Int, 11829342, false, false));
+            fieldList.Add(new Fdef("userGuid", PrimitiveType.String, 1579252, false, false));
+            fieldList.Add(new Fdef("shareUserAndGroupCapabilityList", PrimitiveType.Elem, 7819208, false, false));
             return fieldList;
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if (fieldId == 11829342) {
                         switch (attributeName) {
                             // Scalar fields are written as XML attributes, while the nested list
@@ -570,7 +570,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 10173885) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlAttributeAttribute):
@@ -580,7 +580,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (8):
+                case 8:
                     if (fieldId == 7819208) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlElement):
@@ -721,7 +721,7 @@ namespace MireRel {
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if (fieldId == 11829342) {
                         fieldValue = this.entityId;
                         return entityIdFieldSpecified;
@@ -731,7 +731,7 @@ namespace MireRel {
                         return userGuidFieldSpecified;
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 10173885) {
                         fieldValue = this.entityType;
                         return entityTypeFieldSpecified;
@@ -739,7 +739,7 @@ namespace MireRel {
                     break;
                 // 4974869 ends in 9, so it sits alone in case 9. A future field ending in 9 would
                 // need a second exact compare in this case.
-                case (9):
+                case 9:
                     if (fieldId == 4974869) {
                         fieldValue = this.localeId;
                         return localeIdFieldSpecified;
@@ -751,7 +751,7 @@ namespace MireRel {
         
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if (fieldId == 11829342) {
                         entityId = ((int)(fieldValue));
                     }
@@ -761,12 +761,12 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 10173885) {
                         entityType = ((DM2EntityType)(fieldValue));
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 4974869) {
                         // The unboxing cast throws unless fieldValue is a boxed int.
                         localeId = ((int)(fieldValue));
@@ -804,22 +804,22 @@ namespace MireRel {
         
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if (fieldId == 11829342) {
-                        return new Fdef("entityId", PrimitiveType.Int, (11829342), false, false);
+                        return new Fdef("entityId", PrimitiveType.Int, 11829342, false, false);
                     }
                     if (fieldId == 1579252) {
-                        return new Fdef("userGuid", PrimitiveType.String, (1579252), false, false);
+                        return new Fdef("userGuid", PrimitiveType.String, 1579252, false, false);
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 10173885) {
-                        return new Fdef("entityType", PrimitiveType.EnumClass, (10173885), false, true);
+                        return new Fdef("entityType", PrimitiveType.EnumClass, 10173885, false, true);
                     }
                     break;
-                case (9):
+                case 9:
                     if (fieldId == 4974869) {
-                        return new Fdef("localeId", PrimitiveType.Int, (4974869), false, false);
+                        return new Fdef("localeId", PrimitiveType.Int, 4974869, false, false);
                     }
                     break;
             }
@@ -828,16 +828,16 @@ namespace MireRel {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = new System.Collections.Generic.List<Fdef>();
-            fieldList.Add(new Fdef("entityType", PrimitiveType.EnumClass, (10173885), false, true));
-            fieldList.Add(new Fdef("entityId", PrimitiveType.Int, (11829342), false, false));
-            fieldList.Add(new Fdef("userGuid", PrimitiveType.String, (1579252), false, false));
-            fieldList.Add(new Fdef("localeId", PrimitiveType.Int, (4974869), false, false));
+            fieldList.Add(new Fdef("entityType", PrimitiveType.EnumClass, 10173885, false, true));
+            fieldList.Add(new Fdef("entityId", PrimitiveType.Int, 11829342, false, false));
+            fieldList.Add(new Fdef("userGuid", PrimitiveType.String, 1579252, false, false));
+            fieldList.Add(new Fdef("localeId", PrimitiveType.Int, 4974869, false, false));
             return fieldList;
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             switch (fieldId % 10) {
-                case (2):
+                case 2:
                     if (fieldId == 11829342) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlAttributeAttribute):
@@ -855,7 +855,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (5):
+                case 5:
                     if (fieldId == 10173885) {
                         switch (attributeName) {
                             case (AttributeEnum.XmlAttributeAttribute):
@@ -865,7 +865,7 @@ namespace MireRel {
                         }
                     }
                     break;
-                case (9):
+                case 9:
                     // localeId is serialized as an XML attribute, just like the other scalar
                     // fields in this request.
                     if (fieldId == 4974869) {

@@ -63,7 +63,7 @@ namespace MireRel
                             return false;
                         }
 
-                        fieldValue = (object)this.iOCFileHashDetails;
+                        fieldValue = this.iOCFileHashDetails;
                         return this.iOCFileHashDetailsFieldSpecified;
                     }
 
@@ -102,9 +102,9 @@ namespace MireRel
                 case 9:
                     if (fieldId == 3265659)
                         return (object)new IOCFileHashDetails();
-                    return (object)null;
+                    return null;
                 default:
-                    return (object)null;
+                    return null;
             }
         }
 

@@ -242,22 +242,22 @@ namespace MireRel
 			switch ((fieldId % 10)) {
 				case 1:
 					if ((fieldId == 14197381)) {
-						return new XmlManagedMsg.Fdef("FieldName", XmlManagedMsg.PrimitiveType.tstr, ((14197381)), false, false);
+						return new XmlManagedMsg.Fdef("FieldName", XmlManagedMsg.PrimitiveType.tstr, 14197381, false, false);
 					}
 					break;
 				case 4:
 					if ((fieldId == 2829894)) {
-						return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.tstr, ((2829894)), false, false);
+						return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.tstr, 2829894, false, false);
 					}
 					break;
 				case 5:
 					if ((fieldId == 6074275)) {
-						return new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, ((6074275)), false, true);
+						return new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, 6074275, false, true);
 					}
 					break;
 				case 9:
 					if ((fieldId == 11298999)) {
-						return new XmlManagedMsg.Fdef("FieldValue", XmlManagedMsg.PrimitiveType.tstr, ((11298999)), false, false);
+						return new XmlManagedMsg.Fdef("FieldValue", XmlManagedMsg.PrimitiveType.tstr, 11298999, false, false);
 					}
 					break;
 			}
@@ -267,10 +267,10 @@ namespace MireRel
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fielddefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			fielddefs.Add(new XmlManagedMsg.Fdef("FieldValue", XmlManagedMsg.PrimitiveType.tstr, ((11298999)), false, false));
-			fielddefs.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.tstr, ((2829894)), false, false));
-			fielddefs.Add(new XmlManagedMsg.Fdef("FieldName", XmlManagedMsg.PrimitiveType.tstr, ((14197381)), false, false));
-			fielddefs.Add(new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, ((6074275)), false, true));
+			fielddefs.Add(new XmlManagedMsg.Fdef("FieldValue", XmlManagedMsg.PrimitiveType.tstr, 11298999, false, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.tstr, 2829894, false, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("FieldName", XmlManagedMsg.PrimitiveType.tstr, 14197381, false, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("updateType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, 6074275, false, true));
 			return fielddefs;
 
 		}

@@ -203,19 +203,19 @@ namespace MireRel
 			switch ((fieldId % 10)) {
 				case 1:
 					if ((fieldId == 12335291)) {
-						return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, ((12335291)), false, true);
+						return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, 12335291, false, true);
 					}
 					break;
 				case 4:
 					if ((fieldId == 2829894)) {
-						return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.tstr, ((2829894)), false, false);
+						return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.tstr, 2829894, false, false);
 					}
 					break;
 				case 6:
 					if ((fieldId == 7930046)) {
 						// A list of tstr values: the true flag marks the repeated field, and the
 						// type is the element type, not List.
-						return new XmlManagedMsg.Fdef("tagIds", XmlManagedMsg.PrimitiveType.tstr, ((7930046)), true, false);
+						return new XmlManagedMsg.Fdef("tagIds", XmlManagedMsg.PrimitiveType.tstr, 7930046, true, false);
 					}
 					break;
 			}
@@ -227,9 +227,9 @@ namespace MireRel
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fielddefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
 			// Order differs from the property order and from getNameToFieldId; this code does not
 			// show whether callers rely on it.
-			fielddefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, ((12335291)), false, true));
-			fielddefs.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.tstr, ((2829894)), false, false));
-			fielddefs.Add(new XmlManagedMsg.Fdef("tagIds", XmlManagedMsg.PrimitiveType.tstr, ((7930046)), true, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.MetadataEnumValue, 12335291, false, true));
+			fielddefs.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.tstr, 2829894, false, false));
+			fielddefs.Add(new XmlManagedMsg.Fdef("tagIds", XmlManagedMsg.PrimitiveType.tstr, 7930046, true, false));
 			return fielddefs;
 
 		}

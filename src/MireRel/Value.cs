@@ -161,7 +161,7 @@ namespace MireRel
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Value", "MireRel", ((int)(250192209)));
+            return new XmlManagedMsg.Cdef("Value", "MireRel", 250192209);
         }
         
         /// <summary>

@@ -78,7 +78,7 @@ namespace MireRel
         
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("ValueDetail", "MireRel", ((int)(236233986)));
+            return new XmlManagedMsg.Cdef("ValueDetail", "MireRel", 236233986);
         }
         
         /// <summary>
